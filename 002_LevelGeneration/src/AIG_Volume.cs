@@ -1,0 +1,9 @@
+using AIGraph;
+using UnityEngine;
+
+/// <summary>
+/// Empty component; it declares no fields or behaviour of its own.
+/// </summary>
+public class AIG_Volume : MonoBehaviour
+{
+}

@@ -1,0 +1,32 @@
+using UnityEngine;
+
+namespace Agents
+{
+    public class AgentDamageInterface : MonoBehaviour
+    {
+        private static GameObject s_tempGameObject;
+        private static AgentDamageInterface s_tempDamageInterface;
+        public static bool GetDamageInterface(Collider collider, ref AgentDamageInterface agent_damage_interface)
+        {
+            s_tempGameObject = collider.gameObject; // WOW this is just faster..
+
+            // Shifting the mask right by the layer gives zero only when no bit at or above that
+            // layer is set. It does not test that exact layer bit.
+            if(Agent.Mask >> s_tempGameObject.layer == 0)
+            {
+                return false;
+            }
+            
+            s_tempDamageInterface = s_tempGameObject.GetComponent<AgentDamageInterface>();
+            if (s_tempDamageInterface != null)
+            {
+                agent_damage_interface = s_tempDamageInterface;
+                return true;
+            }
+            else
+            {
+                return false;
+            }
+        }
+    }
+}

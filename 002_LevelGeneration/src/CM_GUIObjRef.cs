@@ -1,0 +1,7 @@
+/// <summary>
+/// Holds only a numeric ID.
+/// </summary>
+public class CM_GUIObjRef
+{
+    public uint ID { get; set; }
+}

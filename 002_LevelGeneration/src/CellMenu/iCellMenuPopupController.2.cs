@@ -1,0 +1,7 @@
+namespace CellMenu
+{
+    public interface iCellMenuPopupController
+    {
+        public void SetPopupVisible(bool visible);
+    }
+}

@@ -1,0 +1,28 @@
+namespace ChainedPuzzles
+{
+	/// <summary>
+	/// None is 0, the default for a fresh value.
+	/// </summary>
+	public enum MovementType
+	{
+		None = 0,
+		Directional = 1,
+		Circular = 2
+	}
+
+	public enum PlayerRequirement
+	{
+		None = 0,
+		All = 1,
+		Solo = 2
+	}
+
+	public enum eStatus : byte
+	{
+		Disabled = 0,
+		Initiating = 1,
+		Active = 2,
+		Finished = 3,
+		TimedOut = 4
+	}
+}

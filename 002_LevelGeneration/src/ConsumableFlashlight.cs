@@ -1,0 +1,6 @@
+/// <summary>
+/// An equippable flashlight with no behavior of its own beyond ItemEquippable.
+/// </summary>
+public class ConsumableFlashlight : ItemEquippable
+{
+}

@@ -1,0 +1,12 @@
+/// <summary>
+/// Reticle styles. None hides the crosshair entirely, whatever the item.
+/// </summary>
+public enum Crosshair
+{
+	None,
+	Neutral,
+	AssaultRifle,
+	Shotgun,
+	Keypad,
+	Circle
+}

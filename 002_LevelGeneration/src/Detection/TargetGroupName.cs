@@ -1,0 +1,13 @@
+using UnityEngine;
+
+namespace Detection
+{
+    /// <summary>
+    /// Groups that detection looks for.
+    /// </summary>
+    public enum TargetGroupName
+    {
+        Players,
+        Enemies
+    }
+}

@@ -1,0 +1,17 @@
+using GameData;
+using Player;
+using UnityEngine;
+using UnityFileDebug;
+
+public class EMP : MonoBehaviour
+{
+    public void Start() { }
+
+    /// <summary>
+    /// Passes this object's world position to EmpManager.
+    /// </summary>
+    public void Enabled()
+    {
+        EmpManager.Enabled(this.gameObject.transform.position);
+    }
+}

@@ -1,0 +1,10 @@
+using Enemies;
+
+/// <summary>
+/// Empty placeholder type.
+/// </summary>
+public class ES_FloaterHitreact : ES_Base
+{
+
+
+}

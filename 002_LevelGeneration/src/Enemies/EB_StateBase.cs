@@ -1,0 +1,32 @@
+using StateMachines;
+
+namespace Enemies;
+
+/// <summary>
+/// Base for enemy behaviour states; every hook is empty so a state overrides only what it uses.
+/// </summary>
+public class EB_StateBase : MachineState<EB_StateBase>
+{
+	protected EnemyAI m_ai;
+
+	public override void Setup()
+	{
+	}
+
+	public virtual void SetAI(EnemyAI ai)
+	{
+		m_ai = ai;
+	}
+
+	public virtual void Reset()
+	{
+	}
+
+	public virtual void UpdateDetection()
+	{
+	}
+
+	public virtual void UpdateBehaviour()
+	{
+	}
+}

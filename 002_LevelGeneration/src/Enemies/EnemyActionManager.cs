@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace Enemies
+{
+    /// <summary>
+    /// Carries no behaviour of its own.
+    /// </summary>
+    public class EnemyActionManager : MonoBehaviour
+    {
+    }
+}

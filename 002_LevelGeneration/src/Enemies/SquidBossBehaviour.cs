@@ -1,0 +1,476 @@
+using BoosterBase;
+using EnemySync;
+using Expedition;
+using GameData;
+using SNetwork;
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using UnityEngine;
+
+namespace Enemies
+{
+    public partial class SquidBossBehaviour : EnemyBehaviour
+    {
+        /// <summary>
+        /// Explicit offsets fix each field's byte position, so both ends of the network packet read
+        /// the same layout. The id fills bytes 0 to 3 and the flag sits at byte 4.
+        /// </summary>
+        [StructLayout(LayoutKind.Explicit)]
+        public struct pAudioEvent
+        {
+            [FieldOffset(0)]
+            public uint id;
+
+            [FieldOffset(4)]
+            public bool isMusic;
+        }
+
+        /// <summary>
+        /// The two flags take one byte each, at offsets 0 and 1.
+        /// </summary>
+        [StructLayout(LayoutKind.Explicit)]
+        public struct pMouthEvent
+        {
+            [FieldOffset(0)]
+            public bool open;
+
+            [FieldOffset(1)]
+            public bool animate;
+        }
+
+        [StructLayout(LayoutKind.Explicit)]
+        public struct pRageGlowEvent
+        {
+            [FieldOffset(0)]
+            public bool glow;
+        }
+
+        public float HibernatingWakeupDistanceThreshold;
+
+        public float IntroStateDuration;
+
+        public float IntroStateMouthOpenDelay;
+
+        public float CombatStateDuration;
+
+        public float CombatLoopDuration;
+
+        public float CombatSpawnDelay;
+
+        public float SpawningLoopDuration;
+
+        public float RagingStateDuration;
+
+        public float CooldownStateDuration;
+
+        public float CooldownStateSounDelay;
+
+        public uint CooldownFogSettings;
+
+        public float CooldownFogDelay;
+
+        public int CooldownFogTransitionDuration;
+
+        public float RageTransitionStateDuration;
+
+        public float RageTransitionSoundDelay;
+
+        public uint RageFogSetting;
+
+        public float RageFogDelay;
+
+        public int RageFogTransitionDuration;
+
+        public int CullingBoundsSize;
+
+        public bool MoveSpawnpointToActiveWeakspot;
+
+        public bool LogStateEntry;
+
+        public bool LogAbilityUsage;
+
+        public Transform[] m_areas;
+
+        public int m_currentAreaIndex;
+
+        public SNet_Packet<pAudioEvent> m_audioPacket;
+
+        public SNet_Packet<pMouthEvent> m_mouthPacket;
+
+        public SNet_Packet<pRageGlowEvent> m_rageGlowPacket;
+
+        public List<EnemyAbilities.AbilityEntry> m_abilitiesFiltered;
+
+        public Transform m_childrenSpawnPoint;
+
+        public Transform m_mySpawnPoint;
+
+        public SquidBossHeadController m_headController;
+
+        public float m_nextLightningStrikeTime;
+
+        public bool m_useLightning;
+
+        public Vector2 m_lightningIntroInterval;
+
+        public Vector2 m_lightningInterval;
+
+        public Vector2 m_lightningRageInterval;
+
+        public Color m_lightningColor;
+
+        public Color m_lightningRageColor;
+
+        /// <summary>
+        /// Set only through SetupAreas. While it is null, SetupSpawnPoints skips the dimension path
+        /// lookup.
+        /// </summary>
+        public Transform Reveal { get; private set; }
+
+        public Vector3 CurrentAreaPos
+        {
+            get
+            {
+                // The area's local position is turned into world space through this transform, not
+                // through the area's own parent.
+                return base.transform.TransformPoint(m_areas[m_currentAreaIndex].localPosition);
+            }
+        }
+
+        public Vector3 CurrentAreaLookDir
+        {
+            get
+            {
+                Vector3 vector = base.transform.TransformDirection(m_areas[m_currentAreaIndex].localRotation * Vector3.forward);
+                // The vertical part is dropped so the boss only turns around the Y axis. If an
+                // area faces straight up or down, the flattened vector has zero length and
+                // normalized returns Vector3.zero.
+                vector.y = 0f;
+                return vector.normalized;
+            }
+        }
+
+        public Vector3 CurrentAreaScale
+        {
+            get
+            {
+                // This is the area's local scale, not its world scale.
+                return m_areas[m_currentAreaIndex].localScale;
+            }
+        }
+
+        public BossWeakspots Weakspots { get; private set; }
+
+        public int Phase { get; set; }
+
+        public override void Setup(EnemyAI ai)
+        {
+            base.Setup(ai);
+            EnemyAppearance appearance = ai.Appearance;
+            // Every prefab entry with this key gets sub mesh index 2. The loop does not stop at
+            // the first match.
+            for (int i = 0; i < appearance.MeshPrefabs.Count; i++)
+            {
+                if (appearance.MeshPrefabs[i].Key == "NestSquidBoss_Standing_Miniboss")
+                {
+                    appearance.MeshPrefabs[i].Value.subMeshIndexToSwap = 2;
+                }
+            }
+        }
+
+        protected override void OnSetupStateMachine()
+        {
+            base.OnSetupStateMachine();
+            ChildSpawnController spawn = Spawn;
+            if (spawn != null)
+            {
+                // The spawn controller is optional, so setup only runs when one is present.
+                spawn.Setup(60, 60);
+            }
+            if (Reveal != null)
+            {
+                // Reveal starts hidden when the state machine is set up.
+                Reveal.gameObject.SetActive(value: false);
+            }
+        }
+
+        public void SetupSpawnPoints()
+        {
+            if (Reveal != null)
+            {
+                // Each dimension reads its own path root. The area list puts that root's first
+                // five children at indices 0 to 4, then any child whose name ends in
+                // "SquidBossMini" from index 5 on.
+                switch (Agent.DimensionIndex)
+                {
+                    case eDimensionIndex.Reality:
+                        {
+                            // The first pass only counts the matches so the array can be sized
+                            // once. For example, two matches give an array of length 7.
+                            int num2 = 0;
+                            Transform child8 = AIPath.transform;
+                            int count11 = child8.childCount;
+                            for (int m = 0; m < count11; m++)
+                            {
+                                if (child8.GetChild(m).name.EndsWith("SquidBossMini"))
+                                {
+                                    num2++;
+                                }
+                            }
+                            m_areas = new Transform[5 + num2];
+                            for (int n = 0; n < 5; n++)
+                            {
+                                m_areas[n] = AIPath.GetChild(n);
+                            }
+                            // The counter restarts so that 4 + num2 places the first match at
+                            // index 5, the second at 6, and so on.
+                            num2 = 0;
+                            Transform child9 = AIPath.transform;
+                            int count12 = child9.childCount;
+                            for (int num3 = 0; num3 < count12; num3++)
+                            {
+                                Transform child10 = child9.GetChild(num3);
+                                if (child10.name.EndsWith("SquidBossMini"))
+                                {
+                                    num2++;
+                                    m_areas[4 + num2] = child10;
+                                    // Matched children are switched on because they now serve as
+                                    // areas.
+                                    child10.gameObject.SetActive(value: true);
+                                }
+                            }
+                            // Reveal is parented under the path root of the agent's dimension.
+                            Reveal.parent = AIPath;
+                            break;
+                        }
+                    case eDimensionIndex.Dimension_1:
+                        {
+                            int num4 = 0;
+                            Transform child11 = AIPath2.transform;
+                            int count13 = child11.childCount;
+                            for (int num5 = 0; num5 < count13; num5++)
+                            {
+                                if (child11.GetChild(num5).name.EndsWith("SquidBossMini"))
+                                {
+                                    num4++;
+                                }
+                            }
+                            m_areas = new Transform[5 + num4];
+                            for (int num6 = 0; num6 < 5; num6++)
+                            {
+                                m_areas[num6] = AIPath2.GetChild(num6);
+                            }
+                            num4 = 0;
+                            Transform child12 = AIPath2.transform;
+                            int count14 = child12.childCount;
+                            for (int num7 = 0; num7 < count14; num7++)
+                            {
+                                Transform child13 = child12.GetChild(num7);
+                                if (child13.name.EndsWith("SquidBossMini"))
+                                {
+                                    num4++;
+                                    m_areas[4 + num4] = child13;
+                                    child13.gameObject.SetActive(value: true);
+                                }
+                            }
+                            Reveal.parent = AIPath2;
+                            break;
+                        }
+                    case eDimensionIndex.Dimension_2:
+                        {
+                            int num8 = 0;
+                            Transform child16 = AIPath3.transform;
+                            int count17 = child16.childCount;
+                            for (int num9 = 0; num9 < count17; num9++)
+                            {
+                                if (child16.GetChild(num9).name.EndsWith("SquidBossMini"))
+                                {
+                                    num8++;
+                                }
+                            }
+                            m_areas = new Transform[5 + num8];
+                            for (int num10 = 0; num10 < 5; num10++)
+                            {
+                                m_areas[num10] = AIPath3.GetChild(num10);
+                            }
+                            num8 = 0;
+                            Transform child17 = AIPath3.transform;
+                            int count18 = child17.childCount;
+                            for (int num11 = 0; num11 < count18; num11++)
+                            {
+                                Transform child18 = child17.GetChild(num11);
+                                if (child18.name.EndsWith("SquidBossMini"))
+                                {
+                                    num8++;
+                                    m_areas[4 + num8] = child18;
+                                    child18.gameObject.SetActive(value: true);
+                                }
+                            }
+                            Reveal.parent = AIPath3;
+                            break;
+                        }
+                    case eDimensionIndex.Dimension_3:
+                        {
+                            int num12 = 0;
+                            Transform child14 = RE_AIPath.transform;
+                            int count15 = child14.childCount;
+                            for (int num13 = 0; num13 < count15; num13++)
+                            {
+                                if (child14.GetChild(num13).name.EndsWith("SquidBossMini"))
+                                {
+                                    num12++;
+                                }
+                            }
+                            m_areas = new Transform[5 + num12];
+                            for (int num14 = 0; num14 < 5; num14++)
+                            {
+                                m_areas[num14] = RE_AIPath.GetChild(num14);
+                            }
+                            num12 = 0;
+                            Transform child15 = RE_AIPath.transform;
+                            int count16 = child15.childCount;
+                            for (int num15 = 0; num15 < count16; num15++)
+                            {
+                                Transform child16 = child15.GetChild(num15);
+                                if (child16.name.EndsWith("SquidBossMini"))
+                                {
+                                    num12++;
+                                    m_areas[4 + num12] = child16;
+                                    child16.gameObject.SetActive(value: true);
+                                }
+                            }
+                            Reveal.parent = RE_AIPath;
+                            break;
+                        }
+                }
+            }
+            // This runs after the switch whatever happened there. The list ends up as this
+            // transform's first five children, so at least five children are required.
+            m_areas = new Transform[5];
+            m_areas[0] = base.transform.GetChild(0);
+            m_areas[1] = base.transform.GetChild(1);
+            m_areas[2] = base.transform.GetChild(2);
+            m_areas[3] = base.transform.GetChild(3);
+            m_areas[4] = base.transform.GetChild(4);
+        }
+
+        private void OnDestroy()
+        {
+            // Destroying the boss turns the shared culling manager off for everything that uses
+            // it.
+            Singleton<CullingManager>.Instance.SetEnable(enable: false);
+        }
+
+        public void SetupAreas(Transform reveal, Transform[] areas)
+        {
+            Reveal = reveal;
+            // The list is copied into a new array, so later edits to the caller's array do not
+            // change the areas.
+            m_areas = new Transform[areas.Length];
+            areas.CopyTo(m_areas, 0);
+        }
+
+        public override void SetStartState(Enum state)
+        {
+            // Only the Intro state moves the boss. The move happens before the base call, so the
+            // state starts from the area's pose.
+            if (state is eSquidState && (eSquidState)state == eSquidState.Intro)
+            {
+                SwitchArea();
+            }
+            base.SetStartState(state);
+        }
+
+        public void SwitchArea()
+        {
+            // The areas are filled on first use, whether the list is null or empty.
+            if (m_areas.IsNullOrEmpty())
+            {
+                SetupSpawnPoints();
+            }
+            // m_currentAreaIndex must lie within m_areas, or this throws.
+            base.transform.SetPositionAndRotation(m_areas[m_currentAreaIndex].position, m_areas[m_currentAreaIndex].rotation);
+            if (Agent.Locomotion.PathMover != null)
+            {
+                // Any path in progress is cleared so the mover does not keep steering toward the
+                // old area.
+                Agent.Locomotion.PathMover.ResetMoving();
+            }
+            if (RestrictToCurvedSplinePath)
+            {
+                // On a spline-restricted boss, the spline point index follows the area index, so
+                // area order and spline point order must match.
+                Agent.CurvySplinePointIndex = m_currentAreaIndex;
+            }
+            // A zero move vector applies the area's facing without moving the boss.
+            Move(Vector3.zero, AreaMoveDirection);
+        }
+
+        public Vector3 GetRandomAreaPosition()
+        {
+            return m_areas[Randomizer.Range(0, m_areas.Length)].position;
+        }
+
+        public bool HasTargetLineOfSight()
+        {
+            // int.MaxValue is passed as the second argument to HasLineOfSightTo.
+            return HasLineOfSightTo(Target.ShootTransform, int.MaxValue);
+        }
+
+        public void CheckOutOfBounds()
+        {
+            Vector3 position = base.transform.position;
+            // Squared values are compared so no square root is needed. The distance is measured
+            // from the world origin. For example, a CullingBoundsSize of 100 gives 10000, so
+            // anything more than 100 units from the origin is out. The product is int, so sizes
+            // above 46340 overflow.
+            if (position.sqrMagnitude > (float)(CullingBoundsSize * CullingBoundsSize))
+            {
+                // A fixed 500 damage is applied, with no source and no damage sound. It repeats on
+                // every call while the boss stays out of bounds.
+                base.Damage.AddHealth(-500f, null, 1f, 1f, DamageType.Default, playDamageSound: false);
+                InformBoomerang();
+            }
+        }
+
+        public void ActivateWeakspotIfNeeded()
+        {
+            // Only one weakspot is active at a time. While one is active, calling this does
+            // nothing.
+            if (Weakspots.ActiveWeakspot != null)
+            {
+                return;
+            }
+            if (MoveSpawnpointToActiveWeakspot)
+            {
+                // The spawn point is parented to the chosen weakspot and its local pose is zeroed,
+                // so children spawn exactly at that weakspot.
+                m_childrenSpawnPoint.parent = Weakspots.ChoseRandomWeakspotAndActivate();
+                m_childrenSpawnPoint.localPosition = Vector3.zero;
+                m_childrenSpawnPoint.localRotation = Quaternion.identity;
+            }
+            else
+            {
+                Weakspots.ChoseRandomWeakspotAndActivate();
+            }
+        }
+
+        public override EnemySync.pExtraBehaviourStateData GetExtraStateDataForCapture()
+        {
+            EnemySync.pExtraBehaviourStateData result = default(EnemySync.pExtraBehaviourStateData);
+            // Only the area index is sent with captured state. Anything else on this behaviour is
+            // not synced this way.
+            result.currentAreaIndex = m_currentAreaIndex;
+            return result;
+        }
+
+        private void Update()
+        {
+        }
+
+        public void LogStateEnter()
+        {
+        }
+    }
+}

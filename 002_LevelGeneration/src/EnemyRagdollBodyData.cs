@@ -1,0 +1,43 @@
+using Agents;
+using UnityEngine;
+
+/// <summary>
+/// Tracks the motion of one body part so its rigidbody can inherit it when ragdolled.
+/// </summary>
+public class EnemyRagdollBodyData : MonoBehaviour
+{
+    public EnemyRagdollBodyController m_base;
+    public Rigidbody m_rigidbodyInstance;
+    public Collider m_colliderInstance;
+    public Vector3 m_velocity;
+    Vector3 m_lastPos;
+    Quaternion m_lastRot;
+    public Vector3 m_anglularVelocity;
+    bool m_hasPos;
+
+    public void UpdateVelocity()
+    {
+        // The first call only records a sample; velocities need two calls.
+        if (m_hasPos)
+        {
+            Vector3 moveVec = this.transform.position;
+            Quaternion rotVec = this.transform.rotation;
+            Quaternion dRotVec = m_lastRot * Quaternion.Inverse(rotVec);
+            Vector3 dVec = moveVec - m_lastPos;
+            m_lastPos = moveVec;
+            m_lastRot = rotVec;
+            m_velocity = (dVec / Clock.Delta);
+            // Euler angles run 0 to 360, so a small negative turn reads as a large positive rate.
+            m_anglularVelocity = dRotVec.eulerAngles / Clock.Delta;
+        }
+        m_hasPos = true;
+    }
+
+    public void ActivateRigidBody()
+    {
+        m_rigidbodyInstance.useGravity = true;
+        m_rigidbodyInstance.isKinematic = false;
+        m_rigidbodyInstance.velocity = m_velocity;
+        m_rigidbodyInstance.angularVelocity = m_anglularVelocity;
+    }
+}

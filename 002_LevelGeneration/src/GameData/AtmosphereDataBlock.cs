@@ -1,0 +1,137 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+
+namespace GameData;
+
+/// <summary>
+/// Managed wrapper over a native AtmosphereDataBlock object; every member forwards to the native
+/// runtime through pointers resolved once in the static constructor.
+/// </summary>
+public class AtmosphereDataBlock : GameDataBlockBase<AtmosphereDataBlock>
+{
+	private static readonly IntPtr NativeFieldInfoPtr__LightColor_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr__PlanetAlbedo_k__BackingField;
+
+	private static readonly IntPtr NativeMethodInfoPtr_set_LightColor_Public_set_Void_Color_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_LightColor_Public_get_Color_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_set_PlanetAlbedo_Public_set_Void_Color_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_PlanetAlbedo_Public_get_Color_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Setup_Public_Static_Void_0;
+
+	public unsafe Color LightColor
+	{
+		[CallerCount(0)]
+		get
+		{
+			// The first call only asserts the wrapper points at a live native object and throws
+			// before any native invoke is attempted.
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightColor_Public_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			// The getter returns a boxed Color; unboxing yields a pointer into the box, so the
+			// value is copied out here before the box can be collected.
+			return *(Color*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		}
+	}
+
+	public unsafe Color PlanetAlbedo
+	{
+		[CallerCount(0)]
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlanetAlbedo_Public_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			return *(Color*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		}
+	}
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 767286, XrefRangeEnd = 767293, MetadataInitTokenRva = 41353172L, MetadataInitFlagRva = 52847844L)]
+	public unsafe AtmosphereDataBlock()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AtmosphereDataBlock>.NativeClassPtr))
+	{
+		// Creates the native object first via the chained constructor, then runs its managed
+		// constructor on it; a native exception surfaces as a managed one.
+		IntPtr intPtr;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 767293, XrefRangeEnd = 767298, MetadataInitTokenRva = 41353108L, MetadataInitFlagRva = 52847845L)]
+	public unsafe static void Setup()
+	{
+		IntPtr intPtr;
+		// Static native method, so the instance pointer is zero.
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Static_Void_0, IntPtr.Zero, null, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	static AtmosphereDataBlock()
+	{
+		// Class lookup must precede every field and method lookup below, since each is resolved
+		// against this class pointer.
+		Il2CppClassPointerStore<AtmosphereDataBlock>.NativeClassPtr = IL2CPP.GetIl2CppClass("Modules-ASM.dll", "GameData", "AtmosphereDataBlock");
+		// Runs the native static initializer before any member is touched.
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AtmosphereDataBlock>.NativeClassPtr);
+		NativeFieldInfoPtr__LightColor_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AtmosphereDataBlock>.NativeClassPtr, "<LightColor>k__BackingField");
+		NativeFieldInfoPtr__PlanetAlbedo_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AtmosphereDataBlock>.NativeClassPtr, "<PlanetAlbedo>k__BackingField");
+		// Methods are found by metadata token, so these numbers must match the loaded native
+		// assembly exactly.
+		NativeMethodInfoPtr_set_LightColor_Public_set_Void_Color_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AtmosphereDataBlock>.NativeClassPtr, 100676894u);
+		NativeMethodInfoPtr_get_LightColor_Public_get_Color_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AtmosphereDataBlock>.NativeClassPtr, 100676895u);
+		NativeMethodInfoPtr_set_PlanetAlbedo_Public_set_Void_Color_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AtmosphereDataBlock>.NativeClassPtr, 100676896u);
+		NativeMethodInfoPtr_get_PlanetAlbedo_Public_get_Color_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AtmosphereDataBlock>.NativeClassPtr, 100676897u);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AtmosphereDataBlock>.NativeClassPtr, 100676898u);
+		NativeMethodInfoPtr_Setup_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AtmosphereDataBlock>.NativeClassPtr, 100676899u);
+	}
+
+	/// <summary>
+	/// Wraps an existing native object without allocating or running its constructor.
+	/// </summary>
+	public AtmosphereDataBlock(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	public unsafe Color _LightColor_k__BackingField
+	{
+		get
+		{
+			// Raw field access: the object address plus the runtime-reported field offset,
+			// bypassing the native getter and setter.
+			IntPtr value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LightColor_k__BackingField));
+			return *(Color*)(void*)value;
+		}
+		set
+		{
+			*(Color*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LightColor_k__BackingField)) = value;
+		}
+	}
+
+	public unsafe Color _PlanetAlbedo_k__BackingField
+	{
+		get
+		{
+			IntPtr value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlanetAlbedo_k__BackingField));
+			return *(Color*)(void*)value;
+		}
+		set
+		{
+			*(Color*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlanetAlbedo_k__BackingField)) = value;
+		}
+	}
+}

@@ -1,0 +1,20 @@
+using System;
+using Gear;
+using Player;
+using SNetwork;
+using StateReplicators;
+using UnityEngine;
+using UnityEngine.Experimental.AI;
+
+namespace GameData
+{
+    /// <summary>
+    /// Element type of ChainedPuzzleDataBlock.ChainedPuzzle; holds only which puzzle component to
+    /// use.
+    /// </summary>
+    [Serializable]
+    public class ChainedPuzzleComponent
+    {
+        public ChainedPuzzles.eChainedPuzzleComponent PuzzleComponent { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+/// <summary>
+/// Timed interaction gated on a key item; holds the hint dialog and messages for missing or present
+/// item.
+/// </summary>
+public class Interact_RequireKeyItem : Interact_Timed
+{
+	public uint m_keyItemDatablockId;
+	public uint m_dialogWhenNeeded;
+	public string m_msgNeedItemHeader;
+	public string m_msgNeedItemBody;
+	public string m_msgHasItem;
+}

@@ -1,0 +1,102 @@
+using System;
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+namespace LevelGeneration;
+
+/// <summary>
+/// Managed proxy over a native LG_SpecificPickupSpawningJob, which holds a zone and a HashRandom
+/// value.
+/// </summary>
+public class LG_SpecificPickupSpawningJob : LG_FactoryJob
+{
+	private static readonly IntPtr NativeFieldInfoPtr_m_zone;
+
+	private static readonly IntPtr NativeFieldInfoPtr_m_rnd;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_LG_Zone_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0;
+
+	public unsafe LG_Zone m_zone
+	{
+		get
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_zone);
+			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			// A zero pointer maps to null.
+			return (intPtr2 == IntPtr.Zero) ? null : new LG_Zone(intPtr2);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			// Uses the GC write barrier so the zone reference stays visible to the native
+			// collector.
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_zone), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+		}
+	}
+
+	/// <summary>
+	/// HashRandom is stored inline as a value type, so there is no setter here.
+	/// </summary>
+	public unsafe HashRandom m_rnd
+	{
+		get
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rnd);
+			// The value is boxed from the field's current bytes; the returned object is a
+			// snapshot, and changing it does not write back into the job.
+			return new HashRandom(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<HashRandom>.NativeClassPtr, intPtr));
+		}
+	}
+
+	[CallerCount(1)]
+	[CachedScanResults(RefRangeStart = 870197, RefRangeEnd = 870198, XrefRangeStart = 870186, XrefRangeEnd = 870197, MetadataInitTokenRva = 41987976L, MetadataInitFlagRva = 52846454L)]
+	public unsafe LG_SpecificPickupSpawningJob(LG_Zone zone)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_SpecificPickupSpawningJob>.NativeClassPtr))
+	{
+		IntPtr intPtr = default(IntPtr);
+		// One slot for the zone argument; null is forwarded as a zero pointer.
+		void** ptr = stackalloc void*[1];
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)zone);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+		// Rethrows any native constructor exception.
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 870198, XrefRangeEnd = 870226, MetadataInitTokenRva = 41987932L, MetadataInitFlagRva = 52846455L)]
+	public unsafe override bool Build()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IntPtr intPtr = default(IntPtr);
+		void** ptr = null;
+		// Virtual dispatch, so an overriding native Build runs.
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		// Unboxes the native bool result.
+		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+	}
+
+	static LG_SpecificPickupSpawningJob()
+	{
+		Il2CppClassPointerStore<LG_SpecificPickupSpawningJob>.NativeClassPtr = IL2CPP.GetIl2CppClass("Modules-ASM.dll", "LevelGeneration", "LG_SpecificPickupSpawningJob");
+		// Class initialisation runs before the field lookups that follow.
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LG_SpecificPickupSpawningJob>.NativeClassPtr);
+		NativeFieldInfoPtr_m_zone = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LG_SpecificPickupSpawningJob>.NativeClassPtr, "m_zone");
+		NativeFieldInfoPtr_m_rnd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LG_SpecificPickupSpawningJob>.NativeClassPtr, "m_rnd");
+		NativeMethodInfoPtr__ctor_Public_Void_LG_Zone_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LG_SpecificPickupSpawningJob>.NativeClassPtr, 100687799);
+		NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LG_SpecificPickupSpawningJob>.NativeClassPtr, 100687800);
+	}
+
+	/// <summary>
+	/// Wraps an existing native object without running the native constructor.
+	/// </summary>
+	public LG_SpecificPickupSpawningJob(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

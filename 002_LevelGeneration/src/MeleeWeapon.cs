@@ -1,0 +1,9 @@
+using Player;
+
+public class MeleeWeapon : ItemEquippable
+{
+    protected override void Update()
+    {
+        base.Update();
+    }
+}

@@ -1,0 +1,16 @@
+using TMPro;
+using UnityEngine;
+
+/// <summary>
+/// Text fields of a personnel ID card.
+/// </summary>
+public class PersonnelId_Graphics : MonoBehaviour
+{
+    public TextMeshPro m_serial;
+
+    public TextMeshPro m_name;
+
+    public TextMeshPro m_gender;
+
+    public TextMeshPro m_age;
+}

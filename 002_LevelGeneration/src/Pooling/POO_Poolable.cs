@@ -1,0 +1,55 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+
+namespace Pooling
+{
+	public partial class POO_Poolable : Il2CppObjectBase
+	{
+		[CallerCount(0)]
+		public unsafe virtual int GetInitialPoolCount()
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr value;
+			// The native method returns a boxed int, unboxed below; the wrapper puts no range
+			// check on the count.
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), POO_Poolable.NativeMethodInfoPtr_GetInitialPoolCount_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
+			Il2CppException.RaiseExceptionIfNecessary(value);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		}
+
+		/// <summary>
+		/// Passes the pool's native pointer as the only argument; a null pool passes a zero pointer
+		/// through.
+		/// </summary>
+		[CallerCount(0)]
+		public unsafe virtual void PoolPreParse(POO_Pool pool)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr value;
+			void** ptr = stackalloc void*[1];
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(pool);
+			// The result is unused because the native method returns nothing; only the exception
+			// check matters.
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), POO_Poolable.NativeMethodInfoPtr_PoolPreParse_Public_Abstract_Virtual_New_Void_POO_Pool_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out value);
+			Il2CppException.RaiseExceptionIfNecessary(value);
+		}
+
+		public POO_Poolable(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		/// <summary>
+		/// Binds to the Pooling namespace type and its two methods by consecutive tokens 100674471
+		/// and 100674472.
+		/// </summary>
+		static POO_Poolable()
+		{
+			Il2CppClassPointerStore<POO_Poolable>.NativeClassPtr = IL2CPP.GetIl2CppClass("Modules-ASM.dll", "Pooling", "POO_Poolable");
+			POO_Poolable.NativeMethodInfoPtr_GetInitialPoolCount_Public_Abstract_Virtual_New_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<POO_Poolable>.NativeClassPtr, 100674471U);
+			POO_Poolable.NativeMethodInfoPtr_PoolPreParse_Public_Abstract_Virtual_New_Void_POO_Pool_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<POO_Poolable>.NativeClassPtr, 100674472U);
+		}
+	}
+}

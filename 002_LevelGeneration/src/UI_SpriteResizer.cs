@@ -1,0 +1,25 @@
+using UnityEngine;
+
+[RequireComponent( typeof( SpriteRenderer ) )]
+public class UI_SpriteResizer : MonoBehaviour {
+    RectTransform m_rect;
+    SpriteRenderer m_sprite;
+    bool m_isSetup;
+    double m_setSizeTimer;
+    /// <summary>
+    /// Tiled mode repeats the sprite to fill the rect instead of stretching it. Needs Setup to have
+    /// cached the components first.
+    /// </summary>
+    public void Resize() {
+        m_sprite.drawMode = SpriteDrawMode.Tiled;
+        m_sprite.size = new Vector2( m_rect.rect.width, m_rect.rect.height );
+    }
+    void Start() {}
+    void Setup() {
+        m_isSetup = true;
+
+        m_sprite = GetComponent<SpriteRenderer>();
+        m_rect = GetComponent<RectTransform>();
+        m_sprite.size = new Vector2( m_rect.rect.width, m_rect.rect.height );
+    }
+}

@@ -1,0 +1,128 @@
+using UnityEngine;
+
+/// <summary>
+/// Splits the horizontal plane into 64 slices, 32 for positive Z and 32 for non-positive Z.
+/// </summary>
+public class VisWheel
+{
+    private const int SLICE_PER_SEMI = 32;
+
+    private const float SLICE_MULTIPLIER = 31.968f;
+
+    private VisibilityData m_visData;
+
+    private int m_sliceUpdateStep;
+
+    private VisSlice[] m_sliceZPos = new VisSlice[32];
+
+    private VisSlice[] m_sliceZNeg = new VisSlice[32];
+
+    public VisWheel(VisibilityData visData)
+    {
+        m_visData = visData;
+        CalculateSliceDirections();
+    }
+
+    /// <summary>
+    /// Refreshes one slice pair per call, stepping down from 31 to 0, so the whole wheel updates
+    /// every 32 calls.
+    /// </summary>
+    public void StepUpdateSlices()
+    {
+        if (m_sliceUpdateStep == 0)
+        {
+            m_sliceUpdateStep = 32;
+        }
+        m_sliceUpdateStep--;
+        m_sliceZPos[m_sliceUpdateStep] = m_visData.UpdateSlice(m_sliceZPos[m_sliceUpdateStep]);
+        m_sliceZNeg[m_sliceUpdateStep] = m_visData.UpdateSlice(m_sliceZNeg[m_sliceUpdateStep]);
+    }
+
+    public bool GetValue(Vector3 dir, float disSqr, out float heat)
+    {
+        VisSlice slice = GetSlice(dir);
+        // A stale slice is recast on demand, but the fresh copy is not written back into the
+        // array.
+        if (slice.ValidThrough < Clock.Time)
+        {
+            slice = m_visData.UpdateSlice(slice);
+        }
+        heat = slice.Heat;
+        return disSqr < slice.ClosestBlockedSqr;
+    }
+
+    public VisSlice GetSlice(Vector3 dir)
+    {
+        float a = dir.x;
+        float z = dir.z;
+        // Squaring with sign keeps the index monotonic in x; x in [-1, 1] maps to a in [0, 1].
+        a *= Mathf.Abs(a);
+        a = (1f + a) * 0.5f;
+        // The multiplier just under 32 keeps x = 1 at index 31 instead of out of range.
+        int num = (int)(a * 31.968f);
+        if (z > 0f)
+        {
+            return m_sliceZPos[num];
+        }
+        return m_sliceZNeg[num];
+    }
+
+    /// <summary>
+    /// Slices are 5.625 degrees wide (180/32), each direction pointing at its slice centre.
+    /// </summary>
+    public void CalculateSliceDirections()
+    {
+        float num = -90f;
+        float num2 = 5.625f;
+        float num3 = num2 * 0.5f;
+        float num4 = 180f;
+        float angle;
+        Quaternion rotation;
+        VisSlice item = new VisSlice
+        {
+            ClosestBlockedSqr = 10000f,
+            Heat = 1f
+        };
+        for (int i = 0; i < 32; i++)
+        {
+            angle = num2 * (float)i + num + num3;
+            rotation = Quaternion.Euler(0f, angle, 0f);
+            item.Direction = rotation * Vector3.forward;
+            m_sliceZPos[i] = item;
+        }
+        for (int j = 0; j < 32; j++)
+        {
+            angle = num2 * (float)j + num + num3;
+            angle += num4;
+            rotation = Quaternion.Euler(0f, angle, 0f);
+            item.Direction = rotation * Vector3.forward;
+            // The Z-negative half is filled in reverse so its index also grows with x, matching
+            // GetSlice.
+            m_sliceZNeg[31 - j] = item;
+        }
+    }
+
+    public void DrawSlices(Vector3 sourcePos, float refDistanceSqr)
+    {
+        for (int i = 0; i < 32; i++)
+        {
+            DrawSlice(m_sliceZPos[i], sourcePos, refDistanceSqr);
+        }
+        for (int j = 0; j < 32; j++)
+        {
+            DrawSlice(m_sliceZNeg[j], sourcePos, refDistanceSqr);
+        }
+    }
+
+    public void DrawSlice(VisSlice slice, Vector3 sourcePos, float refDistanceSqr)
+    {
+        if (refDistanceSqr < slice.ClosestBlockedSqr)
+        {
+            Debug.DrawRay(sourcePos, slice.Direction * AIG_VisibilityManager.MAX_DISTANCE, Color.green);
+        }
+        else
+        {
+            Debug.DrawRay(sourcePos, slice.Direction * AIG_VisibilityManager.MAX_DISTANCE, Color.red);
+        }
+    }
+}

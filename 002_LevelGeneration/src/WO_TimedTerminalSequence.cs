@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using LevelGeneration;
+
+using GameData;
+
+public class WO_TimedTerminalSequence: WardenObjective
+{
+    public LG_ComputerTerminal SourceTerminal { get; private set; }
+
+    public List<LG_ComputerTerminal> SelectedTerminals { get; private set; }
+
+    /// <summary>
+    /// Seeded generator used for picking terminals, so picks follow the seed.
+    /// </summary>
+    public HashRandom m_rnd;
+}

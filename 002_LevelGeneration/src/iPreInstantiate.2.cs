@@ -1,0 +1,7 @@
+/// <summary>
+/// Runs before instantiation so that work is done ahead of time.
+/// </summary>
+internal interface iPreInstantiate
+{
+    public void PreInstatiate();
+}
