@@ -1,0 +1,89 @@
+// Stand-in for TextMesh Pro (TMPro: TMP_Text, TextMeshPro, TextMeshProUGUI, TMP_FontAsset, TMP_InputField): plain; text, colour and size set are kept and read back, nothing is drawn.
+// TMP_Text derives from MonoBehaviour here (the real one derives from UnityEngine.UI.MaskableGraphic).
+using System;
+using UnityEngine;
+
+namespace TMPro
+{
+    public enum TextAlignmentOptions
+    {
+        TopLeft = 257,
+        Top = 258,
+        TopRight = 260,
+        Left = 513,
+        Center = 514,
+        Right = 516,
+        BottomLeft = 1025,
+        Bottom = 1026,
+        BottomRight = 1028
+    }
+
+    public partial class TMP_Text : MonoBehaviour
+    {
+        protected string m_text = string.Empty;
+        protected Color m_color = new Color { r = 1f, g = 1f, b = 1f, a = 1f };
+
+        public TMP_Text() { }
+        public TMP_Text(IntPtr pointer) : base(pointer) { }
+
+        public virtual string text
+        {
+            get => m_text;
+            set => m_text = value ?? string.Empty;
+        }
+
+        public virtual Color color
+        {
+            get => m_color;
+            set => m_color = value;
+        }
+
+        public float alpha
+        {
+            get => m_color.a;
+            set => m_color.a = value;
+        }
+
+        public float fontSize { get; set; } = 36f;
+
+        public TMP_FontAsset font { get; set; }
+
+        public TextAlignmentOptions alignment { get; set; } = TextAlignmentOptions.TopLeft;
+
+        public void SetText(string sourceText) => text = sourceText;
+
+        public void ForceMeshUpdate() { }
+    }
+
+    public partial class TextMeshPro : TMP_Text
+    {
+        public TextMeshPro() { }
+        public TextMeshPro(IntPtr pointer) : base(pointer) { }
+    }
+
+    public partial class TextMeshProUGUI : TMP_Text
+    {
+        public TextMeshProUGUI() { }
+        public TextMeshProUGUI(IntPtr pointer) : base(pointer) { }
+    }
+
+    public partial class TMP_FontAsset : ScriptableObject
+    {
+        public TMP_FontAsset() { }
+        public TMP_FontAsset(IntPtr pointer) : base(pointer) { }
+    }
+
+    public partial class TMP_InputField : MonoBehaviour
+    {
+        private string m_text = string.Empty;
+
+        public TMP_InputField() { }
+        public TMP_InputField(IntPtr pointer) : base(pointer) { }
+
+        public string text
+        {
+            get => m_text;
+            set => m_text = value ?? string.Empty;
+        }
+    }
+}
