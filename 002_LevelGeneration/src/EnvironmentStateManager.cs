@@ -22,7 +22,7 @@ using GUI.Interact;
 using Globals.API;
 using HarmonyLib;
 using SNetwork;
-using SteamWorks;
+using Steamworks;
 using UnityEngine.SceneManagement;
 
 /// <summary>
