@@ -1,4 +1,5 @@
 using UnityEngine;
+using AK;
 using System.Collections;
 using Agents;
 using Player;
