@@ -1,0 +1,41 @@
+// Stand-in for the Il2CppInterop attributes that the generated proxies carry (metadata only, nothing reads them here).
+using System;
+
+namespace Il2CppInterop.Common.Attributes
+{
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property, Inherited = false)]
+    public partial class CallerCountAttribute : Attribute
+    {
+        public readonly int Count;
+
+        public CallerCountAttribute(int count) { Count = count; }
+    }
+
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property, Inherited = false)]
+    public partial class CachedScanResultsAttribute : Attribute
+    {
+        public int RefRangeStart { get; set; }
+        public int RefRangeEnd { get; set; }
+        public int XrefRangeStart { get; set; }
+        public int XrefRangeEnd { get; set; }
+        public long MetadataInitTokenRva { get; set; }
+        public long MetadataInitFlagRva { get; set; }
+    }
+
+    [AttributeUsage(AttributeTargets.All, Inherited = false)]
+    public partial class ObfuscatedNameAttribute : Attribute
+    {
+        public readonly string ObfuscatedName;
+
+        public ObfuscatedNameAttribute(string obfuscatedName) { ObfuscatedName = obfuscatedName; }
+    }
+}
+
+namespace Il2CppInterop.Runtime.Attributes
+{
+    // Marks a managed member that the IL2CPP side must not see.
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Event, Inherited = false)]
+    public partial class HideFromIl2CppAttribute : Attribute
+    {
+    }
+}
