@@ -82,21 +82,44 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         }
     }
 
-    public unsafe partial class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : unmanaged
+    // Elements that hold managed references stay in a managed list kept for the native array.
+    public unsafe partial class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : struct
     {
+        private static readonly bool HasReferences = RuntimeHelpers.IsReferenceOrContainsReferences<T>();
+        private static readonly int ElementSize = HasReferences ? IntPtr.Size : Unsafe.SizeOf<T>();
+
         public Il2CppStructArray(IntPtr pointer) : base(pointer) { }
 
-        public Il2CppStructArray(long size) : base(AllocateArray(size, sizeof(T))) { }
+        public Il2CppStructArray(long size) : base(AllocateArray(size, ElementSize)) { }
 
-        public Il2CppStructArray(T[] array) : base(AllocateArray(array.Length, sizeof(T)))
+        public Il2CppStructArray(T[] array) : base(AllocateArray(array.Length, ElementSize))
         {
             for (int i = 0; i < array.Length; i++) this[i] = array[i];
         }
 
+        private List<T> ManagedItems
+        {
+            get
+            {
+                var items = NativeHost.Payload<List<T>>(Pointer);
+                while (items.Count < Length) items.Add(default);
+                return items;
+            }
+        }
+
         public override T this[int index]
         {
-            get => *(T*)ElementAddress(index, sizeof(T));
-            set => *(T*)ElementAddress(index, sizeof(T)) = value;
+            get
+            {
+                var address = ElementAddress(index, ElementSize);
+                return HasReferences ? ManagedItems[index] : Unsafe.Read<T>((void*)address);
+            }
+            set
+            {
+                var address = ElementAddress(index, ElementSize);
+                if (HasReferences) ManagedItems[index] = value;
+                else Unsafe.Write((void*)address, value);
+            }
         }
 
         public static implicit operator Il2CppStructArray<T>(T[] array) => array == null ? null : new Il2CppStructArray<T>(array);

@@ -9,3 +9,4 @@ namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.FieldInfo { internal sta
 namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Type { internal static partial class NamespaceAnchor { } }
 namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.PropertyInfo { internal static partial class NamespaceAnchor { } }
 namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.PointerList { internal static partial class NamespaceAnchor { } }
+namespace Il2CppInterop.Runtime.Il2CppDataStructures { internal static partial class NamespaceAnchor { } }

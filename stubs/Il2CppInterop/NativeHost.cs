@@ -343,5 +343,23 @@ namespace Il2CppInterop.Runtime
         }
 
         public static T Wrap<T>(IntPtr pointer) => (T)Wrap(typeof(T), pointer);
+            private static readonly Dictionary<IntPtr, object> Payloads = new Dictionary<IntPtr, object>();
+
+        // Managed state kept for a native object (the items of an Il2CppSystem collection), shared by all its wrappers.
+        public static T Payload<T>(IntPtr pointer) where T : class, new()
+        {
+            lock (Gate)
+            {
+                if (Payloads.TryGetValue(pointer, out var payload) && payload is T known) return known;
+                var created = new T();
+                Payloads[pointer] = created;
+                return created;
+            }
+        }
+
+        public static object PayloadOrNull(IntPtr pointer)
+        {
+            lock (Gate) return Payloads.TryGetValue(pointer, out var payload) ? payload : null;
+        }
     }
 }
