@@ -129,6 +129,7 @@ namespace PlayFab.ClientModels
     {
         public string ItemId;
         public string ItemInstanceId;
+        public string DisplayName;
         public Dictionary<string, string> CustomData;
     }
 

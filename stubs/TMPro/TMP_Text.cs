@@ -50,15 +50,36 @@ namespace TMPro
 
         public TextAlignmentOptions alignment { get; set; } = TextAlignmentOptions.TopLeft;
 
+        public Material fontSharedMaterial { get; set; }
+
+        /// <summary>How many characters are shown; the real default shows them all.</summary>
+        public int maxVisibleCharacters { get; set; } = 99999;
+
+        /// <summary>No layout is done here, so text never overflows its box.</summary>
+        public bool isTextOverflowing => false;
+
+        /// <summary>Character count of the current text (rich-text tags are not parsed here).</summary>
+        public TMP_TextInfo textInfo => new TMP_TextInfo { characterCount = m_text.Length };
+
         public void SetText(string sourceText) => text = sourceText;
 
         public void ForceMeshUpdate() { }
+    }
+
+    public partial class TMP_TextInfo
+    {
+        public int characterCount;
     }
 
     public partial class TextMeshPro : TMP_Text
     {
         public TextMeshPro() { }
         public TextMeshPro(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>No text geometry is built here; the mesh stays empty.</summary>
+        private Mesh m_mesh;
+
+        public Mesh mesh => m_mesh ??= new Mesh();
     }
 
     public partial class TextMeshProUGUI : TMP_Text
@@ -79,6 +100,11 @@ namespace TMPro
 
         public TMP_InputField() { }
         public TMP_InputField(IntPtr pointer) : base(pointer) { }
+
+        public TMP_Text textComponent { get; set; }
+
+        /// <summary>No keyboard here: focusing the field does nothing.</summary>
+        public void ActivateInputField() { }
 
         public string text
         {
