@@ -1,0 +1,78 @@
+// Stand-in for namespaces that first-commit files import but that neither this code base nor a known library declares (tools, mods and other builds): plain; empty, the importing files use nothing from them.
+// A type that turns up in one of them later goes into the helper's own folder; these declarations only let the `using` lines resolve.
+
+namespace API { }
+
+namespace App.Tweaks { }
+
+namespace Assets.Gameplay.Scripts.Level.LevelDesign.Zones { }
+
+namespace BoosterBase { }
+
+namespace Cellular { }
+
+namespace ChainPuzzles { }
+
+namespace Class.Utils { }
+
+namespace Configs { }
+
+namespace DevConsole { }
+
+namespace DevConsoloe { }
+
+namespace DynamicVoices.HSU1.HSU1_I { }
+
+namespace EnemySync { }
+
+namespace Enums { }
+
+namespace ES { }
+
+namespace FX_Merge { }
+
+namespace GameFramework { }
+
+namespace GameplayEntity { }
+
+namespace GlassLiquid { }
+
+namespace GlobalEnums { }
+
+namespace GlobalSnapshot { }
+
+namespace Gui { }
+
+namespace ItemReplicationAPI { }
+
+namespace Map.Zone { }
+
+namespace Maps { }
+
+namespace NodesWWCSVs_Table { }
+
+namespace One { }
+
+namespace playerInput { }
+
+namespace PlotManager { }
+
+namespace Powerups { }
+
+namespace Shards { }
+
+namespace StreamExtension { }
+
+namespace StringDataDictionaryExt { }
+
+namespace SyncedSimpleObject { }
+
+namespace SynchronizedEvents { }
+
+namespace TileCache { }
+
+namespace WorldDatabase { }
+
+namespace WorldDataDefinitions.CourseNodes { }
+
+namespace WWCSVs { }
