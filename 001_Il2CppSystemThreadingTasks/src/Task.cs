@@ -49,7 +49,7 @@ public unsafe partial class Task : Il2CppSystem.Object
             void** __args = stackalloc void*[1];
             // A null value is passed as a zero pointer, which clears the native field instead of
             // throwing.
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), __0), __thisArg, (void**)__args, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -62,7 +62,7 @@ public unsafe partial class Task : Il2CppSystem.Object
         // This is a static native method, so it takes no instance pointer.
         var __0 = NativeMethodInfoPtr_ExecuteSelfReplicating_Private_Static_Void_Task_0;
         void** __args = stackalloc void*[1];
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(root);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(root);
         // IntPtr.Zero stands in for "this" because the target method is static.
         IL2CPP.il2cpp_runtime_invoke(__0, IntPtr.Zero, (void**)__args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -88,7 +88,7 @@ public unsafe partial class Task : Il2CppSystem.Object
         var __0 = NativeMethodInfoPtr_System_Threading_IThreadPoolWorkItem_MarkAborted_Private_Virtual_Final_New_Void_ThreadAbortException_0;
         var __thisArg = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void** __args = stackalloc void*[1];
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(tae);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(tae);
         IL2CPP.il2cpp_runtime_invoke(__0, __thisArg, (void**)__args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
@@ -101,7 +101,7 @@ public unsafe partial class Task : Il2CppSystem.Object
         // null becomes a zero pointer.
         var __0 = NativeMethodInfoPtr_ExecutionContextCallback_Private_Static_Void_Object_0;
         void** __args = stackalloc void*[1];
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(obj);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
         IL2CPP.il2cpp_runtime_invoke(__0, IntPtr.Zero, (void**)__args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
@@ -127,7 +127,7 @@ public unsafe partial class Task : Il2CppSystem.Object
         void** __args = stackalloc void*[1];
         // The child task goes in as a plain object pointer. A null child becomes a zero pointer
         // and is not rejected here.
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(childTask);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(childTask);
         IL2CPP.il2cpp_runtime_invoke(__0, __thisArg, (void**)__args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
@@ -141,7 +141,7 @@ public unsafe partial class Task : Il2CppSystem.Object
         void** __args = stackalloc void*[1];
         // The exception is handed to the native task as an object reference. A null exception
         // becomes a zero pointer.
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(unhandledException);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(unhandledException);
         IL2CPP.il2cpp_runtime_invoke(__0, __thisArg, (void**)__args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
@@ -204,7 +204,7 @@ public unsafe partial class Task : Il2CppSystem.Object
         // CancellationToken is a value type. The native method expects a pointer to its raw data,
         // not to the box, so the wrapper is unboxed first. The NotNull conversion throws if the
         // token wrapper has no native object.
-        __args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(tokenToRecord));
+        __args[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(tokenToRecord));
         IL2CPP.il2cpp_runtime_invoke(__0, __thisArg, (void**)__args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
@@ -218,9 +218,9 @@ public unsafe partial class Task : Il2CppSystem.Object
         void** __args = stackalloc void*[2];
         // The token is unboxed the same way as in the one-argument overload, so it goes in by its
         // raw data.
-        __args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(tokenToRecord));
+        __args[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(tokenToRecord));
         // The exception object is passed as a reference and may be null.
-        __args[1] = IL2CPP.Il2CppObjectBaseToPtr(cancellationException);
+        __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(cancellationException);
         IL2CPP.il2cpp_runtime_invoke(__0, __thisArg, (void**)__args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
@@ -277,7 +277,7 @@ public unsafe partial class Task : Il2CppSystem.Object
         var __thisArg = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void** __args = stackalloc void*[1];
         // A null action becomes a zero pointer. Argument checking is left to the native method.
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(continuationAction);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(continuationAction);
         var ___ret = IL2CPP.il2cpp_runtime_invoke(__0, __thisArg, (void**)__args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         // The returned continuation task is wrapped only when the pointer is non-zero, so the
@@ -293,8 +293,8 @@ public unsafe partial class Task : Il2CppSystem.Object
         var __thisArg = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void** __args = stackalloc void*[2];
         // Argument order must match the native signature: the action first, then the scheduler.
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(continuationAction);
-        __args[1] = IL2CPP.Il2CppObjectBaseToPtr(scheduler);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(continuationAction);
+        __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(scheduler);
         var ___ret = IL2CPP.il2cpp_runtime_invoke(__0, __thisArg, (void**)__args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return ___ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task(___ret);
@@ -309,11 +309,11 @@ public unsafe partial class Task : Il2CppSystem.Object
         // The three slots match the native signature in order: the action, the state, then the
         // scheduler.
         void** __args = stackalloc void*[3];
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(continuationAction);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(continuationAction);
         // State is passed as an object reference. Value types must already be boxed native
         // objects.
-        __args[1] = IL2CPP.Il2CppObjectBaseToPtr(state);
-        __args[2] = IL2CPP.Il2CppObjectBaseToPtr(scheduler);
+        __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(state);
+        __args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(scheduler);
         var ___ret = IL2CPP.il2cpp_runtime_invoke(__0, __thisArg, (void**)__args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return ___ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task(___ret);
@@ -328,7 +328,7 @@ public unsafe partial class Task : Il2CppSystem.Object
         void** __args = stackalloc void*[1];
         // The completion action is passed as an interface reference. A null action becomes a zero
         // pointer.
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(action);
         IL2CPP.il2cpp_runtime_invoke(__0, __thisArg, (void**)__args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }

@@ -14,12 +14,12 @@ namespace Il2CppInterop.Common.Attributes
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property, Inherited = false)]
     public partial class CachedScanResultsAttribute : Attribute
     {
-        public int RefRangeStart { get; set; }
-        public int RefRangeEnd { get; set; }
-        public int XrefRangeStart { get; set; }
-        public int XrefRangeEnd { get; set; }
-        public long MetadataInitTokenRva { get; set; }
-        public long MetadataInitFlagRva { get; set; }
+        public ulong RefRangeStart { get; set; }
+        public ulong RefRangeEnd { get; set; }
+        public ulong XrefRangeStart { get; set; }
+        public ulong XrefRangeEnd { get; set; }
+        public ulong MetadataInitTokenRva { get; set; }
+        public ulong MetadataInitFlagRva { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.All, Inherited = false)]

@@ -10,8 +10,9 @@ namespace Il2CppInterop.Runtime
 {
     public static unsafe partial class IL2CPP
     {
-        // Test hook: answers il2cpp_runtime_invoke(method, obj, ...) in place of the missing native side.
-        public static Func<IntPtr, IntPtr, IntPtr> InvokeHandler;
+        // Test hook: answers il2cpp_runtime_invoke(method, obj, ...) in place of the missing native side, on the
+        // thread that set it (so tests running side by side don't see each other's answers).
+        [ThreadStatic] public static Func<IntPtr, IntPtr, IntPtr> InvokeHandler;
 
         private static readonly IntPtr ZeroScratch = NativeHost.Alloc(NativeHost.MinObjectSize);
         private static readonly Dictionary<string, IntPtr> Strings = new Dictionary<string, IntPtr>();
