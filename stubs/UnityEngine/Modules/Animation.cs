@@ -75,6 +75,8 @@ namespace UnityEngine
 
         public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex) => m_states.TryGetValue(layerIndex, out var s) ? s : default;
         public AnimatorStateInfo GetNextAnimatorStateInfo(int layerIndex) => default;
+        /// <summary>No clips are evaluated here: the list is empty.</summary>
+        public AnimatorClipInfo[] GetCurrentAnimatorClipInfo(int layerIndex) => new AnimatorClipInfo[0];
         public AnimatorTransitionInfo GetAnimatorTransitionInfo(int layerIndex) => default;
         public bool IsInTransition(int layerIndex) => false;
         public bool HasState(int layerIndex, int stateID) => m_states.TryGetValue(layerIndex, out var s) && s.fullPathHash == stateID;
@@ -143,6 +145,12 @@ namespace UnityEngine
         public float speedMultiplier => m_SpeedMultiplier;
         public int tagHash => m_Tag;
         public bool loop => m_Loop != 0;
+    }
+
+    public partial struct AnimatorClipInfo
+    {
+        public AnimationClip clip { get; set; }
+        public float weight { get; set; }
     }
 
     public partial struct AnimatorTransitionInfo

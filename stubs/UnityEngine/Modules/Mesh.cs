@@ -121,6 +121,9 @@ namespace UnityEngine
             return start;
         }
         public MeshTopology GetTopology(int submesh) => m_topology[submesh];
+        /// <summary>Indices here are absolute, so no sub-mesh has a base vertex offset.</summary>
+        public uint GetBaseVertex(int submesh) => 0;
+        public string GetBlendShapeName(int shapeIndex) => throw new ArgumentOutOfRangeException(nameof(shapeIndex), "Mesh has no blend shapes");
 
         public void RecalculateBounds()
         {

@@ -1,4 +1,4 @@
-// Stand-in for the smaller UnityEngine modules the program names: CrashReportHandler (plain: metadata is kept, nothing is reported), Video, VFX, TextCore, Experimental.GlobalIllumination, Terrain, Pose.
+// Stand-in for the smaller UnityEngine modules the program names: CrashReportHandler (plain: metadata is kept, nothing is reported), Video, VFX, TextCore, Experimental.GlobalIllumination, Terrain.
 using System;
 using System.Collections.Generic;
 
@@ -55,12 +55,5 @@ namespace UnityEngine
     {
         public Terrain() { }
         public Terrain(IntPtr pointer) : base(pointer) { }
-    }
-
-    public partial struct Pose
-    {
-        public Vector3 position;
-        public Quaternion rotation;
-        public Pose(Vector3 position, Quaternion rotation) { this.position = position; this.rotation = rotation; }
     }
 }

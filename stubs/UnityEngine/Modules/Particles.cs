@@ -81,6 +81,7 @@ namespace UnityEngine
             public Vector3 startSize3D { get; set; }
             public float rotation { get; set; }
             public Vector3 rotation3D { get; set; }
+            public Vector3 axisOfRotation { get; set; }
             public float angularVelocity { get; set; }
             public Color32 startColor { get; set; }
             public Color32 color { get => startColor; set => startColor = value; }

@@ -195,6 +195,13 @@ namespace UnityEngine
         public float distance { get; set; }
         public int layerMask { get; set; }
         public int maxHits { get; set; }
+
+        /// <summary>Runs the batch now: nothing is hit, so every result slot is cleared.</summary>
+        public static Unity.Jobs.JobHandle ScheduleBatch(Unity.Collections.NativeArray<RaycastCommand> commands, Unity.Collections.NativeArray<RaycastHit> results, int minCommandsPerJob, Unity.Jobs.JobHandle dependsOn = default)
+        {
+            for (int i = 0; i < results.Length; i++) results[i] = default;
+            return default;
+        }
     }
 
     public partial class Collision : Il2CppSystem.Object

@@ -143,6 +143,8 @@ namespace UnityEngine
         public Cubemap() { }
         public Cubemap(IntPtr pointer) : base(pointer) { }
         public Cubemap(int width, TextureFormat textureFormat, bool mipChain) { this.width = width; height = width; dimension = TextureDimension.Cube; }
+        /// <summary>The scene's default reflection cube: a blank placeholder here.</summary>
+        public static Cubemap defaultReflection { get; } = new Cubemap(1, TextureFormat.RGBA32, false);
         public void Apply() { }
     }
 

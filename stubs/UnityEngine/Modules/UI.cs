@@ -102,6 +102,7 @@ namespace UnityEngine.EventSystems
         public EventSystem(IntPtr pointer) : base(pointer) { }
         public static EventSystem current { get; set; }
         public GameObject currentSelectedGameObject { get; private set; }
+        public GameObject firstSelectedGameObject { get; set; }
         public void SetSelectedGameObject(GameObject selected) { currentSelectedGameObject = selected; }
     }
 }
