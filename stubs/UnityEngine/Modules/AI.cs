@@ -7,10 +7,6 @@ namespace UnityEngine.AI
     public static partial class NavMesh
     {
         public const int AllAreas = -1;
-        public static float avoidancePredictionTime { get; set; } = 2f;
-        public static int pathfindingIterationsPerFrame { get; set; } = 100;
-        public delegate void OnNavMeshPreUpdate();
-        public static OnNavMeshPreUpdate onPreUpdate;
 
         private static readonly List<NavMeshData> s_data = new List<NavMeshData>();
 
@@ -38,14 +34,6 @@ namespace UnityEngine.AI
         }
         public static void RemoveAllNavMeshData() { s_data.Clear(); }
         internal static bool IsLoaded(int id) => id > 0 && id <= s_data.Count && s_data[id - 1] != null;
-
-        public static int GetAreaFromName(string areaName) => areaName == "Walkable" ? 0 : areaName == "Not Walkable" ? 1 : areaName == "Jump" ? 2 : -1;
-        public static float GetAreaCost(int areaIndex) => 1f;
-        public static void SetAreaCost(int areaIndex, float cost) { }
-        public static NavMeshBuildSettings GetSettingsByID(int agentTypeID) => new NavMeshBuildSettings { agentTypeID = agentTypeID, agentRadius = 0.5f, agentHeight = 2f, agentSlope = 45f, agentClimb = 0.75f };
-        public static NavMeshBuildSettings GetSettingsByIndex(int index) => GetSettingsByID(0);
-        public static int GetSettingsCount() => 1;
-        public static NavMeshBuildSettings CreateSettings() => GetSettingsByID(0);
     }
 
     public partial struct NavMeshHit
@@ -67,10 +55,7 @@ namespace UnityEngine.AI
 
     public partial struct NavMeshQueryFilter
     {
-        public int areaMask { get; set; }
         public int agentTypeID { get; set; }
-        public float GetAreaCost(int areaIndex) => 1f;
-        public void SetAreaCost(int areaIndex, float cost) { }
     }
 
     public partial struct NavMeshTriangulation
@@ -109,17 +94,13 @@ namespace UnityEngine.AI
         private NavMeshPath m_path = new NavMeshPath();
 
         public int agentTypeID { get; set; }
-        public float baseOffset { get; set; }
         public float speed { get; set; } = 3.5f;
-        public float angularSpeed { get; set; } = 120f;
         public float acceleration { get; set; } = 8f;
-        public float stoppingDistance { get; set; }
         public bool autoBraking { get; set; } = true;
         public bool autoRepath { get; set; } = true;
         public bool autoTraverseOffMeshLink { get; set; } = true;
         public bool updatePosition { get; set; } = true;
         public bool updateRotation { get; set; } = true;
-        public bool updateUpAxis { get; set; } = true;
         public float radius { get; set; } = 0.5f;
         public float height { get; set; } = 2f;
         public ObstacleAvoidanceType obstacleAvoidanceType { get; set; } = ObstacleAvoidanceType.HighQualityObstacleAvoidance;
@@ -127,18 +108,14 @@ namespace UnityEngine.AI
         public int areaMask { get; set; } = NavMesh.AllAreas;
         public bool isStopped { get; set; }
         public Vector3 velocity { get; set; }
-        public Vector3 desiredVelocity => default;
         public Vector3 steeringTarget => nextPosition;
         public float remainingDistance => 0f;
         public bool hasPath => false;
         public bool pathPending => false;
-        public bool isPathStale => false;
         public NavMeshPathStatus pathStatus => NavMeshPathStatus.PathInvalid;
         public bool isOnNavMesh => false;
         public bool isOnOffMeshLink => false;
         public OffMeshLinkData currentOffMeshLinkData => default;
-        public OffMeshLinkData nextOffMeshLinkData => default;
-        public Object navMeshOwner => null;
         public Vector3 pathEndPosition => m_destination;
 
         public Vector3 nextPosition
@@ -151,7 +128,6 @@ namespace UnityEngine.AI
         public NavMeshPath path { get => m_path; set => m_path = value ?? new NavMeshPath(); }
 
         public bool SetDestination(Vector3 target) { m_destination = target; return false; }
-        public bool SetPath(NavMeshPath path) => false;
         public void ResetPath() { m_path.ClearCorners(); }
         public bool CalculatePath(Vector3 targetPosition, NavMeshPath path) => NavMesh.CalculatePath(nextPosition, targetPosition, areaMask, path);
         public bool Warp(Vector3 newPosition)
@@ -162,14 +138,9 @@ namespace UnityEngine.AI
         }
         public void Move(Vector3 offset) { nextPosition = ModulesMath.Add(nextPosition, offset); }
         public void Stop() { isStopped = true; }
-        public void Resume() { isStopped = false; }
         public void CompleteOffMeshLink() { }
-        public void ActivateCurrentOffMeshLink(bool activated) { }
         public bool Raycast(Vector3 targetPosition, out NavMeshHit hit) => NavMesh.Raycast(nextPosition, targetPosition, out hit, areaMask);
         public bool FindClosestEdge(out NavMeshHit hit) => NavMesh.FindClosestEdge(nextPosition, out hit, areaMask);
-        public bool SamplePathPosition(int areaMask, float maxDistance, out NavMeshHit hit) { hit = default; return false; }
-        public float GetAreaCost(int areaIndex) => 1f;
-        public void SetAreaCost(int areaIndex, float areaCost) { }
     }
 
     /// <summary>Link data as Unity lays it out (the link kept by instance id), so it can be read through a pointer.</summary>
@@ -184,7 +155,6 @@ namespace UnityEngine.AI
 
         public bool valid => m_Valid != 0;
         public bool activated => m_Activated != 0;
-        public OffMeshLinkType linkType => m_LinkType;
         public Vector3 startPos => m_StartPos;
         public Vector3 endPos => m_EndPos;
         public OffMeshLink offMeshLink => null;
@@ -197,7 +167,6 @@ namespace UnityEngine.AI
         public Transform startTransform { get; set; }
         public Transform endTransform { get; set; }
         public bool activated { get; set; } = true;
-        public bool occupied => false;
         public float costOverride { get; set; } = -1f;
         public bool biDirectional { get; set; } = true;
         public int area { get; set; }
@@ -213,9 +182,6 @@ namespace UnityEngine.AI
         public float radius { get; set; } = 0.5f;
         public Vector3 velocity { get; set; }
         public bool carving { get; set; }
-        public bool carveOnlyStationary { get; set; } = true;
-        public float carvingMoveThreshold { get; set; } = 0.1f;
-        public float carvingTimeToStationary { get; set; } = 0.5f;
         public NavMeshObstacleShape shape { get; set; } = NavMeshObstacleShape.Box;
         public Vector3 center { get; set; }
         public Vector3 size { get; set; } = new Vector3 { x = 1, y = 1, z = 1 };
@@ -249,16 +215,8 @@ namespace UnityEngine.AI
         public float agentHeight { get; set; }
         public float agentSlope { get; set; }
         public float agentClimb { get; set; }
-        public float ledgeDropHeight { get; set; }
-        public float maxJumpAcrossDistance { get; set; }
-        public float minRegionArea { get; set; }
-        public bool overrideVoxelSize { get; set; }
         public float voxelSize { get; set; }
-        public bool overrideTileSize { get; set; }
         public int tileSize { get; set; }
-        public int maxJobWorkers { get; set; }
-        public bool preserveTilesOutsideBounds { get; set; }
-        public string[] ValidationReport(Bounds buildBounds) => new string[0];
     }
 
     public partial struct NavMeshBuildSource
@@ -271,14 +229,6 @@ namespace UnityEngine.AI
         public Component component { get; set; }
     }
 
-    public partial struct NavMeshBuildMarkup
-    {
-        public bool overrideArea { get; set; }
-        public int area { get; set; }
-        public bool ignoreFromBuild { get; set; }
-        public Transform root { get; set; }
-    }
-
     public static partial class NavMeshBuilder
     {
         /// <summary>Building a navmesh is the engine's part: the data stays empty and the returned operation is already done.</summary>
@@ -289,15 +239,6 @@ namespace UnityEngine.AI
             op.Complete();
             return op;
         }
-        public static bool UpdateNavMeshData(NavMeshData data, NavMeshBuildSettings buildSettings, List<NavMeshBuildSource> sources, Bounds localBounds)
-        {
-            if (data != null) data.sourceBounds = localBounds;
-            return true;
-        }
-        public static NavMeshData BuildNavMeshData(NavMeshBuildSettings buildSettings, List<NavMeshBuildSource> sources, Bounds localBounds, Vector3 position, Quaternion rotation)
-            => new NavMeshData(buildSettings.agentTypeID) { sourceBounds = localBounds, position = position, rotation = rotation };
-        public static void CollectSources(Bounds includedWorldBounds, int includedLayerMask, NavMeshCollectGeometry geometry, int defaultArea, List<NavMeshBuildMarkup> markups, List<NavMeshBuildSource> results) { results?.Clear(); }
-        public static void CollectSources(Transform root, int includedLayerMask, NavMeshCollectGeometry geometry, int defaultArea, List<NavMeshBuildMarkup> markups, List<NavMeshBuildSource> results) { results?.Clear(); }
         public static void Cancel(NavMeshData data) { }
     }
 
@@ -306,7 +247,6 @@ namespace UnityEngine.AI
     public enum OffMeshLinkType { LinkTypeManual, LinkTypeDropDown, LinkTypeJumpAcross }
     public enum NavMeshObstacleShape { Capsule, Box }
     public enum NavMeshBuildSourceShape { Mesh, Terrain, Box, Sphere, Capsule, ModifierBox }
-    public enum NavMeshCollectGeometry { RenderMeshes, PhysicsColliders }
 }
 
 namespace UnityEngine.Experimental.AI
@@ -336,6 +276,5 @@ namespace UnityEngine.Experimental.AI
         public void Dispose() { }
         public bool IsValid(PolygonId polygon) => false;
         public bool IsValid(NavMeshLocation location) => false;
-        public NavMeshLocation MapLocation(Vector3 position, Vector3 extents, int agentTypeID, int areaMask = -1) => new NavMeshLocation(position, default);
     }
 }

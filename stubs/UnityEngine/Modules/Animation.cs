@@ -33,19 +33,9 @@ namespace UnityEngine
         public float speed { get; set; } = 1f;
         public AnimatorUpdateMode updateMode { get; set; }
         public AnimatorCullingMode cullingMode { get; set; }
-        public bool keepAnimatorControllerStateOnDisable { get; set; }
-        public bool fireEvents { get; set; } = true;
-        public bool logWarnings { get; set; } = true;
-        public bool isInitialized => true;
-        public bool hasBoundPlayables => false;
-        public bool isHuman => avatar != null;
-        public int layerCount => Math.Max(1, m_layerWeights.Count);
         public Vector3 deltaPosition => default;
-        public Quaternion deltaRotation => new Quaternion { w = 1 };
         public Vector3 velocity => default;
         public Vector3 angularVelocity => default;
-        public Vector3 rootPosition { get => transform.position; set => transform.position = value; }
-        public Quaternion rootRotation { get => transform.rotation; set => transform.rotation = value; }
 
         public void SetFloat(string name, float value) => SetFloat(StringToHash(name), value);
         public void SetFloat(int id, float value) { m_floats[id] = value; }
@@ -65,20 +55,12 @@ namespace UnityEngine
         public void SetTrigger(int id) { m_triggers.Add(id); }
         public void ResetTrigger(string name) => ResetTrigger(StringToHash(name));
         public void ResetTrigger(int id) { m_triggers.Remove(id); }
-        /// <summary>Stand-in only: whether a trigger is set and not yet reset.</summary>
-        public bool IsTriggerSet(int id) => m_triggers.Contains(id);
 
         public void SetLayerWeight(int layerIndex, float weight) { m_layerWeights[layerIndex] = weight; }
-        public float GetLayerWeight(int layerIndex) => m_layerWeights.TryGetValue(layerIndex, out float w) ? w : (layerIndex == 0 ? 1f : 0f);
-        public int GetLayerIndex(string layerName) => -1;
-        public string GetLayerName(int layerIndex) => string.Empty;
 
         public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex) => m_states.TryGetValue(layerIndex, out var s) ? s : default;
-        public AnimatorStateInfo GetNextAnimatorStateInfo(int layerIndex) => default;
         /// <summary>No clips are evaluated here: the list is empty.</summary>
         public AnimatorClipInfo[] GetCurrentAnimatorClipInfo(int layerIndex) => new AnimatorClipInfo[0];
-        public AnimatorTransitionInfo GetAnimatorTransitionInfo(int layerIndex) => default;
-        public bool IsInTransition(int layerIndex) => false;
         public bool HasState(int layerIndex, int stateID) => m_states.TryGetValue(layerIndex, out var s) && s.fullPathHash == stateID;
 
         public void Play(string stateName) => Play(StringToHash(stateName), -1, float.NegativeInfinity);
@@ -91,14 +73,6 @@ namespace UnityEngine
             int l = layer < 0 ? 0 : layer;
             m_states[l] = new AnimatorStateInfo(stateNameHash, float.IsNegativeInfinity(normalizedTime) ? 0f : normalizedTime);
         }
-        public void PlayInFixedTime(string stateName, int layer, float fixedTime) => Play(StringToHash(stateName), layer, 0f);
-        public void PlayInFixedTime(int stateNameHash, int layer, float fixedTime) => Play(stateNameHash, layer, 0f);
-        public void CrossFade(string stateName, float normalizedTransitionDuration) => Play(stateName, -1);
-        public void CrossFade(string stateName, float normalizedTransitionDuration, int layer) => Play(stateName, layer);
-        public void CrossFade(string stateName, float normalizedTransitionDuration, int layer, float normalizedTimeOffset) => Play(stateName, layer, normalizedTimeOffset);
-        public void CrossFade(int stateHashName, float normalizedTransitionDuration) => Play(stateHashName, -1);
-        public void CrossFade(int stateHashName, float normalizedTransitionDuration, int layer) => Play(stateHashName, layer);
-        public void CrossFade(int stateHashName, float normalizedTransitionDuration, int layer, float normalizedTimeOffset) => Play(stateHashName, layer, normalizedTimeOffset);
         public void CrossFadeInFixedTime(string stateName, float fixedTransitionDuration) => Play(stateName, -1);
         public void CrossFadeInFixedTime(string stateName, float fixedTransitionDuration, int layer) => Play(stateName, layer);
         public void CrossFadeInFixedTime(string stateName, float fixedTransitionDuration, int layer, float fixedTimeOffset) => Play(stateName, layer, 0f);
@@ -107,13 +81,6 @@ namespace UnityEngine
         public void CrossFadeInFixedTime(int stateHashName, float fixedTransitionDuration, int layer, float fixedTimeOffset) => Play(stateHashName, layer, 0f);
 
         public void Update(float deltaTime) { }
-        public void Rebind()
-        {
-            m_floats.Clear(); m_ints.Clear(); m_bools.Clear(); m_triggers.Clear(); m_states.Clear();
-        }
-        public void StopPlayback() { }
-        public T GetBehaviour<T>() where T : StateMachineBehaviour => null;
-        public T[] GetBehaviours<T>() where T : StateMachineBehaviour => new T[0];
     }
 
     public partial struct AnimatorStateInfo
@@ -133,17 +100,10 @@ namespace UnityEngine
             m_FullPath = hash; m_Name = hash; m_Path = hash;
             m_NormalizedTime = normalizedTime; m_Length = 1f; m_Speed = 1f; m_SpeedMultiplier = 1f;
         }
-
-        public bool IsName(string name) { int h = Animator.StringToHash(name); return h == m_FullPath || h == m_Name || h == m_Path; }
-        public bool IsTag(string tag) => Animator.StringToHash(tag) == m_Tag;
         public int fullPathHash => m_FullPath;
-        public int shortNameHash => m_Name;
-        public int nameHash => m_Path;
         public float normalizedTime => m_NormalizedTime;
         public float length => m_Length;
         public float speed => m_Speed;
-        public float speedMultiplier => m_SpeedMultiplier;
-        public int tagHash => m_Tag;
         public bool loop => m_Loop != 0;
     }
 
@@ -151,14 +111,6 @@ namespace UnityEngine
     {
         public AnimationClip clip { get; set; }
         public float weight { get; set; }
-    }
-
-    public partial struct AnimatorTransitionInfo
-    {
-        public int fullPathHash => 0;
-        public int nameHash => 0;
-        public float normalizedTime => 0f;
-        public float duration => 0f;
     }
 
     public partial class RuntimeAnimatorController : Object
@@ -178,18 +130,12 @@ namespace UnityEngine
         public AnimatorOverrideController(RuntimeAnimatorController controller) { runtimeAnimatorController = controller; }
 
         public RuntimeAnimatorController runtimeAnimatorController { get; set; }
-        public int overridesCount => m_overrides.Count;
         public override AnimationClip[] animationClips => runtimeAnimatorController != null ? runtimeAnimatorController.animationClips : new AnimationClip[0];
 
         public AnimationClip this[string name]
         {
             get => name != null && m_overrides.TryGetValue(name, out AnimationClip c) ? c : null;
             set { if (name != null) m_overrides[name] = value; }
-        }
-        public AnimationClip this[AnimationClip clip]
-        {
-            get => clip != null ? this[clip.name] : null;
-            set { if (clip != null) this[clip.name] = value; }
         }
     }
 
@@ -198,16 +144,12 @@ namespace UnityEngine
         public AnimationClip() { }
         public AnimationClip(IntPtr pointer) : base(pointer) { }
         public float length { get; set; }
-        public float frameRate { get; set; } = 60f;
-        public bool isLooping { get; set; }
     }
 
     public partial class Avatar : Object
     {
         public Avatar() { }
         public Avatar(IntPtr pointer) : base(pointer) { }
-        public bool isValid => false;
-        public bool isHuman => false;
     }
 
     /// <summary>Base of the state scripts an Animator calls on state changes; with no state machine here, nothing calls them.</summary>
@@ -216,12 +158,7 @@ namespace UnityEngine
         protected StateMachineBehaviour() { }
         protected StateMachineBehaviour(IntPtr pointer) : base(pointer) { }
         public virtual void OnStateEnter(Animator animator, AnimatorStateInfo stateInfo, int layerIndex) { }
-        public virtual void OnStateUpdate(Animator animator, AnimatorStateInfo stateInfo, int layerIndex) { }
         public virtual void OnStateExit(Animator animator, AnimatorStateInfo stateInfo, int layerIndex) { }
-        public virtual void OnStateMove(Animator animator, AnimatorStateInfo stateInfo, int layerIndex) { }
-        public virtual void OnStateIK(Animator animator, AnimatorStateInfo stateInfo, int layerIndex) { }
-        public virtual void OnStateMachineEnter(Animator animator, int stateMachinePathHash) { }
-        public virtual void OnStateMachineExit(Animator animator, int stateMachinePathHash) { }
     }
 
     public enum AnimatorUpdateMode { Normal, AnimatePhysics, UnscaledTime }

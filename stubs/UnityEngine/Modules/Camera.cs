@@ -14,11 +14,6 @@ namespace UnityEngine
         private readonly Dictionary<CameraEvent, List<CommandBuffer>> m_commandBuffers = new Dictionary<CameraEvent, List<CommandBuffer>>();
         private Matrix4x4? m_projection, m_worldToCamera, m_culling;
 
-        public delegate void CameraCallback(Camera cam);
-        public static CameraCallback onPreCull;
-        public static CameraCallback onPreRender;
-        public static CameraCallback onPostRender;
-
         /// <summary>Tags are not kept here: the first enabled camera that was made.</summary>
         public static Camera main
         {
@@ -34,9 +29,6 @@ namespace UnityEngine
             }
         }
         public static Camera current { get; internal set; }
-        public static Camera[] allCameras => s_cameras.FindAll(c => c != null && c.enabled).ToArray();
-        public static int allCamerasCount => allCameras.Length;
-
 
         public float fieldOfView { get; set; } = 60f;
         public float nearClipPlane { get; set; } = 0.3f;
@@ -50,7 +42,6 @@ namespace UnityEngine
         public Color backgroundColor { get; set; }
         public RenderTexture targetTexture { get; set; }
         public RenderingPath renderingPath { get; set; } = RenderingPath.UsePlayerSettings;
-        public RenderingPath actualRenderingPath => renderingPath == RenderingPath.UsePlayerSettings ? RenderingPath.Forward : renderingPath;
         public DepthTextureMode depthTextureMode { get; set; }
         public bool useOcclusionCulling { get; set; } = true;
         public bool allowHDR { get; set; } = true;
@@ -59,25 +50,12 @@ namespace UnityEngine
         public bool forceIntoRenderTexture { get; set; }
         public bool clearStencilAfterLightingPass { get; set; }
         public OpaqueSortMode opaqueSortMode { get; set; }
-        public TransparencySortMode transparencySortMode { get; set; }
         public Rect rect { get; set; } = new Rect(0, 0, 1, 1);
-        public int targetDisplay { get; set; }
-        public bool stereoEnabled => false;
-        public float stereoSeparation { get; set; } = 0.022f;
-        public StereoTargetEyeMask stereoTargetEye { get; set; }
-        public bool layerCullSpherical { get; set; }
-        public float[] layerCullDistances { get; set; } = new float[32];
-        public CameraType cameraType { get; set; } = CameraType.Game;
-        public int commandBufferCount { get { int n = 0; foreach (var l in m_commandBuffers.Values) n += l.Count; return n; } }
 
         public int pixelWidth => targetTexture != null ? targetTexture.width : Math.Max(1, Screen.width);
         public int pixelHeight => targetTexture != null ? targetTexture.height : Math.Max(1, Screen.height);
-        public int scaledPixelWidth => pixelWidth;
-        public int scaledPixelHeight => pixelHeight;
-        public Rect pixelRect { get => new Rect(0, 0, pixelWidth, pixelHeight); set { } }
         private float? m_aspect;
         public float aspect { get => m_aspect ?? (float)pixelWidth / pixelHeight; set => m_aspect = value; }
-        public void ResetAspect() { m_aspect = null; }
         public Vector3 velocity => default;
 
         public Matrix4x4 projectionMatrix
@@ -87,9 +65,6 @@ namespace UnityEngine
                 : ModulesMath.Perspective(fieldOfView, aspect, nearClipPlane, farClipPlane));
             set => m_projection = value;
         }
-        public Matrix4x4 nonJitteredProjectionMatrix { get => projectionMatrix; set { } }
-        public bool useJitteredProjectionMatrixForTransparentRendering { get; set; }
-        public void ResetProjectionMatrix() { m_projection = null; }
 
         /// <summary>World to camera space (OpenGL convention: the camera looks down -z), from the transform's position and rotation.</summary>
         public Matrix4x4 worldToCameraMatrix
@@ -97,14 +72,7 @@ namespace UnityEngine
             get => m_worldToCamera ?? ModulesMath.WorldToCamera(transform.position, transform.rotation);
             set => m_worldToCamera = value;
         }
-        public void ResetWorldToCameraMatrix() { m_worldToCamera = null; }
         public Matrix4x4 cullingMatrix { get => m_culling ?? ModulesMath.Multiply(projectionMatrix, worldToCameraMatrix); set => m_culling = value; }
-        public void ResetCullingMatrix() { m_culling = null; }
-        public Matrix4x4 previousViewProjectionMatrix => ModulesMath.Multiply(projectionMatrix, worldToCameraMatrix);
-
-        public Matrix4x4 GetStereoViewMatrix(StereoscopicEye eye) => worldToCameraMatrix;
-        public Matrix4x4 GetStereoProjectionMatrix(StereoscopicEye eye) => projectionMatrix;
-        public Matrix4x4 GetStereoNonJitteredProjectionMatrix(StereoscopicEye eye) => projectionMatrix;
 
         // Point conversions: camera space is the transform's local space without scale (z forward).
         private Vector3 ToCameraLocal(Vector3 world) => ModulesMath.Rotate(ModulesMath.Inverse(transform.rotation), ModulesMath.Sub(world, transform.position));
@@ -151,7 +119,6 @@ namespace UnityEngine
 
         public Vector3 ScreenToWorldPoint(Vector3 position) => ViewportToWorldPoint(ScreenToViewportPoint(position));
         public Vector3 ScreenToViewportPoint(Vector3 position) => new Vector3 { x = position.x / pixelWidth, y = position.y / pixelHeight, z = position.z };
-        public Vector3 ViewportToScreenPoint(Vector3 position) => new Vector3 { x = position.x * pixelWidth, y = position.y * pixelHeight, z = position.z };
 
         public Ray ViewportPointToRay(Vector3 position)
         {
@@ -160,26 +127,8 @@ namespace UnityEngine
             Vector3 origin = orthographic ? near : transform.position;
             return new Ray(origin, ModulesMath.Normalize(ModulesMath.Sub(far, near)));
         }
-        public Ray ScreenPointToRay(Vector3 position) => ViewportPointToRay(ScreenToViewportPoint(position));
-        public Ray ScreenPointToRay(Vector3 position, MonoOrStereoscopicEye eye) => ScreenPointToRay(position);
 
         public void Render() { }
-        public void RenderWithShader(Shader shader, string replacementTag) { }
-        public bool RenderToCubemap(Cubemap cubemap) => false;
-        public bool RenderToCubemap(RenderTexture cubemap, int faceMask) => false;
-        public void SetReplacementShader(Shader shader, string replacementTag) { }
-        public void ResetReplacementShader() { }
-        public void CopyFrom(Camera other)
-        {
-            if (other == null) return;
-            fieldOfView = other.fieldOfView; nearClipPlane = other.nearClipPlane; farClipPlane = other.farClipPlane;
-            orthographic = other.orthographic; orthographicSize = other.orthographicSize; depth = other.depth;
-            cullingMask = other.cullingMask; clearFlags = other.clearFlags; backgroundColor = other.backgroundColor;
-            renderingPath = other.renderingPath; depthTextureMode = other.depthTextureMode; rect = other.rect;
-            allowHDR = other.allowHDR; allowMSAA = other.allowMSAA; useOcclusionCulling = other.useOcclusionCulling;
-            targetTexture = other.targetTexture;
-        }
-        public void SetTargetBuffers(RenderBuffer colorBuffer, RenderBuffer depthBuffer) { }
         public void CalculateFrustumCorners(Rect viewport, float z, MonoOrStereoscopicEye eye, Vector3[] outCorners)
         {
             if (outCorners == null) return;
@@ -195,26 +144,19 @@ namespace UnityEngine
             if (!m_commandBuffers.TryGetValue(evt, out var list)) m_commandBuffers[evt] = list = new List<CommandBuffer>();
             list.Add(buffer);
         }
-        public void AddCommandBufferAsync(CameraEvent evt, CommandBuffer buffer, ComputeQueueType queueType) => AddCommandBuffer(evt, buffer);
         public void RemoveCommandBuffer(CameraEvent evt, CommandBuffer buffer) { if (m_commandBuffers.TryGetValue(evt, out var list)) list.Remove(buffer); }
-        public void RemoveCommandBuffers(CameraEvent evt) { m_commandBuffers.Remove(evt); }
         public void RemoveAllCommandBuffers() { m_commandBuffers.Clear(); }
-        public CommandBuffer[] GetCommandBuffers(CameraEvent evt) => m_commandBuffers.TryGetValue(evt, out var list) ? list.ToArray() : new CommandBuffer[0];
 
         public enum MonoOrStereoscopicEye { Left, Right, Mono }
-        public enum StereoscopicEye { Left, Right }
     }
 
     public enum CameraClearFlags { Skybox = 1, Color = 2, SolidColor = 2, Depth = 3, Nothing = 4 }
     [Flags] public enum DepthTextureMode { None = 0, Depth = 1, DepthNormals = 2, MotionVectors = 4 }
     public enum RenderingPath { UsePlayerSettings = -1, VertexLit = 0, Forward = 1, DeferredLighting = 2, DeferredShading = 3 }
-    public enum TransparencySortMode { Default, Perspective, Orthographic, CustomAxis }
-    public enum StereoTargetEyeMask { None = 0, Left = 1, Right = 2, Both = 3 }
     [Flags] public enum CameraType { Game = 1, SceneView = 2, Preview = 4, VR = 8, Reflection = 16 }
 }
 
 namespace UnityEngine.Rendering
 {
     public enum OpaqueSortMode { Default, FrontToBack, NoDistanceSort }
-    public enum ComputeQueueType { Default, Background, Urgent }
 }

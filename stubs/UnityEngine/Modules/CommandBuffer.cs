@@ -10,28 +10,12 @@ namespace UnityEngine.Rendering
         public CommandBuffer(IntPtr pointer) : base(pointer) { }
 
         public string name { get; set; } = string.Empty;
-        public int sizeInBytes => m_commands * 16;
         private int m_commands;
         private void Add() { m_commands++; }
 
         public void Clear() { m_commands = 0; }
         public void Release() { m_commands = 0; }
         public void Dispose() { Release(); }
-
-        public void BeginSample(string name) { }
-        public void EndSample(string name) { }
-        public void SetExecutionFlags(CommandBufferExecutionFlags flags) { }
-
-        public void GetTemporaryRT(int nameID, int width, int height) => Add();
-        public void GetTemporaryRT(int nameID, int width, int height, int depthBuffer) => Add();
-        public void GetTemporaryRT(int nameID, int width, int height, int depthBuffer, FilterMode filter) => Add();
-        public void GetTemporaryRT(int nameID, int width, int height, int depthBuffer, FilterMode filter, RenderTextureFormat format) => Add();
-        public void GetTemporaryRT(int nameID, int width, int height, int depthBuffer, FilterMode filter, RenderTextureFormat format, RenderTextureReadWrite readWrite) => Add();
-        public void GetTemporaryRT(int nameID, int width, int height, int depthBuffer, FilterMode filter, RenderTextureFormat format, RenderTextureReadWrite readWrite, int antiAliasing) => Add();
-        public void GetTemporaryRT(int nameID, int width, int height, int depthBuffer, FilterMode filter, RenderTextureFormat format, RenderTextureReadWrite readWrite, int antiAliasing, bool enableRandomWrite) => Add();
-        public void GetTemporaryRT(int nameID, RenderTextureDescriptor desc) => Add();
-        public void GetTemporaryRT(int nameID, RenderTextureDescriptor desc, FilterMode filter) => Add();
-        public void ReleaseTemporaryRT(int nameID) => Add();
 
         public void SetRenderTarget(RenderTargetIdentifier rt) => Add();
         public void SetRenderTarget(RenderTargetIdentifier rt, int mipLevel) => Add();
@@ -42,12 +26,6 @@ namespace UnityEngine.Rendering
         public void SetRenderTarget(RenderTargetIdentifier[] colors, RenderTargetIdentifier depth) => Add();
         public void ClearRenderTarget(bool clearDepth, bool clearColor, Color backgroundColor) => Add();
         public void ClearRenderTarget(bool clearDepth, bool clearColor, Color backgroundColor, float depth) => Add();
-        public void SetViewport(Rect pixelRect) => Add();
-        public void SetViewMatrix(Matrix4x4 view) => Add();
-        public void SetProjectionMatrix(Matrix4x4 proj) => Add();
-        public void SetViewProjectionMatrices(Matrix4x4 view, Matrix4x4 proj) => Add();
-        public void EnableScissorRect(Rect scissor) => Add();
-        public void DisableScissorRect() => Add();
 
         public void Blit(Texture source, RenderTargetIdentifier dest) => Add();
         public void Blit(Texture source, RenderTargetIdentifier dest, Material mat) => Add();
@@ -56,9 +34,6 @@ namespace UnityEngine.Rendering
         public void Blit(RenderTargetIdentifier source, RenderTargetIdentifier dest, Material mat) => Add();
         public void Blit(RenderTargetIdentifier source, RenderTargetIdentifier dest, Material mat, int pass) => Add();
         public void Blit(RenderTargetIdentifier source, RenderTargetIdentifier dest, Vector2 scale, Vector2 offset) => Add();
-        public void CopyTexture(RenderTargetIdentifier src, RenderTargetIdentifier dst) => Add();
-        public void CopyTexture(RenderTargetIdentifier src, int srcElement, RenderTargetIdentifier dst, int dstElement) => Add();
-        public void GenerateMips(RenderTexture rt) => Add();
 
         public void DrawMesh(Mesh mesh, Matrix4x4 matrix, Material material) => Add();
         public void DrawMesh(Mesh mesh, Matrix4x4 matrix, Material material, int submeshIndex) => Add();
@@ -73,10 +48,6 @@ namespace UnityEngine.Rendering
         public void DrawRenderer(Renderer renderer, Material material) => Add();
         public void DrawRenderer(Renderer renderer, Material material, int submeshIndex) => Add();
         public void DrawRenderer(Renderer renderer, Material material, int submeshIndex, int shaderPass) => Add();
-        public void DrawProcedural(Matrix4x4 matrix, Material material, int shaderPass, MeshTopology topology, int vertexCount) => Add();
-        public void DrawProcedural(Matrix4x4 matrix, Material material, int shaderPass, MeshTopology topology, int vertexCount, int instanceCount) => Add();
-        public void DrawProceduralIndirect(Matrix4x4 matrix, Material material, int shaderPass, MeshTopology topology, ComputeBuffer bufferWithArgs) => Add();
-        public void DrawProceduralIndirect(Matrix4x4 matrix, Material material, int shaderPass, MeshTopology topology, ComputeBuffer bufferWithArgs, int argsOffset) => Add();
 
         public void SetGlobalFloat(int nameID, float value) => Shader.SetGlobalFloat(nameID, value);
         public void SetGlobalFloat(string name, float value) => Shader.SetGlobalFloat(name, value);
@@ -92,29 +63,17 @@ namespace UnityEngine.Rendering
         public void SetGlobalTexture(string name, RenderTargetIdentifier value) => Add();
         public void SetGlobalBuffer(int nameID, ComputeBuffer value) => Shader.SetGlobalBuffer(nameID, value);
         public void SetGlobalBuffer(string name, ComputeBuffer value) => Shader.SetGlobalBuffer(name, value);
-        public void SetGlobalFloatArray(int nameID, float[] values) => Shader.SetGlobalFloatArray(nameID, values);
-        public void SetGlobalVectorArray(int nameID, Vector4[] values) => Shader.SetGlobalVectorArray(nameID, values);
-        public void SetGlobalMatrixArray(int nameID, Matrix4x4[] values) => Shader.SetGlobalMatrixArray(nameID, values);
         public void EnableShaderKeyword(string keyword) => Add();
         public void DisableShaderKeyword(string keyword) => Add();
         public void SetRandomWriteTarget(int index, ComputeBuffer buffer) => Add();
         public void SetRandomWriteTarget(int index, RenderTargetIdentifier rt) => Add();
-        public void ClearRandomWriteTargets() => Add();
 
         public void SetComputeBufferParam(ComputeShader computeShader, int kernelIndex, int nameID, ComputeBuffer buffer) => Add();
         public void SetComputeBufferParam(ComputeShader computeShader, int kernelIndex, string name, ComputeBuffer buffer) => Add();
-        public void SetComputeTextureParam(ComputeShader computeShader, int kernelIndex, int nameID, RenderTargetIdentifier rt) => Add();
-        public void SetComputeTextureParam(ComputeShader computeShader, int kernelIndex, string name, RenderTargetIdentifier rt) => Add();
-        public void SetComputeFloatParam(ComputeShader computeShader, int nameID, float val) => Add();
-        public void SetComputeFloatParam(ComputeShader computeShader, string name, float val) => Add();
-        public void SetComputeIntParam(ComputeShader computeShader, int nameID, int val) => Add();
-        public void SetComputeIntParam(ComputeShader computeShader, string name, int val) => Add();
         public void SetComputeFloatParams(ComputeShader computeShader, int nameID, params float[] values) => Add();
         public void SetComputeFloatParams(ComputeShader computeShader, string name, params float[] values) => Add();
-        public void SetComputeIntParams(ComputeShader computeShader, int nameID, params int[] values) => Add();
         public void SetComputeVectorParam(ComputeShader computeShader, int nameID, Vector4 val) => Add();
         public void SetComputeVectorParam(ComputeShader computeShader, string name, Vector4 val) => Add();
-        public void SetComputeVectorArrayParam(ComputeShader computeShader, int nameID, Vector4[] values) => Add();
         public void SetComputeMatrixParam(ComputeShader computeShader, int nameID, Matrix4x4 val) => Add();
         public void SetComputeMatrixParam(ComputeShader computeShader, string name, Matrix4x4 val) => Add();
         public void SetComputeBufferData(ComputeBuffer buffer, Array data) { buffer?.SetData(data); }
@@ -182,13 +141,6 @@ namespace UnityEngine.Rendering
     public enum ReflectionProbeUsage { Off, BlendProbes, BlendProbesAndSkybox, Simple }
     public enum RenderBufferLoadAction { Load = 0, Clear = 1, DontCare = 2 }
     public enum RenderBufferStoreAction { Store, Resolve, StoreAndResolve, DontCare }
-    [Flags] public enum CommandBufferExecutionFlags { None = 0, AsyncCompute = 2 }
-    public enum CompareFunction { Disabled, Never, Less, Equal, LessEqual, Greater, NotEqual, GreaterEqual, Always }
-    public enum BlendMode { Zero, One, DstColor, SrcColor, OneMinusDstColor, SrcAlpha, OneMinusSrcColor, DstAlpha, OneMinusDstAlpha, SrcAlphaSaturate, OneMinusSrcAlpha }
-    public enum CullMode { Off, Front, Back }
     public enum ShadowMapPass { PointlightPositiveX = 1, All = 0x7F }
-    public enum DefaultReflectionMode { Skybox, Custom }
     public enum AmbientMode { Skybox = 0, Trilight = 1, Flat = 3, Custom = 4 }
-    public enum GraphicsDeviceType { Direct3D11 = 2, Null = 4, OpenGLCore = 17, Direct3D12 = 18, Vulkan = 21, Metal = 16 }
-    public enum RenderQueue { Background = 1000, Geometry = 2000, AlphaTest = 2450, GeometryLast = 2500, Transparent = 3000, Overlay = 4000 }
 }

@@ -31,8 +31,6 @@ namespace UnityEngine
         public bool IsValid() => m_valid;
         public void Release() { m_valid = false; m_data = new byte[0]; }
         public void Dispose() => Release();
-        public IntPtr GetNativeBufferPtr() => IntPtr.Zero;
-        public void SetCounterValue(uint counterValue) { }
 
         public void SetData(Array data) => SetData(data, 0, 0, data?.Length ?? 0);
         public void SetData<T>(List<T> data) where T : struct => SetData(data.ToArray(), 0, 0, data.Count);
@@ -63,8 +61,6 @@ namespace UnityEngine
             try { Marshal.Copy(m_data, (int)src, h.AddrOfPinnedObject() + managedBufferStartIndex * elem, (int)bytes); }
             finally { h.Free(); }
         }
-
-        public static void CopyCount(ComputeBuffer src, ComputeBuffer dst, int dstOffsetBytes) { }
     }
 
     public partial class ComputeShader : Object
@@ -82,8 +78,6 @@ namespace UnityEngine
             if (i < 0) { m_kernels.Add(name); i = m_kernels.Count - 1; }
             return i;
         }
-        public bool HasKernel(string name) => m_kernels.Contains(name);
-        public void GetKernelThreadGroupSizes(int kernelIndex, out uint x, out uint y, out uint z) { x = 64; y = 1; z = 1; }
         public void EnableKeyword(string keyword) => m_sheet.Keywords.Add(keyword);
         public void DisableKeyword(string keyword) => m_sheet.Keywords.Remove(keyword);
         public bool IsKeywordEnabled(string keyword) => m_sheet.Keywords.Contains(keyword);
@@ -98,22 +92,12 @@ namespace UnityEngine
         public void SetVector(int nameID, Vector4 val) => m_sheet.Set(nameID, val);
         public void SetMatrix(string name, Matrix4x4 val) => m_sheet.Set(Shader.PropertyToID(name), val);
         public void SetMatrix(int nameID, Matrix4x4 val) => m_sheet.Set(nameID, val);
-        public void SetFloats(string name, params float[] values) => m_sheet.Set(Shader.PropertyToID(name), values);
-        public void SetFloats(int nameID, params float[] values) => m_sheet.Set(nameID, values);
-        public void SetInts(string name, params int[] values) => m_sheet.Set(Shader.PropertyToID(name), values);
-        public void SetInts(int nameID, params int[] values) => m_sheet.Set(nameID, values);
-        public void SetVectorArray(string name, Vector4[] values) => m_sheet.Set(Shader.PropertyToID(name), values);
-        public void SetVectorArray(int nameID, Vector4[] values) => m_sheet.Set(nameID, values);
         public void SetMatrixArray(int nameID, Matrix4x4[] values) => m_sheet.Set(nameID, values);
         public void SetTexture(int kernelIndex, string name, Texture texture) => m_sheet.Set(Shader.PropertyToID(name), texture);
         public void SetTexture(int kernelIndex, int nameID, Texture texture) => m_sheet.Set(nameID, texture);
-        public void SetTextureFromGlobal(int kernelIndex, string name, string globalTextureName) { }
-        public void SetTextureFromGlobal(int kernelIndex, int nameID, int globalTextureNameID) { }
         public void SetBuffer(int kernelIndex, string name, ComputeBuffer buffer) => m_sheet.Set(Shader.PropertyToID(name), buffer);
         public void SetBuffer(int kernelIndex, int nameID, ComputeBuffer buffer) => m_sheet.Set(nameID, buffer);
         public void Dispatch(int kernelIndex, int threadGroupsX, int threadGroupsY, int threadGroupsZ) { }
-        public void DispatchIndirect(int kernelIndex, ComputeBuffer argsBuffer) { }
-        public void DispatchIndirect(int kernelIndex, ComputeBuffer argsBuffer, uint argsOffset) { }
     }
 
     public enum ComputeBufferType { Default = 0, Raw = 1, Append = 2, Counter = 4, Constant = 8, Structured = 16, IndirectArguments = 256 }

@@ -6,32 +6,22 @@ namespace UnityEngine
 {
     public static partial class Graphics
     {
-        public static RenderBuffer activeColorBuffer => default;
-        public static RenderBuffer activeDepthBuffer => default;
-        public static GraphicsTier activeTier { get; set; } = GraphicsTier.Tier3;
-
         public static void Blit(Texture source, RenderTexture dest) { }
         public static void Blit(Texture source, RenderTexture dest, Material mat) { }
         public static void Blit(Texture source, RenderTexture dest, Material mat, int pass) { }
         public static void Blit(Texture source, Material mat) { }
         public static void Blit(Texture source, Material mat, int pass) { }
         public static void Blit(Texture source, RenderTexture dest, Vector2 scale, Vector2 offset) { }
-        public static void CopyTexture(Texture src, Texture dst) { }
-        public static void CopyTexture(Texture src, int srcElement, int srcMip, Texture dst, int dstElement, int dstMip) { }
         public static void SetRenderTarget(RenderTexture rt) { RenderTexture.active = rt; }
         public static void SetRandomWriteTarget(int index, ComputeBuffer uav) { }
         public static void SetRandomWriteTarget(int index, ComputeBuffer uav, bool preserveCounterValue) { }
         public static void SetRandomWriteTarget(int index, RenderTexture uav) { }
-        public static void ClearRandomWriteTargets() { }
         public static void ExecuteCommandBuffer(CommandBuffer buffer) { }
         public static void DrawMesh(Mesh mesh, Matrix4x4 matrix, Material material, int layer) { }
         public static void DrawMesh(Mesh mesh, Matrix4x4 matrix, Material material, int layer, Camera camera) { }
         public static void DrawMesh(Mesh mesh, Matrix4x4 matrix, Material material, int layer, Camera camera, int submeshIndex) { }
         public static void DrawMesh(Mesh mesh, Matrix4x4 matrix, Material material, int layer, Camera camera, int submeshIndex, MaterialPropertyBlock properties) { }
         public static void DrawMesh(Mesh mesh, Vector3 position, Quaternion rotation, Material material, int layer) { }
-        public static void DrawMeshNow(Mesh mesh, Matrix4x4 matrix) { }
-        public static void DrawMeshNow(Mesh mesh, Matrix4x4 matrix, int materialIndex) { }
-        public static void DrawMeshNow(Mesh mesh, Vector3 position, Quaternion rotation) { }
         public static void DrawMeshInstanced(Mesh mesh, int submeshIndex, Material material, Matrix4x4[] matrices) { }
         public static void DrawMeshInstanced(Mesh mesh, int submeshIndex, Material material, Matrix4x4[] matrices, int count) { }
         public static void DrawMeshInstanced(Mesh mesh, int submeshIndex, Material material, Matrix4x4[] matrices, int count, MaterialPropertyBlock properties) { }
@@ -43,22 +33,10 @@ namespace UnityEngine
         public static void DrawMeshInstancedIndirect(Mesh mesh, int submeshIndex, Material material, Bounds bounds, ComputeBuffer bufferWithArgs, int argsOffset, MaterialPropertyBlock properties) { }
         public static void DrawMeshInstancedIndirect(Mesh mesh, int submeshIndex, Material material, Bounds bounds, ComputeBuffer bufferWithArgs, int argsOffset, MaterialPropertyBlock properties, ShadowCastingMode castShadows, bool receiveShadows, int layer) { }
         public static void DrawMeshInstancedIndirect(Mesh mesh, int submeshIndex, Material material, Bounds bounds, ComputeBuffer bufferWithArgs, int argsOffset, MaterialPropertyBlock properties, ShadowCastingMode castShadows, bool receiveShadows, int layer, Camera camera) { }
-        public static void DrawProcedural(Material material, Bounds bounds, MeshTopology topology, int vertexCount) { }
-        public static void DrawProcedural(Material material, Bounds bounds, MeshTopology topology, int vertexCount, int instanceCount) { }
-        public static void DrawProceduralNow(MeshTopology topology, int vertexCount) { }
-        public static void DrawProceduralNow(MeshTopology topology, int vertexCount, int instanceCount) { }
-        public static void DrawTexture(Rect screenRect, Texture texture) { }
-        public static void DrawTexture(Rect screenRect, Texture texture, Material mat) { }
     }
 
     public static partial class GL
     {
-        public const int TRIANGLES = 4, TRIANGLE_STRIP = 5, QUADS = 7, LINES = 1, LINE_STRIP = 2;
-        public static bool wireframe { get; set; }
-        public static bool sRGBWrite { get; set; }
-        public static bool invertCulling { get; set; }
-        public static Matrix4x4 modelview { get; set; }
-
         /// <summary>Unity's conversion to the GPU's convention on a D3D-style device (reversed z, depth 0..1): z row is remapped.</summary>
         public static Matrix4x4 GetGPUProjectionMatrix(Matrix4x4 proj, bool renderIntoTexture)
         {
@@ -74,63 +52,10 @@ namespace UnityEngine
             }
             return m;
         }
-
-        public static void PushMatrix() { }
-        public static void PopMatrix() { }
-        public static void LoadOrtho() { }
-        public static void LoadIdentity() { }
-        public static void LoadProjectionMatrix(Matrix4x4 mat) { }
-        public static void MultMatrix(Matrix4x4 m) { }
-        public static void Begin(int mode) { }
         public static void End() { }
-        public static void Vertex(Vector3 v) { }
-        public static void Vertex3(float x, float y, float z) { }
         public static void Color(Color c) { }
-        public static void TexCoord(Vector3 v) { }
-        public static void TexCoord2(float x, float y) { }
         public static void Clear(bool clearDepth, bool clearColor, Color backgroundColor) { }
         public static void Clear(bool clearDepth, bool clearColor, Color backgroundColor, float depth) { }
-        public static void Viewport(Rect pixelRect) { }
-        public static void Flush() { }
-        public static void IssuePluginEvent(IntPtr callback, int eventID) { }
-    }
-
-    public static partial class QualitySettings
-    {
-        private static readonly string[] s_names = { "Very Low", "Low", "Medium", "High", "Very High", "Ultra" };
-        private static int s_level = 3;
-        public static string[] names => (string[])s_names.Clone();
-        public static int GetQualityLevel() => s_level;
-        public static void SetQualityLevel(int index) { s_level = Math.Clamp(index, 0, s_names.Length - 1); }
-        public static void SetQualityLevel(int index, bool applyExpensiveChanges) => SetQualityLevel(index);
-        public static void IncreaseLevel() => SetQualityLevel(s_level + 1);
-        public static void DecreaseLevel() => SetQualityLevel(s_level - 1);
-
-        public static int vSyncCount { get; set; } = 1;
-        public static int antiAliasing { get; set; }
-        public static int pixelLightCount { get; set; } = 4;
-        public static float shadowDistance { get; set; } = 150f;
-        public static ShadowQuality shadows { get; set; } = ShadowQuality.All;
-        public static ShadowResolution shadowResolution { get; set; } = ShadowResolution.High;
-        public static ShadowProjection shadowProjection { get; set; }
-        public static int shadowCascades { get; set; } = 4;
-        public static float shadowNearPlaneOffset { get; set; } = 3f;
-        public static ShadowmaskMode shadowmaskMode { get; set; }
-        public static float lodBias { get; set; } = 1f;
-        public static int maximumLODLevel { get; set; }
-        public static int masterTextureLimit { get; set; }
-        public static AnisotropicFiltering anisotropicFiltering { get; set; } = AnisotropicFiltering.Enable;
-        public static bool softParticles { get; set; }
-        public static bool realtimeReflectionProbes { get; set; } = true;
-        public static bool billboardsFaceCameraPosition { get; set; }
-        public static int asyncUploadTimeSlice { get; set; } = 2;
-        public static int asyncUploadBufferSize { get; set; } = 4;
-        public static BlendWeights blendWeights { get; set; } = BlendWeights.FourBones;
-        public static SkinWeights skinWeights { get; set; } = SkinWeights.FourBones;
-        public static int particleRaycastBudget { get; set; } = 256;
-        public static bool streamingMipmapsActive { get; set; }
-        public static ColorSpace activeColorSpace => ColorSpace.Linear;
-        public static ColorSpace desiredColorSpace => ColorSpace.Linear;
     }
 
     public static partial class GeometryUtility
@@ -180,14 +105,6 @@ namespace UnityEngine
             return true;
         }
     }
-
-    public enum GraphicsTier { Tier1, Tier2, Tier3 }
-    public enum ShadowQuality { Disable, HardOnly, All }
     public enum ShadowResolution { Low, Medium, High, VeryHigh }
-    public enum ShadowProjection { CloseFit, StableFit }
-    public enum ShadowmaskMode { Shadowmask, DistanceShadowmask }
     public enum AnisotropicFiltering { Disable, Enable, ForceEnable }
-    public enum BlendWeights { OneBone = 1, TwoBones = 2, FourBones = 4 }
-    public enum SkinWeights { None = 0, OneBone = 1, TwoBones = 2, FourBones = 4, Unlimited = 255 }
-    public enum ColorSpace { Uninitialized = -1, Gamma = 0, Linear = 1 }
 }

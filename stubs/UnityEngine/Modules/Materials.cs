@@ -12,7 +12,6 @@ namespace UnityEngine
 
         public void Set(int id, object value) { m_values[id] = value; }
         public T Get<T>(int id, T fallback) => m_values.TryGetValue(id, out object v) && v is T t ? t : fallback;
-        public bool Has(int id) => m_values.ContainsKey(id);
         public void Clear() { m_values.Clear(); Keywords.Clear(); }
         public bool IsEmpty => m_values.Count == 0;
         public void CopyFrom(ShaderPropertySheet other)
@@ -34,9 +33,6 @@ namespace UnityEngine
         public Shader(IntPtr pointer) : base(pointer) { }
 
         public string shaderName { get; set; }
-        public int maximumLOD { get; set; } = -1;
-        public static int globalMaximumLOD { get; set; } = int.MaxValue;
-        public bool isSupported => true;
         public int renderQueue { get; set; } = 2000;
 
         public static int PropertyToID(string name)
@@ -83,18 +79,6 @@ namespace UnityEngine
         public static void SetGlobalTexture(int id, Texture value) => s_globals.Set(id, value);
         public static void SetGlobalBuffer(string name, ComputeBuffer value) => s_globals.Set(PropertyToID(name), value);
         public static void SetGlobalBuffer(int id, ComputeBuffer value) => s_globals.Set(id, value);
-        public static void SetGlobalFloatArray(int id, float[] values) => s_globals.Set(id, values);
-        public static void SetGlobalFloatArray(string name, float[] values) => s_globals.Set(PropertyToID(name), values);
-        public static void SetGlobalVectorArray(int id, Vector4[] values) => s_globals.Set(id, values);
-        public static void SetGlobalVectorArray(string name, Vector4[] values) => s_globals.Set(PropertyToID(name), values);
-        public static void SetGlobalMatrixArray(int id, Matrix4x4[] values) => s_globals.Set(id, values);
-        public static float GetGlobalFloat(string name) => s_globals.Get(PropertyToID(name), 0f);
-        public static float GetGlobalFloat(int id) => s_globals.Get(id, 0f);
-        public static Vector4 GetGlobalVector(string name) => s_globals.Get(PropertyToID(name), default(Vector4));
-        public static Vector4 GetGlobalVector(int id) => s_globals.Get(id, default(Vector4));
-        public static Color GetGlobalColor(int id) => s_globals.Get(id, default(Color));
-        public static Texture GetGlobalTexture(int id) => s_globals.Get<Texture>(id, null);
-        public static Texture GetGlobalTexture(string name) => s_globals.Get<Texture>(PropertyToID(name), null);
     }
 
     public partial class Material : Object
@@ -118,23 +102,15 @@ namespace UnityEngine
         public Shader shader { get; set; }
         public int renderQueue { get; set; } = 2000;
         public bool enableInstancing { get; set; }
-        public MaterialGlobalIlluminationFlags globalIlluminationFlags { get; set; }
-        public int passCount => 1;
-        public string[] shaderKeywords { get => new List<string>(m_sheet.Keywords).ToArray(); set { m_sheet.Keywords.Clear(); if (value != null) m_sheet.Keywords.UnionWith(value); } }
 
         public Color color { get => GetColor(s_colorId); set => SetColor(s_colorId, value); }
         public Texture mainTexture { get => GetTexture(s_mainTexId); set => SetTexture(s_mainTexId, value); }
-        public Vector2 mainTextureOffset { get; set; }
-        public Vector2 mainTextureScale { get; set; } = new Vector2 { x = 1, y = 1 };
 
         public bool HasProperty(string name) => true;
         public bool HasProperty(int id) => true;
         public void EnableKeyword(string keyword) { m_sheet.Keywords.Add(keyword); }
         public void DisableKeyword(string keyword) { m_sheet.Keywords.Remove(keyword); }
         public bool IsKeywordEnabled(string keyword) => m_sheet.Keywords.Contains(keyword);
-        public void SetOverrideTag(string tag, string val) { }
-        public string GetTag(string tag, bool searchFallbacks) => string.Empty;
-        public bool SetPass(int pass) => true;
         public void CopyPropertiesFromMaterial(Material mat) { if (mat != null) m_sheet.CopyFrom(mat.m_sheet); }
 
         public void SetFloat(string name, float value) => m_sheet.Set(Shader.PropertyToID(name), value);
@@ -151,14 +127,8 @@ namespace UnityEngine
         public void SetTexture(int id, Texture value) => m_sheet.Set(id, value);
         public void SetBuffer(string name, ComputeBuffer value) => m_sheet.Set(Shader.PropertyToID(name), value);
         public void SetBuffer(int id, ComputeBuffer value) => m_sheet.Set(id, value);
-        public void SetFloatArray(string name, float[] values) => m_sheet.Set(Shader.PropertyToID(name), values);
-        public void SetFloatArray(int id, float[] values) => m_sheet.Set(id, values);
-        public void SetVectorArray(string name, Vector4[] values) => m_sheet.Set(Shader.PropertyToID(name), values);
-        public void SetVectorArray(int id, Vector4[] values) => m_sheet.Set(id, values);
         public void SetMatrixArray(string name, Matrix4x4[] values) => m_sheet.Set(Shader.PropertyToID(name), values);
         public void SetMatrixArray(int id, Matrix4x4[] values) => m_sheet.Set(id, values);
-        public void SetTextureOffset(string name, Vector2 value) => m_sheet.Set(Shader.PropertyToID(name + "_ST.offset"), value);
-        public void SetTextureScale(string name, Vector2 value) => m_sheet.Set(Shader.PropertyToID(name + "_ST.scale"), value);
 
         public float GetFloat(string name) => m_sheet.Get(Shader.PropertyToID(name), 0f);
         public float GetFloat(int id) => m_sheet.Get(id, 0f);
@@ -168,9 +138,6 @@ namespace UnityEngine
         public Color GetColor(int id) => m_sheet.Get(id, default(Color));
         public Vector4 GetVector(string name) => m_sheet.Get(Shader.PropertyToID(name), default(Vector4));
         public Vector4 GetVector(int id) => m_sheet.Get(id, default(Vector4));
-        public Matrix4x4 GetMatrix(string name) => m_sheet.Get(Shader.PropertyToID(name), default(Matrix4x4));
-        public Matrix4x4 GetMatrix(int id) => m_sheet.Get(id, default(Matrix4x4));
-        public Texture GetTexture(string name) => m_sheet.Get<Texture>(Shader.PropertyToID(name), null);
         public Texture GetTexture(int id) => m_sheet.Get<Texture>(id, null);
     }
 
@@ -180,8 +147,6 @@ namespace UnityEngine
 
         public MaterialPropertyBlock() { }
         public MaterialPropertyBlock(IntPtr pointer) : base(pointer) { }
-
-        public bool isEmpty => m_sheet.IsEmpty;
         public void Clear() => m_sheet.Clear();
         internal void CopyFrom(MaterialPropertyBlock other) { m_sheet.CopyFrom(other.m_sheet); }
 
@@ -199,10 +164,6 @@ namespace UnityEngine
         public void SetTexture(int id, Texture value) => m_sheet.Set(id, value);
         public void SetBuffer(string name, ComputeBuffer value) => m_sheet.Set(Shader.PropertyToID(name), value);
         public void SetBuffer(int id, ComputeBuffer value) => m_sheet.Set(id, value);
-        public void SetFloatArray(string name, float[] values) => m_sheet.Set(Shader.PropertyToID(name), values);
-        public void SetFloatArray(int id, float[] values) => m_sheet.Set(id, values);
-        public void SetVectorArray(string name, Vector4[] values) => m_sheet.Set(Shader.PropertyToID(name), values);
-        public void SetVectorArray(int id, Vector4[] values) => m_sheet.Set(id, values);
         public void SetMatrixArray(int id, Matrix4x4[] values) => m_sheet.Set(id, values);
 
         public float GetFloat(string name) => m_sheet.Get(Shader.PropertyToID(name), 0f);
@@ -210,9 +171,5 @@ namespace UnityEngine
         public Color GetColor(int id) => m_sheet.Get(id, default(Color));
         public Vector4 GetVector(string name) => m_sheet.Get(Shader.PropertyToID(name), default(Vector4));
         public Vector4 GetVector(int id) => m_sheet.Get(id, default(Vector4));
-        public Texture GetTexture(int id) => m_sheet.Get<Texture>(id, null);
     }
-
-    [Flags]
-    public enum MaterialGlobalIlluminationFlags { None = 0, RealtimeEmissive = 1, BakedEmissive = 2, EmissiveIsBlack = 4, AnyEmissive = 3 }
 }

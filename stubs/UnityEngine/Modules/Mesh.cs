@@ -20,11 +20,7 @@ namespace UnityEngine
         private MeshTopology[] m_topology = { MeshTopology.Triangles };
 
         public Bounds bounds { get; set; }
-        public IndexFormat indexFormat { get; set; }
-        public bool isReadable => true;
         public int vertexCount => m_vertices.Length;
-        public BoneWeight[] boneWeights { get; set; } = new BoneWeight[0];
-        public Matrix4x4[] bindposes { get; set; } = new Matrix4x4[0];
         public int blendShapeCount => 0;
 
         public int subMeshCount
@@ -88,15 +84,6 @@ namespace UnityEngine
         public void SetUVs(int channel, List<Vector4> uvs) => SetUVs(channel, uvs?.ConvertAll(v => new Vector2 { x = v.x, y = v.y }));
         public void SetUVs(int channel, List<Vector3> uvs) => SetUVs(channel, uvs?.ConvertAll(v => new Vector2 { x = v.x, y = v.y }));
 
-        public void GetVertices(List<Vector3> vertices) { vertices.Clear(); vertices.AddRange(m_vertices); }
-        public void GetNormals(List<Vector3> normals) { normals.Clear(); normals.AddRange(m_normals); }
-        public void GetUVs(int channel, List<Vector2> uvs)
-        {
-            uvs.Clear();
-            uvs.AddRange(channel == 0 ? m_uv : channel == 1 ? m_uv2 : channel == 2 ? m_uv3 : m_uv4);
-        }
-        public void GetColors(List<Color> colors) { colors.Clear(); colors.AddRange(m_colors); }
-
         public void SetTriangles(int[] triangles, int submesh) => SetIndices(triangles, MeshTopology.Triangles, submesh);
         public void SetTriangles(int[] triangles, int submesh, bool calculateBounds) => SetIndices(triangles, MeshTopology.Triangles, submesh);
         public void SetTriangles(List<int> triangles, int submesh) => SetIndices(Copy(triangles), MeshTopology.Triangles, submesh);
@@ -109,9 +96,7 @@ namespace UnityEngine
         }
         public void SetIndices(int[] indices, MeshTopology topology, int submesh, bool calculateBounds) => SetIndices(indices, topology, submesh);
         public void SetIndices(List<int> indices, MeshTopology topology, int submesh, bool calculateBounds) => SetIndices(Copy(indices), topology, submesh);
-        public int[] GetTriangles(int submesh) => GetIndices(submesh);
         public int[] GetIndices(int submesh) => submesh >= 0 && submesh < m_indices.Length ? (int[])m_indices[submesh].Clone() : new int[0];
-        public void GetTriangles(List<int> triangles, int submesh) { triangles.Clear(); triangles.AddRange(GetIndices(submesh)); }
         public void GetIndices(List<int> indices, int submesh) { indices.Clear(); indices.AddRange(GetIndices(submesh)); }
         public uint GetIndexCount(int submesh) => (uint)GetIndices(submesh).Length;
         public uint GetIndexStart(int submesh)
@@ -120,7 +105,6 @@ namespace UnityEngine
             for (int i = 0; i < submesh && i < m_indices.Length; i++) start += (uint)m_indices[i].Length;
             return start;
         }
-        public MeshTopology GetTopology(int submesh) => m_topology[submesh];
         /// <summary>Indices here are absolute, so no sub-mesh has a base vertex offset.</summary>
         public uint GetBaseVertex(int submesh) => 0;
         public string GetBlendShapeName(int shapeIndex) => throw new ArgumentOutOfRangeException(nameof(shapeIndex), "Mesh has no blend shapes");
@@ -160,11 +144,6 @@ namespace UnityEngine
             m_normals = n;
         }
 
-        public void RecalculateTangents() { m_tangents = new Vector4[m_vertices.Length]; }
-        public void MarkDynamic() { }
-        public void UploadMeshData(bool markNoLongerReadable) { }
-        public void Optimize() { }
-
         internal void CopyFrom(Mesh other)
         {
             m_vertices = other.vertices; m_normals = other.normals; m_tangents = other.tangents;
@@ -175,46 +154,6 @@ namespace UnityEngine
             m_topology = (MeshTopology[])other.m_topology.Clone();
             bounds = other.bounds;
         }
-
-        public void CombineMeshes(CombineInstance[] combine) { CombineMeshes(combine, true, true); }
-        public void CombineMeshes(CombineInstance[] combine, bool mergeSubMeshes) { CombineMeshes(combine, mergeSubMeshes, true); }
-        public void CombineMeshes(CombineInstance[] combine, bool mergeSubMeshes, bool useMatrices)
-        {
-            var verts = new List<Vector3>();
-            var subs = new List<int[]>();
-            var merged = new List<int>();
-            foreach (CombineInstance ci in combine)
-            {
-                if (ci.mesh == null) continue;
-                int offset = verts.Count;
-                verts.AddRange(ci.mesh.m_vertices);
-                int[] idx = ci.mesh.GetIndices(ci.subMeshIndex);
-                for (int i = 0; i < idx.Length; i++) idx[i] += offset;
-                if (mergeSubMeshes) merged.AddRange(idx); else subs.Add(idx);
-            }
-            Clear();
-            m_vertices = verts.ToArray();
-            if (mergeSubMeshes) m_indices[0] = merged.ToArray();
-            else
-            {
-                subMeshCount = Math.Max(1, subs.Count);
-                for (int i = 0; i < subs.Count; i++) m_indices[i] = subs[i];
-            }
-            RecalculateBounds();
-        }
-    }
-
-    public partial struct CombineInstance
-    {
-        public Mesh mesh { get; set; }
-        public int subMeshIndex { get; set; }
-        public Matrix4x4 transform { get; set; }
-    }
-
-    public partial struct BoneWeight
-    {
-        public float weight0, weight1, weight2, weight3;
-        public int boneIndex0, boneIndex1, boneIndex2, boneIndex3;
     }
 
     public enum MeshTopology { Triangles = 0, Quads = 2, Lines = 3, LineStrip = 4, Points = 5 }
@@ -222,5 +161,4 @@ namespace UnityEngine
 
 namespace UnityEngine.Rendering
 {
-    public enum IndexFormat { UInt16, UInt32 }
 }

@@ -7,16 +7,10 @@ namespace UnityEngine.CrashReportHandler
     public static partial class CrashReportHandler
     {
         private static readonly Dictionary<string, string> s_metadata = new Dictionary<string, string>();
-        public static bool enableCaptureExceptions { get; set; } = true;
-        public static uint logBufferSize { get; set; } = 10;
         public static void SetUserMetadata(string key, string value)
         {
             if (key == null) throw new ArgumentNullException(nameof(key));
             lock (s_metadata) { if (value == null) s_metadata.Remove(key); else s_metadata[key] = value; }
-        }
-        public static string GetUserMetadata(string key)
-        {
-            lock (s_metadata) return s_metadata.TryGetValue(key, out string v) ? v : null;
         }
     }
 }

@@ -38,13 +38,6 @@ namespace UnityEngine
             };
         }
 
-        public static Matrix4x4 Identity()
-        {
-            var m = new Matrix4x4();
-            m.m00 = 1; m.m11 = 1; m.m22 = 1; m.m33 = 1;
-            return m;
-        }
-
         public static Matrix4x4 Perspective(float fov, float aspect, float near, float far)
         {
             float f = 1f / (float)Math.Tan(fov * 0.5 * Math.PI / 180.0);

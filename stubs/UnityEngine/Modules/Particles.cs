@@ -21,10 +21,7 @@ namespace UnityEngine
         internal ShapeModuleData m_shape = new ShapeModuleData();
 
         public bool isPlaying => m_playing && !m_paused;
-        public bool isPaused => m_paused;
         public bool isStopped => !m_playing;
-        public bool isEmitting => m_playing && !m_paused;
-        public int particleCount => m_particles.Length;
         public float time { get; set; }
 
         // Legacy settings (now on the main module).
@@ -43,13 +40,6 @@ namespace UnityEngine
         public void Pause(bool withChildren) => Pause();
         public void Clear() { m_particles = new Particle[0]; }
         public void Clear(bool withChildren) => Clear();
-        public void Simulate(float t) { time += t; }
-        public void Simulate(float t, bool withChildren) => Simulate(t);
-        public void Simulate(float t, bool withChildren, bool restart) => Simulate(t);
-        public void Emit(int count) { }
-        public void Emit(EmitParams emitParams, int count) { }
-        public bool IsAlive() => m_playing;
-        public bool IsAlive(bool withChildren) => m_playing;
 
         /// <summary>Keeps the first size particles of the array, as the system's live particles.</summary>
         public void SetParticles(Particle[] particles) => SetParticles(particles, particles?.Length ?? 0);
@@ -73,28 +63,15 @@ namespace UnityEngine
         {
             public Vector3 position { get; set; }
             public Vector3 velocity { get; set; }
-            public Vector3 animatedVelocity => default;
-            public Vector3 totalVelocity => velocity;
             public float remainingLifetime { get; set; }
             public float startLifetime { get; set; }
             public float startSize { get; set; }
-            public Vector3 startSize3D { get; set; }
             public float rotation { get; set; }
-            public Vector3 rotation3D { get; set; }
             public Vector3 axisOfRotation { get; set; }
             public float angularVelocity { get; set; }
             public Color32 startColor { get; set; }
             public Color32 color { get => startColor; set => startColor = value; }
             public uint randomSeed { get; set; }
-        }
-
-        public partial struct EmitParams
-        {
-            public Vector3 position { get; set; }
-            public Vector3 velocity { get; set; }
-            public float startLifetime { get; set; }
-            public float startSize { get; set; }
-            public Color32 startColor { get; set; }
         }
 
         public partial struct MinMaxCurve
@@ -109,8 +86,6 @@ namespace UnityEngine
             public float constantMax { get; set; }
             public float curveMultiplier { get; set; }
             public AnimationCurve curve { get; set; }
-            public AnimationCurve curveMin { get; set; }
-            public AnimationCurve curveMax { get; set; }
             public static implicit operator MinMaxCurve(float constant) => new MinMaxCurve(constant);
         }
 
@@ -162,7 +137,6 @@ namespace UnityEngine
         public ParticleSystemRenderer(IntPtr pointer) : base(pointer) { }
         public ParticleSystemRenderMode renderMode { get; set; }
         public Mesh mesh { get; set; }
-        public Material trailMaterial { get; set; }
     }
 
     public partial struct ParticleCollisionEvent
@@ -175,7 +149,6 @@ namespace UnityEngine
         public Vector3 intersection => m_Intersection;
         public Vector3 normal => m_Normal;
         public Vector3 velocity => m_Velocity;
-        public Component colliderComponent => Collider.FindByHitId(m_ColliderInstanceID);
     }
 
     public enum ParticleSystemCurveMode { Constant, Curve, TwoCurves, TwoConstants }

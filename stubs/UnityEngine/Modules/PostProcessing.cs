@@ -40,13 +40,11 @@ namespace UnityEngine.PostProcessing
         public enum FxaaPreset { ExtremePerformance, Performance, Default, Quality, ExtremeQuality }
 
         public partial struct FxaaSettings { public FxaaPreset preset; }
-        public partial struct TaaSettings { public float jitterSpread; public float sharpen; public float stationaryBlending; public float motionBlending; }
 
         public partial struct Settings
         {
             public Method method;
             public FxaaSettings fxaaSettings;
-            public TaaSettings taaSettings;
         }
     }
 
@@ -67,7 +65,6 @@ namespace UnityEngine.PostProcessing
             public float focusDistance;
             public float aperture;
             public float focalLength;
-            public bool useCameraFov;
         }
     }
 
@@ -103,7 +100,6 @@ namespace UnityEngine.Rendering.PostProcessing
     {
         public PostProcessLayer() { }
         public PostProcessLayer(IntPtr pointer) : base(pointer) { }
-        public Transform volumeTrigger { get; set; }
     }
 
     public partial class PostProcessVolume : MonoBehaviour
@@ -112,8 +108,6 @@ namespace UnityEngine.Rendering.PostProcessing
         public PostProcessVolume(IntPtr pointer) : base(pointer) { }
         public PostProcessProfile sharedProfile { get; set; }
         public PostProcessProfile profile { get => sharedProfile; set => sharedProfile = value; }
-        public bool isGlobal { get; set; }
-        public float blendDistance { get; set; }
         public float weight { get; set; } = 1f;
         public float priority { get; set; }
     }
@@ -123,14 +117,6 @@ namespace UnityEngine.Rendering.PostProcessing
         public PostProcessProfile() { }
         public PostProcessProfile(IntPtr pointer) : base(pointer) { }
         public System.Collections.Generic.List<PostProcessEffectSettings> settings { get; } = new System.Collections.Generic.List<PostProcessEffectSettings>();
-
-        public bool TryGetSettings<T>(out T outSetting) where T : PostProcessEffectSettings
-        {
-            foreach (PostProcessEffectSettings s in settings)
-                if (s is T t) { outSetting = t; return true; }
-            outSetting = null;
-            return false;
-        }
     }
 
     public partial class PostProcessEffectSettings : ScriptableObject

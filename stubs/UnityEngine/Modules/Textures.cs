@@ -15,16 +15,6 @@ namespace UnityEngine
         public virtual TextureDimension dimension { get; set; } = TextureDimension.Tex2D;
         public FilterMode filterMode { get; set; } = FilterMode.Bilinear;
         public TextureWrapMode wrapMode { get; set; }
-        public TextureWrapMode wrapModeU { get; set; }
-        public TextureWrapMode wrapModeV { get; set; }
-        public TextureWrapMode wrapModeW { get; set; }
-        public int anisoLevel { get; set; } = 1;
-        public float mipMapBias { get; set; }
-        public int mipmapCount => 1;
-        public Vector2 texelSize => new Vector2 { x = width > 0 ? 1f / width : 0f, y = height > 0 ? 1f / height : 0f };
-        public IntPtr GetNativeTexturePtr() => IntPtr.Zero;
-        public uint updateCount => 0;
-        public void IncrementUpdateCount() { }
     }
 
     public partial class Texture2D : Texture
@@ -45,10 +35,7 @@ namespace UnityEngine
         public Texture2D(int width, int height, GraphicsFormat format, TextureCreationFlags flags) : this(width, height, TextureFormat.RGBA32, false) { }
 
         public TextureFormat format { get; private set; } = TextureFormat.RGBA32;
-        public bool isReadable => true;
         public static Texture2D blackTexture { get; } = MakeFilled(new Color { a = 1 });
-        public static Texture2D whiteTexture { get; } = MakeFilled(new Color { r = 1, g = 1, b = 1, a = 1 });
-        public static Texture2D grayTexture { get; } = MakeFilled(new Color { r = 0.5f, g = 0.5f, b = 0.5f, a = 1 });
 
         private static Texture2D MakeFilled(Color c)
         {
@@ -63,25 +50,7 @@ namespace UnityEngine
             y = Math.Clamp(y, 0, Math.Max(0, height - 1));
             return y * width + x;
         }
-
-        public void SetPixel(int x, int y, Color color) { if (m_pixels.Length > 0) m_pixels[Index(x, y)] = color; }
-        public Color GetPixel(int x, int y) => m_pixels.Length > 0 ? m_pixels[Index(x, y)] : default;
-        public Color GetPixelBilinear(float u, float v) => GetPixel((int)(u * width), (int)(v * height));
-        public Color[] GetPixels() => (Color[])m_pixels.Clone();
         public void SetPixels(Color[] colors) { if (colors != null) Array.Copy(colors, m_pixels, Math.Min(colors.Length, m_pixels.Length)); }
-        public Color32[] GetPixels32()
-        {
-            var r = new Color32[m_pixels.Length];
-            for (int i = 0; i < r.Length; i++)
-                r[i] = new Color32((byte)(Math.Clamp(m_pixels[i].r, 0f, 1f) * 255f), (byte)(Math.Clamp(m_pixels[i].g, 0f, 1f) * 255f), (byte)(Math.Clamp(m_pixels[i].b, 0f, 1f) * 255f), (byte)(Math.Clamp(m_pixels[i].a, 0f, 1f) * 255f));
-            return r;
-        }
-        public void SetPixels32(Color32[] colors)
-        {
-            if (colors == null) return;
-            for (int i = 0; i < Math.Min(colors.Length, m_pixels.Length); i++)
-                m_pixels[i] = new Color { r = colors[i].r / 255f, g = colors[i].g / 255f, b = colors[i].b / 255f, a = colors[i].a / 255f };
-        }
         public void Apply() { }
         public void Apply(bool updateMipmaps) { }
         public void Apply(bool updateMipmaps, bool makeNoLongerReadable) { }
@@ -95,10 +64,7 @@ namespace UnityEngine
         public void ReadPixels(Rect source, int destX, int destY) { }
         public void ReadPixels(Rect source, int destX, int destY, bool recalculateMipMaps) { }
         public byte[] EncodeToPNG() => new byte[0];
-        public byte[] EncodeToJPG() => new byte[0];
         public bool LoadImage(byte[] data) => false;
-        public void LoadRawTextureData(byte[] data) { }
-        public byte[] GetRawTextureData() => new byte[0];
     }
 
     public partial class Texture3D : Texture
@@ -114,7 +80,6 @@ namespace UnityEngine
         public int depth { get; private set; }
         private Color[] m_pixels = new Color[0];
         public void SetPixels(Color[] colors) { m_pixels = colors != null ? (Color[])colors.Clone() : new Color[0]; }
-        public Color[] GetPixels() => (Color[])m_pixels.Clone();
         public void Apply() { }
         public void Apply(bool updateMipmaps) { }
         public void Apply(bool updateMipmaps, bool makeNoLongerReadable) { }
@@ -172,13 +137,9 @@ namespace UnityEngine
         public bool useMipMap { get; set; }
         public bool autoGenerateMips { get; set; } = true;
         public bool sRGB { get; set; }
-        public bool useDynamicScale { get; set; }
         public bool bindTextureMS { get; set; }
         public VRTextureUsage vrUsage { get; set; }
         public RenderTextureMemoryless memorylessMode { get; set; }
-        public bool isVolume { get; set; }
-        public RenderBuffer colorBuffer => default;
-        public RenderBuffer depthBuffer => default;
         private bool m_created;
 
         public RenderTextureDescriptor descriptor
@@ -202,16 +163,12 @@ namespace UnityEngine
         public void Release() { m_created = false; }
         public bool IsCreated() => m_created;
         public void DiscardContents() { }
-        public void MarkRestoreExpected() { }
-        public void GenerateMips() { }
-        public void SetGlobalShaderProperty(string propertyName) { }
 
         public static RenderTexture GetTemporary(int width, int height) => GetTemporary(width, height, 0, RenderTextureFormat.Default);
         public static RenderTexture GetTemporary(int width, int height, int depthBuffer) => GetTemporary(width, height, depthBuffer, RenderTextureFormat.Default);
         public static RenderTexture GetTemporary(int width, int height, int depthBuffer, RenderTextureFormat format) => new RenderTexture(width, height, depthBuffer, format);
         public static RenderTexture GetTemporary(int width, int height, int depthBuffer, RenderTextureFormat format, RenderTextureReadWrite readWrite) => new RenderTexture(width, height, depthBuffer, format);
         public static RenderTexture GetTemporary(RenderTextureDescriptor desc) => new RenderTexture(desc);
-        public static void ReleaseTemporary(RenderTexture temp) { temp?.Release(); }
     }
 
     public partial struct RenderTextureDescriptor
@@ -229,23 +186,18 @@ namespace UnityEngine
         public int height { get; set; }
         public int msaaSamples { get; set; }
         public int volumeDepth { get; set; }
-        public int mipCount { get; set; }
         public GraphicsFormat graphicsFormat { get; set; }
         public RenderTextureFormat colorFormat { get; set; }
         public bool sRGB { get; set; }
         public int depthBufferBits { get; set; }
         public TextureDimension dimension { get; set; }
-        public ShadowSamplingMode shadowSamplingMode { get; set; }
         public VRTextureUsage vrUsage { get; set; }
         public RenderTextureMemoryless memoryless { get; set; }
         public bool useMipMap { get; set; }
         public bool autoGenerateMips { get; set; }
         public bool enableRandomWrite { get; set; }
         public bool bindMS { get; set; }
-        public bool useDynamicScale { get; set; }
     }
-
-    public partial struct RenderBuffer { }
 
     public partial class Sprite : Object
     {
@@ -253,7 +205,6 @@ namespace UnityEngine
         public Sprite(IntPtr pointer) : base(pointer) { }
         public Texture2D texture { get; private set; }
         public Rect rect { get; private set; }
-        public Rect textureRect => rect;
         public Vector2 pivot { get; private set; }
         public float pixelsPerUnit { get; private set; } = 100f;
         public Bounds bounds { get; private set; }
@@ -288,7 +239,6 @@ namespace UnityEngine
 namespace UnityEngine.Rendering
 {
     public enum TextureDimension { Unknown = -1, None = 0, Any = 1, Tex2D = 2, Tex3D = 3, Cube = 4, Tex2DArray = 5, CubeArray = 6 }
-    public enum ShadowSamplingMode { CompareDepths, RawDepth, None }
 }
 
 namespace UnityEngine.Experimental.Rendering

@@ -14,9 +14,6 @@ namespace UnityEngine
         private Vector2 m_pivot = new Vector2 { x = 0.5f, y = 0.5f };
         private Vector2 m_sizeDelta = new Vector2 { x = 100f, y = 100f };
         private Vector2 m_anchoredPosition;
-
-        public Vector2 anchorMin { get => m_anchorMin; set => m_anchorMin = value; }
-        public Vector2 anchorMax { get => m_anchorMax; set => m_anchorMax = value; }
         public Vector2 pivot { get => m_pivot; set => m_pivot = value; }
         public Vector2 sizeDelta { get => m_sizeDelta; set => m_sizeDelta = value; }
         public Vector2 anchoredPosition { get => m_anchoredPosition; set => m_anchoredPosition = value; }
@@ -72,17 +69,7 @@ namespace UnityEngine
         public Camera worldCamera { get; set; }
         public float planeDistance { get; set; } = 100f;
         public int sortingOrder { get; set; }
-        public int sortingLayerID { get; set; }
         public string sortingLayerName { get; set; } = "Default";
-        public bool overrideSorting { get; set; }
-        public bool pixelPerfect { get; set; }
-        public float scaleFactor { get; set; } = 1f;
-        public float referencePixelsPerUnit { get; set; } = 100f;
-        public int targetDisplay { get; set; }
-        public bool isRootCanvas => rootCanvas == this;
-        public Canvas rootCanvas => this;
-        public Rect pixelRect => new Rect(0, 0, Screen.width, Screen.height);
-        public int renderOrder => sortingOrder;
     }
 
     public enum RenderMode { ScreenSpaceOverlay, ScreenSpaceCamera, WorldSpace }
@@ -101,9 +88,7 @@ namespace UnityEngine.EventSystems
         public EventSystem() { }
         public EventSystem(IntPtr pointer) : base(pointer) { }
         public static EventSystem current { get; set; }
-        public GameObject currentSelectedGameObject { get; private set; }
         public GameObject firstSelectedGameObject { get; set; }
-        public void SetSelectedGameObject(GameObject selected) { currentSelectedGameObject = selected; }
     }
 }
 
@@ -122,25 +107,14 @@ namespace UnityEngine.UI
         public virtual Color color { get => m_color; set => m_color = value; }
         public virtual Material material { get => m_material ?? defaultMaterial; set => m_material = value; }
         public virtual Material defaultMaterial => defaultGraphicMaterial;
-        public virtual Material materialForRendering => material;
         public virtual Texture mainTexture => null;
-        public virtual bool raycastTarget { get; set; } = true;
-        public Vector4 raycastPadding { get; set; }
         public int depth => -1;
-        public RectTransform rectTransform => transform as RectTransform;
-        public Canvas canvas => gameObject != null ? gameObject.GetComponentInParent<Canvas>() : null;
-
-        public virtual void SetAllDirty() { }
-        public virtual void SetVerticesDirty() { }
-        public virtual void SetMaterialDirty() { }
-        public virtual void CrossFadeAlpha(float alpha, float duration, bool ignoreTimeScale) { Color c = color; c.a = alpha; color = c; }
     }
 
     public partial class MaskableGraphic : Graphic
     {
         public MaskableGraphic() { }
         public MaskableGraphic(IntPtr pointer) : base(pointer) { }
-        public bool maskable { get; set; } = true;
     }
 
     public partial class Image : MaskableGraphic
@@ -148,50 +122,24 @@ namespace UnityEngine.UI
         public Image() { }
         public Image(IntPtr pointer) : base(pointer) { }
         public Sprite sprite { get; set; }
-        public Sprite overrideSprite { get => m_overrideSprite ?? sprite; set => m_overrideSprite = value; }
         private Sprite m_overrideSprite;
         public Type type { get; set; }
-        public bool preserveAspect { get; set; }
-        public bool fillCenter { get; set; } = true;
-        public FillMethod fillMethod { get; set; } = FillMethod.Radial360;
         public float fillAmount { get => m_fillAmount; set => m_fillAmount = Math.Clamp(value, 0f, 1f); }
         private float m_fillAmount = 1f;
-        public bool fillClockwise { get; set; } = true;
-        public int fillOrigin { get; set; }
-        public float alphaHitTestMinimumThreshold { get; set; }
-        public bool useSpriteMesh { get; set; }
-        public float pixelsPerUnitMultiplier { get; set; } = 1f;
         public override Texture mainTexture => sprite != null ? sprite.texture : null;
 
         public enum Type { Simple, Sliced, Tiled, Filled }
-        public enum FillMethod { Horizontal, Vertical, Radial90, Radial180, Radial360 }
-        public enum OriginHorizontal { Left, Right }
-        public enum OriginVertical { Bottom, Top }
     }
 
     public partial class CanvasScaler : EventSystems.UIBehaviour
     {
         public CanvasScaler() { }
         public CanvasScaler(IntPtr pointer) : base(pointer) { }
-        public ScaleMode uiScaleMode { get; set; }
-        public float scaleFactor { get; set; } = 1f;
-        public float referencePixelsPerUnit { get; set; } = 100f;
         public Vector2 referenceResolution { get; set; } = new Vector2 { x = 800, y = 600 };
-        public ScreenMatchMode screenMatchMode { get; set; }
-        public float matchWidthOrHeight { get; set; }
-        public Unit physicalUnit { get; set; } = Unit.Points;
-        public float fallbackScreenDPI { get; set; } = 96f;
-        public float defaultSpriteDPI { get; set; } = 96f;
-        public float dynamicPixelsPerUnit { get; set; } = 1f;
-        public enum ScaleMode { ConstantPixelSize, ScaleWithScreenSize, ConstantPhysicalSize }
-        public enum ScreenMatchMode { MatchWidthOrHeight, Expand, Shrink }
-        public enum Unit { Centimeters, Millimeters, Inches, Points, Picas }
     }
 
     public static partial class LayoutRebuilder
     {
         public static void ForceRebuildLayoutImmediate(RectTransform layoutRoot) { }
-        public static void MarkLayoutForRebuild(RectTransform rect) { }
     }
-
 }
