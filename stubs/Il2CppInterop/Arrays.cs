@@ -125,8 +125,11 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         public static implicit operator Il2CppStructArray<T>(T[] array) => array == null ? null : new Il2CppStructArray<T>(array);
     }
 
-    public unsafe partial class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T : Il2CppObjectBase
+    // Elements that are no IL2CPP objects (managed classes) stay in a managed list kept for the native array.
+    public unsafe partial class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T : class
     {
+        private static readonly bool IsProxy = typeof(Il2CppObjectBase).IsAssignableFrom(typeof(T));
+
         public Il2CppReferenceArray(IntPtr pointer) : base(pointer) { }
 
         public Il2CppReferenceArray(long size) : base(AllocateArray(size, IntPtr.Size)) { }
@@ -136,10 +139,29 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
             for (int i = 0; i < array.Length; i++) this[i] = array[i];
         }
 
+        private List<T> ManagedItems
+        {
+            get
+            {
+                var items = NativeHost.Payload<List<T>>(Pointer);
+                while (items.Count < Length) items.Add(null);
+                return items;
+            }
+        }
+
         public override T this[int index]
         {
-            get => NativeHost.Wrap<T>(*(IntPtr*)ElementAddress(index, IntPtr.Size));
-            set => *(IntPtr*)ElementAddress(index, IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            get
+            {
+                var address = ElementAddress(index, IntPtr.Size);
+                return IsProxy ? NativeHost.Wrap<T>(*(IntPtr*)address) : ManagedItems[index];
+            }
+            set
+            {
+                var address = ElementAddress(index, IntPtr.Size);
+                if (IsProxy) *(IntPtr*)address = IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppObjectBase);
+                else ManagedItems[index] = value;
+            }
         }
 
         public static implicit operator Il2CppReferenceArray<T>(T[] array) => array == null ? null : new Il2CppReferenceArray<T>(array);

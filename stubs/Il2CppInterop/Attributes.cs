@@ -34,7 +34,7 @@ namespace Il2CppInterop.Common.Attributes
 namespace Il2CppInterop.Runtime.Attributes
 {
     // Marks a managed member that the IL2CPP side must not see.
-    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Event, Inherited = false)]
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Event, Inherited = false)]
     public partial class HideFromIl2CppAttribute : Attribute
     {
     }

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppSystem.Threading.Tasks
 {
-    public partial class Task
+    public partial class Task : Object
     {
         private static readonly IntPtr NativeMethodInfoPtr_AddCompletionAction_Internal_Void_ITaskCompletionAction_0;
         private static readonly IntPtr NativeMethodInfoPtr_CancellationCleanupLogic_Internal_Void_0;
