@@ -212,6 +212,8 @@ namespace Il2CppSystem.Collections.Generic
 
         public T Dequeue() => Items.Dequeue();
 
+        public bool TryDequeue(out T result) => Items.TryDequeue(out result);
+
         public T Peek() => Items.Peek();
 
         public bool Contains(T item) => Items.Contains(item);
@@ -238,6 +240,10 @@ namespace Il2CppSystem.Collections.Generic
         public void Push(T item) => Items.Push(item);
 
         public T Pop() => Items.Pop();
+
+        public bool TryPop(out T result) => Items.TryPop(out result);
+
+        public bool TryPeek(out T result) => Items.TryPeek(out result);
 
         public T Peek() => Items.Peek();
 

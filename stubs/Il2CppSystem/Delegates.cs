@@ -58,6 +58,10 @@ namespace Il2CppSystem
         }
 
         public static implicit operator Action(System.Action method) => DelegateSupport.ConvertDelegate<Action>(method);
+
+        public static Action operator +(Action a, Action b) => Combine(a, b)?.Cast<Action>();
+
+        public static Action operator -(Action a, Action b) => Remove(a, b)?.Cast<Action>();
     }
 
     public partial class Action<T> : MulticastDelegate
@@ -72,6 +76,10 @@ namespace Il2CppSystem
         }
 
         public static implicit operator Action<T>(System.Action<T> method) => DelegateSupport.ConvertDelegate<Action<T>>(method);
+
+        public static Action<T> operator +(Action<T> a, Action<T> b) => Combine(a, b)?.Cast<Action<T>>();
+
+        public static Action<T> operator -(Action<T> a, Action<T> b) => Remove(a, b)?.Cast<Action<T>>();
     }
 
     public partial class Action<T1, T2> : MulticastDelegate
@@ -86,6 +94,10 @@ namespace Il2CppSystem
         }
 
         public static implicit operator Action<T1, T2>(System.Action<T1, T2> method) => DelegateSupport.ConvertDelegate<Action<T1, T2>>(method);
+
+        public static Action<T1, T2> operator +(Action<T1, T2> a, Action<T1, T2> b) => Combine(a, b)?.Cast<Action<T1, T2>>();
+
+        public static Action<T1, T2> operator -(Action<T1, T2> a, Action<T1, T2> b) => Remove(a, b)?.Cast<Action<T1, T2>>();
     }
 
     public partial class Action<T1, T2, T3> : MulticastDelegate
@@ -100,6 +112,10 @@ namespace Il2CppSystem
         }
 
         public static implicit operator Action<T1, T2, T3>(System.Action<T1, T2, T3> method) => DelegateSupport.ConvertDelegate<Action<T1, T2, T3>>(method);
+
+        public static Action<T1, T2, T3> operator +(Action<T1, T2, T3> a, Action<T1, T2, T3> b) => Combine(a, b)?.Cast<Action<T1, T2, T3>>();
+
+        public static Action<T1, T2, T3> operator -(Action<T1, T2, T3> a, Action<T1, T2, T3> b) => Remove(a, b)?.Cast<Action<T1, T2, T3>>();
     }
 
     public partial class Action<T1, T2, T3, T4> : MulticastDelegate
@@ -114,6 +130,10 @@ namespace Il2CppSystem
         }
 
         public static implicit operator Action<T1, T2, T3, T4>(System.Action<T1, T2, T3, T4> method) => DelegateSupport.ConvertDelegate<Action<T1, T2, T3, T4>>(method);
+
+        public static Action<T1, T2, T3, T4> operator +(Action<T1, T2, T3, T4> a, Action<T1, T2, T3, T4> b) => Combine(a, b)?.Cast<Action<T1, T2, T3, T4>>();
+
+        public static Action<T1, T2, T3, T4> operator -(Action<T1, T2, T3, T4> a, Action<T1, T2, T3, T4> b) => Remove(a, b)?.Cast<Action<T1, T2, T3, T4>>();
     }
 
     public partial class Action<T1, T2, T3, T4, T5> : MulticastDelegate
@@ -128,6 +148,10 @@ namespace Il2CppSystem
         }
 
         public static implicit operator Action<T1, T2, T3, T4, T5>(System.Action<T1, T2, T3, T4, T5> method) => DelegateSupport.ConvertDelegate<Action<T1, T2, T3, T4, T5>>(method);
+
+        public static Action<T1, T2, T3, T4, T5> operator +(Action<T1, T2, T3, T4, T5> a, Action<T1, T2, T3, T4, T5> b) => Combine(a, b)?.Cast<Action<T1, T2, T3, T4, T5>>();
+
+        public static Action<T1, T2, T3, T4, T5> operator -(Action<T1, T2, T3, T4, T5> a, Action<T1, T2, T3, T4, T5> b) => Remove(a, b)?.Cast<Action<T1, T2, T3, T4, T5>>();
     }
 
     public partial class Func<TResult> : MulticastDelegate
@@ -142,6 +166,10 @@ namespace Il2CppSystem
         }
 
         public static implicit operator Func<TResult>(System.Func<TResult> method) => DelegateSupport.ConvertDelegate<Func<TResult>>(method);
+
+        public static Func<TResult> operator +(Func<TResult> a, Func<TResult> b) => Combine(a, b)?.Cast<Func<TResult>>();
+
+        public static Func<TResult> operator -(Func<TResult> a, Func<TResult> b) => Remove(a, b)?.Cast<Func<TResult>>();
     }
 
     public partial class Func<T, TResult> : MulticastDelegate
@@ -156,6 +184,10 @@ namespace Il2CppSystem
         }
 
         public static implicit operator Func<T, TResult>(System.Func<T, TResult> method) => DelegateSupport.ConvertDelegate<Func<T, TResult>>(method);
+
+        public static Func<T, TResult> operator +(Func<T, TResult> a, Func<T, TResult> b) => Combine(a, b)?.Cast<Func<T, TResult>>();
+
+        public static Func<T, TResult> operator -(Func<T, TResult> a, Func<T, TResult> b) => Remove(a, b)?.Cast<Func<T, TResult>>();
     }
 
     public partial class Func<T1, T2, TResult> : MulticastDelegate
@@ -170,6 +202,10 @@ namespace Il2CppSystem
         }
 
         public static implicit operator Func<T1, T2, TResult>(System.Func<T1, T2, TResult> method) => DelegateSupport.ConvertDelegate<Func<T1, T2, TResult>>(method);
+
+        public static Func<T1, T2, TResult> operator +(Func<T1, T2, TResult> a, Func<T1, T2, TResult> b) => Combine(a, b)?.Cast<Func<T1, T2, TResult>>();
+
+        public static Func<T1, T2, TResult> operator -(Func<T1, T2, TResult> a, Func<T1, T2, TResult> b) => Remove(a, b)?.Cast<Func<T1, T2, TResult>>();
     }
 
     public partial class Func<T1, T2, T3, TResult> : MulticastDelegate
@@ -184,6 +220,10 @@ namespace Il2CppSystem
         }
 
         public static implicit operator Func<T1, T2, T3, TResult>(System.Func<T1, T2, T3, TResult> method) => DelegateSupport.ConvertDelegate<Func<T1, T2, T3, TResult>>(method);
+
+        public static Func<T1, T2, T3, TResult> operator +(Func<T1, T2, T3, TResult> a, Func<T1, T2, T3, TResult> b) => Combine(a, b)?.Cast<Func<T1, T2, T3, TResult>>();
+
+        public static Func<T1, T2, T3, TResult> operator -(Func<T1, T2, T3, TResult> a, Func<T1, T2, T3, TResult> b) => Remove(a, b)?.Cast<Func<T1, T2, T3, TResult>>();
     }
 
     public partial class Predicate<T> : MulticastDelegate
@@ -198,6 +238,10 @@ namespace Il2CppSystem
         }
 
         public static implicit operator Predicate<T>(System.Predicate<T> method) => DelegateSupport.ConvertDelegate<Predicate<T>>(method);
+
+        public static Predicate<T> operator +(Predicate<T> a, Predicate<T> b) => Combine(a, b)?.Cast<Predicate<T>>();
+
+        public static Predicate<T> operator -(Predicate<T> a, Predicate<T> b) => Remove(a, b)?.Cast<Predicate<T>>();
     }
 
     public partial class Comparison<T> : MulticastDelegate
@@ -212,6 +256,10 @@ namespace Il2CppSystem
         }
 
         public static implicit operator Comparison<T>(System.Comparison<T> method) => DelegateSupport.ConvertDelegate<Comparison<T>>(method);
+
+        public static Comparison<T> operator +(Comparison<T> a, Comparison<T> b) => Combine(a, b)?.Cast<Comparison<T>>();
+
+        public static Comparison<T> operator -(Comparison<T> a, Comparison<T> b) => Remove(a, b)?.Cast<Comparison<T>>();
     }
 
     public partial class Converter<TInput, TOutput> : MulticastDelegate
@@ -226,6 +274,10 @@ namespace Il2CppSystem
         }
 
         public static implicit operator Converter<TInput, TOutput>(System.Converter<TInput, TOutput> method) => DelegateSupport.ConvertDelegate<Converter<TInput, TOutput>>(method);
+
+        public static Converter<TInput, TOutput> operator +(Converter<TInput, TOutput> a, Converter<TInput, TOutput> b) => Combine(a, b)?.Cast<Converter<TInput, TOutput>>();
+
+        public static Converter<TInput, TOutput> operator -(Converter<TInput, TOutput> a, Converter<TInput, TOutput> b) => Remove(a, b)?.Cast<Converter<TInput, TOutput>>();
     }
 
     public partial class AsyncCallback : MulticastDelegate
@@ -240,5 +292,9 @@ namespace Il2CppSystem
         }
 
         public static implicit operator AsyncCallback(System.Action<IAsyncResult> method) => DelegateSupport.ConvertDelegate<AsyncCallback>(method);
+
+        public static AsyncCallback operator +(AsyncCallback a, AsyncCallback b) => Combine(a, b)?.Cast<AsyncCallback>();
+
+        public static AsyncCallback operator -(AsyncCallback a, AsyncCallback b) => Remove(a, b)?.Cast<AsyncCallback>();
     }
 }
