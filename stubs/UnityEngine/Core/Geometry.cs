@@ -7,7 +7,7 @@ namespace UnityEngine
     [Serializable]
     public partial struct Bounds : IEquatable<Bounds>
     {
-        private Vector3 m_Center, m_Extents;
+        [SerializeField] private Vector3 m_Center, m_Extents;
         public Bounds(Vector3 center, Vector3 size) { m_Center = center; m_Extents = size * 0.5f; }
         public Vector3 center { get => m_Center; set => m_Center = value; }
         public Vector3 extents { get => m_Extents; set => m_Extents = value; }
@@ -59,7 +59,7 @@ namespace UnityEngine
     [Serializable]
     public partial struct BoundsInt
     {
-        private Vector3Int m_Position, m_Size;
+        [SerializeField] private Vector3Int m_Position, m_Size;
         public BoundsInt(Vector3Int position, Vector3Int size) { m_Position = position; m_Size = size; }
         public BoundsInt(int x, int y, int z, int sx, int sy, int sz) : this(new Vector3Int(x, y, z), new Vector3Int(sx, sy, sz)) { }
         public Vector3Int position { get => m_Position; set => m_Position = value; }
@@ -75,7 +75,7 @@ namespace UnityEngine
     [Serializable]
     public partial struct Rect : IEquatable<Rect>
     {
-        private float m_XMin, m_YMin, m_Width, m_Height;
+        [SerializeField] private float m_XMin, m_YMin, m_Width, m_Height;
         public Rect(float x, float y, float width, float height) { m_XMin = x; m_YMin = y; m_Width = width; m_Height = height; }
         public Rect(Vector2 position, Vector2 size) : this(position.x, position.y, size.x, size.y) { }
         public static Rect zero => new Rect(0f, 0f, 0f, 0f);

@@ -14,11 +14,14 @@ namespace UnityEngine
             protected override List<MemberInfo> GetSerializableMembers(Type objectType)
             {
                 var members = new List<MemberInfo>();
-                for (Type t = objectType; t != null && t != typeof(object) && t.Namespace != "UnityEngine" && t.Namespace != "Il2CppSystem"; t = t.BaseType)
+                for (Type t = objectType; t != null && !IsEngineBase(t); t = t.BaseType)
                     foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                         if (!f.IsNotSerialized && !f.IsInitOnly && (f.IsPublic || f.IsDefined(typeof(SerializeField), true))) members.Add(f);
                 return members;
             }
+            static bool IsEngineBase(Type t) => t == typeof(object) || t == typeof(Object) || t == typeof(Component) || t == typeof(Behaviour)
+                || t == typeof(MonoBehaviour) || t == typeof(ScriptableObject) || t == typeof(Il2CppSystem.Object) || t == typeof(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+
             protected override JsonProperty CreateProperty(MemberInfo member, MemberSerialization memberSerialization)
             {
                 JsonProperty p = base.CreateProperty(member, memberSerialization);

@@ -1,0 +1,124 @@
+using System;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests.Engine
+{
+    // The engine stand-in keeps its objects and clock in static state: run these one at a time.
+    [CollectionDefinition("Engine", DisableParallelization = true)]
+    public class EngineCollection { }
+
+    [Collection("Engine")]
+    public class FrameLoopTests : IDisposable
+    {
+        public FrameLoopTests() { EngineLoop.Reset(); }
+        public void Dispose() { EngineLoop.Reset(); }
+
+        static void Near(Vector3 expected, Vector3 actual, float tolerance = 1e-3f)
+            => Assert.True((expected - actual).magnitude < tolerance, $"expected {expected.ToString("F4")}, got {actual.ToString("F4")}");
+
+        [Fact]
+        public void DudeMovement_SwingsTowardItsGoal_OverFrames()
+        {
+            // DudeMovement (first commit): Start records the origin, each Update advances progress by
+            // speed * deltaTime along a sine between origin and goal and faces the direction moved.
+            var go = new GameObject("Dude");
+            var dude = go.AddComponent<DudeMovement>();
+            dude.m_goalOffset = new Vector3(10f, 0f, 0f);
+            dude.m_moveSpeed = 1f;
+
+            EngineLoop.RunFrames(60);
+
+            // progress = -1 + 60 frames * 1/60 s = 0, so the dude stands halfway.
+            Assert.Equal(60, Time.frameCount);
+            Near(new Vector3(5f, 0f, 0f), go.transform.position);
+            Near(Vector3.right, go.transform.forward);
+        }
+
+        [Fact]
+        public void LookatTest_AimsInWorldSpace_UnderARotatedScaledParent()
+        {
+            // LookatTest (first commit) aims m_Lookat at m_Target in LateUpdate; the aimer sits under a
+            // rotated, scaled, moved parent, so this needs the real parent-child composition.
+            var parent = new GameObject("Parent").transform;
+            parent.position = new Vector3(3f, 1f, -2f);
+            parent.rotation = Quaternion.Euler(0f, 90f, 30f);
+            parent.localScale = new Vector3(2f, 2f, 2f);
+            var aimer = new GameObject("Aimer").transform;
+            aimer.SetParent(parent, false);
+            aimer.localPosition = new Vector3(1f, 0f, 0f);
+            var target = new GameObject("Target").transform;
+            target.position = new Vector3(-4f, 6f, 5f);
+            var up = new GameObject("Up").transform;
+
+            var look = new GameObject("Looker").AddComponent<LookatTest>();
+            look.m_Lookat = aimer; look.m_Target = target; look.m_UpNode = up; look.m_RigidBody = new GameObject("Body");
+
+            Near(parent.position + parent.rotation * new Vector3(2f, 0f, 0f), aimer.position);
+            EngineLoop.RunFrame();
+
+            Near((target.position - aimer.position).normalized, aimer.forward);
+            Near(target.position, aimer.TransformPoint(aimer.InverseTransformPoint(target.position)));
+        }
+
+        [Fact]
+        public void Lifecycle_CoroutinesWaitInEngineTime_AndDestroyedObjectsTurnNull()
+        {
+            var go = new GameObject("Probe");
+            var probe = go.AddComponent<Probe>();
+            Assert.Equal("Awake,OnEnable", probe.Log);
+
+            EngineLoop.RunFrame();
+            Assert.Equal("Awake,OnEnable,Start,Update", probe.Log);
+            EngineLoop.RunFrames(29);
+            Assert.False(probe.Waited);          // 30 frames = 0.5 s < 0.6 s
+            EngineLoop.RunFrames(7);
+            Assert.True(probe.Waited);
+
+            go.SetActive(false);
+            int updates = probe.Updates;
+            EngineLoop.RunFrames(3);
+            Assert.Equal(updates, probe.Updates);
+            Assert.EndsWith("OnDisable", probe.Log);
+
+            UnityEngine.Object.Destroy(go);
+            Assert.True(go);                     // still alive until the end of the frame
+            EngineLoop.RunFrame();
+            Assert.True(go == null);
+            Assert.False(probe);
+            Assert.EndsWith("OnDisable,OnDestroy", probe.Log);
+        }
+
+        [Fact]
+        public void Random_InitState_ReplaysTheSameSequence()
+        {
+            UnityEngine.Random.InitState(1234);
+            var first = new float[8];
+            for (int i = 0; i < 4; i++) first[i] = UnityEngine.Random.Range(0, 100);
+            for (int i = 4; i < 8; i++) first[i] = UnityEngine.Random.value;
+
+            UnityEngine.Random.InitState(1234);
+            for (int i = 0; i < 4; i++) Assert.Equal(first[i], UnityEngine.Random.Range(0, 100));
+            for (int i = 4; i < 8; i++) Assert.Equal(first[i], UnityEngine.Random.value);
+
+            UnityEngine.Random.InitState(1235);
+            bool differs = false;
+            for (int i = 0; i < 4; i++) differs |= first[i] != UnityEngine.Random.Range(0, 100);
+            Assert.True(differs);
+        }
+
+        private class Probe : MonoBehaviour
+        {
+            public string Log = "";
+            public int Updates;
+            public bool Waited;
+            void Add(string s) { if (Log.Length > 0) Log += ","; Log += s; }
+            void Awake() { Add("Awake"); }
+            void OnEnable() { Add("OnEnable"); }
+            System.Collections.IEnumerator Start() { Add("Start"); yield return new WaitForSeconds(0.6f); Waited = true; }
+            void Update() { if (Updates++ == 0) Add("Update"); }
+            void OnDisable() { Add("OnDisable"); }
+            void OnDestroy() { Add("OnDestroy"); }
+        }
+    }
+}
