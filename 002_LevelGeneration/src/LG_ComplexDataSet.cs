@@ -1,6 +1,6 @@
 using Expedition;
 using LevelGeneration;
-using LevelGeneration.Builder;
+using static LevelGeneration.Builder;
 using System;
 using System.Collections.Generic;
 using UnityEngine;

@@ -1,6 +1,6 @@
 using Globals;
 using LevelGeneration;
-using LevelGeneration.Builder;
+using static LevelGeneration.Builder;
 using System;
 using System.Collections.Generic;
 using UnityEngine;

@@ -1,5 +1,5 @@
 using System;
-using LevelGeneration.Builder;
+using static LevelGeneration.Builder;
 using Random = System.Random;
 
 /// <summary>

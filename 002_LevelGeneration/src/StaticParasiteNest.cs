@@ -2,7 +2,7 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 using FX_EffectSystem;
-using LevelGeneration.Builder;
+using static LevelGeneration.Builder;
 
 /// <summary>
 /// A stationary nest whose egg limbs swell and burst when a player comes near; killing the nest

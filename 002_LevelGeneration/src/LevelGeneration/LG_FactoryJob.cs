@@ -1,3 +1,4 @@
+using System;
 using LevelGeneration;
 
 namespace LevelGeneration
@@ -6,8 +7,12 @@ namespace LevelGeneration
     /// Base unit of factory work. Build returns true when the job is finished; false asks to be
     /// called again.
     /// </summary>
-    public class LG_FactoryJob
+    public class LG_FactoryJob : Il2CppSystem.Object
     {
+        public LG_FactoryJob() { }
+
+        protected LG_FactoryJob(IntPtr pointer) : base(pointer) { }
+
         public virtual string GetName()
         {
             return "";

@@ -12,7 +12,7 @@ namespace LevelGeneration
     /// queue of jobs. Update drains jobs in enum order within a per-frame time budget, and
     /// FactoryDone fires once the last batch is empty.
     /// </summary>
-    public class LG_Factory
+    public partial class LG_Factory
     {
         /// <summary>
         /// Batch order is the numeric order of these values, because Setup builds one batch per
