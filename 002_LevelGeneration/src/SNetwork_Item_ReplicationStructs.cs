@@ -1,7 +1,7 @@
 using AIGraph;
 using Player;
 using SNetwork;
-using SNetwork.SNetStructs;
+using static SNetwork.SNetStructs;
 using UnityEngine;
 
 /// <summary>

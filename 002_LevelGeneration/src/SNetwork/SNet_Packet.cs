@@ -1,0 +1,141 @@
+using System;
+using System.Collections.Generic;
+
+namespace SNetwork
+{
+    /// <summary>Something SNet.Capture keeps: it captures into a buffer and replays it on recall.</summary>
+    internal interface ISNet_Recallable
+    {
+        void Capture(eBufferType buffer);
+
+        void Recall(eBufferType buffer);
+    }
+
+    internal interface ISNet_PacketReceiver : ISNet_Recallable
+    {
+        void Receive(byte[] bytes, bool validate);
+    }
+
+    /// <summary>
+    /// One message type of a replicator. Send marshals the struct to bytes and hands them to the
+    /// receivers of the send group; on each receiver the replicator with the same key unmarshals
+    /// them and runs the receive action (Ask: the validate action, on the master). The sender
+    /// itself is never a receiver of Send: callers apply their own change locally.
+    /// </summary>
+    public partial class SNet_Packet<T> : Il2CppSystem.Object, ISNet_PacketReceiver
+    {
+        public SNet_Packet(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        internal SNet_Packet(IReplicator replicator, ushort index, Action<T> receiveAction, Action<T> validateAction)
+        {
+            Replicator = replicator;
+            Index = index;
+            ReceiveAction = receiveAction;
+            ValidateAction = validateAction;
+        }
+
+        public IReplicator Replicator { get; private set; }
+
+        public ushort Index { get; private set; }
+
+        public Action<T> ReceiveAction;
+
+        public Action<T> ValidateAction;
+
+        /// <summary>The last data captured for a recall buffer.</summary>
+        private readonly Dictionary<eBufferType, byte[]> m_buffers = new Dictionary<eBufferType, byte[]>();
+
+        private static SNet_Marshaller<T> Marshaller => SNet_Marshal.Get<T>();
+
+        public void Send(T data, SNet_SendGroup group = SNet_SendGroup.All, SNet_SendQuality quality = SNet_SendQuality.Reliable, int channel = 0)
+        {
+            byte[] bytes = Marshaller.ToBytes(data);
+            SNet.Deliver(Replicator.Key, Index, bytes, SNet.GetReceivers(group, null), false);
+        }
+
+        public void Send(T data, SNet_SendQuality quality, int channel = 0)
+        {
+            Send(data, SNet_SendGroup.All, quality, channel);
+        }
+
+        public void Send(T data, SNet_SendQuality quality, SNet_Player toPlayer)
+        {
+            Send(data, quality, 0, toPlayer);
+        }
+
+        public void Send(T data, SNet_SendQuality quality, int channel, SNet_Player toPlayer)
+        {
+            byte[] bytes = Marshaller.ToBytes(data);
+            SNet.Deliver(Replicator.Key, Index, bytes, SNet.GetReceivers(SNet_SendGroup.Player, toPlayer), false);
+        }
+
+        public void Send(T data, SNet_SendQuality quality, int channel, List<SNet_Player> toPlayers)
+        {
+            byte[] bytes = Marshaller.ToBytes(data);
+            List<SNet_Player> receivers = new List<SNet_Player>();
+            foreach (SNet_Player player in toPlayers)
+            {
+                if (player != null && player != SNet.LocalPlayer)
+                {
+                    receivers.Add(player);
+                }
+            }
+            SNet.Deliver(Replicator.Key, Index, bytes, receivers, false);
+        }
+
+        /// <summary>
+        /// Asks the master: on the master the validate action runs at once, elsewhere the data
+        /// goes to the master's copy of this packet.
+        /// </summary>
+        public void Ask(T data, SNet_ChannelType channel = SNet_ChannelType.GameOrderCritical)
+        {
+            if (SNet.IsMaster)
+            {
+                ValidateAction?.Invoke(data);
+                return;
+            }
+            byte[] bytes = Marshaller.ToBytes(data);
+            SNet.Deliver(Replicator.Key, Index, bytes, SNet.GetReceivers(SNet_SendGroup.Master, null), true);
+        }
+
+        /// <summary>Keeps the data for a recall buffer; it is replayed when the buffer is recalled.</summary>
+        public void CaptureToBuffer(T data, SNet_SendQuality quality = SNet_SendQuality.Reliable, int channel = 0)
+        {
+            eBufferType buffer = SNet.Capture.PrimedBufferType;
+            m_buffers[buffer] = Marshaller.ToBytes(data);
+            SNet.Capture.Register(this);
+        }
+
+        void ISNet_Recallable.Capture(eBufferType buffer)
+        {
+        }
+
+        void ISNet_Recallable.Recall(eBufferType buffer)
+        {
+            if (m_buffers.TryGetValue(buffer, out byte[] bytes))
+            {
+                Receive(bytes, false);
+            }
+        }
+
+        void ISNet_PacketReceiver.Receive(byte[] bytes, bool validate)
+        {
+            Receive(bytes, validate);
+        }
+
+        private void Receive(byte[] bytes, bool validate)
+        {
+            T data = Marshaller.MarshalToData(bytes);
+            if (validate)
+            {
+                ValidateAction?.Invoke(data);
+            }
+            else
+            {
+                ReceiveAction?.Invoke(data);
+            }
+        }
+    }
+}
