@@ -1,4 +1,3 @@
-using GameData.ColorData;
 using System.Collections.Generic;
 using UnityEngine;
 

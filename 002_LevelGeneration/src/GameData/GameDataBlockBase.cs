@@ -16,7 +16,7 @@ namespace GameData
     /// kinds.
     /// </summary>
     [System.Serializable]
-    public class GameDataBlockBase<T> where T: GameDataBlockBase<T>
+    public class GameDataBlockBase<T> : Il2CppSystem.Object where T: GameDataBlockBase<T>
     {
         protected static string m_filePath;
         protected static string m_fileFolder;
@@ -101,6 +101,10 @@ namespace GameData
         public GameDataBlockBase()
         {
             internalEnabled = true;
+        }
+
+        protected GameDataBlockBase(IntPtr pointer) : base(pointer)
+        {
         }
         
         public virtual void OnPostSave()

@@ -1,8 +1,6 @@
 using Enemies;
 using FX_EffectSystem;
 using GameEvent;
-using GameData.ColorData;
-using GameData.SoundData;
 using Gear;
 using LevelGeneration;
 using Newtonsoft.Json;

@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+
+namespace GameData
+{
+    /// <summary>
+    /// A neck part of a melee weapon.
+    /// General names the model, Aligns the transforms in it that other parts and the hands
+    /// attach to.
+    /// </summary>
+    public class GearMeleeNeckPartDataBlock : GameDataBlockBase<GearMeleeNeckPartDataBlock>, iGearPartDataBlock
+    {
+        public GearMeleeNeckPartDataBlock()
+        {
+            Aligns = new List<GearPartAlignData>();
+            General = new GearPartGeneralData();
+        }
+
+        public List<GearPartAlignData> Aligns { get; set; }
+        public GearPartGeneralData General { get; set; }
+
+        public uint CategoryFilterID { get; set; }
+
+        [Newtonsoft.Json.JsonIgnore]
+        public bool IsInternalEnabled => internalEnabled;
+
+        public uint GetPersistentID()
+        {
+            return persistentID;
+        }
+
+        public string GetName()
+        {
+            return name;
+        }
+
+        public static void Setup()
+        {
+            BaseSetup();
+            AddDescriptor("Aligns", new DataDescriptor() { type = DataLayoutType.ClassHorizontal });
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using System.Collections.Generic;
+
+namespace GameData
+{
+    /// <summary>
+    /// A attachment part, fixed to the align AttachToAlign of the part it belongs to.
+    /// General names the model, Aligns the transforms in it that other parts and the hands
+    /// attach to.
+    /// </summary>
+    public class GearPartAttachmentDataBlock : GameDataBlockBase<GearPartAttachmentDataBlock>, iGearPartDataBlock
+    {
+        public GearPartAttachmentDataBlock()
+        {
+            Aligns = new List<GearPartAlignData>();
+            General = new GearPartGeneralData();
+        }
+
+        public List<GearPartAlignData> Aligns { get; set; }
+        public GearPartGeneralData General { get; set; }
+        public eGearPartAlign AttachToAlign { get; set; }
+
+        public uint CategoryFilterID { get; set; }
+
+        [Newtonsoft.Json.JsonIgnore]
+        public bool IsInternalEnabled => internalEnabled;
+
+        public uint GetPersistentID()
+        {
+            return persistentID;
+        }
+
+        public string GetName()
+        {
+            return name;
+        }
+
+        public static void Setup()
+        {
+            BaseSetup();
+            AddDescriptor("Aligns", new DataDescriptor() { type = DataLayoutType.ClassHorizontal });
+        }
+    }
+}
