@@ -1,0 +1,112 @@
+using System;
+using System.Collections.Generic;
+using Globals;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+namespace AssetShards
+{
+  /// <summary>
+  /// Loads the game's art from asset bundle shards (startup, shared, enemy and per-bundle sets)
+  /// and hands out the loaded assets by path. No shards ship with this source, so every load finds
+  /// nothing: it is reported once and its "loaded" event is not raised, the way a missing shard
+  /// leaves its waiters waiting; GetLoadedAsset answers null.
+  /// </summary>
+  public class AssetShardManager : GlobalManager
+  {
+    public static AssetShardManager Current;
+
+    public static event Action OnStartupAssetsLoaded;
+    public static event Action OnSharedAsssetLoaded;
+    public static event Action OnEnemyAssetsLoaded;
+
+    public static bool StartupAssetsIsLoaded { get; private set; }
+    public static bool SharedAssetsIsLoaded { get; private set; }
+    public static bool EnemyAssetsIsLoaded { get; private set; }
+
+    /// <summary>
+    /// Assets of the loaded shards by asset path (lower case).
+    /// </summary>
+    private static readonly Dictionary<string, UnityEngine.Object> s_loadedAssets = new Dictionary<string, UnityEngine.Object>();
+
+    private static readonly HashSet<string> s_loadedShards = new HashSet<string>();
+
+    private static bool s_factoryBuilding;
+
+    private void Awake()
+    {
+      Current = this;
+    }
+
+    public static string GetShardName(AssetBundleName bundle, AssetBundleShard shard)
+    {
+      return bundle + "_" + shard;
+    }
+
+    public static void LoadStartupAssets()
+    {
+      StartupAssetsIsLoaded = LoadShards("Startup", new string[] { "startup" }, OnStartupAssetsLoaded);
+    }
+
+    public static void LoadSharedAssets()
+    {
+      SharedAssetsIsLoaded = LoadShards("Shared", new string[] { "shared" }, OnSharedAsssetLoaded);
+    }
+
+    public static void LoadEnemyAssets()
+    {
+      EnemyAssetsIsLoaded = LoadShards("Enemy", new string[] { "enemies" }, OnEnemyAssetsLoaded);
+    }
+
+    public static void LoadAllShardsForBundleAsync(AssetBundleName bundle, Action onDone, int shardsAtATime = 1, LoadSceneMode mode = LoadSceneMode.Additive)
+    {
+      LoadShards(bundle.ToString(), new string[] { bundle.ToString() }, onDone);
+    }
+
+    public static void LoadMultipleShardsAsync(string[] shardNames, Action onDone, int shardsAtATime = 1, LoadSceneMode mode = LoadSceneMode.Additive, string debugName = "")
+    {
+      LoadShards(debugName, shardNames, onDone);
+    }
+
+    /// <summary>
+    /// Calls onDone when every named shard is loaded; true when that happened.
+    /// </summary>
+    private static bool LoadShards(string what, string[] shardNames, Action onDone)
+    {
+      for (int i = 0; i < shardNames.Length; i++)
+      {
+        if (!s_loadedShards.Contains(shardNames[i]))
+        {
+          Debug.LogWarning("AssetShardManager, " + what + " assets: shard " + shardNames[i] + " is not on this machine, nothing loaded");
+          return false;
+        }
+      }
+      onDone?.Invoke();
+      return true;
+    }
+
+    public static T GetLoadedAsset<T>(string path, bool forceAssetDatabase = false) where T : UnityEngine.Object
+    {
+      if (path != null && s_loadedAssets.TryGetValue(path.ToLowerInvariant(), out UnityEngine.Object asset))
+        return asset as T;
+      return null;
+    }
+
+    public static void OnFactoryBuildStart()
+    {
+      s_factoryBuilding = true;
+    }
+
+    public static void OnFactoryBuildDone()
+    {
+      s_factoryBuilding = false;
+    }
+
+    public static void LogAllLoadedAssets()
+    {
+      Debug.Log("AssetShardManager, " + s_loadedShards.Count + " shards, " + s_loadedAssets.Count + " assets loaded" + (s_factoryBuilding ? " (factory building)" : ""));
+      foreach (string path in s_loadedAssets.Keys)
+        Debug.Log("  " + path);
+    }
+  }
+}

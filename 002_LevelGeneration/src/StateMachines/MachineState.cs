@@ -1,0 +1,52 @@
+using System;
+using UnityEngine;
+
+namespace StateMachines
+{
+  /// <summary>
+  /// One state of a StateMachine&lt;T&gt;. ENUM_ID is the enum value it was added under; the
+  /// machine sets StateChangeTime when the state is entered.
+  /// </summary>
+  [Serializable]
+  public class MachineState<T> where T : MachineState<T>
+  {
+    public int ENUM_ID;
+
+    public StateMachine<T> m_machine;
+
+    public StateMachine<T> Machine => m_machine;
+
+    public float StateChangeTime { get; set; }
+
+    public virtual void Setup() { }
+
+    public virtual void Enter() { }
+
+    public virtual void Exit() { }
+
+    public virtual void Update() { }
+
+    public virtual void FixedUpdate() { }
+
+    public virtual void LateUpdate() { }
+
+    public virtual void SyncEnter() { }
+
+    public virtual void SyncExit() { }
+
+    public virtual void SyncUpdate() { }
+
+    protected virtual string DebugPrefix()
+    {
+      return GetType().Name;
+    }
+
+    protected void DebugPrint(string msg)
+    {
+      if (m_machine != null && m_machine.DEBUG_ENABLED)
+      {
+        Debug.Log(Deb.Statemachine(DebugPrefix() + " " + msg));
+      }
+    }
+  }
+}
