@@ -1,10 +1,11 @@
 /// <summary>
-/// Which startup screen data set a build shows (GlobalRundownKeySelector).
+/// Which startup screen data to show; None shows no startup screen data.
 /// </summary>
 public enum eStartupScreenKey
 {
-  StartupScreenData_1,
-  StartupScreenData_2,
-  StartupScreenData_3,
-  StartupScreenData_4
+    None,
+    StartupScreenData_1,
+    StartupScreenData_2,
+    StartupScreenData_3,
+    StartupScreenData_4
 }
