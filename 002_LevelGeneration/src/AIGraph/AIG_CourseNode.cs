@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using CullingSystem;
 using Enemies;
 using LevelGeneration;
+using PlayerCoverage;
 using UnityEngine;
 
 namespace AIGraph
@@ -44,6 +45,13 @@ namespace AIGraph
         public bool m_areaVisited;
 
         public bool m_zoneVisited;
+
+        private PlayerCoverageSystem.PlayerCoverageDataSet_Node m_playerCoverageData;
+
+        /// <summary>
+        /// Each player's distance to this node, created on first use.
+        /// </summary>
+        public PlayerCoverageSystem.PlayerCoverageDataSet_Node m_playerCoverage => m_playerCoverageData ??= new PlayerCoverageSystem.PlayerCoverageDataSet_Node(this);
 
         public AIG_CourseNode(IntPtr pointer) : base(pointer) { }
 
@@ -127,11 +135,13 @@ namespace AIGraph
         public static int NodeCount => s_allNodes.Count;
 
         /// <summary>
-        /// Forgets all nodes (level cleanup); ids start at 0 again for the next build.
+        /// Forgets all nodes and their player coverage (level cleanup); ids start at 0 again for the
+        /// next build.
         /// </summary>
         public static void ClearNodes()
         {
             s_allNodes.Clear();
+            PlayerCoverageSystem.Reset();
         }
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace LevelGeneration
     /// then add linked areas until coverage is reached. Failed attempts are blocked and registered
     /// on the floor, and one relaxed fallback pass runs before giving up.
     /// </summary>
-    public class LG_ZoneJob_CreateExpandFromData : LG_ZoneJobBase
+    public partial class LG_ZoneJob_CreateExpandFromData : LG_ZoneJobBase
     {
         /// <summary>
         /// Scores a failed zone build by how many areas it held, so larger failed builds rank
