@@ -48,10 +48,9 @@ namespace SNetwork
                 return player != null;
             }
 
-            public SNet_Player GetPlayer()
+            public bool GetPlayer(out SNet_Player player)
             {
-                TryGetPlayer(out SNet_Player player);
-                return player;
+                return TryGetPlayer(out player);
             }
 
             public bool IsValid()

@@ -75,6 +75,15 @@ namespace SNetwork
         RecallLevel
     }
 
+    /// <summary>The order in which captured packets are replayed on recall.</summary>
+    public enum eCapturePass
+    {
+        Reconstruct_0,
+        Players,
+        PartialUpdates,
+        Fallback
+    }
+
     public enum SNet_PlayerEvent
     {
         PlayerSessionHubJoined,

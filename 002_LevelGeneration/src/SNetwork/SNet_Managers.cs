@@ -269,9 +269,18 @@ namespace SNetwork
             }
         }
 
+        private readonly List<Action> m_captureCallbacks = new List<Action>();
+
+        /// <summary>Called on each capture, after the buffers are reset (replication managers).</summary>
+        internal void RegisterCaptureCallback(Action onCapture)
+        {
+            m_captureCallbacks.Add(onCapture);
+        }
+
         internal void Clear()
         {
             m_recallables.Clear();
+            m_captureCallbacks.Clear();
             PrimedBufferType = eBufferType.None;
         }
 
@@ -282,14 +291,21 @@ namespace SNetwork
             {
                 m_recallables[i].Capture(bufferType);
             }
+            for (int i = 0; i < m_captureCallbacks.Count; i++)
+            {
+                m_captureCallbacks[i]();
+            }
         }
 
         public void RecallGameState(eBufferType bufferType)
         {
             SNet_Events.OnPrepareForRecall?.Invoke(bufferType);
-            for (int i = 0; i < m_recallables.Count; i++)
+            foreach (eCapturePass pass in Enum.GetValues(typeof(eCapturePass)))
             {
-                m_recallables[i].Recall(bufferType);
+                foreach (ISNet_Recallable recallable in m_recallables.ToArray())
+                {
+                    recallable.Recall(bufferType, pass);
+                }
             }
             SNet_Events.OnRecallComplete?.Invoke(bufferType);
         }

@@ -6,9 +6,10 @@ namespace SNetwork
     /// <summary>Something SNet.Capture keeps: it captures into a buffer and replays it on recall.</summary>
     internal interface ISNet_Recallable
     {
+        /// <summary>A new capture of this buffer begins: forget or snapshot what it held.</summary>
         void Capture(eBufferType buffer);
 
-        void Recall(eBufferType buffer);
+        void Recall(eBufferType buffer, eCapturePass pass);
     }
 
     internal interface ISNet_PacketReceiver : ISNet_Recallable
@@ -44,8 +45,8 @@ namespace SNetwork
 
         public Action<T> ValidateAction;
 
-        /// <summary>The last data captured for a recall buffer.</summary>
-        private readonly Dictionary<eBufferType, byte[]> m_buffers = new Dictionary<eBufferType, byte[]>();
+        /// <summary>The data captured per recall buffer, with the pass it replays in.</summary>
+        private readonly Dictionary<eBufferType, List<(eCapturePass pass, byte[] bytes)>> m_buffers = new Dictionary<eBufferType, List<(eCapturePass, byte[])>>();
 
         private static SNet_Marshaller<T> Marshaller => SNet_Marshal.Get<T>();
 
@@ -100,23 +101,35 @@ namespace SNetwork
             SNet.Deliver(Replicator.Key, Index, bytes, SNet.GetReceivers(SNet_SendGroup.Master, null), true);
         }
 
-        /// <summary>Keeps the data for a recall buffer; it is replayed when the buffer is recalled.</summary>
-        public void CaptureToBuffer(T data, SNet_SendQuality quality = SNet_SendQuality.Reliable, int channel = 0)
+        /// <summary>Keeps the data in the primed capture buffer; it is received again when the buffer is recalled.</summary>
+        public void CaptureToBuffer(T data, eCapturePass pass = eCapturePass.Reconstruct_0)
         {
             eBufferType buffer = SNet.Capture.PrimedBufferType;
-            m_buffers[buffer] = Marshaller.ToBytes(data);
+            if (!m_buffers.TryGetValue(buffer, out List<(eCapturePass, byte[])> captured))
+            {
+                captured = new List<(eCapturePass, byte[])>();
+                m_buffers[buffer] = captured;
+            }
+            captured.Add((pass, Marshaller.ToBytes(data)));
             SNet.Capture.Register(this);
         }
 
         void ISNet_Recallable.Capture(eBufferType buffer)
         {
+            m_buffers.Remove(buffer);
         }
 
-        void ISNet_Recallable.Recall(eBufferType buffer)
+        void ISNet_Recallable.Recall(eBufferType buffer, eCapturePass pass)
         {
-            if (m_buffers.TryGetValue(buffer, out byte[] bytes))
+            if (m_buffers.TryGetValue(buffer, out List<(eCapturePass pass, byte[] bytes)> captured))
             {
-                Receive(bytes, false);
+                foreach ((eCapturePass capturedPass, byte[] bytes) in captured.ToArray())
+                {
+                    if (capturedPass == pass)
+                    {
+                        Receive(bytes, false);
+                    }
+                }
             }
         }
 

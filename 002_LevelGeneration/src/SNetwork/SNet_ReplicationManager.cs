@@ -11,11 +11,12 @@ namespace SNetwork
 
     /// <summary>
     /// Spawns objects on every player: Spawn gives the spawn data a new replicator key, sends it
-    /// to the other players and spawns here; each side builds its instance
-    /// (GetInstanceReplicator), which registers a replicator under that key (AddReplicator), and
-    /// then OnSpawn runs. DeSpawn undoes it everywhere.
+    /// to the other players and spawns here. Each side (InternalSpawnCallback) builds its
+    /// instance (GetInstanceReplicator, which registers a replicator under that key with
+    /// AddReplicator), sets its ownership and runs OnSpawn. DeSpawn undoes it everywhere. On a
+    /// state capture the live spawns go into the capture buffer, to be spawned again on recall.
     /// </summary>
-    public abstract class SNet_ReplicationManager<S, R> : ISNet_ReplicationManager
+    public class SNet_ReplicationManager<S, R> : ISNet_ReplicationManager
         where S : struct, IDynamicReplication
         where R : SNet_DynamicReplicator<S>, new()
     {
@@ -23,17 +24,18 @@ namespace SNetwork
 
         protected eSNetReplicatorLifeTime m_lifeTime = eSNetReplicatorLifeTime.DestroyedOnLevelReset;
 
-        private readonly SNet_Packet<S> m_spawnPacket;
+        protected SNet_Packet<S> m_spawnPacket;
 
-        private readonly SNet_Packet<pReplicationData> m_despawnPacket;
+        protected SNet_Packet<pReplicationData> m_despawnPacket;
 
-        private readonly List<R> m_replicators = new List<R>();
+        protected readonly List<R> m_replicators = new List<R>();
 
-        protected SNet_ReplicationManager(string name)
+        public SNet_ReplicationManager(string name)
         {
             Name = name;
-            m_spawnPacket = SNet.SubManagerReplicator.CreatePacket<S>(DoSpawn);
-            m_despawnPacket = SNet.SubManagerReplicator.CreatePacket<pReplicationData>(DoDeSpawn);
+            m_spawnPacket = SNet.SubManagerReplicator.CreatePacket<S>(InternalSpawnCallback);
+            m_despawnPacket = SNet.SubManagerReplicator.CreatePacket<pReplicationData>(InternalDeSpawnCallback);
+            SNet.Capture.RegisterCaptureCallback(OnStateCapture);
         }
 
         public IReadOnlyList<R> Replicators => m_replicators;
@@ -43,9 +45,10 @@ namespace SNetwork
             pReplicationData replicationData = spawnData.ReplicationData;
             replicationData.ReplicatorKey = SNet.CurrentEndpoints.AllocateKey();
             replicationData.PrefabID = prefabID;
+            replicationData.isRecall = 0;
             spawnData.ReplicationData = replicationData;
             m_spawnPacket.Send(spawnData, SNet_SendGroup.All, SNet_SendQuality.ReliableSave);
-            DoSpawn(spawnData);
+            InternalSpawnCallback(spawnData);
         }
 
         public void DeSpawn(R replicator)
@@ -54,18 +57,43 @@ namespace SNetwork
             {
                 return;
             }
-            m_despawnPacket.Send(replicator.SpawnData.ReplicationData, SNet_SendGroup.All, SNet_SendQuality.ReliableSave);
+            pReplicationData replicationData = replicator.SpawnData.ReplicationData;
+            replicationData.ReplicatorKey = replicator.Key;
+            m_despawnPacket.Send(replicationData, SNet_SendGroup.All, SNet_SendQuality.ReliableSave);
             DoDeSpawn(replicator);
         }
 
         /// <summary>Forgets this side's replicators without telling anyone (level cleanup).</summary>
-        public void ClearAllLocal()
+        public virtual void ClearAllLocal()
         {
             foreach (R replicator in m_replicators)
             {
+                OnDeSpawn(replicator);
                 SNet_Replication.DeallocateReplicator(replicator);
             }
             m_replicators.Clear();
+        }
+
+        /// <summary>Whether this side shows the spawn through a sync stand-in rather than the full prefab.</summary>
+        public virtual bool UseSyncPrefab(S spawnData)
+        {
+            return false;
+        }
+
+        public virtual void SetOwnership(S spawnData, R replicator)
+        {
+        }
+
+        /// <summary>Puts every live spawn into the primed capture buffer.</summary>
+        public virtual void OnStateCapture()
+        {
+            for (int i = 0; i < m_replicators.Count; i++)
+            {
+                if (m_replicators[i].TryInternalCollectCapture(out S spawnData, out eCapturePass capturePass))
+                {
+                    m_spawnPacket.CaptureToBuffer(spawnData, capturePass);
+                }
+            }
         }
 
         protected R AddReplicator(S spawnData, GameObject go)
@@ -78,16 +106,17 @@ namespace SNetwork
             return replicator;
         }
 
-        private void DoSpawn(S spawnData)
+        protected virtual void InternalSpawnCallback(S spawnData)
         {
             R replicator = GetInstanceReplicator(spawnData, out GameObject go);
             if (replicator != null)
             {
+                SetOwnership(spawnData, replicator);
                 OnSpawn(spawnData, replicator);
             }
         }
 
-        private void DoDeSpawn(pReplicationData replicationData)
+        private void InternalDeSpawnCallback(pReplicationData replicationData)
         {
             R replicator = m_replicators.Find(r => r.Key == replicationData.ReplicatorKey);
             if (replicator != null)
@@ -108,11 +137,20 @@ namespace SNetwork
             DeSpawn(replicator as R);
         }
 
-        protected abstract void OnSpawn(S spawnData, R replicator);
+        protected virtual void OnSpawn(S spawnData, R replicator)
+        {
+        }
 
-        protected abstract void OnDeSpawn(R replicator);
+        protected virtual void OnDeSpawn(R replicator)
+        {
+        }
 
-        protected abstract R GetInstanceReplicator(S spawnData, out GameObject go);
+        /// <summary>By default a replicator with no object of its own.</summary>
+        protected virtual R GetInstanceReplicator(S spawnData, out GameObject go)
+        {
+            go = null;
+            return AddReplicator(spawnData, null);
+        }
     }
 
     /// <summary>Spawning of prefabs whose instance carries an IDynamicReplicatorSupplier&lt;T&gt;.</summary>

@@ -60,7 +60,13 @@ namespace SNetwork
 
         public virtual bool LocallyOwned => OwningPlayer != null ? OwningPlayer.IsLocal : SNet.IsMaster;
 
-        public bool OwnedByMaster => OwningPlayer == null || OwningPlayer.IsMaster;
+        private bool? m_ownedByMaster;
+
+        public bool OwnedByMaster
+        {
+            get { return m_ownedByMaster ?? (OwningPlayer == null || OwningPlayer.IsMaster); }
+            set { m_ownedByMaster = value; }
+        }
 
         public bool HasManager => Manager != null;
 
@@ -158,6 +164,18 @@ namespace SNetwork
         }
 
         public T SpawnData;
+
+        /// <summary>The spawn as it is to be replayed on recall (flagged isRecall).</summary>
+        public virtual bool TryInternalCollectCapture(out T spawnData, out eCapturePass capturePass)
+        {
+            spawnData = SpawnData;
+            pReplicationData replicationData = spawnData.ReplicationData;
+            replicationData.ReplicatorKey = Key;
+            replicationData.isRecall = 1;
+            spawnData.ReplicationData = replicationData;
+            capturePass = eCapturePass.Reconstruct_0;
+            return true;
+        }
     }
 
     /// <summary>

@@ -202,9 +202,9 @@ namespace SNetwork
             m_captured[buffer] = m_state;
         }
 
-        void ISNet_Recallable.Recall(eBufferType buffer)
+        void ISNet_Recallable.Recall(eBufferType buffer, eCapturePass pass)
         {
-            if (m_replicator != null && m_captured.TryGetValue(buffer, out S state))
+            if (pass == eCapturePass.PartialUpdates && m_replicator != null && m_captured.TryGetValue(buffer, out S state))
             {
                 ChangeState(state, true);
             }
