@@ -145,6 +145,7 @@ namespace SNetwork
             Slots.SlottedPlayers.Remove(player);
             Slots.PlayersSynchedWithGame.Remove(player);
             player.IsInSessionHub = false;
+            player.IsInGame = false;
             SNet_Events.OnPlayerEvent?.Invoke(player, SNet_PlayerEvent.PlayerLeftSessionHub, SNet_PlayerEventReason.Left);
             if (s_actingPlayer == player)
             {

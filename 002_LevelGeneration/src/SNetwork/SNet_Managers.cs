@@ -142,7 +142,7 @@ namespace SNetwork
 
         public bool AllowedToSpawnAgents;
 
-        public uint GenerationChecksum { get; private set; }
+        public ulong GenerationChecksum { get; private set; }
 
         public uint LevelChecksum { get; private set; }
 
@@ -171,7 +171,7 @@ namespace SNetwork
             return true;
         }
 
-        public void SetGenerationChecksum(uint checksum)
+        public void SetGenerationChecksum(ulong checksum)
         {
             GenerationChecksum = checksum;
         }
@@ -191,6 +191,7 @@ namespace SNetwork
 
         public void OnPlayerSpawnedAgent(SNet_Player player)
         {
+            player.IsInGame = true;
             SNet_Events.OnPlayerEvent?.Invoke(player, SNet_PlayerEvent.PlayerSpawnedInLevel, SNet_PlayerEventReason.None);
         }
 
@@ -211,16 +212,16 @@ namespace SNetwork
             public SNet_Player[] PlayerSlots;
         }
 
-        public SNet_SlotGround _theGround;
+        /// <summary>The slots as they are now: one per slotted player.</summary>
+        public SNet_SlotGround _theGround => new SNet_SlotGround { PlayerSlots = SlottedPlayers.ToArray() };
 
         public readonly List<SNet_Player> SlottedPlayers = new List<SNet_Player>();
 
         public readonly List<SNet_Player> PlayersSynchedWithGame = new List<SNet_Player>();
 
-        public bool GetPlayerInSlot(int slot, out SNet_Player player)
+        public SNet_Player GetPlayerInSlot(int slot)
         {
-            player = slot >= 0 && slot < SlottedPlayers.Count ? SlottedPlayers[slot] : null;
-            return player != null;
+            return slot >= 0 && slot < SlottedPlayers.Count ? SlottedPlayers[slot] : null;
         }
     }
 
@@ -448,26 +449,20 @@ namespace SNetwork
         }
     }
 
-    public class SNet_Friend
-    {
-        public string NickName;
-
-        public ulong Lookup;
-    }
-
-    /// <summary>The platform friends list: empty without the online platform.</summary>
+    /// <summary>
+    /// The platform friends list. Without the platform the only players one can reach are the
+    /// other players of this session, so those are the friends found.
+    /// </summary>
     public class SNet_FriendsManager
     {
-        public readonly List<SNet_Friend> Friends = new List<SNet_Friend>();
-
         public void RefreshFriendsList()
         {
         }
 
-        public bool TryGetFriendPlayer(string nickName, out SNet_Friend friend)
+        public bool TryGetFriendPlayer(string nickName, out SNet_Player player)
         {
-            friend = Friends.Find(f => f.NickName == nickName);
-            return friend != null;
+            player = SNet.SessionPlayers.Find(p => p != SNet.LocalPlayer && p.NickName == nickName);
+            return player != null;
         }
     }
 

@@ -50,47 +50,24 @@ namespace SNetwork
 
         private static SNet_Marshaller<T> Marshaller => SNet_Marshal.Get<T>();
 
-        public void Send(T data, SNet_SendGroup group = SNet_SendGroup.All, SNet_SendQuality quality = SNet_SendQuality.Reliable, int channel = 0)
+        /// <summary>Sends to the group (to toPlayer for SNet_SendGroup.Player); never to the sender.</summary>
+        public void Send(T data, SNet_SendGroup group = SNet_SendGroup.All, SNet_SendQuality quality = SNet_SendQuality.Reliable, int channel = 0, SNet_Player toPlayer = null)
         {
             byte[] bytes = Marshaller.ToBytes(data);
-            SNet.Deliver(Replicator.Key, Index, bytes, SNet.GetReceivers(group, null), false);
+            SNet.Deliver(Replicator.Key, Index, bytes, SNet.GetReceivers(group, toPlayer), false);
         }
 
-        public void Send(T data, SNet_SendQuality quality, int channel = 0)
+        /// <summary>Sends to one player; null sends to every other player.</summary>
+        public void Send(T data, SNet_Player toPlayer)
         {
-            Send(data, SNet_SendGroup.All, quality, channel);
-        }
-
-        public void Send(T data, SNet_SendQuality quality, SNet_Player toPlayer)
-        {
-            Send(data, quality, 0, toPlayer);
-        }
-
-        public void Send(T data, SNet_SendQuality quality, int channel, SNet_Player toPlayer)
-        {
-            byte[] bytes = Marshaller.ToBytes(data);
-            SNet.Deliver(Replicator.Key, Index, bytes, SNet.GetReceivers(SNet_SendGroup.Player, toPlayer), false);
-        }
-
-        public void Send(T data, SNet_SendQuality quality, int channel, List<SNet_Player> toPlayers)
-        {
-            byte[] bytes = Marshaller.ToBytes(data);
-            List<SNet_Player> receivers = new List<SNet_Player>();
-            foreach (SNet_Player player in toPlayers)
-            {
-                if (player != null && player != SNet.LocalPlayer)
-                {
-                    receivers.Add(player);
-                }
-            }
-            SNet.Deliver(Replicator.Key, Index, bytes, receivers, false);
+            Send(data, toPlayer != null ? SNet_SendGroup.Player : SNet_SendGroup.All, SNet_SendQuality.Reliable, 0, toPlayer);
         }
 
         /// <summary>
         /// Asks the master: on the master the validate action runs at once, elsewhere the data
         /// goes to the master's copy of this packet.
         /// </summary>
-        public void Ask(T data, SNet_ChannelType channel = SNet_ChannelType.GameOrderCritical)
+        public void Ask(T data, int channel = 0)
         {
             if (SNet.IsMaster)
             {

@@ -45,6 +45,9 @@ namespace SNetwork
 
         public bool IsInDropIn;
 
+        /// <summary>In the game proper (past the lobby) rather than only in the session hub.</summary>
+        public bool IsInGame;
+
         public SNet_IPlayerAgent PlayerAgent { get; set; }
 
         public bool HasPlayerAgent => PlayerAgent != null;
