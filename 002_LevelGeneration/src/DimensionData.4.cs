@@ -4,7 +4,6 @@ using System;
 using Il2CppInterop.Runtime.Attributes;
 using System.Collections.Generic;
 
-[Serializable]
 public partial class DimensionData
 {
 	/// <summary>

@@ -2,7 +2,7 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 
-namespace GameData;
+using GameData;
 
 public partial class DimensionData : Il2CppSystem.Object
 {

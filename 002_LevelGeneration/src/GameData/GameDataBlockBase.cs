@@ -126,6 +126,15 @@ namespace GameData
         }
 
         /// <summary>
+        /// The texts of this block that a search over the data should match. The base block has
+        /// none beyond its name, which is searched anyway, so it returns null.
+        /// </summary>
+        public virtual Il2CppSystem.Collections.Generic.List<string> GetSearchableTexts()
+        {
+            return null;
+        }
+
+        /// <summary>
         /// Assigns the next ID from the wrapper-wide counter when the block has none, or always
         /// when force is true. IDs start at 1 because 0 is reserved to mean "no block" in GetBlock
         /// and the dropdown.

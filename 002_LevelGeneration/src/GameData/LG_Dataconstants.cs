@@ -1,3 +1,4 @@
+using GameData;
 using Enemies;
 using FX_EffectSystem;
 using GameEvent;

@@ -1,9 +1,8 @@
 using System;
 using Il2CppInterop.Runtime;
 
-namespace SharedData;
+using GameData;
 
-[Serializable]
 public partial class DimensionData : Il2CppSystem.Object
 {
 	/// <summary>
