@@ -1,5 +1,5 @@
 using AK;
-using CellSound;
+using static CellSound;
 using Enemies;
 using GameData;
 using GameEvent;

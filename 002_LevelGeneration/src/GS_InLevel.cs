@@ -7,7 +7,7 @@ using Globals;
 using System.Collections.Generic;
 using UnityEngine;
 using SNetwork;
-using CellSound;
+using static CellSound;
 using GameEvent;
 
 /// <summary>

@@ -5,7 +5,7 @@ using Enemies;
 using Globals;
 using LevelGeneration;
 using SNetwork;
-using CellSound;
+using static CellSound;
 using GameEvent;
 
 /// <summary>

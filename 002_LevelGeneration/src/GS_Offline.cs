@@ -3,7 +3,7 @@ using Globals;
 using UnityEngine;
 using LevelGeneration;
 using SNetwork;
-using CellSound;
+using static CellSound;
 using GameEvent;
 
 /// <summary>

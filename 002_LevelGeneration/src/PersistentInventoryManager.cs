@@ -14,7 +14,7 @@ using LevelGeneration;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 using CellMenu;
-using CellSound;
+using static CellSound;
 using Random = UnityEngine.Random;
 
 /// <summary>

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime;
 using Player;
 using GameData;
 using Gear;
-using PlotManager;
+using static PlotManager;
 
 /// <summary>
 /// Managed view over a native stamina component; every member forwards to native code or native

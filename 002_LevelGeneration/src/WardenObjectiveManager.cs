@@ -1,4 +1,4 @@
-using CellSound;
+using static CellSound;
 using Globals;
 using GameData;
 using Player;

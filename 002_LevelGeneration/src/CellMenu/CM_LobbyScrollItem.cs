@@ -1,5 +1,5 @@
 using CellMenu;
-using CellSound;
+using static CellSound;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

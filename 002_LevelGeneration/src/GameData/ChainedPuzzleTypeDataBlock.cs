@@ -1,5 +1,5 @@
 using System;
-using CellSound;
+using static CellSound;
 using ChainedPuzzles;
 using GameData;
 using Il2CppInterop.Common.Attributes;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using AIGraph;
 using Agents;
 using AK;
-using CellSound;
+using static CellSound;
 using CullingSystem;
 using Enemies;
 using FX_EffectSystem;

@@ -1,0 +1,29 @@
+using System;
+using Globals;
+using UnityEngine;
+
+namespace Start
+{
+  /// <summary>
+  /// dotnet run --project start [-- frames [state]]: builds the first scene and runs the engine's
+  /// frame loop for the given number of frames (default 120). state (None, Slim, Dev, Build)
+  /// overrides GlobalSetup's inspector default (Slim); "fallback" leaves GlobalSetup out.
+  /// </summary>
+  public static class Program
+  {
+    public static int Main(string[] args)
+    {
+      int frames = args.Length > 0 ? int.Parse(args[0]) : 120;
+      string mode = args.Length > 1 ? args[1] : null;
+
+      if (mode != null && mode.Equals("fallback", StringComparison.OrdinalIgnoreCase))
+        StartScene.Build(withGlobalSetup: false);
+      else
+        StartScene.Build(true, mode == null ? null : Enum.Parse<GlobalState>(mode, true));
+
+      EngineLoop.RunFrames(frames);
+      Debug.Log("Start: " + frames + " frames run, game state " + GameStateManager.CurrentStateName);
+      return 0;
+    }
+  }
+}
