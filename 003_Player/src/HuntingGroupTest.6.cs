@@ -1,5 +1,5 @@
 using AK;
-using CellSound;
+using static CellSound;
 using GameData;
 using Il2CppInterop.Runtime;
 using LevelGeneration;
