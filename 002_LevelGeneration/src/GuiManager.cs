@@ -25,6 +25,8 @@ public partial class GuiManager : GlobalManager
 
   public static MainMenuGuiLayer MainMenuLayer { get; private set; }
 
+  public static PlayerGuiLayer PlayerLayer { get; private set; }
+
   public static Resolution ScreenRes { get; private set; }
 
   public static Vector2 ScreenCenter => new Vector2(ScreenRes.width * 0.5f, ScreenRes.height * 0.5f);
@@ -42,6 +44,7 @@ public partial class GuiManager : GlobalManager
   {
     ScreenRes = Screen.currentResolution;
     MainMenuLayer = new MainMenuGuiLayer();
+    PlayerLayer = new PlayerGuiLayer();
   }
 
   public void OnFocusStateChanged(eFocusState state)
