@@ -10,7 +10,6 @@ using Dissonance;
 using Dissonance.Config;
 using Dissonance.VAD;
 using Player;
-using Class.Utils;
 using System.Collections.Generic;
 using Dissonance.Audio.Playback;
 

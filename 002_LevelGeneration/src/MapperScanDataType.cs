@@ -1,0 +1,10 @@
+/// <summary>
+/// What a mapper scan looks for.
+/// </summary>
+public enum MapperScanDataType
+{
+  None,
+  Enemies,
+  Resource,
+  Progression,
+}

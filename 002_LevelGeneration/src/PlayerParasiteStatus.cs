@@ -1,0 +1,9 @@
+/// <summary>
+/// What happens to a parasite attached to a player.
+/// </summary>
+public enum PlayerParasiteStatus
+{
+  Spawn,
+  Kill,
+  Remove,
+}

@@ -1,0 +1,37 @@
+/// <summary>
+/// The player settings, one id per setting (CellSettingsManager stores a value per id).
+/// </summary>
+public enum eCellSettingID
+{
+  Audio_SFXVolume,
+  Audio_MusicVolume,
+  Audio_DialogVolume,
+  Gameplay_LookSpeed,
+  Gameplay_LookSpeedMenu,
+  Gameplay_GamepadLookSpeed,
+  Gameplay_GamepadLookSpeedMenu,
+  Gameplay_GamepadAcceleration,
+  Gameplay_InvertMouse,
+  Gameplay_AimToggle,
+  Gameplay_CrouchToggle,
+  Gameplay_SprintToggle,
+  Gameplay_LeftHandMode,
+  HUD_Crosshair_Opacity,
+  HUD_HitIndicators_Opacity,
+  HUD_Player_Opacity,
+  HUD_Player_PixelEffects,
+  HUD_Player_Skewing,
+  HUD_Player_AlwaysShowTeammateInfo,
+  HUD_Player_FPSCounterEnabled,
+  Player_Color,
+  Player_PreferredCharacter,
+  Video_Resolution,
+  Video_Fullscreen,
+  Video_Antialiasing,
+  Video_AnisotropicFiltering,
+  Video_SSAO,
+  Video_DOFEnabled,
+  Video_FogDiffusionQuality,
+  Video_MaxQueuedRenderFrames,
+  Video_CPUCullingWorkload,
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Icons players can place on the map.
+/// </summary>
+public enum eCustomMapIconType
+{
+  ItemLocator,
+}

@@ -1,0 +1,8 @@
+/// <summary>
+/// The state of the warden objective of a layer.
+/// </summary>
+public enum eWardenObjectiveStatus
+{
+  Started,
+  WardenObjectiveItemSolved,
+}
