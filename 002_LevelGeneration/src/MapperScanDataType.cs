@@ -1,11 +1,10 @@
 /// <summary>
-/// The kind of a mapper data point, which picks its colour on the map: resources, enemies, or
-/// progression (doors, ladders, terminals).
+/// What a mapper scan looks for.
 /// </summary>
 public enum MapperScanDataType
 {
-    None,
-    Resource,
-    Enemies,
-    Progression
+  None,
+  Enemies,
+  Resource,
+  Progression,
 }
