@@ -242,33 +242,35 @@ namespace GameData
         }
 
         /// <summary>
-        /// The first GameSetupDataBlock names the rundowns to load (the first is used) and the
-        /// startup screen. Without one, the first enabled rundown of the data is used.
+        /// Fills in what the startup scene's rundown key selector left unset (0 / None): the
+        /// first GameSetupDataBlock names the rundowns to load (the first is used) and the startup
+        /// screen. Without a rundown from either, the first enabled rundown of the data is used.
         /// </summary>
         public static void ApplyGameSetupData()
         {
-            uint rundownID = 0;
             GameSetupDataBlock[] setupBlocks = GameDataBlockBase<GameSetupDataBlock>.GetAllBlocks();
-            if (setupBlocks.Length > 0)
+            GameSetupDataBlock setupBlock = setupBlocks.Length > 0 ? setupBlocks[0] : null;
+            if (Global.RundownIdToLoad == 0)
             {
-                GameSetupDataBlock setupBlock = setupBlocks[0];
-                Il2CppSystem.Collections.Generic.List<uint> ids = setupBlock.RundownIdsToLoad;
+                Il2CppSystem.Collections.Generic.List<uint> ids = setupBlock?.RundownIdsToLoad;
                 if (ids != null && ids.Count > 0)
                 {
-                    rundownID = ids[0];
+                    Global.RundownIdToLoad = ids[0];
                 }
-                Global.StartupScreenKeyToLoad = setupBlock.StartupScreenToLoad;
             }
-            if (rundownID == 0)
+            if (Global.RundownIdToLoad == 0)
             {
                 RundownDataBlock[] rundowns = GameDataBlockBase<RundownDataBlock>.GetAllBlocks();
                 if (rundowns.Length > 0)
                 {
-                    rundownID = rundowns[0].persistentID;
+                    Global.RundownIdToLoad = rundowns[0].persistentID;
                 }
             }
-            Global.RundownIdToLoad = rundownID;
-            Debug.Log("GameDataManager.ApplyGameSetupData, RundownIdToLoad: " + rundownID + " StartupScreenKeyToLoad: " + Global.StartupScreenKeyToLoad);
+            if (Global.StartupScreenKeyToLoad == eStartupScreenKey.None && setupBlock != null)
+            {
+                Global.StartupScreenKeyToLoad = setupBlock.StartupScreenToLoad;
+            }
+            Debug.Log("GameDataManager.ApplyGameSetupData, RundownIdToLoad: " + Global.RundownIdToLoad + " StartupScreenKeyToLoad: " + Global.StartupScreenKeyToLoad);
         }
 
         /// <summary>
