@@ -70,7 +70,16 @@ namespace SNetwork
             Revision = revision;
             CoreType = coreType;
             State = SNet_State.Setup;
-            SNet_Events.GatherMarshalTypes?.Invoke();
+            try
+            {
+                SNet_Events.GatherMarshalTypes?.Invoke();
+            }
+            catch (Exception e)
+            {
+                // A struct without a fixed unmanaged layout cannot be marshalled: its packets
+                // cannot be sent, but the rest of the layer still sets up.
+                Debug.LogError("SNet.Setup: gathering the marshallers failed: " + e.Message);
+            }
             if (!HasLocalPlayer)
             {
                 Core.CreateLocalPlayer();

@@ -83,7 +83,7 @@ namespace SNetwork
             {
                 return SNet.LocalPlayer;
             }
-            return SNet.AddLocalPlayer(Environment.UserName);
+            return SNet.AddLocalPlayer("Player " + (SNet.SessionPlayers.Count + 1));
         }
 
         /// <summary>Rich-presence values for friends; null clears one. Kept here, published nowhere.</summary>
@@ -144,7 +144,7 @@ namespace SNetwork
 
         public ulong GenerationChecksum { get; private set; }
 
-        public uint LevelChecksum { get; private set; }
+        public ulong LevelChecksum { get; private set; }
 
         public eSessionCommandType LastSessionCommand { get; private set; }
 
@@ -176,7 +176,7 @@ namespace SNetwork
             GenerationChecksum = checksum;
         }
 
-        public void SetLevelChecksum(uint checksum)
+        public void SetLevelChecksum(ulong checksum)
         {
             LevelChecksum = checksum;
         }
@@ -285,7 +285,7 @@ namespace SNetwork
             PrimedBufferType = eBufferType.None;
         }
 
-        public void CaptureGameState(eBufferType bufferType)
+        public void CaptureGameState(eBufferType bufferType, bool save = false)
         {
             PrimedBufferType = bufferType;
             for (int i = 0; i < m_recallables.Count; i++)
