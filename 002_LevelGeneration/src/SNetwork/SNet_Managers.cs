@@ -72,10 +72,6 @@ namespace SNetwork
     /// <summary>The platform-facing core: local player creation, rich presence, connections.</summary>
     public class SNet_Core
     {
-        private readonly Dictionary<FriendsDataType, string> m_friendsData = new Dictionary<FriendsDataType, string>();
-
-        public bool DelayEnabled { get; private set; }
-
         /// <summary>Makes this process's own player (the first one is master).</summary>
         public SNet_Player CreateLocalPlayer()
         {
@@ -86,22 +82,9 @@ namespace SNetwork
             return SNet.AddLocalPlayer("Player " + (SNet.SessionPlayers.Count + 1));
         }
 
-        /// <summary>Rich-presence values for friends; null clears one. Kept here, published nowhere.</summary>
+        /// <summary>Rich-presence values for the platform's friends list (plain: no platform here).</summary>
         public void SetFriendsData(FriendsDataType type, string value)
         {
-            if (value == null)
-            {
-                m_friendsData.Remove(type);
-            }
-            else
-            {
-                m_friendsData[type] = value;
-            }
-        }
-
-        public string GetFriendsData(FriendsDataType type)
-        {
-            return m_friendsData.TryGetValue(type, out string value) ? value : null;
         }
 
         public bool IsValidLobbyID(ulong lobbyID)
@@ -118,14 +101,13 @@ namespace SNetwork
         {
         }
 
+        /// <summary>Delays outgoing traffic while a spectator catches up (the local session sends at once).</summary>
         public void OnEnableDelay()
         {
-            DelayEnabled = true;
         }
 
         public void OnDisableDelay()
         {
-            DelayEnabled = false;
         }
 
         public void OnQuit()

@@ -90,11 +90,6 @@ namespace SNetwork
             return plain;
         }
 
-        public static bool Has<T>()
-        {
-            return s_marshallers.ContainsKey(typeof(T));
-        }
-
         private static Type FindDataType(Type marshallerType)
         {
             for (Type t = marshallerType; t != null; t = t.BaseType)

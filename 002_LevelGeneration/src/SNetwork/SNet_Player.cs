@@ -98,11 +98,6 @@ namespace SNetwork
             return m_customData.TryGetValue(typeof(T), out object data) ? (T)data : default(T);
         }
 
-        public bool HasStored<T>()
-        {
-            return m_customData.ContainsKey(typeof(T));
-        }
-
         /// <summary>Sends this player's stored T to one player (null: to all others).</summary>
         public void Send<T>(SNet_Player toPlayer) where T : struct
         {

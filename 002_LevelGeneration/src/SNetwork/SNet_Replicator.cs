@@ -200,11 +200,6 @@ namespace SNetwork
             return replicator;
         }
 
-        public static SNet_Replicator AllocateReplicator(eSNetReplicatorLifeTime lifeTime = eSNetReplicatorLifeTime.DestroyedOnLevelReset)
-        {
-            return AllocateReplicator(new SNet_Replicator(), lifeTime);
-        }
-
         public static void DeallocateReplicator(IReplicator replicator)
         {
             if (replicator == null)

@@ -46,12 +46,6 @@ namespace SNetwork
     {
         public ushort keyPlusOne;
 
-        public void Set(iSNet_StateReplicatorProvider provider)
-        {
-            iSNet_StateReplicator stateReplicator = provider?.GetStateReplicator();
-            keyPlusOne = stateReplicator != null && stateReplicator.Replicator != null ? (ushort)(stateReplicator.Replicator.Key + 1) : (ushort)0;
-        }
-
         public bool TryGet<T>(out T provider) where T : class
         {
             provider = null;
