@@ -16,7 +16,7 @@ namespace GameData
     /// kinds.
     /// </summary>
     [System.Serializable]
-    public class GameDataBlockBase<T> where T: GameDataBlockBase<T>
+    public class GameDataBlockBase<T> : Il2CppSystem.Object where T: GameDataBlockBase<T>
     {
         protected static string m_filePath;
         protected static string m_fileFolder;
@@ -102,6 +102,10 @@ namespace GameData
         {
             internalEnabled = true;
         }
+
+        protected GameDataBlockBase(IntPtr pointer) : base(pointer)
+        {
+        }
         
         public virtual void OnPostSave()
         {
@@ -119,6 +123,15 @@ namespace GameData
         
         public virtual void OnPostSetup()
         {
+        }
+
+        /// <summary>
+        /// The texts of this block that a search over the data should match. The base block has
+        /// none beyond its name, which is searched anyway, so it returns null.
+        /// </summary>
+        public virtual Il2CppSystem.Collections.Generic.List<string> GetSearchableTexts()
+        {
+            return null;
         }
 
         /// <summary>
