@@ -1,4 +1,4 @@
-// Stand-in for Curvy (FluffyUnderware.Curvy splines and the Curvy generator): plain components; the spline is a polyline through its control points (real, minimal math), the generator builds nothing.
+// Stand-in for Curvy (FluffyUnderware.Curvy splines and the Curvy generator): plain components; the spline is a polyline through its control points (real, minimal math), the generator builds no geometry.
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -12,16 +12,17 @@ namespace FluffyUnderware.Curvy
         PingPong = 2
     }
 
+    /// <summary>A control point; SetPosition takes a world position.</summary>
     public partial class CurvySplineSegment : MonoBehaviour
     {
-        internal Vector3 m_position;
+        internal Vector3 m_worldPosition;
 
-        public void SetPosition(Vector3 value) => m_position = value;
+        public void SetPosition(Vector3 value) => m_worldPosition = value;
     }
 
     /// <summary>
-    /// Control points in insertion order; positions are kept in the space they were set in, and
-    /// ToWorldPosition hands them back unchanged. TF runs 0..1 along the polyline by segment index.
+    /// Control points in insertion order, joined by straight lines. TF runs 0..1 along the control points
+    /// (each segment an equal share); Interpolate answers in the spline's local space, as ToWorldPosition expects.
     /// </summary>
     public partial class CurvySpline : MonoBehaviour
     {
@@ -36,7 +37,7 @@ namespace FluffyUnderware.Curvy
                 float length = 0f;
                 for (int i = 1; i < m_points.Count; i++)
                 {
-                    length += Distance(m_points[i - 1].m_position, m_points[i].m_position);
+                    length += Vector3.Distance(m_points[i - 1].m_worldPosition, m_points[i].m_worldPosition);
                 }
                 return length;
             }
@@ -55,17 +56,16 @@ namespace FluffyUnderware.Curvy
 
         public void Refresh() { }
 
-        /// <summary>The TF (0..1) at a distance along the polyline.</summary>
+        /// <summary>The TF (0..1) at a distance along the line.</summary>
         public float DistanceToTF(float distance, CurvyClamping clamping = CurvyClamping.Clamp)
         {
             int segments = m_points.Count - 1;
-            if (segments <= 0) return 0f;
             float total = Length;
-            if (total <= 0f) return 0f;
+            if (segments <= 0 || total <= 0f) return 0f;
             distance = Math.Clamp(distance, 0f, total);
-            for (int i = 1; i < m_points.Count; i++)
+            for (int i = 1; i <= segments; i++)
             {
-                float step = Distance(m_points[i - 1].m_position, m_points[i].m_position);
+                float step = Vector3.Distance(m_points[i - 1].m_worldPosition, m_points[i].m_worldPosition);
                 if (distance <= step || i == segments)
                 {
                     float local = step > 0f ? Math.Clamp(distance / step, 0f, 1f) : 0f;
@@ -76,27 +76,26 @@ namespace FluffyUnderware.Curvy
             return 1f;
         }
 
-        /// <summary>The position at a TF (0..1) along the polyline.</summary>
+        /// <summary>The local position at a TF (0..1).</summary>
         public Vector3 Interpolate(float tf)
         {
-            if (m_points.Count == 0) return default;
-            if (m_points.Count == 1) return m_points[0].m_position;
-            int segments = m_points.Count - 1;
-            float f = Math.Clamp(tf, 0f, 1f) * segments;
-            int i = Math.Min((int)f, segments - 1);
-            float t = f - i;
-            Vector3 a = m_points[i].m_position;
-            Vector3 b = m_points[i + 1].m_position;
-            return new Vector3 { x = a.x + (b.x - a.x) * t, y = a.y + (b.y - a.y) * t, z = a.z + (b.z - a.z) * t };
+            if (m_points.Count == 0) return Vector3.zero;
+            Vector3 world;
+            if (m_points.Count == 1)
+            {
+                world = m_points[0].m_worldPosition;
+            }
+            else
+            {
+                int segments = m_points.Count - 1;
+                float f = Math.Clamp(tf, 0f, 1f) * segments;
+                int i = Math.Min((int)f, segments - 1);
+                world = Vector3.LerpUnclamped(m_points[i].m_worldPosition, m_points[i + 1].m_worldPosition, f - i);
+            }
+            return gameObject != null ? transform.InverseTransformPoint(world) : world;
         }
 
-        public Vector3 ToWorldPosition(Vector3 localPosition) => localPosition;
-
-        private static float Distance(Vector3 a, Vector3 b)
-        {
-            float dx = b.x - a.x, dy = b.y - a.y, dz = b.z - a.z;
-            return (float)Math.Sqrt(dx * dx + dy * dy + dz * dz);
-        }
+        public Vector3 ToWorldPosition(Vector3 localPosition) => gameObject != null ? transform.TransformPoint(localPosition) : localPosition;
     }
 }
 
@@ -124,8 +123,15 @@ namespace FluffyUnderware.Curvy.Generator.Modules
 
     public partial class CreateMesh : MonoBehaviour
     {
-        /// <summary>No mesh is generated here: an empty object named after the generator's output is placed under the parent.</summary>
-        public GameObject SaveToScene(Transform parent = null) => new GameObject();
+        /// <summary>Places the generated mesh's object under the parent: here an empty mesh with its renderer.</summary>
+        public GameObject SaveToScene(Transform parent = null)
+        {
+            var result = new GameObject(name + " Mesh");
+            result.AddComponent<MeshFilter>();
+            result.AddComponent<MeshRenderer>();
+            if (parent != null) result.transform.SetParent(parent, false);
+            return result;
+        }
     }
 }
 

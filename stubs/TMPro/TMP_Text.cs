@@ -1,7 +1,8 @@
 // Stand-in for TextMesh Pro (TMPro: TMP_Text, TextMeshPro, TextMeshProUGUI, TMP_FontAsset, TMP_InputField): plain; text, colour and size set are kept and read back, nothing is drawn.
-// TMP_Text derives from MonoBehaviour here (the real one derives from UnityEngine.UI.MaskableGraphic).
 using System;
 using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.UI;
 
 namespace TMPro
 {
@@ -18,10 +19,9 @@ namespace TMPro
         BottomRight = 1028
     }
 
-    public partial class TMP_Text : MonoBehaviour
+    public partial class TMP_Text : MaskableGraphic
     {
         protected string m_text = string.Empty;
-        protected Color m_color = new Color { r = 1f, g = 1f, b = 1f, a = 1f };
 
         public TMP_Text() { }
         public TMP_Text(IntPtr pointer) : base(pointer) { }
@@ -32,16 +32,15 @@ namespace TMPro
             set => m_text = value ?? string.Empty;
         }
 
-        public virtual Color color
-        {
-            get => m_color;
-            set => m_color = value;
-        }
-
         public float alpha
         {
-            get => m_color.a;
-            set => m_color.a = value;
+            get => color.a;
+            set
+            {
+                Color c = color;
+                c.a = value;
+                color = c;
+            }
         }
 
         public float fontSize { get; set; } = 36f;
@@ -94,12 +93,17 @@ namespace TMPro
         public TMP_FontAsset(IntPtr pointer) : base(pointer) { }
     }
 
+    /// <summary>A text field; setting its text raises onValueChanged when the text changes. Derives from MonoBehaviour here (the real one is a UI Selectable).</summary>
     public partial class TMP_InputField : MonoBehaviour
     {
         private string m_text = string.Empty;
 
         public TMP_InputField() { }
         public TMP_InputField(IntPtr pointer) : base(pointer) { }
+
+        public partial class OnChangeEvent : UnityEvent<string> { }
+
+        public OnChangeEvent onValueChanged { get; set; } = new OnChangeEvent();
 
         public TMP_Text textComponent { get; set; }
 
@@ -109,7 +113,13 @@ namespace TMPro
         public string text
         {
             get => m_text;
-            set => m_text = value ?? string.Empty;
+            set
+            {
+                string next = value ?? string.Empty;
+                if (next == m_text) return;
+                m_text = next;
+                onValueChanged?.Invoke(m_text);
+            }
         }
     }
 }
