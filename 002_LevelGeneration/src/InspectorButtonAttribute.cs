@@ -6,7 +6,7 @@ using UnityEngine;
 /// This attribute lets you turn any private or public method into a button which you can press
 /// in the Inspector during Editor time or at runtime.
 /// </summary>
-[AttributeUsage(AttributeTargets.Method)]
+[AttributeUsage(AttributeTargets.Field | AttributeTargets.Method)]
 public class InspectorButtonAttribute : PropertyAttribute
 {
     /// <summary>
