@@ -88,6 +88,8 @@ namespace UnityEngine
             for (int i = 0; i < 4; i++) if (i != row) for (int j = 0; j < 4; j++) if (j != col) a[k++] = this[i, j];
             return a[0] * (a[4] * a[8] - a[5] * a[7]) - a[1] * (a[3] * a[8] - a[5] * a[6]) + a[2] * (a[3] * a[7] - a[4] * a[6]);
         }
+        public Vector3 GetPosition() => new Vector3(m03, m13, m23);
+        public bool ValidTRS() => Math.Abs(determinant) > 1e-12f;
         public Matrix4x4 inverse => Inverse(this);
         public static Matrix4x4 Inverse(Matrix4x4 m)
         {
