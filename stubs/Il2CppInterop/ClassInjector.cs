@@ -7,7 +7,7 @@ namespace Il2CppInterop.Runtime.Injection
     public static partial class ClassInjector
     {
         public static void RegisterTypeInIl2Cpp<T>() where T : class =>
-            NativeHost.BindClass(IL2CPP.GetIl2CppClass("Injected", typeof(T).Namespace ?? "", typeof(T).Name), typeof(T));
+            Il2CppClassPointerStore<T>.NativeClassPtr = IL2CPP.GetIl2CppClass("Injected", "", typeof(T).ToString());
 
         // Zero: the managed object then gets its native block on first use, tied to itself.
         public static IntPtr DerivedConstructorPointer<T>() => IntPtr.Zero;

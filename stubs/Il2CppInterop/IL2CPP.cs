@@ -125,6 +125,15 @@ namespace Il2CppInterop.Runtime
             return obj.Pointer;
         }
 
+        // Callers also pass values typed as managed interfaces: a proxy gives its pointer, anything else none.
+        public static IntPtr Il2CppObjectBaseToPtr(object obj) => Il2CppObjectBaseToPtr(obj as Il2CppObjectBase);
+
+        public static IntPtr Il2CppObjectBaseToPtrNotNull(object obj)
+        {
+            if (obj == null) throw new NullReferenceException();
+            return Il2CppObjectBaseToPtr(obj as Il2CppObjectBase);
+        }
+
         public static bool PointerIsNull(Il2CppObjectBase obj) => obj == null || obj.Pointer == IntPtr.Zero;
 
         // Native strings: header, int length, UTF-16 chars. The same text gives the same native string.

@@ -14,7 +14,7 @@ namespace Il2CppInterop.Runtime
             get
             {
                 if (nativeClassPtr == IntPtr.Zero)
-                    NativeClassPtr = IL2CPP.GetIl2CppClass("Managed", typeof(T).Namespace ?? "", typeof(T).Name);
+                    NativeClassPtr = IL2CPP.GetIl2CppClass("Managed", "", typeof(T).ToString());
                 return nativeClassPtr;
             }
             set

@@ -31,17 +31,17 @@ namespace Il2CppInterop.Runtime.InteropTypes
 
         public bool WasCollected => false;
 
-        public T Cast<T>() where T : Il2CppObjectBase =>
+        public T Cast<T>() where T : class =>
             this as T ?? NativeHost.Wrap<T>(Pointer) ?? throw new InvalidCastException("Can't cast " + GetType() + " to " + typeof(T));
 
         // A wrapper of type T when the native object's class is T or derives from it, else null.
-        public T TryCast<T>() where T : Il2CppObjectBase
+        public T TryCast<T>() where T : class
         {
             if (this is T self) return self;
             var managed = NativeHost.ManagedObject(Pointer);
             if (managed is T known) return known;
             var type = NativeHost.ManagedTypeOf(ObjectClass);
-            return type != null && typeof(T).IsAssignableFrom(type) ? NativeHost.Wrap<T>(Pointer) : null;
+            return type != null && typeof(T).IsAssignableFrom(type) && !typeof(T).IsInterface ? NativeHost.Wrap<T>(Pointer) : null;
         }
     }
 }

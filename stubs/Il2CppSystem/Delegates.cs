@@ -154,6 +154,24 @@ namespace Il2CppSystem
         public static Action<T1, T2, T3, T4, T5> operator -(Action<T1, T2, T3, T4, T5> a, Action<T1, T2, T3, T4, T5> b) => Remove(a, b)?.Cast<Action<T1, T2, T3, T4, T5>>();
     }
 
+    public partial class Action<T1, T2, T3, T4, T5, T6> : MulticastDelegate
+    {
+        public Action(IntPtr pointer) : base(pointer) { }
+
+        public void Invoke(T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5, T6 arg6)
+        {
+            var managed = ManagedDelegate;
+            if (managed is System.Action<T1, T2, T3, T4, T5, T6> direct) direct(arg1, arg2, arg3, arg4, arg5, arg6);
+            else InvokeManaged(arg1, arg2, arg3, arg4, arg5, arg6);
+        }
+
+        public static implicit operator Action<T1, T2, T3, T4, T5, T6>(System.Action<T1, T2, T3, T4, T5, T6> method) => DelegateSupport.ConvertDelegate<Action<T1, T2, T3, T4, T5, T6>>(method);
+
+        public static Action<T1, T2, T3, T4, T5, T6> operator +(Action<T1, T2, T3, T4, T5, T6> a, Action<T1, T2, T3, T4, T5, T6> b) => Combine(a, b)?.Cast<Action<T1, T2, T3, T4, T5, T6>>();
+
+        public static Action<T1, T2, T3, T4, T5, T6> operator -(Action<T1, T2, T3, T4, T5, T6> a, Action<T1, T2, T3, T4, T5, T6> b) => Remove(a, b)?.Cast<Action<T1, T2, T3, T4, T5, T6>>();
+    }
+
     public partial class Func<TResult> : MulticastDelegate
     {
         public Func(IntPtr pointer) : base(pointer) { }
