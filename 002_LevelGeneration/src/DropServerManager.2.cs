@@ -2,7 +2,6 @@ using DropServer;
 using GameData;
 using GlobalSnapshot;
 using Globals;
-using Gtfo.DropServer;
 using LevelGeneration;
 using Player;
 using SNetwork;

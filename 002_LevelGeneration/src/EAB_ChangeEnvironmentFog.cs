@@ -4,10 +4,6 @@ using CullingSystem;
 using FX_EffectSystem;
 using FX_Merge;
 using GameData;
-using GTFO.API;
-using GTFO.API.JSON;
-using GTFO.API.Utils;
-using GTFO.Utils;
 using Gear;
 using LevelGeneration;
 using Il2CppInterop.Runtime;
@@ -29,7 +25,6 @@ using System.Text.Json;
 using ExtraObjectiveSetup.Utils;
 using Steamworks;
 using ModKit.Utils;
-using GTFO.API.Attributes;
 using ModKit.Gui;
 using ModKit.Helper;
 

@@ -7,9 +7,6 @@ using Expedition;
 using FX_EffectSystem;
 using FX_Merge;
 using Globals;
-using GTFO.API;
-using GTFO.API.Utils;
-using GTFO.Utils;
 using LevelGeneration;
 using StreamExtension;
 using Il2CppInterop.Runtime;
@@ -23,7 +20,6 @@ using UnityEngine.AI;
 using UnityEngine.Profiling;
 using UnityEngine.Rendering;
 using ModKit.Utils;
-using GTFO.API.Attributes;
 using ModKit.Gui;
 using ModKit.Enums;
 

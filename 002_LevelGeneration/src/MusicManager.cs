@@ -1,7 +1,6 @@
 using AK;
 using GameEvent;
 using Globals;
-using GTFO.Managers;
 using Player;
 using UnityEngine;
 using UnityEngine.UI;

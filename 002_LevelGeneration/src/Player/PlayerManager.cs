@@ -1,7 +1,6 @@
 using UnityEngine;
 using SNetwork;
 using GameData;
-using GTFO.Utils;
 using Globals;
 using System;
 using System.Collections.Generic;

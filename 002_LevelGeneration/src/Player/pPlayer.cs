@@ -1,4 +1,3 @@
-using GTFO.Utils;
 using UnityEngine;
 using SNetwork;
 
