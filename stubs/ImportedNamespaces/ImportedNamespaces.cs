@@ -17,13 +17,9 @@ namespace Class.Utils { }
 
 namespace Configs { }
 
-namespace DevConsole { }
-
 namespace DevConsoloe { }
 
 namespace DynamicVoices.HSU1.HSU1_I { }
-
-namespace EnemySync { }
 
 namespace Enums { }
 
@@ -55,8 +51,6 @@ namespace One { }
 
 namespace playerInput { }
 
-namespace PlotManager { }
-
 namespace Powerups { }
 
 namespace Shards { }
@@ -64,8 +58,6 @@ namespace Shards { }
 namespace StreamExtension { }
 
 namespace StringDataDictionaryExt { }
-
-namespace SyncedSimpleObject { }
 
 namespace SynchronizedEvents { }
 

@@ -1,5 +1,5 @@
 using System;
-using DevConsoloe;
+using SickDev.DevConsole;
 using Globals;
 using UnityEngine;
 using UnityEngine.Events;

@@ -1,4 +1,4 @@
-using DevConsole;
+using SickDev.DevConsole;
 using Player;
 using Shards;
 using GameData;
