@@ -17,8 +17,6 @@ namespace Class.Utils { }
 
 namespace Configs { }
 
-namespace DevConsoloe { }
-
 namespace DynamicVoices.HSU1.HSU1_I { }
 
 namespace Enums { }
