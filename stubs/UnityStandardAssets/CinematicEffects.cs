@@ -1,2 +1,7 @@
-// Stand-in for Unity Standard Assets (the cinematic image effects): plain; the callers only import its namespace, nothing from it is used.
-namespace UnityStandardAssets.CinematicEffects { }
+// Stand-in for Unity Standard Assets' cinematic image effects (UnityStandardAssets.CinematicEffects): plain; the effect components render nothing.
+using UnityEngine;
+
+namespace UnityStandardAssets.CinematicEffects
+{
+    public partial class TonemappingColorGrading : MonoBehaviour { }
+}
