@@ -37,7 +37,7 @@ namespace PlayFab
     }
 
     /// <summary>The one answer of this stand-in: the service cannot be reached.</summary>
-    internal static class PlayFabUnreachable
+    internal static partial class PlayFabUnreachable
     {
         public static void Answer(string apiEndpoint, Action<PlayFabError> errorCallback, object customData)
         {
