@@ -80,6 +80,10 @@ namespace Il2CppInterop.Runtime
         public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr value) =>
             *(IntPtr*)targetAddress = value;
 
+        // Callers that add the (unsigned) field offset to a pointer get a long address.
+        public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, long targetAddress, IntPtr value) =>
+            *(IntPtr*)targetAddress = value;
+
         // The data of a boxed value follows the object header; a zero object unboxes to zeroed scratch memory.
         public static IntPtr il2cpp_object_unbox(IntPtr obj)
         {
