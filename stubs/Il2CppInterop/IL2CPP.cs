@@ -25,7 +25,7 @@ namespace Il2CppInterop.Runtime
 
         public static IntPtr GetIl2CppField(IntPtr clazz, string fieldName) => NativeHost.Field(clazz, fieldName);
 
-        public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token) =>
+        public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, long token) =>
             NativeHost.Handle("method:" + clazz.ToString("x") + ":" + token);
 
         public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes) =>
@@ -38,6 +38,13 @@ namespace Il2CppInterop.Runtime
             exc = IntPtr.Zero;
             var handler = InvokeHandler;
             return handler == null ? IntPtr.Zero : handler(method, obj);
+        }
+
+        // Some callers pass the exception slot by ref rather than out (an overload can't differ by that alone).
+        public static IntPtr il2cpp_runtime_invoke<TException>(IntPtr method, IntPtr obj, void** param, ref TException exc)
+        {
+            exc = default;
+            return il2cpp_runtime_invoke(method, obj, param, out _);
         }
 
         public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => method;
