@@ -1,5 +1,4 @@
 using System;
-using Globals;
 using UnityEngine;
 
 namespace Start
@@ -7,7 +6,8 @@ namespace Start
   /// <summary>
   /// dotnet run --project start [-- frames [state]]: builds the first scene and runs the engine's
   /// frame loop for the given number of frames (default 120). state (None, Slim, Dev, Build)
-  /// overrides GlobalSetup's inspector default (Slim); "fallback" leaves GlobalSetup out.
+  /// overrides GlobalSetup's inspector default (Slim); "fallback" leaves GlobalSetup out so that
+  /// GlobalFallback starts the game.
   /// </summary>
   public static class Program
   {
@@ -19,10 +19,10 @@ namespace Start
       if (mode != null && mode.Equals("fallback", StringComparison.OrdinalIgnoreCase))
         StartScene.Build(withGlobalSetup: false);
       else
-        StartScene.Build(true, mode == null ? null : Enum.Parse<GlobalState>(mode, true));
+        StartScene.Build(true, mode);
 
       EngineLoop.RunFrames(frames);
-      Debug.Log("Start: " + frames + " frames run, game state " + GameStateManager.CurrentStateName);
+      Debug.Log("Start: " + frames + " frames run, game state " + StartScene.GameStateName());
       return 0;
     }
   }

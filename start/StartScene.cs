@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using Globals;
 using UnityEngine;
 
 namespace Start
@@ -9,20 +8,31 @@ namespace Start
   /// <summary>
   /// Plays the engine's part at start: builds the first scene's objects and registers the
   /// "GlobalManagers" scene, whose GlobalSceneManagerLinks carries one prefab per manager that
-  /// Global lists (a prefab holding that manager's component).
+  /// Global lists (a prefab holding that manager's component). As the engine does with scene data,
+  /// components are found by class name and their inspector fields set by name, so this program
+  /// builds even while some of the game's start files are still out of the build; it then says
+  /// which class is missing.
   /// </summary>
   public static class StartScene
   {
+    public static readonly Assembly Game = typeof(GameObject).Assembly;
+
+    public static Type GameType(string fullName)
+    {
+      return Game.GetType(fullName) ?? throw new InvalidOperationException("StartScene: class " + fullName + " is not in the build");
+    }
+
     /// <summary>
-    /// The manager types Global collects, in the order of its two dictionaries: each manager's
-    /// class is the declaring type of its static Current field.
+    /// The manager classes Global collects: the GlobalManager classes that hold their own static
+    /// Current.
     /// </summary>
     public static List<Type> ManagerTypes()
     {
+      Type baseType = GameType("Globals.GlobalManager");
       var types = new List<Type>();
-      foreach (Type t in typeof(Global).Assembly.GetTypes())
+      foreach (Type t in Game.GetTypes())
       {
-        if (typeof(GlobalManager).IsAssignableFrom(t) && !t.IsAbstract && !t.ContainsGenericParameters
+        if (baseType.IsAssignableFrom(t) && !t.IsAbstract && !t.ContainsGenericParameters
           && t.GetField("Current", BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly)?.FieldType == t)
           types.Add(t);
       }
@@ -30,33 +40,39 @@ namespace Start
     }
 
     /// <summary>
-    /// The first scene: a StartMainGame with its GlobalRundownKeySelector and, unless
-    /// withGlobalSetup is false, a GlobalSetup (state, when given, overrides its inspector
-    /// default); without it a GlobalFallback starts the game.
+    /// Adds the component to a new object, with fields set before it wakes (as scene loading
+    /// does).
     /// </summary>
-    public static void Build(bool withGlobalSetup = true, GlobalState? state = null)
+    private static Component Add(string objectName, string className, params (string field, object value)[] fields)
+    {
+      var go = new GameObject(objectName);
+      go.SetActive(false);
+      Type t = GameType(className);
+      Component c = go.AddComponent(t);
+      foreach (var (field, value) in fields)
+        t.GetField(field, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).SetValue(c, value);
+      go.SetActive(true);
+      return c;
+    }
+
+    /// <summary>
+    /// The first scene: a StartMainGame with its GlobalRundownKeySelector and, unless
+    /// withGlobalSetup is false, a GlobalSetup (state, when given, overrides its inspector default
+    /// Slim); without it a GlobalFallback starts the game.
+    /// </summary>
+    public static void Build(bool withGlobalSetup = true, string state = null)
     {
       EngineLoop.RegisterScene("GlobalManagers", BuildGlobalManagers);
 
-      var selector = ScriptableObject.CreateInstance<GlobalRundownKeySelector>();
-      var startGo = new GameObject("StartMainGame");
-      startGo.SetActive(false);
-      startGo.AddComponent<StartMainGame>().m_rundownKeySelector = selector;
-      startGo.SetActive(true);
+      ScriptableObject selector = ScriptableObject.CreateInstance(GameType("GlobalRundownKeySelector"));
+      Add("StartMainGame", "StartMainGame", ("m_rundownKeySelector", selector));
 
-      var setupGo = new GameObject(withGlobalSetup ? "GlobalSetup" : "GlobalFallback");
-      if (withGlobalSetup)
-      {
-        setupGo.SetActive(false);
-        GlobalSetup setup = setupGo.AddComponent<GlobalSetup>();
-        if (state.HasValue)
-          setup.m_state = state.Value;
-        setupGo.SetActive(true);
-      }
+      if (!withGlobalSetup)
+        Add("GlobalFallback", "Globals.GlobalFallback");
+      else if (state == null)
+        Add("GlobalSetup", "Globals.GlobalSetup");
       else
-      {
-        setupGo.AddComponent<GlobalFallback>();
-      }
+        Add("GlobalSetup", "Globals.GlobalSetup", ("m_state", Enum.Parse(GameType("Globals.GlobalState"), state, true)));
     }
 
     /// <summary>
@@ -65,7 +81,7 @@ namespace Start
     /// </summary>
     private static void BuildGlobalManagers()
     {
-      new GameObject("Global").AddComponent<Global>();
+      Add("Global", "Globals.Global");
 
       // Prefabs are assets, not scene objects: they sit under an inactive root, so their
       // components stay asleep and only the instances Global makes of them wake up.
@@ -79,10 +95,15 @@ namespace Start
         prefab.AddComponent(t);
         prefabs.Add(prefab);
       }
-      var linksGo = new GameObject("GlobalSceneManagerLinks");
-      linksGo.SetActive(false);
-      linksGo.AddComponent<GlobalSceneManagerLinks>().GlobalManagerPrefabs = prefabs.ToArray();
-      linksGo.SetActive(true);
+      Add("GlobalSceneManagerLinks", "GlobalSceneManagerLinks", ("GlobalManagerPrefabs", prefabs.ToArray()));
+    }
+
+    /// <summary>
+    /// GameStateManager.CurrentStateName, as text.
+    /// </summary>
+    public static string GameStateName()
+    {
+      return GameType("GameStateManager").GetProperty("CurrentStateName", BindingFlags.Public | BindingFlags.Static).GetValue(null).ToString();
     }
   }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Reflection;
-using Globals;
 using Start;
 using UnityEngine;
 using Xunit;
@@ -8,35 +7,36 @@ using Xunit;
 namespace Game.Tests.Start
 {
   /// <summary>
-  /// The program's start: the first scene through Global's manager setup and the first game states.
-  /// Both tests build the same scene as start/ and share the engine's static state, so they run
-  /// one after the other.
+  /// The program's start: the first scene through Global's manager setup and the first game states,
+  /// built by start/'s StartScene. Both tests share the engine's static state, so they run one
+  /// after the other.
   /// </summary>
   [Collection("Engine")]
   public class StartTests
   {
-    private static void Reset()
+    private static Type Global => StartScene.GameType("Globals.Global");
+
+    private static object GlobalStatic(string property)
     {
-      EngineLoop.Reset();
-      Global.State = GlobalState.None;
-      Global.IsSetup = false;
+      return Global.GetProperty(property, BindingFlags.Public | BindingFlags.Static).GetValue(null);
     }
 
     [Fact]
     public void GlobalSetupSetsUpEveryManagerAndLeavesStartup()
     {
-      Reset();
+      EngineLoop.Reset();
       bool allSetup = false;
-      Action onAll = () => allSetup = true;
-      Global.OnAllManagersSetup += onAll;
+      EventInfo onAll = Global.GetEvent("OnAllManagersSetup");
+      Action handler = () => allSetup = true;
+      onAll.AddEventHandler(null, handler);
       try
       {
-        StartScene.Build(withGlobalSetup: true, state: GlobalState.Dev);
+        StartScene.Build(withGlobalSetup: true, state: "Dev");
         EngineLoop.RunFrames(5);
       }
       finally
       {
-        Global.OnAllManagersSetup -= onAll;
+        onAll.RemoveEventHandler(null, handler);
       }
 
       Assert.True(allSetup);
@@ -45,21 +45,19 @@ namespace Game.Tests.Start
         object current = t.GetField("Current", BindingFlags.Public | BindingFlags.Static).GetValue(null);
         Assert.True(current != null, t.Name + ".Current is not set");
       }
-      Assert.NotEqual(eGameStateName.Inactive, GameStateManager.CurrentStateName);
-      Assert.NotEqual(eGameStateName.Startup, GameStateManager.CurrentStateName);
-      Assert.Equal(eGameStateName.Offline, GameStateManager.CurrentStateName);
+      Assert.Equal("Offline", StartScene.GameStateName());
     }
 
     [Fact]
     public void GlobalFallbackStartsSlimWithoutGlobalSetup()
     {
-      Reset();
+      EngineLoop.Reset();
       StartScene.Build(withGlobalSetup: false);
       EngineLoop.RunFrames(5);
 
-      Assert.Equal(GlobalState.Slim, Global.State);
-      Assert.False(Global.HasNetwork);
-      Assert.Equal(eGameStateName.Slim, GameStateManager.CurrentStateName);
+      Assert.Equal("Slim", GlobalStatic("State").ToString());
+      Assert.Equal(false, GlobalStatic("HasNetwork"));
+      Assert.Equal("Slim", StartScene.GameStateName());
     }
   }
 }
