@@ -664,7 +664,7 @@ namespace Globals
       CrashReportHandler.SetUserMetadata("IsQuitting", "true");
       
       GameEventManager.PostEvent(GameEvent.eGameEvent.game_quit);
-      UnityFileDebug.OnQuit();
+      SSS.UnityFileDebug.UnityFileDebug.OnQuit();
 
       // These are some managers that has to quit early.
       SNet.SessionHub.LeaveHub(true);
