@@ -9,7 +9,7 @@ using System;
 /// Default state that does nothing; subclasses override only the hooks they care about and the rest
 /// log a warning.
 /// </summary>
-public class GS_Base
+public class GS_Base : Il2CppSystem.Object
 {
     public bool IsActive { get; set; }
 
@@ -17,6 +17,8 @@ public class GS_Base
     {
         IsActive = false;
     }
+
+    public GS_Base(IntPtr pointer) : base(pointer) { }
 
     public virtual void Enter() { }
 
