@@ -70,7 +70,16 @@ namespace SNetwork
             Revision = revision;
             CoreType = coreType;
             State = SNet_State.Setup;
-            SNet_Events.GatherMarshalTypes?.Invoke();
+            try
+            {
+                SNet_Events.GatherMarshalTypes?.Invoke();
+            }
+            catch (Exception e)
+            {
+                // A struct without a fixed unmanaged layout cannot be marshalled: its packets
+                // cannot be sent, but the rest of the layer still sets up.
+                Debug.LogError("SNet.Setup: gathering the marshallers failed: " + e.Message);
+            }
             if (!HasLocalPlayer)
             {
                 Core.CreateLocalPlayer();
@@ -145,6 +154,7 @@ namespace SNetwork
             Slots.SlottedPlayers.Remove(player);
             Slots.PlayersSynchedWithGame.Remove(player);
             player.IsInSessionHub = false;
+            player.IsInGame = false;
             SNet_Events.OnPlayerEvent?.Invoke(player, SNet_PlayerEvent.PlayerLeftSessionHub, SNet_PlayerEventReason.Left);
             if (s_actingPlayer == player)
             {

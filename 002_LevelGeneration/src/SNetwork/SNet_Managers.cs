@@ -72,10 +72,6 @@ namespace SNetwork
     /// <summary>The platform-facing core: local player creation, rich presence, connections.</summary>
     public class SNet_Core
     {
-        private readonly Dictionary<FriendsDataType, string> m_friendsData = new Dictionary<FriendsDataType, string>();
-
-        public bool DelayEnabled { get; private set; }
-
         /// <summary>Makes this process's own player (the first one is master).</summary>
         public SNet_Player CreateLocalPlayer()
         {
@@ -83,25 +79,12 @@ namespace SNetwork
             {
                 return SNet.LocalPlayer;
             }
-            return SNet.AddLocalPlayer(Environment.UserName);
+            return SNet.AddLocalPlayer("Player " + (SNet.SessionPlayers.Count + 1));
         }
 
-        /// <summary>Rich-presence values for friends; null clears one. Kept here, published nowhere.</summary>
+        /// <summary>Rich-presence values for the platform's friends list (plain: no platform here).</summary>
         public void SetFriendsData(FriendsDataType type, string value)
         {
-            if (value == null)
-            {
-                m_friendsData.Remove(type);
-            }
-            else
-            {
-                m_friendsData[type] = value;
-            }
-        }
-
-        public string GetFriendsData(FriendsDataType type)
-        {
-            return m_friendsData.TryGetValue(type, out string value) ? value : null;
         }
 
         public bool IsValidLobbyID(ulong lobbyID)
@@ -118,14 +101,13 @@ namespace SNetwork
         {
         }
 
+        /// <summary>Delays outgoing traffic while a spectator catches up (the local session sends at once).</summary>
         public void OnEnableDelay()
         {
-            DelayEnabled = true;
         }
 
         public void OnDisableDelay()
         {
-            DelayEnabled = false;
         }
 
         public void OnQuit()
@@ -142,9 +124,9 @@ namespace SNetwork
 
         public bool AllowedToSpawnAgents;
 
-        public uint GenerationChecksum { get; private set; }
+        public ulong GenerationChecksum { get; private set; }
 
-        public uint LevelChecksum { get; private set; }
+        public ulong LevelChecksum { get; private set; }
 
         public eSessionCommandType LastSessionCommand { get; private set; }
 
@@ -171,12 +153,12 @@ namespace SNetwork
             return true;
         }
 
-        public void SetGenerationChecksum(uint checksum)
+        public void SetGenerationChecksum(ulong checksum)
         {
             GenerationChecksum = checksum;
         }
 
-        public void SetLevelChecksum(uint checksum)
+        public void SetLevelChecksum(ulong checksum)
         {
             LevelChecksum = checksum;
         }
@@ -191,6 +173,7 @@ namespace SNetwork
 
         public void OnPlayerSpawnedAgent(SNet_Player player)
         {
+            player.IsInGame = true;
             SNet_Events.OnPlayerEvent?.Invoke(player, SNet_PlayerEvent.PlayerSpawnedInLevel, SNet_PlayerEventReason.None);
         }
 
@@ -211,16 +194,16 @@ namespace SNetwork
             public SNet_Player[] PlayerSlots;
         }
 
-        public SNet_SlotGround _theGround;
+        /// <summary>The slots as they are now: one per slotted player.</summary>
+        public SNet_SlotGround _theGround => new SNet_SlotGround { PlayerSlots = SlottedPlayers.ToArray() };
 
         public readonly List<SNet_Player> SlottedPlayers = new List<SNet_Player>();
 
         public readonly List<SNet_Player> PlayersSynchedWithGame = new List<SNet_Player>();
 
-        public bool GetPlayerInSlot(int slot, out SNet_Player player)
+        public SNet_Player GetPlayerInSlot(int slot)
         {
-            player = slot >= 0 && slot < SlottedPlayers.Count ? SlottedPlayers[slot] : null;
-            return player != null;
+            return slot >= 0 && slot < SlottedPlayers.Count ? SlottedPlayers[slot] : null;
         }
     }
 
@@ -269,27 +252,43 @@ namespace SNetwork
             }
         }
 
+        private readonly List<Action> m_captureCallbacks = new List<Action>();
+
+        /// <summary>Called on each capture, after the buffers are reset (replication managers).</summary>
+        internal void RegisterCaptureCallback(Action onCapture)
+        {
+            m_captureCallbacks.Add(onCapture);
+        }
+
         internal void Clear()
         {
             m_recallables.Clear();
+            m_captureCallbacks.Clear();
             PrimedBufferType = eBufferType.None;
         }
 
-        public void CaptureGameState(eBufferType bufferType)
+        public void CaptureGameState(eBufferType bufferType, bool save = false)
         {
             PrimedBufferType = bufferType;
             for (int i = 0; i < m_recallables.Count; i++)
             {
                 m_recallables[i].Capture(bufferType);
             }
+            for (int i = 0; i < m_captureCallbacks.Count; i++)
+            {
+                m_captureCallbacks[i]();
+            }
         }
 
         public void RecallGameState(eBufferType bufferType)
         {
             SNet_Events.OnPrepareForRecall?.Invoke(bufferType);
-            for (int i = 0; i < m_recallables.Count; i++)
+            foreach (eCapturePass pass in Enum.GetValues(typeof(eCapturePass)))
             {
-                m_recallables[i].Recall(bufferType);
+                foreach (ISNet_Recallable recallable in m_recallables.ToArray())
+                {
+                    recallable.Recall(bufferType, pass);
+                }
             }
             SNet_Events.OnRecallComplete?.Invoke(bufferType);
         }
@@ -432,26 +431,20 @@ namespace SNetwork
         }
     }
 
-    public class SNet_Friend
-    {
-        public string NickName;
-
-        public ulong Lookup;
-    }
-
-    /// <summary>The platform friends list: empty without the online platform.</summary>
+    /// <summary>
+    /// The platform friends list. Without the platform the only players one can reach are the
+    /// other players of this session, so those are the friends found.
+    /// </summary>
     public class SNet_FriendsManager
     {
-        public readonly List<SNet_Friend> Friends = new List<SNet_Friend>();
-
         public void RefreshFriendsList()
         {
         }
 
-        public bool TryGetFriendPlayer(string nickName, out SNet_Friend friend)
+        public bool TryGetFriendPlayer(string nickName, out SNet_Player player)
         {
-            friend = Friends.Find(f => f.NickName == nickName);
-            return friend != null;
+            player = SNet.SessionPlayers.Find(p => p != SNet.LocalPlayer && p.NickName == nickName);
+            return player != null;
         }
     }
 

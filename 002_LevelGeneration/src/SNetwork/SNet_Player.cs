@@ -45,6 +45,9 @@ namespace SNetwork
 
         public bool IsInDropIn;
 
+        /// <summary>In the game proper (past the lobby) rather than only in the session hub.</summary>
+        public bool IsInGame;
+
         public SNet_IPlayerAgent PlayerAgent { get; set; }
 
         public bool HasPlayerAgent => PlayerAgent != null;
@@ -93,11 +96,6 @@ namespace SNetwork
         public T Load<T>() where T : struct
         {
             return m_customData.TryGetValue(typeof(T), out object data) ? (T)data : default(T);
-        }
-
-        public bool HasStored<T>()
-        {
-            return m_customData.ContainsKey(typeof(T));
         }
 
         /// <summary>Sends this player's stored T to one player (null: to all others).</summary>

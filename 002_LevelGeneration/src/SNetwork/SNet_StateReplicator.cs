@@ -46,12 +46,6 @@ namespace SNetwork
     {
         public ushort keyPlusOne;
 
-        public void Set(iSNet_StateReplicatorProvider provider)
-        {
-            iSNet_StateReplicator stateReplicator = provider?.GetStateReplicator();
-            keyPlusOne = stateReplicator != null && stateReplicator.Replicator != null ? (ushort)(stateReplicator.Replicator.Key + 1) : (ushort)0;
-        }
-
         public bool TryGet<T>(out T provider) where T : class
         {
             provider = null;
@@ -202,9 +196,9 @@ namespace SNetwork
             m_captured[buffer] = m_state;
         }
 
-        void ISNet_Recallable.Recall(eBufferType buffer)
+        void ISNet_Recallable.Recall(eBufferType buffer, eCapturePass pass)
         {
-            if (m_replicator != null && m_captured.TryGetValue(buffer, out S state))
+            if (pass == eCapturePass.PartialUpdates && m_replicator != null && m_captured.TryGetValue(buffer, out S state))
             {
                 ChangeState(state, true);
             }
