@@ -11,7 +11,7 @@ namespace AIGraph
     /// Flood-fills one area's cluster across several Build calls, returning false to be called
     /// again and true when done.
     /// </summary>
-    public class LG_BuildNodeCluster : LG_FactoryJob
+    public partial class LG_BuildNodeCluster : LG_FactoryJob
     {
         AIG_CourseNode m_courseNode;
         AIG_NodeClusterTools.NodeClusterScanData m_scanData;

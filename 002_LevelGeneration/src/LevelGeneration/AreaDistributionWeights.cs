@@ -8,7 +8,7 @@ namespace LevelGeneration
     /// Per-area weights for each function in one zone. Each pick lowers the chosen area's weight,
     /// so later picks of the same function spread to other areas.
     /// </summary>
-    public class AreaDistributionWeights
+    public class AreaDistributionWeights : Il2CppSystem.Object
     {
 
         // Index of area in zone with weight of each function

@@ -5,7 +5,7 @@ using GameEvent;
 using TMPro;
 using AIGraph;
 using Player;
-using Player.PlayerLocomotion;
+using static Player.PlayerLocomotion;
 
 namespace LevelGeneration
 {

@@ -5,7 +5,7 @@ using GameData;
 
 namespace LevelGeneration
 {
-    public class LG_DistributeItem
+    public partial class LG_DistributeItem : Il2CppSystem.Object
     {
 
         public enum eDistributeItemSeed

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using AIGraph;
-using Builder;
+using static LevelGeneration.Builder;
 using LevelGeneration;
 using UnityEngine;
 

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using LevelGeneration.Core;
 using Expedition;
-using Builder;
+using static LevelGeneration.Builder;
 
 namespace LevelGeneration
 {
