@@ -1,4 +1,4 @@
-// Stand-in for the smaller UnityEngine modules the program names: CrashReportHandler (plain: metadata is kept, nothing is reported), Video, VFX, TextCore, Experimental.GlobalIllumination, Terrain.
+// Stand-in for the smaller UnityEngine modules the program names: CrashReportHandler (plain: metadata is kept, nothing is reported), Analytics (plain: nothing is sent), Video, VFX, TextCore, Experimental.GlobalIllumination, Terrain.
 using System;
 using System.Collections.Generic;
 
@@ -13,6 +13,17 @@ namespace UnityEngine.CrashReportHandler
             lock (s_metadata) { if (value == null) s_metadata.Remove(key); else s_metadata[key] = value; }
         }
     }
+}
+
+namespace UnityEngine.Analytics
+{
+    public static partial class Analytics
+    {
+        /// <summary>No analytics service here: the event is dropped and reported as not sent.</summary>
+        public static AnalyticsResult CustomEvent(string customEventName, IDictionary<string, object> eventData) => AnalyticsResult.AnalyticsDisabled;
+    }
+
+    public enum AnalyticsResult { Ok, NotInitialized, AnalyticsDisabled, TooManyItems, SizeLimitReached, TooManyRequests, InvalidData, UnsupportedPlatform }
 }
 
 namespace UnityEngine.Video
