@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine's physics components (Collider and its shapes, Rigidbody, CharacterController, joints, PhysicMaterial): plain, no simulation; settings are kept, CharacterController.Move moves the transform by the given motion (no collisions).
+// Stand-in for UnityEngine's physics components (Collider and its shapes, Rigidbody, CharacterController, HingeJoint, ConfigurableJoint, PhysicMaterial): plain, no simulation; settings are kept, CharacterController.Move moves the transform by the given motion (no collisions).
 using System;
 using System.Collections.Generic;
 
@@ -113,7 +113,6 @@ namespace UnityEngine
         public bool useGravity { get; set; } = true;
         public bool isKinematic { get; set; }
         public float maxAngularVelocity { get; set; } = 7f;
-        private bool m_sleeping;
 
         public Vector3 position { get => transform.position; set => transform.position = value; }
         public Quaternion rotation { get => transform.rotation; set => transform.rotation = value; }
@@ -142,7 +141,7 @@ namespace UnityEngine
         public void AddTorque(Vector3 torque, ForceMode mode) { }
         public void AddRelativeTorque(Vector3 torque) { }
         public void AddRelativeTorque(Vector3 torque, ForceMode mode) { }
-        public void Sleep() { m_sleeping = true; }
+        public void Sleep() { }
     }
 
     public partial class PhysicMaterial : Object

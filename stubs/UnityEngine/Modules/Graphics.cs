@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine's Graphics, GL, QualitySettings and GeometryUtility: plain, nothing is drawn; GL.GetGPUProjectionMatrix and the frustum-plane math are computed.
+// Stand-in for UnityEngine's Graphics, GL and GeometryUtility: plain, nothing is drawn; GL.GetGPUProjectionMatrix and the frustum-plane math are computed.
 using System;
 using UnityEngine.Rendering;
 

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine's Light, ReflectionProbe, LightProbes, LightmapSettings, Skybox, Projector and the lighting enums: plain, nothing is lit; set values are kept.
+// Stand-in for UnityEngine's Light, ReflectionProbe and the lighting enums: plain, nothing is lit; set values are kept.
 using System;
 using UnityEngine.Rendering;
 

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine's 2D physics (Physics2D, RaycastHit2D, Collider2D, BoxCollider2D, CircleCollider2D, Rigidbody2D): plain, queries hit nothing; collider settings are kept.
+// Stand-in for UnityEngine's 2D physics (Physics2D, RaycastHit2D, Collider2D, BoxCollider2D, Rigidbody2D): plain, queries hit nothing; collider settings are kept.
 using System;
 
 namespace UnityEngine

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine's renderer components (Renderer, MeshRenderer, SkinnedMeshRenderer, SpriteRenderer, LineRenderer, TrailRenderer, MeshFilter, LODGroup): plain, nothing is drawn; set values are kept.
+// Stand-in for UnityEngine's renderer components (Renderer, MeshRenderer, SkinnedMeshRenderer, SpriteRenderer, LineRenderer, MeshFilter, LODGroup): plain, nothing is drawn; set values are kept.
 using System;
 using UnityEngine.Rendering;
 
