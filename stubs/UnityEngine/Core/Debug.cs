@@ -9,6 +9,7 @@ namespace UnityEngine
     public static partial class Debug
     {
         static readonly object s_lock = new object();
+        [ThreadStatic] static bool s_inHandler;
 
         public static bool isDebugBuild => true;
         public static bool developerConsoleVisible { get; set; }
@@ -18,7 +19,10 @@ namespace UnityEngine
             string text = message == null ? "Null" : message is IFormattable f ? f.ToString(null, CultureInfo.InvariantCulture) : message.ToString();
             string prefix = type == LogType.Log ? "" : type == LogType.Warning ? "Warning: " : type == LogType.Exception ? "Exception: " : type == LogType.Assert ? "Assert: " : "Error: ";
             lock (s_lock) Console.Out.WriteLine(prefix + text);
-            Application.RaiseLog(text, type == LogType.Exception && message is Exception e ? e.StackTrace ?? "" : "", type);
+            if (s_inHandler) return;
+            s_inHandler = true;
+            try { Application.RaiseLog(text, type == LogType.Exception && message is Exception e ? e.StackTrace ?? "" : "", type); }
+            finally { s_inHandler = false; }
         }
 
         public static void Log(object message) => Write(LogType.Log, message, null);

@@ -126,8 +126,6 @@ namespace UnityEngine
             EngineLoop.AwakeHierarchy(clone);
             return map.TryGetValue(original, out Object mapped) ? mapped : clone;
         }
-
-        internal Object ShallowCopy() => (Object)MemberwiseClone();
     }
 
     /// <summary>Copies objects the way Instantiate does: serialized fields (public, or [SerializeField]) are copied, references into the copied hierarchy are remapped.</summary>

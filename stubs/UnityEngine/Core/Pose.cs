@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Pose (math members; its fields are in Modules/Misc.cs) and ColorUtility (colour <-> HTML string): real.
+// Stand-in for UnityEngine.Pose (a position/rotation pair) and ColorUtility (colour <-> HTML string): real.
 using System;
 using System.Globalization;
 
@@ -7,6 +7,9 @@ namespace UnityEngine
     [Serializable]
     public partial struct Pose : IEquatable<Pose>
     {
+        public Vector3 position;
+        public Quaternion rotation;
+        public Pose(Vector3 position, Quaternion rotation) { this.position = position; this.rotation = rotation; }
         public static Pose identity => new Pose(Vector3.zero, Quaternion.identity);
         public Vector3 forward => rotation * Vector3.forward;
         public Vector3 right => rotation * Vector3.right;
