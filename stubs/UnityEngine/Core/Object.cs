@@ -157,8 +157,20 @@ namespace UnityEngine
             catch (MissingMethodException) { }
             catch (TargetInvocationException) { }
             var ctor = t.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(IntPtr) }, null);
-            if (ctor != null) return ctor.Invoke(new object[] { IntPtr.Zero });
+            if (ctor != null) return ctor.Invoke(new object[] { NativeBlockFor(t) });
             return System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(t);
+        }
+
+        /// <summary>A fresh native object block for a proxy class (so its field accessors have memory to read), or zero.</summary>
+        static IntPtr NativeBlockFor(Type t)
+        {
+            try
+            {
+                Type store = typeof(Il2CppInterop.Runtime.Il2CppClassPointerStore<>).MakeGenericType(t);
+                var klass = (IntPtr)store.GetProperty("NativeClassPtr", BindingFlags.Public | BindingFlags.Static).GetValue(null);
+                return Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(klass);
+            }
+            catch (Exception) { return IntPtr.Zero; }
         }
 
         internal static Object CloneLoose(Object original)
