@@ -1,7 +1,7 @@
 using GameData;
 using Player;
 using UnityEngine;
-using UnityFileDebug;
+using SSS.UnityFileDebug;
 
 public class EMP : MonoBehaviour
 {

@@ -4,7 +4,7 @@ using InControl;
 using LevelGeneration;
 using Newtonsoft.Json;
 using UnityEngine;
-using UnityFileDebug;
+using SSS.UnityFileDebug;
 
 /// <summary>
 /// One input binding: an action mapped to a key, axis, mouse button or gamepad control, serialized

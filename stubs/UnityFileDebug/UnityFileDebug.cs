@@ -1,4 +1,8 @@
-// Stand-in for UnityFileDebug (a log-to-file helper; namespaces UnityFileDebug and SSS.UnityFileDebug): plain; the callers only import its namespaces, nothing from them is used.
-namespace UnityFileDebug { }
-
-namespace SSS.UnityFileDebug { }
+// Stand-in for UnityFileDebug (SSS.UnityFileDebug, a helper that copies the log to a file): plain; no log file is written, so quitting has nothing to flush.
+namespace SSS.UnityFileDebug
+{
+    public partial class UnityFileDebug : UnityEngine.MonoBehaviour
+    {
+        public static void OnQuit() { }
+    }
+}
