@@ -57,14 +57,16 @@ namespace Il2CppInterop.Runtime
         {
             var info = NativeHost.FieldOf(field);
             int offset = NativeHost.Offset(field);
-            Buffer.MemoryCopy((byte*)obj + offset, value, info.Size, info.Size);
+            int size = info.Known ? info.Size : IntPtr.Size;
+            Buffer.MemoryCopy((byte*)obj + offset, value, size, size);
         }
 
         public static void il2cpp_field_set_value(IntPtr obj, IntPtr field, void* value)
         {
             var info = NativeHost.FieldOf(field);
             int offset = NativeHost.Offset(field);
-            Buffer.MemoryCopy(value, (byte*)obj + offset, info.Size, info.Size);
+            int size = info.Known ? info.Size : IntPtr.Size;
+            Buffer.MemoryCopy(value, (byte*)obj + offset, size, size);
         }
 
         // A reference field takes the object pointer itself; a value field takes a pointer to its data.
@@ -72,7 +74,9 @@ namespace Il2CppInterop.Runtime
         {
             var info = NativeHost.FieldOf(field);
             var storage = NativeHost.StaticStorage(info);
-            Buffer.MemoryCopy((void*)storage, value, info.Size, info.Size);
+            // A field of unknown type is read as one pointer-sized word.
+            int size = info.Known ? info.Size : IntPtr.Size;
+            Buffer.MemoryCopy((void*)storage, value, size, size);
         }
 
         public static void il2cpp_field_static_set_value(IntPtr field, void* value)
@@ -81,7 +85,11 @@ namespace Il2CppInterop.Runtime
             var storage = NativeHost.StaticStorage(info);
             if (info.IsReference) *(IntPtr*)storage = (IntPtr)value;
             else if (value == null) new Span<byte>((void*)storage, info.Size).Clear();
-            else Buffer.MemoryCopy(value, (void*)storage, info.Size, info.Size);
+            else
+            {
+                int size = info.Known ? info.Size : IntPtr.Size;
+                Buffer.MemoryCopy(value, (void*)storage, size, size);
+            }
         }
 
         public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr value) =>

@@ -34,6 +34,7 @@ namespace Il2CppInterop.Runtime
             public int Offset = -1;
             public int Size = -1;
             public bool IsReference;
+            public bool Known;
             public IntPtr StaticStorage;
         }
 
@@ -201,6 +202,7 @@ namespace Il2CppInterop.Runtime
                 }
             }
             if (type == null) { field.Size = 16; field.IsReference = false; return; }
+            field.Known = true;
             field.IsReference = !IsValueLike(type);
             field.Size = field.IsReference ? IntPtr.Size : DataSize(type);
         }
