@@ -27,7 +27,8 @@ namespace Il2CppSystem
         {
             if (a == null) return b;
             if (b == null) return a;
-            return Make(a, System.Delegate.Combine(a.ManagedDelegate, b.ManagedDelegate));
+            var combined = System.Delegate.Combine(a.ManagedDelegate, b.ManagedDelegate);
+            return combined == null ? a : Make(a, combined);
         }
 
         public static Delegate Remove(Delegate source, Delegate value)
