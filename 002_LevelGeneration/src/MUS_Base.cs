@@ -5,7 +5,7 @@ using GameData;
 using UnityEngine;
 using System.Collections.Generic;
 using System;
-using static GameEvent;
+using GameEvent;
 
 /// <summary>
 /// Base music state, also used as the None state. With no data block, every per-state hook returns
@@ -17,6 +17,10 @@ public class MUS_Base : MachineState<MUS_Base>
     protected float m_lastActionTime;
 
     protected MusicMachine m_machine;
+
+    public MUS_Base() { }
+
+    public MUS_Base(IntPtr pointer) : base(pointer) { }
 
     protected MusicStateDataBlock m_globalGameEventData;
 

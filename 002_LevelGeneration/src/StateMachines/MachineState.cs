@@ -8,8 +8,12 @@ namespace StateMachines
   /// machine sets StateChangeTime when the state is entered.
   /// </summary>
   [Serializable]
-  public class MachineState<T> where T : MachineState<T>
+  public class MachineState<T> : Il2CppSystem.Object where T : MachineState<T>
   {
+    public MachineState() { }
+
+    public MachineState(IntPtr pointer) : base(pointer) { }
+
     public int ENUM_ID;
 
     public StateMachine<T> m_machine;
