@@ -7,7 +7,7 @@ namespace XXHashing
     /// be passed to native code as raw memory; moving or resizing a field would desynchronize it.
     /// </summary>
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
-    public struct SeedHashPair
+    public partial struct SeedHashPair
     {
         private static readonly IntPtr NativeFieldInfoPtr_Seed;
         private static readonly IntPtr NativeFieldInfoPtr_Hash;

@@ -25,5 +25,14 @@ namespace XXHashing
                 return hash;
             }
         }
+
+        /// <summary>
+        /// A float in [0, 1] from the one-step hash, like the two-step Float.
+        /// </summary>
+        public static float Float(uint seed, uint step1, bool checksum = false)
+        {
+            uint hash = Hash(seed, step1, checksum);
+            return FloatFromHash(hash);
+        }
     }
 }
