@@ -29,15 +29,38 @@ namespace SNetwork
             return action;
         }
 
+        private SNet_SendQuality m_quality = SNet_SendQuality.ReliableSave;
+
+        private int m_channel;
+
+        public void SetSendProperties(SNet_SendGroup group, SNet_SendQuality quality, int channel)
+        {
+            m_quality = quality;
+            m_channel = channel;
+        }
+
         public void Ask(T data)
         {
-            m_packet.Ask(data);
+            m_packet.Ask(data, m_channel);
         }
 
         public void Do(T data)
         {
-            m_packet.Send(data, SNet_SendGroup.All, SNet_SendQuality.ReliableSave);
+            m_packet.Send(data, SNet_SendGroup.All, m_quality, m_channel);
             m_incoming?.Invoke(data);
+        }
+
+        /// <summary>The master does it at once; anyone else asks the master.</summary>
+        public void Call(T data)
+        {
+            if (SNet.IsMaster)
+            {
+                Do(data);
+            }
+            else
+            {
+                Ask(data);
+            }
         }
     }
 
@@ -64,10 +87,26 @@ namespace SNetwork
             return action;
         }
 
+        private SNet_SendQuality m_quality = SNet_SendQuality.ReliableSave;
+
+        private int m_channel;
+
+        public void SetSendProperties(SNet_SendGroup group, SNet_SendQuality quality, int channel)
+        {
+            m_quality = quality;
+            m_channel = channel;
+        }
+
         public void Do(T data)
         {
-            m_packet.Send(data, SNet_SendGroup.All, SNet_SendQuality.ReliableSave);
+            m_packet.Send(data, SNet_SendGroup.All, m_quality, m_channel);
             m_incoming?.Invoke(data);
+        }
+
+        /// <summary>Only to one player (null: to every other player), not run here.</summary>
+        public void Send(T data, SNet_Player toPlayer)
+        {
+            m_packet.Send(data, toPlayer != null ? SNet_SendGroup.Player : SNet_SendGroup.All, m_quality, m_channel, toPlayer);
         }
     }
 }

@@ -116,6 +116,24 @@ namespace SNetwork
         }
     }
 
+    /// <summary>Something with state of its own to put into a capture (SNet.Capture.CaptureGameState).</summary>
+    public interface ICaptureCallbackObject
+    {
+        void OnStateCapture();
+    }
+
+    /// <summary>A platform friend, as the lobby lists carry them.</summary>
+    public partial class SNet_Friend : Il2CppSystem.Object
+    {
+        public SNet_Friend()
+        {
+        }
+
+        public SNet_Friend(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
     /// <summary>Session bookkeeping: session commands, checksums and agent spawning.</summary>
     public class SNet_SyncManager
     {
@@ -129,6 +147,30 @@ namespace SNetwork
         public ulong LevelChecksum { get; private set; }
 
         public eSessionCommandType LastSessionCommand { get; private set; }
+
+        private static readonly List<ICaptureCallbackObject> s_captureCallbacks = new List<ICaptureCallbackObject>();
+
+        /// <summary>The object's OnStateCapture runs on each capture (until cleaned up after a level).</summary>
+        public static void RegisterCaptureCallback(ICaptureCallbackObject callbackObject)
+        {
+            if (!s_captureCallbacks.Contains(callbackObject))
+            {
+                s_captureCallbacks.Add(callbackObject);
+                SNet.Capture.RegisterCaptureCallback(() =>
+                {
+                    if (s_captureCallbacks.Contains(callbackObject))
+                    {
+                        callbackObject.OnStateCapture();
+                    }
+                });
+            }
+        }
+
+        /// <summary>Forgets the registered capture callbacks; the replication managers' own stay.</summary>
+        public static void CleanUpAllButManagersCaptureCallbacks()
+        {
+            s_captureCallbacks.Clear();
+        }
 
         public bool IsBitSet(int mask, int bit)
         {
@@ -310,6 +352,7 @@ namespace SNetwork
 
     public class SNet_JoinableLobby : SNet_Lobby
     {
+        public SNet_Lobby DetailedInfo => this;
     }
 
     public class SNet_LobbyFilter

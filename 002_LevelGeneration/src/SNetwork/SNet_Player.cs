@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using UnityEngine;
 
 namespace SNetwork
 {
@@ -47,6 +48,17 @@ namespace SNetwork
 
         /// <summary>In the game proper (past the lobby) rather than only in the session hub.</summary>
         public bool IsInGame;
+
+        /// <summary>The colour the player is shown in (set from its character slot when it spawns).</summary>
+        public Color PlayerColor = Color.white;
+
+        public string name => NickName;
+
+        /// <summary>In a lobby with the local player.</summary>
+        public bool InLobby => IsInSessionHub && SNet.IsInLobby;
+
+        /// <summary>One line on the player's session state, for logs.</summary>
+        public string Summary => NickName + " lookup:" + Lookup + " slot:" + PlayerSlotIndex() + " hub:" + IsInSessionHub + " inGame:" + IsInGame + " outOfSync:" + IsOutOfSync + " agent:" + HasPlayerAgent;
 
         public SNet_IPlayerAgent PlayerAgent { get; set; }
 

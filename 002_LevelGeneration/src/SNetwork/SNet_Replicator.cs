@@ -58,6 +58,8 @@ namespace SNetwork
 
         internal readonly List<ISNet_PacketReceiver> m_packets = new List<ISNet_PacketReceiver>();
 
+        public string name => ReplicatorSupplier != null ? ReplicatorSupplier.name : GetType().Name + " " + Key;
+
         public virtual bool LocallyOwned => OwningPlayer != null ? OwningPlayer.IsLocal : SNet.IsMaster;
 
         private bool? m_ownedByMaster;

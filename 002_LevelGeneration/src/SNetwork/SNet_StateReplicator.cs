@@ -57,6 +57,16 @@ namespace SNetwork
         }
     }
 
+    /// <summary>A state replicator's bookkeeping: state packets received, when it last changed, and the state as sent.</summary>
+    public struct pReplicatorState
+    {
+        public uint LastReceivedPacket;
+
+        public float PlayerTimestamp;
+
+        public byte[] Data;
+    }
+
     /// <summary>The replicator under a state replicator; it knows its provider.</summary>
     internal class SNet_StateReplicatorReplicator : SNet_Replicator
     {
@@ -80,7 +90,9 @@ namespace SNetwork
         {
         }
 
-        public S m_state;
+        public pReplicatorState m_state;
+
+        private S m_currentState;
 
         public int InLevelCullLimit;
 
@@ -96,13 +108,13 @@ namespace SNetwork
 
         private readonly Dictionary<eBufferType, S> m_captured = new Dictionary<eBufferType, S>();
 
-        public S State => m_state;
+        public S State => m_currentState;
 
         public bool HasState { get; private set; }
 
         public bool HasWriteState => HasState;
 
-        public S WriteState => m_state;
+        public S WriteState => m_currentState;
 
         public bool HasBeenSpawned => m_replicator != null;
 
@@ -124,7 +136,7 @@ namespace SNetwork
         {
             m_onStateChange = onStateChange;
             m_attemptInteract = attemptInteract;
-            m_state = startState;
+            m_currentState = startState;
             m_replicator = SNet_Replication.AllocateReplicator(new SNet_StateReplicatorReplicator { Provider = provider }, lifeTime);
             if (provider is IReplicatorSupplier supplier)
             {
@@ -163,18 +175,19 @@ namespace SNetwork
         /// <summary>Changes the local copy only, with no callback and nothing sent.</summary>
         public void SetStateUnsynced(S newState)
         {
-            m_state = newState;
+            m_currentState = newState;
             HasState = true;
         }
 
         public void ResetStateNoReplicationUpdate()
         {
-            m_state = default(S);
+            m_currentState = default(S);
             HasState = false;
         }
 
         private void ReceiveState(S newState)
         {
+            m_state.LastReceivedPacket++;
             ChangeState(newState, false);
         }
 
@@ -185,15 +198,17 @@ namespace SNetwork
 
         private void ChangeState(S newState, bool isRecall)
         {
-            S oldState = m_state;
-            m_state = newState;
+            S oldState = m_currentState;
+            m_currentState = newState;
             HasState = true;
+            m_state.PlayerTimestamp = Time.time;
+            m_state.Data = SNet_Marshal.Get<S>().ToBytes(newState, 0);
             m_onStateChange?.Invoke(oldState, newState, isRecall);
         }
 
         void ISNet_Recallable.Capture(eBufferType buffer)
         {
-            m_captured[buffer] = m_state;
+            m_captured[buffer] = m_currentState;
         }
 
         void ISNet_Recallable.Recall(eBufferType buffer, eCapturePass pass)
