@@ -28,7 +28,13 @@ namespace SNetwork
 
         protected SNet_Packet<pReplicationData> m_despawnPacket;
 
-        protected readonly List<R> m_replicators = new List<R>();
+        public readonly List<R> m_replicators = new List<R>();
+
+        private GameObject m_localPrefab;
+
+        private GameObject m_syncPrefab;
+
+        private SNet_ChannelType m_channelType = SNet_ChannelType.GameOrderCritical;
 
         public SNet_ReplicationManager(string name)
         {
@@ -38,7 +44,35 @@ namespace SNetwork
             SNet.Capture.RegisterCaptureCallback(OnStateCapture);
         }
 
-        public IReadOnlyList<R> Replicators => m_replicators;
+        /// <summary>The prefabs spawned for this side's own objects and for the other players' (null: the local one).</summary>
+        public void AddPrefab(GameObject localPrefab, GameObject syncPrefab)
+        {
+            m_localPrefab = localPrefab;
+            m_syncPrefab = syncPrefab;
+        }
+
+        public void SetNetworkChannel(SNet_SendGroup sendGroup, SNet_ChannelType channelType)
+        {
+            m_channelType = channelType;
+        }
+
+        /// <summary>
+        /// Takes in an object that exists before any spawn went out (offline play): its replicator
+        /// is registered as if spawned, so later despawns and captures include it.
+        /// </summary>
+        public void InjectOfflinePrespawn(S spawnData, R replicator)
+        {
+            pReplicationData replicationData = spawnData.ReplicationData;
+            SNet_Replication.AllocateReplicator(replicator, m_lifeTime);
+            replicationData.ReplicatorKey = replicator.Key;
+            spawnData.ReplicationData = replicationData;
+            replicator.SpawnData = spawnData;
+            replicator.SetManager(this);
+            if (!m_replicators.Contains(replicator))
+            {
+                m_replicators.Add(replicator);
+            }
+        }
 
         public void Spawn(uint prefabID, S spawnData)
         {
@@ -47,19 +81,20 @@ namespace SNetwork
             replicationData.PrefabID = prefabID;
             replicationData.isRecall = 0;
             spawnData.ReplicationData = replicationData;
-            m_spawnPacket.Send(spawnData, SNet_SendGroup.All, SNet_SendQuality.ReliableSave);
+            m_spawnPacket.Send(spawnData, SNet_SendGroup.All, SNet_SendQuality.ReliableSave, (int)m_channelType);
             InternalSpawnCallback(spawnData);
         }
 
-        public void DeSpawn(R replicator)
+        public void DeSpawn(IReplicator despawned)
         {
+            R replicator = despawned as R;
             if (replicator == null)
             {
                 return;
             }
             pReplicationData replicationData = replicator.SpawnData.ReplicationData;
             replicationData.ReplicatorKey = replicator.Key;
-            m_despawnPacket.Send(replicationData, SNet_SendGroup.All, SNet_SendQuality.ReliableSave);
+            m_despawnPacket.Send(replicationData, SNet_SendGroup.All, SNet_SendQuality.ReliableSave, (int)m_channelType);
             DoDeSpawn(replicator);
         }
 
@@ -134,7 +169,7 @@ namespace SNetwork
 
         void ISNet_ReplicationManager.DeSpawnReplicator(IReplicator replicator)
         {
-            DeSpawn(replicator as R);
+            DeSpawn(replicator);
         }
 
         protected virtual void OnSpawn(S spawnData, R replicator)
@@ -145,11 +180,23 @@ namespace SNetwork
         {
         }
 
-        /// <summary>By default a replicator with no object of its own.</summary>
+        /// <summary>
+        /// By default an instance of the added prefab (the sync prefab where UseSyncPrefab says
+        /// so) whose IDynamicReplicatorSupplier gets the replicator; without a prefab, a replicator
+        /// with no object of its own.
+        /// </summary>
         protected virtual R GetInstanceReplicator(S spawnData, out GameObject go)
         {
-            go = null;
-            return AddReplicator(spawnData, null);
+            GameObject prefab = UseSyncPrefab(spawnData) && m_syncPrefab != null ? m_syncPrefab : m_localPrefab;
+            go = prefab != null ? UnityEngine.Object.Instantiate(prefab) : null;
+            R replicator = AddReplicator(spawnData, go);
+            IDynamicReplicatorSupplier<S> supplier = go != null ? go.GetComponent<IDynamicReplicatorSupplier<S>>() : null;
+            if (supplier != null)
+            {
+                replicator.ReplicatorSupplier = supplier;
+                supplier.Replicator = replicator;
+            }
+            return replicator;
         }
     }
 
@@ -160,24 +207,9 @@ namespace SNetwork
 
         private class PrefabManager<T> : SNet_ReplicationManager<T, SNet_DynamicReplicator<T>> where T : struct, IDynamicReplication
         {
-            private readonly GameObject m_prefab;
-
             public PrefabManager(GameObject prefab) : base(prefab != null ? prefab.name : "")
             {
-                m_prefab = prefab;
-            }
-
-            protected override SNet_DynamicReplicator<T> GetInstanceReplicator(T spawnData, out GameObject go)
-            {
-                go = UnityEngine.Object.Instantiate(m_prefab);
-                SNet_DynamicReplicator<T> replicator = AddReplicator(spawnData, go);
-                IDynamicReplicatorSupplier<T> supplier = go.GetComponent<IDynamicReplicatorSupplier<T>>();
-                replicator.ReplicatorSupplier = supplier;
-                if (supplier != null)
-                {
-                    supplier.Replicator = replicator;
-                }
-                return replicator;
+                AddPrefab(prefab, null);
             }
 
             protected override void OnSpawn(T spawnData, SNet_DynamicReplicator<T> replicator)

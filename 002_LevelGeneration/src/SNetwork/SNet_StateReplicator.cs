@@ -108,7 +108,12 @@ namespace SNetwork
 
         private readonly Dictionary<eBufferType, S> m_captured = new Dictionary<eBufferType, S>();
 
-        public S State => m_currentState;
+        /// <summary>Setting it is SetState: the master's state goes to everyone.</summary>
+        public S State
+        {
+            get { return m_currentState; }
+            set { SetState(value); }
+        }
 
         public bool HasState { get; private set; }
 
@@ -179,10 +184,18 @@ namespace SNetwork
             HasState = true;
         }
 
-        public void ResetStateNoReplicationUpdate()
+        /// <summary>Puts the local copy to the given state, nothing sent; with callback, OnStateChange runs here.</summary>
+        public void ResetStateNoReplicationUpdate(S state, bool callback)
         {
-            m_currentState = default(S);
-            HasState = false;
+            if (callback)
+            {
+                ChangeState(state, false);
+            }
+            else
+            {
+                m_currentState = state;
+                HasState = true;
+            }
         }
 
         private void ReceiveState(S newState)
@@ -253,6 +266,13 @@ namespace SNetwork
         public void InteractWithState(S newState)
         {
             InteractWithState(newState, newState);
+        }
+
+        /// <summary>Setting it asks for the state: the master sets it, anyone else asks the master.</summary>
+        public new S State
+        {
+            get { return base.State; }
+            set { InteractWithState(value); }
         }
     }
 }
