@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using Globals;
 using Newtonsoft.Json;
 using UnityEngine;
@@ -13,7 +14,7 @@ namespace GameData
     /// types there. A type whose file fails to load is logged and left empty, so the others still
     /// load. Finally the GameSetupDataBlock names the rundown and startup screen to load.
     /// </summary>
-    public class GameDataManager : GlobalManager
+    public partial class GameDataManager : GlobalManager
     {
         public static GameDataManager Current;
 
@@ -30,7 +31,7 @@ namespace GameData
         public override void Setup()
         {
             LoadAllGameData();
-            ApplyGameSetupData();
+            OnGameDataLoaded();
         }
 
         public override void PostSetup()
@@ -38,251 +39,61 @@ namespace GameData
         }
 
         /// <summary>
-        /// Loads every block type, then runs every block's OnPostSetup.
+        /// What the loaded data sets up beyond itself (GameDataManager.GameSetup.cs).
+        /// </summary>
+        static partial void OnGameDataLoaded();
+
+        /// <summary>
+        /// Loads every block type, then runs every block's OnPostSetup. The block types are all
+        /// classes T of this assembly that derive from GameDataBlockBase&lt;T&gt;, in name order.
         /// </summary>
         public static void LoadAllGameData()
         {
             m_totalDeserializeTime = 0;
-
-            SetupBlocks<AnomalyDataBlock>(AnomalyDataBlock.Setup);
-            SetupBlocks<ArchetypeDataBlock>(ArchetypeDataBlock.Setup);
-            SetupBlocks<ArtifactDataBlock>(ArtifactDataBlock.Setup);
-            SetupBlocks<ArtifactDistributionDataBlock>(ArtifactDistributionDataBlock.Setup);
-            SetupBlocks<ArtifactTagDataBlock>(ArtifactTagDataBlock.Setup);
-            SetupBlocks<AtmosphereDataBlock>(AtmosphereDataBlock.Setup);
-            SetupBlocks<BigPickupDistributionDataBlock>(BigPickupDistributionDataBlock.Setup);
-            SetupBlocks<BoosterImplantConditionDataBlock>(BoosterImplantConditionDataBlock.Setup);
-            SetupBlocks<BoosterImplantEffectDataBlock>(null);
-            SetupBlocks<BoosterImplantTemplateDataBlock>(BoosterImplantTemplateDataBlock.Setup);
-            SetupBlocks<ChainedPuzzleDataBlock>(ChainedPuzzleDataBlock.Setup);
-            SetupBlocks<ChainedPuzzleTypeDataBlock>(ChainedPuzzleTypeDataBlock.Setup);
-            SetupBlocks<CloudsDataBlock>(CloudsDataBlock.Setup);
-            SetupBlocks<CommodityDataBlock>(CommodityDataBlock.Setup);
-            SetupBlocks<ComplexResourceSetDataBlock>(ComplexResourceSetDataBlock.Setup);
-            SetupBlocks<ConsumableDistributionDataBlock>(ConsumableDistributionDataBlock.Setup);
-            SetupBlocks<CustomAssetShardDataBlock>(CustomAssetShardDataBlock.Setup);
-            SetupBlocks<DimensionDataBlock>(DimensionDataBlock.Setup);
-            SetupBlocks<EffectNodeDataBlock>(EffectNodeDataBlock.Setup);
-            SetupBlocks<EnemyBalancingDataBlock>(EnemyBalancingDataBlock.Setup);
-            SetupBlocks<EnemyBehaviorDataBlock>(EnemyBehaviorDataBlock.Setup);
-            SetupBlocks<EnemyDataBlock>(EnemyDataBlock.Setup);
-            SetupBlocks<EnemyDetectionDataBlock>(EnemyDetectionDataBlock.Setup);
-            SetupBlocks<EnemyGroupDataBlock>(EnemyGroupDataBlock.Setup);
-            SetupBlocks<EnemyMovementDataBlock>(EnemyMovementDataBlock.Setup);
-            SetupBlocks<EnemyPopulationDataBlock>(EnemyPopulationDataBlock.Setup);
-            SetupBlocks<EnemySFXDataBlock>(EnemySFXDataBlock.Setup);
-            SetupBlocks<EnvironmentFeedbackDataBlock>(EnvironmentFeedbackDataBlock.Setup);
-            SetupBlocks<EventSequenceActionDataBlock>(EventSequenceActionDataBlock.Setup);
-            SetupBlocks<EventSequenceDataBlock>(EventSequenceDataBlock.Setup);
-            SetupBlocks<ExpeditionBalanceDataBlock>(ExpeditionBalanceDataBlock.Setup);
-            SetupBlocks<ExtractionEventDataBlock>(ExtractionEventDataBlock.Setup);
-            SetupBlocks<FeedbackDataBlock>(FeedbackDataBlock.Setup);
-            SetupBlocks<FlashlightSettingsDataBlock>(FlashlightSettingsDataBlock.Setup);
-            SetupBlocks<FogScenarioDataBlock>(FogScenarioDataBlock.Setup);
-            SetupBlocks<FogSettingsDataBlock>(FogSettingsDataBlock.Setup);
-            SetupBlocks<GameSetupDataBlock>(GameSetupDataBlock.Setup);
-            SetupBlocks<GearCategoryDataBlock>(GearCategoryDataBlock.Setup);
-            SetupBlocks<GearDataBlock>(GearDataBlock.Setup);
-            SetupBlocks<GearDecalDataBlock>(GearDecalDataBlock.Setup);
-            SetupBlocks<GearFlashlightPartDataBlock>(GearFlashlightPartDataBlock.Setup);
-            SetupBlocks<GearFrontPartDataBlock>(GearFrontPartDataBlock.Setup);
-            SetupBlocks<GearMagPartDataBlock>(GearMagPartDataBlock.Setup);
-            SetupBlocks<GearMeleeHandlePartDataBlock>(GearMeleeHandlePartDataBlock.Setup);
-            SetupBlocks<GearMeleeHeadPartDataBlock>(GearMeleeHeadPartDataBlock.Setup);
-            SetupBlocks<GearMeleeNeckPartDataBlock>(GearMeleeNeckPartDataBlock.Setup);
-            SetupBlocks<GearMeleePommelPartDataBlock>(GearMeleePommelPartDataBlock.Setup);
-            SetupBlocks<GearPaletteDataBlock>(GearPaletteDataBlock.Setup);
-            SetupBlocks<GearPartAttachmentDataBlock>(GearPartAttachmentDataBlock.Setup);
-            SetupBlocks<GearPatternDataBlock>(GearPatternDataBlock.Setup);
-            SetupBlocks<GearPerkDataBlock>(GearPerkDataBlock.Setup);
-            SetupBlocks<GearReceiverPartDataBlock>(GearReceiverPartDataBlock.Setup);
-            SetupBlocks<GearSightPartDataBlock>(GearSightPartDataBlock.Setup);
-            SetupBlocks<GearStockPartDataBlock>(GearStockPartDataBlock.Setup);
-            SetupBlocks<GearToolDeliveryPartDataBlock>(GearToolDeliveryPartDataBlock.Setup);
-            SetupBlocks<GearToolGripPartDataBlock>(GearToolGripPartDataBlock.Setup);
-            SetupBlocks<GearToolMainPartDataBlock>(GearToolMainPartDataBlock.Setup);
-            SetupBlocks<GearToolPayloadPartDataBlock>(GearToolPayloadPartDataBlock.Setup);
-            SetupBlocks<GearToolScreenPartDataBlock>(GearToolScreenPartDataBlock.Setup);
-            SetupBlocks<GearToolTargetingPartDataBlock>(GearToolTargetingPartDataBlock.Setup);
-            SetupBlocks<ItemDataBlock>(ItemDataBlock.Setup);
-            SetupBlocks<ItemFPSSettingsDataBlock>(ItemFPSSettingsDataBlock.Setup);
-            SetupBlocks<ItemMovementAnimationDataBlock>(ItemMovementAnimationDataBlock.Setup);
-            SetupBlocks<ItemPartDataBlock>(ItemPartDataBlock.Setup);
-            SetupBlocks<LevelGenSettingsDataBlock>(LevelGenSettingsDataBlock.Setup);
-            SetupBlocks<LevelLayoutDataBlock>(LevelLayoutDataBlock.Setup);
-            SetupBlocks<LightSettingsDataBlock>(LightSettingsDataBlock.Setup);
-            SetupBlocks<LocalizationDataBlock>(LocalizationDataBlock.Setup);
-            SetupBlocks<LootDataBlock>(LootDataBlock.Setup);
-            SetupBlocks<MLSArrayDescriptorReferenceDataBlock>(MLSArrayDescriptorReferenceDataBlock.Setup);
-            SetupBlocks<MarkerGroupDataBlock>(MarkerGroupDataBlock.Setup);
-            SetupBlocks<MeleeAnimationSetDataBlock>(MeleeAnimationSetDataBlock.Setup);
-            SetupBlocks<MeleeArchetypeDataBlock>(MeleeArchetypeDataBlock.Setup);
-            SetupBlocks<MeleeSFXDataBlock>(MeleeSFXDataBlock.Setup);
-            SetupBlocks<MiningMarkerDataBlock>(MiningMarkerDataBlock.Setup);
-            SetupBlocks<MusicStateDataBlock>(MusicStateDataBlock.Setup);
-            SetupBlocks<PlayerDataBlock>(PlayerDataBlock.Setup);
-            SetupBlocks<PlayerDialogDataBlock>(PlayerDialogDataBlock.Setup);
-            SetupBlocks<PlayerOfflineGearDataBlock>(PlayerOfflineGearDataBlock.Setup);
-            SetupBlocks<RecepieDataBlock>(RecepieDataBlock.Setup);
-            SetupBlocks<RecoilDataBlock>(RecoilDataBlock.Setup);
-            SetupBlocks<RundownDataBlock>(RundownDataBlock.Setup);
-            SetupBlocks<ServiceMarkerDataBlock>(ServiceMarkerDataBlock.Setup);
-            SetupBlocks<StaticSpawnDataBlock>(StaticSpawnDataBlock.Setup);
-            SetupBlocks<SurvivalWavePopulationDataBlock>(SurvivalWavePopulationDataBlock.Setup);
-            SetupBlocks<SurvivalWaveSettingsDataBlock>(SurvivalWaveSettingsDataBlock.Setup);
-            SetupBlocks<TechMarkerDataBlock>(TechMarkerDataBlock.Setup);
-            SetupBlocks<TextCharacterMetaDataBlock>(TextCharacterMetaDataBlock.Setup);
-            SetupBlocks<TextDataBlock>(TextDataBlock.Setup);
-            SetupBlocks<VanityItemsLayerDropsDataBlock>(VanityItemsLayerDropsDataBlock.Setup);
-            SetupBlocks<VanityItemsTemplateDataBlock>(VanityItemsTemplateDataBlock.Setup);
-            SetupBlocks<WardenObjectiveDataBlock>(WardenObjectiveDataBlock.Setup);
-            SetupBlocks<WeaponAudioDataBlock>(WeaponAudioDataBlock.Setup);
-            SetupBlocks<WeaponDataBlock>(WeaponDataBlock.Setup);
-            SetupBlocks<WeaponMuzzleFlashDataBlock>(WeaponMuzzleFlashDataBlock.Setup);
-            SetupBlocks<WeaponShellCasingDataBlock>(WeaponShellCasingDataBlock.Setup);
-
-            PostSetupBlocks<AnomalyDataBlock>();
-            PostSetupBlocks<ArchetypeDataBlock>();
-            PostSetupBlocks<ArtifactDataBlock>();
-            PostSetupBlocks<ArtifactDistributionDataBlock>();
-            PostSetupBlocks<ArtifactTagDataBlock>();
-            PostSetupBlocks<AtmosphereDataBlock>();
-            PostSetupBlocks<BigPickupDistributionDataBlock>();
-            PostSetupBlocks<BoosterImplantConditionDataBlock>();
-            PostSetupBlocks<BoosterImplantEffectDataBlock>();
-            PostSetupBlocks<BoosterImplantTemplateDataBlock>();
-            PostSetupBlocks<ChainedPuzzleDataBlock>();
-            PostSetupBlocks<ChainedPuzzleTypeDataBlock>();
-            PostSetupBlocks<CloudsDataBlock>();
-            PostSetupBlocks<CommodityDataBlock>();
-            PostSetupBlocks<ComplexResourceSetDataBlock>();
-            PostSetupBlocks<ConsumableDistributionDataBlock>();
-            PostSetupBlocks<CustomAssetShardDataBlock>();
-            PostSetupBlocks<DimensionDataBlock>();
-            PostSetupBlocks<EffectNodeDataBlock>();
-            PostSetupBlocks<EnemyBalancingDataBlock>();
-            PostSetupBlocks<EnemyBehaviorDataBlock>();
-            PostSetupBlocks<EnemyDataBlock>();
-            PostSetupBlocks<EnemyDetectionDataBlock>();
-            PostSetupBlocks<EnemyGroupDataBlock>();
-            PostSetupBlocks<EnemyMovementDataBlock>();
-            PostSetupBlocks<EnemyPopulationDataBlock>();
-            PostSetupBlocks<EnemySFXDataBlock>();
-            PostSetupBlocks<EnvironmentFeedbackDataBlock>();
-            PostSetupBlocks<EventSequenceActionDataBlock>();
-            PostSetupBlocks<EventSequenceDataBlock>();
-            PostSetupBlocks<ExpeditionBalanceDataBlock>();
-            PostSetupBlocks<ExtractionEventDataBlock>();
-            PostSetupBlocks<FeedbackDataBlock>();
-            PostSetupBlocks<FlashlightSettingsDataBlock>();
-            PostSetupBlocks<FogScenarioDataBlock>();
-            PostSetupBlocks<FogSettingsDataBlock>();
-            PostSetupBlocks<GameSetupDataBlock>();
-            PostSetupBlocks<GearCategoryDataBlock>();
-            PostSetupBlocks<GearDataBlock>();
-            PostSetupBlocks<GearDecalDataBlock>();
-            PostSetupBlocks<GearFlashlightPartDataBlock>();
-            PostSetupBlocks<GearFrontPartDataBlock>();
-            PostSetupBlocks<GearMagPartDataBlock>();
-            PostSetupBlocks<GearMeleeHandlePartDataBlock>();
-            PostSetupBlocks<GearMeleeHeadPartDataBlock>();
-            PostSetupBlocks<GearMeleeNeckPartDataBlock>();
-            PostSetupBlocks<GearMeleePommelPartDataBlock>();
-            PostSetupBlocks<GearPaletteDataBlock>();
-            PostSetupBlocks<GearPartAttachmentDataBlock>();
-            PostSetupBlocks<GearPatternDataBlock>();
-            PostSetupBlocks<GearPerkDataBlock>();
-            PostSetupBlocks<GearReceiverPartDataBlock>();
-            PostSetupBlocks<GearSightPartDataBlock>();
-            PostSetupBlocks<GearStockPartDataBlock>();
-            PostSetupBlocks<GearToolDeliveryPartDataBlock>();
-            PostSetupBlocks<GearToolGripPartDataBlock>();
-            PostSetupBlocks<GearToolMainPartDataBlock>();
-            PostSetupBlocks<GearToolPayloadPartDataBlock>();
-            PostSetupBlocks<GearToolScreenPartDataBlock>();
-            PostSetupBlocks<GearToolTargetingPartDataBlock>();
-            PostSetupBlocks<ItemDataBlock>();
-            PostSetupBlocks<ItemFPSSettingsDataBlock>();
-            PostSetupBlocks<ItemMovementAnimationDataBlock>();
-            PostSetupBlocks<ItemPartDataBlock>();
-            PostSetupBlocks<LevelGenSettingsDataBlock>();
-            PostSetupBlocks<LevelLayoutDataBlock>();
-            PostSetupBlocks<LightSettingsDataBlock>();
-            PostSetupBlocks<LocalizationDataBlock>();
-            PostSetupBlocks<LootDataBlock>();
-            PostSetupBlocks<MLSArrayDescriptorReferenceDataBlock>();
-            PostSetupBlocks<MarkerGroupDataBlock>();
-            PostSetupBlocks<MeleeAnimationSetDataBlock>();
-            PostSetupBlocks<MeleeArchetypeDataBlock>();
-            PostSetupBlocks<MeleeSFXDataBlock>();
-            PostSetupBlocks<MiningMarkerDataBlock>();
-            PostSetupBlocks<MusicStateDataBlock>();
-            PostSetupBlocks<PlayerDataBlock>();
-            PostSetupBlocks<PlayerDialogDataBlock>();
-            PostSetupBlocks<PlayerOfflineGearDataBlock>();
-            PostSetupBlocks<RecepieDataBlock>();
-            PostSetupBlocks<RecoilDataBlock>();
-            PostSetupBlocks<RundownDataBlock>();
-            PostSetupBlocks<ServiceMarkerDataBlock>();
-            PostSetupBlocks<StaticSpawnDataBlock>();
-            PostSetupBlocks<SurvivalWavePopulationDataBlock>();
-            PostSetupBlocks<SurvivalWaveSettingsDataBlock>();
-            PostSetupBlocks<TechMarkerDataBlock>();
-            PostSetupBlocks<TextCharacterMetaDataBlock>();
-            PostSetupBlocks<TextDataBlock>();
-            PostSetupBlocks<VanityItemsLayerDropsDataBlock>();
-            PostSetupBlocks<VanityItemsTemplateDataBlock>();
-            PostSetupBlocks<WardenObjectiveDataBlock>();
-            PostSetupBlocks<WeaponAudioDataBlock>();
-            PostSetupBlocks<WeaponDataBlock>();
-            PostSetupBlocks<WeaponMuzzleFlashDataBlock>();
-            PostSetupBlocks<WeaponShellCasingDataBlock>();
-
-            Debug.Log("GameDataManager.LoadAllGameData, total deserialize time: " + m_totalDeserializeTime + " ms");
+            List<Type> blockTypes = GetAllBlockTypes();
+            MethodInfo setupBlocks = typeof(GameDataManager).GetMethod(nameof(SetupBlocks), BindingFlags.NonPublic | BindingFlags.Static);
+            MethodInfo postSetupBlocks = typeof(GameDataManager).GetMethod(nameof(PostSetupBlocks), BindingFlags.NonPublic | BindingFlags.Static);
+            for (int i = 0; i < blockTypes.Count; i++)
+            {
+                setupBlocks.MakeGenericMethod(blockTypes[i]).Invoke(null, null);
+            }
+            for (int i = 0; i < blockTypes.Count; i++)
+            {
+                postSetupBlocks.MakeGenericMethod(blockTypes[i]).Invoke(null, null);
+            }
+            Debug.Log("GameDataManager.LoadAllGameData, " + blockTypes.Count + " block types, total deserialize time: " + m_totalDeserializeTime + " ms");
         }
 
-        /// <summary>
-        /// Fills in what the startup scene's rundown key selector left unset (0 / None): the
-        /// first GameSetupDataBlock names the rundowns to load (the first is used) and the startup
-        /// screen. Without a rundown from either, the first enabled rundown of the data is used.
-        /// </summary>
-        public static void ApplyGameSetupData()
+        public static List<Type> GetAllBlockTypes()
         {
-            GameSetupDataBlock[] setupBlocks = GameDataBlockBase<GameSetupDataBlock>.GetAllBlocks();
-            GameSetupDataBlock setupBlock = setupBlocks.Length > 0 ? setupBlocks[0] : null;
-            if (Global.RundownIdToLoad == 0)
+            List<Type> blockTypes = new List<Type>();
+            foreach (Type type in typeof(GameDataManager).Assembly.GetTypes())
             {
-                Il2CppSystem.Collections.Generic.List<uint> ids = setupBlock?.RundownIdsToLoad;
-                if (ids != null && ids.Count > 0)
+                if (type.IsClass && !type.IsAbstract && !type.IsGenericTypeDefinition && type.BaseType != null && type.BaseType.IsGenericType
+                    && type.BaseType.GetGenericTypeDefinition() == typeof(GameDataBlockBase<>) && type.BaseType.GetGenericArguments()[0] == type)
                 {
-                    Global.RundownIdToLoad = ids[0];
+                    blockTypes.Add(type);
                 }
             }
-            if (Global.RundownIdToLoad == 0)
-            {
-                RundownDataBlock[] rundowns = GameDataBlockBase<RundownDataBlock>.GetAllBlocks();
-                if (rundowns.Length > 0)
-                {
-                    Global.RundownIdToLoad = rundowns[0].persistentID;
-                }
-            }
-            if (Global.StartupScreenKeyToLoad == eStartupScreenKey.None && setupBlock != null)
-            {
-                Global.StartupScreenKeyToLoad = setupBlock.StartupScreenToLoad;
-            }
-            Debug.Log("GameDataManager.ApplyGameSetupData, RundownIdToLoad: " + Global.RundownIdToLoad + " StartupScreenKeyToLoad: " + Global.StartupScreenKeyToLoad);
+            blockTypes.Sort((a, b) => string.CompareOrdinal(a.FullName, b.FullName));
+            return blockTypes;
         }
 
         /// <summary>
-        /// Runs the type's own Setup (null: it has none). A type whose Setup did not load anything
-        /// (the native copies of a type do their loading on the native side) is loaded here by
-        /// BaseSetup, so its lookups work and find what its file holds.
+        /// Runs the type's own static Setup, if it declares one. A type whose Setup did not load
+        /// anything (the native copies of a type do their loading on the native side) is loaded
+        /// here by BaseSetup, so its lookups work and find what its file holds. A type that fails
+        /// to load is logged and the others still load.
         /// </summary>
-        private static void SetupBlocks<T>(Action setup) where T : GameDataBlockBase<T>
+        private static void SetupBlocks<T>() where T : GameDataBlockBase<T>
         {
             try
             {
-                setup?.Invoke();
+                MethodInfo setup = typeof(T).GetMethod("Setup", BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
+                if (setup != null)
+                {
+                    setup.Invoke(null, null);
+                }
                 if (GameDataBlockBase<T>.Wrapper == null)
                 {
                     GameDataBlockBase<T>.BaseSetup();
@@ -290,7 +101,7 @@ namespace GameData
             }
             catch (Exception e)
             {
-                Debug.LogError("GameDataManager, could not load " + typeof(T).ToString() + ": " + e);
+                Debug.LogError("GameDataManager, could not load " + typeof(T).ToString() + ": " + (e.InnerException ?? e));
             }
         }
 
