@@ -8,10 +8,10 @@ namespace Game.Tests.GameData
 {
     /// <summary>
     /// Writes block files to a temp folder laid out as Application.dataPath/Resources/GameData and
-    /// loads them through GameDataBlockBase.BaseSetup. Application.dataPath is global, so every test
-    /// that sets it runs in the "Application.dataPath" collection.
+    /// loads them through GameDataBlockBase.BaseSetup. Application.dataPath is the engine's global
+    /// state, so these tests run in the "Engine" collection, one after the other.
     /// </summary>
-    [Collection("Application.dataPath")]
+    [Collection("Engine")]
     public class GameDataBlockLoadingTests : IDisposable
     {
         private readonly string m_oldDataPath;

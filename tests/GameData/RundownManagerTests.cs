@@ -12,7 +12,7 @@ namespace Game.Tests.GameData
     /// The rundown named by Global.RundownIdToLoad is read from a small RundownDataBlock file; the
     /// expedition is picked by tier and index, and the host and session seeds are set on it.
     /// </summary>
-    [Collection("Application.dataPath")]
+    [Collection("Engine")]
     public class RundownManagerTests : IDisposable
     {
         private readonly string m_oldDataPath;

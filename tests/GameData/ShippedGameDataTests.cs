@@ -10,7 +10,7 @@ namespace Game.Tests.GameData
     /// The data shipped in Data/Resources/GameData load through GameDataManager, and the rundown
     /// the start uses names a level layout, complex resource set and balance that exist.
     /// </summary>
-    [Collection("Application.dataPath")]
+    [Collection("Engine")]
     public class ShippedGameDataTests : IDisposable
     {
         private readonly string m_oldDataPath;
