@@ -72,10 +72,6 @@ namespace SNetwork
     /// <summary>The platform-facing core: local player creation, rich presence, connections.</summary>
     public class SNet_Core
     {
-        private readonly Dictionary<FriendsDataType, string> m_friendsData = new Dictionary<FriendsDataType, string>();
-
-        public bool DelayEnabled { get; private set; }
-
         /// <summary>Makes this process's own player (the first one is master).</summary>
         public SNet_Player CreateLocalPlayer()
         {
@@ -83,25 +79,12 @@ namespace SNetwork
             {
                 return SNet.LocalPlayer;
             }
-            return SNet.AddLocalPlayer(Environment.UserName);
+            return SNet.AddLocalPlayer("Player " + (SNet.SessionPlayers.Count + 1));
         }
 
-        /// <summary>Rich-presence values for friends; null clears one. Kept here, published nowhere.</summary>
+        /// <summary>Rich-presence values for the platform's friends list (plain: no platform here).</summary>
         public void SetFriendsData(FriendsDataType type, string value)
         {
-            if (value == null)
-            {
-                m_friendsData.Remove(type);
-            }
-            else
-            {
-                m_friendsData[type] = value;
-            }
-        }
-
-        public string GetFriendsData(FriendsDataType type)
-        {
-            return m_friendsData.TryGetValue(type, out string value) ? value : null;
         }
 
         public bool IsValidLobbyID(ulong lobbyID)
@@ -118,14 +101,13 @@ namespace SNetwork
         {
         }
 
+        /// <summary>Delays outgoing traffic while a spectator catches up (the local session sends at once).</summary>
         public void OnEnableDelay()
         {
-            DelayEnabled = true;
         }
 
         public void OnDisableDelay()
         {
-            DelayEnabled = false;
         }
 
         public void OnQuit()
@@ -144,7 +126,7 @@ namespace SNetwork
 
         public ulong GenerationChecksum { get; private set; }
 
-        public uint LevelChecksum { get; private set; }
+        public ulong LevelChecksum { get; private set; }
 
         public eSessionCommandType LastSessionCommand { get; private set; }
 
@@ -176,7 +158,7 @@ namespace SNetwork
             GenerationChecksum = checksum;
         }
 
-        public void SetLevelChecksum(uint checksum)
+        public void SetLevelChecksum(ulong checksum)
         {
             LevelChecksum = checksum;
         }
@@ -285,7 +267,7 @@ namespace SNetwork
             PrimedBufferType = eBufferType.None;
         }
 
-        public void CaptureGameState(eBufferType bufferType)
+        public void CaptureGameState(eBufferType bufferType, bool save = false)
         {
             PrimedBufferType = bufferType;
             for (int i = 0; i < m_recallables.Count; i++)
