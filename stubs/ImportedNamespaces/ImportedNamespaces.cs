@@ -17,13 +17,7 @@ namespace Class.Utils { }
 
 namespace Configs { }
 
-namespace DevConsole { }
-
-namespace DevConsoloe { }
-
 namespace DynamicVoices.HSU1.HSU1_I { }
-
-namespace EnemySync { }
 
 namespace Enums { }
 
@@ -55,8 +49,6 @@ namespace One { }
 
 namespace playerInput { }
 
-namespace PlotManager { }
-
 namespace Powerups { }
 
 namespace Shards { }
@@ -64,8 +56,6 @@ namespace Shards { }
 namespace StreamExtension { }
 
 namespace StringDataDictionaryExt { }
-
-namespace SyncedSimpleObject { }
 
 namespace SynchronizedEvents { }
 
