@@ -17,6 +17,9 @@ public enum eLimbDamageType
 /// </summary>
 public class Dam_EnemyDamageLimb : MonoBehaviour, IDamageable, IGlueTarget, iCB_Parsable, iCB_PropertyHolder
 {
+	public Dam_EnemyDamageLimb() { }
+	public Dam_EnemyDamageLimb(System.IntPtr pointer) : base(pointer) { }
+
 	public int m_limbID;
 
 	public Dam_EnemyDamageBase m_base;

@@ -5,6 +5,9 @@ using UnityEngine;
 /// </summary>
 public class EAB_Birthing : MonoBehaviour
 {
+	public EAB_Birthing() { }
+	public EAB_Birthing(System.IntPtr pointer) : base(pointer) { }
+
 	private void Start()
 	{
 	}

@@ -9,6 +9,9 @@ using UnityEngine;
 
 public class EAB_FogSphere : EnemyAbility
 {
+    public EAB_FogSphere() { }
+    public EAB_FogSphere(System.IntPtr pointer) : base(pointer) { }
+
     public GameObject m_fogSpherePrefab;
     public List<FogSphereHandler> m_activeFogSpheres = new List<FogSphereHandler>();
 

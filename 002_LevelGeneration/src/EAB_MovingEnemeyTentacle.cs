@@ -9,6 +9,9 @@ using UnityEngine;
 /// </summary>
 public class EAB_MovingEnemeyTentacle : EnemyAbility
 {
+    public EAB_MovingEnemeyTentacle() { }
+    public EAB_MovingEnemeyTentacle(System.IntPtr pointer) : base(pointer) { }
+
     public MovingEnemyTentacleBase m_tentacle;
     public eTentacleEnemyType m_type;
 

@@ -8,6 +8,9 @@ using UnityEngine;
 /// </summary>
 public class ES_PathMoveBase: Enemies.ES_Base
 {
+    public ES_PathMoveBase() { }
+    public ES_PathMoveBase(System.IntPtr pointer) : base(pointer) { }
+
     private float m_sendTime;
 
     private float m_sendTimeDelay = 0.15f;

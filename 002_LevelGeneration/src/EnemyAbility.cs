@@ -8,6 +8,9 @@ using UnityEngine;
 /// </summary>
 public abstract class EnemyAbility : MonoBehaviourExtended
 {
+    public EnemyAbility() { }
+    public EnemyAbility(System.IntPtr pointer) : base(pointer) { }
+
     [HideInInspector] public EnemyAgent m_owner;
     [HideInInspector] public GameObject m_enemyHost;
     public AgentAbility m_abilityType;

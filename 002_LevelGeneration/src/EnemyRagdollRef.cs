@@ -7,6 +7,9 @@ using UnityEngine;
 /// </summary>
 public class EnemyRagdollRef : MonoBehaviour
 {
+    public EnemyRagdollRef() { }
+    public EnemyRagdollRef(System.IntPtr pointer) : base(pointer) { }
+
     [System.Serializable]
     public class DictionaryOfStringAndRigidbody : SerializableDictionary<string, Rigidbody> { }
     [HideInInspector]

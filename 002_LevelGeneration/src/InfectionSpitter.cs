@@ -7,6 +7,9 @@ using UnityEngine;
 
 public class InfectionSpitter : MonoBehaviour
 {
+    public InfectionSpitter() { }
+    public InfectionSpitter(System.IntPtr pointer) : base(pointer) { }
+
     public static Vector3 s_retractedMinScale;
 
     /// <summary>

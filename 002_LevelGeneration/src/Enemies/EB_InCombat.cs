@@ -14,6 +14,9 @@ namespace Enemies;
 /// </summary>
 public class EB_InCombat : EB_StateBase
 {
+	public EB_InCombat() { }
+	public EB_InCombat(System.IntPtr pointer) : base(pointer) { }
+
 	private float m_firstScreamAllowedTime = -1f;
 
 	private Vector3 m_flatDir;

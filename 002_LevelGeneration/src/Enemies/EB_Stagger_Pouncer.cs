@@ -3,6 +3,9 @@ namespace Enemies;
 // ReSharper disable once InconsistentNaming
 public class EB_Stagger_Pouncer : EB_StateWithDuration
 {
+    public EB_Stagger_Pouncer() { }
+    public EB_Stagger_Pouncer(System.IntPtr pointer) : base(pointer) { }
+
     /// <summary>
     /// Animator state hash, not a name; compare it with hashed state names.
     /// </summary>

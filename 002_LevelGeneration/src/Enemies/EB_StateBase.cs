@@ -7,6 +7,9 @@ namespace Enemies;
 /// </summary>
 public class EB_StateBase : MachineState<EB_StateBase>
 {
+	public EB_StateBase() { }
+	public EB_StateBase(System.IntPtr pointer) : base(pointer) { }
+
 	protected EnemyAI m_ai;
 
 	public override void Setup()

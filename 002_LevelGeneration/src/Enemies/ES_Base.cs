@@ -11,6 +11,9 @@ namespace Enemies;
 [Serializable]
 public class ES_Base : MachineState<ES_Base>
 {
+	public ES_Base() { }
+	public ES_Base(System.IntPtr pointer) : base(pointer) { }
+
 	protected EnemyAI m_ai;
 
 	protected EnemyAgent m_enemyAgent;

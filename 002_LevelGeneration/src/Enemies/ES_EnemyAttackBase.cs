@@ -16,6 +16,9 @@ namespace Enemies
     /// </summary>
     public abstract class ES_EnemyAttackBase : ES_Base
     {
+        public ES_EnemyAttackBase() { }
+        public ES_EnemyAttackBase(System.IntPtr pointer) : base(pointer) { }
+
         protected float m_attackWindupDuration = 1.0f;
         protected float m_attackDuration = 2.0f;
 

@@ -8,6 +8,9 @@ namespace Enemies;
 /// </summary>
 public class ES_ShooterAttack : ES_EnemyAttackBase
 {
+    public ES_ShooterAttack() { }
+    public ES_ShooterAttack(System.IntPtr pointer) : base(pointer) { }
+
     private EAB_ProjectileShooter m_projectileAbility;
 
     public Vector4 m_glowLocationStart = new Vector4(0f, 0.7f, 0f, 3f);

@@ -19,6 +19,9 @@ namespace Enemies
     /// </summary>
     public class EnemyAgent : Agent, IMapperDataObject, iEnemyScannerDataProvider
     {
+        public EnemyAgent() { }
+        public EnemyAgent(System.IntPtr pointer) : base(pointer) { }
+
         public static EnemyLocomotion.AnimatorControllerHandleName DebugForcedAnimatorController
         {
             get => s_debugForcedAnimatorController;

@@ -11,6 +11,9 @@ namespace Enemies;
 /// </summary>
 public class EnemyBehaviour : StateMachine<EB_StateBase>
 {
+	public EnemyBehaviour() { }
+	public EnemyBehaviour(System.IntPtr pointer) : base(pointer) { }
+
 	[HideInInspector]
 	public EnemyAI m_ai;
 
@@ -38,7 +41,14 @@ public class EnemyBehaviour : StateMachine<EB_StateBase>
 		}
 	}
 
-	public void Setup(EnemyAI ai)
+	/// <summary>
+	/// Hook for behaviours that add to the machine once its states are registered.
+	/// </summary>
+	protected virtual void OnSetupStateMachine()
+	{
+	}
+
+	public virtual void Setup(EnemyAI ai)
 	{
 		m_ai = ai;
 		DEBUG_ENABLED = false;
@@ -63,6 +73,7 @@ public class EnemyBehaviour : StateMachine<EB_StateBase>
 		{
 			m_states[i].SetAI(m_ai);
 		}
+		OnSetupStateMachine();
 		SetStartState(EB_States.Hibernating);
 		// A random offset of up to one second spreads the first updates of enemies set up on the
 		// same frame.

@@ -54,6 +54,9 @@ namespace Enemies
 
     public class EGS_Base : MachineState<EGS_Base>
     {
+        public EGS_Base() { }
+        public EGS_Base(System.IntPtr pointer) : base(pointer) { }
+
         protected EnemyGroup Group;       
 
         public virtual void SetGroup(EnemyGroup group)

@@ -13,6 +13,9 @@ namespace Enemies
 	/// </summary>
 	public class FlyingNavMeshAgent : MonoBehaviour, iAirSubNodeClaimer
 	{
+		public FlyingNavMeshAgent() { }
+		public FlyingNavMeshAgent(System.IntPtr pointer) : base(pointer) { }
+
 		public NavMeshAgent m_navmeshAgent;
 		public float m_searchAgressivness;
 		public float m_agentRadius = 0.5f;

@@ -465,7 +465,7 @@ namespace Enemies
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 811490, XrefRangeEnd = 811545, MetadataInitTokenRva = 42047688L, MetadataInitFlagRva = 52849907L)]
-        public override unsafe void OnSetupStateMachine()
+        protected override unsafe void OnSetupStateMachine()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc;

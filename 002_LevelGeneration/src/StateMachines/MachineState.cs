@@ -8,7 +8,7 @@ namespace StateMachines
   /// machine sets StateChangeTime when the state is entered.
   /// </summary>
   [Serializable]
-  public class MachineState<T> : Il2CppSystem.Object where T : MachineState<T>
+  public partial class MachineState<T> : Il2CppSystem.Object where T : MachineState<T>
   {
     public MachineState() { }
 

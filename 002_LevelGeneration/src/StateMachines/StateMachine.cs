@@ -8,7 +8,7 @@ namespace StateMachines
   /// by an enum's values (SetupMachine sizes it, AddState fills it); ChangeState exits the current
   /// state and enters the next one, and UpdateState drives the current one.
   /// </summary>
-  public class StateMachine<T> : MonoBehaviour where T : MachineState<T>
+  public partial class StateMachine<T> : MonoBehaviour where T : MachineState<T>
   {
     public bool DEBUG_ENABLED;
 
