@@ -2,6 +2,7 @@ using Agents;
 using CharacterBuilding;
 using CharacterDestruction;
 using Enemies;
+using GameData;
 using GameEvent;
 using SNetwork;
 using System;

@@ -1,6 +1,7 @@
 using CharacterBuilding;
 using CharacterDestruction;
 using Enemies;
+using GameData;
 using SNetwork;
 using UnityEngine;
 

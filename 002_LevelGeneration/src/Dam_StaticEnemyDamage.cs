@@ -1,6 +1,7 @@
 using System.Runtime.CompilerServices;
 using Agents;
 using Enemies;
+using GameData;
 using Player;
 using SNetwork;
 using UnityEngine;

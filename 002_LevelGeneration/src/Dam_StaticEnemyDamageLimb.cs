@@ -1,6 +1,8 @@
 using Agents;
 using Enemies;
+using GameData;
 using Player;
+using SNetwork;
 using UnityEngine;
 
 /// <summary>

@@ -21,7 +21,7 @@ public class EAB_MovingEnemeyTentacle : EnemyAbility
     private float m_lastDamageTimer;
 
     public bool m_manualTrigger;
-    public bool IsAttachedToEnemy => m_tentacle.IsAttachedToTarget();
+    public virtual bool IsAttachedToEnemy => m_tentacle.IsAttachedToTarget();
 
 
     protected override void OnSetupFromGenerator()
@@ -47,7 +47,7 @@ public class EAB_MovingEnemeyTentacle : EnemyAbility
         m_tentacle.Setup(m_owner, boneCount);
     }
 
-    public void OnChestDestroyed()
+    public virtual void OnChestDestroyed()
     {
         m_tentacle.SourceAlign = m_owner.ModelRef.m_tentacleAlignNoChest;
     }
@@ -94,7 +94,7 @@ public class EAB_MovingEnemeyTentacle : EnemyAbility
         m_tentacle.Attack(staticPos);
     }
 
-    public void Release()
+    public virtual void Release()
     {
         m_tentacle.Release();
     }

@@ -89,7 +89,7 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 	/// </summary>
 	[CallerCount(9908)]
 	[CachedScanResults(RefRangeStart = 24, RefRangeEnd = 9932, XrefRangeStart = 24, XrefRangeEnd = 9932, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override void OnSetupFromGenerator()
+	protected unsafe override void OnSetupFromGenerator()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// The instance pointer is fetched twice, once to find the virtual slot and once as the
@@ -171,7 +171,7 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 	/// </summary>
 	[CallerCount(9908)]
 	[CachedScanResults(RefRangeStart = 24, RefRangeEnd = 9932, XrefRangeStart = 24, XrefRangeEnd = 9932, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override void DoTriggerLocomotionState()
+	protected unsafe override void DoTriggerLocomotionState()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EAB_MovingEnemyTentacleMultiple.NativeMethodInfoPtr_DoTriggerLocomotionState_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);

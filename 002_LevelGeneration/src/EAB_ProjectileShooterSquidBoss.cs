@@ -109,7 +109,7 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	/// </summary>
 	[CallerCount(9908)]
 	[CachedScanResults(RefRangeStart = 24, RefRangeEnd = 9932, XrefRangeStart = 24, XrefRangeEnd = 9932, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override void OnSetupFromGenerator()
+	protected unsafe override void OnSetupFromGenerator()
 	{
 		// Throws before the native call if this wrapper no longer refers to a live native object.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

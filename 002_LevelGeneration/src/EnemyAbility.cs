@@ -49,6 +49,21 @@ public abstract class EnemyAbility : MonoBehaviourExtended
         return false;
     }
 
+    /// <summary>
+    /// Whether the ability could be triggered now; abilities with cooldowns or conditions override it.
+    /// </summary>
+    public virtual bool IsReady()
+    {
+        return true;
+    }
+
+    /// <summary>
+    /// Carries out the ability once it has been triggered (locally or from the network).
+    /// </summary>
+    public virtual void DoTrigger()
+    {
+    }
+
     public virtual void OnTakeDamage(float damage)
     {
     }

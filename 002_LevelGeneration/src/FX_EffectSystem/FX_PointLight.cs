@@ -7,7 +7,7 @@ namespace FX_EffectSystem
     /// range and intensity while they hold it (m_isInUse) and push the values with UpdateData and
     /// UpdateTransform; only lights that are on (m_isOn) give light.
     /// </summary>
-    public class FX_PointLight
+    public class FX_PointLight : MonoBehaviour
     {
         public int m_index;
         public bool m_isInUse;
@@ -25,11 +25,11 @@ namespace FX_EffectSystem
         public Vector3 m_shownPosition;
 
         /// <summary>
-        /// Creates the light for slot index and stores it in the pool's array.
+        /// Creates the light object for slot index and stores it in the pool's array.
         /// </summary>
         public static FX_PointLight Create(FX_PointLight[] lights, int index)
         {
-            FX_PointLight light = new FX_PointLight();
+            FX_PointLight light = new GameObject("FX_PointLight_" + index).AddComponent<FX_PointLight>();
             light.m_index = index;
             lights[index] = light;
             return light;
