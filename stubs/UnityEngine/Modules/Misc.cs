@@ -1,4 +1,4 @@
-// Stand-in for the smaller UnityEngine modules the program names: CrashReportHandler (plain: metadata is kept, nothing is reported), Analytics (plain: nothing is sent), Video, VFX, TextCore, Experimental.GlobalIllumination, Terrain, Pose (its fields; the math is in Core/Pose.cs).
+// Stand-in for the smaller UnityEngine modules the program names: CrashReportHandler (plain: metadata is kept, nothing is reported), Analytics (plain: nothing is sent), Video, VFX, TextCore, Experimental.GlobalIllumination, Terrain.
 using System;
 using System.Collections.Generic;
 
@@ -56,13 +56,6 @@ namespace UnityEngine.Experimental.GlobalIllumination
 
 namespace UnityEngine
 {
-    public partial struct Pose
-    {
-        public Vector3 position;
-        public Quaternion rotation;
-        public Pose(Vector3 position, Quaternion rotation) { this.position = position; this.rotation = rotation; }
-    }
-
     public partial class Terrain : Behaviour
     {
         public Terrain() { }
