@@ -1,4 +1,4 @@
-// Stand-in for the smaller UnityEngine modules the program names: CrashReportHandler (plain: metadata is kept, nothing is reported), Video, VFX, TextCore, Experimental.GlobalIllumination, Terrain.
+// Stand-in for the smaller UnityEngine modules the program names: CrashReportHandler (plain: metadata is kept, nothing is reported), Analytics (plain: nothing is sent), Video, VFX, TextCore, Experimental.GlobalIllumination, Terrain.
 using System;
 using System.Collections.Generic;
 
@@ -7,18 +7,23 @@ namespace UnityEngine.CrashReportHandler
     public static partial class CrashReportHandler
     {
         private static readonly Dictionary<string, string> s_metadata = new Dictionary<string, string>();
-        public static bool enableCaptureExceptions { get; set; } = true;
-        public static uint logBufferSize { get; set; } = 10;
         public static void SetUserMetadata(string key, string value)
         {
             if (key == null) throw new ArgumentNullException(nameof(key));
             lock (s_metadata) { if (value == null) s_metadata.Remove(key); else s_metadata[key] = value; }
         }
-        public static string GetUserMetadata(string key)
-        {
-            lock (s_metadata) return s_metadata.TryGetValue(key, out string v) ? v : null;
-        }
     }
+}
+
+namespace UnityEngine.Analytics
+{
+    public static partial class Analytics
+    {
+        /// <summary>No analytics service here: the event is dropped and reported as not sent.</summary>
+        public static AnalyticsResult CustomEvent(string customEventName, IDictionary<string, object> eventData) => AnalyticsResult.AnalyticsDisabled;
+    }
+
+    public enum AnalyticsResult { Ok, NotInitialized, AnalyticsDisabled, TooManyItems, SizeLimitReached, TooManyRequests, InvalidData, UnsupportedPlatform }
 }
 
 namespace UnityEngine.Video
