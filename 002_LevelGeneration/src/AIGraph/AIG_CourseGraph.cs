@@ -1,50 +1,19 @@
 using System;
 using System.Collections.Generic;
-using Enemies;
-using UnityEngine;
 
 namespace AIGraph
 {
     /// <summary>
     /// The course graph of a floor: one course node per area, joined by portals. Built by
-    /// LG_CreateCourseGraphJob once the zones exist.
+    /// LG_CreateCourseGraphJob once the zones exist; the portals and the queries over the agents in
+    /// the graph are in AIG_CourseGraph.Level.cs.
     /// </summary>
-    public class AIG_CourseGraph : Il2CppSystem.Object
+    public partial class AIG_CourseGraph : Il2CppSystem.Object
     {
         public List<AIG_CourseNode> m_nodes = new List<AIG_CourseNode>();
-
-        public List<AIG_CoursePortal> m_portals = new List<AIG_CoursePortal>();
 
         public AIG_CourseGraph() { }
 
         public AIG_CourseGraph(IntPtr pointer) : base(pointer) { }
-
-        /// <summary>
-        /// The enemies in node and in the nodes at most maxNodeDistance portals from it.
-        /// </summary>
-        public static List<EnemyAgent> GetReachableEnemiesInNodes(AIG_CourseNode node, int maxNodeDistance)
-        {
-            List<EnemyAgent> enemies = new List<EnemyAgent>();
-            AIG_CourseNode.GetEnemiesInNodes(node, maxNodeDistance, enemies);
-            return enemies;
-        }
-
-        /// <summary>
-        /// Logs the node, its enemies and the nodes its portals lead to.
-        /// </summary>
-        public static void GetNodeReport(AIG_CourseNode node)
-        {
-            if (node == null)
-            {
-                Debug.Log("AIG_CourseGraph.GetNodeReport: no node");
-                return;
-            }
-            string report = "CourseNode report: " + node.Name + " enemies: " + node.m_enemiesInNode.Count + " portals: " + node.m_portals.Count;
-            for (int i = 0; i < node.m_portals.Count; i++)
-            {
-                report += "\n\t-> " + node.m_portals[i].GetOppositeNode(node)?.Name;
-            }
-            Debug.Log(report);
-        }
     }
 }
