@@ -25,7 +25,7 @@ namespace Il2CppInterop.Runtime
 
         public static IntPtr GetIl2CppField(IntPtr clazz, string fieldName) => NativeHost.Field(clazz, fieldName);
 
-        public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token) =>
+        public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, long token) =>
             NativeHost.Handle("method:" + clazz.ToString("x") + ":" + token);
 
         public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes) =>
@@ -40,6 +40,13 @@ namespace Il2CppInterop.Runtime
             return handler == null ? IntPtr.Zero : handler(method, obj);
         }
 
+        // Some callers pass the exception slot by ref rather than out (an overload can't differ by that alone).
+        public static IntPtr il2cpp_runtime_invoke<TException>(IntPtr method, IntPtr obj, void** param, ref TException exc)
+        {
+            exc = default;
+            return il2cpp_runtime_invoke(method, obj, param, out _);
+        }
+
         public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => method;
 
         public static IntPtr il2cpp_object_get_class(IntPtr obj) => obj == IntPtr.Zero ? IntPtr.Zero : *(IntPtr*)obj;
@@ -50,14 +57,16 @@ namespace Il2CppInterop.Runtime
         {
             var info = NativeHost.FieldOf(field);
             int offset = NativeHost.Offset(field);
-            Buffer.MemoryCopy((byte*)obj + offset, value, info.Size, info.Size);
+            int size = info.Known ? info.Size : IntPtr.Size;
+            Buffer.MemoryCopy((byte*)obj + offset, value, size, size);
         }
 
         public static void il2cpp_field_set_value(IntPtr obj, IntPtr field, void* value)
         {
             var info = NativeHost.FieldOf(field);
             int offset = NativeHost.Offset(field);
-            Buffer.MemoryCopy(value, (byte*)obj + offset, info.Size, info.Size);
+            int size = info.Known ? info.Size : IntPtr.Size;
+            Buffer.MemoryCopy(value, (byte*)obj + offset, size, size);
         }
 
         // A reference field takes the object pointer itself; a value field takes a pointer to its data.
@@ -65,7 +74,9 @@ namespace Il2CppInterop.Runtime
         {
             var info = NativeHost.FieldOf(field);
             var storage = NativeHost.StaticStorage(info);
-            Buffer.MemoryCopy((void*)storage, value, info.Size, info.Size);
+            // A field of unknown type is read as one pointer-sized word.
+            int size = info.Known ? info.Size : IntPtr.Size;
+            Buffer.MemoryCopy((void*)storage, value, size, size);
         }
 
         public static void il2cpp_field_static_set_value(IntPtr field, void* value)
@@ -74,10 +85,18 @@ namespace Il2CppInterop.Runtime
             var storage = NativeHost.StaticStorage(info);
             if (info.IsReference) *(IntPtr*)storage = (IntPtr)value;
             else if (value == null) new Span<byte>((void*)storage, info.Size).Clear();
-            else Buffer.MemoryCopy(value, (void*)storage, info.Size, info.Size);
+            else
+            {
+                int size = info.Known ? info.Size : IntPtr.Size;
+                Buffer.MemoryCopy(value, (void*)storage, size, size);
+            }
         }
 
         public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr value) =>
+            *(IntPtr*)targetAddress = value;
+
+        // Callers that add the (unsigned) field offset to a pointer get a long address.
+        public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, long targetAddress, IntPtr value) =>
             *(IntPtr*)targetAddress = value;
 
         // The data of a boxed value follows the object header; a zero object unboxes to zeroed scratch memory.
