@@ -27,11 +27,33 @@ namespace UnityEngine
         public Material sharedMaterial
         {
             get => m_materials.Length > 0 ? m_materials[0] : null;
-            set { if (m_materials.Length == 0) m_materials = new Material[1]; m_materials[0] = value; }
+            set { if (m_materials.Length == 0) m_materials = new Material[1]; m_materials[0] = value; m_instanced = false; }
         }
-        public Material material { get => sharedMaterial; set => sharedMaterial = value; }
-        public Material[] sharedMaterials { get => (Material[])m_materials.Clone(); set => m_materials = value != null ? (Material[])value.Clone() : new Material[0]; }
-        public Material[] materials { get => sharedMaterials; set => sharedMaterials = value; }
+        /// <summary>As Unity does: the first read gives this renderer its own copies of the shared materials.</summary>
+        public Material material
+        {
+            get { InstantiateMaterials(); return sharedMaterial; }
+            set { sharedMaterial = value; m_instanced = true; }
+        }
+        public Material[] sharedMaterials { get => (Material[])m_materials.Clone(); set { m_materials = value != null ? (Material[])value.Clone() : new Material[0]; m_instanced = false; } }
+        public Material[] materials
+        {
+            get { InstantiateMaterials(); return sharedMaterials; }
+            set { sharedMaterials = value; m_instanced = true; }
+        }
+
+        private bool m_instanced;
+        private void InstantiateMaterials()
+        {
+            if (m_instanced) return;
+            m_instanced = true;
+            for (int i = 0; i < m_materials.Length; i++)
+            {
+                Material shared = m_materials[i];
+                if (shared == null) continue;
+                m_materials[i] = new Material(shared) { name = shared.name + " (Instance)" };
+            }
+        }
 
         public void SetPropertyBlock(MaterialPropertyBlock properties) { m_block = properties; }
         public void SetPropertyBlock(MaterialPropertyBlock properties, int materialIndex) { m_block = properties; }
