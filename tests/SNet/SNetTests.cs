@@ -21,6 +21,12 @@ namespace Game.Tests.SNet
             public int wantedStatus;
         }
 
+        public struct pDoorNote
+        {
+            public int id;
+            public string text;
+        }
+
         private class DoorProvider : iSNet_StateReplicatorProvider<pDoorState, pDoorInteraction>
         {
             public SNet_StateReplicator<pDoorState, pDoorInteraction> Replicator;
@@ -98,6 +104,11 @@ namespace Game.Tests.SNet
             Assert.Equal(3 + 8, bytes.Length);
             Assert.Equal(5, System.BitConverter.ToInt32(bytes, 3));
             Assert.Equal(5, marshaller.MarshalToData(bytes).status);
+
+            // A struct holding a plain string has no fixed layout: it goes field by field.
+            SNet_Marshaller<pDoorNote> noteMarshaller = SNet_Marshal.Get<pDoorNote>();
+            pDoorNote note = noteMarshaller.MarshalToData(noteMarshaller.ToBytes(new pDoorNote { id = 4, text = "open" }));
+            Assert.Equal((4, "open"), (note.id, note.text));
 
             var received = new List<(int status, SNet_Player sender, SNet_Player side)>();
             SNet_Packet<pDoorState> packetOnMaster = SNet.SubManagerReplicator.CreatePacket<pDoorState>(d => received.Add((d.status, null, SNet.LocalPlayer)));

@@ -339,9 +339,13 @@ namespace SNetwork
 
         internal static void SendCustomData<T>(SNet_Player fromPlayer, SNet_Player toPlayer) where T : struct
         {
+            List<SNet_Player> receivers = GetReceivers(toPlayer != null ? SNet_SendGroup.Player : SNet_SendGroup.All, toPlayer);
+            if (receivers.Count == 0)
+            {
+                return;
+            }
             SNet_Marshaller<T> marshaller = SNet_Marshal.Get<T>();
             byte[] bytes = marshaller.ToBytes(fromPlayer.Load<T>());
-            List<SNet_Player> receivers = GetReceivers(toPlayer != null ? SNet_SendGroup.Player : SNet_SendGroup.All, toPlayer);
             foreach (SNet_Player receiver in receivers)
             {
                 InvokeCustomData(receiver, fromPlayer, marshaller.MarshalToData(bytes));

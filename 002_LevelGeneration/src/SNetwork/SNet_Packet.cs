@@ -53,8 +53,11 @@ namespace SNetwork
         /// <summary>Sends to the group (to toPlayer for SNet_SendGroup.Player); never to the sender.</summary>
         public void Send(T data, SNet_SendGroup group = SNet_SendGroup.All, SNet_SendQuality quality = SNet_SendQuality.Reliable, int channel = 0, SNet_Player toPlayer = null)
         {
-            byte[] bytes = Marshaller.ToBytes(data);
-            SNet.Deliver(Replicator.Key, Index, bytes, SNet.GetReceivers(group, toPlayer), false);
+            List<SNet_Player> receivers = SNet.GetReceivers(group, toPlayer);
+            if (receivers.Count > 0)
+            {
+                SNet.Deliver(Replicator.Key, Index, Marshaller.ToBytes(data), receivers, false);
+            }
         }
 
         /// <summary>Sends to one player; null sends to every other player.</summary>
@@ -74,8 +77,7 @@ namespace SNetwork
                 ValidateAction?.Invoke(data);
                 return;
             }
-            byte[] bytes = Marshaller.ToBytes(data);
-            SNet.Deliver(Replicator.Key, Index, bytes, SNet.GetReceivers(SNet_SendGroup.Master, null), true);
+            SNet.Deliver(Replicator.Key, Index, Marshaller.ToBytes(data), SNet.GetReceivers(SNet_SendGroup.Master, null), true);
         }
 
         /// <summary>Keeps the data in the primed capture buffer; it is received again when the buffer is recalled.</summary>
