@@ -100,6 +100,7 @@ namespace SNetwork
             Slots.PlayersSynchedWithGame.Clear();
             Lobbies.Leave();
             Capture.Clear();
+            SNet_SyncManager.CleanUpAllButManagersCaptureCallbacks();
             State = SNet_State.Offline;
         }
 
