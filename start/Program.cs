@@ -16,10 +16,18 @@ namespace Start
       int frames = args.Length > 0 ? int.Parse(args[0]) : 120;
       string mode = args.Length > 1 ? args[1] : null;
 
-      if (mode != null && mode.Equals("fallback", StringComparison.OrdinalIgnoreCase))
-        StartScene.Build(withGlobalSetup: false);
-      else
-        StartScene.Build(true, mode);
+      try
+      {
+        if (mode != null && mode.Equals("fallback", StringComparison.OrdinalIgnoreCase))
+          StartScene.Build(withGlobalSetup: false);
+        else
+          StartScene.Build(true, mode);
+      }
+      catch (InvalidOperationException e)
+      {
+        Console.Error.WriteLine(e.Message);
+        return 1;
+      }
 
       EngineLoop.RunFrames(frames);
       Debug.Log("Start: " + frames + " frames run, game state " + StartScene.GameStateName());
