@@ -26,6 +26,24 @@ namespace Enemies
             {
                 EnemyAllocator.Current.OnEnemySpawned(spawnData, replicator);
             }
+
+            /// <summary>
+            /// Each enemy type has its own prefab: the spawn's prefab id is the type's persistent
+            /// id, looked up in the allocator's prefab table.
+            /// </summary>
+            protected override EnemyReplicator GetInstanceReplicator(pEnemySpawnData spawnData, out GameObject go)
+            {
+                EnemyAllocator.Current.m_enemyTypeLookup.TryGetValue(spawnData.ReplicationData.PrefabID, out GameObject prefab);
+                go = prefab != null ? UnityEngine.Object.Instantiate(prefab) : null;
+                EnemyReplicator replicator = AddReplicator(spawnData, go);
+                IDynamicReplicatorSupplier<pEnemySpawnData> supplier = go != null ? go.GetComponent<IDynamicReplicatorSupplier<pEnemySpawnData>>() : null;
+                if (supplier != null)
+                {
+                    replicator.ReplicatorSupplier = supplier;
+                    supplier.Replicator = replicator;
+                }
+                return replicator;
+            }
         }
 
         public static EnemyAllocator Current;
@@ -110,7 +128,7 @@ namespace Enemies
                 // Key 0 stands for no group.
                 enemySpawnData.groupReplicatorKey = 0;
             }
-            this.m_enemyReplicationManager.Spawn(prefabObj, enemySpawnData);
+            this.m_enemyReplicationManager.Spawn(persistantID, enemySpawnData);
             return this.m_spawnedEnemyAgent;
         }
 

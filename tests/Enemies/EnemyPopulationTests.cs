@@ -1,0 +1,93 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Game.Tests.Engine;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests.Enemies
+{
+    [Collection("Engine")]
+    public class EnemyPopulationTests : IDisposable
+    {
+        public EnemyPopulationTests() { EngineLoop.Reset(); UnityEngine.Random.InitState(1234); }
+        public void Dispose() { EngineLoop.Reset(); }
+
+        static EnemyPopulationManager NewManager(float[] weights, float[] heat)
+        {
+            // Awake starts every type cold (the table heats are 0 then); the tables are filled in place
+            // afterwards, as the inspector would.
+            var pop = new GameObject("Population").AddComponent<EnemyPopulationManager>();
+            weights.CopyTo(pop.m_baseWeightTable, 0);
+            heat.CopyTo(pop.m_heatTable, 0);
+            return pop;
+        }
+
+        [Fact]
+        public void Picks_FollowTheBaseWeights()
+        {
+            // No heat: only the base weights count. Standard 1, Special 3, the rest 0.
+            var pop = NewManager(new[] { 0f, 1f, 3f, 0f, 0f }, new float[5]);
+            var counts = new int[5];
+            for (int i = 0; i < 4000; i++)
+                counts[(int)pop.GetNextType()]++;
+
+            Assert.Equal(0, counts[(int)eEnemyType.Weakling] + counts[(int)eEnemyType.MiniBoss] + counts[(int)eEnemyType.Boss]);
+            float special = counts[(int)eEnemyType.Special] / 4000f;
+            Assert.InRange(special, 0.71f, 0.79f);
+        }
+
+        [Fact]
+        public void AJustPickedType_BecomesUnlikely_AndTheFilterIsKept()
+        {
+            // Equal weights; each pick gives its type the full max heat (100), which cools by one per
+            // pick, so the next pick almost always takes the other type.
+            var pop = NewManager(new[] { 1f, 1f, 1f, 1f, 1f }, new[] { 100f, 100f, 100f, 100f, 100f });
+            var filter = EnemyPopulationManager.GetFilter(eEnemyType.Standard, eEnemyType.Special);
+            eEnemyType last = pop.GetNextType(filter, eEnemyFilterType.Include);
+            int repeats = 0;
+            for (int i = 0; i < 300; i++)
+            {
+                eEnemyType next = pop.GetNextType(filter, eEnemyFilterType.Include);
+                Assert.True(next == eEnemyType.Standard || next == eEnemyType.Special, next.ToString());
+                if (next == last) repeats++;
+                last = next;
+            }
+            Assert.True(repeats < 15, $"{repeats} repeats of the type just picked");
+        }
+
+        [Fact]
+        public void CostManager_KeepsTheBudget_AndNamesTheSetting()
+        {
+            var go = new GameObject("Cost");
+            go.AddComponent<EnemyCostManager>();
+            EnemyCostManager.AllowedTotalCost = 100f;
+            EnemyCostManager.Current.m_enemyTypeCosts[(int)eEnemyType.Special] = 10f;
+
+            for (int i = 0; i < 9; i++)
+                EnemyCostManager.AddCost(eEnemyType.Special);
+            Assert.Equal(10f, EnemyCostManager.PointsLeft, 3);
+            // Strictly more than the cost must be left.
+            Assert.False(EnemyCostManager.IsAllowed(10f));
+            Assert.True(EnemyCostManager.IsAllowed(9.5f));
+            EnemyCostManager.RemoveCost(eEnemyType.Special);
+            Assert.Equal(80f, EnemyCostManager.CurrentCost, 3);
+
+            var log = new StringWriter();
+            TextWriter old = Console.Out;
+            Console.SetOut(log);
+            try
+            {
+                // Any casing is brought to the enum's "Hard"; there is no cost prefab here.
+                EnemyCostManager.LoadCostSetting("hARD");
+                EnemyCostManager.LoadCostSetting("nightmare");
+            }
+            finally { Console.SetOut(old); }
+            string text = log.ToString();
+            Assert.Contains("EnemyCost_Hard", text);
+            Assert.Contains("No setting named Nightmare", text);
+            // The failed loads leave the costs as they were.
+            Assert.Equal(10f, EnemyCostManager.GetCost(eEnemyType.Special));
+        }
+    }
+}
