@@ -497,7 +497,7 @@ public class Dam_EnemyDamageBase : Dam_SyncedDamageBase, iCB_PropertyHolder
 		if (this.Owner.Locomotion.Hitreact.CanHitreact(hitreactType))
 		{
 			ImpactDirection impactDir = ES_Hitreact.GetDirection(this.Owner.transform, data.direction);
-			this.Owner.Locomotion.Hitreact.ActivateState(hitreactType, impactDir, playAudioEvents: true, source);
+			this.Owner.Locomotion.Hitreact.ActivateState(hitreactType, impactDir, attackerIsPlayer: true, source);
 		}
 	}
 
@@ -559,7 +559,7 @@ public class Dam_EnemyDamageBase : Dam_SyncedDamageBase, iCB_PropertyHolder
 		if (doHitreact && this.Owner.Locomotion.Hitreact.CanHitreact(hitreact, tryForceHitreact))
 		{
 			ImpactDirection impactDir = ES_Hitreact.GetDirection(this.Owner.transform, direction);
-			this.Owner.Locomotion.Hitreact.ActivateState(hitreact, impactDir, playAudioEvents: true, damageSource);
+			this.Owner.Locomotion.Hitreact.ActivateState(hitreact, impactDir, attackerIsPlayer: true, damageSource);
 		}
 		return killed;
 	}

@@ -78,7 +78,7 @@ public class ES_Dead : ES_Base
 		}
 		// Runs on every machine, so the behaviour change is applied again after the master-only
 		// branch.
-		m_ai.SetNavMeshAgent(enabled: false);
+		m_ai.SetNavMeshAgent(mode: false);
 		m_ai.m_behaviour.ChangeState(EB_States.Dead);
 	}
 

@@ -100,7 +100,7 @@ public class ES_PathMove: Enemies.ES_Base
     public override void Enter()
     {
         CommonEnter();
-        m_ai.SetNavMeshAgent(enabled: true);
+        m_ai.SetNavMeshAgent(mode: true);
         m_ai.m_navMeshAgent.speed = GetMoveSpeed();
         m_ai.m_navMeshAgent.isStopped = false;
         m_ai.m_abilities.CanTriggerAbilities = true;

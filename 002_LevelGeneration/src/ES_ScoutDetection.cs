@@ -197,12 +197,12 @@ public class ES_ScoutDetection: Enemies.ES_Base
                 // pull-back. Each is requested only if neither pull-back is already running.
                 if (m_antennaDetection.State != eDetectionState.PullingBackDetect)
                 {
-                    m_antennaDetection.SetState(eDetectionState.PullingBackDetect, updateNetwork: true);
+                    m_antennaDetection.SetState(eDetectionState.PullingBackDetect, shouldSync: true);
                 }
             }
             else if (m_antennaDetection.State != eDetectionState.PullingBackDetect && m_antennaDetection.State != eDetectionState.PullingBack)
             {
-                m_antennaDetection.SetState(eDetectionState.PullingBack, updateNetwork: true);
+                m_antennaDetection.SetState(eDetectionState.PullingBack, shouldSync: true);
             }
         }
         m_owner.Appearance.InterpolateGlow(Color.black, 3f);

@@ -78,7 +78,7 @@ namespace Enemies
 					else
 					{
 						m_inWakeup = true;
-						m_ai.m_locomotion.HibernateWakeup.ActivateState(m_ai.Target.m_dir, m_ai.Target.m_distance, 0f, disableNSM: false);
+						m_ai.m_locomotion.HibernateWakeup.ActivateState(m_ai.Target.m_dir, m_ai.Target.m_distance, 0f, isPropagatedWakeup: false);
 					}
 					return;
 				}
@@ -102,7 +102,7 @@ namespace Enemies
 					m_wakeUpDelay += Random.value * 0.5f;
 				}
 				m_wakeUpTime = Clock.Time + m_wakeUpDelay;
-				m_ai.m_locomotion.HibernateWakeup.ActivateState(m_ai.Target.m_dir, m_ai.Target.m_distance, m_wakeUpDelay, disableNSM: true);
+				m_ai.m_locomotion.HibernateWakeup.ActivateState(m_ai.Target.m_dir, m_ai.Target.m_distance, m_wakeUpDelay, isPropagatedWakeup: true);
 				return;
 			}
 			Vector3 vector = m_ai.m_enemyAgent.Position + m_ai.m_enemyAgent.transform.forward * 2f;

@@ -32,7 +32,7 @@ public class EB_InCombat : EB_StateBase
 	public override void Enter()
 	{
 		m_ai.Mode = AgentMode.Agressive;
-		m_ai.m_locomotion.SetRunMoveSpeed(runMode: true);
+		m_ai.m_locomotion.SetRunMoveSpeed(run: true);
 		// Negative means unset, so the 1.5 s first-scream grace is armed only on the first Enter,
 		// not on every re-entry.
 		if (m_firstScreamAllowedTime < 0f)

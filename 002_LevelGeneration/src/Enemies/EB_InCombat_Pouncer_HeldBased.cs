@@ -30,7 +30,7 @@ namespace Enemies
 
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
-        public override global::PouncerDataContainer.Blocks.HeldPathingData PathingData
+        public override PouncerDataContainer.Blocks.HeldPathingData PathingData
         {
             [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
             get
@@ -49,14 +49,14 @@ namespace Enemies
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
                     // The native getter returns a boxed struct; it is unboxed and copied by value,
                     // so changing the returned data does not touch the native object.
-                    return *(global::PouncerDataContainer.Blocks.HeldPathingData*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+                    return *(PouncerDataContainer.Blocks.HeldPathingData*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
                 }
             }
         }
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 811032, XrefRangeEnd = 811039, MetadataInitTokenRva = 42054900L, MetadataInitFlagRva = 52849333L)]
-        public override unsafe void SetAI(global::EnemyAI ai)
+        public override unsafe void SetAI(EnemyAI ai)
         {
             // Only this proxy is checked for null; a null ai is passed through as a zero pointer
             // and left to the native method.

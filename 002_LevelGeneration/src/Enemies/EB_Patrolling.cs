@@ -22,7 +22,7 @@ public class EB_Patrolling : EB_StateBase
 	public override void Enter()
 	{
 		m_ai.Mode = AgentMode.Scout;
-		m_ai.m_locomotion.SetRunMoveSpeed(runMode: false);
+		m_ai.m_locomotion.SetRunMoveSpeed(run: false);
 		m_pathfindingTimeout = Clock.Time + 20f;
 		m_inGotoCombatDelay = false;
 		m_ai.m_enemyAgent.IsScout = true;
@@ -32,7 +32,7 @@ public class EB_Patrolling : EB_StateBase
 
 	public override void Exit()
 	{
-		m_ai.m_locomotion.SetRunMoveSpeed(runMode: true);
+		m_ai.m_locomotion.SetRunMoveSpeed(run: true);
 	}
 
 	public override void UpdateDetection()

@@ -19,7 +19,7 @@ public class EB_Patrolling_Investigate : EB_StateBase
 
 	public override void Enter()
 	{
-		m_ai.m_locomotion.SetRunMoveSpeed(runMode: false);
+		m_ai.m_locomotion.SetRunMoveSpeed(run: false);
 		m_ai.NavmeshAgentGoal = m_ai.m_behaviourData.m_moveToPointRefPosition;
 		m_ai.Agent.TargetLookDir = m_ai.Agent.transform.forward;
 		m_waitingForAbilityDone = false;
@@ -27,7 +27,7 @@ public class EB_Patrolling_Investigate : EB_StateBase
 
 	public override void Exit()
 	{
-		m_ai.m_locomotion.SetRunMoveSpeed(runMode: true);
+		m_ai.m_locomotion.SetRunMoveSpeed(run: true);
 	}
 
 	public override void UpdateDetection()

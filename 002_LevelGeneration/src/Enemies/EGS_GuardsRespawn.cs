@@ -132,14 +132,14 @@ public class EGS_GuardsRespawn : EGS_Base
 
 	private static readonly nint NativeMethodInfoPtr_IsAnyPlayerCloseToArea_Private_Static_Boolean_AIG_CourseNode_Int32_0;
 
-	public unsafe Il2CppSystem.Collections.Generic.List<global::EnemyIDPlacementPair> m_missingEnemyIDs
+	public unsafe Il2CppSystem.Collections.Generic.List<EnemyIDPlacementPair> m_missingEnemyIDs
 	{
 		get
 		{
 			nint intPtr = this.Pointer;
 			// A reference field holds a native pointer; zero means the native list is absent.
 			nint value = *(nint*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EGS_GuardsRespawn.NativeFieldInfoPtr_m_missingEnemyIDs));
-			Il2CppSystem.Collections.Generic.List<global::EnemyIDPlacementPair> result;
+			Il2CppSystem.Collections.Generic.List<EnemyIDPlacementPair> result;
 			// A missing list comes back as null, otherwise a new wrapper around the same native
 			// list, so two reads give distinct wrappers over shared data.
 			if (value == 0)
@@ -148,7 +148,7 @@ public class EGS_GuardsRespawn : EGS_Base
 			}
 			else
 			{
-				result = new Il2CppSystem.Collections.Generic.List<global::EnemyIDPlacementPair>(value);
+				result = new Il2CppSystem.Collections.Generic.List<EnemyIDPlacementPair>(value);
 			}
 			return result;
 		}

@@ -3,6 +3,7 @@ using SNetwork;
 using UnityEngine;
 using System;
 using Player;
+using Agents;
 
 namespace Enemies
 {
@@ -58,7 +59,7 @@ namespace Enemies
 
         public override void Exit()
         {
-            m_ai.SetNavMeshAgent(enable: true);
+            m_ai.SetNavMeshAgent(mode: true);
             m_ai.m_behaviour.ChangeState(EB_States.InCombat);
             CommonExit();
         }

@@ -48,6 +48,11 @@ namespace Enemies
 
         public static EnemyAllocator Current;
 
+        /// <summary>
+        /// Turns on the enemy groups' spawn analysis logging.
+        /// </summary>
+        public static bool DEBUG_ANALYZE_SPAWNING;
+
         private EnemyReplicationManager m_enemyReplicationManager;
 
         /// <summary>

@@ -110,7 +110,7 @@ namespace Enemies
             data.courseNode.Set(courseNode);
 
             if (targetReplicator != null)
-                data.targetReplicatorKey = targetReplicatorKey;
+                data.targetReplicatorKey = (ushort)targetReplicatorKey;
 
             if (survivalWave != null)
             {

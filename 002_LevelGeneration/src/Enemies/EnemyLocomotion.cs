@@ -146,7 +146,7 @@ public class EnemyLocomotion : StateMachine<ES_Base>
 	/// Holds the node id plus one as received, so the initial 0 never equals a real node and the
 	/// first ForceNode with a valid id always applies.
 	/// </summary>
-	private byte m_lastCourseNodeID = 0;
+	private ushort m_lastCourseNodeID = 0;
 
 	protected override bool LocallyOwned => m_agent.IsLocallyOwned;
 

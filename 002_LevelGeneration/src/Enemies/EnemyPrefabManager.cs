@@ -239,7 +239,7 @@ namespace Enemies
                         {
                             if (data.AI_Abilities[j].Enabled)
                             {
-                                GameObject abilityGO = (GameObject)GameObject.Instantiate(AssetShardManager.GetLoadedAsset(data.AI_Abilities[j].AbilityPrefab, false));
+                                GameObject abilityGO = (GameObject)GameObject.Instantiate(AssetShardManager.GetLoadedAsset<GameObject>(data.AI_Abilities[j].AbilityPrefab, false));
                                 EnemyAbility ability = abilityGO.GetComponent<EnemyAbility>();
 
                                 if (ability != null)

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using AIGraph;
 using AssetShards;
-using Enemies.Locomotion;
 using GameData;
 using Gear;
 using Globals;
@@ -11,7 +10,7 @@ using LevelGeneration;
 using Player;
 using SNetwork;
 using UnityEngine;
-using Weapon;
+using static Weapon;
 using static Enemies.ScoutAntenna;
 
 namespace Enemies;
