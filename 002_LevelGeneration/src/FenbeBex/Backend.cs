@@ -183,7 +183,7 @@ namespace FenbeBex
 			}
 		}
 
-		public class CommonData : Il2CppSystem.Object
+		public partial class CommonData : Il2CppSystem.Object
 		{
 			public CommonData(IntPtr pointer) : base(pointer) { }
 			public string SessionTicket { get; set; }
@@ -195,7 +195,7 @@ namespace FenbeBex
 			public long ElapsedTimeMs { get;set; }
 		}
 
-		public class GameEventRequest : Il2CppSystem.Object
+		public partial class GameEventRequest : Il2CppSystem.Object
 		{
 			public GameEventRequest(IntPtr pointer) : base(pointer) { }
 			public GameEventRequest() { }

@@ -237,7 +237,7 @@ public abstract class HttpClient : Il2CppSystem.Object
             IntPtr pointer;
             Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_m_serializerSettings, (void*)&pointer);
             // A zero pointer means the native field is unset and gives null here.
-            return pointer != IntPtr.Zero ? new JsonSerializerSettings(pointer) : null;
+            return pointer != IntPtr.Zero ? new JsonSerializerSettings() : null;
         }
         set
         {

@@ -1,6 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
-using GameEvent = Backend.GameEvent;
+using GameEvent;
 
 namespace FenbeBex.EventHandlers
 {
@@ -91,7 +91,7 @@ namespace FenbeBex.EventHandlers
             /// Runs the native constructor with the event data, which is expected to fill the
             /// fields below. A null data argument throws before allocation is used.
             /// </summary>
-            public unsafe Payload(Backend.GameEvent.GameEventData data) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Payload>.NativeClassPtr))
+            public unsafe Payload(GameEvent.GameEventData data) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Payload>.NativeClassPtr))
             {
                 IntPtr* args = stackalloc IntPtr[1];
                 // The constructor's parameter is a struct, so the raw unboxed contents are passed.

@@ -1,6 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
-using GameEvent = Backend.GameEvent;
+using GameEvent;
 
 namespace FenbeBex.EventHandlers
 {

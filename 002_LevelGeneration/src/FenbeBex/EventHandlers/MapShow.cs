@@ -1,5 +1,5 @@
 using System;
-using Backend;
+using static FenbeBex.Backend;
 using GameEvent;
 
 namespace FenbeBex.EventHandlers;

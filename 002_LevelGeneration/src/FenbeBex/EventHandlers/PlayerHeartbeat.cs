@@ -1,4 +1,4 @@
-using Backend;
+using static FenbeBex.Backend;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -1,5 +1,5 @@
 using System;
-using Backend;
+using static FenbeBex.Backend;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 

@@ -1,0 +1,88 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+
+namespace FenbeBex
+{
+	public partial class Backend
+	{
+		public partial class Position
+		{
+			public Position(float x, float y, float z)
+			{
+				X = x;
+				Y = y;
+				Z = z;
+			}
+		}
+
+		public partial class Enemy
+		{
+			public Enemy(uint enemyType, string enemyName, uint globalId)
+			{
+				EnemyType = enemyType;
+				EnemyName = enemyName;
+				GlobalID = globalId;
+			}
+		}
+
+		public partial class Item
+		{
+			public Item(uint itemId, string itemName)
+			{
+				ItemID = itemId;
+				ItemName = itemName;
+			}
+		}
+
+		public partial class CommonData
+		{
+			public CommonData() { }
+		}
+
+		public partial class GameEventRequest
+		{
+			/// <summary>
+			/// The fields every event request shares: the running platform and store, the build and the time since start.
+			/// The event's own fields are filled by the payload that derives from this.
+			/// </summary>
+			public GameEventRequest(GameEvent.GameEventData data)
+			{
+				Common = new CommonData
+				{
+					SessionID = CurrentLobbyID,
+					Platform = Application.platform == RuntimePlatform.LinuxPlayer ? Platform.Linux : Application.platform == RuntimePlatform.OSXPlayer ? Platform.Darwin : Platform.Windows,
+					Store = Store.STEAM,
+					Mode = mode,
+					Version = Application.version,
+					ElapsedTimeMs = (long)(Time.realtimeSinceStartup * 1000f)
+				};
+			}
+		}
+	}
+
+	/// <summary>
+	/// What the backend reads from the game's own types.
+	/// </summary>
+	public static class BackendGameExtensions
+	{
+		/// <summary>The backpack's loaded items, one each.</summary>
+		public static IEnumerable<(int Count, global::Item Instance)> GetContent(this Player.PlayerBackpack backpack)
+		{
+			return backpack.BackpackItems.Where(b => b.Instance != null).Select(b => (1, b.Instance));
+		}
+
+		extension(ItemEquippable item)
+		{
+			/// <summary>The item's data block.</summary>
+			public GameData.ItemDataBlock DataBlock => item.ItemData;
+		}
+
+		extension(pActiveExpedition expedition)
+		{
+			/// <summary>The expedition's key (the rundown key text), whose prefix names the expedition type.</summary>
+			public string arg1 => expedition.rundownKey.data ?? string.Empty;
+		}
+	}
+}
