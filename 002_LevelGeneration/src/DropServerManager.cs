@@ -28,7 +28,7 @@ public partial class DropServerManager : GlobalManager
     public delegate T DropServerRequestFn<T>(CancellationToken cancelToken);
 
     [Serializable]
-    public class DropServerTitleDataSettings
+    public partial class DropServerTitleDataSettings
     {
         public const string TitleDataSettingsKey = "DropServerTitleDataSettings";
 

@@ -2,7 +2,7 @@ using Globals;
 
 public partial class DropServerManager : GlobalManager
 {
-    public partial struct DropServerTitleDataSettings
+    public partial class DropServerTitleDataSettings
     {
         /// <summary>
         /// Has a setter, so the key is assigned at runtime, not fixed.

@@ -10,7 +10,7 @@ using PlayFab.DataModels;
 using UnityEngine;
 
 // Master manager for all PlayFab logic
-public class PlayFabManager : Globals.GlobalManager
+public partial class PlayFabManager : Globals.GlobalManager
 {
 	public static PlayFabManager Current;
 
@@ -140,6 +140,7 @@ public class PlayFabManager : Globals.GlobalManager
 		PlayFabAuthenticationAPI.GetEntityToken(request, entityResult =>
 		{
 			m_entityId = entityResult.Entity.Id;
+			Entity = new PlayFabEntity { EntityProfile = new PlayFabEntityProfile { Entity = entityResult.Entity } };
 			m_entityType = entityResult.Entity.Type;
 			LoadAllFiles();
 		}, OnPlayFabError);
@@ -169,6 +170,7 @@ public class PlayFabManager : Globals.GlobalManager
 	void OnTitleDataLoaded()
 	{
 		m_globalTitleDataLoaded = true;
+		GlobalEventManager.FireEvent(OnTitleDataUpdatedEventKey);
 		CheckLoginSuccess();
 	}
 
