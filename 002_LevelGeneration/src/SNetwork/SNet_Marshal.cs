@@ -77,7 +77,16 @@ namespace SNetwork
             {
                 throw new ArgumentException(typeof(M).Name + " is no SNet_Marshaller<T>");
             }
-            typeof(M).GetMethod("Setup").Invoke(marshaller, new object[] { size });
+            Type fieldMarshaller = typeof(SNet_FieldMarshaller<>).MakeGenericType(dataType);
+            if (!(bool)fieldMarshaller.GetMethod("HasFixedLayout").Invoke(null, null))
+            {
+                // Its strings or arrays would go as pointers into this process: write it field by field.
+                marshaller = Activator.CreateInstance(fieldMarshaller);
+            }
+            else
+            {
+                typeof(M).GetMethod("Setup").Invoke(marshaller, new object[] { size });
+            }
             s_marshallers[dataType] = marshaller;
         }
 
