@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Pose and ColorUtility: a position/rotation pair and colour <-> HTML string conversion (real).
+// Stand-in for UnityEngine.Pose (a position/rotation pair) and ColorUtility (colour <-> HTML string): real.
 using System;
 using System.Globalization;
 
