@@ -54,7 +54,7 @@ namespace SNetwork
         public void Send(T data, SNet_SendGroup group = SNet_SendGroup.All, SNet_SendQuality quality = SNet_SendQuality.Reliable, int channel = 0, SNet_Player toPlayer = null)
         {
             List<SNet_Player> receivers = SNet.GetReceivers(group, toPlayer);
-            if (receivers.Count > 0)
+            if (receivers.Count > 0 && Replicator != null)
             {
                 SNet.Deliver(Replicator.Key, Index, Marshaller.ToBytes(data), receivers, false);
             }
@@ -75,6 +75,10 @@ namespace SNetwork
             if (SNet.IsMaster)
             {
                 ValidateAction?.Invoke(data);
+                return;
+            }
+            if (Replicator == null)
+            {
                 return;
             }
             SNet.Deliver(Replicator.Key, Index, Marshaller.ToBytes(data), SNet.GetReceivers(SNet_SendGroup.Master, null), true);
