@@ -373,7 +373,7 @@ public class FX_MeshFlipbook : MonoBehaviour
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 633976, XrefRangeEnd = 633979, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public FX_MeshFlipbook()
+	public unsafe FX_MeshFlipbook()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FX_MeshFlipbook>.NativeClassPtr))
 	{
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);

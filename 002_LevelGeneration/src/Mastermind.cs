@@ -6,7 +6,7 @@ using Globals;
 /// events themselves (MastermindEvent) are not part of the start and are not written yet, so no
 /// event runs.
 /// </summary>
-public class Mastermind : GlobalManager
+public partial class Mastermind : GlobalManager
 {
   public static Mastermind Current;
 

@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic;
 using Feedback;
-using static TEN_Motion;
+using static TentacleMotion;
 
 /// <summary>
 /// A stationary tentacle that lashes at players in front of it and within range.

@@ -1,7 +1,6 @@
 using Enemies;
 using GameData;
 using UnityEngine;
-using Mastermind;
 using System;
 using SNetwork;
 using LevelGeneration;
@@ -91,12 +90,12 @@ public class SurvivalWave : MastermindEvent, IDynamicReplicatorSupplier<pSurviva
             this.TriggerDirRandomization(1f);
         }
 
-		Mastermind.Mastermind.Current.AddEvent(this);
+		Mastermind.Current.AddEvent(this);
 	}
 	
     public void OnDespawn()
     {
-		Mastermind.Mastermind.Current.RemoveEvent(this);
+		Mastermind.Current.RemoveEvent(this);
 		UnityEngine.Object.Destroy(base.gameObject);
     }
 
@@ -179,7 +178,7 @@ public class SurvivalWave : MastermindEvent, IDynamicReplicatorSupplier<pSurviva
         Debug.LogError("DEBUG : Wave " + name + " Stopped!");
         this.m_state = eSurvivalWaveState.Done;
 
-		Mastermind.Mastermind.Current.RemoveEvent(this);
+		Mastermind.Current.RemoveEvent(this);
 		DeSpawn();
     }
 

@@ -2,7 +2,7 @@ using UnityEngine;
 using StateMachines;
 using Player;
 
-public class TentacleMotion : StateMachine<TEN_Base>
+public partial class TentacleMotion : StateMachine<TEN_Base>
 {
     public TEN_Spawn Spawn;
 

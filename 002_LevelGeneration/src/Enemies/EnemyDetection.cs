@@ -176,7 +176,7 @@ namespace Enemies
                 }
                 else if (s_tempTarget.m_agent.Alive)
                 {
-                    if (s_tempTarget.m_agent.Type == Agent.AgentType.Player)
+                    if (s_tempTarget.m_agent.Type == AgentType.Player)
                     {
                         PlayerAgent playerAgent = (PlayerAgent)s_tempTarget.m_agent;
                         s_tempTarget.m_nodeDistance = m_ai.Agent.CourseNode.m_playerCoverage.GetNodeDistanceToPlayer(playerAgent);
@@ -376,7 +376,7 @@ namespace Enemies
                 {
                     if (!s_tempTarget.m_autoDetect)
                     {
-                        if (s_tempTarget.m_agent.Type == Agent.AgentType.Player)
+                        if (s_tempTarget.m_agent.Type == AgentType.Player)
                         {
                             PlayerAgent playerAgent = (PlayerAgent)s_tempTarget.m_agent;
                             s_tempTarget.m_nodeDistance = m_ai.Agent.CourseNode.m_playerCoverage.GetNodeDistanceToPlayer_Unblocked(playerAgent);

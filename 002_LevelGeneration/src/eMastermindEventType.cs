@@ -1,0 +1,7 @@
+/// <summary>
+/// The kinds of event the Mastermind runs.
+/// </summary>
+public enum eMastermindEventType
+{
+    SurvivalWave
+}
