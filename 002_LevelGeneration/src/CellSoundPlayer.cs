@@ -7,7 +7,7 @@ using UnityEngine;
 /// place in the world. The sound engine (AK) renders nothing here, so the player keeps its position
 /// and the values it was given, and posting returns no playing id.
 /// </summary>
-public class CellSoundPlayer : Il2CppSystem.Object
+public partial class CellSoundPlayer : Il2CppSystem.Object
 {
   private Vector3 m_position;
   private Vector3 m_forward = Vector3.forward;

@@ -38,22 +38,29 @@ namespace Game.Tests.Enemies
         }
 
         [Fact]
-        public void AJustPickedType_BecomesUnlikely_AndTheFilterIsKept()
+        public void APickedType_IsHeatedAndBecomesUnlikely_AndTheFilterIsKept()
         {
-            // Equal weights; each pick gives its type the full max heat (100), which cools by one per
-            // pick, so the next pick almost always takes the other type.
-            var pop = NewManager(new[] { 1f, 1f, 1f, 1f, 1f }, new[] { 100f, 100f, 100f, 100f, 100f });
+            // Standard and Special weigh the same, but each Special pick heats Special by 90 (of a
+            // max of 100), cooling by one per pick: Special drops from about half of the picks to a
+            // few, and rarely comes twice in a row.
+            var pop = NewManager(new[] { 1f, 1f, 1f, 1f, 1f }, new[] { 0f, 0f, 90f, 0f, 0f });
             var filter = EnemyPopulationManager.GetFilter(eEnemyType.Standard, eEnemyType.Special);
-            eEnemyType last = pop.GetNextType(filter, eEnemyFilterType.Include);
-            int repeats = 0;
-            for (int i = 0; i < 300; i++)
+            int special = 0, twice = 0;
+            eEnemyType last = eEnemyType.Standard;
+            for (int i = 0; i < 1000; i++)
             {
                 eEnemyType next = pop.GetNextType(filter, eEnemyFilterType.Include);
                 Assert.True(next == eEnemyType.Standard || next == eEnemyType.Special, next.ToString());
-                if (next == last) repeats++;
+                if (next == eEnemyType.Special)
+                {
+                    special++;
+                    if (last == eEnemyType.Special) twice++;
+                }
                 last = next;
             }
-            Assert.True(repeats < 15, $"{repeats} repeats of the type just picked");
+            Assert.InRange(special, 1, 50);
+            Assert.True(twice * 4 <= special, $"{twice} of {special} Special picks right after a Special pick");
+            Assert.True(pop.m_heatTypes[(int)eEnemyType.Special].m_heat > 0f);
         }
 
         [Fact]
