@@ -3,7 +3,8 @@ using UnityEngine;
 
 /// <summary>
 /// Searches down a transform hierarchy by name, and sets the layer of a whole hierarchy. A name
-/// matches exactly when exactMatch is set, otherwise when the child's name contains it.
+/// matches exactly when exactMatch is set, otherwise when the child's name contains it. Also keeps
+/// a point within a distance of a center.
 /// </summary>
 public static class CustomExtensions
 {
@@ -61,5 +62,16 @@ public static class CustomExtensions
         Transform t = go.transform;
         for (int i = 0; i < t.childCount; i++)
             t.GetChild(i).gameObject.ChangeLayerRecursive(layer, ignoreLayers);
+    }
+
+    /// <summary>
+    /// The point, pulled back along the line to center when it lies farther than maxDistance.
+    /// </summary>
+    public static Vector3 ClampDis(this Vector3 point, Vector3 center, float maxDistance)
+    {
+        Vector3 offset = point - center;
+        if (offset.sqrMagnitude <= maxDistance * maxDistance)
+            return point;
+        return center + offset.normalized * maxDistance;
     }
 }

@@ -129,6 +129,20 @@ public class ES_PathMoveBase: Enemies.ES_Base
         }
     }
 
+    /// <summary>
+    /// Hook for movers that write their network state some other way when the path mover has none.
+    /// </summary>
+    public virtual void CaptureToBufferFallback()
+    {
+    }
+
+    /// <summary>
+    /// Hook for movers that turn the body themselves.
+    /// </summary>
+    public virtual void UpdateRotation()
+    {
+    }
+
     protected virtual Vector3 GetMoveTargetToSync()
     {
         return m_ai.m_locomotion.m_navMeshAgent.steeringTarget;

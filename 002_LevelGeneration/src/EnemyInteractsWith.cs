@@ -1,5 +1,9 @@
 public partial class EnemyInteractsWith<T> : global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 {
+	private static readonly nint NativeMethodInfoPtr_CanInteractNow_Public_Abstract_Virtual_New_Boolean_Vector3_T_0;
+
+	private static readonly nint NativeMethodInfoPtr_StartInteraction_Public_Abstract_Virtual_New_Void_Vector3_T_0;
+
 	public EnemyInteractsWith(nint pointer)
 		: base(pointer)
 	{

@@ -1,7 +1,6 @@
 using System.Collections;
 using FX_EffectSystem;
 using GameData;
-using GPUCurvyPro;
 using Player;
 using SNetwork;
 using UnityEngine;

@@ -222,7 +222,7 @@ public class EB_InCombat : EB_StateBase
 	{
 	}
 
-	protected bool TryAttacks()
+	protected virtual bool TryAttacks()
 	{
 		return TryAttacks(m_ai.Abilities.HasAbility(AgentAbility.Melee) && m_ai.Abilities.IsAbilityReady(AgentAbility.Melee));
 	}

@@ -130,7 +130,7 @@ namespace Enemies
 		}
 
 		[CallerCount(0)]
-		public unsafe override bool TryAttacks()
+		protected unsafe override bool TryAttacks()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;

@@ -1,8 +1,6 @@
 using System;
 using AK;
 using Enemies;
-using Enemies.AI;
-using Enemies.Animation;
 using UnityEngine;
 
 using Il2CppInterop.Common.Attributes;

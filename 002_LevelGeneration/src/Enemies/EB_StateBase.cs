@@ -25,6 +25,13 @@ public class EB_StateBase : MachineState<EB_StateBase>
 	{
 	}
 
+	/// <summary>
+	/// Editor drawing hook for states that show their targets.
+	/// </summary>
+	public virtual void OnDrawGizmos()
+	{
+	}
+
 	public virtual void UpdateDetection()
 	{
 	}
