@@ -1,7 +1,6 @@
 using Agents;
 using AK;
 using FX_EffectSystem;
-using FX_EffectSystem.EffectGraph;
 using GameEvent;
 using SNetwork;
 using UnityEngine;
