@@ -164,6 +164,13 @@ namespace Enemies
             }
         }
 
+        /// <summary>
+        /// Hook for attacks that keep their own timing and line-of-sight bookkeeping.
+        /// </summary>
+        protected virtual void UpdateAttackTimingAndLineOfSight()
+        {
+        }
+
         protected virtual void OnAttackPerform(Vector3 aimTarget)
         {
 
@@ -182,7 +189,7 @@ namespace Enemies
             }
         }
 
-        private bool IsTargetValid()
+        protected virtual bool IsTargetValid()
         {
             if (m_attackTarget == null)
             {

@@ -425,7 +425,7 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 817676, XrefRangeEnd = 817680, MetadataInitTokenRva = 42063956L, MetadataInitFlagRva = 52842884L)]
-	public unsafe override bool IsTargetValid()
+	protected unsafe override bool IsTargetValid()
 	{
 		void* ptr = default(void*);
 		// The native call returns a boxed bool, which is unboxed and read as one byte. The lookup
@@ -437,7 +437,7 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 
 	[CallerCount(18)]
 	[CachedScanResults(RefRangeStart = 20896, RefRangeEnd = 20914, XrefRangeStart = 20896, XrefRangeEnd = 20914, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override bool AbilityIsDone()
+	protected unsafe override bool AbilityIsDone()
 	{
 		void* ptr = default(void*);
 		// Same boxed-bool return path as IsTargetValid, also resolved virtually.
@@ -462,7 +462,7 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 817817, XrefRangeEnd = 817840, MetadataInitTokenRva = 42064120L, MetadataInitFlagRva = 52842889L)]
-	public unsafe override void UpdateAttackTimingAndLineOfSight()
+	protected unsafe override void UpdateAttackTimingAndLineOfSight()
 	{
 		void* ptr = default(void*);
 		// Resolved virtually, so a native subclass's timing and line-of-sight update runs if it
@@ -484,7 +484,7 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 817897, XrefRangeEnd = 817899, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override void CommonExit()
+	protected unsafe override void CommonExit()
 	{
 		void* ptr = default(void*);
 		// Virtual dispatch as above; the exception check must stay right after the invoke so a

@@ -1,5 +1,5 @@
 using BoosterBase;
-using EnemySync;
+using static Enemies.EnemySync;
 using Expedition;
 using GameData;
 using SNetwork;
