@@ -6,6 +6,9 @@ using UnityEngine;
 /// </summary>
 public abstract class CD_DestructionAction : MonoBehaviour, iCB_PropertyHolder
 {
+	protected CD_DestructionAction() { }
+	protected CD_DestructionAction(System.IntPtr pointer) : base(pointer) { }
+
 	public virtual void Activate()
 	{
 	}

@@ -35,6 +35,12 @@ public class Dam_EnemyDamageLimb : MonoBehaviour, IDamageable, IGlueTarget, iCB_
 
 	[HideInInspector] public CD_CharacterDestructionCollider m_destruction;
 
+	/// <summary>
+	/// How the limb is taken apart when destroyed: by the character destruction system unless a
+	/// custom limb says otherwise.
+	/// </summary>
+	public virtual eLimbDestructionType DestructionType => eLimbDestructionType.DestructionSystem;
+
 	public Animator m_debugAnim;
 
 	public bool IsDestroyed { get; private set; }
