@@ -30,6 +30,23 @@ public partial class Mastermind
         return true;
     }
 
+    /// <summary>
+    /// The running event with the given id (as handed out by TriggerSurvivalWave), if any.
+    /// </summary>
+    public bool TryGetEvent(ushort eventID, out MastermindEvent mastermindEvent)
+    {
+        for (int i = 0; i < m_events.Count; i++)
+        {
+            if (m_events[i].EventID == eventID)
+            {
+                mastermindEvent = m_events[i];
+                return true;
+            }
+        }
+        mastermindEvent = null;
+        return false;
+    }
+
     public void AddEvent(MastermindEvent mastermindEvent)
     {
         if (!m_events.Contains(mastermindEvent))
