@@ -2,9 +2,8 @@ using Globals;
 
 /// <summary>
 /// Directs the enemy events of an expedition (survival waves and the like); the in-level game
-/// state drives it every frame and every fixed step. It runs only outside the Slim state. The
-/// events themselves (MastermindEvent) are not part of the start and are not written yet, so no
-/// event runs.
+/// state drives it every frame and every fixed step. It runs only outside the Slim state. Each frame
+/// steps the running events (MastermindEvent) and enemy groups (Mastermind.enemies.cs).
 /// </summary>
 public partial class Mastermind : GlobalManager
 {
@@ -23,7 +22,7 @@ public partial class Mastermind : GlobalManager
     return false;
   }
 
-  public void GameStateUpdate() { }
+  public void GameStateUpdate() { UpdateEvents(); }
 
   public void GameStateUpdateFixed() { }
 }
