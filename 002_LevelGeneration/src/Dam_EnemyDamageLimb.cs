@@ -1,3 +1,4 @@
+using GameData;
 using CharacterBuilding;
 using CharacterDestruction;
 using Enemies;

@@ -1,3 +1,4 @@
+using GameData;
 using System.Runtime.CompilerServices;
 using Agents;
 using Enemies;

@@ -1,3 +1,4 @@
+using GameData;
 using System.Collections;
 using SNetwork;
 using UnityEngine;

@@ -1,3 +1,4 @@
+using SNetwork;
 using System;
 using GameData;
 using Il2CppInterop.Common.Attributes;

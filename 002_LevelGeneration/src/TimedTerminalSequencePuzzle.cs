@@ -1,3 +1,4 @@
+using SNetwork;
 using LevelGeneration;
 using System;
 using System.Collections.Generic;

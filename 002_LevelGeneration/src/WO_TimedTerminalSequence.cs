@@ -1,3 +1,4 @@
+using SNetwork;
 using System.Collections.Generic;
 using LevelGeneration;
 

@@ -1,3 +1,4 @@
+using SNetwork;
 using System;
 using System.Runtime.CompilerServices;
 using CellMenu;

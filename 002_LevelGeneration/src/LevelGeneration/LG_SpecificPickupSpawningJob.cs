@@ -1,3 +1,4 @@
+using SNetwork;
 using System;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;

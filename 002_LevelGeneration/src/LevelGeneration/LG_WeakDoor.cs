@@ -1,3 +1,4 @@
+using GameData;
 using Agents;
 using GameEvent;
 using Gear;
