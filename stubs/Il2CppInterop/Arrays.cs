@@ -73,6 +73,16 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
             return (Il2CppArrayBase<T>)Activator.CreateInstance(arrayType, pointer);
         }
 
+        public static implicit operator Il2CppArrayBase<T>(T[] array)
+        {
+            if (array == null) return null;
+            Type arrayType;
+            if (typeof(T) == typeof(string)) arrayType = typeof(Il2CppStringArray);
+            else if (typeof(T).IsValueType) arrayType = typeof(Il2CppStructArray<>).MakeGenericType(typeof(T));
+            else arrayType = typeof(Il2CppReferenceArray<>).MakeGenericType(typeof(T));
+            return (Il2CppArrayBase<T>)Activator.CreateInstance(arrayType, new object[] { array });
+        }
+
         public static implicit operator T[](Il2CppArrayBase<T> array)
         {
             if (array == null) return null;

@@ -22,7 +22,8 @@ namespace Il2CppInterop.Common.Attributes
         public ulong MetadataInitFlagRva { get; set; }
     }
 
-    [AttributeUsage(AttributeTargets.All, Inherited = false)]
+    // Pieces of one partial class may each carry it.
+    [AttributeUsage(AttributeTargets.All, Inherited = false, AllowMultiple = true)]
     public partial class ObfuscatedNameAttribute : Attribute
     {
         public readonly string ObfuscatedName;
