@@ -147,6 +147,7 @@ public class AnalyticsManager : GlobalManager
     {
         // Events raised before PostSetup are not seen.
         GameEvent.GameEventManager.OnGameEvent += OnGameEvent;
+        FenbeBex.Backend.RegisterEventHandlers();
     }
 
     private void OnGameEvent(GameEvent.GameEventData data)

@@ -36,6 +36,44 @@ namespace FenbeBex
 			}
 		}
 
+		private static Action<GameEvent.GameEventData> s_dispatch;
+
+		/// <summary>
+		/// Hands the game events the backend reports to their handlers: the level's start and end (success or
+		/// failure) and a player going down or being revived. Registering twice changes nothing.
+		/// </summary>
+		public static void RegisterEventHandlers()
+		{
+			if (s_dispatch != null)
+			{
+				return;
+			}
+			EventHandlers.StartLevel startLevel = new EventHandlers.StartLevel();
+			EventHandlers.EndLevel endLevel = new EventHandlers.EndLevel();
+			EventHandlers.PlayerDowned playerDowned = new EventHandlers.PlayerDowned();
+			EventHandlers.PlayerRevived playerRevived = new EventHandlers.PlayerRevived();
+			s_dispatch = data =>
+			{
+				switch (data.e)
+				{
+					case GameEvent.eGameEvent.gs_InLevel:
+						startLevel.OnGameEvent(data);
+						break;
+					case GameEvent.eGameEvent.gs_ExpeditionSuccess:
+					case GameEvent.eGameEvent.gs_ExpeditionFail:
+						endLevel.OnGameEvent(data);
+						break;
+					case GameEvent.eGameEvent.player_downed:
+						playerDowned.OnGameEvent(data);
+						break;
+					case GameEvent.eGameEvent.player_revived:
+						playerRevived.OnGameEvent(data);
+						break;
+				}
+			};
+			GameEvent.GameEventManager.OnGameEvent += s_dispatch;
+		}
+
 		public partial class CommonData
 		{
 			public CommonData() { }
