@@ -14,7 +14,7 @@ using UnityEngine;
 /// Singleton manager that queues the current lobby's expedition for matchmaking, polls the ticket
 /// and relays lobby moves to party members over SNet.
 /// </summary>
-public class PlayfabMatchmakingManager : GlobalManager
+public partial class PlayfabMatchmakingManager : GlobalManager
 {
     public static PlayfabMatchmakingManager Current;
 
