@@ -13,7 +13,7 @@ using Player;
 using System.Collections.Generic;
 using Dissonance.Audio.Playback;
 
-public class PlayerChatManager : GlobalManager
+public partial class PlayerChatManager : GlobalManager
 {
     public static PlayerChatManager Current;
     public static event Action<bool> OnChatInputModeChanged;
