@@ -7,7 +7,7 @@ using Newtonsoft.Json;
 using UnityEngine;
 using UnityEngine.Networking;
 
-public abstract class Gamesight
+public abstract partial class Gamesight
 {
 	public static JsonSerializerSettings m_serializerSettings { get; set; }
 
