@@ -1,0 +1,9 @@
+/// <summary>How the interaction layer shows a prompt or message.</summary>
+public enum ePUIMessageStyle
+{
+    Default,
+    Message,
+    Warning,
+    Bioscan,
+    BioscanAlarm
+}
