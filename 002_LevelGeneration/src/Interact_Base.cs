@@ -65,11 +65,6 @@ public class Interact_Base : MonoBehaviourExtended, IInteractable
         get { return base.transform; }
     }
 
-    public bool IsSelected
-    {
-        get { return m_selected; }
-    }
-
     public virtual void SetActive(bool active)
     {
         m_isActive = active;

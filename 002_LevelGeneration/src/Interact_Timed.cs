@@ -7,6 +7,10 @@ using UnityEngine;
 /// </summary>
 public class Interact_Timed : Interact_Base
 {
+    public Interact_Timed() { }
+
+    public Interact_Timed(IntPtr pointer) : base(pointer) { }
+
     public virtual float InteractDuration
     {
         get

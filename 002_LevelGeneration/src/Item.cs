@@ -5,7 +5,7 @@ using UnityEngine;
 /// Base for spawned items; the component stays disabled until Setup, and all synced actions default
 /// to doing nothing.
 /// </summary>
-public class Item : MonoBehaviourExtended, ISyncedItem
+public partial class Item : MonoBehaviourExtended, ISyncedItem
 {
     public ReplicatedItemWrapper ReplicationWrapper { get; set; }
 

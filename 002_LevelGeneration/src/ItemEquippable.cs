@@ -10,7 +10,7 @@ using UnityEngine;
 /// Base for holdable, usable items. Subclasses override the virtual defaults here (no weapon, no
 /// ammo type, zero clip, no reload) to add weapon behaviour.
 /// </summary>
-public class ItemEquippable : Item
+public partial class ItemEquippable : Item
 {
 	public virtual Weapon WeaponComp
 	{

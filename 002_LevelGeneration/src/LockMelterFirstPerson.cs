@@ -120,7 +120,7 @@ public class LockMelterFirstPerson : ItemEquippable
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 655173, XrefRangeEnd = 655201, MetadataInitTokenRva = 42050708L, MetadataInitFlagRva = 52841310L)]
-	public unsafe override void Update()
+	protected unsafe override void Update()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;

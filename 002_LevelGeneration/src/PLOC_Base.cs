@@ -15,6 +15,10 @@ public class PLOC_Base : MachineState<PLOC_Base>
 		this.m_owner = owner;
 	}
 
+	public PLOC_Base(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public override void Setup()
 	{
 		this.OnSetup();

@@ -21,7 +21,7 @@ public class PLOC_InElevator : PLOC_Base
 	public override void Enter()
 	{
 		CommonEnter();
-		base.m_owner.PlayerCharacterController.SetEnabled(isEnabled: false);
+		base.m_owner.PlayerCharacterController.SetEnabled(false);
 		base.m_owner.FPSCamera.ReconnectToPlayer();
 		base.m_owner.FPSCamera.SetYawLimit(new Vector2(-60f, 60f));
 		// The pitch limit is written as (60, -60), not (-60, 60). Keep this order unless the
@@ -44,7 +44,7 @@ public class PLOC_InElevator : PLOC_Base
 		FPSCamera.FriendlyTargetVisAllowed = false;
 		if (m_seat != null && m_seat.m_seatGFX_FPS != null)
 		{
-			PlayerBackpackManager.SetFPSRendering(m_seat.m_seatGFX_FPS, showFps: true);
+			PlayerBackpackManager.SetFPSRendering(m_seat.m_seatGFX_FPS, true);
 		}
 		// Entering moves focus to gear selection, except when the player is already aiming a tool.
 		if (FocusStateManager.CurrentState != eFocusState.FPS_AimingTool)
@@ -77,7 +77,7 @@ public class PLOC_InElevator : PLOC_Base
 		}
 		if (m_seat != null && m_seat.m_seatGFX_FPS != null)
 		{
-			PlayerBackpackManager.SetFPSRendering(m_seat.m_seatGFX_FPS, showFps: false);
+			PlayerBackpackManager.SetFPSRendering(m_seat.m_seatGFX_FPS, false);
 		}
 	}
 
@@ -141,7 +141,7 @@ public class PLOC_InElevator : PLOC_Base
 			base.m_owner.PlayerCharacterController.ManualMoveTo(base.m_owner.transform.position);
 		}
 		base.m_owner.FPSCamera.DisconnectFromPlayer();
-		base.m_owner.PlayerCharacterController.SetEnabled(isEnabled: true);
+		base.m_owner.PlayerCharacterController.SetEnabled(true);
 		base.m_owner.FPSCamera.ResetYawLimit();
 		base.m_owner.FPSCamera.ResetPitchLimit();
 		base.m_owner.FPSCamera.SetCameraShakeScale(0f);
@@ -152,7 +152,7 @@ public class PLOC_InElevator : PLOC_Base
 		base.m_owner.FPItemHolder.FPSArms.EnableIK();
 		if (m_seat != null && m_seat.m_seatGFX_FPS != null)
 		{
-			PlayerBackpackManager.SetFPSRendering(m_seat.m_seatGFX_FPS, showFps: false);
+			PlayerBackpackManager.SetFPSRendering(m_seat.m_seatGFX_FPS, false);
 		}
 		// Focus and gear changes are skipped while the player is being destroyed or despawned.
 		if (!base.m_owner.IsBeingDestroyed && !base.m_owner.IsBeingDespawned)
@@ -205,7 +205,7 @@ public class PLOC_InElevator : PLOC_Base
 	{
 		CommonUpdate();
 		base.m_owner.Locomotion.UpdateLookDirAimSync(false);
-		base.m_owner.Locomotion.SyncIKAimUpdate(isJumping: true);
+		base.m_owner.Locomotion.SyncIKAimUpdate(true);
 	}
 
 	private void CommonUpdate()
@@ -226,7 +226,7 @@ public class PLOC_InElevator : PLOC_Base
 		// This hides the seat's first-person graphics if the state is destroyed without exiting.
 		if (m_seat != null && m_seat.m_seatGFX_FPS != null)
 		{
-			PlayerBackpackManager.SetFPSRendering(m_seat.m_seatGFX_FPS, showFps: false);
+			PlayerBackpackManager.SetFPSRendering(m_seat.m_seatGFX_FPS, false);
 		}
 	}
 }

@@ -238,7 +238,7 @@ public class SentryGunInstance : ItemEquippable, IDynamicReplicatorSupplier<pGea
     public override void OnGearSpawnComplete()
     {
         base.OnGearSpawnComplete();
-        PlayerBackpackManager.SetFPSRendering(base.gameObject, renderFPS: false);
+        PlayerBackpackManager.SetFPSRendering(base.gameObject, false);
         m_detection = GOUtil.GetInterfaceFromComp<iSentrygunInstance_Detection>(m_detectionComp);
         m_detection.DetectionSource = GearPartHolder.m_aToolDetection;
         m_detection.Setup(this);

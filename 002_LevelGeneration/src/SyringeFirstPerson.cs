@@ -70,7 +70,7 @@ public class SyringeFirstPerson : ItemEquippable
         }
     }
 
-    public override void Update()
+    protected override void Update()
     {
         base.Update();
     }

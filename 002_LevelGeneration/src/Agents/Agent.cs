@@ -127,7 +127,7 @@ namespace Agents
         }
     }
 
-    public class Agent : MonoBehaviour, IC_MovingCullerOwner
+    public partial class Agent : MonoBehaviour, IC_MovingCullerOwner
     {
         public bool m_isBeingDestroyed = false;
 

@@ -214,7 +214,7 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 755609, XrefRangeEnd = 755612, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Update()
+	protected override unsafe void Update()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* intPtr = null;

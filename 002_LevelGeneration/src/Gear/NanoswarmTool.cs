@@ -988,7 +988,7 @@ namespace Gear
         }
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 760942, XrefRangeEnd = 760973, MetadataInitTokenRva = 41289156L, MetadataInitFlagRva = 52850154L)]
         [CallerCount(0)]
-        public unsafe override void Update() {
+        protected unsafe override void Update() {
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
             // Calling this by hand runs one extra native update on top of the engine's own

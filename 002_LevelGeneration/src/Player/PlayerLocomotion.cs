@@ -6,7 +6,7 @@ using GameData;
 using Gear;
 using Globals;
 using LevelGeneration;
-using Player.Movement;
+
 using StateMachines;
 using TMPro;
 using UnityEngine;

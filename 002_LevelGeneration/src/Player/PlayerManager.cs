@@ -7,7 +7,7 @@ using System.Collections.Generic;
 
 namespace Player
 {
-    public class PlayerManager : GlobalManager
+    public partial class PlayerManager : GlobalManager
     {
         public static PlayerManager Current;
 

@@ -1,0 +1,12 @@
+using System;
+
+namespace Agents
+{
+    public partial class Agent
+    {
+        public Agent() { }
+
+        /// <summary>For the Il2Cpp proxies that wrap a native agent.</summary>
+        public Agent(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace Player
+{
+    public partial class PlayerAgent
+    {
+        public PlayerAgent() { }
+
+        /// <summary>For the Il2Cpp proxies that wrap a native player agent.</summary>
+        public PlayerAgent(IntPtr pointer) : base(pointer) { }
+    }
+}
