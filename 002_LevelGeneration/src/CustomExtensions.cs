@@ -5,7 +5,7 @@ using UnityEngine;
 /// Searches down a transform hierarchy by name, and sets the layer of a whole hierarchy. A name
 /// matches exactly when exactMatch is set, otherwise when the child's name contains it.
 /// </summary>
-public static class CustomExtensions
+public static partial class CustomExtensions
 {
     private static bool NameMatches(Transform t, string name, bool exactMatch)
     {

@@ -1,6 +1,7 @@
 using System.Collections;
 using SNetwork;
 using UnityEngine;
+using GameData;
 
 /// <summary>
 /// Sticky glue blob: flies under the base class's simulation, then lands on glue, enemies, doors or

@@ -224,7 +224,7 @@ public class PlayerInventoryLocal : PlayerInventoryBase
                 int nextIndex = WrapSlot(currentIndex + dir * i, slotCount - 1);
                 InventorySlot slot = m_allowedScrollSlots[nextIndex];
 
-            if (PlayerBackpackManager.TryGetItem(SNetwork.SNet.LocalPlayer, slot, out BackpackItem bpItem) && bpItem.Status == eBackpackItemStatus.Ok)
+            if (PlayerBackpackManager.TryGetItem(SNetwork.SNet.LocalPlayer, slot, out BackpackItem bpItem) && bpItem.Status == eInventoryItemStatus.InBackpack)
             {
                 ItemEquippable equipable = bpItem.Instance as ItemEquippable;
                 if (equipable != null && equipable.CanWield == true)
@@ -271,7 +271,7 @@ public class PlayerInventoryLocal : PlayerInventoryBase
         if (InputMapper.GetButtonDown(action, Owner.InputFilter) && WieldedSlot != slot)
         {
             // actual action
-            if (PlayerBackpackManager.HasLocalItem(slot) && PlayerBackpackManager.TryGetItem(SNetwork.SNet.LocalPlayer, slot, out BackpackItem bpItem) && bpItem.Status == eBackpackItemStatus.Ok)
+            if (PlayerBackpackManager.HasLocalItem(slot) && PlayerBackpackManager.TryGetItem(SNetwork.SNet.LocalPlayer, slot, out BackpackItem bpItem) && bpItem.Status == eInventoryItemStatus.InBackpack)
             {
                 ItemEquippable equipable = bpItem.Instance as ItemEquippable;
                 if (equipable != null && equipable.CanWield == true)

@@ -67,7 +67,7 @@ public class PlayerInventorySynced : PlayerInventoryBase
     //Place specific backpack item
     protected void PlaceBackpackItem(BackpackItem bpItem, InventorySlot slot)
     {
-        if (bpItem.Status == eBackpackItemStatus.Ok && bpItem.Instance != null && m_backpackAligns[(int)slot] != null)
+        if (bpItem.Status == eInventoryItemStatus.InBackpack && bpItem.Instance != null && m_backpackAligns[(int)slot] != null)
         {
             var tItemTransform = bpItem.Instance.transform;
             tItemTransform.SetParent(m_backpackAligns[(int)slot]);

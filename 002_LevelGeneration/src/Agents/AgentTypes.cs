@@ -18,7 +18,8 @@ namespace Agents
 		Agressive,
 		Patrolling,
 		Scout,
-		Hibernate
+		Hibernate,
+		Undefined
 	}
 
 	public enum AgentTargetDetectionType : byte

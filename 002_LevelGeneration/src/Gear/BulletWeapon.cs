@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 using FX_EffectSystem;
-using Weapons;
+using GameplayItems_Manual;
 using GameData;
 using AssetShards;
 using Player;

@@ -1,4 +1,4 @@
-using Item;
+using static Item;
 
 namespace ItemSetup
 {

@@ -1,6 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
-using Item;
+using static Item;
 
 namespace ItemSetup
 {

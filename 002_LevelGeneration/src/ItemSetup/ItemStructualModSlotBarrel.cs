@@ -1,4 +1,4 @@
-using Item;
+using static Item;
 using UnityEngine;
 
 namespace ItemSetup
