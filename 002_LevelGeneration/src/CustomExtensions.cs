@@ -6,7 +6,7 @@ using UnityEngine;
 /// matches exactly when exactMatch is set, otherwise when the child's name contains it. Also keeps
 /// a point within a distance of a center.
 /// </summary>
-public static class CustomExtensions
+public static partial class CustomExtensions
 {
     private static bool NameMatches(Transform t, string name, bool exactMatch)
     {
