@@ -100,7 +100,7 @@ public partial class GlobalPopupMessageGuiLayer : GuiLayer
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
-	public override unsafe bool UseNewCellUI
+	protected override unsafe bool UseNewCellUI
 	{
 		[CallerCount(0)]
 		get
@@ -114,7 +114,7 @@ public partial class GlobalPopupMessageGuiLayer : GuiLayer
 		}
 	}
 
-	public override unsafe RenderMode CanvasRenderMode
+	protected override unsafe RenderMode CanvasRenderMode
 	{
 		[CallerCount(0)]
 		get

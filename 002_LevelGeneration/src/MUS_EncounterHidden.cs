@@ -20,7 +20,7 @@ public class MUS_EncounterHidden : MUS_CombatBase {
 
   [CallerCount(0)]
   [CachedScanResults(MetadataInitTokenRva = 42060508, MetadataInitFlagRva = 52841391, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 726056, XrefRangeEnd = 726063)]
-  public override unsafe void OnSetup() {
+  protected override unsafe void OnSetup() {
     // Virtual dispatch means a native override of OnSetup runs, not necessarily this type's own.
     IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, MUS_EncounterHidden.NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out nint exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);

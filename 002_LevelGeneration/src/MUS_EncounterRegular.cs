@@ -20,7 +20,7 @@ public class MUS_EncounterRegular : MUS_CombatBase {
 
   [CallerCount(0)]
   [CachedScanResults(MetadataInitTokenRva = 42060548, MetadataInitFlagRva = 52841393, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 726045, XrefRangeEnd = 726052)]
-  public override unsafe void OnSetup() {
+  protected override unsafe void OnSetup() {
     // Looked up through the object's virtual table, so a native subclass override runs instead of
     // this class's own body.
     IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, MUS_EncounterRegular.NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out nint exception);

@@ -18,7 +18,7 @@ public class MUS_IntentionalCombatHidden : MUS_Base {
 
   [CallerCount(0)]
   [CachedScanResults(MetadataInitTokenRva = 42060720, MetadataInitFlagRva = 52841398, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 726223, XrefRangeEnd = 726230)]
-  public override unsafe void OnSetup() {
+  protected override unsafe void OnSetup() {
     // Dispatched through the native virtual table so any override in the game runs.
     IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, MUS_IntentionalCombatHidden.NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out nint exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -18,7 +18,7 @@ public class MUS_IntentionalCombatRegular : MUS_Base {
 
   [CallerCount(0)]
   [CachedScanResults(MetadataInitTokenRva = 42060792, MetadataInitFlagRva = 52841400, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 726232, XrefRangeEnd = 726239)]
-  public override unsafe void OnSetup() {
+  protected override unsafe void OnSetup() {
     // Virtual lookup lets a native override of OnSetup take effect.
     IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, MUS_IntentionalCombatRegular.NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out nint exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);

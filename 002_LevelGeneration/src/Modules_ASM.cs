@@ -121,6 +121,8 @@ public class ICS_Value : Il2CppObjectBase
 	{
 	}
 }
+// The settings receivers stand as managed interfaces (iSettingsInputReceiver.cs etc.); these proxy copies are repeats.
+#if IL2CPP_PROXY_REPEATS
 /// <summary>
 /// Only the native class and method handles are bound here; no managed member calls them yet.
 /// </summary>
@@ -241,6 +243,7 @@ public class iKeyBindingInputReceiver : Il2CppObjectBase
 	{
 	}
 }
+#endif
 /// <summary>
 /// Proxy for a native session interface. IsCompleted, ConsumeBoosters, EndSession, CancelSession
 /// and WaitAsync are callable; the other two handles are resolved but have no managed member in
