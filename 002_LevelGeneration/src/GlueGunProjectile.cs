@@ -7,7 +7,7 @@ using UnityEngine;
 /// static geometry. Landing outcomes are requested through ProjectileManager with SyncID and
 /// applied by the Sync* methods.
 /// </summary>
-public class GlueGunProjectile : StickingProjectileBase
+public partial class GlueGunProjectile : StickingProjectileBase
 {
     public bool DEBUG_ENABLED => false;
 

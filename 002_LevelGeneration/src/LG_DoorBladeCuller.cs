@@ -5,7 +5,7 @@ using UnityEngine;
 /// <summary>
 /// Door culler whose render lists can be swapped to the destroyed versions.
 /// </summary>
-public class LG_DoorBladeCuller : C_UpdateCuller
+public partial class LG_DoorBladeCuller : C_UpdateCuller
 {
     public List<GameObject> m_destroyedVersions = new List<GameObject>();
     private List<Renderer> m_destroyRenderers = new List<Renderer>();

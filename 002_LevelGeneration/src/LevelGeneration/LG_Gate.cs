@@ -10,7 +10,7 @@ namespace LevelGeneration
     /// Abstract doorway between two areas: tracks whether it can be passed, which area it
     /// progresses from, and how it links into the AI graph.
     /// </summary>
-    public abstract class LG_Gate : LG_ZoneExpander, IC_CullbucketOwner
+    public abstract partial class LG_Gate : LG_ZoneExpander, IC_CullbucketOwner
 	{
 		[DisplayWithoutEdit]
 		public bool HasBeenOpenedDuringPlay;

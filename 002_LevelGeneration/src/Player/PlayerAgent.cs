@@ -19,7 +19,7 @@ using InControl;
 
 namespace Player
 {
-	public class PlayerAgent : Agent, SNet_IPlayerAgent, iResourcePackReceiver
+	public partial class PlayerAgent : Agent, SNet_IPlayerAgent, iResourcePackReceiver
 	{
         public const int ANIM_LAYER_FULL_BODY = 1;
         public const int ANIM_LAYER_FPS_WEAPON_POSE = 2;
