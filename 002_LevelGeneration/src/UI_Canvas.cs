@@ -4,7 +4,7 @@ using UnityEngine;
 /// Scales a UI canvas under an orthographic camera to the screen resolution, and hit tests 2D
 /// colliders on the UI layer.
 /// </summary>
-public class UI_Canvas : MonoBehaviour {
+public partial class UI_Canvas : MonoBehaviour {
     Camera m_UICamera;
     RectTransform m_rectTransform;
     float m_pixelWidth;
