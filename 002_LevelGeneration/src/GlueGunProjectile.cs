@@ -1,13 +1,15 @@
+using GameData;
 using System.Collections;
 using SNetwork;
 using UnityEngine;
+using GameData;
 
 /// <summary>
 /// Sticky glue blob: flies under the base class's simulation, then lands on glue, enemies, doors or
 /// static geometry. Landing outcomes are requested through ProjectileManager with SyncID and
 /// applied by the Sync* methods.
 /// </summary>
-public class GlueGunProjectile : StickingProjectileBase
+public partial class GlueGunProjectile : StickingProjectileBase
 {
     public bool DEBUG_ENABLED => false;
 
