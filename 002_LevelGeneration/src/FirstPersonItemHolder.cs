@@ -190,7 +190,7 @@ public class FirstPersonItemHolder : MonoBehaviourExtended
         m_itemStates[(int)FPItemStateName.Down] = FPItemState.Create<FPIS_Down>(this);
         m_itemStates[(int)FPItemStateName.Aim] = FPItemState.Create<FPIS_Aim>(this);
         m_itemStates[(int)FPItemStateName.InElevator] = FPItemState.Create<FPIS_InElevator>(this);
-        m_itemStates[(int)FPItemStateName.Terminal] = FPItemState.Create<FPIS_Terminal>(this);
+        m_itemStates[(int)FPItemStateName.InTerminal] = FPItemState.Create<FPIS_Terminal>(this);
 
         m_swayPosSpring = new SpringVector3();
         m_swayPosSpring.Activate();

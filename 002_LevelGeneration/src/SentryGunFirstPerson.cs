@@ -43,7 +43,7 @@ public class SentryGunFirstPerson : ItemEquippable
 		m_placementIndicator = GOUtil.SpawnChildAndGetComp<SentryGunPlacementIndicator>(m_placementIndicatorPrefab);
 		m_placementIndicator.transform.localPosition = Vector3.zero;
 		m_placementIndicator.transform.localRotation = Quaternion.identity;
-		m_placementIndicator.SetVisible(isVisible: false);
+		m_placementIndicator.SetVisible(false);
 	}
 
 	public override void OnGearSpawnComplete()
@@ -89,7 +89,7 @@ public class SentryGunFirstPerson : ItemEquippable
 		base.OnWield();
 		m_idleSoundTimer = Clock.Time + UnityEngine.Random.Range(m_idleSoundDelayMin, m_idleSoundDelayMax);
 		m_interactPlaceItem.SetSelected(isSelected: false, Owner);
-		m_placementIndicator.SetVisible(isVisible: false);
+		m_placementIndicator.SetVisible(false);
 		m_lastCanPlace = false;
 	}
 
@@ -97,7 +97,7 @@ public class SentryGunFirstPerson : ItemEquippable
 	{
 		base.OnUnWield();
 		m_interactPlaceItem.SetSelected(isSelected: false, Owner);
-		m_placementIndicator.SetVisible(isVisible: false);
+		m_placementIndicator.SetVisible(false);
 		m_lastCanPlace = false;
 	}
 
@@ -119,7 +119,7 @@ public class SentryGunFirstPerson : ItemEquippable
 			}
 			if (!m_lastCanPlace)
 			{
-				m_placementIndicator.SetPlacementEnabled(isEnabled: true);
+				m_placementIndicator.SetPlacementEnabled(true);
 				Sound.Post(AK.EVENTS.DEPLOYER_BEEP_TARGET_ACQUIRED);
 			}
 		}
@@ -127,7 +127,7 @@ public class SentryGunFirstPerson : ItemEquippable
 		{
 			m_interactPlaceItem.SetCanInteract(canInteract: false);
 			m_interactPlaceItem.SetSelected(isSelected: false, Owner);
-			m_placementIndicator.SetPlacementEnabled(isEnabled: false);
+			m_placementIndicator.SetPlacementEnabled(false);
 			Sound.Post(AK.EVENTS.DEPLOYER_BEEP_TARGET_LOST);
 		}
 		m_lastCanPlace = flag;
@@ -168,11 +168,11 @@ public class SentryGunFirstPerson : ItemEquippable
 			}
 			// The indicator shows whenever a surface is in range, even if it's too steep, so the
 			// player sees why it can't be placed.
-			m_placementIndicator.SetVisible(isVisible: true);
+			m_placementIndicator.SetVisible(true);
 		}
 		else
 		{
-			m_placementIndicator.SetVisible(isVisible: false);
+			m_placementIndicator.SetVisible(false);
 		}
 		return result;
 	}
@@ -191,7 +191,7 @@ public class SentryGunFirstPerson : ItemEquippable
 			// slot marked deployed.
 			ItemReplicationManager.SpawnGear(GearIDRange, OnSentryGunSpawned, ItemMode.Instance, m_placePos, m_placeRot, Owner.CourseNode, Owner, PlayerBackpackManager.LocalBackpack.AmmoStorage.ClassAmmo.AmmoInPack, PlayerBackpackManager.LocalBackpack.AmmoStorage.ClassAmmo.AmmoMaxCap);
 			PlayerBackpackManager.LocalBackpack.AmmoStorage.SetAmmo(AmmoType.Class, 0f);
-			PlayerBackpackManager.LocalBackpack.SetDeployed(InventorySlot.GearClass, value: true);
+			PlayerBackpackManager.LocalBackpack.SetDeployed(InventorySlot.GearClass, true);
 		}
 	}
 

@@ -123,7 +123,7 @@ public class SentryGunInstance : ItemEquippable, IDynamicReplicatorSupplier<pGea
             Owner = player.PlayerAgent as PlayerAgent;
             if (PlayerBackpackManager.TryGetBackpack(player, out var backpack))
             {
-                backpack.SetDeployed(InventorySlot.GearClass, isDeployed: true);
+                backpack.SetDeployed(InventorySlot.GearClass, true);
                 backpack.OnCleanupCallback += OnBackpackCleanupCallback;
                 m_belongsToBackpack = backpack;
             }
@@ -338,7 +338,7 @@ public class SentryGunInstance : ItemEquippable, IDynamicReplicatorSupplier<pGea
         {
             Debug.Log("SentryGunInstance.SyncedPickup, Alive: " + Alive + " owner: " + agent + " agent.IsLocallyOwned: " + agent.IsLocallyOwned + " LocallyPlaced: " + LocallyPlaced + " AmmoCount: " + Ammo);
         }
-        PlayerBackpackManager.GetBackpack(agent.Owner).SetDeployed(InventorySlot.GearClass, isDeployed: false);
+        PlayerBackpackManager.GetBackpack(agent.Owner).SetDeployed(InventorySlot.GearClass, false);
         if (Alive)
         {
             if (agent.IsLocallyOwned && LocallyPlaced)

@@ -6,7 +6,7 @@ using UnityEngine;
 /// Sends targeting state and item actions between master and clients. Clients treat targeting as
 /// stale after m_syncTimeout seconds.
 /// </summary>
-public class SentryGunInstance_Sync : MonoBehaviour, iSentrygunInstance_Sync
+public partial class SentryGunInstance_Sync : MonoBehaviour, iSentrygunInstance_Sync
 {
     public IReplicator Replicator { get; set; }
 

@@ -550,6 +550,7 @@ namespace Gear
         PlatformPerkAID,
         PlatformPerkBID,
         PlatformPerkCID,
+        PublicItemGearCategoryRef,
     }
 
     /// <summary>

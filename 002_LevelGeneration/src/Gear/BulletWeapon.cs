@@ -508,7 +508,7 @@ namespace Gear
 				float num2 = (float)360 / (float)this.ClipSize;
 				this.m_cylinderRotationCoroutineScript.RotationAngle = Quaternion.Euler(0f, num2, 0f);
 			}
-			if (this.ShellCasingData != null && this.ShellCasingData.ShellCasingType != WeaponShellManager.ShellCasingType.None)
+			if (this.ShellCasingData != null && this.ShellCasingData.ShellCasingType != ShellTypes.None)
 			{
 				if (this.Owner.IsLocallyOwned)
 				{

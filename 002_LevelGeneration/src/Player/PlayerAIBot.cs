@@ -713,7 +713,7 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     ///<summary>
     ///Player.PlayerInventorySynced PlayerAIBot::get_Inventory()
     ///</summary>
-    public unsafe Player.PlayerInventorySynced Inventory
+    public unsafe global::PlayerInventorySynced Inventory
     {
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         get
@@ -1254,7 +1254,7 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     ///<summary>
     ///Player.PlayerInventorySynced PlayerAIBot::m_inventory
     ///</summary>
-    public unsafe Player.PlayerInventorySynced m_inventory
+    public unsafe global::PlayerInventorySynced m_inventory
     {
         get
         {

@@ -401,7 +401,7 @@ namespace Player
 
         public void CleanupAgent(PlayerAgent agent)
         {
-            m_playerReplicationManager.m_replicators.Remove(agent.m_replicator);
+            m_playerReplicationManager.m_replicators.Remove(agent.m_replicator as PlayerReplicator);
             SNet_Replication.DeallocateReplicator(agent.m_replicator);
             agent.enabled = false;
         }

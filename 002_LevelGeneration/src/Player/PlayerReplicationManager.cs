@@ -7,7 +7,7 @@ namespace Player
     /// Spawns and despawns networked player avatars. Each replicator is owned by the player it
     /// represents, not by the master.
     /// </summary>
-    public class PlayerReplicationManager : SNet_ReplicationManager<pPlayerSpawnData, PlayerReplicator>
+    public partial class PlayerReplicationManager : SNet_ReplicationManager<pPlayerSpawnData, PlayerReplicator>
     {
         protected override void OnSpawn(pPlayerSpawnData spawnData, PlayerReplicator replicator)
         {

@@ -1,3 +1,4 @@
+// Helpers of the player, gear and agent code on CustomExtensions (layer masks, parenting, debug strings).
 using UnityEngine;
 
 public static partial class CustomExtensions
@@ -58,5 +59,14 @@ public static partial class CustomExtensions
     public static string ToDetailedString(this Vector2 v)
     {
         return "(" + v.x.ToString("F5") + ", " + v.y.ToString("F5") + ")";
+    }
+}
+
+public static partial class CustomExtensions
+{
+    /// <summary>Spawns the prefab at the given place (under parent) and returns its T.</summary>
+    public static T SpawnChildAndGetComp<T>(this GameObject prefab, Vector3 position, Quaternion rotation, Transform parent = null)
+    {
+        return GOUtil.SpawnChildAndGetComp<T>(prefab, position, rotation, parent);
     }
 }
