@@ -5,6 +5,8 @@ using UnityEngine;
 /// </summary>
 public class CM_MovingContentLayer : MonoBehaviour
 {
+	public CM_MovingContentLayer() { }
+	public CM_MovingContentLayer(System.IntPtr pointer) : base(pointer) { }
     public bool m_moveEvenThoughContentMoveIsDisabled;
     public float m_moveScale = 1f;
 }

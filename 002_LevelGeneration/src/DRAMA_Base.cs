@@ -6,6 +6,8 @@ using UnityEngine;
 
 public class DRAMA_Base : MachineState<DRAMA_Base>
 {
+	public DRAMA_Base() { }
+	public DRAMA_Base(System.IntPtr pointer) : base(pointer) { }
 	new public DramaMachine Machine { get { return (DramaMachine)m_machine; } }
 
 

@@ -113,7 +113,7 @@ public class DramaMachine : StateMachine<DRAMA_Base>
             }
 
             // Near enemies
-            Enemies.Summary summary = Enemies.EnemyUpdateManager.Summary;
+            Enemies.EnemyUpdateManager.EnemySummaryData_Result summary = Enemies.EnemyUpdateManager.Summary;
             int closeEnemies = summary.m_closeEnemyCount;
             // Each close enemy sets a 20-point target; tension rises 8 a second toward it and
             // falls 4 a second otherwise, e.g. 3 enemies give a cap of 60.

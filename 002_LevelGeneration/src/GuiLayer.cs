@@ -6,8 +6,10 @@ using UnityEngine;
 /// Owns one canvas instance (GuiLayerBase) that is spawned under a root. Subclasses pick the prefab
 /// and render mode through the virtual properties.
 /// </summary>
-public abstract class GuiLayer : UI_IOnResolutionChange
+public abstract class GuiLayer : Il2CppSystem.Object, UI_IOnResolutionChange
 {
+	protected GuiLayer() { }
+	protected GuiLayer(System.IntPtr pointer) : base(pointer) { }
 	protected GameObject[][] m_autoLayoutObjects;
 
 	private int m_maxObjPerLayout = 3;

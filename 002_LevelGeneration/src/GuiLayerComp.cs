@@ -7,6 +7,8 @@ using UnityEngine.UI;
 
 public class GuiLayerComp : RectTransformComp
 {
+	public GuiLayerComp() { }
+	public GuiLayerComp(System.IntPtr pointer) : base(pointer) { }
 
     public Image m_image;
     bool m_isFlashing = false;

@@ -5,6 +5,8 @@ using UnityEngine;
 /// </summary>
 public class MUS_CombatBase : MUS_Base
 {
+	public MUS_CombatBase() { }
+	public MUS_CombatBase(System.IntPtr pointer) : base(pointer) { }
 
     public override void Enter()
     {

@@ -9,7 +9,14 @@ public class RectTransformComp : MonoBehaviour, IGuiLayerChild
 {
 	private RectTransform m_rectTrans;
 
-	public GuiAnchor Anchor { get; private set; } = GuiAnchor.MidCenter;
+	protected GuiAnchor m_anchor = GuiAnchor.MidCenter;
+
+	public GuiAnchor Anchor => m_anchor;
+
+	/// <summary>
+	/// Whether the component was last set visible (set by SetVisible and its overrides).
+	/// </summary>
+	public bool IsVisible { get; set; } = true;
 
 	public RectTransformComp()
 	{
@@ -49,7 +56,7 @@ public class RectTransformComp : MonoBehaviour, IGuiLayerChild
 	/// </summary>
 	public void SetAnchor(GuiAnchor anchor)
 	{
-		Anchor = anchor;
+		m_anchor = anchor;
 		RectTrans.pivot = GetAnchorPivot(anchor);
 	}
 
@@ -101,11 +108,7 @@ public class RectTransformComp : MonoBehaviour, IGuiLayerChild
 	public virtual void SetVisible(bool visible)
 	{
 		gameObject.SetActive(visible);
-	}
-
-	public bool IsVisible()
-	{
-		return gameObject.activeSelf;
+		IsVisible = visible;
 	}
 
 	/// <summary>

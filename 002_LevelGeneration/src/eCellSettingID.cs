@@ -34,4 +34,12 @@ public enum eCellSettingID
   Video_FogDiffusionQuality,
   Video_MaxQueuedRenderFrames,
   Video_CPUCullingWorkload,
+  Video_ShadowResolution,
+  Video_TargetFramerate,
+  Video_TextureSize,
+  Video_Vsync,
+  Video_WorldFOV,
+  VoiceChat_Enabled,
+  VoiceChat_PushToTalk,
+  VoiceChat_VoiceVolume,
 }

@@ -11,6 +11,8 @@ namespace CellMenu
     /// </summary>
     public class CM_Item : RectTransformComp, iCellMenuCursorItem
     {
+        public CM_Item() { }
+        public CM_Item(System.IntPtr pointer) : base(pointer) { }
         public bool m_alphaTextOnHover = true;
         public bool m_hoverSound = true;
         public bool m_clickSound = true;

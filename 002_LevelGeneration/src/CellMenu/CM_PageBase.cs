@@ -41,6 +41,10 @@ namespace CellMenu
 		{
 		}
 
+		public virtual void OnLevelCleanup()
+		{
+		}
+
 		/// <summary>
 		/// Shows or hides the page; a hidden page drops its click-anywhere listeners.
 		/// </summary>

@@ -9,6 +9,8 @@ namespace CellMenu;
 /// </summary>
 public class CM_PopupOverlay : RectTransformComp, iCellMenuCursorInputAnywhereItem
 {
+	public CM_PopupOverlay() { }
+	public CM_PopupOverlay(System.IntPtr pointer) : base(pointer) { }
     private CM_PageBase m_pageBase;
     protected iCellMenuCursorItem[] m_childItems;
     

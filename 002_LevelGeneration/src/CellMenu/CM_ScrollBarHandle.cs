@@ -8,6 +8,8 @@ namespace CellMenu;
 /// </summary>
 public class CM_ScrollBarHandle : RectTransformComp, iCellMenuCursorItem
 {
+	public CM_ScrollBarHandle() { }
+	public CM_ScrollBarHandle(System.IntPtr pointer) : base(pointer) { }
     public bool m_scrollVertical = false; // horizontal instead
     
     public SpriteRenderer m_sprite;

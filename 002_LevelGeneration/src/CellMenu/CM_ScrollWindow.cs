@@ -11,6 +11,8 @@ namespace CellMenu;
 /// </summary>
 public class CM_ScrollWindow : CM_PopupOverlay, iScrollReceiver
 {
+	public CM_ScrollWindow() { }
+	public CM_ScrollWindow(System.IntPtr pointer) : base(pointer) { }
     [Tooltip("NOTE: The content is assumed to be aligned at top position inside the scroller from the start")]
     public RectTransformComp m_contentContainer;
     public CM_ScrollBar m_scrollBar;

@@ -8,6 +8,8 @@ namespace CellMenu;
 
 public class CM_ScrollWindowInfoBox : CM_PopupOverlay
 {
+	public CM_ScrollWindowInfoBox() { }
+	public CM_ScrollWindowInfoBox(System.IntPtr pointer) : base(pointer) { }
     public SpriteRenderer m_infoMainIcon;
 
     public UI_SpriteResizer m_backgroundResizer;

@@ -10,6 +10,8 @@ namespace CellMenu;
 /// </summary>
 public class CM_TimedButton : CM_Item, iScrollWindowContent
 {
+	public CM_TimedButton() { }
+	public CM_TimedButton(System.IntPtr pointer) : base(pointer) { }
     public eTimedButtonClickType m_clickType;
     public SpriteRenderer m_holdBtnProgressSprite;
     public SpriteRenderer m_backgroundSprite;

@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase;
+using Il2CppInterop.Runtime.InteropTypes;
 using UnityEngine.TextCore;
 using UnityEngine.Video;
 using UnityEngine.UI;
