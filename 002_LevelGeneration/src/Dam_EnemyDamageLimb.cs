@@ -1,6 +1,8 @@
+using GameData;
 using CharacterBuilding;
 using CharacterDestruction;
 using Enemies;
+using GameData;
 using SNetwork;
 using UnityEngine;
 
@@ -33,6 +35,12 @@ public class Dam_EnemyDamageLimb : MonoBehaviour, IDamageable, IGlueTarget, iCB_
 	private float m_damageMulti;
 
 	[HideInInspector] public CD_CharacterDestructionCollider m_destruction;
+
+	/// <summary>
+	/// How the limb is taken apart when destroyed: by the character destruction system unless a
+	/// custom limb says otherwise.
+	/// </summary>
+	public virtual eLimbDestructionType DestructionType => eLimbDestructionType.DestructionSystem;
 
 	public Animator m_debugAnim;
 

@@ -1,20 +1,19 @@
+using System;
 using UnityEngine;
 
 /// <summary>
-/// One object on the HUD radar: what it tracks, its kind and colour.
+/// One blip on the player layer's radar: the transform it follows, what kind of object it stands
+/// for and its colour.
 /// </summary>
-public class PUI_RadarObject
+public class PUI_RadarObject : MonoBehaviour
 {
-	public Transform Target { get; }
+    public PUI_RadarObject() { }
 
-	public GUIRadarObjectType Type { get; }
+    public PUI_RadarObject(IntPtr pointer) : base(pointer) { }
 
-	public Color Color { get; }
+    public Transform Target;
 
-	public PUI_RadarObject(Transform target, GUIRadarObjectType type, Color color)
-	{
-		Target = target;
-		Type = type;
-		Color = color;
-	}
+    public GUIRadarObjectType Type;
+
+    public Color Color = Color.white;
 }
