@@ -121,7 +121,7 @@ public class ICS_Value : Il2CppObjectBase
 	{
 	}
 }
-// The settings receivers stand as managed interfaces (iSettingsInputReceiver.cs etc.); these proxy copies are repeats.
+// The settings receivers stand as managed interfaces (iSettingsInputReceiver.cs etc.); these proxy copies are repeats, as is the session proxy (IDropServerGameSession.cs).
 #if IL2CPP_PROXY_REPEATS
 /// <summary>
 /// Only the native class and method handles are bound here; no managed member calls them yet.
@@ -243,7 +243,6 @@ public class iKeyBindingInputReceiver : Il2CppObjectBase
 	{
 	}
 }
-#endif
 /// <summary>
 /// Proxy for a native session interface. IsCompleted, ConsumeBoosters, EndSession, CancelSession
 /// and WaitAsync are callable; the other two handles are resolved but have no managed member in
@@ -341,6 +340,7 @@ public class IDropServerGameSession : Il2CppObjectBase
 	{
 	}
 }
+#endif
 /// <summary>
 /// Only the target data getter has a managed member; the modification handle is resolved and kept.
 /// </summary>

@@ -2,9 +2,19 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
+/// What a custom marker is shown for.
+/// </summary>
+public enum NavMarkerOption
+{
+	WaypointTitle,
+	Enemy,
+	DroneDiscovery
+}
+
+/// <summary>
 /// The HUD layer of nav markers: waypoints, tagged enemies, generic markers placed by the level.
-/// Each marker is its own object tracking a world object; timed markers are removed when their
-/// time is up.
+/// Each marker sits on the object it marks (and so follows it); timed markers are removed when
+/// their time is up.
 /// </summary>
 public class NavMarkerLayer : GuiLayer
 {
@@ -17,12 +27,11 @@ public class NavMarkerLayer : GuiLayer
 	private NavMarker CreateMarker(GameObject trackingObj, string name)
 	{
 		GameObject go = new GameObject(name);
-		if (GuiLayerBase != null)
+		if (trackingObj != null)
 		{
-			go.transform.SetParent(GuiLayerBase.transform, false);
+			go.transform.SetParent(trackingObj.transform, false);
 		}
 		NavMarker marker = go.AddComponent<NavMarker>();
-		marker.SetTrackingObject(trackingObj);
 		m_markers.Add(marker);
 		return marker;
 	}
@@ -40,22 +49,20 @@ public class NavMarkerLayer : GuiLayer
 	public NavMarker PlaceWaypointMarker(GameObject trackingObj)
 	{
 		NavMarker marker = CreateMarker(trackingObj, "NavMarker_Waypoint");
-		marker.Option = NavMarkerOption.WaypointTitle;
 		marker.SetState(NavMarkerState.Visible);
+		marker.SetVisible(true);
 		return marker;
 	}
 
 	/// <summary>
-	/// A marker with a title that disappears after duration seconds (fading if fadeOut).
+	/// A marker with a title that disappears after duration seconds (0 = stays until removed).
 	/// </summary>
 	public NavMarker PlaceCustomMarker(NavMarkerOption option, GameObject trackingObj, string title, float duration = 0f, bool fadeOut = false)
 	{
 		NavMarker marker = CreateMarker(trackingObj, "NavMarker_" + option);
-		marker.Option = option;
 		marker.SetTitle(title);
-		marker.Duration = duration;
-		marker.FadeOut = fadeOut;
 		marker.SetState(NavMarkerState.Visible);
+		marker.SetVisible(true);
 		if (duration > 0f)
 		{
 			m_removeAt[marker] = Clock.Time + duration;

@@ -114,14 +114,18 @@ public partial class PlayerGuiLayer : GuiLayer
 
   public PUI_RadarObject RegisterRadarObject(Transform target, GUIRadarObjectType type, Color color)
   {
-    PUI_RadarObject radarObject = new PUI_RadarObject(target, type, color);
+    PUI_RadarObject radarObject = new GameObject("PUI_RadarObject").AddComponent<PUI_RadarObject>();
+    radarObject.Target = target;
+    radarObject.Type = type;
+    radarObject.Color = color;
     m_radarObjects.Add(radarObject);
     return radarObject;
   }
 
   public void RemoveRadarObject(PUI_RadarObject radarObject)
   {
-    m_radarObjects.Remove(radarObject);
+    if (m_radarObjects.Remove(radarObject))
+      Object.Destroy(radarObject.gameObject);
   }
 
   public void ApplyMovementSway(Vector3 sway)

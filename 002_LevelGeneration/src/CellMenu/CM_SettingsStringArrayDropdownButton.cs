@@ -86,7 +86,7 @@ namespace CellMenu
 				IntPtr intPtr2 = intPtr;
 				// A zero result becomes null, so callers must check for null before using the
 				// parent item.
-				return (intPtr != IntPtr.Zero) ? new iCellMenuCursorItem(intPtr2) : null;
+				return (intPtr != IntPtr.Zero) ? Il2CppInterop.Runtime.NativeHost.Wrap<iCellMenuCursorItem>(intPtr2) : null;
 			}
 		}
 
@@ -493,7 +493,7 @@ namespace CellMenu
 			get
 			{
 				IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.NativeFieldInfoPtr_m_receiver));
-				return (value != IntPtr.Zero) ? new iStringInputReceiver(value) : null;
+				return (value != IntPtr.Zero) ? Il2CppInterop.Runtime.NativeHost.Wrap<iStringInputReceiver>(value) : null;
 			}
 			set
 			{
@@ -523,7 +523,7 @@ namespace CellMenu
 			get
 			{
 				IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.NativeFieldInfoPtr_m_parentCMItem));
-				return (value != IntPtr.Zero) ? new iCellMenuCursorItem(value) : null;
+				return (value != IntPtr.Zero) ? Il2CppInterop.Runtime.NativeHost.Wrap<iCellMenuCursorItem>(value) : null;
 			}
 			set
 			{

@@ -23,7 +23,7 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // A zero pointer means the native property holds no item, and it maps to null instead of a
       // wrapper around address zero.
-      iCellMenuCursorItem result = ((obj == IntPtr.Zero) ? ((iCellMenuCursorItem)null) : new iCellMenuCursorItem(obj));
+      iCellMenuCursorItem result = ((obj == IntPtr.Zero) ? ((iCellMenuCursorItem)null) : Il2CppInterop.Runtime.NativeHost.Wrap<iCellMenuCursorItem>(obj));
       return result;
     }
     set
@@ -301,7 +301,7 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
     {
       IntPtr* ptr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_parentCMItem));
       IntPtr intPtr = *ptr;
-      return (intPtr == IntPtr.Zero) ? null : new iCellMenuCursorItem(intPtr);
+      return (intPtr == IntPtr.Zero) ? null : Il2CppInterop.Runtime.NativeHost.Wrap<iCellMenuCursorItem>(intPtr);
     }
     set
     {
