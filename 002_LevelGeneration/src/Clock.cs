@@ -5,7 +5,7 @@ using UnityEngine;
 /// Game time for every system: the engine's clock read through one place, plus delta values
 /// smoothed over recent frames for code that should not jitter with single slow frames.
 /// </summary>
-public class Clock : GlobalManager
+public partial class Clock : GlobalManager
 {
   public static Clock Current;
 

@@ -1,6 +1,7 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
+using Modules;
 using SNetwork;
 using UnityEngine;
 

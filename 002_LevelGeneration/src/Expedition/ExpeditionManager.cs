@@ -2,7 +2,6 @@ using UnityEngine;
 using FX_EffectSystem;
 using SNetwork;
 using AK;
-using Effects;
 using Globals;
 
 namespace Expedition
