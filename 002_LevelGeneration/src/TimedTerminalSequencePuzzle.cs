@@ -1,4 +1,5 @@
 using LevelGeneration;
+using SNetwork;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using LevelGeneration;
-
+using SNetwork;
 using GameData;
 
 public class WO_TimedTerminalSequence: WardenObjective
