@@ -1,6 +1,8 @@
+using GameData;
 using System.Runtime.CompilerServices;
 using Agents;
 using Enemies;
+using GameData;
 using Player;
 using SNetwork;
 using UnityEngine;
