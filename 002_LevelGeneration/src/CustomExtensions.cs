@@ -4,8 +4,7 @@ using UnityEngine;
 /// <summary>
 /// Searches down a transform hierarchy by name, and sets the layer of a whole hierarchy. A name
 /// matches exactly when exactMatch is set, otherwise when the child's name contains it. Also keeps
-/// a point within a distance of a center, tests a game object's layer against a mask, and joins a
-/// list into one string.
+/// a point within a distance of a center.
 /// </summary>
 public static partial class CustomExtensions
 {
@@ -74,28 +73,5 @@ public static partial class CustomExtensions
         if (offset.sqrMagnitude <= maxDistance * maxDistance)
             return point;
         return center + offset.normalized * maxDistance;
-    }
-
-    public static bool IsInLayerMask(this LayerMask mask, GameObject go)
-    {
-        return ((int)mask & (1 << go.layer)) != 0;
-    }
-
-    public static bool IsInLayerMask(this int mask, GameObject go)
-    {
-        return (mask & (1 << go.layer)) != 0;
-    }
-
-    public static bool IsInLayerMask(this GameObject go, int mask)
-    {
-        return (mask & (1 << go.layer)) != 0;
-    }
-
-    /// <summary>
-    /// The items' strings joined with the separator, e.g. "a, b, c".
-    /// </summary>
-    public static string ListToString<T>(this IEnumerable<T> items, string separator = ", ")
-    {
-        return items == null ? "" : string.Join(separator, items);
     }
 }
