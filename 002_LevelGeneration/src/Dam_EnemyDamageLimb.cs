@@ -154,12 +154,12 @@ public class Dam_EnemyDamageLimb : MonoBehaviour, IDamageable, IGlueTarget, iCB_
 		}
 		else if (hitWeakspot)
 		{
-			GuiManager.CrosshairLayer.ShowHitIndicator(position, hitWeakspot: true, enemyDead: false, noDamage);
+			GuiManager.CrosshairLayer.ShowHitIndicator(position, isWeakspot: true, isFriendly: false, noDamage);
 			this.m_base.Owner.Sound.Post(AK.EVENTS.BULLETHITENEMYWEAKSPOTLOCALINDICATOR);
 		}
 		else
 		{
-			GuiManager.CrosshairLayer.ShowHitIndicator(position, hitWeakspot: false, enemyDead: false, noDamage);
+			GuiManager.CrosshairLayer.ShowHitIndicator(position, isWeakspot: false, isFriendly: false, noDamage);
 			this.m_base.Owner.Sound.Post(AK.EVENTS.BULLETHITENEMYLOCALINDICATOR);
 		}
 	}

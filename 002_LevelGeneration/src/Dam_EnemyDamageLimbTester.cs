@@ -25,7 +25,7 @@ public class Dam_EnemyDamageLimbTester : MonoBehaviour, IDamageable
 			}
 			else
 			{
-				GuiManager.CrosshairLayer.ShowHitIndicator(position, hitWeakspot: false, enemyDead: false);
+				GuiManager.CrosshairLayer.ShowHitIndicator(position, isWeakspot: false, isFriendly: false);
 			}
 		}
 	}
