@@ -952,19 +952,19 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 
 		private static readonly System.IntPtr NativeFieldInfoPtr_ItemToUse;
 
-		public unsafe Player.ItemEquippable ItemToUse
+		public unsafe global::ItemEquippable ItemToUse
 		{
 			get
 			{
 				var intPtr = (*(System.IntPtr*)((long)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.AttackOption.NativeFieldInfoPtr_ItemToUse)));
-				Player.ItemEquippable value;
+				global::ItemEquippable value;
 				if (intPtr == System.IntPtr.Zero)
 				{
 					value = null;
 				}
 				else
 				{
-					value = new Player.ItemEquippable(intPtr);
+					value = new global::ItemEquippable(intPtr);
 				}
 
 				return value;
@@ -1056,7 +1056,7 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 787811, XrefRangeEnd = 787821, MetadataInitTokenRva = 42048672L, MetadataInitFlagRva = 52848887L)]
-		public unsafe float _ChooseAttackOption_b__2(Player.ItemEquippable tool)
+		public unsafe float _ChooseAttackOption_b__2(global::ItemEquippable tool)
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr* args = stackalloc System.IntPtr[1];
@@ -1094,19 +1094,19 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 
 		private static readonly System.IntPtr NativeFieldInfoPtr_equippedItem;
 
-		public unsafe Player.ItemEquippable equippedItem
+		public unsafe global::ItemEquippable equippedItem
 		{
 			get
 			{
 				var intPtr = (*(System.IntPtr*)((long)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.__c__DisplayClass27_0.NativeFieldInfoPtr_equippedItem)));
-				Player.ItemEquippable value;
+				global::ItemEquippable value;
 				if (intPtr == System.IntPtr.Zero)
 				{
 					value = null;
 				}
 				else
 				{
-					value = new Player.ItemEquippable(intPtr);
+					value = new global::ItemEquippable(intPtr);
 				}
 
 				return value;

@@ -4,7 +4,7 @@ using UnityEngine;
 
 namespace Player
 {
-    public class PlayerBotActionBase
+    public partial class PlayerBotActionBase
     {
         /// <summary>
         /// Bit flags that can be combined. The body-part bits 0 to 5 make up FullBody. The bits
@@ -40,7 +40,7 @@ namespace Player
             UniqueLongCommand = 1 << 12,
         }
 
-        public class Descriptor
+        public partial class Descriptor
         {
             public enum StatusType
             {
@@ -248,7 +248,7 @@ namespace Player
             }
         }
 
-        public class FailEntry
+        public partial class FailEntry
         {
             public FailEntry(Type actionType)
             {
