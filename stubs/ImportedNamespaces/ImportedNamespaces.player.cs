@@ -5,3 +5,5 @@ namespace FX_Effects { }
 namespace Effects { }
 
 namespace FX { }
+
+namespace Player.NavMesh { }

@@ -53,7 +53,7 @@ public class PlayerBotActionCollectItem : PlayerBotActionBase
 			base.OnQueued();
 		}
 
-		protected override void InternalOnTerminated()
+		public override void InternalOnTerminated()
 		{
 			base.InternalOnTerminated();
 		}
