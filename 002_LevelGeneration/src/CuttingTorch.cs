@@ -119,7 +119,7 @@ public class CuttingTorch : ItemEquippable
             }
             if (this.FireButton)
             {
-                this.FPItemHolder.DontRelax(false);
+                this.FPItemHolder.DontRelax();
                 if (!this.m_cutting)
                 {
                     this.SetCutting(true);
@@ -162,7 +162,7 @@ public class CuttingTorch : ItemEquippable
             if (this.FireButton)
             {
                 this.m_flameThrower.SetFireTrigger(true);
-                this.FPItemHolder.DontRelax(false);
+                this.FPItemHolder.DontRelax();
             }
             else
             {

@@ -5,7 +5,7 @@ using Player;
 using System.Collections.Generic;
 using UnityEngine;
 
-public class ItemSpawnManager : GlobalManager
+public partial class ItemSpawnManager : GlobalManager
 {
 
     public static ItemSpawnManager Current;

@@ -260,7 +260,7 @@ public class MineDeployerFirstPerson : ItemEquippable
             // LocallyPlaced is set on every machine that runs this callback, for
             // MineDeployerInstance spawns only.
             mineInst.LocallyPlaced = true;
-            mineInst.PickupInteraction.InteractDuration = m_deployPickupInteractionDuration;
+            ((Interact_Timed)mineInst.PickupInteraction).InteractDuration = m_deployPickupInteractionDuration;
         }
         else
         {

@@ -291,7 +291,7 @@ public class ProjectileManager : GlobalManager, ICaptureCallbackObject
 		glueGunProjectile.SpawnMode = eGlueTargetSpawnMode.OnStatic;
 		glueGunProjectile.SpawnPackageOnStatic = data;
 		glueGunProjectile.transform.position = data.position;
-		glueGunProjectile.SetLandedStatic(data.volumeDesc, showSplat: true);
+		glueGunProjectile.SetLandedStatic(data.volumeDesc, true);
 	}
 
 	/// <summary>
@@ -309,7 +309,7 @@ public class ProjectileManager : GlobalManager, ICaptureCallbackObject
 		}
 		else
 		{
-			glueGunProjectile.SetLandedStatic(volumeDesc);
+			glueGunProjectile.SetLandedStatic(volumeDesc, false);
 		}
 		glueGunProjectile.SpawnMode = spawnMode;
 		target.AddGlue(glueGunProjectile, volumeDesc);
