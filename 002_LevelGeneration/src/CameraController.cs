@@ -1,5 +1,5 @@
 using UnityEngine;
-public class CameraController : MonoBehaviourExtended
+public partial class CameraController : MonoBehaviourExtended
 {
     public Camera m_camera;
 

@@ -14,7 +14,7 @@ using Expedition;
 /// spring-driven hit punches, recoil, shake and scripted transitions on top of mouse and gamepad
 /// look.
 /// </summary>
-public class FPSCamera : LookCameraController
+public partial class FPSCamera : LookCameraController
 {
 	private float m_lookSpeedModifier = 1f;
 

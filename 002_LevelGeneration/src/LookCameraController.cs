@@ -5,7 +5,7 @@ using UnityEngine;
 /// Base for cameras turned by yaw and pitch angles from mouse and gamepad input, each clamped to
 /// limits.
 /// </summary>
-public class LookCameraController : CameraController
+public partial class LookCameraController : CameraController
 {
     public float ExtLookSpeedScale { get; set; }
 

@@ -104,7 +104,7 @@ public class MapperDronePlaced : ItemEquippable, IC_MovingCullerOwner, IDynamicR
 
         if (owner != null && owner.HasPlayerAgent)
         {
-            Owner = owner.PlayerAgent;
+            Owner = (PlayerAgent)owner.PlayerAgent;
         }
         else
         {

@@ -10,4 +10,18 @@ public class PUI_Inventory : MonoBehaviour
     public PUI_Inventory() { }
 
     public PUI_Inventory(IntPtr pointer) : base(pointer) { }
+
+    private readonly System.Collections.Generic.Dictionary<Player.InventorySlot, float> m_slotAmmoRel = new System.Collections.Generic.Dictionary<Player.InventorySlot, float>();
+
+    /// <summary>The ammo shown for a slot: bullets in the clip, in the pack, and the share of the maximum.</summary>
+    public void SetSlotAmmo(Player.InventorySlot slot, int clip, int inPack, float rel)
+    {
+        m_slotAmmoRel[slot] = rel;
+    }
+
+    public float GetSlotAmmoRel(Player.InventorySlot slot)
+    {
+        float rel;
+        return m_slotAmmoRel.TryGetValue(slot, out rel) ? rel : 0f;
+    }
 }

@@ -244,6 +244,7 @@ namespace LevelGeneration
     {
         Pickup,
         Place,
+        Interact,
     }
 
     /// <summary>
