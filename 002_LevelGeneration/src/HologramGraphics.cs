@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-public class HologramGraphics : MonoBehaviour
+public partial class HologramGraphics : MonoBehaviour
 {
 	public Transform m_holoSpaceTransform;
 	[Space]

@@ -3,7 +3,7 @@ using UnityEngine;
 /// <summary>
 /// Base functionality for progress bars
 /// </summary>
-public abstract class ProgressBarBase : MonoBehaviour
+public abstract partial class ProgressBarBase : MonoBehaviour
 {
     /// <summary>
     /// Delegate for getting new progress values

@@ -6,7 +6,7 @@ using UnityEngine.UI;
 /// A progress bar implementation for showing number of panels lit up
 /// such as health bars
 /// </summary>
-public class ProgressBarMeshPanels : ProgressBarBase
+public partial class ProgressBarMeshPanels : ProgressBarBase
 {
     /// <summary>
     /// Delegate for getting panel count updates

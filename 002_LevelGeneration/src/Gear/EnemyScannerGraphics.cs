@@ -7,7 +7,7 @@ namespace Gear
     /// Renders detected enemies with a top-down orthographic camera into a render texture on the
     /// display and decides which enemies fall inside the shown area.
     /// </summary>
-    public class EnemyScannerGraphics : MonoBehaviour
+    public partial class EnemyScannerGraphics : MonoBehaviour
     {
         [Range(0.563f, 2f)] public float m_ghostingDecay = 1;
 
