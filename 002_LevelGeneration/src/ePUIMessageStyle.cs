@@ -1,9 +1,11 @@
-/// <summary>How the interaction layer shows a prompt or message.</summary>
+/// <summary>
+/// Look of a message on the player HUD's interaction layer.
+/// </summary>
 public enum ePUIMessageStyle
 {
-    Default,
-    Message,
-    Warning,
-    Bioscan,
-    BioscanAlarm
+	Default,
+	Message,
+	Warning,
+	Bioscan,
+	BioscanAlarm
 }
