@@ -1,5 +1,9 @@
 public partial class DropServerManager
 {
+	public DropServerManager() { }
+
+	public DropServerManager(System.IntPtr pointer) : base(pointer) { }
+
 	/// <summary>The worker's state, the number of queued requests and the server it talks to, one per line.</summary>
 	public string GetStatusText()
 	{

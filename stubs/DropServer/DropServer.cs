@@ -10,36 +10,67 @@ using DropServer.VanityItems;
 
 namespace DropServer
 {
-	public partial interface IDropServerClientAPI
+	/// <summary>The drop server's client API; every call answers like an unreachable server.</summary>
+	public partial class IDropServerClientAPI : Il2CppSystem.Object
 	{
-		Task<RundownProgression> GetRundownProgressionAsync(string environmentName, string entityId, string rundownName, string entityToken, CancellationToken cancellationToken);
+		public IDropServerClientAPI() { }
 
-		Task<ClearRundownProgressionResult> DebugClearRundownProgressionAsync(string environmentName, string entityId, string rundownName, string entityToken, CancellationToken cancellationToken);
+		public IDropServerClientAPI(IntPtr pointer) : base(pointer) { }
 
-		Task<GetBoosterImplantPlayerDataResult> GetBoosterImplantPlayerDataAsync(string environmentName, string entityId, string entityToken, CancellationToken cancellationToken);
-
-		Task<GetInventoryPlayerDataResult> GetInventoryPlayerDataAsync(string environmentName, string entityId, string entityToken, CancellationToken cancellationToken);
-
-		Task<UpdateVanityItemPlayerDataResult> UpdateVanityItemDataAsync(string environmentName, VanityItemServiceTransaction transaction, string entityId, string entityToken, CancellationToken cancellationToken);
-
-		Task<UpdateBoosterImplantPlayerDataResult> UpdateBoosterImplantPlayerDataAsync(string environmentName, BoosterImplantTransaction transaction, string entityId, string entityToken, CancellationToken cancellationToken);
-	}
-
-	public partial class DropServerAPI : IDropServerClientAPI
-	{
 		private static Task<T> Unreachable<T>() => Task.FromException<T>(new HttpRequestException("drop server not reachable"));
 
-		public Task<RundownProgression> GetRundownProgressionAsync(string environmentName, string entityId, string rundownName, string entityToken, CancellationToken cancellationToken) => Unreachable<RundownProgression>();
+		public virtual Task<RundownProgression> GetRundownProgressionAsync(string environmentName, string entityId, string rundownName, string entityToken, CancellationToken cancellationToken) => Unreachable<RundownProgression>();
 
-		public Task<ClearRundownProgressionResult> DebugClearRundownProgressionAsync(string environmentName, string entityId, string rundownName, string entityToken, CancellationToken cancellationToken) => Unreachable<ClearRundownProgressionResult>();
+		public virtual Task<ClearRundownProgressionResult> DebugClearRundownProgressionAsync(string environmentName, string entityId, string rundownName, string entityToken, CancellationToken cancellationToken) => Unreachable<ClearRundownProgressionResult>();
 
-		public Task<GetBoosterImplantPlayerDataResult> GetBoosterImplantPlayerDataAsync(string environmentName, string entityId, string entityToken, CancellationToken cancellationToken) => Unreachable<GetBoosterImplantPlayerDataResult>();
+		public virtual Task<GetBoosterImplantPlayerDataResult> GetBoosterImplantPlayerDataAsync(string environmentName, string entityId, string entityToken, CancellationToken cancellationToken) => Unreachable<GetBoosterImplantPlayerDataResult>();
 
-		public Task<GetInventoryPlayerDataResult> GetInventoryPlayerDataAsync(string environmentName, string entityId, string entityToken, CancellationToken cancellationToken) => Unreachable<GetInventoryPlayerDataResult>();
+		public virtual Task<GetInventoryPlayerDataResult> GetInventoryPlayerDataAsync(string environmentName, string entityId, string entityToken, CancellationToken cancellationToken) => Unreachable<GetInventoryPlayerDataResult>();
 
-		public Task<UpdateVanityItemPlayerDataResult> UpdateVanityItemDataAsync(string environmentName, VanityItemServiceTransaction transaction, string entityId, string entityToken, CancellationToken cancellationToken) => Unreachable<UpdateVanityItemPlayerDataResult>();
+		public virtual Task<UpdateVanityItemPlayerDataResult> UpdateVanityItemDataAsync(string environmentName, VanityItemServiceTransaction transaction, string entityId, string entityToken, CancellationToken cancellationToken) => Unreachable<UpdateVanityItemPlayerDataResult>();
 
-		public Task<UpdateBoosterImplantPlayerDataResult> UpdateBoosterImplantPlayerDataAsync(string environmentName, BoosterImplantTransaction transaction, string entityId, string entityToken, CancellationToken cancellationToken) => Unreachable<UpdateBoosterImplantPlayerDataResult>();
+		public virtual Task<UpdateBoosterImplantPlayerDataResult> UpdateBoosterImplantPlayerDataAsync(string environmentName, BoosterImplantTransaction transaction, string entityId, string entityToken, CancellationToken cancellationToken) => Unreachable<UpdateBoosterImplantPlayerDataResult>();
+	}
+
+	/// <summary>The client the DropServerManager creates.</summary>
+	public partial class DropServerAPI : IDropServerClientAPI
+	{
+	}
+
+	public enum ExpeditionLayers { }
+
+	public enum LayerProgressionState { }
+
+	public partial class EndSessionRequest : Il2CppSystem.Object
+	{
+		public EndSessionRequest(IntPtr pointer) : base(pointer) { }
+
+		public partial struct PerBoosterCategoryInt { }
+	}
+
+	public partial class ConsumeBoostersRequest : Il2CppSystem.Object
+	{
+		public ConsumeBoostersRequest(IntPtr pointer) : base(pointer) { }
+	}
+
+	public partial class NewSessionResult : Il2CppSystem.Object
+	{
+		public NewSessionResult(IntPtr pointer) : base(pointer) { }
+	}
+
+	public partial class LayerProgressionResult : Il2CppSystem.Object
+	{
+		public LayerProgressionResult(IntPtr pointer) : base(pointer) { }
+	}
+
+	public partial class ConsumeBoostersResult : Il2CppSystem.Object
+	{
+		public ConsumeBoostersResult(IntPtr pointer) : base(pointer) { }
+	}
+
+	public partial class EndSessionResult : Il2CppSystem.Object
+	{
+		public EndSessionResult(IntPtr pointer) : base(pointer) { }
 	}
 
 	public partial class RundownProgression { }

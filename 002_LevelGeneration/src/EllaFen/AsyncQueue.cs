@@ -8,8 +8,12 @@ namespace EllaFen
 	/// A first-in first-out queue whose readers can wait for the next item: DequeueAsync completes as soon as an item is
 	/// there (at once if one is waiting), in the order the items were enqueued.
 	/// </summary>
-	public class AsyncQueue<T>
+	public class AsyncQueue<T> : Il2CppSystem.Object
 	{
+		public AsyncQueue() { }
+
+		public AsyncQueue(System.IntPtr pointer) : base(pointer) { }
+
 		private readonly Queue<T> m_items = new Queue<T>();
 		private readonly SemaphoreSlim m_count = new SemaphoreSlim(0);
 
