@@ -92,6 +92,11 @@ namespace DropServer.BoosterImplants
 
 	public partial struct BoosterImplantPlayerData { }
 
+	public partial class BoosterImplantBase : Il2CppSystem.Object
+	{
+		public BoosterImplantBase(IntPtr pointer) : base(pointer) { }
+	}
+
 	public partial class BoosterImplantEffect : Il2CppSystem.Object
 	{
 		public BoosterImplantEffect(IntPtr pointer) : base(pointer) { }
