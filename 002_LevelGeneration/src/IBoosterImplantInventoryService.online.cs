@@ -1,0 +1,9 @@
+using System;
+
+// The method handles the static constructor in IBoosterImplantInventoryService.cs looks up, whose declarations are not in that piece.
+public partial class IBoosterImplantInventoryService
+{
+	private static readonly IntPtr NativeMethodInfoPtr_GetBoosterImplantPlayerData_Public_Abstract_Virtual_New_Task_1_BoosterImplantPlayerData_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DoBoosterImplantTransaction_Public_Abstract_Virtual_New_Task_1_BoosterImplantPlayerData_BoosterImplantTransaction_0;
+}
