@@ -12,7 +12,7 @@ namespace AssetShards
   /// nothing: it is reported once and its "loaded" event is not raised, the way a missing shard
   /// leaves its waiters waiting; GetLoadedAsset answers null.
   /// </summary>
-  public class AssetShardManager : GlobalManager
+  public partial class AssetShardManager : GlobalManager
   {
     public static AssetShardManager Current;
 

@@ -4,6 +4,7 @@ using System.Linq;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
+using Core = AssetShards;
 
 namespace MLS
 {
