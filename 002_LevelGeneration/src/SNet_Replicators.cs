@@ -1,7 +1,7 @@
 using SNetwork;
 using UnityEngine;
 
-public struct pWardenObjectiveState
+public partial struct pWardenObjectiveState
 {
 	public eWardenObjectiveStatus status;
 	public eWardenSubObjectiveStatus subObj;
