@@ -7,3 +7,5 @@ namespace Effects { }
 namespace FX { }
 
 namespace Player.NavMesh { }
+
+namespace Player.SyncedEffectEvent { }
