@@ -146,7 +146,7 @@ namespace Gear
                         {
                             UnityEngine.Object childPrefab = AssetShards.AssetShardManager.GetLoadedAsset<UnityEngine.Object>(general.Children[i], forceAssetDatabase);
                             // Child prefabs that fail to load are skipped without a log.
-                            if (childPrefab != null) { GOUtil.SpawnChild(childPrefab, part.transform); }
+                            if (childPrefab != null) { GOUtil.SpawnChild((GameObject)childPrefab, part.transform); }
                         }
                     }
                     OnPartIsLoaded?.Invoke(type, part, general, alignDatas);
