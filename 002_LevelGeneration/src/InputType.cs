@@ -5,5 +5,7 @@ public enum InputType
     Axis,
     AxisToButton,
     AxisTwoInput,
-    KeyboardMouseButton
+    // The key binding tables call a button Button, InputMapper.BuildInputMap KeyboardMouseButton:
+    // one kind of binding (keyboard, mouse or gamepad button).
+    KeyboardMouseButton = Button
 }
