@@ -23,6 +23,15 @@ public static class GOUtil
     return go;
   }
 
+  /// <summary>
+  /// For prefabs loaded as plain assets: spawns the asset when it is a GameObject, else nothing
+  /// (null).
+  /// </summary>
+  public static GameObject SpawnChild(Object prefab, Transform parent)
+  {
+    return prefab is GameObject go ? SpawnChild(go, parent) : null;
+  }
+
   public static GameObject SpawnChild(GameObject prefab, Vector3 position, Quaternion rotation, Transform parent = null)
   {
     GameObject go = Object.Instantiate(prefab, position, rotation);

@@ -291,7 +291,7 @@ public class ProjectileManager : GlobalManager, ICaptureCallbackObject
 		glueGunProjectile.SpawnMode = eGlueTargetSpawnMode.OnStatic;
 		glueGunProjectile.SpawnPackageOnStatic = data;
 		glueGunProjectile.transform.position = data.position;
-		glueGunProjectile.SetLandedStatic(data.volumeDesc, showSplat: true);
+		glueGunProjectile.SetLandedStatic(data.volumeDesc, true);
 	}
 
 	/// <summary>

@@ -69,6 +69,16 @@ namespace AssetShards
     }
 
     /// <summary>
+    /// Releases shards a caller loaded with LoadMultipleShardsAsync once it has spawned what it
+    /// needed from them.
+    /// </summary>
+    public static void UnloadMultipleShardsAsync(string[] shardNames, string debugName = "")
+    {
+      for (int i = 0; i < shardNames.Length; i++)
+        s_loadedShards.Remove(shardNames[i]);
+    }
+
+    /// <summary>
     /// Calls onDone when every named shard is loaded; true when that happened.
     /// </summary>
     private static bool LoadShards(string what, string[] shardNames, Action onDone)

@@ -1,0 +1,9 @@
+/// <summary>
+/// What a pWardenObjectiveInteraction asks WardenObjectiveManager.AttemptInteract to do: mark the
+/// objective item solved, or move to another sub objective step.
+/// </summary>
+public enum eWardenObjectiveInteractionType
+{
+  SolveWardenObjectiveItem,
+  UpdateSubObjective,
+}
