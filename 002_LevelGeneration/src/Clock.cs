@@ -47,15 +47,6 @@ public partial class Clock : GlobalManager
     SmoothDelta = Mathf.Lerp(SmoothDelta, UnityEngine.Time.deltaTime, SMOOTH_FACTOR);
   }
 
-  /// <summary>
-  /// Called by PauseManager every frame while the game is paused (time scale 0): the smoothed
-  /// delta follows the unscaled frame time, so code reading it in paused menus still moves.
-  /// </summary>
-  public void PauseUpdate()
-  {
-    SmoothDelta = Mathf.Lerp(SmoothDelta, UnityEngine.Time.unscaledDeltaTime, SMOOTH_FACTOR);
-  }
-
   private void FixedUpdate()
   {
     SmoothFixedDelta = Mathf.Lerp(SmoothFixedDelta, UnityEngine.Time.fixedDeltaTime, SMOOTH_FACTOR);

@@ -1,4 +1,5 @@
 // The landing on static geometry that ProjectileManager calls without the destroy flag.
+using GameData;
 
 public partial class GlueGunProjectile
 {
