@@ -69,7 +69,7 @@ public class GS_Slim : GS_Base {
     UnityEngine.Debug.Log("GS_Slim.OnStartupAssetsLoaded");
     var pfs = UnityEngine.Object.FindObjectsOfType<LevelGeneration.LG_PrefabSpawner>();
     foreach (var pf in pfs) {
-      pf.OnBuild(buildNavmesh : true);
+      pf.OnBuild(true);
     }
     Player.PlayerAgent[] localPlayers = UnityEngine.Object.FindObjectsOfType<Player.PlayerAgent>();
     bool foundLocalPlayer = false;

@@ -5,6 +5,7 @@ using UnityEngine;
 
 namespace ChainedPuzzles
 {
+#if IL2CPP_PROXY_REPEAT // the managed interface in ChainedPuzzleInterfaces.cs is the copy that builds
     public partial class iChainedPuzzleClusterSync : Il2CppObjectBase
     {
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -91,6 +92,7 @@ namespace ChainedPuzzles
         /// </summary>
         public iChainedPuzzleClusterSync(global::System.IntPtr pointer) : base(pointer) { }
     }
+#endif
 
     public partial class iChainedPuzzleOwner : Il2CppObjectBase
     {
