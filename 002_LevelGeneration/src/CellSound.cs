@@ -35,6 +35,14 @@ public class CellSound : GlobalManager
     return Player.Post(eventID, position);
   }
 
+  /// <summary>
+  /// A one-shot event named in the inspector (e.g. a shell casing's bounce) at a position.
+  /// </summary>
+  public static uint Post(string eventName, Vector3 position)
+  {
+    return Player.Post(eventName, position);
+  }
+
   public static void OnFocusStateChanged(eFocusState state)
   {
     FocusState = state;

@@ -703,7 +703,7 @@ public class FPSCamera : LookCameraController
 		}
 		else if (m_camRayVisBox != null)
 		{
-			m_camRayVisBox.SetVisible(isVisible: false);
+			m_camRayVisBox.SetVisible(false);
 		}
 	}
 

@@ -516,7 +516,7 @@ public class HackingTool : ItemEquippable
         Owner.FPItemHolder.AllowWieldedItemMovement = true;
 
         // Set mouse movement allowed
-        FocusStateManager.ChangeState(eFocusState.FPS, forceUpdate: false);
+        FocusStateManager.ChangeState(eFocusState.FPS, false);
 
         // Enable movement and look control
         FPSCamera cam = Owner.FPSCamera;

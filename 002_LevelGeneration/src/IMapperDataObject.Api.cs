@@ -8,4 +8,9 @@ public interface IMapperDataObject
     MapperScanDataType DataType { get; }
 
     uint MapperDataID { get; set; }
+
+    /// <summary>
+    /// The text a mapper scan shows for this object.
+    /// </summary>
+    string GetDataPointInfo();
 }

@@ -12,12 +12,12 @@ public class ItemCuller : C_SpecialRenderableObject
     {
         // The centre is updated before moving so the bucket registers the new position.
         this.CullingBounds.center = pos;
-        this.CullBucket.MoveToNode(node, this.CullingBounds);
+        ((C_Culler)this.CullBucket).MoveToNode(node, this.CullingBounds);
     }
 
     public void RemoveFromCurrentNode()
     {
-        this.CullBucket.UnregisterFromNodes();
+        ((C_Culler)this.CullBucket).UnregisterFromNodes();
     }
 
     public override bool HasBounds()

@@ -247,13 +247,13 @@ public class SNet_GlobalManager : GlobalManager
                     if(!player.IsSpectator && SNet.HasLocalPlayer && SNet.LocalPlayer.HasPlayerAgent)
                     {
                         PlayerBackpackManager.ForceSyncLocalInventory();
-                        ((PlayerAgent)SNet.LocalPlayer.PlayerAgent).Sync.SyncInventory();
+                        ((PlayerAgent)SNet.LocalPlayer.PlayerAgent).Sync.SyncInventory(false);
                     }
                 }
                 else if (SNet.HasLocalPlayer && SNet.LocalPlayer.HasPlayerAgent)
                 {
                     PlayerBackpackManager.ForceSyncLocalInventory(player);
-                    ((PlayerAgent)SNet.LocalPlayer.PlayerAgent).Sync.SyncInventory();
+                    ((PlayerAgent)SNet.LocalPlayer.PlayerAgent).Sync.SyncInventory(false);
                 }
 
                 // Unlike the branches above, this line reads SNet.LocalPlayer without checking

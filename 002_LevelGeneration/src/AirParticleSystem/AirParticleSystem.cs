@@ -14,7 +14,17 @@ namespace AirParticleSystem
       InLevel
     }
 
+    /// <summary>
+    /// Where the dust of one state is centred (the elevator ride moves it with the cage).
+    /// </summary>
+    public struct AirParticleSettings
+    {
+      public Vector3 position;
+    }
+
     public static AirParticleSystem Current;
+
+    public AirParticleSettings m_inElevatorSettings;
 
     public static AirParticleState State { get; set; }
 

@@ -74,16 +74,16 @@ namespace ChainedPuzzles
                 // A slot whose player can't be resolved is skipped, so the list may be shorter
                 // than the sent count.
                 if (newState.playersInScan >= 1 && newState.playerInScan1.GetPlayer(out sPlayer))
-                    playersInScan.Add(sPlayer.PlayerAgent);
+                    playersInScan.Add((PlayerAgent)sPlayer.PlayerAgent);
 
                 if (newState.playersInScan >= 2 && newState.playerInScan2.GetPlayer(out sPlayer))
-                    playersInScan.Add(sPlayer.PlayerAgent);
+                    playersInScan.Add((PlayerAgent)sPlayer.PlayerAgent);
 
                 if (newState.playersInScan >= 3 && newState.playerInScan3.GetPlayer(out sPlayer))
-                    playersInScan.Add(sPlayer.PlayerAgent);
+                    playersInScan.Add((PlayerAgent)sPlayer.PlayerAgent);
 
                 if (newState.playersInScan >= 4 && newState.playerInScan4.GetPlayer(out sPlayer))
-                    playersInScan.Add(sPlayer.PlayerAgent);
+                    playersInScan.Add((PlayerAgent)sPlayer.PlayerAgent);
 
                 OnSyncStateChange(newState.status, newState.progress, playersInScan, newState.playersMax, isDropinState);
             }
