@@ -1,10 +1,7 @@
-/// <summary>
-/// The player bot AI's states, indexing PlayerBotAI's state array: set up, choose what to do
-/// next, fight.
-/// </summary>
-public enum PBB_States
+/// <summary>The states of a bot's top-level behaviour machine (PlayerBotStateMachine).</summary>
+public enum PBB_States : byte
 {
-  Init,
-  PickNextAction,
-  Combat,
+    Init,
+    PickNextAction,
+    Combat
 }

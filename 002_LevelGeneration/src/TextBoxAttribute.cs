@@ -1,21 +1,30 @@
 using System;
 using UnityEngine;
 
+/// <summary>How an inspector note box is drawn.</summary>
+public enum TextBoxStyle
+{
+    Info,
+    Warning,
+    Error
+}
+
 /// <summary>
-/// A note shown above a field in the inspector: its text, style and box height in pixels. It only
-/// documents the component for the people setting it up; the game never reads it.
+/// An inspector note shown above a field: the text, its style and the box height in pixels.
 /// </summary>
-[AttributeUsage(AttributeTargets.Field, AllowMultiple = true)]
+[AttributeUsage(AttributeTargets.Field)]
 public class TextBoxAttribute : PropertyAttribute
 {
-  public readonly string Text;
-  public readonly TextBoxStyle Style;
-  public readonly float Height;
+    public readonly string Text;
 
-  public TextBoxAttribute(string text, TextBoxStyle style, float height)
-  {
-    Text = text;
-    Style = style;
-    Height = height;
-  }
+    public readonly TextBoxStyle Style;
+
+    public readonly float Height;
+
+    public TextBoxAttribute(string text, TextBoxStyle style = TextBoxStyle.Info, float height = 40f)
+    {
+        Text = text;
+        Style = style;
+        Height = height;
+    }
 }
