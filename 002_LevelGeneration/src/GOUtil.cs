@@ -40,12 +40,12 @@ public static class GOUtil
     return go;
   }
 
-  public static T SpawnChildAndGetComp<T>(this GameObject prefab, Transform parent = null)
+  public static T SpawnChildAndGetComp<T>(GameObject prefab, Transform parent = null)
   {
     return SpawnChild(prefab, parent, parent != null).GetComponent<T>();
   }
 
-  public static T SpawnChildAndGetComp<T>(this GameObject prefab, Vector3 position, Quaternion rotation, Transform parent = null)
+  public static T SpawnChildAndGetComp<T>(GameObject prefab, Vector3 position, Quaternion rotation, Transform parent = null)
   {
     return SpawnChild(prefab, position, rotation, parent).GetComponent<T>();
   }
