@@ -43,5 +43,16 @@ namespace AIGraph
         {
             m_claimer = null;
         }
+
+        /// <summary>
+        /// Debug view: the point (red while claimed, green when free) and its drop to the ground.
+        /// </summary>
+        public void Draw()
+        {
+            Color color = IsClaimed ? Color.red : Color.green;
+            Debug.DrawRay(m_position - Vector3.up * 0.1f, Vector3.up * 0.2f, color);
+            if (HasValidGroundPos)
+                Debug.DrawLine(m_position, m_groundPosition, Color.gray);
+        }
     }
 }

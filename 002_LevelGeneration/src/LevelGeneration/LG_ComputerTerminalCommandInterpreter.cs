@@ -734,7 +734,7 @@ namespace LevelGeneration
 					result = true;
 					if (SNet.IsMaster)
 					{
-						LG_LevelInteractionManager.WantToOperateTerminalItem(target, state: true);
+						LG_LevelInteractionManager.WantToOperateTerminalItem(target, true);
 					}
 				}
 			}
@@ -762,7 +762,7 @@ namespace LevelGeneration
 				// CLOSE needs no code; only the master operates the item.
 				if (SNet.IsMaster)
 				{
-					LG_LevelInteractionManager.WantToOperateTerminalItem(target, state: false);
+					LG_LevelInteractionManager.WantToOperateTerminalItem(target, false);
 				}
 			}
 			else
