@@ -5,7 +5,6 @@ using GameData;
 using UnityEngine;
 using SNetwork;
 using Globals;
-using Player.SyncedEffectEvent;
 using GameEvent;
 using AIGraph;
 
