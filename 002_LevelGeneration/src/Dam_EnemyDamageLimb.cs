@@ -2,6 +2,7 @@ using GameData;
 using CharacterBuilding;
 using CharacterDestruction;
 using Enemies;
+using GameData;
 using SNetwork;
 using UnityEngine;
 

@@ -2,6 +2,7 @@ using GameData;
 using System.Runtime.CompilerServices;
 using Agents;
 using Enemies;
+using GameData;
 using Player;
 using SNetwork;
 using UnityEngine;

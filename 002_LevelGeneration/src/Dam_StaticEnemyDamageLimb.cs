@@ -1,7 +1,9 @@
 using GameData;
 using Agents;
 using Enemies;
+using GameData;
 using Player;
+using SNetwork;
 using UnityEngine;
 
 /// <summary>
