@@ -1,9 +1,12 @@
-/// <summary>How an input binding reads its device: a button, an axis, an axis read as a button, two inputs as one axis, or a keyboard or mouse button.</summary>
+/// <summary>
+/// How an input binding is read: a button, an axis, two opposed inputs making one axis, an axis
+/// used as a button, or a keyboard/mouse button.
+/// </summary>
 public enum InputType
 {
-    Button,
-    Axis,
-    AxisToButton,
-    AxisTwoInput,
-    KeyboardMouseButton
+	Button,
+	Axis,
+	AxisTwoInput,
+	AxisToButton,
+	KeyboardMouseButton
 }

@@ -1,19 +1,20 @@
-using System;
 using UnityEngine;
 
 /// <summary>
-/// One blip on the player layer's radar: the transform it follows, what kind of object it stands
-/// for and its colour.
+/// One object on the HUD radar: what it tracks, its kind and colour.
 /// </summary>
-public class PUI_RadarObject : MonoBehaviour
+public class PUI_RadarObject
 {
-    public PUI_RadarObject() { }
+	public Transform Target { get; }
 
-    public PUI_RadarObject(IntPtr pointer) : base(pointer) { }
+	public GUIRadarObjectType Type { get; }
 
-    public Transform Target;
+	public Color Color { get; }
 
-    public GUIRadarObjectType Type;
-
-    public Color Color = Color.white;
+	public PUI_RadarObject(Transform target, GUIRadarObjectType type, Color color)
+	{
+		Target = target;
+		Type = type;
+		Color = color;
+	}
 }

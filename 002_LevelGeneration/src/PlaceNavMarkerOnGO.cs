@@ -1,102 +1,103 @@
 using System;
+using Player;
 using UnityEngine;
 
 /// <summary>
-/// Places a NavMarker over a game object (a player's head, a placed tool, a pickup) and keeps its
-/// name, colour and visibility: teammates show a name and, when allowed, extra player info.
+/// Puts a HUD marker on its object (a teammate, a sentry gun, a pickup): places it on the nav
+/// marker layer when asked and passes name, colour and visibility on to it.
 /// </summary>
 public class PlaceNavMarkerOnGO : MonoBehaviour
 {
-    public enum eMarkerType
-    {
-        Waypoint,
-        NameOnly,
-        Player
-    }
+	public enum eMarkerType
+	{
+		Waypoint,
+		NameOnly,
+		Player
+	}
 
-    public PlaceNavMarkerOnGO() { }
+	public eMarkerType type;
 
-    public PlaceNavMarkerOnGO(IntPtr pointer) : base(pointer) { }
+	public string m_title = "";
 
-    public eMarkerType type;
+	private NavMarker m_marker;
 
-    public NavMarker m_marker;
+	private bool m_markerVisible = true;
 
-    private GameObject m_trackingObj;
+	public PlaceNavMarkerOnGO()
+	{
+	}
 
-    private string m_name = string.Empty;
+	public PlaceNavMarkerOnGO(IntPtr pointer)
+		: base(pointer)
+	{
+	}
 
-    private string m_extraInfo = string.Empty;
+	public NavMarker Marker => m_marker;
 
-    private Color m_color = Color.white;
+	public PlayerAgent Player { get; set; }
 
-    private bool m_markerVisible;
+	public bool AllowExtraPlayerInfo { get; set; }
 
-    public bool AllowExtraPlayerInfo { get; set; }
+	public bool ExtraInfoVisible => m_marker != null && m_marker.ExtraInfoVisible;
 
-    public Player.PlayerAgent Player { get; set; }
+	/// <summary>
+	/// Places the marker on trackingObj, or on this object when none is given.
+	/// </summary>
+	public void PlaceMarker(GameObject trackingObj = null)
+	{
+		if (m_marker == null && GuiManager.NavMarkerLayer != null)
+		{
+			m_marker = GuiManager.NavMarkerLayer.PlaceWaypointMarker((trackingObj != null) ? trackingObj : gameObject);
+		}
+		if (m_marker != null)
+		{
+			m_marker.SetTitle(m_title);
+			m_marker.SetVisible(m_markerVisible);
+		}
+	}
 
-    public bool ExtraInfoVisible { get; private set; }
+	public void SetMarkerVisible(bool visible)
+	{
+		m_markerVisible = visible;
+		if (m_marker != null)
+		{
+			m_marker.SetVisible(visible);
+		}
+	}
 
-    public GameObject TrackingObject
-    {
-        get { return m_trackingObj; }
-    }
+	public void UpdateName(string name, string extraInfo = "")
+	{
+		m_title = name ?? "";
+		if (m_marker != null)
+		{
+			m_marker.UpdateName(name, extraInfo);
+		}
+	}
 
-    public string Name
-    {
-        get { return m_name; }
-    }
+	public void UpdatePlayerColor(Color color)
+	{
+		if (m_marker != null)
+		{
+			m_marker.UpdatePlayerColor(color);
+		}
+	}
 
-    public bool MarkerVisible
-    {
-        get { return m_markerVisible; }
-    }
+	/// <summary>
+	/// Extra player info (health, ammo) shows only on markers that allow it.
+	/// </summary>
+	public void SetExtraInfoVisible(bool enabled)
+	{
+		if (m_marker != null)
+		{
+			m_marker.SetExtraInfoVisible(enabled && AllowExtraPlayerInfo);
+		}
+	}
 
-    /// <summary>Places the marker on trackingObj, or on this object when none is given.</summary>
-    public void PlaceMarker(GameObject trackingObj)
-    {
-        m_trackingObj = trackingObj != null ? trackingObj : base.gameObject;
-        if (m_marker != null)
-        {
-            m_marker.transform.SetParent(m_trackingObj.transform);
-            m_marker.SetTitle(m_name);
-            m_marker.SetColor(m_color);
-        }
-        SetMarkerVisible(true);
-    }
-
-    public void UpdateName(string name, string extraInfo = "")
-    {
-        m_name = name ?? string.Empty;
-        m_extraInfo = extraInfo ?? string.Empty;
-        if (m_marker != null)
-        {
-            m_marker.SetTitle(m_name);
-        }
-    }
-
-    public void UpdatePlayerColor(Color color)
-    {
-        m_color = color;
-        if (m_marker != null)
-        {
-            m_marker.SetColor(color);
-        }
-    }
-
-    public void SetMarkerVisible(bool visible)
-    {
-        m_markerVisible = visible;
-        if (m_marker != null)
-        {
-            m_marker.SetVisible(visible);
-        }
-    }
-
-    /// <summary>Extra player info is shown only where the placer allows it.</summary>
-    public void SetExtraInfoVisible(bool enabled)
-    {
-        ExtraInfoVisible = enabled && AllowExtraPlayerInfo;
-    }
+	private void OnDestroy()
+	{
+		if (m_marker != null && GuiManager.NavMarkerLayer != null)
+		{
+			GuiManager.NavMarkerLayer.RemoveMarker(m_marker);
+		}
+	}
 }
