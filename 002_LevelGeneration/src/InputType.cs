@@ -1,12 +1,11 @@
-/// <summary>
-/// How an input binding is read: a button, an axis, two opposed inputs making one axis, an axis
-/// used as a button, or a keyboard/mouse button.
-/// </summary>
+/// <summary>How an input binding reads its device: a button, an axis, an axis read as a button, two inputs as one axis, or a keyboard or mouse button.</summary>
 public enum InputType
 {
-	Button,
-	Axis,
-	AxisTwoInput,
-	AxisToButton,
-	KeyboardMouseButton
+    Button,
+    Axis,
+    AxisToButton,
+    AxisTwoInput,
+    // The key binding tables call a button Button, InputMapper.BuildInputMap KeyboardMouseButton:
+    // one kind of binding (keyboard, mouse or gamepad button).
+    KeyboardMouseButton = Button
 }

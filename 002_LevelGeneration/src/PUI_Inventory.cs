@@ -1,91 +1,88 @@
+using System;
 using System.Collections.Generic;
 using Player;
 using SNetwork;
 using UnityEngine;
 
 /// <summary>
-/// The inventory panel of the HUD (and of each player on the map page): per slot the item's
-/// name and ammo (clip, pack, relative bar), which slot is wielded, and the melee stamina.
+/// One player's inventory panel on the map page (CM_PageMap keeps one per player slot): the
+/// ammo storage updates it when the player's ammo changes.
 /// </summary>
-public class PUI_Inventory : RectTransformComp
+public class PUI_Inventory : MonoBehaviour
 {
-	/// <summary>
-	/// What one slot shows.
-	/// </summary>
-	public class SlotData
-	{
-		public string ItemName = "";
+    public PUI_Inventory() { }
 
-		public int Clip;
+    public PUI_Inventory(IntPtr pointer) : base(pointer) { }
 
-		public int BulletsInPack;
+    /// <summary>
+    /// What one slot shows: the item's name and its ammo (clip, pack, relative bar).
+    /// </summary>
+    public class SlotData
+    {
+        public string ItemName = "";
 
-		public float AmmoRel;
-	}
+        public int Clip;
 
-	private readonly Dictionary<InventorySlot, SlotData> m_slots = new Dictionary<InventorySlot, SlotData>();
+        public int BulletsInPack;
 
-	public InventorySlot WieldedSlot { get; private set; } = InventorySlot.None;
+        public float AmmoRel;
+    }
 
-	public float MeleeStamina { get; private set; } = 1f;
+    private readonly Dictionary<InventorySlot, SlotData> m_slots = new Dictionary<InventorySlot, SlotData>();
 
-	public SlotData GetSlot(InventorySlot slot)
-	{
-		if (!m_slots.TryGetValue(slot, out SlotData data))
-		{
-			data = new SlotData();
-			m_slots[slot] = data;
-		}
-		return data;
-	}
+    public InventorySlot WieldedSlot { get; private set; } = InventorySlot.None;
 
-	public void SetSlotAmmo(InventorySlot slot, int clip, int bulletsInPack, float ammoRel)
-	{
-		SlotData data = GetSlot(slot);
-		data.Clip = clip;
-		data.BulletsInPack = bulletsInPack;
-		data.AmmoRel = Mathf.Clamp01(ammoRel);
-	}
+    public float MeleeStamina { get; private set; } = 1f;
 
-	public void SetMeleeStamina(float staminaRel)
-	{
-		MeleeStamina = Mathf.Clamp01(staminaRel);
-	}
+    public SlotData GetSlot(InventorySlot slot)
+    {
+        if (!m_slots.TryGetValue(slot, out SlotData data))
+        {
+            data = new SlotData();
+            m_slots[slot] = data;
+        }
+        return data;
+    }
 
-	/// <summary>
-	/// Takes the names of the player's items from its backpack and marks the wielded slot.
-	/// </summary>
-	public void UpdateAllSlots(SNet_Player player, InventorySlot wieldedSlot)
-	{
-		WieldedSlot = wieldedSlot;
-		if (player == null || !PlayerBackpackManager.TryGetBackpack(player, out PlayerBackpack backpack))
-		{
-			return;
-		}
-		foreach (InventorySlot slot in System.Enum.GetValues(typeof(InventorySlot)))
-		{
-			if (slot != InventorySlot.None && backpack.TryGetBackpackItem(slot, out BackpackItem item) && item != null)
-			{
-				GetSlot(slot).ItemName = item.Name;
-			}
-		}
-	}
+    public void SetSlotAmmo(InventorySlot slot, int clip, int bulletsInPack, float ammoRel)
+    {
+        SlotData data = GetSlot(slot);
+        data.Clip = clip;
+        data.BulletsInPack = bulletsInPack;
+        data.AmmoRel = Mathf.Clamp01(ammoRel);
+    }
 
-	/// <summary>
-	/// Refreshes the slot of the local player's backpack that holds item.
-	/// </summary>
-	public void UpdateAmmoForItem(BackpackItem item)
-	{
-		if (item == null)
-		{
-			return;
-		}
-		foreach (InventorySlot slot in System.Enum.GetValues(typeof(InventorySlot)))
-		{
-			if (slot != InventorySlot.None && PlayerBackpackManager.GetLocalItem(slot) == item)
-			{
-				GetSlot(slot).ItemName = item.Name;
-			}
-		}
-	}
+    public void SetMeleeStamina(float staminaRel)
+    {
+        MeleeStamina = Mathf.Clamp01(staminaRel);
+    }
+
+    /// <summary>
+    /// Takes the names of the player's items from its backpack and marks the wielded slot.
+    /// </summary>
+    public void UpdateAllSlots(SNet_Player player, InventorySlot wieldedSlot)
+    {
+        WieldedSlot = wieldedSlot;
+        if (player == null || !PlayerBackpackManager.TryGetBackpack(player, out PlayerBackpack backpack))
+            return;
+        foreach (InventorySlot slot in Enum.GetValues(typeof(InventorySlot)))
+        {
+            if (slot != InventorySlot.None && backpack.TryGetBackpackItem(slot, out BackpackItem item) && item != null)
+                GetSlot(slot).ItemName = item.Name;
+        }
+    }
+
+    /// <summary>
+    /// Refreshes the slot of the local player's backpack that holds item.
+    /// </summary>
+    public void UpdateAmmoForItem(BackpackItem item)
+    {
+        if (item == null)
+            return;
+        foreach (InventorySlot slot in Enum.GetValues(typeof(InventorySlot)))
+        {
+            if (slot != InventorySlot.None && PlayerBackpackManager.GetLocalItem(slot) == item)
+                GetSlot(slot).ItemName = item.Name;
+        }
+    }
 }
