@@ -3,6 +3,9 @@ using UnityEngine;
 
 public class LG_FloorTransition : LG_Geomorph
 {
+    public LG_FloorTransition() { }
+    public LG_FloorTransition(System.IntPtr pointer) : base(pointer) { }
+
 	public LG_FloorTransitionType m_transitionType;
 
 	public GameObject m_transitionToPrefab;

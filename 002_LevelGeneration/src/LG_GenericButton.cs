@@ -7,6 +7,9 @@ using UnityEngine;
 /// </summary>
 public class LG_GenericButton : MonoBehaviourExtended
 {
+    public LG_GenericButton() { }
+    public LG_GenericButton(System.IntPtr pointer) : base(pointer) { }
+
     public Action OnOperate { get; set; }
 
     public bool m_playProgressSounds = true;

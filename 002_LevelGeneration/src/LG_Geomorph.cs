@@ -7,6 +7,9 @@ using UnityEngine;
 [RequireComponent(typeof(AIG_GeomorphNodeVolume))]
 public class LG_Geomorph : MonoBehaviour
 {
+    public LG_Geomorph() { }
+    public LG_Geomorph(System.IntPtr pointer) : base(pointer) { }
+
     protected virtual bool ShowMapMarker => true;
 
     /// <summary>

@@ -14,6 +14,9 @@ using UnityEngine;
 /// </summary>
 public class LG_HSU : MonoBehaviour, iWardenObjectiveItem, IGlobalDebuggerObject
 {
+    public LG_HSU() { }
+    public LG_HSU(System.IntPtr pointer) : base(pointer) { }
+
     public Component m_terminalItemComp;
     private iTerminalItem m_terminalItem;
 

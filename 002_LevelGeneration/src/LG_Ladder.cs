@@ -12,6 +12,9 @@ using UnityEngine.AI;
 [RequireComponent(typeof(BoxCollider))]
 public class LG_Ladder: MonoBehaviourExtended, IMapperDataObject
 {
+    public LG_Ladder() { }
+    public LG_Ladder(System.IntPtr pointer) : base(pointer) { }
+
     #region VARIABLES
 
 #pragma warning disable 0649

@@ -4,6 +4,9 @@ using UnityEngine;
 
 public abstract class LG_MarkerProducer : MonoBehaviour
 {
+    public LG_MarkerProducer() { }
+    public LG_MarkerProducer(System.IntPtr pointer) : base(pointer) { }
+
     public bool m_allowFunction = true;
     public bool m_disableRotationWhenFunction;
     protected MarkerGroupDataBlock m_groupData;

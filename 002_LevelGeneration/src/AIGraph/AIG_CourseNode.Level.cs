@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using GameData;
 using CullingSystem;
 using Enemies;
 using LevelGeneration;
@@ -27,6 +29,13 @@ namespace AIGraph
         public List<EnemyAgent> m_enemiesInNode = new List<EnemyAgent>();
 
         public LG_Ladder[] m_laddersInNode;
+
+        public LG_Light[] m_lightsInNode;
+
+        /// <summary>
+        /// The distributions placed in this node, per function, so later jobs can reuse them.
+        /// </summary>
+        public Dictionary<ExpeditionFunction, List<LG_DistributeItem>> GenericFunctionDistributions = new Dictionary<ExpeditionFunction, List<LG_DistributeItem>>();
 
         /// <summary>
         /// Static enemies to place in this node, counted per StaticEnemyType (as int).
@@ -63,6 +72,10 @@ namespace AIGraph
             }
             m_distributionData = new LG_CourseNodeDistribution(this);
             m_navigationInfoHolder = new LG_CourseNodeNavigationData(this);
+            foreach (ExpeditionFunction function in Enum.GetValues(typeof(ExpeditionFunction)))
+            {
+                GenericFunctionDistributions[function] = new List<LG_DistributeItem>();
+            }
         }
 
         public string Name => "CourseNode_" + NodeID + (m_area != null ? " " + m_area.name : "");

@@ -7,6 +7,9 @@ namespace AIGraph
     // Currently static in terms of size, does not auto update size based on valid nodes within volume.
     public class AIG_VoxelNodeVolume : MonoBehaviour
     {
+        public AIG_VoxelNodeVolume() { }
+        public AIG_VoxelNodeVolume(System.IntPtr pointer) : base(pointer) { }
+
         private AIG_VoxelNodePillar[,] m_pillars = null;
 
         [HideInInspector]

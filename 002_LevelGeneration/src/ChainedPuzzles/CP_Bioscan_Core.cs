@@ -17,6 +17,9 @@ namespace ChainedPuzzles
     /// </summary>
     public class CP_Bioscan_Core : MonoBehaviourExtended, iChainedPuzzleCore
     {
+        public CP_Bioscan_Core() { }
+        public CP_Bioscan_Core(System.IntPtr pointer) : base(pointer) { }
+
         [Header("Components")]
         public UnityEngine.Component m_graphicsComp;
         public UnityEngine.Component m_syncComp;

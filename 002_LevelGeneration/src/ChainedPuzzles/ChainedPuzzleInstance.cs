@@ -13,6 +13,9 @@ namespace ChainedPuzzles
     /// </summary>
     public class ChainedPuzzleInstance : MonoBehaviour, iSNet_StateReplicatorProvider<pChainedPuzzleState, pChainedPuzzleInteraction>
     {
+        public ChainedPuzzleInstance() { }
+        public ChainedPuzzleInstance(System.IntPtr pointer) : base(pointer) { }
+
         public ChainedPuzzleDataBlock Data { get; private set; }
         public bool IsActive { get; private set; }
         public bool IsSolved { get; private set; }

@@ -12,6 +12,9 @@ namespace ExteriorRendering
 	/// </summary>
 	public class SkyOcclusionVolume : MonoBehaviour
 	{
+	    public SkyOcclusionVolume() { }
+	    public SkyOcclusionVolume(System.IntPtr pointer) : base(pointer) { }
+
 		static List<SkyOcclusionVolume> instances;
 		public static SkyOcclusionVolume LastActiveVolume { get; private set; }
 		ComputeShader m_compute => _compute;

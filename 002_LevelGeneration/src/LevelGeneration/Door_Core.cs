@@ -31,6 +31,9 @@ namespace LevelGeneration
         SetGluedMaxEnabled,
         SetGluedMaxDisabled,
         SetGlueLevel,
+        ForceOpen_ButtonTrigger,
+        Open_Apex,
+        Close_Apex,
     }
 
 }

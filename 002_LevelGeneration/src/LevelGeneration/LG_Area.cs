@@ -14,6 +14,9 @@ namespace LevelGeneration
     /// </summary>
     public class LG_Area : MonoBehaviour, iLG_BlockedZoneObject, IC_CullbucketOwner
     {
+        public LG_Area() { }
+        public LG_Area(System.IntPtr pointer) : base(pointer) { }
+
         public List<LG_Gate> m_gates;
 
         public List<LG_ZoneExpander> m_zoneExpanders;

@@ -15,6 +15,9 @@ namespace LevelGeneration
     /// </summary>
     public class LG_ComputerTerminal : StateMachine<LG_TERM_Base>, IGlobalDebuggerObject, IMapperDataObject
     {
+        public LG_ComputerTerminal() { }
+        public LG_ComputerTerminal(System.IntPtr pointer) : base(pointer) { }
+
         public Component m_terminalItemComp;
         private iTerminalItem m_terminalItem; //m_terminalItemComp component implements this interface
 

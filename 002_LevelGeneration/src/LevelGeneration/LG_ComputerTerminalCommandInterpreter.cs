@@ -521,7 +521,7 @@ namespace LevelGeneration
 						if (SNet.IsMaster)
 						{
 							MapDataManager.WantToCreateCustomMapIcon(eCustomMapIconType.ItemLocator, item.LocatorBeaconPosition, eCM_GuiObjectStatus.Normal, item.TerminalItemId);
-							GuiManager.AttemptSetLocatorBeacon(state: true, item.LocatorBeaconPosition, item.TerminalItemId);
+							GuiManager.AttemptSetLocatorBeacon(state: true, item.LocatorBeaconPosition, (int)item.TerminalItemId);
 						}
 						AddOutput("", spacing: true);
 						AddOutput("SUCCESS: Positional beacon for " + param1 + " is ENABLED", spacing: true);
@@ -734,7 +734,7 @@ namespace LevelGeneration
 					result = true;
 					if (SNet.IsMaster)
 					{
-						LG_LevelInteractionManager.WantToOperateTerminalItem(target, state: true);
+						LG_LevelInteractionManager.WantToOperateTerminalItem(target, status: true);
 					}
 				}
 			}
@@ -762,7 +762,7 @@ namespace LevelGeneration
 				// CLOSE needs no code; only the master operates the item.
 				if (SNet.IsMaster)
 				{
-					LG_LevelInteractionManager.WantToOperateTerminalItem(target, state: false);
+					LG_LevelInteractionManager.WantToOperateTerminalItem(target, status: false);
 				}
 			}
 			else

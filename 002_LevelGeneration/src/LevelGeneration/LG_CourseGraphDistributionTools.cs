@@ -470,7 +470,7 @@ namespace LevelGeneration
                 node = m_sortedDistributionDatas[1].m_node;
             }
 
-            if (propagateHeatType != HeatType.NONE)
+            if (propagateHeatType != HeatType.None)
             {
                 // Heat goes onto the chosen node right away, so with repelling filters the next
                 // call moves away from it.

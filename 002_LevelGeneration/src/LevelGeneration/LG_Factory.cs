@@ -45,6 +45,14 @@ namespace LevelGeneration
             DEBUG_LOG(Convert.ToInt32(level), text, addToHeader);
         }
 
+        /// <summary>
+        /// The colour only tints the line in an editor console; the log line is the int overload's.
+        /// </summary>
+        public static void DEBUG_LOG(int level, string text, bool addToHeader, UnityEngine.Color color)
+        {
+            DEBUG_LOG(level, text, addToHeader);
+        }
+
         public static void DEBUG_LOG_ERROR(Enum level, string text)
         {
             DEBUG_LOG_ERROR(Convert.ToInt32(level), text);

@@ -16,6 +16,9 @@ namespace LevelGeneration
     /// </summary>
     public class LG_Floor : MonoBehaviour
     {
+        public LG_Floor() { }
+        public LG_Floor(System.IntPtr pointer) : base(pointer) { }
+
         /// <summary>
         /// Shared by every floor because it is static, so geomorph name suffixes keep counting up
         /// across floors and builds until the domain reloads.

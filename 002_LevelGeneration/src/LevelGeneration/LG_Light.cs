@@ -19,7 +19,8 @@ namespace LevelGeneration
             Independent,
             Door,
             Sign,
-            DoorImportant
+            DoorImportant,
+            Build
         }
 
         public enum LightMode

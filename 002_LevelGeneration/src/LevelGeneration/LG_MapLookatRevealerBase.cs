@@ -9,6 +9,9 @@ namespace LevelGeneration
     /// </summary>
     public class LG_MapLookatRevealerBase : MonoBehaviour, ICameraRayInteractor
     {
+        public LG_MapLookatRevealerBase() { }
+        public LG_MapLookatRevealerBase(System.IntPtr pointer) : base(pointer) { }
+
         public eCM_GuiObjectStatus m_revealStatus = eCM_GuiObjectStatus.Normal;
 
         private bool DEBUG_ENABLED;

@@ -32,7 +32,7 @@ namespace LevelGeneration
             GameObject parentGameObject = InstantiateMarkerGameObject(spawner, GameData.ExpeditionFunction.None, Builder.BuildSeedRandom.Value(nameof(BuildAndCheckChildrenRecursive)), Builder.BuildSeedRandom.Value(nameof(BuildAndCheckChildrenRecursive)), Builder.BuildSeedRandom.Range(-1f, 1f, nameof(BuildAndCheckChildrenRecursive)), ref functionWasSpawned, debug: false);
 			if (parentGameObject != null)
             {
-                LG_Factory.FindAndBuildSelectorsAndSpawners(parentGameObject, checkSelf: true);
+                LG_Factory.FindAndBuildSelectorsAndSpawners(parentGameObject);
                 LG_MarkerProducer[] componentsInChildren = parentGameObject.GetComponentsInChildren<LG_MarkerProducer>();
                 for (int i = 0; i < componentsInChildren.Length; i++)
                 {

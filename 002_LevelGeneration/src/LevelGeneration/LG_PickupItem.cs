@@ -9,6 +9,9 @@ namespace LevelGeneration
     /// </summary>
     public class LG_PickupItem : MonoBehaviour
     {
+        public LG_PickupItem() { }
+        public LG_PickupItem(System.IntPtr pointer) : base(pointer) { }
+
         private Transform m_root;
 
         /// <summary>

@@ -90,7 +90,7 @@ namespace LevelGeneration
                 LG_MarkerProducer[] componentsInChildren = gameObject.GetComponentsInChildren<LG_MarkerProducer>();
                 foreach (LG_MarkerProducer marker in componentsInChildren)
                 {
-                    LG_MarkerFactory.Register(new LG_MarkerSpawner(marker, isRelative: true));
+                    LG_MarkerFactory.Register(new LG_MarkerSpawner(marker, isSubMarker: true));
                 }
                 // Children whose names contain "TEMP" stay behind. After SetParent, the next child
                 // moves to index j, so the loop skips every other moved child.

@@ -51,7 +51,7 @@ namespace LevelGeneration
                         bool spawned = false;
                         // Two separate draws from the same seed key are passed, plus a value in
                         // the range -1 to 1, all taken from the build seed stream.
-                        GameObject spawnedGameObject = LG_MarkerFactory.InstantiateMarkerGameObject(this.m_tempMarkerData, GameData.ExpeditionFunction.None, Builder.BuildSeedRandom.Value("LG_ProduceMarkersJob"), Builder.BuildSeedRandom.Value("LG_ProduceMarkersJob"), Builder.BuildSeedRandom.Range(-1f, 1f, "LG_ProduceMarkersJob"), out spawned, false);
+                        GameObject spawnedGameObject = LG_MarkerFactory.InstantiateMarkerGameObject(this.m_tempMarkerData, GameData.ExpeditionFunction.None, Builder.BuildSeedRandom.Value("LG_ProduceMarkersJob"), Builder.BuildSeedRandom.Value("LG_ProduceMarkersJob"), Builder.BuildSeedRandom.Range(-1f, 1f, "LG_ProduceMarkersJob"), ref spawned, false);
                         if (spawnedGameObject != null)
                         {
                             // Setup Prefab Spawners

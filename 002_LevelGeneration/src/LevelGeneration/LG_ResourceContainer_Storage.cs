@@ -41,6 +41,9 @@ namespace LevelGeneration
 
     public class LG_ResourceContainer_Storage : MonoBehaviour, iResourceContainerStorage
     {
+        public LG_ResourceContainer_Storage() { }
+        public LG_ResourceContainer_Storage(System.IntPtr pointer) : base(pointer) { }
+
         public StorageSlot[] m_storageSlots;
         protected List<Interact_Base> m_pickupInteractions;
         protected List<Collider> m_pickupColliders;

@@ -10,6 +10,9 @@ namespace LevelGeneration
 {
     public class LG_SecurityDoor : MonoBehaviourExtended, iLG_Door_Core, IMapperDataObject
     {
+        public LG_SecurityDoor() { }
+        public LG_SecurityDoor(System.IntPtr pointer) : base(pointer) { }
+
         public LG_Gate Gate { get; set; }
 
         public eLG_DoorType DoorType { get; private set; } = eLG_DoorType.Security;

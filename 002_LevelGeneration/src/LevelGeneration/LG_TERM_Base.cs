@@ -13,6 +13,9 @@ namespace LevelGeneration
     [Serializable]
     public class LG_TERM_Base : MachineState<LG_TERM_Base>
     {
+        public LG_TERM_Base() { }
+        public LG_TERM_Base(System.IntPtr pointer) : base(pointer) { }
+
         public LG_ComputerTerminal m_terminal;
 
         /// <summary>

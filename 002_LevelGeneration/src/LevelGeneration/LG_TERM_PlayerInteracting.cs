@@ -13,6 +13,9 @@ namespace LevelGeneration
     /// </summary>
     public class LG_TERM_PlayerInteracting : LG_TERM_Base
     {
+        public LG_TERM_PlayerInteracting() { }
+        public LG_TERM_PlayerInteracting(System.IntPtr pointer) : base(pointer) { }
+
         private int m_maxLines = 33;
         private float m_inputTimer;
 

@@ -7,6 +7,9 @@ namespace LevelGeneration
 {
 	public class LG_WeakLock : MonoBehaviour, iSNet_StateReplicatorProvider
 	{
+	    public LG_WeakLock() { }
+	    public LG_WeakLock(System.IntPtr pointer) : base(pointer) { }
+
 		public IEnumerator TamperingWarning()
 		{
 			this.m_gfxLocked.SetActive(false);

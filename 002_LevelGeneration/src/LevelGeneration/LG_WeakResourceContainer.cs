@@ -12,6 +12,9 @@ namespace LevelGeneration
     /// </summary>
     public class LG_WeakResourceContainer : MonoBehaviour, iLG_ResourceContainer_Core
     {
+        public LG_WeakResourceContainer() { }
+        public LG_WeakResourceContainer(System.IntPtr pointer) : base(pointer) { }
+
         public Component m_terminalItemComp;
         public Component m_syncComp;
         public Component m_storageComp;

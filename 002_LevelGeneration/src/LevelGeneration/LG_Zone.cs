@@ -14,6 +14,9 @@ namespace LevelGeneration
     /// </summary>
     public class LG_Zone : MonoBehaviour
     {
+        public LG_Zone() { }
+        public LG_Zone(System.IntPtr pointer) : base(pointer) { }
+
         public enum ZoneBuildStatus
         {
             Setup,

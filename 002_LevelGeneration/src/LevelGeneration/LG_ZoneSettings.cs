@@ -60,7 +60,7 @@ namespace LevelGeneration
         {
             get
             {
-                if (m_zoneData == null || m_zoneData.CustomGeomorph == null || m_zoneData.CustomGeomorph.CustomGeomorphType == Builder.CustomGeomorphType.None)
+                if (m_zoneData == null || m_zoneData.CustomGeomorph == null || m_zoneData.CustomGeomorph.CustomGeomorphType == eCustomGeomorphType.None)
                 {
                     return false;
                 }
