@@ -1,11 +1,9 @@
 /// <summary>
-/// Navmesh areas of the off-mesh links a ladder builds (the link's area index): a ladder climbed
-/// both ways, or a jump down from its top. Walkable is the navmesh's default area.
+/// The navigation areas an LG_Ladder builds its off-mesh links in: a ladder link goes both ways,
+/// a jump link only down.
 /// </summary>
 public enum OffMeshLinkArea
 {
-  Walkable = 0,
-  NotWalkable = 1,
-  Jump = 2,
-  Ladder = 3,
+    Ladder,
+    Jump
 }
