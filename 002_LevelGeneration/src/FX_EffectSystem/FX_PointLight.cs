@@ -7,11 +7,10 @@ namespace FX_EffectSystem
     /// range and intensity while they hold it (m_isInUse) and push the values with UpdateData and
     /// UpdateTransform; only lights that are on (m_isOn) give light.
     /// </summary>
-    public class FX_PointLight : MonoBehaviour
+    public class FX_PointLight : CL_PointLight
     {
         public int m_index;
         public bool m_isInUse;
-        public bool m_isOn;
         public float m_intensity = 1f;
         public Vector3 m_position;
         public Color m_color = Color.white;
@@ -31,6 +30,7 @@ namespace FX_EffectSystem
         {
             FX_PointLight light = new GameObject("FX_PointLight_" + index).AddComponent<FX_PointLight>();
             light.m_index = index;
+            light.m_isOn = false;
             lights[index] = light;
             return light;
         }
@@ -48,15 +48,20 @@ namespace FX_EffectSystem
         /// <summary>
         /// Colour times intensity, and range; an off light shows black.
         /// </summary>
-        public void UpdateData()
+        public override void UpdateData()
         {
             m_shownColor = m_isOn ? m_color * m_intensity : Color.black;
             m_shownRange = m_range;
+            // What the clustered light collector pushes to the GPU for this light.
+            Data.Irradiance = ColorToVector3(m_shownColor.linear);
+            Data.invRange = m_shownRange > 0f ? 1f / m_shownRange : 0f;
         }
 
-        public void UpdateTransform()
+        public override void UpdateTransform()
         {
             m_shownPosition = m_position;
+            Data.Position = m_shownPosition;
+            LightMatrix = Matrix4x4.TRS(m_shownPosition, Quaternion.identity, Vector3.one * (m_shownRange * 2f));
         }
     }
 }

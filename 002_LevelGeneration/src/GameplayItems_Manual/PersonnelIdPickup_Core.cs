@@ -281,6 +281,6 @@ public class PersonnelIdPickup_Core : Item, IGlobalDebuggerObject
     {
         // The pickup request goes through sync; the item's state only changes when
         // OnSyncStateChange answers.
-        m_sync.AttemptPickupInteraction(ePickupItemInteractionType.Interact, player, -1f, default(Vector3), default(Quaternion), null, false);
+        m_sync.AttemptPickupInteraction(ePickupItemInteractionType.Pickup, player, -1f, default(Vector3), default(Quaternion), null, false);
     }
 }
