@@ -1,4 +1,5 @@
 using GameData;
+using GameplayItems_Manual;
 using UnityEngine;
 
 namespace LevelGeneration
