@@ -13,6 +13,9 @@ namespace ChainedPuzzles
     /// </summary>
     public class ChainedPuzzleInstance : MonoBehaviour, iSNet_StateReplicatorProvider<pChainedPuzzleState, pChainedPuzzleInteraction>
     {
+        public ChainedPuzzleInstance() { }
+        public ChainedPuzzleInstance(System.IntPtr pointer) : base(pointer) { }
+
         public ChainedPuzzleDataBlock Data { get; private set; }
         public bool IsActive { get; private set; }
         public bool IsSolved { get; private set; }
@@ -24,7 +27,7 @@ namespace ChainedPuzzles
         private iChainedPuzzleCore[] m_chainedPuzzleCores;
         private ushort m_currentSurvivalWave_EventID;
 
-        public event Action OnPuzzleSolved;
+        public Action OnPuzzleSolved;
 
         public void AttemptInteract(eChainedPuzzleInteraction interaction)
         {

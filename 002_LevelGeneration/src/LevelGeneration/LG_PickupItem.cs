@@ -1,4 +1,5 @@
 using GameData;
+using GameplayItems_Manual;
 using UnityEngine;
 
 namespace LevelGeneration
@@ -9,6 +10,9 @@ namespace LevelGeneration
     /// </summary>
     public class LG_PickupItem : MonoBehaviour
     {
+        public LG_PickupItem() { }
+        public LG_PickupItem(System.IntPtr pointer) : base(pointer) { }
+
         private Transform m_root;
 
         /// <summary>
