@@ -43,5 +43,16 @@ namespace AIGraph
         {
             m_claimer = null;
         }
+
+        /// <summary>
+        /// Debug view: a line from the sub node down to its ground position.
+        /// </summary>
+        public void Draw()
+        {
+            if (HasValidGroundPos)
+            {
+                Debug.DrawLine(m_position, m_groundPosition);
+            }
+        }
     }
 }

@@ -127,6 +127,32 @@ namespace AIGraph
         }
 
         /// <summary>
+        /// A traversable node's position picked with the build seed, so the same seed gives the
+        /// same spot; without one, the node's own position.
+        /// </summary>
+        public Vector3 GetSeedRandomPositionInside()
+        {
+            if (IsValid)
+            {
+                List<AIG_INode> nodes = m_nodeCluster.m_nodes;
+                for (int i = 0; i < 10; i++)
+                {
+                    AIG_INode candidate = nodes[Builder.BuildSeedRandom.Range(0, nodes.Count, "GetSeedRandomPositionInside")];
+                    if (candidate != null && candidate.IsTraversable)
+                    {
+                        return candidate.Position;
+                    }
+                }
+                AIG_INode first = nodes.Find(n => n != null && n.IsTraversable);
+                if (first != null)
+                {
+                    return first.Position;
+                }
+            }
+            return Position;
+        }
+
+        /// <summary>
         /// Forgets all nodes and their player coverage (level cleanup); ids start at 0 again for the
         /// next build.
         /// </summary>

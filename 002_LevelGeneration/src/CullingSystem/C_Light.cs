@@ -323,7 +323,7 @@ namespace CullingSystem
 
                 if (m_isSpot == true)
                 {
-                    if (m_shadowGenerator.IDStatus == LS_QueueStatus.UNALLOCATED)
+                    if (m_shadowGenerator.IDStatus != CL_ShadowGenerator.AtlasIDStatus.Allocated)
                     {
                         // When no shadow slot is free, the light is switched off (via LG_Light if
                         // present) and the rest of the show is skipped, so the updator is not told

@@ -361,7 +361,7 @@ namespace CullingSystem{
 				if(s_tempPortal.SearchKey != C_Keys.CurrentSearchKey)
 				{
 					s_tempPortal.SearchKey = C_Keys.CurrentSearchKey;
-					if(s_tempPortal.Type == PortalType.PORTAL_OPEN && s_tempPortal.IsOpen)
+					if(s_tempPortal.Type == sC_PortalType.Door && s_tempPortal.IsOpen)
 					{
 						// plus reports which side of the portal the current node is on, and
 						// CheckCross uses it to test the crossing direction.

@@ -34,6 +34,8 @@ namespace LevelGeneration
         ForceOpen_ButtonTrigger,
         Open_Apex,
         Close_Apex,
+        Open_Solved,
+        Open_Solved_TriggerAlarm,
     }
 
 }

@@ -25,7 +25,7 @@ namespace LevelGeneration
             return false;
         }
 
-        protected GameObject SpawnPlug(LG_Plug plug, GameObject prefab, Vector3 spawnPos, Quaternion spawnRot, string goNameAdd)
+        protected GameObject SpawnPlug(LG_Plug plug, GameObject prefab, Vector3 spawnPos, Quaternion spawnRot, string goNameAdd = "")
         {
             var go = GameObject.Instantiate(prefab, spawnPos, spawnRot);
             // Keeps the world position given to Instantiate while parenting under the plug.

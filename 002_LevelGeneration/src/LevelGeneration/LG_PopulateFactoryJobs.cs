@@ -51,10 +51,10 @@ namespace LevelGeneration
                 EnemyGroupType groupType;
                 switch (m_groupPlacement.groupData.Type)
                 {
-                    case eEnemyGroupType.Hibernating:
-                    case eEnemyGroupType.MaintenanceLarge:
-                    case eEnemyGroupType.MaintenanceSmall:
-                    case eEnemyGroupType.Lonely:
+                    case eEnemyGroupType.Hibernate:
+                    case eEnemyGroupType.PureSneak:
+                    case eEnemyGroupType.Detect:
+                    case eEnemyGroupType.PureDetect:
                         groupType = EnemyGroupType.Hibernating;
                         break;
                     case eEnemyGroupType.Patrol:
@@ -230,7 +230,7 @@ namespace LevelGeneration
                 }
             }
             // Area scores are built once and reused by every TryPlaceGroup call.
-            m_scoredAreas = LG_Scoring.CreateScores(list);
+            m_scoredAreas = LG_Scoring.CreateScores(list, 0f);
             // Forced groups go first, so they take their pick of the emptiest areas before any
             // budgeted groups.
             for (int l = 0; l < m_groupRandomizerList_forced.Count; l++)

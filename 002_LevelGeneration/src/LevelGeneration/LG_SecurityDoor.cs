@@ -108,7 +108,7 @@ namespace LevelGeneration
             m_graphics.OnDoorState(new pDoorState
             {
                 status = eDoorStatus.Unlocked
-            });
+            }, false);
             m_terminalItem = GOUtil.GetInterfaceFromComp<iTerminalItem>(m_terminalInterfaceComp);
             m_terminalItem.Setup(serialInfo);
             m_terminalItem.FloorItemType = eFloorInventoryObjectType.Passage;
@@ -284,14 +284,14 @@ namespace LevelGeneration
                     m_graphics.OnDoorState(new pDoorState
                     {
                         status = eDoorStatus.Closed_LockedWithChainedPuzzle_Alarm
-                    });
+                    }, false);
                 }
                 else
                 {
                     m_graphics.OnDoorState(new pDoorState
                     {
                         status = eDoorStatus.Closed_LockedWithChainedPuzzle
-                    });
+                    }, false);
                 }
             }
             else

@@ -11,7 +11,7 @@ namespace LevelGeneration
     /// hooks, so subclasses override just those to act the same on both paths.
     /// </summary>
     [Serializable]
-    public class LG_TERM_Base : MachineState<LG_TERM_Base>
+    public partial class LG_TERM_Base : MachineState<LG_TERM_Base>
     {
         public LG_TERM_Base() { }
         public LG_TERM_Base(System.IntPtr pointer) : base(pointer) { }
