@@ -151,6 +151,20 @@ public class GD_PropertyFilterInvertedAttribute : Il2CppSystem.Attribute
 	}
 
 	/// <summary>
+	/// The array overload the params constructor chains to: the name, then the native array of values.
+	/// </summary>
+	public unsafe GD_PropertyFilterInvertedAttribute(string propertyName, Il2CppReferenceArray<Il2CppSystem.Object> filterValues)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GD_PropertyFilterInvertedAttribute>.NativeClassPtr))
+	{
+		IntPtr* ptr = stackalloc IntPtr[2];
+		*ptr = IL2CPP.ManagedStringToIl2Cpp(propertyName);
+		ptr[1] = Il2CppObjectBaseToPtr(filterValues);
+		IntPtr ppObjectHandle;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Il2CppReferenceArray_1_Object_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ppObjectHandle);
+		Il2CppException.RaiseExceptionIfNecessary(ppObjectHandle);
+	}
+
+	/// <summary>
 	/// Resolves the native class before any instance exists. Every field and method handle below
 	/// depends on it.
 	/// </summary>

@@ -11,6 +11,18 @@ namespace GameData;
 
 public partial class IEnemyWaveData : Il2CppObjectBase
 {
+	private static readonly IntPtr NativeMethodInfoPtr_set_WaveSettings_Public_Abstract_Virtual_New_set_Void_UInt32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_WaveSettings_Public_Abstract_Virtual_New_get_UInt32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_set_WavePopulation_Public_Abstract_Virtual_New_set_Void_UInt32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_WavePopulation_Public_Abstract_Virtual_New_get_UInt32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_set_AreaDistance_Public_Abstract_Virtual_New_set_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_AreaDistance_Public_Abstract_Virtual_New_get_Int32_0;
+
 	/// <summary>
 	/// Read-only wrapper for the native abstract getter; the native setter's method pointer is
 	/// resolved but no managed setter is exposed here.

@@ -105,7 +105,7 @@ namespace GameData
 		/// Assets/Resources/GameData with a .txt extension, and resourcePath is the extension-less
 		/// form that resource loading expects.
 		/// </summary>
-		public static void CommonSetup(string fileName, ref string assetPath, ref string resourcePath)
+		public static void CommonSetup(string fileName, out string assetPath, out string resourcePath)
 		{
 
 			assetPath = System.IO.Path.Combine( Application.dataPath, "Resources" );
@@ -391,7 +391,7 @@ namespace GameData
 		/// Always builds a new dictionary, even when blocks is null. Only internally enabled blocks
 		/// are grouped, and they keep their array order.
 		/// </summary>
-		public static void SetupBlocksPerGroup( IMarkerDataBlock[] blocks, ref Dictionary<uint, List<IMarkerDataBlock>> blocksPerGroup )
+		public static void SetupBlocksPerGroup( IMarkerDataBlock[] blocks, out Dictionary<uint, List<IMarkerDataBlock>> blocksPerGroup )
 		{
 			blocksPerGroup = new Dictionary<uint, List<IMarkerDataBlock>>();
 

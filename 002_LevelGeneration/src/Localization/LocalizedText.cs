@@ -3,7 +3,7 @@ namespace Localization
 	/// <summary>
 	/// Carries either a literal untranslated text or a text id, with OldId keeping an earlier id.
 	/// </summary>
-	public struct LocalizedText
+	public partial struct LocalizedText
 	{
 		public string UntranslatedText;
 
