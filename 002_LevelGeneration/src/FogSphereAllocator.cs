@@ -3,7 +3,7 @@ using UnityEngine;
 /// <summary>
 /// Simple class to assist in using fog spheres for localized density and lighting influences
 /// </summary>
-public class FogSphereAllocator
+public partial class FogSphereAllocator
 {
     /// <summary>
     /// Null whenever IsAllocated is false; the setters below then skip their writes rather than

@@ -4,7 +4,7 @@ using UnityEngine;
 /// <summary>
 /// Culling entry for an item; Hide and Show do nothing, so culling only tracks bounds and nodes.
 /// </summary>
-public class ItemCuller : C_SpecialRenderableObject
+public partial class ItemCuller : C_SpecialRenderableObject
 {
     public override C_CullBucket CullBucket { get; set; }
 

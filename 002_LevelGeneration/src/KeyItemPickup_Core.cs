@@ -186,6 +186,6 @@ public class KeyItemPickup_Core : Item
     private void OnInteractionPickUp(PlayerAgent player)
     {
         Debug.Log("KeyItemPickup_Core.OnInteractionPickUp by: " + player);
-        m_sync.AttemptPickupInteraction(ePickupItemInteractionType.PickUp, player, -1f, default(Vector3), default(Quaternion));
+        m_sync.AttemptPickupInteraction(ePickupItemInteractionType.Pickup, player, -1f, default(Vector3), default(Quaternion));
     }
 }

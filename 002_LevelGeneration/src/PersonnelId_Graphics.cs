@@ -4,7 +4,7 @@ using UnityEngine;
 /// <summary>
 /// Text fields of a personnel ID card.
 /// </summary>
-public class PersonnelId_Graphics : MonoBehaviour
+public partial class PersonnelId_Graphics : MonoBehaviour
 {
     public TextMeshPro m_serial;
 

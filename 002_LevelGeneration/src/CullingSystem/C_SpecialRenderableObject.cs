@@ -6,7 +6,7 @@ namespace CullingSystem
     /// Base for objects held in a cull bucket. Subclasses supply bounds, the enabled state, and
     /// Hide and Show.
     /// </summary>
-    public abstract class C_SpecialRenderableObject : MonoBehaviour, IC_CullbucketOwner
+    public abstract partial class C_SpecialRenderableObject : MonoBehaviour, IC_CullbucketOwner
     {
         public abstract C_CullBucket CullBucket { get; set; }
 
