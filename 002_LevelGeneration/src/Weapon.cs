@@ -2,7 +2,7 @@ using Player;
 using System;
 using UnityEngine;
 
-public class Weapon : ItemEquippable
+public partial class Weapon : ItemEquippable
 {
 	public class WeaponHitData
 	{

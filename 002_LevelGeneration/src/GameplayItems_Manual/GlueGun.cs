@@ -10,7 +10,7 @@ namespace GameplayItems_Manual;
 /// Charge-and-burst weapon: holding the trigger builds pressure from 0 to 1, and releasing past the
 /// threshold fires a burst sized by pressure, then locks out for a recharge.
 /// </summary>
-public class GlueGun : Weapon
+public partial class GlueGun : Weapon
 {
     public ProgressBarMeshPanels m_progressBar;
     private float m_timeToMaxpressure = 2.5f;

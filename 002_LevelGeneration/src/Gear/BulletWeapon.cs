@@ -8,7 +8,7 @@ using Player;
 
 namespace Gear
 {
-	public class BulletWeapon : Weapon
+	public partial class BulletWeapon : Weapon
 	{	
 		protected BulletWeaponArchetype m_archeType;
 

@@ -12,7 +12,7 @@ namespace Gear
     /// Third-person copy of another player's weapon. It replays the network-reported shot counts
     /// locally, at most one shot per frame, spaced by ShotDelay.
     /// </summary>
-    public class BulletWeaponSynced : BulletWeapon
+    public partial class BulletWeaponSynced : BulletWeapon
     {
         /// <summary>
         /// Starts far in the past so the first burst is not held back.

@@ -712,7 +712,7 @@ namespace Player
             }
         }
     }
-    public class BackpackItem
+    public partial class BackpackItem
     {
         public string Name { get; internal set; }
 

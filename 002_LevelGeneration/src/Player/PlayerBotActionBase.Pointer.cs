@@ -32,6 +32,10 @@ namespace Player
             public FailEntry(IntPtr pointer) : base(pointer)
             {
             }
+
+            protected FailEntry()
+            {
+            }
         }
     }
 }

@@ -10,9 +10,9 @@ namespace Player;
 /// Sends a bot to a storage container to collect one item: it reserves a spot and the item, moves
 /// there, looks at the target, then waits out a timed transfer.
 /// </summary>
-public class PlayerBotActionCollectItem : PlayerBotActionBase
+public partial class PlayerBotActionCollectItem : PlayerBotActionBase
 {
-	public new class Descriptor : PlayerBotActionBase.Descriptor
+	public new partial class Descriptor : PlayerBotActionBase.Descriptor
 	{
 		public static PlayerBotActionBase.AccessLayers s_RequiredLayers;
 
