@@ -175,7 +175,7 @@ public class PBB_Combat : PBB_StateBase
     }
 }
 
-public class PlayerBotAI : StateMachine<PBB_StateBase>
+public partial class PlayerBotAI : StateMachine<PBB_StateBase>
 {
     public enum Gear
     {

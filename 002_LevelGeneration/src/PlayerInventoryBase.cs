@@ -7,7 +7,7 @@ using UnityEngine;
 /// Shared inventory behaviour for local and remote players: the flashlight light and its cone, item
 /// status packets and animator layer weights.
 /// </summary>
-public abstract class PlayerInventoryBase : MonoBehaviourExtended
+public abstract partial class PlayerInventoryBase : MonoBehaviourExtended
 {
     public bool AllowScrollInput { get; set; }
 

@@ -5,7 +5,7 @@ using UnityEngine;
 /// A remote player's inventory on their third-person model. The wielded item goes to the hand
 /// align, other items to back aligns.
 /// </summary>
-public class PlayerInventorySynced : PlayerInventoryBase
+public partial class PlayerInventorySynced : PlayerInventoryBase
 {
     public Transform m_itemAlign;
     private PlayerSyncModelData m_modelData;

@@ -711,7 +711,7 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     }
 
     ///<summary>
-    ///Player.PlayerInventorySynced PlayerAIBot::get_Inventory()
+    ///global::PlayerInventorySynced PlayerAIBot::get_Inventory()
     ///</summary>
     public unsafe global::PlayerInventorySynced Inventory
     {
@@ -723,10 +723,10 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_get_Inventory_Public_get_PlayerInventorySynced_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             System.IntPtr intPtr3 = intPtr;
-            Player.PlayerInventorySynced result;
+            global::PlayerInventorySynced result;
             if (intPtr != System.IntPtr.Zero)
             {
-                result = new Player.PlayerInventorySynced(intPtr3);
+                result = new global::PlayerInventorySynced(intPtr3);
             }
             else
             {
@@ -1252,7 +1252,7 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     }
 
     ///<summary>
-    ///Player.PlayerInventorySynced PlayerAIBot::m_inventory
+    ///global::PlayerInventorySynced PlayerAIBot::m_inventory
     ///</summary>
     public unsafe global::PlayerInventorySynced m_inventory
     {
@@ -1260,10 +1260,10 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         {
             System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_inventory));
             System.IntPtr intPtr2 = *(nint*)(void*)intPtr;
-            Player.PlayerInventorySynced result;
+            global::PlayerInventorySynced result;
             if (intPtr2 != System.IntPtr.Zero)
             {
-                result = new Player.PlayerInventorySynced(intPtr2);
+                result = new global::PlayerInventorySynced(intPtr2);
             }
             else
             {
