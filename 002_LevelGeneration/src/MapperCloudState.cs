@@ -1,7 +1,10 @@
-/// <summary>Where a mapper scan cloud is: waiting to start, casting its scan rays, or fading out before it is destroyed.</summary>
+/// <summary>
+/// The life of a MapperDataCloud: waiting for its start time, scanning step by step, then
+/// deactivating while its last particles fade.
+/// </summary>
 public enum MapperCloudState
 {
-    WaitingForActivate,
-    Scanning,
-    Deactivating
+  WaitingForActivate,
+  Scanning,
+  Deactivating,
 }

@@ -1,5 +1,6 @@
 using SNetwork;
 using LevelGeneration;
+using SNetwork;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -12,7 +12,7 @@ namespace AssetShards
   /// nothing: it is reported once and its "loaded" event is not raised, the way a missing shard
   /// leaves its waiters waiting; GetLoadedAsset answers null.
   /// </summary>
-  public class AssetShardManager : GlobalManager
+  public partial class AssetShardManager : GlobalManager
   {
     public static AssetShardManager Current;
 
@@ -66,6 +66,16 @@ namespace AssetShards
     public static void LoadMultipleShardsAsync(string[] shardNames, Action onDone, int shardsAtATime = 1, LoadSceneMode mode = LoadSceneMode.Additive, string debugName = "")
     {
       LoadShards(debugName, shardNames, onDone);
+    }
+
+    /// <summary>
+    /// Releases shards a caller loaded with LoadMultipleShardsAsync once it has spawned what it
+    /// needed from them.
+    /// </summary>
+    public static void UnloadMultipleShardsAsync(string[] shardNames, string debugName = "")
+    {
+      for (int i = 0; i < shardNames.Length; i++)
+        s_loadedShards.Remove(shardNames[i]);
     }
 
     /// <summary>

@@ -31,6 +31,11 @@ namespace LevelGeneration
         SetGluedMaxEnabled,
         SetGluedMaxDisabled,
         SetGlueLevel,
+        ForceOpen_ButtonTrigger,
+        Open_Apex,
+        Close_Apex,
+        Open_Solved,
+        Open_Solved_TriggerAlarm,
     }
 
 }

@@ -10,6 +10,9 @@ namespace LevelGeneration
 {
     public class LG_SecurityDoor : MonoBehaviourExtended, iLG_Door_Core, IMapperDataObject
     {
+        public LG_SecurityDoor() { }
+        public LG_SecurityDoor(System.IntPtr pointer) : base(pointer) { }
+
         public LG_Gate Gate { get; set; }
 
         public eLG_DoorType DoorType { get; private set; } = eLG_DoorType.Security;
@@ -105,7 +108,7 @@ namespace LevelGeneration
             m_graphics.OnDoorState(new pDoorState
             {
                 status = eDoorStatus.Unlocked
-            });
+            }, false);
             m_terminalItem = GOUtil.GetInterfaceFromComp<iTerminalItem>(m_terminalInterfaceComp);
             m_terminalItem.Setup(serialInfo);
             m_terminalItem.FloorItemType = eFloorInventoryObjectType.Passage;
@@ -281,14 +284,14 @@ namespace LevelGeneration
                     m_graphics.OnDoorState(new pDoorState
                     {
                         status = eDoorStatus.Closed_LockedWithChainedPuzzle_Alarm
-                    });
+                    }, false);
                 }
                 else
                 {
                     m_graphics.OnDoorState(new pDoorState
                     {
                         status = eDoorStatus.Closed_LockedWithChainedPuzzle
-                    });
+                    }, false);
                 }
             }
             else
