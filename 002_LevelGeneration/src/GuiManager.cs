@@ -35,8 +35,6 @@ public partial class GuiManager : GlobalManager
 
   public static NavMarkerLayer NavMarkerLayer { get; private set; }
 
-  public static DebugGuiLayer DebugLayer { get; private set; }
-
   public static ConsoleGUILayer ConsoleLayer { get; private set; }
 
   public static WatermarkGuiLayer WatermarkLayer { get; private set; }
@@ -92,9 +90,14 @@ public partial class GuiManager : GlobalManager
     CrosshairLayer = SetupLayer(new CrosshairGuiLayer(), "CrosshairLayer");
     WatermarkLayer = SetupLayer(new WatermarkGuiLayer(), "WatermarkLayer");
     MainMenuLayer = SetupLayer(new MainMenuGuiLayer(), "MainMenuLayer", true);
-    DebugLayer = SetupLayer(new DebugGuiLayer(), "DebugLayer");
+    SetupDebugLayer();
     ConsoleLayer = SetupLayer(new ConsoleGUILayer(), "ConsoleLayer");
   }
+
+  /// <summary>
+  /// The debug layer comes with the debug buttons' data (GuiManager.DebugLayer.cs).
+  /// </summary>
+  partial void SetupDebugLayer();
 
   /// <summary>
   /// Registers a layer and, when the GUI prefabs are there, spawns its canvas under the GUI root.

@@ -7,7 +7,7 @@ namespace Localization
 	/// Holds translated text for the current language only, built from text data blocks and keyed
 	/// by numeric text id.
 	/// </summary>
-	public class GameDataTextLocalizationService
+	public partial class GameDataTextLocalizationService
 	{
 		public Language CurrentLanguage { get; private set; }
 

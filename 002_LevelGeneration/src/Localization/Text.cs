@@ -75,7 +75,7 @@ public abstract partial class Text : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A native null maps to a C# null rather than to a wrapper around a zero pointer.
 			// Callers must check for null before use.
-			return (intPtr != IntPtr.Zero) ? new ITextLocalizationService(intPtr) : null;
+			return (intPtr != IntPtr.Zero) ? NativeHost.Wrap<ITextLocalizationService>(intPtr) : null;
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 746293, XrefRangeEnd = 746298, MetadataInitTokenRva = 41931732L, MetadataInitFlagRva = 52841287L)]
@@ -85,7 +85,7 @@ public abstract partial class Text : Il2CppSystem.Object
 			// The native invoke takes an array of pointers to arguments. A single stack slot holds
 			// the one reference argument, and it lives only as long as this call.
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppObjectBase);
 			// This setter is private on the native side. This wrapper still reaches it directly,
 			// skipping whatever SetTextLocalizationService does besides storing the value.
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TextLocalizationService_Private_Static_set_Void_ITextLocalizationService_0, IntPtr.Zero, (void**)ptr, out exc);
@@ -99,7 +99,8 @@ public abstract partial class Text : Il2CppSystem.Object
 	{
 		IntPtr exc;
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(textLocalizationService);
+		s_managedService = textLocalizationService;
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(textLocalizationService as Il2CppObjectBase);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTextLocalizationService_Public_Static_Void_ITextLocalizationService_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -183,13 +184,13 @@ public abstract partial class Text : Il2CppSystem.Object
 		{
 			IntPtr value;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__TextLocalizationService_k__BackingField, &value);
-			return (value != IntPtr.Zero) ? new ITextLocalizationService(value) : null;
+			return (value != IntPtr.Zero) ? NativeHost.Wrap<ITextLocalizationService>(value) : null;
 		}
 		set
 		{
 			// Writing the backing field bypasses both the setter and SetTextLocalizationService.
 			// Nothing else is notified of the change.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__TextLocalizationService_k__BackingField, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__TextLocalizationService_k__BackingField, (void*)IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppObjectBase));
 		}
 	}
 
