@@ -44,7 +44,13 @@ public partial class PUI_Inventory
         SlotData data = GetSlot(slot);
         data.Clip = clip;
         data.BulletsInPack = bulletsInPack;
-        data.AmmoRel = Mathf.Clamp01(ammoRel);
+        data.AmmoRel = ammoRel;
+    }
+
+    /// <summary>The share of the maximum ammo shown for a slot (0 for a slot never set).</summary>
+    public float GetSlotAmmoRel(InventorySlot slot)
+    {
+        return m_slots.TryGetValue(slot, out SlotData data) ? data.AmmoRel : 0f;
     }
 
     public void SetMeleeStamina(float staminaRel)

@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using GameData;
 using CullingSystem;
 using Enemies;
 using LevelGeneration;
@@ -27,6 +29,13 @@ namespace AIGraph
         public List<EnemyAgent> m_enemiesInNode = new List<EnemyAgent>();
 
         public LG_Ladder[] m_laddersInNode;
+
+        public LG_Light[] m_lightsInNode;
+
+        /// <summary>
+        /// The distributions placed in this node, per function, so later jobs can reuse them.
+        /// </summary>
+        public Dictionary<ExpeditionFunction, List<LG_DistributeItem>> GenericFunctionDistributions = new Dictionary<ExpeditionFunction, List<LG_DistributeItem>>();
 
         /// <summary>
         /// Static enemies to place in this node, counted per StaticEnemyType (as int).
@@ -63,6 +72,10 @@ namespace AIGraph
             }
             m_distributionData = new LG_CourseNodeDistribution(this);
             m_navigationInfoHolder = new LG_CourseNodeNavigationData(this);
+            foreach (ExpeditionFunction function in Enum.GetValues(typeof(ExpeditionFunction)))
+            {
+                GenericFunctionDistributions[function] = new List<LG_DistributeItem>();
+            }
         }
 
         public string Name => "CourseNode_" + NodeID + (m_area != null ? " " + m_area.name : "");
@@ -111,6 +124,32 @@ namespace AIGraph
         public Vector3 GetRandomPositionInside()
         {
             return TryGetValidSpawnNode(out AIG_INode node) ? node.Position : Position;
+        }
+
+        /// <summary>
+        /// A traversable node's position picked with the build seed, so the same seed gives the
+        /// same spot; without one, the node's own position.
+        /// </summary>
+        public Vector3 GetSeedRandomPositionInside()
+        {
+            if (IsValid)
+            {
+                List<AIG_INode> nodes = m_nodeCluster.m_nodes;
+                for (int i = 0; i < 10; i++)
+                {
+                    AIG_INode candidate = nodes[Builder.BuildSeedRandom.Range(0, nodes.Count, "GetSeedRandomPositionInside")];
+                    if (candidate != null && candidate.IsTraversable)
+                    {
+                        return candidate.Position;
+                    }
+                }
+                AIG_INode first = nodes.Find(n => n != null && n.IsTraversable);
+                if (first != null)
+                {
+                    return first.Position;
+                }
+            }
+            return Position;
         }
 
         /// <summary>
