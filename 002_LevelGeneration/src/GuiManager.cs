@@ -25,45 +25,6 @@ public partial class GuiManager : GlobalManager
     DebugLayer = 100
   }
 
-  public static MainMenuGuiLayer MainMenuLayer { get; private set; }
-
-  public static PlayerGuiLayer PlayerLayer { get; private set; }
-
-  public static CrosshairGuiLayer CrosshairLayer { get; private set; }
-
-  public static InteractionGuiLayer InteractionLayer { get; private set; }
-
-  public static NavMarkerLayer NavMarkerLayer { get; private set; }
-
-  public static ConsoleGUILayer ConsoleLayer { get; private set; }
-
-  public static WatermarkGuiLayer WatermarkLayer { get; private set; }
-
-  /// <summary>
-  /// Every layer, in the order they were set up; the per-frame and level calls go to all of them.
-  /// </summary>
-  private static readonly List<GuiLayer> s_layers = new List<GuiLayer>();
-
-  /// <summary>
-  /// Whether the layers got their canvases (the GUI prefabs are there to spawn them from).
-  /// </summary>
-  public static bool LayersHaveCanvas { get; private set; }
-
-  public static event Action<int, pNavMarkerState> OnPlayerPingMarkerStateChange;
-
-  public static event Action<int, pNavMarkerState> OnLocatorMarkerStateChange;
-
-  public static event Action<int, string, Color> OnPlayerInfoChange;
-
-  /// <summary>
-  /// The ping marker of each player slot and the locator beacons by terminal item id.
-  /// </summary>
-  private static readonly Dictionary<int, pNavMarkerState> s_playerPings = new Dictionary<int, pNavMarkerState>();
-
-  private static readonly Dictionary<int, pNavMarkerState> s_locatorBeacons = new Dictionary<int, pNavMarkerState>();
-
-  private GameObject m_guiRoot;
-
   public static Resolution ScreenRes { get; private set; }
 
   public static Vector2 ScreenCenter => new Vector2(ScreenRes.width * 0.5f, ScreenRes.height * 0.5f);
@@ -80,111 +41,45 @@ public partial class GuiManager : GlobalManager
   public override void Setup()
   {
     ScreenRes = Screen.currentResolution;
-    s_layers.Clear();
-    m_guiRoot = new GameObject("GUI");
-    m_guiRoot.transform.SetParent(transform, false);
-    LayersHaveCanvas = Resources.Load<GameObject>("Gui/GUILayerBase/StandardCanvasBase") != null;
-    PlayerLayer = SetupLayer(new PlayerGuiLayer(), "PlayerLayer");
-    NavMarkerLayer = SetupLayer(new NavMarkerLayer(), "NavMarkerLayer");
-    InteractionLayer = SetupLayer(new InteractionGuiLayer(), "InteractionLayer");
-    CrosshairLayer = SetupLayer(new CrosshairGuiLayer(), "CrosshairLayer");
-    WatermarkLayer = SetupLayer(new WatermarkGuiLayer(), "WatermarkLayer");
-    MainMenuLayer = SetupLayer(new MainMenuGuiLayer(), "MainMenuLayer", true);
-    SetupDebugLayer();
-    ConsoleLayer = SetupLayer(new ConsoleGUILayer(), "ConsoleLayer");
+    SetupLayers();
   }
 
   /// <summary>
-  /// The debug layer comes with the debug buttons' data (GuiManager.DebugLayer.cs).
+  /// The GUI layers come with the layer classes (GuiManager.Layers.cs), the debug layer with the
+  /// debug buttons' data (GuiManager.DebugLayer.cs).
   /// </summary>
+  partial void SetupLayers();
+
   partial void SetupDebugLayer();
 
-  /// <summary>
-  /// Registers a layer and, when the GUI prefabs are there, spawns its canvas under the GUI root.
-  /// Without them the layer keeps its state only (nothing is drawn).
-  /// </summary>
-  private T SetupLayer<T>(T layer, string name, bool isMenuLayer = false) where T : GuiLayer
-  {
-    layer.IsMenuLayer = isMenuLayer;
-    if (LayersHaveCanvas)
-    {
-      layer.Setup(m_guiRoot.transform, name);
-    }
-    s_layers.Add(layer);
-    return layer;
-  }
+  partial void PostSetupLayers();
+
+  partial void UpdateLayers();
+
+  partial void AfterCameraUpdateLayers();
+
+  partial void CleanupLayers();
 
   public override void PostSetup()
   {
-    if (!LayersHaveCanvas)
-      return;
-    foreach (GuiLayer layer in s_layers)
-      layer.PostSetup();
+    PostSetupLayers();
   }
 
   public override void OnLevelCleanup()
   {
-    foreach (GuiLayer layer in s_layers)
-      layer.OnLevelCleanup();
+    CleanupLayers();
     s_playerPings.Clear();
     s_locatorBeacons.Clear();
   }
 
   private void Update()
   {
-    if (!LayersHaveCanvas)
-      return;
-    foreach (GuiLayer layer in s_layers)
-      layer.Update();
+    UpdateLayers();
   }
 
   public void AfterCameraUpdate()
   {
-    if (!LayersHaveCanvas)
-      return;
-    foreach (GuiLayer layer in s_layers)
-      layer.AfterCameraUpdate();
-  }
-
-  public static void RegisterLocalPlayerAgent(PlayerAgent player)
-  {
-    foreach (GuiLayer layer in s_layers)
-    {
-      if (LayersHaveCanvas)
-        layer.RegisterLocalPlayerAgent(player);
-      else
-        layer.m_player = player;
-    }
-  }
-
-  /// <summary>
-  /// Tells the HUD parts (compass, team status) a player's name and colour.
-  /// </summary>
-  public static void UpdatePlayerInfo(PlayerAgent player)
-  {
-    if (player == null || player.Owner == null)
-      return;
-    OnPlayerInfoChange?.Invoke(player.PlayerSlotIndex, player.PlayerName, player.Owner.PlayerColor);
-  }
-
-  /// <summary>
-  /// Shows (or hides) the player's ping marker at worldPos; only a change is passed on.
-  /// </summary>
-  public static void AttemptSetPlayerPingStatus(PlayerAgent player, bool visible, Vector3 worldPos, eNavMarkerStyle style)
-  {
-    if (player == null)
-      return;
-    pNavMarkerState state = new pNavMarkerState
-    {
-      status = visible ? eNavMarkerStatus.Locked : eNavMarkerStatus.Hidden,
-      style = style,
-      worldPos = worldPos
-    };
-    int slot = player.PlayerSlotIndex;
-    if (s_playerPings.TryGetValue(slot, out pNavMarkerState old) && old.status == state.status && old.style == state.style && old.worldPos == state.worldPos)
-      return;
-    s_playerPings[slot] = state;
-    OnPlayerPingMarkerStateChange?.Invoke(slot, state);
+    AfterCameraUpdateLayers();
   }
 
   public static void AttemptSetLocatorBeacon(bool state, Vector3 worldPos, int id)
@@ -206,20 +101,6 @@ public partial class GuiManager : GlobalManager
   {
     if (s_locatorBeacons.TryGetValue(id, out pNavMarkerState marker))
       AttemptSetLocatorBeacon(false, marker.worldPos, id);
-  }
-
-  /// <summary>
-  /// True when the player's ping marker is shown and near the middle of the screen.
-  /// </summary>
-  public static bool PlayerMarkerIsVisibleAndInFocus(PlayerAgent player)
-  {
-    if (player == null || !s_playerPings.TryGetValue(player.PlayerSlotIndex, out pNavMarkerState state) || state.status != eNavMarkerStatus.Locked)
-      return false;
-    Camera cam = Camera.main;
-    if (cam == null)
-      return false;
-    Vector3 screenPos = cam.WorldToScreenPoint(state.worldPos);
-    return screenPos.z > 0f && IsOnScreen(screenPos) && GetRelativePos(ScreenCenter - (Vector2)screenPos).magnitude < 0.1f;
   }
 
   public static bool IsOnScreen(Vector3 screenPos)
