@@ -22,20 +22,6 @@ public partial class GuiManager
 
   public static WatermarkGuiLayer WatermarkLayer { get; private set; }
 
-  public static event Action<int, pNavMarkerState> OnPlayerPingMarkerStateChange;
-
-  public static event Action<int, pNavMarkerState> OnLocatorMarkerStateChange;
-
-  public static event Action<int, string, Color> OnPlayerInfoChange;
-
-  /// <summary>
-  /// The ping marker of each player slot and the locator beacons by terminal item id.
-  /// </summary>
-  private static readonly Dictionary<int, pNavMarkerState> s_playerPings = new Dictionary<int, pNavMarkerState>();
-
-  private static readonly Dictionary<int, pNavMarkerState> s_locatorBeacons = new Dictionary<int, pNavMarkerState>();
-
-
   /// <summary>
   /// Every layer, in the order they were set up; the per-frame and level calls go to all of them.
   /// </summary>

@@ -25,6 +25,20 @@ public partial class GuiManager : GlobalManager
     DebugLayer = 100
   }
 
+  public static event Action<int, pNavMarkerState> OnPlayerPingMarkerStateChange;
+
+  public static event Action<int, pNavMarkerState> OnLocatorMarkerStateChange;
+
+  public static event Action<int, string, Color> OnPlayerInfoChange;
+
+  /// <summary>
+  /// The ping marker of each player slot and the locator beacons by terminal item id.
+  /// </summary>
+  private static readonly Dictionary<int, pNavMarkerState> s_playerPings = new Dictionary<int, pNavMarkerState>();
+
+  private static readonly Dictionary<int, pNavMarkerState> s_locatorBeacons = new Dictionary<int, pNavMarkerState>();
+
+
   public static Resolution ScreenRes { get; private set; }
 
   public static Vector2 ScreenCenter => new Vector2(ScreenRes.width * 0.5f, ScreenRes.height * 0.5f);
