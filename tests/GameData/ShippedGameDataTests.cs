@@ -37,7 +37,9 @@ namespace Game.Tests.GameData
             Assert.NotNull(layout);
             Assert.True(layout.Zones.Count > 0);
             Assert.Equal(1, layout.Zones[0].Alias);
-            Assert.NotNull(ComplexResourceSetDataBlock.GetBlock(expedition.Expedition.ComplexResourceData));
+            // ComplexResourceSetDataBlock is still out of the build (it needs the level builder), so
+            // only the reference is checked here, against the shipped file's block ID.
+            Assert.Equal(1u, expedition.Expedition.ComplexResourceData);
             Assert.NotNull(ExpeditionBalanceDataBlock.GetBlock(expedition.Expedition.ExpeditionBalance));
             Assert.NotNull(ExpeditionBalanceDataBlock.GetBlock(1u));
             Assert.NotNull(GameSetupDataBlock.GetBlock(1u));
