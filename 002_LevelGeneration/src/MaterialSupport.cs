@@ -1,16 +1,16 @@
 using System;
 
 /// <summary>
-/// The shader features a character material supports, as flags: CharacterMaterialHandler feeds a
-/// renderer's destruction, inner glow, blob and glue parameters only where its MaterialRef has the
-/// flag.
+/// The character-material features a material supports, as bit flags (a material can support
+/// several): found from the shader name and marker properties when a character is parsed, and used
+/// to group its materials for destruction ellipsoids, inner glow, blobs and glue.
 /// </summary>
 [Flags]
 public enum MaterialSupport
 {
-  None = 0,
-  Destruction = 1,
-  InnerGlow = 2,
-  Blobs = 4,
-  Glue = 8,
+    None = 0,
+    Destruction = 1,
+    InnerGlow = 2,
+    Blobs = 4,
+    Glue = 8
 }

@@ -45,14 +45,14 @@ namespace AIGraph
         }
 
         /// <summary>
-        /// Debug view: the point (red while claimed, green when free) and its drop to the ground.
+        /// Debug view: a line from the sub node down to its ground position.
         /// </summary>
         public void Draw()
         {
-            Color color = IsClaimed ? Color.red : Color.green;
-            Debug.DrawRay(m_position - Vector3.up * 0.1f, Vector3.up * 0.2f, color);
             if (HasValidGroundPos)
-                Debug.DrawLine(m_position, m_groundPosition, Color.gray);
+            {
+                Debug.DrawLine(m_position, m_groundPosition);
+            }
         }
     }
 }
