@@ -98,6 +98,10 @@ namespace GameData
                 {
                     GameDataBlockBase<T>.BaseSetup();
                 }
+                if (GameDataBlockBase<T>.Wrapper?.Blocks != null && GameDataBlockBase<T>.Wrapper.Blocks.Count > 0)
+                {
+                    Debug.Log("GameDataManager, loaded " + GameDataBlockBase<T>.Wrapper.Blocks.Count + " " + typeof(T).Name + " blocks");
+                }
             }
             catch (Exception e)
             {
