@@ -92,10 +92,41 @@ namespace Start
       {
         var prefab = new GameObject(t.Name);
         prefab.transform.SetParent(assets.transform, false);
-        prefab.AddComponent(t);
+        Component manager = prefab.AddComponent(t);
+        FillAssetFields(manager, assets.transform);
         prefabs.Add(prefab);
       }
       Add("GlobalSceneManagerLinks", "GlobalSceneManagerLinks", ("GlobalManagerPrefabs", prefabs.ToArray()));
+    }
+
+    /// <summary>
+    /// The art a manager prefab points at in its inspector (prefabs to pool or spawn, materials)
+    /// is not on this machine: each such GameObject field left empty gets a blank placeholder
+    /// object named after the field, as an asset under the inactive root, and each material field
+    /// a blank material, so the manager's setup runs as it would with its assets.
+    /// </summary>
+    private static void FillAssetFields(Component manager, Transform assets)
+    {
+      for (Type t = manager.GetType(); t != null && t != typeof(MonoBehaviour); t = t.BaseType)
+      {
+        foreach (FieldInfo f in t.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+        {
+          if (f.IsStatic || f.IsInitOnly || f.GetValue(manager) != null)
+            continue;
+          if (!f.IsPublic && f.GetCustomAttribute<SerializeField>() == null)
+            continue;
+          if (f.FieldType == typeof(GameObject))
+          {
+            var placeholder = new GameObject(f.Name);
+            placeholder.transform.SetParent(assets, false);
+            f.SetValue(manager, placeholder);
+          }
+          else if (f.FieldType == typeof(Material))
+          {
+            f.SetValue(manager, new Material());
+          }
+        }
+      }
     }
 
     /// <summary>

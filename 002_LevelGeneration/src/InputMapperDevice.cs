@@ -1,11 +1,12 @@
 /// <summary>
-/// The input devices the input mapper reads.
+/// The input devices the input mapper reads. The key binding tables name the keyboard Keyboard,
+/// InputMapper KeyboardMouse: one device.
 /// </summary>
 public enum InputMapperDevice
 {
-  Keyboard,
-  Mouse,
-  KeyboardMouse,
-  NonAxisMouse,
-  Gamepad,
+  Keyboard = 0,
+  Mouse = 1,
+  KeyboardMouse = Keyboard,
+  NonAxisMouse = 2,
+  Gamepad = 3,
 }
