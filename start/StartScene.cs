@@ -100,6 +100,15 @@ namespace Start
     }
 
     /// <summary>
+    /// Placeholder assets that the manager reads a component from, by manager class and field: the
+    /// component the real asset carries (with its inspector defaults).
+    /// </summary>
+    private static readonly Dictionary<string, string> PrefabComponents = new Dictionary<string, string>
+    {
+      { "FX_EffectSystem.FX_Manager.m_effectPreloader", "FX_EffectSystem.FX_EffectPreloader" },
+    };
+
+    /// <summary>
     /// The art a manager prefab points at in its inspector (prefabs to pool or spawn, materials)
     /// is not on this machine: each such GameObject field left empty gets a blank placeholder
     /// object named after the field, as an asset under the inactive root, and each material field
@@ -107,6 +116,7 @@ namespace Start
     /// </summary>
     private static void FillAssetFields(Component manager, Transform assets)
     {
+      string managerName = manager.GetType().FullName;
       for (Type t = manager.GetType(); t != null && t != typeof(MonoBehaviour); t = t.BaseType)
       {
         foreach (FieldInfo f in t.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly))
@@ -119,6 +129,8 @@ namespace Start
           {
             var placeholder = new GameObject(f.Name);
             placeholder.transform.SetParent(assets, false);
+            if (PrefabComponents.TryGetValue(managerName + "." + f.Name, out string component))
+              placeholder.AddComponent(GameType(component));
             f.SetValue(manager, placeholder);
           }
           else if (f.FieldType == typeof(Material))

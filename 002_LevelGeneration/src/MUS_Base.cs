@@ -336,7 +336,9 @@ public class MUS_Base : MachineState<MUS_Base>
 
         //Combine state specific game events with global game events
         List<GameEventSound> events = new List<GameEventSound>();
-        events.AddRange(m_globalGameEventData.m_gameEventSounds);
+        // The global block (19) comes with the music data; without it only the state's own events play.
+        if (m_globalGameEventData != null)
+            events.AddRange(m_globalGameEventData.m_gameEventSounds);
         if (m_dataBlock != null && m_dataBlock.m_gameEventSounds != null)
         {
             events.AddRange(m_dataBlock.m_gameEventSounds);
