@@ -370,7 +370,7 @@ public class PlayerInventoryLocal : PlayerInventoryBase
         // because the new item may carry its own light.
         m_FPItemHolder.ItemHiddenTimer = Clock.Time + WieldDelay;
         m_FPItemHolder.ItemHiddenTrigger = false;
-        ReceiveSetFlashlightStatus(m_flashlightEnabled, forceSetState: true);
+        ReceiveSetFlashlightStatus(m_flashlightEnabled, true);
         GuiManager.PlayerLayer.Inventory.UpdateAllSlots(Owner.Owner, this.WieldedSlot);
     }
 

@@ -994,7 +994,7 @@ namespace Player
 					return;
 				}
 				this.FPSCamera.Enable();
-				CameraManager.RegisterCamera(this.FPSCamera, this.IsNSpace ? CameraSlot.Spectator : CameraSlot.FPS);
+				CameraManager.RegisterCamera(this.FPSCamera, this.IsNSpace ? CameraSlot.FPSNSpace : CameraSlot.FPS);
 				CameraManager.RegisterCamera(this.MapCamera, CameraSlot.Map);
 				PlayerBackpackManager.RegisterLocalPlayer(this);
 				LocalPlayerAgentSettings.Current.OnLocalPlayerAgentEnable();

@@ -562,7 +562,7 @@ namespace Player
         public BackpackItem SpawnAndEquipItem(uint itemID, InventorySlot slot = InventorySlot.None)
         {
             ItemMode pickupMode = ((!IsLocal) ? ItemMode.Sentry : ItemMode.LocalFPS);
-            Item item = ItemSpawnManager.SpawnItem(itemID, pickupMode, Vector3.zero, Quaternion.identity, spawnAsync: true, default(pItemData));
+            Item item = ItemSpawnManager.SpawnItem(itemID, pickupMode, Vector3.zero, Quaternion.identity, true, default(pItemData));
             if (item == null)
             {
                 // Spawning failures throw here, unlike gear assembly, which only logs.
@@ -686,7 +686,7 @@ namespace Player
                     switch (status)
                     {
                         case eInventoryItemStatus.InBackpack:
-                            playerAgent.Sync.WantsToWieldSlot(slot, broadcast: false);
+                            playerAgent.Sync.WantsToWieldSlot(slot, false);
                             break;
                         case eInventoryItemStatus.Deployed:
                             // Deploying the wielded item leaves the hands empty, so the first
