@@ -1,33 +1,37 @@
 using UnityEngine;
 
 /// <summary>
-/// The hacking tool's timing game: a marker sweeps back and forth over a row of cells, and the
-/// player fires while it is on the lit cell. Each hit moves on to the next, faster row; a miss
-/// starts the row over. The game is done after the last row.
+/// The hacking tool's timing minigame: a cursor sweeps back and forth over a row of cells and the
+/// player fires when it is on the marked cell. Each hit marks a new cell and speeds the sweep up; a
+/// miss takes one hit back. The game is done after HitsToWin hits.
 /// </summary>
 public class HackingMinigame_TimingGrid : iHackingMinigame
 {
-    private const int Cells = 7;
-    private const int Rows = 3;
-    private const float CellsPerSecond = 6f;
-    private const float SpeedUpPerRow = 1.5f;
+    public int Columns = 9;
+
+    public int HitsToWin = 3;
+
+    public float StartStepTime = 0.12f;
+
+    public float StepTimeMulOnHit = 0.8f;
 
     private HackingTool m_tool;
+
     private Transform m_align;
 
-    private int m_row;
-    private int m_targetCell;
-    private float m_position;
-    private float m_direction = 1f;
+    private bool m_running;
 
-    public int Row => m_row;
+    private float m_stepTime;
 
-    /// <summary>
-    /// The cell the marker is on (0 .. Cells-1).
-    /// </summary>
-    public int MarkerCell => Mathf.Clamp(Mathf.FloorToInt(m_position), 0, Cells - 1);
+    private float m_nextStep;
 
-    public int TargetCell => m_targetCell;
+    private int m_direction = 1;
+
+    public int Cursor { get; private set; }
+
+    public int Target { get; private set; }
+
+    public int Hits { get; private set; }
 
     public void SetupGame(HackingTool tool, Transform align)
     {
@@ -37,58 +41,71 @@ public class HackingMinigame_TimingGrid : iHackingMinigame
 
     public void StartGame()
     {
-        m_row = 0;
-        NewRow();
+        m_running = true;
+        Hits = 0;
+        Cursor = 0;
+        m_direction = 1;
+        m_stepTime = StartStepTime;
+        m_nextStep = Clock.Time + m_stepTime;
+        PickTarget();
     }
 
-    /// <summary>
-    /// Moves the marker and checks a shot; true once every row is hit.
-    /// </summary>
+    /// <summary>Moves the cursor and reads the fire button; true once enough hits are made.</summary>
     public bool UpdateGame()
     {
-        float speed = CellsPerSecond * Mathf.Pow(SpeedUpPerRow, m_row);
-        m_position += m_direction * speed * Clock.Delta;
-        if (m_position >= Cells)
+        if (!m_running)
         {
-            m_position = Cells - (m_position - Cells);
-            m_direction = -1f;
+            return false;
         }
-        else if (m_position < 0f)
+        if (Clock.Time >= m_nextStep)
         {
-            m_position = -m_position;
-            m_direction = 1f;
+            StepCursor();
+            m_nextStep = Clock.Time + m_stepTime;
         }
+        if (m_tool != null && m_tool.FireButtonPressed)
+        {
+            Press();
+        }
+        return Hits >= HitsToWin;
+    }
 
-        if (InputMapper.GetButtonDown(InputAction.Fire, m_tool != null ? m_tool.m_inuputFocusState : eFocusState.FPS))
+    /// <summary>A fire press: a hit on the marked cell, or a miss anywhere else.</summary>
+    public void Press()
+    {
+        if (Cursor == Target)
         {
-            if (MarkerCell == m_targetCell)
-            {
-                m_tool?.Sound?.Post(AK.EVENTS.BUTTONGENERICBLIPACTIVATED);
-                m_row++;
-                if (m_row >= Rows)
-                    return true;
-                NewRow();
-            }
-            else
-            {
-                m_tool?.Sound?.Post(AK.EVENTS.BUTTONGENERICBLIPDENIED);
-                NewRow();
-            }
+            Hits++;
+            m_stepTime *= StepTimeMulOnHit;
+            PickTarget();
         }
-        return false;
+        else
+        {
+            Hits = Mathf.Max(0, Hits - 1);
+        }
     }
 
     public void EndGame()
     {
-        m_row = 0;
-        m_position = 0f;
+        m_running = false;
     }
 
-    private void NewRow()
+    private void StepCursor()
     {
-        m_position = 0f;
-        m_direction = 1f;
-        // Never the first cell, so a shot fired at once never hits.
-        m_targetCell = Random.Range(1, Cells);
+        if (Cursor + m_direction < 0 || Cursor + m_direction >= Columns)
+        {
+            m_direction = -m_direction;
+        }
+        Cursor += m_direction;
+    }
+
+    private void PickTarget()
+    {
+        int target = Random.Range(0, Columns);
+        // A new target is never the cell the cursor is on, so a hit cannot repeat without moving.
+        if (target == Cursor)
+        {
+            target = (target + Columns / 2) % Columns;
+        }
+        Target = target;
     }
 }

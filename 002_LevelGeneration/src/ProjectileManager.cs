@@ -309,7 +309,7 @@ public class ProjectileManager : GlobalManager, ICaptureCallbackObject
 		}
 		else
 		{
-			glueGunProjectile.SetLandedStatic(volumeDesc);
+			glueGunProjectile.SetLandedStatic(volumeDesc, false);
 		}
 		glueGunProjectile.SpawnMode = spawnMode;
 		target.AddGlue(glueGunProjectile, volumeDesc);

@@ -1,42 +1,37 @@
 using System.Collections.Generic;
 using System.Text;
 
-/// <summary>
-/// Text helpers for the terminal and hacking tool screens.
-/// </summary>
+/// <summary>Text helpers of the terminal screens (the hacking tool, level terminals).</summary>
 public static class StringTools
 {
-  private const string Letters = "abcdefghijklmnopqrstuvwxyzABCDEFGHIJKLMNOPQRSTUVWXYZ";
-  private const string Digits = "0123456789";
+    private const string Letters = "abcdefghijklmnopqrstuvwxyzABCDEFGHIJKLMNOPQRSTUVWXYZ0123456789";
 
-  /// <summary>
-  /// A run of random characters, minLength to maxLength long (inclusive): letters, and digits too
-  /// when withDigits is set.
-  /// </summary>
-  public static string RandomChars(bool withDigits, int minLength, int maxLength)
-  {
-    string pool = withDigits ? Letters + Digits : Letters;
-    int length = UnityEngine.Random.Range(minLength, maxLength + 1);
-    var sb = new StringBuilder(length);
-    for (int i = 0; i < length; i++)
-      sb.Append(pool[UnityEngine.Random.Range(0, pool.Length)]);
-    return sb.ToString();
-  }
+    private const string Symbols = "!#%&/()=?*+-_:;<>[]{}|$@";
 
-  /// <summary>
-  /// The screen text: the last maxLines lines of the buffer (all when it holds fewer), one per
-  /// line.
-  /// </summary>
-  public static string BufferToString(List<string> buffer, int maxLines)
-  {
-    var sb = new StringBuilder();
-    int start = maxLines > 0 && buffer.Count > maxLines ? buffer.Count - maxLines : 0;
-    for (int i = start; i < buffer.Count; i++)
+    /// <summary>
+    /// A string of random characters, at least minLength and below maxLength long (the noise a
+    /// terminal prints); withSymbols mixes punctuation in with the letters and digits.
+    /// </summary>
+    public static string RandomChars(bool withSymbols, int minLength, int maxLength)
     {
-      if (i > start)
-        sb.Append('\n');
-      sb.Append(buffer[i]);
+        string pool = withSymbols ? Letters + Symbols : Letters;
+        int length = UnityEngine.Random.Range(minLength, UnityEngine.Mathf.Max(minLength + 1, maxLength));
+        StringBuilder sb = new StringBuilder(length);
+        for (int i = 0; i < length; i++)
+        {
+            sb.Append(pool[UnityEngine.Random.Range(0, pool.Length)]);
+        }
+        return sb.ToString();
     }
-    return sb.ToString();
-  }
+
+    /// <summary>The last maxLines lines of the buffer, one per line.</summary>
+    public static string BufferToString(List<string> buffer, int maxLines)
+    {
+        if (buffer == null || buffer.Count == 0 || maxLines <= 0)
+        {
+            return string.Empty;
+        }
+        int start = UnityEngine.Mathf.Max(0, buffer.Count - maxLines);
+        return string.Join("\n", buffer.GetRange(start, buffer.Count - start));
+    }
 }
