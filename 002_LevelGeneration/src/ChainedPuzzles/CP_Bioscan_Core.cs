@@ -233,7 +233,7 @@ namespace ChainedPuzzles
 
                 case eBioscanStatus.TimedOut:
                     m_playerScanner.StopScan();
-                    m_graphics.SetColorMode((m_hasAlarm ? eChainedPuzzleGraphicsColorMode.Alarm_TimedOut : eChainedPuzzleGraphicsColorMode.Unfinished));
+                    m_graphics.SetColorMode((m_hasAlarm ? eChainedPuzzleGraphicsColorMode.Alarm_TimedOut : eChainedPuzzleGraphicsColorMode.TimedOut));
                     m_graphics.SetVisible(true);
                     m_hud.SetVisible(m_puzzleIndex, false);
                     m_spline.SetVisible(true);

@@ -1,7 +1,6 @@
 using AIGraph;
 using GameEvent;
 using GameData;
-using GameData.ColorData;
 using Globals;
 using LevelGeneration.Prefabs;
 using Localization;

@@ -1,4 +1,3 @@
-using GameData.ColorData;
 using Localization;
 using Player;
 using UnityEngine;

@@ -9,7 +9,7 @@ namespace LevelGeneration
         private int m_lockCount;
         private bool m_hasAlarm;
 
-        public LG_BuildManualLockJob(LG_WeakDoor door, int lockCount, bool hasAlarm)
+        public LG_BuildManualLockJob(LG_WeakDoor door, int lockCount = 0, bool hasAlarm = false)
         {
             this.m_door = door;
             this.m_lockCount = lockCount;

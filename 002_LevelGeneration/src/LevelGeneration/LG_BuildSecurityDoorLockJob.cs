@@ -15,6 +15,8 @@ namespace LevelGeneration
             this.m_door = door;
         }
 
+        protected LG_BuildSecurityDoorLockJob(System.IntPtr pointer) : base(pointer) { }
+
         public override string GetName() => "LG_BuildSecurityDoorLockJob " + this.m_door.name;
 
         protected void CheckFlip()

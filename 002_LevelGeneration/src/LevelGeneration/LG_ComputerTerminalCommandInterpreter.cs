@@ -9,7 +9,7 @@ using UnityEngine;
 
 namespace LevelGeneration
 {
-	public class LG_ComputerTerminalCommandInterpreter
+	public class LG_ComputerTerminalCommandInterpreter : Il2CppSystem.Object
 	{
 		public enum TerminalLineType
 		{
@@ -89,6 +89,8 @@ namespace LevelGeneration
 		private TerminalLine m_currentWaitingData;
 
 		public bool ShowInputLine { get; set; }
+
+		public LG_ComputerTerminalCommandInterpreter(IntPtr pointer) : base(pointer) { }
 
 		public LG_ComputerTerminalCommandInterpreter(LG_ComputerTerminal terminal, TextMeshPro text)
 		{

@@ -488,7 +488,7 @@ namespace LevelGeneration
             // The volume passed to the constructor is replaced by the geomorph volume found at the
             // node's position. If none is found, the job logs an error and finishes without
             // linking.
-            if (AIG_GeomorphNodeVolume.TryGetGeomorphVolume(BuildPhase.NONE, specialNodePos, out volumeToUse))
+            if (AIG_GeomorphNodeVolume.TryGetGeomorphVolume(0, specialNodePos, out volumeToUse))
             {
                 m_AIGVolume = volumeToUse;
             }

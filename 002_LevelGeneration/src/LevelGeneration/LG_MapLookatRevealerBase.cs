@@ -40,7 +40,7 @@ namespace LevelGeneration
                 }
                 // allowReset false is passed so that this reveal does not reset a status the map
                 // object already has.
-                MapDataManager.WantToSetGUIObjStatus(MapGUIObjID, m_revealStatus, allowReset: false, showDroneNavMarker);
+                MapDataManager.WantToSetGUIObjStatus(MapGUIObjID, m_revealStatus, allowStatusUpdate: false, showDroneNavMarker);
                 // Set before the calls that follow, so a repeated hover never sends a second
                 // request.
                 m_mapUpdated = true;
