@@ -8,8 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 
 public partial class IPauseUpdator : Il2CppObjectBase
 {
-	private static readonly IntPtr NativeMethodInfoPtr_PausedUpdate_Public_Abstract_Virtual_New_Void_0;
-
 	/// <summary>
 	/// Runs the implementer's paused update in native code on the calling thread.
 	/// </summary>

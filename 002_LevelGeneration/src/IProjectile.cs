@@ -1,7 +1,5 @@
 public partial class IProjectile : global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 {
-	private static readonly nint NativeMethodInfoPtr_OnFire_Public_Abstract_Virtual_New_Void_Agent_0;
-
 	public IProjectile(nint pointer)
 		: base(pointer)
 	{

@@ -2,6 +2,7 @@ using System;
 using Gear;
 using Player;
 using SNetwork;
+using StateReplicators;
 using UnityEngine;
 using UnityEngine.Experimental.AI;
 

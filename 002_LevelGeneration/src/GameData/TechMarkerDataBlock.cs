@@ -1,5 +1,6 @@
 using GameData;
 using UnityEngine;
+using StateReplicators;
 using LevelGeneration;
 using System.Collections.Generic;
 using System.Linq;
