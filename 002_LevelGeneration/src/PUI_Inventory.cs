@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using Player;
+using SNetwork;
 using UnityEngine;
 
 /// <summary>
@@ -11,17 +14,75 @@ public class PUI_Inventory : MonoBehaviour
 
     public PUI_Inventory(IntPtr pointer) : base(pointer) { }
 
-    private readonly System.Collections.Generic.Dictionary<Player.InventorySlot, float> m_slotAmmoRel = new System.Collections.Generic.Dictionary<Player.InventorySlot, float>();
-
-    /// <summary>The ammo shown for a slot: bullets in the clip, in the pack, and the share of the maximum.</summary>
-    public void SetSlotAmmo(Player.InventorySlot slot, int clip, int inPack, float rel)
+    /// <summary>
+    /// What one slot shows: the item's name and its ammo (clip, pack, relative bar).
+    /// </summary>
+    public class SlotData
     {
-        m_slotAmmoRel[slot] = rel;
+        public string ItemName = "";
+
+        public int Clip;
+
+        public int BulletsInPack;
+
+        public float AmmoRel;
     }
 
-    public float GetSlotAmmoRel(Player.InventorySlot slot)
+    private readonly Dictionary<InventorySlot, SlotData> m_slots = new Dictionary<InventorySlot, SlotData>();
+
+    public InventorySlot WieldedSlot { get; private set; } = InventorySlot.None;
+
+    public float MeleeStamina { get; private set; } = 1f;
+
+    public SlotData GetSlot(InventorySlot slot)
     {
-        float rel;
-        return m_slotAmmoRel.TryGetValue(slot, out rel) ? rel : 0f;
+        if (!m_slots.TryGetValue(slot, out SlotData data))
+        {
+            data = new SlotData();
+            m_slots[slot] = data;
+        }
+        return data;
+    }
+
+    public void SetSlotAmmo(InventorySlot slot, int clip, int bulletsInPack, float ammoRel)
+    {
+        SlotData data = GetSlot(slot);
+        data.Clip = clip;
+        data.BulletsInPack = bulletsInPack;
+        data.AmmoRel = Mathf.Clamp01(ammoRel);
+    }
+
+    public void SetMeleeStamina(float staminaRel)
+    {
+        MeleeStamina = Mathf.Clamp01(staminaRel);
+    }
+
+    /// <summary>
+    /// Takes the names of the player's items from its backpack and marks the wielded slot.
+    /// </summary>
+    public void UpdateAllSlots(SNet_Player player, InventorySlot wieldedSlot)
+    {
+        WieldedSlot = wieldedSlot;
+        if (player == null || !PlayerBackpackManager.TryGetBackpack(player, out PlayerBackpack backpack))
+            return;
+        foreach (InventorySlot slot in Enum.GetValues(typeof(InventorySlot)))
+        {
+            if (slot != InventorySlot.None && backpack.TryGetBackpackItem(slot, out BackpackItem item) && item != null)
+                GetSlot(slot).ItemName = item.Name;
+        }
+    }
+
+    /// <summary>
+    /// Refreshes the slot of the local player's backpack that holds item.
+    /// </summary>
+    public void UpdateAmmoForItem(BackpackItem item)
+    {
+        if (item == null)
+            return;
+        foreach (InventorySlot slot in Enum.GetValues(typeof(InventorySlot)))
+        {
+            if (slot != InventorySlot.None && PlayerBackpackManager.GetLocalItem(slot) == item)
+                GetSlot(slot).ItemName = item.Name;
+        }
     }
 }
