@@ -218,7 +218,8 @@ namespace LevelGeneration
         Destroyed,
         GluedMax,
         TryOpenStuckInGlue,
-        TryOpenStuckBroken
+        TryOpenStuckBroken,
+        LockedWithBulkHead
     }
 
     /// <summary>
