@@ -16,12 +16,12 @@ public class LG_Culler : C_SpecialRenderableObject
         var bounds = CullingBounds;
         // CullingBounds is a local offset. The given position is added to get world bounds.
         bounds.center += pos;
-        CullBucket.MoveToNode(node, bounds);
+        ((C_Culler)CullBucket).MoveToNode(node, bounds);
     }
 
     public void RemoveFromCurrentNode()
     {
-        CullBucket.UnregisterFromNodes();
+        ((C_Culler)CullBucket).UnregisterFromNodes();
     }
 
     public override bool HasBounds()

@@ -114,7 +114,7 @@ public class LG_HSU : MonoBehaviour, iWardenObjectiveItem, IGlobalDebuggerObject
         {
             Debug.Log("OnInteractionSelected");
             WardenObjectiveManager.OnLocalPlayerFoundObjectiveItem();
-            GuiManager.RemoveLocatorBeaconIfActive(m_terminalItem.TerminalItemId);
+            GuiManager.RemoveLocatorBeaconIfActive((int)m_terminalItem.TerminalItemId);
         };
 
         m_pickupSampleInteraction.OnInteractionTriggered += delegate (PlayerAgent sourceAgent)

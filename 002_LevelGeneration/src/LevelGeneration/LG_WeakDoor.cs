@@ -110,7 +110,7 @@ namespace LevelGeneration
             // than applied directly, so every client sees the same glue state.
             m_destruction.OnGlueLevelUpdate += (Action<float>)delegate (float glueLevel)
             {
-                m_sync.AttemptDoorInteraction(eDoorInteractionType.MaxGlueAmount, glueLevel);
+                m_sync.AttemptDoorInteraction(eDoorInteractionType.SetGlueLevel, glueLevel);
             };
             base.gameObject.name += text;
             // One button is spawned per align transform; an empty align array leaves no buttons,
@@ -146,11 +146,11 @@ namespace LevelGeneration
                 // bulkhead-locked; the sync side's reply decides what actually happens.
                 if (LastStatus == eDoorStatus.Open)
                 {
-                    m_sync.AttemptDoorInteraction(eDoorInteractionType.CloseDoor);
+                    m_sync.AttemptDoorInteraction(eDoorInteractionType.Close);
                 }
                 else
                 {
-                    m_sync.AttemptDoorInteraction(eDoorInteractionType.OpenDoor);
+                    m_sync.AttemptDoorInteraction(eDoorInteractionType.Open);
                 }
             }
         }
@@ -167,11 +167,11 @@ namespace LevelGeneration
         {
             if (enabled)
             {
-                m_sync.AttemptDoorInteraction(eDoorInteractionType.EnableMaxGlue);
+                m_sync.AttemptDoorInteraction(eDoorInteractionType.SetGluedMaxEnabled);
             }
             else
             {
-                m_sync.AttemptDoorInteraction(eDoorInteractionType.DisableMaxGlue);
+                m_sync.AttemptDoorInteraction(eDoorInteractionType.SetGluedMaxDisabled);
             }
         }
         /// <summary>
@@ -214,7 +214,7 @@ namespace LevelGeneration
             switch (state.status)
             {
                 case eDoorStatus.Closed:
-                case eDoorStatus.LockedWithBulkHead:
+                case eDoorStatus.Closed_LockedWithKeyItem:
                 // LockedWithBulkHead and GluedMax are animated as Closed; only the try-open flags
                 // make them play the stuck animation.
                 case eDoorStatus.GluedMax:

@@ -38,7 +38,7 @@ namespace LevelGeneration
 			{
 				yield return null;
 			}
-			this.m_meleeDestruction.StartDestruction();
+			this.m_meleeDestruction.DestroyLock();
 			yield break;
 		}
 
@@ -46,7 +46,7 @@ namespace LevelGeneration
 		{
 			// A lock with no replicator reports as not locked, whereas Status would throw on a
 			// null replicator.
-			return this.m_stateReplicator != null && this.m_stateReplicator.State.status == eWeakLockStatus.ActiveLocked;
+			return this.m_stateReplicator != null && this.m_stateReplicator.State.status != eWeakLockStatus.Unlocked;
 		}
 
 		public eWeakLockStatus Status

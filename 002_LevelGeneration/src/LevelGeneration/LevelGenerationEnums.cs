@@ -135,7 +135,8 @@ namespace LevelGeneration
 		LockedMelee = 0,
 		LockedHackable = 1,
 		LockMelterApplied = 2,
-		Unlocked = 3
+		Unlocked = 3,
+		LockTampering = 4
 	}
 
 	public enum eWeakLockType
