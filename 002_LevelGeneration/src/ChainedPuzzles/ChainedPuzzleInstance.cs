@@ -27,7 +27,7 @@ namespace ChainedPuzzles
         private iChainedPuzzleCore[] m_chainedPuzzleCores;
         private ushort m_currentSurvivalWave_EventID;
 
-        public event Action OnPuzzleSolved;
+        public Action OnPuzzleSolved;
 
         public void AttemptInteract(eChainedPuzzleInteraction interaction)
         {
