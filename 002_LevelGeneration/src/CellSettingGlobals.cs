@@ -1,40 +1,23 @@
 using System.Collections.Generic;
 
 /// <summary>
-/// Settings shared by the settings manager and the settings menu.
+/// Settings-wide constants: the actions a player may rebind on keyboard and mouse. They are the
+/// actions the default key and mouse bindings (CellSettingsKeyBindings) give a binding to.
 /// </summary>
 public static class CellSettingGlobals
 {
-  /// <summary>
-  /// The actions the player rebinds in the key binding settings: the in-game controls. Menu,
-  /// terminal, free-flight and debug actions are left out, so rebinding a control never clears a
-  /// key they share with it (Escape, Tab).
-  /// </summary>
-  public static readonly HashSet<InputAction> MappableInputsKeyMouse = new HashSet<InputAction>
-  {
-    InputAction.MoveHorizontal,
-    InputAction.MoveVertical,
-    InputAction.Jump,
-    InputAction.Crouch,
-    InputAction.Run,
-    InputAction.Use,
-    InputAction.Fire,
-    InputAction.Aim,
-    InputAction.Reload,
-    InputAction.Melee,
-    InputAction.Flashlight,
-    InputAction.ScrollItems,
-    InputAction.SelectStandard,
-    InputAction.SelectSpecial,
-    InputAction.SelectTool,
-    InputAction.SelectMelee,
-    InputAction.SelectResourcePack,
-    InputAction.SelectConsumable,
-    InputAction.SelectHackingTool,
-    InputAction.NavMarkerPing,
-    InputAction.ToggleMap,
-    InputAction.ShowTeammateInfo,
-    InputAction.TextChatOpenSend,
-    InputAction.VoiceChatPushToTalk,
-  };
+	public static readonly HashSet<InputAction> MappableInputsKeyMouse = CollectMappable();
+
+	private static HashSet<InputAction> CollectMappable()
+	{
+		HashSet<InputAction> actions = new HashSet<InputAction>();
+		foreach (InputMapData data in new CellSettingsKeyBindings().KeyMouseBindings)
+		{
+			if (data != null)
+			{
+				actions.Add(data.action);
+			}
+		}
+		return actions;
+	}
 }

@@ -1,7 +1,7 @@
 using SNetwork;
 using System.Collections.Generic;
 using LevelGeneration;
-
+using SNetwork;
 using GameData;
 
 public class WO_TimedTerminalSequence: WardenObjective

@@ -5,3 +5,7 @@ namespace FX_Effects { }
 namespace Effects { }
 
 namespace FX { }
+
+namespace Player.NavMesh { }
+
+namespace Player.SyncedEffectEvent { }

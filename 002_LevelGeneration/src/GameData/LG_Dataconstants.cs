@@ -244,6 +244,7 @@ namespace LevelGeneration
     {
         Pickup,
         Place,
+        Interact,
     }
 
     /// <summary>
@@ -550,6 +551,7 @@ namespace Gear
         PlatformPerkAID,
         PlatformPerkBID,
         PlatformPerkCID,
+        PublicItemGearCategoryRef,
     }
 
     /// <summary>
