@@ -16,7 +16,7 @@ namespace AIGraph
         /// A breadth-first fill from the area's source node; gate nodes stop the fill and record
         /// their portal.
         /// </summary>
-        public class NodeClusterScanData
+        public class NodeClusterScanData : Il2CppSystem.Object
         {
             public AIG_CourseNode m_sourceCourseNode;
             public LG_AreaAIGraphSource m_graphSource;
@@ -43,6 +43,8 @@ namespace AIGraph
             /// <summary>
             /// Leaves m_sourceCourseNode and m_graphSource unset, and Setup reads both.
             /// </summary>
+            public NodeClusterScanData(System.IntPtr pointer) : base(pointer) { }
+
             public NodeClusterScanData(AIG_CoursePortal sourcePortal, AIG_INode sourceNode)
             {
                 m_sourceNode = sourceNode;

@@ -4,6 +4,9 @@ namespace LevelGeneration
 {
     public class LG_Grid : LevelGeneration.Core.CellGridBase<LG_Grid, LG_Tile, LG_Cell>
     {
+        public LG_Grid() { }
+        public LG_Grid(System.IntPtr pointer) : base(pointer) { }
+
         public void AddGrouping(LG_Tile room)
         {
             this.m_groupings.Add(room);

@@ -43,8 +43,11 @@ namespace LevelGeneration
         }
     }
 
-    public class LG_LightCollection
+    public class LG_LightCollection : Il2CppSystem.Object
     {
+        public LG_LightCollection() { }
+        public LG_LightCollection(System.IntPtr pointer) : base(pointer) { }
+
         /// <summary>
         /// Byte stamp used by RemoveLights to mark lights. It runs 1 to 254 and never 0, so lights
         /// that were never marked (searchID 0) never match.

@@ -8,6 +8,8 @@ namespace LevelGeneration
 {
     public class LG_Tile : CellGroupingBase<LG_Tile, LG_Cell>
     {
+        public LG_Tile(System.IntPtr pointer) : base(pointer) { }
+
         public LG_TileAltitude m_altitude = LG_TileAltitude.Mid;
         public bool m_canBuildFrom = true;
         public LG_Geomorph m_geoRoot;

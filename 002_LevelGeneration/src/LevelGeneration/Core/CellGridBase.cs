@@ -7,11 +7,14 @@ namespace LevelGeneration.Core
     /// 2D grid of cells in the XZ plane, anchored at m_gridPosition, that also keeps its cell
     /// groupings.
     /// </summary>
-    public class CellGridBase<CGrid, CG, C>
+    public class CellGridBase<CGrid, CG, C> : Il2CppSystem.Object
     where CG : CellGroupingBase<CG, C>, new()
     where C : CellBase<CG, C>, new()
     where CGrid : CellGridBase<CGrid, CG, C>, new()
     {
+        public CellGridBase() { }
+        public CellGridBase(System.IntPtr pointer) : base(pointer) { }
+
         public C[,] m_cells;
 
         public int m_sizeX;

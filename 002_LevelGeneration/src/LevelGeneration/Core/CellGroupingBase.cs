@@ -2,10 +2,13 @@ using System.Collections.Generic;
 
 namespace LevelGeneration.Core
 {
-    public class CellGroupingBase<CG, C>
+    public class CellGroupingBase<CG, C> : Il2CppSystem.Object
     where CG : CellGroupingBase<CG, C>
     where C : CellBase<CG, C>, new()
     {
+        public CellGroupingBase() { }
+        public CellGroupingBase(System.IntPtr pointer) : base(pointer) { }
+
         public List<C> m_cells = new List<C>();
 
         /// <summary>
