@@ -2,7 +2,6 @@ using System;
 using Gear;
 using Player;
 using SNetwork;
-using StateReplicators;
 using UnityEngine;
 using UnityEngine.Experimental.AI;
 

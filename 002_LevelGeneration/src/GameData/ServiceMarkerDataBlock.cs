@@ -1,6 +1,5 @@
 using GameData;
 using UnityEngine;
-using StateReplicators;
 using LevelGeneration;
 using System.Collections.Generic;
 using System.Linq;
