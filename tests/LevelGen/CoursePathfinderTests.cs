@@ -26,10 +26,10 @@ namespace Game.Tests.LevelGen
         [Fact]
         public void FindsPathBetweenLinkedNodesAndNoneToAnUnlinkedNode()
         {
-            AIG_CourseNode a = new AIG_CourseNode((LG_Area)null);
-            AIG_CourseNode b = new AIG_CourseNode((LG_Area)null);
-            AIG_CourseNode c = new AIG_CourseNode((LG_Area)null);
-            AIG_CourseNode lone = new AIG_CourseNode((LG_Area)null);
+            AIG_CourseNode a = new AIG_CourseNode(new GameObject("area").AddComponent<LG_Area>());
+            AIG_CourseNode b = new AIG_CourseNode(new GameObject("area").AddComponent<LG_Area>());
+            AIG_CourseNode c = new AIG_CourseNode(new GameObject("area").AddComponent<LG_Area>());
+            AIG_CourseNode lone = new AIG_CourseNode(new GameObject("area").AddComponent<LG_Area>());
             Link(a, b);
             Link(b, c);
 
@@ -44,7 +44,7 @@ namespace Game.Tests.LevelGen
         [Fact]
         public void CourseNodeRoundTripsThroughItsNetworkForm()
         {
-            AIG_CourseNode node = new AIG_CourseNode((LG_Area)null);
+            AIG_CourseNode node = new AIG_CourseNode(new GameObject("area").AddComponent<LG_Area>());
             pCourseNode sent = default;
             sent.Set(node);
             Assert.True(sent.TryGet(out AIG_CourseNode received));
