@@ -168,12 +168,12 @@ public static class ColorExt
     /// Returns six uppercase hex digits with no '#' and drops alpha, so reading the result back
     /// with Hex gives alpha 1.
     /// </summary>
-    public static string ToHex(Color col)
+    public static string ToHex(this Color col)
     {
         return ColorUtility.ToHtmlStringRGB(col);
     }
 
-    public static Color ColWithA(Color col, float a)
+    public static Color ColWithA(this Color col, float a)
     {
         return new Color(col.r, col.g, col.b, a);
     }

@@ -6,6 +6,8 @@ public class UI_SpriteResizer : MonoBehaviour {
     SpriteRenderer m_sprite;
     bool m_isSetup;
     double m_setSizeTimer;
+    public UI_SpriteResizer() {}
+    public UI_SpriteResizer(System.IntPtr pointer) : base(pointer) {}
     /// <summary>
     /// Tiled mode repeats the sprite to fill the rect instead of stretching it. Needs Setup to have
     /// cached the components first.
