@@ -5,6 +5,8 @@ using UnityEngine.UI;
 
 public class PUI_ProgressionObjective : RectTransformComp
 {
+	public RectTransform Base => RectTrans;
+
 	public GameObject Header => m_header.gameObject;
 
 	public GameObject SubObjective => m_text.gameObject;

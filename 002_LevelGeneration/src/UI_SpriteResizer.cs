@@ -16,6 +16,14 @@ public class UI_SpriteResizer : MonoBehaviour {
         m_sprite.drawMode = SpriteDrawMode.Tiled;
         m_sprite.size = new Vector2( m_rect.rect.width, m_rect.rect.height );
     }
+    /// <summary>
+    /// Sizes the rect and the sprite drawn in it to the given size.
+    /// </summary>
+    public void SetSize( Vector2 size ) {
+        if( !m_isSetup ) Setup();
+        m_rect.sizeDelta = size;
+        m_sprite.size = size;
+    }
     void Start() {}
     void Setup() {
         m_isSetup = true;
