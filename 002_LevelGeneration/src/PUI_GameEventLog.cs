@@ -10,7 +10,9 @@ public enum eGameEventChatLogType
     Chat,
     PlayerChat,
     Alert,
-    Sys
+    Sys,
+    IncomingChat,
+    OutgoingChat
 }
 
 /// <summary>

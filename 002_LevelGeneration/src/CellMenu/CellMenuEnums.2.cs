@@ -19,6 +19,7 @@ namespace CellMenu
     public enum E_CellGridFlowDirection
     {
         Down,
-        Right
+        Right,
+        VERTICAL = Down
     }
 }
