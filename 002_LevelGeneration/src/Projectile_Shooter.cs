@@ -11,6 +11,10 @@ using System;
 /// </summary>
 public abstract class ProjectileBase : MonoBehaviour, IProjectile
 {
+    protected ProjectileBase() { }
+
+    protected ProjectileBase(IntPtr pointer) : base(pointer) { }
+
     public float m_maxDamage = 5.0f;
 
     // Will the projectile add a forward push to the hit object
@@ -133,6 +137,10 @@ public abstract class ProjectileBase : MonoBehaviour, IProjectile
 
 public class ProjectileTargeting : ProjectileBase
 {
+    public ProjectileTargeting() { }
+
+    public ProjectileTargeting(IntPtr pointer) : base(pointer) { }
+
     public float Speed;
     public float TargetStrength;
     private float m_currentStrength = 0;

@@ -10,5 +10,5 @@ public interface iInteractPickup
     public void Setup();
     public void SetName(string pickupName);
     public event Action<PlayerAgent> OnPickedUpByPlayer;
-    public void SetActive(bool active);
+    public void SetActive(bool value);
 }

@@ -12,8 +12,10 @@ namespace Player
     /// Holds one player's slotted items and pocket item stacks. Slot contents are parented under a
     /// hidden root object placed far above the level.
     /// </summary>
-    public class PlayerBackpack
+    public class PlayerBackpack : Il2CppSystem.Object
     {
+        public PlayerBackpack(IntPtr pointer) : base(pointer) { }
+
         public delegate void delBackpackItemCallback(BackpackItem backpackItem);
 
         public SNet_Player Owner;
