@@ -7,6 +7,8 @@ using UnityEngine;
 /// </summary>
 public abstract class MastermindEvent : MonoBehaviour
 {
+    protected MastermindEvent() { }
+    protected MastermindEvent(System.IntPtr pointer) : base(pointer) { }
     public ushort EventID { get; set; }
 
     public abstract eMastermindEventType EventType { get; }

@@ -16,6 +16,8 @@ using Player;
 /// </summary>
 public class SurvivalWave : MastermindEvent, IDynamicReplicatorSupplier<pSurvivalWaveSpawnData>, IReplicatorSupplier
 {
+    public SurvivalWave() { }
+    public SurvivalWave(IntPtr pointer) : base(pointer) { }
     private static GameObject m_prefab;
     private SurvivalWaveSpawnType m_spawnType;
     private AIG_CourseNode m_courseNode;

@@ -3,7 +3,7 @@
 // GlueGunProjectile.cs and LG_DoorBladeCuller.cs, so the shared enums build before those big classes do.
 namespace LevelGeneration
 {
-    public abstract partial class LG_Gate { }
+    public partial class LG_Gate { }
 }
 
 public partial class GlueGunProjectile { }

@@ -10,8 +10,10 @@ namespace LevelGeneration
     /// Abstract doorway between two areas: tracks whether it can be passed, which area it
     /// progresses from, and how it links into the AI graph.
     /// </summary>
-    public abstract partial class LG_Gate : LG_ZoneExpander, IC_CullbucketOwner
+    public partial class LG_Gate : LG_ZoneExpander, IC_CullbucketOwner
 	{
+		public LG_Gate() { }
+		public LG_Gate(IntPtr pointer) : base(pointer) { }
 		[DisplayWithoutEdit]
 		public bool HasBeenOpenedDuringPlay;
 

@@ -12,6 +12,8 @@ namespace LevelGeneration
 {
     public abstract class LG_ZoneExpander : MonoBehaviour, iLG_BlockedZoneObject
     {
+        protected LG_ZoneExpander() { }
+        protected LG_ZoneExpander(System.IntPtr pointer) : base(pointer) { }
         [DisplayWithoutEdit]
         public bool m_wasProcessed = false;
         [DisplayWithoutEdit]

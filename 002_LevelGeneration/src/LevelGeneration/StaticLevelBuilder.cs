@@ -18,6 +18,8 @@ namespace LevelGeneration
     /// </summary>
     public class StaticLevelBuilder : MonoBehaviour
     {
+        public StaticLevelBuilder() { }
+        public StaticLevelBuilder(IntPtr pointer) : base(pointer) { }
 
         public static StaticLevelBuilder Current;
 
