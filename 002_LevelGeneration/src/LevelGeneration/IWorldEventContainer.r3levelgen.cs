@@ -1,0 +1,10 @@
+// The method handles that IWorldEventContainer.cs resolves in its static constructor but does not declare.
+using System;
+
+namespace LevelGeneration;
+
+public partial class IWorldEventContainer
+{
+	private static readonly IntPtr NativeMethodInfoPtr_get_WorldEventDatas_Public_Abstract_Virtual_New_get_Il2CppReferenceArray_1_WardenObjectiveEventData_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AddWorldEventForFlushSetup_Public_Abstract_Virtual_New_Void_WardenObjectiveEventData_0;
+}
