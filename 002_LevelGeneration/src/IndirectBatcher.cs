@@ -14,6 +14,8 @@ using Il2CppSystem.Collections.Generic;
 /// instances with one indirect instanced call per batch.
 /// </summary>
 public class IndirectBatcher : MonoBehaviour {
+    public IndirectBatcher() { }
+    public IndirectBatcher(IntPtr pointer) : base(pointer) { }
 
     static public List<IndirectBatcher> Instances;
     static public List<Shader> s_compatibleShaders;

@@ -16,6 +16,7 @@ namespace GameData
     /// </summary>
     public class ComplexResourceSetDataBlock : GameDataBlockBase<ComplexResourceSetDataBlock>
     {
+        public ComplexResourceSetDataBlock(IntPtr pointer) : base(pointer) { }
         /// <summary>
         /// New blocks default to the Mining complex, the main level layout bundle and seeded random
         /// tile order.

@@ -20,6 +20,7 @@ namespace GameData
     [Serializable]
     public class ConsumableDistributionDataBlock : GameDataBlockBase<ConsumableDistributionDataBlock>
     {
+        public ConsumableDistributionDataBlock(IntPtr pointer) : base(pointer) { }
         public override void OnPostSetup()
         {
         }

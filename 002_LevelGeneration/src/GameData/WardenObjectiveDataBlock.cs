@@ -54,6 +54,7 @@ namespace GameData
     /// </summary>
     public class WardenObjectiveDataBlock : GameDataBlockBase<WardenObjectiveDataBlock>
     {
+        public WardenObjectiveDataBlock(System.IntPtr pointer) : base(pointer) { }
         public eWardenObjectiveType Type { get; set; }
         public string Header { get; set; }
         public string RundownDescription { get; set; }
