@@ -1,5 +1,4 @@
 using System;
-using DropTable;
 using GameData;
 using Gear;
 using Il2CppInterop.Common.Attributes;

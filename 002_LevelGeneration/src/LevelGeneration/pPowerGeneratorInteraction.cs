@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using DropTable;
 using GameData;
 using Gear;
 using Il2CppInterop.Runtime;
