@@ -30,6 +30,8 @@ public class Interact_Timed : Interact_Base
         base.enabled = false;
     }
 
+    public virtual string InteractionMessage => this.m_interactMessage;
+
     public virtual void SetInteractionMessage(string msg)
     {
         this.m_interactMessage = msg;
