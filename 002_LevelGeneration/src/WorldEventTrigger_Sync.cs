@@ -127,6 +127,16 @@ public partial class WorldEventTrigger_Sync : SyncTrigger
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	public unsafe WorldEventTrigger_Sync(GameObject parentObject, Il2CppReferenceArray<WardenObjectiveEventData> worldEventDatas)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WorldEventTrigger_Sync>.NativeClassPtr))
+	{
+		IntPtr* ptr = stackalloc IntPtr[2];
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(parentObject);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(worldEventDatas);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GameObject_Il2CppReferenceArray_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	/// <summary>
 	/// Copies the managed params array into a new native reference array, then hands it to the
 	/// native-backed constructor overload; an empty params call yields a zero-length array.
