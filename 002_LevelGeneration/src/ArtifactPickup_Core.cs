@@ -35,7 +35,7 @@ public class ArtifactPickup_Core : ItemInLevel
 			}
 			else
 			{
-				result = new iInteractPickup(intPtr2);
+				result = new Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(intPtr2).Cast<iInteractPickup>();
 			}
 			return result;
 		}
@@ -187,7 +187,7 @@ public class ArtifactPickup_Core : ItemInLevel
 			}
 			else
 			{
-				result = new iInteractPickup(intPtr2);
+				result = new Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(intPtr2).Cast<iInteractPickup>();
 			}
 			return result;
 		}
@@ -210,7 +210,7 @@ public class ArtifactPickup_Core : ItemInLevel
 			}
 			else
 			{
-				result = new iPickupItemSync(intPtr2);
+				result = new Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(intPtr2).Cast<iPickupItemSync>();
 			}
 			return result;
 		}

@@ -185,7 +185,7 @@ public class BarrierDamage : MonoBehaviour
         IntPtr result = InvokeNative(NativeMethodInfoPtr_GetBaseDamagable, null);
         // A zero result becomes null. Otherwise the same native object is wrapped as an
         // IDamageable.
-        return result == IntPtr.Zero ? null : new IDamageable(result);
+        return result == IntPtr.Zero ? null : new Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(result).Cast<IDamageable>();
     }
 
     public virtual unsafe float IDamageable_GetHealthRel()

@@ -543,7 +543,7 @@ public class CarryItemPickup_Core : ItemInLevel
 		get
 		{
 			IntPtr value = *(IntPtr*)FieldAddress(CarryItemPickup_Core.NativeFieldInfoPtr_m_terminalItem).ToPointer();
-			return value == IntPtr.Zero ? null : new iTerminalItem(value);
+			return value == IntPtr.Zero ? null : new Il2CppObjectBase(value).Cast<iTerminalItem>();
 		}
 		set
 		{
@@ -556,7 +556,7 @@ public class CarryItemPickup_Core : ItemInLevel
 		get
 		{
 			IntPtr value = *(IntPtr*)FieldAddress(CarryItemPickup_Core.NativeFieldInfoPtr_m_interact).ToPointer();
-			return value == IntPtr.Zero ? null : new iInteractPickup(value);
+			return value == IntPtr.Zero ? null : new Il2CppObjectBase(value).Cast<iInteractPickup>();
 		}
 		set
 		{
@@ -569,7 +569,7 @@ public class CarryItemPickup_Core : ItemInLevel
 		get
 		{
 			IntPtr value = *(IntPtr*)FieldAddress(CarryItemPickup_Core.NativeFieldInfoPtr_m_sync).ToPointer();
-			return value == IntPtr.Zero ? null : new iPickupItemSync(value);
+			return value == IntPtr.Zero ? null : new Il2CppObjectBase(value).Cast<iPickupItemSync>();
 		}
 		set
 		{

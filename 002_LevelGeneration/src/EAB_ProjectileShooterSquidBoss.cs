@@ -544,7 +544,7 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 			}
 			else
 			{
-				result = new IProjectile(intPtr);
+				result = new Il2CppObjectBase(intPtr).Cast<IProjectile>();
 			}
 			return result;
 		}

@@ -298,7 +298,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			void* num2 = (void*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItem));
 			IntPtr intPtr = *(IntPtr*)num2;
-			return (iTerminalItem)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new iTerminalItem(intPtr)) : null);
+			return (iTerminalItem)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppObjectBase(intPtr).Cast<iTerminalItem>()) : null);
 		}
 		set
 		{
@@ -314,7 +314,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			void* num2 = (void*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interact));
 			IntPtr intPtr = *(IntPtr*)num2;
-			return (iInteractPickup)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new iInteractPickup(intPtr)) : null);
+			return (iInteractPickup)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppObjectBase(intPtr).Cast<iInteractPickup>()) : null);
 		}
 		set
 		{
@@ -330,7 +330,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			void* num2 = (void*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sync));
 			IntPtr intPtr = *(IntPtr*)num2;
-			return (iPickupItemSync)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new iPickupItemSync(intPtr)) : null);
+			return (iPickupItemSync)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppObjectBase(intPtr).Cast<iPickupItemSync>()) : null);
 		}
 		set
 		{

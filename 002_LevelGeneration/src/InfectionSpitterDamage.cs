@@ -249,7 +249,7 @@ public class InfectionSpitterDamage : MonoBehaviour
         // A zero native result gives null; any other pointer is wrapped as IDamageable.
         if (!(intPtr == IntPtr.Zero))
         {
-            result = new IDamageable(intPtr2);
+            result = new Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(intPtr2).Cast<IDamageable>();
             return result;
         }
 

@@ -266,7 +266,7 @@ public class StaticEnemyDamage : MonoBehaviour
     IntPtr num = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_GetBaseDamagable_Public_Virtual_Final_New_IDamageable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
     // The same null mapping applies here. Callers must handle a null IDamageable.
-    return num == IntPtr.Zero ? (IDamageable) null : new IDamageable(num);
+    return num == IntPtr.Zero ? (IDamageable) null : new Il2CppObjectBase(num).Cast<IDamageable>();
   }
 
   [CallerCount(0)]

@@ -339,7 +339,7 @@ namespace Il2CppInterop.Runtime
             lock (Gate)
             {
                 if (!WrapperConstructors.TryGetValue(type, out ctor))
-                    WrapperConstructors[type] = ctor = type.IsAbstract ? null : type.GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IntPtr) }, null);
+                    WrapperConstructors[type] = ctor = type.IsInterface ? InterfaceWrapperConstructor(type) : type.IsAbstract ? null : type.GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IntPtr) }, null);
             }
             return ctor?.Invoke(new object[] { pointer });
         }

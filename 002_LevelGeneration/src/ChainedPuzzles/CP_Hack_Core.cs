@@ -160,7 +160,7 @@ public class CP_Hack_Core : MonoBehaviour
 		get
 		{
 			IntPtr pointer = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graphics));
-			return (pointer == IntPtr.Zero) ? null : new iChainedPuzzleBioscanGraphics(pointer);
+			return (pointer == IntPtr.Zero) ? null : new Il2CppObjectBase(pointer).Cast<iChainedPuzzleBioscanGraphics>();
 		}
 		set
 		{
@@ -174,7 +174,7 @@ public class CP_Hack_Core : MonoBehaviour
 		get
 		{
 			IntPtr pointer = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_spline));
-			return (pointer == IntPtr.Zero) ? null : new iChainedPuzzleHolopathSpline(pointer);
+			return (pointer == IntPtr.Zero) ? null : new Il2CppObjectBase(pointer).Cast<iChainedPuzzleHolopathSpline>();
 		}
 		set
 		{
@@ -188,7 +188,7 @@ public class CP_Hack_Core : MonoBehaviour
 		get
 		{
 			IntPtr pointer = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hud));
-			return (pointer == IntPtr.Zero) ? null : new iChainedPuzzleHUD(pointer);
+			return (pointer == IntPtr.Zero) ? null : new Il2CppObjectBase(pointer).Cast<iChainedPuzzleHUD>();
 		}
 		set
 		{

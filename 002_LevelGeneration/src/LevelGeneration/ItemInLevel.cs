@@ -68,7 +68,7 @@ namespace LevelGeneration
                 // A zero pointer means the native field is empty and is returned as null. Any
                 // other value gets a new wrapper, so two reads of the same field give two distinct
                 // wrapper objects.
-                return (num == 0) ? null : new iPickupItemSync(num);
+                return (num == 0) ? null : new Il2CppObjectBase(num).Cast<iPickupItemSync>();
             }
             set
             {
@@ -187,7 +187,7 @@ namespace LevelGeneration
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = (IntPtr)intPtr2;
             // Returns null when the native item has no sync component.
-            return (intPtr2 == IntPtr.Zero) ? null : new iPickupItemSync(intPtr3);
+            return (intPtr2 == IntPtr.Zero) ? null : new Il2CppObjectBase(intPtr3).Cast<iPickupItemSync>();
         }
 
         [CachedScanResults(RefRangeStart = 875901, RefRangeEnd = 875908, XrefRangeStart = 875884, XrefRangeEnd = 875901, MetadataInitTokenRva = 41311168L, MetadataInitFlagRva = 52843105L)]
@@ -351,7 +351,7 @@ namespace LevelGeneration
                 {
                     nint pointer = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toNode);
                     nint num = *(nint*)pointer;
-                    return (num == 0) ? null : new AIG_INode(num);
+                    return (num == 0) ? null : new Il2CppObjectBase(num).Cast<AIG_INode>();
                 }
                 set
                 {

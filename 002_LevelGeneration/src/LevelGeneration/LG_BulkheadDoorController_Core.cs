@@ -602,7 +602,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     get
     {
       nint value = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItem));
-      return value == 0 ? default : new iTerminalItem(value);
+      return value == 0 ? default : new Il2CppObjectBase(value).Cast<iTerminalItem>();
     }
     set
     {
@@ -755,7 +755,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     get
     {
       nint value = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mainPuzzleGraphics));
-      return value == 0 ? default : new iChainedPuzzleBioscanGraphics(value);
+      return value == 0 ? default : new Il2CppObjectBase(value).Cast<iChainedPuzzleBioscanGraphics>();
     }
     set
     {
@@ -769,7 +769,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     get
     {
       nint value = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_secondaryPuzzleGraphics));
-      return value == 0 ? default : new iChainedPuzzleBioscanGraphics(value);
+      return value == 0 ? default : new Il2CppObjectBase(value).Cast<iChainedPuzzleBioscanGraphics>();
     }
     set
     {
@@ -783,7 +783,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     get
     {
       nint value = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_overloadPuzzleGraphics));
-      return value == 0 ? default : new iChainedPuzzleBioscanGraphics(value);
+      return value == 0 ? default : new Il2CppObjectBase(value).Cast<iChainedPuzzleBioscanGraphics>();
     }
     set
     {

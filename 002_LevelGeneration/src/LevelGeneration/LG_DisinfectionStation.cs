@@ -373,7 +373,7 @@ public class LG_DisinfectionStation : UnityEngine.MonoBehaviour
 			nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItem);
 			nint intPtr2 = *(nint*)intPtr;
 
-			iTerminalItem result = ((intPtr2 != 0) ? new iTerminalItem(intPtr2) : ((iTerminalItem)null));
+			iTerminalItem result = ((intPtr2 != 0) ? new Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(intPtr2).Cast<iTerminalItem>() : ((iTerminalItem)null));
 			return result;
 		}
 		set

@@ -157,7 +157,7 @@ public class LG_TERM_Ping : LG_TERM_Base
 			// builds a new wrapper, so two reads of m_target are never the same managed reference
 			// even when they point at the same native object.
 			IntPtr pointer = *(IntPtr*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_target));
-			return (pointer == IntPtr.Zero) ? null : new iTerminalItem(pointer);
+			return (pointer == IntPtr.Zero) ? null : new Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(pointer).Cast<iTerminalItem>();
 		}
 		set
 		{

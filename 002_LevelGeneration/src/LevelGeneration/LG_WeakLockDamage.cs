@@ -113,7 +113,7 @@ public class LG_WeakLockDamage : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero result means the native call returned null; otherwise a new wrapper is made on
 		// each call.
-		return (!(obj == IntPtr.Zero)) ? new IDamageable(obj) : null;
+		return (!(obj == IntPtr.Zero)) ? new Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(obj).Cast<IDamageable>() : null;
 	}
 
 	public virtual unsafe Agents.Agent GetBaseAgent()

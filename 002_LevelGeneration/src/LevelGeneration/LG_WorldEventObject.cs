@@ -149,7 +149,7 @@ namespace LevelGeneration
 			}
 			else
 			{
-				result = new AIG_INode(intPtr3);
+				result = new Il2CppObjectBase(intPtr3).Cast<AIG_INode>();
 			}
 			return result;
 		}
