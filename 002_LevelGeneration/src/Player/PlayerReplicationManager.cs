@@ -11,6 +11,7 @@ namespace Player
     {
         protected override void OnSpawn(pPlayerSpawnData spawnData, PlayerReplicator replicator)
         {
+            (replicator.ReplicatorSupplier as PlayerSync)?.OnSpawn(spawnData);
             PlayerManager.Current.OnPlayerSpawned(spawnData, replicator);
         }
 
