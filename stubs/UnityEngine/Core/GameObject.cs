@@ -307,6 +307,6 @@ namespace UnityEngine
             return l.ToArray();
         }
         /// <summary>An empty object named after the primitive (meshes and colliders are not part of this stand-in).</summary>
-        public static GameObject CreatePrimitive(PrimitiveType type) => new GameObject(type.ToString());
+        public static GameObject CreatePrimitive(PrimitiveType type) => new GameObject(type.ToString(), typeof(MeshFilter), typeof(MeshRenderer));
     }
 }
