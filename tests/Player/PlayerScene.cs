@@ -27,8 +27,51 @@ namespace Game.Tests.Player
         /// <summary>Components the object of a part carries beside it (the part reads them with GetComponent).</summary>
         private static readonly Dictionary<Type, Type[]> Companions = new Dictionary<Type, Type[]>
         {
-            { typeof(FPSCamera), new[] { typeof(Camera), typeof(ClusteredRendering), typeof(CullingSystem.C_Camera), typeof(PreLitVolume) } },
+            { typeof(FPSCamera), new[] { typeof(Camera), typeof(ClusteredRendering), typeof(CullingSystem.C_Camera), typeof(PreLitVolume), typeof(FPS_RecoilSystem) } },
         };
+
+        /// <summary>
+        /// A GUI layer as its Setup leaves it when its prefabs are there (they are art, not on this
+        /// machine, so GuiManager keeps the layer unset): each of its component references gets a
+        /// wired object of its own, each array an empty one.
+        /// </summary>
+        public static void FillGuiLayer(GuiLayer layer, string name)
+        {
+            Transform root = new GameObject(name).transform;
+            // Asleep until wired, as a spawned prefab wakes with its references set.
+            root.gameObject.SetActive(false);
+            for (Type t = layer.GetType(); t != null && t != typeof(GuiLayer); t = t.BaseType)
+            {
+                foreach (FieldInfo f in t.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+                {
+                    if (f.IsInitOnly || f.GetValue(layer) != null)
+                        continue;
+                    if (f.FieldType.IsArray)
+                        f.SetValue(layer, Array.CreateInstance(f.FieldType.GetElementType(), 0));
+                    else if (typeof(Component).IsAssignableFrom(f.FieldType) && !f.FieldType.IsAbstract)
+                        f.SetValue(layer, AddPart(root, f.Name, f.FieldType, 3, new Dictionary<Type, Component>()));
+                }
+            }
+            root.gameObject.SetActive(true);
+        }
+
+        /// <summary>A child object carrying the part (and its companions), wired in turn.</summary>
+        public static Component AddPart(Transform root, string name, Type type, int depth, Dictionary<Type, Component> wired)
+        {
+            GameObject child = new GameObject(name);
+            child.transform.SetParent(root, false);
+            if (Companions.TryGetValue(type, out Type[] companions))
+                foreach (Type companion in companions)
+                {
+                    Component part = child.AddComponent(companion);
+                    wired[companion] = part;
+                    Wire(part, depth - 1, wired);
+                }
+            Component added = child.AddComponent(type);
+            wired[type] = added;
+            Wire(added, depth - 1, wired);
+            return added;
+        }
 
         /// <summary>
         /// As a prefab carries them: each of the component's empty inspector references to a
@@ -81,19 +124,7 @@ namespace Game.Tests.Player
                     }
                     else if (typeof(Component).IsAssignableFrom(ft) && !ft.IsAbstract && !typeof(Globals.GlobalManager).IsAssignableFrom(ft) && !Optional.Contains(ft))
                     {
-                        GameObject child = new GameObject(f.Name);
-                        child.transform.SetParent(root, false);
-                        if (Companions.TryGetValue(ft, out Type[] companions))
-                            foreach (Type companion in companions)
-                            {
-                                Component part = child.AddComponent(companion);
-                                wired[companion] = part;
-                                Wire(part, depth - 1, wired);
-                            }
-                        Component added = child.AddComponent(ft);
-                        f.SetValue(c, added);
-                        wired[ft] = added;
-                        Wire(added, depth - 1, wired);
+                        f.SetValue(c, AddPart(root, f.Name, ft, depth, wired));
                     }
                 }
             }
@@ -158,6 +189,8 @@ namespace Game.Tests.Player
             var wired = new Dictionary<Type, Component>();
             foreach (Component c in go.GetComponents<Component>())
                 wired[c.GetType()] = c;
+            // The first-person camera first: the item holder looks through its camera.
+            agent.FPSCamera = (FPSCamera)AddPart(go.transform, "FPSCamera", typeof(FPSCamera), 3, wired);
             foreach (Component c in go.GetComponents<Component>())
                 Wire(c, 3, wired);
             return go;
@@ -168,16 +201,19 @@ namespace Game.Tests.Player
         /// player's prefab in PlayerManager's inspector field, and spawns the local player through
         /// PlayerManager as the game does when the player enters a level.
         /// </summary>
-        public static PlayerAgent SpawnLocalPlayer()
+        public static PlayerAgent SpawnLocalPlayer(params (string type, string blocks)[] moreData)
         {
             EngineLoop.Reset();
-            UseGameData(("PlayerDataBlock", PlayerData), ("FlashlightSettingsDataBlock", Flashlight));
+            var data = new List<(string, string)> { ("PlayerDataBlock", PlayerData), ("FlashlightSettingsDataBlock", Flashlight) };
+            data.AddRange(moreData);
+            UseGameData(data.ToArray());
             StartScene.Build(withGlobalSetup: false);
             EngineLoop.RunFrames(5);
             // The manager prefab's inspector field (the start gives it a blank placeholder); its
             // post-setup hands it to the replication manager.
             PlayerManager.Current.m_prefabLocal = BuildPlayerPrefab();
             PlayerManager.Current.PostSetup();
+            FillGuiLayer(GuiManager.CrosshairLayer, "CrosshairLayer");
             PlayerManager.Current.SpawnPlayer(SNetwork.SNet.LocalPlayer, PlayerLocomotion.PLOC_State.Stand, 0);
             return PlayerManager.GetLocalPlayerAgent();
         }
