@@ -255,7 +255,7 @@ public class PlayerStamina : MonoBehaviour
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Reference-type results are not boxed; a zero pointer becomes null, anything else is
 			// wrapped.
-			return result == IntPtr.Zero ? null : new PlayerDataBlock(result);
+			return result == IntPtr.Zero ? null : new Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(result).Cast<PlayerDataBlock>();
 		}
 	}
 

@@ -221,7 +221,7 @@ public class SentryGunInstance : ItemEquippable, IDynamicReplicatorSupplier<pGea
         Sound.UpdatePosition(base.transform.position);
         Sound.Post(AK.EVENTS.SENTRYGUN_ACTIVATED);
         m_visuals.OnDeploy(m_sync.SpawnNode);
-        m_visuals.SetVisualStatus(eSentryGunStatus.BootUp, forcePlay: true);
+        m_visuals.SetVisualStatus(eSentryGunStatus.BootUp);
         m_firing.UpdateAmmo();
         // Reassigning pushes the current value to the screen again after UpdateAmmo.
         Ammo = Ammo;
@@ -251,7 +251,7 @@ public class SentryGunInstance : ItemEquippable, IDynamicReplicatorSupplier<pGea
             StopScanning();
             Sound.Post(AK.EVENTS.SENTRYGUN_DETECT);
             m_startFireTimer = Clock.Time + m_initialFireDelay;
-            m_visuals.SetVisualStatus(eSentryGunStatus.HasTarget, forcePlay: true);
+            m_visuals.SetVisualStatus(eSentryGunStatus.HasTarget);
         };
         m_firing = GOUtil.GetInterfaceFromComp<iSentrygunInstance_Firing>(m_firingComp);
         m_firing.MuzzleAlign = MuzzleAlign;
@@ -276,7 +276,7 @@ public class SentryGunInstance : ItemEquippable, IDynamicReplicatorSupplier<pGea
             m_ammoDepleatedWarning = true;
             Sound.Post(AK.EVENTS.SENTRYGUN_AMMO_DEPLETED_LOOP);
             m_screen?.SetColor(Color.red);
-            m_visuals.SetVisualStatus(eSentryGunStatus.OutOfAmmo, forcePlay: true);
+            m_visuals.SetVisualStatus(eSentryGunStatus.OutOfAmmo);
             if (LocallyPlaced)
             {
                 GameEvent.GameEventManager.PostEvent(GameEvent.eGameEvent.sentry_gun_ammo_depleated);
@@ -352,7 +352,7 @@ public class SentryGunInstance : ItemEquippable, IDynamicReplicatorSupplier<pGea
                 ItemReplicationManager.DeSpawn(Replicator);
             }
         }
-        m_visuals?.SetVisualStatus(eSentryGunStatus.Disabled, forcePlay: false);
+        m_visuals?.SetVisualStatus(eSentryGunStatus.Disabled);
         base.gameObject.SetActive(value: false);
         Alive = false;
     }
@@ -372,7 +372,7 @@ public class SentryGunInstance : ItemEquippable, IDynamicReplicatorSupplier<pGea
             Sound.Post(AK.EVENTS.SENTRYGUN_STOP_ALL_LOOPS);
             Sound.Recycle();
         }
-        m_visuals?.SetVisualStatus(eSentryGunStatus.Disabled, forcePlay: false);
+        m_visuals?.SetVisualStatus(eSentryGunStatus.Disabled);
     }
 
     /// <summary>
@@ -510,7 +510,7 @@ public class SentryGunInstance : ItemEquippable, IDynamicReplicatorSupplier<pGea
             if (!m_lastHasTarget)
             {
                 Sound.Post(AK.EVENTS.SENTRYGUN_DETECT);
-                m_visuals.SetVisualStatus(eSentryGunStatus.HasTarget, forcePlay: true);
+                m_visuals.SetVisualStatus(eSentryGunStatus.HasTarget);
             }
             forward = m_sync.LastSyncData.targetDir;
         }
@@ -553,7 +553,7 @@ public class SentryGunInstance : ItemEquippable, IDynamicReplicatorSupplier<pGea
         m_isScanning = true;
         Sound.Post(AK.EVENTS.SENTRYGUN_SCAN_LOOP);
         m_detection.StartDetection();
-        m_visuals.SetVisualStatus(eSentryGunStatus.Scanning, forcePlay: true);
+        m_visuals.SetVisualStatus(eSentryGunStatus.Scanning);
     }
 
     private void StopScanning()
@@ -587,7 +587,7 @@ public class SentryGunInstance : ItemEquippable, IDynamicReplicatorSupplier<pGea
         }
         m_isFiring = true;
         m_firing.StartFiring();
-        m_visuals.SetVisualStatus(eSentryGunStatus.Firing, forcePlay: true);
+        m_visuals.SetVisualStatus(eSentryGunStatus.Firing);
     }
 
     /// <summary>

@@ -27,7 +27,7 @@ namespace Gear
     /// Base for weapon states; it is never busy, so states that should block input or switching
     /// must override IsBusy.
     /// </summary>
-    public class MWS_Base
+    public class MWS_Base : Il2CppSystem.Object
     {
         protected MeleeWeaponFirstPerson m_weapon;
         protected MeleeAttackData m_data;
@@ -44,6 +44,8 @@ namespace Gear
         {
 
         }
+
+        protected MWS_Base(System.IntPtr pointer) : base(pointer) { }
 
         public MWS_Base(MeleeWeaponFirstPerson baseWeapon, MeleeAttackData data)
         {

@@ -244,7 +244,7 @@ namespace Gear
                 m_animHash = Animator.StringToHash("sledgehammer_idle"),
             });
 
-            m_states[(int)eMeleeWeaponState.HitReact] = new MWS_Hitreact(this, new MeleeAttackData
+            m_states[(int)eMeleeWeaponState.Hitreact] = new MWS_Hitreact(this, new MeleeAttackData
             {
                 m_animHash = Animator.StringToHash("sledgehammer_settle"),
             });
@@ -252,10 +252,10 @@ namespace Gear
             m_states[(int)eMeleeWeaponState.AttackMissRight] = new MWS_AttackLight(this, m_attackMissRight);
             m_states[(int)eMeleeWeaponState.AttackHitLeft] = new MWS_AttackHit(this, m_attackHitLeft);
             m_states[(int)eMeleeWeaponState.AttackHitRight] = new MWS_AttackHit(this, m_attackHitRight);
-            m_states[(int)eMeleeWeaponState.ChargeUp] = new MWS_ChargeUp(this, m_attackChargeUpRight);
-            m_states[(int)eMeleeWeaponState.ChargeUpLeft] = new MWS_ChargeUp(this, m_attackChargeUpLeft);
-            m_states[(int)eMeleeWeaponState.ChargeUpRelease] = new MWS_AttackHeavy(this, m_attackChargeUpReleaseRight);
-            m_states[(int)eMeleeWeaponState.ChargeUpReleaseLeft] = new MWS_AttackHeavy(this, m_attackChargeUpReleaseLeft);
+            m_states[(int)eMeleeWeaponState.AttackChargeUpRight] = new MWS_ChargeUp(this, m_attackChargeUpRight);
+            m_states[(int)eMeleeWeaponState.AttackChargeUpLeft] = new MWS_ChargeUp(this, m_attackChargeUpLeft);
+            m_states[(int)eMeleeWeaponState.AttackChargeReleaseRight] = new MWS_AttackHeavy(this, m_attackChargeUpReleaseRight);
+            m_states[(int)eMeleeWeaponState.AttackChargeReleaseLeft] = new MWS_AttackHeavy(this, m_attackChargeUpReleaseLeft);
             m_states[(int)eMeleeWeaponState.Push] = new MWS_Push(this, m_attackPush);
 
             // Feedback ids 50 and 51 choose the normal and hard hit players used in
@@ -296,7 +296,7 @@ namespace Gear
 
             // Invalid stands for "no state yet", and it is skipped so there is no Exit on an empty
             // slot.
-            if (CurrentStateName != eMeleeWeaponState.Invalid)
+            if (CurrentStateName != eMeleeWeaponState.None)
                 CurrentState.Exit();
 
             m_states[(int)newState].Enter();

@@ -1,0 +1,53 @@
+// The native method handles of the Il2Cpp proxy INavigation (UnityEngine.AI, Modules-ASM): its static constructor looks them up; their declarations are missing from the proxy's file.
+using System;
+
+namespace UnityEngine.AI;
+
+public partial class INavigation
+{
+    private static readonly IntPtr NativeMethodInfoPtr_CompleteOffMeshLink_Public_Abstract_Virtual_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HasOffMeshLinksOnTheWay_Public_Abstract_Virtual_New_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_IsOnGraph_Public_Abstract_Virtual_New_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_IsPositionOnGraph_Public_Abstract_Virtual_New_Boolean_Vector3_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Move_Public_Abstract_Virtual_New_Void_Vector3_Boolean_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Raycast_Public_Abstract_Virtual_New_Boolean_Vector3_byref_NavMeshHit_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ResetPath_Public_Abstract_Virtual_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ResetState_Public_Abstract_Virtual_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetDestination_Public_Abstract_Virtual_New_Boolean_Vector3_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Warp_Public_Abstract_Virtual_New_Void_Vector3_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_acceleration_Public_Abstract_Virtual_New_get_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_avoidancePriority_Public_Abstract_Virtual_New_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_currentOffMeshLinkData_Public_Abstract_Virtual_New_get_OffMeshLinkData_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_deceleration_Public_Abstract_Virtual_New_get_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_destination_Public_Abstract_Virtual_New_get_Vector3_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_enabled_Public_Abstract_Virtual_New_get_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_isOnNavMesh_Public_Abstract_Virtual_New_get_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_isOnOffMeshLink_Public_Abstract_Virtual_New_get_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_isPathValid_Public_Abstract_Virtual_New_get_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_isStopped_Public_Abstract_Virtual_New_get_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_nextOffMeshLinkData_Public_Abstract_Virtual_New_get_OffMeshLinkData_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_nextPosition_Public_Abstract_Virtual_New_get_Vector3_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_obstacleAvoidanceType_Public_Abstract_Virtual_New_get_ObstacleAvoidanceType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_pathEndPosition_Public_Abstract_Virtual_New_get_Vector3_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_pathingNodeMargin_Public_Abstract_Virtual_New_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_relativeVelocity_Public_Abstract_Virtual_New_get_Vector3_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_remainingDistance_Public_Abstract_Virtual_New_get_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_speed_Public_Abstract_Virtual_New_get_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_steeringTarget_Public_Abstract_Virtual_New_get_Vector3_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_stoppingDistance_Public_Abstract_Virtual_New_get_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_updatePosition_Public_Abstract_Virtual_New_get_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_updateRotation_Public_Abstract_Virtual_New_get_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_velocity_Public_Abstract_Virtual_New_get_Vector3_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_acceleration_Public_Abstract_Virtual_New_set_Void_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_avoidancePriority_Public_Abstract_Virtual_New_set_Void_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_deceleration_Public_Abstract_Virtual_New_set_Void_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_destination_Public_Abstract_Virtual_New_set_Void_Vector3_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_enabled_Public_Abstract_Virtual_New_set_Void_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_isStopped_Public_Abstract_Virtual_New_set_Void_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_obstacleAvoidanceType_Public_Abstract_Virtual_New_set_Void_ObstacleAvoidanceType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_pathingNodeMargin_Public_Abstract_Virtual_New_set_Void_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_speed_Public_Abstract_Virtual_New_set_Void_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_updatePosition_Public_Abstract_Virtual_New_set_Void_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_updateRotation_Public_Abstract_Virtual_New_set_Void_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_velocity_Public_Abstract_Virtual_New_set_Void_Vector3_0;
+}
