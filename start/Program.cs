@@ -16,9 +16,12 @@ namespace Start
       int frames = args.Length > 0 ? int.Parse(args[0]) : 120;
       string mode = args.Length > 1 ? args[1] : null;
 
+      bool level = mode != null && mode.Equals("level", StringComparison.OrdinalIgnoreCase);
       try
       {
-        if (mode != null && mode.Equals("fallback", StringComparison.OrdinalIgnoreCase))
+        if (level)
+          LevelRun.Build();
+        else if (mode != null && mode.Equals("fallback", StringComparison.OrdinalIgnoreCase))
           StartScene.Build(withGlobalSetup: false);
         else
           StartScene.Build(true, mode);
@@ -29,7 +32,12 @@ namespace Start
         return 1;
       }
 
-      EngineLoop.RunFrames(frames);
+      for (int i = 0; i < frames; i++)
+      {
+        EngineLoop.RunFrame();
+        if (level)
+          LevelRun.AfterFrame();
+      }
       Debug.Log("Start: " + frames + " frames run, game state " + StartScene.GameStateName());
       return 0;
     }

@@ -63,6 +63,8 @@ namespace Start
     public static void Build(bool withGlobalSetup = true, string state = null)
     {
       EngineLoop.RegisterScene("GlobalManagers", BuildGlobalManagers);
+      AddShardPrefabComponents();
+      AddResourcePrefabs();
 
       ScriptableObject selector = ScriptableObject.CreateInstance(GameType("GlobalRundownKeySelector"));
       Add("StartMainGame", "StartMainGame", ("m_rundownKeySelector", selector));
@@ -93,6 +95,8 @@ namespace Start
         var prefab = new GameObject(t.Name);
         prefab.transform.SetParent(assets.transform, false);
         Component manager = prefab.AddComponent(t);
+        if (ManagerPrefabComponents.TryGetValue(t.FullName, out string other))
+          prefab.AddComponent(GameType(other));
         FillAssetFields(manager, assets.transform);
         prefabs.Add(prefab);
       }
@@ -107,6 +111,74 @@ namespace Start
     {
       { "FX_EffectSystem.FX_Manager.m_effectPreloader", "FX_EffectSystem.FX_EffectPreloader" },
     };
+
+    /// <summary>
+    /// Components a manager's prefab carries beside the manager, by manager class (the manager
+    /// reads them with GetComponent).
+    /// </summary>
+    private static readonly Dictionary<string, string> ManagerPrefabComponents = new Dictionary<string, string>
+    {
+      { "LevelGeneration.Builder", "LevelGeneration.LG_LevelBuilder" },
+    };
+
+    /// <summary>
+    /// Prefabs of the asset shards that the game instantiates for their component, by asset path:
+    /// the component the real prefab carries (with its inspector defaults).
+    /// </summary>
+    private static readonly Dictionary<string, string> ShardPrefabComponents = new Dictionary<string, string>
+    {
+      { "Assets/Scenes/ElevatorCage/Assets/ElevatorRide.prefab", "ElevatorRide" },
+    };
+
+    private static bool s_shardPrefabsHooked;
+
+    /// <summary>
+    /// Prefabs of the Resources folder that the game instantiates as bare containers and fills
+    /// itself (LG_Floor.Create adds the floor to an instance of "StaticGameObject").
+    /// </summary>
+    private static readonly string[] ResourcePrefabs = { "StaticGameObject" };
+
+    /// <summary>
+    /// The Resources folder's art is not here either: each of ResourcePrefabs is a blank asset
+    /// under an inactive root, handed to the engine stand-in's Resources.
+    /// </summary>
+    private static void AddResourcePrefabs()
+    {
+      var root = new GameObject("ResourcesPrefabs");
+      root.SetActive(false);
+      foreach (string path in ResourcePrefabs)
+      {
+        var prefab = new GameObject(path);
+        prefab.transform.SetParent(root.transform, false);
+        Resources.RegisterAsset(path, prefab);
+      }
+    }
+
+    /// <summary>
+    /// The shards load empty here and AssetShardManager hands out blank placeholders for their
+    /// prefabs; once the shared shard has loaded (before the game's own handlers run, which
+    /// instantiate them), the placeholders of ShardPrefabComponents get their component, as
+    /// the shard's prefab has it.
+    /// </summary>
+    private static void AddShardPrefabComponents()
+    {
+      if (s_shardPrefabsHooked)
+        return;
+      s_shardPrefabsHooked = true;
+      Type manager = GameType("AssetShards.AssetShardManager");
+      MethodInfo getAsset = manager.GetMethod("GetLoadedAsset").MakeGenericMethod(typeof(GameObject));
+      Action fill = () =>
+      {
+        foreach (var (path, component) in ShardPrefabComponents)
+        {
+          var prefab = (GameObject)getAsset.Invoke(null, new object[] { path, false });
+          Type t = GameType(component);
+          if (prefab != null && prefab.GetComponent(t) == null)
+            prefab.AddComponent(t);
+        }
+      };
+      manager.GetEvent("OnSharedAsssetLoaded").AddEventHandler(null, fill);
+    }
 
     /// <summary>
     /// The art a manager prefab points at in its inspector (prefabs to pool or spawn, materials)

@@ -8,8 +8,8 @@ namespace Game.Tests.Start
 {
   /// <summary>
   /// The program's start: the first scene through Global's manager setup and the first game states,
-  /// built by start/'s StartScene. Both tests share the engine's static state, so they run one
-  /// after the other.
+  /// built by start/'s StartScene, and the level run up to the factory (start/'s LevelRun). The
+  /// tests share the engine's static state, so they run one after the other.
   /// </summary>
   [Collection("Engine")]
   public class StartTests
@@ -46,6 +46,27 @@ namespace Game.Tests.Start
         Assert.True(current != null, t.Name + ".Current is not set");
       }
       Assert.Equal("Offline", StartScene.GameStateName());
+    }
+
+    [Fact]
+    public void LevelRunReachesBuilderBuildAndTheFactoryWorksThroughItsFirstBatches()
+    {
+      EngineLoop.Reset();
+      LevelRun.Build();
+      for (int i = 0; i < 30; i++)
+      {
+        EngineLoop.RunFrame();
+        LevelRun.AfterFrame();
+      }
+
+      Assert.Equal("Generating", StartScene.GameStateName());
+      // Builder.Build took the seed of the expedition the player picked.
+      Assert.Equal(1234, LevelGeneration.Builder.BuildSeedRandom.Seed);
+      // Setup, StaticLevel and LoadResourcesShards_Level ran; SetupFloor's start tile is art.
+      var factory = LevelGeneration.LG_Factory.Current;
+      Assert.NotNull(factory);
+      object batch = typeof(LevelGeneration.LG_Factory).GetField("m_currentBatchName", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(factory);
+      Assert.Equal(LevelGeneration.LG_Factory.BatchName.SetupFloor, batch);
     }
 
     [Fact]

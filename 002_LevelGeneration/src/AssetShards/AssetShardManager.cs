@@ -8,9 +8,12 @@ namespace AssetShards
 {
   /// <summary>
   /// Loads the game's art from asset bundle shards (startup, shared, enemy and per-bundle sets)
-  /// and hands out the loaded assets by path. No shards ship with this source, so every load finds
-  /// nothing: it is reported once and its "loaded" event is not raised, the way a missing shard
-  /// leaves its waiters waiting; GetLoadedAsset answers null.
+  /// and hands out the loaded assets by path. No shards ship with this source: a shard that is not
+  /// on this machine loads empty (reported, then marked loaded and its "loaded" event raised as
+  /// when a shard has loaded), and GetLoadedAsset gives, for an asset that isn't here once shards
+  /// have loaded, a blank placeholder where a GameObject is asked for (an empty object named after
+  /// the asset path, kept under an inactive asset root so it stays asleep) and null for other
+  /// asset types.
   /// </summary>
   public partial class AssetShardManager : GlobalManager
   {
@@ -30,6 +33,11 @@ namespace AssetShards
     private static readonly Dictionary<string, UnityEngine.Object> s_loadedAssets = new Dictionary<string, UnityEngine.Object>();
 
     private static readonly HashSet<string> s_loadedShards = new HashSet<string>();
+
+    /// <summary>
+    /// Inactive parent of the blank placeholders: assets, not scene objects.
+    /// </summary>
+    private static GameObject s_placeholderRoot;
 
     private static bool s_factoryBuilding;
 
@@ -79,27 +87,44 @@ namespace AssetShards
     }
 
     /// <summary>
-    /// Calls onDone when every named shard is loaded; true when that happened.
+    /// Loads every named shard (a shard not on this machine loads empty), then calls onDone;
+    /// true when that happened.
     /// </summary>
     private static bool LoadShards(string what, string[] shardNames, Action onDone)
     {
       for (int i = 0; i < shardNames.Length; i++)
       {
-        if (!s_loadedShards.Contains(shardNames[i]))
-        {
-          Debug.LogWarning("AssetShardManager, " + what + " assets: shard " + shardNames[i] + " is not on this machine, nothing loaded");
-          return false;
-        }
+        if (s_loadedShards.Add(shardNames[i]))
+          Debug.LogWarning("AssetShardManager, " + what + " assets: shard " + shardNames[i] + " is not on this machine, loaded empty");
       }
       onDone?.Invoke();
       return true;
     }
 
+    /// <summary>
+    /// The loaded asset at path. An asset that isn't here, asked for once shards have loaded
+    /// (they all load empty, so which shard would hold it cannot be told), is a blank placeholder
+    /// GameObject when T is GameObject (the same one for the same path), else null.
+    /// </summary>
     public static T GetLoadedAsset<T>(string path, bool forceAssetDatabase = false) where T : UnityEngine.Object
     {
-      if (path != null && s_loadedAssets.TryGetValue(path.ToLowerInvariant(), out UnityEngine.Object asset))
+      if (path == null)
+        return null;
+      string key = path.ToLowerInvariant();
+      if (s_loadedAssets.TryGetValue(key, out UnityEngine.Object asset) && asset != null)
         return asset as T;
-      return null;
+      if (typeof(T) != typeof(GameObject) || s_loadedShards.Count == 0)
+        return null;
+
+      if (s_placeholderRoot == null)
+      {
+        s_placeholderRoot = new GameObject("AssetShardManager placeholders");
+        s_placeholderRoot.SetActive(false);
+      }
+      var placeholder = new GameObject(path);
+      placeholder.transform.SetParent(s_placeholderRoot.transform, false);
+      s_loadedAssets[key] = placeholder;
+      return placeholder as T;
     }
 
     public static void OnFactoryBuildStart()

@@ -52,7 +52,7 @@ namespace UnityEngine
 
         public static Object Load(string path) => LoadText(path);
         public static Object Load(string path, Type systemTypeInstance)
-            => systemTypeInstance != null && systemTypeInstance.IsAssignableFrom(typeof(TextAsset)) ? LoadText(path) : null;
+            => systemTypeInstance != null && systemTypeInstance.IsAssignableFrom(typeof(TextAsset)) ? LoadText(path) : LoadHostAsset(path, systemTypeInstance);
         public static T Load<T>(string path) where T : Object => Load(path, typeof(T)) as T;
 
         public static Object[] LoadAll(string path) => LoadAll(path, typeof(Object));
