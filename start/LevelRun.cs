@@ -11,8 +11,8 @@ namespace Start
   /// - once GS_Offline has entered (its assets and the elevator are loaded), the machine has no
   ///   network (Global.HasNetwork false): GS_Offline's own no-network branch moves to FakeLobby;
   /// - in FakeLobby the player picks the first expedition of the rundown in the data
-  ///   (RundownManager.MasterSelectActiveExpedition) and pulls the level-start trigger
-  ///   (GameStateManager.CurrentState.TryStartLevelTrigger(), as the in-level trigger does);
+  ///   (RundownManager.MasterSelectActiveExpedition; unless told not to) and pulls the level-start
+  ///   trigger (GameStateManager.CurrentState.TryStartLevelTrigger(), as the in-level trigger does);
   /// - in Generating the elevator's pre-release sequence waits for a seated player, whom only a
   ///   network session spawns; the player holds skip (ElevatorRide.SkipPreReleaseSequence), so the
   ///   game starts the ride and Builder.Build, and the factory then works frame by frame.
@@ -22,10 +22,16 @@ namespace Start
     private static bool s_networkGone;
     private static bool s_triggerPulled;
     private static bool s_skipped;
+    private static bool s_pickExpedition;
 
-    public static void Build()
+    /// <summary>
+    /// pickExpedition false: the player pulls the trigger without picking an expedition (Builder
+    /// then builds with no level layout).
+    /// </summary>
+    public static void Build(bool pickExpedition = true)
     {
       s_networkGone = s_triggerPulled = s_skipped = false;
+      s_pickExpedition = pickExpedition;
       StartScene.Build(true, "Dev");
     }
 
@@ -47,8 +53,12 @@ namespace Start
         object tier = Enum.Parse(StartScene.GameType("eRundownTier"), "Tier1");
         object local = Enum.Parse(StartScene.GameType("eRundownKey"), "Local");
         object rundownId = GetStatic("Globals.Global", "RundownIdToLoad");
-        Debug.Log("Start (player): picks expedition " + tier + " 0 of rundown " + rundownId + ", pulls the level-start trigger");
-        CallStatic("RundownManager", "MasterSelectActiveExpedition", local, tier, 0, "", rundownId);
+        if (s_pickExpedition)
+        {
+          Debug.Log("Start (player): picks expedition " + tier + " 0 of rundown " + rundownId);
+          CallStatic("RundownManager", "MasterSelectActiveExpedition", local, tier, 0, "", rundownId);
+        }
+        Debug.Log("Start (player): pulls the level-start trigger");
         object current = GetStatic("GameStateManager", "CurrentState");
         current.GetType().GetMethod("TryStartLevelTrigger").Invoke(current, null);
       }

@@ -20,7 +20,7 @@ namespace Start
       try
       {
         if (level)
-          LevelRun.Build();
+          LevelRun.Build(!(args.Length > 2 && args[2].Equals("noexpedition", StringComparison.OrdinalIgnoreCase)));
         else if (mode != null && mode.Equals("fallback", StringComparison.OrdinalIgnoreCase))
           StartScene.Build(withGlobalSetup: false);
         else

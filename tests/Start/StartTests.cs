@@ -70,6 +70,23 @@ namespace Game.Tests.Start
     }
 
     [Fact]
+    public void LevelRunWithoutExpeditionRunsEveryBatchAndTheStateTakesTheChecksumOn()
+    {
+      EngineLoop.Reset();
+      LevelGeneration.Builder.CombinedCheckSum = null;
+      LevelRun.Build(pickExpedition: false);
+      for (int i = 0; i < 30; i++)
+      {
+        EngineLoop.RunFrame();
+        LevelRun.AfterFrame();
+      }
+
+      // FactoryDone built the checksum; GS_Generating.OnBuilderDone sent it on and moved on.
+      Assert.NotNull(LevelGeneration.Builder.CombinedCheckSum);
+      Assert.Equal("ReadyToStopElevatorRide", StartScene.GameStateName());
+    }
+
+    [Fact]
     public void GlobalFallbackStartsSlimWithoutGlobalSetup()
     {
       EngineLoop.Reset();

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Resources and TextAsset: text assets are read from Application.dataPath/Resources; every other asset load is plain (null: no art here).
+// Stand-in for UnityEngine.Resources and TextAsset: text assets are read from Application.dataPath/Resources; every other asset load is plain (null: no art here) unless the host (start/, tests) has provided that asset (RegisterAsset, stand-in only).
 using System;
 using System.IO;
 using System.Text;
@@ -54,6 +54,14 @@ namespace UnityEngine
         public static Object Load(string path, Type systemTypeInstance)
             => systemTypeInstance != null && systemTypeInstance.IsAssignableFrom(typeof(TextAsset)) ? LoadText(path) : LoadHostAsset(path, systemTypeInstance);
         public static T Load<T>(string path) where T : Object => Load(path, typeof(T)) as T;
+
+        static readonly System.Collections.Generic.Dictionary<string, Object> s_hostAssets = new System.Collections.Generic.Dictionary<string, Object>();
+
+        /// <summary>Stand-in only (not Unity API): makes <paramref name="asset"/> the Resources asset at <paramref name="path"/> (until it is destroyed), as EngineLoop.RegisterScene provides scenes.</summary>
+        public static void RegisterAsset(string path, Object asset) { s_hostAssets[path] = asset; }
+
+        static Object LoadHostAsset(string path, Type type)
+            => path != null && type != null && s_hostAssets.TryGetValue(path, out Object asset) && asset != null && type.IsInstanceOfType(asset) ? asset : null;
 
         public static Object[] LoadAll(string path) => LoadAll(path, typeof(Object));
         public static Object[] LoadAll(string path, Type systemTypeInstance)
