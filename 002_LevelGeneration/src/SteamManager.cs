@@ -1,8 +1,11 @@
 using Globals;
+using Steamworks;
+using UnityEngine;
 
 /// <summary>
-/// The game's link to the Steam client: whether it is running and who the local user is. No Steam
-/// client runs on this machine, so it stays uninitialized, with no user id or name.
+/// The game's link to the Steam client: whether it is running and who the local user is. Setup starts the Steam
+/// API; when no Steam client answers, Steam stays uninitialized, with no user id or name, and the network (and
+/// with it the PlayFab sign-in) never comes up.
 /// </summary>
 public class SteamManager : GlobalManager
 {
@@ -21,9 +24,26 @@ public class SteamManager : GlobalManager
 
   public override void Setup()
   {
-    Initialized = false;
-    LocalPlayerID = 0;
-    LocalPlayerName = "";
+    Initialized = SteamAPI.Init();
+    if (!Initialized)
+    {
+      LocalPlayerID = 0;
+      LocalPlayerName = "";
+      Debug.LogError("SteamManager.Setup: SteamAPI.Init failed, Steam is not running; nobody is signed in and the game stays offline");
+      return;
+    }
+    LocalPlayerID = SteamUser.GetSteamID().m_SteamID;
+    LocalPlayerName = SteamFriends.GetPersonaName();
+    Debug.Log("SteamManager.Setup: Steam initialized, local user " + LocalPlayerName);
+  }
+
+  /// <summary>Steam's callbacks (such as the auth ticket PlayFabManager waits for) arrive only while they are run.</summary>
+  private void Update()
+  {
+    if (Initialized)
+    {
+      SteamAPI.RunCallbacks();
+    }
   }
 
   public static string GetSteamID()
@@ -38,6 +58,10 @@ public class SteamManager : GlobalManager
 
   public override void OnQuit()
   {
+    if (Initialized)
+    {
+      SteamAPI.Shutdown();
+    }
     Initialized = false;
   }
 }

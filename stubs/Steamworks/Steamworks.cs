@@ -51,8 +51,28 @@ namespace Steamworks
         public EResult m_eResult;
     }
 
+    public static partial class SteamAPI
+    {
+        /// <summary>No Steam client is running here, so initialisation fails.</summary>
+        public static bool Init() => false;
+
+        /// <summary>Nothing to dispatch: no callback ever arrives.</summary>
+        public static void RunCallbacks() { }
+
+        public static void Shutdown() { }
+    }
+
+    public static partial class SteamFriends
+    {
+        /// <summary>No Steam session: no name.</summary>
+        public static string GetPersonaName() => "";
+    }
+
     public static partial class SteamUser
     {
+        /// <summary>No Steam session: the nil id.</summary>
+        public static CSteamID GetSteamID() => new CSteamID(0UL);
+
         /// <summary>No Steam session: no ticket is written and the invalid handle comes back.</summary>
         public static HAuthTicket GetAuthSessionTicket(byte[] pTicket, int cbMaxTicket, out uint pcbTicket)
         {

@@ -36,42 +36,36 @@ namespace FenbeBex
 			}
 		}
 
-		private static Action<GameEvent.GameEventData> s_dispatch;
-
 		/// <summary>
-		/// Hands the game events the backend reports to their handlers: the level's start and end (success or
-		/// failure) and a player going down or being revived. Registering twice changes nothing.
+		/// Fills the backend's listener table with its handlers for the game events they report (the level's start,
+		/// its end in success or failure, a player going down or being revived) and hands each game event to the
+		/// listeners registered for it. Registering twice changes nothing.
 		/// </summary>
 		public static void RegisterEventHandlers()
 		{
-			if (s_dispatch != null)
+			if (listeners != null)
 			{
 				return;
 			}
-			EventHandlers.StartLevel startLevel = new EventHandlers.StartLevel();
 			EventHandlers.EndLevel endLevel = new EventHandlers.EndLevel();
-			EventHandlers.PlayerDowned playerDowned = new EventHandlers.PlayerDowned();
-			EventHandlers.PlayerRevived playerRevived = new EventHandlers.PlayerRevived();
-			s_dispatch = data =>
+			listeners = new Il2CppSystem.Collections.Generic.Dictionary<GameEvent.eGameEvent, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<GameEvent.iGameEventListener>>();
+			listeners.Add(GameEvent.eGameEvent.gs_InLevel, new GameEvent.iGameEventListener[] { new EventHandlers.StartLevel() });
+			listeners.Add(GameEvent.eGameEvent.gs_ExpeditionSuccess, new GameEvent.iGameEventListener[] { endLevel });
+			listeners.Add(GameEvent.eGameEvent.gs_ExpeditionFail, new GameEvent.iGameEventListener[] { endLevel });
+			listeners.Add(GameEvent.eGameEvent.player_downed, new GameEvent.iGameEventListener[] { new EventHandlers.PlayerDowned() });
+			listeners.Add(GameEvent.eGameEvent.player_revived, new GameEvent.iGameEventListener[] { new EventHandlers.PlayerRevived() });
+			GameEvent.GameEventManager.OnGameEvent += OnGameEvent;
+		}
+
+		private static void OnGameEvent(GameEvent.GameEventData data)
+		{
+			if (listeners.TryGetValue(data.e, out Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<GameEvent.iGameEventListener> eventListeners))
 			{
-				switch (data.e)
+				for (int i = 0; i < eventListeners.Length; i++)
 				{
-					case GameEvent.eGameEvent.gs_InLevel:
-						startLevel.OnGameEvent(data);
-						break;
-					case GameEvent.eGameEvent.gs_ExpeditionSuccess:
-					case GameEvent.eGameEvent.gs_ExpeditionFail:
-						endLevel.OnGameEvent(data);
-						break;
-					case GameEvent.eGameEvent.player_downed:
-						playerDowned.OnGameEvent(data);
-						break;
-					case GameEvent.eGameEvent.player_revived:
-						playerRevived.OnGameEvent(data);
-						break;
+					eventListeners[i].OnGameEvent(data);
 				}
-			};
-			GameEvent.GameEventManager.OnGameEvent += s_dispatch;
+			}
 		}
 
 		public partial class CommonData

@@ -786,7 +786,14 @@ namespace GameEvent
         time_InLevel_150,
         time_InLevel_180,
         time_InLevel_210,
-        time_InLevel_240
+        time_InLevel_240,
+        // Reported to Gamesight (its EventsToSend).
+        Event_DissonancePlayerSpeaking,
+        ServerStart,
+        Telemetry,
+        EndGameReport,
+        PlayerDeath,
+        PlayerAlive
     }
 
     public interface iGameEventListener

@@ -4,7 +4,7 @@ using GameEvent;
 
 namespace FenbeBex.EventHandlers
 {
-    public class EndLevel : Il2CppSystem.Object
+    public class EndLevel : Il2CppSystem.Object, global::GameEvent.iGameEventListener
     {
         private static readonly IntPtr NativeFieldInfoPtr_endpoint;
         private static readonly IntPtr NativeMethodInfoPtr_OnGameEvent;

@@ -1,6 +1,6 @@
 namespace FenbeBex.EventHandlers
 {
-    public class PlayerDowned : Il2CppSystem.Object
+    public class PlayerDowned : Il2CppSystem.Object, global::GameEvent.iGameEventListener
     {
         private static readonly nint NativeFieldInfoPtr_endpoint;
         private static readonly nint NativeMethodInfoPtr_OnGameEvent;

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 
 namespace FenbeBex.EventHandlers;
 
-public class PlayerRevived : Il2CppSystem.Object
+public class PlayerRevived : Il2CppSystem.Object, global::GameEvent.iGameEventListener
 {
 	public class Payload : GameEventRequest
 	{
