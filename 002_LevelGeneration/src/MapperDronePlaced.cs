@@ -168,7 +168,7 @@ public class MapperDronePlaced : ItemEquippable, IC_MovingCullerOwner, IDynamicR
         // Needed to init the navmesh agent and avoid errors
         m_navmeshAgent.Warp(transform.position);
         GuiManager.MainMenuLayer.AddGenericTargetToMap(transform, CellMenu.CM_PageMap.eMapGenericTargetType.MapperDrone);
-        m_navMarkerPlacer.PlaceMarker((SurvivalWaveSpawnNode)null);
+        m_navMarkerPlacer.PlaceMarker((GameObject)null);
 
         // Placement indicator
         m_placementIndicator = GOUtil.SpawnChildAndGetComp<ToolPlacementIndicator>(m_placementIndicatorPrefab, transform);
