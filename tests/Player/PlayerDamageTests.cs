@@ -8,10 +8,9 @@ namespace Game.Tests.Player
     public class PlayerDamageTests : PlayerSceneTest
     {
         /// <summary>
-        /// A hit on a limb reaches the player's damage base scaled by the limb's multiplier; the hit
-        /// that takes health to zero downs the local player. (Bullet hits also pop the crosshair's
-        /// friendly-target image, a GUI prefab that is not on this machine, so melee and explosion
-        /// hits carry the test.)
+        /// A hit on a limb reaches the player's damage base scaled by the limb's multiplier (bullets
+        /// by the friendly-fire multiplier too); the hit that takes health to zero downs the local
+        /// player.
         /// </summary>
         [Fact]
         public void LimbHitsScaleByMultiplierAndDownThePlayerAtZero()
@@ -25,7 +24,8 @@ namespace Game.Tests.Player
 
             limb.MeleeDamage(3f, null, agent.Position, Vector3.forward);
             Assert.Equal(19f, agent.Damage.Health);
-            limb.ExplosionDamage(2f, agent.Position + Vector3.forward, Vector3.back);
+            // Bullets from a teammate also scale by the friendly-fire multiplier: 4 x 2 x 0.5.
+            limb.BulletDamage(4f, null, agent.Position, Vector3.forward, Vector3.back);
             Assert.Equal(15f, agent.Damage.Health);
             Assert.True(agent.Alive);
             Assert.NotEqual(PlayerLocomotion.PLOC_State.Downed, agent.Locomotion.m_currentStateEnum);
