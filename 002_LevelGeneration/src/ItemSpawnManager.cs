@@ -89,10 +89,12 @@ public partial class ItemSpawnManager : GlobalManager
                         break;
 
                     case ItemMode.ThirdPerson:
+                    case ItemMode.Sentry:
                         prefabs = block.ThirdPersonPrefabs;
                         break;
 
                     case ItemMode.FirstPerson:
+                    case ItemMode.LocalFPS:
                         prefabs = block.FirstPersonPrefabs;
                         break;
 

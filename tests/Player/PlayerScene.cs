@@ -203,17 +203,33 @@ namespace Game.Tests.Player
         /// </summary>
         public static PlayerAgent SpawnLocalPlayer(params (string type, string blocks)[] moreData)
         {
+            StartWithoutNetwork(moreData);
+            return SpawnLocalPlayerNow();
+        }
+
+        /// <summary>The start scene without network, on the player tests' game data (and the given blocks).</summary>
+        public static void StartWithoutNetwork(params (string type, string blocks)[] moreData)
+        {
             EngineLoop.Reset();
+            // The local backpack is static and outlives the engine's reset; a new run starts without one.
+            PlayerBackpackManager.LocalBackpack = null;
             var data = new List<(string, string)> { ("PlayerDataBlock", PlayerData), ("FlashlightSettingsDataBlock", Flashlight) };
             data.AddRange(moreData);
             UseGameData(data.ToArray());
             StartScene.Build(withGlobalSetup: false);
             EngineLoop.RunFrames(5);
-            // The manager prefab's inspector field (the start gives it a blank placeholder); its
-            // post-setup hands it to the replication manager.
+            FillGuiLayer(GuiManager.CrosshairLayer, "CrosshairLayer");
+        }
+
+        /// <summary>
+        /// Gives PlayerManager the local player's prefab (its inspector field; the start gives it a
+        /// blank placeholder, and its post-setup hands it to the replication manager) and spawns
+        /// the local player through it.
+        /// </summary>
+        public static PlayerAgent SpawnLocalPlayerNow()
+        {
             PlayerManager.Current.m_prefabLocal = BuildPlayerPrefab();
             PlayerManager.Current.PostSetup();
-            FillGuiLayer(GuiManager.CrosshairLayer, "CrosshairLayer");
             PlayerManager.Current.SpawnPlayer(SNetwork.SNet.LocalPlayer, PlayerLocomotion.PLOC_State.Stand, 0);
             return PlayerManager.GetLocalPlayerAgent();
         }
