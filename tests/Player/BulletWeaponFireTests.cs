@@ -1,6 +1,3 @@
-using System;
-using System.Collections.Generic;
-using GameData;
 using Gear;
 using InControl;
 using Player;
@@ -15,44 +12,20 @@ namespace Game.Tests.Player
         private static InputControl s_trigger;
 
         /// <summary>
-        /// The local player wields a bullet weapon of the given fire mode (the weapon's prefab and
-        /// data as gear assembly hands them over) with the given rounds in the clip; a gamepad is
-        /// the active input device.
+        /// The local player, spawned with a rifle of the given fire mode in its backpack (so it
+        /// wields it), with the given rounds in the clip; a gamepad is the active input device.
         /// </summary>
         private static BulletWeapon WieldWeapon(eWeaponFireMode mode, int clip)
         {
-            PlayerAgent agent = PlayerScene.SpawnLocalPlayer(("RecoilDataBlock", "{ \"name\": \"Recoil\", \"internalEnabled\": true, \"persistentID\": 1 }"));
+            PlayerScene.StartWithoutNetwork(PlayerGear.RifleData);
+            PlayerGear.EquipRifle(mode);
+            PlayerAgent agent = PlayerScene.SpawnLocalPlayerNow();
             InputDevice pad = new InputDevice("Gamepad") { IsAttached = true };
             InputManager.ActiveDevice = pad;
             s_trigger = pad.GetControl(InputControlType.RightTrigger);
-
-            // The tracer effect's prefab (an asset of the startup shard, not on this machine): an
-            // effect content, pooled by the FX manager as the first bullet weapon's setup pools it.
-            GameObject assets = new GameObject("WeaponAssets");
-            assets.SetActive(false);
-            GameObject tracer = new GameObject("FX_Tracer");
-            tracer.transform.SetParent(assets.transform, false);
-            tracer.AddComponent<FX_EffectSystem.FX_EffectContent>();
-            BulletWeapon.s_tracerPool = FX_EffectSystem.FX_Manager.CreatePool(tracer);
-
-            // The weapon's first-person prefab (ItemSpawnManager would spawn it from the startup
-            // shard) and what GearBuilder.AssembleGearAsync then gives it: archetype, audio and FPS
-            // settings, a part holder; then the spawn-complete setup and the wield.
-            GameObject go = new GameObject("GearItem_Test");
-            go.SetActive(false);
-            BulletWeapon weapon = go.AddComponent<BulletWeapon>();
-            weapon.m_isFirstPerson = true;
-            PlayerScene.Wire(weapon, 2, new Dictionary<Type, Component>());
-            go.SetActive(true);
-            weapon.Setup(new ItemDataBlock { publicName = "Test Rifle", inventorySlot = InventorySlot.GearStandard });
-            weapon.ArchetypeData = new ArchetypeDataBlock { FireMode = mode, RecoilDataID = 1, ShotDelay = 0.1f, BurstDelay = 0.5f, BurstShotCount = 3, DefaultClipSize = 10, Damage = 1f };
-            weapon.AudioData = new WeaponAudioDataBlock();
-            weapon.SetItemFPSSettingsForGear(new ItemFPSSettingsDataBlock());
-            weapon.GearPartHolder = GOUtil.CreateChildWithComponent<GearPartHolder>(go, "GearPartHolder_Test");
-            weapon.OnGearSpawnComplete();
-            weapon.SetCurrentClip(clip);
-            agent.Inventory.SyncWieldItem(weapon);
             EngineLoop.RunFrames(30);
+            BulletWeapon weapon = (BulletWeapon)agent.Inventory.WieldedItem;
+            weapon.SetCurrentClip(clip);
             return weapon;
         }
 

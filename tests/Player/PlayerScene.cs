@@ -210,8 +210,10 @@ namespace Game.Tests.Player
         /// <summary>The start scene without network, on the player tests' game data (and the given blocks).</summary>
         public static void StartWithoutNetwork(params (string type, string blocks)[] moreData)
         {
+            // The level cleanup of a run before (its dynamic object root), then a fresh engine. The
+            // local backpack is static and outlives the engine's reset; a new run starts without one.
+            DynamicObjectRoot.OnLevelCleanup();
             EngineLoop.Reset();
-            // The local backpack is static and outlives the engine's reset; a new run starts without one.
             PlayerBackpackManager.LocalBackpack = null;
             var data = new List<(string, string)> { ("PlayerDataBlock", PlayerData), ("FlashlightSettingsDataBlock", Flashlight) };
             data.AddRange(moreData);
