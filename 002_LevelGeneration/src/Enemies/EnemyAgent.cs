@@ -182,6 +182,10 @@ namespace Enemies
 
         public void Reset(AIGraph.AIG_CourseNode courseNode, Vector3 pos, Quaternion rot)
         {        
+            this.transform.position = pos;
+            this.transform.rotation = rot;
+            this.Position = pos;
+            this.CourseNode = courseNode;
             this.Appearance.Reset();
             this.MovingCuller.SetCurrentNode(courseNode.m_cullNode);
             this.Enable();

@@ -1,0 +1,95 @@
+using System;
+using System.IO;
+using AIGraph;
+using Agents;
+using Enemies;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests.Enemies
+{
+    [Collection("Engine")]
+    public class EnemyLifeTests : IDisposable
+    {
+        public EnemyLifeTests() { EnemyRig.SetupSession(); }
+        public void Dispose() { EngineLoop.Reset(); }
+
+        /// <summary>Plays the in-level game state's part: the enemy updates of each frame.</summary>
+        private class InLevelDriver : MonoBehaviour
+        {
+            private void FixedUpdate()
+            {
+                EnemyUpdateManager.Current.GamestateUpdateFixed();
+                EnemyUpdateManager.Current.MasterMindUpdateFixed();
+            }
+
+            private void Update()
+            {
+                EnemyUpdateManager.Current.SlimUpdate();
+            }
+        }
+
+        private static EnemyAgent Spawn(AIG_CourseNode node)
+        {
+            EnemyAgent agent = EnemyAllocator.Current.SpawnEnemy(EnemyRig.EnemyID, node, AgentMode.Agressive, new Vector3(2f, 0f, 3f), Quaternion.identity);
+            Assert.NotNull(agent);
+            return agent;
+        }
+
+        private static Dam_EnemyDamageLimb Limb(EnemyAgent agent, int id) => agent.Damage.DamageLimbs[id];
+
+        [Fact]
+        public void LimbHit_IsScaledByTheLimb_AndKillsAtZeroHealth()
+        {
+            EnemyRig.SetupManagers();
+            AIG_CourseNode node = EnemyRig.NewCourseNode();
+            EnemyAgent agent = Spawn(node);
+            Dam_EnemyDamageBase damage = agent.Damage;
+            Assert.Equal(EnemyRig.HealthMax, damage.Health);
+            Vector3 dir = -agent.transform.forward;
+
+            Limb(agent, 0).BulletDamage(4f, null, agent.transform.position, dir, -dir);
+            float bodyHit = EnemyRig.HealthMax - damage.Health;
+            Assert.True(bodyHit > 0f);
+            Limb(agent, EnemyRig.HeadLimb).BulletDamage(4f, null, agent.transform.position, dir, -dir);
+            float headHit = EnemyRig.HealthMax - bodyHit - damage.Health;
+            Assert.Equal(bodyHit * EnemyRig.WeakspotMulti, headHit, 3);
+            Assert.True(agent.Alive);
+
+            // Head shots until the health is gone: the last one kills.
+            int shots = 0;
+            while (damage.Health > 0f && shots < 20)
+            {
+                Limb(agent, EnemyRig.HeadLimb).BulletDamage(4f, null, agent.transform.position, dir, -dir);
+                shots++;
+            }
+            Assert.Equal(0f, damage.Health);
+            Assert.Equal(ES_StateEnum.Hitreact, agent.Locomotion.CurrentStateEnum);
+            Assert.True(Limb(agent, EnemyRig.HeadLimb).IsDestroyed);
+            Assert.False(Limb(agent, 0).IsDestroyed);
+        }
+
+        [Fact]
+        public void SpawnedEnemy_RunsItsStatesInTheFrameLoop_TakesDamage_AndDies()
+        {
+            EnemyRig.SetupManagers();
+            AIG_CourseNode node = EnemyRig.NewCourseNode();
+            new GameObject("GS_InLevel").AddComponent<InLevelDriver>();
+            EnemyAgent agent = Spawn(node);
+            EnemyUpdateManager.Current.Register(agent, NodeUpdateMode.Close);
+            EngineLoop.RunFrames(30);
+
+            Assert.True(agent.Alive);
+            Assert.Equal(ES_StateEnum.PathMove, agent.Locomotion.CurrentStateEnum);
+
+            Vector3 dir = -agent.transform.forward;
+            Limb(agent, 0).BulletDamage(1000f, null, agent.transform.position, dir, -dir);
+            Assert.Equal(0f, agent.Damage.Health);
+            EngineLoop.RunFrames(300);
+
+            Assert.False(agent.Alive);
+            Assert.Equal(ES_StateEnum.Dead, agent.Locomotion.CurrentStateEnum);
+            Assert.Equal(EB_States.Dead, (EB_States)agent.AI.m_behaviour.CurrentState.ENUM_ID);
+        }
+    }
+}
