@@ -12,7 +12,7 @@ namespace Game.Tests.Enemies
     public class EnemyLifeTests : IDisposable
     {
         public EnemyLifeTests() { EnemyRig.SetupSession(); }
-        public void Dispose() { EngineLoop.Reset(); }
+        public void Dispose() { EnemyRig.Teardown(); }
 
         /// <summary>Plays the in-level game state's part: the enemy updates of each frame.</summary>
         private class InLevelDriver : MonoBehaviour
@@ -76,20 +76,44 @@ namespace Game.Tests.Enemies
             AIG_CourseNode node = EnemyRig.NewCourseNode();
             new GameObject("GS_InLevel").AddComponent<InLevelDriver>();
             EnemyAgent agent = Spawn(node);
+            // The node pass puts an enemy next to the players into the close update tier.
             EnemyUpdateManager.Current.Register(agent, NodeUpdateMode.Close);
-            EngineLoop.RunFrames(30);
+            Assert.Equal(new Vector3(2f, 0f, 3f), agent.Position);
+            Assert.Contains(agent, node.m_enemiesInNode);
+            Assert.Equal(AgentMode.Agressive, agent.AI.Mode);
+            Assert.Equal(EB_States.InCombat, (EB_States)agent.AI.m_behaviour.CurrentState.ENUM_ID);
 
-            Assert.True(agent.Alive);
-            Assert.Equal(ES_StateEnum.PathMove, agent.Locomotion.CurrentStateEnum);
+            TextWriter old = Console.Out;
+            var log = new StringWriter();
+            Console.SetOut(log);
+            try
+            {
+                EngineLoop.RunFrames(30);
+                Assert.Equal(ES_StateEnum.PathMove, agent.Locomotion.CurrentStateEnum);
 
-            Vector3 dir = -agent.transform.forward;
-            Limb(agent, 0).BulletDamage(1000f, null, agent.transform.position, dir, -dir);
-            Assert.Equal(0f, agent.Damage.Health);
-            EngineLoop.RunFrames(300);
+                // A hit past the hitreact threshold staggers it; the frames play the reaction out.
+                Vector3 dir = -agent.transform.forward;
+                Limb(agent, 0).BulletDamage(45f, null, agent.transform.position, dir, -dir);
+                Assert.True(agent.Alive);
+                Assert.Equal(ES_StateEnum.Hitreact, agent.Locomotion.CurrentStateEnum);
+                EngineLoop.RunFrames(240);
+                Assert.Equal(ES_StateEnum.PathMove, agent.Locomotion.CurrentStateEnum);
 
-            Assert.False(agent.Alive);
-            Assert.Equal(ES_StateEnum.Dead, agent.Locomotion.CurrentStateEnum);
-            Assert.Equal(EB_States.Dead, (EB_States)agent.AI.m_behaviour.CurrentState.ENUM_ID);
+                Limb(agent, 0).BulletDamage(1000f, null, agent.transform.position, dir, -dir);
+                Assert.Equal(0f, agent.Damage.Health);
+                EngineLoop.RunFrames(240);
+                Assert.False(agent.Alive);
+                Assert.Equal(ES_StateEnum.Dead, agent.Locomotion.CurrentStateEnum);
+                Assert.Equal(EB_States.Dead, (EB_States)agent.AI.m_behaviour.CurrentState.ENUM_ID);
+                Assert.DoesNotContain(agent, node.m_enemiesInNode);
+
+                // The body stays until 20 s after death; then it is hidden and the master despawns it.
+                Assert.True(agent != null && agent.gameObject.activeSelf);
+                EngineLoop.RunFrames(1200);
+                Assert.True(agent == null);
+            }
+            finally { Console.SetOut(old); }
+            Assert.DoesNotContain("Exception", log.ToString());
         }
     }
 }

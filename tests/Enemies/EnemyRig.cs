@@ -100,23 +100,39 @@ namespace Game.Tests.Enemies
             basePrefab.AddComponent<C_MovingCuller>();
             basePrefab.AddComponent<EnemyAnimationEvents>();
             basePrefab.AddComponent<NavMeshAgent>();
-            GameObject parsables = new GameObject("Parsables");
-            parsables.transform.SetParent(basePrefab.transform);
-            parsables.AddComponent<CB_ParsableCollection>();
+            basePrefab.AddComponent<CB_ParsableCollection>();
 
             GameObject model = new GameObject("StrikerModel");
             model.transform.SetParent(shard);
             EnemyModelRefs refs = model.AddComponent<EnemyModelRefs>();
             model.AddComponent<CD_CharacterDestruction>();
             model.AddComponent<CharacterMaterialHandler>();
+            GameObject hips = new GameObject("Hips");
+            hips.transform.SetParent(model.transform);
+            hips.AddComponent<RagdollBoundsPart>().m_role = RagdollBoundsPart.eRagdollBoundsRole.Root;
             refs.m_chestBone = AddLimb(model, "Chest", eLimbDamageType.Normal);
             refs.m_headBone = AddLimb(model, "Head", eLimbDamageType.Weakspot);
 
-            var assets = (Dictionary<string, Object>)typeof(AssetShardManager).GetField("s_loadedAssets", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            var shards = (HashSet<string>)typeof(AssetShardManager).GetField("s_loadedShards", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            assets["assets/enemies/enemybase.prefab"] = basePrefab;
-            assets["assets/enemies/strikermodel.prefab"] = model;
-            shards.Add("enemies");
+            LoadedAssets["assets/enemies/enemybase.prefab"] = basePrefab;
+            LoadedAssets["assets/enemies/strikermodel.prefab"] = model;
+            LoadedShards.Add("enemies");
+        }
+
+        private static Dictionary<string, Object> LoadedAssets =>
+            (Dictionary<string, Object>)typeof(AssetShardManager).GetField("s_loadedAssets", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+
+        private static HashSet<string> LoadedShards =>
+            (HashSet<string>)typeof(AssetShardManager).GetField("s_loadedShards", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+
+        /// <summary>Unloads the shard again and ends the session, so later tests start without them.</summary>
+        public static void Teardown()
+        {
+            LoadedAssets.Remove("assets/enemies/enemybase.prefab");
+            LoadedAssets.Remove("assets/enemies/strikermodel.prefab");
+            LoadedShards.Remove("enemies");
+            EngineLoop.Reset();
+            AIG_CourseNode.ClearNodes();
+            SNetwork.SNet.Reset();
         }
 
         private static Transform AddLimb(GameObject model, string name, eLimbDamageType type)
@@ -124,6 +140,7 @@ namespace Game.Tests.Enemies
             GameObject bone = new GameObject(name);
             bone.transform.SetParent(model.transform);
             bone.AddComponent<CD_CharacterDestructionCollider>();
+            bone.AddComponent<RagdollBoundsPart>();
             Dam_EnemyDamageLimb limb = bone.AddComponent<Dam_EnemyDamageLimb>();
             limb.m_type = type;
             limb.CharacterBuilderParse();
@@ -144,6 +161,7 @@ namespace Game.Tests.Enemies
             managers.AddComponent<EnemyCostManager>();
             managers.AddComponent<global::Player.PlayerManager>();
             managers.AddComponent<MapperDataCloudManager>().Setup();
+            managers.AddComponent<LevelGeneration.Builder>();
             prefabs.Setup();
             allocator.Setup();
             updates.Setup();
@@ -154,7 +172,10 @@ namespace Game.Tests.Enemies
         public static AIG_CourseNode NewCourseNode()
         {
             AIG_CourseNode.ClearNodes();
-            return new AIG_CourseNode(new GameObject("Area").AddComponent<LevelGeneration.LG_Area>());
+            // The level's course node of one area, with the culling node the level build gives it.
+            var node = new AIG_CourseNode(new GameObject("Area").AddComponent<LevelGeneration.LG_Area>());
+            node.m_cullNode = new C_Node(node);
+            return node;
         }
     }
 }

@@ -28,6 +28,15 @@ namespace Enemies
             }
 
             /// <summary>
+            /// A despawn (the master's, once a dead enemy is hidden) reaches the enemy's sync, which
+            /// cleans the agent up and destroys it.
+            /// </summary>
+            protected override void OnDeSpawn(EnemyReplicator replicator)
+            {
+                (replicator.ReplicatorSupplier as IDynamicReplicatorSupplier<pEnemySpawnData>)?.OnDespawn();
+            }
+
+            /// <summary>
             /// Each enemy type has its own prefab: the spawn's prefab id is the type's persistent
             /// id, looked up in the allocator's prefab table.
             /// </summary>
@@ -151,6 +160,7 @@ namespace Enemies
             if (spawnData.courseNode.TryGet(out courseNode))
             {
                 component.Reset(courseNode, spawnData.Position, spawnData.Rotation);
+                component.Sync.OnSpawn(spawnData);
             }
             else
             {
