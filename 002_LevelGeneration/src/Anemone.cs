@@ -364,7 +364,7 @@ public class Anemone : MonoBehaviour
 
     public FX_EffectBase_Poolable m_fx
     {
-        get { IntPtr pointer = GetObjectPointer(NativeFieldInfoPtr_m_fx); return pointer == IntPtr.Zero ? null : new FX_EffectBase_Poolable(pointer); }
+        get { IntPtr pointer = GetObjectPointer(NativeFieldInfoPtr_m_fx); return pointer == IntPtr.Zero ? null : new Il2CppObjectBase(pointer).TryCast<FX_EffectBase_Poolable>(); }
         set { SetObject(NativeFieldInfoPtr_m_fx, value); }
     }
 

@@ -99,11 +99,11 @@ public class HealerFreezer : ItemEquippable
         // without aiming.
         if (!m_lastSyncData.inAimMode && m_lastSyncData.inFireMode)
         {
-            m_freezeThrower.SetFireTrigger(enabled: true);
+            m_freezeThrower.SetFireTrigger(trigger: true);
         }
         else
         {
-            m_freezeThrower.SetFireTrigger(enabled: false);
+            m_freezeThrower.SetFireTrigger(trigger: false);
         }
     }
 
@@ -176,12 +176,12 @@ public class HealerFreezer : ItemEquippable
         {
             if (FireButton)
             {
-                m_freezeThrower.SetFireTrigger(enabled: true);
+                m_freezeThrower.SetFireTrigger(trigger: true);
                 FPItemHolder.DontRelax();
             }
             else
             {
-                m_freezeThrower.SetFireTrigger(enabled: false);
+                m_freezeThrower.SetFireTrigger(trigger: false);
             }
             pSimpleItemSyncData.inAimMode = false;
             pSimpleItemSyncData.inFireMode = m_freezeThrower.m_fireTrigger;

@@ -8,6 +8,9 @@ using UnityEngine;
 /// </summary>
 public abstract class MovingEnemyTentacleBase : MonoBehaviour
 {
+	protected MovingEnemyTentacleBase() { }
+	protected MovingEnemyTentacleBase(IntPtr pointer) : base(pointer) { }
+
 	[SerializeField]
 	protected bool m_retractOnTentacleCollision = true;
 

@@ -14,9 +14,14 @@ namespace Game.Tests.Enemies
         public EnemyLifeTests() { EnemyRig.SetupSession(); }
         public void Dispose() { EnemyRig.Teardown(); }
 
-        /// <summary>Plays the in-level game state's part: the enemy updates of each frame.</summary>
-        private class InLevelDriver : MonoBehaviour
+        /// <summary>
+        /// Plays the game state machine's part: the in-level state's fixed-step enemy updates, and
+        /// the running state's Update (GS_Slim runs the enemies' frame updates).
+        /// </summary>
+        private class GameStateDriver : MonoBehaviour
         {
+            private readonly GS_Slim m_state = new GS_Slim();
+
             private void FixedUpdate()
             {
                 EnemyUpdateManager.Current.GamestateUpdateFixed();
@@ -25,7 +30,7 @@ namespace Game.Tests.Enemies
 
             private void Update()
             {
-                EnemyUpdateManager.Current.SlimUpdate();
+                m_state.Update();
             }
         }
 
@@ -74,7 +79,7 @@ namespace Game.Tests.Enemies
         {
             EnemyRig.SetupManagers();
             AIG_CourseNode node = EnemyRig.NewCourseNode();
-            new GameObject("GS_InLevel").AddComponent<InLevelDriver>();
+            new GameObject("GameStateManager").AddComponent<GameStateDriver>();
             EnemyAgent agent = Spawn(node);
             // The node pass puts an enemy next to the players into the close update tier.
             EnemyUpdateManager.Current.Register(agent, NodeUpdateMode.Close);
