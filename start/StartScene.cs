@@ -130,6 +130,15 @@ namespace Start
       { "Assets/Scenes/ElevatorCage/Assets/ElevatorRide.prefab", "ElevatorRide" },
     };
 
+    /// <summary>
+    /// Prefabs of a manager's inspector that the game spawns and drives, by manager class and
+    /// field: built with the components the real prefab carries (see PlayerPrefab).
+    /// </summary>
+    public static readonly Dictionary<string, Func<Transform, GameObject>> PrefabBuilders = new Dictionary<string, Func<Transform, GameObject>>
+    {
+      { "Player.PlayerManager.m_prefabLocal", PlayerPrefab.Build },
+    };
+
     private static bool s_shardPrefabsHooked;
 
     /// <summary>
@@ -197,7 +206,11 @@ namespace Start
             continue;
           if (!f.IsPublic && f.GetCustomAttribute<SerializeField>() == null)
             continue;
-          if (f.FieldType == typeof(GameObject))
+          if (f.FieldType == typeof(GameObject) && PrefabBuilders.TryGetValue(managerName + "." + f.Name, out Func<Transform, GameObject> build))
+          {
+            f.SetValue(manager, build(assets));
+          }
+          else if (f.FieldType == typeof(GameObject))
           {
             var placeholder = new GameObject(f.Name);
             placeholder.transform.SetParent(assets, false);

@@ -87,6 +87,28 @@ namespace Game.Tests.Start
     }
 
     [Fact]
+    public void PlayerRunSpawnsTheScenesLocalPlayerThroughTheOfflinePrespawn()
+    {
+      EngineLoop.Reset();
+      PlayerRun.Build();
+      for (int i = 0; i < 10; i++)
+      {
+        EngineLoop.RunFrame();
+        PlayerRun.AfterFrame();
+      }
+
+      // PlayerManager took the scene's PlayerLocal into the offline session and set it up; GS_Slim
+      // bound it; its backpack is the local one.
+      global::Player.PlayerAgent agent = global::Player.PlayerManager.GetLocalPlayerAgent();
+      Assert.NotNull(agent);
+      Assert.Equal("PlayerLocal", agent.gameObject.name);
+      Assert.True(agent.IsLocallyOwned);
+      Assert.True(agent.IsEnabled);
+      Assert.Same(SNetwork.SNet.LocalPlayer, global::Player.PlayerBackpackManager.LocalBackpack.Owner);
+      Assert.Equal("Slim", StartScene.GameStateName());
+    }
+
+    [Fact]
     public void GlobalFallbackStartsSlimWithoutGlobalSetup()
     {
       EngineLoop.Reset();
