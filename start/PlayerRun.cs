@@ -25,6 +25,7 @@ namespace Start
       GameObject prefab = PlayerPrefab.Build(assets.transform);
       GameObject placed = UnityEngine.Object.Instantiate(prefab, new Vector3(0f, 1f, 0f), Quaternion.identity);
       placed.name = "PlayerLocal";
+      Globals.Global.OnAllManagersSetup -= FillGuiLayers;
       Globals.Global.OnAllManagersSetup += FillGuiLayers;
       Debug.Log("Start (scene): the local player's prefab stands in the scene as PlayerLocal at " + placed.transform.position);
       StartScene.Build(true, "Slim");
@@ -34,8 +35,9 @@ namespace Start
     /// The GUI layers' canvases are art (GuiManager keeps the layers without them); the crosshair
     /// layer, which the local player drives each frame, gets its parts as its prefab holds them.
     /// </summary>
-    public static void FillGuiLayers()
+    private static void FillGuiLayers()
     {
+      Globals.Global.OnAllManagersSetup -= FillGuiLayers;
       PlayerPrefab.FillGuiLayer(GuiManager.CrosshairLayer, "CrosshairLayer");
     }
 
@@ -56,6 +58,12 @@ namespace Start
         s_pad = new InputDevice("Gamepad") { IsAttached = true };
         InputManager.ActiveDevice = s_pad;
         Debug.Log("Start (player): a gamepad is the active input device");
+        if (PlayerManager.TryGetLocalPlayerAgent(out PlayerAgent spawned))
+        {
+          s_lastPos = spawned.transform.position;
+          Debug.Log("Start: local player " + spawned.name + " spawned at " + spawned.transform.position + ", character " + spawned.CharacterID
+            + ", owned by " + SNetwork.SNet.LocalPlayer.NickName + " (master of the offline session: " + SNetwork.SNet.IsMaster + "), enabled " + spawned.IsEnabled);
+        }
         LogBackpack();
       }
       s_pad.GetControl(InputControlType.LeftStickUp).UpdateWithValue(s_frame >= 10 && s_frame < 70 ? 1f : 0f);
@@ -88,11 +96,17 @@ namespace Start
         Debug.Log("Start: the local player has no backpack");
         return;
       }
+      int items = 0;
       foreach (InventorySlot slot in Enum.GetValues(typeof(InventorySlot)))
       {
         if (backpack.TryGetBackpackItem(slot, out BackpackItem item))
+        {
+          items++;
           Debug.Log("Start: backpack slot " + slot + ": " + (item.Instance != null ? item.Instance.PublicName : "(empty)"));
+        }
       }
+      if (items == 0)
+        Debug.Log("Start: the local backpack holds no gear (GearManager's offline gear: " + GameData.PlayerOfflineGearDataBlock.GetAllBlocks().Length + " blocks)");
       PlayerAmmoStorage ammo = backpack.AmmoStorage;
       Debug.Log("Start: backpack ammo standard " + ammo.StandardAmmo.AmmoInPack + ", special " + ammo.SpecialAmmo.AmmoInPack + ", class " + ammo.ClassAmmo.AmmoInPack);
     }
