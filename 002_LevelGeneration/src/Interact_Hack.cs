@@ -6,6 +6,8 @@ using UnityEngine;
 
 public class Interact_Hack : Interact_Timed
 {
+    public Interact_Hack() { }
+    public Interact_Hack(System.IntPtr pointer) : base(pointer) { }
     private float m_waitForWeaponTimeout = 3f;
 
     private string m_publicName;

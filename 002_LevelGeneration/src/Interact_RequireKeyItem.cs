@@ -4,6 +4,8 @@
 /// </summary>
 public class Interact_RequireKeyItem : Interact_Timed
 {
+	public Interact_RequireKeyItem() { }
+	public Interact_RequireKeyItem(System.IntPtr pointer) : base(pointer) { }
 	public uint m_keyItemDatablockId;
 	public uint m_dialogWhenNeeded;
 	public string m_msgNeedItemHeader;

@@ -659,7 +659,7 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		{
 			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_terminalItem));
 			IntPtr intPtr = *(IntPtr*)ptr;
-			return (intPtr == (IntPtr)0) ? null : new LevelGeneration.iTerminalItem(intPtr);
+			return (intPtr == (IntPtr)0) ? null : new Il2CppObjectBase(intPtr).Cast<LevelGeneration.iTerminalItem>();
 		}
 		set
 		{

@@ -146,7 +146,7 @@ public class CP_Hack_Core : MonoBehaviour
 		get
 		{
 			IntPtr pointer = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hackable));
-			return (pointer == IntPtr.Zero) ? null : new LevelGeneration.iHackable(pointer);
+			return (pointer == IntPtr.Zero) ? null : new Il2CppObjectBase(pointer).Cast<LevelGeneration.iHackable>();
 		}
 		set
 		{

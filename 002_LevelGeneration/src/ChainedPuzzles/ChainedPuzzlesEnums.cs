@@ -7,14 +7,19 @@ namespace ChainedPuzzles
 	{
 		None = 0,
 		Directional = 1,
-		Circular = 2
+		Circular = 2,
+		ByConfiguredPoints = 3
 	}
 
 	public enum PlayerRequirement
 	{
 		None = 0,
 		All = 1,
-		Solo = 2
+		Solo = 2,
+		EveryoneWithKey = 3,
+		EveryoneWithScan = 4,
+		EveryoneWithScan_ExpScan = 5,
+		OnlySelf = 6
 	}
 
 	public enum eStatus : byte

@@ -27,6 +27,12 @@ public struct pMovableStateSync
     [FieldOffset(0)] public float lerp;
 
     [FieldOffset(4)] public bool paused;
+    // The target point the master picked (index) and the one last received (onlineIndex), the
+    // reset flag and the rotation to take on arrival (CP_BasicMovable).
+    [FieldOffset(5)] public byte onlineIndex;
+    [FieldOffset(6)] public byte index;
+    [FieldOffset(7)] public bool isReset;
+    [FieldOffset(8)] public Quaternion rotation;
     public override string ToString()
     {
         return $"[{this.lerp},{this.paused}]";

@@ -9,8 +9,10 @@ namespace LevelGeneration
     /// Key item data: a key number from the session seed and a spawned pickup that links back to
     /// this object through its KeyItemPickup_Core.
     /// </summary>
-    public class GateKeyItem
+    public class GateKeyItem : Il2CppSystem.Object
     {
+        public GateKeyItem() { }
+        public GateKeyItem(IntPtr pointer) : base(pointer) { }
         public uint DataBlockID { get; set; }
         public string m_keyName;
         public int m_keyNum;

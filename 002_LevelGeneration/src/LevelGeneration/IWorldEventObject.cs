@@ -105,7 +105,7 @@ namespace LevelGeneration
             if (ptr == IntPtr.Zero)
                 result = null;
             else
-                result = new AIGraph.AIG_INode(intPtr);
+                result = new Il2CppObjectBase(intPtr).Cast<AIGraph.AIG_INode>();
             return result;
         }
         

@@ -58,7 +58,7 @@ public class LG_CustomGeomorphBuildJob : LG_FactoryJob
             // Reads the raw reference at the field's runtime offset; a zero pointer becomes null
             // instead of a wrapper around nothing.
             var __result = *(global::System.IntPtr*)((byte*)__pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_customGeo));
-            return __result == global::System.IntPtr.Zero ? null : new LevelGeneration.iLG_CustomGeomorphLogic(__result);
+            return __result == global::System.IntPtr.Zero ? null : new Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(__result).Cast<LevelGeneration.iLG_CustomGeomorphLogic>();
         }
 
         set

@@ -55,7 +55,7 @@ public class LG_CustomGeomorphPostCullingJob : LG_FactoryJob
             // Field is read by offset each time, so the value is always current; zero maps to
             // null.
             var __result = *(global::System.IntPtr*)((byte*)__pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_customGeo));
-            return __result == global::System.IntPtr.Zero ? null : new LevelGeneration.iLG_CustomGeomorphLogic(__result);
+            return __result == global::System.IntPtr.Zero ? null : new Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(__result).Cast<LevelGeneration.iLG_CustomGeomorphLogic>();
         }
 
         set
