@@ -7,8 +7,10 @@ namespace CullingSystem
     /// <summary>
     /// Batches of one mesh drawn at many matrices for shadow rendering.
     /// </summary>
-    public class C_ShadowRenderGroup
+    public class C_ShadowRenderGroup : Il2CppSystem.Object
     {
+        public C_ShadowRenderGroup() { }
+        public C_ShadowRenderGroup(System.IntPtr pointer) : base(pointer) { }
         public Mesh mesh;
         public List<Matrix4x4> mtxs;
 
