@@ -68,7 +68,9 @@ namespace Game.Tests.Enemies
                 Limb(agent, EnemyRig.HeadLimb).BulletDamage(4f, null, agent.transform.position, dir, -dir);
                 shots++;
             }
+            Assert.Equal((int)Math.Ceiling((EnemyRig.HealthMax - bodyHit - headHit) / headHit), shots);
             Assert.Equal(0f, damage.Health);
+            Assert.False(agent.Alive);
             Assert.Equal(ES_StateEnum.Hitreact, agent.Locomotion.CurrentStateEnum);
             Assert.True(Limb(agent, EnemyRig.HeadLimb).IsDestroyed);
             Assert.False(Limb(agent, 0).IsDestroyed);
