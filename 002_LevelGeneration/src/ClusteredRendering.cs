@@ -8,7 +8,7 @@ using CullingSystem;
 /// Owns the cluster buffers and the cluster render texture, rebuilds them when the resolution
 /// changes, and records the per-frame command buffer that draws lights into clusters.
 /// </summary>
-public class ClusteredRendering : MonoBehaviour, UI_IOnResolutionChange
+public partial class ClusteredRendering : MonoBehaviour, UI_IOnResolutionChange
 {
     //Singleton
     public static ClusteredRendering Current;

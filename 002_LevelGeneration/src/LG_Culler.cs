@@ -4,7 +4,7 @@ using UnityEngine;
 /// <summary>
 /// Fixed-size culling object whose bounds are stored relative to a position.
 /// </summary>
-public class LG_Culler : C_SpecialRenderableObject
+public partial class LG_Culler : C_SpecialRenderableObject
 {
     public override C_CullBucket CullBucket { get; set; }
     

@@ -2,7 +2,7 @@ using UnityEngine;
 using System.Collections.Generic;
 
 [ExecuteInEditMode]
-public class UI_Apply : MonoBehaviour {
+public partial class UI_Apply : MonoBehaviour {
     /// <summary>
     /// Every started applier registers here so the static setters can push values to all of them.
     /// Destroyed entries are pruned on the next apply pass.

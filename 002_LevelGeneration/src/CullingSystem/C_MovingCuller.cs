@@ -1,7 +1,7 @@
 using UnityEngine;
 namespace CullingSystem{
 	// C_MovingCuller : Moving culler is for Dynamic objects that are expected to move around, and will have their nodes be checked continously
-	public class C_MovingCuller : MonoBehaviour, IC_CullbucketOwner{
+	public partial class C_MovingCuller : MonoBehaviour, IC_CullbucketOwner{
 
 		public bool m_registerInNodes = true;
 		public IC_MovingCullerOwner m_owner;
