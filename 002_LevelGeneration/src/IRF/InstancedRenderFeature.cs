@@ -302,6 +302,46 @@ namespace IRF
         {
         }
 
+        /// <summary>
+        /// Features whose instances follow moving transforms are culled by a moving culler that
+        /// tracks the instances' bounds through the node graph; static ones need none.
+        /// </summary>
+        private void SetupMovingCulling()
+        {
+            if (!this.DynamicTransforms || this.IsStatic)
+            {
+                return;
+            }
+            if (this.MovingCuller == null)
+            {
+                this.MovingCuller = base.gameObject.AddComponent<C_MovingCuller>();
+            }
+            this.MovingCuller.Instances.UpdateInstances(this.Instances);
+            if (this.MovingCuller.Culler == null && this.MovingCuller.Instances.TryGetBounds(out UnityEngine.Bounds bounds))
+            {
+                this.MovingCuller.Setup(bounds);
+            }
+        }
+
+        /// <summary>
+        /// Features that don't move (or are forced static) get one static culler sized to the
+        /// bounds of all their instances.
+        /// </summary>
+        private void SetupStaticCulling()
+        {
+            if (this.DynamicTransforms && !this.IsStatic)
+            {
+                return;
+            }
+            if (this.StaticCuller == null)
+            {
+                this.StaticCuller = base.gameObject.AddComponent<LG_Culler>();
+            }
+            this.StaticCuller.ValidateInstances();
+            this.StaticCuller.Settings.Bounds.UpdateBounds();
+            this.StaticCuller.OnLateUpdate();
+        }
+
         [System.Serializable]
         public sealed class Instance : Il2CppSystem.ValueType
         {
@@ -344,5 +384,192 @@ namespace IRF
                 }
             }
         }
+    }
+}
+
+namespace IRF.Containers
+{
+    /// <summary>
+    /// The instances a culler follows: a copy of the feature's instance list, taken whenever the
+    /// feature validates or clears its instances, so the culler never sees a half-edited list.
+    /// </summary>
+    public partial class IRFInstanceContainer
+    {
+        private readonly System.Collections.Generic.List<InstancedRenderFeature.Instance> m_instances = new System.Collections.Generic.List<InstancedRenderFeature.Instance>();
+
+        public int Count => m_instances.Count;
+
+        public void UpdateInstances(Il2CppSystem.Collections.Generic.List<InstancedRenderFeature.Instance> instances)
+        {
+            m_instances.Clear();
+            if (instances == null)
+            {
+                return;
+            }
+            for (int i = 0; i < instances.Count; i++)
+            {
+                m_instances.Add(instances[i]);
+            }
+        }
+
+        public void Clear()
+        {
+            m_instances.Clear();
+        }
+
+        /// <summary>
+        /// World bounds around every instance whose parent still exists, each grown by its size;
+        /// false when there is no such instance.
+        /// </summary>
+        public bool TryGetBounds(out Bounds bounds)
+        {
+            bounds = default(Bounds);
+            bool any = false;
+            for (int i = 0; i < m_instances.Count; i++)
+            {
+                InstancedRenderFeature.Instance instance = m_instances[i];
+                if (instance == null || instance.Parent == null)
+                {
+                    continue;
+                }
+                Bounds instanceBounds = new Bounds(instance.Position, Vector3.one * Mathf.Max(instance.Size, 0f));
+                if (any)
+                {
+                    bounds.Encapsulate(instanceBounds);
+                }
+                else
+                {
+                    bounds = instanceBounds;
+                    any = true;
+                }
+            }
+            return any;
+        }
+    }
+}
+
+namespace IRF.Structs
+{
+    /// <summary>
+    /// The bounds of a static culler's instances, recomputed on request (after the instance list
+    /// changed), not every frame.
+    /// </summary>
+    public partial class IRFInstanceBounds
+    {
+        public IRF.Containers.IRFInstanceContainer Source;
+
+        public Bounds Value;
+
+        public bool HasValue;
+
+        public void UpdateBounds()
+        {
+            HasValue = Source != null && Source.TryGetBounds(out Value);
+        }
+    }
+}
+
+namespace IRF.Models
+{
+    /// <summary>
+    /// What a static culler of an instanced render feature culls: the feature's instances and their bounds.
+    /// </summary>
+    public partial class IRFCullerSettings
+    {
+        public IRF.Containers.IRFInstanceContainer Instances = new IRF.Containers.IRFInstanceContainer();
+
+        public IRF.Structs.IRFInstanceBounds Bounds = new IRF.Structs.IRFInstanceBounds();
+
+        public IRFCullerSettings()
+        {
+            Bounds.Source = Instances;
+        }
+    }
+}
+
+namespace CullingSystem
+{
+    // The moving culler of an instanced render feature (IRF) with moving instances: it follows the
+    // bounds of the instances through the node graph.
+    public partial class C_MovingCuller
+    {
+        public IRF.Containers.IRFInstanceContainer Instances = new IRF.Containers.IRFInstanceContainer();
+
+        public void OnLateUpdate()
+        {
+            if (Culler != null && Instances.TryGetBounds(out Bounds bounds))
+            {
+                UpdatePosition(bounds);
+            }
+        }
+
+        /// <summary>
+        /// Leaves the current node and forgets the instances; lights and renderers are kept.
+        /// </summary>
+        public void ClearForDisable()
+        {
+            if (CurrentNode != null)
+            {
+                CurrentNode.UnregisterMovingCuller(this);
+                CurrentNode = null;
+            }
+            m_hasCurrentNode = false;
+            Instances.Clear();
+        }
+
+        public void Delete()
+        {
+            CleanupForDestroy();
+            Destroy(this);
+        }
+    }
+}
+
+// The static culler of an instanced render feature (IRF): it culls the feature's instances as one
+// box around them, placed in its culling node.
+public partial class LG_Culler
+{
+    public IRF.Models.IRFCullerSettings Settings = new IRF.Models.IRFCullerSettings();
+
+    /// <summary>
+    /// Takes a fresh copy of the instances of the feature on this object.
+    /// </summary>
+    public void ValidateInstances()
+    {
+        IRF.InstancedRenderFeature feature = GetComponent<IRF.InstancedRenderFeature>();
+        Settings.Instances.UpdateInstances(feature != null ? feature.Instances : null);
+    }
+
+    /// <summary>
+    /// Keeps the culling box (stored relative to this object's position) on the instances' bounds.
+    /// </summary>
+    public void OnLateUpdate()
+    {
+        if (!Settings.Bounds.HasValue)
+        {
+            return;
+        }
+        Bounds bounds = Settings.Bounds.Value;
+        bounds.center -= transform.position;
+        CullingBounds = bounds;
+        m_hasBounds = false;
+    }
+
+    /// <summary>
+    /// Leaves the culling nodes; the settings stay, so the culler can be used again when re-enabled.
+    /// </summary>
+    public void ClearForDisable()
+    {
+        if (CullBucket is C_Culler culler)
+        {
+            culler.UnregisterFromNodes();
+        }
+    }
+
+    public void Delete()
+    {
+        ClearForDisable();
+        Settings.Instances.Clear();
+        Destroy(this);
     }
 }
