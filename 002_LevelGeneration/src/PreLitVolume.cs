@@ -9,7 +9,7 @@ using static CL_ShadowAtlas;
 /// Builds the lit volume, blurs it along depth, then integrates the fog volume on the GPU, and
 /// lends out up to 32 fog spheres.
 /// </summary>
-public class PreLitVolume : MonoBehaviour
+public partial class PreLitVolume : MonoBehaviour
 {
     /// <summary>
     /// The last instance to run Awake or Setup; the fog sphere allocator and the quality switch

@@ -245,3 +245,167 @@ namespace ExteriorRendering
         }
     }
 }
+
+namespace ExteriorRendering
+{
+    /// <summary>
+    /// The atmosphere pass of the exterior camera: the command buffer the camera runs after the
+    /// transparent geometry, and the Atmosphere model that fills it for the current camera.
+    /// </summary>
+    public static class AtmosphericScattering
+    {
+        private static CommandBuffer s_commandBuffer;
+
+        public static CommandBuffer GetCommandBuffer()
+        {
+            if (s_commandBuffer == null)
+            {
+                s_commandBuffer = new CommandBuffer();
+                s_commandBuffer.name = "AtmosphericScattering";
+            }
+            return s_commandBuffer;
+        }
+
+        /// <summary>
+        /// Rebuilds the atmosphere model from its settings.
+        /// </summary>
+        public static void ApplyAllConfigurables()
+        {
+            Atmosphere.EnsureInitialized();
+            Atmosphere.UpdateModel();
+        }
+
+        public static void Perform()
+        {
+            if (ExteriorCamera.s_current != null)
+            {
+                Atmosphere.UpdateEnabled(ExteriorCamera.s_current);
+            }
+        }
+    }
+
+    /// <summary>
+    /// The cloud pass of the exterior camera: its command buffer, filled by Clouds for the current camera.
+    /// </summary>
+    public static class CloudScattering
+    {
+        private static CommandBuffer s_commandBuffer;
+
+        public static CommandBuffer GetCommandBuffer()
+        {
+            if (s_commandBuffer == null)
+            {
+                s_commandBuffer = new CommandBuffer();
+                s_commandBuffer.name = "CloudScattering";
+            }
+            return s_commandBuffer;
+        }
+
+        public static void Perform()
+        {
+            if (ExteriorCamera.s_current != null)
+            {
+                Clouds.Render(ExteriorCamera.s_current);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Temporal reprojection: blends the exterior effects with the previous frame by the current
+    /// camera's ReprojectionAmount; disposed, nothing is blended.
+    /// </summary>
+    public static class Reprojection
+    {
+        private static readonly int _ReprojectionAmount = Shader.PropertyToID("_ExteriorRendering_ReprojectionAmount");
+
+        public static void Perform()
+        {
+            if (ExteriorCamera.s_current != null)
+            {
+                Shader.SetGlobalFloat(_ReprojectionAmount, ExteriorCamera.s_current.ReprojectionAmount);
+            }
+        }
+
+        public static void Dispose()
+        {
+            Shader.SetGlobalFloat(_ReprojectionAmount, 0.0f);
+        }
+    }
+
+    /// <summary>
+    /// Raymarched ambient occlusion of the exterior, switched on by its shader keyword while performed.
+    /// </summary>
+    public static class RaymarchedAO
+    {
+        public static void Perform()
+        {
+            Shader.EnableKeyword("EXTERIOR_RAYMARCHED_AO");
+        }
+
+        public static void Dispose()
+        {
+            Shader.DisableKeyword("EXTERIOR_RAYMARCHED_AO");
+        }
+    }
+
+    /// <summary>
+    /// Screen-space reflections of the exterior, switched on by their shader keyword while performed.
+    /// </summary>
+    public static class SSRParameters
+    {
+        public static void Perform()
+        {
+            Shader.EnableKeyword("EXTERIOR_SSR");
+        }
+
+        public static void Dispose()
+        {
+            Shader.DisableKeyword("EXTERIOR_SSR");
+        }
+    }
+
+    /// <summary>
+    /// The rain of the exterior: the current rain object, whose effect the camera performs while
+    /// the object is active and disposes when it is not.
+    /// </summary>
+    public class Rain
+    {
+        public static Rain s_current;
+
+        public GameObject m_gameObject;
+
+        private static readonly int _Rain = Shader.PropertyToID("_ExteriorRendering_Rain");
+
+        public static void Perform()
+        {
+            Shader.SetGlobalFloat(_Rain, 1.0f);
+        }
+
+        public static void Dispose()
+        {
+            Shader.SetGlobalFloat(_Rain, 0.0f);
+        }
+    }
+
+    /// <summary>
+    /// Directions of the sun and the moon in the exterior sky.
+    /// </summary>
+    public static class SkyTime
+    {
+        public static Vector3 s_SunDir = Vector3.up;
+
+        public static Vector3 s_MoonDir = Vector3.down;
+    }
+
+    /// <summary>
+    /// Settings of the exterior renderer: the sky's multiple-scattering factor and whether the sky is dithered.
+    /// </summary>
+    public class ExteriorRenderSettings
+    {
+        public static ExteriorRenderSettings Settings = new ExteriorRenderSettings();
+
+        public float m_MSE = 1.0f;
+
+        public bool m_SkyDither = true;
+    }
+}
