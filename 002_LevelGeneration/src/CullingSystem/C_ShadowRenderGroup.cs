@@ -7,7 +7,7 @@ namespace CullingSystem
     /// <summary>
     /// Batches of one mesh drawn at many matrices for shadow rendering.
     /// </summary>
-    public partial class C_ShadowRenderGroup
+    public class C_ShadowRenderGroup
     {
         public Mesh mesh;
         public List<Matrix4x4> mtxs;
