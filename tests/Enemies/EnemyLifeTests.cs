@@ -1,0 +1,126 @@
+using System;
+using System.IO;
+using AIGraph;
+using Agents;
+using Enemies;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests.Enemies
+{
+    [Collection("Engine")]
+    public class EnemyLifeTests : IDisposable
+    {
+        public EnemyLifeTests() { EnemyRig.SetupSession(); }
+        public void Dispose() { EnemyRig.Teardown(); }
+
+        /// <summary>
+        /// Plays the game state machine's part: the in-level state's fixed-step enemy updates, and
+        /// the running state's Update (GS_Slim runs the enemies' frame updates).
+        /// </summary>
+        private class GameStateDriver : MonoBehaviour
+        {
+            private readonly GS_Slim m_state = new GS_Slim();
+
+            private void FixedUpdate()
+            {
+                EnemyUpdateManager.Current.GamestateUpdateFixed();
+                EnemyUpdateManager.Current.MasterMindUpdateFixed();
+            }
+
+            private void Update()
+            {
+                m_state.Update();
+            }
+        }
+
+        private static EnemyAgent Spawn(AIG_CourseNode node)
+        {
+            EnemyAgent agent = EnemyAllocator.Current.SpawnEnemy(EnemyRig.EnemyID, node, AgentMode.Agressive, new Vector3(2f, 0f, 3f), Quaternion.identity);
+            Assert.NotNull(agent);
+            return agent;
+        }
+
+        private static Dam_EnemyDamageLimb Limb(EnemyAgent agent, int id) => agent.Damage.DamageLimbs[id];
+
+        [Fact]
+        public void LimbHit_IsScaledByTheLimb_AndKillsAtZeroHealth()
+        {
+            EnemyRig.SetupManagers();
+            AIG_CourseNode node = EnemyRig.NewCourseNode();
+            EnemyAgent agent = Spawn(node);
+            Dam_EnemyDamageBase damage = agent.Damage;
+            Assert.Equal(EnemyRig.HealthMax, damage.Health);
+            Vector3 dir = -agent.transform.forward;
+
+            Limb(agent, 0).BulletDamage(4f, null, agent.transform.position, dir, -dir);
+            float bodyHit = EnemyRig.HealthMax - damage.Health;
+            Assert.True(bodyHit > 0f);
+            Limb(agent, EnemyRig.HeadLimb).BulletDamage(4f, null, agent.transform.position, dir, -dir);
+            float headHit = EnemyRig.HealthMax - bodyHit - damage.Health;
+            Assert.Equal(bodyHit * EnemyRig.WeakspotMulti, headHit, 3);
+            Assert.True(agent.Alive);
+
+            // Head shots until the health is gone: the last one kills.
+            int shots = 0;
+            while (damage.Health > 0f && shots < 20)
+            {
+                Limb(agent, EnemyRig.HeadLimb).BulletDamage(4f, null, agent.transform.position, dir, -dir);
+                shots++;
+            }
+            Assert.Equal((int)Math.Ceiling((EnemyRig.HealthMax - bodyHit - headHit) / headHit), shots);
+            Assert.Equal(0f, damage.Health);
+            Assert.False(agent.Alive);
+            Assert.Equal(ES_StateEnum.Hitreact, agent.Locomotion.CurrentStateEnum);
+            Assert.True(Limb(agent, EnemyRig.HeadLimb).IsDestroyed);
+            Assert.False(Limb(agent, 0).IsDestroyed);
+        }
+
+        [Fact]
+        public void SpawnedEnemy_RunsItsStatesInTheFrameLoop_TakesDamage_AndDies()
+        {
+            EnemyRig.SetupManagers();
+            AIG_CourseNode node = EnemyRig.NewCourseNode();
+            new GameObject("GameStateManager").AddComponent<GameStateDriver>();
+            EnemyAgent agent = Spawn(node);
+            // The node pass puts an enemy next to the players into the close update tier.
+            EnemyUpdateManager.Current.Register(agent, NodeUpdateMode.Close);
+            Assert.Equal(new Vector3(2f, 0f, 3f), agent.Position);
+            Assert.Contains(agent, node.m_enemiesInNode);
+            Assert.Equal(AgentMode.Agressive, agent.AI.Mode);
+            Assert.Equal(EB_States.InCombat, (EB_States)agent.AI.m_behaviour.CurrentState.ENUM_ID);
+
+            TextWriter old = Console.Out;
+            var log = new StringWriter();
+            Console.SetOut(log);
+            try
+            {
+                EngineLoop.RunFrames(30);
+                Assert.Equal(ES_StateEnum.PathMove, agent.Locomotion.CurrentStateEnum);
+
+                // A hit past the hitreact threshold staggers it; the frames play the reaction out.
+                Vector3 dir = -agent.transform.forward;
+                Limb(agent, 0).BulletDamage(45f, null, agent.transform.position, dir, -dir);
+                Assert.True(agent.Alive);
+                Assert.Equal(ES_StateEnum.Hitreact, agent.Locomotion.CurrentStateEnum);
+                EngineLoop.RunFrames(240);
+                Assert.Equal(ES_StateEnum.PathMove, agent.Locomotion.CurrentStateEnum);
+
+                Limb(agent, 0).BulletDamage(1000f, null, agent.transform.position, dir, -dir);
+                Assert.Equal(0f, agent.Damage.Health);
+                EngineLoop.RunFrames(240);
+                Assert.False(agent.Alive);
+                Assert.Equal(ES_StateEnum.Dead, agent.Locomotion.CurrentStateEnum);
+                Assert.Equal(EB_States.Dead, (EB_States)agent.AI.m_behaviour.CurrentState.ENUM_ID);
+                Assert.DoesNotContain(agent, node.m_enemiesInNode);
+
+                // The body stays until 20 s after death; then it is hidden and the master despawns it.
+                Assert.True(agent != null && agent.gameObject.activeSelf);
+                EngineLoop.RunFrames(1200);
+                Assert.True(agent == null);
+            }
+            finally { Console.SetOut(old); }
+            Assert.DoesNotContain("Exception", log.ToString());
+        }
+    }
+}
