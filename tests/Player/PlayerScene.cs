@@ -238,8 +238,10 @@ namespace Game.Tests.Player
     }
 
     /// <summary>
-    /// Base of the tests that spawn the player: gives back the engine's data path and removes the
-    /// temp game data afterwards.
+    /// Base of the tests that spawn the player: afterwards cleans the level up and resets the
+    /// engine (the game's static local backpack and dynamic object root outlive the reset, so they
+    /// are cleared for the tests after), gives back the engine's data path and removes the temp
+    /// game data.
     /// </summary>
     public abstract class PlayerSceneTest : IDisposable
     {
@@ -247,6 +249,9 @@ namespace Game.Tests.Player
 
         public void Dispose()
         {
+            DynamicObjectRoot.OnLevelCleanup();
+            EngineLoop.Reset();
+            PlayerBackpackManager.LocalBackpack = null;
             string dataPath = Application.dataPath;
             Application.dataPath = m_oldDataPath;
             if (dataPath != m_oldDataPath && dataPath.Contains("player-tests-"))
