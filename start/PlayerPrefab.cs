@@ -97,7 +97,7 @@ namespace Start
     }
 
     /// <summary>A child object carrying the part (and its companions), wired in turn.</summary>
-    private static Component AddPart(Transform root, string name, Type type, int depth, Dictionary<Type, Component> wired)
+    public static Component AddPart(Transform root, string name, Type type, int depth, Dictionary<Type, Component> wired)
     {
       GameObject child = new GameObject(name);
       child.transform.SetParent(root, false);
@@ -119,7 +119,7 @@ namespace Start
     /// child object (with that component, wired the same way down to the given depth), a blank
     /// asset for art, an empty array.
     /// </summary>
-    private static void Wire(Component c, int depth, Dictionary<Type, Component> wired)
+    public static void Wire(Component c, int depth, Dictionary<Type, Component> wired)
     {
       Transform root = c.transform;
       if (depth <= 0)

@@ -4,6 +4,7 @@ using GameData;
 using InControl;
 using LevelGeneration;
 using Player;
+using Start;
 using UnityEngine;
 using Xunit;
 
@@ -38,9 +39,9 @@ namespace Game.Tests.Player
             go.transform.SetParent(areaGo.transform, false);
             KeyItemPickup_Core pickup = go.AddComponent<KeyItemPickup_Core>();
             var wired = new Dictionary<Type, Component>();
-            pickup.m_interactComp = PlayerScene.AddPart(go.transform, "Interact", typeof(Interact_Pickup_PickupItem), 2, wired);
-            pickup.m_syncComp = PlayerScene.AddPart(go.transform, "Sync", typeof(LG_PickupItem_Sync), 2, wired);
-            pickup.m_terminalItemComp = PlayerScene.AddPart(go.transform, "TerminalItem", typeof(LG_GenericTerminalItem), 2, wired);
+            pickup.m_interactComp = PlayerPrefab.AddPart(go.transform, "Interact", typeof(Interact_Pickup_PickupItem), 2, wired);
+            pickup.m_syncComp = PlayerPrefab.AddPart(go.transform, "Sync", typeof(LG_PickupItem_Sync), 2, wired);
+            pickup.m_terminalItemComp = PlayerPrefab.AddPart(go.transform, "TerminalItem", typeof(LG_GenericTerminalItem), 2, wired);
             go.transform.position = agent.Position + Vector3.forward;
             go.SetActive(true);
             pickup.Setup(ItemDataBlock.GetBlock(keyItemID));

@@ -53,7 +53,7 @@ namespace Game.Tests.Player
             assets.SetActive(false);
             GameObject rig = new GameObject("GearIconRendering");
             rig.transform.SetParent(assets.transform, false);
-            PlayerScene.Wire(rig.AddComponent<GearIconRendering>(), 2, new Dictionary<Type, Component>());
+            global::Start.PlayerPrefab.Wire(rig.AddComponent<GearIconRendering>(), 2, new Dictionary<Type, Component>());
             Resources.RegisterAsset("GearIconRendering", rig);
 
             GearIDRange rifle = new GearIDRange();
