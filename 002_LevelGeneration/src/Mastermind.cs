@@ -2,8 +2,9 @@ using Globals;
 
 /// <summary>
 /// Directs the enemy events of an expedition (survival waves and the like); the in-level game
-/// state drives it every frame and every fixed step. It runs only outside the Slim state. Each frame
-/// steps the running events (MastermindEvent) and enemy groups (Mastermind.enemies.cs).
+/// state drives it every frame and every fixed step. It runs only outside the Slim state (GS_Slim
+/// runs the enemies' master-mind step itself). Each frame steps the enemies' behaviour, then the
+/// running events (MastermindEvent) and enemy groups (Mastermind.enemies.cs).
 /// </summary>
 public partial class Mastermind : GlobalManager
 {
@@ -22,7 +23,18 @@ public partial class Mastermind : GlobalManager
     return false;
   }
 
-  public void GameStateUpdate() { UpdateEvents(); }
+  /// <summary>
+  /// The master-mind steps of the enemies' AI (behaviour and network, detection on the fixed
+  /// step; their groups hold enemies only on the master), then the running events.
+  /// </summary>
+  public void GameStateUpdate()
+  {
+    Enemies.EnemyUpdateManager.Current.MasterMindUpdate();
+    UpdateEvents();
+  }
 
-  public void GameStateUpdateFixed() { }
+  public void GameStateUpdateFixed()
+  {
+    Enemies.EnemyUpdateManager.Current.MasterMindUpdateFixed();
+  }
 }

@@ -15,22 +15,21 @@ namespace Game.Tests.Enemies
         public void Dispose() { EnemyRig.Teardown(); }
 
         /// <summary>
-        /// Plays the game state machine's part: the in-level state's fixed-step enemy updates, and
-        /// the running state's Update (GS_Slim runs the enemies' frame updates).
+        /// Plays the game state machine's part: the enemy steps the in-level state (GS_InLevel)
+        /// runs each fixed step and each frame.
         /// </summary>
-        private class GameStateDriver : MonoBehaviour
+        private class InLevelStateDriver : MonoBehaviour
         {
-            private readonly GS_Slim m_state = new GS_Slim();
-
             private void FixedUpdate()
             {
                 EnemyUpdateManager.Current.GamestateUpdateFixed();
-                EnemyUpdateManager.Current.MasterMindUpdateFixed();
+                Mastermind.Current.GameStateUpdateFixed();
             }
 
             private void Update()
             {
-                m_state.Update();
+                EnemyUpdateManager.Current.GamestateUpdate();
+                Mastermind.Current.GameStateUpdate();
             }
         }
 
@@ -81,7 +80,7 @@ namespace Game.Tests.Enemies
         {
             EnemyRig.SetupManagers();
             AIG_CourseNode node = EnemyRig.NewCourseNode();
-            new GameObject("GameStateManager").AddComponent<GameStateDriver>();
+            new GameObject("GameStateManager").AddComponent<InLevelStateDriver>();
             EnemyAgent agent = Spawn(node);
             // The node pass puts an enemy next to the players into the close update tier.
             EnemyUpdateManager.Current.Register(agent, NodeUpdateMode.Close);
@@ -97,6 +96,8 @@ namespace Game.Tests.Enemies
             {
                 EngineLoop.RunFrames(30);
                 Assert.Equal(ES_StateEnum.PathMove, agent.Locomotion.CurrentStateEnum);
+                // The master mind steps the behaviour machine each frame (a frame apart).
+                Assert.Equal(1f / 60f, agent.AI.m_behaviour.m_localDelta, 3);
 
                 // A hit past the hitreact threshold staggers it; the frames play the reaction out.
                 Vector3 dir = -agent.transform.forward;

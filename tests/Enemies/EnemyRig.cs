@@ -162,6 +162,7 @@ namespace Game.Tests.Enemies
             managers.AddComponent<global::Player.PlayerManager>();
             managers.AddComponent<MapperDataCloudManager>().Setup();
             managers.AddComponent<LevelGeneration.Builder>();
+            managers.AddComponent<Mastermind>();
             prefabs.Setup();
             allocator.Setup();
             updates.Setup();
