@@ -24,6 +24,8 @@ public partial class MainMenuGuiLayer : GuiLayer
 
   public CM_PageRundown_New PageRundownNew { get; }
 
+  public CM_PageGearDetails PageGearDetails { get; }
+
   public CM_PageBase CurrentPage => m_pages.TryGetValue(m_currentPageEnum, out CM_PageBase page) ? page : null;
 
   public MainMenuGuiLayer()
@@ -33,6 +35,7 @@ public partial class MainMenuGuiLayer : GuiLayer
     PageLoadout = AddPage<CM_PageLoadout>(eCM_MenuPage.CMP_LOADOUT);
     PageMap = AddPage<CM_PageMap>(eCM_MenuPage.CMP_MAP);
     PageSettings = AddPage<CM_PageSettings>(eCM_MenuPage.CMP_SETTINGS);
+    PageGearDetails = AddPage<CM_PageGearDetails>(eCM_MenuPage.CMP_GEARDETAILS);
   }
 
   /// <summary>

@@ -85,6 +85,16 @@ public class RectTransformComp : MonoBehaviour, IGuiLayerChild
 		}
 	}
 
+	/// <summary>
+	/// Insets the rect from its parent's edges: left and bottom move offsetMin, right and top move
+	/// offsetMax inwards (all zero: the rect covers the parent's anchored area exactly).
+	/// </summary>
+	public void SetEdgeDistances(float left, float right, float top, float bottom)
+	{
+		RectTrans.offsetMin = new Vector2(left, bottom);
+		RectTrans.offsetMax = new Vector2(-right, -top);
+	}
+
 	public virtual void SetPosition(Vector2 pos)
 	{
 		RectTrans.anchoredPosition = pos;
