@@ -14,6 +14,9 @@ namespace Game.Tests.Menus
             EngineLoop.Reset();
             m_musicWas = Globals.Global.MusicEnabled;
             Globals.Global.MusicEnabled = false;
+            // DramaManager.Setup reads the player data block; load that type's blocks (also when
+            // this test runs before any other test has loaded the game data).
+            global::GameData.GameDataBlockBase<global::GameData.PlayerDataBlock>.BaseSetup();
         }
 
         public void Dispose()
