@@ -11,8 +11,10 @@ namespace Game.Tests.Menus
     [Collection("Engine")]
     public class InventoryItemTests : IDisposable
     {
+        private readonly GlobalFlags m_flags = new GlobalFlags();
+
         public InventoryItemTests() { EngineLoop.Reset(); }
-        public void Dispose() { EngineLoop.Reset(); }
+        public void Dispose() { EngineLoop.Reset(); m_flags.Restore(); }
 
         [Fact]
         public void GearItemPressOpensTheGearDetailsPageOnItsGear()

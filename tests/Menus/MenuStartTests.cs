@@ -8,8 +8,10 @@ namespace Game.Tests.Menus
     [Collection("Engine")]
     public class MenuStartTests : IDisposable
     {
+        private readonly GlobalFlags m_flags = new GlobalFlags();
+
         public MenuStartTests() { EngineLoop.Reset(); }
-        public void Dispose() { EngineLoop.Reset(); }
+        public void Dispose() { EngineLoop.Reset(); m_flags.Restore(); }
 
         [Fact]
         public void DevStartPlaysStartUpMusicThenMenuMusicOnTheIntroPage()
