@@ -481,8 +481,12 @@ namespace Player
             playerAgent.m_replicator = replicator;
             playerAgent.m_replicator.OwningPlayer = SNet.LocalPlayer;
             playerAgent.m_replicator.ReplicatorSupplier = playerAgent.gameObject.GetComponent<PlayerSync>();
+            playerAgent.m_replicator.ReplicatorSupplier.Replicator = replicator;
+            data.resourceData = PlayerSessionStatusManager.GetDefaultSessionStatus().resourceData;
+            data.locationData.lookDir = playerAgent.transform.forward;
 
             m_playerReplicationManager.InjectOfflinePrespawn(data, replicator);
+            playerAgent.gameObject.GetComponent<PlayerSync>().OnSpawn(data);
             SNet.LocalPlayer.PlayerAgent = playerAgent;
         }
 
