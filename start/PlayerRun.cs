@@ -10,9 +10,13 @@ namespace Start
   /// state a level scene of the editor starts in) from a first scene that, as such a scene does,
   /// holds the local player's prefab placed as "PlayerLocal". The game's own code spawns it:
   /// PlayerManager.Setup finds it, PlayerManager.PostSetup injects it into the offline session
-  /// (InjectOfflinePrespawn) and sets it up (PlayerAgent.InitManuallySpawned), GS_Slim.BuildLevel
-  /// binds it (SNet.Sync.OfflineSession). After each frame this plays the player's hands on a
-  /// gamepad (the InControl stand-in): the left stick forward, then the right trigger.
+  /// (InjectOfflinePrespawn, which hands the spawn on to its PlayerSync: packets, WarpTo into
+  /// PLOC_Stand) and sets it up (PlayerAgent.InitManuallySpawned), GS_Slim gives it the FPS focus
+  /// and BuildLevel binds it (SNet.Sync.OfflineSession). After each frame this plays the player's
+  /// hands on a gamepad (the InControl stand-in): the left stick forward, then the right trigger.
+  /// Physics has no floor here, so the player is airborne (PLOC_Fall) and the stick moves it by
+  /// air control; with no gear (no offline gear data ships, weapon parts are art) the trigger
+  /// has nothing to fire.
   /// </summary>
   public static class PlayerRun
   {
@@ -73,7 +77,7 @@ namespace Start
       else if (s_frame == 70)
         Debug.Log("Start (player): lets go of the left stick");
       else if (s_frame == 80)
-        Debug.Log("Start (player): pulls the right trigger");
+        Debug.Log("Start (player): pulls the right trigger" + (PlayerManager.TryGetLocalPlayerAgent(out PlayerAgent holder) && holder.Inventory.WieldedItem == null ? " (the player wields nothing to fire)" : ""));
       else if (s_frame == 100)
         Debug.Log("Start (player): lets go of the right trigger");
       if (s_frame % 20 == 0 && PlayerManager.TryGetLocalPlayerAgent(out PlayerAgent agent))

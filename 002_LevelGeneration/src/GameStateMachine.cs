@@ -43,7 +43,7 @@ public class GS_Slim : GS_Base {
       FocusStateManager.EnterMenu(Globals.Global.MenuPageStartOverride);
     }
     else {
-      FocusStateManager.ChangeState(eFocusState.InLevel);
+      FocusStateManager.ChangeState(eFocusState.FPS);
     }
     
     // Covers the case where both flags are already true by this point, since neither callback

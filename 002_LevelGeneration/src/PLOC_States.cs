@@ -8,6 +8,24 @@ using UnityEngine;
 /// </summary>
 public class PLOC_Stand : PLOC_Base
 {
+	public override void FixedUpdate()
+	{
+		PLOC_Stand.MoveByVelocity(base.m_owner);
+	}
+
+	/// <summary>
+	/// Hands the velocity the state set (horizontal plus vertical) to the character controller as
+	/// this fixed step's move; PlayerLocomotion.FixedUpdate then applies it
+	/// (PlayerCharacterController.LocomotionUpdateFixed). Only the owner moves its controller.
+	/// </summary>
+	public static void MoveByVelocity(PlayerAgent owner)
+	{
+		if (owner.IsLocallyOwned)
+		{
+			owner.PlayerCharacterController.Move((owner.Locomotion.HorizontalVelocity + owner.Locomotion.VerticalVelocity) * Clock.FixedDelta);
+		}
+	}
+
 	public override void Enter()
 	{
 		base.m_owner.PlayerCharacterController.SetColliderCrouched(false);
@@ -137,6 +155,11 @@ public class PLOC_Run : PLOC_Stand
 /// </summary>
 public class PLOC_Jump : PLOC_Base
 {
+	public override void FixedUpdate()
+	{
+		PLOC_Stand.MoveByVelocity(base.m_owner);
+	}
+
 	private bool m_buttonReleased;
 
 	public override void Enter()
@@ -179,6 +202,11 @@ public class PLOC_Jump : PLOC_Base
 /// </summary>
 public class PLOC_Fall : PLOC_Base
 {
+	public override void FixedUpdate()
+	{
+		PLOC_Stand.MoveByVelocity(base.m_owner);
+	}
+
 	public override void Enter()
 	{
 		base.m_owner.Locomotion.AnimJumpFall();
@@ -209,6 +237,11 @@ public class PLOC_Fall : PLOC_Base
 /// <summary>Stunned: no input moves the player; only gravity acts until another state is chosen.</summary>
 public class PLOC_Stunned : PLOC_Base
 {
+	public override void FixedUpdate()
+	{
+		PLOC_Stand.MoveByVelocity(base.m_owner);
+	}
+
 	public override void Enter()
 	{
 		base.m_owner.Locomotion.HorizontalVelocity = Vector3.zero;
@@ -231,6 +264,11 @@ public class PLOC_Stunned : PLOC_Base
 /// </summary>
 public class PLOC_Downed : PLOC_Base
 {
+	public override void FixedUpdate()
+	{
+		PLOC_Stand.MoveByVelocity(base.m_owner);
+	}
+
 	public override void Enter()
 	{
 		base.ResetAllVelocity();
@@ -327,6 +365,11 @@ public class PLOC_ClimbLadder : PLOC_Base
 /// <summary>A melee swing: the player keeps walking at walk speed while the swing plays.</summary>
 public class PLOC_Melee : PLOC_Base
 {
+	public override void FixedUpdate()
+	{
+		PLOC_Stand.MoveByVelocity(base.m_owner);
+	}
+
 	public override void Update()
 	{
 		base.UpdateHorizontalVelocityOnGround(base.m_owner.PlayerData.walkMoveSpeed);

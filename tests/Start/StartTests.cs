@@ -109,6 +109,33 @@ namespace Game.Tests.Start
     }
 
     [Fact]
+    public void PlayerRunMovesTheLocalPlayerForwardWhileTheStickIsHeld()
+    {
+      EngineLoop.Reset();
+      PlayerRun.Build();
+      for (int i = 0; i < 10; i++)
+      {
+        EngineLoop.RunFrame();
+        PlayerRun.AfterFrame();
+      }
+      global::Player.PlayerAgent agent = global::Player.PlayerManager.GetLocalPlayerAgent();
+      Vector3 before = agent.transform.position;
+      for (int i = 0; i < 60; i++)
+      {
+        EngineLoop.RunFrame();
+        PlayerRun.AfterFrame();
+      }
+
+      // The stick (held frames 10-69) reached the player through its FPS input filter, and
+      // PlayerLocomotion's state moved it forward through PlayerCharacterController.
+      Assert.Equal(eFocusState.FPS, FocusStateManager.CurrentState);
+      Assert.NotNull(agent.Locomotion.CurrentState);
+      Vector3 moved = agent.transform.position - before;
+      Assert.True(moved.z > 0.5f, "moved " + moved);
+      Assert.True(Mathf.Abs(moved.x) < 0.01f, "moved " + moved);
+    }
+
+    [Fact]
     public void GlobalFallbackStartsSlimWithoutGlobalSetup()
     {
       EngineLoop.Reset();

@@ -977,7 +977,7 @@ namespace Player
 			}
 			this.m_inited = true;
 			this.Setup(characterIndex);
-			this.Enable();
+			if (!this.IsEnabled) this.Enable();
 			FocusStateManager.ChangeState(eFocusState.FPS, false);
 		}
 
