@@ -7,7 +7,7 @@ using UnityEngine.Rendering;
     /// Renders one spot light's shadow into a shared atlas slot through a disabled camera. Static
     /// lights keep a cached static shadow target so later passes only redraw moving casters.
     /// </summary>
-    public class CL_ShadowGenerator : MonoBehaviour
+    public partial class CL_ShadowGenerator : MonoBehaviour
     {
         public enum AtlasIDStatus : byte
         {

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using UnityEngine;
 namespace CullingSystem{
 	//C_Node : Is kind of like a culling "Level" which is equivalent to a CourseNode or CNode, if we choose to call it that. It can be multiple cullbuckets actually but for simplicitys sake lets think of it as 1 cell.
-	public class C_Node : C_CullBucket
+	public partial class C_Node : C_CullBucket
 	{
 		public AIGraph.AIG_CourseNode CourseNode {
 			get;

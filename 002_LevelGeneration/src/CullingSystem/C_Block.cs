@@ -1,0 +1,15 @@
+// A block of culling nodes, shown or hidden together; the lights of its nodes read its visibility and render types.
+namespace CullingSystem
+{
+	/// <summary>
+	/// The lights of the block's nodes show only while the block is visible. Its render types say
+	/// which shadows they draw: RenderType_V as the camera sees the block, RenderType_B by the lights'
+	/// bounds (used when shadow culling is on).
+	/// </summary>
+	public partial class C_Block
+	{
+		public bool IsVisible = true;
+		public RenderType RenderType_V = RenderType.StaticVisible;
+		public RenderType RenderType_B = RenderType.StaticVisible;
+	}
+}
