@@ -5,11 +5,24 @@ namespace CullingSystem
 {
 	public partial class C_Node
 	{
+		private C_Block m_parentBlock;
+
 		/// <summary>
-		/// The block the node belongs to. Each node starts in a block of its own, visible and
-		/// rendering everything, like a new cullable starts shown.
+		/// The block the node belongs to. A node that no block holds yet makes a block of its own,
+		/// which is visible while the node is shown.
 		/// </summary>
-		public C_Block ParentBlock = new C_Block();
+		public C_Block ParentBlock
+		{
+			get
+			{
+				if(m_parentBlock == null)
+				{
+					m_parentBlock = new C_Block();
+					m_parentBlock.m_nodes.Add(this);
+				}
+				return m_parentBlock;
+			}
+		}
 
 		/// <summary>
 		/// The node's static objects: the cull buckets gathered into its tree, by their owner's
