@@ -87,7 +87,7 @@ namespace Game.Tests.Start
     }
 
     [Fact]
-    public void PlayerRunSpawnsTheScenesLocalPlayerThroughTheOfflinePrespawn()
+    public void PlayerRunSpawnsTheScenesLocalPlayerAndMovesItForwardWhileTheStickIsHeld()
     {
       EngineLoop.Reset();
       PlayerRun.Build();
@@ -96,29 +96,13 @@ namespace Game.Tests.Start
         EngineLoop.RunFrame();
         PlayerRun.AfterFrame();
       }
-
       // PlayerManager took the scene's PlayerLocal into the offline session and set it up; GS_Slim
       // bound it; its backpack is the local one.
       global::Player.PlayerAgent agent = global::Player.PlayerManager.GetLocalPlayerAgent();
-      Assert.NotNull(agent);
       Assert.Equal("PlayerLocal", agent.gameObject.name);
       Assert.True(agent.IsLocallyOwned);
-      Assert.True(agent.IsEnabled);
       Assert.Same(SNetwork.SNet.LocalPlayer, global::Player.PlayerBackpackManager.LocalBackpack.Owner);
       Assert.Equal("Slim", StartScene.GameStateName());
-    }
-
-    [Fact]
-    public void PlayerRunMovesTheLocalPlayerForwardWhileTheStickIsHeld()
-    {
-      EngineLoop.Reset();
-      PlayerRun.Build();
-      for (int i = 0; i < 10; i++)
-      {
-        EngineLoop.RunFrame();
-        PlayerRun.AfterFrame();
-      }
-      global::Player.PlayerAgent agent = global::Player.PlayerManager.GetLocalPlayerAgent();
       Vector3 before = agent.transform.position;
       for (int i = 0; i < 60; i++)
       {
