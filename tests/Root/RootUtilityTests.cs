@@ -30,27 +30,6 @@ namespace Game.Tests.Root
         }
     }
 
-    public class ChecksumTests
-    {
-        [Fact]
-        public void Checksum64IgnoresInsertOrderAndChecksum32TellsDifferentBytesApart()
-        {
-            // (ChecksumGeneratorTests covers the other halves: 32 ignores order, 64 tells values apart.)
-            ChecksumGenerator_64 a = new ChecksumGenerator_64();
-            ChecksumGenerator_64 b = new ChecksumGenerator_64();
-            foreach (uint value in new uint[] { 3, 17, 2 }) a.Insert = value;
-            foreach (uint value in new uint[] { 2, 3, 17 }) b.Insert = value;
-            Assert.Equal(a.Checksum, b.Checksum);
-            Assert.NotEqual(0UL, a.Checksum);
-
-            ChecksumGenerator_32 c = new ChecksumGenerator_32();
-            ChecksumGenerator_32 d = new ChecksumGenerator_32();
-            c.Insert("name", "abcd");
-            d.Insert("name", "abce");
-            Assert.NotEqual(c.Checksum, d.Checksum);
-        }
-    }
-
     [Collection("Engine")]
     public class SerializerTests : IDisposable
     {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Reflection;
 using Il2CppInterop.Runtime;
 using UnityEngine;
@@ -14,52 +13,14 @@ namespace Game.Tests.Root
         public TestSceneComponentTests() { EngineLoop.Reset(); }
         public void Dispose() { EngineLoop.Reset(); }
 
-        private static string RunFramesCapturingLog(Action build, int frames)
-        {
-            TextWriter old = Console.Out;
-            StringWriter log = new StringWriter();
-            Console.SetOut(log);
-            try
-            {
-                build();
-                EngineLoop.RunFrames(frames);
-            }
-            finally
-            {
-                Console.SetOut(old);
-            }
-            return log.ToString();
-        }
-
-        [Fact]
-        public void PartThreeTestSceneComponentsStartAndUpdateThroughTheFrameLoop()
-        {
-            // The test-scene components of part 003 (proxies of the native scene scripts): Start
-            // and Update go to the native side through the Il2Cpp stand-in, which must take them.
-            BuildPrefabSpawners spawners = null;
-            WeaponEquipDebug equipDebug = null;
-            PlayerModelTest modelTest = null;
-            ElevatorTest elevatorTest = null;
-            string log = RunFramesCapturingLog(() =>
-            {
-                spawners = new GameObject("BuildPrefabSpawners").AddComponent<BuildPrefabSpawners>();
-                equipDebug = new GameObject("WeaponEquipDebug").AddComponent<WeaponEquipDebug>();
-                modelTest = new GameObject("PlayerModelTest").AddComponent<PlayerModelTest>();
-                elevatorTest = new GameObject("ElevatorTest").AddComponent<ElevatorTest>();
-            }, 3);
-
-            Assert.DoesNotContain("Exception", log);
-            Assert.True(spawners != null && equipDebug != null && modelTest != null && elevatorTest != null);
-            Assert.Equal(3, Time.frameCount);
-        }
-
         private static IntPtr NativeMethod(Type type, string name) =>
             (IntPtr)type.GetField(name, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
 
         [Fact]
-        public void TheOtherTestSceneComponentsReachTheirNativeStartThroughTheFrameLoop()
+        public void TestSceneComponentsReachTheirNativeStartThroughTheFrameLoop()
         {
-            // The level-build, slim-multiplayer, weapon and GUI test scenes: the frame loop's
+            // The level-build, slim-multiplayer, weapon, GUI, hunting-group, prefab-spawner, weapon-equip,
+            // player-model and elevator test scenes: the frame loop's
             // Awake/Start/Update must reach the native method of each, on that component's object.
             List<(IntPtr method, IntPtr obj)> calls = new List<(IntPtr, IntPtr)>();
             IL2CPP.InvokeHandler = (method, obj) => { calls.Add((method, obj)); return IntPtr.Zero; };
@@ -70,6 +31,11 @@ namespace Game.Tests.Root
                 SlimMPTest slimMPTest = new GameObject("SlimMPTest").AddComponent<SlimMPTest>();
                 WeaponTestScene weaponTestScene = new GameObject("WeaponTestScene").AddComponent<WeaponTestScene>();
                 GuiTest guiTest = new GameObject("GuiTest").AddComponent<GuiTest>();
+                HuntingGroupTest huntingGroupTest = new GameObject("HuntingGroupTest").AddComponent<HuntingGroupTest>();
+                BuildPrefabSpawners spawners = new GameObject("BuildPrefabSpawners").AddComponent<BuildPrefabSpawners>();
+                WeaponEquipDebug equipDebug = new GameObject("WeaponEquipDebug").AddComponent<WeaponEquipDebug>();
+                PlayerModelTest modelTest = new GameObject("PlayerModelTest").AddComponent<PlayerModelTest>();
+                ElevatorTest elevatorTest = new GameObject("ElevatorTest").AddComponent<ElevatorTest>();
                 EngineLoop.RunFrames(2);
 
                 Assert.Contains((NativeMethod(typeof(LevelGenTest), "NativeMethodInfoPtr_Start_Private_Void_0"), levelGenTest.Pointer), calls);
@@ -79,6 +45,11 @@ namespace Game.Tests.Root
                 Assert.Contains((NativeMethod(typeof(WeaponTestScene), "NativeMethodInfoPtr_Start_Private_Void_0"), weaponTestScene.Pointer), calls);
                 Assert.Contains((NativeMethod(typeof(GuiTest), "NativeMethodInfoPtr_Awake_Private_Void_0"), guiTest.Pointer), calls);
                 Assert.Contains((NativeMethod(typeof(GuiTest), "NativeMethodInfoPtr_Update_Private_Void_0"), guiTest.Pointer), calls);
+                Assert.Contains((NativeMethod(typeof(HuntingGroupTest), "NativeMethodInfoPtr_Start_Private_Void_0"), huntingGroupTest.Pointer), calls);
+                Assert.Contains((NativeMethod(typeof(BuildPrefabSpawners), "NativeMethodInfoPtr_Start_Private_Void_0"), spawners.Pointer), calls);
+                Assert.Contains((NativeMethod(typeof(WeaponEquipDebug), "NativeMethodInfoPtr_Start_Private_Void_0"), equipDebug.Pointer), calls);
+                Assert.Contains((NativeMethod(typeof(PlayerModelTest), "NativeMethodInfoPtr_Start_Private_Void_0"), modelTest.Pointer), calls);
+                Assert.Contains((NativeMethod(typeof(ElevatorTest), "NativeMethodInfoPtr_Update_Public_Void_0"), elevatorTest.Pointer), calls);
             }
             finally
             {
