@@ -39,11 +39,10 @@ public abstract partial class ProgressBarBase : MonoBehaviour
             {
                 // Steps toward the target at m_pps per second. With pps 0.5 and a 0.1 s gap, 0.2
                 // becomes 0.25. The clamp keeps progress in 0..1.
-                float dir = Mathf.Sign(m_target - m_progress);
-                // The gap is measured from the last step or from SetActivated, so time spent
+                // The gap is measured from the last frame or from SetActivated, so time spent
                 // inactive is never added in one jump.
                 float dt = Clock.Time - m_lastUpdateTime;
-                m_progress = Mathf.Clamp(m_progress + (dir * m_pps * dt), 0f, 1f);
+                m_progress = Mathf.Clamp(Mathf.MoveTowards(m_progress, m_target, m_pps * dt), 0f, 1f);
                 m_lastUpdateTime = Clock.Time;
                 OnProgressUpdate();
             }
@@ -51,6 +50,7 @@ public abstract partial class ProgressBarBase : MonoBehaviour
             {
                 // Runs every frame while progress equals the target. OnTargetReached fires the
                 // callback only once per movement.
+                m_lastUpdateTime = Clock.Time;
                 OnTargetReached();
             }
         }
