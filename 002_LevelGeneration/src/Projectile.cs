@@ -96,7 +96,7 @@ public class Projectile : MonoBehaviour
         s_pos = m_lastPos + m_velocity * Time.fixedDeltaTime;
         s_ray.origin = m_lastPos;
         s_ray.direction = m_velocity;
-        if (Physics.Raycast(s_ray, out s_rayHit, 1f, s_rayMask))
+        if (Physics.Raycast(s_ray, out s_rayHit, (s_pos - m_lastPos).magnitude, s_rayMask))
         {
             OnProjectileCollision(s_rayHit);
             m_lastPos = s_rayHit.point;
