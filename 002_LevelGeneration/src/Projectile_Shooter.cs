@@ -46,8 +46,10 @@ public abstract class ProjectileBase : MonoBehaviour, IProjectile
 
         m_vfxFire = FeedbackManager.GetFeedbackPlayer(m_feedbackOnFire);
         m_vfxHit = FeedbackManager.GetFeedbackPlayer(m_feedbackOnHit);
-        m_vfxFire.SetSoundPlayer(m_soundPlayer);
-        m_vfxHit.SetSoundPlayer(m_soundPlayer);
+        if (m_vfxFire != null)
+            m_vfxFire.SetSoundPlayer(m_soundPlayer);
+        if (m_vfxHit != null)
+            m_vfxHit.SetSoundPlayer(m_soundPlayer);
 
         if (m_vfxFire != null)
             m_vfxFire.SetRoot(transform);
@@ -130,7 +132,8 @@ public abstract class ProjectileBase : MonoBehaviour, IProjectile
             }
         }
 
-        m_vfxFire.Stop();
+        if (m_vfxFire != null)
+            m_vfxFire.Stop();
         GameObject.Destroy(gameObject);
     }
 }
