@@ -54,7 +54,7 @@ public class RigDumper : MonoBehaviour {
                     if ( renderer != null )
                     {
                         // Check if renderer is enabled
-                        if ( renderer.enabled )
+                        if ( renderer.enabled && ( renderer is SkinnedMeshRenderer || curTransform.GetComponent<MeshFilter>() != null ) )
                         {
                             //Convert to an object with a mesh
                             var newGo = new GameObject();
@@ -120,7 +120,7 @@ public class RigDumper : MonoBehaviour {
                 dumpedToRealBones.TryGetValue( curNewBone, out Transform curOldBone );
                 // The root stays unparented here. Any other bone's parent must itself be a bone,
                 // or the lookup below yields null.
-                if ( curOldBone.parent != null && curOldBone != parentTransform )
+                if ( curOldBone != null && curOldBone.parent != null && curOldBone != parentTransform )
                 {
                     //Get the old and new parent bones
                     realBonesToDumped.TryGetValue( curOldBone, out curNewBone );
