@@ -256,9 +256,9 @@ public class SNet_GlobalManager : GlobalManager
                     ((PlayerAgent)SNet.LocalPlayer.PlayerAgent).Sync.SyncInventory(false);
                 }
 
-                // Unlike the branches above, this line reads SNet.LocalPlayer without checking
-                // HasLocalPlayer first.
-                if (!player.IsSpectator && SNet.LocalPlayer.HasPlayerAgent)
+                // Like the branches above, this line checks HasLocalPlayer before reading
+                // SNet.LocalPlayer.
+                if (!player.IsSpectator && SNet.HasLocalPlayer && SNet.LocalPlayer.HasPlayerAgent)
                 {
                     GuiManager.MainMenuLayer.AddPlayerToMap((PlayerAgent)player.PlayerAgent);
                 }
