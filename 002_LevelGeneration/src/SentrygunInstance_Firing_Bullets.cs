@@ -265,9 +265,9 @@ public class SentryGunInstance_Firing_Bullets : MonoBehaviour, iSentrygunInstanc
                 num2 += this.m_archetypeData.ShotgunConeSize * Mathf.Cos(num);
                 num3 += this.m_archetypeData.ShotgunConeSize * Mathf.Sin(num);
             }
-            // The hit data is a static scratch struct shared by all turrets, so it is reset before
-            // each pellet.
-            global::SentryGunInstance_Firing_Bullets.s_weaponRayData = default(global::Weapon.WeaponHitData);
+            // The hit data is a static scratch object shared by all turrets, so a fresh one is made
+            // for each pellet.
+            global::SentryGunInstance_Firing_Bullets.s_weaponRayData = new global::Weapon.WeaponHitData();
             global::SentryGunInstance_Firing_Bullets.s_weaponRayData.maxRayDist = this.MaxRayDist;
             global::SentryGunInstance_Firing_Bullets.s_weaponRayData.angOffsetX = num2;
             global::SentryGunInstance_Firing_Bullets.s_weaponRayData.angOffsetY = num3;
@@ -278,9 +278,8 @@ public class SentryGunInstance_Firing_Bullets : MonoBehaviour, iSentrygunInstanc
                 global::SentryGunInstance_Firing_Bullets.s_weaponRayData.owner = this.m_core.Owner;
                 global::SentryGunInstance_Firing_Bullets.s_weaponRayData.damage = this.m_archetypeData.Damage;
                 global::SentryGunInstance_Firing_Bullets.s_weaponRayData.damageFalloff = this.m_archetypeData.DamageFalloff;
-                // Shotgun pellets always do damage, on clients as well. Semi, auto and burst
-                // damage only on the master.
-                global::Gear.BulletWeapon.BulletHit(global::SentryGunInstance_Firing_Bullets.s_weaponRayData, true);
+                // Shotgun pellets, like semi, auto and burst shots, damage only on the master.
+                global::Gear.BulletWeapon.BulletHit(global::SentryGunInstance_Firing_Bullets.s_weaponRayData, isMaster);
                 FX_Manager.EffectTargetPosition = global::SentryGunInstance_Firing_Bullets.s_weaponRayData.rayHit.point;
             }
             else
@@ -306,7 +305,8 @@ public class SentryGunInstance_Firing_Bullets : MonoBehaviour, iSentrygunInstanc
     /// </summary>
     private void FireBullet(bool doDamage)
     {
-        global::SentryGunInstance_Firing_Bullets.s_weaponRayData = default(global::Weapon.WeaponHitData);
+        global::SentryGunInstance_Firing_Bullets.s_weaponRayData = new global::Weapon.WeaponHitData();
+        global::SentryGunInstance_Firing_Bullets.s_weaponRayData.maxRayDist = this.MaxRayDist;
         global::SentryGunInstance_Firing_Bullets.s_weaponRayData.randomSpread = this.m_archetypeData.HipFireSpread;
         global::SentryGunInstance_Firing_Bullets.s_weaponRayData.fireDir = this.MuzzleAlign.forward;
         if (global::Weapon.CastWeaponRay(this.MuzzleAlign, ref global::SentryGunInstance_Firing_Bullets.s_weaponRayData))
