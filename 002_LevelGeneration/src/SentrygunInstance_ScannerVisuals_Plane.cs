@@ -44,9 +44,9 @@ public class SentryGunInstance_ScannerVisuals_Plane : MonoBehaviour, iSentrygunI
     {
         if (this.m_core.LocallyPlaced)
         {
-            // The GUI gets the previous status here. m_currentVisualStatus is only updated at the
+            // The GUI gets the new status here. m_currentVisualStatus is only updated at the
             // end of this method.
-            GuiManager.PlayerLayer.SetSentryGunInfoStatus(this.m_currentVisualStatus, Mathf.FloorToInt(this.m_core.Ammo / this.m_core.CostOfBullet), guiVisible);
+            GuiManager.PlayerLayer.SetSentryGunInfoStatus(status, Mathf.FloorToInt(this.m_core.Ammo / this.m_core.CostOfBullet), guiVisible);
         }
         // Defaults: a 15 degree sweep at speed 0.2 in dim scanning color. Statuses not listed
         // below keep these.
