@@ -38,10 +38,10 @@ namespace ShaderValueAnimation
                     valueTransition = new Vector3Transition();
                     break;
                 case ValueTransitionType.vt_Vector2:
-                    valueTransition = new Vector3Transition();
+                    valueTransition = new Vector2Transition();
                     break;
                 case ValueTransitionType.vt_Float:
-                    valueTransition = new Vector3Transition();
+                    valueTransition = new FloatTransition();
                     break;
                 default:
                     Debug.LogError("ValueTransition : Implement support for " + type + "!");
@@ -97,6 +97,46 @@ namespace ShaderValueAnimation
 
                 mat.SetVector(m_shaderID_Start, m_start);
                 mat.SetVector(m_shaderID_End, m_end);
+            }
+        }
+    }
+
+    public class Vector2Transition : ValueTransition
+    {
+        private Vector2 m_start;
+        private Vector2 m_end;
+
+        public override void FeedMaterial(List<ISVA_MaterialHolder> mats, Vector2 value, float t)
+        {
+            m_start = Vector2.Lerp(m_start, m_end, t);
+            m_end = value;
+
+            for (int i = 0; i < mats.Count; i++)
+            {
+                Material mat = mats[i].SVA_Material;
+
+                mat.SetVector(m_shaderID_Start, m_start);
+                mat.SetVector(m_shaderID_End, m_end);
+            }
+        }
+    }
+
+    public class FloatTransition : ValueTransition
+    {
+        private float m_start;
+        private float m_end;
+
+        public override void FeedMaterial(List<ISVA_MaterialHolder> mats, float value, float t)
+        {
+            m_start = Mathf.Lerp(m_start, m_end, t);
+            m_end = value;
+
+            for (int i = 0; i < mats.Count; i++)
+            {
+                Material mat = mats[i].SVA_Material;
+
+                mat.SetFloat(m_shaderID_Start, m_start);
+                mat.SetFloat(m_shaderID_End, m_end);
             }
         }
     }
