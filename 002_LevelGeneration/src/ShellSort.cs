@@ -34,6 +34,8 @@ public class ShellSort : MonoBehaviour
             // Moves each light up to 5 units at random.
             sphere.Item.transform.position = sphere.Item.transform.position + Random.insideUnitSphere * 5.0f;
         }
+
+        GetSpheres();
     }
 
     // Update is called once per frame
