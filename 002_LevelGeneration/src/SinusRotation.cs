@@ -31,16 +31,15 @@ public class SinusRotation : MonoBehaviour
         switch (m_dir)
         {
             case RotAxis.Right:
-                // The axis is read from the current transform and applied on top of the stored
-                // start rotation, so the axis is taken from the rotated frame, not the start
-                // frame.
-                base.transform.rotation = m_startRot * Quaternion.AngleAxis(requestedAngle, base.transform.right);
+                // The axis is a local axis applied on top of the stored start rotation, so the
+                // axis is taken from the start frame, not the rotated frame.
+                base.transform.rotation = m_startRot * Quaternion.AngleAxis(requestedAngle, Vector3.right);
                 break;
             case RotAxis.Up:
-                base.transform.rotation = m_startRot * Quaternion.AngleAxis(requestedAngle, base.transform.up);
+                base.transform.rotation = m_startRot * Quaternion.AngleAxis(requestedAngle, Vector3.up);
                 break;
             case RotAxis.Forward:
-                base.transform.rotation = m_startRot * Quaternion.AngleAxis(requestedAngle, base.transform.forward);
+                base.transform.rotation = m_startRot * Quaternion.AngleAxis(requestedAngle, Vector3.forward);
                 break;
         }
     }
