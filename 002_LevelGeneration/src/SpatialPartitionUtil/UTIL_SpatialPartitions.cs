@@ -42,7 +42,7 @@ namespace SpatialPartitionUtil
                 }
                 else
                 {
-                    Add(bnd, (ushort)i);
+                    Add(bnd, allRefID[i]);
                 }
             }
         }
