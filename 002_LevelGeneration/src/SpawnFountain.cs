@@ -30,8 +30,8 @@ public class SpawnFountain : MonoBehaviour
 
     private void Update()
     {
-        // The spawn frame (position and axes) is captured only on this path; the interval path
-        // reuses whatever was last captured, zero vectors by default.
+        // The spawn frame (position and axes) is captured once on this path; the interval path
+        // captures it again before each spawn.
         if (m_spawnInstant)
         {
             fwd = transform.forward;
@@ -52,6 +52,10 @@ public class SpawnFountain : MonoBehaviour
         {
             if (count > 0 && Clock.Time > m_spawnTimer)
             {
+                fwd = transform.forward;
+                right = transform.right;
+                up = transform.up;
+                pos = transform.position;
                 Spawn();
                 m_spawnTimer = Clock.Time + m_interval;
                 --count;
