@@ -51,9 +51,13 @@ public class StaticEnemyBase : MonoBehaviour, IMapperDataObject
                 StaticEnemyManager.WantToUpdateHealth(SyncID, dam);
             }
 
-            // Time is only updated while burning, so after the fire stops, a new fire charges for
-            // the whole gap on its next frame.
+            // Time is only updated while burning; it is cleared when the fire stops, so a new fire
+            // starts its clock afresh.
             m_lastFireDamageTime = Clock.Time;
+        }
+        else
+        {
+            m_lastFireDamageTime = 0;
         }
     }
 
