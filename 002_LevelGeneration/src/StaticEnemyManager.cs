@@ -72,7 +72,7 @@ public class StaticEnemyManager : Globals.GlobalManager {
         m_enemyKeys.Clear();
         m_allEnemies.Clear();
 		// reset so the next time we spawn, the sync id will match what server thinks
-		m_nextID = 0;
+		m_nextID = 1;
 	}
 
 	static uint GetNextSyncID() {
