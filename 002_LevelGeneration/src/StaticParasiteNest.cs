@@ -168,7 +168,7 @@ public class StaticParasiteNest : StaticEnemyBase, IStaticEnemy, IVoxelDictionar
             // Scale grows from m_explodeRelScaleStart to m_explodeRelScaleEnd of the start size
             // over buildUpTime, fast at first then easing off.
             float factor = startScale * Easing.EaseOutCirc(timer, m_explodeRelScaleStart, m_explodeRelScaleEnd - m_explodeRelScaleStart, buildUpTime);
-            limbTrans.transform.localScale = new Vector3(startScale * factor, factor, factor);
+            limbTrans.transform.localScale = new Vector3(factor, factor, factor);
             timer += Clock.Delta;
             yield return null;
         }
@@ -394,14 +394,14 @@ public class StaticParasiteNest : StaticEnemyBase, IStaticEnemy, IVoxelDictionar
                     rayCol = Color.green;
                     Vector3 playerPos = Player.PlayerManager.PlayerAgentsInLevel[i].Position;
                     Vector3 targPos = playerPos;
-                    if ((position - playerPos).sqrMagnitude < m_detectionDis * m_detectionDis)
+                    if (!found && (position - playerPos).sqrMagnitude < m_detectionDis * m_detectionDis)
                     {
                         gotcha = Player.PlayerManager.PlayerAgentsInLevel[i];
                         rayCol = Color.white;
                         Vector3 dir = gotcha.AimTarget.position - position;
                         targPos = gotcha.AimTarget.position;
-                        // found is overwritten for each player in range, so only the last such
-                        // player in the list decides whether gotcha is kept.
+                        // Once a player in range has clear sight, later players are skipped, so
+                        // the first such player in the list is kept.
                         found = !Physics.Raycast(position, dir.normalized, out s_rayHit, dir.magnitude, m_detectCollideMask);
                         if (found)
                         {
