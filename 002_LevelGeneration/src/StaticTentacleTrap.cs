@@ -76,11 +76,12 @@ public class StaticTentacleTrap : StaticEnemyBase, IStaticEnemy, IVoxelDictionar
                     if (dirDiff > detectionAngleLimit)
                     {
                         rayCol = Color.white;
-                        // A player later in the list can clear found again, so a visible earlier
-                        // player is dropped unless the last checked player is also visible.
-                        found = !Physics.Raycast(position, targPos.normalized, out s_rayHit, targPos.magnitude, m_detectCollideMask);
-                        if (found)
+                        // Only an unblocked line of sight sets found, so a blocked player later
+                        // in the list does not drop a visible earlier player.
+                        bool visible = !Physics.Raycast(position, targPos.normalized, out s_rayHit, targPos.magnitude, m_detectCollideMask);
+                        if (visible)
                         {
+                            found = true;
                             gotcha = Player.PlayerManager.PlayerAgentsInLevel[i];
                             rayCol = Color.green;
                         }
