@@ -15,8 +15,8 @@ public static class StringStorageUtils
         byte[] bytes = new byte[size];
 
         IntPtr ptr = Marshal.AllocHGlobal(size);
-        // fDeleteOld is true on memory fresh from AllocHGlobal.
-        Marshal.StructureToPtr(str, ptr, true);
+        // fDeleteOld is false on memory fresh from AllocHGlobal.
+        Marshal.StructureToPtr(str, ptr, false);
         Marshal.Copy(ptr, bytes, 0, size);
         Marshal.FreeHGlobal(ptr);
 
