@@ -29,8 +29,8 @@ public class SyncedRandom
 
     public void SetOffsetByte(float time, byte offset)
     {
-        m_offset = (int)offset;
-        // The offset byte can be 255, which is past the table size of 255.
+        m_offset = (int)offset % m_maxOffset;
+        // The offset byte can be 255, which is past the table size of 255, so it wraps to the start.
         m_compareTime = time + s_times[m_offset];
     }
 
