@@ -61,7 +61,7 @@ public class ThrowingWeapon : ItemEquippable
 
             m_throwObjChargeRot = Quaternion.Inverse(m_movingThrowObj.parent.rotation) * m_throwMoveTargetCharge.rotation;
 
-            m_throwObjReleasePos = m_movingThrowObj.InverseTransformPoint(m_throwMoveTargetRelease.position);
+            m_throwObjReleasePos = m_movingThrowObj.parent.InverseTransformPoint(m_throwMoveTargetRelease.position);
             m_throwObjReleaseRot = Quaternion.Inverse(m_movingThrowObj.parent.rotation) * m_throwMoveTargetRelease.rotation;
         }
     }
