@@ -71,12 +71,13 @@ public class UIClipFeeder : MonoBehaviour
         Il2CppArrayBase<Renderer> componentsInChildren = GetComponentsInChildren<Renderer>(includeInactive: false);
         foreach (Renderer renderer in componentsInChildren)
         {
-            // Records each renderer's shader before swapping it. Shaders that are already the clip
-            // shader are skipped, so running Setup again records no clip shader.
+            // Records each renderer's shader; the clip shader is applied to m_spriteMaterial, which
+            // the renderers share below. Shaders that are already the clip shader are skipped, so
+            // running Setup again records no clip shader.
             if (renderer.sharedMaterial && renderer.sharedMaterial.shader != m_spriteUIClipShader)
             {
                 preCompatibleShaders.Add(renderer.sharedMaterial.shader);
-                renderer.sharedMaterial.shader = m_spriteUIClipShader;
+                m_spriteMaterial.shader = m_spriteUIClipShader;
             }
         }
         // Every enabled child renderer, including one without a material, ends up sharing
