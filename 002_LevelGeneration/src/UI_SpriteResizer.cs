@@ -9,10 +9,11 @@ public class UI_SpriteResizer : MonoBehaviour {
     public UI_SpriteResizer() {}
     public UI_SpriteResizer(System.IntPtr pointer) : base(pointer) {}
     /// <summary>
-    /// Tiled mode repeats the sprite to fill the rect instead of stretching it. Needs Setup to have
-    /// cached the components first.
+    /// Tiled mode repeats the sprite to fill the rect instead of stretching it. Runs Setup first if
+    /// the components are not cached yet.
     /// </summary>
     public void Resize() {
+        if( !m_isSetup ) Setup();
         m_sprite.drawMode = SpriteDrawMode.Tiled;
         m_sprite.size = new Vector2( m_rect.rect.width, m_rect.rect.height );
     }
