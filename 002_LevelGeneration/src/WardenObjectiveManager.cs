@@ -666,6 +666,7 @@ public class WardenObjectiveManager : GlobalManager, iSNet_StateReplicatorProvid
             UpdateGatherItemCount(ActiveWardenObjective.Gather_ItemId);
         }
 
+        bool guiUpdated = false;
         if (oldState.status != newState.status)
         {
             switch (newState.status)
@@ -698,6 +699,7 @@ public class WardenObjectiveManager : GlobalManager, iSNet_StateReplicatorProvid
                     // GoToWinCondition into m_currentState below.
                     newState.subObj = eWardenSubObjectiveStatus.GoToWinCondition;
                     UpdateObjectiveGUI(newState);
+                    guiUpdated = true;
                     Debug.Log("WardenObjectiveManager.OnStateChange, GoToWinCondition, exitEvent: " + ActiveWardenObjective.WaveOnGotoWinSettings);
                     // The exit wave only starts when it is enabled and both the wave settings id
                     // and the population id are non-zero.
@@ -713,7 +715,10 @@ public class WardenObjectiveManager : GlobalManager, iSNet_StateReplicatorProvid
         if(oldState.subObj != newState.subObj || newState.forceUpdate)
         {
             m_lastSubObjectiveUpdateTime = Clock.Time;
-            UpdateObjectiveGUI(newState);
+            if (!guiUpdated)
+            {
+                UpdateObjectiveGUI(newState);
+            }
         }
 
         // The state is stored last so that the gather count and the GUI above are computed while
