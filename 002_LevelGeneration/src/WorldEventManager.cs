@@ -776,10 +776,9 @@ public class WorldEventManager : GlobalManager
 		// Reordering them, or dropping one, misaligns every later argument.
 		IntPtr* ptr = stackalloc IntPtr[3];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(events);
-		// The float's four bytes are written straight into the second argument slot, so that slot
-		// holds the value itself and not an address. The slot is pointer-sized, so its upper bytes
-		// are left as they were in the stack buffer.
-		Unsafe.Copy(ptr + (nuint)1 * (nuint)sizeof(IntPtr), ref currentDuration);
+		// The second argument slot holds the address of the float, as the runtime expects for a
+		// value-type argument.
+		ptr[1] = (IntPtr)(&currentDuration);
 		// A null skip list reaches the native method as a zero pointer. Unlike CheckEventType,
 		// this overload does not replace null with an empty array.
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(eventsToSkip);
@@ -804,9 +803,9 @@ public class WorldEventManager : GlobalManager
 	{
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(events);
-		// The duration is passed the same way as in the three-argument overload: its bytes are
-		// copied into slot one of the argument buffer.
-		Unsafe.Copy(ptr + (nuint)1 * (nuint)sizeof(IntPtr), ref currentDuration);
+		// The duration is passed the same way as in the three-argument overload: its address is
+		// stored in slot one of the argument buffer.
+		ptr[1] = (IntPtr)(&currentDuration);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteEvents_Public_Static_Void_List_1_WardenObjectiveEventData_Single_0, IntPtr.Zero, (void**)ptr, out var ___exception);
 		Il2CppException.RaiseExceptionIfNecessary(___exception);
 	}
