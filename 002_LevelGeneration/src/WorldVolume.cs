@@ -39,9 +39,9 @@ public class WorldVolume : MonoBehaviour
     private const int c_gridSizeZ = 25;
 
     /// <summary>
-    /// A world position inside the grid maps to a 0 to 1 fraction per axis.
+    /// A world position inside the grid maps to a cell index per axis.
     /// </summary>
-    private Vector3 m_conversionScale = new Vector3(1f / (c_gridSizeX * c_cellSize), 1f / (c_gridSizeY * c_cellHeight), 1f / (c_gridSizeZ * c_cellSize));
+    private Vector3 m_conversionScale = new Vector3(1f / c_cellSize, 1f / c_cellHeight, 1f / c_cellSize);
     /// <summary>
     /// Shifts by half the extent so the grid spans -625 to 625.
     /// </summary>
@@ -71,13 +71,13 @@ public class WorldVolume : MonoBehaviour
     public void GetRooms(Vector3 pos, out MockRoom[] rooms, out int room_count)
     {
         // [CLAMP] (Do not process)
-        pos = Vector3.Min(Vector3.Max(pos, m_conversionClamp), Vector3.zero);
+        pos = Vector3.Min(Vector3.Max(pos, -m_conversionOffset), m_conversionOffset);
 
         // World to voxel position
         m_convertedPos = Vector3.Scale((pos + m_conversionOffset), m_conversionScale);
 
         // Requires the voxel to have been created; a null entry throws here.
-        m_tempVoxel = m_voxels[(int)m_convertedPos.x, (int)m_convertedPos.y, (int)m_convertedPos.z];
+        m_tempVoxel = m_voxels[Mathf.Min((int)m_convertedPos.x, c_gridSizeX - 1), Mathf.Min((int)m_convertedPos.y, c_gridSizeY - 1), Mathf.Min((int)m_convertedPos.z, c_gridSizeZ - 1)];
 
         // Returns the full shared array; only the first room_count entries are valid.
         rooms = m_tempVoxel.m_rooms;
