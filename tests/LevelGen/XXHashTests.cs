@@ -26,6 +26,17 @@ namespace Game.Tests.LevelGen
             Assert.InRange(a.Range(7, 3, 9), 3, 8);
         }
 
+        [Fact]
+        public void PoppingTheLastContextKeepsItsChecksum()
+        {
+            XXHash.OnCleanup();
+            XXHash.PushContext("AudioCalc");
+            Assert.Equal("AudioCalc", XXHash.PopContext());
+            Assert.Equal(0, XXHash.m_contextStack.Count);
+            Assert.Equal(XXHash.Checksum, XXHash.ContextChecksumMap["AudioCalc"]);
+            XXHash.OnCleanup();
+        }
+
         private static List<int> Sequence(int seed)
         {
             XXHashSequence sequence = new XXHashSequence(seed);

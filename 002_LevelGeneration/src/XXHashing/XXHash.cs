@@ -209,8 +209,8 @@ namespace XXHashing
                 }
                 else
                 {
-                    m_checksum = HashUnloggedParams((uint)(CurrentContext().GetHashCode()), m_checksum);
-                    m_contextChecksumMap[CurrentContext()] = m_checksum;
+                    m_checksum = HashUnloggedParams((uint)(ctx.GetHashCode()), m_checksum);
+                    m_contextChecksumMap[ctx] = m_checksum;
                 }
 
                 return ctx;
