@@ -19,9 +19,8 @@ public partial struct XXHashSeed
         m_doLogging = log;
         unchecked
         {
-            // The seed is mixed with a fixed odd constant at construction, so two seeds differing
-            // in few bits still start far apart.
-            m_seed = seed ^ 2654435751;
+            // The seed is stored as given, so converting back yields the same value.
+            m_seed = seed;
         }
     }
 
