@@ -466,6 +466,18 @@ public partial class BoosterImplantManager : GlobalManager
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
+	public static unsafe bool TrySetImplantDatas(SNet_Player owner, bool updateImplantInstances, Il2CppReferenceArray<pBoosterImplantData> implants)
+	{
+		nint exception;
+		nint* args = stackalloc nint[3];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(owner);
+		args[1] = (nint)(&updateImplantInstances);
+		args[2] = IL2CPP.Il2CppObjectBaseToPtr(implants);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TrySetImplantDatas_Public_Static_Boolean_SNet_Player_Boolean_Il2CppReferenceArray_1_pBoosterImplantData_0, 0, (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 841172, XrefRangeEnd = 841180, MetadataInitTokenRva = 41965156L, MetadataInitFlagRva = 52848667L)]
 	public static unsafe bool TryGetImplantDatas(SNet_Player owner, out Il2CppReferenceArray<pBoosterImplantData> implants)
