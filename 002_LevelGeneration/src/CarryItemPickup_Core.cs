@@ -644,20 +644,15 @@ public class CarryItemPickup_Core : ItemInLevel
 		}
 	}
 
-	/// <summary>
-	/// Despite its name this field holds an AIG_CourseNode reference, not a flag, and is wrapped as
-	/// one.
-	/// </summary>
-	public unsafe AIG_CourseNode m_isRegisteredToNav
+	public unsafe bool m_isRegisteredToNav
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)FieldAddress(CarryItemPickup_Core.NativeFieldInfoPtr_m_isRegisteredToNav).ToPointer();
-			return value == IntPtr.Zero ? null : new AIG_CourseNode(value);
+			return *(bool*)FieldAddress(CarryItemPickup_Core.NativeFieldInfoPtr_m_isRegisteredToNav).ToPointer();
 		}
 		set
 		{
-			SetReferenceField(CarryItemPickup_Core.NativeFieldInfoPtr_m_isRegisteredToNav, IL2CPP.Il2CppObjectBaseToPtr(value));
+			*(bool*)FieldAddress(CarryItemPickup_Core.NativeFieldInfoPtr_m_isRegisteredToNav).ToPointer() = value;
 		}
 	}
 
