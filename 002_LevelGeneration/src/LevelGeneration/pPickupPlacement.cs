@@ -27,14 +27,14 @@ public struct pPickupPlacement
     [FieldOffset(0)] public Vector3 position;
     [FieldOffset(12)] public Quaternion rotation;
     /// <summary>
-    /// Vector3 takes 12 bytes and Quaternion 16, so node starts at 28; it occupies a single byte,
-    /// which puts the four flags at 29 through 32.
+    /// Vector3 takes 12 bytes and Quaternion 16, so node starts at 28; it occupies two bytes,
+    /// which puts the four flags at 30 through 33.
     /// </summary>
     [FieldOffset(28)] public pCourseNode node;
-    [FieldOffset(29)] public bool droppedOnFloor;
-    [FieldOffset(30)] public bool hasBeenPickedUp;
-    [FieldOffset(31)] public bool linkedToMachine;
-    [FieldOffset(32)] public bool returnToParentOnRecall;
+    [FieldOffset(30)] public bool droppedOnFloor;
+    [FieldOffset(31)] public bool hasBeenPickedUp;
+    [FieldOffset(32)] public bool linkedToMachine;
+    [FieldOffset(33)] public bool returnToParentOnRecall;
 
     static pPickupPlacement()
     {
