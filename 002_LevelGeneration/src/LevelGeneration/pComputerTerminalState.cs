@@ -13,9 +13,8 @@ using System.Runtime.InteropServices;
 namespace LevelGeneration;
 
 /// <summary>
-/// Explicit layout mirrors the native struct. Command takes byte 0 and CommandRule starts at byte
-/// 1, so each field must be one byte wide or the two would overlap. Keep these offsets in step with
-/// the native type.
+/// Explicit layout mirrors the native struct. Command takes bytes 0 to 3 and CommandRule starts at
+/// byte 4. Keep these offsets in step with the native type.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
 public struct pTerminalCommandRule
@@ -27,7 +26,7 @@ public struct pTerminalCommandRule
     [FieldOffset(0)]
     public TERM_Command Command;
 
-    [FieldOffset(1)]
+    [FieldOffset(4)]
     public TERM_CommandRule CommandRule;
 
     /// <summary>
@@ -167,8 +166,7 @@ public sealed class pComputerTerminalState : Il2CppSystem.ValueType
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            // Same write-barrier store. Entries must keep the one-byte pTerminalCommandRule
-            // layout.
+            // Same write-barrier store. Entries must keep the pTerminalCommandRule layout.
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CommandRules)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
