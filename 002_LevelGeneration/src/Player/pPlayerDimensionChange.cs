@@ -15,12 +15,12 @@ namespace Player
         private static readonly nint NativeFieldInfoPtr_NewCourseNode;
         private static readonly nint NativeFieldInfoPtr_DimensionIndex;
         /// <summary>
-        /// Each course node takes one byte, so the new node sits at offset 1 and the dimension
+        /// Each course node takes two bytes, so the new node sits at offset 2 and the dimension
         /// index starts at 4.
         /// </summary>
         [FieldOffset(0)]
         public pCourseNode OldCourseNode;
-        [FieldOffset(1)]
+        [FieldOffset(2)]
         public pCourseNode NewCourseNode;
         [FieldOffset(4)]
         public eDimensionIndex DimensionIndex;
