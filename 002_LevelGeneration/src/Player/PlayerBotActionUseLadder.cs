@@ -342,13 +342,9 @@ public class PlayerBotActionUseLadder : PlayerBotActionBase
 
     public enum State
     {
-      /// <summary>
-      /// Numbering starts at 1, so a zero m_state matches no named step; the native side is
-      /// expected to set it before the first Update.
-      /// </summary>
-      Idle = 1,
-      Enter = 2,
-      Climb = 3,
-      Exit = 4,
+      Idle = 0,
+      Enter = 1,
+      Climb = 2,
+      Exit = 3,
     }
   }
