@@ -191,8 +191,8 @@ namespace Agents
 
         public static bool GetInterface(GameObject game_object, ref Agent agent_interface)
         {
-            // This returns false when the object IS in the agent layer mask.
-            if (CustomExtensions.IsInLayerMask(m_agentLayerMask, game_object))
+            // This returns false when the object is NOT in the agent layer mask.
+            if (!CustomExtensions.IsInLayerMask(m_agentLayerMask, game_object))
             {
                 return false;
             }
