@@ -10,9 +10,7 @@ namespace Agents
         {
             s_tempGameObject = collider.gameObject; // WOW this is just faster..
 
-            // Shifting the mask right by the layer gives zero only when no bit at or above that
-            // layer is set. It does not test that exact layer bit.
-            if(Agent.Mask >> s_tempGameObject.layer == 0)
+            if(((Agent.Mask >> s_tempGameObject.layer) & 1) == 0)
             {
                 return false;
             }
