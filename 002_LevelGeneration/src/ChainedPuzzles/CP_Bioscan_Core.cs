@@ -192,8 +192,6 @@ namespace ChainedPuzzles
 
             switch (status)
             {
-                // Stops the progress counter sound but leaves m_progressSoundPlaying set, so a
-                // later Waiting does not post the appear and counter sounds again.
                 case eBioscanStatus.Disabled:
                     m_playerScanner.StopScan();
                     m_graphics.SetColorMode((m_hasAlarm ? eChainedPuzzleGraphicsColorMode.Alarm_Waiting : eChainedPuzzleGraphicsColorMode.Waiting));
@@ -201,6 +199,7 @@ namespace ChainedPuzzles
                     m_hud.SetVisible(m_puzzleIndex, false);
                     m_spline.SetVisible(false);
                     m_sound.Post(EVENTS.BIOSCAN_PROGRESS_COUNTER_STOP);
+                    m_progressSoundPlaying = false;
                     break;
 
                 case eBioscanStatus.SplineReveal:
