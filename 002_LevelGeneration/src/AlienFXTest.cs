@@ -30,12 +30,11 @@ public class AlienFXTest : MonoBehaviour
                 return;
             }
 
-            // Case 1 runs the Test pulse, not Elevator; Elevator is never started.
             switch (m_alienfxToggle)
             {
                 case 1:
                     Debug.Log("Case 1 - Elevator");
-                    StartCoroutine(Test());
+                    StartCoroutine(Elevator());
                     break;
                 case 2:
                     Debug.Log("Case 2 - Exploration");
