@@ -41,8 +41,7 @@ public class AntibioticsBase : ItemEquippable
     {
         base.Update();
 
-        // The heal runs on every frame that FireButtonPressed reports.
-        if (this.FireButtonPressed)
+        if (m_ready && this.FireButtonPressed)
         {
             Debug.Log("HEALED!");
 
