@@ -43,11 +43,9 @@ public class CL_SpotLight : CL_Light
        public override void UpdateData()
        {
            Data.Irradiance = ColorToVector3(UnityLight.color.linear)*UnityLight.intensity;
-           // This reads the value from before UpdateSettings below, so a change to the near plane
-           // appears one update later.
-           Data.InvNearRange = m_shadowGenerator.m_invNearRange;
    
            m_shadowGenerator.UpdateSettings();
+           Data.InvNearRange = m_shadowGenerator.m_invNearRange;
            m_shadowGenerator.UpdateMatrix();
 
            // Goes through uint so an unassigned id of -1 turns into 4294967295 rather than a
