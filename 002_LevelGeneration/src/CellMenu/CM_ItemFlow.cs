@@ -102,10 +102,8 @@ namespace CellMenu
                             flowNum++;
                         }
 
-                        // The flow step uses m_cellSize.y and the row step m_cellSize.x in both
-                        // directions.
-                        Vector2 deltaFlow = dirFlow * flowNum * m_cellSize.y;
-                        Vector2 deltaRow = dirRow * rowNum * m_cellSize.x;
+                        Vector2 deltaFlow = Vector2.Scale(dirFlow, m_cellSize) * flowNum;
+                        Vector2 deltaRow = Vector2.Scale(dirRow, m_cellSize) * rowNum;
 
                         Vector3 pos = new Vector3(0, 0, offsetZ);
                         pos += (Vector3)deltaFlow;
