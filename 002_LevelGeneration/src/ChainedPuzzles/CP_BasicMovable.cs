@@ -153,11 +153,7 @@ namespace ChainedPuzzles
 
             while (currentScanLerp < 1f)
             {
-                // Per frame this adds (speed / distance) * (deltaTime / speed), which is deltaTime
-                // / distance, so the movement speed cancels out. For example, a distance of 2.01
-                // at a deltaTime of 0.02 adds about 0.01 per frame, so a move takes about 100
-                // frames.
-                currentScanLerp = Mathf.Clamp01(currentScanLerp + ((distance > 0 ? (m_movementSpeed / distance) : 0) * (1 / m_movementSpeed * Time.deltaTime)));
+                currentScanLerp = Mathf.Clamp01(currentScanLerp + ((distance > 0 ? (m_movementSpeed / distance) : 0) * Time.deltaTime));
                 LerpAmount = currentScanLerp;
 
                 yield return null;
