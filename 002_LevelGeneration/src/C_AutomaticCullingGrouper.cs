@@ -46,7 +46,6 @@ public class C_AutomaticCullingGrouper : MonoBehaviour
         {
             m_isProcessDone = Process(m_renderersToCluster, m_clusters);
 
-            // Only this path trims. Clusters built over frames in Update are left untrimmed.
             TrimClusters(m_clusters);
         }
     }
@@ -67,6 +66,10 @@ public class C_AutomaticCullingGrouper : MonoBehaviour
             // Each frame makes at most m_maxClusterSteps cluster tests, then resumes from the
             // saved indices.
             m_isProcessDone = Process(m_renderersToCluster, m_clusters, m_maxClusterSteps, ref m_currentIndex, ref m_currentClusterIndex);
+            if (m_isProcessDone)
+            {
+                TrimClusters(m_clusters);
+            }
         }
     }
 
