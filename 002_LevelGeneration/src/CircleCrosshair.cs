@@ -108,7 +108,7 @@ public class CircleCrosshair : GuiLayerComp {
         }
     }
     /// <summary>
-    /// Unlike ScaleToSize, nothing happens while inactive, and the scale stays where it was.
+    /// Like ScaleToSize, an inactive object gets the return size at once.
     /// </summary>
     public void PopAndReturn( float popTo, float returnTo, float popSpeed, float returnSpeed ) {
         if( m_scaleRoutine != null ) {
@@ -118,6 +118,8 @@ public class CircleCrosshair : GuiLayerComp {
         m_scaleRoutine = DoPopCircle( popTo, popSpeed, returnTo, returnSpeed );
         if( gameObject.activeInHierarchy ) {
             StartCoroutine( m_scaleRoutine );
+        } else {
+            SetScale( returnTo / m_circleRadius );
         }
     }
 
