@@ -38,7 +38,7 @@ public class BlinkingLight : MonoBehaviour
         // Zero turns the blink sound off.
         if( m_soundEventBlink > 0 )
         {
-            CellSound.Post( AK.EVENTS.BUTTONGENERICPROXIMITYENTER, transform.position );
+            CellSound.Post( m_soundEventBlink, transform.position );
         }
         SetColor( m_emissionOn );
         yield return new WaitForSeconds( m_blinkDuration );
