@@ -209,6 +209,7 @@ namespace AIGraph
                             if (distanceToClosestPlayer > preferredDistanceFromPlayers)
                             {
                                 resultingNode = linkedNode;
+                                queue.Clear();
                                 break;
                             }
                             minDistClosestPlayer = distanceToClosestPlayer;
@@ -225,6 +226,7 @@ namespace AIGraph
                             if (linkedNode.m_searchStep > optimalStepsOut)
                             {
                                 resultingNode = linkedNode;
+                                queue.Clear();
                                 break;
                             }
                         }
