@@ -152,8 +152,8 @@ public class CM_TimedButton : CM_Item, iScrollWindowContent
 
     private float m_holdButtonProgress;
     /// <summary>
-    /// progress 1 fills the bar; the sprite scale is capped at 1 and the percent text is never
-    /// shown below 0.
+    /// progress 1 fills the bar; the sprite scale is kept between 0 and 1 and the percent text is
+    /// never shown below 0.
     /// </summary>
     private void UpdateBtnHoldGraphics(float progress, bool visible = true)
     {
@@ -161,7 +161,7 @@ public class CM_TimedButton : CM_Item, iScrollWindowContent
 
         if ((bool) m_holdBtnProgressSprite)
         {
-            m_holdBtnProgressSprite.transform.localScale = new Vector3(Mathf.Min(1f, progress), 1f, 1f);
+            m_holdBtnProgressSprite.transform.localScale = new Vector3(Mathf.Min(1f, m_holdButtonProgress), 1f, 1f);
             m_holdBtnProgressSprite.enabled = visible;
         }
         
