@@ -67,12 +67,11 @@ public class CoroutineManager : GlobalManager
 
         Destroy(m_oldRoutineRoot.gameObject);
 
-        // Callbacks are invoked but the list is never cleared, so each one runs again on every
-        // later cleanup.
         if ( m_onCleanupCallbacks != null )
         {
             for ( int i = 0; i < m_onCleanupCallbacks.Count; i++ )
                 m_onCleanupCallbacks[i]?.Invoke();
+            m_onCleanupCallbacks.Clear();
         }
     }
 
