@@ -198,10 +198,9 @@ namespace CullingSystem
 			SortedSpotLightsShown = SpotLights_WantsToShow;
 			SortedPointLightsShown = PointLights_WantsToShow;
 			SortedSpotLightsShown_Count = SortedSpotLightsShown.Count;
-			// Spot lights past the first 32 are cut in list order without sorting; only point
-			// lights are ranked.
 			if (SortedSpotLightsShown_Count > MaxShownLights)
 			{
+				DoLightSort(SortedSpotLightsShown, SortedSpotLightsShown_Count);
 				for (int i = MaxShownLights; i < SortedSpotLightsShown_Count; i++)
 				{
 					C_Light c_Light = SortedSpotLightsShown[i];
