@@ -482,11 +482,8 @@ public class ES_Hitreact : ES_Base
 
         bool playingHitListStartAnim = true;
 
-        // Only positive values over 2.5 are tested. When the enemy was moving fast forward or
-        // right, it keeps its current motion instead of crossfading into the hit clip. Fast
-        // movement backward or left still plays the clip.
         if (reactionType == ES_HitreactType.ToDeath 
-            && ((enemyForward > absRangeRootMotion) || (enemyRight > absRangeRootMotion)))
+            && ((Mathf.Abs(enemyForward) > absRangeRootMotion) || (Mathf.Abs(enemyRight) > absRangeRootMotion)))
         {
             m_locomotion.m_animator.SetFloat(EnemyLocomotion.s_hashForward, enemyForward);
             m_locomotion.m_animator.SetFloat(EnemyLocomotion.s_hashRight, enemyRight);
