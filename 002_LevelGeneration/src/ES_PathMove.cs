@@ -177,9 +177,7 @@ public class ES_PathMove: Enemies.ES_Base
         {
             m_lastWalkEndTime = Clock.Time;
         }
-        // Operator precedence applies GlobalSpeedMulti only to the strafe term here, unlike the
-        // walk branch.
-        return (m_locomotion.GetMaxMovementSpeed() * num4) + (m_locomotion.AnimHandle.StrafeRunSpeed * num5) * m_enemyAgent.EnemyMovementData.GlobalSpeedMulti;
+        return ((m_locomotion.GetMaxMovementSpeed() * num4) + (m_locomotion.AnimHandle.StrafeRunSpeed * num5)) * m_enemyAgent.EnemyMovementData.GlobalSpeedMulti;
     }
 
     public override void NetworkUpdate()
