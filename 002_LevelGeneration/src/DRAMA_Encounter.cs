@@ -8,8 +8,8 @@ public class DRAMA_Encounter : DRAMA_Base
     float m_accumulatedDamage = 0;
 
     /// <summary>
-    /// Combat can only follow 10 seconds after entering Encounter; a drop to Alert can happen at
-    /// any time.
+    /// Combat can only follow 10 seconds after entering Encounter; a drop to Alert only 5 seconds
+    /// after.
     /// </summary>
     float m_minTimeBeforeCombat = 10;
 	float m_minTimeBeforeGoingDown = 5f;
@@ -65,7 +65,7 @@ public class DRAMA_Encounter : DRAMA_Base
 		{
 			DramaManager.ChangeState(DRAMA_State.Combat, true);
 		}
-		else if (DramaManager.GoToExploration || DramaManager.GoToAlert)
+		else if (Clock.Time - StateChangeTime > m_minTimeBeforeGoingDown && (DramaManager.GoToExploration || DramaManager.GoToAlert))
 		{
 			DramaManager.ChangeState(DRAMA_State.Alert, true);
 		}
