@@ -193,7 +193,7 @@ public class DramaManager : GlobalManager
         get
         {
             if (SNet.IsMaster)
-                return Mastermind.HasCombatSituation() || DramaManager.AnybodyUnderAttack && (double)DramaManager.LocalPlayerAttackerScore > 2.0 && (double)DramaManager.TeammatesAttackerScore > 2.0;
+                return Mastermind.HasCombatSituation() || DramaManager.AnybodyUnderAttack && ((double)DramaManager.LocalPlayerAttackerScore > 2.0 || (double)DramaManager.TeammatesAttackerScore > 2.0);
             DramaManager.CheckSyncedPlayerStates(out bool hasCombat, out bool _, out bool _);
             return hasCombat;
         }
