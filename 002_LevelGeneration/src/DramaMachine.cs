@@ -127,7 +127,7 @@ public class DramaMachine : StateMachine<DRAMA_Base>
             }
 
             // Music stinger
-            if (m_enemyCountLast - closeEnemies >= 3)
+            if (closeEnemies - m_enemyCountLast >= 3)
             {
                 MusicManager.TriggerBigScare();
             }
