@@ -242,7 +242,7 @@ public class ES_FloaterFly : ES_PathMoveBase
 			{
 				// Within 8 units the target speed falls off with distance, but never below 10% of
 				// MoveSpeed.
-				moveTarget = Mathf.Max(MoveSpeed * 0.1f, dis / m_accDownDistance);
+				moveTarget = Mathf.Max(MoveSpeed * 0.1f, MoveSpeed * dis / m_accDownDistance);
 			}
 			if (moveTarget - m_moveSpeedCurr < 0f)
 			{
