@@ -89,7 +89,7 @@ public class ES_ScoutDetection: Enemies.ES_Base
         m_enemyAgent.Position = data.actualPosition;
         ((Component)m_enemyAgent).transform.position = m_enemyAgent.Position;
         m_enemyAgent.Forward = data.actualLookDir;
-        ((Component)m_enemyAgent).transform.rotation.SetLookRotation(m_enemyAgent.Forward);
+        ((Component)m_enemyAgent).transform.rotation = Quaternion.LookRotation(m_enemyAgent.Forward);
         m_animationIndex = data.animationIndex;
     }
 
