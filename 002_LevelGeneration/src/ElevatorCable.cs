@@ -33,10 +33,7 @@ public class ElevatorCable : MonoBehaviour
         // Materials are copied so elevator position updates affect only this cable.
         m_cableMaterial = Instantiate(prefabRenderer.materials[0]);
         m_cableJointMaterial = Instantiate(prefabRenderer.materials[1]);
-        // Renderer.materials returns a copy of the array, so assigning elements here does not
-        // change the renderer's materials.
-        prefabRenderer.materials[0] = m_cableMaterial;
-        prefabRenderer.materials[1] = m_cableJointMaterial;
+        prefabRenderer.sharedMaterials = new Material[] { m_cableMaterial, m_cableJointMaterial };
         m_cablePrefabInstance.SetActive(false);
 
         // Segments cover the full length, rounding up: 10.5 m of 1 m segments gives 11.
