@@ -193,6 +193,9 @@ namespace CullingSystem
                 C_FrustumData.Release(thisPropagationJob.FD);
                 C_PropagationJob.Release(thisPropagationJob);
             }
+
+            if (maxJobIterations < 1)
+                m_propagationJobs.Clear();
         }
     }
 }
