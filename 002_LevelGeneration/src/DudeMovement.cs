@@ -14,7 +14,7 @@ public class DudeMovement : MonoBehaviour
     void Start()
     {
         m_orgPos = transform.position;
-        m_goalPos = m_goalOffset;
+        m_goalPos = m_orgPos + m_goalOffset;
 
         // Sine of -1 is about -0.84, so progS starts near 0.08, not at the start point.
         m_progress = -1.0f;
