@@ -124,12 +124,9 @@ public class EAB_JumpDissolve : EnemyAbility
             m_vfxHit.Play();
 
             s_tempDam = m_owner.AI.Target.m_agent.GetComponent<IDamageable>();
-
-            // Only the on-target path disables Update here; after a time-out Update stays enabled
-            // and relies on the owner's death to stop it.
-            enabled = false;
         }
 
+        enabled = false;
         m_vfxDeath.Play(m_owner.transform.position, m_owner.transform.rotation);
         m_owner.Damage.InstantDead(false);
     }
