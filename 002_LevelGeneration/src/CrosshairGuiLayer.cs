@@ -281,7 +281,7 @@ public class CrosshairGuiLayer : GuiLayer
         m_pingIndicator.SetVisible(true);
         m_pingIndicator.SetImageColor(m_angryPingCol, true);
         float num = 0.40f;
-        m_pingIndicator.FadeAlpha(0, num);
+        m_pingIndicator.FadeAlpha(0, num, true);
         // Remembers when the 0.4 s fade ends so ShowPingIndicator(false) does not cut it short.
         m_angryPingTimer = Clock.Time + num;
     }
