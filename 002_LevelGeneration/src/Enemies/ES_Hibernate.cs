@@ -144,9 +144,7 @@ namespace Enemies
             }
             if (m_detectGlowUpdateTime < Clock.Time)
             {
-                // Adding to the previous time, instead of restarting from now, keeps the 2 to 4
-                // second rhythm; the first pass after the value is zero runs at once.
-                m_detectGlowUpdateTime += UnityEngine.Random.Range(2f, 4f);
+                m_detectGlowUpdateTime = Clock.Time + UnityEngine.Random.Range(2f, 4f);
                 if (m_enemyAgent.IsHibernationDetecting && Player.PlayerManager.HasLocalPlayerAgent())
                 {
                     float num = (Player.PlayerManager.GetLocalPlayerAgent().Position - m_enemyAgent.Position).magnitude;
@@ -370,9 +368,6 @@ namespace Enemies
 
         private void CommonExit()
         {
-            // Setting this first means the else-if below never runs, so the detection glow is
-            // cleared only through EndBeat.
-            m_enemyAgent.IsHibernationDetecting = false;
             if (m_heartbeat_Direction)
             {
                 m_heartbeat_Direction = false;
@@ -384,6 +379,7 @@ namespace Enemies
             {
                 DoEndDetection();
             }
+            m_enemyAgent.IsHibernationDetecting = false;
             // A scanner sound index of -1 is replaced with index 0 and a red scanner colour on
             // leaving.
             if (m_enemyAgent.ScannerData.m_soundIndex == -1)
