@@ -20,8 +20,7 @@ public class ES_Scream : ES_Base
     protected float m_triggerPropgationAt;
 
     /// <summary>
-    /// This flag is never reset in the code shown, so propagation can fire only once for each
-    /// instance of this state.
+    /// Set once the current scream has passed its target to allies; cleared when a scream starts.
     /// </summary>
     private bool m_hasTriggeredPropagation;
 
@@ -65,6 +64,7 @@ public class ES_Scream : ES_Base
         m_locomotion.m_animator.CrossFadeInFixedTime(EnemyLocomotion.s_hashScreams[animIndex], m_enemyAgent.EnemyMovementData.BlendIntoScreamAnim);
         m_enemyAgent.Voice.PlayVoiceEvent(m_enemyAgent.EnemySFXData.SFX_ID_scream);
         m_triggerPropgationAt = Clock.Time + 0.4f;
+        m_hasTriggeredPropagation = false;
     }
 
     public override void Enter()
