@@ -22,14 +22,14 @@ public class EnemyRagdollBodyData : MonoBehaviour
         {
             Vector3 moveVec = this.transform.position;
             Quaternion rotVec = this.transform.rotation;
-            Quaternion dRotVec = m_lastRot * Quaternion.Inverse(rotVec);
+            Quaternion dRotVec = rotVec * Quaternion.Inverse(m_lastRot);
             Vector3 dVec = moveVec - m_lastPos;
-            m_lastPos = moveVec;
-            m_lastRot = rotVec;
             m_velocity = (dVec / Clock.Delta);
             // Euler angles run 0 to 360, so a small negative turn reads as a large positive rate.
             m_anglularVelocity = dRotVec.eulerAngles / Clock.Delta;
         }
+        m_lastPos = this.transform.position;
+        m_lastRot = this.transform.rotation;
         m_hasPos = true;
     }
 
