@@ -29,9 +29,9 @@ public class EB_InCombat_MoveToNextNode_PathBlocked : EB_InCombat_MoveToPoint
 		float num = 1f - Mathf.Min(m_ai.m_navMeshAgent.remainingDistance, 64f) / 64f;
 		num *= num;
 		m_ai.m_avoidancePriority = (int)(num * 100f);
-		// While the target is hidden the enemy faces it and may attack. Otherwise it faces the
+		// While the target is visible the enemy faces it and may attack. Otherwise it faces the
 		// portal it is heading for.
-		if (m_ai.Target.m_isOccluded)
+		if (!m_ai.Target.m_isOccluded)
 		{
 			m_ai.Agent.TargetLookDir = m_ai.Target.m_dir;
 			if (TryAttacks())
