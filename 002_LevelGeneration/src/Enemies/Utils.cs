@@ -113,12 +113,9 @@ public abstract class SteppedUpdateGroup<T> : SteppedUpdateGroup
                 m_currentIndex = 0;
                 m_looped = true;
             }
-
-            // The number of members updated per frame is recomputed only when membership changed.
-            // Otherwise it keeps last frame's value, even if the linked budget has changed since.
-            m_currentMaxItt = Mathf.Min(m_memberCount, m_unusedUpdates);
         }
 
+        m_currentMaxItt = Mathf.Min(m_memberCount, m_unusedUpdates);
         // The leftover passed on to the next linked group is never negative.
         m_unusedUpdates = Mathf.Max(0, m_unusedUpdates - m_currentMaxItt);
         
