@@ -349,10 +349,10 @@ namespace Enemies
 		public class EnemySummaryData
 		{
 			public int m_closeEnemyCount;
-			public int m_enemyClosestDistance;
+			public int m_enemyClosestDistance = int.MaxValue;
 
 			public int m_agressiveEnemyCount;
-			public int m_agressiveEnemy_ClosestDistance;
+			public int m_agressiveEnemy_ClosestDistance = int.MaxValue;
 			public int m_agressiveEnemiesTargetingPlayer;
 		}
 
@@ -367,7 +367,7 @@ namespace Enemies
 
 			/// <summary>
 			/// Called once per full pass over the nodes. It publishes the collected values and
-			/// zeroes them for the next pass.
+			/// resets them for the next pass: counts to zero, closest distances to int.MaxValue.
 			/// </summary>
 			public void CopyClearCollection()
             {
@@ -378,9 +378,9 @@ namespace Enemies
 				m_agressiveEnemiesTargetingPlayer = m_collectValues.m_agressiveEnemiesTargetingPlayer;
 
 				m_collectValues.m_closeEnemyCount = 0;
-				m_collectValues.m_enemyClosestDistance = 0;
+				m_collectValues.m_enemyClosestDistance = int.MaxValue;
 				m_collectValues.m_agressiveEnemyCount = 0;
-				m_collectValues.m_agressiveEnemy_ClosestDistance = 0;
+				m_collectValues.m_agressiveEnemy_ClosestDistance = int.MaxValue;
 				m_collectValues.m_agressiveEnemiesTargetingPlayer = 0;
 			}
         }
