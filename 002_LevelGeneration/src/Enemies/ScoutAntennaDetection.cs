@@ -51,7 +51,7 @@ namespace Enemies
 
 		private UnityEngine.Vector2[] m_randomAngleIndex;
 
-		private float m_dirAngSpread_Max;
+		private float m_dirAngSpread_Max = 0.4f;
 
 		private float m_dirAngStep;
 
@@ -199,8 +199,7 @@ namespace Enemies
 			for (int i = 0; i < m_tendrilCount; i++)
 			{
 				item.x = dirAngOffset + m_dirAngStep * (float)i;
-				// The vertical component stays within the spread bounds; the max bound is never
-				// assigned here, so it keeps its default.
+				// The vertical component stays within the spread bounds.
 				item.y = UnityEngine.Random.Range(m_dirAngSpread_Min, m_dirAngSpread_Max);
 				// Inserting at a random index below i shuffles the spawn order. Range(0, 0)
 				// returns 0, so the first item lands at index 0.
