@@ -57,7 +57,7 @@ public class EnemyAppearance : MonoBehaviour
         if (m_owner == null || m_owner.m_isBeingDestroyed) 
             return;
 
-        m_glueAnimator.ResetValues(m_owner.MaterialHandler.m_supportsInnerGlow.m_SVA_MaterialHolders, m_owner.MaterialHandler.m_defaultGlowColor, m_owner.MaterialHandler.m_defaultHeartbeatLocation);
+        m_glowAnimator.ResetValues(m_owner.MaterialHandler.m_supportsInnerGlow.m_SVA_MaterialHolders, m_owner.MaterialHandler.m_defaultGlowColor, m_owner.MaterialHandler.m_defaultHeartbeatLocation);
     }
 
     public void InterpolateGlow(Color col, float transitionTime)
