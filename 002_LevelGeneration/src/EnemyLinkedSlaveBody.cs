@@ -81,15 +81,12 @@ public class EnemyLinkedSlaveBody : MonoBehaviour
         }
     }
 
-    /// <summary>
-    /// Damp time is passed as 0, so the blend floats are set immediately despite dampTime.
-    /// </summary>
     public void UpdatePathMoveAnimBlend(float fwdAnim, float rtAnim, float dampTime, float localDelta)
     {
         if (m_animate)
         {
-            m_anim.SetFloat(Enemies.EnemyLocomotion.s_hashForward, fwdAnim * m_animFwdModifier, 0, localDelta);
-            m_anim.SetFloat(Enemies.EnemyLocomotion.s_hashRight, rtAnim * m_animRightModifier, 0, localDelta);
+            m_anim.SetFloat(Enemies.EnemyLocomotion.s_hashForward, fwdAnim * m_animFwdModifier, dampTime, localDelta);
+            m_anim.SetFloat(Enemies.EnemyLocomotion.s_hashRight, rtAnim * m_animRightModifier, dampTime, localDelta);
         }
     }
 }
