@@ -90,6 +90,7 @@ namespace FX_EffectSystem
             // An empty sequence prefab leaves m_meshes empty and this throws.
             m_meshFilter.mesh = m_meshes[0];
             m_currentFrame = 0;
+            m_lastFrame = 0;
             m_currentFrameTime = 1;
             m_endTime = m_lifeTime + Clock.Time;
             // The scale is always based on the cached original, so repeated plays don't compound
@@ -116,9 +117,7 @@ namespace FX_EffectSystem
             //sample if needed
             time = 1.0f - Mathf.Clamp01(time / m_lifeTime);
             m_currentFrame = (int)(time * m_totalFramesF);
-            // Mesh assignment is skipped when the frame hasn't changed. m_lastFrame is not reset
-            // on play, so a replay whose first frame equals the previous last frame keeps mesh 0
-            // from SetPlayStart.
+            // Mesh assignment is skipped when the frame hasn't changed.
             if (m_lastFrame != m_currentFrame)
             {
                 m_meshFilter.mesh = m_meshes[m_currentFrame];
