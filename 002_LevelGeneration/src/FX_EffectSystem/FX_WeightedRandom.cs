@@ -59,7 +59,7 @@ namespace FX_EffectSystem
             int idx = m_count;
             float sumWeights = m_totalWeight;
             // Random.value is inclusive of 1, so a roll can equal the total. In that case the loop
-            // doesn't run and m_count is returned, one past the last index.
+            // doesn't run, and the index is clamped to the last one.
             float rand = Random.value * m_totalWeight;
             while (sumWeights > rand) //While we haven't done a full roll from just subtracting weights
             {
@@ -67,7 +67,7 @@ namespace FX_EffectSystem
                 sumWeights -= m_weights[idx];
             }
             //Should be done by now
-            return idx;
+            return Mathf.Min(idx, m_count - 1);
         }
 
     }
