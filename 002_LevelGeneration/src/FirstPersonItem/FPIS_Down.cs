@@ -45,8 +45,7 @@ namespace FirstPersonItem
 
         public override void Exit()
         {
-           // Unlike Hidden, this does not check for a null item.
-           Holder.WieldedItem.IsEnabled = true;
+           if (Holder.WieldedItem != null) Holder.WieldedItem.IsEnabled = true;
         }
 
         public override void Update()
