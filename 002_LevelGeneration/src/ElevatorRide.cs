@@ -133,6 +133,7 @@ public class ElevatorRide : MonoBehaviour
                             if (ElevatorRide.m_onPrereleaseSequenceDone != null)
                             {
                                 ElevatorRide.m_onPrereleaseSequenceDone();
+                                ElevatorRide.m_onPrereleaseSequenceDone = null;
                             }
                             onDoneCalled = true;
                         }
@@ -147,8 +148,8 @@ public class ElevatorRide : MonoBehaviour
     }
 
     /// <summary>
-    /// Skips the seat sequence for every seated player and calls the stored onDone directly. That
-    /// callback may already have run through StartPreReleaseSequence, so it can fire twice.
+    /// Skips the seat sequence for every seated player and calls the stored onDone directly,
+    /// unless it has already run through StartPreReleaseSequence.
     /// </summary>
     public static void SkipPreReleaseSequence()
     {
@@ -168,6 +169,7 @@ public class ElevatorRide : MonoBehaviour
         if (m_onPrereleaseSequenceDone != null)
         {
             m_onPrereleaseSequenceDone();
+            m_onPrereleaseSequenceDone = null;
         }
         m_isInPrereleaseSequence = false;
     }
