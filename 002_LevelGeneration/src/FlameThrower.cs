@@ -66,10 +66,9 @@ public class FlameThrower : GasThrowerBase
             float num2 = Mathf.Abs(this.m_parentTool.Owner.FPSCamera.LastLookInput.y);
             float num3 = num + num2;
             // The smoothing rate is fast when input is rising and near zero when it is falling.
-            // The lerp factor uses Clock.Time, so it grows with time since start.
             float num4 = (num3 > this.m_lastInputSum) ? 1f : 0.001f;
             this.m_lastInputSum = num3;
-            this.m_smoothLook = Mathf.Lerp(this.m_smoothLook, num3, Clock.Time * num4);
+            this.m_smoothLook = Mathf.Lerp(this.m_smoothLook, num3, Clock.Delta * num4);
             // A summed look input of 4 or more gives the full RTPC value of 100.
             float num5 = Mathf.Min(this.m_smoothLook / 4f, 1f);
             this.m_sound.SetRTPCValue(this.AKEVENT_FIRE_PARAM, 50f + 50f * num5);
