@@ -166,9 +166,7 @@ public class GasThrowerBase : MonoBehaviour
 
         var orgPos = Muzzle.position;
         m_furthestActivePos = orgPos;
-        // Index 0 is never checked, so if no outer sphere is active the collapse point stays at
-        // the muzzle.
-        for (int i = m_collSpheres.Length - 1; i > 0; i--)
+        for (int i = m_collSpheres.Length - 1; i >= 0; i--)
         {
             if (m_collSpheres[i].active)
             {
