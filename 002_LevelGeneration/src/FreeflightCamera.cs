@@ -99,7 +99,7 @@ public class FreeflightCamera : LookCameraController
             // handlers run again after the teleport.
             Player.PlayerManager.GetLocalPlayerAgent().PlayerCharacterController.ManualMoveTo(base.transform.position);
             // fake a state transition to update LookCameraController.TeleportPlayerRef
-            FocusStateManager.ChangeState(eFocusState.Freeflight);
+            FocusStateManager.ChangeState(eFocusState.Freeflight, true);
         }
 
         // Runs after camera input is read so the GUI sees this frame's camera values.
