@@ -181,12 +181,11 @@ public class GS_StopElevatorRide : GS_Base {
 	}
 
 	/// <summary>
-	/// Landing complete from the master moves straight to AfterLevel, bypassing the
-	/// ReadyToStartLevel path taken on local arrival.
+	/// Expedition end from the master moves to AfterLevel.
 	/// </summary>
 	public override void OnMasterCommand(SNetwork.pMasterCommand command) {
 		switch(command.type) {
-			case SNetwork.eMasterCommandType.ElevatorLandingComplete:
+			case SNetwork.eMasterCommandType.ExpeditionEnd:
 				GameStateManager.ChangeState(eGameStateName.AfterLevel);
 				break;
 			default:
