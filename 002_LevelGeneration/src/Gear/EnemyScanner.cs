@@ -149,7 +149,7 @@ namespace Gear
                                 Sound.Post(AK.EVENTS.PROXIMITYSCANNERDETECT);
                             }
 
-                            // Surviving entries move the cursor down; removed entries keep it,
+                            // Surviving entries move the cursor down; removed entries do too,
                             // since RemoveAt shifts nothing below it.
                             m_detectedListIndex -= 1;
                             continue;
@@ -163,6 +163,7 @@ namespace Gear
                 }
 
                 m_enemiesDetected.RemoveAt(m_detectedListIndex);
+                m_detectedListIndex -= 1;
                 detectedCount -= 1;
             }
         }
@@ -436,9 +437,7 @@ namespace Gear
                     enemies.Add(enemyAgent);
                     n -= 1;
 
-                    // The counter breaks only once it goes below zero, so up to maxTags + 1
-                    // enemies can be added.
-                    if (n < 0)
+                    if (n <= 0)
                         break;
                 }
             }
