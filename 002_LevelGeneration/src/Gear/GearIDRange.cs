@@ -447,8 +447,7 @@ namespace Gear
 
             //Add components
             int componentsToSync = 0;
-            // Starts at 1 rather than 0, so with three non-zero slots Length ends up as 4.
-            int comCount = 1;
+            int comCount = 0;
             for (int i = 0; i < m_comps.Length; i++)
             {
                 if (m_comps[i] > 0)
