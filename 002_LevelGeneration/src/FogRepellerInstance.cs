@@ -182,6 +182,7 @@ public class FogRepellerInstance : Item
         yield return new WaitForSeconds(4f);
 
         m_sound.Recycle();
+        m_sound = null;
 
         if (SNetwork.SNet.IsMaster)
         {
