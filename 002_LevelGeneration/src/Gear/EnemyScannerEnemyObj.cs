@@ -94,9 +94,7 @@ namespace Gear
 
             yield return new WaitForSeconds(0.2f);
 
-            // The loop runs while timer reaches 1.0, but the fade divides by 0.5, so the color
-            // reaches the main color halfway and holds there.
-            while (timer <= 1.0f)
+            while (timer <= duration)
             {
                 Color = Color.Lerp(m_pingColor, m_mainColor, timer / duration);
                 timer += Clock.Delta;
