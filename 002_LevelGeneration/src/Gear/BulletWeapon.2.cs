@@ -132,6 +132,7 @@ namespace Gear
                 {
                     if (m_clip > 0)
                     {
+                        m_clickTriggered = false;
                         if (HasChargeup)
                         {
                             m_chargeupTimer = Clock.Time + ChargeupDelay();
@@ -151,8 +152,9 @@ namespace Gear
                     }
                     else
                     {
-                        // The first empty press plays a click once. Later presses try a reload,
-                        // and only if no reload is possible is the out-of-ammo flag set.
+                        // The first empty press plays a click once per empty clip. Later presses
+                        // try a reload, and only if no reload is possible is the out-of-ammo flag
+                        // set.
                         if (m_triggerNeedsPress && m_firePressed && !m_clickTriggered)
                         {
                             m_weapon.TriggerAudio(m_weapon.AudioData.eventClick);
