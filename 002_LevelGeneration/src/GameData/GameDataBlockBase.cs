@@ -448,9 +448,7 @@ namespace GameData
 
                 File.WriteAllText(m_filePath, json);
                 
-                // This requires m_isResourceFile, but DoSaveToDisk is reached only when it is
-                // false, so through these entry points the header is never generated.
-                if(generateHeader && m_isResourceFile && !Application.isPlaying)
+                if(generateHeader && !Application.isPlaying)
                 {
                     GenerateHeaderFile();
                 }
