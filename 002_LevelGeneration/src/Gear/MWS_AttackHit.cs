@@ -34,9 +34,9 @@ public class MWS_AttackHit : MWS_Base
 		m_startTime = Clock.Time;
 		m_elapsed = 0f;
 		m_damageDone = false;
-		// Resumes the clip at m_attackHitTime rather than 0, so the hit picks up where the swing
+		// Starts the hit clip at that time rather than 0, so the hit picks up where the swing
 		// connected.
-		m_weapon.PlayAnim(m_data.m_animHash, m_data.m_attackHitTime, m_data.m_animBlendIn);
+		m_weapon.PlayAnim(m_data.m_animHash, m_animTimeAbs, m_data.m_animBlendIn);
 	}
 
 	public override void Update()
