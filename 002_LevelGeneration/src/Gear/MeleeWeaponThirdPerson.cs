@@ -52,19 +52,18 @@ namespace Gear
         }
 
         /// <summary>
-        /// Both branches cross-fade the left-swing hash, so playLeft does not change which clip
-        /// plays.
+        /// playLeft picks the left- or right-swing clip, crouched or standing.
         /// </summary>
         private void PlayAttack(bool inCrouch, bool playLeft)
         {
             if (inCrouch)
             {
-                int animHash = this.m_animHashAttackLeftCrouch;
+                int animHash = playLeft ? this.m_animHashAttackLeftCrouch : this.m_animHashAttackRightCrouch;
                 this.Owner.AnimatorBody.CrossFadeInFixedTime(animHash, 0.1f, (int) eAnimLayers.MeleeWeapon);
             }
             else
             {
-                int animHash = this.m_animHashAttackLeft;
+                int animHash = playLeft ? this.m_animHashAttackLeft : this.m_animHashAttackRight;
                 this.Owner.AnimatorBody.CrossFadeInFixedTime(animHash, 0.1f, (int) eAnimLayers.MeleeWeapon);
             }
         }
