@@ -109,8 +109,8 @@ namespace Gear
         };
 
         /// <summary>
-        /// The push is the only attack marked Middle; UpdateInput uses that side to tell "idle or
-        /// pushing" from a swing in progress.
+        /// Idle and the push are the states marked Middle; UpdateInput uses that side to tell "idle
+        /// or pushing" from a swing in progress.
         /// </summary>
         private MeleeAttackData m_attackPush = new MeleeAttackData
         {
@@ -242,6 +242,7 @@ namespace Gear
             m_states[(int)eMeleeWeaponState.Idle] = new MWS_Idle(this, new MeleeAttackData
             {
                 m_animHash = Animator.StringToHash("sledgehammer_idle"),
+                m_side = eMeleeAttackSide.Middle,
             });
 
             m_states[(int)eMeleeWeaponState.Hitreact] = new MWS_Hitreact(this, new MeleeAttackData
