@@ -6,8 +6,7 @@ using UnityEngine;
 namespace Gear
 {
     /// <summary>
-    /// Remote shotgun copy. It uses BurstShotCount as the pellet count, unlike the local Shotgun,
-    /// which uses ShotgunBulletCount.
+    /// Remote shotgun copy. Like the local Shotgun, it uses ShotgunBulletCount as the pellet count.
     /// </summary>
     public class ShotgunSynced : BulletWeaponSynced
     {
@@ -26,11 +25,11 @@ namespace Gear
         public override void OnGearSpawnComplete()
         {
             base.OnGearSpawnComplete();
-            m_segmentSize = MathUtil.DegreeToRadian(360f / (ArchetypeData.BurstShotCount - 1f));
+            m_segmentSize = MathUtil.DegreeToRadian(360f / (ArchetypeData.ShotgunBulletCount - 1f));
         }
         public override void Fire(bool resetRecoilSimilarity = true)
         {
-            for (int i = 0; i < ArchetypeData.BurstShotCount; i++)
+            for (int i = 0; i < ArchetypeData.ShotgunBulletCount; i++)
             {
                 float angle = m_segmentSize * i;
                 float offsetX = 0f;
