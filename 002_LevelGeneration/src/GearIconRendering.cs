@@ -94,6 +94,7 @@ public class GearIconRendering : MonoBehaviour
         IconRenderJob newJob = new IconRenderJob();
         newJob.gearToRender = gearToRender;
         newJob.datas = new IconRenderJobData[1];
+        newJob.datas[0] = new IconRenderJobData();
         newJob.datas[0].callback = callback;
         newJob.datas[0].settings = settings;
 
