@@ -408,15 +408,15 @@ public class GuiLayerComp : RectTransformComp
     }
 
     /// <summary>
-    /// Interpolates linearly by time. The easing function is accepted but never called here. After
-    /// the loop the exact end scale is set, because the last step usually stops short of 1.
+    /// Interpolates by time through easeFunc. After the loop the exact end scale is set, because
+    /// the last step usually stops short of 1.
     /// </summary>
     IEnumerator Scale(float startValue, float endValue, float duration, DelEasingFunction easeFunc)
     {
         float i = 0f;
         while (i < 1f)
         {
-            float sv = Mathf.Lerp(startValue, endValue, i);
+            float sv = easeFunc(i, startValue, endValue - startValue, 1f);
             Vector3 result = new Vector3(sv, sv, sv);
             transform.localScale = result;
             yield return null;
