@@ -387,9 +387,8 @@ public class ImmortalTentacle : MovingEnemyTentacleBase
 		Vector3 pos = GetAllSplinePoints()[Mathf.Max(m_attackSplineStartIndex - 1, 0)].pos;
 		GPUC_ControlPoint[] array = new GPUC_ControlPoint[7];
 		Vector3 vector = targetPos - pos;
-		// The step is the length divided by 7, not by 6, so the last point falls one step short of
-		// targetPos.
-		float num = vector.magnitude / (float)array.Length;
+		// The step uses Length-1 so the last point lands exactly on targetPos.
+		float num = vector.magnitude / (float)(array.Length - 1);
 		for (int i = 0; i < array.Length; i++)
 		{
 			Vector3 vector2 = vector.normalized * num * (float)i;
