@@ -37,7 +37,7 @@ public class ImpactHammer : ItemEquippable
 
     private SpringVector3 m_recoilPosOffset;
 
-    private bool m_enabled;
+    private bool m_enabled = true;
 
     private float m_nextParticleTime;
     
