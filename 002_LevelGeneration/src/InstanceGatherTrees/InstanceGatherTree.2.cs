@@ -21,5 +21,13 @@ namespace InstanceGatherTrees
             GetPossibleInstances(firstRoot, 0, m_possibleInstancesLookup, out m_possibleInstancesB);
             GetPossibleInstances(firstRoot, 1, m_possibleInstancesLookup, out m_possibleInstancesC);
         }
+
+        protected override void FeedInstance(InstanceData data, A gatherer)
+        {
+            if (data.typeID == 1)
+                gatherer.Gather(m_possibleInstancesC[data.index]);
+            else
+                gatherer.Gather(m_possibleInstancesB[data.index]);
+        }
     }
 }
