@@ -39,9 +39,9 @@ public class Interact_EnterElevator : Interact_Timed
         base.TriggerInteractionAction();
         Debug.LogError("Interact_EnterElevator, entering elevator seat, ref ID: " + m_interactionSourceAgent.Locomotion.PLOCStateReferenceID + " m_cage: " + m_cage);
 
-        // The locomotion reference ID picks the seat. Any value outside 0..4 logs an error and
+        // The locomotion reference ID picks the seat. Any value outside 0..3 logs an error and
         // leaves the interaction active.
-        if (m_interactionSourceAgent.Locomotion.PLOCStateReferenceID >= 0 && m_interactionSourceAgent.Locomotion.PLOCStateReferenceID <= 4)
+        if (m_interactionSourceAgent.Locomotion.PLOCStateReferenceID >= 0 && m_interactionSourceAgent.Locomotion.PLOCStateReferenceID <= 3)
         {
             m_cage.EnablePlayerAtPoint(m_interactionSourceAgent, m_interactionSourceAgent.Locomotion.PLOCStateReferenceID);
             m_interactionSourceAgent.Locomotion.ChangeState(PLOC_State.InElevator, false);
