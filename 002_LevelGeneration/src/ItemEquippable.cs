@@ -918,7 +918,7 @@ public partial class ItemEquippable : Item
 		{
 			// Keeps the flashlight's current on/off state so that the next OnWield restores it.
 			this.FlashlightEnabled = this.AttachedFlashlight.IsEnabled;
-			this.SetFlashlightEnabled(false);
+			this.AttachedFlashlight.SetEnabled(false);
 		}
 		bool isFirstPerson = this.IsFirstPerson;
 		if (isFirstPerson)
