@@ -194,6 +194,7 @@ public class LG_DoorPanel : MonoBehaviourExtended, ICameraRayInteractor
                 // Operate restarts the fill from zero with a slower step, 0.2 s per piece, so a
                 // full bar of 4 takes about 0.8 s.
                 m_monPieceVisCurrent = 0;
+                this.StartVisTransition(m_monPieceCount);
                 this.ColFront = m_colOperate;
                 this.ColBack = m_colAwake;
                 break;
