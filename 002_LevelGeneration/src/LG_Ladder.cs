@@ -217,9 +217,7 @@ public class LG_Ladder: MonoBehaviourExtended, IMapperDataObject
         SpawnPiece(GlobalAssetManager.Current.m_ladderBottom, buildHeight);
         buildHeight -= 0.4f;
 
-        // With the loop condition at > 1.0, the 0.5m branch can never run, and any remainder of up
-        // to 1.0 is left without a piece.
-        while (buildHeight > 1.0f)
+        while (buildHeight > 0.5f)
         {
             if (buildHeight > 4.0f)
             {
@@ -328,9 +326,7 @@ public class LG_Ladder: MonoBehaviourExtended, IMapperDataObject
         float topLocalHeight = m_topFloor.localPosition.y;
         float hitPosOnLadder = relPos * topLocalHeight;
 
-        // Adds height in world y, not along m_ladderDir, so this only matches WorldToRelPos when
-        // the ladder is upright.
-        return transform.position + new Vector3(0, hitPosOnLadder, 0);
+        return transform.position + m_ladderDir * hitPosOnLadder;
     }
 
     public Vector3 GetMoveVec(Vector3 camDir, float axisVertical)
