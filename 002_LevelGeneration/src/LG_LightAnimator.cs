@@ -18,11 +18,11 @@ public class LG_LightAnimator : MonoBehaviour, CullingSystem.iC_LightUpdator
         cLight.LightUpdator = returnValue;
         returnValue.m_orgIntensity = lgLight.GetIntensity();
         returnValue.m_orgColor = cLight.m_clusterLight.UnityLight.color;
-        returnValue.ResetRamp(cLight);
         returnValue.m_intervalMin = intervalMin;
         returnValue.m_intervalMax = intervalMax;
         returnValue.m_gapMin = gapMin;
         returnValue.m_gapMax = gapMax;
+        returnValue.ResetRamp(cLight);
         return returnValue;
     }
 
@@ -79,7 +79,7 @@ public class LG_LightAnimator : MonoBehaviour, CullingSystem.iC_LightUpdator
     void ResetRamp(CullingSystem.C_Light light)
     {
         // Waits a random gap, then ramps over a random interval; the ranges must be set before
-        // this runs, or Create's first call uses zeros.
+        // this runs.
         m_startTime = UnityEngine.Random.Range(m_gapMin, m_gapMax);
         m_startTime += Clock.Time;
         m_rampTime = UnityEngine.Random.Range(m_intervalMin, m_intervalMax);
