@@ -454,8 +454,7 @@ namespace LevelGeneration
         }
 
         /// <summary>
-        /// Only lights on level-generation layers are affected. Both branches turn the light off,
-        /// so lights are never switched back on here, whatever m_lightsEnabled says.
+        /// Only lights on level-generation layers are affected.
         /// </summary>
         public static void ToggleAllLights()
         {
@@ -475,7 +474,7 @@ namespace LevelGeneration
                         }
                         else
                         {
-                            lights[j].enabled = false;
+                            lights[j].enabled = m_lightsEnabled;
                         }
                     }
                 }
