@@ -143,17 +143,17 @@ namespace LevelGeneration
         /// <summary>
         /// Waits 1 - time/30 seconds, then blanks the emitter for time seconds. For example, with
         /// time 15 it waits 0.5 s and then stays dark for 15 s. A time above 30 makes the first
-        /// wait negative, which ends at once. m_emitterMesh is not checked for null here.
+        /// wait negative, which ends at once.
         /// </summary>
         private IEnumerator RebootTime(float time)
         {
             float num = 1f - time / 30f;
             yield return new WaitForSeconds(num);
             Debug.Log("EMPDisabled: " + base.gameObject);
-            m_emitterMesh.SetEnabled(enabled: false);
+            if (m_emitterMesh != null) m_emitterMesh.SetEnabled(enabled: false);
             yield return new WaitForSeconds(time);
             Debug.Log("Active after EMP: " + base.gameObject);
-            m_emitterMesh.SetEnabled(enabled: true);
+            if (m_emitterMesh != null) m_emitterMesh.SetEnabled(enabled: true);
         }
 
         public void OnPrefabSpawnerBuild(LG_PrefabSpawner prefabSpawner, GameObject builtGO)
