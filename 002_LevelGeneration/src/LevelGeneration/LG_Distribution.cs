@@ -85,8 +85,8 @@ namespace LevelGeneration
                 if (m_pickupType == ePickupItemType.Commoditiy)
                 {
                     flag = (Builder.BuildSeedRandom.Value("Dist_Pickup_SpawnInContainer") < RundownManager.ActiveExpeditionBalanceData.ChanceToPutCommodityInResourceContainer);
-                    // Large and Medium reuse the same seed key and chance, but draw again, so
-                    // Medium is only tried after Large fails its roll or the budget is under 6.
+                    // Large and Medium reuse the same seed key, but draw again, so Medium is only
+                    // tried after Large fails its roll or the budget is under 6.
                     if (m_amountToDistribute >= 6f && Builder.BuildSeedRandom.Value("Dist_Pickup_ChanceToSpawnLarge") < RundownManager.ActiveExpeditionBalanceData.ChanceToSpawnCommodityLargePack)
                     {
                         packSize = eCommodityPackSize.Large;
@@ -94,7 +94,7 @@ namespace LevelGeneration
                         eResourceContainerSpawnType = eResourceContainerSpawnType.CommodityMedium;
                         num2 = 2;
                     }
-                    else if (m_amountToDistribute >= 3f && Builder.BuildSeedRandom.Value("Dist_Pickup_ChanceToSpawnLarge") < RundownManager.ActiveExpeditionBalanceData.ChanceToSpawnCommodityLargePack)
+                    else if (m_amountToDistribute >= 3f && Builder.BuildSeedRandom.Value("Dist_Pickup_ChanceToSpawnLarge") < RundownManager.ActiveExpeditionBalanceData.ChanceToSpawnCommodityMediumPack)
                     {
                         packSize = eCommodityPackSize.Medium;
                         num = 3f;
