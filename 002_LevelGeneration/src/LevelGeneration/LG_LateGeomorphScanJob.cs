@@ -82,9 +82,7 @@ namespace LevelGeneration
 
             if (!this.m_specialNodesDone)
             {
-                // This searches the whole scene, not just this geomorph, so every geomorph's scan
-                // job injects jobs for every special node found.
-                AIG_SpecialTraversalNode[] specialNodes = Object.FindObjectsOfType<AIG_SpecialTraversalNode>();
+                AIG_SpecialTraversalNode[] specialNodes = ((Component)this.m_geomorph).GetComponentsInChildren<AIG_SpecialTraversalNode>();
                 for (int specialNodeIndex = 0; specialNodeIndex < specialNodes.Length; specialNodeIndex++)
                 {
                     LG_Factory.InjectJob(new LG_SpecialNodeFindSourceJob(specialNodes[specialNodeIndex], this.m_nodeVolume), LG_Factory.BatchName.AIGRaph_SpecialNodesFindSource);
