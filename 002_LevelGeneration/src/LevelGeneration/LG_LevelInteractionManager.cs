@@ -91,7 +91,7 @@ namespace LevelGeneration
             m_terminalItems.Clear();
             m_hackables.Clear();
             m_ladders.Clear();
-            // m_globalItemNames is not cleared here, so global item names outlive the level.
+            m_globalItemNames.Clear();
             m_nextID = 1u;
         }
 
