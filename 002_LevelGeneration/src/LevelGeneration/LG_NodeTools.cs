@@ -89,7 +89,7 @@ namespace LevelGeneration
             scoreEval = LG_Scoring.ScoreSort(scoreEval);
             
             int i = 0;
-            for (; i < wantedCount && i < scoreEval.Count; i++)
+            for (; i < wantedCount && scoreEval.Count > 0; i++)
             {
                 if (LG_Scoring.TryPopScoredItem_Lowest(scoreEval, out AIG_INode chosenPosition))
                 {
@@ -101,8 +101,8 @@ namespace LevelGeneration
                 }
             }
 
-            // The first loop stops at scoreEval.Count, which shrinks with each pop. The remaining
-            // slots cycle through all area nodes by index, so positions may repeat.
+            // The first loop stops once scoreEval is used up. The remaining slots cycle through all
+            // area nodes by index, so positions may repeat.
             for (; i < wantedCount; i++)
             {
                 positions.Add(LG_Scoring.CyclePickItem(scoreNodes, i).Position);
