@@ -155,10 +155,8 @@ namespace LevelGeneration
 
                             if(abort)
                             {
-                                // An abort only leaves the type loop. Later course nodes are still
-                                // visited and the job continues into the infestation phase.
                                 m_hasSpawnedStatics = true; //Prevents stopping the job from happening
-                                break;
+                                return false;
                             }
                         }
                     }
