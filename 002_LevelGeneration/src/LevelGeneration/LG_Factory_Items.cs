@@ -83,9 +83,8 @@ namespace LevelGeneration
 
         public List<string> GetDetailedInfo(List<string> defaultDetails)
         {
-            // With no provider set, the result is an empty list rather than the default details.
             if (OnWantDetailedInfo == null)
-                return new List<string>();
+                return defaultDetails;
 
             return OnWantDetailedInfo(defaultDetails);
         }
