@@ -143,9 +143,8 @@ public partial class ItemSpawnManager : GlobalManager
 
     public static bool ItemHasMode(uint persistentID, ItemMode mode)
     {
-        // Entries are never null after setup, so this returns true even for an empty list. An
-        // unknown ID throws KeyNotFoundException.
-        return m_loadedPrefabsPerItemMode[(int)mode][persistentID] != null;
+        // An unknown ID throws KeyNotFoundException.
+        return m_loadedPrefabsPerItemMode[(int)mode][persistentID].Count > 0;
     }
 
     public static List<GameObject> GetItemPrefabs(uint itemID, ItemMode mode)
