@@ -19,15 +19,13 @@ namespace LevelGeneration
 
         public override void SetEnabled(bool enabled, string debugSuffix)
         {
-            // m_cullingLight must be assigned before SetEnabled runs. Unlike UpdateData, this call
-            // has no null check.
-            m_cullingLight.SetOn(enabled);
+            if (m_cullingLight != null) m_cullingLight.SetOn(enabled);
             base.SetEnabled(enabled, debugSuffix);
         }
 
         public override void SetEnabled(bool enabled)
         {
-            m_cullingLight.SetOn(enabled);
+            if (m_cullingLight != null) m_cullingLight.SetOn(enabled);
             base.SetEnabled(enabled);
         }
 
