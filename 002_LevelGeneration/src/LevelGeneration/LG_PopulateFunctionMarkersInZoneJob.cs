@@ -114,10 +114,6 @@ namespace LevelGeneration
             var keyItem = this.m_distributionData.GetGateKeyItem();
             if (keyItem != null)
             {
-                // A spawner is consumed here and its result discarded, before
-                // TriggerFunctionBuilder consumes another one, so each key item uses up two
-                // spawners from its area.
-                keyItem.m_assignedNode.m_area.GetAndConsumeRandomMarkerSpawner(keyItem.m_function, Builder.BuildSeedRandom.Value("BuildGateKeyItems"));
                 LG_GateKeyMarkerBuilder keyBuilder = new LG_GateKeyMarkerBuilder(keyItem.m_assignedNode, keyItem.m_function, keyItem.m_isWardenObjective, keyItem.m_wardenObjectiveType, keyItem.m_assignedGate, keyItem.m_keyItem);
                 LG_MarkerSpawner spawner;
                 TriggerFunctionBuilder(keyBuilder, keyItem, out spawner);
