@@ -92,14 +92,14 @@ namespace LevelGeneration
                 {
                     LG_MarkerFactory.Register(new LG_MarkerSpawner(marker, isSubMarker: true));
                 }
-                // Children whose names contain "TEMP" stay behind. After SetParent, the next child
-                // moves to index j, so the loop skips every other moved child.
+                // Children whose names contain "TEMP" stay behind.
                 for (int j = 0; j < base.transform.childCount; j++)
                 {
                     s_tempChild = base.transform.GetChild(j);
                     if (!s_tempChild.name.Contains("TEMP"))
                     {
                         base.transform.GetChild(j).SetParent(gameObject.transform, worldPositionStays: true);
+                        j--;
                     }
                 }
                 // Callbacks run after the children have been moved, so handlers see the final
