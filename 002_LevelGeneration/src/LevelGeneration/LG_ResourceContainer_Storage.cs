@@ -118,10 +118,7 @@ namespace LevelGeneration
                     case eResourceContainerSpawnType.Consumable:
                         if (tempSlot.Consumable != null)
                         {
-                            // Consumables and the ID and decoder types get the container seed, not
-                            // the per-item seed, so several of them in one container share the
-                            // same seed.
-                            SpawnConsumable(spawnDatas[i], tempSlot.Consumable, randomSeed);
+                            SpawnConsumable(spawnDatas[i], tempSlot.Consumable, seed);
                         }
                         break;
 
@@ -135,14 +132,14 @@ namespace LevelGeneration
                     case eResourceContainerSpawnType.PersonnelID:
                         if (tempSlot.Keycard != null)
                         {
-                            PlacePersonnelID(spawnDatas[i], tempSlot.Keycard, randomSeed);
+                            PlacePersonnelID(spawnDatas[i], tempSlot.Keycard, seed);
                         }
                         break;
 
                     case eResourceContainerSpawnType.PartialDecoder:
                         if (tempSlot.Keycard != null)
                         {
-                            PlacePartialDecoder(spawnDatas[i], tempSlot.Keycard, randomSeed);
+                            PlacePartialDecoder(spawnDatas[i], tempSlot.Keycard, seed);
                         }
                         break;
                 }
