@@ -458,9 +458,7 @@ namespace LevelGeneration
             {
                 count++;
                 overall--;
-                // Range's upper bound is exclusive and overall has already been decremented. The
-                // last entry in inCollection is therefore never drawn in a step.
-                index = Random.Range(0, overall);
+                index = Random.Range(0, overall + 1);
                 outCollection.Add(inCollection[index]);
                 inCollection.RemoveAt(index);
             }
