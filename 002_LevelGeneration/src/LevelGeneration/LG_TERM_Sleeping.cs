@@ -28,7 +28,7 @@ namespace LevelGeneration
 
             m_terminal.ShowInputLine = false;
             m_terminal.m_loginScreen.SetActive(true);
-            m_terminal.m_interfaceScreen.SetActive(true);
+            m_terminal.m_interfaceScreen.SetActive(false);
         }
 
         public override void OnProximityEnter()
