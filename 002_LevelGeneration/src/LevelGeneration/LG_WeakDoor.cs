@@ -214,7 +214,7 @@ namespace LevelGeneration
             switch (state.status)
             {
                 case eDoorStatus.Closed:
-                case eDoorStatus.Closed_LockedWithKeyItem:
+                case eDoorStatus.LockedWithBulkHead:
                 // LockedWithBulkHead and GluedMax are animated as Closed; only the try-open flags
                 // make them play the stuck animation.
                 case eDoorStatus.GluedMax:
