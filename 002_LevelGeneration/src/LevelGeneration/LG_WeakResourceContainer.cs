@@ -147,7 +147,7 @@ namespace LevelGeneration
                     m_graphics.SetStatus(eResourceContainerStatus.Locked, isRecall);
                     m_storage.DisablePickupInteractions();
                     m_intOpen.SetActive(false);
-                    m_intClosedMessage.SetActive(false);
+                    m_intClosedMessage.SetActive(true);
                     m_intHack.SetActive(true);
                     break;
 
