@@ -62,9 +62,7 @@ namespace LevelGeneration
                 for (int i = 0; i < item.m_gates.Count; i++)
                 {
                     Vector3 normalized = (item.m_gates[i].GetPosition() - position).normalized;
-                    // This assigns rather than accumulates, so only the last gate in m_gates
-                    // decides the score.
-                    num = Vector3.Dot(normalized, scoreDir) + 1.01f;
+                    num += Vector3.Dot(normalized, scoreDir) + 1.01f;
                 }
                 return num;
             }
@@ -439,8 +437,7 @@ namespace LevelGeneration
                             case SubStatus.ScoreAreas:
                                 {
                                     // Candidates are areas already in this zone that still have a
-                                    // free expander. Directional_Random has no case here, so its
-                                    // scores stay at the fringe value.
+                                    // free expander.
                                     m_scoredAreas = LG_Scoring.ScoreItems(m_zone.m_areas, Scorer_IsFringeArea);
 
                                     switch (m_zoneData.ExpansionType)
@@ -487,6 +484,7 @@ namespace LevelGeneration
                                         case eZoneExpansionType.Directional_Backward:
                                         case eZoneExpansionType.Directional_Right:
                                         case eZoneExpansionType.Directional_Left:
+                                        case eZoneExpansionType.Directional_Random:
                                             {
                                                 m_scoredAreas = ScoreWithScoreData(m_scoredAreas, new ScoreData_AreaDirection
                                                 {
@@ -682,6 +680,7 @@ namespace LevelGeneration
                             m_zoneSettings.m_minCoverage = 1f;
                             m_zoneSettings.m_expansionType = eZoneExpansionType.Random;
                             CleanupFailedZoneBuilds();
+                            ChangeStatus(MainStatus.FindZoneToBuildFrom);
                             Debug.LogError("WARNING : MainStatus.Failed! Enabled fallback pass and lowered min coverage to 1 : " + m_zoneData.Alias);
                         } 
                         else
