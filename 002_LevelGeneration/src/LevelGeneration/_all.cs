@@ -487,8 +487,6 @@ namespace LevelGeneration
 
         /// <summary>
         /// Each pass goes through the zone's nodes and tries to pick the largest area not yet used.
-        /// Every time a new best is found it is added to the used list, so nodes passed over on the
-        /// way are also used up, not only the one chosen.
         /// </summary>
         public void GenerateTerminalDistribution()
         {
@@ -506,11 +504,11 @@ namespace LevelGeneration
                         {
                             num = (int)aig_CourseNode.m_area.m_size;
                             num2 = k;
-                            list.Add(num2);
                         }
                     }
                     if (num2 >= 0)
                     {
+                        list.Add(num2);
                         AIG_CourseNode aig_CourseNode2 = this.m_floor.m_zones[i].m_courseNodes[num2];
                         LG_DistributeItem item = new LG_DistributeItem(ExpeditionFunction.Terminal, 1f, aig_CourseNode2, null);
                         aig_CourseNode2.m_zone.m_distributionData.AddItem(item);
