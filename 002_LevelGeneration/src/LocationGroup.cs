@@ -61,7 +61,6 @@ public class LocationGroup
 
         m_updatedToPos = s_hit.position;
 
-        // When the path is invalid, m_validLocations keeps its previous value.
         NavMesh.CalculatePath(sourcePos, m_updatedToPos, 1, s_path);
 
         if (s_path.status != NavMeshPathStatus.PathInvalid)
@@ -75,6 +74,10 @@ public class LocationGroup
             {
                 m_validLocations = 0;
             }
+        }
+        else
+        {
+            m_validLocations = 0;
         }
     }
 
