@@ -61,7 +61,7 @@ public class MUS_Base : MachineState<MUS_Base>
         // values.
         SetSwitches(m_dataBlock.m_SwitchesOnEnter);
         PostEvents(m_dataBlock.m_EventsOnEnter);
-        m_lastActionTime = 0;
+        m_lastActionTime = Clock.Time;
     }
 
     public void SetMachine(MusicMachine machine)
