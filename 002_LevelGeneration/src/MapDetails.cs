@@ -339,7 +339,7 @@ public class MapDetails : MonoBehaviour
 
 	/// <summary>
 	/// This clamps the longer side to maxRes and keeps the proportions. ratio is computed with
-	/// integer division. downscale is computed after x or y has already been set to maxRes.
+	/// integer division.
 	/// </summary>
 	private void GetClampedRes(int maxRes, ref int x, ref int y, out float ratio, out bool overX, out float downscale)
 	{
@@ -350,9 +350,9 @@ public class MapDetails : MonoBehaviour
 			ratio = y / x;
 			if (x > maxRes)
 			{
+				downscale = (float)maxRes / (float)x;
 				y = (int)((float)y * ((float)maxRes / (float)x));
 				x = maxRes;
-				downscale = (float)maxRes / (float)x;
 			}
 		}
 		else
@@ -360,9 +360,9 @@ public class MapDetails : MonoBehaviour
 			ratio = y / x;
 			if (y > maxRes)
 			{
+				downscale = (float)maxRes / (float)y;
 				x = (int)((float)x * ((float)maxRes / (float)y));
 				y = maxRes;
-				downscale = (float)maxRes / (float)y;
 			}
 		}
 	}
@@ -463,8 +463,7 @@ public class MapDetails : MonoBehaviour
 	{
 		if (s_isSetup)
 		{
-			// The scale is a Vector2, so Z gets 0 and the sphere is flattened along world Z.
-			Current.m_tempMatrix.SetTRS(worldPos, Quaternion.identity, Vector2.one * radius);
+			Current.m_tempMatrix.SetTRS(worldPos, Quaternion.identity, Vector3.one * radius);
 			Current.m_commandBuffer.DrawMesh(Current.m_sphere, Current.m_tempMatrix, Current.m_visiblityMaterial_Sphere, -1, -1);
 			Current.BlitToMap();
 		}
