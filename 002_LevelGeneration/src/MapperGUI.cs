@@ -28,13 +28,12 @@ public class MapperGUI : MonoBehaviour
     }
 
     /// <summary>
-    /// scanProgression is printed as a percent but also used directly as the bar's x scale. Here
     /// pointDisRel and pointInfo are not used.
     /// </summary>
     public void SetStatusScanning(float pointDisRel = 1, float scanProgression = 0, string pointInfo = "")
     {
         Reset();
-        m_statusText.text = "Scanning for material data: " + scanProgression.ToString("N0") + "%";
+        m_statusText.text = "Scanning for material data: " + (scanProgression * 100.0f).ToString("N0") + "%";
 
         m_progressBar.transform.localScale = new Vector3(scanProgression, 1, 1);
     }
