@@ -110,9 +110,8 @@ public class MorphMachine : MonoBehaviour
         {
             s_morphTarget = m_morphs[i];
             s_morphTarget.ForceBlend(toBlend);
-            // Writes the raw value without m_blendMax scaling and disables updates; morphs still
-            // in m_blendingMorphs stay listed.
-            m_morphRenderer.SetBlendShapeWeight(i, toBlend);
+            // Updates are disabled afterwards; morphs still in m_blendingMorphs stay listed.
+            m_morphRenderer.SetBlendShapeWeight(i, toBlend * m_blendMax);
         }
 
         this.enabled = false;
