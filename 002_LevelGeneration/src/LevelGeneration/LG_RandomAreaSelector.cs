@@ -13,6 +13,10 @@ namespace LevelGeneration
 
         public override void OnBuild()
         {
+            if (!this.CanBuild())
+            {
+                return;
+            }
             base.OnBuild();
             if (this.m_areas.Length != 0)
             {
