@@ -272,7 +272,7 @@ public static class NavmeshUtils
                         // With a zero centre, the size check uses m_sDiff. A sqrMagnitude below
                         // 2.999 means the size is not the unit box, whose value is 3, so matrix
                         // math is used.
-                        if (this.m_sDiff < 2.999f || this.m_cDiff > 3.0001f)
+                        if (this.m_sDiff < 2.999f || this.m_sDiff > 3.0001f)
                         {
                             this.m_doMatrixMath = true;
                         }
