@@ -173,7 +173,7 @@ public class PUI_Compass : GuiLayerComp
     private void UpdateFontMaskSize(float scaleX)
     {
         float d = m_compassWidth * scaleX / 2f;
-        m_fontMaterial.SetVector("_ClipRect", new Vector4(0f - d, 500f, d, 500f));
+        m_fontMaterial.SetVector("_ClipRect", new Vector4(0f - d, -500f, d, 500f));
     }
 
     public void AfterCameraUpdate()
