@@ -58,7 +58,7 @@ public class ParasiteManager : GlobalManager
 
     public override void Setup()
     {
-
+        m_allParasites = new List<ParasiteAI>();
     }
 
     public void Populate(Vector3 startPos, AIG_Volume volume, int count)
