@@ -279,7 +279,7 @@ public class PlayerBotManager : Globals.GlobalManager
             }
             else
             {
-                Current.m_givePlayerBotCommand.Send(data, SNetwork.SNet_SendGroup.Everyone, SNetwork.SNet_SendQuality.Unreliable, 6, botPlayer.Owner);
+                Current.m_givePlayerBotCommand.Send(data, SNetwork.SNet_SendGroup.Target_Player, SNetwork.SNet_SendQuality.Unreliable, 6, botPlayer.Owner);
             }
         }
         else
