@@ -49,10 +49,7 @@ public class PlayerFPSUtils : MonoBehaviour
         ladder = null;
         if (agent.CourseNode != null)
         {
-            // The value squared twice gives maxLen^4, compared against a squared distance, so the
-            // radius is effectively maxLen². Example: maxLen 2 gives a radius of 4.
             float num = maxLen * maxLen;
-            num *= num;
             for (int i = 0; i < agent.CourseNode.m_laddersInNode.Length; i++)
             {
                 LG_Ladder lg_Ladder = agent.CourseNode.m_laddersInNode[i];
