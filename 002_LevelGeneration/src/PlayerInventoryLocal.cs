@@ -15,7 +15,7 @@ public class PlayerInventoryLocal : PlayerInventoryBase
     private float m_itemScrollTimer;
 
     // Weapon switch delay variables
-    private float m_wieldDelayOverride;
+    private float m_wieldDelayOverride = -1f;
     private float m_wieldDelay = 0.2f;
     private ItemEquippable m_nextItemToWield = null;
 
@@ -294,7 +294,7 @@ public class PlayerInventoryLocal : PlayerInventoryBase
 
     /// <summary>
     /// Reading this consumes the override: a value of 0 or more applies to one wield only, then
-    /// resets to -1. The field starts at 0, so the first read returns 0 instead of 0.2.
+    /// resets to -1.
     /// </summary>
     public float WieldDelay
     {
