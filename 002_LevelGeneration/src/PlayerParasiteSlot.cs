@@ -75,8 +75,7 @@ public class PlayerParasiteSlot
             if (m_parasite != null)
                 m_parasite.transform.localScale = new Vector3(growthRel, growthRel, growthRel);
 
-            // Damage rate does not depend on growth: 1 s drains 0.05.
-            return delta * m_damPerSecond;
+            return delta * m_damPerSecond * growthRel;
         }
 
         return 0.0f;
