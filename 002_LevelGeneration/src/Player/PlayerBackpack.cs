@@ -172,9 +172,7 @@ namespace Player
                     case InventorySlot.GearClass:
                         if (TryGetBackpackItem(InventorySlot.GearClass, out var backpackItem))
                         {
-                            // Status is set before the call, so UpdateItemStatus sees no change
-                            // and returns early without syncing.
-                            UpdateItemStatus(inventorySlot, backpackItem.Status = eInventoryItemStatus.InBackpack);
+                            UpdateItemStatus(inventorySlot, eInventoryItemStatus.InBackpack);
                         }
                         continue;
                     case InventorySlot.ResourcePack:
