@@ -238,8 +238,8 @@ namespace Player
         }
 
         /// <summary>
-        /// Only the owning client sends its own inventory status, and only to the master. toPlayer
-        /// allows a targeted resend.
+        /// Only the owning client sends its own inventory status; it goes to everyone, as in
+        /// WantsToWieldSlot.
         /// </summary>
         public void SyncInventory(bool syncBackPack, SNet_Player toPlayer = null)
         {
@@ -254,7 +254,7 @@ namespace Player
             pInventoryStatus val = default(pInventoryStatus);
             val.wieldedSlot = m_agent.Inventory.WieldedSlot;
             val.toolEnabled = m_agent.Inventory.m_flashlightEnabled;
-            m_inventoryStatusPacket.Send(val, SNet_SendGroup.MasterOnly, SNet_SendQuality.ReliableUnordered, 0, toPlayer);
+            m_inventoryStatusPacket.Send(val, SNet_SendGroup.None, SNet_SendQuality.ReliableUnordered, 0, toPlayer);
         }
 
         private void IncomingLocomotion(pPlayerLocomotion data)
