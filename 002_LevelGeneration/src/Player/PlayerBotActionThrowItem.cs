@@ -157,8 +157,7 @@ public Vector3 GetTargetPosition()
         {
             
 
-            // The item's own position is the value returned here, whatever the target type is.
-            return m_desc.Item.transform.position;
+            return m_desc.TargetType == TargetTypeEnum.Object ? m_desc.TargetObject.position : m_desc.TargetPosition;
         }
 
 public Vector3 GetAimDirection(Vector3 to, out float releaseAngle, out bool needsRelease, out float releaseBias)
