@@ -45,6 +45,7 @@ public class ParasiteMovementTest : MonoBehaviour
             m_motionRot.Add(m_bones[b].rotation);
         }
         m_wayPoint = m_wayPoints[0].transform.position;//start at the first waypoint
+        m_wayPointSurface = m_wayPoints[0].up;
         //End Debug
     }
 
@@ -99,8 +100,7 @@ public class ParasiteMovementTest : MonoBehaviour
     {
         transform.position = Vector3.MoveTowards(transform.position, m_wayPoint, m_moveSpeed * Time.deltaTime);
         Vector3 dir = ((m_wayPoint) - (transform.position)).normalized;
-        // Up vector comes from the waypoint's surface normal; it stays zero until the first
-        // waypoint is reached.
+        // Up vector comes from the waypoint's surface normal.
         Quaternion rot = Quaternion.LookRotation(Vector3.Lerp(transform.forward, dir, m_alignSpeed * Time.deltaTime), m_wayPointSurface);
         transform.rotation = Quaternion.Lerp(transform.rotation, rot, 50 * Time.deltaTime);
 
