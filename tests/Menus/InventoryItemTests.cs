@@ -13,7 +13,7 @@ namespace Game.Tests.Menus
     {
         private readonly GlobalFlags m_flags = new GlobalFlags();
 
-        public InventoryItemTests() { EngineLoop.Reset(); }
+        public InventoryItemTests() { EngineLoop.Reset(); Globals.Global.IsSetup = false; }
         public void Dispose() { EngineLoop.Reset(); m_flags.Restore(); }
 
         [Fact]

@@ -10,7 +10,7 @@ namespace Game.Tests.Menus
     {
         private readonly GlobalFlags m_flags = new GlobalFlags();
 
-        public MenuStartTests() { EngineLoop.Reset(); }
+        public MenuStartTests() { EngineLoop.Reset(); Globals.Global.IsSetup = false; }
         public void Dispose() { EngineLoop.Reset(); m_flags.Restore(); }
 
         [Fact]

@@ -51,10 +51,12 @@ namespace Game.Tests.Player
         public static void StartWithoutNetwork(params (string type, string blocks)[] moreData)
         {
             // The level cleanup of a run before (its dynamic object root), then a fresh engine. The
-            // local backpack is static and outlives the engine's reset; a new run starts without one.
+            // local backpack and Global's setup flag are static and outlive the engine's reset; a
+            // new run starts without them.
             DynamicObjectRoot.OnLevelCleanup();
             EngineLoop.Reset();
             PlayerBackpackManager.LocalBackpack = null;
+            Globals.Global.IsSetup = false;
             var data = new List<(string, string)> { ("PlayerDataBlock", PlayerData), ("FlashlightSettingsDataBlock", Flashlight) };
             data.AddRange(moreData);
             UseGameData(data.ToArray());

@@ -16,6 +16,12 @@ namespace Game.Tests.Start
   {
     private static Type Global => StartScene.GameType("Globals.Global");
 
+    /// <summary>Global's setup flag outlives the engine's reset; each test starts the game anew.</summary>
+    public StartTests()
+    {
+      Globals.Global.IsSetup = false;
+    }
+
     private static object GlobalStatic(string property)
     {
       return Global.GetProperty(property, BindingFlags.Public | BindingFlags.Static).GetValue(null);

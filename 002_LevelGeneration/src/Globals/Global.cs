@@ -208,8 +208,7 @@ namespace Globals
     }
 
     /// <summary>
-    /// Entry point called by GlobalSetup or GlobalFallback; IsSetup guards against a second call,
-    /// but nothing here sets it, so repeated calls reload the scene unless other code sets it.
+    /// Entry point called by GlobalSetup or GlobalFallback; IsSetup guards against a second call.
     /// </summary>
     public static void Setup()
     {
@@ -217,6 +216,7 @@ namespace Globals
       {
         return;
       }
+      IsSetup = true;
 
       // The 5% margin keeps machines that report slightly less than the nominal amount from being
       // flagged, e.g. 7700 MB passes against 8000 * 0.95 = 7600.
