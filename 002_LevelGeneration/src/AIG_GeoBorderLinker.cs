@@ -44,9 +44,8 @@ public class AIG_GeoBorderLinker : MonoBehaviour, LG_GateNodeSupplier
         m_nodes = new List<AIG_INode>();
         for (int i = 0; i < num; i++)
         {
-            // Spreads samples evenly from one end to the other; num is at least 1, and a single
-            // sample divides by zero.
-            Vector3 position = Vector3.Lerp(vector3, p, (float)i / ((float)num - 1f));
+            // Spreads samples evenly from one end to the other; a single sample sits in the centre.
+            Vector3 position = Vector3.Lerp(vector3, p, (num > 1) ? ((float)i / ((float)num - 1f)) : 0.5f);
             if (SlamPosition(ref position, vector2.y))
             {
                 AIG_DynamicNode aIG_DynamicNode = new AIG_DynamicNode();
