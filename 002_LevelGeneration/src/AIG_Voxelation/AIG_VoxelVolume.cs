@@ -39,6 +39,8 @@ namespace AIG_Voxelation
         {
             AIG_VoxelVolume voxelVolume = new AIG_VoxelVolume();
             voxelVolume.Setup(nodeVolume);
+            if (buildInstantly)
+                voxelVolume.GatherVoxels();
             return voxelVolume;
         }
 
@@ -51,9 +53,9 @@ namespace AIG_Voxelation
             m_position = nodeVolume.Position;
             m_voxelSize = nodeVolume.m_voxelSize;
             m_halfVoxelSize = m_voxelSize * 0.5f;
-            // Corner at minimum x and z with the centre's y, so grid index (0,0) starts at the
+            // Corner at minimum x and z with a y of zero, so grid index (0,0) starts at the
             // volume's lower x/z edge.
-            m_cornerPosition = m_position - new Vector3(m_size.x * 0.5f, 0f, m_size.z * 0.5f);
+            m_cornerPosition = new Vector3(m_position.x - m_size.x * 0.5f, 0f, m_position.z - m_size.z * 0.5f);
             m_edgePadding = m_halfVoxelSize * 0.75f;
             m_diamondExtents = m_halfVoxelSize * 0.15f;
             // Reach of the downward slope rays: with a voxel size of 1 this is 1.44, enough to
