@@ -230,6 +230,7 @@ namespace AIGraph
 
         public bool TryGetPlacement(out Vector3 pos)
         {
+            m_scoredPlacements = LG_Scoring.ScoreItems(m_scoredPlacements, Scorer_BestPlacement, -1.0f);
             if(m_scoredPlacements.Count < 1)
             {
                 pos = Vector3.zero;
