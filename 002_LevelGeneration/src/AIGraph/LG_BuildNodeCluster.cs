@@ -88,9 +88,9 @@ namespace AIGraph
 
         public static bool MeasuredIteration(Del_MeasuredIteration methodToMeasure, out int lastMeasuredIt)
         {
-            s_lastMSCost = Time.time;
+            s_lastMSCost = Time.realtimeSinceStartup;
             s_result = methodToMeasure(s_targetIt, out s_actualIt);
-            s_lastMSCost = Time.time - s_lastMSCost;
+            s_lastMSCost = Time.realtimeSinceStartup - s_lastMSCost;
 
             // The next budget scales the steps actually run by s_maxMSCost over the elapsed time,
             // and is never below s_minIt.
