@@ -52,9 +52,9 @@ public partial class BarrierFirstPerson : ItemEquippable
         ConfigManager.BARRIER_SETTINGS.TryGetValue(ArchetypeID, out var barrierConfig);
         if (barrierConfig != null)
         {
-            // A found config entry replaces the zero default; PlacementTimeMS is used as is, with
-            // no unit conversion.
-            interactTime = barrierConfig.PlacementTimeMS;
+            // A found config entry replaces the zero default; PlacementTimeMS is converted from
+            // milliseconds to seconds.
+            interactTime = barrierConfig.PlacementTimeMS / 1000f;
         }
 
         SentryGunSetup setup = m_spawnedGearPrefab.GetComponentInChildren<SentryGunSetup>();
