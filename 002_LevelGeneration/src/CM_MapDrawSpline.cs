@@ -127,6 +127,7 @@ public class CM_MapDrawSpline : MonoBehaviour
     {
         // Duration scales with the part still hidden: length 7 at speed 3.5 from 0.5 takes 1
         // second.
+        m_splineLength = CurvySpline.Length;
         float timeToReveal = m_splineLength / m_revealSpeed;
         timeToReveal *= Mathf.Clamp(1f - startProgress, 0f, 1f);
         float timer = 0f;
