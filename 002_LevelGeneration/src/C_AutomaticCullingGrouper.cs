@@ -28,7 +28,7 @@ public class C_AutomaticCullingGrouper : MonoBehaviour
     List<Renderer> m_renderersToCluster = new List<Renderer>();
 
     int m_currentIndex = 0;
-    int m_currentClusterIndex = 0;
+    int m_currentClusterIndex = -1;
     bool m_isProcessDone = false;
 
     // Use this for initialization
@@ -76,7 +76,7 @@ public class C_AutomaticCullingGrouper : MonoBehaviour
     public static bool Process(List<Renderer> renderersToCluster, List<CellOcclusionCluster> clusters)
     {
         int index = 0;
-        int indexCluster = 0;
+        int indexCluster = -1;
 
         // An int.MaxValue budget never runs out, so this pass always finishes.
         Process(renderersToCluster, clusters, int.MaxValue, ref index, ref indexCluster);
