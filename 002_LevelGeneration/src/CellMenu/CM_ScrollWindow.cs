@@ -178,6 +178,7 @@ public class CM_ScrollWindow : CM_PopupOverlay, iScrollReceiver
         // Update pos, force to the start position
         Vector2 pos = m_contentContainer.GetPosition();
         pos.y = m_posStart;
+        m_posOffset = 0f;
         m_contentContainer.SetPosition(pos);
 
         OnWindowHeightUpdate();
