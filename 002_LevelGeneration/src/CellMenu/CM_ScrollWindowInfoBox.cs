@@ -93,6 +93,7 @@ public class CM_ScrollWindowInfoBox : CM_PopupOverlay
             m_infoAcceptButtonText.text = acceptText;
             m_infoAcceptButtonText.color = Color.white;
             m_infoAcceptButton.SetClickSound(m_clickSound);
+            m_infoAcceptButton.transform.localPosition = new Vector3((centerAcceptButtonWhenLonely && string.IsNullOrEmpty(rejectText)) ? 0f : -acceptButtonXOffset, 0f, 0f);
         }
         else
         {
@@ -105,6 +106,7 @@ public class CM_ScrollWindowInfoBox : CM_PopupOverlay
             m_infoRejectButtonText.text = rejectText;
             m_infoRejectButtonText.color = Color.white;
             m_infoRejectButton.SetClickSound(m_clickSound);
+            m_infoRejectButton.transform.localPosition = new Vector3((centerRejectButtonWhenLonely && string.IsNullOrEmpty(acceptText)) ? 0f : rejectButtonXOffset, 0f, 0f);
         }
         else
         {
