@@ -543,9 +543,9 @@ public class CellSettingsManager : GlobalManager
         // Fills SettingsData from the file and reports through resave whether the reader itself
         // wants a resave.
         CellJSON.ReadFromDisk<CellSettingsData>(CellSettingsManager.SettingsPath, out SettingsData, out resave);
-        // Writes back only when the reader did not ask for a resave and CheckVersions returns
-        // true.
-        if (!resave && SettingsData.CheckVersions())
+        // Writes back when the reader asked for a resave or CheckVersions returns true.
+        // CheckVersions always runs.
+        if (SettingsData.CheckVersions() || resave)
         {
             CellSettingsManager.SaveSettings();
         }

@@ -51,6 +51,21 @@ namespace Game.Tests.Menus
         }
 
         [Fact]
+        public void SettingChangedOnFirstStartSurvivesNextLoad()
+        {
+            // No file yet: the first load creates one, and a change saved then must still be there
+            // on the next load rather than reset as an outdated version.
+            CellSettingsManager.LoadFromDisk();
+            CellSettingsManager.SetFloatValue(eCellSettingID.Audio_MusicVolume, 0.25f);
+            CellSettingsManager.SaveSettings();
+
+            CellSettingsManager.SettingsData = null;
+            CellSettingsManager.LoadFromDisk();
+
+            Assert.Equal(0.25f, CellSettingsManager.GetFloatValue(eCellSettingID.Audio_MusicVolume));
+        }
+
+        [Fact]
         public void MalformedFileIsBackedUpAndReplacedByDefaults()
         {
             File.WriteAllText(SettingsFile, "{ \"Audio\": { \"MusicVolume\": ");
