@@ -117,7 +117,7 @@ namespace ChainedPuzzles
                 m_currentState.isReset = m_reset;
                 // The state is only sent when the index changed or a reset is flagged, which
                 // avoids resending an unchanged target.
-                if (m_reset || oldId != id)
+                if ((m_reset || oldId != id) && m_stateReplicator != null)
                 {
                     m_stateReplicator.SetState(m_currentState);
                 }
@@ -145,7 +145,7 @@ namespace ChainedPuzzles
 
         IEnumerator DoMoveScanner(Vector3 startPosition, Vector3 endPosition, Action callbackOnDone)
         {
-            yield return new WaitUntil(() => LerpAmount == 1 && !m_onlyMoveWhenScanning);
+            yield return new WaitUntil(() => LerpAmount == 0 && !m_onlyMoveWhenScanning);
             float currentScanLerp = 0f;
             // The extra 0.01 keeps the distance above zero, so the division below stays defined
             // when the start and end points are the same.
