@@ -264,7 +264,7 @@ namespace ChainedPuzzles
 
                     // In all-players mode the zone shows the active colour only when everyone is
                     // inside; any other count keeps the waiting colour.
-                    if (m_playerScanner.RequireAllPlayers && playersInScanCount == playersMax)
+                    if (!m_playerScanner.RequireAllPlayers || playersInScanCount == playersMax)
                     {
                         m_graphics.SetColorMode((m_hasAlarm ? eChainedPuzzleGraphicsColorMode.Alarm_Active : eChainedPuzzleGraphicsColorMode.Active));
                     }
