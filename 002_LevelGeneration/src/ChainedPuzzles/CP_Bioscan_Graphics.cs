@@ -135,6 +135,8 @@ namespace ChainedPuzzles
             }
             else if (m_isVisible == false)
             {
+                StopAllCoroutines();
+                m_shrinking = false;
                 m_txtScannerInformation.SetActive(true);
                 m_gfxScannerZone.SetActive(true);
                 m_gfxScannerZone.transform.localScale = m_startScale;
@@ -169,13 +171,13 @@ namespace ChainedPuzzles
 
             float duration = 2f;
             float timer = 0;
-            m_startScale = m_gfxScannerZone.transform.localScale;
+            Vector3 startScale = m_gfxScannerZone.transform.localScale;
 
             while (timer <= duration)
             {
                 // Eases the scale from 1 down to 0 over 2 seconds.
                 float scale = Easing.EaseInOutQuad(timer, 1, -1, duration);
-                m_gfxScannerZone.transform.localScale = m_startScale * scale;
+                m_gfxScannerZone.transform.localScale = startScale * scale;
 
                 timer += Clock.Delta;
                 yield return null;
