@@ -157,9 +157,9 @@ namespace ChainedPuzzles
           }
           break;
         case eClusterStatus.SplineReveal:
-          // The reveal only starts coming out of Disabled, so a re-sent SplineReveal does not
+          // The reveal only starts coming out of Disabled or Finished, so a re-sent SplineReveal does not
           // restart the animation.
-          if(m_currentStatus == eClusterStatus.Disabled)
+          if(m_currentStatus == eClusterStatus.Disabled || m_currentStatus == eClusterStatus.Finished)
           {
             m_spline.Reveal();
           }
