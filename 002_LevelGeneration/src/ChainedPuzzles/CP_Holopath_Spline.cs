@@ -109,11 +109,15 @@ namespace ChainedPuzzles
         return;
       }
       SetVisible(true);
-      // A spline that is already fully extruded never raises OnRevealDone, so the cluster then
-      // never reaches ClusterActive from this call.
+      // A spline that is already fully extruded raises OnRevealDone at once, without a reveal
+      // transition.
       if(CurvyExtrusion.To < 1.0f)
       {
         StartCoroutine(DoRevealSpline(CurvyExtrusion.To, OnRevealDone));
+      }
+      else
+      {
+        OnRevealDone?.Invoke();
       }
     }
 
