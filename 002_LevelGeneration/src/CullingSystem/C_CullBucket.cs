@@ -153,8 +153,7 @@ namespace CullingSystem
 		/// </summary>
 		public void AddRenderer(Renderer r)
 		{
-			// Unlike Gather, this does not count toward TotalGatheredInstances and does not mark
-			// the command buffer dirty.
+			// Unlike Gather, this does not count toward TotalGatheredInstances.
 			switch (r.shadowCastingMode)
 			{
 				case ShadowCastingMode.Off:
@@ -166,12 +165,14 @@ namespace CullingSystem
 					{
 						Renderers.Add(r);
 						ShadowRenderers.Add(r);
+						SetDirtyCMDBuffer();
 						break;
 					}
 
 				case ShadowCastingMode.ShadowsOnly:
 					{
 						ShadowRenderers.Add(r);
+						SetDirtyCMDBuffer();
 						if (typeof(SkinnedMeshRenderer) == r.GetType())
 						{
 							r.enabled = true;
@@ -294,8 +295,9 @@ namespace CullingSystem
 					ComputeStashedCMDBuffer();
 				}
 				Debug.Log(Deb.Todo("TODO : We need to do this properly", 13f));
-				// Adds the stored buffer on every call, so repeated calls attach it to the camera
-				// again each time.
+				// Detaches the stored buffer first, so repeated calls keep it attached to the
+				// camera only once.
+				camera.RemoveCommandBuffer(CameraEvent.BeforeForwardOpaque, m_storedCommandBuffer);
 				camera.AddCommandBuffer(CameraEvent.BeforeForwardOpaque, m_storedCommandBuffer);
 			}
 		}
