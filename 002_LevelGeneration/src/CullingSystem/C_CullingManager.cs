@@ -136,6 +136,18 @@ namespace CullingSystem
 					}
 				}
 			}
+			for (int m = 0; m < array2.Length; m++)
+			{
+				LG_Light lg_Light = array2[m];
+				if (!(lg_Light == null))
+				{
+					C_Light c_Light = lg_Light.GetC_Light();
+					if (c_Light != null)
+					{
+						c_Light.Hide();
+					}
+				}
+			}
 		}
 
 		/// <summary>
@@ -218,6 +230,12 @@ namespace CullingSystem
 			if (SortedPointLightsShown_Count > MaxShownLights)
 			{
 				DoLightSort(SortedPointLightsShown, SortedPointLightsShown_Count);
+				for (int n = MaxShownLights; n < SortedPointLightsShown_Count; n++)
+				{
+					C_Light c_PointLight = SortedPointLightsShown[n];
+					c_PointLight.CullKey = int.MinValue;
+					c_PointLight.Hide();
+				}
 				SortedPointLightsShown_Count = MaxShownLights;
 			}
 			for (int k = 0; k < SortedPointLightsShown_Count; k++)
