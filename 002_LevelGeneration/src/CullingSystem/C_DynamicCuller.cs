@@ -48,9 +48,8 @@ namespace CullingSystem
 
 		public override void ComputeTotalBounds()
 		{
-			// m_updateCuller must be set before bounds are computed; it is used without a null
-			// check.
-			if (!m_updateCuller.TryGetCustomBounds(out Bounds))
+			// Without an update culler, the base bounds computation is used.
+			if (m_updateCuller == null || !m_updateCuller.TryGetCustomBounds(out Bounds))
 			{
 				base.ComputeTotalBounds();
 			}
@@ -58,7 +57,7 @@ namespace CullingSystem
 
 		public override void GetAllCullableChildren(GameObject gameObject)
 		{
-			if (!m_updateCuller.TryGetCustomRenderLists())
+			if (m_updateCuller == null || !m_updateCuller.TryGetCustomRenderLists())
 			{
 				base.GetAllCullableChildren(gameObject);
 			}
