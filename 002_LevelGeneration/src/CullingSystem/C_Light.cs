@@ -616,7 +616,7 @@ namespace CullingSystem
             bool needToRefreshShadowBuffer = false;
 
             // Gather from light node
-            C_NodeCullData sourceNCD = C_NodeCullData.GetNodeCullData(m_sourceNode, m_frustumPlanes);
+            C_NodeCullData sourceNCD = m_sourceNCD;
             // Dynamic lights also take static buckets, since their shadows are rebuilt each time
             // rather than composited over a static map.
             m_sourceNode.GatherIntersecting_StaticCullBuckets_LightDynamic(m_movingCullablesList, sourceNCD);
