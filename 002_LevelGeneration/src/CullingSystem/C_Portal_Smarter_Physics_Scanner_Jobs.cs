@@ -40,12 +40,12 @@ namespace CullingSystem
         {
             const float trim = 0.85f;
 
-            // A count of 1 gives a divide by zero here.
-            float xMul = (1f / (xCount - 1)) / POINT_DISTANCE * trim;
-            float yMul = (1f / (yCount - 1)) / POINT_DISTANCE * trim;
+            // A count of 1 places a single point at the center of that axis.
+            float xMul = xCount > 1 ? (1f / (xCount - 1)) / POINT_DISTANCE * trim : 0f;
+            float yMul = yCount > 1 ? (1f / (yCount - 1)) / POINT_DISTANCE * trim : 0f;
             // The grid runs from -trim to +trim in local space, keeping points away from the frame
             // edges. With trim 0.85 it covers 85% of each half extent.
-            var cPos = new Vector3(1, 1, 0) * trim;
+            var cPos = new Vector3(xCount > 1 ? 1 : 0, yCount > 1 ? 1 : 0, 0) * trim;
             
             int index = 0;
             for (int x = 0; x < xCount; x++)
