@@ -81,7 +81,7 @@ namespace CullingSystem
         {
             int start = index * BATCH_SIZE;
             int end = start + BATCH_SIZE;
-            for (int i = start; i < end; i++)
+            for (int i = start; i < end && i < results.Length; i++)
             {
                 RaycastHit hit = results[i];
                 // A distance of zero means nothing was hit. A hit less than 0.5 short of the
