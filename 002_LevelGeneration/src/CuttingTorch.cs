@@ -195,6 +195,11 @@ public class CuttingTorch : ItemEquippable
         {
             this.SetScanning(false);
         }
+        this.SetCutting(false);
+        if (this.Owner != null)
+        {
+            this.Owner.FPSCamera.LookSpeedModifier = 1f;
+        }
         this.m_flameThrower.OnUnWield();
     }
 
