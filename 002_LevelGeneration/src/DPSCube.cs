@@ -13,6 +13,7 @@ public class DPSCube : MonoBehaviour
     private float m_timerStart;
     private float m_timerEnd;
     private float m_timerReload;
+    private float m_healthLast;
 
     private float m_DPS;
     private float m_healthCurrent;
@@ -46,8 +47,20 @@ public class DPSCube : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
+        if (m_player == null)
+            m_player = Player.PlayerManager.GetLocalPlayerAgent();
+
         m_timer += Time.deltaTime;
         m_timerReload += Time.deltaTime;
+
+        float health = gameObject.GetComponent<Dam_SyncedDamageBase>().Health;
+        if (health < m_healthLast)
+        {
+            m_start = true;
+            m_timerReload = 0f;
+            m_timerReloadStop = false;
+        }
+        m_healthLast = health;
 
 
         if (m_start && m_count)
