@@ -136,8 +136,9 @@ public class DebugDraw3D : GlobalManager
     }
 
     /// <summary>
-    /// A non-empty id that is already active reuses its data and marks it touched. Otherwise a new
-    /// entry is queued. Empty ids always create a new shape.
+    /// A non-empty id that is already active reuses its data and marks it touched; one already
+    /// queued this frame reuses the queued entry. Otherwise a new entry is queued. Empty ids always
+    /// create a new shape.
     /// </summary>
     private DebugDrawData GetDataForId(string id)
     {
@@ -148,9 +149,13 @@ public class DebugDraw3D : GlobalManager
         }
         else
         {
-            s_tempData = new DebugDrawData();
-            s_tempData.id = id;
-            Current.m_newShapes.Add(s_tempData);
+            s_tempData = id != "" ? m_newShapes.Find(d => d.id == id) : null;
+            if (s_tempData == null)
+            {
+                s_tempData = new DebugDrawData();
+                s_tempData.id = id;
+                Current.m_newShapes.Add(s_tempData);
+            }
         }
         return s_tempData;
     }
