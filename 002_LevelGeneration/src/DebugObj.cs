@@ -36,6 +36,10 @@ public class DebugObj : MonoBehaviourExtended
 
 	public static void RemoveAll()
 	{
+		if (DebugObj.s_allObjs == null)
+		{
+			return;
+		}
 		// Walks backwards because Destroy removes the entry from this same list while the loop
 		// runs.
 		for (int i = DebugObj.s_allObjs.Count - 1; i >= 0; i--)
