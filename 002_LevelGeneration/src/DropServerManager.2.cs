@@ -346,8 +346,11 @@ public partial class DropServerManager : GlobalManager
 
     void StartBackgroundWorker()
     {
-        if (m_state == State.DISABLED)
+        if (m_titleDataSettings == DropServerTitleDataSettings.DISABLED)
             return; // Do not activate if disabled
+
+        if (m_RequestQueue.IsAddingCompleted)
+            m_RequestQueue = new BlockingCollection<DropServerRequest>();
 
         m_state = State.INITALIZING;
         m_BackgroundWorkerCancellationTokenSource = new CancellationTokenSource();
@@ -366,7 +369,7 @@ public partial class DropServerManager : GlobalManager
 
             if (wasInitialized)
             {
-                // CompleteAdding is permanent for this queue. Only Setup creates a new one.
+                // CompleteAdding is permanent for this queue. The next start creates a new one.
                 m_RequestQueue.CompleteAdding();
                 // This blocks the calling thread for up to MaxRequestIntervalMilliSeconds while
                 // the worker drains.
@@ -392,10 +395,8 @@ public partial class DropServerManager : GlobalManager
         LogVerbose("Starting connection");
         try
         {
-            await MakeRequestAsync("checking connection status",
-                cancellationToken: cancellationToken,
-                executor: (c) =>
-                    ClientApi.CheckConnectionAsync(cancellationToken: c));
+            LogVerbose("checking connection status");
+            await ClientApi.CheckConnectionAsync(cancellationToken: cancellationToken);
 
             m_state = State.CONNECTED;
         }
