@@ -92,7 +92,7 @@ public class EAB_ProjectileShooter : EnemyAbility
 
                     // Delays are used from the end of the array backwards, because the counter
                     // counts down.
-                    m_shotTimer = Clock.Time + m_burstShotDelays[m_burstCounter - 1];
+                    m_shotTimer = Clock.Time + m_burstShotDelays[Mathf.Min(m_burstCounter, m_burstShotDelays.Length) - 1];
                     m_burstCounter--;
                 }
             }
@@ -124,8 +124,8 @@ public class EAB_ProjectileShooter : EnemyAbility
 
         if (countOverride > 0)
         {
-            // If countOverride is larger than m_burstCount, the delay lookup at m_burstCounter - 1
-            // falls outside the array.
+            // If countOverride is larger than m_burstCount, the extra shots reuse the last delay
+            // in the array.
             m_burstCounter = countOverride;
         }
         else
