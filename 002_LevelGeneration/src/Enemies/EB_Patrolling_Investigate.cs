@@ -23,6 +23,7 @@ public class EB_Patrolling_Investigate : EB_StateBase
 		m_ai.NavmeshAgentGoal = m_ai.m_behaviourData.m_moveToPointRefPosition;
 		m_ai.Agent.TargetLookDir = m_ai.Agent.transform.forward;
 		m_waitingForAbilityDone = false;
+		m_inGotoCombatDelay = false;
 	}
 
 	public override void Exit()
