@@ -60,7 +60,7 @@ namespace Enemies
             attackData.AttackIndex = (byte)m_locomotion.GetUniqueAnimIndex(EnemyLocomotion.s_hashAbilityFires, ref m_lastAttackIndex);
             attackData.AbilityType = abilityType;
 
-            m_attackPacket.Send(attackData, SNet_SendGroup.Master, SNet_SendQuality.Unreliable, 1, null);
+            m_attackPacket.Send(attackData, SNet_SendGroup.All, SNet_SendQuality.Reliable, 1, null);
             DoStartAttack(attackData.Position, attackData.TargetPosition, agentTarget, attackData.AttackIndex, attackData.AbilityType);
         }
 
