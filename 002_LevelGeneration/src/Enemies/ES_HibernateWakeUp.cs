@@ -102,7 +102,7 @@ namespace Enemies
             m_wakeupData.isTurn = turn;
             m_wakeupData.delay = delay;
             m_wakeupData.isPropagatedWakeup = isPropagatedWakeup;
-            m_wakeupPacket.Send(m_wakeupData, SNet_SendGroup.Master, SNet_SendQuality.Unreliable, 1);
+            m_wakeupPacket.Send(m_wakeupData, SNet_SendGroup.All, SNet_SendQuality.Reliable, 1);
             // The state change happens before DoWakeup, so the timers set here are not affected by
             // Enter.
             m_locomotion.ChangeState(this);
