@@ -72,6 +72,7 @@ public class ES_Jump : ES_Base
         // Makes the link expensive for path planning while the jump is under way. Exit resets it
         // to 0.
         m_navMeshLink.costOverride = 1000f;
+        m_jumpData = data;
         m_jumpPacket.Send(data, SNet_SendGroup.GroupAll, SNet_SendQuality.Reliable, 1, null);
         ReceiveJumpData(data);
     }
