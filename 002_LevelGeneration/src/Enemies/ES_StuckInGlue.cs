@@ -29,6 +29,8 @@ namespace Enemies
 
 		private bool m_glueFadeOutTriggered;
 
+		private static int s_stuckCount;
+
 		public override void CaptureToBuffer()
 		{
 			m_stuckInGluePacket.CaptureToBuffer(m_stuckInGlueData);
@@ -93,6 +95,7 @@ namespace Enemies
 			m_enemyAgent.Damage.IsStuckInGlue = true;
 			m_enemyAgent.Appearance.SetGlueAmount(1f, m_fadeInDuration);
 			// Static flag, so the hit-react ban applies to all enemies while any is stuck.
+			s_stuckCount++;
 			ES_Hitreact.HitreactForbidden = true;
 			if (!m_fromHibernate)
 			{
@@ -179,13 +182,21 @@ namespace Enemies
 			}
 			m_enemyAgent.Voice.PlayVoiceEvent(AK.EVENTS.GLUEGUN_FROZEN_ENEMY_RELEASE_REGULAR);
 			m_enemyAgent.Damage.IsStuckInGlue = false;
-			ES_Hitreact.HitreactForbidden = false;
+			s_stuckCount = Mathf.Max(0, s_stuckCount - 1);
+			ES_Hitreact.HitreactForbidden = s_stuckCount > 0;
 			// The glue visual is only faded on living enemies.
 			if (m_enemyAgent.Alive)
 			{
 				m_enemyAgent.Appearance.SetGlueAmount(0f, 0.5f);
 			}
 			m_enemyAgent.Anim.speed = m_animSpeedOrg;
+		}
+
+		public override void OnDead()
+		{
+			// A despawn while stuck runs no Exit, so its count is released here.
+			s_stuckCount = Mathf.Max(0, s_stuckCount - 1);
+			ES_Hitreact.HitreactForbidden = s_stuckCount > 0;
 		}
 	}
 }
