@@ -75,8 +75,11 @@ namespace Enemies
 		/// </summary>
 		protected override void CommonExit()
 		{
-			m_aimIK.solver.target = null;
-			m_aimIK.enabled = false;
+			if (m_aimIK != null)
+			{
+				m_aimIK.solver.target = null;
+				m_aimIK.enabled = false;
+			}
 			m_tentacleAbility.Release();
 		}
 	}
