@@ -101,11 +101,12 @@ namespace Enemies
         /// <summary>
         /// Steps run in a fixed order: bases, then models, then abilities, then component hooks,
         /// then damage-base wiring. Later steps read what earlier ones attached. An error in the
-        /// base or ability step still runs the hooks, then destroys the prefab and returns null.
+        /// base or ability step still runs the hooks when an agent exists, then destroys the prefab and returns null.
         /// </summary>
         private static GameObject BuildEnemyPrefab(EnemyDataBlock data)
         {
             bool error = false;
+            s_damageBase = null;
 
             if (STOPWATCH)
             {
@@ -134,8 +135,9 @@ namespace Enemies
                         CopyComponents(basePrefabLoaded, enemyPrefab);
 
                         // Parent all children in the old object to the new one
-                        foreach (Transform child in basePrefabLoaded.transform)
+                        while (basePrefabLoaded.transform.childCount > 0)
                         {
+                            Transform child = basePrefabLoaded.transform.GetChild(0);
                             DebugPrint("move child: " + child.name + " parent: " + enemyPrefab.name);
                             child.SetParent(enemyPrefab.transform);
                             child.localPosition = Vector3.zero;
@@ -164,7 +166,10 @@ namespace Enemies
                 if (enemyAgent != null)
                     enemyAgent.EnemyDataID = data.persistentID;
                 else
+                {
                     Debug.LogError("EnemyPrefabManager (" + data.name + ") base prefab(s) has no agent");
+                    error = true;
+                }
             }
             catch (Exception ex)
             {
@@ -184,8 +189,8 @@ namespace Enemies
             // Build model
             if (!error)
             {
-                // Needs enemyAgent set. A missing agent only logs above, so this line would throw
-                // here outside any try.
+                // Needs enemyAgent set. A missing agent marks the build as failed above, so this
+                // step is skipped then.
                 BuidlModelGO(data.ModelData, enemyPrefab, out modelGO);
 
                 enemyAgent.MainModelGO = modelGO;
@@ -282,6 +287,12 @@ namespace Enemies
             if (enemyPrefab == null)
                 return null;
 
+            if (enemyAgent == null)
+            {
+                DoDestroy(enemyPrefab);
+                return null;
+            }
+
             EnemyAbilities enemyAbilities = enemyPrefab.GetComponent<EnemyAbilities>();
 
             if (enemyAbilities != null)
@@ -333,21 +344,24 @@ namespace Enemies
             if (glueTargets == null) Debug.LogError("Enemy " + enemyPrefab.name + " has no glueTargets");
 
             //Setup base dmg with this prefabs dmg limbs
-            s_damageBase.DamageLimbs = damageLimbs;
-            // Replaced, not appended, so each build holds only this prefab's glue targets. Throws
-            // if no base prefab had a damage base.
-            s_damageBase.GlueTargetComps = new List<MonoBehaviour>();
-            if (glueTargets != null)
+            if (s_damageBase != null)
             {
-                for (int i = 0; i < glueTargets.Length; i++)
+                s_damageBase.DamageLimbs = damageLimbs;
+                // Replaced, not appended, so each build holds only this prefab's glue targets. Skipped
+                // if no base prefab had a damage base.
+                s_damageBase.GlueTargetComps = new List<MonoBehaviour>();
+                if (glueTargets != null)
                 {
-                    s_damageBase.GlueTargetComps.Add((MonoBehaviour)glueTargets[i]);
+                    for (int i = 0; i < glueTargets.Length; i++)
+                    {
+                        s_damageBase.GlueTargetComps.Add((MonoBehaviour)glueTargets[i]);
+                    }
                 }
+
+
+                // Null when no child implements IBurnableObject or when it is not a Component.
+                s_damageBase.BurnableObjecComp = burnableObject as Component;
             }
-
-
-            // Null when no child implements IBurnableObject or when it is not a Component.
-            s_damageBase.BurnableObjecComp = burnableObject as Component;
 
             //Run eventual post build's  / remapping things
             var buildComps = enemyPrefab.GetComponentsInChildren<iEnemyPrefabBuilderComponent>();
@@ -555,6 +569,9 @@ namespace Enemies
 
         private static void CheckCompRemap(Component oldComp, Component newComp)
         {
+            if (oldComp == s_damageBase)
+                s_damageBase = newComp as Dam_EnemyDamageBase;
+
             if (oldComp is Dam_EnemyDamageLimb)
             {
                 (newComp as Dam_EnemyDamageLimb).SetBaseDamagable(s_damageBase);
