@@ -227,6 +227,8 @@ public class ScoutAntenna : MonoBehaviour
             }
         }
 
+        m_heat = m_targetHeat;
+
         if (targetFound)
         {
             m_targetHeat = Mathf.Clamp01(m_targetHeat);
