@@ -345,14 +345,17 @@ namespace Enemies
                         }
                 }
             }
-            // This runs after the switch whatever happened there. The list ends up as this
+            // Without a reveal, or when no dimension path filled the list, it ends up as this
             // transform's first five children, so at least five children are required.
-            m_areas = new Transform[5];
-            m_areas[0] = base.transform.GetChild(0);
-            m_areas[1] = base.transform.GetChild(1);
-            m_areas[2] = base.transform.GetChild(2);
-            m_areas[3] = base.transform.GetChild(3);
-            m_areas[4] = base.transform.GetChild(4);
+            if (Reveal == null || m_areas.IsNullOrEmpty())
+            {
+                m_areas = new Transform[5];
+                m_areas[0] = base.transform.GetChild(0);
+                m_areas[1] = base.transform.GetChild(1);
+                m_areas[2] = base.transform.GetChild(2);
+                m_areas[3] = base.transform.GetChild(3);
+                m_areas[4] = base.transform.GetChild(4);
+            }
         }
 
         private void OnDestroy()
