@@ -87,5 +87,28 @@ namespace Game.Tests.Enemies
             Assert.Equal(6, b.m_memberCount);
             Assert.Equal(new[] { "f", "g", "a", "b", "c", "d", "e", "g", "a", "b" }, b.Visited);
         }
+
+        [Fact]
+        public void SteppedGroup_DropsFailedMembers_OnBothSidesOfTheWrap()
+        {
+            var a = new Group();
+            a.Setup(3);
+            foreach (var m in new[] { "0", "1", "2", "3", "4", "5", "6" })
+                a.Register(m);
+            a.Update();
+            a.Update();
+
+            // This walk visits 6, 0 and 1: the last and the first member fail in the same frame.
+            a.Broken.Add("6");
+            a.Broken.Add("0");
+            a.Update();
+
+            Assert.Equal(5, a.m_memberCount);
+            a.Visited.Clear();
+            a.Update();
+            a.Update();
+            Assert.DoesNotContain("0", a.Visited);
+            Assert.DoesNotContain("6", a.Visited);
+        }
     }
 }

@@ -144,8 +144,9 @@ public abstract class SteppedUpdateGroup<T> : SteppedUpdateGroup
         int i = m_brokenMembers.Count - 1;
         if (i > -1)
         {
-            // Indices are removed from last recorded to first, so later positions are taken out
-            // before earlier ones.
+            // Indices are sorted and removed from highest to lowest, so later positions are taken
+            // out before earlier ones.
+            m_brokenMembers.Sort();
             for (; i > -1; i--)
             {
                 m_members.RemoveAt(m_brokenMembers[i]);
