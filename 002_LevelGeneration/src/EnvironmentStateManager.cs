@@ -385,12 +385,12 @@ public class EnvironmentStateManager : GlobalManager
             playerFog.FogValues.FogEnd.Value = Mathf.Lerp(playerFog.FogValues.FogEnd.Value, m_currentState.fog.FogEnd.Value + playerFog.AffectorFogEnd, Time.deltaTime * playerFog.m_simpleFogSettings.SimpleTransitionSpeed);
             playerFog.FogValues.FogDensity.Value = Mathf.Lerp(playerFog.FogValues.FogDensity.Value, m_currentState.fog.FogDensity.Value + playerFog.AffectorFogDensity, Time.deltaTime * playerFog.m_simpleFogSettings.SimpleTransitionSpeed);
             
-            // The colour target is built in byte units. Each replicated channel is scaled by 256,
-            // the affector channel is added, and the result is capped at 255 before the byte cast.
-            // For example, r 0.5 with affector 0.2 gives 128.2, which becomes 128; r 1.0 gives
-            // 256, which is capped to 255. Alpha is always 255. The result is blended with
+            // The colour target is built in 0..1 units. Each affector channel is added to the
+            // replicated channel, and the result is capped at 1.
+            // For example, r 0.5 with affector 0.2 gives 0.7; r 1.0 with affector 0.2 gives
+            // 1.2, which is capped to 1. Alpha is always 1. The result is blended with
             // Color.Lerp at the same rate as the other values.
-            playerFog.FogValues.FogColor.BackingField = Color.Lerp(playerFog.FogValues.FogColor, new Color32((byte)Mathf.Min((((Color)m_currentState.fog.FogColor).r * 256f) + playerFog.AffectorFogColor.x, 255f), (byte)Mathf.Min((((Color)m_currentState.fog.FogColor).g * 256f) + playerFog.AffectorFogColor.y, 255f), (byte)Mathf.Min((((Color)m_currentState.fog.FogColor).b * 256f) + playerFog.AffectorFogColor.z, 255f), 255), Time.deltaTime * playerFog.m_simpleFogSettings.SimpleTransitionSpeed);
+            playerFog.FogValues.FogColor.BackingField = Color.Lerp(playerFog.FogValues.FogColor, new Color(Mathf.Min(((Color)m_currentState.fog.FogColor).r + playerFog.AffectorFogColor.x, 1f), Mathf.Min(((Color)m_currentState.fog.FogColor).g + playerFog.AffectorFogColor.y, 1f), Mathf.Min(((Color)m_currentState.fog.FogColor).b + playerFog.AffectorFogColor.z, 1f), 1f), Time.deltaTime * playerFog.m_simpleFogSettings.SimpleTransitionSpeed);
             playerFog.FogValues.DirFogContrib.Value = Mathf.Lerp(playerFog.FogValues.DirFogContrib.Value, m_currentState.fog.DirFogContrib.Value + playerFog.AffectorDirFogContrib, Time.deltaTime * playerFog.m_simpleFogSettings.SimpleTransitionSpeed);
             playerFog.FogValues.DirFogPow.Value = Mathf.Lerp(playerFog.FogValues.DirFogPow.Value, m_currentState.fog.DirFogPow.Value + playerFog.AffectorDirFogPow, Time.deltaTime * playerFog.m_simpleFogSettings.SimpleTransitionSpeed);
             playerFog.FogValues.ReflDistance.Value = Mathf.Lerp(playerFog.FogValues.ReflDistance.Value, m_currentState.fog.ReflDistance.Value + playerFog.AffectorReflDistance, Time.deltaTime * playerFog.m_simpleFogSettings.SimpleTransitionSpeed);
@@ -398,8 +398,8 @@ public class EnvironmentStateManager : GlobalManager
             playerFog.FogValues.Overcastness.Value = Mathf.Lerp(playerFog.FogValues.Overcastness.Value, m_currentState.fog.Overcastness.Value + playerFog.AffectorOvercast, Time.deltaTime * playerFog.m_simpleFogSettings.SimpleTransitionSpeed);
             playerFog.FogValues.VolFogIntensity.Value = Mathf.Lerp(playerFog.FogValues.VolFogIntensity.Value, m_currentState.fog.VolFogIntensity.Value + playerFog.AffectorVolFogIntensity, Time.deltaTime * playerFog.m_simpleFogSettings.SimpleTransitionSpeed);
             
-            // The volumetric albedo uses the same byte scaling and 255 cap as the fog colour.
-            playerFog.FogValues.VolFogAlbedo.BackingField = Color.Lerp(playerFog.FogValues.VolFogAlbedo, new Color32((byte)Mathf.Min((((Color)m_currentState.fog.VolFogAlbedo).r * 256f) + playerFog.AffectorVolFogAlbedo.x, 255f), (byte)Mathf.Min((((Color)m_currentState.fog.VolFogAlbedo).g * 256f) + playerFog.AffectorVolFogAlbedo.y, 255f), (byte)Mathf.Min((((Color)m_currentState.fog.VolFogAlbedo).b * 256f) + playerFog.AffectorVolFogAlbedo.z, 255f), 255), Time.deltaTime * playerFog.m_simpleFogSettings.SimpleTransitionSpeed);
+            // The volumetric albedo is built in the same 0..1 units and cap as the fog colour.
+            playerFog.FogValues.VolFogAlbedo.BackingField = Color.Lerp(playerFog.FogValues.VolFogAlbedo, new Color(Mathf.Min(((Color)m_currentState.fog.VolFogAlbedo).r + playerFog.AffectorVolFogAlbedo.x, 1f), Mathf.Min(((Color)m_currentState.fog.VolFogAlbedo).g + playerFog.AffectorVolFogAlbedo.y, 1f), Mathf.Min(((Color)m_currentState.fog.VolFogAlbedo).b + playerFog.AffectorVolFogAlbedo.z, 1f), 1f), Time.deltaTime * playerFog.m_simpleFogSettings.SimpleTransitionSpeed);
             playerFog.FogValues.DistShadowsAffect.Value = Mathf.Lerp(playerFog.FogValues.DistShadowsAffect.Value, m_currentState.fog.DistShadowsAffect.Value + playerFog.AffectorDistShadowsAffect, Time.deltaTime * playerFog.m_simpleFogSettings.SimpleTransitionSpeed);
             playerFog.FogValues.FlatFogHeight.Value = Mathf.Lerp(playerFog.FogValues.FlatFogHeight.Value, m_currentState.fog.FlatFogHeight.Value + playerFog.AffectorFlatFogHeight, Time.deltaTime * playerFog.m_simpleFogSettings.SimpleTransitionSpeed);
             playerFog.FogValues.IgnoreHeightFog = Mathf.Lerp(playerFog.FogValues.IgnoreHeightFog, m_currentState.fog.IgnoreHeightFog + playerFog.AffectorIgnoreHeightFog, Time.deltaTime * playerFog.m_simpleFogSettings.SimpleTransitionSpeed);
