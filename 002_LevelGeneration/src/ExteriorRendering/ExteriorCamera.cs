@@ -111,7 +111,15 @@ namespace ExteriorRendering
             m_wasEnabled = true;
         }
 
-        void OnDisable() { s_current = null; }
+        void OnDisable()
+        {
+            s_current = null;
+            if (m_camera)
+            {
+                m_camera.RemoveCommandBuffer(CameraEvent.AfterForwardAlpha, AtmosphericScattering.GetCommandBuffer());
+                m_camera.RemoveCommandBuffer(CameraEvent.AfterForwardAlpha, CloudScattering.GetCommandBuffer());
+            }
+        }
 
         void OnValidate()
         {
