@@ -32,6 +32,7 @@ namespace FX_EffectSystem
 
         public override void PostInstantiateInitialize()
         {
+            if (m_links == null) return;
             for (int index = 0; index < m_links.Length; ++index)
                 m_links[index].PostInstantiateInitialize(this);
         }
