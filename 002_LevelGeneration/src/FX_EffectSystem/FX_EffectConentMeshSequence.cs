@@ -98,7 +98,7 @@ namespace FX_EffectSystem
             transform.localScale = m_orgScale * Random.Range(m_minScale, m_maxScale);
 
             if (m_randomRotation)
-                transform.localRotation = Quaternion.Euler(Random.onUnitSphere);
+                transform.localRotation = Random.rotation;
         }
 
         protected override void Update()
