@@ -70,9 +70,12 @@ namespace FX_EffectSystem
             //Still need to track end of life time
             if(m_endTime < Clock.Time)
             {
-                // The trigger is called without a null check, so playing through
-                // FX_Manager.PlayEffect, which passes null, throws here at end of life.
-                m_trigger.OnTriggeredDone();
+                // The trigger is null when played through FX_Manager.PlayEffect,
+                // so it is only notified when one was passed.
+                if (m_trigger != null)
+                {
+                    m_trigger.OnTriggeredDone();
+                }
                 ReturnToPool();
             }
             else if(m_needsUpdatedPosition)
