@@ -116,7 +116,6 @@ public class FlameThrower : GasThrowerBase
         {
             this.CancelChargeUp();
         }
-        base.Update();
     }
 
     private void StartChargeUp()
