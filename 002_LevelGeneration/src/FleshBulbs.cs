@@ -175,7 +175,7 @@ public partial class FleshBulbs : MonoBehaviour
                 {
                     // Any change in a single bulb's matrix rebuilds every instance, so the scan
                     // stops at the first mismatch.
-                    if (m_objectToParentsData[i] != transform.localToWorldMatrix)
+                    if (i < m_objectToParentsData.Length && m_objectToParentsData[i] != transform.localToWorldMatrix)
                     {
                         UpdateInstances();
                         break;
