@@ -80,7 +80,7 @@ public class FogSphereHandler : MonoBehaviour
     void Start()
     {
         // Stays idle until Play enables it, because Update dereferences m_sphere.
-        enabled = false;
+        if (m_sphere == null) enabled = false;
     }
 
     // Update is called once per frame
