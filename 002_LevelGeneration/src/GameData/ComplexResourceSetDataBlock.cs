@@ -559,7 +559,7 @@ namespace GameData
             }
             else
             {
-                index = m_geomorphPickerIndex[(int)shapeType];
+                index = m_geomorphPickerIndex[(int)shapeType] % resourceArray[(int)subcomplex].Length;
                 // Sequential mode cycles through the array and wraps to the start. With a length
                 // of 3, the picks are 0, 1, 2, 0. The counter is kept per shape type, not per
                 // sub-area, so calls for different sub-areas with the same shape advance the same
