@@ -4,6 +4,8 @@ using System.Collections.Generic;
 public class GS_Slim : GS_Base {
   private bool m_startupLoaded = false;
   private bool m_enemiesBuilt = false;
+  private Action m_onStartupLoaded;
+  private Action m_onEnemiesGenerated;
 
   public override void Enter() {
     FocusStateManager.MapToggleAllowed = true;
@@ -16,14 +18,16 @@ public class GS_Slim : GS_Base {
     m_enemiesBuilt = false;
     // Build waits for two independent signals: startup assets loaded and enemies generated. Each
     // callback sets its flag and re-checks, so whichever finishes last triggers the build.
-    AssetShards.AssetShardManager.OnStartupAssetsLoaded += (Action)delegate {
+    m_onStartupLoaded = (Action)delegate {
       m_startupLoaded = true;
       CheckToStartLevelBuild();
     };
-    Enemies.EnemyPrefabManager.OnEnemiesGenerated += (Action)delegate {
+    AssetShards.AssetShardManager.OnStartupAssetsLoaded += m_onStartupLoaded;
+    m_onEnemiesGenerated = (Action)delegate {
       m_enemiesBuilt = true;
       CheckToStartLevelBuild();
     };
+    Enemies.EnemyPrefabManager.OnEnemiesGenerated += m_onEnemiesGenerated;
     // If LoadStartupAssets is false, m_startupLoaded stays false unless the event is raised
     // elsewhere, so BuildLevel would never run.
     if (Globals.Global.LoadStartupAssets) {
@@ -102,7 +106,10 @@ public class GS_Slim : GS_Base {
     Enemies.EnemyUpdateManager.Current.SlimUpdate();
   }
 
-  public override void Exit() {}
+  public override void Exit() {
+    AssetShards.AssetShardManager.OnStartupAssetsLoaded -= m_onStartupLoaded;
+    Enemies.EnemyPrefabManager.OnEnemiesGenerated -= m_onEnemiesGenerated;
+  }
 
   /// <summary>
   /// Runs the shared builder-done callback before assigning players their first node.
