@@ -335,10 +335,7 @@ public class GasThrowerBase : MonoBehaviour
             coreHit = true;
             SetHasCoreHit(true, m_colStep);
 
-            for (int i = 0; i < coreHitCount; i++)
-            {
-                OnCoreCollision(coreHitCount, m_hitInfos);
-            }
+            OnCoreCollision(coreHitCount, m_hitInfos);
         }
         Debug.DrawLine(sphere.position - (dir * sphere.radius), sphere.position + (dir * sphere.radius * 2), col);
 
