@@ -578,9 +578,9 @@ namespace Gear
 				IDamageable damageable = null;
 				BulletWeapon.s_tempColliderInfo = gameObject.GetComponent<ColliderMaterial>();
 				bool local = false;
-				// Surfaces outside the decal layer mask get the impact effect spawned as a
-				// descendant of the hit object.
-				bool spawnAsDescendantOf = (LayerManager.MASK_VALID_FOR_DECALS & gameObject.layer) == 0;
+				// Decals are allowed only when the hit object's layer is included in the decal
+				// layer mask.
+				bool spawnAsDescendantOf = (LayerManager.MASK_VALID_FOR_DECALS & (1 << gameObject.layer)) != 0;
 				if (s_tempColliderInfo != null)
 				{
                     FX_Manager.PlayEffect(local, (FX_GroupName)BulletWeapon.s_tempColliderInfo.MaterialId, null, weaponRayData.rayHit.point, Quaternion.LookRotation(weaponRayData.rayHit.normal), spawnAsDescendantOf);
