@@ -44,6 +44,8 @@ namespace Gear
         public override void OnUnWield()
         {
             base.OnUnWield();
+
+            DecontaminatorEvent.Current.SetWantedFogSphereState(DecontaminatorEvent.eFogSphereState.Inactive);
         }
 
         void OnEnable()
