@@ -767,9 +767,9 @@ namespace Gear
                     m_vfxMeleeHitNormal.Play(data.hitPos, Quaternion.identity, materialId);
                 }
 
-                // Decals are requested only when the object's layer value shares no bits with the
-                // decal mask.
-                bool spawnDecal = ((LayerManager.MASK_VALID_FOR_DECALS & data.damageGO.layer) == 0);
+                // Decals are requested only when the object's layer is included in the decal
+                // mask.
+                bool spawnDecal = ((LayerManager.MASK_VALID_FOR_DECALS & (1 << data.damageGO.layer)) != 0);
                 // Impact effects are skipped once the attached glue volume reaches 10.
                 if (colMat != null && glue < 10)
                 {
