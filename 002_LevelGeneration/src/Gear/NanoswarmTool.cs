@@ -1168,11 +1168,11 @@ namespace Gear
         public unsafe bool Method_Private_Boolean_byref___c__DisplayClass67_0_PDM_0(ref NanoswarmTool.__c__DisplayClass67_0 displayClass) {
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            // Throws if the display class wrapper has no native object. Its pointer is passed as
-            // the by-ref argument, so the native method writes into that same memory, and the
-            // managed variable itself is never reassigned.
+            // Throws if the display class wrapper has no native object. The address of its unboxed
+            // data is passed as the by-ref argument, so the native method writes into that same
+            // memory, and the managed variable itself is never reassigned.
             var displayClassPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass);
-            var __params = stackalloc System.IntPtr[] {displayClassPtr};var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Boolean_byref___c__DisplayClass67_0_PDM_0, thisPtr, (void**)__params, out exc);
+            var __params = stackalloc System.IntPtr[] {IL2CPP.il2cpp_object_unbox(displayClassPtr)};var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Boolean_byref___c__DisplayClass67_0_PDM_0, thisPtr, (void**)__params, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var __result = *(bool*)IL2CPP.il2cpp_object_unbox(ret);
             return __result;
