@@ -551,18 +551,19 @@ namespace Globals
         }
       }
 
-      // Unlike the first pass this has no null check, so a manager missing from the prefabs throws
-      // here.
+      // Like the first pass this skips null entries, so a manager missing from the prefabs is
+      // passed over here.
       foreach (var globalManagerEntry in m_ManagersAlwaysLoaded)
       {
-        globalManagerEntry.Value.PostSetup();
+        globalManagerEntry.Value?.PostSetup();
       }
 
       if (State != GlobalState.Slim)
       {
         foreach (KeyValuePair<string, GlobalManager> globalManagerEntry in m_ManagersNotLoadedInSlim)
         {
-          SetupGlobalManager(globalManagerEntry.Value, globalManagerEntry.Key, true);
+          if (globalManagerEntry.Value != null)
+            SetupGlobalManager(globalManagerEntry.Value, globalManagerEntry.Key, true);
         }
       }
 
