@@ -92,8 +92,9 @@ public class GlueClusterGrenadeInstance : Item
             }
         }
 
-        // The grenade is despawned and disabled once its pellets are fired.
-        ItemReplicationManager.DeSpawn(this.ReplicationWrapper.Replicator);
+        // The master despawns the grenade once its pellets are fired; every machine disables it.
+        if (SNetwork.SNet.IsMaster)
+            ItemReplicationManager.DeSpawn(this.ReplicationWrapper.Replicator);
         this.enabled = false;
     }
 
