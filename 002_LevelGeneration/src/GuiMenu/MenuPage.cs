@@ -89,7 +89,10 @@ namespace GuiMenu
                 {
                     // Old buttons are destroyed before the array is replaced, so that no stale
                     // objects stay under the scroll panel.
-                    UnityEngine.Object.Destroy(items[i].gameObject);
+                    if (items[i] != null)
+                    {
+                        UnityEngine.Object.Destroy(items[i].gameObject);
+                    }
                 }
             }
 
