@@ -410,6 +410,7 @@ public class HackingTool : ItemEquippable
                         if (m_currentHackable != null)
                         {
                             LevelGeneration.LG_LevelInteractionManager.WantToSetHackableStatus(m_currentHackable, LevelGeneration.eHackableStatus.Success, Owner);
+                            m_currentHackable = null;
                         }
 
                         m_state = HackSequenceState.Idle;
