@@ -140,7 +140,7 @@ public class HealerFreezer : ItemEquippable
             if (FireButton)
             {
                 FPItemHolder.DontRelax();
-                if (!m_healing)
+                if (!m_healing && m_scanning)
                 {
                     SetHealing(enabled: true);
                 }
@@ -208,6 +208,10 @@ public class HealerFreezer : ItemEquippable
         {
             SetScanning(enabled: false);
         }
+        if (Owner != null)
+        {
+            Owner.FPSCamera.LookSpeedModifier = 1f;
+        }
         m_freezeThrower.OnUnWield();
     }
 
@@ -238,6 +242,7 @@ public class HealerFreezer : ItemEquippable
             {
                 Sound.Post(AK.EVENTS.MEDSPRAYDEACTIVATE, transform.position);
                 SetTargetsMode(enabled: false);
+                SetHealing(enabled: false);
                 m_scanning = false;
             }
             m_enteringAim = false;
