@@ -27,11 +27,10 @@ public class HealerTarget : MonoBehaviour
     {
         var tPos = transform.position;
         // Hit test projects the target centre onto the aim ray and compares its distance from the
-        // ray to the radius. The projection is onto the full line, so targets behind the source
-        // can also count as hits.
+        // ray to the radius. Targets behind the source do not count as hits.
         var projPoint = Vector3.Project(tPos - sourcePos, fireDir);
         var pPoint = sourcePos + projPoint;
-        var isHit = (pPoint - tPos).magnitude < m_radius;
+        var isHit = Vector3.Dot(tPos - sourcePos, fireDir) >= 0f && (pPoint - tPos).magnitude < m_radius;
         var red = ColorExt.Red();
         
         if (isHit)
