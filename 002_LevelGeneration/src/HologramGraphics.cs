@@ -83,6 +83,9 @@ public partial class HologramGraphics : MonoBehaviour
 		// Packed as (min, max, center, thickness); the shader reads it in that order.
 		m_scanlines.Set(m_scanlineMin, m_scanlineMax, m_scanlineCenter, m_scanlineThickness);
 
+		// Parts destroyed without unregistering compare equal to null and are dropped here.
+		m_holoParts.RemoveAll(p => p == null);
+
 		foreach (var part in m_holoParts)
 		{
 			Material material = part.m_material;
