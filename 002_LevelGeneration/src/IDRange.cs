@@ -57,16 +57,16 @@ public class IDRange
         dataBytes[0] = (byte)count;
         Buffer.BlockCopy(idRange.m_ids, 0, dataBytes, 1, count * ID_BYTE_SIZE); // starting at byte 1 skipping the count
 
-        // ASCII keeps only byte values 0 to 127, so ids whose bytes exceed that do not decode back
+        // ISO-8859-1 maps every byte value 0 to 255 to one char, so all ids decode back
         // to the same values.
-        string finalString = System.Text.Encoding.ASCII.GetString(dataBytes);
+        string finalString = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(dataBytes);
 
         return finalString;
     }
 
     public static IDRange Decode(string dataString)
     {
-        byte[] dataBytes = System.Text.Encoding.ASCII.GetBytes(dataString);
+        byte[] dataBytes = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(dataString);
         // An empty string has no count byte and throws here.
         int count = dataBytes[0];
         IDRange idRange = new IDRange(count);
