@@ -25,9 +25,9 @@ public partial class IProgressionObjective : Il2CppObjectBase
 			// A native exception comes back through exc and is rethrown here as a managed one, so
 			// callers see failures as ordinary exceptions.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			// Unlike ObjectiveUpdates, this does not check for a zero pointer, so a null native
-			// result is still wrapped rather than returned as null.
-			return new LocalizedText(intPtr2);
+			// As in ObjectiveUpdates, a zero pointer means the native result is null, and callers
+			// get an empty text instead of a wrapper around nothing.
+			return (intPtr2 == IntPtr.Zero) ? default(LocalizedText) : new LocalizedText(intPtr2);
 		}
 	}
 
@@ -40,7 +40,7 @@ public partial class IProgressionObjective : Il2CppObjectBase
 			IntPtr exc = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_OverrideTag_Public_Abstract_Virtual_New_get_LocalizedText_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return new LocalizedText(intPtr2);
+			return (intPtr2 == IntPtr.Zero) ? default(LocalizedText) : new LocalizedText(intPtr2);
 		}
 	}
 
@@ -239,7 +239,7 @@ public partial class IProgressionObjective : Il2CppObjectBase
 	}
 
 	/// <summary>
-	/// Like Header, the result is wrapped even when the native return is zero.
+	/// Like Header, a zero native return gives an empty text rather than a wrapper.
 	/// </summary>
 	[CallerCount(0)]
 	public virtual unsafe LocalizedText GetCurrentStateText()
@@ -248,7 +248,7 @@ public partial class IProgressionObjective : Il2CppObjectBase
 		IntPtr exc = default(IntPtr);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_GetCurrentStateText_Public_Abstract_Virtual_New_LocalizedText_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return new LocalizedText(intPtr2);
+		return (intPtr2 == IntPtr.Zero) ? default(LocalizedText) : new LocalizedText(intPtr2);
 	}
 
 	/// <summary>
