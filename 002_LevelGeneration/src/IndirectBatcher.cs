@@ -61,6 +61,7 @@ public class IndirectBatcher : MonoBehaviour {
         MeshRenderer[] renderers = GameObject.FindObjectsOfType<MeshRenderer>(false);
 
         Queue<GameObject> checkChildernQueue = new Queue<GameObject>();
+        System.Collections.Generic.HashSet<GameObject> visited = new System.Collections.Generic.HashSet<GameObject>();
         foreach (MeshRenderer renderer in renderers)
             if (renderer != null)
                 checkChildernQueue.Enqueue(renderer.gameObject);
@@ -68,6 +69,8 @@ public class IndirectBatcher : MonoBehaviour {
         // their parent is handled.
         while (checkChildernQueue.Count > 0) {
             GameObject current = checkChildernQueue.Dequeue();
+            if (visited.Add(current) == false)
+                continue;
             MeshRenderer renderer = current.GetComponent<MeshRenderer>();
             if (renderer != null) {
                 MeshFilter filter = renderer.GetComponent<MeshFilter>();
@@ -120,6 +123,7 @@ public class IndirectBatcher : MonoBehaviour {
                 checkChildernQueue.Enqueue(current.transform.GetChild(i).gameObject);
         }
 
+        System.Collections.Generic.HashSet<Mesh> merged = new System.Collections.Generic.HashSet<Mesh>();
         int meshLimit = 100;
         bool recompute = true;
         // Merging repeats while there are more than 100 batches. It stops early through the break
@@ -165,22 +169,22 @@ public class IndirectBatcher : MonoBehaviour {
 
                     Vector3[] verts = iter.mesh.vertices;
                     Vector3[] norms = iter.mesh.normals;
-                    Vector4[] tans = iter.mesh.tangents;
-                    Vector2[] uv1 = iter.mesh.uv;
-                    Vector2[] uv2 = iter.mesh.uv2;
-                    Vector2[] uv3 = iter.mesh.uv3;
-                    Vector2[] uv4 = iter.mesh.uv4;
-                    Color[] cols = iter.mesh.colors;
+                    Vector4[] tans = Pad(iter.mesh.tangents, iter.mesh.vertexCount, Vector4.zero);
+                    Vector2[] uv1 = Pad(iter.mesh.uv, iter.mesh.vertexCount, Vector2.zero);
+                    Vector2[] uv2 = Pad(iter.mesh.uv2, iter.mesh.vertexCount, Vector2.zero);
+                    Vector2[] uv3 = Pad(iter.mesh.uv3, iter.mesh.vertexCount, Vector2.zero);
+                    Vector2[] uv4 = Pad(iter.mesh.uv4, iter.mesh.vertexCount, Vector2.zero);
+                    Color[] cols = Pad(iter.mesh.colors, iter.mesh.vertexCount, Color.white);
 
                     Vector3[] towardsverts = towards.mesh.vertices;
                     Vector3[] towardsnorms = towards.mesh.normals;
-                    Vector4[] towardstans = towards.mesh.tangents;
-                    Vector2[] towardsuv1 = towards.mesh.uv;
-                    Vector2[] towardsuv2 = towards.mesh.uv2;
-                    Vector2[] towardsuv3 = towards.mesh.uv3;
-                    Vector2[] towardsuv4 = towards.mesh.uv4;
-                    Color[] towardscols = towards.mesh.colors;
-                    int[] towardsindices = towards.mesh.GetIndices(0);
+                    Vector4[] towardstans = Pad(towards.mesh.tangents, towardsverts.Length, Vector4.zero);
+                    Vector2[] towardsuv1 = Pad(towards.mesh.uv, towardsverts.Length, Vector2.zero);
+                    Vector2[] towardsuv2 = Pad(towards.mesh.uv2, towardsverts.Length, Vector2.zero);
+                    Vector2[] towardsuv3 = Pad(towards.mesh.uv3, towardsverts.Length, Vector2.zero);
+                    Vector2[] towardsuv4 = Pad(towards.mesh.uv4, towardsverts.Length, Vector2.zero);
+                    Color[] towardscols = Pad(towards.mesh.colors, towardsverts.Length, Color.white);
+                    int[] towardsindices = towards.mesh.GetIndices(towards.submesh);
 
                     // Vertices of towards are baked with its first instance transform, so the
                     // merged geometry carries that placement.
@@ -210,9 +214,10 @@ public class IndirectBatcher : MonoBehaviour {
                             source = iter.renderers[k];
                         }
                         else {
-                            mat = towards.instances[0];
-                            matInv = towards.instancesInv[0];
-                            source = towards.renderers[0];
+                            int m = k - iter.instances.Count;
+                            mat = towards.instances[m] * towards.instancesInv[0];
+                            matInv = towards.instances[0] * towards.instancesInv[m];
+                            source = towards.renderers[m];
                         }
                         mtx.Add(mat);
                         mtxInv.Add(matInv);
@@ -221,6 +226,7 @@ public class IndirectBatcher : MonoBehaviour {
                     }
 
                     Mesh combine = new Mesh();
+                    combine.indexFormat = IndexFormat.UInt32;
                     combine.name = iter.mesh.name + " + " + towards.mesh.name;
                     combine.SetVertices(verts);
                     combine.SetNormals(norms);
@@ -241,13 +247,16 @@ public class IndirectBatcher : MonoBehaviour {
                     batch.mesh = combine;
                     batch.material = iter.material;
                     batch.compute = s_compute;
-                    Destroy(iter.mesh);
+                    if (merged.Remove(iter.mesh))
+                        Destroy(iter.mesh);
+                    merged.Add(combine);
                     // The merged batch replaces slot i and becomes iter, so later j candidates
                     // merge into the growing mesh.
                     m_batches[i] = batch;
                     iter = batch;
 
-                    Destroy(towards.mesh);
+                    if (merged.Remove(towards.mesh))
+                        Destroy(towards.mesh);
                     m_batches.RemoveAt(j);
                     // RemoveAt shifts the following batches down by one, so j is stepped back to
                     // avoid skipping a batch.
@@ -272,6 +281,9 @@ public class IndirectBatcher : MonoBehaviour {
             batch.visibility = new ComputeBuffer(batch.instances.Count, sizeof(uint), ComputeBufferType.Append);
             // Five uints are the indirect draw arguments listed beside CopyCounterValue in Cull.
             batch.args = new ComputeBuffer(1, 5 * sizeof(uint), ComputeBufferType.IndirectArguments);
+            batch.data.SetData(Copy(batch.instances));
+            batch.dataInv.SetData(Copy(batch.instancesInv));
+            batch.args.SetData(new uint[] { batch.mesh.GetIndexCount(batch.submesh), 0, batch.mesh.GetIndexStart(batch.submesh), batch.mesh.GetBaseVertex(batch.submesh), 0 });
         }
 
         // The command buffer exists only after batches are created. DisposeBatches relies on that
@@ -320,6 +332,7 @@ public class IndirectBatcher : MonoBehaviour {
             // Clears the cull counter before every dispatch, so counts from an earlier camera or
             // batch don't carry over.
             m_cmd.SetComputeBufferData(batch.cullData, new int[] { 0 });
+            m_cmd.SetComputeBufferCounterValue(batch.visibility, 0);
 
             if (skipShadowCasters)
                 batch.material.SetInt("_ShadowCaster", 0);
@@ -385,6 +398,22 @@ public class IndirectBatcher : MonoBehaviour {
         }
     }
 
+    private static T[] Pad<T>(T[] source, int count, T fill) {
+        if (source.Length >= count)
+            return source;
+        T[] padded = new T[count];
+        for (int k = 0; k < count; ++k)
+            padded[k] = k < source.Length ? source[k] : fill;
+        return padded;
+    }
+
+    private static T[] Copy<T>(List<T> list) {
+        T[] result = new T[list.Count];
+        for (int k = 0; k < result.Length; ++k)
+            result[k] = list[k];
+        return result;
+    }
+
     public class Batch : Il2CppSystem.Object {
 
         public Material material;
@@ -408,9 +437,14 @@ public class IndirectBatcher : MonoBehaviour {
         public bool cull = false;
 
         /// <summary>
-        /// Only clears the buffer references held by the batch.
+        /// Releases the buffers held by the batch and clears the references.
         /// </summary>
         public void Dispose() {
+            data?.Release();
+            dataInv?.Release();
+            cullData?.Release();
+            visibility?.Release();
+            args?.Release();
             data = null;
             dataInv = null;
             cullData = null;

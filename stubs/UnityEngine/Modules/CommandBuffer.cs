@@ -80,6 +80,7 @@ namespace UnityEngine.Rendering
         public void DispatchCompute(ComputeShader computeShader, int kernelIndex, int threadGroupsX, int threadGroupsY, int threadGroupsZ) => Add();
         public void DispatchCompute(ComputeShader computeShader, int kernelIndex, ComputeBuffer indirectBuffer, uint argsOffset) => Add();
         public void CopyCounterValue(ComputeBuffer src, ComputeBuffer dst, uint dstOffsetBytes) => Add();
+        public void SetComputeBufferCounterValue(ComputeBuffer buffer, uint counterValue) => Add();
     }
 
     public partial struct RenderTargetIdentifier : IEquatable<RenderTargetIdentifier>

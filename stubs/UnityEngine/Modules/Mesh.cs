@@ -20,6 +20,7 @@ namespace UnityEngine
         private MeshTopology[] m_topology = { MeshTopology.Triangles };
 
         public Bounds bounds { get; set; }
+        public IndexFormat indexFormat { get; set; }
         public int vertexCount => m_vertices.Length;
         public int blendShapeCount => 0;
 
@@ -161,4 +162,5 @@ namespace UnityEngine
 
 namespace UnityEngine.Rendering
 {
+    public enum IndexFormat { UInt16 = 0, UInt32 = 1 }
 }
