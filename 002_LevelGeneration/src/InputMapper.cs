@@ -164,16 +164,36 @@ public class InputMapData
         if ( axisNegGamepadInput != InputControlType.None )
             str += "\taxisNegGamepadInput = InputControlType." + axisNegGamepadInput.ToString() + ",\n";
 
+        if ( isNegativeAxisComp )
+            str += "\tisNegativeAxisComp = true,\n";
+
+        if ( axisPosIsMouseButton )
+            str += "\taxisPosIsMouseButton = true,\n";
+
+        if ( axisNegIsMouseButton )
+            str += "\taxisNegIsMouseButton = true,\n";
+
+        if ( axisPosMouseButtonIndex != 0 )
+            str += "\taxisPosMouseButtonIndex = " + axisPosMouseButtonIndex.ToString() + ",\n";
+
+        if ( axisNegMouseButtonIndex != 0 )
+            str += "\taxisNegMouseButtonIndex = " + axisNegMouseButtonIndex.ToString() + ",\n";
+
+        if ( isNonAxisMouseHorizontal )
+            str += "\tisNonAxisMouseHorizontal = true,\n";
+
+        if ( debug != null && debug != "" )
+            str += "\tdebug = \"" + debug + "\",\n";
+
         // mouseButtonIndex is written only for mouse bindings, even when it is 0.
         if ( device == InputMapperDevice.Mouse )
             str += "\tmouseButtonIndex = " + mouseButtonIndex.ToString() + ",\n";
 
         if ( type == InputType.AxisToButton )
         {
-            // These floats use ToString with no culture set, so where the decimal mark is a comma
-            // the snippet won't compile.
-            str += "\taxisToButtonThreshold = " + axisToButtonThreshold.ToString() + ",\n";
-            str += "\taxisToButtonReleaseLength = " + axisToButtonReleaseLength.ToString() + ",\n";
+            // These floats use the invariant culture and an f suffix so the snippet compiles.
+            str += "\taxisToButtonThreshold = " + axisToButtonThreshold.ToString( System.Globalization.CultureInfo.InvariantCulture ) + "f,\n";
+            str += "\taxisToButtonReleaseLength = " + axisToButtonReleaseLength.ToString( System.Globalization.CultureInfo.InvariantCulture ) + "f,\n";
         }
 
         str += "},\n";
