@@ -94,8 +94,8 @@ public class LG_HSU : MonoBehaviour, iWardenObjectiveItem, IGlobalDebuggerObject
         ChainedPuzzleInstance puzzle = null;
 
         // The puzzle is built only when the objective names one (id above 0). SpawnNode has to be
-        // set for this.
-        if(WardenObjectiveManager.ActiveWardenObjective.ChainedPuzzleToActive > 0)
+        // set for this, so without it no puzzle is built.
+        if(WardenObjectiveManager.ActiveWardenObjective.ChainedPuzzleToActive > 0 && SpawnNode != null)
         {
             var puzzleData = GameDataBlockBase<ChainedPuzzleDataBlock>.GetBlock(WardenObjectiveManager.ActiveWardenObjective.ChainedPuzzleToActive);
             var pos = transform.position;
