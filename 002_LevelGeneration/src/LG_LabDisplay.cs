@@ -26,7 +26,9 @@ public class LG_LabDisplay : UnityEngine.MonoBehaviour
         // One slot because the native method takes exactly one argument; the runtime reads
         // arguments through this pointer array.
         IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx);
+        // The context is a value type passed by reference, so the slot holds the address of the
+        // boxed context's data; the native method changes it in place, in the box ctx wraps.
+        *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx));
         // Static native method, so the instance argument is IntPtr.Zero.
         IL2CPP.il2cpp_runtime_invoke(LG_LabDisplay.NativeMethodInfoPtr_GenerateText_Private_Static_Void_byref_TextGeneratorContext_0, IntPtr.Zero, (void**)intPtr, out exception);
         // A native exception only comes back through the out pointer; without this check it would
