@@ -90,8 +90,15 @@ public class LG_Ladder: MonoBehaviourExtended, IMapperDataObject
 
         GameObject topGo = GOUtil.CreateChild(gameObject, "TopLink");
         topGo.layer = LayerManager.LAYER_DYNAMIC;
-        // Reads m_topFloor directly, so a ladder without an assigned top floor fails here before
-        // OnBuild can create the fallback one.
+        // Runs before OnBuild, so the fallback top floor is created here when none was assigned.
+        if (m_topFloor == null)
+        {
+            GameObject go = new GameObject();
+            go.name = "TopFloor";
+            m_topFloor = go.transform;
+            m_topFloor.SetParent(transform);
+            m_topFloor.localPosition = new Vector3(0.0f, 2.0f, -0.3f);
+        }
         topGo.transform.position = m_topFloor.position - jumpUnder;
         topGo.transform.rotation = this.m_topFloor.rotation;
         m_topLinkTrans = topGo.transform;
