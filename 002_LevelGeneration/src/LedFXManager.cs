@@ -296,10 +296,10 @@ public partial class LedFXManager : GlobalManager
                 // Drop is lit only for items whose slot comes before InLevelInventory_Start. This
                 // reads the wielded item through m_localPlayerAgent, which SetLedFXEnabled fills
                 // in.
-                if (m_localPlayerAgent.FPItemHolder.WieldedItem.ItemDataBlock.inventorySlot < InventorySlot.InLevelInventory_Start && InputRegistry.Drop.Keycode != Keys.None)
+                if (m_localPlayerAgent != null && m_localPlayerAgent.FPItemHolder.WieldedItem != null && m_localPlayerAgent.FPItemHolder.WieldedItem.ItemDataBlock.inventorySlot < InventorySlot.InLevelInventory_Start && InputRegistry.Drop.Keycode != Keys.None)
                     m_ledKeys.Add(new(InputGroup.FPSActions, (KeyCode)InControlInputConvert[InputRegistry.Drop.Keycode]));
 
-                if (HaveSpecialItems(m_localPlayerAgent.Inventory.WieldedItem) && InputRegistry.Special.Keycode != Keys.None)
+                if (m_localPlayerAgent != null && HaveSpecialItems(m_localPlayerAgent.Inventory.WieldedItem) && InputRegistry.Special.Keycode != Keys.None)
                     m_ledKeys.Add(new(InputGroup.FPSActions, (KeyCode)InControlInputConvert[InputRegistry.Special.Keycode]));
 
                 break;
