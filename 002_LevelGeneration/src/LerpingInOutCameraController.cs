@@ -23,6 +23,7 @@ public class LerpingInOutCameraController : CameraController
         // Enabling clears any callback, so the transition started here never calls back and never
         // sets itself inactive.
         m_onTransDone = null;
+        m_transDuration = LerpDuration;
         m_lerpTimer = 0.0f;
         m_lerpActive = true;
     }
@@ -38,6 +39,7 @@ public class LerpingInOutCameraController : CameraController
         m_transStartRot = this.transform.rotation;
         m_transEndPos = endPos;
         m_transEndRot = endRot;
+        m_transDuration = duration;
         m_onTransDone = OnTransitionDone;
 
         m_lerpTimer = 0.0f;
@@ -50,6 +52,7 @@ public class LerpingInOutCameraController : CameraController
         m_transEndPos = StartPos;
         m_transStartRot = EndRot;
         m_transEndRot = StartRot;
+        m_transDuration = LerpDuration;
         m_onTransDone = OnTransitionDone;
 
         m_lerpTimer = 0.0f;
@@ -60,12 +63,12 @@ public class LerpingInOutCameraController : CameraController
     {
         if (m_lerpActive)
         {
-            // If LerpDuration is zero or less the pose is never set here, and OnPreCull keeps the
+            // If the transition duration is zero or less the pose is never set here, and OnPreCull keeps the
             // last stored pose.
-            if (m_lerpTimer < LerpDuration)
+            if (m_lerpTimer < m_transDuration)
             {
                 // Ease-in-out quad on a 0..1 range; at half the duration the value is 0.5.
-                float lerpAmount = Easing.EaseInOutQuad(m_lerpTimer, 0.0f, 1.0f, LerpDuration);
+                float lerpAmount = Easing.EaseInOutQuad(m_lerpTimer, 0.0f, 1.0f, m_transDuration);
                 m_transCurrPos = Vector3.Lerp(m_transStartPos, m_transEndPos, lerpAmount);
                 m_transCurrRot = Quaternion.Lerp(m_transStartRot, m_transEndRot, lerpAmount);
                 // Uses scaled time, so pausing the clock freezes the transition.
