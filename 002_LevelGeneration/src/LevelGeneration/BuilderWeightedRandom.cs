@@ -46,7 +46,7 @@ namespace LevelGeneration
             float weightTotal = m_totalWeight;
             float randomPoint = randomValue * m_totalWeight;
 
-            while (weightTotal > randomPoint)
+            while (index > 0 && weightTotal > randomPoint)
             {
                 index--;
                 weightTotal -= m_weights[index];
