@@ -472,15 +472,15 @@ public class Dimension : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 855217, RefRangeEnd = 855218, XrefRangeStart = 855208, XrefRangeEnd = 855217, MetadataInitTokenRva = 42030304, MetadataInitFlagRva = 52843091)]
 	public unsafe bool GetValidWarpPointFromWorldEventObject(LG_WorldEventObject warpDestination, out Il2CppSystem.ValueTuple<UnityEngine.Vector3, UnityEngine.Vector3> warpPoint)
 	{
-		// Lets the out parameter be used before it is assigned, so it can be placed into the
-		// argument array without first being given a value.
-		System.Runtime.CompilerServices.Unsafe.SkipInit(out warpPoint);
+		// The tuple is a value type: a fresh boxed one is made, and the native call writes its
+		// result into that box's data.
+		warpPoint = new Il2CppSystem.ValueTuple<UnityEngine.Vector3, UnityEngine.Vector3>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.ValueTuple<UnityEngine.Vector3, UnityEngine.Vector3>>.NativeClassPtr));
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		// Two argument slots: the destination object, then the out-parameter slot.
 		IntPtr* intPtr = stackalloc IntPtr[2];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(warpDestination);
-		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(warpPoint);
+		intPtr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(warpPoint));
 		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetValidWarpPointFromWorldEventObject_Public_Boolean_LG_WorldEventObject_byref_ValueTuple_2_Vector3_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native boolean comes back boxed and is unboxed the same way as the property getters
