@@ -80,7 +80,7 @@ namespace LevelGeneration
                 plugPos = m_plug.transform.position;
                 plugRot = m_plug.transform.rotation;
 
-                builtPlugGo = SpawnPlug(m_plug, prefabToSpawn, plugPos, plugRot);
+                builtPlugGo = SpawnPlug(m_plug, prefabToSpawn, plugPos, plugRot, "");
 
                 // need to setup selectors and spawners, but the rest of the logic is not needed
                 LG_Factory.FindAndBuildSelectorsAndSpawners(builtPlugGo);
@@ -135,7 +135,7 @@ namespace LevelGeneration
             else // normal plug
             {
                 prefabToSpawn = Builder.ComplexResourceSetBlock.GetPlugStraight(m_plug.m_isZoneSource, Expedition.SubComplex.All);
-                builtPlugGo = SpawnPlug(m_plug, prefabToSpawn, plugPos, plugRot);
+                builtPlugGo = SpawnPlug(m_plug, prefabToSpawn, plugPos, plugRot, spawnDebugReason);
             }
 
             // set up link on gate
