@@ -252,7 +252,6 @@ namespace LevelGeneration
                 fc.PlayerMoveEnabled = true;
                 fc.MouseLookEnabled = true;
                 fc.ResetInputFilter();
-                m_interactionSource = null;
             }
             FocusStateManager.ChangeState(eFocusState.FPS, false);
 
@@ -278,9 +277,9 @@ namespace LevelGeneration
                 }
                 else if ( m_currentStateName == TERM_State.PlayerInteracting )
                 {
-                    // The exit event still names the interaction source, which DoExitFPSView may
-                    // already have cleared to null.
+                    // The exit event names the interaction source, which is cleared once posted.
                     GameEventManager.PostEvent(eGameEvent.player_exit_terminal, m_interactionSource);
+                    m_interactionSource = null;
                 }
 
                 base.ChangeState(newState);
@@ -301,7 +300,7 @@ namespace LevelGeneration
                 }
             }
 
-            if (InputMapper.GetButtonDown(InputAction.TerminalExit, eFocusState.CommunicationDialog))
+            if (m_hasInteractingPlayer && InputMapper.GetButtonDown(InputAction.TerminalExit, eFocusState.CommunicationDialog))
             {
                 ExitFPSView();
             }
