@@ -62,7 +62,7 @@ namespace LevelGeneration
 
                         var wantSpawnCount = wardenData.Gather_SpawnCount;
                         // Every time we spawn an item in a zone, this should get incremented
-                        var spawnedInZoneCount = new int[gatherZones.Count];
+                        var spawnedInZoneCount = new List<int>(new int[gatherZones.Count]);
 
                         Debug.Log(Deb.Red($"LG_Distribute_WardenObjective, PLACE GATHER ITEMS, wardenData.Gather_Type: {wardenData.Gather_Type} perZone: 1 PlacementZones: {expData.WardenObjective.PlacementZones} zoneFilterList: {zoneFilterList.Count} gatherZones: {gatherZones.Count}"));
 
@@ -96,14 +96,15 @@ namespace LevelGeneration
 
                             // A zone at its cap is dropped from the candidates, but the last one
                             // remaining is kept, so extra items pile into it past the cap. The
-                            // count array is indexed by position in gatherZones, and removing a
-                            // zone shifts later zones down, so their counts no longer line up.
+                            // count list is indexed by position in gatherZones, so a removed
+                            // zone's count is removed with it to keep later counts lined up.
                             if (spawnedInZoneCount[spawnZoneIndex] >= wardenData.Gather_MaxPerZone)
                             {
                                 if (gatherZones.Count > 1)
                                 {
                                     gatherZones.Remove(spawnZone);
                                     Debug.Log(Deb.LG($"LG_Distribute_WardenObjective, removing zone {spawnZone.NavInfo} from spawnList, spawn limit reached for that zone, spawnedInZoneCount[spawnZoneIndex]: {spawnedInZoneCount[spawnZoneIndex]}"));
+                                    spawnedInZoneCount.RemoveAt(spawnZoneIndex);
                                 }
                             }
                         }
