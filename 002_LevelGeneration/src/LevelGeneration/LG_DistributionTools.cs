@@ -175,9 +175,9 @@ namespace LevelGeneration
                 }
             }
 
-            // Unlike the other draws, this uses UnityEngine.Random, not the build seed, so it is
-            // not tied to the build seed. The result is kept at index 1 or above.
-            var puzzlePartZoneIndex = Mathf.Max(zoneCount - UnityEngine.Random.Range(3, 6), 1);
+            // Like the other draws, this uses the build seed. The result is kept at index 1 or
+            // above when the floor has more than one zone, and within the zone list.
+            var puzzlePartZoneIndex = Mathf.Min(Mathf.Max(zoneCount - BuildSeedRandom.Range(3, 6, nameof(LG_DistributionTools) + "_PuzzlePartZoneIndex"), 1), zoneCount - 1);
             var puzzlePartZone = floor.m_zones[puzzlePartZoneIndex];
             var puzzlePartZoneNodeCount = puzzlePartZone.m_courseNodes.Count;
             if (FindValidCourseNode(puzzlePartZone, BuildSeedRandom.Range(0, puzzlePartZoneNodeCount, nameof(LG_DistributionTools) + "__FindValidCourseNode_puzzlePart"), out courseNode))
