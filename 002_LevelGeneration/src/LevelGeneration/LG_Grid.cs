@@ -162,7 +162,7 @@ namespace LevelGeneration
 
             // A negative step moves the origin back so the shape still covers x-1..x, e.g. x=5,
             // num=-1 gives origin 4 with width 2.
-            if (num < 0)
+            if (num < 0 && res.m_sizeX == 2)
             {
                 res.m_gridPosition.x = x - 1;
             }
@@ -171,7 +171,7 @@ namespace LevelGeneration
                 res.m_gridPosition.x = x;
             }
 
-            if (num2 < 0)
+            if (num2 < 0 && res.m_sizeZ == 2)
             {
                 res.m_gridPosition.z = z - 1;
             }
