@@ -59,6 +59,7 @@ namespace LevelGeneration
                         this.m_colliderWhenClosed.enabled = false;
                     }
                     this.m_opening = true;
+                    this.m_isOpen = true;
                     return;
                 }
             }
@@ -67,6 +68,7 @@ namespace LevelGeneration
                 // Close plays without any opening guard and leaves both the collider and m_opening
                 // unchanged.
                 this.m_doorAnimator.Play("closeDoor", 0, 0f);
+                this.m_isOpen = false;
             }
         }
 
