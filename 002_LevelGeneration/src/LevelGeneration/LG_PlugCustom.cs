@@ -10,6 +10,7 @@ namespace LevelGeneration
         private void Awake()
         {
             this.m_isCustom = true;
+            m_linksFrom = base.gameObject.GetComponentInParent<LG_Area>();
         }
     }
 }
