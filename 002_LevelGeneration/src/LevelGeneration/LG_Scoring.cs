@@ -293,8 +293,8 @@ namespace LevelGeneration
         }
 
         /// <summary>
-        /// Sorts a copy but tests positions in the unsorted input, so the cut index only lines up
-        /// when the input is already sorted.
+        /// Sorts a copy and tests positions in that sorted copy, so the cut index lines up with
+        /// the sorted order.
         /// </summary>
         public static List<Score<A>> DiscardSortedOnLowerThanScore<A>(List<Score<A>> scores, float score) where A : class
         {
@@ -302,12 +302,13 @@ namespace LevelGeneration
 
             for (int i = 0; i < scores.Count; i++)
             {
-                if (scores[i].score > score)
+                if (newScores[i].score > score)
                 {
                     newScores.RemoveRange(0, i);
                     return newScores;
                 }
             }
+            newScores.Clear();
             
             return newScores;
         }
@@ -321,7 +322,7 @@ namespace LevelGeneration
             // then removed from the sorted copy.
             for (int i = scores.Count-1; i > -1; i--)
             {
-                if (scores[i].score < score)
+                if (newScores[i].score < score)
                 {
                     if (i < scores.Count - 1)
                     {
@@ -332,6 +333,7 @@ namespace LevelGeneration
 
                 remove++;
             }
+            newScores.Clear();
             
             return newScores;
         }
