@@ -137,6 +137,10 @@ namespace LevelGeneration
                 for (int i = 0; i < m_doorBlades.Length; i++)
                 {
                     LG_DoorBladeMovement bladeMove = m_doorBlades[i];
+                    if (bladeMove == null || bladeMove.m_blade == null)
+                    {
+                        continue;
+                    }
                     // Copying starts with blades after the shared one; blades before it keep their
                     // own settings.
                     if (sharedMove == null)
@@ -173,6 +177,7 @@ namespace LevelGeneration
             Vector3 toPos = doOpen ? openPos : bladeMove.m_zeroPos;
             Vector3 fromRot = doOpen ? bladeMove.m_zeroRot : openRot;
             Vector3 toRot = doOpen ? openRot : bladeMove.m_zeroRot;
+            m_lastTransDoOpen = doOpen;
             Transform bladeTransform = bladeMove.m_blade.transform;
             if (instant)
             {
@@ -192,7 +197,6 @@ namespace LevelGeneration
             {
                 Gate.IsTraversable = false;
             }
-            m_lastTransDoOpen = doOpen;
             if (m_firstTimeIopened && doOpen)
             {
                 // The scare fires halfway through the first opening, e.g. at 1 s for a 2 s slide,
