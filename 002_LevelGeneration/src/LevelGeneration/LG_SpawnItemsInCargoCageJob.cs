@@ -24,7 +24,7 @@ public class LG_SpawnItemsInCargoCageJob : LG_FactoryJob
 	{
 		IntPtr exc = default(IntPtr);
 		// Passes null for the argument array because the native constructor takes no parameters.
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::LevelGeneration.LG_SpawnItemsInCargoCageJob.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::LevelGeneration.LG_SpawnItemsInCargoCageJob.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -36,7 +36,7 @@ public class LG_SpawnItemsInCargoCageJob : LG_FactoryJob
 		IntPtr exc = default(IntPtr);
 		// Looks up the virtual method on the object's actual native class, so a native override of
 		// GetName is the one that runs.
-		IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::LevelGeneration.LG_SpawnItemsInCargoCageJob.NativeMethodInfoPtr_GetName_Public_Virtual_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::LevelGeneration.LG_SpawnItemsInCargoCageJob.NativeMethodInfoPtr_GetName_Public_Virtual_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A native null string comes back as a managed null.
 		return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
@@ -49,7 +49,7 @@ public class LG_SpawnItemsInCargoCageJob : LG_FactoryJob
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		// Dispatched virtually for the same reason as GetName.
-		IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::LevelGeneration.LG_SpawnItemsInCargoCageJob.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::LevelGeneration.LG_SpawnItemsInCargoCageJob.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns a boxed bool, so the value is unboxed and read in place.
 		return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
