@@ -18,6 +18,11 @@ namespace LevelGeneration
         {
             this.m_terminal.m_sound.Post(EVENTS.BUTTONGENERICPROXIMITYENTER, m_terminal.transform.position);
 
+            CommonEnter();
+        }
+
+        public override void CommonEnter()
+        {
             m_terminal.ShowInputLine = true;
             m_terminal.m_loginScreen.SetActive(false);
             m_terminal.m_interfaceScreen.SetActive(true);
