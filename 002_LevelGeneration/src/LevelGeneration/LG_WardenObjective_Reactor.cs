@@ -223,8 +223,8 @@ namespace LevelGeneration
 			this.m_terminalItem = GOUtil.GetInterfaceFromComp<iTerminalItem>(this.m_terminalItemComp);
 			this.m_terminalItem.Setup(this.m_itemKey);
 			this.m_terminalItem.FloorItemStatus = EnumUtil.GetRandomValue<eFloorInventoryObjectStatus>();
-			// One code word per stage index. OnStateCountUpdate reads m_overrideCodes[stateCount],
-			// so stageCount must stay within 0..9.
+			// One code word per stage index. OnStateCountUpdate reads m_overrideCodes[stateCount - 1],
+			// so stageCount must stay within 1..10.
 			this.m_overrideCodes = new string[10];
 			for (int i = 0; i < this.m_overrideCodes.Length; i++)
 			{
@@ -547,7 +547,7 @@ namespace LevelGeneration
 				Debug.LogError("DID NOT GET WAVE DATA!");
 			}
 			// The code shown for verification is the one at the current count.
-			this.CurrentStateOverrideCode = this.m_overrideCodes[this.m_currentStateCount];
+			this.CurrentStateOverrideCode = this.m_overrideCodes[this.m_currentStateCount - 1];
 		}
 		/// <summary>
 		/// stateCount 1 maps to wave index 0.
