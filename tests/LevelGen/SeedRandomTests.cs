@@ -60,5 +60,25 @@ namespace Game.Tests.LevelGen
         {
             Assert.NotEqual(BatchSubSeeds(77), BatchSubSeeds(78));
         }
+
+        [Fact]
+        public void BatchWithNegativeSeedOffsetDrawsFromTheTable()
+        {
+            // An expedition's marker offset can be negative, which gives the batch a negative
+            // sub-seed; the batch's draws must still come from the seeded table.
+            Builder.BuildSeedRandom = new SeedRandom("BuildSeed");
+            Builder.BuildSeedRandom.Seed = 77;
+            try
+            {
+                LG_FactoryBatch batch = new LG_FactoryBatch(LG_Factory.BatchName.Markers, -1500, true);
+                Assert.True(batch.m_localSeed < 0);
+                batch.Activate();
+                Assert.InRange(Builder.BuildSeedRandom.Range(0, 10, "test"), 0, 9);
+            }
+            finally
+            {
+                Builder.BuildSeedRandom.OnDestroy();
+            }
+        }
     }
 }

@@ -50,7 +50,7 @@ namespace LevelGeneration
             set
             {
                 // The step is wrapped with 1022, so a sub-seed starts somewhere within the table.
-                this.m_step = value % 1022;
+                this.m_step = ((value % 1022) + 1022) % 1022;
             }
         }
 
