@@ -102,7 +102,9 @@ namespace MLS
                 // example, with a limit of 4 and 2 stored layers, indices 2 and 3 are added.
                 while (m_layers.Count < MAX_LAYER_COUNT)
                 {
-                    m_layers.Add(new Layer(IntPtr.Zero));
+                    var layer = new Layer(ClassInjector.DerivedConstructorPointer<Layer>());
+                    ClassInjector.DerivedConstructorBody(layer);
+                    m_layers.Add(layer);
                 }
             }
             else if (m_layers.Count > MAX_LAYER_COUNT)
