@@ -54,9 +54,9 @@ public class MapperDataCloud : MonoBehaviour
                 var scanned = TryScanStep();
                 if (!scanned)
                 {
-                    // After the last ray the cloud lives one particle lifetime more so the last
+                    // After the last ray the cloud lives the longer particle lifetime more so the last
                     // particles can fade before it is destroyed.
-                    m_timer = Clock.Time + ParticleLifeTime;
+                    m_timer = Clock.Time + Mathf.Max(ParticleLifeTime, ParticleLifeTimeResource);
                     m_state = MapperCloudState.Deactivating;
                 }
                 break;
