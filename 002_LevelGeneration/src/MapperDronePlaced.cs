@@ -56,6 +56,7 @@ public class MapperDronePlaced : ItemEquippable, IC_MovingCullerOwner, IDynamicR
     private float m_currentRayAngle = 0f;
 
     private Queue<LG_MapLookatRevealerBase> m_moveTargets = new Queue<LG_MapLookatRevealerBase>();
+    private HashSet<AIG_CourseNode> m_searchedNodes = new HashSet<AIG_CourseNode>();
     /// <summary>
     /// Distance in metres at which a revealer counts as reached; it is also the tolerance used when
     /// deciding whether a navmesh destination is close enough to a revealer.
@@ -364,6 +365,10 @@ public class MapperDronePlaced : ItemEquippable, IC_MovingCullerOwner, IDynamicR
     /// </summary>
     private void SearchCourseNode(AIG_CourseNode courseNode, ref List<LG_MapLookatRevealerBase> revealers, LG_FreePassageGate sourceForRecursion = null)
     {
+        if (!m_searchedNodes.Add(courseNode))
+        {
+            return;
+        }
         if (DEBUG_ENABLED) Debug.Log("MapperDrone.SearchCourseNode, node: " + courseNode);
         revealers.AddRange(courseNode.m_area.GetComponentsInChildren<LG_MapLookatRevealerBase>(true));
 
@@ -429,6 +434,7 @@ public class MapperDronePlaced : ItemEquippable, IC_MovingCullerOwner, IDynamicR
             if (m_movingCuller.CurrentNode != null && m_movingCuller.CurrentNode.CourseNode != null && m_movingCuller.CurrentNode.CourseNode.m_area != null)
             {
                 List<LG_MapLookatRevealerBase> foundRevealers = new List<LG_MapLookatRevealerBase>();
+                m_searchedNodes.Clear();
                 SearchCourseNode(m_movingCuller.CurrentNode.CourseNode, ref foundRevealers);
                 if (DEBUG_ENABLED) Debug.Log("MapperDrone InitialForward found revealers: " + foundRevealers.Count);
                 for (int i = 0; i < foundRevealers.Count; i++)
@@ -583,6 +589,7 @@ public class MapperDronePlaced : ItemEquippable, IC_MovingCullerOwner, IDynamicR
         else
         {      
             gotNewDest = false;
+            m_currentRevealerTarget = null;
         }
 
         if(gotNewDest)
