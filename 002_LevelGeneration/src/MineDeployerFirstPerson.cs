@@ -73,6 +73,7 @@ public class MineDeployerFirstPerson : ItemEquippable
 
         m_placementIndicator.SetVisible(false);
         m_placementIndicator.SetPlacementEnabled(false);
+        m_lastCanPlace = false;
 
         // Cooldown
         m_indicatorTimer = Clock.Time + 1f;
