@@ -407,6 +407,10 @@ public abstract class MovingEnemyTentacleBase : MonoBehaviour
 		{
 			SetSplinepointsSubArray(m_lastAttackSpline, m_attackSplineStartIndex);
 		}
+		else if (m_lastAttackSpline.Length < m_GPUSplineSegments.Length)
+		{
+			SetSplinepointsSubArray(m_lastAttackSpline);
+		}
 		else
 		{
 			SetAllSplinePoints(m_lastAttackSpline);
