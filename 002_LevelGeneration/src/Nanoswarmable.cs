@@ -70,8 +70,10 @@ public partial class Nanoswarmable
         m_nanoswarmToModIDMap = new();
         m_nanoswarmToCoroutineMap = new();
         m_nanoswarmValuesLastFrame = new();
-        // Static field, so each Setup call replaces the prefab shared by every instance.
-        m_vfxInstancePrefab = Owner.Owner.GetComponentInChildren<NanoswarmVFXInstance>();
+        // Static field shared by every instance; it is only set when empty or destroyed, and only from a found component.
+        var vfxInstance = Owner.Owner.GetComponentInChildren<NanoswarmVFXInstance>();
+        if (m_vfxInstancePrefab == null && vfxInstance != null)
+            m_vfxInstancePrefab = vfxInstance;
     }
 
     public void Update()
