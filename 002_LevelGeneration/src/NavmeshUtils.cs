@@ -284,9 +284,9 @@ public static class NavmeshUtils
                     if (this.m_doMatrixMath)
                     {
                         this.m_matrix = go.transform.parent.localToWorldMatrix;
-                        // The centre is scaled by rotation times scale, then added to
+                        // The centre is scaled by localScale and rotated by localRotation, then added to
                         // localPosition before composing TRS under the parent.
-                        this.m_offset = Vector3.Scale(this.m_tempBoxCollider.center, go.transform.localRotation * go.transform.localScale);
+                        this.m_offset = go.transform.localRotation * Vector3.Scale(this.m_tempBoxCollider.center, go.transform.localScale);
                         this.m_matrix *= Matrix4x4.TRS(go.transform.localPosition + this.m_offset, go.transform.localRotation, go.transform.localScale);
                     }
                     else
@@ -301,8 +301,9 @@ public static class NavmeshUtils
             else if (this.m_tempCollider is SphereCollider)
             {
                 this.m_resultingSource.shape = NavMeshBuildSourceShape.Sphere;
-                this.m_resultingSource.transform = go.transform.localToWorldMatrix;
-                this.m_resultingSource.size = Vector3.one;
+                SphereCollider sphereCollider = this.m_tempCollider as SphereCollider;
+                this.m_resultingSource.transform = go.transform.localToWorldMatrix * Matrix4x4.TRS(sphereCollider.center, Quaternion.identity, Vector3.one);
+                this.m_resultingSource.size = Vector3.one * (sphereCollider.radius * 2f);
             }
             else
             {
