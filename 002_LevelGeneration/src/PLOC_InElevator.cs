@@ -168,7 +168,10 @@ public class PLOC_InElevator : PLOC_Base
 		base.m_owner.SyncIK.SetAllWeights(1f, 1f, 1f);
 		base.m_owner.SyncIK.SetRightArmWeight(0f);
 		base.m_owner.Inventory.PlayAnimationsForWieldedItem();
-		base.m_owner.PlayerSyncModel.SetGhostRenderersEnabled(enabled: true);
+		if (base.m_owner.PlayerSyncModel != null)
+		{
+			base.m_owner.PlayerSyncModel.SetGhostRenderersEnabled(enabled: true);
+		}
 	}
 
 	private void CommonExit()
