@@ -56,6 +56,7 @@ public class PUI_GameEventLog_Item : RectTransformComp
 		{
 			timer += Clock.Delta;
 			m_alphaScale = Easing.LinearTween(timer, start, target - start, duration);
+			((Graphic)m_text).color = ColorExt.ColWithA(((Graphic)m_text).color, m_alphaBase * m_alphaScale);
 			yield return null;
 		}
 	}
