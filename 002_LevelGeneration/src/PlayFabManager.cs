@@ -255,6 +255,7 @@ public partial class PlayFabManager : Globals.GlobalManager
 			(string error) =>
 			{
 				Debug.Log(error);
+				GlobalFileLock--;
 			});
 	}
 
@@ -328,7 +329,10 @@ public partial class PlayFabManager : Globals.GlobalManager
 			GlobalFileLock--;
 		}
 		else
+		{
+			GlobalFileLock--;
 			OnPlayFabError(error);
+		}
 	}
 
 	private void OnInitFileUpload(InitiateFileUploadsResponse response)
@@ -348,6 +352,7 @@ public partial class PlayFabManager : Globals.GlobalManager
 			(string error) =>
 			{
 				Debug.Log(error);
+				GlobalFileLock--;
 			});
 
 		GlobalFileLock--;
@@ -592,8 +597,9 @@ public partial class PlayFabManager : Globals.GlobalManager
 		}, result =>
 		{
 			Debug.Log("GiveItemToLocalPlayer.OnExecutedCloudScript, Logs:");
-			for (int i = 0; i < result.Logs.Count; i++)
-				Debug.Log(result.Logs[i].Level + ": " + result.Logs[i].Message);
+			if (result.Logs != null)
+				for (int i = 0; i < result.Logs.Count; i++)
+					Debug.Log(result.Logs[i].Level + ": " + result.Logs[i].Message);
 
 			onSucess?.Invoke();
 		}, Current.OnPlayFabError);
@@ -638,8 +644,9 @@ public partial class PlayFabManager : Globals.GlobalManager
 		}, result =>
 		{
 			Debug.Log("JSONTest.OnExecutedCloudScript, Logs:");
-			for (int i = 0; i < result.Logs.Count; i++)
-				Debug.Log(result.Logs[i].Level + ": " + result.Logs[i].Message);
+			if (result.Logs != null)
+				for (int i = 0; i < result.Logs.Count; i++)
+					Debug.Log(result.Logs[i].Level + ": " + result.Logs[i].Message);
 		}, Current.OnPlayFabError);
 	}
 
