@@ -16,9 +16,10 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
 
         static ChatterDelegateFunc()
         {
-            // Unlike the other nested types, no native class init call is made here before the
+            // As with the other nested types, the native class is initialized here before the
             // method lookups.
             Il2CppClassPointerStore<ChatterDelegateFunc>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerAIBot>.NativeClassPtr, "ChatterDelegateFunc");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ChatterDelegateFunc>.NativeClassPtr);
             ChatterDelegateFunc.NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerAIBot.ChatterDelegateFunc>.NativeClassPtr, 100691362);
             ChatterDelegateFunc.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_PlayerAIBot_ChatterEnum_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerAIBot.ChatterDelegateFunc>.NativeClassPtr, 100691363);
             ChatterDelegateFunc.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_PlayerAIBot_ChatterEnum_AsyncCallback_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerAIBot.ChatterDelegateFunc>.NativeClassPtr, 100691364);
