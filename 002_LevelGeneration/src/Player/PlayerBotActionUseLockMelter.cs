@@ -24,9 +24,18 @@ namespace Player
         public override void Stop()
         {
             base.Stop();
-            this.m_equipAction.Stop();
-            this.m_travelAction.Stop();
-            this.m_lookAction.Stop();
+            if (this.m_equipAction != null)
+            {
+                this.m_equipAction.Stop();
+            }
+            if (this.m_travelAction != null)
+            {
+                this.m_travelAction.Stop();
+            }
+            if (this.m_lookAction != null)
+            {
+                this.m_lookAction.Stop();
+            }
             // Primary and secondary intents are set to Done and crouch is cleared, so nothing this
             // action pressed stays held after it stops.
             this.m_bot.Intent.PrimaryAction = ActionButtonIntent.Done;
@@ -150,13 +159,13 @@ namespace Player
                     break;
             }
             // Move and ApplyMelter both rank at or above Move, so once Idle has run the look and
-            // travel actions update every tick, and the action only reports finished when travel
-            // does.
+            // travel actions update every tick, and the action only reports finished once the tool
+            // has been applied and the lock opened or the time limit ran out.
             if (this.m_state >= PlayerBotActionUseLockMelter.State.Move)
             {
                 this.UpdateLookAction();
                 this.m_travelAction.Update();
-                flag = this.m_travelAction.IsFinished;
+                flag = this.m_state == PlayerBotActionUseLockMelter.State.ApplyMelter && this.m_placementAnimPlayed && (!this.m_desc.Lock.m_locked || Time.time - this.m_placementTime > PlayerBotActionUseLockMelter.s_placementDuration);
             }
             return flag;
         }
