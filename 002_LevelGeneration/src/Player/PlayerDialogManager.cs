@@ -546,6 +546,11 @@ namespace Player
 						+ " nextActorID: " + actorID + " nextChar: " + nextCharacterToSpeak) + " eventID: " + nextLineEventID);
 
 					// speakingActor is null if the cast character is no longer registered.
+					if (speakingActor == null)
+					{
+						OnDialogEnd();
+						return;
+					}
 					PlayerVoiceManager.WantToSayInDialog(
 						speakingActor.CharacterID,
 						nextLineEventID,
