@@ -365,9 +365,17 @@ namespace Player
                     {
                         // spawn randomly on player's node, look away from player
 
-                        playerThatFoundBestSpawnPos.CourseNode.m_nodeCluster.TryGetRandomNode(UnityEngine.Random.value, out AIGraph.AIG_INode playerSpawnNode);
-                        pos = playerSpawnNode.Position;
-                        lookDir = (playerThatFoundBestSpawnPos.Position - pos).normalized;
+                        AIGraph.AIG_INode playerSpawnNode;
+                        if (playerThatFoundBestSpawnPos.CourseNode.m_nodeCluster != null && playerThatFoundBestSpawnPos.CourseNode.m_nodeCluster.TryGetRandomNode(UnityEngine.Random.value, out playerSpawnNode) && playerSpawnNode != null)
+                        {
+                            pos = playerSpawnNode.Position;
+                            lookDir = (playerThatFoundBestSpawnPos.Position - pos).normalized;
+                        }
+                        else
+                        {
+                            pos = playerThatFoundBestSpawnPos.Position;
+                            lookDir = playerThatFoundBestSpawnPos.LookDir;
+                        }
                     }
                     return true;
                 }
