@@ -318,7 +318,10 @@ namespace Player
             m_aimIK.enabled = false;
             m_lookIK.enabled = false;
             m_leftArmIK.enabled = false;
-            m_rightArmIK.enabled = false;
+            if ( m_rightArmIK != null )
+            {
+                m_rightArmIK.enabled = false;
+            }
             m_FPSLookAt.enabled = false;
             m_bipedIK.enabled = false;
             m_grounderBipedIK.enabled = false;
