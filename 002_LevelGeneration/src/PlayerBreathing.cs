@@ -46,18 +46,21 @@ public class PlayerBreathing : MonoBehaviour
 
         // The bank is loaded once per process through the static flag; a failed load is tried
         // again by the next Setup.
-        if (m_owner.IsLocallyOwned && !s_bankIsLoaded)
+        if (m_owner.IsLocallyOwned)
         {
-            uint wwiseId;
-            // load event bank
-            AKRESULT bankLoadResult = AkSoundEngine.LoadBank("breathing.bnk", (int)AkSoundEngine.AK_INVALID_POOL_ID, out wwiseId);
-            if (bankLoadResult != AKRESULT.AK_Success)
+            if (!s_bankIsLoaded)
             {
-                Debug.LogError("PlayerVoice: Failed load breathing.bnk with result: " + bankLoadResult);
-            }
-            else
-            {
-                s_bankIsLoaded = true;
+                uint wwiseId;
+                // load event bank
+                AKRESULT bankLoadResult = AkSoundEngine.LoadBank("breathing.bnk", (int)AkSoundEngine.AK_INVALID_POOL_ID, out wwiseId);
+                if (bankLoadResult != AKRESULT.AK_Success)
+                {
+                    Debug.LogError("PlayerVoice: Failed load breathing.bnk with result: " + bankLoadResult);
+                }
+                else
+                {
+                    s_bankIsLoaded = true;
+                }
             }
 
             if (m_owner.PlayerData.breathingEnabled)
