@@ -34,6 +34,7 @@ public class PlayerHealTest : MonoBehaviour
             if (m_healerTargets[i] != null)
             {
                 m_healerTargets[i].HealerCollTest(fireDir, sourcePos, doHeal);
+                result |= m_healerTargets[i].m_isHealing || m_healerTargets[i].m_isHighLighted;
             }
         }
 
