@@ -38,6 +38,7 @@ public class PlayerInteraction : MonoBehaviour
     private GameObject m_tempAimObj;
 
     private List<IInteractable> m_proximityInteracts;
+    private readonly List<IInteractable> m_proximityUnseen = new List<IInteractable>();
 
     public static bool DEBUG_ENABLED { get; set; }
     private void Awake()
@@ -96,6 +97,7 @@ public class PlayerInteraction : MonoBehaviour
         if (!WorldInteractionEnabled)
         {
             UnSelectCurrentBestInteraction();
+            ClearProximity();
             return;
         }
 
@@ -104,12 +106,14 @@ public class PlayerInteraction : MonoBehaviour
         if (m_owner.IsNSpace && FocusStateManager.CurrentState != eFocusState.InActionMenu)
         {
             UnSelectCurrentBestInteraction();
+            ClearProximity();
             return;
         }
 
         if (!m_owner.IsNSpace && FocusStateManager.CurrentState != eFocusState.FPS)
         {
             UnSelectCurrentBestInteraction();
+            ClearProximity();
             return;
         }
 
@@ -153,6 +157,8 @@ public class PlayerInteraction : MonoBehaviour
             // -1 marks that no candidate has been scored yet, so the first on-screen interactable
             // always wins the first comparison.
             s_tempShortDis = -1.0f;
+            m_proximityUnseen.Clear();
+            m_proximityUnseen.AddRange(m_proximityInteracts);
             for (int i = 0; i < s_collCount; i++)
             {
                 s_tempCol = s_collidersClose[i];
@@ -171,6 +177,7 @@ public class PlayerInteraction : MonoBehaviour
                             {
                                 curObj = DebugObj.Place(curInteract.transform, "Active interact: " + curInteract.name, Color.yellow);
                             }
+                            m_proximityUnseen.Remove(curInteract);
                             Vector3 dirTowardsPlayer = myPos - curInteract.transform.position;
                             // Height differences under 2 are ignored so proximity is measured on
                             // the ground plane. Larger offsets above the camera count in full, so
@@ -235,6 +242,8 @@ public class PlayerInteraction : MonoBehaviour
                 }
             }
         }
+
+        RemoveUnseenFromProximity();
 
         if (bestInteract != null)
         {
@@ -338,6 +347,20 @@ public class PlayerInteraction : MonoBehaviour
             m_proximityInteracts.Add(interact);
             interact.OnProximityEnter(m_owner);
         }
+    }
+
+    private void RemoveUnseenFromProximity()
+    {
+        for (int i = 0; i < m_proximityUnseen.Count; i++)
+            RemoveFromProximity((Interact_Base)m_proximityUnseen[i]);
+        m_proximityUnseen.Clear();
+    }
+
+    private void ClearProximity()
+    {
+        m_proximityUnseen.Clear();
+        m_proximityUnseen.AddRange(m_proximityInteracts);
+        RemoveUnseenFromProximity();
     }
 
     private void RemoveFromProximity(Interact_Base interact)
