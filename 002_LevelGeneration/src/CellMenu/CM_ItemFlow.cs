@@ -124,14 +124,13 @@ namespace CellMenu
 
                 if (m_direction == E_CellGridFlowDirection.VERTICAL)
                 {
-                    // rowNum is the fill of the last line only, e.g. 1 for 5 items in 2 rows, so
-                    // the size can be narrower than a full line.
-                    sizeDelta = new Vector2(rowNum * m_cellSize.x, flowNum * m_cellSize.y);
+                    // A full line spans m_rows cells; only a single line spans just its fill.
+                    sizeDelta = new Vector2((flowNum > 1 ? m_rows : rowNum) * m_cellSize.x, flowNum * m_cellSize.y);
 
                 }
                 else
                 {
-                    sizeDelta = new Vector2(flowNum * m_cellSize.x, rowNum * m_cellSize.y);
+                    sizeDelta = new Vector2(flowNum * m_cellSize.x, (flowNum > 1 ? m_rows : rowNum) * m_cellSize.y);
                 }
             }
             return sizeDelta;
