@@ -25,8 +25,12 @@ public class EnemyRagdollBodyData : MonoBehaviour
             Quaternion dRotVec = rotVec * Quaternion.Inverse(m_lastRot);
             Vector3 dVec = moveVec - m_lastPos;
             m_velocity = (dVec / Clock.Delta);
-            // Euler angles run 0 to 360, so a small negative turn reads as a large positive rate.
-            m_anglularVelocity = dRotVec.eulerAngles / Clock.Delta;
+            // Angle-axis of the turn, wrapped to the shortest way round and converted to radians per second.
+            float dAngle;
+            Vector3 dAxis;
+            dRotVec.ToAngleAxis(out dAngle, out dAxis);
+            if (dAngle > 180f) dAngle -= 360f;
+            m_anglularVelocity = dAngle == 0f ? Vector3.zero : dAxis * (dAngle * Mathf.Deg2Rad / Clock.Delta);
         }
         m_lastPos = this.transform.position;
         m_lastRot = this.transform.rotation;
