@@ -698,6 +698,11 @@ namespace GameData
         public static void RemoveBlock(T block)
         {
             Wrapper.Blocks.Remove(block);
+            if(block != null)
+            {
+                s_blockIDByName.Remove(block.name);
+                s_blockByID.Remove(block.persistentID);
+            }
         }
 
         public static void CopyBlockToClipboard(T block)
@@ -723,7 +728,7 @@ namespace GameData
         public static void RemoveBlockByID(uint id)
         {
             T block = GameDataBlockBase<T>.GetBlock(id);
-            Wrapper.Blocks.Remove(block);
+            RemoveBlock(block);
         }
         
         public static T AddNewBlock()
