@@ -143,8 +143,8 @@ public partial class ItemSpawnManager : GlobalManager
 
     public static bool ItemHasMode(uint persistentID, ItemMode mode)
     {
-        // An unknown ID throws KeyNotFoundException.
-        return m_loadedPrefabsPerItemMode[(int)mode][persistentID].Count > 0;
+        // An unknown ID or an empty prefab list means the item has no model in this mode.
+        return m_loadedPrefabsPerItemMode[(int)mode].ContainsKey(persistentID) && m_loadedPrefabsPerItemMode[(int)mode][persistentID].Count > 0;
     }
 
     public static List<GameObject> GetItemPrefabs(uint itemID, ItemMode mode)
