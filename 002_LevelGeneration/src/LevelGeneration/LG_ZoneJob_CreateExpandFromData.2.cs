@@ -338,7 +338,7 @@ namespace LevelGeneration
                                     // Only fringe areas count as start candidates, meaning areas
                                     // with at least one free expander. The rest score 0.
                                     m_scoredStartAreas = LG_Scoring.ScoreItems(m_buildFromZone.m_areas, Scorer_IsFringeArea);
-                                    switch (m_zoneData.ExpansionType)
+                                    switch (m_zoneSettings.m_expansionType)
                                     {
                                         case eZoneExpansionType.Random:
                                         case eZoneExpansionType.Collapsed:
@@ -440,7 +440,7 @@ namespace LevelGeneration
                                     // free expander.
                                     m_scoredAreas = LG_Scoring.ScoreItems(m_zone.m_areas, Scorer_IsFringeArea);
 
-                                    switch (m_zoneData.ExpansionType)
+                                    switch (m_zoneSettings.m_expansionType)
                                     {
                                         case eZoneExpansionType.Random:
                                             {
@@ -533,7 +533,7 @@ namespace LevelGeneration
                                     // zone, score 0.
                                     m_scoredExpanders = LG_Scoring.ScoreItems(m_buildFromArea.m_zoneExpanders, Scorer_IsExpanderFree);
 
-                                    switch (m_zoneData.ExpansionType)
+                                    switch (m_zoneSettings.m_expansionType)
                                     {
                                         case eZoneExpansionType.Random:
                                             {
@@ -692,20 +692,23 @@ namespace LevelGeneration
                     }
                 case MainStatus.Done:
                     {
-                        // Assumes a source expander was recorded. A zone finished on the
-                        // SelectArea path without any successful ExpandZone would have none set.
-                        m_zone.m_sourceExpander.m_isZoneSource = true;
-                        // Backtracking means the zone grew from a zone earlier than the one
-                        // directly before it. For example, zone 5 built from zone 2 gives 2 < 4,
-                        // so this is true.
-                        m_zone.m_sourceExpander.m_isPartOfBacktracking = m_buildFromZone.ID < (m_zone.ID - 1);
-
-                        if (m_zone.m_sourceExpander.ExpanderType == LG_ZoneExpanderType.Gate)
+                        // A zone finished on the SelectArea path without any successful
+                        // ExpandZone has no source expander, so the start area position is used.
+                        if (m_zone.m_sourceExpander != null)
                         {
-                            m_zone.m_sourceGate = m_zone.m_sourceExpander as LG_Gate;
+                            m_zone.m_sourceExpander.m_isZoneSource = true;
+                            // Backtracking means the zone grew from a zone earlier than the one
+                            // directly before it. For example, zone 5 built from zone 2 gives 2 < 4,
+                            // so this is true.
+                            m_zone.m_sourceExpander.m_isPartOfBacktracking = m_buildFromZone.ID < (m_zone.ID - 1);
+
+                            if (m_zone.m_sourceExpander.ExpanderType == LG_ZoneExpanderType.Gate)
+                            {
+                                m_zone.m_sourceGate = m_zone.m_sourceExpander as LG_Gate;
+                            }
                         }
                         
-                        m_zone.m_settings.SourcePos_Start = m_zone.m_sourceExpander.GetPosition();
+                        m_zone.m_settings.SourcePos_Start = m_zone.m_sourceExpander != null ? m_zone.m_sourceExpander.GetPosition() : m_startArea.Position;
 
                         // The end position is the zone area farthest from the entrance, found by
                         // squared distance and taken from the top of the ascending sort.
