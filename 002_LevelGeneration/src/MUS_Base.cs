@@ -342,7 +342,8 @@ public class MUS_Base : MachineState<MUS_Base>
         if (m_dataBlock != null && m_dataBlock.m_gameEventSounds != null)
         {
             events.AddRange(m_dataBlock.m_gameEventSounds);
-
+        }
+        {
             for (int i = 0; i < events.Count; i++)
             {
                 GameEventSound d = events[i];
