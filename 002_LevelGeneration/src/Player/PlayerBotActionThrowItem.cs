@@ -71,7 +71,7 @@ namespace Player
 
 public PlayerBotActionThrowItem(Descriptor desc) : base()
         {
-            
+            m_desc = desc;
         }
 
 public override bool Update()
