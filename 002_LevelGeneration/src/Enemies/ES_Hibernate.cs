@@ -116,7 +116,7 @@ namespace Enemies
                         m_hibernateData.actualPosition = m_enemyAgent.Position;
                         m_hibernateData.type = HeartbeatType.NoHearbeat;
                         m_hibernateData.strength = 0;
-                        m_hibernatePacket.Send(m_hibernateData, SNet_SendGroup.Master);
+                        m_hibernatePacket.Send(m_hibernateData, SNet_SendGroup.All);
                     }
                 }
                 UpdateHeartbeat();
@@ -171,14 +171,14 @@ namespace Enemies
                 return;
             }
             m_detectData.detectOn = true;
-            m_detectPacket.Send(m_detectData, SNet_SendGroup.Master);
+            m_detectPacket.Send(m_detectData, SNet_SendGroup.All);
             DoStartDetection();
         }
 
         public void MasterEndDetection()
         {
             m_detectData.detectOn = false;
-            m_detectPacket.Send(m_detectData, SNet_SendGroup.Master);
+            m_detectPacket.Send(m_detectData, SNet_SendGroup.All);
             DoEndDetection();
         }
 
@@ -224,7 +224,7 @@ namespace Enemies
             // rounded value.
             m_hibernateData.strength = SNetStructs.UnsignedFloatToByte(strength, 1f);
             m_hibernateData.detectPos = detectPos;
-            m_hibernatePacket.Send(m_hibernateData, SNet_SendGroup.Master);
+            m_hibernatePacket.Send(m_hibernateData, SNet_SendGroup.All);
         }
 
         public void RecieveStateData(pES_HibernateData data)
