@@ -106,9 +106,10 @@ namespace FX_EffectSystem
             {
                 //Don't play this decals, set unparent
                 transform.SetParent(null);
-                // When decals are disallowed, the trigger must not be null here, because it is
-                // called without a check.
-                m_trigger.OnTriggeredDone();
+                // The trigger is null when played through FX_Manager.PlayEffect, so it is only
+                // notified when one was passed.
+                if (m_trigger != null)
+                    m_trigger.OnTriggeredDone();
                 ReturnToPool();
                 return;
             }
@@ -142,9 +143,10 @@ namespace FX_EffectSystem
             transform.parent = null;
             m_decal.ResetMatrix();
             m_decal.Shown(true);
-            // Reports done immediately, with the trigger assumed non-null, while the decal keeps
-            // living until m_endTime.
-            m_trigger.OnTriggeredDone();
+            // Reports done immediately, when a trigger was passed, while the decal keeps living
+            // until m_endTime.
+            if (m_trigger != null)
+                m_trigger.OnTriggeredDone();
         }
 
         protected override void Update()
