@@ -43,7 +43,8 @@ namespace FX_EffectSystem
                     m_oneFrame = true;
                     return;
                 }
-                m_trigger.OnTriggeredDone();
+                if (m_trigger != null)
+                    m_trigger.OnTriggeredDone();
                 ReturnToPool();
             }
         }
