@@ -114,9 +114,9 @@ namespace FX_EffectSystem
                     m_light.m_isOn = false;
                     FX_Manager.DeallocateFXLight(m_light);
                 }
-                // The trigger is called without a null check, so this tracer needs a trigger at
-                // play time.
-                m_trigger.OnTriggeredDone();
+                // The trigger is only notified when one was passed at play time.
+                if (m_trigger != null)
+                    m_trigger.OnTriggeredDone();
                 ReturnToPool();
             }
             else
