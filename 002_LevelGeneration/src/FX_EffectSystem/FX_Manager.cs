@@ -414,8 +414,7 @@ namespace FX_EffectSystem
             // cannot leak its values.
             FX_Manager.PlayLocalVersion = playLocalVersion;
             FX_Manager.IsDecalsAllowed = isDecalsAllowed;
-            // A null trigger is passed, so effect code that calls m_trigger.OnTriggeredDone
-            // without a null check throws when played this way.
+            // A null trigger is passed; the effects notify a trigger only when one was passed.
             effect.Play(null, parent);
             return effect;
         }
