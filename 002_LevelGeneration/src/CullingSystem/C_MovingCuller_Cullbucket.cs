@@ -212,6 +212,7 @@ namespace CullingSystem
                     m_isCMDBufferDirty = false;
                     ComputeStashedCMDBuffer();
                 }
+                camera.RemoveCommandBuffer(CameraEvent.BeforeForwardOpaque, m_storedCommandBuffer);
                 camera.AddCommandBuffer(CameraEvent.BeforeForwardOpaque, m_storedCommandBuffer);
             }
         }
