@@ -61,7 +61,7 @@ namespace FX_EffectSystem
             // Random.value is inclusive of 1, so a roll can equal the total. In that case the loop
             // doesn't run, and the index is clamped to the last one.
             float rand = Random.value * m_totalWeight;
-            while (sumWeights > rand) //While we haven't done a full roll from just subtracting weights
+            while (idx > 0 && sumWeights > rand) //While we haven't done a full roll from just subtracting weights
             {
                 idx--;
                 sumWeights -= m_weights[idx];
