@@ -28,9 +28,9 @@ public sealed class LabTextGenerator : Il2CppSystem.ValueType
     public static unsafe void GenerateText(ref TextGeneratorContext ctx)
     {
         IntPtr exception;
-        // A single argument slot holding the context pointer.
+        // A single argument slot holding the address of the context's unboxed data.
         IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx);
+        *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx));
         // Static native method, so no instance pointer is passed.
         IL2CPP.il2cpp_runtime_invoke(LabTextGenerator.NativeMethodInfoPtr_GenerateText_Public_Static_Void_byref_TextGeneratorContext_0, IntPtr.Zero, (void**)intPtr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
