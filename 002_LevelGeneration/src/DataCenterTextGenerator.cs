@@ -166,9 +166,9 @@ public abstract class DataCenterTextGenerator : Il2CppSystem.Object
 	public static unsafe void GenerateText(ref TextGeneratorContext ctx)
 	{
 		IntPtr* __otherParams = stackalloc IntPtr[1];
-		// The context is passed by reference in the signature but only its object pointer is sent,
-		// so a null context throws before any native call is made.
-		__otherParams[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx);
+		// The context is passed by reference, so the address of its unboxed data is sent; a null
+		// context throws before any native call is made.
+		__otherParams[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx));
 		// Static method, so the instance pointer is zero; the return value is unused because the
 		// native routine returns void.
 		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateText_Public_Static_Void_byref_TextGeneratorContext_0, (IntPtr)0, (void**)__otherParams, out var exc);
