@@ -1,7 +1,7 @@
 /// <summary>
 /// An object the mapper tool shows as a data point: it says what kind of data it is and gets an
 /// id when it registers with MapperDataCloudManager. The managed copy of the interface, which the
-/// game's own classes implement; the proxy copy in Modules-ASM.cs is the repeat.
+/// game's own classes implement; the proxy copy in PickupHackingMapperProxies.cs is the repeat.
 /// </summary>
 public interface IMapperDataObject
 {
