@@ -4,7 +4,7 @@ using Globals;
 /// Directs the enemy events of an expedition (survival waves and the like); the in-level game
 /// state drives it every frame and every fixed step. It runs only outside the Slim state (GS_Slim
 /// runs the enemies' master-mind step itself). Each frame steps the enemies' behaviour, then the
-/// running events (MastermindEvent) and enemy groups (Mastermind.enemies.cs).
+/// running events (MastermindEvent) and enemy groups (Mastermind.EventsAndGroups.cs).
 /// </summary>
 public partial class Mastermind : GlobalManager
 {
