@@ -19,9 +19,15 @@ namespace Configs { }
 
 namespace DynamicVoices.HSU1.HSU1_I { }
 
+namespace Effects { }
+
 namespace Enums { }
 
 namespace ES { }
+
+namespace FX { }
+
+namespace FX_Effects { }
 
 namespace FX_Merge { }
 
@@ -37,6 +43,8 @@ namespace GlobalSnapshot { }
 
 namespace Gui { }
 
+namespace GUIX { }
+
 namespace ItemReplicationAPI { }
 
 namespace Map.Zone { }
@@ -46,6 +54,10 @@ namespace Maps { }
 namespace NodesWWCSVs_Table { }
 
 namespace One { }
+
+namespace Player.NavMesh { }
+
+namespace Player.SyncedEffectEvent { }
 
 namespace playerInput { }
 

@@ -63,6 +63,7 @@ namespace TMPro
         public void SetText(string sourceText) => text = sourceText;
 
         public void ForceMeshUpdate() { }
+        public void ForceMeshUpdate(bool forceTextReparsing) { }
     }
 
     public partial class TMP_TextInfo

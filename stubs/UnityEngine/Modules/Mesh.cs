@@ -77,6 +77,8 @@ namespace UnityEngine
         public void SetTangents(List<Vector4> inTangents) => m_tangents = Copy(inTangents);
         public void SetColors(List<Color> inColors) => m_colors = Copy(inColors);
         public void SetColors(List<Color32> inColors) => m_colors32 = Copy(inColors);
+        public void SetTangents(Vector4[] inTangents) => m_tangents = inTangents != null ? (Vector4[])inTangents.Clone() : new Vector4[0];
+        public void SetColors(Color[] inColors) => m_colors = inColors != null ? (Color[])inColors.Clone() : new Color[0];
         public void SetUVs(int channel, List<Vector2> uvs)
         {
             switch (channel) { case 0: m_uv = Copy(uvs); break; case 1: m_uv2 = Copy(uvs); break; case 2: m_uv3 = Copy(uvs); break; case 3: m_uv4 = Copy(uvs); break; }
