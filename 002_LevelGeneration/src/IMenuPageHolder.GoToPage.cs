@@ -1,4 +1,4 @@
-// The rest of the IMenuPageHolder proxy: the page-navigation handle and the call through it, in the style of its siblings.
+// The rest of the IMenuPageHolder proxy: the page-navigation handle and the call through it.
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

@@ -1,4 +1,4 @@
-// The PUI_CommunicationMenu proxy's class and field handles, which the bot-command properties in PUI_CommunicationMenu.4.cs read through, in the style of its siblings.
+// The PUI_CommunicationMenu proxy's class and field handles, which the bot-command properties in PUI_CommunicationMenu.4.cs read through.
 using System;
 using Il2CppInterop.Runtime;
 

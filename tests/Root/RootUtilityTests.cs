@@ -33,7 +33,7 @@ namespace Game.Tests.Root
     [Collection("Engine")]
     public class SerializerTests : IDisposable
     {
-        private readonly string m_dir = Path.Combine(Path.GetTempPath(), "rootfiles-serializer-" + Guid.NewGuid().ToString("N"));
+        private readonly string m_dir = Path.Combine(Path.GetTempPath(), "root-serializer-" + Guid.NewGuid().ToString("N"));
         private readonly string m_oldDataPath = Application.dataPath;
 
         public void Dispose()

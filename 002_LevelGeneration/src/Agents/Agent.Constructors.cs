@@ -1,4 +1,4 @@
-// The pointer constructor the Il2Cpp proxy agents chain to (player and enemies each dropped theirs in favour of the other's).
+// The pointer constructor the Il2Cpp proxy agents chain to.
 using System;
 
 namespace Agents

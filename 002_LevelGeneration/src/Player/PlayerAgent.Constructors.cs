@@ -1,4 +1,4 @@
-// The pointer constructor LocalPlayerAgent's proxy chains to (player and enemies each dropped theirs in favour of the other's).
+// The pointer constructor LocalPlayerAgent's proxy chains to.
 using System;
 
 namespace Player
