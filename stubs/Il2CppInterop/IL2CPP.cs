@@ -193,7 +193,7 @@ namespace Il2CppInterop.Runtime
                 return Unsafe.Read<T>(valueTypeWouldBeBoxed ? (void*)il2cpp_object_unbox(pointer) : (void*)pointer);
             }
             if (typeof(T) == typeof(string)) return (T)(object)Il2CppStringToManaged(pointer);
-            return (T)(object)NativeHost.Wrap(typeof(T), pointer);
+            return (T)NativeHost.Wrap(typeof(T), pointer);
         }
     }
 }

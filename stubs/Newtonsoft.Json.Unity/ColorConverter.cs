@@ -35,7 +35,7 @@ namespace Newtonsoft.Json.Converters
         {
             if (reader.TokenType == JsonToken.Null)
             {
-                return objectType == typeof(Color?) ? null : (object)default(Color);
+                return objectType == typeof(Color?) ? null : default(Color);
             }
             JObject obj = JObject.Load(reader);
             return new Color
