@@ -143,7 +143,7 @@ namespace SNetwork
 
         protected virtual void InternalSpawnCallback(S spawnData)
         {
-            R replicator = GetInstanceReplicator(spawnData, out GameObject go);
+            R replicator = GetInstanceReplicator(spawnData, out _);
             if (replicator != null)
             {
                 SetOwnership(spawnData, replicator);
