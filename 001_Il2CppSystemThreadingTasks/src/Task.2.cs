@@ -23,7 +23,7 @@ public partial class Task : Object
 		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(continuationObject);
 		// The native method returns void, so the returned pointer is ignored and only the
 		// exception pointer matters.
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_RemoveContinuation_Internal_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_RemoveContinuation_Internal_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ptr);
 		// A managed exception raised inside the native call comes back through ptr and is rethrown
 		// here rather than being lost.
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -37,7 +37,7 @@ public partial class Task : Object
 		void** intPtr = stackalloc void*[1];
 		*intPtr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(exception));
 		// Static native methods take a zero instance pointer.
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_FromException_Public_Static_Task_Exception_0, (nint)0, (void**)intPtr, out ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_FromException_Public_Static_Task_Exception_0, (nint)0, intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		var num = value;
 		Task result;
@@ -64,7 +64,7 @@ public partial class Task : Object
 		*intPtr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(exception));
 		// Generic methods are resolved per TResult through the generic method store, because each
 		// instantiation has its own native method pointer.
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_FromException_Public_Static_Task_1_TResult_Exception_0<TResult>.Pointer, (nint)0, (void**)intPtr, out ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_FromException_Public_Static_Task_1_TResult_Exception_0<TResult>.Pointer, (nint)0, intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		var num = value;
 		Task<TResult> result;
@@ -86,7 +86,7 @@ public partial class Task : Object
 		nint ptr;
 		void** intPtr = stackalloc void*[1];
 		*intPtr = (void*)(IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken)));
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_FromCancellation_Internal_Static_Task_CancellationToken_0, (nint)0, (void**)intPtr, out ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_FromCancellation_Internal_Static_Task_CancellationToken_0, (nint)0, intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		var num = value;
 		Task result;
@@ -110,7 +110,7 @@ public partial class Task : Object
 		*intPtr = (void*)(IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken)));
 		// Uses the TResult-specific method pointer, unboxing the token as the non-generic overload
 		// does.
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_FromCancellation_Internal_Static_Task_1_TResult_CancellationToken_0<TResult>.Pointer, (nint)0, (void**)intPtr, out ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_FromCancellation_Internal_Static_Task_1_TResult_CancellationToken_0<TResult>.Pointer, (nint)0, intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		var num = value;
 		Task<TResult> result;
@@ -134,7 +134,7 @@ public partial class Task : Object
 		*intPtr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(exception));
 		// The exception is passed as an object pointer without unboxing, because
 		// OperationCanceledException is a reference type; a null exception becomes a zero pointer.
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_FromCancellation_Internal_Static_Task_1_TResult_OperationCanceledException_0<TResult>.Pointer, (nint)0, (void**)intPtr, out ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_FromCancellation_Internal_Static_Task_1_TResult_OperationCanceledException_0<TResult>.Pointer, (nint)0, intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		var num = value;
 		Task<TResult> result;
@@ -156,7 +156,7 @@ public partial class Task : Object
 		nint ptr;
 		void** intPtr = stackalloc void*[1];
 		*intPtr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(action));
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_Run_Public_Static_Task_Action_0, (nint)0, (void**)intPtr, out ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_Run_Public_Static_Task_Action_0, (nint)0, intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		var num = value;
 		Task result;
@@ -180,7 +180,7 @@ public partial class Task : Object
 		*intPtr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(function));
 		// The delegate is marshalled as an object pointer; a null function becomes a zero pointer
 		// and any failure it causes in the native method comes back through ptr.
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_Run_Public_Static_Task_1_TResult_Func_1_TResult_0<TResult>.Pointer, (nint)0, (void**)intPtr, out ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_Run_Public_Static_Task_1_TResult_Func_1_TResult_0<TResult>.Pointer, (nint)0, intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		var num = value;
 		Task<TResult> result;
@@ -204,7 +204,7 @@ public partial class Task : Object
 		*intPtr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(function));
 		// Uses the overload specific to functions returning Task of TResult, which has its own
 		// generic method pointer separate from the plain Func overload.
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_Run_Public_Static_Task_1_TResult_Func_1_Task_1_TResult_0<TResult>.Pointer, (nint)0, (void**)intPtr, out ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_Run_Public_Static_Task_1_TResult_Func_1_Task_1_TResult_0<TResult>.Pointer, (nint)0, intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		var num = value;
 		Task<TResult> result;
@@ -229,7 +229,7 @@ public partial class Task : Object
 		// The second slot gets the unboxed token for the same reason; the slot order must follow
 		// the native signature, function first and token second.
 		intPtr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_Run_Public_Static_Task_1_TResult_Func_1_Task_1_TResult_CancellationToken_0<TResult>.Pointer, (nint)0, (void**)intPtr, out ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_Run_Public_Static_Task_1_TResult_Func_1_Task_1_TResult_CancellationToken_0<TResult>.Pointer, (nint)0, intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		var num = value;
 		Task<TResult> result;
@@ -257,7 +257,7 @@ public partial class Task : Object
 		nint ptr;
 		void** intPtr = stackalloc void*[1];
 		*intPtr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(tasks));
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_WhenAll_Public_Static_Task_Il2CppReferenceArray_1_Task_0, (nint)0, (void**)intPtr, out ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_WhenAll_Public_Static_Task_Il2CppReferenceArray_1_Task_0, (nint)0, intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		var num = value;
 		Task result;
@@ -281,7 +281,7 @@ public partial class Task : Object
 		nint ptr;
 		void** intPtr = stackalloc void*[1];
 		*intPtr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(tasks));
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_InternalWhenAll_Private_Static_Task_Il2CppReferenceArray_1_Task_0, (nint)0, (void**)intPtr, out ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_InternalWhenAll_Private_Static_Task_Il2CppReferenceArray_1_Task_0, (nint)0, intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		var num = value;
 		Task result;
@@ -318,7 +318,7 @@ public partial class Task : Object
 		*intPtr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(tasks));
 		// The native result is a Task of Task, so it is wrapped as Task<Task> rather than as a
 		// plain Task.
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_WhenAny_Public_Static_Task_1_Task_Il2CppReferenceArray_1_Task_0, (nint)0, (void**)intPtr, out ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_WhenAny_Public_Static_Task_1_Task_Il2CppReferenceArray_1_Task_0, (nint)0, intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		var num = value;
 		Task<Task> result;

@@ -50,7 +50,7 @@ public unsafe partial class Task : Il2CppSystem.Object
             // A null value is passed as a zero pointer, which clears the native field instead of
             // throwing.
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), __0), __thisArg, (void**)__args, out var __exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), __0), __thisArg, __args, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
     }
@@ -64,7 +64,7 @@ public unsafe partial class Task : Il2CppSystem.Object
         void** __args = stackalloc void*[1];
         __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(root);
         // IntPtr.Zero stands in for "this" because the target method is static.
-        IL2CPP.il2cpp_runtime_invoke(__0, IntPtr.Zero, (void**)__args, out var __exception);
+        IL2CPP.il2cpp_runtime_invoke(__0, IntPtr.Zero, __args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -89,7 +89,7 @@ public unsafe partial class Task : Il2CppSystem.Object
         var __thisArg = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void** __args = stackalloc void*[1];
         __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(tae);
-        IL2CPP.il2cpp_runtime_invoke(__0, __thisArg, (void**)__args, out var __exception);
+        IL2CPP.il2cpp_runtime_invoke(__0, __thisArg, __args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -102,7 +102,7 @@ public unsafe partial class Task : Il2CppSystem.Object
         var __0 = NativeMethodInfoPtr_ExecutionContextCallback_Private_Static_Void_Object_0;
         void** __args = stackalloc void*[1];
         __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
-        IL2CPP.il2cpp_runtime_invoke(__0, IntPtr.Zero, (void**)__args, out var __exception);
+        IL2CPP.il2cpp_runtime_invoke(__0, IntPtr.Zero, __args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -128,7 +128,7 @@ public unsafe partial class Task : Il2CppSystem.Object
         // The child task goes in as a plain object pointer. A null child becomes a zero pointer
         // and is not rejected here.
         __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(childTask);
-        IL2CPP.il2cpp_runtime_invoke(__0, __thisArg, (void**)__args, out var __exception);
+        IL2CPP.il2cpp_runtime_invoke(__0, __thisArg, __args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -142,7 +142,7 @@ public unsafe partial class Task : Il2CppSystem.Object
         // The exception is handed to the native task as an object reference. A null exception
         // becomes a zero pointer.
         __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(unhandledException);
-        IL2CPP.il2cpp_runtime_invoke(__0, __thisArg, (void**)__args, out var __exception);
+        IL2CPP.il2cpp_runtime_invoke(__0, __thisArg, __args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -205,7 +205,7 @@ public unsafe partial class Task : Il2CppSystem.Object
         // not to the box, so the wrapper is unboxed first. The NotNull conversion throws if the
         // token wrapper has no native object.
         __args[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(tokenToRecord));
-        IL2CPP.il2cpp_runtime_invoke(__0, __thisArg, (void**)__args, out var __exception);
+        IL2CPP.il2cpp_runtime_invoke(__0, __thisArg, __args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -221,7 +221,7 @@ public unsafe partial class Task : Il2CppSystem.Object
         __args[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(tokenToRecord));
         // The exception object is passed as a reference and may be null.
         __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(cancellationException);
-        IL2CPP.il2cpp_runtime_invoke(__0, __thisArg, (void**)__args, out var __exception);
+        IL2CPP.il2cpp_runtime_invoke(__0, __thisArg, __args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -278,7 +278,7 @@ public unsafe partial class Task : Il2CppSystem.Object
         void** __args = stackalloc void*[1];
         // A null action becomes a zero pointer. Argument checking is left to the native method.
         __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(continuationAction);
-        var ___ret = IL2CPP.il2cpp_runtime_invoke(__0, __thisArg, (void**)__args, out var __exception);
+        var ___ret = IL2CPP.il2cpp_runtime_invoke(__0, __thisArg, __args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         // The returned continuation task is wrapped only when the pointer is non-zero, so the
         // result can be null.
@@ -295,7 +295,7 @@ public unsafe partial class Task : Il2CppSystem.Object
         // Argument order must match the native signature: the action first, then the scheduler.
         __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(continuationAction);
         __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(scheduler);
-        var ___ret = IL2CPP.il2cpp_runtime_invoke(__0, __thisArg, (void**)__args, out var __exception);
+        var ___ret = IL2CPP.il2cpp_runtime_invoke(__0, __thisArg, __args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return ___ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task(___ret);
     }
@@ -314,7 +314,7 @@ public unsafe partial class Task : Il2CppSystem.Object
         // objects.
         __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(state);
         __args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(scheduler);
-        var ___ret = IL2CPP.il2cpp_runtime_invoke(__0, __thisArg, (void**)__args, out var __exception);
+        var ___ret = IL2CPP.il2cpp_runtime_invoke(__0, __thisArg, __args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return ___ret == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task(___ret);
     }
@@ -329,7 +329,7 @@ public unsafe partial class Task : Il2CppSystem.Object
         // The completion action is passed as an interface reference. A null action becomes a zero
         // pointer.
         __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(action);
-        IL2CPP.il2cpp_runtime_invoke(__0, __thisArg, (void**)__args, out var __exception);
+        IL2CPP.il2cpp_runtime_invoke(__0, __thisArg, __args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 }

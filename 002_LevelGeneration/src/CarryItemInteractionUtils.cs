@@ -49,7 +49,7 @@ public unsafe abstract class CarryItemInteractionUtils : Il2CppSystem.Object
         __args[1] = (void*) arg2;
         __args[2] = (void*) arg3;
         // A zero instance pointer is passed because the native method is static.
-        nint __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CarryItemInteractionUtils.NativeMethodInfoPtr_TryPickupRemovedItem_Public_Static_Boolean_SNet_Player_Item_AlterCustomDataAction_0, (nint) 0, (void**) __args, out var __exception);
+        nint __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CarryItemInteractionUtils.NativeMethodInfoPtr_TryPickupRemovedItem_Public_Static_Boolean_SNet_Player_Item_AlterCustomDataAction_0, (nint) 0, __args, out var __exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         // The boolean result is unboxed from the native return value; a null result would fault
         // here.

@@ -232,7 +232,7 @@ public abstract class EffectVolumeManager : Il2CppSystem.Object
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(x);
 			// Native return value is a boxed int; it is read only after the exception check below.
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(EffectVolumeManager.__c.NativeMethodInfoPtr__RegisterVolume_b__5_0_Internal_Int32_EffectVolume_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(EffectVolumeManager.__c.NativeMethodInfoPtr__RegisterVolume_b__5_0_Internal_Int32_EffectVolume_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(value2));
 		}

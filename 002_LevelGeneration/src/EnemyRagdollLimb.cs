@@ -31,7 +31,7 @@ public class EnemyRagdollLimb : MonoBehaviour
         IntPtr intPtr;
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(collision);
-        IL2CPP.il2cpp_runtime_invoke(EnemyRagdollLimb.NativeMethodInfoPtr_OnCollisionEnter_Private_Void_Collision_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(EnemyRagdollLimb.NativeMethodInfoPtr_OnCollisionEnter_Private_Void_Collision_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
         // Rethrows any native exception as a managed one so failures are not silently dropped.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }

@@ -41,7 +41,7 @@ public class GlobalPopupMessage : RectTransformComp
         // One argument slot, holding the converted native string handed to the native method.
         void** ptr = stackalloc void*[1];
         *(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(text);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GlobalPopupMessage.NativeMethodInfoPtr_SetMainText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GlobalPopupMessage.NativeMethodInfoPtr_SetMainText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
         // A native exception is rethrown here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }

@@ -49,7 +49,7 @@ public class LG_AlarmShutdownOnTerminalJob : LG_FactoryJob
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(terminalZoneSelectionData);
 		// The native object is allocated by the chained constructor first, and only then is the
 		// native constructor run on it.
-		IL2CPP.il2cpp_runtime_invoke(LG_AlarmShutdownOnTerminalJob.NativeMethodInfoPtr__ctor_Public_Void_LG_SecurityDoor_LG_Layer_TerminalZoneSelectionData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(LG_AlarmShutdownOnTerminalJob.NativeMethodInfoPtr__ctor_Public_Void_LG_SecurityDoor_LG_Layer_TerminalZoneSelectionData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		// A native exception comes back through exc and is rethrown here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -210,7 +210,7 @@ public class LG_AlarmShutdownOnTerminalJob : LG_FactoryJob
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(terminal);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(sourceZone);
-		IL2CPP.il2cpp_runtime_invoke(LG_AlarmShutdownOnTerminalJob.NativeMethodInfoPtr_AddDeactivateAlarmCommand_Private_Static_Void_LG_ComputerTerminal_LG_Zone_0, IntPtr.Zero, (void**)ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(LG_AlarmShutdownOnTerminalJob.NativeMethodInfoPtr_AddDeactivateAlarmCommand_Private_Static_Void_LG_ComputerTerminal_LG_Zone_0, IntPtr.Zero, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

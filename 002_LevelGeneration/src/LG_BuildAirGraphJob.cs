@@ -81,7 +81,7 @@ public class LG_BuildAirGraphJob : LG_FactoryJob
 		// pointer.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(geomorph);
-		IL2CPP.il2cpp_runtime_invoke(LG_BuildAirGraphJob.NativeMethodInfoPtr__ctor_Public_Void_LG_Geomorph_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(LG_BuildAirGraphJob.NativeMethodInfoPtr__ctor_Public_Void_LG_Geomorph_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

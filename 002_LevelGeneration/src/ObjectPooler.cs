@@ -287,7 +287,7 @@ public abstract class ObjectPooler : Il2CppSystem.Object
             void** param_ = stackalloc void*[1];
             *param_ = (void*)IL2CPP.Il2CppObjectBaseToPtr(originalObject);
             // Static, so the instance pointer is zero and the only argument is the source object.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InstantiateDisabled_Private_Static_GameObject_GameObject_0, IntPtr.Zero, (void**)param_, out var exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InstantiateDisabled_Private_Static_GameObject_GameObject_0, IntPtr.Zero, param_, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return __result == IntPtr.Zero ? null : new UnityEngine.GameObject(__result);
         }
@@ -342,7 +342,7 @@ public abstract class ObjectPooler : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** param_ = stackalloc void*[1];
             *param_ = (void*)IL2CPP.Il2CppObjectBaseToPtr(pooledObject);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Return_Public_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Return_Public_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         

@@ -89,7 +89,7 @@ public class PlayerVisibilityManager : Globals.GlobalManager
         // array the native call expects.
         void** ptr = stackalloc void*[(int)1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(courseNode);
-        IL2CPP.il2cpp_runtime_invoke(PlayerVisibilityManager.NativeMethodInfoPtr_GatherEnemies_Private_Void_AIG_CourseNode_0, value, (void**)ptr, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(PlayerVisibilityManager.NativeMethodInfoPtr_GatherEnemies_Private_Void_AIG_CourseNode_0, value, ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

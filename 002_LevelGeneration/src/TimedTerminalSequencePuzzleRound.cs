@@ -49,7 +49,7 @@ public class TimedTerminalSequencePuzzleRound : Il2CppSystem.Object
             var __this_nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** __args = null;
             // Getters take no arguments, so the argument array stays null.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetTerminalSeed_Public_get_UInt32_0, __this_nativeObjectPointer, (void**)__args, out returnValue);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetTerminalSeed_Public_get_UInt32_0, __this_nativeObjectPointer, __args, out returnValue);
             // Raises any native exception before the result is unboxed, so a failed call never
             // reads from an invalid result pointer.
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
@@ -69,7 +69,7 @@ public class TimedTerminalSequencePuzzleRound : Il2CppSystem.Object
             IntPtr returnValue;
             var __this_nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** __args = null;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasStarted_Public_get_Boolean_0, __this_nativeObjectPointer, (void**)__args, out returnValue);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasStarted_Public_get_Boolean_0, __this_nativeObjectPointer, __args, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
             // Reads one byte as a bool from the unboxed native result.
             result = *(bool*)IL2CPP.il2cpp_object_unbox(__result);
@@ -86,7 +86,7 @@ public class TimedTerminalSequencePuzzleRound : Il2CppSystem.Object
             IntPtr returnValue;
             var __this_nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** __args = null;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StartTime_Public_get_Single_0, __this_nativeObjectPointer, (void**)__args, out returnValue);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StartTime_Public_get_Single_0, __this_nativeObjectPointer, __args, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
             // Reads the unboxed result as a 32-bit float.
             result = *(float*)IL2CPP.il2cpp_object_unbox(__result);
@@ -103,7 +103,7 @@ public class TimedTerminalSequencePuzzleRound : Il2CppSystem.Object
             IntPtr returnValue;
             var __this_nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** __args = null;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasSentForConfirmation_Public_get_Boolean_0, __this_nativeObjectPointer, (void**)__args, out returnValue);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasSentForConfirmation_Public_get_Boolean_0, __this_nativeObjectPointer, __args, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
             result = *(bool*)IL2CPP.il2cpp_object_unbox(__result);
             return result;
@@ -119,7 +119,7 @@ public class TimedTerminalSequencePuzzleRound : Il2CppSystem.Object
             IntPtr returnValue;
             var __this_nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** __args = null;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConfirmationStartTime_Public_get_Single_0, __this_nativeObjectPointer, (void**)__args, out returnValue);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConfirmationStartTime_Public_get_Single_0, __this_nativeObjectPointer, __args, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
             result = *(float*)IL2CPP.il2cpp_object_unbox(__result);
             return result;
@@ -135,7 +135,7 @@ public class TimedTerminalSequencePuzzleRound : Il2CppSystem.Object
             IntPtr returnValue;
             var __this_nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** __args = null;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShowGui_Public_get_Boolean_0, __this_nativeObjectPointer, (void**)__args, out returnValue);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShowGui_Public_get_Boolean_0, __this_nativeObjectPointer, __args, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
             result = *(bool*)IL2CPP.il2cpp_object_unbox(__result);
             return result;
@@ -153,7 +153,7 @@ public class TimedTerminalSequencePuzzleRound : Il2CppSystem.Object
         void** __args = null;
         // ToString is resolved through the object's virtual table, so a native subclass override
         // runs instead of this class's own method.
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), __this_nativeObjectPointer, (void**)__args, out returnValue);
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), __this_nativeObjectPointer, __args, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
         // The native string is converted to a managed copy; a null native result is handed to the
         // conversion as is.
@@ -172,7 +172,7 @@ public class TimedTerminalSequencePuzzleRound : Il2CppSystem.Object
         IntPtr returnValue;
         var __this_nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void** __args = null;
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __this_nativeObjectPointer, (void**)__args, out returnValue);
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __this_nativeObjectPointer, __args, out returnValue);
         // A native exception from the constructor surfaces here as a managed exception, after
         // allocation, so the wrapper object exists even when construction fails.
         Il2CppException.RaiseExceptionIfNecessary(returnValue);

@@ -23,7 +23,7 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
             // Every call follows the same pattern: the exception slot starts at zero, the native
             // runtime writes a managed exception pointer into it on failure, and the next line
             // rethrows it as a managed exception.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
             
             // Must run before any use of the return value, since a failed call leaves that value
             // undefined.
@@ -39,7 +39,7 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
             void** ptr = null;
             // Advances the native state machine by one step; returns false once the build routine
             // has finished.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
             
             Il2CppException.RaiseExceptionIfNecessary(zero);
             // The native result is a boxed bool, so it is unboxed and read in place; reading it
@@ -58,7 +58,7 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
                 void** ptr = null;
                 // Current through the generic enumerator interface; property a and property b
                 // reach two different native slots that are expected to return the same object.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
                 
                 Il2CppException.RaiseExceptionIfNecessary(zero);
                 IntPtr intPtr2 = intPtr;
@@ -77,7 +77,7 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
             void** ptr = null;
             // Reset goes to the native implementation; whatever it does, including throwing,
             // surfaces through the exception check.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
             
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
@@ -91,7 +91,7 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = IntPtr.Zero;
                 void** ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
                 
                 Il2CppException.RaiseExceptionIfNecessary(zero);
                 IntPtr intPtr2 = intPtr;

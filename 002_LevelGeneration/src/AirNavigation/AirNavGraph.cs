@@ -240,7 +240,7 @@ public class AirNavGraph : MonoBehaviour
 		// single slot is allocated on the stack for the label.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(label);
-		nint rtnval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Populate_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		nint rtnval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Populate_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -122,7 +122,7 @@ public class CM_LobbyScrollItem : CM_Item
 		// A null argument is passed as a zero pointer.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnHoverUpdateFromContent_Public_Virtual_Final_New_add_Void_Action_1_iCellMenuInputHandler_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnHoverUpdateFromContent_Public_Virtual_Final_New_add_Void_Action_1_iCellMenuInputHandler_0, ((Il2CppObjectBase)this).Pointer, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -138,7 +138,7 @@ public class CM_LobbyScrollItem : CM_Item
 		IntPtr intPtr;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnHoverUpdateFromContent_Public_Virtual_Final_New_rem_Void_Action_1_iCellMenuInputHandler_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnHoverUpdateFromContent_Public_Virtual_Final_New_rem_Void_Action_1_iCellMenuInputHandler_0, ((Il2CppObjectBase)this).Pointer, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -245,7 +245,7 @@ public class CM_LobbyScrollItem : CM_Item
 		IntPtr intPtr;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)inputHandler);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnBtnPress_Public_Virtual_Void_iCellMenuInputHandler_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnBtnPress_Public_Virtual_Void_iCellMenuInputHandler_0), ((Il2CppObjectBase)this).Pointer, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -260,7 +260,7 @@ public class CM_LobbyScrollItem : CM_Item
 		IntPtr intPtr;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)inputHandler);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnHoverUpdate_Public_Virtual_Void_iCellMenuInputHandler_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnHoverUpdate_Public_Virtual_Void_iCellMenuInputHandler_0), ((Il2CppObjectBase)this).Pointer, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -65,7 +65,7 @@ public class CM_PageEULA : CM_PageBase
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(guiLayer);
 		// il2cpp_object_get_virtual_method resolves the override on the object's actual native
 		// class. A native subclass's own Setup therefore runs instead of this base slot.
-		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_MainMenuGuiLayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_MainMenuGuiLayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		// A native exception is returned through intPtr rather than thrown. This line turns it
 		// into a managed exception, so it must run straight after every invoke.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -29,7 +29,7 @@ namespace Enemies {
             void** ptr = null;
             // No arguments are passed, so the argument block is null; the native constructor runs
             // on the object allocated just above.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             // Turns a native exception reported through exc into a managed throw, so a failed
             // constructor never returns silently.
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -66,7 +66,7 @@ namespace Enemies
             // single reference argument.
             void** array = stackalloc void*[1];
             *array = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(ai);
-            nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Enemies.EB_InCombat_Pouncer_HeldBased.NativeMethodInfoPtr_SetAI_Public_Virtual_Void_EnemyAI_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out obj);
+            nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Enemies.EB_InCombat_Pouncer_HeldBased.NativeMethodInfoPtr_SetAI_Public_Virtual_Void_EnemyAI_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out obj);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 

@@ -30,7 +30,7 @@ public class EGS_PatrolBase : EGS_Base
 		// pointer rather than rejected here.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(node);
-		nint returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EGS_PatrolBase.NativeMethodInfoPtr_GetGoodRoomPosition_Public_Static_Vector3_AIG_CourseNode_0, 0, (void**)ptr, out num);
+		nint returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EGS_PatrolBase.NativeMethodInfoPtr_GetGoodRoomPosition_Public_Static_Vector3_AIG_CourseNode_0, 0, ptr, out num);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 		// Same boxed return as GetRndDir: the Vector3 is copied out of the unboxed data.
 		return *(global::UnityEngine.Vector3*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returned);

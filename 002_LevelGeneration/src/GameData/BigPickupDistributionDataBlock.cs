@@ -89,7 +89,7 @@ namespace GameData
 				// is null.
 				void** ptr = stackalloc void*[(int)(uint)(nint)1];
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SpawnData_Public_set_Void_List_1_BigPickupSpawnData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SpawnData_Public_set_Void_List_1_BigPickupSpawnData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary((IntPtr)(void*)intPtr);
 			}
 			[CallerCount(0)]

@@ -57,7 +57,7 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 			IntPtr ptr = (IntPtr)0;
 			void** ptr2 = null;
 			// A getter takes no arguments, so a null argument array is passed.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Condition_Public_get_BoosterCondition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Condition_Public_get_BoosterCondition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
 			// A native exception is stored in ptr rather than thrown, and is raised here as a
 			// managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -75,7 +75,7 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = (IntPtr)0;
 			void** ptr2 = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PublicShortName_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PublicShortName_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// Wraps the boxed LocalizedText the native getter returned; the wrapper refers to that
 			// box, not to the field.
@@ -89,7 +89,7 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 			IntPtr ptr = (IntPtr)0;
 			void** ptr2 = stackalloc void*[1];
 			*ptr2 = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PublicShortName_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PublicShortName_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 	}
@@ -102,7 +102,7 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = (IntPtr)0;
 			void** ptr2 = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PublicName_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PublicName_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return new LocalizedText(intPtr);
 		}
@@ -114,7 +114,7 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 			IntPtr ptr = (IntPtr)0;
 			void** ptr2 = stackalloc void*[1];
 			*ptr2 = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PublicName_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PublicName_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 	}
@@ -127,7 +127,7 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = (IntPtr)0;
 			void** ptr2 = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Description_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Description_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return new LocalizedText(intPtr);
 		}
@@ -139,7 +139,7 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 			IntPtr ptr = (IntPtr)0;
 			void** ptr2 = stackalloc void*[1];
 			*ptr2 = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Description_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Description_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 	}
@@ -153,7 +153,7 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = (IntPtr)0;
 			void** ptr2 = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IconPath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IconPath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// A null native string converts to null.
 			return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -166,7 +166,7 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 			IntPtr ptr = (IntPtr)0;
 			void** ptr2 = stackalloc void*[1];
 			*ptr2 = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IconPath_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IconPath_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 	}
@@ -178,7 +178,7 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 	{
 		IntPtr ptr = (IntPtr)0;
 		void** ptr2 = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -189,7 +189,7 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 		IntPtr ptr = (IntPtr)0;
 		void** ptr2 = null;
 		// Setup is static, so no instance pointer is passed.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Static_Void_0, (IntPtr)0, (void**)ptr2, ref ptr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Static_Void_0, (IntPtr)0, ptr2, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 

@@ -250,7 +250,7 @@ namespace GameData
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_PublicName_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
+				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_PublicName_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 				// Any exception the native setter raised is surfaced here. The returned pointer is
 				// not used because the setter returns void.
 				Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -276,7 +276,7 @@ namespace GameData
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_Description_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
+				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_Description_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 		}
@@ -343,7 +343,7 @@ namespace GameData
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_Conditions_Public_set_Void_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
+				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_Conditions_Public_set_Void_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 		}
@@ -379,7 +379,7 @@ namespace GameData
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 				// The native setter receives a pointer to the list; the list is not copied, so
 				// later edits to it through any wrapper are seen by this block.
-				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_RandomConditions_Public_set_Void_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
+				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_RandomConditions_Public_set_Void_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 		}
@@ -413,7 +413,7 @@ namespace GameData
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_Effects_Public_set_Void_List_1_BoosterImplantEffectInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
+				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_Effects_Public_set_Void_List_1_BoosterImplantEffectInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 		}
@@ -450,7 +450,7 @@ namespace GameData
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_RandomEffects_Public_set_Void_List_1_List_1_BoosterImplantEffectInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
+				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_RandomEffects_Public_set_Void_List_1_List_1_BoosterImplantEffectInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 		}

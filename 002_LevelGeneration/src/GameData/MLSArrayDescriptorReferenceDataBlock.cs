@@ -36,7 +36,7 @@ public class MLSArrayDescriptorReferenceDataBlock : GameDataBlockBase<MLSArrayDe
 			IntPtr exc = default(IntPtr);
 			void** intPtr = null;
 			// Instance call with no arguments, so the argument array is null.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Path_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Path_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A native null string comes back as a managed null.
 			return IL2CPP.Il2CppStringToManaged(ptr);
@@ -50,7 +50,7 @@ public class MLSArrayDescriptorReferenceDataBlock : GameDataBlockBase<MLSArrayDe
 	{
 		IntPtr exc = default(IntPtr);
 		void** intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -62,7 +62,7 @@ public class MLSArrayDescriptorReferenceDataBlock : GameDataBlockBase<MLSArrayDe
 		IntPtr exc = default(IntPtr);
 		void** intPtr = null;
 		// Static native method, so no instance pointer is passed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Static_Void_0, IntPtr.Zero, (void**)intPtr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Static_Void_0, IntPtr.Zero, intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -54,7 +54,7 @@ namespace GameData
                 void** ptr2 = null;
                 // The getter takes no arguments, so the argument array pointer stays null. The
                 // runtime hands back the result as a boxed object.
-                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
                 // If the native getter threw, it is raised here as a managed exception before the
                 // result is touched, so unboxing never reads from a failed call.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -71,7 +71,7 @@ namespace GameData
             {
                 IntPtr ptr;
                 void** ptr2 = null;
-                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_DistributionWeightType_Public_get_LG_StaticDistributionWeightType_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_DistributionWeightType_Public_get_LG_StaticDistributionWeightType_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return *(global::LevelGeneration.LG_StaticDistributionWeightType*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -84,7 +84,7 @@ namespace GameData
             {
                 IntPtr ptr;
                 void** ptr2 = null;
-                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_DistributionWeight_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_DistributionWeight_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return *(float*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -98,7 +98,7 @@ namespace GameData
             {
                 IntPtr ptr;
                 void** ptr2 = null;
-                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_DistributionRandomBlend_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_DistributionRandomBlend_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return *(float*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -111,7 +111,7 @@ namespace GameData
             {
                 IntPtr ptr;
                 void** ptr2 = null;
-                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_DistributionResultPow_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_DistributionResultPow_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return *(float*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -128,7 +128,7 @@ namespace GameData
             {
                 IntPtr ptr;
                 void** ptr2 = null;
-                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_StaticSpawnDataId_Public_get_UInt32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_StaticSpawnDataId_Public_get_UInt32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return *(uint*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -145,7 +145,7 @@ namespace GameData
             {
                 IntPtr ptr;
                 void** ptr2 = null;
-                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_FixedSeed_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_FixedSeed_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -164,7 +164,7 @@ namespace GameData
             void** ptr2 = null;
             // The constructor returns void, so the result of the invoke is discarded. Only the
             // exception pointer is checked.
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 

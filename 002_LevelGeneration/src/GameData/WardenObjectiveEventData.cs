@@ -123,7 +123,7 @@ namespace GameData
 				// A null condition is passed on as a null pointer, so the native setter receives
 				// and stores null.
 				void* ptr = (value != null) ? ((void*)IL2CPP.Il2CppObjectBaseToPtr(value)) : null;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Condition_Public_set_Void_WorldEventConditionPair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out exc);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Condition_Public_set_Void_WorldEventConditionPair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			[Il2CppInterop.Common.Attributes.CallerCount(8)]
@@ -272,7 +272,7 @@ namespace GameData
 				// The text is passed by value, so the boxed argument is unboxed and a pointer to
 				// its data is handed over; a null value throws before any native call.
 				void* ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WardenIntel_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out exc);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WardenIntel_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -299,7 +299,7 @@ namespace GameData
 				// Passed by value like the warden intel setter; a null value throws before the
 				// call.
 				void* ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CustomSubObjectiveHeader_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out exc);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CustomSubObjectiveHeader_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -324,7 +324,7 @@ namespace GameData
 				// Passed by value like the warden intel setter; a null value throws before the
 				// call.
 				void* ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CustomSubObjective_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out exc);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CustomSubObjective_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -363,7 +363,7 @@ namespace GameData
 				// Passed by value like the warden intel setter; a null value throws before the
 				// call.
 				void* ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SoundSubtitle_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out exc);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SoundSubtitle_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -426,7 +426,7 @@ namespace GameData
 				IntPtr exc;
 				// A null wave is passed on as a null pointer rather than throwing.
 				void* ptr = (value != null) ? ((void*)IL2CPP.Il2CppObjectBaseToPtr(value)) : null;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_EnemyWaveData_Public_set_Void_GenericEnemyWaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out exc);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_EnemyWaveData_Public_set_Void_GenericEnemyWaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -531,7 +531,7 @@ namespace GameData
 				// The managed string is converted to a native string before the call; the argument
 				// slot holds a pointer to that string.
 				void* ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WorldEventObjectFilter_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out exc);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WorldEventObjectFilter_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]

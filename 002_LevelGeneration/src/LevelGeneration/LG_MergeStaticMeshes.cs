@@ -29,7 +29,7 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 		// area is passed as a zero pointer.
 		void** ptr = stackalloc void*[(int)(1 * IntPtr.Size)];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(area);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_MergeStaticMeshes.NativeMethodInfoPtr__ctor_Public_Void_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_MergeStaticMeshes.NativeMethodInfoPtr__ctor_Public_Void_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out obj);
 		// A native exception comes back through the out pointer and is rethrown here as a managed
 		// exception.
 		Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -60,7 +60,7 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(renderer);
 		IntPtr obj;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(
-			NativeMethodInfoPtr_IsRendererExemptFromMerging_Private_Boolean_MeshRenderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
+			NativeMethodInfoPtr_IsRendererExemptFromMerging_Private_Boolean_MeshRenderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		// The native call returns a boxed bool, and unboxing yields a pointer to its value;
 		// reading it before the exception check would touch an invalid result.
@@ -186,7 +186,7 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 		{
 			IntPtr obj;
 			void** value = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_MergeStaticMeshes.MergeGroup.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_MergeStaticMeshes.MergeGroup.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 

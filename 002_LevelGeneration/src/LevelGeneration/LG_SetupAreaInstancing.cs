@@ -25,7 +25,7 @@ public class LG_SetupAreaInstancing : LG_FactoryJob
 		IntPtr obj;
 		void** ptr = stackalloc void*[(int)(1 * IntPtr.Size)];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(area);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_SetupAreaInstancing.NativeMethodInfoPtr__ctor_Public_Void_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_SetupAreaInstancing.NativeMethodInfoPtr__ctor_Public_Void_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 

@@ -44,7 +44,7 @@ public class LG_WardenObjectivePrepJob : LG_FactoryJob
     {
         System.IntPtr exc = default(System.IntPtr);
         void** obj = null;
-        System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(LG_WardenObjectivePrepJob.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
+        System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(LG_WardenObjectivePrepJob.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

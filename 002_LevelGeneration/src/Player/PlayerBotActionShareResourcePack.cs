@@ -198,7 +198,7 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
         // The native call takes its arguments as an array of pointers. This one slot holds the
         // descriptor's native object pointer.
         void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(desc) };
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
         // Any exception thrown inside the native call comes back through exc and is raised here as
         // a managed exception. Nothing after this line runs when it does.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -364,7 +364,7 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
         // The argument is typed as the base descriptor. The native side receives it as-is, without
         // conversion to this class's Descriptor.
         void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(descBase) };
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTravelActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTravelActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -374,7 +374,7 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
     {
         IntPtr exc;
         void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(descBase) };
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEquipActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEquipActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -384,7 +384,7 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
     {
         IntPtr exc;
         void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(descBase) };
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLookActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLookActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -497,7 +497,7 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
                 void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(value) };
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Receiver_Public_set_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Receiver_Public_set_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -509,7 +509,7 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
         {
             IntPtr exc;
             void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(bot) };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -631,7 +631,7 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
             IntPtr exc;
             void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(descBase) };
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Test_Public_Virtual_Boolean_Descriptor_0),
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
         }
