@@ -39,7 +39,6 @@ public partial class Task : Object
 		// Static native methods take a zero instance pointer.
 		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_FromException_Public_Static_Task_Exception_0, (nint)0, intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
-		var num = value;
 		Task result;
 		// A zero return means the native method returned null, so no wrapper is built around it.
 		if (value == 0)
@@ -50,7 +49,7 @@ public partial class Task : Object
 		{
 			// The wrapper is built only after the exception check, so a failed call never yields a
 			// Task around an invalid pointer.
-			result = new Task(num);
+			result = new Task(value);
 		}
 		return result;
 	}
@@ -66,7 +65,6 @@ public partial class Task : Object
 		// instantiation has its own native method pointer.
 		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_FromException_Public_Static_Task_1_TResult_Exception_0<TResult>.Pointer, (nint)0, intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
-		var num = value;
 		Task<TResult> result;
 		if (value == 0)
 		{
@@ -74,7 +72,7 @@ public partial class Task : Object
 		}
 		else
 		{
-			result = new Task<TResult>(num);
+			result = new Task<TResult>(value);
 		}
 		return result;
 	}
@@ -88,7 +86,6 @@ public partial class Task : Object
 		*intPtr = (void*)(IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken)));
 		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_FromCancellation_Internal_Static_Task_CancellationToken_0, (nint)0, intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
-		var num = value;
 		Task result;
 		if (value == 0)
 		{
@@ -96,7 +93,7 @@ public partial class Task : Object
 		}
 		else
 		{
-			result = new Task(num);
+			result = new Task(value);
 		}
 		return result;
 	}
@@ -112,7 +109,6 @@ public partial class Task : Object
 		// does.
 		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_FromCancellation_Internal_Static_Task_1_TResult_CancellationToken_0<TResult>.Pointer, (nint)0, intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
-		var num = value;
 		Task<TResult> result;
 		if (value == 0)
 		{
@@ -120,7 +116,7 @@ public partial class Task : Object
 		}
 		else
 		{
-			result = new Task<TResult>(num);
+			result = new Task<TResult>(value);
 		}
 		return result;
 	}
@@ -136,7 +132,6 @@ public partial class Task : Object
 		// OperationCanceledException is a reference type; a null exception becomes a zero pointer.
 		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_FromCancellation_Internal_Static_Task_1_TResult_OperationCanceledException_0<TResult>.Pointer, (nint)0, intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
-		var num = value;
 		Task<TResult> result;
 		if (value == 0)
 		{
@@ -144,7 +139,7 @@ public partial class Task : Object
 		}
 		else
 		{
-			result = new Task<TResult>(num);
+			result = new Task<TResult>(value);
 		}
 		return result;
 	}
@@ -158,7 +153,6 @@ public partial class Task : Object
 		*intPtr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(action));
 		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_Run_Public_Static_Task_Action_0, (nint)0, intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
-		var num = value;
 		Task result;
 		if (value == 0)
 		{
@@ -166,7 +160,7 @@ public partial class Task : Object
 		}
 		else
 		{
-			result = new Task(num);
+			result = new Task(value);
 		}
 		return result;
 	}
@@ -182,7 +176,6 @@ public partial class Task : Object
 		// and any failure it causes in the native method comes back through ptr.
 		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_Run_Public_Static_Task_1_TResult_Func_1_TResult_0<TResult>.Pointer, (nint)0, intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
-		var num = value;
 		Task<TResult> result;
 		if (value == 0)
 		{
@@ -190,7 +183,7 @@ public partial class Task : Object
 		}
 		else
 		{
-			result = new Task<TResult>(num);
+			result = new Task<TResult>(value);
 		}
 		return result;
 	}
@@ -206,7 +199,6 @@ public partial class Task : Object
 		// generic method pointer separate from the plain Func overload.
 		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_Run_Public_Static_Task_1_TResult_Func_1_Task_1_TResult_0<TResult>.Pointer, (nint)0, intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
-		var num = value;
 		Task<TResult> result;
 		if (value == 0)
 		{
@@ -214,7 +206,7 @@ public partial class Task : Object
 		}
 		else
 		{
-			result = new Task<TResult>(num);
+			result = new Task<TResult>(value);
 		}
 		return result;
 	}
@@ -231,7 +223,6 @@ public partial class Task : Object
 		intPtr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
 		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_Run_Public_Static_Task_1_TResult_Func_1_Task_1_TResult_CancellationToken_0<TResult>.Pointer, (nint)0, intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
-		var num = value;
 		Task<TResult> result;
 		if (value == 0)
 		{
@@ -239,7 +230,7 @@ public partial class Task : Object
 		}
 		else
 		{
-			result = new Task<TResult>(num);
+			result = new Task<TResult>(value);
 		}
 		return result;
 	}
@@ -259,7 +250,6 @@ public partial class Task : Object
 		*intPtr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(tasks));
 		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_WhenAll_Public_Static_Task_Il2CppReferenceArray_1_Task_0, (nint)0, intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
-		var num = value;
 		Task result;
 		if (value == 0)
 		{
@@ -267,7 +257,7 @@ public partial class Task : Object
 		}
 		else
 		{
-			result = new Task(num);
+			result = new Task(value);
 		}
 		return result;
 	}
@@ -283,7 +273,6 @@ public partial class Task : Object
 		*intPtr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(tasks));
 		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_InternalWhenAll_Private_Static_Task_Il2CppReferenceArray_1_Task_0, (nint)0, intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
-		var num = value;
 		Task result;
 		if (value == 0)
 		{
@@ -291,7 +280,7 @@ public partial class Task : Object
 		}
 		else
 		{
-			result = new Task(num);
+			result = new Task(value);
 		}
 		return result;
 	}
@@ -320,7 +309,6 @@ public partial class Task : Object
 		// plain Task.
 		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_WhenAny_Public_Static_Task_1_Task_Il2CppReferenceArray_1_Task_0, (nint)0, intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
-		var num = value;
 		Task<Task> result;
 		if (value == 0)
 		{
@@ -329,7 +317,7 @@ public partial class Task : Object
 		else
 		{
 			// The wrapper's type argument is Task, matching the native return type.
-			result = new Task<Task>(num);
+			result = new Task<Task>(value);
 		}
 		return result;
 	}

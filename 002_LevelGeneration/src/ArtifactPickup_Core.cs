@@ -25,7 +25,6 @@ public class ArtifactPickup_Core : ItemInLevel
 			// next line instead of unwinding through native frames.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ArtifactPickup_Core.NativeMethodInfoPtr_get_InteractPickup_Public_get_iInteractPickup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			iInteractPickup result;
 			// A zero pointer means the native property returned null; no wrapper is created for
 			// it.
@@ -35,7 +34,7 @@ public class ArtifactPickup_Core : ItemInLevel
 			}
 			else
 			{
-				result = new Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(intPtr2).Cast<iInteractPickup>();
+				result = new Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(intPtr).Cast<iInteractPickup>();
 			}
 			return result;
 		}

@@ -82,7 +82,6 @@ public class DefaultCharacterLayouts : ScriptableObject
         IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(DefaultCharacterLayouts.NativeMethodInfoPtr_Get_Private_Static_DefaultCharacterLayouts_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
         // Native exceptions are rethrown before the return value is used.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        IntPtr intPtr4 = intPtr3;
         DefaultCharacterLayouts result;
         // A zero return is mapped to null instead of a wrapper over address zero.
         if (intPtr3 == IntPtr.Zero)
@@ -91,7 +90,7 @@ public class DefaultCharacterLayouts : ScriptableObject
         }
         else
         {
-            result = new DefaultCharacterLayouts(intPtr4);
+            result = new DefaultCharacterLayouts(intPtr3);
         }
         return result;
     }

@@ -301,7 +301,6 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::DropServerGameSession.__c__DisplayClass3_1.NativeMethodInfoPtr__ReportLayerProgression_b__1_Internal_Task_1_LayerProgressionResult_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 			// Raised before the result is wrapped, so a failed call never returns a task.
 			Il2CppException.RaiseExceptionIfNecessary(zero);
-			IntPtr intPtr3 = intPtr2;
 			Il2CppSystem.Threading.Tasks.Task<global::DropServer.LayerProgressionResult> task;
 			// A zero result from the native call comes back as a null task, not as a wrapper.
 			if (intPtr2 == 0)
@@ -310,7 +309,7 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 			}
 			else
 			{
-				task = new Il2CppSystem.Threading.Tasks.Task<global::DropServer.LayerProgressionResult>(intPtr3);
+				task = new Il2CppSystem.Threading.Tasks.Task<global::DropServer.LayerProgressionResult>(intPtr2);
 			}
 			return task;
 		}

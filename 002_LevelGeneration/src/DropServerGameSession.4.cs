@@ -309,13 +309,12 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DropServerGameSession.__c__DisplayClass5_0.NativeMethodInfoPtr__ReportSessionResult_b__0_Internal_Task_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			global::Il2CppSystem.Threading.Tasks.Task result;
 			// A null native task comes back as a managed null, so callers must check before
 			// awaiting.
 			if (intPtr2 != 0)
 			{
-				result = new Il2CppSystem.Threading.Tasks.Task(intPtr3);
+				result = new Il2CppSystem.Threading.Tasks.Task(intPtr2);
 			}
 			else
 			{
@@ -431,11 +430,10 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DropServerGameSession.__c__DisplayClass5_1.NativeMethodInfoPtr__ReportSessionResult_b__1_Internal_Task_1_EndSessionResult_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			global::Il2CppSystem.Threading.Tasks.Task<DropServer.EndSessionResult> result;
 			if (intPtr2 != 0)
 			{
-				result = new Il2CppSystem.Threading.Tasks.Task<DropServer.EndSessionResult>(intPtr3);
+				result = new Il2CppSystem.Threading.Tasks.Task<DropServer.EndSessionResult>(intPtr2);
 			}
 			else
 			{

@@ -188,7 +188,6 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 		nint num;
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TriggerRoutine_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
-		nint intPtr2 = intPtr;
 		IEnumerator result;
 		// A zero pointer maps to null rather than to a wrapper around address zero.
 		if (intPtr == 0)
@@ -197,7 +196,7 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 		}
 		else
 		{
-			result = new IEnumerator(intPtr2);
+			result = new IEnumerator(intPtr);
 		}
 		return result;
 	}
@@ -269,7 +268,6 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 		nint num;
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFireAlign_Private_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
-		nint intPtr2 = intPtr;
 		Transform result;
 		if (intPtr == 0)
 		{
@@ -277,7 +275,7 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 		}
 		else
 		{
-			result = new Transform(intPtr2);
+			result = new Transform(intPtr);
 		}
 		return result;
 	}
@@ -1173,7 +1171,6 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 				nint num;
 				nint intPtr = IL2CPP.il2cpp_runtime_invoke(EAB_ProjectileShooterSquidBoss._TriggerRoutine_d__40.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
-				nint intPtr2 = intPtr;
 				Il2CppSystem.Object result;
 				if (intPtr == 0)
 				{
@@ -1181,7 +1178,7 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 				}
 				else
 				{
-					result = new Il2CppSystem.Object(intPtr2);
+					result = new Il2CppSystem.Object(intPtr);
 				}
 				return result;
 			}
@@ -1211,7 +1208,6 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 				nint num;
 				nint intPtr = IL2CPP.il2cpp_runtime_invoke(EAB_ProjectileShooterSquidBoss._TriggerRoutine_d__40.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
-				nint intPtr2 = intPtr;
 				Il2CppSystem.Object result;
 				if (intPtr == 0)
 				{
@@ -1219,7 +1215,7 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 				}
 				else
 				{
-					result = new Il2CppSystem.Object(intPtr2);
+					result = new Il2CppSystem.Object(intPtr);
 				}
 				return result;
 			}

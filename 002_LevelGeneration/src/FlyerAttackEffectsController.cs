@@ -276,8 +276,7 @@ public class FlyerAttackEffectsController : MonoBehaviour
 				// one before the result is wrapped.
 				nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				nint num = intPtr2;
-				return (intPtr2 == 0) ? null : new Il2CppSystem.Object(num);
+				return (intPtr2 == 0) ? null : new Il2CppSystem.Object(intPtr2);
 			}
 		}
 
@@ -291,8 +290,7 @@ public class FlyerAttackEffectsController : MonoBehaviour
 				nint* intPtr = null;
 				nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				nint num = intPtr2;
-				return (intPtr2 == 0) ? null : new Il2CppSystem.Object(num);
+				return (intPtr2 == 0) ? null : new Il2CppSystem.Object(intPtr2);
 			}
 		}
 

@@ -154,7 +154,6 @@ public class FogRepeller_Sphere : MonoBehaviour
 				IntPtr num;
 				var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere._LightColorUpdate_d__65.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
-				nint value2 = value;
 				Il2CppSystem.Object result;
 				// A zero result means the native Current is null, so no wrapper is made.
 				if (value == 0)
@@ -163,7 +162,7 @@ public class FogRepeller_Sphere : MonoBehaviour
 				}
 				else
 				{
-					result = new Il2CppSystem.Object(value2);
+					result = new Il2CppSystem.Object(value);
 				}
 
 				return result;
@@ -192,7 +191,6 @@ public class FogRepeller_Sphere : MonoBehaviour
 				IntPtr num;
 				var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere._LightColorUpdate_d__65.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
-				nint value2 = value;
 				Il2CppSystem.Object result;
 				// Same null rule as the generic Current: a zero pointer gives null.
 				if (value == 0)
@@ -201,7 +199,7 @@ public class FogRepeller_Sphere : MonoBehaviour
 				}
 				else
 				{
-					result = new Il2CppSystem.Object(value2);
+					result = new Il2CppSystem.Object(value);
 				}
 
 				return result;
@@ -942,8 +940,7 @@ public class FogRepeller_Sphere : MonoBehaviour
 		IntPtr num;
 		var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_LightColorUpdate_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
-		nint value2 = value;
-		return (value == IntPtr.Zero) ? null : new Il2CppSystem.Collections.IEnumerator(value2);
+		return (value == IntPtr.Zero) ? null : new Il2CppSystem.Collections.IEnumerator(value);
 	}
 
 	[CachedScanResults(RefRangeStart = 654811, RefRangeEnd = 654814, XrefRangeStart = 654791, XrefRangeEnd = 654811, MetadataInitTokenRva = 41986116U, MetadataInitFlagRva = 52844934U)]

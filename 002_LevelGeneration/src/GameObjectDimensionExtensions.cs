@@ -37,10 +37,9 @@ public static class GameObjectDimensionExtensions
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(gameObject);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameObjectDimensionExtensions.NativeMethodInfoPtr_GetDimension_Public_Static_Dimension_GameObject_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr intPtr2 = intPtr;
         // A zero native pointer becomes null, so callers must check for null. Any other pointer is
         // wrapped in a new Dimension object, so two calls never return the same managed instance.
-        return (!(intPtr == IntPtr.Zero)) ? new Dimension(intPtr2) : null;
+        return (!(intPtr == IntPtr.Zero)) ? new Dimension(intPtr) : null;
     }
 
     /// <summary>
@@ -56,7 +55,6 @@ public static class GameObjectDimensionExtensions
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(transform);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameObjectDimensionExtensions.NativeMethodInfoPtr_GetDimension_Public_Static_Dimension_Transform_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr intPtr2 = intPtr;
-        return (!(intPtr == IntPtr.Zero)) ? new Dimension(intPtr2) : null;
+        return (!(intPtr == IntPtr.Zero)) ? new Dimension(intPtr) : null;
     }
 }

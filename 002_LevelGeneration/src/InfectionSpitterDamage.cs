@@ -217,7 +217,6 @@ public class InfectionSpitterDamage : MonoBehaviour
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBaseAgent_Public_Virtual_Final_New_Agent_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr intPtr2 = intPtr;
         Agent result;
         // A zero native result means no agent, so null is returned instead of a wrapper around a
         // zero pointer.
@@ -225,7 +224,7 @@ public class InfectionSpitterDamage : MonoBehaviour
         {
             // Each call builds a new managed wrapper, so two calls give distinct wrapper objects
             // for the same native agent.
-            result = new Agent(intPtr2);
+            result = new Agent(intPtr);
             return result;
         }
 
@@ -244,12 +243,11 @@ public class InfectionSpitterDamage : MonoBehaviour
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBaseDamagable_Public_Virtual_Final_New_IDamageable_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr intPtr2 = intPtr;
         IDamageable result;
         // A zero native result gives null; any other pointer is wrapped as IDamageable.
         if (!(intPtr == IntPtr.Zero))
         {
-            result = new Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(intPtr2).Cast<IDamageable>();
+            result = new Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(intPtr).Cast<IDamageable>();
             return result;
         }
 
@@ -327,12 +325,11 @@ public class InfectionSpitterDamage : MonoBehaviour
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GlueTargetEnemyAgent_Public_Virtual_Final_New_get_EnemyAgent_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr2 = intPtr;
             EnemyAgent result;
             // A zero pointer gives null, so callers must check for a missing glue target enemy.
             if (!(intPtr == IntPtr.Zero))
             {
-                result = new EnemyAgent(intPtr2);
+                result = new EnemyAgent(intPtr);
                 return result;
             }
 
@@ -372,12 +369,11 @@ public class InfectionSpitterDamage : MonoBehaviour
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GlueTargetTransform_Public_Virtual_Final_New_get_Transform_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr2 = intPtr;
             Transform result;
             // A zero pointer gives null rather than a Transform wrapping nothing.
             if (!(intPtr == IntPtr.Zero))
             {
-                result = new Transform(intPtr2);
+                result = new Transform(intPtr);
                 return result;
             }
 

@@ -65,8 +65,7 @@ public class LG_Dimension : MonoBehaviour
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(player);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_Dimension.NativeMethodInfoPtr_GetSpawnPoint_Public_Transform_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr intPtr2 = intPtr;
-        return (!(intPtr == IntPtr.Zero)) ? new Transform(intPtr2) : null;
+        return (!(intPtr == IntPtr.Zero)) ? new Transform(intPtr) : null;
     }
 
     /// <summary>
@@ -83,8 +82,7 @@ public class LG_Dimension : MonoBehaviour
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(player);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_Dimension.NativeMethodInfoPtr_GetPlayerSpawnPoint_Public_Transform_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr intPtr2 = intPtr;
-        return (!(intPtr == IntPtr.Zero)) ? new Transform(intPtr2) : null;
+        return (!(intPtr == IntPtr.Zero)) ? new Transform(intPtr) : null;
     }
 
     /// <summary>
@@ -100,8 +98,7 @@ public class LG_Dimension : MonoBehaviour
         IntPtr* ptr = null;
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_Dimension.NativeMethodInfoPtr_GetRandomSpawnPoint_Public_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr intPtr2 = intPtr;
-        return (!(intPtr == IntPtr.Zero)) ? new Transform(intPtr2) : null;
+        return (!(intPtr == IntPtr.Zero)) ? new Transform(intPtr) : null;
     }
 
     /// <summary>

@@ -113,13 +113,12 @@ public class LG_TerminalCorruptedUplinkLinkerJob : LG_FactoryJob
         // reference.
         IntPtr num = IL2CPP.il2cpp_runtime_invoke(LG_TerminalCorruptedUplinkLinkerJob.NativeMethodInfoPtr_SelectValidUplinkReceiverInZone_Private_LG_ComputerTerminal_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out IntPtr ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
-        IntPtr num1 = num;
         LG_ComputerTerminal lgComputerTerminal;
         // A zero result means no valid receiver was found in the zone, and the caller gets null.
         if (num == IntPtr.Zero)
             lgComputerTerminal = (LG_ComputerTerminal) null;
         else
-            lgComputerTerminal = new LG_ComputerTerminal(num1);
+            lgComputerTerminal = new LG_ComputerTerminal(num);
         return lgComputerTerminal;
     }
 

@@ -209,10 +209,9 @@ public unsafe class LG_TerminalTimedSequenceLinkerJob : LG_FactoryJob
             nint fieldPointer = objectPointer + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_TerminalTimedSequenceLinkerJob.NativeFieldInfoPtr_m_rnd);
             // The value lives inline in the object, so the field address itself is boxed rather
             // than dereferenced as an object pointer.
-            nint objectFromFieldPtr = fieldPointer;
             // Boxing copies the value, so changes made through the returned wrapper do not reach
             // the job's field.
-            return new HashRandom(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<HashRandom>.NativeClassPtr, objectFromFieldPtr));
+            return new HashRandom(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<HashRandom>.NativeClassPtr, fieldPointer));
         }
     }
 }

@@ -239,7 +239,6 @@ public class LevelGore : MonoBehaviour
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_quad_Public_Static_get_Mesh_0, IntPtr.Zero, (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			Mesh result;
 			// A zero return means the native mesh reference is null, so no wrapper is created.
 			if (intPtr2 == IntPtr.Zero)
@@ -248,7 +247,7 @@ public class LevelGore : MonoBehaviour
 			}
 			else
 			{
-				result = new Mesh(intPtr3);
+				result = new Mesh(intPtr2);
 			}
 			return result;
 		}
@@ -1089,7 +1088,6 @@ public class LevelGore : MonoBehaviour
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_compute_Private_Static_get_ComputeShader_0, IntPtr.Zero, (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr4 = intPtr3;
 			ComputeShader result;
 			if (intPtr3 == IntPtr.Zero)
 			{
@@ -1097,7 +1095,7 @@ public class LevelGore : MonoBehaviour
 			}
 			else
 			{
-				result = new ComputeShader(intPtr4);
+				result = new ComputeShader(intPtr3);
 			}
 			return result;
 		}

@@ -67,10 +67,9 @@ public class NanoswarmVFXInstance : MonoBehaviour
     	{
     		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpawnedChildEffect_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr);
     		Il2CppException.RaiseExceptionIfNecessary(ptr);
-    		IntPtr intPtr2 = intPtr;
     		// A zero return means the native getter had no child effect, so null is returned
     		// instead of wrapping a null pointer.
-    		return (intPtr != IntPtr.Zero) ? new GameObject(intPtr2) : null;
+    		return (intPtr != IntPtr.Zero) ? new GameObject(intPtr) : null;
     	}
     	[CallerCount(0)]
     	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -24,10 +24,9 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
         // Turns a native exception reported through the out pointer into a managed throw before
         // the return value is used.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        IntPtr intPtr3 = intPtr2;
         // A zero return maps to null instead of a wrapper around an empty pointer, so callers must
         // check the result before use.
-        return (intPtr2 == IntPtr.Zero) ? null : new PersistentGizmos.Group(intPtr3);
+        return (intPtr2 == IntPtr.Zero) ? null : new PersistentGizmos.Group(intPtr2);
     }
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 726705, XrefRangeEnd = 726747, MetadataInitTokenRva = 41935224L, MetadataInitFlagRva = 52846105L)]

@@ -143,7 +143,6 @@ public sealed class PopupMessage : Il2CppSystem.ValueType
             IntPtr intPtr;
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_get_OnCloseCallback_Public_get_Action_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
             Il2CppSystem.Action action;
             // A zero pointer yields null instead of a wrapper around a zero address, so callers
             // can test the callback with a plain null check.
@@ -153,7 +152,7 @@ public sealed class PopupMessage : Il2CppSystem.ValueType
             }
             else
             {
-                action = new Il2CppSystem.Action(intPtr3);
+                action = new Il2CppSystem.Action(intPtr2);
             }
             return action;
         }

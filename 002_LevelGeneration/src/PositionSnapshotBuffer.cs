@@ -63,7 +63,6 @@ public class PositionSnapshotBuffer<TSnapshot> : Il2CppSystem.Object
         var il2cppException = default(System.IntPtr);
         var ptr = IL2CPP.il2cpp_runtime_invoke(PositionSnapshotBuffer<TSnapshot>.NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_TSnapshot_0, ((Il2CppObjectBase) this).Pointer, (void**) null, out il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
-        System.IntPtr nativeObject = ptr;
         Il2CppSystem.Collections.Generic.IEnumerator<TSnapshot> ret;
         // A zero pointer maps to null instead of a wrapper, so callers must handle a null
         // enumerator.
@@ -73,7 +72,7 @@ public class PositionSnapshotBuffer<TSnapshot> : Il2CppSystem.Object
         }
         else
         {
-            ret = new Il2CppSystem.Collections.Generic.IEnumerator<TSnapshot>(nativeObject);
+            ret = new Il2CppSystem.Collections.Generic.IEnumerator<TSnapshot>(ptr);
         }
         return ret;
     }
@@ -87,7 +86,6 @@ public class PositionSnapshotBuffer<TSnapshot> : Il2CppSystem.Object
         // it can differ from the generic enumerator above.
         var ptr = IL2CPP.il2cpp_runtime_invoke(PositionSnapshotBuffer<TSnapshot>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, ((Il2CppObjectBase) this).Pointer, (void**) null, out il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
-        System.IntPtr nativeObject = ptr;
         Il2CppSystem.Collections.IEnumerator ret;
         if (ptr == System.IntPtr.Zero)
         {
@@ -95,7 +93,7 @@ public class PositionSnapshotBuffer<TSnapshot> : Il2CppSystem.Object
         }
         else
         {
-            ret = new Il2CppSystem.Collections.IEnumerator(nativeObject);
+            ret = new Il2CppSystem.Collections.IEnumerator(ptr);
         }
         return ret;
     }

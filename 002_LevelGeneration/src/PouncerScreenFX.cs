@@ -518,7 +518,6 @@ public class PouncerScreenFX : MonoBehaviour
 			{
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint obj);
 				Il2CppException.RaiseExceptionIfNecessary(obj);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Object result;
 				// A zero return means the iterator has nothing current and becomes null. Any other
 				// value is wrapped as a plain Il2CppSystem.Object, so its native type is not kept
@@ -529,7 +528,7 @@ public class PouncerScreenFX : MonoBehaviour
 				}
 				else
 				{
-					result = new Il2CppSystem.Object(intPtr2);
+					result = new Il2CppSystem.Object(intPtr);
 				}
 				return result;
 			}
@@ -551,7 +550,6 @@ public class PouncerScreenFX : MonoBehaviour
 			{
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint obj);
 				Il2CppException.RaiseExceptionIfNecessary(obj);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Object result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -559,7 +557,7 @@ public class PouncerScreenFX : MonoBehaviour
 				}
 				else
 				{
-					result = new Il2CppSystem.Object(intPtr2);
+					result = new Il2CppSystem.Object(intPtr);
 				}
 				return result;
 			}

@@ -286,10 +286,9 @@ public class ProgressionObjective : Il2CppSystem.Object
 			IntPtr exc;
 			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_ObjectiveUpdates_Public_Virtual_Final_New_get_List_1_LocalizedText_0, intPtr, (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = ret;
 			// A zero return means the native list is null, and this returns null rather than a
 			// wrapper.
-			return (!(ret == (IntPtr) 0)) ? new Il2CppSystem.Collections.Generic.List<LocalizedText>(intPtr2) : null;
+			return (!(ret == (IntPtr) 0)) ? new Il2CppSystem.Collections.Generic.List<LocalizedText>(ret) : null;
 		}
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0L)]
 		[CallerCount(0)]

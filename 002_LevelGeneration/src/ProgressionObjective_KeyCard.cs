@@ -90,12 +90,11 @@ public class ProgressionObjective_KeyCard : ProgressionObjective
 			// Rethrows any exception raised inside the native getter as a managed exception before
 			// the result is used.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr = obj;
 			// A zero native pointer means the native property holds no object, which is returned
 			// as null rather than as a wrapper around nothing.
 			if (obj != 0)
 			{
-				return new GateKeyItem(intPtr);
+				return new GateKeyItem(obj);
 			}
 			return null;
 		}
@@ -122,10 +121,9 @@ public class ProgressionObjective_KeyCard : ProgressionObjective
 			IntPtr exc = default;
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetZone_Public_get_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr = obj;
 			if (obj != 0)
 			{
-				return new LG_Zone(intPtr);
+				return new LG_Zone(obj);
 			}
 			return null;
 		}
@@ -150,10 +148,9 @@ public class ProgressionObjective_KeyCard : ProgressionObjective
 			IntPtr exc = default;
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KeyZone_Public_get_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr = obj;
 			if (obj != 0)
 			{
-				return new LG_Zone(intPtr);
+				return new LG_Zone(obj);
 			}
 			return null;
 		}

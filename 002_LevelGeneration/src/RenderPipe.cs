@@ -596,11 +596,10 @@ public unsafe class RenderPipe : MonoBehaviour
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero return means the native getter gave no config. Null is returned instead of a
 			// wrapper over address zero.
-			nint pointer = num;
 			RenderPipeConfig result;
 			if (num != 0)
 			{
-				result = new RenderPipeConfig(pointer);
+				result = new RenderPipeConfig(num);
 				return result;
 			}
 			result = null;
@@ -620,11 +619,10 @@ public unsafe class RenderPipe : MonoBehaviour
 			nint exc;
 			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Bluenoise64_Public_Static_get_Texture2D_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			nint pointer = num;
 			Texture2D result;
 			if (num != 0)
 			{
-				result = new Texture2D(pointer);
+				result = new Texture2D(num);
 				return result;
 			}
 			result = null;
@@ -644,11 +642,10 @@ public unsafe class RenderPipe : MonoBehaviour
 			nint exc;
 			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TonemapMaterial_Public_Static_get_Material_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			nint pointer = num;
 			Material result;
 			if (num != 0)
 			{
-				result = new Material(pointer);
+				result = new Material(num);
 				return result;
 			}
 			result = null;

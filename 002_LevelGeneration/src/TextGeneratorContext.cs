@@ -176,7 +176,6 @@ public sealed class TextGeneratorContext : Il2CppSystem.ValueType
             // unboxed first.
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CharBuffer_Public_get_CharBuffer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            nint intPtr4 = intPtr3;
             global::EllaFen.Utils.CharBuffer result;
             // A zero result means the native property returned null.
             if (intPtr3 == (nint)0)
@@ -185,7 +184,7 @@ public sealed class TextGeneratorContext : Il2CppSystem.ValueType
             }
             else
             {
-                result = new global::EllaFen.Utils.CharBuffer(intPtr4);
+                result = new global::EllaFen.Utils.CharBuffer(intPtr3);
             }
             return result;
         }
@@ -221,7 +220,6 @@ public sealed class TextGeneratorContext : Il2CppSystem.ValueType
             IntPtr* intPtr2 = null;
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Random_Public_get_Random_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            nint intPtr4 = intPtr3;
             global::Il2CppSystem.Random result;
             if (intPtr3 == (nint)0)
             {
@@ -229,7 +227,7 @@ public sealed class TextGeneratorContext : Il2CppSystem.ValueType
             }
             else
             {
-                result = new global::Il2CppSystem.Random(intPtr4);
+                result = new global::Il2CppSystem.Random(intPtr3);
             }
             return result;
         }

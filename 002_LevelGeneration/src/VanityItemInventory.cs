@@ -34,7 +34,6 @@ public class VanityItemInventory : Il2CppSystem.Object
             IntPtr intPtr;
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemInventory.NativeMethodInfoPtr_get_Items_Public_get_IReadOnlyList_1_VanityItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
             Il2CppSystem.Collections.Generic.IReadOnlyList<VanityItem> result;
             // A null native result yields null rather than a wrapper.
             if (intPtr2 == IntPtr.Zero)
@@ -43,7 +42,7 @@ public class VanityItemInventory : Il2CppSystem.Object
             }
             else
             {
-                result = new Il2CppSystem.Collections.Generic.IReadOnlyList<VanityItem>(intPtr3);
+                result = new Il2CppSystem.Collections.Generic.IReadOnlyList<VanityItem>(intPtr2);
             }
             return result;
         }

@@ -64,14 +64,12 @@ public class WO_CorruptedUplink : WardenObjective
 			// A native exception comes back through the out pointer rather than as a managed
 			// throw. This line turns it into a managed exception before the result is read.
 			Il2CppException.RaiseExceptionIfNecessary(zero);
-			IntPtr intPtr2 = intPtr;
 			LG_ComputerTerminal result;
 			// A null native reference maps to a managed null. Every non-null reference gets a new
 			// wrapper, so two reads may give different managed instances for the same terminal.
 			if (!(intPtr == IntPtr.Zero))
 			{
-				IntPtr intPtr3 = intPtr2;
-				result = new LG_ComputerTerminal(intPtr3);
+				result = new LG_ComputerTerminal(intPtr);
 			}
 			else
 			{

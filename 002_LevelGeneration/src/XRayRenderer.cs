@@ -83,7 +83,6 @@ public class XRayRenderer : MonoBehaviour
             // Native exceptions surface here as managed exceptions. This must run before the
             // result pointer is used, since the result is not meaningful when the call failed.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr2 = intPtr;
             Mesh result;
             // A zero pointer from the native side is returned as null rather than wrapped.
             if (intPtr == IntPtr.Zero)
@@ -92,7 +91,7 @@ public class XRayRenderer : MonoBehaviour
             }
             else
             {
-                result = new Mesh(intPtr2);
+                result = new Mesh(intPtr);
             }
             return result;
         }
@@ -109,7 +108,6 @@ public class XRayRenderer : MonoBehaviour
             // yields no shader.
             IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XRayRenderer.NativeMethodInfoPtr_get_s_compute_Private_Static_get_ComputeShader_0, IntPtr.Zero, null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr2 = intPtr;
             ComputeShader result;
             if (intPtr == IntPtr.Zero)
             {
@@ -117,7 +115,7 @@ public class XRayRenderer : MonoBehaviour
             }
             else
             {
-                result = new ComputeShader(intPtr2);
+                result = new ComputeShader(intPtr);
             }
             return result;
         }

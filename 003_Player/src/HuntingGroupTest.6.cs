@@ -61,10 +61,9 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
                 
                 Il2CppException.RaiseExceptionIfNecessary(zero);
-                IntPtr intPtr2 = intPtr;
                 // A zero pointer maps to null instead of a wrapper around zero, so callers can
                 // test for null as usual.
-                return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr2);
+                return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
             }
         }
 
@@ -94,8 +93,7 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
                 
                 Il2CppException.RaiseExceptionIfNecessary(zero);
-                IntPtr intPtr2 = intPtr;
-                return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr2);
+                return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
             }
         }
 

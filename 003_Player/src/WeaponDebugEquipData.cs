@@ -77,12 +77,11 @@ public class WeaponDebugEquipData : Il2CppSystem.Object
         }
         set
         {
-            var managedValue = value;
             IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The field holds a reference the native GC tracks, so the store goes through the
             // write barrier rather than a raw pointer write. Each set allocates a new native
             // string from the managed value.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_name)), IL2CPP.ManagedStringToIl2Cpp(managedValue));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_name)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 

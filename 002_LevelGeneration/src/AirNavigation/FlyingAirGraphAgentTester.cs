@@ -208,9 +208,8 @@ namespace AirNavigation
                     IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
 
                     int* __value = (int*) (IntPtr) __offset;
-                    int __1 = value;
 
-                    *__value = __1;
+                    *__value = value;
      } }
 
 
@@ -497,9 +496,8 @@ namespace AirNavigation
                 IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_testRandomDestinationHotkey);
 
                 UnityEngine.KeyCode* __value = (UnityEngine.KeyCode*) (IntPtr) __offset;
-                UnityEngine.KeyCode __1 = value;
 
-                *__value = __1;
+                *__value = value;
  } }
 
 

@@ -89,7 +89,6 @@ public class PathFinder : global::Il2CppSystem.Object {
 			global::System.IntPtr* ptr2 = (global::System.IntPtr*)(void*)null;
 			var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_get_RawPath_Public_get_Path_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-			var ptr3 = __result;
 			global::AirNavigation.Path result;
 			// A zero native result becomes null rather than a wrapper around address zero. Callers
 			// must therefore handle a null RawPath, for example before any path exists.
@@ -98,7 +97,7 @@ public class PathFinder : global::Il2CppSystem.Object {
 			} else {
 				// Each call wraps the pointer in a new Path object. Two reads of the same path are
 				// equal by native pointer, not by managed reference.
-				result = new global::AirNavigation.Path(ptr3);
+				result = new global::AirNavigation.Path(__result);
 			}
 
 			return result;
@@ -114,13 +113,12 @@ public class PathFinder : global::Il2CppSystem.Object {
 			global::System.IntPtr* ptr2 = (global::System.IntPtr*)(void*)null;
 			var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_get_SimplifiedPath_Public_get_Path_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-			var ptr3 = __result;
 			global::AirNavigation.Path result;
 			// As with RawPath, a zero result is returned as null, so callers must check for it.
 			if ((long)__result == 0) {
 				result = (global::AirNavigation.Path)null!;
 			} else {
-				result = new global::AirNavigation.Path(ptr3);
+				result = new global::AirNavigation.Path(__result);
 			}
 
 			return result;
@@ -136,13 +134,12 @@ public class PathFinder : global::Il2CppSystem.Object {
 			global::System.IntPtr* ptr2 = (global::System.IntPtr*)(void*)null;
 			var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_get_CurvePath_Public_get_Path_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-			var ptr3 = __result;
 			global::AirNavigation.Path result;
 			// As with RawPath, a zero result is returned as null, so callers must check for it.
 			if ((long)__result == 0) {
 				result = (global::AirNavigation.Path)null!;
 			} else {
-				result = new global::AirNavigation.Path(ptr3);
+				result = new global::AirNavigation.Path(__result);
 			}
 
 			return result;

@@ -133,7 +133,6 @@ public class ArtifactInventory : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_gameObject_Public_Virtual_Final_New_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			UnityEngine.GameObject result;
 			// A zero pointer means the native property is null, and it maps to null instead of a
 			// wrapper around address zero.
@@ -143,7 +142,7 @@ public class ArtifactInventory : Il2CppSystem.Object
 			}
 			else
 			{
-				result = new UnityEngine.GameObject(intPtr2);
+				result = new UnityEngine.GameObject(intPtr);
 			}
 			return result;
 		}
@@ -194,7 +193,6 @@ public class ArtifactInventory : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStateReplicator_Public_Virtual_Final_New_iSNet_StateReplicator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
 		SNetwork.iSNet_StateReplicator result;
 		if (intPtr == (IntPtr)0)
 		{
@@ -204,7 +202,7 @@ public class ArtifactInventory : Il2CppSystem.Object
 		{
 			// The native replicator is wrapped as the interface type, so state-specific members
 			// need the typed m_stateReplicator field.
-			result = new SNetwork.iSNet_StateReplicator(intPtr2);
+			result = new SNetwork.iSNet_StateReplicator(intPtr);
 		}
 		return result;
 	}

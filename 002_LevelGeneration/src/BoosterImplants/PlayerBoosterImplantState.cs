@@ -117,7 +117,6 @@ namespace BoosterImplants
 				// returned pointer is touched, because on failure that pointer does not hold a
 				// valid object.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				SNetwork.SNet_Player snet_Player;
 				// A zero pointer becomes a managed null instead of a wrapper around address zero.
 				// Callers must therefore handle a null player, for example before the state is
@@ -131,7 +130,7 @@ namespace BoosterImplants
 					// A new wrapper is created on every read, so two reads give two distinct
 					// managed objects that point at the same native player. Compare them by their
 					// native pointer, not by reference.
-					snet_Player = new SNetwork.SNet_Player(intPtr3);
+					snet_Player = new SNetwork.SNet_Player(intPtr2);
 				}
 				return snet_Player;
 			}
@@ -151,7 +150,6 @@ namespace BoosterImplants
 				IntPtr intPtr;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_PlayerAgent_Public_get_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				Player.PlayerAgent playerAgent;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -159,7 +157,7 @@ namespace BoosterImplants
 				}
 				else
 				{
-					playerAgent = new Player.PlayerAgent(intPtr3);
+					playerAgent = new Player.PlayerAgent(intPtr2);
 				}
 				return playerAgent;
 			}
@@ -178,7 +176,6 @@ namespace BoosterImplants
 				IntPtr intPtr;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_ConditionMap_Public_get_Dictionary_2_BoosterCondition_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				Il2CppSystem.Collections.Generic.Dictionary<BoosterCondition, bool> dictionary;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -186,7 +183,7 @@ namespace BoosterImplants
 				}
 				else
 				{
-					dictionary = new Il2CppSystem.Collections.Generic.Dictionary<BoosterCondition, bool>(intPtr3);
+					dictionary = new Il2CppSystem.Collections.Generic.Dictionary<BoosterCondition, bool>(intPtr2);
 				}
 				return dictionary;
 			}
@@ -206,7 +203,6 @@ namespace BoosterImplants
 				IntPtr intPtr;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_BoosterImplantDatas_Public_get_Il2CppReferenceArray_1_pBoosterImplantData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				Il2CppReferenceArray<pBoosterImplantData> il2CppReferenceArray;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -214,7 +210,7 @@ namespace BoosterImplants
 				}
 				else
 				{
-					il2CppReferenceArray = new Il2CppReferenceArray<pBoosterImplantData>(intPtr3);
+					il2CppReferenceArray = new Il2CppReferenceArray<pBoosterImplantData>(intPtr2);
 				}
 				return il2CppReferenceArray;
 			}
@@ -234,7 +230,6 @@ namespace BoosterImplants
 				IntPtr intPtr;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_BoosterImplants_Public_get_Il2CppReferenceArray_1_BoosterImplantInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				Il2CppReferenceArray<BoosterImplantInstance> il2CppReferenceArray;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -242,7 +237,7 @@ namespace BoosterImplants
 				}
 				else
 				{
-					il2CppReferenceArray = new Il2CppReferenceArray<BoosterImplantInstance>(intPtr3);
+					il2CppReferenceArray = new Il2CppReferenceArray<BoosterImplantInstance>(intPtr2);
 				}
 				return il2CppReferenceArray;
 			}
@@ -395,7 +390,6 @@ namespace BoosterImplants
 			// make it an instance call.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_CreateBoosterImplantInstances_Public_Static_Il2CppReferenceArray_1_BoosterImplantInstance_Il2CppReferenceArray_1_pBoosterImplantData_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			Il2CppReferenceArray<BoosterImplantInstance> il2CppReferenceArray;
 			// The factory's result can still be null if the native side returns zero, even though
 			// the input was never null.
@@ -405,7 +399,7 @@ namespace BoosterImplants
 			}
 			else
 			{
-				il2CppReferenceArray = new Il2CppReferenceArray<BoosterImplantInstance>(intPtr3);
+				il2CppReferenceArray = new Il2CppReferenceArray<BoosterImplantInstance>(intPtr2);
 			}
 			return il2CppReferenceArray;
 		}
@@ -438,7 +432,6 @@ namespace BoosterImplants
 			// null.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_GetAllConditions_Public_Static_Il2CppStructArray_1_BoosterCondition_0, IntPtr.Zero, (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			Il2CppStructArray<BoosterCondition> il2CppStructArray;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -448,7 +441,7 @@ namespace BoosterImplants
 			{
 				// The struct array wrapper views native memory. Its elements are value copies when
 				// read, so editing one element that was read out does not write back.
-				il2CppStructArray = new Il2CppStructArray<BoosterCondition>(intPtr3);
+				il2CppStructArray = new Il2CppStructArray<BoosterCondition>(intPtr2);
 			}
 			return il2CppStructArray;
 		}
@@ -461,7 +454,6 @@ namespace BoosterImplants
 			// Same static no-argument pattern as GetAllConditions.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_GetAllEffects_Public_Static_Il2CppStructArray_1_AgentModifier_0, IntPtr.Zero, (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			Il2CppStructArray<AgentModifier> il2CppStructArray;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -469,7 +461,7 @@ namespace BoosterImplants
 			}
 			else
 			{
-				il2CppStructArray = new Il2CppStructArray<AgentModifier>(intPtr3);
+				il2CppStructArray = new Il2CppStructArray<AgentModifier>(intPtr2);
 			}
 			return il2CppStructArray;
 		}

@@ -83,10 +83,9 @@ namespace CellMenu
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CM_SettingsStringArrayDropdownButton.NativeMethodInfoPtr_get_ParentCMItem_Public_get_iCellMenuCursorItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				// A zero result becomes null, so callers must check for null before using the
 				// parent item.
-				return (intPtr != IntPtr.Zero) ? Il2CppInterop.Runtime.NativeHost.Wrap<iCellMenuCursorItem>(intPtr2) : null;
+				return (intPtr != IntPtr.Zero) ? Il2CppInterop.Runtime.NativeHost.Wrap<iCellMenuCursorItem>(intPtr) : null;
 			}
 		}
 

@@ -28,8 +28,7 @@ namespace Enemies
                 // than hard-coded, so reads follow the native class layout.
                 var resultPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackVisualsPacket));
-                var resultPtrNotNull = resultPtr;
-                value = *(IntPtr*)resultPtrNotNull;
+                value = *(IntPtr*)resultPtr;
                 // A zero native pointer becomes null; otherwise a fresh wrapper is built on each
                 // read, so two reads give equal native pointers but distinct managed objects.
                 return value == IntPtr.Zero ? null : new SNetwork.SNet_Packet<pEB_FlyerAttackVisualInfoSignal>(value);
@@ -57,8 +56,7 @@ namespace Enemies
                 nint value;
                 var resultPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_animator));
-                var resultPtrNotNull = resultPtr;
-                value = *(IntPtr*)resultPtrNotNull;
+                value = *(IntPtr*)resultPtr;
                 // Same rule as the packet getter: zero maps to null, anything else to a new
                 // wrapper around the native pointer.
                 return value == IntPtr.Zero ? null : new IFlyerAnimationOperator(value);

@@ -25,18 +25,16 @@ namespace Enemies
             {
                 var resultPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stuckTimeOut));
-                var resultPtrNotNull = resultPtr;
                 // A float is a value type, so it is read straight from the field slot with no null
                 // check or wrapper.
-                return *(float*)(resultPtrNotNull);
+                return *(float*)(resultPtr);
             }
 
             set
             {
                 var resultPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stuckTimeOut));
-                var resultPtrNotNull = resultPtr;
-                *(float*)resultPtrNotNull = value;
+                *(float*)resultPtr = value;
             }
         }
 

@@ -97,8 +97,7 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 			// wrapper on each call, so two reads give two distinct managed objects for the same
 			// native packet.
 			IntPtr intPtr = *(IntPtr*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tankAttackPacket));
-			IntPtr nativeObject = intPtr;
-			return (intPtr == IntPtr.Zero) ? null : new SNetwork.SNet_Packet<pES_TankMultiTargetData>(nativeObject);
+			return (intPtr == IntPtr.Zero) ? null : new SNetwork.SNet_Packet<pES_TankMultiTargetData>(intPtr);
 		}
 		set
 		{
@@ -193,8 +192,7 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 			// Null when the slot holds no agent; check the result before use, because any of the
 			// three targets may be empty.
 			IntPtr intPtr = *(IntPtr*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTarget1));
-			nint nativeObject = intPtr;
-			return (intPtr == IntPtr.Zero) ? null : new Agent(nativeObject);
+			return (intPtr == IntPtr.Zero) ? null : new Agent(intPtr);
 		}
 		set
 		{
@@ -210,8 +208,7 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 		get
 		{
 			IntPtr intPtr = *(IntPtr*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTarget2));
-			nint nativeObject = intPtr;
-			return (intPtr == IntPtr.Zero) ? null : new Agent(nativeObject);
+			return (intPtr == IntPtr.Zero) ? null : new Agent(intPtr);
 		}
 		set
 		{
@@ -225,8 +222,7 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 		get
 		{
 			IntPtr intPtr = *(IntPtr*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTarget3));
-			nint nativeObject = intPtr;
-			return (intPtr == IntPtr.Zero) ? null : new Agent(nativeObject);
+			return (intPtr == IntPtr.Zero) ? null : new Agent(intPtr);
 		}
 		set
 		{
@@ -356,8 +352,7 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 			// Wraps the native int array itself, so element writes through the wrapper reach the
 			// enemy. A zero pointer means no array is allocated and yields null.
 			IntPtr intPtr = *(IntPtr*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tentacleTimingSeeds));
-			nint nativeObject = intPtr;
-			return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<int>(nativeObject);
+			return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<int>(intPtr);
 		}
 		set
 		{
@@ -371,8 +366,7 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 		get
 		{
 			IntPtr intPtr = *(IntPtr*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_triggeringAbility));
-			nint nativeObject = intPtr;
-			return (intPtr == IntPtr.Zero) ? null : new EAB_MovingEnemyTentacleMultiple(nativeObject);
+			return (intPtr == IntPtr.Zero) ? null : new EAB_MovingEnemyTentacleMultiple(intPtr);
 		}
 		set
 		{
@@ -388,8 +382,7 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 			// Holds the native enumerator object, not a managed coroutine. Null when no glow
 			// routine is stored.
 			IntPtr intPtr = *(IntPtr*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_glowRoutine));
-			nint nativeObject = intPtr;
-			return (intPtr == IntPtr.Zero) ? null : new global::Il2CppSystem.Collections.IEnumerator(nativeObject);
+			return (intPtr == IntPtr.Zero) ? null : new global::Il2CppSystem.Collections.IEnumerator(intPtr);
 		}
 		set
 		{

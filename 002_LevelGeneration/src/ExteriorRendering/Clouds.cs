@@ -372,10 +372,9 @@ public abstract class Clouds : Il2CppSystem.Object
 		// IL2CPP invoke takes its arguments as an array of pointers, one slot per parameter. A
 		// single slot holds the camera's native object pointer.
 		nint* ptr = stackalloc nint[1];
-		IntPtr* intPtr = ptr;
 		// Reference-type arguments go in as the object pointer itself, not a pointer to it. A
 		// value-type argument would instead need the address of its value.
-		IntPtr intPtr2 = (*intPtr = IL2CPP.Il2CppObjectBaseToPtr(ec));
+		IntPtr intPtr2 = (*ptr = IL2CPP.Il2CppObjectBaseToPtr(ec));
 		nint exc;
 		// Static target, so the instance argument is zero and the one-slot array carries the
 		// camera.
@@ -388,8 +387,7 @@ public abstract class Clouds : Il2CppSystem.Object
 	public unsafe static void Render(ExteriorCamera ec)
 	{
 		nint* ptr = stackalloc nint[1];
-		IntPtr* intPtr = ptr;
-		IntPtr intPtr2 = (*intPtr = IL2CPP.Il2CppObjectBaseToPtr(ec));
+		IntPtr intPtr2 = (*ptr = IL2CPP.Il2CppObjectBaseToPtr(ec));
 		nint exc;
 		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Render_Public_Static_Void_ExteriorCamera_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -64,9 +64,8 @@ namespace ExteriorRendering
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Utility.NativeMethodInfoPtr_get_Black3DTexture_Internal_Static_get_Texture3D_0, IntPtr.Zero, null, ref exception);
 				// Rethrows any native exception here, before the returned pointer is used.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				IntPtr intPtr2 = intPtr;
 				// A null native result maps to a null wrapper instead of wrapping a zero pointer.
-				Texture3D result = (intPtr == IntPtr.Zero) ? default(Texture3D) : new Texture3D(intPtr2);
+				Texture3D result = (intPtr == IntPtr.Zero) ? default(Texture3D) : new Texture3D(intPtr);
 				return result;
 			}
 		}
@@ -80,8 +79,7 @@ namespace ExteriorRendering
 				IntPtr exception = IntPtr.Zero;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Utility.NativeMethodInfoPtr_get_White3DTexture_Internal_Static_get_Texture3D_0, IntPtr.Zero, null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				IntPtr intPtr2 = intPtr;
-				Texture3D result = (intPtr == IntPtr.Zero) ? default(Texture3D) : new Texture3D(intPtr2);
+				Texture3D result = (intPtr == IntPtr.Zero) ? default(Texture3D) : new Texture3D(intPtr);
 				return result;
 			}
 		}

@@ -25,7 +25,6 @@ namespace FX_EffectSystem
 				void** ptr = null;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FX_SimplePointLight.NativeMethodInfoPtr_get_Light_Public_get_EffectLight_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				EffectLight effectLight;
 				// A null native result maps to null; otherwise a fresh wrapper is created each
 				// call, so two reads can give distinct managed objects for one native light.
@@ -35,7 +34,7 @@ namespace FX_EffectSystem
 				}
 				else
 				{
-					effectLight = new EffectLight(intPtr3);
+					effectLight = new EffectLight(intPtr2);
 				}
 				return effectLight;
 			}

@@ -135,10 +135,9 @@ namespace GameData
 			IntPtr* ptr = null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetWeights_Public_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			// A zero native result maps to null rather than an empty array, so callers must check
 			// for null.
-			return (intPtr2 != IntPtr.Zero) ? new Il2CppStructArray<float>(intPtr3) : null;
+			return (intPtr2 != IntPtr.Zero) ? new Il2CppStructArray<float>(intPtr2) : null;
 		}
 
 		/// <summary>

@@ -79,10 +79,9 @@ public class ArtifactLayerData : Il2CppSystem.Object
 			IntPtr* ptr = null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ArtifactZoneDistributions_Public_get_List_1_ArtifactZoneDistribution_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr3 = intPtr2;
 			// The wrapper shares the native list, so adding or removing entries through it changes
 			// the layer's data directly.
-			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<ArtifactZoneDistribution>(intPtr3);
+			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<ArtifactZoneDistribution>(intPtr2);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

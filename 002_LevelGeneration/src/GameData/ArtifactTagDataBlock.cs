@@ -41,10 +41,9 @@ namespace GameData
 				IntPtr* ptr = null;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Tags_Public_get_List_1_ArtifactTags_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				// A zero result maps to null, so an unset tag list reads as null rather than
 				// empty.
-				return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.List<ArtifactTags>(intPtr3) : null;
+				return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.List<ArtifactTags>(intPtr2) : null;
 			}
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -321,7 +321,6 @@ namespace GameData
 				IntPtr zero = IntPtr.Zero;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_Conditions_Public_get_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Collections.Generic.List<uint> result;
 				// A null native list maps to null, so callers must handle null as well as an empty
 				// list.
@@ -331,7 +330,7 @@ namespace GameData
 				}
 				else
 				{
-					result = new Il2CppSystem.Collections.Generic.List<uint>(intPtr2);
+					result = new Il2CppSystem.Collections.Generic.List<uint>(intPtr);
 				}
 				return result;
 			}
@@ -357,7 +356,6 @@ namespace GameData
 				IntPtr zero = IntPtr.Zero;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_RandomConditions_Public_get_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Collections.Generic.List<uint> result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -365,7 +363,7 @@ namespace GameData
 				}
 				else
 				{
-					result = new Il2CppSystem.Collections.Generic.List<uint>(intPtr2);
+					result = new Il2CppSystem.Collections.Generic.List<uint>(intPtr);
 				}
 				return result;
 			}
@@ -393,7 +391,6 @@ namespace GameData
 				IntPtr zero = IntPtr.Zero;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_Effects_Public_get_List_1_BoosterImplantEffectInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Collections.Generic.List<BoosterImplantEffectInstance> result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -401,7 +398,7 @@ namespace GameData
 				}
 				else
 				{
-					result = new Il2CppSystem.Collections.Generic.List<BoosterImplantEffectInstance>(intPtr2);
+					result = new Il2CppSystem.Collections.Generic.List<BoosterImplantEffectInstance>(intPtr);
 				}
 				return result;
 			}
@@ -428,7 +425,6 @@ namespace GameData
 				IntPtr zero = IntPtr.Zero;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_RandomEffects_Public_get_List_1_List_1_BoosterImplantEffectInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<BoosterImplantEffectInstance>> result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -438,7 +434,7 @@ namespace GameData
 				{
 					// Only the outer list is wrapped here. The inner lists are wrapped each time
 					// an element is read.
-					result = new Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<BoosterImplantEffectInstance>>(intPtr2);
+					result = new Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<BoosterImplantEffectInstance>>(intPtr);
 				}
 				return result;
 			}

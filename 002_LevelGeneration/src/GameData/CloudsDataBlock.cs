@@ -436,14 +436,13 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 		IntPtr* ptr = null;
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CoverageTextureLoaded_Public_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr3 = intPtr2;
 		Texture2D result;
 		// A zero return means the native method produced no texture, and the caller gets null.
 		// Otherwise a new managed wrapper is built around the pointer on each call, so two calls
 		// can return different wrapper instances for the same native texture.
 		if (!(intPtr2 == IntPtr.Zero))
 		{
-			result = new Texture2D(intPtr3);
+			result = new Texture2D(intPtr2);
 			return result;
 		}
 		result = null;
@@ -463,11 +462,10 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 		IntPtr* ptr = null;
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NoiseTextureLoaded_Public_Texture3D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr3 = intPtr2;
 		Texture3D result;
 		if (!(intPtr2 == IntPtr.Zero))
 		{
-			result = new Texture3D(intPtr3);
+			result = new Texture3D(intPtr2);
 			return result;
 		}
 		result = null;

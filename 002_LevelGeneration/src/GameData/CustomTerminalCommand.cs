@@ -102,7 +102,6 @@ namespace GameData
                 void* ptr = null;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_get_PostCommandOutputs_Public_get_List_1_TerminalOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr ptr2 = intPtr2;
                 List<TerminalOutput> result;
                 // A zero pointer means the native list is null; wrapping it would give a wrapper
                 // over nothing, so null is returned instead.
@@ -112,7 +111,7 @@ namespace GameData
                 }
                 else
                 {
-                    result = new List<TerminalOutput>(ptr2);
+                    result = new List<TerminalOutput>(intPtr2);
                 }
                 return result;
             }
@@ -141,7 +140,6 @@ namespace GameData
                 void* ptr = null;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_get_CommandEvents_Public_get_List_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr ptr2 = intPtr2;
                 List<WardenObjectiveEventData> result;
                 // A zero pointer means no event list is set, and null is returned rather than an
                 // empty list.
@@ -151,7 +149,7 @@ namespace GameData
                 }
                 else
                 {
-                    result = new List<WardenObjectiveEventData>(ptr2);
+                    result = new List<WardenObjectiveEventData>(intPtr2);
                 }
                 return result;
             }

@@ -170,8 +170,7 @@ public class DumbwaiterPlacementData : Il2CppSystem.Object
 			}
 			else
 			{
-				IntPtr intPtr3 = intPtr2;
-				result = new ZonePlacementWeights(intPtr3);
+				result = new ZonePlacementWeights(intPtr2);
 			}
 			return result;
 		}

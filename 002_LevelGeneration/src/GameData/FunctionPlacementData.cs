@@ -99,7 +99,6 @@ public class FunctionPlacementData : Il2CppSystem.Object
 			nint val = IL2CPP.il2cpp_runtime_invoke(FunctionPlacementData.NativeMethodInfoPtr_get_PlacementWeights_Public_get_ZonePlacementWeights_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 			// Rethrows a native exception raised by the getter as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr obj = val;
             ZonePlacementWeights result;
             if ((IntPtr)val == IntPtr.Zero)
             {
@@ -107,7 +106,7 @@ public class FunctionPlacementData : Il2CppSystem.Object
             }
             else
             {
-                result = new ZonePlacementWeights((IntPtr)(obj));
+                result = new ZonePlacementWeights((IntPtr)(val));
             }
             return result;
 		}

@@ -117,7 +117,6 @@ namespace GameData
 			*args = IL2CPP.ManagedStringToIl2Cpp(text);
 			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(LanguageData.NativeMethodInfoPtr_op_Implicit_Public_Static_LanguageData_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr pointer = returned;
 			LanguageData result;
 			// A zero result becomes null rather than a wrapper around a zero pointer.
 			if (returned == IntPtr.Zero)
@@ -126,7 +125,7 @@ namespace GameData
 			}
 			else
 			{
-				result = new LanguageData(pointer);
+				result = new LanguageData(returned);
 			}
 			return result;
 		}

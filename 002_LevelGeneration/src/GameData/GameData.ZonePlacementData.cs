@@ -74,7 +74,6 @@ namespace GameData
 				IntPtr exception;
 				IntPtr returned = IL2CPP.il2cpp_runtime_invoke(GameData.ZonePlacementData.NativeMethodInfoPtr_get_Weights_Public_get_ZonePlacementWeights_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				IntPtr pointer = returned;
 				ZonePlacementWeights result;
 				// A zero pointer becomes null, so a missing weights object never turns into an
 				// empty wrapper.
@@ -86,7 +85,7 @@ namespace GameData
 				{
 					// The result wraps the native object in place, so changes made through it
 					// reach this record's weights.
-					result = new ZonePlacementWeights(pointer);
+					result = new ZonePlacementWeights(returned);
 				}
 				return result;
 			}

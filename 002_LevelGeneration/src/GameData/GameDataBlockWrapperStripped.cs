@@ -52,13 +52,12 @@ public class GameDataBlockWrapperStripped<T> : Il2CppSystem.Object where T : Gam
 			// native accessor still runs.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Headers_Public_get_List_1_GameDataBlockListHeader_0, Il2CppObjectBaseToPtrNotNull(this), null, out ppObjectHandle);
 			Il2CppException.RaiseExceptionIfNecessary(ppObjectHandle);
-			IntPtr intPtr2 = intPtr;
 			Il2CppSystem.Collections.Generic.List<GameDataBlockListHeader> result;
 			// A zero return means the native list is null, and this returns null instead of
 			// wrapping it.
 			if (!(intPtr == IntPtr.Zero))
 			{
-				Il2CppSystem.Collections.Generic.List<GameDataBlockListHeader> list = new Il2CppSystem.Collections.Generic.List<GameDataBlockListHeader>(intPtr2);
+				Il2CppSystem.Collections.Generic.List<GameDataBlockListHeader> list = new Il2CppSystem.Collections.Generic.List<GameDataBlockListHeader>(intPtr);
 				result = list;
 			}
 			else
@@ -95,12 +94,11 @@ public class GameDataBlockWrapperStripped<T> : Il2CppSystem.Object where T : Gam
 			// affect the stored order.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OrderOfBlocks_Public_get_List_1_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), null, out ppObjectHandle);
 			Il2CppException.RaiseExceptionIfNecessary(ppObjectHandle);
-			IntPtr intPtr2 = intPtr;
 			Il2CppSystem.Collections.Generic.List<uint> result;
 			// A null native list is returned as null, not as an empty list.
 			if (!(intPtr == IntPtr.Zero))
 			{
-				Il2CppSystem.Collections.Generic.List<uint> list = new Il2CppSystem.Collections.Generic.List<uint>(intPtr2);
+				Il2CppSystem.Collections.Generic.List<uint> list = new Il2CppSystem.Collections.Generic.List<uint>(intPtr);
 				result = list;
 			}
 			else

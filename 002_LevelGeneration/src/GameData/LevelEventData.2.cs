@@ -88,10 +88,9 @@ public class LevelEventData : Il2CppSystem.Object
 			nint* ptr = null;
 			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Noise_Public_get_LevelEventNoiseData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-			nint obj = ptr2;
 			// A zero native pointer maps to null; otherwise a new wrapper is made on each read, so
 			// two reads are equal objects but not the same reference.
-			return (LevelEventNoiseData)((ptr2 == 0) ? null : new LevelEventNoiseData(obj));
+			return (LevelEventNoiseData)((ptr2 == 0) ? null : new LevelEventNoiseData(ptr2));
 		}
 	}
 
@@ -117,8 +116,7 @@ public class LevelEventData : Il2CppSystem.Object
 			nint* ptr = null;
 			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Intel_Public_get_LevelEventWardenIntelData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-			nint obj = ptr2;
-			return (LevelEventWardenIntelData)((ptr2 == 0) ? null : new LevelEventWardenIntelData(obj));
+			return (LevelEventWardenIntelData)((ptr2 == 0) ? null : new LevelEventWardenIntelData(ptr2));
 		}
 	}
 
@@ -144,8 +142,7 @@ public class LevelEventData : Il2CppSystem.Object
 			nint* ptr = null;
 			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Sound_Public_get_LevelEventSoundData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-			nint obj = ptr2;
-			return (LevelEventSoundData)((ptr2 == 0) ? null : new LevelEventSoundData(obj));
+			return (LevelEventSoundData)((ptr2 == 0) ? null : new LevelEventSoundData(ptr2));
 		}
 	}
 

@@ -193,7 +193,6 @@ public partial class MeleeAnimationSetDataBlock : GameDataBlockBase<MeleeAnimati
 				IntPtr intPtr;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_get_Anim_Public_get_AnimHash_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				MeleeAnimationSetDataBlock.AnimHash result;
 				// A null return from the native getter maps to null here; otherwise the returned
 				// object pointer is wrapped in a new AnimHash.
@@ -203,7 +202,7 @@ public partial class MeleeAnimationSetDataBlock : GameDataBlockBase<MeleeAnimati
 				}
 				else
 				{
-					result = new MeleeAnimationSetDataBlock.AnimHash(intPtr3);
+					result = new MeleeAnimationSetDataBlock.AnimHash(intPtr2);
 				}
 				return result;
 			}

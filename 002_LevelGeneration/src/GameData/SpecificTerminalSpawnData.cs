@@ -138,10 +138,9 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalLogFiles_Public_get_List_1_TerminalLogFileData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			// A zero pointer yields null; otherwise a new wrapper is built each call, so two reads
 			// give different wrapper objects over the same native list.
-			return (!(intPtr2 == IntPtr.Zero)) ? new List<TerminalLogFileData>(intPtr3) : null;
+			return (!(intPtr2 == IntPtr.Zero)) ? new List<TerminalLogFileData>(intPtr2) : null;
 		}
 	}
 
@@ -166,10 +165,9 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UniqueCommands_Public_get_List_1_CustomTerminalCommand_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			// Each call wraps the native list anew; changes made through any wrapper go to the
 			// same native list.
-			return (!(intPtr2 == IntPtr.Zero)) ? new List<CustomTerminalCommand>(intPtr3) : null;
+			return (!(intPtr2 == IntPtr.Zero)) ? new List<CustomTerminalCommand>(intPtr2) : null;
 		}
 	}
 
@@ -194,9 +192,8 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StartingStateData_Public_get_TerminalStartStateData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			// A zero pointer becomes null, so callers must check before use.
-			return (TerminalStartStateData)((!(intPtr2 == IntPtr.Zero)) ? new TerminalStartStateData(intPtr3) : null);
+			return (TerminalStartStateData)((!(intPtr2 == IntPtr.Zero)) ? new TerminalStartStateData(intPtr2) : null);
 		}
 	}
 
@@ -221,9 +218,8 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 		// Static operator, so the instance pointer passed to the runtime is zero.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_TerminalPlacementData_SpecificTerminalSpawnData_0, IntPtr.Zero, (void**)(&argument), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr3 = intPtr2;
 		// A zero result maps to null rather than a wrapper around a zero pointer.
-		return (TerminalPlacementData)((!(intPtr2 == IntPtr.Zero)) ? new TerminalPlacementData(intPtr3) : null);
+		return (TerminalPlacementData)((!(intPtr2 == IntPtr.Zero)) ? new TerminalPlacementData(intPtr2) : null);
 	}
 
 	[CallerCount(0)]
@@ -236,8 +232,7 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 		// zero result becomes null.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_SpecificTerminalSpawnData_TerminalPlacementData_0, IntPtr.Zero, (void**)(&argument), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr3 = intPtr2;
-		return (SpecificTerminalSpawnData)((!(intPtr2 == IntPtr.Zero)) ? new SpecificTerminalSpawnData(intPtr3) : null);
+		return (SpecificTerminalSpawnData)((!(intPtr2 == IntPtr.Zero)) ? new SpecificTerminalSpawnData(intPtr2) : null);
 	}
 
 	static SpecificTerminalSpawnData()

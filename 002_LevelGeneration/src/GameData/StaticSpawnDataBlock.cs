@@ -433,7 +433,6 @@ namespace GameData
 
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 
-                nint listPtr = result;
 
                 Il2CppSystem.Collections.Generic.List<StaticSpawnPrefabDistancePair> list;
 
@@ -448,7 +447,7 @@ namespace GameData
                     // Every call creates a new wrapper around the same native list. Edits through
                     // any of these wrappers change the list this record holds, and separate
                     // wrappers are not reference-equal.
-                    list = new Il2CppSystem.Collections.Generic.List<StaticSpawnPrefabDistancePair>(listPtr);
+                    list = new Il2CppSystem.Collections.Generic.List<StaticSpawnPrefabDistancePair>(result);
                 }
 
                 return list;

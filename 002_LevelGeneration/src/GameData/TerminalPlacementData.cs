@@ -85,10 +85,9 @@ public class TerminalPlacementData : Il2CppSystem.Object
 			void** ptr = null;
 			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlacementWeights_Public_get_ZonePlacementWeights_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr pointer = intPtr;
 			// A zero return means the native property is null; a fresh wrapper is made on every
 			// call, so two reads give distinct managed objects over the same native object.
-			return (intPtr != 0) ? new ZonePlacementWeights(pointer) : null;
+			return (intPtr != 0) ? new ZonePlacementWeights(intPtr) : null;
 		}
 	}
 
@@ -155,8 +154,7 @@ public class TerminalPlacementData : Il2CppSystem.Object
 			void** ptr = null;
 			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalLogFiles_Public_get_List_1_TerminalLogFileData_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr pointer = intPtr;
-			return (intPtr != 0) ? new global::Il2CppSystem.Collections.Generic.List<TerminalLogFileData>(pointer) : null;
+			return (intPtr != 0) ? new global::Il2CppSystem.Collections.Generic.List<TerminalLogFileData>(intPtr) : null;
 		}
 	}
 
@@ -185,8 +183,7 @@ public class TerminalPlacementData : Il2CppSystem.Object
 			void** ptr = null;
 			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UniqueCommands_Public_get_List_1_CustomTerminalCommand_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr pointer = intPtr;
-			return (intPtr != 0) ? new global::Il2CppSystem.Collections.Generic.List<CustomTerminalCommand>(pointer) : null;
+			return (intPtr != 0) ? new global::Il2CppSystem.Collections.Generic.List<CustomTerminalCommand>(intPtr) : null;
 		}
 	}
 
@@ -215,8 +212,7 @@ public class TerminalPlacementData : Il2CppSystem.Object
 			void** ptr = null;
 			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StartingStateData_Public_get_TerminalStartStateData_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr pointer = intPtr;
-			return (intPtr != 0) ? new TerminalStartStateData(pointer) : null;
+			return (intPtr != 0) ? new TerminalStartStateData(intPtr) : null;
 		}
 	}
 

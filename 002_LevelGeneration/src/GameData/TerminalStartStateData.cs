@@ -357,10 +357,9 @@ public class TerminalStartStateData : Il2CppSystem.Object
 			// No arguments are passed; a getter takes only the instance.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TerminalZoneSelectionDatas_Public_get_List_1_List_1_TerminalZoneSelectionData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr = intPtr2;
 			// A null native result maps to a managed null instead of a wrapper around a zero
 			// pointer, so callers must check for null before walking the outer list.
-			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<TerminalZoneSelectionData>>(intPtr);
+			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<TerminalZoneSelectionData>>(intPtr2);
 		}
 	}
 

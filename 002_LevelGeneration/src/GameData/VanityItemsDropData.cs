@@ -35,10 +35,9 @@ public class VanityItemsDropData : Il2CppSystem.Object
 			IntPtr* ptr = null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Groups_Public_get_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr3 = intPtr2;
 			// Null when the native field is unset; otherwise a wrapper over the live native list,
 			// so edits to it change the drop data.
-			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<uint>(intPtr3);
+			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<uint>(intPtr2);
 		}
 		[CallerCount(28)]
 		[CachedScanResults(RefRangeStart = 11627, RefRangeEnd = 11655, XrefRangeStart = 11627, XrefRangeEnd = 11655, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

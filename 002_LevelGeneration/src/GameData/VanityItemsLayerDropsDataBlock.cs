@@ -30,10 +30,9 @@ namespace GameData
 				// pointer and is rethrown here, so the return value is read only after a
 				// successful call.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				// A zero pointer from the runtime maps to null rather than to a wrapper around an
 				// empty address, so callers must check for null before iterating the list.
-				return (intPtr2 == (IntPtr)0) ? null : new Il2CppSystem.Collections.Generic.List<VanityItemsLayerDropsDataBlock.LayerDropData>(intPtr3);
+				return (intPtr2 == (IntPtr)0) ? null : new Il2CppSystem.Collections.Generic.List<VanityItemsLayerDropsDataBlock.LayerDropData>(intPtr2);
 			}
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -190,9 +189,8 @@ namespace GameData
 					IntPtr* ptr = null;
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_get_Groups_Public_get_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
 					// A missing group list comes back as null, not as an empty list.
-					return (intPtr2 == (IntPtr)0) ? null : new Il2CppSystem.Collections.Generic.List<uint>(intPtr3);
+					return (intPtr2 == (IntPtr)0) ? null : new Il2CppSystem.Collections.Generic.List<uint>(intPtr2);
 				}
 				[CallerCount(0)]
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -134,10 +134,9 @@ namespace GameData
 				IntPtr exc;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Condition_Public_get_WorldEventConditionPair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				// A zero pointer from the native getter becomes null here instead of a wrapper
 				// around nothing.
-				return (intPtr != IntPtr.Zero) ? new WorldEventConditionPair(intPtr2) : null;
+				return (intPtr != IntPtr.Zero) ? new WorldEventConditionPair(intPtr) : null;
 			}
 			
 		}
@@ -436,9 +435,8 @@ namespace GameData
 				IntPtr exc;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EnemyWaveData_Public_get_GenericEnemyWaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				// A zero pointer becomes null, so callers must check the result before use.
-				return (intPtr != IntPtr.Zero) ? new GenericEnemyWaveData(intPtr2) : null;
+				return (intPtr != IntPtr.Zero) ? new GenericEnemyWaveData(intPtr) : null;
 			}
 			
 		}

@@ -94,7 +94,6 @@ public class IRFController : Il2CppSystem.Object
             // Rethrows any managed exception raised inside the native getter as an
             // Il2CppException, so callers never see a partly read result.
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr = r;
             UnityEngine.Material result;
             // A zero pointer from the native getter becomes null instead of a wrapper around an
             // empty handle.
@@ -104,7 +103,7 @@ public class IRFController : Il2CppSystem.Object
             }
             else
             {
-                result = new UnityEngine.Material(intPtr);
+                result = new UnityEngine.Material(r);
             }
 
             return result;
@@ -137,7 +136,6 @@ public class IRFController : Il2CppSystem.Object
             IntPtr exc;
             nint r = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Materials_Public_get_Il2CppReferenceArray_1_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr = r;
             Il2CppReferenceArray<UnityEngine.Material> result;
             if (r == default(IntPtr))
             {
@@ -147,7 +145,7 @@ public class IRFController : Il2CppSystem.Object
             {
                 // The wrapper refers to the native array; its elements are wrapped as they are
                 // read.
-                result = new Il2CppReferenceArray<UnityEngine.Material>(intPtr);
+                result = new Il2CppReferenceArray<UnityEngine.Material>(r);
             }
 
             return result;

@@ -54,10 +54,9 @@ public class Dimension : Il2CppSystem.Object
 			IntPtr* ptr = null;
 			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DimensionData_Public_get_DimensionData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr value = ptr2;
 			// A zero return means the native property is null. Only non-zero pointers get a
 			// wrapper, so callers see ordinary C# null.
-			return (ptr2 != IntPtr.Zero) ? new DimensionData(value) : null;
+			return (ptr2 != IntPtr.Zero) ? new DimensionData(ptr2) : null;
 		}
 		[CallerCount(8)]
 		[CachedScanResults(RefRangeStart = 34441, RefRangeEnd = 34449, XrefRangeStart = 34441, XrefRangeEnd = 34449, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -91,8 +90,7 @@ public class Dimension : Il2CppSystem.Object
 			IntPtr* ptr = null;
 			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResourceData_Public_get_ComplexResourceSetDataBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr value = ptr2;
-			return (ptr2 != IntPtr.Zero) ? new GameData.ComplexResourceSetDataBlock(value) : null;
+			return (ptr2 != IntPtr.Zero) ? new GameData.ComplexResourceSetDataBlock(ptr2) : null;
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -254,8 +252,7 @@ public class Dimension : Il2CppSystem.Object
 			IntPtr* ptr = null;
 			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DimensionRootTemp_Public_get_LG_DimensionRoot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr value = ptr2;
-			return (ptr2 != IntPtr.Zero) ? new LG_DimensionRoot(value) : null;
+			return (ptr2 != IntPtr.Zero) ? new LG_DimensionRoot(ptr2) : null;
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -306,8 +303,7 @@ public class Dimension : Il2CppSystem.Object
 			IntPtr* ptr = null;
 			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MainLayer_Public_get_LG_Layer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr value = ptr2;
-			return (ptr2 != IntPtr.Zero) ? new LG_Layer(value) : null;
+			return (ptr2 != IntPtr.Zero) ? new LG_Layer(ptr2) : null;
 		}
 	}
 
@@ -348,8 +344,7 @@ public class Dimension : Il2CppSystem.Object
 		IntPtr* ptr = null;
 		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStartCourseNode_Public_AIG_CourseNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr value = ptr2;
-		return (ptr2 != IntPtr.Zero) ? new AIGraph.AIG_CourseNode(value) : null;
+		return (ptr2 != IntPtr.Zero) ? new AIGraph.AIG_CourseNode(ptr2) : null;
 	}
 
 	private static readonly IntPtr NativeMethodInfoPtr_GetLayer_Public_LG_Layer_LG_LayerType_0;
@@ -365,8 +360,7 @@ public class Dimension : Il2CppSystem.Object
 		IntPtr* ptr = null;
 		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStartTile_Public_LG_Tile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr value = ptr2;
-		return (ptr2 != IntPtr.Zero) ? new LG_Tile(value) : null;
+		return (ptr2 != IntPtr.Zero) ? new LG_Tile(ptr2) : null;
 	}
 
 	private static readonly IntPtr NativeMethodInfoPtr_RegisterWarpable_Public_Static_Void_IWarpableObject_0;

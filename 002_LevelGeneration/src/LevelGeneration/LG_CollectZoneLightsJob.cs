@@ -40,7 +40,6 @@ namespace LevelGeneration
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_CollectZoneLightsJob.NativeFieldInfoPtr_m_zone));
-				IntPtr intPtr2 = intPtr;
 				LG_Zone result;
 				if (intPtr == (IntPtr)0)
 				{
@@ -48,7 +47,7 @@ namespace LevelGeneration
 				}
 				else
 				{
-					result = new LG_Zone(intPtr2);
+					result = new LG_Zone(intPtr);
 				}
 				return result;
 			}

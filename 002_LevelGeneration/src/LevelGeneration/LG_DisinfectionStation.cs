@@ -91,9 +91,8 @@ public class LG_DisinfectionStation : UnityEngine.MonoBehaviour
 		nint exc;
 		nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStateReplicator_Public_Virtual_Final_New_iSNet_StateReplicator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint intPtr = num;
 		// A zero return means the native method returned null; only a non-zero pointer is wrapped.
-		SNetwork.iSNet_StateReplicator result = ((num != 0) ? new SNetwork.iSNet_StateReplicator(intPtr) : ((SNetwork.iSNet_StateReplicator)null));
+		SNetwork.iSNet_StateReplicator result = ((num != 0) ? new SNetwork.iSNet_StateReplicator(num) : ((SNetwork.iSNet_StateReplicator)null));
 
 		return result;
 	}
@@ -167,9 +166,8 @@ public class LG_DisinfectionStation : UnityEngine.MonoBehaviour
 			nint exc;
 			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpawnNode_Public_get_AIG_CourseNode_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-			nint intPtr = num;
 			// Returns null when the native getter yields no course node.
-			AIGraph.AIG_CourseNode result = ((num != 0) ? new AIGraph.AIG_CourseNode(intPtr) : ((AIGraph.AIG_CourseNode)null));
+			AIGraph.AIG_CourseNode result = ((num != 0) ? new AIGraph.AIG_CourseNode(num) : ((AIGraph.AIG_CourseNode)null));
 
 			return result;
 		}
@@ -231,9 +229,8 @@ public class LG_DisinfectionStation : UnityEngine.MonoBehaviour
 		nint exc;
 		nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SNetwork_iSNet_StateReplicatorProvider_get_gameObject_Private_Virtual_Final_New_GameObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint intPtr = num;
 		// Wraps the native GameObject pointer; zero gives null.
-		UnityEngine.GameObject result = ((num != 0) ? new UnityEngine.GameObject(intPtr) : ((UnityEngine.GameObject)null));
+		UnityEngine.GameObject result = ((num != 0) ? new UnityEngine.GameObject(num) : ((UnityEngine.GameObject)null));
 
 		return result;
 	}
@@ -247,8 +244,7 @@ public class LG_DisinfectionStation : UnityEngine.MonoBehaviour
 		*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(defaultDetails);
 		nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Setup_b__20_0_Private_List_1_String_List_1_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint intPtr = num;
-		Il2CppSystem.Collections.Generic.List<string> result = ((num != 0) ? new Il2CppSystem.Collections.Generic.List<string>(intPtr) : ((Il2CppSystem.Collections.Generic.List<string>)null));
+		Il2CppSystem.Collections.Generic.List<string> result = ((num != 0) ? new Il2CppSystem.Collections.Generic.List<string>(num) : ((Il2CppSystem.Collections.Generic.List<string>)null));
 		return result;
 	}
 

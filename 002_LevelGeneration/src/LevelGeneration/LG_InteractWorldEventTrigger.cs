@@ -274,7 +274,6 @@ namespace LevelGeneration
 				// pointer and rethrown here as a managed exception. Skipping this line would
 				// swallow native failures silently.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				IntPtr intPtr2 = intPtr;
 				Il2CppReferenceArray<WardenObjectiveEventData> result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -282,7 +281,7 @@ namespace LevelGeneration
 				}
 				else
 				{
-					result = new Il2CppReferenceArray<WardenObjectiveEventData>(intPtr2);
+					result = new Il2CppReferenceArray<WardenObjectiveEventData>(intPtr);
 				}
 				// Also wraps freshly on each call. Holding the array wrapper keeps the same native
 				// array only as long as the native side does not replace it.
@@ -459,7 +458,6 @@ namespace LevelGeneration
 				IntPtr exception;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_get_CarryItemAlign_Public_Virtual_Final_New_get_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				IntPtr intPtr2 = intPtr;
 				Transform result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -467,7 +465,7 @@ namespace LevelGeneration
 				}
 				else
 				{
-					result = new Transform(intPtr2);
+					result = new Transform(intPtr);
 				}
 				return result;
 			}
@@ -485,7 +483,6 @@ namespace LevelGeneration
 				IntPtr exception;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_get_AttemptCarryItemInsert_Public_Virtual_Final_New_get_Action_2_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Action<SNet_Player, Item> result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -493,7 +490,7 @@ namespace LevelGeneration
 				}
 				else
 				{
-					result = new Il2CppSystem.Action<SNet_Player, Item>(intPtr2);
+					result = new Il2CppSystem.Action<SNet_Player, Item>(intPtr);
 				}
 				return result;
 			}
@@ -525,7 +522,6 @@ namespace LevelGeneration
 				IntPtr exception;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_get_AttemptCarryItemRemove_Public_Virtual_Final_New_get_Action_2_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Action<SNet_Player, Item> result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -533,7 +529,7 @@ namespace LevelGeneration
 				}
 				else
 				{
-					result = new Il2CppSystem.Action<SNet_Player, Item>(intPtr2);
+					result = new Il2CppSystem.Action<SNet_Player, Item>(intPtr);
 				}
 				return result;
 			}
@@ -578,7 +574,6 @@ namespace LevelGeneration
 				IntPtr exception;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_iCarryItemInteractionTarget_get_OnInteractionSelected_Private_Virtual_Final_New_get_Action_1_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Action<PlayerAgent> result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -586,7 +581,7 @@ namespace LevelGeneration
 				}
 				else
 				{
-					result = new Il2CppSystem.Action<PlayerAgent>(intPtr2);
+					result = new Il2CppSystem.Action<PlayerAgent>(intPtr);
 				}
 				return result;
 			}

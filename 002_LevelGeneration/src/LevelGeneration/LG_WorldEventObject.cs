@@ -29,7 +29,6 @@ namespace LevelGeneration
 				// Turns a native exception reported through the out pointer into a managed throw
 				// before the return value is used.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				Il2CppReferenceArray<IWorldEventComponent> result;
 				// A zero pointer from native code maps to null; otherwise a new wrapper is made
 				// around the same native array each call, so two reads compare unequal by
@@ -40,7 +39,7 @@ namespace LevelGeneration
 				}
 				else
 				{
-					result = new Il2CppReferenceArray<IWorldEventComponent>(intPtr3);
+					result = new Il2CppReferenceArray<IWorldEventComponent>(intPtr2);
 				}
 				return result;
 			}
@@ -84,7 +83,6 @@ namespace LevelGeneration
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_WorldEventObject.NativeMethodInfoPtr_get_ParentArea_Public_Virtual_Final_New_get_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				LG_Area result;
 				// Zero pointer maps to null; callers must handle a missing area.
 				if (intPtr2 == (IntPtr)0)
@@ -93,7 +91,7 @@ namespace LevelGeneration
 				}
 				else
 				{
-					result = new LG_Area(intPtr3);
+					result = new LG_Area(intPtr2);
 				}
 				return result;
 			}
@@ -140,7 +138,6 @@ namespace LevelGeneration
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_WorldEventObject.NativeMethodInfoPtr_GetClosestNode_Public_Virtual_Final_New_AIG_INode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			AIG_INode result;
 			// Returns null when native code finds no node.
 			if (intPtr2 == (IntPtr)0)
@@ -149,7 +146,7 @@ namespace LevelGeneration
 			}
 			else
 			{
-				result = new Il2CppObjectBase(intPtr3).Cast<AIG_INode>();
+				result = new Il2CppObjectBase(intPtr2).Cast<AIG_INode>();
 			}
 			return result;
 		}
@@ -177,7 +174,6 @@ namespace LevelGeneration
 				// Reads the backing field straight from native memory at its runtime offset,
 				// bypassing the property getter and setter.
 				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_WorldEventObject.NativeFieldInfoPtr__WorldEventComponents_k__BackingField));
-				IntPtr intPtr2 = intPtr;
 				Il2CppReferenceArray<IWorldEventComponent> result;
 				if (intPtr == (IntPtr)0)
 				{
@@ -185,7 +181,7 @@ namespace LevelGeneration
 				}
 				else
 				{
-					result = new Il2CppReferenceArray<IWorldEventComponent>(intPtr2);
+					result = new Il2CppReferenceArray<IWorldEventComponent>(intPtr);
 				}
 				return result;
 			}
@@ -203,7 +199,6 @@ namespace LevelGeneration
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_WorldEventObject.NativeFieldInfoPtr__ParentArea_k__BackingField));
-				IntPtr intPtr2 = intPtr;
 				LG_Area result;
 				if (intPtr == (IntPtr)0)
 				{
@@ -211,7 +206,7 @@ namespace LevelGeneration
 				}
 				else
 				{
-					result = new LG_Area(intPtr2);
+					result = new LG_Area(intPtr);
 				}
 				return result;
 			}

@@ -17,7 +17,6 @@ namespace LevelGeneration
 				// Field is read at its runtime offset inside the native boxed value, not from a
 				// managed copy.
 				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LinkBeforeBuild.NativeFieldInfoPtr_child));
-				IntPtr intPtr2 = intPtr;
 				Transform result;
 				if (intPtr == (IntPtr)0)
 				{
@@ -25,7 +24,7 @@ namespace LevelGeneration
 				}
 				else
 				{
-					result = new Transform(intPtr2);
+					result = new Transform(intPtr);
 				}
 				return result;
 			}
@@ -43,7 +42,6 @@ namespace LevelGeneration
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LinkBeforeBuild.NativeFieldInfoPtr_parent));
-				IntPtr intPtr2 = intPtr;
 				Transform result;
 				if (intPtr == (IntPtr)0)
 				{
@@ -51,7 +49,7 @@ namespace LevelGeneration
 				}
 				else
 				{
-					result = new Transform(intPtr2);
+					result = new Transform(intPtr);
 				}
 				return result;
 			}

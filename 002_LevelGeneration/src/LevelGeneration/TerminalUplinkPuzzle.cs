@@ -230,7 +230,6 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// A zero pointer means no current round, for example before the sequence started or
 			// past the last round, and becomes null rather than a wrapper.
-			nint num3 = num2;
 			TerminalUplinkPuzzleRound result;
 			if (num2 == 0)
 			{
@@ -240,7 +239,7 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 			{
 				// Each read creates a new wrapper, so two reads of the same round are not the same
 				// managed object; compare native pointers, not references.
-				TerminalUplinkPuzzleRound terminalUplinkPuzzleRound = new TerminalUplinkPuzzleRound(num3);
+				TerminalUplinkPuzzleRound terminalUplinkPuzzleRound = new TerminalUplinkPuzzleRound(num2);
 				result = terminalUplinkPuzzleRound;
 			}
 			return result;

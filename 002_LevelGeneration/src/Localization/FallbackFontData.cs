@@ -61,10 +61,9 @@ public class FallbackFontData : UnityEngine.ScriptableObject
 			// A native exception stored in exc is rethrown here as a managed exception, so
 			// failures in the game's getter surface at this call rather than being lost.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			// A zero pointer from the native getter comes back as null rather than as a wrapper
 			// around address zero, so callers must null-check Instance.
-			return ((intPtr == IntPtr.Zero) ? null : new FallbackFontData(intPtr2));
+			return ((intPtr == IntPtr.Zero) ? null : new FallbackFontData(intPtr));
 		}
 	}
 

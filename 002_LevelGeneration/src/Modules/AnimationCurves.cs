@@ -37,10 +37,9 @@ public class AnimationCurves : ScriptableObject
             // before use.
             var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Loaded_Public_Static_get_AnimationCurves_0, IntPtr.Zero, null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
-            var intPtr2 = intPtr;
             AnimationCurves result;
             if (intPtr == IntPtr.Zero) result = null;
-            else result = new AnimationCurves(intPtr2);
+            else result = new AnimationCurves(intPtr);
             return result;
         }
     }
@@ -58,10 +57,9 @@ public class AnimationCurves : ScriptableObject
             IntPtr ex;
             var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightningStrikes_Public_Static_get_Il2CppReferenceArray_1_AnimationCurve_0, IntPtr.Zero, null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
-            var intPtr2 = intPtr;
             Il2CppReferenceArray<AnimationCurve> result;
             if (intPtr == IntPtr.Zero) result = null;
-            else result = new Il2CppReferenceArray<AnimationCurve>(intPtr2);
+            else result = new Il2CppReferenceArray<AnimationCurve>(intPtr);
             return result;
         }
     }
@@ -124,10 +122,9 @@ public class AnimationCurves : ScriptableObject
                 (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lightningStrikes));
             var value = *(IntPtr*) (void*) intPtr;
-            var intPtr2 = value;
             Il2CppReferenceArray<AnimationCurve> result;
             if (value == IntPtr.Zero) result = null;
-            else result = new Il2CppReferenceArray<AnimationCurve>(intPtr2);
+            else result = new Il2CppReferenceArray<AnimationCurve>(value);
             return result;
         }
         set

@@ -84,10 +84,9 @@ public class BossEnvTestController : MonoBehaviour
                 (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_directions));
             var value = *(IntPtr*) (void*) intPtr;
-            var intPtr2 = value;
             Il2CppStructArray<LightningDirection> result;
             if (value == IntPtr.Zero) result = null;
-            else result = new Il2CppStructArray<LightningDirection>(intPtr2);
+            else result = new Il2CppStructArray<LightningDirection>(value);
             return result;
         }
         set
@@ -109,10 +108,9 @@ public class BossEnvTestController : MonoBehaviour
                 (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_phases));
             var value = *(IntPtr*) (void*) intPtr;
-            var intPtr2 = value;
             Il2CppStructArray<Phase> result;
             if (value == IntPtr.Zero) result = null;
-            else result = new Il2CppStructArray<Phase>(intPtr2);
+            else result = new Il2CppStructArray<Phase>(value);
             return result;
         }
         set
@@ -132,10 +130,9 @@ public class BossEnvTestController : MonoBehaviour
                 (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lightningAnimations));
             var value = *(IntPtr*) (void*) intPtr;
-            var intPtr2 = value;
             Il2CppReferenceArray<AnimationCurve> result;
             if (value == IntPtr.Zero) result = null;
-            else result = new Il2CppReferenceArray<AnimationCurve>(intPtr2);
+            else result = new Il2CppReferenceArray<AnimationCurve>(value);
             return result;
         }
         set

@@ -39,8 +39,7 @@ public partial class RootPlayerBotAction
 			nint* ptr = null;
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			nint num = intPtr;
-			return (intPtr != 0) ? new PlayerBotActionBase(num) : null;
+			return (intPtr != 0) ? new PlayerBotActionBase(intPtr) : null;
 		}
 
 		static Descriptor()

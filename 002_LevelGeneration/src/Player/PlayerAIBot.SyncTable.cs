@@ -255,11 +255,10 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
                 System.IntPtr* intPtr2 = default(System.IntPtr*);
                 System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_Ladder_Public_get_LG_Ladder_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-                System.IntPtr intPtr3 = intPtr;
                 LG_Ladder result;
                 if (intPtr != System.IntPtr.Zero)
                 {
-                    result = new LG_Ladder(intPtr3);
+                    result = new LG_Ladder(intPtr);
                 }
                 else
                 {
@@ -326,11 +325,10 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
                 System.IntPtr* intPtr2 = default(System.IntPtr*);
                 System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_Leader_Public_get_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-                System.IntPtr intPtr3 = intPtr;
                 Player.PlayerAgent result;
                 if (intPtr != System.IntPtr.Zero)
                 {
-                    result = new Player.PlayerAgent(intPtr3);
+                    result = new Player.PlayerAgent(intPtr);
                 }
                 else
                 {

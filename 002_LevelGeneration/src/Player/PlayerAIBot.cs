@@ -486,7 +486,6 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         System.IntPtr* intPtr2 = default(System.IntPtr*);
         System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_GetDeployedItems_Public_List_1_ItemEquippable_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-        System.IntPtr intPtr3 = intPtr;
         Il2CppSystem.Collections.Generic.List<ItemEquippable> result;
         // A null native list comes back as a managed null, never as an empty list, so callers must
         // check for null.
@@ -494,7 +493,7 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         {
             // The wrapper shares the native list: changes made through it change the bot's own
             // deployed-item list.
-            result = new Il2CppSystem.Collections.Generic.List<ItemEquippable>(intPtr3);
+            result = new Il2CppSystem.Collections.Generic.List<ItemEquippable>(intPtr);
         }
         else
         {
@@ -694,13 +693,12 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             // native getter still runs.
             System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_get_Backpack_Public_get_PlayerBackpack_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-            System.IntPtr intPtr3 = intPtr;
             Player.PlayerBackpack result;
             // A zero pointer maps to null so callers do not get a wrapper around an empty native
             // reference.
             if (intPtr != System.IntPtr.Zero)
             {
-                result = new Player.PlayerBackpack(intPtr3);
+                result = new Player.PlayerBackpack(intPtr);
             }
             else
             {
@@ -722,11 +720,10 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             System.IntPtr* intPtr2 = default(System.IntPtr*);
             System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_get_Inventory_Public_get_PlayerInventorySynced_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-            System.IntPtr intPtr3 = intPtr;
             global::PlayerInventorySynced result;
             if (intPtr != System.IntPtr.Zero)
             {
-                result = new global::PlayerInventorySynced(intPtr3);
+                result = new global::PlayerInventorySynced(intPtr);
             }
             else
             {
@@ -749,11 +746,10 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             System.IntPtr* intPtr2 = default(System.IntPtr*);
             System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_get_Actions_Public_get_List_1_PlayerBotActionBase_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-            System.IntPtr intPtr3 = intPtr;
             Il2CppSystem.Collections.Generic.List<PlayerBotActionBase> result;
             if (intPtr != System.IntPtr.Zero)
             {
-                result = new Il2CppSystem.Collections.Generic.List<PlayerBotActionBase>(intPtr3);
+                result = new Il2CppSystem.Collections.Generic.List<PlayerBotActionBase>(intPtr);
             }
             else
             {
@@ -775,11 +771,10 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             System.IntPtr* intPtr2 = default(System.IntPtr*);
             System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_get_Agent_Public_get_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-            System.IntPtr intPtr3 = intPtr;
             Player.PlayerAgent result;
             if (intPtr != System.IntPtr.Zero)
             {
-                result = new Player.PlayerAgent(intPtr3);
+                result = new Player.PlayerAgent(intPtr);
             }
             else
             {
@@ -801,11 +796,10 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             System.IntPtr* intPtr2 = default(System.IntPtr*);
             System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_get_SyncValues_Public_get_SyncTable_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-            System.IntPtr intPtr3 = intPtr;
             Player.PlayerAIBot.SyncTable result;
             if (intPtr != System.IntPtr.Zero)
             {
-                result = new Player.PlayerAIBot.SyncTable(intPtr3);
+                result = new Player.PlayerAIBot.SyncTable(intPtr);
             }
             else
             {

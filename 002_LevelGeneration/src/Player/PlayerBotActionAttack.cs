@@ -673,7 +673,6 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 			var nativeMethodPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionAttack.Descriptor.NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 
-			var intPtr = nativeMethodPointer;
 			PlayerBotActionBase value;
 			// A zero native result maps to null instead of an empty wrapper.
 			if (nativeMethodPointer == System.IntPtr.Zero)
@@ -685,7 +684,7 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 				// The wrapper is typed as the base class even though the native object is more
 				// derived. A C# type test against PlayerBotActionAttack fails on it, so use the
 				// interop TryCast or Cast to reach the derived wrapper.
-				value = new PlayerBotActionBase(intPtr);
+				value = new PlayerBotActionBase(nativeMethodPointer);
 			}
 
 			return value;

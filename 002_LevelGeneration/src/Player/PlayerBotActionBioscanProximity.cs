@@ -175,7 +175,6 @@ public class PlayerBotActionBioscanProximity : PlayerBotActionBase
 				// so any logic in the getter still runs.
 				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Bioscan_Public_get_CP_Bioscan_Core_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr4 = intPtr3;
 				ChainedPuzzles.CP_Bioscan_Core cp_Bioscan_Core;
 				// A zero pointer means no scanner is set and is returned as null.
 				if (intPtr3 == IntPtr.Zero)
@@ -184,7 +183,7 @@ public class PlayerBotActionBioscanProximity : PlayerBotActionBase
 				}
 				else
 				{
-					cp_Bioscan_Core = new ChainedPuzzles.CP_Bioscan_Core(intPtr4);
+					cp_Bioscan_Core = new ChainedPuzzles.CP_Bioscan_Core(intPtr3);
 				}
 				return cp_Bioscan_Core;
 			}
@@ -258,7 +257,6 @@ public class PlayerBotActionBioscanProximity : PlayerBotActionBase
 			// CreateAction is resolved virtually so native overrides produce the concrete action.
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr4 = intPtr3;
 			PlayerBotActionBase playerBotActionBase;
 			if (intPtr3 == IntPtr.Zero)
 			{
@@ -268,7 +266,7 @@ public class PlayerBotActionBioscanProximity : PlayerBotActionBase
 			{
 				// The result is wrapped as the base action type; callers needing the concrete type
 				// must cast or rewrap the pointer.
-				playerBotActionBase = new PlayerBotActionBase(intPtr4);
+				playerBotActionBase = new PlayerBotActionBase(intPtr3);
 			}
 			return playerBotActionBase;
 		}

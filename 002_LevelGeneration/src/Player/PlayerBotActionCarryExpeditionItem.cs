@@ -634,7 +634,6 @@ namespace Player
 				IntPtr intPtr;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionCarryExpeditionItem.Descriptor.NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				PlayerBotActionBase result;
 				// A zero pointer from the native call comes back as null, so callers must check
 				// for it.
@@ -646,7 +645,7 @@ namespace Player
 				{
 					// The result is wrapped as the base type only. Callers need an Il2CppInterop
 					// cast to reach the carry action's own members.
-					result = new PlayerBotActionBase(intPtr3);
+					result = new PlayerBotActionBase(intPtr2);
 				}
 				return result;
 			}

@@ -590,7 +590,6 @@ namespace Player
 				IntPtr intPtr;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionDeployTripMine.Descriptor.NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				PlayerBotActionBase result;
 				// A zero result from native code maps to null.
 				if (intPtr2 == (IntPtr)0)
@@ -602,7 +601,7 @@ namespace Player
 					// The result is wrapped as the base type, not as
 					// PlayerBotActionDeployTripMine. Callers need an explicit cast to reach
 					// members of the deploy action.
-					result = new PlayerBotActionBase(intPtr3);
+					result = new PlayerBotActionBase(intPtr2);
 				}
 				return result;
 			}

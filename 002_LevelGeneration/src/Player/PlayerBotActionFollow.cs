@@ -178,11 +178,10 @@ public class PlayerBotActionFollow : PlayerBotActionBase
 				IntPtr exc = default(IntPtr);
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Client_Public_get_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				PlayerAgent result;
 				if (!(intPtr == IntPtr.Zero))
 				{
-					PlayerAgent playerAgent = new PlayerAgent(intPtr2);
+					PlayerAgent playerAgent = new PlayerAgent(intPtr);
 					result = playerAgent;
 				}
 				else
@@ -230,13 +229,12 @@ public class PlayerBotActionFollow : PlayerBotActionBase
 			// before invoking; calling the base handle directly would skip overrides.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			PlayerBotActionBase result;
 			if (!(intPtr == IntPtr.Zero))
 			{
 				// The result is wrapped as the base action type even when the native object is a
 				// more derived action; cast through the native pointer to reach derived members.
-				PlayerBotActionBase playerBotActionBase = new PlayerBotActionBase(intPtr2);
+				PlayerBotActionBase playerBotActionBase = new PlayerBotActionBase(intPtr);
 				result = playerBotActionBase;
 			}
 			else

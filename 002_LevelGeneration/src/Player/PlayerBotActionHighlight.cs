@@ -412,7 +412,6 @@ namespace Player {
 				System.IntPtr* args = null;
 				System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), PlayerBotActionHighlight.Descriptor.NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-				System.IntPtr actionPointer = returnValue;
 				PlayerBotActionBase result;
 				// A zero return gives null. Otherwise the result is wrapped as the base action
 				// type only, and a caller needing highlight members must create a
@@ -420,7 +419,7 @@ namespace Player {
 				if (returnValue == System.IntPtr.Zero) {
 					result = null;
 				} else {
-					result = new PlayerBotActionBase(actionPointer);
+					result = new PlayerBotActionBase(returnValue);
 				}
 				return result;
 			}

@@ -211,7 +211,6 @@ namespace Player
                 IntPtr intPtr;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionHoldExpeditionItem.Descriptor.NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 PlayerBotActionBase playerBotActionBase;
                 // A zero return means no action was created, and is reported as null.
                 if (intPtr2 == default(IntPtr))
@@ -220,7 +219,7 @@ namespace Player
                 }
                 else
                 {
-                    playerBotActionBase = new PlayerBotActionBase(intPtr3);
+                    playerBotActionBase = new PlayerBotActionBase(intPtr2);
                 }
                 return playerBotActionBase;
             }

@@ -543,12 +543,11 @@ namespace Player {
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The result is wrapped as the base type, so callers must cast to
                 // PlayerBotActionRevive to reach revive members.
-                IntPtr intPtr = returnValue;
                 PlayerBotActionBase result;
                 if (returnValue == 0) {
                     result = null;
                 } else {
-                    result = new PlayerBotActionBase(intPtr);
+                    result = new PlayerBotActionBase(returnValue);
                 }
                 return result;
             }

@@ -273,11 +273,10 @@ public class PlayerBotActionTravel : PlayerBotActionBase
 			// subclass runs instead of this class's body.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr pointer = intPtr;
 			// A zero result becomes null. Otherwise the result is wrapped as the base action type,
 			// so casting it to PlayerBotActionTravel needs an IL2CPP-aware cast, not a plain C#
 			// cast.
-			return (intPtr == IntPtr.Zero) ? null : new PlayerBotActionBase(pointer);
+			return (intPtr == IntPtr.Zero) ? null : new PlayerBotActionBase(intPtr);
 		}
 
 		/// <summary>

@@ -798,7 +798,6 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 			// Virtual dispatch lets a native subclass create its own action type.
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			nint value = obj;
 			if (obj == (IntPtr)0)
 			{
 				return null;
@@ -806,7 +805,7 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 			// The wrapper is typed as PlayerBotActionBase even when the native object is a
 			// PlayerBotActionUseEnemyScanner. A C# type check or cast on it will not see the
 			// derived type; Il2CppInterop's TryCast is needed for that.
-			return new PlayerBotActionBase(value);
+			return new PlayerBotActionBase(obj);
 		}
 
 		// Methods

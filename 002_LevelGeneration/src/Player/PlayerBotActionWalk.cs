@@ -383,12 +383,11 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr num = ptr;
 			if (ptr != IntPtr.Zero)
 			{
 				// The result is wrapped as the base type even when it is a walk action. A cast
 				// needs a fresh PlayerBotActionWalk built from the same pointer.
-				return new Player.PlayerBotActionBase(num);
+				return new Player.PlayerBotActionBase(ptr);
 			}
 			return null;
 		}

@@ -864,9 +864,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		nint* intPtr = null;
 		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(RootPlayerBotAction.NativeMethodInfoPtr_CreateItemPrioTable_Private_Static_Dictionary_2_UInt32_Single_0, nint.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint num = intPtr2;
 		// A zero return pointer becomes null, so callers must check the result.
-		return (intPtr2 != 0) ? new Dictionary<uint, float>(num) : null;
+		return (intPtr2 != 0) ? new Dictionary<uint, float>(intPtr2) : null;
 	}
 
 	[CallerCount(0)]

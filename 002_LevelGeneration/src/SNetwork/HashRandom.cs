@@ -60,9 +60,8 @@ public sealed class HashRandom : Il2CppSystem.ValueType
 			System.IntPtr* param = null;
 			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Random_Public_get_Random_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			System.IntPtr intPtr2 = intPtr;
 			// A zero pointer from native code maps to null instead of a wrapper around nothing.
-			return (intPtr != System.IntPtr.Zero) ? new Il2CppSystem.Random(intPtr2) : null;
+			return (intPtr != System.IntPtr.Zero) ? new Il2CppSystem.Random(intPtr) : null;
 		}
 	}
 
