@@ -65,7 +65,7 @@ public class BoosterImplant : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -80,7 +80,7 @@ public class BoosterImplant : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9__0_0, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9__0_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -248,7 +248,7 @@ public class BoosterImplant : Il2CppSystem.Object
 		{
 			// The setter allocates a new native string from the managed value each time it is
 			// assigned.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_TraitPositiveColor, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_TraitPositiveColor, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -262,7 +262,7 @@ public class BoosterImplant : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_TraitNegativeColor, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_TraitNegativeColor, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -276,7 +276,7 @@ public class BoosterImplant : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_TraitConditionColor, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_TraitConditionColor, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -297,7 +297,7 @@ public class BoosterImplant : Il2CppSystem.Object
 			// The runtime returns value-type results boxed; unboxing yields a pointer to the enum
 			// payload, which is read in place. Reading the boxed pointer directly would return
 			// header bytes.
-			return *(BoosterImplantCategory*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(BoosterImplantCategory*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -313,7 +313,7 @@ public class BoosterImplant : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			// Same boxing rule as Category: the uint is read from the unboxed payload, not from
 			// the returned object pointer.
-			return *(uint*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 

@@ -182,7 +182,7 @@ public class EarlyTransparentRenderer : MonoBehaviour
 		set
 		{
 			// Setting null stores a zero pointer, dropping the native set for every reader.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_VisibleInstances, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_VisibleInstances, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -352,7 +352,7 @@ public class EffectLight : LightBase
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_instances, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_instances, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 }

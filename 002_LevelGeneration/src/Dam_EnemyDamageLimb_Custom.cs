@@ -29,7 +29,7 @@ public class Dam_EnemyDamageLimb_Custom : Dam_EnemyDamageLimb
             Il2CppException.RaiseExceptionIfNecessary(result);
             // The invoke returns a boxed enum; unboxing yields a pointer to the raw value, read
             // here as the enum type.
-            return *(eLimbDestructionType*)(nint)IL2CPP.il2cpp_object_unbox(ret);
+            return *(eLimbDestructionType*)IL2CPP.il2cpp_object_unbox(ret);
         }
     }
 

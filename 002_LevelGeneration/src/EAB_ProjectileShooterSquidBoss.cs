@@ -160,7 +160,7 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// il2cpp_runtime_invoke always returns value types boxed, so the bool is read from the
 		// unboxed payload.
-		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(ptr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
 
 	/// <summary>
@@ -317,7 +317,7 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 		nint num;
 		nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsReady_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
-		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(ptr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
 
 	/// <summary>
@@ -1152,7 +1152,7 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(EAB_ProjectileShooterSquidBoss._TriggerRoutine_d__40.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The boxed bool is unboxed in the same way as Trigger's result.
-			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;

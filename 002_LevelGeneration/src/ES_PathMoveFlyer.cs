@@ -262,7 +262,7 @@ public class ES_PathMoveFlyer : ES_PathMoveBase
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Unboxing gives a pointer into the boxed object, and the Quaternion is copied out at
 		// once, so the box is not needed afterwards.
-		return *(Quaternion*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr);
+		return *(Quaternion*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
 
 	[CallerCount(0)]

@@ -137,7 +137,7 @@ public abstract class EffectVolumeManager : Il2CppSystem.Object
 		{
 			// Writes the native pointer of the given list into the static field; a null value
 			// stores a zero pointer.
-			IL2CPP.il2cpp_field_static_set_value(EffectVolumeManager.NativeFieldInfoPtr_volumes, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(EffectVolumeManager.NativeFieldInfoPtr_volumes, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -164,7 +164,7 @@ public abstract class EffectVolumeManager : Il2CppSystem.Object
         }
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(EffectVolumeManager.NativeFieldInfoPtr_targets, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(EffectVolumeManager.NativeFieldInfoPtr_targets, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -276,7 +276,7 @@ public abstract class EffectVolumeManager : Il2CppSystem.Object
             }
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EffectVolumeManager.__c.NativeFieldInfoPtr___9, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(EffectVolumeManager.__c.NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -303,7 +303,7 @@ public abstract class EffectVolumeManager : Il2CppSystem.Object
             }
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EffectVolumeManager.__c.NativeFieldInfoPtr___9__5_0, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(EffectVolumeManager.__c.NativeFieldInfoPtr___9__5_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -341,7 +341,7 @@ public class FlyerAttackEffectsController : MonoBehaviour
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns a boxed bool, so the result is unboxed and read as one byte;
 			// false means the routine has finished.
-			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		[CallerCount(0)]

@@ -604,7 +604,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		Il2CppException.RaiseExceptionIfNecessary(num2);
 		// pItemData is a value type, so the runtime returns it boxed; it is unboxed and copied
 		// out, and later edits to the returned struct do not reach the item.
-		return *(pItemData*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(pItemData*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	[CallerCount(5)]

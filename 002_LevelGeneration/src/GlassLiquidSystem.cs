@@ -86,7 +86,7 @@ public class GlassLiquidSystem : MonoBehaviour
         unsafe
         {
             IntPtr* args = stackalloc IntPtr[1] { (IntPtr)(void*)null };
-            *args = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(cmd);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(cmd);
             IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CollectCommands_Public_Void_CommandBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
         }
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);

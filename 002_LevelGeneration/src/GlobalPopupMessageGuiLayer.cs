@@ -110,7 +110,7 @@ public partial class GlobalPopupMessageGuiLayer : GuiLayer
 			IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_UseNewCellUI_Protected_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native call returns a boxed value, which is unboxed and read as a bool.
-			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(val);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(val);
 		}
 	}
 
@@ -124,7 +124,7 @@ public partial class GlobalPopupMessageGuiLayer : GuiLayer
 			IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CanvasRenderMode_Protected_Virtual_get_RenderMode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Same unboxing as above, read as the render mode enum.
-			return *(RenderMode*)(nint)IL2CPP.il2cpp_object_unbox(val);
+			return *(RenderMode*)IL2CPP.il2cpp_object_unbox(val);
 		}
 	}
 

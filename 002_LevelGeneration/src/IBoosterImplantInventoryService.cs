@@ -24,7 +24,7 @@ public partial class IBoosterImplantInventoryService : Il2CppObjectBase
 		nint ptr2 = pointer;
 		// A null native task gives a managed null, so callers must check before awaiting or
 		// reading the result.
-		return (Task<BoosterImplantPlayerData>)((ptr2 == IntPtr.Zero) ? null : new Task<BoosterImplantPlayerData>(ptr2));
+		return (ptr2 == IntPtr.Zero) ? null : new Task<BoosterImplantPlayerData>(ptr2);
 	}
 
 	[CallerCount(0)]
@@ -40,7 +40,7 @@ public partial class IBoosterImplantInventoryService : Il2CppObjectBase
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		nint ptr2 = pointer;
 		// Same rule as the getter: a zero pointer becomes null, not an empty task.
-		return (Task<BoosterImplantPlayerData>)((ptr2 == IntPtr.Zero) ? null : new Task<BoosterImplantPlayerData>(ptr2));
+		return (ptr2 == IntPtr.Zero) ? null : new Task<BoosterImplantPlayerData>(ptr2);
 	}
 
 	/// <summary>

@@ -22,7 +22,7 @@ public partial class IStaticUpdateOwner : Il2CppObjectBase
     Il2CppException.RaiseExceptionIfNecessary(exception);
     // The bool is returned boxed and unboxed here; its meaning is set by the native
     // implementation.
-    return *(bool*) (nint) IL2CPP.il2cpp_object_unbox(result);
+    return *(bool*) IL2CPP.il2cpp_object_unbox(result);
   }
 
   [CallerCount(0)]

@@ -100,7 +100,7 @@ public class IndirectBatcherOccluder : UnityEngine.MonoBehaviour
 		{
 			// Assigning null stores a zero pointer, which clears the native list reference for
 			// every occluder.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_instances, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_instances, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

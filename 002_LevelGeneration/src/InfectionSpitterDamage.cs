@@ -127,7 +127,7 @@ public class InfectionSpitterDamage : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns a boxed value; unboxing gives the address of the raw bool
             // inside it, which is then read.
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -164,7 +164,7 @@ public class InfectionSpitterDamage : MonoBehaviour
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The boxed Vector3 is unboxed and copied out by value.
-            return *(Vector3*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(Vector3*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -202,7 +202,7 @@ public class InfectionSpitterDamage : MonoBehaviour
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Unboxes the returned unsigned value and copies it out.
-            return *(uint*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -266,7 +266,7 @@ public class InfectionSpitterDamage : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Unboxes the native float result; the range of the value is set by the native code.
-        return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -309,7 +309,7 @@ public class InfectionSpitterDamage : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Unboxes the float result of the native call.
-        return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
 
     public virtual unsafe EnemyAgent GlueTargetEnemyAgent
@@ -352,7 +352,7 @@ public class InfectionSpitterDamage : MonoBehaviour
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Unboxes the int returned by the native getter.
-            return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -395,7 +395,7 @@ public class InfectionSpitterDamage : MonoBehaviour
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Unboxes the bool the native getter returns.
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -415,7 +415,7 @@ public class InfectionSpitterDamage : MonoBehaviour
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The returned struct is unboxed and copied out by value.
-            return *(pStateReplicatorProvider*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(pStateReplicatorProvider*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -432,7 +432,7 @@ public class InfectionSpitterDamage : MonoBehaviour
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Unboxes the float capacity returned by the native code.
-            return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 

@@ -136,7 +136,7 @@ public class Interact_DisinfectionStation : Interact_Base
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The runtime returns the boolean boxed; unboxing and reading one byte turns it back into
         // a managed bool.
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr3);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
     }
 
     public unsafe override bool AllowTriggerWithCarryItem
@@ -152,7 +152,7 @@ public class Interact_DisinfectionStation : Interact_Base
             // buffer.
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_AllowTriggerWithCarryItem_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr3);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
     }
 
@@ -166,7 +166,7 @@ public class Interact_DisinfectionStation : Interact_Base
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(agent);
         IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlayerCheckInput_Public_Virtual_Boolean_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr3);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
     }
 
     /// <summary>
@@ -182,7 +182,7 @@ public class Interact_DisinfectionStation : Interact_Base
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(source);
         IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlayerDoInteract_Public_Virtual_Boolean_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr3);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
     }
 
     /// <summary>

@@ -114,7 +114,7 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
             // The runtime hands back a boxed enum, and the value is read through the unboxed
             // pointer. The exception check has to run first, because a failed call leaves no box
             // to read from.
-            return *(eCarryItemInsertTargetType*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(eCarryItemInsertTargetType*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
@@ -213,7 +213,7 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
             // The bool result comes back boxed as well and is unboxed the same way. The exception
             // check must come first.
-            return *(bool*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(9908)]
@@ -287,7 +287,7 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
             // so no managed code runs and no exception check follows. A zero pointer in the slot
             // comes back as null rather than as a wrapper around address zero.
             IntPtr num = (IntPtr)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_GenericCarryItemInteractionTarget.NativeFieldInfoPtr_m_powerCellAlign));
-            IntPtr intPtr = *(nint*)(nint)num;
+            IntPtr intPtr = *(nint*)num;
             UnityEngine.Transform result;
             if (intPtr == IntPtr.Zero)
             {
@@ -335,7 +335,7 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
     public unsafe Il2CppSystem.Action<Player.PlayerAgent> _OnInteractionSelected_k__BackingField {
         get {
             IntPtr num = (IntPtr)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_GenericCarryItemInteractionTarget.NativeFieldInfoPtr__OnInteractionSelected_k__BackingField));
-            IntPtr intPtr = *(nint*)(nint)num;
+            IntPtr intPtr = *(nint*)num;
             Il2CppSystem.Action<Player.PlayerAgent> result;
             if (intPtr == IntPtr.Zero)
             {
@@ -359,7 +359,7 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
     public unsafe Il2CppSystem.Action<SNetwork.SNet_Player, Item> _AttemptCarryItemInsert_k__BackingField {
         get {
             IntPtr num = (IntPtr)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_GenericCarryItemInteractionTarget.NativeFieldInfoPtr__AttemptCarryItemInsert_k__BackingField));
-            IntPtr intPtr = *(nint*)(nint)num;
+            IntPtr intPtr = *(nint*)num;
             Il2CppSystem.Action<SNetwork.SNet_Player, Item> result;
             if (intPtr == IntPtr.Zero)
             {
@@ -383,7 +383,7 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
     public unsafe Il2CppSystem.Action<SNetwork.SNet_Player, Item> _AttemptCarryItemRemove_k__BackingField {
         get {
             IntPtr num = (IntPtr)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_GenericCarryItemInteractionTarget.NativeFieldInfoPtr__AttemptCarryItemRemove_k__BackingField));
-            IntPtr intPtr = *(nint*)(nint)num;
+            IntPtr intPtr = *(nint*)num;
             Il2CppSystem.Action<SNetwork.SNet_Player, Item> result;
             if (intPtr == IntPtr.Zero)
             {

@@ -80,7 +80,7 @@ public class PUI_VoiceControls : RectTransformComp
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The struct comes back boxed, so it is unboxed and copied by value; changing the
 			// returned copy does not change the panel's settings.
-			return *(PlayerChatManager.RemotePlayerVoiceSettings*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(PlayerChatManager.RemotePlayerVoiceSettings*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 

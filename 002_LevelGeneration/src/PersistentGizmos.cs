@@ -102,7 +102,7 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
         set
         {
             // A null value becomes a zero pointer and clears the native field.
-            IL2CPP.il2cpp_field_static_set_value(PersistentGizmos.NativeFieldInfoPtr_cubeMesh, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_field_static_set_value(PersistentGizmos.NativeFieldInfoPtr_cubeMesh, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -117,7 +117,7 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
         }
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(PersistentGizmos.NativeFieldInfoPtr_cubeTexture, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_field_static_set_value(PersistentGizmos.NativeFieldInfoPtr_cubeTexture, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -136,7 +136,7 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
         }
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(PersistentGizmos.NativeFieldInfoPtr_s_groups, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_field_static_set_value(PersistentGizmos.NativeFieldInfoPtr_s_groups, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -173,7 +173,7 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PersistentGizmos.Group.NativeMethodInfoPtr_get_cubeCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The int comes back boxed; unboxing reads it straight from the native box.
-                return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
 

@@ -103,7 +103,7 @@ public class PositionSnapshotBuffer<TSnapshot> : Il2CppSystem.Object
         // The native class must be built for this exact TSnapshot, so the open generic is closed
         // over the runtime type of TSnapshot; this requires TSnapshot's own class pointer to be
         // registered first, otherwise the type argument cannot be resolved.
-        Il2CppClassPointerStore<PositionSnapshotBuffer<TSnapshot>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Modules-ASM.dll", "", "PositionSnapshotBuffer`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>((Il2CppSystem.Type[]) new Il2CppSystem.Type[1]
+        Il2CppClassPointerStore<PositionSnapshotBuffer<TSnapshot>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Modules-ASM.dll", "", "PositionSnapshotBuffer`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1]
         {
             Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TSnapshot>.NativeClassPtr))
         })).TypeHandle.value);

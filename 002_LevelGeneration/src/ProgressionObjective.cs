@@ -317,7 +317,7 @@ public class ProgressionObjective : Il2CppSystem.Object
 			// Value-type results come back boxed from il2cpp_runtime_invoke, so the uint is read
 			// from the unboxed data pointer. The same pattern is used by every bool, int and
 			// GlobalZoneIndex getter below.
-			return *(uint*)(IntPtr) IL2CPP.il2cpp_object_unbox(ret);
+			return *(uint*)IL2CPP.il2cpp_object_unbox(ret);
 		}
 	}
 
@@ -332,7 +332,7 @@ public class ProgressionObjective : Il2CppSystem.Object
 			IntPtr exc;
 			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_IsStarted_Public_Virtual_Final_New_get_Boolean_0, intPtr, (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(IntPtr) IL2CPP.il2cpp_object_unbox(ret);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
 		}
 	}
 
@@ -347,7 +347,7 @@ public class ProgressionObjective : Il2CppSystem.Object
 			IntPtr exc;
 			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_IsFinished_Public_Virtual_Final_New_get_Boolean_0, intPtr, (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(IntPtr) IL2CPP.il2cpp_object_unbox(ret);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
 		}
 	}
 
@@ -362,7 +362,7 @@ public class ProgressionObjective : Il2CppSystem.Object
 			IntPtr exc;
 			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_IsDormant_Public_Virtual_Final_New_get_Boolean_0, intPtr, (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(IntPtr) IL2CPP.il2cpp_object_unbox(ret);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
 		}
 	}
 
@@ -377,7 +377,7 @@ public class ProgressionObjective : Il2CppSystem.Object
 			IntPtr exc;
 			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_IsLayerIndependent_Public_Virtual_Final_New_get_Boolean_0, intPtr, (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(IntPtr) IL2CPP.il2cpp_object_unbox(ret);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
 		}
 	}
 
@@ -392,7 +392,7 @@ public class ProgressionObjective : Il2CppSystem.Object
 			IntPtr exc;
 			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_IsHidden_Public_Virtual_Final_New_get_Boolean_0, intPtr, (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(IntPtr) IL2CPP.il2cpp_object_unbox(ret);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
 		}
 	}
 
@@ -407,7 +407,7 @@ public class ProgressionObjective : Il2CppSystem.Object
 			IntPtr exc;
 			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_IsWaitingForStateSet_Public_Virtual_Final_New_get_Boolean_0, intPtr, (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(IntPtr) IL2CPP.il2cpp_object_unbox(ret);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
 		}
 	}
 
@@ -422,7 +422,7 @@ public class ProgressionObjective : Il2CppSystem.Object
 			IntPtr exc;
 			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_SyncID_Public_Virtual_Final_New_get_Int32_0, intPtr, (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(int*)(IntPtr) IL2CPP.il2cpp_object_unbox(ret);
+			return *(int*)IL2CPP.il2cpp_object_unbox(ret);
 		}
 	}
 
@@ -438,7 +438,7 @@ public class ProgressionObjective : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// GlobalZoneIndex is copied out by value from the unboxed result, so later changes to
 			// the returned copy do not reach the objective.
-			return *(GlobalZoneIndex*)(IntPtr) IL2CPP.il2cpp_object_unbox(ret);
+			return *(GlobalZoneIndex*)IL2CPP.il2cpp_object_unbox(ret);
 		}
 	}
 

@@ -100,7 +100,7 @@ public unsafe class RenderPipe : MonoBehaviour
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Unboxing yields a pointer into the boxed object. The enum is copied out at once,
 				// so the caller never holds onto native memory.
-				return *(RenderingPath*)(nint)IL2CPP.il2cpp_object_unbox(num);
+				return *(RenderingPath*)IL2CPP.il2cpp_object_unbox(num);
 			}
 		}
 
@@ -113,7 +113,7 @@ public unsafe class RenderPipe : MonoBehaviour
 				nint exc;
 				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_usesEditorRendering_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(num);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 			}
 		}
 
@@ -127,7 +127,7 @@ public unsafe class RenderPipe : MonoBehaviour
 				nint exc;
 				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_usesCustomDeferred_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(num);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 			}
 		}
 
@@ -140,7 +140,7 @@ public unsafe class RenderPipe : MonoBehaviour
 				nint exc;
 				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_usesShadingTypeTexture_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(num);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 			}
 		}
 
@@ -153,7 +153,7 @@ public unsafe class RenderPipe : MonoBehaviour
 				nint exc;
 				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_usesShadowEnemyDepthTexture_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(num);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 			}
 		}
 
@@ -166,7 +166,7 @@ public unsafe class RenderPipe : MonoBehaviour
 				nint exc;
 				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_usesFrostingBuffer_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(num);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 			}
 		}
 
@@ -179,7 +179,7 @@ public unsafe class RenderPipe : MonoBehaviour
 				nint exc;
 				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_usesNativeLights_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(num);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 			}
 		}
 
@@ -196,7 +196,7 @@ public unsafe class RenderPipe : MonoBehaviour
 				nint exc;
 				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_sssEnabled_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(num);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 			}
 		}
 
@@ -213,7 +213,7 @@ public unsafe class RenderPipe : MonoBehaviour
 				nint exc;
 				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ssrValue_Internal_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(int*)(nint)IL2CPP.il2cpp_object_unbox(num);
+				return *(int*)IL2CPP.il2cpp_object_unbox(num);
 			}
 		}
 
@@ -227,7 +227,7 @@ public unsafe class RenderPipe : MonoBehaviour
 				nint exc;
 				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_contactShadowsEnabled_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(num);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 			}
 		}
 
@@ -244,7 +244,7 @@ public unsafe class RenderPipe : MonoBehaviour
 				nint exc;
 				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_shadowQualityValue_Internal_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(int*)(nint)IL2CPP.il2cpp_object_unbox(num);
+				return *(int*)IL2CPP.il2cpp_object_unbox(num);
 			}
 		}
 
@@ -578,7 +578,7 @@ public unsafe class RenderPipe : MonoBehaviour
 			// unboxed the same way as in the instance getters.
 			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Initialized_Public_Static_get_Boolean_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(num);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 		}
 	}
 
@@ -666,7 +666,7 @@ public unsafe class RenderPipe : MonoBehaviour
 		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCameraType_Public_Static_CameraType_Camera_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The unboxed value is read as CameraType, so it relies on the enum numbering above.
-		return *(CameraType*)(nint)IL2CPP.il2cpp_object_unbox(num);
+		return *(CameraType*)IL2CPP.il2cpp_object_unbox(num);
 	}
 
 	[CallerCount(0)]

@@ -37,7 +37,7 @@ public class RenderPipeConfig : ScriptableObject
             Il2CppException.RaiseExceptionIfNecessary(exc2);
             // Unboxing yields a pointer to the value inside the box, and reading it as bool takes
             // one byte. The read width must match the native return type.
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(exc);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(exc);
         }
     }
 
@@ -56,7 +56,7 @@ public class RenderPipeConfig : ScriptableObject
             // the box is read.
             IntPtr exc = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FrostingBuffer_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc2);
             Il2CppException.RaiseExceptionIfNecessary(exc2);
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(exc);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(exc);
         }
     }
 
@@ -73,7 +73,7 @@ public class RenderPipeConfig : ScriptableObject
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContactShadows_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc2);
             Il2CppException.RaiseExceptionIfNecessary(exc2);
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(exc);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(exc);
         }
     }
 
@@ -90,7 +90,7 @@ public class RenderPipeConfig : ScriptableObject
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SSR_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc2);
             Il2CppException.RaiseExceptionIfNecessary(exc2);
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(exc);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(exc);
         }
     }
 
@@ -106,7 +106,7 @@ public class RenderPipeConfig : ScriptableObject
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SSS_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc2);
             Il2CppException.RaiseExceptionIfNecessary(exc2);
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(exc);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(exc);
         }
     }
 
@@ -122,7 +122,7 @@ public class RenderPipeConfig : ScriptableObject
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TemporalShadows_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc2);
             Il2CppException.RaiseExceptionIfNecessary(exc2);
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(exc);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(exc);
         }
     }
 
@@ -139,7 +139,7 @@ public class RenderPipeConfig : ScriptableObject
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_JitterShadows_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc2);
             Il2CppException.RaiseExceptionIfNecessary(exc2);
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(exc);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(exc);
         }
     }
     

@@ -55,6 +55,6 @@ public static class RendererCullingExtensions
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The invoke returns a boxed native Boolean; unboxing yields a pointer to its value, read
         // here as a managed bool.
-        return *(bool*)(System.IntPtr)IL2CPP.il2cpp_object_unbox(val);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(val);
     }
 }

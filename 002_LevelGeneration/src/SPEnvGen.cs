@@ -609,7 +609,7 @@ public class SPEnvGen : MonoBehaviour
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 			// The result is unboxed and read as a bool. A null box would make this dereference
 			// invalid, so the native method must always return a value.
-			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current

@@ -124,7 +124,7 @@ public class StaticEnemyDamage : MonoBehaviour
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // Unboxing yields a pointer to the bool inside the native box, which is read once and
       // returned by value.
-      return *(bool*) (nint) IL2CPP.il2cpp_object_unbox(num);
+      return *(bool*) IL2CPP.il2cpp_object_unbox(num);
     }
   }
 
@@ -176,7 +176,7 @@ public class StaticEnemyDamage : MonoBehaviour
       IntPtr num = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_DamageTargetPos_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The Vector3 is copied out of the returned box. The box itself is never kept.
-      Vector3 vector3 = *(Vector3*) (nint) IL2CPP.il2cpp_object_unbox(num);
+      Vector3 vector3 = *(Vector3*) IL2CPP.il2cpp_object_unbox(num);
       return vector3;
     }
   }
@@ -236,7 +236,7 @@ public class StaticEnemyDamage : MonoBehaviour
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The uint is read from the unboxed result. It is the native getter's value, which may
       // differ from the backing field read directly above.
-      uint num = *(uint*) (nint) IL2CPP.il2cpp_object_unbox(result);
+      uint num = *(uint*) IL2CPP.il2cpp_object_unbox(result);
       return num;
     }
   }
@@ -278,7 +278,7 @@ public class StaticEnemyDamage : MonoBehaviour
     Il2CppException.RaiseExceptionIfNecessary(exc);
     // The float returned here is whatever the native GetHealthRel computes. Nothing here clamps it
     // to a range.
-    float healthRel = *(float*) (nint) IL2CPP.il2cpp_object_unbox(num);
+    float healthRel = *(float*) IL2CPP.il2cpp_object_unbox(num);
     return healthRel;
   }
 
@@ -311,7 +311,7 @@ public class StaticEnemyDamage : MonoBehaviour
     IntPtr exc;
     IntPtr num = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_GetAttachedGlueVolume_Public_Virtual_Final_New_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
-    float glueVolume = *(float*) (nint) IL2CPP.il2cpp_object_unbox(num);
+    float glueVolume = *(float*) IL2CPP.il2cpp_object_unbox(num);
     return glueVolume;
   }
 
@@ -356,7 +356,7 @@ public class StaticEnemyDamage : MonoBehaviour
       // This is the value from the native getter, not from the backing field. Writing
       // _GlueTargetSubIndex_k__BackingField changes only what the native getter reads, if it reads
       // that field at all.
-      int subIndex = *(int*) (nint) IL2CPP.il2cpp_object_unbox(num);
+      int subIndex = *(int*) IL2CPP.il2cpp_object_unbox(num);
       return subIndex;
     }
   }
@@ -399,7 +399,7 @@ public class StaticEnemyDamage : MonoBehaviour
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The native getter's answer is returned. It may be computed rather than read from the
       // backing field above.
-      return *(bool*) (nint) IL2CPP.il2cpp_object_unbox(num);
+      return *(bool*) IL2CPP.il2cpp_object_unbox(num);
     }
   }
 
@@ -427,7 +427,7 @@ public class StaticEnemyDamage : MonoBehaviour
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The result comes back boxed and is copied out of the box, so later changes to the returned
       // struct affect neither the component nor the native state.
-      pStateReplicatorProvider replicatorProvider = *(pStateReplicatorProvider*) (nint) IL2CPP.il2cpp_object_unbox(num);
+      pStateReplicatorProvider replicatorProvider = *(pStateReplicatorProvider*) IL2CPP.il2cpp_object_unbox(num);
       return replicatorProvider;
     }
   }
@@ -442,7 +442,7 @@ public class StaticEnemyDamage : MonoBehaviour
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The capacity is whatever the native getter returns; nothing here checks it against the
       // attached volume.
-      float glueCapacity = *(float*) (nint) IL2CPP.il2cpp_object_unbox(num);
+      float glueCapacity = *(float*) IL2CPP.il2cpp_object_unbox(num);
       return glueCapacity;
     }
   }

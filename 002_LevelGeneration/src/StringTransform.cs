@@ -121,7 +121,7 @@ public class StringTransform : Il2CppSystem.Object
 				// Reference fields are written through the GC write barrier rather than a raw
 				// pointer store, so the collector sees the new string reference; a plain store
 				// could let the string be collected while still referenced.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) (void*) intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Text)), (IntPtr) IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) (void*) intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Text)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 		
@@ -319,7 +319,7 @@ public class StringTransform : Il2CppSystem.Object
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) (void*) intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_s)), (IntPtr) IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) (void*) intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_s)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 		public unsafe string __3__s
@@ -332,7 +332,7 @@ public class StringTransform : Il2CppSystem.Object
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) (void*) intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__s)), (IntPtr) IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) (void*) intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__s)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 		public unsafe int _at_5__2

@@ -161,7 +161,7 @@ public sealed class TextGeneratorContext : Il2CppSystem.ValueType
             // managed exception, before the return value is touched.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native call returns the struct boxed, so it is unboxed and copied out by value.
-            return *(Expedition.SubComplex*)(nint)IL2CPP.il2cpp_object_unbox(intPtr3);
+            return *(Expedition.SubComplex*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
     }
 
@@ -260,7 +260,7 @@ public sealed class TextGeneratorContext : Il2CppSystem.ValueType
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LineCount_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The int comes back boxed and is unboxed to read it.
-            return *(int*)(nint)IL2CPP.il2cpp_object_unbox(intPtr3);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
     }
 
@@ -278,7 +278,7 @@ public sealed class TextGeneratorContext : Il2CppSystem.ValueType
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RandomDigit_Public_get_Char_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // A char is 16 bits on both sides, so the unboxed value is read as a UTF-16 char.
-            return *(char*)(nint)IL2CPP.il2cpp_object_unbox(intPtr3);
+            return *(char*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
     }
 
@@ -294,7 +294,7 @@ public sealed class TextGeneratorContext : Il2CppSystem.ValueType
             IntPtr* intPtr2 = null;
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RandomLetter_Public_get_Char_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(char*)(nint)IL2CPP.il2cpp_object_unbox(intPtr3);
+            return *(char*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
     }
 }

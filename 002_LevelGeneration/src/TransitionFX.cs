@@ -131,7 +131,7 @@ public class TransitionFX : MonoBehaviour
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 732002, XrefRangeEnd = 732007, MetadataInitTokenRva = 41967492L, MetadataInitFlagRva = 52843712L)]
 	public unsafe TransitionFX()
-		: this(IL2CPP.il2cpp_object_new((IntPtr)Il2CppClassPointerStore<TransitionFX>.NativeClassPtr))
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TransitionFX>.NativeClassPtr))
 	{
 		IL2CPP.il2cpp_runtime_invoke(TransitionFX.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		if (exc != IntPtr.Zero)

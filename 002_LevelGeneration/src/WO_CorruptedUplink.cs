@@ -162,7 +162,7 @@ public class WO_CorruptedUplink : WardenObjective
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		// Dereferences the unboxed payload as a one-byte bool. A native exception is raised on the
 		// line above, so this line runs only after a successful invoke.
-		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]

@@ -56,7 +56,7 @@ public class WO_Empty : WardenObjective
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		// Unboxes the native bool result after any native exception has already been raised as a
 		// managed one.
-		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(2392)]

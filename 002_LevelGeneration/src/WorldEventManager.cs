@@ -538,7 +538,7 @@ public class WorldEventManager : GlobalManager
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldEventObjectResults_Public_Static_get_Il2CppReferenceArray_1_LG_WorldEventObject_0, IntPtr.Zero, null, out var ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 			IntPtr intPtr2 = intPtr;
-			return (Il2CppReferenceArray<LG_WorldEventObject>)((intPtr2 != IntPtr.Zero) ? new Il2CppReferenceArray<LG_WorldEventObject>(intPtr2) : null);
+			return (intPtr2 != IntPtr.Zero) ? new Il2CppReferenceArray<LG_WorldEventObject>(intPtr2) : null;
 		}
 	}
 
@@ -735,7 +735,7 @@ public class WorldEventManager : GlobalManager
 		Il2CppException.RaiseExceptionIfNecessary(___exception);
 		IntPtr intPtr2 = intPtr;
 		// As with GetStateReplicator, null is returned when the native side returns no object.
-		return (IReplicator)((intPtr2 != IntPtr.Zero) ? new IReplicator(intPtr2) : null);
+		return (intPtr2 != IntPtr.Zero) ? new IReplicator(intPtr2) : null;
 	}
 
 	[CachedScanResults(RefRangeStart = 24, RefRangeEnd = 9932, XrefRangeStart = 24, XrefRangeEnd = 9932, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -907,7 +907,7 @@ public class WorldEventManager : GlobalManager
 		{
 			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_worldEventObjectResults));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (Il2CppReferenceArray<LG_WorldEventObject>)((intPtr2 != IntPtr.Zero) ? new Il2CppReferenceArray<LG_WorldEventObject>(intPtr2) : null);
+			return (intPtr2 != IntPtr.Zero) ? new Il2CppReferenceArray<LG_WorldEventObject>(intPtr2) : null;
 		}
 		set
 		{

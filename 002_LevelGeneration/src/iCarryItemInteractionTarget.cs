@@ -47,7 +47,7 @@ public partial class iCarryItemInteractionTarget : Il2CppObjectBase
         // The native arguments are an array of object pointers in parameter order: player at index
         // 0 and the item at index 1. Swapping them would pass each object to the wrong parameter.
         IntPtr* args = stackalloc IntPtr[2];
-        *(IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)player);
+        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)player);
         // Il2CppObjectBaseToPtr is used here instead of the NotNull form, so a null player or item
         // is passed to the native side as a zero pointer instead of throwing.
         args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)itemInInventory);
@@ -93,7 +93,7 @@ public partial class iCarryItemInteractionTarget : Il2CppObjectBase
             // The delegate is passed as the only argument. A null value reaches the native setter
             // as a zero pointer.
             IntPtr* args = stackalloc IntPtr[1];
-            *(IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_set_AttemptCarryItemInsert_Public_Abstract_Virtual_New_set_Void_Action_2_SNet_Player_Item_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)args, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
@@ -127,7 +127,7 @@ public partial class iCarryItemInteractionTarget : Il2CppObjectBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this));
             IntPtr exceptionPtr = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
-            *(IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_set_AttemptCarryItemRemove_Public_Abstract_Virtual_New_set_Void_Action_2_SNet_Player_Item_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)args, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
@@ -191,7 +191,7 @@ public partial class iCarryItemInteractionTarget : Il2CppObjectBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this));
             IntPtr exceptionPtr = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
-            *(IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_set_OnInteractionSelected_Public_Abstract_Virtual_New_set_Void_Action_1_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)args, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }

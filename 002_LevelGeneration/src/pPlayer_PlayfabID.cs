@@ -44,7 +44,7 @@ public sealed unsafe class pPlayer_PlayfabID : global::Il2CppSystem.ValueType
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The result arrives boxed; the struct is copied out of the box, so edits to the
             // returned value do not reach the native object.
-            return *(global::SNetwork.SNetStructs.pPlayer*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(global::SNetwork.SNetStructs.pPlayer*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 

@@ -231,7 +231,7 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Each write allocates a new native string from the managed value; the native object
             // then holds its own copy.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_logFileName)), (IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_logFileName)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -245,7 +245,7 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_logFileContent)), (IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_logFileContent)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 

@@ -209,7 +209,7 @@ public class SlimMPTest : MonoBehaviour
 			// so two reads of the same field are not the same managed reference.
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_segmentModTestButton);
 			IntPtr intPtr = *(IntPtr*)(void*)ptr;
-			return (LG_GenericButton)((intPtr != IntPtr.Zero) ? new LG_GenericButton(intPtr) : null);
+			return (intPtr != IntPtr.Zero) ? new LG_GenericButton(intPtr) : null;
 		}
 		set
 		{
@@ -227,7 +227,7 @@ public class SlimMPTest : MonoBehaviour
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_securityDoorForTerminals);
 			IntPtr intPtr = *(IntPtr*)(void*)ptr;
-			return (LG_SecurityDoor)((intPtr != IntPtr.Zero) ? new LG_SecurityDoor(intPtr) : null);
+			return (intPtr != IntPtr.Zero) ? new LG_SecurityDoor(intPtr) : null;
 		}
 		set
 		{
@@ -246,7 +246,7 @@ public class SlimMPTest : MonoBehaviour
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalsForCodes);
 			IntPtr intPtr = *(IntPtr*)(void*)ptr;
-			return (Il2CppReferenceArray<LG_ComputerTerminal>)((intPtr != IntPtr.Zero) ? new Il2CppReferenceArray<LG_ComputerTerminal>(intPtr) : null);
+			return (intPtr != IntPtr.Zero) ? new Il2CppReferenceArray<LG_ComputerTerminal>(intPtr) : null;
 		}
 		set
 		{
@@ -261,7 +261,7 @@ public class SlimMPTest : MonoBehaviour
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_navTestA);
 			IntPtr intPtr = *(IntPtr*)(void*)ptr;
-			return (Transform)((intPtr != IntPtr.Zero) ? new Transform(intPtr) : null);
+			return (intPtr != IntPtr.Zero) ? new Transform(intPtr) : null;
 		}
 		set
 		{
@@ -276,7 +276,7 @@ public class SlimMPTest : MonoBehaviour
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_navTestB);
 			IntPtr intPtr = *(IntPtr*)(void*)ptr;
-			return (Transform)((intPtr != IntPtr.Zero) ? new Transform(intPtr) : null);
+			return (intPtr != IntPtr.Zero) ? new Transform(intPtr) : null;
 		}
 		set
 		{
@@ -295,7 +295,7 @@ public class SlimMPTest : MonoBehaviour
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_doorsToTest);
 			IntPtr intPtr = *(IntPtr*)(void*)ptr;
-			return (Il2CppReferenceArray<GameObject>)((intPtr != IntPtr.Zero) ? new Il2CppReferenceArray<GameObject>(intPtr) : null);
+			return (intPtr != IntPtr.Zero) ? new Il2CppReferenceArray<GameObject>(intPtr) : null;
 		}
 		set
 		{
@@ -314,7 +314,7 @@ public class SlimMPTest : MonoBehaviour
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_resourceContainersToTest);
 			IntPtr intPtr = *(IntPtr*)(void*)ptr;
-			return (Il2CppReferenceArray<iLG_ResourceContainer_Core>)((intPtr != IntPtr.Zero) ? new Il2CppReferenceArray<iLG_ResourceContainer_Core>(intPtr) : null);
+			return (intPtr != IntPtr.Zero) ? new Il2CppReferenceArray<iLG_ResourceContainer_Core>(intPtr) : null;
 		}
 		set
 		{
@@ -329,7 +329,7 @@ public class SlimMPTest : MonoBehaviour
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pickupItemA);
 			IntPtr intPtr = *(IntPtr*)(void*)ptr;
-			return (LG_PickupItem)((intPtr != IntPtr.Zero) ? new LG_PickupItem(intPtr) : null);
+			return (intPtr != IntPtr.Zero) ? new LG_PickupItem(intPtr) : null;
 		}
 		set
 		{
@@ -344,7 +344,7 @@ public class SlimMPTest : MonoBehaviour
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pickupItemB);
 			IntPtr intPtr = *(IntPtr*)(void*)ptr;
-			return (LG_PickupItem)((intPtr != IntPtr.Zero) ? new LG_PickupItem(intPtr) : null);
+			return (intPtr != IntPtr.Zero) ? new LG_PickupItem(intPtr) : null;
 		}
 		set
 		{
@@ -359,7 +359,7 @@ public class SlimMPTest : MonoBehaviour
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pickupItemC);
 			IntPtr intPtr = *(IntPtr*)(void*)ptr;
-			return (LG_PickupItem)((intPtr != IntPtr.Zero) ? new LG_PickupItem(intPtr) : null);
+			return (intPtr != IntPtr.Zero) ? new LG_PickupItem(intPtr) : null;
 		}
 		set
 		{
@@ -374,7 +374,7 @@ public class SlimMPTest : MonoBehaviour
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pickupItemD);
 			IntPtr intPtr = *(IntPtr*)(void*)ptr;
-			return (LG_PickupItem)((intPtr != IntPtr.Zero) ? new LG_PickupItem(intPtr) : null);
+			return (intPtr != IntPtr.Zero) ? new LG_PickupItem(intPtr) : null;
 		}
 		set
 		{
@@ -389,7 +389,7 @@ public class SlimMPTest : MonoBehaviour
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pickupItemE);
 			IntPtr intPtr = *(IntPtr*)(void*)ptr;
-			return (LG_PickupItem)((intPtr != IntPtr.Zero) ? new LG_PickupItem(intPtr) : null);
+			return (intPtr != IntPtr.Zero) ? new LG_PickupItem(intPtr) : null;
 		}
 		set
 		{
@@ -404,7 +404,7 @@ public class SlimMPTest : MonoBehaviour
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pickupItemF);
 			IntPtr intPtr = *(IntPtr*)(void*)ptr;
-			return (LG_PickupItem)((intPtr != IntPtr.Zero) ? new LG_PickupItem(intPtr) : null);
+			return (intPtr != IntPtr.Zero) ? new LG_PickupItem(intPtr) : null;
 		}
 		set
 		{
@@ -423,7 +423,7 @@ public class SlimMPTest : MonoBehaviour
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_startSlimMP);
 			IntPtr intPtr = *(IntPtr*)(void*)ptr;
-			return (SNet_BroadcastAction<pStartSlimMP>)((intPtr != IntPtr.Zero) ? new SNet_BroadcastAction<pStartSlimMP>(intPtr) : null);
+			return (intPtr != IntPtr.Zero) ? new SNet_BroadcastAction<pStartSlimMP>(intPtr) : null;
 		}
 		set
 		{
@@ -456,7 +456,7 @@ public class SlimMPTest : MonoBehaviour
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_path);
 			IntPtr intPtr = *(IntPtr*)(void*)ptr;
-			return (NavMeshPath)((intPtr != IntPtr.Zero) ? new NavMeshPath(intPtr) : null);
+			return (intPtr != IntPtr.Zero) ? new NavMeshPath(intPtr) : null;
 		}
 		set
 		{

@@ -56,7 +56,7 @@ namespace AIGraph
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_BuildNodeClusterJobData.NativeMethodInfoPtr_TryComplete_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native call returns a boxed bool, which has to be unboxed before it is read.
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		static LG_BuildNodeClusterJobData()

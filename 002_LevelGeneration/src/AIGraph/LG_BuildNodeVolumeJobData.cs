@@ -548,7 +548,7 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 			// not usable when exc is set.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns the bool boxed, so it is unboxed and read as a single byte.
-			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 

@@ -94,7 +94,7 @@ public class LG_BuildNodeVolumes : LG_FactoryJob
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Build returns a boxed native bool, which is unboxed here; a null return from the runtime
 		// would fault before any managed check.
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(num);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 	}
 
 	static LG_BuildNodeVolumes()

@@ -69,7 +69,7 @@ namespace AIGraph
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_ScoreNodeCluster.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			// A native exception thrown during the build surfaces here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		static LG_ScoreNodeCluster()

@@ -110,7 +110,7 @@ namespace AIGraph
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NodeClusterData.NativeMethodInfoPtr_get_DimensionIndex_Public_get_eDimensionIndex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The enum result comes back boxed and is unboxed to its value.
-				return *(eDimensionIndex*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(eDimensionIndex*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 

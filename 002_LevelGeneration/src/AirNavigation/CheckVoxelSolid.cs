@@ -32,7 +32,7 @@ public sealed class CheckVoxelSolid : Il2CppSystem.MulticastDelegate
 		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out result2);
 		Il2CppException.RaiseExceptionIfNecessary(result2);
 		// The native bool comes back boxed and must be unboxed before reading.
-		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(ptr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
 
 	static CheckVoxelSolid()

@@ -201,13 +201,13 @@ namespace AirNavigation
                     // object pointer must be non-null, or the NotNull helper throws.
                     IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
 
-                    int* __value = (int*) (IntPtr) __offset;
+                    int* __value = (int*) __offset;
                     int __1 = *__value;
 
                     __return = __1; return __return; } set {
                     IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
 
-                    int* __value = (int*) (IntPtr) __offset;
+                    int* __value = (int*) __offset;
 
                     *__value = value;
      } }
@@ -219,7 +219,7 @@ namespace AirNavigation
 
                     IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
 
-                    IntPtr* __value = (IntPtr*) (IntPtr) __offset;
+                    IntPtr* __value = (IntPtr*) __offset;
                     IntPtr __1 = *__value;
 
                     Il2CppSystem.Object __2;
@@ -229,7 +229,7 @@ namespace AirNavigation
                     __return = __2; return __return; } set {
                     IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
 
-                    IntPtr* __value = (IntPtr*) (IntPtr) __offset;
+                    IntPtr* __value = (IntPtr*) __offset;
                     IntPtr __1 = value != null ? value.Pointer : IntPtr.Zero;
 
                     // Stores a reference through the GC write barrier instead of a raw pointer
@@ -246,7 +246,7 @@ namespace AirNavigation
 
                     IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
 
-                    IntPtr* __value = (IntPtr*) (IntPtr) __offset;
+                    IntPtr* __value = (IntPtr*) __offset;
                     IntPtr __1 = *__value;
 
                     FlyingAirGraphAgentTester __2;
@@ -256,7 +256,7 @@ namespace AirNavigation
                     __return = __2; return __return; } set {
                     IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
 
-                    IntPtr* __value = (IntPtr*) (IntPtr) __offset;
+                    IntPtr* __value = (IntPtr*) __offset;
                     IntPtr __1 = value != null ? value.Pointer : IntPtr.Zero;
 
                     // Goes through the write barrier, like every reference store in this class.
@@ -464,7 +464,7 @@ namespace AirNavigation
 
                 IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graph);
 
-                IntPtr* __value = (IntPtr*) (IntPtr) __offset;
+                IntPtr* __value = (IntPtr*) __offset;
                 IntPtr __1 = *__value;
 
                 AirNavGraph __2;
@@ -474,7 +474,7 @@ namespace AirNavigation
                 __return = __2; return __return; } set {
                 IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graph);
 
-                IntPtr* __value = (IntPtr*) (IntPtr) __offset;
+                IntPtr* __value = (IntPtr*) __offset;
                 IntPtr __1 = value != null ? value.Pointer : IntPtr.Zero;
 
                 // Reference fields go through the GC write barrier so the collector tracks the new
@@ -489,13 +489,13 @@ namespace AirNavigation
 
                 IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_testRandomDestinationHotkey);
 
-                UnityEngine.KeyCode* __value = (UnityEngine.KeyCode*) (IntPtr) __offset;
+                UnityEngine.KeyCode* __value = (UnityEngine.KeyCode*) __offset;
                 UnityEngine.KeyCode __1 = *__value;
 
                 __return = __1; return __return; } set {
                 IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_testRandomDestinationHotkey);
 
-                UnityEngine.KeyCode* __value = (UnityEngine.KeyCode*) (IntPtr) __offset;
+                UnityEngine.KeyCode* __value = (UnityEngine.KeyCode*) __offset;
 
                 *__value = value;
  } }
@@ -507,13 +507,13 @@ namespace AirNavigation
 
                 IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_destination);
 
-                UnityEngine.Vector3* __value = (UnityEngine.Vector3*) (IntPtr) __offset;
+                UnityEngine.Vector3* __value = (UnityEngine.Vector3*) __offset;
                 UnityEngine.Vector3 __1 = *__value;
 
                 __return = __1; return __return; } set {
                 IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_destination);
 
-                UnityEngine.Vector3* __value = (UnityEngine.Vector3*) (IntPtr) __offset;
+                UnityEngine.Vector3* __value = (UnityEngine.Vector3*) __offset;
                 UnityEngine.Vector3 __1 = value;
 
                 *__value = __1;
@@ -526,7 +526,7 @@ namespace AirNavigation
 
                 IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_agent);
 
-                IntPtr* __value = (IntPtr*) (IntPtr) __offset;
+                IntPtr* __value = (IntPtr*) __offset;
                 IntPtr __1 = *__value;
 
                 FlyingAirGraphAgent __2;
@@ -536,7 +536,7 @@ namespace AirNavigation
                 __return = __2; return __return; } set {
                 IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_agent);
 
-                IntPtr* __value = (IntPtr*) (IntPtr) __offset;
+                IntPtr* __value = (IntPtr*) __offset;
                 IntPtr __1 = value != null ? value.Pointer : IntPtr.Zero;
 
                 // Goes through the write barrier, like every reference field here. Assigning null

@@ -251,7 +251,7 @@ public class PathJobScheduler : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The boxed bool is unboxed and dereferenced; this relies on the native getter always
 			// returning a boxed Boolean.
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -326,7 +326,7 @@ public class PathJobScheduler : Il2CppSystem.Object
 			// reflects whatever rules that getter applies.
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NumPendingJobs_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -340,7 +340,7 @@ public class PathJobScheduler : Il2CppSystem.Object
 			nint exc;
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NumCompletedJobs_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -354,7 +354,7 @@ public class PathJobScheduler : Il2CppSystem.Object
 			nint exc;
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NumBusyJobs_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -368,7 +368,7 @@ public class PathJobScheduler : Il2CppSystem.Object
 			nint exc;
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsBusy_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -381,7 +381,7 @@ public class PathJobScheduler : Il2CppSystem.Object
 			nint exc;
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NumTotalCompletedJobs_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -399,7 +399,7 @@ public class PathJobScheduler : Il2CppSystem.Object
 		// back boxed like any invoke result.
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddJob_Public_Int32_PendingJob_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(4)]

@@ -305,7 +305,7 @@ public class CM_DropdownButton_StringArray : CM_Item
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native getter returns a boxed int, so the result is unboxed and read as four
             // bytes.
-            return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr));
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
     public unsafe int ValueCount
@@ -324,7 +324,7 @@ public class CM_DropdownButton_StringArray : CM_Item
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Same boxed-int unboxing as SelectedIndex; the count comes from the native getter,
             // not from the lengths of m_stringIds or m_strings here.
-            return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr));
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
     [CallerCount(3)]

@@ -103,7 +103,7 @@ public class CM_LobbyScrollItem : CM_Item
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A value-type result comes back boxed. It is unboxed and copied out as a Vector2
 			// before the native box can be collected.
-			return *(Vector2*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2)).ToPointer();
+			return *(Vector2*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
 		}
 	}
 
@@ -154,7 +154,7 @@ public class CM_LobbyScrollItem : CM_Item
 			void* ptr = (void*)null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InIntro_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2)).ToPointer();
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
 		}
 	}
 
@@ -214,7 +214,7 @@ public class CM_LobbyScrollItem : CM_Item
 			void* ptr = (void*)null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSelected_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2)).ToPointer();
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
 		}
 	}
 
@@ -230,7 +230,7 @@ public class CM_LobbyScrollItem : CM_Item
 			void* ptr = (void*)null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDimmed_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2)).ToPointer();
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
 		}
 	}
 
@@ -1034,7 +1034,7 @@ public class CM_LobbyScrollItem : CM_Item
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// MoveNext's boolean result comes back boxed and is unboxed here. A false value means
 			// the iterator has finished.
-			return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2)).ToPointer();
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -1203,7 +1203,7 @@ public class CM_LobbyScrollItem : CM_Item
 			void* ptr = (void*)null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2)).ToPointer();
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current

@@ -197,7 +197,7 @@ public class CM_PageEULA : CM_PageBase
 		set
 		{
 			// The managed value is converted to a new native string before it is stored.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_EULA_LINK, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_EULA_LINK, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -211,7 +211,7 @@ public class CM_PageEULA : CM_PageBase
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_EULA_LINK_UNDERLINE, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_EULA_LINK_UNDERLINE, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -225,7 +225,7 @@ public class CM_PageEULA : CM_PageBase
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_PRIVACY_LINK, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_PRIVACY_LINK, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -239,7 +239,7 @@ public class CM_PageEULA : CM_PageBase
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_PRIVACY_LINK_UNDERLINE, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_PRIVACY_LINK_UNDERLINE, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -256,7 +256,7 @@ public class CM_PageEULA : CM_PageBase
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_EULA_VERSION_ACCEPTED_KEY, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_EULA_VERSION_ACCEPTED_KEY, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 

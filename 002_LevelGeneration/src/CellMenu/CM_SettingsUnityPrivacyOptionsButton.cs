@@ -56,7 +56,7 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // Value-type results come back boxed, so the int is read from the unboxed data. Without the
       // unbox the pointer would point at the object header instead of the number.
-      var result2 = (int*)(nint)IL2CPP.il2cpp_object_unbox(result1);
+      var result2 = (int*)IL2CPP.il2cpp_object_unbox(result1);
       return *result2;
     }
   }
@@ -69,7 +69,7 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
       var result1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HitByRaycast_Public_Virtual_Final_New_get_Boolean_0, intPtr, null, out var exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // Same unboxing as ID, but the data is read as a single-byte bool.
-      var result2 = (bool*)(nint)IL2CPP.il2cpp_object_unbox(result1);
+      var result2 = (bool*)IL2CPP.il2cpp_object_unbox(result1);
       return *result2;
     }
   }

@@ -353,7 +353,7 @@ namespace CellMenu
                 float value;
                 // Copies the 4-byte float straight into the local; the field's type must stay
                 // float for this read to be valid.
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PLAYER_CHECK_INTERVAL, (float *) &value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PLAYER_CHECK_INTERVAL, &value);
                 return value;
             }
         }
@@ -367,7 +367,7 @@ namespace CellMenu
             get
             {
                 float value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_BOOSTER_DETIAL_SPACING, (float *) &value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_BOOSTER_DETIAL_SPACING, &value);
                 return value;
             }
         }

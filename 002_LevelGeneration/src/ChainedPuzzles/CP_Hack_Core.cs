@@ -403,7 +403,7 @@ public class CP_Hack_Core : MonoBehaviour
 			// than a garbage return value.
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// The bool comes back boxed as a native object and must be unboxed before it is read.
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -541,7 +541,7 @@ public class CP_Hack_Core : MonoBehaviour
 			IntPtr* intPtrs = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsExitPuzzle_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -553,7 +553,7 @@ public class CP_Hack_Core : MonoBehaviour
 		IntPtr* intPtrs = null;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsFinished_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]

@@ -42,7 +42,7 @@ public class EB_AfterPlayerHeld_Pouncer : EB_PlayerHeld_Pouncer_Base
             // The native getter returns a boxed struct; unboxing gives a pointer into it and the
             // dereference copies the value out, so changing the returned struct never writes back
             // to the native object.
-            return *(PouncerDataContainer.Blocks.HeldPathingData*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(PouncerDataContainer.Blocks.HeldPathingData*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
         }
     }
 

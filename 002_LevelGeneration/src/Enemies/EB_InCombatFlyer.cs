@@ -33,7 +33,7 @@ namespace Enemies
 			}
 			set
 			{
-				IntPtr intPtr = (IntPtr)this.Pointer;
+				IntPtr intPtr = this.Pointer;
 				// Stores go through the GC write barrier so the native collector sees the new
 				// reference; a plain pointer write could let it free or miss the object. Passing
 				// null clears the field to zero.
@@ -60,7 +60,7 @@ namespace Enemies
 			}
 			set
 			{
-				IntPtr intPtr = (IntPtr)this.Pointer;
+				IntPtr intPtr = this.Pointer;
 				// Same write-barrier rule as the proxy field: never write this slot with a raw
 				// pointer store.
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EB_InCombatFlyer.NativeFieldInfoPtr_m_outOfBossFlyBehaviour)), ((value != null) ? value.Pointer : IntPtr.Zero));

@@ -42,7 +42,7 @@ public class EB_PlayerHeld_Pouncer : EB_PlayerHeld_Pouncer_Base
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native getter returns a boxed struct; it is unboxed and copied out by value, so
 			// changes to the returned value do not reach the native object.
-			return *(PouncerDataContainer.Blocks.HeldPathingData*)(nint)IL2CPP.il2cpp_object_unbox(result);
+			return *(PouncerDataContainer.Blocks.HeldPathingData*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 

@@ -17,7 +17,7 @@ public float CurrentDuration
             var exception = default(System.IntPtr);
             // The getter is not virtual in native code, so its method pointer is invoked directly
             // without a vtable lookup.
-            var __retval = IL2CPP.il2cpp_runtime_invoke((System.IntPtr) NativeMethodInfoPtr_get_CurrentDuration_Protected_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentDuration_Protected_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             // A native exception comes back through the out pointer and is rethrown here as a
             // managed exception. Without this check the failure would be ignored.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -40,7 +40,7 @@ public virtual void ChangeToThisState()
         var exception = default(System.IntPtr);
         // The method is resolved against the object's own class, so an override in a native
         // subclass runs instead of this base version.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (System.IntPtr)NativeMethodInfoPtr_ChangeToThisState_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ChangeToThisState_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }
@@ -52,7 +52,7 @@ public override void Enter()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var exception = default(System.IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (System.IntPtr)NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }
@@ -64,7 +64,7 @@ public override void Exit()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var exception = default(System.IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (System.IntPtr)NativeMethodInfoPtr_Exit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Exit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }
@@ -76,7 +76,7 @@ public override void Update()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var exception = default(System.IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (System.IntPtr)NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }
@@ -87,7 +87,7 @@ public EB_StateWithDuration() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointer
     unsafe
     {
         var exception = default(System.IntPtr);
-        IL2CPP.il2cpp_runtime_invoke((System.IntPtr)NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

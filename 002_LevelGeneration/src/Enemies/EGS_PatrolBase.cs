@@ -18,7 +18,7 @@ public class EGS_PatrolBase : EGS_Base
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 		// The runtime returns the Vector3 boxed; unboxing gives a pointer to its data, which is
 		// copied out before returning.
-		return *(global::UnityEngine.Vector3*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returned);
+		return *(global::UnityEngine.Vector3*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returned);
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -33,7 +33,7 @@ public class EGS_PatrolBase : EGS_Base
 		nint returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EGS_PatrolBase.NativeMethodInfoPtr_GetGoodRoomPosition_Public_Static_Vector3_AIG_CourseNode_0, 0, ptr, out num);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 		// Same boxed return as GetRndDir: the Vector3 is copied out of the unboxed data.
-		return *(global::UnityEngine.Vector3*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returned);
+		return *(global::UnityEngine.Vector3*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returned);
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(16)]

@@ -89,7 +89,7 @@ public class InCombat_ChargedAttack : EB_InCombat_Base
             // The native getter returns its float boxed; unboxing yields a pointer to the raw
             // value, which is read directly. The result is only meaningful once the native
             // exception check above has passed.
-            return *(float*)(nint)IL2CPP.il2cpp_object_unbox(wrappedReference);
+            return *(float*)IL2CPP.il2cpp_object_unbox(wrappedReference);
         }
     }
 
@@ -106,7 +106,7 @@ public class InCombat_ChargedAttack : EB_InCombat_Base
             nint intPtr = default(nint);
             nint wrappedReference = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentStateTime_Protected_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(float*)(nint)IL2CPP.il2cpp_object_unbox(wrappedReference);
+            return *(float*)IL2CPP.il2cpp_object_unbox(wrappedReference);
         }
     }
 
@@ -124,7 +124,7 @@ public class InCombat_ChargedAttack : EB_InCombat_Base
             nint intPtr = default(nint);
             nint wrappedReference = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NormalizedTime_Protected_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(float*)(nint)IL2CPP.il2cpp_object_unbox(wrappedReference);
+            return *(float*)IL2CPP.il2cpp_object_unbox(wrappedReference);
         }
     }
 

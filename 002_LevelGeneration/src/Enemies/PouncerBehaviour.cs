@@ -489,7 +489,7 @@ namespace Enemies
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime returns the bool boxed, so it is unboxed and read through a pointer; the
             // boxed object is not reused.
-            return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(value);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(value);
         }
 
         [CallerCount(9908)]
@@ -1146,7 +1146,7 @@ namespace Enemies
                 nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // MoveNext's bool result comes back boxed and must be unboxed before reading.
-                return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(value);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(value);
             }
 
             public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current

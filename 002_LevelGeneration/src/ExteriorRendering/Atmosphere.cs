@@ -261,7 +261,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 			// Unboxing yields a pointer into the boxed object's data. Dereferencing it copies the
 			// struct out, so the caller gets its own copy and later native changes do not show up
 			// in it.
-			return *(UnityEngine.Vector2Int*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(UnityEngine.Vector2Int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -278,7 +278,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 			IntPtr* intPtr = null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MS_SIZE_Private_Static_get_Vector2Int_0, global::System.IntPtr.Zero, (void**)intPtr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
-			return *(UnityEngine.Vector2Int*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(UnityEngine.Vector2Int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -295,7 +295,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 			IntPtr* intPtr = null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SKYVIEW_SIZE_Private_Static_get_Vector2Int_0, global::System.IntPtr.Zero, (void**)intPtr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
-			return *(UnityEngine.Vector2Int*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(UnityEngine.Vector2Int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -313,7 +313,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 			IntPtr* intPtr = null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AERIAL_SIZE_Private_Static_get_Vector3Int_0, global::System.IntPtr.Zero, (void**)intPtr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
-			return *(UnityEngine.Vector3Int*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(UnityEngine.Vector3Int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -330,7 +330,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 			IntPtr* intPtr = null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GODRAYS_SIZE_Private_Static_get_Vector2Int_0, global::System.IntPtr.Zero, (void**)intPtr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
-			return *(UnityEngine.Vector2Int*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(UnityEngine.Vector2Int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -348,7 +348,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 			IntPtr* intPtr = null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_transmittanceDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
-			return *(UnityEngine.RenderTextureDescriptor*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(UnityEngine.RenderTextureDescriptor*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -366,7 +366,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 			IntPtr* intPtr = null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_msDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
-			return *(UnityEngine.RenderTextureDescriptor*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(UnityEngine.RenderTextureDescriptor*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -384,7 +384,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 			IntPtr* intPtr = null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_skyViewDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
-			return *(UnityEngine.RenderTextureDescriptor*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(UnityEngine.RenderTextureDescriptor*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -401,7 +401,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 			IntPtr* intPtr = null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_skyViewTDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
-			return *(UnityEngine.RenderTextureDescriptor*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(UnityEngine.RenderTextureDescriptor*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -419,7 +419,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 			IntPtr* intPtr = null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_aerialDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
-			return *(UnityEngine.RenderTextureDescriptor*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(UnityEngine.RenderTextureDescriptor*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -436,7 +436,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 			IntPtr* intPtr = null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_aerialTDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
-			return *(UnityEngine.RenderTextureDescriptor*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(UnityEngine.RenderTextureDescriptor*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -453,7 +453,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 			IntPtr* intPtr = null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_godraysDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
-			return *(UnityEngine.RenderTextureDescriptor*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(UnityEngine.RenderTextureDescriptor*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -471,7 +471,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 			IntPtr* intPtr = null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlanetCenter_Public_Static_get_Vector3_0, global::System.IntPtr.Zero, (void**)intPtr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
-			return *(UnityEngine.Vector3*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -1540,7 +1540,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		set
 		{
 			// A null value stores a zero pointer, which clears the native field.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_compute, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_compute, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1559,7 +1559,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		set
 		{
 			// Replacing the texture here does not release the previous native texture.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_transmittance, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_transmittance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1574,7 +1574,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_ms, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_ms, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1589,7 +1589,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_skyView, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_skyView, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1604,7 +1604,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_skyViewMS, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_skyViewMS, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1619,7 +1619,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_skyViewT, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_skyViewT, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1634,7 +1634,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_aerial, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_aerial, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1649,7 +1649,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_aerialMS, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_aerialMS, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1664,7 +1664,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_aerialT, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_aerialT, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1679,7 +1679,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_godrays, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_godrays, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1697,7 +1697,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_cmd, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_cmd, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1716,7 +1716,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_msDirections, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_msDirections, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -58,7 +58,7 @@ public class ActiveEnemyWaveData : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native bool is read as a single byte through the unboxed pointer. The managed
 			// and native sizes for bool must agree for this to hold.
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -72,7 +72,7 @@ public class ActiveEnemyWaveData : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The value is read as an unsigned 32-bit integer, so it is never negative. Converting
 			// it to int could overflow.
-			return *(uint*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -84,7 +84,7 @@ public class ActiveEnemyWaveData : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EnemyGroupInArea_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(uint*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -96,7 +96,7 @@ public class ActiveEnemyWaveData : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EnemyGroupsInArea_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 

@@ -44,7 +44,7 @@ public class BoosterImplantEffectInstance : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns a boxed value; it is unboxed and read as a uint, so the
 			// native return type must stay UInt32.
-			return *(uint*)(nint)IL2CPP.il2cpp_object_unbox(result);
+			return *(uint*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -58,7 +58,7 @@ public class BoosterImplantEffectInstance : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Same unboxing rule as the effect getter, with the native return type fixed as
 			// Single.
-			return *(float*)(nint)IL2CPP.il2cpp_object_unbox(result);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -70,7 +70,7 @@ public class BoosterImplantEffectInstance : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxValue_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)(nint)IL2CPP.il2cpp_object_unbox(result);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -121,14 +121,14 @@ public class BoosterImplantEffectInstance : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BoosterImplantEffect_k__BackingField));
-			return *(uint*)(nint)value;
+			return *(uint*)value;
 		}
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write lands in native memory at once; there is no managed copy to keep in sync.
 			IntPtr pointer = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BoosterImplantEffect_k__BackingField));
-			*(uint*)(nint)pointer = value;
+			*(uint*)pointer = value;
 		}
 	}
 
@@ -138,13 +138,13 @@ public class BoosterImplantEffectInstance : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MinValue_k__BackingField));
-			return *(float*)(nint)value;
+			return *(float*)value;
 		}
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr pointer = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MinValue_k__BackingField));
-			*(float*)(nint)pointer = value;
+			*(float*)pointer = value;
 		}
 	}
 
@@ -154,13 +154,13 @@ public class BoosterImplantEffectInstance : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MaxValue_k__BackingField));
-			return *(float*)(nint)value;
+			return *(float*)value;
 		}
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr pointer = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MaxValue_k__BackingField));
-			*(float*)(nint)pointer = value;
+			*(float*)pointer = value;
 		}
 	}
 }

@@ -39,7 +39,7 @@ public class BulkheadDoorPlacementData : FunctionPlacementData
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The enum comes back boxed and is unboxed in place. This assumes the managed enum has
 			// the same underlying size as the native one.
-			return *(eLocalZoneIndex*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(eLocalZoneIndex*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 

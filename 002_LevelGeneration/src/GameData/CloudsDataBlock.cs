@@ -197,7 +197,7 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Reads the float out of the boxed return value. If the getter's native return type
 			// ever changed, this reinterpretation would read the wrong bytes.
-			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr3);
+			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
 	}
 
@@ -211,7 +211,7 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 			IntPtr* ptr = null;
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Altitude_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr3);
+			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
 	}
 
@@ -225,7 +225,7 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 			IntPtr* ptr = null;
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Height_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr3);
+			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
 	}
 
@@ -239,7 +239,7 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 			IntPtr* ptr = null;
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Center_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr3);
+			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
 	}
 
@@ -253,7 +253,7 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 			IntPtr* ptr = null;
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Belly_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr3);
+			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
 	}
 
@@ -267,7 +267,7 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 			IntPtr* ptr = null;
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Crown_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr3);
+			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
 	}
 
@@ -281,7 +281,7 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 			IntPtr* ptr = null;
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Anvil_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr3);
+			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
 	}
 
@@ -295,7 +295,7 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 			IntPtr* ptr = null;
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Softness_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr3);
+			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
 	}
 
@@ -343,7 +343,7 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 			IntPtr* ptr = null;
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NoiseScale1_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr3);
+			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
 	}
 
@@ -357,7 +357,7 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 			IntPtr* ptr = null;
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NoiseIntensity1_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr3);
+			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
 	}
 
@@ -371,7 +371,7 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 			IntPtr* ptr = null;
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NoiseScale2_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr3);
+			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
 	}
 
@@ -385,7 +385,7 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 			IntPtr* ptr = null;
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NoiseIntensity2_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr3);
+			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
 	}
 
@@ -399,7 +399,7 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 			IntPtr* ptr = null;
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AmbientOcclusion_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr3);
+			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
 	}
 
@@ -419,7 +419,7 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The struct is copied byte-for-byte out of the box. This relies on the managed
 			// AssetBundleShard having the same layout as the native one.
-			return *(AssetBundleShard*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr3);
+			return *(AssetBundleShard*)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
 	}
 

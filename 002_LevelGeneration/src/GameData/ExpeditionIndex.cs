@@ -33,7 +33,7 @@ namespace GameData
 				Il2CppException.RaiseExceptionIfNecessary(result);
 				// The runtime returns the enum boxed, so it must be unboxed and read at its native
 				// size; a null return would be dereferenced here.
-				return *(eRundownTier*)(nint)IL2CPP.il2cpp_object_unbox(returnValue);
+				return *(eRundownTier*)IL2CPP.il2cpp_object_unbox(returnValue);
 			}
 		}
 
@@ -48,7 +48,7 @@ namespace GameData
 				// boxed enum unboxed below.
 				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(ExpeditionIndex.NativeMethodInfoPtr_get_Exp_Public_get_eBuildAutoExpeditionNumber_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
-				return *(eBuildAutoExpeditionNumber*)(nint)IL2CPP.il2cpp_object_unbox(returnValue);
+				return *(eBuildAutoExpeditionNumber*)IL2CPP.il2cpp_object_unbox(returnValue);
 			}
 		}
 

@@ -106,7 +106,7 @@ public class FunctionPlacementData : Il2CppSystem.Object
             }
             else
             {
-                result = new ZonePlacementWeights((IntPtr)(val));
+                result = new ZonePlacementWeights(val);
             }
             return result;
 		}

@@ -41,7 +41,7 @@ public class GeneralFogDataStep : Il2CppSystem.Object
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_m_fogDataId_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The getter returns its uint boxed, so the result is unboxed and read in place.
-			return *(uint*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(uint*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -56,7 +56,7 @@ public class GeneralFogDataStep : Il2CppSystem.Object
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_m_transitionToTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The float comes back boxed and is read straight from the unboxed storage.
-			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 

@@ -38,7 +38,7 @@ public partial class IEnemyWaveData : Il2CppObjectBase
 			Il2CppException.RaiseExceptionIfNecessary(ret);
 			// The runtime boxes value-type returns, so the unsigned value is read by unboxing; a
 			// null box would fault here.
-			return *(uint*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(uint*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -49,7 +49,7 @@ public partial class IEnemyWaveData : Il2CppObjectBase
 		{
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_get_WavePopulation_Public_Abstract_Virtual_New_get_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out var ret);
 			Il2CppException.RaiseExceptionIfNecessary(ret);
-			return *(uint*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(uint*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -63,7 +63,7 @@ public partial class IEnemyWaveData : Il2CppObjectBase
 		{
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_get_AreaDistance_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out var ret);
 			Il2CppException.RaiseExceptionIfNecessary(ret);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 

@@ -90,7 +90,7 @@ public class LevelEventData : Il2CppSystem.Object
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero native pointer maps to null; otherwise a new wrapper is made on each read, so
 			// two reads are equal objects but not the same reference.
-			return (LevelEventNoiseData)((ptr2 == 0) ? null : new LevelEventNoiseData(ptr2));
+			return (ptr2 == 0) ? null : new LevelEventNoiseData(ptr2);
 		}
 	}
 
@@ -116,7 +116,7 @@ public class LevelEventData : Il2CppSystem.Object
 			nint* ptr = null;
 			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Intel_Public_get_LevelEventWardenIntelData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-			return (LevelEventWardenIntelData)((ptr2 == 0) ? null : new LevelEventWardenIntelData(ptr2));
+			return (ptr2 == 0) ? null : new LevelEventWardenIntelData(ptr2);
 		}
 	}
 
@@ -142,7 +142,7 @@ public class LevelEventData : Il2CppSystem.Object
 			nint* ptr = null;
 			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Sound_Public_get_LevelEventSoundData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-			return (LevelEventSoundData)((ptr2 == 0) ? null : new LevelEventSoundData(ptr2));
+			return (ptr2 == 0) ? null : new LevelEventSoundData(ptr2);
 		}
 	}
 
@@ -216,7 +216,7 @@ public class LevelEventData : Il2CppSystem.Object
 		{
 			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Noise_k__BackingField));
 			nint num2 = *(nint*)num;
-			return (LevelEventNoiseData)((num2 == 0) ? null : new LevelEventNoiseData(num2));
+			return (num2 == 0) ? null : new LevelEventNoiseData(num2);
 		}
 		set
 		{
@@ -234,7 +234,7 @@ public class LevelEventData : Il2CppSystem.Object
 		{
 			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Intel_k__BackingField));
 			nint num2 = *(nint*)num;
-			return (LevelEventWardenIntelData)((num2 == 0) ? null : new LevelEventWardenIntelData(num2));
+			return (num2 == 0) ? null : new LevelEventWardenIntelData(num2);
 		}
 		set
 		{
@@ -249,7 +249,7 @@ public class LevelEventData : Il2CppSystem.Object
 		{
 			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Sound_k__BackingField));
 			nint num2 = *(nint*)num;
-			return (LevelEventSoundData)((num2 == 0) ? null : new LevelEventSoundData(num2));
+			return (num2 == 0) ? null : new LevelEventSoundData(num2);
 		}
 		set
 		{

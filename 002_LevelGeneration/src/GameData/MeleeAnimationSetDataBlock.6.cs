@@ -179,7 +179,7 @@ public partial class MeleeAnimationSetDataBlock : GameDataBlockBase<MeleeAnimati
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The invoke returns a boxed enum, so the value is read from the unboxed data
 				// pointer; this relies on eMeleeAttackSide having the same layout on both sides.
-				return *(Gear.eMeleeAttackSide*)((IntPtr)((byte*)(void*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2)));
+				return *(Gear.eMeleeAttackSide*)((IntPtr)((byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2)));
 			}
 		}
 

@@ -443,7 +443,7 @@ namespace GameData
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 // The native int result comes back boxed; it is unboxed and read as a 32-bit
                 // value, so the pointer must refer to a boxed Int32.
-                return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(value2));
+                return *(int*)IL2CPP.il2cpp_object_unbox(value2);
             }
         }
     }

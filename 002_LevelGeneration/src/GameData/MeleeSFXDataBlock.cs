@@ -114,7 +114,7 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Unboxes the returned object and reads it as uint; the cast must match the native
 			// return type or the bits are misread.
-			return *(uint*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -127,7 +127,7 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 			IntPtr intPtr;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FeedbackMeleeHitHard_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(uint*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -141,7 +141,7 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 			IntPtr intPtr;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InitialFoley_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(uint*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -154,7 +154,7 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 			IntPtr intPtr;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SwishRegularLeft_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(uint*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -168,7 +168,7 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 			IntPtr intPtr;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SwishRegularRight_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(uint*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -185,7 +185,7 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Read as float to match the native Single return; a delay value, not a sound event ID
 			// like the other members.
-			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -198,7 +198,7 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 			IntPtr intPtr;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SwishHeavy_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(uint*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -211,7 +211,7 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 			IntPtr intPtr;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShoveHit_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(uint*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -224,7 +224,7 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 			IntPtr intPtr;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Charge_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(uint*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -237,7 +237,7 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 			IntPtr intPtr;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Charged_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(uint*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -250,7 +250,7 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 			IntPtr intPtr;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChargedCancelWarning_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(uint*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -263,7 +263,7 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 			IntPtr intPtr;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerCancelCharge_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(uint*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 

@@ -28,7 +28,7 @@ public class DimensionInExpeditionData : Il2CppSystem.Object
 			// Unboxing yields a pointer into the boxed object's data. It is dereferenced at once
 			// as the property type, so that type must match the native return type.
 			IntPtr num = IL2CPP.il2cpp_object_unbox(intPtr);
-			return *(eDimensionIndex*)(void*)(nint)num;
+			return *(eDimensionIndex*)(void*)num;
 		}
 	}
 
@@ -42,7 +42,7 @@ public class DimensionInExpeditionData : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DimensionData_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr num = IL2CPP.il2cpp_object_unbox(intPtr);
-			return *(uint*)(void*)(nint)num;
+			return *(uint*)(void*)num;
 		}
 	}
 
@@ -56,7 +56,7 @@ public class DimensionInExpeditionData : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Enabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr num = IL2CPP.il2cpp_object_unbox(intPtr);
-			return *(bool*)(void*)(nint)num;
+			return *(bool*)(void*)num;
 		}
 	}
 
@@ -199,7 +199,7 @@ public class GearPicker : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StandardGear_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr num = IL2CPP.il2cpp_object_unbox(intPtr);
-			return *(uint*)(void*)(nint)num;
+			return *(uint*)(void*)num;
 		}
 	}
 
@@ -213,7 +213,7 @@ public class GearPicker : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpecialGear_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr num = IL2CPP.il2cpp_object_unbox(intPtr);
-			return *(uint*)(void*)(nint)num;
+			return *(uint*)(void*)num;
 		}
 	}
 
@@ -227,7 +227,7 @@ public class GearPicker : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ToolGear_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr num = IL2CPP.il2cpp_object_unbox(intPtr);
-			return *(uint*)(void*)(nint)num;
+			return *(uint*)(void*)num;
 		}
 	}
 
@@ -241,7 +241,7 @@ public class GearPicker : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MeleeGear_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr num = IL2CPP.il2cpp_object_unbox(intPtr);
-			return *(uint*)(void*)(nint)num;
+			return *(uint*)(void*)num;
 		}
 	}
 

@@ -32,7 +32,7 @@ namespace GameData
 				Il2CppException.RaiseExceptionIfNecessary(result);
 				// The int is returned boxed and is unboxed here; the count is whatever the native
 				// side holds, with no range check on this side.
-				return *(int*)(nint)IL2CPP.il2cpp_object_unbox(returnValue);
+				return *(int*)IL2CPP.il2cpp_object_unbox(returnValue);
 			}
 		}
 
@@ -45,7 +45,7 @@ namespace GameData
 				IntPtr result;
 				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(RundownTierProgressionData.NativeMethodInfoPtr_get_SecondarySectors_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
-				return *(int*)(nint)IL2CPP.il2cpp_object_unbox(returnValue);
+				return *(int*)IL2CPP.il2cpp_object_unbox(returnValue);
 			}
 		}
 
@@ -58,7 +58,7 @@ namespace GameData
 				IntPtr result;
 				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(RundownTierProgressionData.NativeMethodInfoPtr_get_ThirdSectors_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
-				return *(int*)(nint)IL2CPP.il2cpp_object_unbox(returnValue);
+				return *(int*)IL2CPP.il2cpp_object_unbox(returnValue);
 			}
 		}
 
@@ -71,7 +71,7 @@ namespace GameData
 				IntPtr result;
 				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(RundownTierProgressionData.NativeMethodInfoPtr_get_AllClearedSectors_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
-				return *(int*)(nint)IL2CPP.il2cpp_object_unbox(returnValue);
+				return *(int*)IL2CPP.il2cpp_object_unbox(returnValue);
 			}
 		}
 

@@ -193,7 +193,7 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StartingStateData_Public_get_TerminalStartStateData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A zero pointer becomes null, so callers must check before use.
-			return (TerminalStartStateData)((!(intPtr2 == IntPtr.Zero)) ? new TerminalStartStateData(intPtr2) : null);
+			return (!(intPtr2 == IntPtr.Zero)) ? new TerminalStartStateData(intPtr2) : null;
 		}
 	}
 
@@ -219,7 +219,7 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_TerminalPlacementData_SpecificTerminalSpawnData_0, IntPtr.Zero, (void**)(&argument), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// A zero result maps to null rather than a wrapper around a zero pointer.
-		return (TerminalPlacementData)((!(intPtr2 == IntPtr.Zero)) ? new TerminalPlacementData(intPtr2) : null);
+		return (!(intPtr2 == IntPtr.Zero)) ? new TerminalPlacementData(intPtr2) : null;
 	}
 
 	[CallerCount(0)]
@@ -232,7 +232,7 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 		// zero result becomes null.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_SpecificTerminalSpawnData_TerminalPlacementData_0, IntPtr.Zero, (void**)(&argument), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return (SpecificTerminalSpawnData)((!(intPtr2 == IntPtr.Zero)) ? new SpecificTerminalSpawnData(intPtr2) : null);
+		return (!(intPtr2 == IntPtr.Zero)) ? new SpecificTerminalSpawnData(intPtr2) : null;
 	}
 
 	static SpecificTerminalSpawnData()
@@ -338,7 +338,7 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LocalLogFiles_k__BackingField));
 			// Written through the write barrier for the same reason as the string field; a null
 			// value stores a zero pointer and clears the list.
-			IL2CPP.il2cpp_gc_wbarrier_set_field((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -355,7 +355,7 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UniqueCommands_k__BackingField));
 			// Write-barrier store as for LocalLogFiles; passing null clears the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -366,13 +366,13 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__StartingStateData_k__BackingField));
 			IntPtr intPtr = *(IntPtr*)num;
 			// Same null rule: a zero field value returns null.
-			return (TerminalStartStateData)((!(intPtr == IntPtr.Zero)) ? new TerminalStartStateData(intPtr) : null);
+			return (!(intPtr == IntPtr.Zero)) ? new TerminalStartStateData(intPtr) : null;
 		}
 		set
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__StartingStateData_k__BackingField));
 			// Write-barrier store as for the other reference fields; null clears the start state.
-			IL2CPP.il2cpp_gc_wbarrier_set_field((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

@@ -35,7 +35,7 @@ namespace GameData
 
                 // This reads the unboxed bytes as a bool. The cast type must match the native
                 // return type, or the value is misread.
-                return *(bool*) ((IntPtr) IL2CPP.il2cpp_object_unbox(result));
+                return *(bool*) IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -52,7 +52,7 @@ namespace GameData
 
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 
-                return *(bool*) ((IntPtr) IL2CPP.il2cpp_object_unbox(result));
+                return *(bool*) IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -71,7 +71,7 @@ namespace GameData
 
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 
-                return *(LG_RandomType*) ((IntPtr) IL2CPP.il2cpp_object_unbox(result));
+                return *(LG_RandomType*) IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -167,7 +167,7 @@ namespace GameData
 
                 // The cast must match the native LG_StaticPlacementType layout, just as with the
                 // other enum getters.
-                return *(LevelGeneration.LG_StaticPlacementType*) ((IntPtr) IL2CPP.il2cpp_object_unbox(result));
+                return *(LevelGeneration.LG_StaticPlacementType*) IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -186,7 +186,7 @@ namespace GameData
 
                 // Floats are returned boxed and unboxed the same way as the bools. No range is
                 // enforced here; the value is whatever the native record holds.
-                return *(float*) ((IntPtr) IL2CPP.il2cpp_object_unbox(result));
+                return *(float*) IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -203,7 +203,7 @@ namespace GameData
 
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 
-                return *(float*) ((IntPtr) IL2CPP.il2cpp_object_unbox(result));
+                return *(float*) IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -222,7 +222,7 @@ namespace GameData
 
                 // Nothing here checks MinHeightFromNodes against MaxHeightFromNodes. Both are read
                 // straight from the native record.
-                return *(float*) ((IntPtr) IL2CPP.il2cpp_object_unbox(result));
+                return *(float*) IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -239,7 +239,7 @@ namespace GameData
 
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 
-                return *(float*) ((IntPtr) IL2CPP.il2cpp_object_unbox(result));
+                return *(float*) IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -256,7 +256,7 @@ namespace GameData
 
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 
-                return *(float*) ((IntPtr) IL2CPP.il2cpp_object_unbox(result));
+                return *(float*) IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -273,7 +273,7 @@ namespace GameData
 
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 
-                return *(float*) ((IntPtr) IL2CPP.il2cpp_object_unbox(result));
+                return *(float*) IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -292,7 +292,7 @@ namespace GameData
 
                 // MinScale and MaxScale are read separately. Nothing here checks that the minimum
                 // does not exceed the maximum.
-                return *(float*) ((IntPtr) IL2CPP.il2cpp_object_unbox(result));
+                return *(float*) IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -309,7 +309,7 @@ namespace GameData
 
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 
-                return *(float*) ((IntPtr) IL2CPP.il2cpp_object_unbox(result));
+                return *(float*) IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -326,7 +326,7 @@ namespace GameData
 
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 
-                return *(float*) ((IntPtr) IL2CPP.il2cpp_object_unbox(result));
+                return *(float*) IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -343,7 +343,7 @@ namespace GameData
 
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 
-                return *(float*) ((IntPtr) IL2CPP.il2cpp_object_unbox(result));
+                return *(float*) IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -360,7 +360,7 @@ namespace GameData
 
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 
-                return *(bool*) ((IntPtr) IL2CPP.il2cpp_object_unbox(result));
+                return *(bool*) IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -379,7 +379,7 @@ namespace GameData
 
                 // SpawnConstraints is unboxed as a value copy, so changing the returned value does
                 // not change the native record.
-                return *(LG_StaticSpawnConstraints*) ((IntPtr) IL2CPP.il2cpp_object_unbox(result));
+                return *(LG_StaticSpawnConstraints*) IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -396,7 +396,7 @@ namespace GameData
 
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 
-                return *(bool*) ((IntPtr) IL2CPP.il2cpp_object_unbox(result));
+                return *(bool*) IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -767,7 +767,7 @@ namespace GameData
                 // logic in that getter does not run.
                 nint fieldPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__On_k__BackingField);
 
-                return *(bool*) ((IntPtr) fieldPtr);
+                return *(bool*) fieldPtr;
             }
 
             set
@@ -782,7 +782,7 @@ namespace GameData
             {
                 nint fieldPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__RegisterForNodeUpdate_k__BackingField);
 
-                return *(bool*) ((IntPtr) fieldPtr);
+                return *(bool*) fieldPtr;
             }
 
             set
@@ -797,7 +797,7 @@ namespace GameData
             {
                 nint fieldPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__RandomType_k__BackingField);
 
-                return *(LG_RandomType*) ((IntPtr) fieldPtr);
+                return *(LG_RandomType*) fieldPtr;
             }
 
             set
@@ -851,7 +851,7 @@ namespace GameData
             {
                 nint fieldPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__PlacementType_k__BackingField);
 
-                return *(LevelGeneration.LG_StaticPlacementType*) ((IntPtr) fieldPtr);
+                return *(LevelGeneration.LG_StaticPlacementType*) fieldPtr;
             }
 
             set
@@ -866,7 +866,7 @@ namespace GameData
             {
                 nint fieldPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__RadiusToAvoidMasked_k__BackingField);
 
-                return *(float*) ((IntPtr) fieldPtr);
+                return *(float*) fieldPtr;
             }
 
             set
@@ -881,7 +881,7 @@ namespace GameData
             {
                 nint fieldPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__MaxHeightFromNodes_k__BackingField);
 
-                return *(float*) ((IntPtr) fieldPtr);
+                return *(float*) fieldPtr;
             }
 
             set
@@ -896,7 +896,7 @@ namespace GameData
             {
                 nint fieldPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__MinHeightFromNodes_k__BackingField);
 
-                return *(float*) ((IntPtr) fieldPtr);
+                return *(float*) fieldPtr;
             }
 
             set
@@ -911,7 +911,7 @@ namespace GameData
             {
                 nint fieldPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__PushOutScaleAlongNormal_k__BackingField);
 
-                return *(float*) ((IntPtr) fieldPtr);
+                return *(float*) fieldPtr;
             }
 
             set
@@ -926,7 +926,7 @@ namespace GameData
             {
                 nint fieldPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__SpreadScale_k__BackingField);
 
-                return *(float*) ((IntPtr) fieldPtr);
+                return *(float*) fieldPtr;
             }
 
             set
@@ -941,7 +941,7 @@ namespace GameData
             {
                 nint fieldPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__ClusterChance_k__BackingField);
 
-                return *(float*) ((IntPtr) fieldPtr);
+                return *(float*) fieldPtr;
             }
 
             set
@@ -956,7 +956,7 @@ namespace GameData
             {
                 nint fieldPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__MinScale_k__BackingField);
 
-                return *(float*) ((IntPtr) fieldPtr);
+                return *(float*) fieldPtr;
             }
 
             set
@@ -971,7 +971,7 @@ namespace GameData
             {
                 nint fieldPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__MaxScale_k__BackingField);
 
-                return *(float*) ((IntPtr) fieldPtr);
+                return *(float*) fieldPtr;
             }
 
             set
@@ -986,7 +986,7 @@ namespace GameData
             {
                 nint fieldPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__OnNodeSpawnChance_k__BackingField);
 
-                return *(float*) ((IntPtr) fieldPtr);
+                return *(float*) fieldPtr;
             }
 
             set
@@ -1001,7 +1001,7 @@ namespace GameData
             {
                 nint fieldPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__OnNodeNormalDotLimit_k__BackingField);
 
-                return *(float*) ((IntPtr) fieldPtr);
+                return *(float*) fieldPtr;
             }
 
             set
@@ -1016,7 +1016,7 @@ namespace GameData
             {
                 nint fieldPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__OnNodeRotateWithSurface_k__BackingField);
 
-                return *(bool*) ((IntPtr) fieldPtr);
+                return *(bool*) fieldPtr;
             }
 
             set
@@ -1031,7 +1031,7 @@ namespace GameData
             {
                 nint fieldPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__SpawnConstraints_k__BackingField);
 
-                return *(LG_StaticSpawnConstraints*) ((IntPtr) fieldPtr);
+                return *(LG_StaticSpawnConstraints*) fieldPtr;
             }
 
             set
@@ -1046,7 +1046,7 @@ namespace GameData
             {
                 nint fieldPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__UsePrefabsBasedOnDistane_k__BackingField);
 
-                return *(bool*) ((IntPtr) fieldPtr);
+                return *(bool*) fieldPtr;
             }
 
             set

@@ -52,7 +52,7 @@ public class TerminalOutput : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns the enum boxed; unboxing gives a pointer to its value, which
 			// is read and copied out.
-			return *(TerminalLineType*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(TerminalLineType*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -95,7 +95,7 @@ public class TerminalOutput : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Time_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The float comes back boxed, so it is read through the unboxed pointer.
-			return *(float*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 

@@ -107,7 +107,7 @@ public class TerminalPlacementData : Il2CppSystem.Object
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Value-type results come back boxed, so the int is read from the unboxed data; this
 			// assumes the native getter never returns a null box.
-			return *(int*)(nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -124,7 +124,7 @@ public class TerminalPlacementData : Il2CppSystem.Object
 			void** ptr = null;
 			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MarkerSeedOffset_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(int*)(nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -288,7 +288,7 @@ public class TerminalPlacementData : Il2CppSystem.Object
 		{
 			// Field address is object base plus the runtime-reported offset of the field.
 			nint value = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlacementWeights_k__BackingField));
-			IntPtr pointer = *(IntPtr*)(void*)(IntPtr)value;
+			IntPtr pointer = *(IntPtr*)(void*)value;
 			// A zero slot means the field holds null.
 			return (pointer != IntPtr.Zero) ? new ZonePlacementWeights(pointer) : null;
 		}
@@ -309,7 +309,7 @@ public class TerminalPlacementData : Il2CppSystem.Object
 			// Value-type field: the int is read straight from the object at the field offset, with
 			// no boxing.
 			nint value = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AreaSeedOffset_k__BackingField));
-			return *(int*)(void*)(IntPtr)value;
+			return *(int*)(void*)value;
 		}
 		// A plain write is enough for an int, since no reference is stored and no write barrier is
 		// needed.
@@ -324,7 +324,7 @@ public class TerminalPlacementData : Il2CppSystem.Object
 		get
 		{
 			nint value = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MarkerSeedOffset_k__BackingField));
-			return *(int*)(void*)(IntPtr)value;
+			return *(int*)(void*)value;
 		}
 		// Same direct int write as the area offset; this is the only write path for the marker
 		// seed offset in this class.
@@ -339,7 +339,7 @@ public class TerminalPlacementData : Il2CppSystem.Object
 		get
 		{
 			nint value = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LocalLogFiles_k__BackingField));
-			IntPtr pointer = *(IntPtr*)(void*)(IntPtr)value;
+			IntPtr pointer = *(IntPtr*)(void*)value;
 			return (pointer != IntPtr.Zero) ? new global::Il2CppSystem.Collections.Generic.List<TerminalLogFileData>(pointer) : null;
 		}
 		// Storing null writes a zero address, leaving the native field without a list.
@@ -355,7 +355,7 @@ public class TerminalPlacementData : Il2CppSystem.Object
 		get
 		{
 			nint value = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UniqueCommands_k__BackingField));
-			IntPtr pointer = *(IntPtr*)(void*)(IntPtr)value;
+			IntPtr pointer = *(IntPtr*)(void*)value;
 			return (pointer != IntPtr.Zero) ? new global::Il2CppSystem.Collections.Generic.List<CustomTerminalCommand>(pointer) : null;
 		}
 		// The write barrier is needed here as for any reference field.
@@ -371,7 +371,7 @@ public class TerminalPlacementData : Il2CppSystem.Object
 		get
 		{
 			nint value = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__StartingStateData_k__BackingField));
-			IntPtr pointer = *(IntPtr*)(void*)(IntPtr)value;
+			IntPtr pointer = *(IntPtr*)(void*)value;
 			return (pointer != IntPtr.Zero) ? new TerminalStartStateData(pointer) : null;
 		}
 		// Replaces the reference held by the native object; the previous start state is no longer

@@ -65,7 +65,7 @@ public class TerminalZoneSelectionData : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The runtime returns value types boxed, so the result is unboxed and read as the
 			// enum's underlying storage.
-			return *(eLocalZoneIndex*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(eLocalZoneIndex*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -77,7 +77,7 @@ public class TerminalZoneSelectionData : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SeedType_Public_get_eSeedType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(eSeedType*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(eSeedType*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -89,7 +89,7 @@ public class TerminalZoneSelectionData : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TerminalIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -101,7 +101,7 @@ public class TerminalZoneSelectionData : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StaticSeed_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 

@@ -35,7 +35,7 @@ namespace GameData
 				// the same native curve. Two reads therefore compare unequal by reference even
 				// when they point at the same curve, and edits through either wrapper reach the
 				// same native object.
-				return (UnityEngine.AnimationCurve)((intPtr2 != IntPtr.Zero) ? new UnityEngine.AnimationCurve(intPtr2) : null);
+				return (intPtr2 != IntPtr.Zero) ? new UnityEngine.AnimationCurve(intPtr2) : null;
 			}
 			[Il2CppInterop.Common.Attributes.CallerCount(28)]
 			[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 11627, RefRangeEnd = 11655, XrefRangeStart = 11627, XrefRangeEnd = 11655, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -63,7 +63,7 @@ namespace GameData
 				IntPtr obj;
 				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_get_Y_Public_get_AnimationCurve_0, intPtr, null, out obj);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
-				return (UnityEngine.AnimationCurve)((intPtr2 != IntPtr.Zero) ? new UnityEngine.AnimationCurve(intPtr2) : null);
+				return (intPtr2 != IntPtr.Zero) ? new UnityEngine.AnimationCurve(intPtr2) : null;
 			}
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
 			[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -90,7 +90,7 @@ namespace GameData
 				IntPtr obj;
 				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_get_Z_Public_get_AnimationCurve_0, intPtr, null, out obj);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
-				return (UnityEngine.AnimationCurve)((intPtr2 != IntPtr.Zero) ? new UnityEngine.AnimationCurve(intPtr2) : null);
+				return (intPtr2 != IntPtr.Zero) ? new UnityEngine.AnimationCurve(intPtr2) : null;
 			}
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
 			[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -242,7 +242,7 @@ namespace GameData
 				// getter. Any logic the property getter runs is therefore skipped. The offset is
 				// looked up on every access, not cached.
 				IntPtr intPtr2 = *(nint*)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameData.Vector3AnimationCurve.NativeFieldInfoPtr__X_k__BackingField));
-				return (UnityEngine.AnimationCurve)((intPtr2 != IntPtr.Zero) ? new UnityEngine.AnimationCurve(intPtr2) : null);
+				return (intPtr2 != IntPtr.Zero) ? new UnityEngine.AnimationCurve(intPtr2) : null;
 			}
 			set
 			{
@@ -261,7 +261,7 @@ namespace GameData
 			{
 				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr2 = *(nint*)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameData.Vector3AnimationCurve.NativeFieldInfoPtr__Y_k__BackingField));
-				return (UnityEngine.AnimationCurve)((intPtr2 != IntPtr.Zero) ? new UnityEngine.AnimationCurve(intPtr2) : null);
+				return (intPtr2 != IntPtr.Zero) ? new UnityEngine.AnimationCurve(intPtr2) : null;
 			}
 			set
 			{
@@ -276,7 +276,7 @@ namespace GameData
 			{
 				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr2 = *(nint*)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameData.Vector3AnimationCurve.NativeFieldInfoPtr__Z_k__BackingField));
-				return (UnityEngine.AnimationCurve)((intPtr2 != IntPtr.Zero) ? new UnityEngine.AnimationCurve(intPtr2) : null);
+				return (intPtr2 != IntPtr.Zero) ? new UnityEngine.AnimationCurve(intPtr2) : null;
 			}
 			set
 			{

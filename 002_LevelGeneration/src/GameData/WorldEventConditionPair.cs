@@ -40,7 +40,7 @@ public class WorldEventConditionPair : Il2CppSystem.Object
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConditionIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The int comes back boxed and is unboxed before it is read.
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -55,7 +55,7 @@ public class WorldEventConditionPair : Il2CppSystem.Object
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsTrue_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The boolean result is unboxed the same way.
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 

@@ -180,7 +180,7 @@ public class IRFController : Il2CppSystem.Object
             // The native call returns its float result boxed. Unboxing gives a pointer to the
             // payload, which is read as a 4-byte float. This getter has no null check, so it
             // relies on the call always returning a boxed value when no exception was raised.
-            return *(float*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -193,7 +193,7 @@ public class IRFController : Il2CppSystem.Object
             IntPtr exc;
             nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WaveSpeed_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(float*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -206,7 +206,7 @@ public class IRFController : Il2CppSystem.Object
             IntPtr exc;
             nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WaveAmplitude_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(float*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -219,7 +219,7 @@ public class IRFController : Il2CppSystem.Object
             IntPtr exc;
             nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EmissiveAnimationTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(float*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -232,7 +232,7 @@ public class IRFController : Il2CppSystem.Object
             IntPtr exc;
             nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Compress_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(float*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 

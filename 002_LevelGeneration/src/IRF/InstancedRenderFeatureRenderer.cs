@@ -984,7 +984,7 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // The unboxed pointer is read at once and the struct is copied out, so no reference
             // into the boxed object is kept afterwards.
-            return *(Bounds*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            return *(Bounds*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
 
@@ -1143,7 +1143,7 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
         IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckResources_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         // The value is read as a single byte from the unboxed payload.
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(value);
     }
 
     /// <summary>
@@ -1175,7 +1175,7 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
             void** intPtr = null;
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsStatic_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
 

@@ -35,7 +35,7 @@ public class Dimension : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Unboxing gives a pointer to the raw enum value inside the box, and that value is
 			// copied out here.
-			return *(eDimensionIndex*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(eDimensionIndex*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -123,7 +123,7 @@ public class Dimension : Il2CppSystem.Object
 			IntPtr* ptr = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Position_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(UnityEngine.Vector3*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -141,7 +141,7 @@ public class Dimension : Il2CppSystem.Object
 			IntPtr* ptr = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BoundsYUp_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -159,7 +159,7 @@ public class Dimension : Il2CppSystem.Object
 			IntPtr* ptr = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BoundsYDown_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -177,7 +177,7 @@ public class Dimension : Il2CppSystem.Object
 			IntPtr* ptr = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsArenaDimension_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -200,7 +200,7 @@ public class Dimension : Il2CppSystem.Object
 			IntPtr* ptr = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GroundY_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -217,7 +217,7 @@ public class Dimension : Il2CppSystem.Object
 			IntPtr* ptr = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsMainDimension_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -234,7 +234,7 @@ public class Dimension : Il2CppSystem.Object
 			IntPtr* ptr = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CreationOrderIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -286,7 +286,7 @@ public class Dimension : Il2CppSystem.Object
 			// this is done.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DimensionCount_Public_Static_get_Int32_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -479,7 +479,7 @@ public class Dimension : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native boolean comes back boxed and is unboxed the same way as the property getters
 		// do.
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
 
 	private static readonly IntPtr NativeMethodInfoPtr_GetValidDimensionWarpPoint_Public_Boolean_PlayerAgent_Boolean_byref_ValueTuple_2_Vector3_Vector3_0;

@@ -73,7 +73,7 @@ public class DistributeItemQueueWrapper<T> : Il2CppSystem.Object where T : LG_Di
             // result is unboxed.
             nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(int*)(nint)IL2CPP.il2cpp_object_unbox(num);
+            return *(int*)IL2CPP.il2cpp_object_unbox(num);
         }
     }
 

@@ -42,7 +42,7 @@ namespace LevelGeneration
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// A bool result is returned boxed, so it is unboxed and read as a raw bool; this relies on
 		// the native method really returning bool.
-		return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2));
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(1)]
@@ -56,7 +56,7 @@ namespace LevelGeneration
 		IntPtr intPtr;
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_AreaInstancedRendering.NativeMethodInfoPtr_IsMeshFilterEligable_Private_Boolean_MeshFilter_0, this.Pointer, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2));
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	/// <summary>

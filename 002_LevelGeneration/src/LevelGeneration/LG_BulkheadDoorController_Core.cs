@@ -134,7 +134,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
       Il2CppException.RaiseExceptionIfNecessary(ptr);
       // The getter's result comes back boxed, so it is unboxed and read as a bool. This relies on
       // the native getter always returning a non-null box for a value type.
-      return *(bool*) (nint) IL2CPP.il2cpp_object_unbox(intPtr);
+      return *(bool*) IL2CPP.il2cpp_object_unbox(intPtr);
     }
   }
 
@@ -862,7 +862,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
       }
       // Writing a static reference field goes through the runtime's setter, not a direct memory
       // write.
-      set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*) (nint) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
     }
 
     public static unsafe Il2CppSystem.Func<Il2CppSystem.Collections.Generic.List<string>, Il2CppSystem.Collections.Generic.List<string>> __9__40_0
@@ -878,7 +878,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
       }
       // Storing null here clears the cached delegate, so the native code finds no cached value on
       // its next use.
-      set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__40_0, (void*) (nint) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__40_0, (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
     }
   }
 

@@ -93,6 +93,6 @@ public class LG_CustomGeomorphBuildJob : LG_FactoryJob
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The boxed native bool is unboxed and read directly; invoke returns an object even for
         // value results.
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(___result);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(___result);
     }
 }

@@ -183,7 +183,7 @@ public class LG_DistributePickUpItem : LG_DistributeItem
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The boxed native bool is unboxed in place; the result pointer is assumed non-null once
         // no exception was raised.
-        return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(num);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(num);
     }
 
     [CallerCount(0)]
@@ -196,7 +196,7 @@ public class LG_DistributePickUpItem : LG_DistributeItem
         // Dispatches virtually like ShouldBeRemoved, so the native override decides reuse.
         nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AvailableToReuse_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(num);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(num);
     }
 
     /// <summary>

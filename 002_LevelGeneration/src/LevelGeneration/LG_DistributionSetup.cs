@@ -95,6 +95,6 @@ public class LG_DistributionSetup : LG_FactoryJob
         var ___result = IL2CPP.il2cpp_runtime_invoke(__method, __this, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The boxed bool result is unboxed before reading.
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(___result);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(___result);
     }
 }

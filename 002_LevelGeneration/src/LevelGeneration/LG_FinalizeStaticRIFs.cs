@@ -141,7 +141,7 @@ namespace LevelGeneration
             Il2CppException.RaiseExceptionIfNecessary(zero);
             // Build returns a boxed bool from the runtime, so the result is unboxed and read in
             // place; a null return would fault here rather than yield false.
-            return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(obj);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
         }
 
         static LG_FinalizeStaticRIFs()

@@ -45,7 +45,7 @@ public class LG_LateGeomorphBuildJob : LG_FactoryJob
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native bool result comes back boxed, so it is unboxed and read as a bool before
 		// returning.
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
 
 	static LG_LateGeomorphBuildJob()

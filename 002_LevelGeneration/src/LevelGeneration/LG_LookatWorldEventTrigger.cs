@@ -108,7 +108,7 @@ namespace LevelGeneration
             Il2CppException.RaiseExceptionIfNecessary(___arg1);
             // The native call returns a boxed bool, so the result is unboxed and dereferenced;
             // this assumes the native method always returns a non-null box.
-            return *(bool*) (IntPtr) IL2CPP.il2cpp_object_unbox(methodPtr);
+            return *(bool*) IL2CPP.il2cpp_object_unbox(methodPtr);
         }
 
         [CallerCount(0)]
@@ -122,7 +122,7 @@ namespace LevelGeneration
             intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) itemInInventory);
             var methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetTrigger_Public_Virtual_Final_New_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)intPtrPtr, out ___arg1);
             Il2CppException.RaiseExceptionIfNecessary(___arg1);
-            return *(bool*) (IntPtr) IL2CPP.il2cpp_object_unbox(methodPtr);
+            return *(bool*) IL2CPP.il2cpp_object_unbox(methodPtr);
         }
 
         [CallerCount(0)]
@@ -136,7 +136,7 @@ namespace LevelGeneration
             intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) itemInInventory);
             var methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InternalTrigger_Private_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)intPtrPtr, out ___arg1);
             Il2CppException.RaiseExceptionIfNecessary(___arg1);
-            return *(bool*) (IntPtr) IL2CPP.il2cpp_object_unbox(methodPtr);
+            return *(bool*) IL2CPP.il2cpp_object_unbox(methodPtr);
         }
 
         [CallerCount(0)]
@@ -200,7 +200,7 @@ namespace LevelGeneration
                 // and reports the hover distance.
                 var methodPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), NativeMethodInfoPtr_get_GetCamHoverMaxDistance_Public_Virtual_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param_0, out ___arg1);
                 Il2CppException.RaiseExceptionIfNecessary(___arg1);
-                return *(float*) (IntPtr) IL2CPP.il2cpp_object_unbox(methodPtr);
+                return *(float*) IL2CPP.il2cpp_object_unbox(methodPtr);
             }
 
         }
@@ -216,7 +216,7 @@ namespace LevelGeneration
                 var param_0 = (IntPtr*) null;
                 var methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CamHoverHideEquipped_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param_0, out ___arg1);
                 Il2CppException.RaiseExceptionIfNecessary(___arg1);
-                return *(bool*) (IntPtr) IL2CPP.il2cpp_object_unbox(methodPtr);
+                return *(bool*) IL2CPP.il2cpp_object_unbox(methodPtr);
             }
 
         }

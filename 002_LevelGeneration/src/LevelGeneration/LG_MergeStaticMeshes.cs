@@ -149,7 +149,7 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 			}
 			else
 			{
-				result = new LG_Area((IntPtr)intPtr);
+				result = new LG_Area(intPtr);
 			}
 			return result;
 		}
@@ -225,7 +225,7 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 				}
 				else
 				{
-					result = new Il2CppSystem.Collections.Generic.List<Matrix4x4>((IntPtr)intPtr);
+					result = new Il2CppSystem.Collections.Generic.List<Matrix4x4>(intPtr);
 				}
 				return result;
 			}
@@ -249,7 +249,7 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 				}
 				else
 				{
-					result = new Il2CppSystem.Collections.Generic.List<Mesh>((IntPtr)intPtr);
+					result = new Il2CppSystem.Collections.Generic.List<Mesh>(intPtr);
 				}
 				return result;
 			}
@@ -273,7 +273,7 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 				}
 				else
 				{
-					result = new Il2CppSystem.Collections.Generic.List<MeshFilter>((IntPtr)intPtr);
+					result = new Il2CppSystem.Collections.Generic.List<MeshFilter>(intPtr);
 				}
 				return result;
 			}
@@ -297,7 +297,7 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 				}
 				else
 				{
-					result = new Il2CppSystem.Collections.Generic.List<MeshRenderer>((IntPtr)intPtr);
+					result = new Il2CppSystem.Collections.Generic.List<MeshRenderer>(intPtr);
 				}
 				return result;
 			}

@@ -90,7 +90,7 @@ public class LG_SetupAreaInstancing : LG_FactoryJob
 			}
 			else
 			{
-				result = new LG_Area((IntPtr)intPtr);
+				result = new LG_Area(intPtr);
 			}
 			return result;
 		}

@@ -61,7 +61,7 @@ public class LG_TERM_PasswordProtected : LG_TERM_Base
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The runtime hands back the bool boxed in a native object; unboxing yields a pointer to
         // its value, which is read directly rather than converted through a managed type.
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
 
     [CallerCount(0)]
@@ -71,7 +71,7 @@ public class LG_TERM_PasswordProtected : LG_TERM_Base
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInteract_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
 
     [CallerCount(0)]

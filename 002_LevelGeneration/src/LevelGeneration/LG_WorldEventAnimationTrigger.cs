@@ -231,7 +231,7 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 			{
 				// The wrapper refers to the native array in place, so element writes through it
 				// change the component's own data.
-				Il2CppReferenceArray<GameObjectActivationPair> obj = new Il2CppReferenceArray<GameObjectActivationPair>((IntPtr)intPtr2);
+				Il2CppReferenceArray<GameObjectActivationPair> obj = new Il2CppReferenceArray<GameObjectActivationPair>(intPtr2);
 				result = obj;
 			}
 			else
@@ -258,7 +258,7 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 			object result;
 			if (intPtr2 != IntPtr.Zero)
 			{
-				Il2CppReferenceArray<GameObjectActivationPair> obj = new Il2CppReferenceArray<GameObjectActivationPair>((IntPtr)intPtr2);
+				Il2CppReferenceArray<GameObjectActivationPair> obj = new Il2CppReferenceArray<GameObjectActivationPair>(intPtr2);
 				result = obj;
 			}
 			else
@@ -284,7 +284,7 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 			object result;
 			if (intPtr2 != IntPtr.Zero)
 			{
-				Il2CppReferenceArray<LG_AnimationSequencer> obj = new Il2CppReferenceArray<LG_AnimationSequencer>((IntPtr)intPtr2);
+				Il2CppReferenceArray<LG_AnimationSequencer> obj = new Il2CppReferenceArray<LG_AnimationSequencer>(intPtr2);
 				result = obj;
 			}
 			else
@@ -309,7 +309,7 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 			object result;
 			if (intPtr2 != IntPtr.Zero)
 			{
-				Il2CppReferenceArray<LG_AnimationSequencer> obj = new Il2CppReferenceArray<LG_AnimationSequencer>((IntPtr)intPtr2);
+				Il2CppReferenceArray<LG_AnimationSequencer> obj = new Il2CppReferenceArray<LG_AnimationSequencer>(intPtr2);
 				result = obj;
 			}
 			else

@@ -94,7 +94,7 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// Bool results come back boxed, so the value is read out of the box; a null box after
 			// a failed call would not be reached because of the check above.
-			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(num2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(num2);
 		}
 	}
 
@@ -109,7 +109,7 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 			intPtr = null;
 			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Solved_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
-			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(num2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(num2);
 		}
 	}
 
@@ -124,7 +124,7 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 			intPtr = null;
 			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCorrupted_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
-			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(num2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(num2);
 		}
 	}
 
@@ -213,7 +213,7 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 		intPtr = null;
 		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryGoToNextRound_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
-		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(num2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(num2);
 	}
 
 	public unsafe TerminalUplinkPuzzleRound CurrentRound

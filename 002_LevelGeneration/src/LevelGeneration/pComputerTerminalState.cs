@@ -182,7 +182,7 @@ public sealed class pComputerTerminalState : Il2CppSystem.ValueType
         set
         {
             byte* ptr = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPasswordProtected);
-            *(byte*)ptr = (value ? ((byte)1) : ((byte)0));
+            *ptr = (value ? ((byte)1) : ((byte)0));
         }
     }
 
@@ -197,7 +197,7 @@ public sealed class pComputerTerminalState : Il2CppSystem.ValueType
         set
         {
             byte* ptr = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PuzzleComplete);
-            *(byte*)ptr = (value ? ((byte)1) : ((byte)0));
+            *ptr = (value ? ((byte)1) : ((byte)0));
         }
     }
 

@@ -89,7 +89,7 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The runtime hands back the bool boxed, so it is unboxed and dereferenced to get
                 // the value.
-                return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 

@@ -74,7 +74,7 @@ public class CommunicationMenu : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns the bool boxed. It is unboxed and read in place, which needs
 			// a non-null result object.
-			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(value);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 		}
 	}
 
@@ -160,7 +160,7 @@ public class CommunicationMenu : Il2CppSystem.Object
 		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_SelectionStatus_CommunicationNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// SelectionStatus comes back boxed and is read by unboxing, as the Enabled getter does.
-		return *(SelectionStatus*)(nint)IL2CPP.il2cpp_object_unbox(value2);
+		return *(SelectionStatus*)IL2CPP.il2cpp_object_unbox(value2);
 	}
 
 	/// <summary>
@@ -500,7 +500,7 @@ public class CommunicationMenu : Il2CppSystem.Object
 			set
 			{
 				// A null value writes zero into the native static field.
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -515,7 +515,7 @@ public class CommunicationMenu : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__14_1, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__14_1, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

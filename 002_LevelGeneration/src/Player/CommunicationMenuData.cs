@@ -148,7 +148,7 @@ namespace Player
 			set
 			{
 				// The managed string is converted to a new native string before it is stored.
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_filename, (void*)(nint)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_filename, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -166,7 +166,7 @@ namespace Player
 			{
 				// Il2CppObjectBaseToPtr, unlike the NotNull variant, accepts null, so assigning
 				// null clears the shared instance.
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_current, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_current, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

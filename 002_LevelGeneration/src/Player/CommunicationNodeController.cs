@@ -97,7 +97,7 @@ public class CommunicationNodeController : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // MoveNext returns a boxed value type, so the result is unboxed and read as
         // SelectionStatus; this relies on the native call returning a non-null box.
-        return *(SelectionStatus*)(nint)IL2CPP.il2cpp_object_unbox(result);
+        return *(SelectionStatus*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     [CallerCount(0)]

@@ -124,7 +124,7 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
                 // the isLocomotionDirty field directly.
                 System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_IsLocomotionDirty_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(bool*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 
@@ -140,7 +140,7 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
                 System.IntPtr* intPtr2 = default(System.IntPtr*);
                 System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_IsLadderDirty_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(bool*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 
@@ -156,7 +156,7 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
                 System.IntPtr* intPtr2 = default(System.IntPtr*);
                 System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_IsFireDirty_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(bool*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 
@@ -174,7 +174,7 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The enum is unboxed from native memory, so its underlying size must match the
                 // native definition.
-                return *(PlayerLocomotion.PLOC_State*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(PlayerLocomotion.PLOC_State*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 
@@ -190,7 +190,7 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
                 System.IntPtr* intPtr2 = default(System.IntPtr*);
                 System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_Position_Public_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(UnityEngine.Vector3*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(UnityEngine.Vector3*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 
@@ -206,7 +206,7 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
                 System.IntPtr* intPtr2 = default(System.IntPtr*);
                 System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_Forward_Public_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(UnityEngine.Vector3*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(UnityEngine.Vector3*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 
@@ -222,7 +222,7 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
                 System.IntPtr* intPtr2 = default(System.IntPtr*);
                 System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_LookDirection_Public_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(UnityEngine.Vector3*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(UnityEngine.Vector3*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 
@@ -238,7 +238,7 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
                 System.IntPtr* intPtr2 = default(System.IntPtr*);
                 System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_LadderRelPosition_Public_get_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(float*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 
@@ -292,7 +292,7 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
                 System.IntPtr* intPtr2 = default(System.IntPtr*);
                 System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_ExitLadder_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(bool*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 
@@ -308,7 +308,7 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
                 System.IntPtr* intPtr2 = default(System.IntPtr*);
                 System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_Shoot_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(bool*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 

@@ -58,7 +58,7 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 
 		// The runtime returns the bool as a boxed object, and the value is read by unboxing it.
 		// This assumes the invoke returned a box; a zero result would be dereferenced here.
-		return *(bool*)(System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(nativeMethodPointer);
+		return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(nativeMethodPointer);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -82,7 +82,7 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 		var nativeMethodPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.NativeMethodInfoPtr_VerifyTarget_Private_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 
-		return *(bool*)(System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(nativeMethodPointer);
+		return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(nativeMethodPointer);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(1)]
@@ -94,7 +94,7 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 		var nativeMethodPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.NativeMethodInfoPtr_ChooseAttackOption_Private_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 
-		return *(bool*)(System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(nativeMethodPointer);
+		return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(nativeMethodPointer);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(1)]
@@ -146,7 +146,7 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 		var nativeMethodPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.NativeMethodInfoPtr_IsTargetInvulnerable_Private_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 
-		return *(bool*)(System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(nativeMethodPointer);
+		return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(nativeMethodPointer);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(1)]
@@ -158,7 +158,7 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 		var nativeMethodPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.NativeMethodInfoPtr_CheckAttackersDistracted_Private_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 
-		return *(bool*)(System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(nativeMethodPointer);
+		return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(nativeMethodPointer);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -700,7 +700,7 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 
 			// The enum comes back boxed and is unboxed at its declared width.
-			return *(PlayerBotActionBase.AccessLayers*)(System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(nativeMethodPointer);
+			return *(PlayerBotActionBase.AccessLayers*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(nativeMethodPointer);
 		}
 
 		static Descriptor()
@@ -1036,7 +1036,7 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 			var nativeMethodPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.__c__DisplayClass27_0.NativeMethodInfoPtr__ChooseAttackOption_b__0_Internal_Single_MeleeWeaponThirdPerson_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 
-			return *(float*)(System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(nativeMethodPointer);
+			return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(nativeMethodPointer);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -1050,7 +1050,7 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 			var nativeMethodPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.__c__DisplayClass27_0.NativeMethodInfoPtr__ChooseAttackOption_b__1_Internal_Single_BulletWeaponSynced_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 
-			return *(float*)(System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(nativeMethodPointer);
+			return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(nativeMethodPointer);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -1064,7 +1064,7 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 			var nativeMethodPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.__c__DisplayClass27_0.NativeMethodInfoPtr__ChooseAttackOption_b__2_Internal_Single_ItemEquippable_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 
-			return *(float*)(System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(nativeMethodPointer);
+			return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(nativeMethodPointer);
 		}
 
 		static __c__DisplayClass27_0()

@@ -59,7 +59,7 @@ namespace Player
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native call returns a boxed bool. Unboxing yields a pointer to the raw value,
 			// which is read directly.
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		/// <summary>
@@ -86,7 +86,7 @@ namespace Player
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The result arrives as a boxed Vector3 and is copied out by value, so changing it
 			// does not affect native state.
-			return *(Vector3*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(Vector3*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		/// <summary>
@@ -154,7 +154,7 @@ namespace Player
 			IntPtr intPtr;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_VerifyItem_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		[CallerCount(0)]
@@ -164,7 +164,7 @@ namespace Player
 			IntPtr intPtr;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_VerifyCurrentPosition_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		[CallerCount(3)]
@@ -174,7 +174,7 @@ namespace Player
 			IntPtr intPtr;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_UpdateEquipAction_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		[CallerCount(2)]

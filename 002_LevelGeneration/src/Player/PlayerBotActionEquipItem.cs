@@ -256,7 +256,7 @@ public class PlayerBotActionEquipItem : PlayerBotActionBase
         // The native bool return comes back boxed; unboxing reads it in place. A null result here
         // would fault, so this relies on the call always returning a value when no exception was
         // raised.
-        return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
 
     [CallerCount(2392)]

@@ -67,7 +67,7 @@ namespace Player
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The native call returns a boxed bool; unboxing yields a pointer to the value, which is
       // read in place.
-      return *(bool*) (nint) IL2CPP.il2cpp_object_unbox(result);
+      return *(bool*) IL2CPP.il2cpp_object_unbox(result);
     }
 
     [CallerCount(0)]
@@ -95,7 +95,7 @@ namespace Player
       IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionEvadeProjectile.NativeMethodInfoPtr_CalculateProjectilePrio_Private_Single_ProjectileTargeting_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The priority comes back boxed as a float and is read directly from the unboxed storage.
-      return *(float*) (nint) IL2CPP.il2cpp_object_unbox(result);
+      return *(float*) IL2CPP.il2cpp_object_unbox(result);
     }
 
     [CallerCount(1)]
@@ -107,7 +107,7 @@ namespace Player
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // Returns the native verdict on the tracked projectiles; nothing is cached on the managed
       // side.
-      return *(bool*) (nint) IL2CPP.il2cpp_object_unbox(result);
+      return *(bool*) IL2CPP.il2cpp_object_unbox(result);
     }
 
     [CallerCount(1)]
@@ -350,7 +350,7 @@ namespace Player
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionEvadeProjectile.Descriptor.NativeMethodInfoPtr_Evaluate_Public_Static_Boolean_PlayerAIBot_0, (IntPtr) 0, (void**) args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Unboxes the native bool result in place, as in Update.
-        return *(bool*) (nint) IL2CPP.il2cpp_object_unbox(result);
+        return *(bool*) IL2CPP.il2cpp_object_unbox(result);
       }
 
       static Descriptor()

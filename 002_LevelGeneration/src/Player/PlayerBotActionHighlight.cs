@@ -30,7 +30,7 @@ namespace Player {
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native runtime returns the bool boxed, so it is unboxed and read as one byte.
 			// Update reports its result this way to its caller.
-			return *(bool*)(System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue);
+			return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
@@ -115,7 +115,7 @@ namespace Player {
 			System.IntPtr* args = null;
 			System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionHighlight.NativeMethodInfoPtr_VerifyTarget_Private_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)(System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue);
+			return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
@@ -126,7 +126,7 @@ namespace Player {
 			System.IntPtr* args = null;
 			System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionHighlight.NativeMethodInfoPtr_VerifyCurrentPosition_Private_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)(System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue);
+			return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]

@@ -57,7 +57,7 @@ namespace Player
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native call returns a boxed bool; unboxing gives a pointer to its value, which
             // is read directly.
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 
         /// <summary>
@@ -88,7 +88,7 @@ namespace Player
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionHoldExpeditionItem.NativeMethodInfoPtr_IsCarrying_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Same unboxing read as in Update; the native return value is a boxed bool.
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 
         /// <summary>
@@ -102,7 +102,7 @@ namespace Player
             IntPtr intPtr;
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionHoldExpeditionItem.NativeMethodInfoPtr_VerifyItem_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 
         /// <summary>
@@ -265,7 +265,7 @@ namespace Player
                 *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(Item);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionHoldExpeditionItem.Descriptor.NativeMethodInfoPtr_Evaluate_Public_Static_Boolean_PlayerAIBot_CarryItemPickup_Core_0, IntPtr.Zero, (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
 
             /// <summary>

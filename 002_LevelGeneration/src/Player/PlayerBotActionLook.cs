@@ -427,7 +427,7 @@ public class PlayerBotActionLook : PlayerBotActionBase
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native Update returns a boxed bool; unboxing reads the value in place, so a null
 		// result here would fault rather than return false.
-		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(result);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]

@@ -271,7 +271,7 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The Vector3 is copied out of the boxed result. Changing the returned value does not
         // touch native state.
-        return *(Vector3*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(Vector3*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
 
     [CallerCount(1)]

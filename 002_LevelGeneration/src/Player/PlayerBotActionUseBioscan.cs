@@ -130,7 +130,7 @@ public class PlayerBotActionUseBioscan : PlayerBotActionBase
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The runtime hands value-type returns back boxed, so the float is read out of the
 				// boxed object; a null return here would fault rather than yield zero.
-				return *(float*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -303,7 +303,7 @@ public class PlayerBotActionUseBioscan : PlayerBotActionBase
 		{
 			// This static store goes through the runtime setter, not by offset, since statics have
 			// no owning object to offset from.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_testPosReservation, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_testPosReservation, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -429,7 +429,7 @@ public class PlayerBotActionUseBioscan : PlayerBotActionBase
 		// result comes back boxed and is unboxed below.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionUseBioscan.NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]
@@ -501,7 +501,7 @@ public class PlayerBotActionUseBioscan : PlayerBotActionBase
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The boxed bool result is unboxed; the call throws first if the native side raised an
 		// exception, so no result is read in that case.
-		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(2)]
@@ -513,7 +513,7 @@ public class PlayerBotActionUseBioscan : PlayerBotActionBase
 		IntPtr* args = null;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionUseBioscan.NativeMethodInfoPtr_VerifyCurrentPosition_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]

@@ -103,7 +103,7 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 			nint value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_state));
 			// State is a value type stored inline, so it is read straight from memory and needs no
 			// write barrier. The enum's size and values must match the native field.
-			return *(PlayerBotActionUseEnemyScanner.State*)(IntPtr)value;
+			return *(PlayerBotActionUseEnemyScanner.State*)value;
 		}
 		set
 		{
@@ -334,7 +334,7 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The runtime returns value types boxed, so the bool is read out of the unboxed payload.
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(obj);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 	}
 
 	// Methods
@@ -360,7 +360,7 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 		// copied out by value.
 		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindDestinationPosition_Private_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(Vector3*)(IntPtr)IL2CPP.il2cpp_object_unbox(obj);
+		return *(Vector3*)IL2CPP.il2cpp_object_unbox(obj);
 	}
 
 	// Methods
@@ -407,7 +407,7 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 		// false.
 		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateEquipAction_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(obj);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 	}
 
 	// Methods
@@ -432,7 +432,7 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 		// looks.
 		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLookDirection_Private_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(Vector3*)(IntPtr)IL2CPP.il2cpp_object_unbox(obj);
+		return *(Vector3*)IL2CPP.il2cpp_object_unbox(obj);
 	}
 
 	// Methods
@@ -457,7 +457,7 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 		// whatever s_VerifyRadiusMul and s_ApproachRadius hold at the time of the call applies.
 		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerifyCurrentPosition_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(obj);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 	}
 
 	// Methods
@@ -629,7 +629,7 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 				nint value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Mode));
 				// Reads the mode as a raw enum from the native field, so a value outside the four
 				// members is returned unchanged.
-				return *(ModeEnum*)(IntPtr)value;
+				return *(ModeEnum*)value;
 			}
 			set
 			{
@@ -845,7 +845,7 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckGateNeedsScanning_Public_Static_Boolean_LG_Gate_0, (IntPtr)0, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Unboxes the native answer to whether the gate still needs scanning.
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(obj);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0;

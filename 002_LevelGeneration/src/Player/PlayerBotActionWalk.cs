@@ -81,7 +81,7 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Unboxing comes after the exception check because a thrown call may return no box to
 		// read.
-		result = *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
+		result = *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		return result;
 	}
 
@@ -125,7 +125,7 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 		// calls for and the other what the body is doing, so the two can differ for a frame.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WantsCrouch_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		result = *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
+		result = *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		return result;
 	}
 
@@ -137,7 +137,7 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 		bool result = default(bool);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCrouched_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		result = *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
+		result = *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		return result;
 	}
 
@@ -149,7 +149,7 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 		bool result = default(bool);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsBurdened_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		result = *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
+		result = *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		return result;
 	}
 

@@ -46,7 +46,7 @@ public sealed class HashRandom : Il2CppSystem.ValueType
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns the seed boxed; unboxing and copying the struct out gives
 			// the caller an independent value.
-			return *(XXHashSeed*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(XXHashSeed*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 

@@ -39,7 +39,7 @@ public static class RandomExtensions
 		System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NextSubSeed_Public_Static_UInt32_Random_0, System.IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The result comes back boxed and is unboxed to read the raw value.
-		return *(uint*)(nint)IL2CPP.il2cpp_object_unbox(ptr2);
+		return *(uint*)IL2CPP.il2cpp_object_unbox(ptr2);
 	}
 
 	[CallerCount(2)]
@@ -51,7 +51,7 @@ public static class RandomExtensions
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(random);
 		System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NextFloat_Public_Static_Single_Random_0, System.IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(float*)(nint)IL2CPP.il2cpp_object_unbox(ptr2);
+		return *(float*)IL2CPP.il2cpp_object_unbox(ptr2);
 	}
 
 	[CallerCount(0)]

@@ -93,7 +93,7 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime hands back the int boxed, so it is unboxed and read through a typed
             // pointer.
-            return *(int*)(nint)IL2CPP.il2cpp_object_unbox(num);
+            return *(int*)IL2CPP.il2cpp_object_unbox(num);
         }
     }
 
@@ -159,7 +159,7 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
         nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProximityTypeMaskFromCellObjects_Private_Static_UInt32_Cell_0, (nint)0, (void**)intPtr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The mask comes back boxed as a uint and is unboxed before it is returned.
-        return *(uint*)(nint)IL2CPP.il2cpp_object_unbox(num);
+        return *(uint*)IL2CPP.il2cpp_object_unbox(num);
     }
 
     [CallerCount(0)]
@@ -716,7 +716,7 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
                 // flags.
                 nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEmpty_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(num);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(num);
             }
         }
 
