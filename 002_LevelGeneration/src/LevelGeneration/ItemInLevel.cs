@@ -153,10 +153,9 @@ namespace LevelGeneration
                 IntPtr* arg = null;
                 nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CourseNode_Public_get_AIG_CourseNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                var intPtr3 = intPtr2;
                 // A null native result maps to null rather than to a wrapper around a zero
                 // pointer.
-                return (intPtr2 == IntPtr.Zero) ? null : new AIG_CourseNode(intPtr3);
+                return (intPtr2 == IntPtr.Zero) ? null : new AIG_CourseNode(intPtr2);
             }
         }
 
@@ -185,9 +184,8 @@ namespace LevelGeneration
             IntPtr* arg = null;
             nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSyncComponent_Public_iPickupItemSync_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            var intPtr3 = intPtr2;
             // Returns null when the native item has no sync component.
-            return (intPtr2 == IntPtr.Zero) ? null : new Il2CppObjectBase(intPtr3).Cast<iPickupItemSync>();
+            return (intPtr2 == IntPtr.Zero) ? null : new Il2CppObjectBase(intPtr2).Cast<iPickupItemSync>();
         }
 
         [CachedScanResults(RefRangeStart = 875901, RefRangeEnd = 875908, XrefRangeStart = 875884, XrefRangeEnd = 875901, MetadataInitTokenRva = 41311168L, MetadataInitFlagRva = 52843105L)]
