@@ -23,7 +23,7 @@ public partial class Task : Object
 		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(continuationObject);
 		// The native method returns void, so the returned pointer is ignored and only the
 		// exception pointer matters.
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_RemoveContinuation_Internal_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_RemoveContinuation_Internal_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ptr);
 		// A managed exception raised inside the native call comes back through ptr and is rethrown
 		// here rather than being lost.
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -37,9 +37,8 @@ public partial class Task : Object
 		void** intPtr = stackalloc void*[1];
 		*intPtr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(exception));
 		// Static native methods take a zero instance pointer.
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_FromException_Public_Static_Task_Exception_0, (nint)0, (void**)intPtr, out ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_FromException_Public_Static_Task_Exception_0, (nint)0, intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
-		var num = value;
 		Task result;
 		// A zero return means the native method returned null, so no wrapper is built around it.
 		if (value == 0)
@@ -50,7 +49,7 @@ public partial class Task : Object
 		{
 			// The wrapper is built only after the exception check, so a failed call never yields a
 			// Task around an invalid pointer.
-			result = new Task(num);
+			result = new Task(value);
 		}
 		return result;
 	}
@@ -64,9 +63,8 @@ public partial class Task : Object
 		*intPtr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(exception));
 		// Generic methods are resolved per TResult through the generic method store, because each
 		// instantiation has its own native method pointer.
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_FromException_Public_Static_Task_1_TResult_Exception_0<TResult>.Pointer, (nint)0, (void**)intPtr, out ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_FromException_Public_Static_Task_1_TResult_Exception_0<TResult>.Pointer, (nint)0, intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
-		var num = value;
 		Task<TResult> result;
 		if (value == 0)
 		{
@@ -74,7 +72,7 @@ public partial class Task : Object
 		}
 		else
 		{
-			result = new Task<TResult>(num);
+			result = new Task<TResult>(value);
 		}
 		return result;
 	}
@@ -86,9 +84,8 @@ public partial class Task : Object
 		nint ptr;
 		void** intPtr = stackalloc void*[1];
 		*intPtr = (void*)(IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken)));
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_FromCancellation_Internal_Static_Task_CancellationToken_0, (nint)0, (void**)intPtr, out ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_FromCancellation_Internal_Static_Task_CancellationToken_0, (nint)0, intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
-		var num = value;
 		Task result;
 		if (value == 0)
 		{
@@ -96,7 +93,7 @@ public partial class Task : Object
 		}
 		else
 		{
-			result = new Task(num);
+			result = new Task(value);
 		}
 		return result;
 	}
@@ -110,9 +107,8 @@ public partial class Task : Object
 		*intPtr = (void*)(IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken)));
 		// Uses the TResult-specific method pointer, unboxing the token as the non-generic overload
 		// does.
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_FromCancellation_Internal_Static_Task_1_TResult_CancellationToken_0<TResult>.Pointer, (nint)0, (void**)intPtr, out ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_FromCancellation_Internal_Static_Task_1_TResult_CancellationToken_0<TResult>.Pointer, (nint)0, intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
-		var num = value;
 		Task<TResult> result;
 		if (value == 0)
 		{
@@ -120,7 +116,7 @@ public partial class Task : Object
 		}
 		else
 		{
-			result = new Task<TResult>(num);
+			result = new Task<TResult>(value);
 		}
 		return result;
 	}
@@ -134,9 +130,8 @@ public partial class Task : Object
 		*intPtr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(exception));
 		// The exception is passed as an object pointer without unboxing, because
 		// OperationCanceledException is a reference type; a null exception becomes a zero pointer.
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_FromCancellation_Internal_Static_Task_1_TResult_OperationCanceledException_0<TResult>.Pointer, (nint)0, (void**)intPtr, out ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_FromCancellation_Internal_Static_Task_1_TResult_OperationCanceledException_0<TResult>.Pointer, (nint)0, intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
-		var num = value;
 		Task<TResult> result;
 		if (value == 0)
 		{
@@ -144,7 +139,7 @@ public partial class Task : Object
 		}
 		else
 		{
-			result = new Task<TResult>(num);
+			result = new Task<TResult>(value);
 		}
 		return result;
 	}
@@ -156,9 +151,8 @@ public partial class Task : Object
 		nint ptr;
 		void** intPtr = stackalloc void*[1];
 		*intPtr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(action));
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_Run_Public_Static_Task_Action_0, (nint)0, (void**)intPtr, out ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_Run_Public_Static_Task_Action_0, (nint)0, intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
-		var num = value;
 		Task result;
 		if (value == 0)
 		{
@@ -166,7 +160,7 @@ public partial class Task : Object
 		}
 		else
 		{
-			result = new Task(num);
+			result = new Task(value);
 		}
 		return result;
 	}
@@ -180,9 +174,8 @@ public partial class Task : Object
 		*intPtr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(function));
 		// The delegate is marshalled as an object pointer; a null function becomes a zero pointer
 		// and any failure it causes in the native method comes back through ptr.
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_Run_Public_Static_Task_1_TResult_Func_1_TResult_0<TResult>.Pointer, (nint)0, (void**)intPtr, out ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_Run_Public_Static_Task_1_TResult_Func_1_TResult_0<TResult>.Pointer, (nint)0, intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
-		var num = value;
 		Task<TResult> result;
 		if (value == 0)
 		{
@@ -190,7 +183,7 @@ public partial class Task : Object
 		}
 		else
 		{
-			result = new Task<TResult>(num);
+			result = new Task<TResult>(value);
 		}
 		return result;
 	}
@@ -204,9 +197,8 @@ public partial class Task : Object
 		*intPtr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(function));
 		// Uses the overload specific to functions returning Task of TResult, which has its own
 		// generic method pointer separate from the plain Func overload.
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_Run_Public_Static_Task_1_TResult_Func_1_Task_1_TResult_0<TResult>.Pointer, (nint)0, (void**)intPtr, out ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_Run_Public_Static_Task_1_TResult_Func_1_Task_1_TResult_0<TResult>.Pointer, (nint)0, intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
-		var num = value;
 		Task<TResult> result;
 		if (value == 0)
 		{
@@ -214,7 +206,7 @@ public partial class Task : Object
 		}
 		else
 		{
-			result = new Task<TResult>(num);
+			result = new Task<TResult>(value);
 		}
 		return result;
 	}
@@ -229,9 +221,8 @@ public partial class Task : Object
 		// The second slot gets the unboxed token for the same reason; the slot order must follow
 		// the native signature, function first and token second.
 		intPtr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_Run_Public_Static_Task_1_TResult_Func_1_Task_1_TResult_CancellationToken_0<TResult>.Pointer, (nint)0, (void**)intPtr, out ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_Run_Public_Static_Task_1_TResult_Func_1_Task_1_TResult_CancellationToken_0<TResult>.Pointer, (nint)0, intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
-		var num = value;
 		Task<TResult> result;
 		if (value == 0)
 		{
@@ -239,7 +230,7 @@ public partial class Task : Object
 		}
 		else
 		{
-			result = new Task<TResult>(num);
+			result = new Task<TResult>(value);
 		}
 		return result;
 	}
@@ -257,9 +248,8 @@ public partial class Task : Object
 		nint ptr;
 		void** intPtr = stackalloc void*[1];
 		*intPtr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(tasks));
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_WhenAll_Public_Static_Task_Il2CppReferenceArray_1_Task_0, (nint)0, (void**)intPtr, out ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_WhenAll_Public_Static_Task_Il2CppReferenceArray_1_Task_0, (nint)0, intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
-		var num = value;
 		Task result;
 		if (value == 0)
 		{
@@ -267,7 +257,7 @@ public partial class Task : Object
 		}
 		else
 		{
-			result = new Task(num);
+			result = new Task(value);
 		}
 		return result;
 	}
@@ -281,9 +271,8 @@ public partial class Task : Object
 		nint ptr;
 		void** intPtr = stackalloc void*[1];
 		*intPtr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(tasks));
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_InternalWhenAll_Private_Static_Task_Il2CppReferenceArray_1_Task_0, (nint)0, (void**)intPtr, out ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_InternalWhenAll_Private_Static_Task_Il2CppReferenceArray_1_Task_0, (nint)0, intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
-		var num = value;
 		Task result;
 		if (value == 0)
 		{
@@ -291,7 +280,7 @@ public partial class Task : Object
 		}
 		else
 		{
-			result = new Task(num);
+			result = new Task(value);
 		}
 		return result;
 	}
@@ -318,9 +307,8 @@ public partial class Task : Object
 		*intPtr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(tasks));
 		// The native result is a Task of Task, so it is wrapped as Task<Task> rather than as a
 		// plain Task.
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_WhenAny_Public_Static_Task_1_Task_Il2CppReferenceArray_1_Task_0, (nint)0, (void**)intPtr, out ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_WhenAny_Public_Static_Task_1_Task_Il2CppReferenceArray_1_Task_0, (nint)0, intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
-		var num = value;
 		Task<Task> result;
 		if (value == 0)
 		{
@@ -329,7 +317,7 @@ public partial class Task : Object
 		else
 		{
 			// The wrapper's type argument is Task, matching the native return type.
-			result = new Task<Task>(num);
+			result = new Task<Task>(value);
 		}
 		return result;
 	}

@@ -137,7 +137,7 @@ public abstract class EffectVolumeManager : Il2CppSystem.Object
 		{
 			// Writes the native pointer of the given list into the static field; a null value
 			// stores a zero pointer.
-			IL2CPP.il2cpp_field_static_set_value(EffectVolumeManager.NativeFieldInfoPtr_volumes, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(EffectVolumeManager.NativeFieldInfoPtr_volumes, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -164,7 +164,7 @@ public abstract class EffectVolumeManager : Il2CppSystem.Object
         }
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(EffectVolumeManager.NativeFieldInfoPtr_targets, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(EffectVolumeManager.NativeFieldInfoPtr_targets, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -232,7 +232,7 @@ public abstract class EffectVolumeManager : Il2CppSystem.Object
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(x);
 			// Native return value is a boxed int; it is read only after the exception check below.
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(EffectVolumeManager.__c.NativeMethodInfoPtr__RegisterVolume_b__5_0_Internal_Int32_EffectVolume_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(EffectVolumeManager.__c.NativeMethodInfoPtr__RegisterVolume_b__5_0_Internal_Int32_EffectVolume_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(value2));
 		}
@@ -276,7 +276,7 @@ public abstract class EffectVolumeManager : Il2CppSystem.Object
             }
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EffectVolumeManager.__c.NativeFieldInfoPtr___9, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(EffectVolumeManager.__c.NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -303,7 +303,7 @@ public abstract class EffectVolumeManager : Il2CppSystem.Object
             }
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EffectVolumeManager.__c.NativeFieldInfoPtr___9__5_0, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(EffectVolumeManager.__c.NativeFieldInfoPtr___9__5_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -127,7 +127,7 @@ public class InfectionSpitterDamage : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns a boxed value; unboxing gives the address of the raw bool
             // inside it, which is then read.
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -164,7 +164,7 @@ public class InfectionSpitterDamage : MonoBehaviour
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The boxed Vector3 is unboxed and copied out by value.
-            return *(Vector3*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(Vector3*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -202,7 +202,7 @@ public class InfectionSpitterDamage : MonoBehaviour
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Unboxes the returned unsigned value and copies it out.
-            return *(uint*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -217,7 +217,6 @@ public class InfectionSpitterDamage : MonoBehaviour
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBaseAgent_Public_Virtual_Final_New_Agent_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr intPtr2 = intPtr;
         Agent result;
         // A zero native result means no agent, so null is returned instead of a wrapper around a
         // zero pointer.
@@ -225,7 +224,7 @@ public class InfectionSpitterDamage : MonoBehaviour
         {
             // Each call builds a new managed wrapper, so two calls give distinct wrapper objects
             // for the same native agent.
-            result = new Agent(intPtr2);
+            result = new Agent(intPtr);
             return result;
         }
 
@@ -244,12 +243,11 @@ public class InfectionSpitterDamage : MonoBehaviour
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBaseDamagable_Public_Virtual_Final_New_IDamageable_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr intPtr2 = intPtr;
         IDamageable result;
         // A zero native result gives null; any other pointer is wrapped as IDamageable.
         if (!(intPtr == IntPtr.Zero))
         {
-            result = new Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(intPtr2).Cast<IDamageable>();
+            result = new Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(intPtr).Cast<IDamageable>();
             return result;
         }
 
@@ -268,7 +266,7 @@ public class InfectionSpitterDamage : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Unboxes the native float result; the range of the value is set by the native code.
-        return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -311,7 +309,7 @@ public class InfectionSpitterDamage : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Unboxes the float result of the native call.
-        return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
 
     public virtual unsafe EnemyAgent GlueTargetEnemyAgent
@@ -327,12 +325,11 @@ public class InfectionSpitterDamage : MonoBehaviour
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GlueTargetEnemyAgent_Public_Virtual_Final_New_get_EnemyAgent_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr2 = intPtr;
             EnemyAgent result;
             // A zero pointer gives null, so callers must check for a missing glue target enemy.
             if (!(intPtr == IntPtr.Zero))
             {
-                result = new EnemyAgent(intPtr2);
+                result = new EnemyAgent(intPtr);
                 return result;
             }
 
@@ -355,7 +352,7 @@ public class InfectionSpitterDamage : MonoBehaviour
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Unboxes the int returned by the native getter.
-            return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -372,12 +369,11 @@ public class InfectionSpitterDamage : MonoBehaviour
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GlueTargetTransform_Public_Virtual_Final_New_get_Transform_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr2 = intPtr;
             Transform result;
             // A zero pointer gives null rather than a Transform wrapping nothing.
             if (!(intPtr == IntPtr.Zero))
             {
-                result = new Transform(intPtr2);
+                result = new Transform(intPtr);
                 return result;
             }
 
@@ -399,7 +395,7 @@ public class InfectionSpitterDamage : MonoBehaviour
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Unboxes the bool the native getter returns.
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -419,7 +415,7 @@ public class InfectionSpitterDamage : MonoBehaviour
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The returned struct is unboxed and copied out by value.
-            return *(pStateReplicatorProvider*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(pStateReplicatorProvider*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -436,7 +432,7 @@ public class InfectionSpitterDamage : MonoBehaviour
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Unboxes the float capacity returned by the native code.
-            return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 

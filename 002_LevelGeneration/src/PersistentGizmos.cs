@@ -24,10 +24,9 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
         // Turns a native exception reported through the out pointer into a managed throw before
         // the return value is used.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        IntPtr intPtr3 = intPtr2;
         // A zero return maps to null instead of a wrapper around an empty pointer, so callers must
         // check the result before use.
-        return (intPtr2 == IntPtr.Zero) ? null : new PersistentGizmos.Group(intPtr3);
+        return (intPtr2 == IntPtr.Zero) ? null : new PersistentGizmos.Group(intPtr2);
     }
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 726705, XrefRangeEnd = 726747, MetadataInitTokenRva = 41935224L, MetadataInitFlagRva = 52846105L)]
@@ -103,7 +102,7 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
         set
         {
             // A null value becomes a zero pointer and clears the native field.
-            IL2CPP.il2cpp_field_static_set_value(PersistentGizmos.NativeFieldInfoPtr_cubeMesh, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_field_static_set_value(PersistentGizmos.NativeFieldInfoPtr_cubeMesh, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -118,7 +117,7 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
         }
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(PersistentGizmos.NativeFieldInfoPtr_cubeTexture, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_field_static_set_value(PersistentGizmos.NativeFieldInfoPtr_cubeTexture, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -137,7 +136,7 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
         }
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(PersistentGizmos.NativeFieldInfoPtr_s_groups, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_field_static_set_value(PersistentGizmos.NativeFieldInfoPtr_s_groups, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -174,7 +173,7 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PersistentGizmos.Group.NativeMethodInfoPtr_get_cubeCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The int comes back boxed; unboxing reads it straight from the native box.
-                return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
 

@@ -63,7 +63,6 @@ public class PositionSnapshotBuffer<TSnapshot> : Il2CppSystem.Object
         var il2cppException = default(System.IntPtr);
         var ptr = IL2CPP.il2cpp_runtime_invoke(PositionSnapshotBuffer<TSnapshot>.NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_TSnapshot_0, ((Il2CppObjectBase) this).Pointer, (void**) null, out il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
-        System.IntPtr nativeObject = ptr;
         Il2CppSystem.Collections.Generic.IEnumerator<TSnapshot> ret;
         // A zero pointer maps to null instead of a wrapper, so callers must handle a null
         // enumerator.
@@ -73,7 +72,7 @@ public class PositionSnapshotBuffer<TSnapshot> : Il2CppSystem.Object
         }
         else
         {
-            ret = new Il2CppSystem.Collections.Generic.IEnumerator<TSnapshot>(nativeObject);
+            ret = new Il2CppSystem.Collections.Generic.IEnumerator<TSnapshot>(ptr);
         }
         return ret;
     }
@@ -87,7 +86,6 @@ public class PositionSnapshotBuffer<TSnapshot> : Il2CppSystem.Object
         // it can differ from the generic enumerator above.
         var ptr = IL2CPP.il2cpp_runtime_invoke(PositionSnapshotBuffer<TSnapshot>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, ((Il2CppObjectBase) this).Pointer, (void**) null, out il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
-        System.IntPtr nativeObject = ptr;
         Il2CppSystem.Collections.IEnumerator ret;
         if (ptr == System.IntPtr.Zero)
         {
@@ -95,7 +93,7 @@ public class PositionSnapshotBuffer<TSnapshot> : Il2CppSystem.Object
         }
         else
         {
-            ret = new Il2CppSystem.Collections.IEnumerator(nativeObject);
+            ret = new Il2CppSystem.Collections.IEnumerator(ptr);
         }
         return ret;
     }
@@ -105,7 +103,7 @@ public class PositionSnapshotBuffer<TSnapshot> : Il2CppSystem.Object
         // The native class must be built for this exact TSnapshot, so the open generic is closed
         // over the runtime type of TSnapshot; this requires TSnapshot's own class pointer to be
         // registered first, otherwise the type argument cannot be resolved.
-        Il2CppClassPointerStore<PositionSnapshotBuffer<TSnapshot>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Modules-ASM.dll", "", "PositionSnapshotBuffer`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>((Il2CppSystem.Type[]) new Il2CppSystem.Type[1]
+        Il2CppClassPointerStore<PositionSnapshotBuffer<TSnapshot>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Modules-ASM.dll", "", "PositionSnapshotBuffer`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1]
         {
             Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TSnapshot>.NativeClassPtr))
         })).TypeHandle.value);

@@ -64,14 +64,12 @@ public class WO_CorruptedUplink : WardenObjective
 			// A native exception comes back through the out pointer rather than as a managed
 			// throw. This line turns it into a managed exception before the result is read.
 			Il2CppException.RaiseExceptionIfNecessary(zero);
-			IntPtr intPtr2 = intPtr;
 			LG_ComputerTerminal result;
 			// A null native reference maps to a managed null. Every non-null reference gets a new
 			// wrapper, so two reads may give different managed instances for the same terminal.
 			if (!(intPtr == IntPtr.Zero))
 			{
-				IntPtr intPtr3 = intPtr2;
-				result = new LG_ComputerTerminal(intPtr3);
+				result = new LG_ComputerTerminal(intPtr);
 			}
 			else
 			{
@@ -164,7 +162,7 @@ public class WO_CorruptedUplink : WardenObjective
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		// Dereferences the unboxed payload as a one-byte bool. A native exception is raised on the
 		// line above, so this line runs only after a successful invoke.
-		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]

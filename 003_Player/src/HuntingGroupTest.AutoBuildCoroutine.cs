@@ -23,7 +23,7 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
             // Every call follows the same pattern: the exception slot starts at zero, the native
             // runtime writes a managed exception pointer into it on failure, and the next line
             // rethrows it as a managed exception.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
             
             // Must run before any use of the return value, since a failed call leaves that value
             // undefined.
@@ -39,7 +39,7 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
             void** ptr = null;
             // Advances the native state machine by one step; returns false once the build routine
             // has finished.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
             
             Il2CppException.RaiseExceptionIfNecessary(zero);
             // The native result is a boxed bool, so it is unboxed and read in place; reading it
@@ -58,13 +58,12 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
                 void** ptr = null;
                 // Current through the generic enumerator interface; property a and property b
                 // reach two different native slots that are expected to return the same object.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
                 
                 Il2CppException.RaiseExceptionIfNecessary(zero);
-                IntPtr intPtr2 = intPtr;
                 // A zero pointer maps to null instead of a wrapper around zero, so callers can
                 // test for null as usual.
-                return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr2);
+                return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
             }
         }
 
@@ -77,7 +76,7 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
             void** ptr = null;
             // Reset goes to the native implementation; whatever it does, including throwing,
             // surfaces through the exception check.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
             
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
@@ -91,11 +90,10 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = IntPtr.Zero;
                 void** ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
                 
                 Il2CppException.RaiseExceptionIfNecessary(zero);
-                IntPtr intPtr2 = intPtr;
-                return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr2);
+                return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
             }
         }
 
@@ -233,7 +231,7 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Each write allocates a new native string from the managed value; the native object
             // then holds its own copy.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_logFileName)), (IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_logFileName)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -247,7 +245,7 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_logFileContent)), (IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_logFileContent)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 

@@ -103,7 +103,7 @@ public class CM_LobbyScrollItem : CM_Item
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A value-type result comes back boxed. It is unboxed and copied out as a Vector2
 			// before the native box can be collected.
-			return *(Vector2*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2)).ToPointer();
+			return *(Vector2*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
 		}
 	}
 
@@ -122,7 +122,7 @@ public class CM_LobbyScrollItem : CM_Item
 		// A null argument is passed as a zero pointer.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnHoverUpdateFromContent_Public_Virtual_Final_New_add_Void_Action_1_iCellMenuInputHandler_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnHoverUpdateFromContent_Public_Virtual_Final_New_add_Void_Action_1_iCellMenuInputHandler_0, ((Il2CppObjectBase)this).Pointer, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -138,7 +138,7 @@ public class CM_LobbyScrollItem : CM_Item
 		IntPtr intPtr;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnHoverUpdateFromContent_Public_Virtual_Final_New_rem_Void_Action_1_iCellMenuInputHandler_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnHoverUpdateFromContent_Public_Virtual_Final_New_rem_Void_Action_1_iCellMenuInputHandler_0, ((Il2CppObjectBase)this).Pointer, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -154,7 +154,7 @@ public class CM_LobbyScrollItem : CM_Item
 			void* ptr = (void*)null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InIntro_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2)).ToPointer();
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
 		}
 	}
 
@@ -214,7 +214,7 @@ public class CM_LobbyScrollItem : CM_Item
 			void* ptr = (void*)null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSelected_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2)).ToPointer();
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
 		}
 	}
 
@@ -230,7 +230,7 @@ public class CM_LobbyScrollItem : CM_Item
 			void* ptr = (void*)null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDimmed_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2)).ToPointer();
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
 		}
 	}
 
@@ -245,7 +245,7 @@ public class CM_LobbyScrollItem : CM_Item
 		IntPtr intPtr;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)inputHandler);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnBtnPress_Public_Virtual_Void_iCellMenuInputHandler_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnBtnPress_Public_Virtual_Void_iCellMenuInputHandler_0), ((Il2CppObjectBase)this).Pointer, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -260,7 +260,7 @@ public class CM_LobbyScrollItem : CM_Item
 		IntPtr intPtr;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)inputHandler);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnHoverUpdate_Public_Virtual_Void_iCellMenuInputHandler_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnHoverUpdate_Public_Virtual_Void_iCellMenuInputHandler_0), ((Il2CppObjectBase)this).Pointer, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -1034,7 +1034,7 @@ public class CM_LobbyScrollItem : CM_Item
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// MoveNext's boolean result comes back boxed and is unboxed here. A false value means
 			// the iterator has finished.
-			return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2)).ToPointer();
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -1203,7 +1203,7 @@ public class CM_LobbyScrollItem : CM_Item
 			void* ptr = (void*)null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2)).ToPointer();
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current

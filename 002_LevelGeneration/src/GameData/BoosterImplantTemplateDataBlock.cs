@@ -250,7 +250,7 @@ namespace GameData
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_PublicName_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
+				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_PublicName_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 				// Any exception the native setter raised is surfaced here. The returned pointer is
 				// not used because the setter returns void.
 				Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -276,7 +276,7 @@ namespace GameData
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_Description_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
+				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_Description_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 		}
@@ -321,7 +321,6 @@ namespace GameData
 				IntPtr zero = IntPtr.Zero;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_Conditions_Public_get_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Collections.Generic.List<uint> result;
 				// A null native list maps to null, so callers must handle null as well as an empty
 				// list.
@@ -331,7 +330,7 @@ namespace GameData
 				}
 				else
 				{
-					result = new Il2CppSystem.Collections.Generic.List<uint>(intPtr2);
+					result = new Il2CppSystem.Collections.Generic.List<uint>(intPtr);
 				}
 				return result;
 			}
@@ -343,7 +342,7 @@ namespace GameData
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_Conditions_Public_set_Void_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
+				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_Conditions_Public_set_Void_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 		}
@@ -357,7 +356,6 @@ namespace GameData
 				IntPtr zero = IntPtr.Zero;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_RandomConditions_Public_get_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Collections.Generic.List<uint> result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -365,7 +363,7 @@ namespace GameData
 				}
 				else
 				{
-					result = new Il2CppSystem.Collections.Generic.List<uint>(intPtr2);
+					result = new Il2CppSystem.Collections.Generic.List<uint>(intPtr);
 				}
 				return result;
 			}
@@ -379,7 +377,7 @@ namespace GameData
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 				// The native setter receives a pointer to the list; the list is not copied, so
 				// later edits to it through any wrapper are seen by this block.
-				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_RandomConditions_Public_set_Void_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
+				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_RandomConditions_Public_set_Void_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 		}
@@ -393,7 +391,6 @@ namespace GameData
 				IntPtr zero = IntPtr.Zero;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_Effects_Public_get_List_1_BoosterImplantEffectInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Collections.Generic.List<BoosterImplantEffectInstance> result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -401,7 +398,7 @@ namespace GameData
 				}
 				else
 				{
-					result = new Il2CppSystem.Collections.Generic.List<BoosterImplantEffectInstance>(intPtr2);
+					result = new Il2CppSystem.Collections.Generic.List<BoosterImplantEffectInstance>(intPtr);
 				}
 				return result;
 			}
@@ -413,7 +410,7 @@ namespace GameData
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_Effects_Public_set_Void_List_1_BoosterImplantEffectInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
+				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_Effects_Public_set_Void_List_1_BoosterImplantEffectInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 		}
@@ -428,7 +425,6 @@ namespace GameData
 				IntPtr zero = IntPtr.Zero;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_RandomEffects_Public_get_List_1_List_1_BoosterImplantEffectInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<BoosterImplantEffectInstance>> result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -438,7 +434,7 @@ namespace GameData
 				{
 					// Only the outer list is wrapped here. The inner lists are wrapped each time
 					// an element is read.
-					result = new Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<BoosterImplantEffectInstance>>(intPtr2);
+					result = new Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<BoosterImplantEffectInstance>>(intPtr);
 				}
 				return result;
 			}
@@ -450,7 +446,7 @@ namespace GameData
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_RandomEffects_Public_set_Void_List_1_List_1_BoosterImplantEffectInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
+				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_RandomEffects_Public_set_Void_List_1_List_1_BoosterImplantEffectInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 		}

@@ -83,12 +83,11 @@ public class TerminalPlacementData : Il2CppSystem.Object
 			nint exc = default(nint);
 			// A getter takes no arguments, so a null argument array is passed.
 			void** ptr = null;
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlacementWeights_Public_get_ZonePlacementWeights_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlacementWeights_Public_get_ZonePlacementWeights_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr pointer = intPtr;
 			// A zero return means the native property is null; a fresh wrapper is made on every
 			// call, so two reads give distinct managed objects over the same native object.
-			return (intPtr != 0) ? new ZonePlacementWeights(pointer) : null;
+			return (intPtr != 0) ? new ZonePlacementWeights(intPtr) : null;
 		}
 	}
 
@@ -104,11 +103,11 @@ public class TerminalPlacementData : Il2CppSystem.Object
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void** ptr = null;
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AreaSeedOffset_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AreaSeedOffset_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Value-type results come back boxed, so the int is read from the unboxed data; this
 			// assumes the native getter never returns a null box.
-			return *(int*)(nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -123,9 +122,9 @@ public class TerminalPlacementData : Il2CppSystem.Object
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void** ptr = null;
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MarkerSeedOffset_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MarkerSeedOffset_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(int*)(nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -153,10 +152,9 @@ public class TerminalPlacementData : Il2CppSystem.Object
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void** ptr = null;
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalLogFiles_Public_get_List_1_TerminalLogFileData_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalLogFiles_Public_get_List_1_TerminalLogFileData_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr pointer = intPtr;
-			return (intPtr != 0) ? new global::Il2CppSystem.Collections.Generic.List<TerminalLogFileData>(pointer) : null;
+			return (intPtr != 0) ? new global::Il2CppSystem.Collections.Generic.List<TerminalLogFileData>(intPtr) : null;
 		}
 	}
 
@@ -183,10 +181,9 @@ public class TerminalPlacementData : Il2CppSystem.Object
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void** ptr = null;
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UniqueCommands_Public_get_List_1_CustomTerminalCommand_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UniqueCommands_Public_get_List_1_CustomTerminalCommand_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr pointer = intPtr;
-			return (intPtr != 0) ? new global::Il2CppSystem.Collections.Generic.List<CustomTerminalCommand>(pointer) : null;
+			return (intPtr != 0) ? new global::Il2CppSystem.Collections.Generic.List<CustomTerminalCommand>(intPtr) : null;
 		}
 	}
 
@@ -213,10 +210,9 @@ public class TerminalPlacementData : Il2CppSystem.Object
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void** ptr = null;
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StartingStateData_Public_get_TerminalStartStateData_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StartingStateData_Public_get_TerminalStartStateData_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr pointer = intPtr;
-			return (intPtr != 0) ? new TerminalStartStateData(pointer) : null;
+			return (intPtr != 0) ? new TerminalStartStateData(intPtr) : null;
 		}
 	}
 
@@ -232,7 +228,7 @@ public class TerminalPlacementData : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		void** ptr = null;
-		IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -292,7 +288,7 @@ public class TerminalPlacementData : Il2CppSystem.Object
 		{
 			// Field address is object base plus the runtime-reported offset of the field.
 			nint value = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlacementWeights_k__BackingField));
-			IntPtr pointer = *(IntPtr*)(void*)(IntPtr)value;
+			IntPtr pointer = *(IntPtr*)(void*)value;
 			// A zero slot means the field holds null.
 			return (pointer != IntPtr.Zero) ? new ZonePlacementWeights(pointer) : null;
 		}
@@ -313,7 +309,7 @@ public class TerminalPlacementData : Il2CppSystem.Object
 			// Value-type field: the int is read straight from the object at the field offset, with
 			// no boxing.
 			nint value = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AreaSeedOffset_k__BackingField));
-			return *(int*)(void*)(IntPtr)value;
+			return *(int*)(void*)value;
 		}
 		// A plain write is enough for an int, since no reference is stored and no write barrier is
 		// needed.
@@ -328,7 +324,7 @@ public class TerminalPlacementData : Il2CppSystem.Object
 		get
 		{
 			nint value = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MarkerSeedOffset_k__BackingField));
-			return *(int*)(void*)(IntPtr)value;
+			return *(int*)(void*)value;
 		}
 		// Same direct int write as the area offset; this is the only write path for the marker
 		// seed offset in this class.
@@ -343,7 +339,7 @@ public class TerminalPlacementData : Il2CppSystem.Object
 		get
 		{
 			nint value = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LocalLogFiles_k__BackingField));
-			IntPtr pointer = *(IntPtr*)(void*)(IntPtr)value;
+			IntPtr pointer = *(IntPtr*)(void*)value;
 			return (pointer != IntPtr.Zero) ? new global::Il2CppSystem.Collections.Generic.List<TerminalLogFileData>(pointer) : null;
 		}
 		// Storing null writes a zero address, leaving the native field without a list.
@@ -359,7 +355,7 @@ public class TerminalPlacementData : Il2CppSystem.Object
 		get
 		{
 			nint value = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UniqueCommands_k__BackingField));
-			IntPtr pointer = *(IntPtr*)(void*)(IntPtr)value;
+			IntPtr pointer = *(IntPtr*)(void*)value;
 			return (pointer != IntPtr.Zero) ? new global::Il2CppSystem.Collections.Generic.List<CustomTerminalCommand>(pointer) : null;
 		}
 		// The write barrier is needed here as for any reference field.
@@ -375,7 +371,7 @@ public class TerminalPlacementData : Il2CppSystem.Object
 		get
 		{
 			nint value = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__StartingStateData_k__BackingField));
-			IntPtr pointer = *(IntPtr*)(void*)(IntPtr)value;
+			IntPtr pointer = *(IntPtr*)(void*)value;
 			return (pointer != IntPtr.Zero) ? new TerminalStartStateData(pointer) : null;
 		}
 		// Replaces the reference held by the native object; the previous start state is no longer

@@ -123,7 +123,7 @@ namespace GameData
 				// A null condition is passed on as a null pointer, so the native setter receives
 				// and stores null.
 				void* ptr = (value != null) ? ((void*)IL2CPP.Il2CppObjectBaseToPtr(value)) : null;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Condition_Public_set_Void_WorldEventConditionPair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out exc);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Condition_Public_set_Void_WorldEventConditionPair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			[Il2CppInterop.Common.Attributes.CallerCount(8)]
@@ -134,10 +134,9 @@ namespace GameData
 				IntPtr exc;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Condition_Public_get_WorldEventConditionPair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				// A zero pointer from the native getter becomes null here instead of a wrapper
 				// around nothing.
-				return (intPtr != IntPtr.Zero) ? new WorldEventConditionPair(intPtr2) : null;
+				return (intPtr != IntPtr.Zero) ? new WorldEventConditionPair(intPtr) : null;
 			}
 			
 		}
@@ -272,7 +271,7 @@ namespace GameData
 				// The text is passed by value, so the boxed argument is unboxed and a pointer to
 				// its data is handed over; a null value throws before any native call.
 				void* ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WardenIntel_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out exc);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WardenIntel_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -299,7 +298,7 @@ namespace GameData
 				// Passed by value like the warden intel setter; a null value throws before the
 				// call.
 				void* ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CustomSubObjectiveHeader_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out exc);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CustomSubObjectiveHeader_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -324,7 +323,7 @@ namespace GameData
 				// Passed by value like the warden intel setter; a null value throws before the
 				// call.
 				void* ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CustomSubObjective_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out exc);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CustomSubObjective_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -363,7 +362,7 @@ namespace GameData
 				// Passed by value like the warden intel setter; a null value throws before the
 				// call.
 				void* ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SoundSubtitle_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out exc);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SoundSubtitle_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -426,7 +425,7 @@ namespace GameData
 				IntPtr exc;
 				// A null wave is passed on as a null pointer rather than throwing.
 				void* ptr = (value != null) ? ((void*)IL2CPP.Il2CppObjectBaseToPtr(value)) : null;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_EnemyWaveData_Public_set_Void_GenericEnemyWaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out exc);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_EnemyWaveData_Public_set_Void_GenericEnemyWaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -436,9 +435,8 @@ namespace GameData
 				IntPtr exc;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EnemyWaveData_Public_get_GenericEnemyWaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				// A zero pointer becomes null, so callers must check the result before use.
-				return (intPtr != IntPtr.Zero) ? new GenericEnemyWaveData(intPtr2) : null;
+				return (intPtr != IntPtr.Zero) ? new GenericEnemyWaveData(intPtr) : null;
 			}
 			
 		}
@@ -531,7 +529,7 @@ namespace GameData
 				// The managed string is converted to a native string before the call; the argument
 				// slot holds a pointer to that string.
 				void* ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WorldEventObjectFilter_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out exc);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WorldEventObjectFilter_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]

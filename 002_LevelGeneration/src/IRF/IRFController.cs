@@ -94,7 +94,6 @@ public class IRFController : Il2CppSystem.Object
             // Rethrows any managed exception raised inside the native getter as an
             // Il2CppException, so callers never see a partly read result.
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr = r;
             UnityEngine.Material result;
             // A zero pointer from the native getter becomes null instead of a wrapper around an
             // empty handle.
@@ -104,7 +103,7 @@ public class IRFController : Il2CppSystem.Object
             }
             else
             {
-                result = new UnityEngine.Material(intPtr);
+                result = new UnityEngine.Material(r);
             }
 
             return result;
@@ -137,7 +136,6 @@ public class IRFController : Il2CppSystem.Object
             IntPtr exc;
             nint r = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Materials_Public_get_Il2CppReferenceArray_1_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr = r;
             Il2CppReferenceArray<UnityEngine.Material> result;
             if (r == default(IntPtr))
             {
@@ -147,7 +145,7 @@ public class IRFController : Il2CppSystem.Object
             {
                 // The wrapper refers to the native array; its elements are wrapped as they are
                 // read.
-                result = new Il2CppReferenceArray<UnityEngine.Material>(intPtr);
+                result = new Il2CppReferenceArray<UnityEngine.Material>(r);
             }
 
             return result;
@@ -182,7 +180,7 @@ public class IRFController : Il2CppSystem.Object
             // The native call returns its float result boxed. Unboxing gives a pointer to the
             // payload, which is read as a 4-byte float. This getter has no null check, so it
             // relies on the call always returning a boxed value when no exception was raised.
-            return *(float*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -195,7 +193,7 @@ public class IRFController : Il2CppSystem.Object
             IntPtr exc;
             nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WaveSpeed_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(float*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -208,7 +206,7 @@ public class IRFController : Il2CppSystem.Object
             IntPtr exc;
             nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WaveAmplitude_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(float*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -221,7 +219,7 @@ public class IRFController : Il2CppSystem.Object
             IntPtr exc;
             nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EmissiveAnimationTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(float*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -234,7 +232,7 @@ public class IRFController : Il2CppSystem.Object
             IntPtr exc;
             nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Compress_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(float*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 

@@ -35,7 +35,7 @@ public class Dimension : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Unboxing gives a pointer to the raw enum value inside the box, and that value is
 			// copied out here.
-			return *(eDimensionIndex*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(eDimensionIndex*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -54,10 +54,9 @@ public class Dimension : Il2CppSystem.Object
 			IntPtr* ptr = null;
 			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DimensionData_Public_get_DimensionData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr value = ptr2;
 			// A zero return means the native property is null. Only non-zero pointers get a
 			// wrapper, so callers see ordinary C# null.
-			return (ptr2 != IntPtr.Zero) ? new DimensionData(value) : null;
+			return (ptr2 != IntPtr.Zero) ? new DimensionData(ptr2) : null;
 		}
 		[CallerCount(8)]
 		[CachedScanResults(RefRangeStart = 34441, RefRangeEnd = 34449, XrefRangeStart = 34441, XrefRangeEnd = 34449, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -91,8 +90,7 @@ public class Dimension : Il2CppSystem.Object
 			IntPtr* ptr = null;
 			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResourceData_Public_get_ComplexResourceSetDataBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr value = ptr2;
-			return (ptr2 != IntPtr.Zero) ? new GameData.ComplexResourceSetDataBlock(value) : null;
+			return (ptr2 != IntPtr.Zero) ? new GameData.ComplexResourceSetDataBlock(ptr2) : null;
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -125,7 +123,7 @@ public class Dimension : Il2CppSystem.Object
 			IntPtr* ptr = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Position_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(UnityEngine.Vector3*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -143,7 +141,7 @@ public class Dimension : Il2CppSystem.Object
 			IntPtr* ptr = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BoundsYUp_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -161,7 +159,7 @@ public class Dimension : Il2CppSystem.Object
 			IntPtr* ptr = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BoundsYDown_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -179,7 +177,7 @@ public class Dimension : Il2CppSystem.Object
 			IntPtr* ptr = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsArenaDimension_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -202,7 +200,7 @@ public class Dimension : Il2CppSystem.Object
 			IntPtr* ptr = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GroundY_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -219,7 +217,7 @@ public class Dimension : Il2CppSystem.Object
 			IntPtr* ptr = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsMainDimension_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -236,7 +234,7 @@ public class Dimension : Il2CppSystem.Object
 			IntPtr* ptr = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CreationOrderIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -254,8 +252,7 @@ public class Dimension : Il2CppSystem.Object
 			IntPtr* ptr = null;
 			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DimensionRootTemp_Public_get_LG_DimensionRoot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr value = ptr2;
-			return (ptr2 != IntPtr.Zero) ? new LG_DimensionRoot(value) : null;
+			return (ptr2 != IntPtr.Zero) ? new LG_DimensionRoot(ptr2) : null;
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -289,7 +286,7 @@ public class Dimension : Il2CppSystem.Object
 			// this is done.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DimensionCount_Public_Static_get_Int32_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -306,8 +303,7 @@ public class Dimension : Il2CppSystem.Object
 			IntPtr* ptr = null;
 			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MainLayer_Public_get_LG_Layer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr value = ptr2;
-			return (ptr2 != IntPtr.Zero) ? new LG_Layer(value) : null;
+			return (ptr2 != IntPtr.Zero) ? new LG_Layer(ptr2) : null;
 		}
 	}
 
@@ -348,8 +344,7 @@ public class Dimension : Il2CppSystem.Object
 		IntPtr* ptr = null;
 		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStartCourseNode_Public_AIG_CourseNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr value = ptr2;
-		return (ptr2 != IntPtr.Zero) ? new AIGraph.AIG_CourseNode(value) : null;
+		return (ptr2 != IntPtr.Zero) ? new AIGraph.AIG_CourseNode(ptr2) : null;
 	}
 
 	private static readonly IntPtr NativeMethodInfoPtr_GetLayer_Public_LG_Layer_LG_LayerType_0;
@@ -365,8 +360,7 @@ public class Dimension : Il2CppSystem.Object
 		IntPtr* ptr = null;
 		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStartTile_Public_LG_Tile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr value = ptr2;
-		return (ptr2 != IntPtr.Zero) ? new LG_Tile(value) : null;
+		return (ptr2 != IntPtr.Zero) ? new LG_Tile(ptr2) : null;
 	}
 
 	private static readonly IntPtr NativeMethodInfoPtr_RegisterWarpable_Public_Static_Void_IWarpableObject_0;
@@ -485,7 +479,7 @@ public class Dimension : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native boolean comes back boxed and is unboxed the same way as the property getters
 		// do.
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
 
 	private static readonly IntPtr NativeMethodInfoPtr_GetValidDimensionWarpPoint_Public_Boolean_PlayerAgent_Boolean_byref_ValueTuple_2_Vector3_Vector3_0;
