@@ -29,36 +29,36 @@ public class AIG_GeoBorderLinker : MonoBehaviour, LG_GateNodeSupplier
 
     private void GenerateNodes(LG_Gate gate)
     {
-        Vector3 vector = base.transform.position;
-        Vector3 vector2 = base.transform.localScale;
+        Vector3 center = base.transform.position;
+        Vector3 scale = base.transform.localScale;
         Vector3 right = base.transform.right;
         // Half the X scale minus one keeps end nodes one unit in from each border; e.g. scale 6
         // gives a half-width of 2.
-        vector2.x = vector2.x * 0.5f - 1f;
-        right *= vector2.x;
-        Vector3 vector3 = vector + right;
-        Vector3 p = vector - right;
+        scale.x = scale.x * 0.5f - 1f;
+        right *= scale.x;
+        Vector3 startPoint = center + right;
+        Vector3 p = center - right;
         // Roughly two samples per unit of half-width, always odd so one lands in the centre;
         // half-width 2 gives 9 nodes.
-        int num = Mathf.CeilToInt(vector2.x * 2f) * 2 + 1;
+        int nodeCount = Mathf.CeilToInt(scale.x * 2f) * 2 + 1;
         m_nodes = new List<AIG_INode>();
-        for (int i = 0; i < num; i++)
+        for (int i = 0; i < nodeCount; i++)
         {
             // Spreads samples evenly from one end to the other; a single sample sits in the centre.
-            Vector3 position = Vector3.Lerp(vector3, p, (num > 1) ? ((float)i / ((float)num - 1f)) : 0.5f);
-            if (SlamPosition(ref position, vector2.y))
+            Vector3 position = Vector3.Lerp(startPoint, p, (nodeCount > 1) ? ((float)i / ((float)nodeCount - 1f)) : 0.5f);
+            if (SlamPosition(ref position, scale.y))
             {
-                AIG_DynamicNode aIG_DynamicNode = new AIG_DynamicNode();
-                aIG_DynamicNode.Gate = gate;
-                aIG_DynamicNode.Position = position;
-                aIG_DynamicNode.IsTraversable = true;
-                m_nodes.Add(aIG_DynamicNode);
+                AIG_DynamicNode node = new AIG_DynamicNode();
+                node.Gate = gate;
+                node.Position = position;
+                node.IsTraversable = true;
+                m_nodes.Add(node);
             }
         }
         // An empty list is kept and logged, so callers receive no nodes for this gate.
         if (m_nodes.Count < 1)
         {
-            Debug.DrawRay(vector, Vector3.up * 100f, Color.red, 100f);
+            Debug.DrawRay(center, Vector3.up * 100f, Color.red, 100f);
             Debug.LogError("ERROR : AIG_GeoBorderLinker " + base.name + " failed finding and nodes after slam!");
         }
     }

@@ -76,13 +76,13 @@ public class AIG_VisibilityManager : MonoBehaviour
 
     private void TestVisibilty()
     {
-        Vector3 position = m_sourceObject.transform.position;
-        Vector3 position2 = m_targetObject.transform.position;
-        Vector3 vector = position2 - position;
-        float sqrMagnitude = vector.sqrMagnitude;
-        vector.Normalize();
+        Vector3 sourcePosition = m_sourceObject.transform.position;
+        Vector3 targetPosition = m_targetObject.transform.position;
+        Vector3 toTarget = targetPosition - sourcePosition;
+        float sqrMagnitude = toTarget.sqrMagnitude;
+        toTarget.Normalize();
         float heat;
-        m_targetVisible = m_visData.GetVisibility(position2, vector, sqrMagnitude, out heat);
+        m_targetVisible = m_visData.GetVisibility(targetPosition, toTarget, sqrMagnitude, out heat);
     }
 
     private void Update()
@@ -111,7 +111,7 @@ public class AIG_VisibilityManager : MonoBehaviour
     {
         // Visible nodes are stamped with an expiry three seconds ahead; the gizmo ramp fades them
         // over that window.
-        float num = Clock.Time + 3f;
+        float expiryTime = Clock.Time + 3f;
         // A new pass starts only after the previous breadth-first walk has drained its queue;
         // otherwise it resumes.
         if (m_loopCompleted)
@@ -123,15 +123,15 @@ public class AIG_VisibilityManager : MonoBehaviour
             AddForTest(m_sourceNode);
             AddToVisible(m_sourceNode);
             m_sourceNode.SearchID = AIG_SearchID.SearchID;
-            m_sourceNode.PlacementHeat = num;
+            m_sourceNode.PlacementHeat = expiryTime;
             m_loopCompleted = false;
             m_touchedNodes.Clear();
             sourcePos = m_sourceObject.transform.position;
             sourcePosOffset = sourcePos + Vector3.up * 1f;
         }
         // At most 60 nodes are expanded per call, spreading a large graph over several frames.
-        int num2 = 60;
-        while (num2 > 0 && m_nodesForTesting.Count > 0)
+        int expansionsLeft = 60;
+        while (expansionsLeft > 0 && m_nodesForTesting.Count > 0)
         {
             testNode = m_nodesForTesting.Dequeue();
             linkedNodes = testNode.Links;
@@ -162,13 +162,13 @@ public class AIG_VisibilityManager : MonoBehaviour
                             if (m_visData.GetVisibility(nodePos, dir, disSqr, out heat))
                             {
                                 AddToVisible(linkedNode);
-                                linkedNode.PlacementHeat = num;
+                                linkedNode.PlacementHeat = expiryTime;
                             }
                         }
                     }
                 }
             }
-            num2--;
+            expansionsLeft--;
         }
         // True when the walk is exhausted, so the next call starts a new pass.
         m_loopCompleted = m_nodesForTesting.Count == 0;
@@ -210,11 +210,11 @@ public class AIG_VisibilityManager : MonoBehaviour
     {
         for (int i = 0; i < nodes.Count; i++)
         {
-            AIG_INode aIG_INode = nodes[i];
-            if (aIG_INode.PlacementHeat - Clock.Time > 0f)
+            AIG_INode node = nodes[i];
+            if (node.PlacementHeat - Clock.Time > 0f)
             {
-                Gizmos.color = GetHeatRamp(aIG_INode.PlacementHeat);
-                Gizmos.DrawSphere(aIG_INode.Position, 0.4f);
+                Gizmos.color = GetHeatRamp(node.PlacementHeat);
+                Gizmos.DrawSphere(node.Position, 0.4f);
             }
         }
     }
@@ -222,7 +222,7 @@ public class AIG_VisibilityManager : MonoBehaviour
     private Color GetHeatRamp(float heat)
     {
         // Brightness falls from full with two or more seconds left to zero at expiry.
-        float num = Mathf.Clamp01((heat - Clock.Time) * 0.5f);
-        return Color.Lerp(Color.red, new Color(1f, 0.5f, 0f) * heat, num) * num;
+        float brightness = Mathf.Clamp01((heat - Clock.Time) * 0.5f);
+        return Color.Lerp(Color.red, new Color(1f, 0.5f, 0f) * heat, brightness) * brightness;
     }
 }

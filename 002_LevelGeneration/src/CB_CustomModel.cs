@@ -21,28 +21,28 @@ public class CB_CustomModel : MonoBehaviour, iCB_Customizer
 			{
 				return;
 			}
-			sCB_CustomModelDef sCB_CustomModelDef;
-			Renderer[] componentsInChildren = go.GetComponentsInChildren<Renderer>();
-			Debug.LogError(string.Concat("CB_CustomModel : ", go.name, " > ", base.name, " > ", componentsInChildren.Length));
+			sCB_CustomModelDef modelDef;
+			Renderer[] renderers = go.GetComponentsInChildren<Renderer>();
+			Debug.LogError(string.Concat("CB_CustomModel : ", go.name, " > ", base.name, " > ", renderers.Length));
 			for (int i = 0; i < m_modelDefs.Length; i++)
 			{
-				sCB_CustomModelDef = m_modelDefs[i];
-				bool flag = false;
-				for (int j = 0; j < componentsInChildren.Length; j++)
+				modelDef = m_modelDefs[i];
+				bool rendererFound = false;
+				for (int j = 0; j < renderers.Length; j++)
 				{
-					Renderer renderer = componentsInChildren[j];
-					if (renderer.name == sCB_CustomModelDef.RendererName)
+					Renderer renderer = renderers[j];
+					if (renderer.name == modelDef.RendererName)
 					{
-						renderer.enabled = sCB_CustomModelDef.Enable;
-						flag = true;
+						renderer.enabled = modelDef.Enable;
+						rendererFound = true;
 						// Only the first renderer with the matching name is changed. Others with
 						// the same name are left as they are.
 						break;
 					}
 				}
-				if (!flag)
+				if (!rendererFound)
 				{
-					Debug.LogError("ERROR : CB_CustomModel, model " + base.name + " " + sCB_CustomModelDef.RendererName + " was not found in " + go.name);
+					Debug.LogError("ERROR : CB_CustomModel, model " + base.name + " " + modelDef.RendererName + " was not found in " + go.name);
 				}
 			}
 		}

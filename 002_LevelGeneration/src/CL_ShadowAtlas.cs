@@ -119,13 +119,13 @@ public class CL_ShadowAtlas : MonoBehaviour
     {
         if (Current == null)
         {
-            var obj = new GameObject()
+            var atlasObject = new GameObject()
             {
                 name = "ShadowAtlas",
                 hideFlags = HideFlags.DontSave,
             };
-            DontDestroyOnLoad(obj);
-            Current = obj.AddComponent<CL_ShadowAtlas>();
+            DontDestroyOnLoad(atlasObject);
+            Current = atlasObject.AddComponent<CL_ShadowAtlas>();
 
             Current.LoadInternal();
         }

@@ -35,14 +35,14 @@ public class CrosshairGuiLayer : GuiLayer
 
     public void SetDebugBoxWorldPos(Vector3 pos)
     {
-        Vector3 vector = CameraManager.GetCurrentCamera().WorldToScreenPoint(pos);
-        this.DebugBox.SetPosition(new Vector2(vector.x, vector.y) - new Vector2(GuiManager.ScreenRes.width * 0.5f, GuiManager.ScreenRes.height * 0.5f));
+        Vector3 screenPoint = CameraManager.GetCurrentCamera().WorldToScreenPoint(pos);
+        this.DebugBox.SetPosition(new Vector2(screenPoint.x, screenPoint.y) - new Vector2(GuiManager.ScreenRes.width * 0.5f, GuiManager.ScreenRes.height * 0.5f));
     }
 
     public void SetDebugBoxWorldPos(GuiLayerComp box, Vector3 pos)
     {
-        Vector3 vector = CameraManager.GetCurrentCamera().WorldToScreenPoint(pos);
-        box.SetPosition(new Vector2(vector.x, vector.y) - new Vector2(GuiManager.ScreenRes.width * 0.5f, GuiManager.ScreenRes.height * 0.5f));
+        Vector3 screenPoint = CameraManager.GetCurrentCamera().WorldToScreenPoint(pos);
+        box.SetPosition(new Vector2(screenPoint.x, screenPoint.y) - new Vector2(GuiManager.ScreenRes.width * 0.5f, GuiManager.ScreenRes.height * 0.5f));
     }
 
     // Methods
@@ -85,16 +85,16 @@ public class CrosshairGuiLayer : GuiLayer
 
         // Sized by the enum so every ammo type has a slot; only the first three are named here, so
         // an enum with more values leaves the rest null.
-        int num = System.Enum.GetValues(typeof(Player.AmmoType)).Length;
-        AmmoTypeToName = new string[num];
+        int ammoTypeCount = System.Enum.GetValues(typeof(Player.AmmoType)).Length;
+        AmmoTypeToName = new string[ammoTypeCount];
         AmmoTypeToName[0 /* light */] = "Light";
         AmmoTypeToName[1 /* med */] = "Medium";
         AmmoTypeToName[2 /* heavy */] = "Heavy";
 
         // Indexed by the Crosshair enum value; slot 0 is never filled and is treated as "None"
         // everywhere below.
-        int num2 = System.Enum.GetValues(typeof(Crosshair)).Length;
-        m_crosshairs = new GuiLayerComp[num2];
+        int crosshairCount = System.Enum.GetValues(typeof(Crosshair)).Length;
+        m_crosshairs = new GuiLayerComp[crosshairCount];
         
         m_crosshairs[1] = AddComp("Gui/Crosshairs/CrosshairNeutral", GuiAnchor.MidCenter, default(Vector2));
         m_crosshairs[2] = AddComp("Gui/Crosshairs/CrosshairAssaultRifle", GuiAnchor.MidCenter, default(Vector2));
@@ -105,7 +105,7 @@ public class CrosshairGuiLayer : GuiLayer
         // CircleCrosshair this stays null and the unguarded calls below throw.
         m_circleCrosshair = m_crosshairs[5] as CircleCrosshair;
 
-        m_crosshairsVisibleWhenDown = new bool[num2];
+        m_crosshairsVisibleWhenDown = new bool[crosshairCount];
         m_crosshairsVisibleWhenDown[1] = false;
         m_crosshairsVisibleWhenDown[2] = false;
         m_crosshairsVisibleWhenDown[3] = false;
@@ -280,10 +280,10 @@ public class CrosshairGuiLayer : GuiLayer
         m_pingIndicator.SetImageAlpha(0f);
         m_pingIndicator.SetVisible(true);
         m_pingIndicator.SetImageColor(m_angryPingCol, true);
-        float num = 0.40f;
-        m_pingIndicator.FadeAlpha(0, num, true);
+        float fadeDuration = 0.40f;
+        m_pingIndicator.FadeAlpha(0, fadeDuration, true);
         // Remembers when the 0.4 s fade ends so ShowPingIndicator(false) does not cut it short.
-        m_angryPingTimer = Clock.Time + num;
+        m_angryPingTimer = Clock.Time + fadeDuration;
     }
 
     public void HideCircleCrosshair()
@@ -351,11 +351,11 @@ public class CrosshairGuiLayer : GuiLayer
         {
             if (allHitIndicators[i].Visible)
             {
-                Vector3 position = CameraManager.GetCurrentCamera().WorldToScreenPoint(allHitIndicators[i].WorldPos);
+                Vector3 screenPosition = CameraManager.GetCurrentCamera().WorldToScreenPoint(allHitIndicators[i].WorldPos);
                 // Converts pixel coordinates to the canvas reference resolution so placement does
                 // not depend on the screen size.
-                Vector3 position2 = GuiManager.ScreenToGUIScaled(position, this.GuiLayerBase.ReferenceResolution);
-                allHitIndicators[i].SetPosition(position2);
+                Vector3 guiPosition = GuiManager.ScreenToGUIScaled(screenPosition, this.GuiLayerBase.ReferenceResolution);
+                allHitIndicators[i].SetPosition(guiPosition);
             }
         }
     }

@@ -77,17 +77,17 @@ public class CuttingTorch : ItemEquippable
         // whatever the frame rate.
         if (Clock.Time > this.m_sparkTimer)
         {
-            Vector3 vector = this.MuzzleAlign.up;
+            Vector3 sparkDirection = this.MuzzleAlign.up;
             // Tilts the spark direction by up to 20 degrees either way around the muzzle's forward
             // axis.
-            vector = Quaternion.AngleAxis(MathUtil.RndMinusOneToOne() * 20f, this.MuzzleAlign.forward) * vector;
+            sparkDirection = Quaternion.AngleAxis(MathUtil.RndMinusOneToOne() * 20f, this.MuzzleAlign.forward) * sparkDirection;
             Vector3 position = this.MuzzleAlign.position;
             // The effect pool is static and loaded on first use, so all torches share one pool.
             if (CuttingTorch.s_cuttingEffectPool == null)
             {
                 CuttingTorch.s_cuttingEffectPool = FX_EffectSystem.FX_Manager.GetEffectPool(Resources.Load<GameObject>("FX_TorchCutting"));
             }
-            CuttingTorch.s_cuttingEffectPool.AquireEffect().Play(null, position, Quaternion.LookRotation(vector));
+            CuttingTorch.s_cuttingEffectPool.AquireEffect().Play(null, position, Quaternion.LookRotation(sparkDirection));
             this.m_sparkTimer = Clock.Time + UnityEngine.Random.Range(0.05f, 0.1f);
         }
     }
@@ -288,31 +288,31 @@ public class CuttingTorch : ItemEquippable
     private void UpdateCutting()
     {
         this.UpdateCuttingEffects();
-        bool flag = false;
+        bool onTarget = false;
         // The cut is a 2 m ray from the scope camera, so it hits what the scope is centred on.
         if (Physics.Raycast(this.m_camera.transform.position, this.m_camera.transform.forward, out this.m_cutterHit, 2f, LayerManager.MASK_LOCK_SCANNER_VISIBLES))
         {
-            iCuttingTorchTarget component = this.m_cutterHit.collider.GetComponent<iCuttingTorchTarget>();
-            if (component != null)
+            iCuttingTorchTarget cuttingTarget = this.m_cutterHit.collider.GetComponent<iCuttingTorchTarget>();
+            if (cuttingTarget != null)
             {
-                bool flag2 = false;
+                bool puzzleUnlocked = false;
                 // Deals 1 damage per second of cutting. A true return with all locks destroyed
-                // plays the all-done line; a true flag2 plays the other line.
-                if (component.DoCutterDamage(1f * Clock.Delta, out flag2))
+                // plays the all-done line; a true puzzleUnlocked plays the other line.
+                if (cuttingTarget.DoCutterDamage(1f * Clock.Delta, out puzzleUnlocked))
                 {
-                    if (component.AllLocksAreDestroyed())
+                    if (cuttingTarget.AllLocksAreDestroyed())
                     {
                         Player.PlayerDialogManager.WantToStartDialog(86U, this.Owner);
                     }
-                    else if (flag2)
+                    else if (puzzleUnlocked)
                     {
                         Player.PlayerDialogManager.WantToStartDialog(85U, this.Owner);
                     }
                 }
-                flag = true;
+                onTarget = true;
             }
         }
-        if (flag)
+        if (onTarget)
         {
             // Intensity changes by 3 per second toward 1 on target and toward 0 off it, so a full
             // swing takes about 0.33 s.

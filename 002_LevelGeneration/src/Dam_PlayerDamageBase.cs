@@ -201,10 +201,10 @@ public class Dam_PlayerDamageBase : Dam_SyncedDamageBase
         bool host = SNet.IsMaster;
         if (host && this.Owner.Alive && this.GetHealthRel() < this.Owner.PlayerData.healthRegenRelMax && Clock.Time > this.m_nextRegen)
         {
-            float num = this.HealthMax * this.Owner.PlayerData.healthRegenRelMax;
-            float num2 = this.Owner.PlayerData.healthRegenPerSecond * this.Owner.PlayerData.healthRegenDelay;
-            float num3 = Mathf.Min(this.Health + num2, num);
-            this.SendSetHealth(num3);
+            float regenCap = this.HealthMax * this.Owner.PlayerData.healthRegenRelMax;
+            float regenAmount = this.Owner.PlayerData.healthRegenPerSecond * this.Owner.PlayerData.healthRegenDelay;
+            float newHealth = Mathf.Min(this.Health + regenAmount, regenCap);
+            this.SendSetHealth(newHealth);
             this.m_nextRegen = Clock.Time + this.Owner.PlayerData.healthRegenDelay;
         }
     }

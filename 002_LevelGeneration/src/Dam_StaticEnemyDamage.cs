@@ -36,15 +36,15 @@ public class Dam_StaticEnemyDamage : MonoBehaviour, IDamageable, IGlueTarget
 		this.Health = healthMax;
 		this.m_base = staticEnemy;
 		this.m_burnableObject = this.m_base.GetComponentInChildren<IBurnableObject>();
-		Dam_StaticEnemyDamageLimb[] componentsInChildren = this.m_base.GetComponentsInChildren<Dam_StaticEnemyDamageLimb>();
+		Dam_StaticEnemyDamageLimb[] limbs = this.m_base.GetComponentsInChildren<Dam_StaticEnemyDamageLimb>();
 		// Slot 0 is left empty so limb IDs start at 1 and limbID 0 can mean "the body itself".
 		// Three child limbs give an array of length 4 with IDs 1 to 3.
-		this.m_damageLimbs = new Dam_StaticEnemyDamageLimb[1 + componentsInChildren.Length];
-		for (int i = 0; i < componentsInChildren.Length; i++)
+		this.m_damageLimbs = new Dam_StaticEnemyDamageLimb[1 + limbs.Length];
+		for (int i = 0; i < limbs.Length; i++)
 		{
-			int num = i + 1;
-			this.m_damageLimbs[num] = componentsInChildren[i];
-			this.m_damageLimbs[num].Setup(this, num);
+			int limbID = i + 1;
+			this.m_damageLimbs[limbID] = limbs[i];
+			this.m_damageLimbs[limbID].Setup(this, limbID);
 		}
 		base.enabled = true;
 	}
@@ -107,11 +107,11 @@ public class Dam_StaticEnemyDamage : MonoBehaviour, IDamageable, IGlueTarget
 		// Heat only builds while hits arrive less than m_heatIncreaseTimeout apart. The first hit
 		// after a gap only stamps the time. Example: hits 0.1 s apart at disMul 1 add 0.1 * 15 =
 		// 1.5 heat each, so the fourth hit in a row passes 5.
-		float num = Clock.Time - this.m_lastTimeInHeat;
-		if (num < this.m_heatIncreaseTimeout)
+		float timeSinceLastHeat = Clock.Time - this.m_lastTimeInHeat;
+		if (timeSinceLastHeat < this.m_heatIncreaseTimeout)
 		{
 			// The fire damage value is used as a multiplier on build-up, not as health damage.
-			this.m_heatLevel = Mathf.Clamp(this.m_heatLevel + num * this.m_heatBuildUpSpeed * disMul, 0f, 100f);
+			this.m_heatLevel = Mathf.Clamp(this.m_heatLevel + timeSinceLastHeat * this.m_heatBuildUpSpeed * disMul, 0f, 100f);
 		}
 		this.m_lastTimeInHeat = Clock.Time;
 		StaticEnemyManager.WantToUpdateHeatLevel(this.m_base.SyncID, this.m_heatLevel);

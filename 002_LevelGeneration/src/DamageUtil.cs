@@ -45,8 +45,8 @@ public class DamageUtil : MonoBehaviour
     /// </summary>
     public static void DoExplosionDamage(Vector3 sourcePos, float radius, float maxDamage, int targetMask, int blockMask, bool addForce, float explosionForce)
     {
-        int num = Physics.OverlapSphereNonAlloc(sourcePos, radius, s_tempColliders, targetMask);
-        if(num < 1)
+        int hitCount = Physics.OverlapSphereNonAlloc(sourcePos, radius, s_tempColliders, targetMask);
+        if(hitCount < 1)
         {
             return;
         }
@@ -59,7 +59,7 @@ public class DamageUtil : MonoBehaviour
         // counted once.
         IncrementSearchID();
 
-        for(int i = 0; i < num; i++)
+        for(int i = 0; i < hitCount; i++)
         {
             Collider collider = s_tempColliders[i];
             if(addForce)
@@ -70,30 +70,30 @@ public class DamageUtil : MonoBehaviour
                     rb.AddExplosionForce(explosionForce, sourcePos, radius, 3f);
                 }               
             }
-            IDamageable component2 = collider.GetComponent<IDamageable>();
-            if(component2 != null)
+            IDamageable damageable = collider.GetComponent<IDamageable>();
+            if(damageable != null)
             {
-                IDamageable component = component2.GetBaseDamagable();
+                IDamageable baseDamageable = damageable.GetBaseDamagable();
                 // Several colliders can share one base damageable; the stamp stops repeat damage
                 // in this blast.
-                if (!(component.TempSearchID == SearchID))
+                if (!(baseDamageable.TempSearchID == SearchID))
                 {
-                    Vector3 side = component2.DamageTargetPos - sourcePos;
+                    Vector3 side = damageable.DamageTargetPos - sourcePos;
                     RaycastHit rayHit;
                     // Line of sight: no blocker in the way, or the first thing hit is the target
                     // collider itself.
                     if (!Physics.Raycast(sourcePos, side.normalized, out rayHit, side.magnitude, blockMask) || rayHit.collider == collider)
                     {
-                        component.TempSearchID = SearchID;
+                        baseDamageable.TempSearchID = SearchID;
 
-                        Vector3 dis = sourcePos - component2.DamageTargetPos;
+                        Vector3 dis = sourcePos - damageable.DamageTargetPos;
                         if(dis.sqrMagnitude < closeRadSq)
                         {
-                            component2.ExplosionDamage(maxDamage, sourcePos, Vector3.up * explosionForce);
+                            damageable.ExplosionDamage(maxDamage, sourcePos, Vector3.up * explosionForce);
                         }
                         else
                         {
-                            component2.ExplosionDamage(minDamage, sourcePos, Vector3.up * explosionForce);
+                            damageable.ExplosionDamage(minDamage, sourcePos, Vector3.up * explosionForce);
                         }
                     }
                 }
@@ -109,8 +109,8 @@ public class DamageUtil : MonoBehaviour
     public static void DoExplosionDamage_Capsule(Vector3 sourcePos, Vector3 sourceDir, float radius, float distanceMin, float distanceMax, float minDamage, float maxDamage, int targetMask, int blockMask, bool addForce, float explosionForce, IDamageable sourceDamageable)
     {
         Vector3 capEnd = sourcePos + sourceDir * distanceMax;
-        int num = Physics.OverlapCapsuleNonAlloc(sourcePos, capEnd, radius, s_tempColliders, targetMask);
-        if(num < 1)
+        int hitCount = Physics.OverlapCapsuleNonAlloc(sourcePos, capEnd, radius, s_tempColliders, targetMask);
+        if(hitCount < 1)
         {
             return;
         }
@@ -134,15 +134,15 @@ public class DamageUtil : MonoBehaviour
         // or NaN.
         float distDiff = distanceMax - distanceMin;
 
-        for(int i = 0; i < num; i++)
+        for(int i = 0; i < hitCount; i++)
         {
             Collider collider = s_tempColliders[i];
-            IDamageable component2 = collider.GetComponent<IDamageable>();
-            bool isLiveObjTarget = component2 != null;
+            IDamageable damageable = collider.GetComponent<IDamageable>();
+            bool isLiveObjTarget = damageable != null;
 
-            if(component2 != null)
+            if(damageable != null)
             {
-                dirToSource = component2.DamageTargetPos - sourcePos;
+                dirToSource = damageable.DamageTargetPos - sourcePos;
             }
             else
             {
@@ -157,19 +157,19 @@ public class DamageUtil : MonoBehaviour
 
             if(isLiveObjTarget)
             {
-                IDamageable component = component2.GetBaseDamagable();
-                if (!(component.TempSearchID == SearchID))
+                IDamageable baseDamageable = damageable.GetBaseDamagable();
+                if (!(baseDamageable.TempSearchID == SearchID))
                 {
                     if(!Physics.Raycast(sourcePos, dirToSource, out hitInfo, distToSource, blockMask) || hitInfo.collider == collider)
                     {
-                        component.TempSearchID = SearchID;
+                        baseDamageable.TempSearchID = SearchID;
 
                         float dot = Mathf.Clamp01(Vector3.Dot(dirToSource, sourceDir));
 
                         force = dirToSource * explosionForce * reduction;
 
                         damage = (maxDamage * reduction) + minDamage;
-                        component2.ExplosionDamage(damage, sourcePos, force);
+                        damageable.ExplosionDamage(damage, sourcePos, force);
                     }
                 }
             }

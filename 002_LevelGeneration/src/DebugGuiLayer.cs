@@ -54,11 +54,11 @@ public class DebugGuiLayer : GuiLayer
 	{
 		base.Setup(root, name);
 		SetSortingOrder(GuiManager.LayerSortingOrder.DebugLayer);
-		int num = Enum.GetValues(typeof(GuiAnchor)).Length;
+		int anchorCount = Enum.GetValues(typeof(GuiAnchor)).Length;
 		// Holds one list per GuiAnchor value, indexed by the enum's integer value. This assumes
 		// the enum values run contiguously from 0.
-		m_debugComps = new List<DebugGuiLayerComp>[num];
-		for (int i = 0; i < num; i++)
+		m_debugComps = new List<DebugGuiLayerComp>[anchorCount];
+		for (int i = 0; i < anchorCount; i++)
 		{
 			m_debugComps[i] = new List<DebugGuiLayerComp>();
 		}

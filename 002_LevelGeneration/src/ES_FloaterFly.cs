@@ -187,14 +187,14 @@ public class ES_FloaterFly : ES_PathMoveBase
 		// The bob runs between -amp/2 and +amp/2; only the change since last frame is applied, so
 		// it doesn't build up over time. Amplitude 2 at frequency 0.15 gives a full cycle every
 		// ~6.7 seconds.
-		float num3 = m_floatSinusAmplitudeCurr * 0.5f * (1f + Mathf.Sin(Mathf.PI * 2f * m_floatSinusFrequency * (Clock.Time - m_ai.m_locomotion.m_changeStateTime)));
-		num3 -= 0.5f * m_floatSinusAmplitudeCurr;
-		float num4 = num3 - m_lastSinOffset;
-		TransformPosition += num4 * Vector3.up;
+		float sinOffset = m_floatSinusAmplitudeCurr * 0.5f * (1f + Mathf.Sin(Mathf.PI * 2f * m_floatSinusFrequency * (Clock.Time - m_ai.m_locomotion.m_changeStateTime)));
+		sinOffset -= 0.5f * m_floatSinusAmplitudeCurr;
+		float sinOffsetDelta = sinOffset - m_lastSinOffset;
+		TransformPosition += sinOffsetDelta * Vector3.up;
 		// Adds the vertical bob speed so the sound speed includes the bobbing; this divides by the
 		// frame delta, which must not be zero.
-		moveSpeed += num4 / Clock.Delta;
-		m_lastSinOffset = num3;
+		moveSpeed += sinOffsetDelta / Clock.Delta;
+		m_lastSinOffset = sinOffset;
 		float flyerSpeed;
 		if (isMoving)
 		{

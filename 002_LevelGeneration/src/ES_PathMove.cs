@@ -61,10 +61,10 @@ public class ES_PathMove: Enemies.ES_Base
         m_pathMoveData.CourseNode.Set(m_enemyAgent.CourseNode);
         m_pathMoveData.Position = m_ai.m_navMeshAgent.nextPosition;
         // Direction toward the next path corner, flattened so slopes do not tilt the synced
-        // movement vector.
-        Vector3 vector = m_ai.m_navMeshAgent.steeringTarget - m_pathMoveData.Position;
-        vector.y = 0f;
-        m_pathMoveData.Movement.Set(vector, 1f);
+        // movement toSteeringTarget.
+        Vector3 toSteeringTarget = m_ai.m_navMeshAgent.steeringTarget - m_pathMoveData.Position;
+        toSteeringTarget.y = 0f;
+        m_pathMoveData.Movement.Set(toSteeringTarget, 1f);
         m_pathMoveData.TargetLookDir.Value = m_enemyAgent.TargetLookDir;
         m_pathMoveData.Warp = false;
         // Animation blend values are sent as zero here, so a fallback capture never carries stale
@@ -149,19 +149,19 @@ public class ES_PathMove: Enemies.ES_Base
         // Forward/strafe weights come from the current blend values. With fwd 3 and right 1, the
         // forward weight is 3/4 = 0.75 and the strafe weight is 0.25. With no sideways motion the
         // speed is pure forward; with only sideways motion it is pure strafe.
-        float num = Mathf.Abs(m_animFwd);
-        float num2 = Mathf.Abs(m_animRight);
-        float num3 = num + num2;
-        float num4 = 1f;
-        float num5 = 0f;
-        if (num2 > 0f)
+        float absFwd = Mathf.Abs(m_animFwd);
+        float absRight = Mathf.Abs(m_animRight);
+        float absTotal = absFwd + absRight;
+        float fwdWeight = 1f;
+        float strafeWeight = 0f;
+        if (absRight > 0f)
         {
-            num4 = 0f;
-            num5 = 1f;
-            if (num > 0f)
+            fwdWeight = 0f;
+            strafeWeight = 1f;
+            if (absFwd > 0f)
             {
-                num4 = num / num3;
-                num5 = 1f - num4;
+                fwdWeight = absFwd / absTotal;
+                strafeWeight = 1f - fwdWeight;
             }
         }
         // Walk pacing applies only after the cooldown since the last walk has passed, and only
@@ -171,13 +171,13 @@ public class ES_PathMove: Enemies.ES_Base
         if (Clock.Time > m_lastWalkEndTime + m_walkTimeoutUntilNext && Clock.Time < m_ai.m_locomotion.m_changeStateTime + m_walkDuration)
         {
             m_lastWalkEndTime = -1f;
-            return ((m_locomotion.AnimHandle.WalkSpeed * num4) + (m_locomotion.AnimHandle.StrafeWalkSpeed * num5)) * m_enemyAgent.EnemyMovementData.GlobalSpeedMulti;
+            return ((m_locomotion.AnimHandle.WalkSpeed * fwdWeight) + (m_locomotion.AnimHandle.StrafeWalkSpeed * strafeWeight)) * m_enemyAgent.EnemyMovementData.GlobalSpeedMulti;
         }
         if (m_lastWalkEndTime < 0f)
         {
             m_lastWalkEndTime = Clock.Time;
         }
-        return ((m_locomotion.GetMaxMovementSpeed() * num4) + (m_locomotion.AnimHandle.StrafeRunSpeed * num5)) * m_enemyAgent.EnemyMovementData.GlobalSpeedMulti;
+        return ((m_locomotion.GetMaxMovementSpeed() * fwdWeight) + (m_locomotion.AnimHandle.StrafeRunSpeed * strafeWeight)) * m_enemyAgent.EnemyMovementData.GlobalSpeedMulti;
     }
 
     public override void NetworkUpdate()
@@ -226,11 +226,11 @@ public class ES_PathMove: Enemies.ES_Base
                     return true;
                 }
                 UnityEngine.AI.OffMeshLinkData currentOffMeshLinkData = m_ai.m_navMeshAgent.currentOffMeshLinkData;
-                Vector3 vector = currentOffMeshLinkData.endPos - currentOffMeshLinkData.startPos;
-                vector.y = 0f;
+                Vector3 linkDelta = currentOffMeshLinkData.endPos - currentOffMeshLinkData.startPos;
+                linkDelta.y = 0f;
                 // The jump passes through a midpoint raised by a quarter of the horizontal link
                 // length. A 4 m link peaks 1 m above the start height.
-                Vector3 toPos = currentOffMeshLinkData.startPos + (vector * 0.5f) + (Vector3.up * vector.magnitude * 0.25f);
+                Vector3 toPos = currentOffMeshLinkData.startPos + (linkDelta * 0.5f) + (Vector3.up * linkDelta.magnitude * 0.25f);
                 Vector3 targetPos = currentOffMeshLinkData.endPos;
                 m_locomotion.Jump.ActivateState(currentOffMeshLinkData.offMeshLink, currentOffMeshLinkData.startPos, toPos, targetPos);
                 return true;
@@ -338,12 +338,12 @@ public class ES_PathMove: Enemies.ES_Base
 
     private void UpdateRotation()
     {
-        float num = m_moveDir.magnitude;
+        float moveDistance = m_moveDir.magnitude;
         m_flattenedLookDir = m_enemyAgent.TargetLookDir;
         m_flattenedLookDir.y = 0f;
         // Below 0.1 m of steering distance the enemy counts as standing. It turns slowly toward
         // its look direction, and only when that direction is not near vertical.
-        if (num < 0.1f)
+        if (moveDistance < 0.1f)
         {
             UpdateAnimationBlend(0f, 0f);
             if (m_flattenedLookDir.sqrMagnitude > 0.01f)
@@ -356,30 +356,30 @@ public class ES_PathMove: Enemies.ES_Base
         m_flattenedLookDir.Normalize();
         m_moveDirFwd = m_moveDir.normalized;
         m_moveDirRight = Vector3.Cross(m_moveDirFwd, Vector3.up);
-        float num2;
-        float num3 = Vector3.Dot(m_flattenedLookDir, m_moveDirFwd);
-        float num4 = Vector3.Dot(m_flattenedLookDir, m_moveDirRight);
+        float fwdThreshold;
+        float fwdDot = Vector3.Dot(m_flattenedLookDir, m_moveDirFwd);
+        float rightDot = Vector3.Dot(m_flattenedLookDir, m_moveDirRight);
         // Hysteresis: staying in forward/back facing needs |dot| above 0.35, but switching back
         // into it from a strafe needs above 0.65. This stops flicker near the 45° diagonal.
         if (m_lastRotWasFwdBwd)
         {
-            num2 = 0.35f;
+            fwdThreshold = 0.35f;
         }
         else
         {
-            num2 = 0.65f;
+            fwdThreshold = 0.65f;
         }
-        if (num3 > num2)
+        if (fwdDot > fwdThreshold)
         {
             m_lastRotWasFwdBwd = true;
             m_targetRotDir = m_moveDirFwd;
         }
-        else if (num3 < 0f - num2)
+        else if (fwdDot < 0f - fwdThreshold)
         {
             m_lastRotWasFwdBwd = true;
             m_targetRotDir = -m_moveDirFwd;
         }
-        else if (num4 > 0f)
+        else if (rightDot > 0f)
         {
             m_lastRotWasFwdBwd = false;
             m_targetRotDir = m_moveDirRight;

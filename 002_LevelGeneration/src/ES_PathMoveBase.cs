@@ -151,22 +151,22 @@ public class ES_PathMoveBase: Enemies.ES_Base
     public override void SyncUpdate()
     {
         Vector3 transformPosition = TransformPosition;
-        Vector3 vector = m_newPosition - transformPosition;
-        vector.y = 0f;
-        float num = vector.magnitude;
+        Vector3 moveDirection = m_newPosition - transformPosition;
+        moveDirection.y = 0f;
+        float moveDistance = moveDirection.magnitude;
         // Below 1 cm of movement the current forward is used, so the direction is never normalized
         // from near zero.
-        if (num > 0.01f)
+        if (moveDistance > 0.01f)
         {
-            vector *= 1f / num;
+            moveDirection *= 1f / moveDistance;
         }
         else
         {
-            vector = ((Component)m_ai).transform.forward;
+            moveDirection = ((Component)m_ai).transform.forward;
         }
-        UpdateLookAndRotationDir(m_machine.m_localDelta, m_newPosition, vector);
+        UpdateLookAndRotationDir(m_machine.m_localDelta, m_newPosition, moveDirection);
         // The distance moved in one sync step is scaled by 20 into a speed value for the animator.
-        UpdateAnimator(m_machine.m_localDelta, vector, num * 20f);
+        UpdateAnimator(m_machine.m_localDelta, moveDirection, moveDistance * 20f);
         TransformPosition = m_newPosition;
     }
 }

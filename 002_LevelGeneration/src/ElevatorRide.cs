@@ -417,20 +417,20 @@ public class ElevatorRide : MonoBehaviour
             this.m_activeSegments = new ElevatorShaftSegment[this.m_segmentsToSpawn];
             for (int i = 0; i < this.m_segmentsToSpawn; i++)
             {
-                bool flag = false;
+                bool gotSegment = false;
                 if (i < this.m_startSegments)
                 {
-                    flag = this.m_shaftSegmentsStart.TryGetSegment(out this.m_activeSegments[i]);
+                    gotSegment = this.m_shaftSegmentsStart.TryGetSegment(out this.m_activeSegments[i]);
                 }
                 else if (i < this.m_startSegments + this.m_middleSegments)
                 {
-                    flag = this.m_shaftSegmentsMiddle.TryGetSegment(out this.m_activeSegments[i]);
+                    gotSegment = this.m_shaftSegmentsMiddle.TryGetSegment(out this.m_activeSegments[i]);
                 }
                 else
                 {
-                    flag = this.m_shaftSegmentsEnd.TryGetSegment(out this.m_activeSegments[i]);
+                    gotSegment = this.m_shaftSegmentsEnd.TryGetSegment(out this.m_activeSegments[i]);
                 }
-                if (flag)
+                if (gotSegment)
                 {
                     this.m_activeSegments[i].Instance.transform.position = this.GetSegmentRef(nextSegmentRef);
                     this.m_activeSegments[i].Instance.transform.localEulerAngles = new Vector3(0f, UnityEngine.Random.Range(0f, 360f));

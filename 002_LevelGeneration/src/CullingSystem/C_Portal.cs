@@ -38,18 +38,18 @@ namespace CullingSystem
             // portal size.
             this.m_transformMtx = Matrix4x4.TRS(this.m_center, Quaternion.LookRotation(this.m_forward, Vector3.up), scale * 0.5f);
             this.m_invTransformMtx = this.m_transformMtx.inverse;
-            Vector3 vector = this.m_transformMtx.MultiplyPoint3x4(new Vector3(-1f, -1f, 0f));
-            Vector3 vector2 = this.m_transformMtx.MultiplyPoint3x4(new Vector3(-1f, 1f, 0f));
-            Vector3 vector3 = this.m_transformMtx.MultiplyPoint3x4(new Vector3(1f, 1f, 0f));
-            Vector3 vector4 = this.m_transformMtx.MultiplyPoint3x4(new Vector3(1f, -1f, 0f));
-            vector = this.m_invTransformMtx.MultiplyPoint3x4(vector);
-            vector2 = this.m_invTransformMtx.MultiplyPoint3x4(vector2);
-            vector3 = this.m_invTransformMtx.MultiplyPoint3x4(vector3);
-            vector4 = this.m_invTransformMtx.MultiplyPoint3x4(vector4);
-            vector = this.m_transformMtx.MultiplyPoint3x4(vector);
-            vector2 = this.m_transformMtx.MultiplyPoint3x4(vector2);
-            vector3 = this.m_transformMtx.MultiplyPoint3x4(vector3);
-            vector4 = this.m_transformMtx.MultiplyPoint3x4(vector4);
+            Vector3 bottomLeft = this.m_transformMtx.MultiplyPoint3x4(new Vector3(-1f, -1f, 0f));
+            Vector3 topLeft = this.m_transformMtx.MultiplyPoint3x4(new Vector3(-1f, 1f, 0f));
+            Vector3 topRight = this.m_transformMtx.MultiplyPoint3x4(new Vector3(1f, 1f, 0f));
+            Vector3 bottomRight = this.m_transformMtx.MultiplyPoint3x4(new Vector3(1f, -1f, 0f));
+            bottomLeft = this.m_invTransformMtx.MultiplyPoint3x4(bottomLeft);
+            topLeft = this.m_invTransformMtx.MultiplyPoint3x4(topLeft);
+            topRight = this.m_invTransformMtx.MultiplyPoint3x4(topRight);
+            bottomRight = this.m_invTransformMtx.MultiplyPoint3x4(bottomRight);
+            bottomLeft = this.m_transformMtx.MultiplyPoint3x4(bottomLeft);
+            topLeft = this.m_transformMtx.MultiplyPoint3x4(topLeft);
+            topRight = this.m_transformMtx.MultiplyPoint3x4(topRight);
+            bottomRight = this.m_transformMtx.MultiplyPoint3x4(bottomRight);
             this.m_portalBounds = new Bounds(this.m_center, Vector3.zero);
             // Two opposite corner pairs are enough here, since bounds start as a point at the
             // center and each Encapsulate grows them to take in the new point.

@@ -105,12 +105,12 @@ namespace Enemies
 				m_ai.m_locomotion.HibernateWakeup.ActivateState(m_ai.Target.m_dir, m_ai.Target.m_distance, m_wakeUpDelay, isPropagatedWakeup: true);
 				return;
 			}
-			Vector3 vector = m_ai.m_enemyAgent.Position + m_ai.m_enemyAgent.transform.forward * 2f;
+			Vector3 detectPos = m_ai.m_enemyAgent.Position + m_ai.m_enemyAgent.transform.forward * 2f;
 			if (m_ai.m_detection.m_biggestDetectionTarget != null)
 			{
-				vector = m_ai.m_detection.m_biggestDetectionTarget.m_aimTargetPosition;
+				detectPos = m_ai.m_detection.m_biggestDetectionTarget.m_aimTargetPosition;
 			}
-			FeedHeartBeats(m_ai.m_detection.m_biggestDetectionBuildup, vector);
+			FeedHeartBeats(m_ai.m_detection.m_biggestDetectionBuildup, detectPos);
 			// Detection start and end are forwarded only when the noise status changes, not every
 			// frame.
 			if (noiseDetectionStatusRef != m_ai.m_detection.m_noiseDetectionStatus)

@@ -151,18 +151,18 @@ public class EB_InCombat : EB_StateBase
 		}
 		// Cross(dir, up) is horizontal and perpendicular to the target direction, so the offset
 		// moves sideways relative to the target.
-		Vector3 vector = Vector3.Cross(m_ai.Target.m_dir.normalized, Vector3.up) * direction * maxDistance;
+		Vector3 strafeOffset = Vector3.Cross(m_ai.Target.m_dir.normalized, Vector3.up) * direction * maxDistance;
 		Vector3 position = m_ai.Agent.Position;
-		Vector3 vector2 = position + vector;
-		if (TryGraphRaycast(vector2, minDistance, out vector2))
+		Vector3 strafePos = position + strafeOffset;
+		if (TryGraphRaycast(strafePos, minDistance, out strafePos))
 		{
-			DoStrafe(position, vector2);
+			DoStrafe(position, strafePos);
 			return true;
 		}
-		vector2 = position + vector * -1f;
-		if (TryGraphRaycast(vector2, minDistance, out vector2))
+		strafePos = position + strafeOffset * -1f;
+		if (TryGraphRaycast(strafePos, minDistance, out strafePos))
 		{
-			DoStrafe(position, vector2);
+			DoStrafe(position, strafePos);
 			return true;
 		}
 		return false;

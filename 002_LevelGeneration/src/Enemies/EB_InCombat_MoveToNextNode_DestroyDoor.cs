@@ -26,9 +26,9 @@ public class EB_InCombat_MoveToNextNode_DestroyDoor : EB_InCombat_MoveToPoint
 			m_machine.ChangeState(EB_States.InCombat);
 			return;
 		}
-		float num = 1f - Mathf.Min(m_ai.m_navMeshAgent.remainingDistance, 64f) / 64f;
-		num *= num;
-		m_ai.m_avoidancePriority = (int)(num * 100f);
+		float closeness = 1f - Mathf.Min(m_ai.m_navMeshAgent.remainingDistance, 64f) / 64f;
+		closeness *= closeness;
+		m_ai.m_avoidancePriority = (int)(closeness * 100f);
 		if (TryAttacks() || TryUpdateNavigation(EnemyCourseNavigationMode.MoveToNextNode))
 		{
 			return;

@@ -28,9 +28,9 @@ public class EB_InCombat_MoveToTarget : EB_InCombat
 		m_ai.Agent.TargetLookDir = m_ai.Target.m_dir;
 		// The closer the agent is to its goal, the higher its avoidance priority, eased
 		// quadratically. At 0 m the result is 100, at 32 m it is 25, and from 64 m on it is 0.
-		float num = 1f - Mathf.Min(m_ai.m_navMeshAgent.remainingDistance, 64f) / 64f;
-		num *= num;
-		m_ai.m_avoidancePriority = (int)(num * 100f);
+		float closeness = 1f - Mathf.Min(m_ai.m_navMeshAgent.remainingDistance, 64f) / 64f;
+		closeness *= closeness;
+		m_ai.m_avoidancePriority = (int)(closeness * 100f);
 		if (TryAttacks())
 		{
 			m_machine.ChangeState(EB_States.InCombat);
