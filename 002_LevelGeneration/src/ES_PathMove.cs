@@ -61,7 +61,7 @@ public class ES_PathMove: Enemies.ES_Base
         m_pathMoveData.CourseNode.Set(m_enemyAgent.CourseNode);
         m_pathMoveData.Position = m_ai.m_navMeshAgent.nextPosition;
         // Direction toward the next path corner, flattened so slopes do not tilt the synced
-        // movement toSteeringTarget.
+        // movement vector.
         Vector3 toSteeringTarget = m_ai.m_navMeshAgent.steeringTarget - m_pathMoveData.Position;
         toSteeringTarget.y = 0f;
         m_pathMoveData.Movement.Set(toSteeringTarget, 1f);
