@@ -125,10 +125,10 @@ public class EB_Patrolling : EB_StateBase
 				else
 				{
 					m_ai.NavmeshAgentGoal = hitPos;
-					Vector3 vector = hitPos - position;
-					if (vector.sqrMagnitude > 0.010000001f)
+					Vector3 toGoal = hitPos - position;
+					if (toGoal.sqrMagnitude > 0.010000001f)
 					{
-						m_ai.Agent.TargetLookDir = vector.normalized;
+						m_ai.Agent.TargetLookDir = toGoal.normalized;
 					}
 					// After 20 s without completing a path goal, a random step is chosen so that
 					// the scout does not stay stuck on one goal.

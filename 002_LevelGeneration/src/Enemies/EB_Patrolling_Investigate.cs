@@ -99,8 +99,8 @@ public class EB_Patrolling_Investigate : EB_StateBase
 		if (m_ai.m_navMeshAgent.isOnNavMesh)
 		{
 			Vector3 position = m_ai.Agent.Position;
-			Vector3 vector = m_ai.m_behaviourData.m_moveToPointRefPosition - position;
-			float sqrMagnitude = vector.sqrMagnitude;
+			Vector3 toPoint = m_ai.m_behaviourData.m_moveToPointRefPosition - position;
+			float sqrMagnitude = toPoint.sqrMagnitude;
 			// The check uses squared distance: 9 means within 3 m of the point. The advance timer
 			// bounds how long the investigation can last.
 			if (m_ai.m_behaviourData.m_advanceTimer < Clock.Time || sqrMagnitude < 9f)
@@ -113,7 +113,7 @@ public class EB_Patrolling_Investigate : EB_StateBase
 				return;
 			}
 			m_ai.NavmeshAgentGoal = m_ai.m_behaviourData.m_moveToPointRefPosition;
-			m_ai.Agent.TargetLookDir = vector.normalized;
+			m_ai.Agent.TargetLookDir = toPoint.normalized;
 		}
 		else
 		{

@@ -154,9 +154,9 @@ namespace Enemies
 
 		public override void Update()
 		{
-			Vector3 vector = this.ClampToBasePos(this.m_ai.m_navMeshAgent.nextPosition);
-			this.SetPosition(vector);
-			float magnitude = (vector - this.m_endPos).magnitude;
+			Vector3 clampedPos = this.ClampToBasePos(this.m_ai.m_navMeshAgent.nextPosition);
+			this.SetPosition(clampedPos);
+			float magnitude = (clampedPos - this.m_endPos).magnitude;
 			if (!this.m_ai.m_navMeshAgent.isOnOffMeshLink)
 			{
 				this.m_machine.ChangeState(this.m_enemyAgent.EnemyMovementData.DefaultMoveState);

@@ -147,11 +147,11 @@ namespace Enemies
                 m_detectGlowUpdateTime = Clock.Time + UnityEngine.Random.Range(2f, 4f);
                 if (m_enemyAgent.IsHibernationDetecting && Player.PlayerManager.HasLocalPlayerAgent())
                 {
-                    float num = (Player.PlayerManager.GetLocalPlayerAgent().Position - m_enemyAgent.Position).magnitude;
+                    float distanceToPlayer = (Player.PlayerManager.GetLocalPlayerAgent().Position - m_enemyAgent.Position).magnitude;
                     // Glow is at full strength within 8m of the local player and fades linearly to
                     // zero at 16m. For example, 12m gives 0.5. Alpha keeps its base value.
-                    float num2 = 1f - Mathf.Clamp01((num - 8) / 8);
-                    m_detectingColorVec = s_closestDistanceDetectionColorVec * num2;
+                    float glowStrength = 1f - Mathf.Clamp01((distanceToPlayer - 8) / 8);
+                    m_detectingColorVec = s_closestDistanceDetectionColorVec * glowStrength;
                     m_detectingColorVec.w = s_closestDistanceDetectionColorVec.w;
                     // Detection glow is applied only while no heartbeat is running, so it does not
                     // override a pulse.

@@ -93,26 +93,26 @@ public class ES_Jump : ES_Base
         m_startPos = startPos;
         m_midPos = midPos;
         m_endPos = endPos;
-        Vector3 vector = m_startPos - m_midPos;
-        Vector3 vector2 = m_endPos - m_midPos;
-        float magnitude = vector.magnitude;
-        float magnitude2 = vector2.magnitude;
+        Vector3 midToStart = m_startPos - m_midPos;
+        Vector3 midToEnd = m_endPos - m_midPos;
+        float startLegLength = midToStart.magnitude;
+        float endLegLength = midToEnd.magnitude;
         // Share of the total path that falls before the mid point. It splits the 0..1 jump time
         // between the two curve segments. With 3 m to mid and 1 m after, the value is 0.75. If
         // start, mid and end all coincide, this divides 0 by 0.
-        m_startToMidRel = magnitude / (magnitude + magnitude2);
-        float num = 0.3f;
+        m_startToMidRel = startLegLength / (startLegLength + endLegLength);
+        float controlLerp = 0.3f;
         // Each outer control point is 30% of the way from the mirrored segment end toward a point
         // below the endpoint. This bends the curve's entry and exit downward.
-        m_startPosControl = Vector3.Lerp(m_startPos + vector, m_startPos - Vector3.up * magnitude, num);
-        m_endPosControl = Vector3.Lerp(m_endPos + vector2, m_endPos - Vector3.up * magnitude2, num);
-        float num2 = 5f;
+        m_startPosControl = Vector3.Lerp(m_startPos + midToStart, m_startPos - Vector3.up * startLegLength, controlLerp);
+        m_endPosControl = Vector3.Lerp(m_endPos + midToEnd, m_endPos - Vector3.up * endLegLength, controlLerp);
+        float debugDrawDuration = 5f;
         if (DEBUG_ENABLED)
         {
-            DebugDraw3D.DrawCone(m_startPosControl, m_startPos, 0.1f, Color.blue, num2);
-            DebugDraw3D.DrawCone(startPos, midPos, 0.2f, Color.white, num2);
-            DebugDraw3D.DrawCone(midPos, endPos, 0.2f, Color.yellow, num2);
-            DebugDraw3D.DrawCone(m_endPos, m_endPosControl, 0.1f, Color.blue, num2);
+            DebugDraw3D.DrawCone(m_startPosControl, m_startPos, 0.1f, Color.blue, debugDrawDuration);
+            DebugDraw3D.DrawCone(startPos, midPos, 0.2f, Color.white, debugDrawDuration);
+            DebugDraw3D.DrawCone(midPos, endPos, 0.2f, Color.yellow, debugDrawDuration);
+            DebugDraw3D.DrawCone(m_endPos, m_endPosControl, 0.1f, Color.blue, debugDrawDuration);
         }
         m_jumpMoveTimeRel = 0f;
         m_isLanding = false;

@@ -200,16 +200,16 @@ public class ES_ScoutScream : ES_Base
                         }
                         // Scream progress goes from 0 to 1 over the 1.5 s. The additive sphere
                         // grows from 2 to 130 m and the subtractive one from 0 to 90 m.
-                        float num = 1f - (m_stateDoneTimer - Clock.Time) / 1.5f;
-                        m_fogSphereAdd.SetPositionRange(m_fogPos, Mathf.Lerp(2f, 130f, num));
+                        float screamProgress = 1f - (m_stateDoneTimer - Clock.Time) / 1.5f;
+                        m_fogSphereAdd.SetPositionRange(m_fogPos, Mathf.Lerp(2f, 130f, screamProgress));
                         // Raising progress to the 32nd power keeps the density almost unchanged
                         // until near the end. At progress 0.9, the power is about 0.034.
-                        float num2 = Mathf.Pow(num, 32f);
-                        m_fogSphereAdd.SetDensity(Mathf.Lerp(1f, 0f, num2));
+                        float densityFade = Mathf.Pow(screamProgress, 32f);
+                        m_fogSphereAdd.SetDensity(Mathf.Lerp(1f, 0f, densityFade));
                         if (m_fogSphereSub.IsAllocated)
                         {
-                            m_fogSphereSub.SetPositionRange(m_fogPos, Mathf.Lerp(0f, 90f, num));
-                            m_fogSphereSub.SetDensity(Mathf.Lerp(-10f, 0f, num2));
+                            m_fogSphereSub.SetPositionRange(m_fogPos, Mathf.Lerp(0f, 90f, screamProgress));
+                            m_fogSphereSub.SetDensity(Mathf.Lerp(-10f, 0f, densityFade));
                         }
                     }
                     break;

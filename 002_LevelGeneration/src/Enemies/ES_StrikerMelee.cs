@@ -48,10 +48,10 @@ namespace Enemies
 		{
 			pES_StrikerMeleeData value = default(pES_StrikerMeleeData);
 			int indexOfGood = -1;
-			float num = Vector3.Dot(m_ai.Agent.Forward, m_ai.Target.m_dir);
+			float facingDot = Vector3.Dot(m_ai.Agent.Forward, m_ai.Target.m_dir);
 			// A turn-around swing is only chosen when the animation allows it and the target is
 			// not in front (dot product at or below zero).
-			if (!m_locomotion.AnimHandle.AllowMelee180 || num > 0f)
+			if (!m_locomotion.AnimHandle.AllowMelee180 || facingDot > 0f)
 			{
 				value.AnimIndex = (byte)m_locomotion.GetUniqueAnimIndex(EnemyLocomotion.s_hashMeleeSequences, ref indexOfGood);
 				value.FwdAttack = true;
@@ -135,9 +135,9 @@ namespace Enemies
 		{
 			// Elapsed time is scaled by the anim speed, so the damage window and duration are in
 			// animation time; at speed 1.4, 1 second of clock time is 1.4 units.
-			float num = (Clock.Time - m_startTime) * m_animSpeed;
-			bool flag = false;
-			if (num > m_attackData.DamageStart && num < m_attackData.DamageEnd)
+			float animTime = (Clock.Time - m_startTime) * m_animSpeed;
+			bool tooCloseToPlayer = false;
+			if (animTime > m_attackData.DamageStart && animTime < m_attackData.DamageEnd)
 			{
 				// After a hit, a new search ID is taken once the 0.5 second re-hit delay passes,
 				// so the same players can be hit again within one swing.
@@ -146,8 +146,8 @@ namespace Enemies
 					IncrementSearchID();
 					m_didDamage = false;
 				}
-				Vector3 position = m_enemyAgent.ModelRef.m_rightHandBone.position;
-				Vector3 position2 = m_enemyAgent.ModelRef.m_leftHandBone.position;
+				Vector3 rightHandPos = m_enemyAgent.ModelRef.m_rightHandBone.position;
+				Vector3 leftHandPos = m_enemyAgent.ModelRef.m_leftHandBone.position;
 				for (int i = 0; i < PlayerManager.PlayerAgentsInLevel.Count; i++)
 				{
 					// A player already stamped with the current search ID was hit in this search
@@ -158,31 +158,31 @@ namespace Enemies
 					}
 					// Standing within 0.5 units of any unhit player ends the attack early, checked
 					// after the animation update below.
-					flag = flag || (m_enemyAgent.transform.position - PlayerManager.PlayerAgentsInLevel[i].Position).magnitude < 0.5f;
-					Vector3 position3 = PlayerManager.PlayerAgentsInLevel[i].AimTarget.position;
-					float magnitude = (position3 - position).magnitude;
-					float magnitude2 = (position3 - position2).magnitude;
+					tooCloseToPlayer = tooCloseToPlayer || (m_enemyAgent.transform.position - PlayerManager.PlayerAgentsInLevel[i].Position).magnitude < 0.5f;
+					Vector3 targetPos = PlayerManager.PlayerAgentsInLevel[i].AimTarget.position;
+					float rightHandDistance = (targetPos - rightHandPos).magnitude;
+					float leftHandDistance = (targetPos - leftHandPos).magnitude;
 					Vector3 direction = Vector3.right;
-					bool flag2 = false;
+					bool inReach = false;
 					// The right hand is tested first; the left hand only counts when the right is
 					// out of range, so a player takes at most one hit per frame.
-					if (magnitude < m_damageRad)
+					if (rightHandDistance < m_damageRad)
 					{
-						direction = (position3 - position).normalized;
-						flag2 = true;
+						direction = (targetPos - rightHandPos).normalized;
+						inReach = true;
 					}
-					else if (magnitude2 < m_damageRad)
+					else if (leftHandDistance < m_damageRad)
 					{
-						direction = (position3 - position2).normalized;
-						flag2 = true;
+						direction = (targetPos - leftHandPos).normalized;
+						inReach = true;
 					}
-					if (flag2)
+					if (inReach)
 					{
 						if (MELEE_DEBUG_ENABLED)
 						{
-							Debug.Log("ES_StrikerMelee, DO DAMAGE! Target: " + PlayerManager.PlayerAgentsInLevel[i].PlayerName + " m_damageRad: " + m_damageRad + " disRh: " + magnitude + " disLh: " + magnitude2 + " dam: " + m_enemyAgent.EnemyBalancingData.MeleeAttackDamage);
+							Debug.Log("ES_StrikerMelee, DO DAMAGE! Target: " + PlayerManager.PlayerAgentsInLevel[i].PlayerName + " m_damageRad: " + m_damageRad + " disRh: " + rightHandDistance + " disLh: " + leftHandDistance + " dam: " + m_enemyAgent.EnemyBalancingData.MeleeAttackDamage);
 						}
-						PlayerManager.PlayerAgentsInLevel[i].Damage.MeleeDamage(m_enemyAgent.EnemyBalancingData.MeleeAttackDamage, m_enemyAgent, position3, direction);
+						PlayerManager.PlayerAgentsInLevel[i].Damage.MeleeDamage(m_enemyAgent.EnemyBalancingData.MeleeAttackDamage, m_enemyAgent, targetPos, direction);
 						PlayerManager.PlayerAgentsInLevel[i].Damage.TempSearchID = SearchID;
 						m_didDamage = true;
 						m_doDamageAgainTimer = Clock.Time + 0.5f;
@@ -191,13 +191,13 @@ namespace Enemies
 			}
 			m_enemyAgent.MovingCuller.UpdatePosition(m_enemyAgent.Position);
 			m_enemyAgent.MovingCuller.Culler.NeedsShadowRefresh = true;
-			if (MELEE_DEBUG_ENABLED & flag)
+			if (MELEE_DEBUG_ENABLED & tooCloseToPlayer)
 			{
 				Debug.LogError("ES_StrikerMelee tooCloseToPlayer!");
 			}
 			// Leaves to the default move state when too close to a player or once the animation
 			// duration has passed.
-			if (!(flag || num > m_attackData.Duration))
+			if (!(tooCloseToPlayer || animTime > m_attackData.Duration))
 			{
 				return;
 			}

@@ -100,29 +100,29 @@ public class EnemyBehaviourData
 		}
 		s_directions = new Vector3[24];
 		Vector3 forward = Vector3.forward;
-		int num = 45;
-		int num2 = num / 3;
+		int stepAngle = 45;
+		int ringOffset = stepAngle / 3;
 		for (int i = 0; i < 8; i++)
 		{
-			Quaternion quaternion = Quaternion.AngleAxis(num * i, Vector3.up);
-			s_directions[i] = quaternion * forward;
+			Quaternion rotation = Quaternion.AngleAxis(stepAngle * i, Vector3.up);
+			s_directions[i] = rotation * forward;
 		}
 		for (int j = 0; j < 8; j++)
 		{
-			int num3 = j + 8;
+			int dirIndex = j + 8;
 			// Second ring is offset by 15 degrees, e.g. index 9 sits at 9*45+15 = 420, which is 60
 			// degrees.
-			Quaternion quaternion2 = Quaternion.AngleAxis(num * num3 + num2, Vector3.up);
-			s_directions[num3] = quaternion2 * forward;
+			Quaternion rotation = Quaternion.AngleAxis(stepAngle * dirIndex + ringOffset, Vector3.up);
+			s_directions[dirIndex] = rotation * forward;
 		}
 		// Third ring offset doubles to 30 degrees, e.g. index 16 at 16*45+30 = 750, which is 30
 		// degrees.
-		num2 += num2;
+		ringOffset += ringOffset;
 		for (int k = 0; k < 8; k++)
 		{
-			int num4 = k + 16;
-			Quaternion quaternion3 = Quaternion.AngleAxis(num * num4 + num2, Vector3.up);
-			s_directions[num4] = quaternion3 * forward;
+			int dirIndex = k + 16;
+			Quaternion rotation = Quaternion.AngleAxis(stepAngle * dirIndex + ringOffset, Vector3.up);
+			s_directions[dirIndex] = rotation * forward;
 		}
 	}
 

@@ -189,9 +189,9 @@ public class EnemyCourseNavigation
 			// update key.
 			m_playerCoverage.m_enemyCourseNavigation = this;
 			m_playerCoverage.EnemyCourseNavigationUpdateKey = m_updateKey;
-			float num = float.MaxValue;
-			int num2 = int.MaxValue;
-			AIG_CoursePortal aIG_CoursePortal = null;
+			float bestScore = float.MaxValue;
+			int bestNodeDistance = int.MaxValue;
+			AIG_CoursePortal bestPortal = null;
 			s_myPos = m_owner.Position;
 			m_hasNavPortal = false;
 			int nodeDistance = m_playerCoverage.m_nodeDistance;
@@ -218,32 +218,32 @@ public class EnemyCourseNavigation
 				// Score: node distance times 100 dominates; portal nearness adds up to 1 (full at
 				// 4 m, since 16 = 4^2); switching portals adds 1. A portal 2 m away into a node at
 				// distance 1 that is already the current portal scores 0.25 + 100 = 100.25.
-				float num3 = Mathf.Min(sqrMagnitude / 16f, 1f);
-				num3 += (float)s_tempNodePlayerCoverage.m_nodeDistance * 100f;
-				num3 += ((s_tempPortal == m_navPortal) ? 0f : 1f);
+				float score = Mathf.Min(sqrMagnitude / 16f, 1f);
+				score += (float)s_tempNodePlayerCoverage.m_nodeDistance * 100f;
+				score += ((s_tempPortal == m_navPortal) ? 0f : 1f);
 				// Close to the player, random jitter up to 1 plus a 0.5 penalty for portals that
 				// do not approach, are not traversable, or lie beyond about 2.8 m spread enemies
 				// across doorways.
 				if (nodeDistance < 3)
 				{
-					num3 += Random.value * 1f;
-					num3 += ((s_tempNodePlayerCoverage.m_nodeDistance >= nodeDistance || !s_tempPortal.IsTraversable || !(sqrMagnitude < 8f)) ? 0.5f : 0f);
+					score += Random.value * 1f;
+					score += ((s_tempNodePlayerCoverage.m_nodeDistance >= nodeDistance || !s_tempPortal.IsTraversable || !(sqrMagnitude < 8f)) ? 0.5f : 0f);
 				}
-				if (num3 < num)
+				if (score < bestScore)
 				{
-					num2 = s_tempNodePlayerCoverage.m_nodeDistance;
-					aIG_CoursePortal = s_tempPortal;
-					num = num3;
+					bestNodeDistance = s_tempNodePlayerCoverage.m_nodeDistance;
+					bestPortal = s_tempPortal;
+					bestScore = score;
 					m_hasNavPortal = true;
 				}
 			}
 			if (m_hasNavPortal)
 			{
 				m_insideNavNodePosition_Dirty = true;
-				m_navPortal = aIG_CoursePortal;
+				m_navPortal = bestPortal;
 				AIG_CourseNode oppositeNode = m_navPortal.GetOppositeNode(m_courseNode);
 				m_navNode = oppositeNode;
-				m_navNodeDistance = num2;
+				m_navNodeDistance = bestNodeDistance;
 				m_insideNavNodePosition_Dirty = true;
 				// Within one node of the player the enemy pathfinds through an open portal;
 				// otherwise it moves node by node.

@@ -167,12 +167,12 @@ namespace Enemies
         {
             UpdateData();
             // Iterates backwards because RemoveTarget drops by index during the loop.
-            for (int num = s_behaviourData.Targets.Count - 1; num > -1; num--)
+            for (int targetIndex = s_behaviourData.Targets.Count - 1; targetIndex > -1; targetIndex--)
             {
-                s_tempTarget = s_behaviourData.Targets[num];
+                s_tempTarget = s_behaviourData.Targets[targetIndex];
                 if (!IsTargetValid(s_tempTarget))
                 {
-                    s_behaviourData.RemoveTarget(s_tempTarget, num);
+                    s_behaviourData.RemoveTarget(s_tempTarget, targetIndex);
                 }
                 else if (s_tempTarget.m_agent.Alive)
                 {
@@ -365,12 +365,12 @@ namespace Enemies
             // this enemy.
             UpdateDetectionTimer();
             float detectionDistance;
-            for (int num = count - 1; num > -1; num--)
+            for (int targetIndex = count - 1; targetIndex > -1; targetIndex--)
             {
-                s_tempTarget = s_behaviourData.Targets[num];
+                s_tempTarget = s_behaviourData.Targets[targetIndex];
                 if (!IsTargetValid(s_tempTarget))
                 {
-                    s_behaviourData.RemoveTarget(s_tempTarget, num);
+                    s_behaviourData.RemoveTarget(s_tempTarget, targetIndex);
                 }
                 else if (s_tempTarget.m_agent.Alive)
                 {
@@ -546,7 +546,7 @@ namespace Enemies
         private void DetectOnNoiseDistance_Conditional_AnimatedWindow(AgentTarget agentTarget, float movementDetectionDistance, float shootDetectionDistance, float delta, out float output)
         {
             agentTarget.noiseType = agentTarget.m_agent.Noise;
-            bool flag = false;
+            bool noiseHeard = false;
             if (agentTarget.m_distance < movementDetectionDistance && !agentTarget.m_isOccluded)
             {
                 // Anything under 1 m is detected, regardless of noise type.
@@ -560,21 +560,21 @@ namespace Enemies
                     case Agent.NoiseType.Sneak:
                         if (m_noiseDetectionOn)
                         {
-                            flag = true;
+                            noiseHeard = true;
                         }
                         else if (m_noiseDetectionStatus == DetectionStatus.Deactivated && m_statusTimer > m_statusTimerCloseSneakReq)
                         {
-                            flag = (agentTarget.m_distance < 1.9f);
+                            noiseHeard = (agentTarget.m_distance < 1.9f);
                         }
                         break;
                     case Agent.NoiseType.Walk:
-                        flag = true;
+                        noiseHeard = true;
                         break;
                     case Agent.NoiseType.Run:
-                        flag = true;
+                        noiseHeard = true;
                         break;
                     case Agent.NoiseType.Jump:
-                        flag = true;
+                        noiseHeard = true;
                         break;
                     case Agent.NoiseType.MeleeHit:
                         if (agentTarget.m_distance < 2.1f)
@@ -584,7 +584,7 @@ namespace Enemies
                         }
                         if (!m_noiseDetectionOn)
                         {
-                            flag = (agentTarget.m_distance < 5.3f);
+                            noiseHeard = (agentTarget.m_distance < 5.3f);
                         }
                         break;
                     // Gunfire is detected at any distance up to the weapon range, occluded or not,
@@ -594,7 +594,7 @@ namespace Enemies
                         output = 1000f;
                         return;
                 }
-                if (flag)
+                if (noiseHeard)
                 {
                     if (m_noiseDetectionOn)
                     {
@@ -609,14 +609,14 @@ namespace Enemies
                                 case Agent.NoiseType.Jump:
                                 case Agent.NoiseType.MeleeHit:
                                 {
-                                    float num6 = 2f;
+                                    float minWindowDistance = 2f;
                                     // 0 at 2 m, 1 at movement range. The window opens once the
                                     // pulse exceeds this, so near targets trip earlier. The edge
                                     // grows from 1 m to 2 m with distance. For example, with a
                                     // range of 8, 5 m gives 0.5 and an edge of 1.5 m.
-                                    float num7 = Mathf.Max(0f, agentTarget.m_distance - num6) / (movementDetectionDistance - num6);
-                                    agentTarget.m_noiseDetectWindowEdgeReq = Mathf.Lerp(1f, 2f, num7);
-                                    if (m_noiseDetectionValue > num7)
+                                    float windowThreshold = Mathf.Max(0f, agentTarget.m_distance - minWindowDistance) / (movementDetectionDistance - minWindowDistance);
+                                    agentTarget.m_noiseDetectWindowEdgeReq = Mathf.Lerp(1f, 2f, windowThreshold);
+                                    if (m_noiseDetectionValue > windowThreshold)
                                     {
                                         agentTarget.m_noiseDetectWindowOpen = true;
                                         agentTarget.m_noiseDetectWindowPosition = agentTarget.m_position;
