@@ -28,8 +28,8 @@ public class EnemyHeartbeat : MonoBehaviour
 		}
 		// Base size 0.4 grows to 1.4 at full build-up, then is multiplied by the current beat
 		// pulse.
-		float num = (0.4f + this.m_buildupCurr) * this.m_heartbeatScale;
-		this.m_sphere.transform.localScale = new Vector3(num, num, num);
+		float sphereScale = (0.4f + this.m_buildupCurr) * this.m_heartbeatScale;
+		this.m_sphere.transform.localScale = new Vector3(sphereScale, sphereScale, sphereScale);
 		Color color = Color.Lerp(this.m_startCol, this.m_endCol, this.m_buildupCurr);
 		this.m_sphere.GetComponent<MeshRenderer>().material.color = color;
 		// At full build-up the beat lasts half as long and the pause drops to 30 percent, so the
@@ -75,8 +75,8 @@ public class EnemyHeartbeat : MonoBehaviour
 		{
 			// Eases from 0 toward 1.0; past 0.5 the value is mirrored back down, giving a
 			// rise-and-fall pulse.
-			float num = Easing.EaseOutCirc(timer, startScale, endScale * 2f - startScale, duration);
-			if (num > endScale)
+			float pulse = Easing.EaseOutCirc(timer, startScale, endScale * 2f - startScale, duration);
+			if (pulse > endScale)
 			{
 				if (!beat)
 				{
@@ -84,9 +84,9 @@ public class EnemyHeartbeat : MonoBehaviour
 					AkSoundEngine.PostEvent(AK.EVENTS.ENEMYHEARTBEAT, base.gameObject);
 					beat = true;
 				}
-				num = endScale - (num - endScale);
+				pulse = endScale - (pulse - endScale);
 			}
-			this.m_heartbeatScale = 1f + num;
+			this.m_heartbeatScale = 1f + pulse;
 			timer += Clock.Delta;
 			yield return null;
 		}

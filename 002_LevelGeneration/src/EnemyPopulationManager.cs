@@ -204,7 +204,7 @@ public class EnemyPopulationManager : MonoBehaviour
 
     private eEnemyType GetWeightedRandomType(List<EnemyPopulationManager.HeatType> filteredHeatTypes)
     {
-        float num1 = 0.0f;
+        float totalWeight = 0.0f;
         float globalGrabCount = (float) this.m_globalGrabCount;
         for (int index = 0; index < filteredHeatTypes.Count; ++index)
         {
@@ -221,18 +221,18 @@ public class EnemyPopulationManager : MonoBehaviour
                 filteredHeatType.m_weight = filteredHeatType.m_heat / this.m_maxHeat;
                 filteredHeatType.m_weight = 1f - filteredHeatType.m_weight;
                 filteredHeatType.m_weight *= this.m_currentBaseWeights[(int) filteredHeatType.m_enemyType];
-                num1 += filteredHeatType.m_weight;
+                totalWeight += filteredHeatType.m_weight;
             }
         }
         // Random.value can return 1, so the roll is scaled to just under the total to stay below
         // the final cumulative sum.
-        float num2 = UnityEngine.Random.value * (num1 - 1f / 10000f);
-        float num3 = 0.0f;
+        float roll = UnityEngine.Random.value * (totalWeight - 1f / 10000f);
+        float cumulativeWeight = 0.0f;
         for (int index = 0; index < filteredHeatTypes.Count; ++index)
         {
             EnemyPopulationManager.HeatType filteredHeatType = filteredHeatTypes[index];
-            num3 += filteredHeatType.m_weight;
-            if ((double) num2 < (double) num3)
+            cumulativeWeight += filteredHeatType.m_weight;
+            if ((double) roll < (double) cumulativeWeight)
                 return filteredHeatType.m_enemyType;
         }
         // Reached when the list is empty or all weights are 0. It returns Standard even if
@@ -242,45 +242,45 @@ public class EnemyPopulationManager : MonoBehaviour
 
     private void CreateEnemyOfType(eEnemyType type)
     {
-        UnityEngine.GameObject gameObject = UnityEngine.GameObject.CreatePrimitive(PrimitiveType.Capsule);
+        UnityEngine.GameObject enemyCapsule = UnityEngine.GameObject.CreatePrimitive(PrimitiveType.Capsule);
         Color color = Color.white;
         float spread = 1f;
         switch (type)
         {
             case eEnemyType.Weakling:
-                gameObject.transform.localScale = new Vector3(0.3f, 0.6f, 0.3f);
+                enemyCapsule.transform.localScale = new Vector3(0.3f, 0.6f, 0.3f);
                 color = Color.white * 0.2f;
                 spread = 2f;
                 break;
             case eEnemyType.Standard:
-                gameObject.transform.localScale = new Vector3(0.5f, 1f, 0.5f);
+                enemyCapsule.transform.localScale = new Vector3(0.5f, 1f, 0.5f);
                 color = Color.white * 0.5f;
                 spread = 1.5f;
                 break;
             case eEnemyType.Special:
-                gameObject.transform.localScale = new Vector3(0.4f, 1.5f, 0.4f);
+                enemyCapsule.transform.localScale = new Vector3(0.4f, 1.5f, 0.4f);
                 color = Color.yellow;
                 spread = 1f;
                 break;
             case eEnemyType.MiniBoss:
-                gameObject.transform.localScale = new Vector3(1.2f, 1.2f, 1.2f);
+                enemyCapsule.transform.localScale = new Vector3(1.2f, 1.2f, 1.2f);
                 color = Color.red;
                 spread = 0.5f;
                 break;
             case eEnemyType.Boss:
-                gameObject.transform.localScale = new Vector3(1.6f, 2f, 1.6f);
+                enemyCapsule.transform.localScale = new Vector3(1.6f, 2f, 1.6f);
                 color = Color.magenta;
                 spread = 0.0f;
                 break;
         }
         Vector3 position = this.transform.position + Vector3.right * UnityEngine.Random.Range(-1f, 1f) * spread * 3f;
-        Vector3 spawnPosition = position + Vector3.up * gameObject.transform.localScale.y * 1f;
-        gameObject.transform.position = spawnPosition;
-        gameObject.name = type.ToString();
-        gameObject.GetComponent<MeshRenderer>().material.color = color;
+        Vector3 spawnPosition = position + Vector3.up * enemyCapsule.transform.localScale.y * 1f;
+        enemyCapsule.transform.position = spawnPosition;
+        enemyCapsule.name = type.ToString();
+        enemyCapsule.GetComponent<MeshRenderer>().material.color = color;
         // Steps the spawner forward by half the object's depth, so successive debug spawns form a
         // line.
-        this.transform.position += Vector3.forward * gameObject.transform.localScale.z * 0.5f;
+        this.transform.position += Vector3.forward * enemyCapsule.transform.localScale.z * 0.5f;
     }
 
     [Serializable]

@@ -5,13 +5,13 @@ public class ErrorSphere : MonoBehaviour
 {
 	public static ErrorSphere Create(Vector3 pos, Transform parent, string text = "")
 	{
-		ErrorSphere component = UnityEngine.Object.Instantiate<GameObject>(Resources.Load<GameObject>("Debug/ErrorSphere"), pos, Quaternion.identity, parent).GetComponent<ErrorSphere>();
+		ErrorSphere sphere = UnityEngine.Object.Instantiate<GameObject>(Resources.Load<GameObject>("Debug/ErrorSphere"), pos, Quaternion.identity, parent).GetComponent<ErrorSphere>();
 		// Null skips the text entirely, while the empty default still clears it.
 		if (text != null)
 		{
-			component.SetText(text);
+			sphere.SetText(text);
 		}
-		return component;
+		return sphere;
 	}
 
 	public void SetText(string val)

@@ -216,8 +216,8 @@ public class FirstPersonItemHolder : MonoBehaviourExtended
 
     void SetupFPSRig()
     {
-        GameObject obj = Instantiate(m_FPSRigPrefab, m_owner.transform.position, m_owner.transform.rotation);
-        FPSArms = obj.GetComponent<PlayerFPSBody>();
+        GameObject rigObject = Instantiate(m_FPSRigPrefab, m_owner.transform.position, m_owner.transform.rotation);
+        FPSArms = rigObject.GetComponent<PlayerFPSBody>();
         FPSArms.Setup(this);
 
         m_owner.AnimatorArms = FPSArms.m_anim;

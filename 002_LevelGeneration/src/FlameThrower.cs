@@ -62,16 +62,16 @@ public class FlameThrower : GasThrowerBase
         base.Update();
         if (this.IsThrowing && this.m_locallyOwned)
         {
-            float num = Mathf.Abs(this.m_parentTool.Owner.FPSCamera.LastLookInput.x);
-            float num2 = Mathf.Abs(this.m_parentTool.Owner.FPSCamera.LastLookInput.y);
-            float num3 = num + num2;
+            float lookX = Mathf.Abs(this.m_parentTool.Owner.FPSCamera.LastLookInput.x);
+            float lookY = Mathf.Abs(this.m_parentTool.Owner.FPSCamera.LastLookInput.y);
+            float inputSum = lookX + lookY;
             // The smoothing rate is fast when input is rising and near zero when it is falling.
-            float num4 = (num3 > this.m_lastInputSum) ? 1f : 0.001f;
-            this.m_lastInputSum = num3;
-            this.m_smoothLook = Mathf.Lerp(this.m_smoothLook, num3, Clock.Delta * num4);
+            float smoothRate = (inputSum > this.m_lastInputSum) ? 1f : 0.001f;
+            this.m_lastInputSum = inputSum;
+            this.m_smoothLook = Mathf.Lerp(this.m_smoothLook, inputSum, Clock.Delta * smoothRate);
             // A summed look input of 4 or more gives the full RTPC value of 100.
-            float num5 = Mathf.Min(this.m_smoothLook / 4f, 1f);
-            this.m_sound.SetRTPCValue(this.AKEVENT_FIRE_PARAM, 50f + 50f * num5);
+            float soundIntensity = Mathf.Min(this.m_smoothLook / 4f, 1f);
+            this.m_sound.SetRTPCValue(this.AKEVENT_FIRE_PARAM, 50f + 50f * soundIntensity);
         }
         this.m_sound.UpdatePosition(base.transform.position);
         this.m_soundFireBall.UpdatePosition(this.m_flame.FirePosition);
@@ -186,10 +186,10 @@ public class FlameThrower : GasThrowerBase
         base.UpdateSpherePositions(isStopping);
         // Distance from the muzzle to where the flame starts; the flame covers the last
         // m_flameLength (8) units of range.
-        float num = Mathf.Max(this.m_currentRange - this.m_flameLength, 0f);
-        bool flag = false;
-        int num2 = Mathf.Max(this.m_flamePoints - 1, 1);
-        float num3 = this.m_currentRange;
+        float flameStartRange = Mathf.Max(this.m_currentRange - this.m_flameLength, 0f);
+        bool indexFound = false;
+        int flameIndex = Mathf.Max(this.m_flamePoints - 1, 1);
+        float prevDistToFlameStart = this.m_currentRange;
         for (int i = 0; i < this.m_flamePoints; i++)
         {
             if (i == 0)
@@ -202,22 +202,22 @@ public class FlameThrower : GasThrowerBase
             {
                 this.m_flame.SetPoint(i, this.m_collSpheres[i].position);
             }
-            float num4 = Mathf.Abs(this.m_collSpheres[i].targetRange - num);
+            float distToFlameStart = Mathf.Abs(this.m_collSpheres[i].targetRange - flameStartRange);
             // The flame index is set just before the first sphere whose distance to the flame
             // start begins to grow. It stays between 1 and m_flamePoints - 1.
-            if (!flag && num3 < num4)
+            if (!indexFound && prevDistToFlameStart < distToFlameStart)
             {
-                flag = true;
-                num2 = Mathf.Clamp(i - 1, 1, this.m_flamePoints - 1);
+                indexFound = true;
+                flameIndex = Mathf.Clamp(i - 1, 1, this.m_flamePoints - 1);
             }
-            num3 = num4;
+            prevDistToFlameStart = distToFlameStart;
         }
         // The effect is updated only when the index changes; the core gets index + 2 points.
-        if (num2 != this.m_lastFlameIndex)
+        if (flameIndex != this.m_lastFlameIndex)
         {
-            this.m_flame.SetCorePointCount(num2 + 2);
-            this.m_flame.SetFlameIndex(num2);
-            this.m_lastFlameIndex = num2;
+            this.m_flame.SetCorePointCount(flameIndex + 2);
+            this.m_flame.SetFlameIndex(flameIndex);
+            this.m_lastFlameIndex = flameIndex;
         }
         this.m_flame.SetCurrentDistance(this.m_currentRange);
     }
@@ -228,13 +228,13 @@ public class FlameThrower : GasThrowerBase
         {
             for (int i = 0; i < hitCount; i++)
             {
-                IDamageable component = hitInfo[i].collider.GetComponent<IDamageable>();
+                IDamageable damageable = hitInfo[i].collider.GetComponent<IDamageable>();
                 // TempSearchID stops a target being damaged twice under the same search ID.
-                if (component != null && component.TempSearchID != this.m_searchID)
+                if (damageable != null && damageable.TempSearchID != this.m_searchID)
                 {
                     global::UnityEngine.Debug.Log("OnCoreCollision! Fire damage on damagable on coll: " + hitInfo[i].collider);
-                    component.TempSearchID = this.m_searchID;
-                    component.FireDamage(1f, null);
+                    damageable.TempSearchID = this.m_searchID;
+                    damageable.FireDamage(1f, null);
                 }
             }
         }
@@ -246,18 +246,18 @@ public class FlameThrower : GasThrowerBase
         {
             for (int i = 0; i < hitCount; i++)
             {
-                IDamageable component = colliders[i].GetComponent<IDamageable>();
-                if (component != null && component.TempSearchID != this.m_searchID)
+                IDamageable damageable = colliders[i].GetComponent<IDamageable>();
+                if (damageable != null && damageable.TempSearchID != this.m_searchID)
                 {
                     global::UnityEngine.Debug.Log("OnGasCollision Fire damage on damagable on coll: " + colliders[i].name);
-                    component.TempSearchID = this.m_searchID;
-                    float magnitude = (this.Muzzle.position - colliders[i].transform.position).magnitude;
+                    damageable.TempSearchID = this.m_searchID;
+                    float distance = (this.Muzzle.position - colliders[i].transform.position).magnitude;
                     // Damage falls off with distance, floored at 0.2. At a max range of 20, a hit
                     // 10 away takes 0.5.
-                    float num = Mathf.Clamp(1f - magnitude / this.m_maxRange, 0.2f, 1f);
-                    component.FireDamage(num, null);
+                    float damage = Mathf.Clamp(1f - distance / this.m_maxRange, 0.2f, 1f);
+                    damageable.FireDamage(damage, null);
                 }
-                else if (component != null)
+                else if (damageable != null)
                 {
                     global::UnityEngine.Debug.Log("Rejected " + colliders[i].name + " since it had already been damaged.");
                 }

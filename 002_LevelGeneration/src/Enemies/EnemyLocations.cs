@@ -64,72 +64,72 @@ namespace Enemies
             // beat.
             m_behaviourData.SelectedLocation.EvaluateRisk(0f, m_ai.Target.m_position, m_ai.Target.m_viewDir, m_behaviourData.m_navigationRef);
             s_viableLocations[0] = m_behaviourData.SelectedLocation;
-            int num2 = 1;
+            int viableCount = 1;
             for (int i = 0; i < m_behaviourData.m_locationGroups.Length; i++)
             {
                 LocationGroup locationGroup = m_behaviourData.m_locationGroups[i];
                 for (int j = 0; j < locationGroup.m_validLocations; j++)
                 {
                     Location location = locationGroup.m_locations[j];
-                    s_viableLocations[num2] = location;
-                    num2++;
+                    s_viableLocations[viableCount] = location;
+                    viableCount++;
                 }
             }
-            Location location2 = m_behaviourData.SelectedLocation;
-            m_behaviourData.m_bestGetCloser = location2;
-            m_behaviourData.m_bestCover = location2;
-            m_behaviourData.m_bestRanged = location2;
-            m_behaviourData.m_bestFlee = location2;
-            ComputeRiskScore(location2);
+            Location currentLocation = m_behaviourData.SelectedLocation;
+            m_behaviourData.m_bestGetCloser = currentLocation;
+            m_behaviourData.m_bestCover = currentLocation;
+            m_behaviourData.m_bestRanged = currentLocation;
+            m_behaviourData.m_bestFlee = currentLocation;
+            ComputeRiskScore(currentLocation);
             // The current spot can never win "get closer" or "flee" unless no candidate beats
             // MinValue. It can still win cover and ranged.
-            location2.m_scoreGetCloser = float.MinValue;
-            location2.m_scoreFlee = float.MinValue;
-            for (int k = 1; k < num2; k++)
+            currentLocation.m_scoreGetCloser = float.MinValue;
+            currentLocation.m_scoreFlee = float.MinValue;
+            for (int k = 1; k < viableCount; k++)
             {
-                Location location3 = s_viableLocations[k];
-                ComputeRiskScore(location3);
-                if (location3.m_scoreGetCloser > m_behaviourData.m_bestGetCloser.m_scoreGetCloser)
+                Location candidate = s_viableLocations[k];
+                ComputeRiskScore(candidate);
+                if (candidate.m_scoreGetCloser > m_behaviourData.m_bestGetCloser.m_scoreGetCloser)
                 {
-                    m_behaviourData.m_bestGetCloser = location3;
+                    m_behaviourData.m_bestGetCloser = candidate;
                 }
-                if (location3.m_scoreCover > m_behaviourData.m_bestCover.m_scoreCover)
+                if (candidate.m_scoreCover > m_behaviourData.m_bestCover.m_scoreCover)
                 {
-                    m_behaviourData.m_bestCover = location3;
+                    m_behaviourData.m_bestCover = candidate;
                 }
-                if (location3.m_scoreRanged > m_behaviourData.m_bestRanged.m_scoreRanged)
+                if (candidate.m_scoreRanged > m_behaviourData.m_bestRanged.m_scoreRanged)
                 {
-                    m_behaviourData.m_bestRanged = location3;
+                    m_behaviourData.m_bestRanged = candidate;
                 }
-                if (location3.m_scoreFlee > m_behaviourData.m_bestFlee.m_scoreFlee)
+                if (candidate.m_scoreFlee > m_behaviourData.m_bestFlee.m_scoreFlee)
                 {
-                    m_behaviourData.m_bestFlee = location3;
+                    m_behaviourData.m_bestFlee = candidate;
                 }
             }
         }
 
         private void ComputeRiskScore(Location loc)
         {
-            float num = loc.m_pathRisk * pathRiskMod;
-            float num2 = loc.m_coverRisk * coverRiskMod;
-            num2 += num;
-            loc.m_scoreCover = num2;
+            float pathRisk = loc.m_pathRisk * pathRiskMod;
+            float totalRisk = loc.m_coverRisk * coverRiskMod;
+            totalRisk += pathRisk;
+            loc.m_scoreCover = totalRisk;
             // 1 at the navigation reference, falling to 0 at 20 m or more. For example, 10 m
             // scores 0.5.
             loc.m_scoreGetCloser = 1f - Mathf.Clamp01(loc.m_distanceToNavigationRef * 0.05f);
             // Flee adds 0.2 per metre from the reference to the cover score.
-            loc.m_scoreFlee = num2 + loc.m_distanceToNavigationRef * 0.2f;
-            loc.m_scoreRanged = num + loc.m_canSeeTargetScore;
-            loc.m_riskScore = num2;
+            loc.m_scoreFlee = totalRisk + loc.m_distanceToNavigationRef * 0.2f;
+            loc.m_scoreRanged = pathRisk + loc.m_canSeeTargetScore;
+            loc.m_riskScore = totalRisk;
         }
 
         public float ScoreByLocationType(eLocationType locationType, float minRange, float maxRange)
         {
-            float num = m_behaviourData.GetBestLocationScore(locationType);
+            float score = m_behaviourData.GetBestLocationScore(locationType);
             // Normalises into 0–1. Equal minRange and maxRange divide by zero.
-            num = Mathf.Clamp01((num - minRange) / (maxRange - minRange));
-            Debug.Log(locationType.ToString() + " = " + num);
-            return num;
+            score = Mathf.Clamp01((score - minRange) / (maxRange - minRange));
+            Debug.Log(locationType.ToString() + " = " + score);
+            return score;
         }
 
         private void ScanLocations()

@@ -284,17 +284,17 @@ public class EnemyLocomotion : StateMachine<ES_Base>
 		{
 			return 0;
 		}
-		int num = UnityEngine.Random.Range(0, hashTable.Length);
-		if (num == lastAnimIndex)
+		int animIndex = UnityEngine.Random.Range(0, hashTable.Length);
+		if (animIndex == lastAnimIndex)
 		{
-			num = lastAnimIndex + 1;
-			if (num == hashTable.Length)
+			animIndex = lastAnimIndex + 1;
+			if (animIndex == hashTable.Length)
 			{
-				num = 0;
+				animIndex = 0;
 			}
 		}
-		lastAnimIndex = num;
-		return num;
+		lastAnimIndex = animIndex;
+		return animIndex;
 	}
 
 	private static void HashAnimationParams()
@@ -475,13 +475,13 @@ public class EnemyLocomotion : StateMachine<ES_Base>
 	/// </summary>
 	private static int[] GetHashedParams(string paramName, int count)
 	{
-		int[] array = new int[count];
+		int[] hashes = new int[count];
 		paramName += "_";
 		for (int i = 0; i < count; i++)
 		{
-			array[i] = Animator.StringToHash(paramName + i);
+			hashes[i] = Animator.StringToHash(paramName + i);
 		}
-		return array;
+		return hashes;
 	}
 
 	public void Setup(EnemyAgent agent)

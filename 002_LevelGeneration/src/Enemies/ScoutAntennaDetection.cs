@@ -194,19 +194,19 @@ namespace Enemies
 			UnityEngine.Random.InitState(dirRndSeed);
 			m_activeTendrils.Capacity = m_tendrilCount;
 			m_antennaByID = new ScoutAntenna[m_tendrilCount];
-			List<UnityEngine.Vector2> list = new List<UnityEngine.Vector2>(m_tendrilCount);
-			UnityEngine.Vector2 item = UnityEngine.Vector2.zero;
+			List<UnityEngine.Vector2> shuffledAngles = new List<UnityEngine.Vector2>(m_tendrilCount);
+			UnityEngine.Vector2 angle = UnityEngine.Vector2.zero;
 			for (int i = 0; i < m_tendrilCount; i++)
 			{
-				item.x = dirAngOffset + m_dirAngStep * (float)i;
+				angle.x = dirAngOffset + m_dirAngStep * (float)i;
 				// The vertical component stays within the spread bounds.
-				item.y = UnityEngine.Random.Range(m_dirAngSpread_Min, m_dirAngSpread_Max);
+				angle.y = UnityEngine.Random.Range(m_dirAngSpread_Min, m_dirAngSpread_Max);
 				// Inserting at a random index below i shuffles the spawn order. Range(0, 0)
 				// returns 0, so the first item lands at index 0.
-				list.Insert(UnityEngine.Random.Range(0, i), item);
+				shuffledAngles.Insert(UnityEngine.Random.Range(0, i), angle);
 			}
-			m_randomAngleIndex = list.ToArray();
-			list = null;
+			m_randomAngleIndex = shuffledAngles.ToArray();
+			shuffledAngles = null;
 			m_soundPlayer = new CellSoundPlayer();
 		}
 
@@ -375,17 +375,17 @@ namespace Enemies
 				}
 			}
 			UpdateTendrilState();
-			int num = m_activeTendrils.Count;
-			if (num > 0)
+			int activeCount = m_activeTendrils.Count;
+			if (activeCount > 0)
 			{
 				// Each tick updates at most DETECTION_STEP_INC feelers in round-robin. With fewer
 				// than 8 feelers, some get several updates in one tick.
-				int num2 = 8;
-				int num3 = 0;
-				while (num2 > 0)
+				int stepsLeft = DETECTION_STEP_INC;
+				int detectedCount = 0;
+				while (stepsLeft > 0)
 				{
 					// The index wraps here because the list may have shrunk since the last tick.
-					if (m_antennaeStep >= num)
+					if (m_antennaeStep >= activeCount)
 					{
 						m_antennaeStep = 0;
 					}
@@ -396,14 +396,14 @@ namespace Enemies
 					if (isMaster && scoutAntenna.DetectionUpdate(m_targets))
 					{
 						m_datas.Add(scoutAntenna.m_data);
-						num3++;
+						detectedCount++;
 					}
 					m_antennaeStep++;
-					num2--;
+					stepsLeft--;
 				}
-				if (num3 > 0)
+				if (detectedCount > 0)
 				{
-					for (int i = 0; i < num3; i++)
+					for (int i = 0; i < detectedCount; i++)
 					{
 						m_antennaDataPacket.Send(m_datas[i], SNet_SendGroup.Everybody, SNet_SendQuality.UnreliableUnordered, 2);
 					}
@@ -519,20 +519,20 @@ namespace Enemies
 			if (m_myAntennaPrefab == null)
 			{
 				m_myAntennaPrefab = UnityEngine.Object.Instantiate(s_antennaePrefab);
-				MeshRenderer component = m_myAntennaPrefab.GetComponent<MeshRenderer>();
-				m_antennaMaterial = component.material;
+				MeshRenderer meshRenderer = m_myAntennaPrefab.GetComponent<MeshRenderer>();
+				m_antennaMaterial = meshRenderer.material;
 				m_hasAntennaMaterial = true;
 				m_myAntennaPrefab.SetActive(value: false);
 			}
 			// m_tempRot is static and shared by all instances. It is used only as scratch within
 			// this call.
 			m_tempRot.SetLookRotation(dir, Vector3.up);
-			ScoutAntenna component2 = UnityEngine.Object.Instantiate(m_myAntennaPrefab, m_refPos, m_tempRot).GetComponent<ScoutAntenna>();
+			ScoutAntenna antenna = UnityEngine.Object.Instantiate(m_myAntennaPrefab, m_refPos, m_tempRot).GetComponent<ScoutAntenna>();
 			int count = m_activeTendrils.Count;
-			m_activeTendrils.Add(component2);
-			m_antennaByID[count] = component2;
-			component2.Init(count, m_refPos, dir, this, m_tendrilDetectionDistance_Head, m_tendrilDetectionDistance_Stem);
-			component2.gameObject.SetActive(value: true);
+			m_activeTendrils.Add(antenna);
+			m_antennaByID[count] = antenna;
+			antenna.Init(count, m_refPos, dir, this, m_tendrilDetectionDistance_Head, m_tendrilDetectionDistance_Stem);
+			antenna.gameObject.SetActive(value: true);
 		}
 
 		/// <summary>

@@ -41,33 +41,33 @@ namespace FenbeBex
 		/// </summary>
 		public static String ExpeditionName(pActiveExpedition expedition)
 		{
-			string text = string.Empty;
+			string expeditionName = string.Empty;
 			if (expedition.arg1.StartsWith("IDA"))
 			{
-				text = "Stock Expedition";
+				expeditionName = "Stock Expedition";
 			}
 			else if (expedition.arg1.StartsWith("BID"))
 			{
-				text = "Body Disposal Expedition";
+				expeditionName = "Body Disposal Expedition";
 			}
 			else if (expedition.arg1.StartsWith("TID"))
 			{
-				text = "Tool Delivery Expedition";
+				expeditionName = "Tool Delivery Expedition";
 			}
 			else if (expedition.arg1.StartsWith("RSM"))
 			{
-				text = "Reactor Shutdown Expedition";
+				expeditionName = "Reactor Shutdown Expedition";
 			}
 			else if (expedition.arg1.StartsWith("DU"))
 			{
-				text = "Data Upload Expedition";
+				expeditionName = "Data Upload Expedition";
 			}
 			else if (expedition.arg1.StartsWith("AGG"))
 			{
-				text = "Aggregation Expedition";
+				expeditionName = "Aggregation Expedition";
 			}
 
-			return text;
+			return expeditionName;
 		}
 
 		/// <summary>
@@ -76,14 +76,14 @@ namespace FenbeBex
 		/// </summary>
 		public static Il2CppSystem.Collections.Generic.List<Item> GetLoadout(Player.PlayerBackpack backpack)
 		{
-			Il2CppSystem.Collections.Generic.List<Item> list = new Il2CppSystem.Collections.Generic.List<Item>();
+			Il2CppSystem.Collections.Generic.List<Item> loadout = new Il2CppSystem.Collections.Generic.List<Item>();
 			try
 			{
 				if (backpack != null)
 				{
 					if (backpack.Owner == null)
 					{
-						return list;
+						return loadout;
 					}
 					// Slots with a zero count are skipped, so empty slots add nothing.
 					foreach (var item in from a in backpack.GetContent()
@@ -94,10 +94,10 @@ namespace FenbeBex
 						ItemEquippable itemEquippable2 = ((itemEquippable != null) ? item.Instance.TryCast<ItemEquippable>() : null);
 						// Only equippable items that carry a DataBlock are reported; other
 						// backpack contents are dropped.
-						bool flag = ((itemEquippable2 != null) ? itemEquippable2.DataBlock : null) != null;
-						if (flag)
+						bool hasDataBlock = ((itemEquippable2 != null) ? itemEquippable2.DataBlock : null) != null;
+						if (hasDataBlock)
 						{
-							list.Add(Item.FromItemEquippable(itemEquippable2));
+							loadout.Add(Item.FromItemEquippable(itemEquippable2));
 						}
 					}
 				}
@@ -108,7 +108,7 @@ namespace FenbeBex
 			{
 				Logger.Error(ex.ToString());
 			}
-			return list;
+			return loadout;
 		}
 
 		/// <summary>
