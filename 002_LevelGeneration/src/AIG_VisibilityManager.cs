@@ -79,10 +79,10 @@ public class AIG_VisibilityManager : MonoBehaviour
         Vector3 sourcePosition = m_sourceObject.transform.position;
         Vector3 targetPosition = m_targetObject.transform.position;
         Vector3 toTarget = targetPosition - sourcePosition;
-        float sqrMagnitude = toTarget.sqrMagnitude;
+        float sqrDistance = toTarget.sqrMagnitude;
         toTarget.Normalize();
         float heat;
-        m_targetVisible = m_visData.GetVisibility(targetPosition, toTarget, sqrMagnitude, out heat);
+        m_targetVisible = m_visData.GetVisibility(targetPosition, toTarget, sqrDistance, out heat);
     }
 
     private void Update()

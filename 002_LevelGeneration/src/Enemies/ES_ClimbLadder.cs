@@ -156,7 +156,7 @@ namespace Enemies
 		{
 			Vector3 clampedPos = this.ClampToBasePos(this.m_ai.m_navMeshAgent.nextPosition);
 			this.SetPosition(clampedPos);
-			float magnitude = (clampedPos - this.m_endPos).magnitude;
+			float distanceToEnd = (clampedPos - this.m_endPos).magnitude;
 			if (!this.m_ai.m_navMeshAgent.isOnOffMeshLink)
 			{
 				this.m_machine.ChangeState(this.m_enemyAgent.EnemyMovementData.DefaultMoveState);
@@ -164,7 +164,7 @@ namespace Enemies
 			}
 			// Only descents end here, within 1 unit of the end point. Climbs up end when the agent
 			// leaves the link.
-			if (!this.m_goingUp && magnitude < 1f)
+			if (!this.m_goingUp && distanceToEnd < 1f)
 			{
 				this.m_ai.m_navMeshAgent.CompleteOffMeshLink();
 				this.SetPosition(this.m_endPos);

@@ -214,11 +214,11 @@ public class EnemyCourseNavigation
 					continue;
 				}
 				s_tempDir = s_tempPortal.Position - s_myPos;
-				float sqrMagnitude = s_tempDir.sqrMagnitude;
+				float sqrDistance = s_tempDir.sqrMagnitude;
 				// Score: node distance times 100 dominates; portal nearness adds up to 1 (full at
 				// 4 m, since 16 = 4^2); switching portals adds 1. A portal 2 m away into a node at
 				// distance 1 that is already the current portal scores 0.25 + 100 = 100.25.
-				float score = Mathf.Min(sqrMagnitude / 16f, 1f);
+				float score = Mathf.Min(sqrDistance / 16f, 1f);
 				score += (float)s_tempNodePlayerCoverage.m_nodeDistance * 100f;
 				score += ((s_tempPortal == m_navPortal) ? 0f : 1f);
 				// Close to the player, random jitter up to 1 plus a 0.5 penalty for portals that
@@ -227,7 +227,7 @@ public class EnemyCourseNavigation
 				if (nodeDistance < 3)
 				{
 					score += Random.value * 1f;
-					score += ((s_tempNodePlayerCoverage.m_nodeDistance >= nodeDistance || !s_tempPortal.IsTraversable || !(sqrMagnitude < 8f)) ? 0.5f : 0f);
+					score += ((s_tempNodePlayerCoverage.m_nodeDistance >= nodeDistance || !s_tempPortal.IsTraversable || !(sqrDistance < 8f)) ? 0.5f : 0f);
 				}
 				if (score < bestScore)
 				{
