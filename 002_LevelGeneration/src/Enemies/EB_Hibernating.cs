@@ -50,7 +50,7 @@ namespace Enemies
 			}
 			if (m_inWakeUpDelay)
 			{
-				if (m_wakeUpTime < Clock.Time && (bool)m_ai.m_enemyAgent.Alive)
+				if (m_wakeUpTime < Clock.Time && m_ai.m_enemyAgent.Alive)
 				{
 					// If locomotion has already left Hibernate, go straight to combat. Otherwise
 					// wait for the wake-up animation to finish.
