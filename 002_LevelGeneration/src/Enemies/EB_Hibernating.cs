@@ -50,7 +50,7 @@ namespace Enemies
 			}
 			if (m_inWakeUpDelay)
 			{
-				if (m_wakeUpTime < Clock.Time && (bool)m_ai.m_enemyAgent.Alive)
+				if (m_wakeUpTime < Clock.Time && m_ai.m_enemyAgent.Alive)
 				{
 					// If locomotion has already left Hibernate, go straight to combat. Otherwise
 					// wait for the wake-up animation to finish.
@@ -105,12 +105,12 @@ namespace Enemies
 				m_ai.m_locomotion.HibernateWakeup.ActivateState(m_ai.Target.m_dir, m_ai.Target.m_distance, m_wakeUpDelay, isPropagatedWakeup: true);
 				return;
 			}
-			Vector3 vector = m_ai.m_enemyAgent.Position + m_ai.m_enemyAgent.transform.forward * 2f;
+			Vector3 detectPos = m_ai.m_enemyAgent.Position + m_ai.m_enemyAgent.transform.forward * 2f;
 			if (m_ai.m_detection.m_biggestDetectionTarget != null)
 			{
-				vector = m_ai.m_detection.m_biggestDetectionTarget.m_aimTargetPosition;
+				detectPos = m_ai.m_detection.m_biggestDetectionTarget.m_aimTargetPosition;
 			}
-			FeedHeartBeats(m_ai.m_detection.m_biggestDetectionBuildup, vector);
+			FeedHeartBeats(m_ai.m_detection.m_biggestDetectionBuildup, detectPos);
 			// Detection start and end are forwarded only when the noise status changes, not every
 			// frame.
 			if (noiseDetectionStatusRef != m_ai.m_detection.m_noiseDetectionStatus)
