@@ -197,13 +197,13 @@ public class MapDetails : MonoBehaviour
 		m_navmesh.vertices = navMeshTriangulation.vertices;
 		m_navmesh.triangles = navMeshTriangulation.indices;
 		// Every normal points straight up so the mesh shades as a flat floor when seen from above.
-		Vector3[] array = new Vector3[m_navmesh.vertices.Length];
+		Vector3[] upNormals = new Vector3[m_navmesh.vertices.Length];
 		Vector3 normal = Vector3.up;
-		for (int i = 0; i < array.Length; i++)
+		for (int i = 0; i < upNormals.Length; i++)
 		{
-			array[i] = normal;
+			upNormals[i] = normal;
 		}
-		m_navmesh.normals = array;
+		m_navmesh.normals = upNormals;
 		SetupMeshRendering();
 		// The bounds come from the renderer, so SetupMeshRendering must run first. The 64-unit
 		// padding on X and Z leaves a margin around the walkable area for the outline and blur
@@ -303,11 +303,11 @@ public class MapDetails : MonoBehaviour
 			return;
 		}
 		Current.m_isRadarInMode = mode;
-		RectTransform component = Current.m_UIObject.GetComponent<RectTransform>();
+		RectTransform uiRect = Current.m_UIObject.GetComponent<RectTransform>();
 		if (mode)
 		{
 			// Multiplying by 1 leaves the size unchanged.
-			component.sizeDelta *= 1f;
+			uiRect.sizeDelta *= 1f;
 			Current.m_UIMaterial.EnableKeyword("MAP_RadarMasking");
 			// Radar mode replaces the aspect and UV compensation with 1s. The non-radar branch
 			// restores them from the values cached in GetUI.
@@ -369,10 +369,10 @@ public class MapDetails : MonoBehaviour
 
 	private void SetupMeshRendering()
 	{
-		GameObject obj = new GameObject();
-		obj.name = "MapNavmesh";
-		MeshFilter meshFilter = obj.AddComponent<MeshFilter>();
-		MeshRenderer meshRenderer = obj.AddComponent<MeshRenderer>();
+		GameObject navmeshObject = new GameObject();
+		navmeshObject.name = "MapNavmesh";
+		MeshFilter meshFilter = navmeshObject.AddComponent<MeshFilter>();
+		MeshRenderer meshRenderer = navmeshObject.AddComponent<MeshRenderer>();
 		meshFilter.mesh = m_navmesh;
 		meshRenderer.material = m_navmeshMaterial;
 		m_mapMeshRenderer = meshRenderer;
@@ -447,16 +447,16 @@ public class MapDetails : MonoBehaviour
 		}
 		// The W component of _Settings holds the full-visibility flag. The other components are
 		// preserved.
-		Vector4 vector = Current.m_UIMaterial.GetVector("_Settings");
+		Vector4 settingsVector = Current.m_UIMaterial.GetVector("_Settings");
 		if (mode)
 		{
-			vector.w = 1f;
+			settingsVector.w = 1f;
 		}
 		else
 		{
-			vector.w = 0f;
+			settingsVector.w = 0f;
 		}
-		Current.m_UIMaterial.SetVector("_Settings", vector);
+		Current.m_UIMaterial.SetVector("_Settings", settingsVector);
 	}
 
 	public static void AddVisiblitySphere(Vector3 worldPos, float radius)

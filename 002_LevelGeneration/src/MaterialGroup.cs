@@ -47,12 +47,12 @@ public class MaterialGroup
 
 	public static int[] GetPropertyID(List<string> shaderPropertyNames)
 	{
-		int[] array = new int[shaderPropertyNames.Count];
+		int[] ids = new int[shaderPropertyNames.Count];
 		for (int i = 0; i < shaderPropertyNames.Count; i++)
 		{
-			array[i] = Shader.PropertyToID(shaderPropertyNames[i]);
+			ids[i] = Shader.PropertyToID(shaderPropertyNames[i]);
 		}
-		return array;
+		return ids;
 	}
 
 	public void SetInt(int propID, int value)
@@ -193,24 +193,24 @@ public class MaterialGroup
 			// renderers are skipped without a new check.
 			if (!dictionary.TryGetValue(sharedMaterial, out value))
 			{
-				bool flag = false;
+				bool isMatch = false;
 				int i = 0;
-				// With an empty ID array flag stays false, so no material matches and this returns
+				// With an empty ID array isMatch stays false, so no material matches and this returns
 				// false.
 				while (i < propertyIDS.Length)
 				{
 					if (sharedMaterial.HasProperty(propertyIDS[i]))
 					{
-						flag = true;
+						isMatch = true;
 					}
 					else if (requireAllProperties)
 					{
-						flag = false;
+						isMatch = false;
 						break;
 					}
 					i++;
 				}
-				if (!flag)
+				if (!isMatch)
 				{
 					dictionary.Add(sharedMaterial, null);
 					continue;

@@ -141,10 +141,10 @@ namespace LevelGeneration
 				this.m_chainedPuzzleMidObjective = ChainedPuzzleManager.CreatePuzzleInstance(block2, this.SpawnNode.m_area, this.m_chainedPuzzleAlignMidObjective.position, base.transform);
 				this.m_chainedPuzzleMidObjective.OnPuzzleSolved = (Action)Delegate.Combine(this.m_chainedPuzzleMidObjective.OnPuzzleSolved, new Action(this.OnMidObjectivePuzzleSolved));
 			}
-			iLG_SpawnedInNodeHandler component = this.m_terminal.GetComponent<iLG_SpawnedInNodeHandler>();
-			if (component != null)
+			iLG_SpawnedInNodeHandler spawnedInNodeHandler = this.m_terminal.GetComponent<iLG_SpawnedInNodeHandler>();
+			if (spawnedInNodeHandler != null)
 			{
-				component.SpawnNode = this.SpawnNode;
+				spawnedInNodeHandler.SpawnNode = this.SpawnNode;
 			}
 			// The initial lamp state matches the objective: off-lamps lit for startup, on-lamps
 			// lit for shutdown.
@@ -233,13 +233,13 @@ namespace LevelGeneration
 			// Wraps the default terminal details in a header, and records that the local player
 			// looked at the objective item.
 			this.m_terminalItem.OnWantDetailedInfo = ((List<string> defaultDetails) => {
-				List<string> list = new List<string>();
-				list.Add("----------------------------------------------------------------");
-				list.Add("MAIN POWER REACTOR");
-				list.AddRange(defaultDetails);
-				list.Add("----------------------------------------------------------------");
+				List<string> detailLines = new List<string>();
+				detailLines.Add("----------------------------------------------------------------");
+				detailLines.Add("MAIN POWER REACTOR");
+				detailLines.AddRange(defaultDetails);
+				detailLines.Add("----------------------------------------------------------------");
                 WardenObjectiveManager.OnLocalPlayerLookedAtObjectiveItemDetails();
-				return list;
+				return detailLines;
 			});
 			WardenObjectiveManager.RegisterWardenObjectiveItem(this);
 			WardenObjectiveManager.SetObjectiveTextFragment(eWardenTextFragment.ITEM_SERIAL, this.m_itemKey);
@@ -372,8 +372,8 @@ namespace LevelGeneration
 		{
 			// Seconds left in the current stage. For example, progress 0.75 with duration 40
 			// leaves 10 s, which is when the alarm countdown plays.
-			float num = (1f - this.m_currentStateProgress) * this.m_currentStateDuration;
-			float num2 = 1f;
+			float timeLeft = (1f - this.m_currentStateProgress) * this.m_currentStateDuration;
+			float lightIntensity = 1f;
 			switch (this.m_currentState.status)
 			{
 				case eReactorStatus.Active_Idle:
@@ -391,15 +391,15 @@ namespace LevelGeneration
 					this.m_sound.SetRTPCValue(GAME_PARAMETERS.REACTOR_POWER, this.m_currentStateProgress * 100f);
 					// m_alarmCountdownPlayed is cleared on entering the stage, so the alarm plays
 					// once per stage.
-					if (!this.m_alarmCountdownPlayed && num <= 10f)
+					if (!this.m_alarmCountdownPlayed && timeLeft <= 10f)
 					{
 						this.m_sound.Post(EVENTS.REACTOR_ALARM_COUNTDOWN);
 						this.m_alarmCountdownPlayed = true;
 					}
 					// Brightness rises with the square of progress: 0.05 at the start, 0.15 at
 					// halfway, 0.45 at the end.
-					num2 = this.m_currentStateProgress * this.m_currentStateProgress * 0.4f + 0.05f;
-					this.UpdateLightCollection(true, true, true, 32f, 2f, num2, num2);
+					lightIntensity = this.m_currentStateProgress * this.m_currentStateProgress * 0.4f + 0.05f;
+					this.UpdateLightCollection(true, true, true, 32f, 2f, lightIntensity, lightIntensity);
 					break;
 				case eReactorStatus.Startup_intense:
 					this.SetGUIMessage(true, string.Concat(new object[]
@@ -411,7 +411,7 @@ namespace LevelGeneration
 						")"
 					}), ePUIMessageStyle.BioscanAlarm, true, "还剩下：<i></i>", "");
 					this.UpdateLightCollection(false, true, true, 32f, 2f, 1f, 1f);
-					if (!this.m_alarmCountdownPlayed && num <= 10f)
+					if (!this.m_alarmCountdownPlayed && timeLeft <= 10f)
 					{
 						this.m_sound.Post(EVENTS.REACTOR_ALARM_WARNING_3);
 						this.m_alarmCountdownPlayed = true;
@@ -555,13 +555,13 @@ namespace LevelGeneration
 		public bool TryGetCurrentWaveData(out GameData.ReactorWaveData data)
 		{
 			data = null;
-			int num = this.m_currentStateCount - 1;
-			if (num < WardenObjectiveManager.ActiveWardenObjective.ReactorWaves.Count)
+			int waveIndex = this.m_currentStateCount - 1;
+			if (waveIndex < WardenObjectiveManager.ActiveWardenObjective.ReactorWaves.Count)
 			{
-				data = WardenObjectiveManager.ActiveWardenObjective.ReactorWaves[num];
+				data = WardenObjectiveManager.ActiveWardenObjective.ReactorWaves[waveIndex];
 				return true;
 			}
-			Debug.LogError("LG_WardenObjective.Reactor.GetCurrentWaveData, trying to get wave data outside wave count, dataIndex: " + num + " wave count: " + WardenObjectiveManager.ActiveWardenObjective.ReactorWaves.Count);
+			Debug.LogError("LG_WardenObjective.Reactor.GetCurrentWaveData, trying to get wave data outside wave count, dataIndex: " + waveIndex + " wave count: " + WardenObjectiveManager.ActiveWardenObjective.ReactorWaves.Count);
 			return false;
 		}
 		/// <summary>
@@ -580,12 +580,12 @@ namespace LevelGeneration
 			{
 				if (printTimerInText)
 				{
-					float num = (1f - this.m_currentStateProgress) * this.m_currentStateDuration;
+					float timeLeft = (1f - this.m_currentStateProgress) * this.m_currentStateDuration;
 					// Remaining seconds shown as minutes and seconds, for example 125.7 s gives
 					// "02:05".
-					int num2 = Mathf.FloorToInt(num / 60f);
-					int num3 = Mathf.FloorToInt(num - (float)(num2 * 60));
-					msg = msg + "\n<color=white>" + timerPrefix + "<color=orange>" + num2.ToString("D2") + ":" + num3.ToString("D2") + "</color>" + timerSuffix + "</color>";
+					int minutes = Mathf.FloorToInt(timeLeft / 60f);
+					int seconds = Mathf.FloorToInt(timeLeft - (float)(minutes * 60));
+					msg = msg + "\n<color=white>" + timerPrefix + "<color=orange>" + minutes.ToString("D2") + ":" + seconds.ToString("D2") + "</color>" + timerSuffix + "</color>";
 				}
 				GuiManager.InteractionLayer.SetMessage(msg, style);
 				GuiManager.InteractionLayer.SetMessageTimer(this.m_currentStateProgress);

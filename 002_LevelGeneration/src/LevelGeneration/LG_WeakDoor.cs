@@ -51,7 +51,7 @@ namespace LevelGeneration
         {
             m_serialNumber = SerialGenerator.GetUniqueSerialNo();
             Gate = gate;
-            string text = "DOOR_" + m_serialNumber;
+            string doorKey = "DOOR_" + m_serialNumber;
             // Health stays 0 when the gate is null or is neither Small nor Medium, so the damage
             // ratio in OnSyncDoorGotDamage then divides by zero.
             m_healthMax = 0f;
@@ -84,26 +84,25 @@ namespace LevelGeneration
             m_anim = GOUtil.GetInterfaceFromComp<iLG_Door_Animation>(m_animComp);
             m_anim.Setup(m_doorBladeCuller, m_sound, gate);
             m_terminalItem = GOUtil.GetInterfaceFromComp<iTerminalItem>(m_terminalInterfaceComp);
-            m_terminalItem.Setup(text);
+            m_terminalItem.Setup(doorKey);
             m_terminalItem.FloorItemType = eFloorInventoryObjectType.Passage;
             m_terminalItem.FloorItemStatus = eFloorInventoryObjectStatus.Normal;
             // Terminal details put the door header and both nav strings ahead of the default
             // details; the nav strings are empty until SetNavInfo has run.
             m_terminalItem.OnWantDetailedInfo = (Func<List<string>, List<string>>)delegate (List<string> defaultDetails)
             {
-                List<string> list = new List<string>();
-                list.Add("----------------------------------------------------------------");
-                list.Add("STANDARD DOOR");
-                List<string> list2 = list;
-                list2.Add("NAV INFO FWD: " + m_terminalNavInfoFwd);
-                list2.Add("NAV INFO BWD: " + m_terminalNavInfoBwd);
-                list2.AddRange(defaultDetails);
-                return list2;
+                List<string> detailLines = new List<string>();
+                detailLines.Add("----------------------------------------------------------------");
+                detailLines.Add("STANDARD DOOR");
+                detailLines.Add("NAV INFO FWD: " + m_terminalNavInfoFwd);
+                detailLines.Add("NAV INFO BWD: " + m_terminalNavInfoBwd);
+                detailLines.AddRange(defaultDetails);
+                return detailLines;
             };
             m_mapLookatRevealer.TerminalInterface = m_terminalItem;
             m_graphics = GOUtil.GetInterfaceFromComp<iLG_Door_Graphics>(m_graphicsComp);
             m_graphics.Setup(this, m_sound);
-            m_graphics.SetSerialInfo(text);
+            m_graphics.SetSerialInfo(doorKey);
             m_destruction = GOUtil.GetInterfaceFromComp<iLG_WeakDoor_Destruction>(m_destructionComp);
             m_destruction.Setup(this, m_sound, m_healthMax, m_doorBladeCuller, gate);
             // Local glue level changes are sent through sync as a MaxGlueAmount interaction rather
@@ -112,7 +111,7 @@ namespace LevelGeneration
             {
                 m_sync.AttemptDoorInteraction(eDoorInteractionType.SetGlueLevel, glueLevel);
             };
-            base.gameObject.name += text;
+            base.gameObject.name += doorKey;
             // One button is spawned per align transform; an empty align array leaves no buttons,
             // and the operation delay is then 0.
             m_buttons = new LG_DoorButton[m_buttonAligns.Length];
@@ -294,13 +293,13 @@ namespace LevelGeneration
         /// </summary>
         private void TriggerTryOpenStuck(bool stuckInGlue)
         {
-            float num = 0f;
+            float maxDelay = 0f;
             for (int i = 0; i < m_buttons.Length; i++)
             {
                 m_buttons[i].FromDoorStartOperate(hasAccess: true);
-                num = Mathf.Max(num, m_buttons[i].OperationDelay);
+                maxDelay = Mathf.Max(maxDelay, m_buttons[i].OperationDelay);
             }
-            StartCoroutine(DoTryOpenStuck(num, stuckInGlue));
+            StartCoroutine(DoTryOpenStuck(maxDelay, stuckInGlue));
         }
         /// <summary>
         /// m_inButtonOperation blocks InteractionAllowed for the whole delay, so a second request
@@ -326,13 +325,13 @@ namespace LevelGeneration
             {
                 GameEventManager.PostEvent(eGameEvent.weak_door_closing, null, 0f, "");
             }
-            float num = 0f;
+            float maxDelay = 0f;
             for (int i = 0; i < m_buttons.Length; i++)
             {
                 m_buttons[i].FromDoorStartOperate(doOpen);
-                num = Mathf.Max(num, m_buttons[i].OperationDelay);
+                maxDelay = Mathf.Max(maxDelay, m_buttons[i].OperationDelay);
             }
-            StartCoroutine(DoOperate(doOpen, num));
+            StartCoroutine(DoOperate(doOpen, maxDelay));
             // Only the master writes the map GUI status, which keeps the clients from each setting
             // it themselves.
             if (SNet.IsMaster)

@@ -162,13 +162,12 @@ namespace LevelGeneration
         /// </summary>
         public void CalculateCenterPosition()
         {
-            Vector3 vector = Vector3.zero;
+            Vector3 positionSum = Vector3.zero;
             for (int i = 0; i < this.m_areas.Count; i++)
             {
-                LG_Area lG_Area = this.m_areas[i];
-                vector += lG_Area.transform.position;
+                positionSum += this.m_areas[i].transform.position;
             }
-            this.CenterPosition = vector * (1f / this.m_areas.Count) + Vector3.up * 32f;
+            this.CenterPosition = positionSum * (1f / this.m_areas.Count) + Vector3.up * 32f;
         }
 
         /// <summary>
@@ -177,18 +176,18 @@ namespace LevelGeneration
         /// </summary>
         public static Vector3 GetExpansionDirection(Vector3 refDirection, float randomness, bool allowBackfacing = false)
         {
-            Vector3 vector = Vector3.Cross(refDirection, Vector3.up);
-            Vector3 a;
+            Vector3 sideVector = Vector3.Cross(refDirection, Vector3.up);
+            Vector3 sideDirection;
             if (Builder.BuildSeedRandom.Value("GetExpansionDirection") > 0.5f)
             {
-                a = vector;
+                sideDirection = sideVector;
             }
             else
             {
-                a = vector * -1f;
+                sideDirection = sideVector * -1f;
             }
 
-            return Vector3.Slerp(refDirection, a, randomness);
+            return Vector3.Slerp(refDirection, sideDirection, randomness);
         }
 
         /// <summary>
@@ -197,24 +196,24 @@ namespace LevelGeneration
         /// </summary>
         public static Vector3 GetExpansionDirection()
         {
-            Vector3 b;
+            Vector3 sideDirection;
             if (Builder.BuildSeedRandom.Value("GetExpansionDirection") > 0.5f)
             {
-                b = Vector3.right;
+                sideDirection = Vector3.right;
                 if (Builder.BuildSeedRandom.Value("GetExpansionDirection") > 0.5f)
                 {
-                    return Vector3.Slerp(Vector3.forward, b, Builder.BuildSeedRandom.Value("GetExpansionDirection"));
+                    return Vector3.Slerp(Vector3.forward, sideDirection, Builder.BuildSeedRandom.Value("GetExpansionDirection"));
                 }
-                return Vector3.Slerp(Vector3.back, b, Builder.BuildSeedRandom.Value("GetExpansionDirection"));
+                return Vector3.Slerp(Vector3.back, sideDirection, Builder.BuildSeedRandom.Value("GetExpansionDirection"));
             }
             else
             {
-                b = Vector3.left;
+                sideDirection = Vector3.left;
                 if (Builder.BuildSeedRandom.Value("GetExpansionDirection") > 0.5f)
                 {
-                    return Vector3.Slerp(Vector3.forward, b, Builder.BuildSeedRandom.Value("GetExpansionDirection"));
+                    return Vector3.Slerp(Vector3.forward, sideDirection, Builder.BuildSeedRandom.Value("GetExpansionDirection"));
                 }
-                return Vector3.Slerp(Vector3.back, b, Builder.BuildSeedRandom.Value("GetExpansionDirection"));
+                return Vector3.Slerp(Vector3.back, sideDirection, Builder.BuildSeedRandom.Value("GetExpansionDirection"));
             }
         }
 

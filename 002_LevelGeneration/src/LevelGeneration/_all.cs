@@ -89,11 +89,11 @@ namespace LevelGeneration
         {
             deepestSpawner = null;
             ExpeditionFunction expeditionFunction = function;
-            bool flag = false;
+            bool functionSpawned = false;
             if (markerSpawner == null)
             {
                 Debug.LogError("LG_FunctionMarkerBuilder.BuildMarkerSpawner, markerSpawner is null!");
-                return flag;
+                return functionSpawned;
             }
             deepestSpawner = markerSpawner;
             // When the spawner refuses a function, the marker is still spawned but as None, so the
@@ -107,41 +107,40 @@ namespace LevelGeneration
             // Function, level and wiggle values are all seeded from the same key, built from the
             // effective function, so the same seed and the same function always give the same
             // marker.
-            GameObject gameObject = LG_MarkerFactory.InstantiateMarkerGameObject(markerSpawner, expeditionFunction, Builder.BuildSeedRandom.Value("BuildMarkerSpawnerRec_" + expeditionFunction), Builder.BuildSeedRandom.Value("BuildMarkerSpawnerRec_" + expeditionFunction), Builder.BuildSeedRandom.Range(-1f, 1f, "BuildMarkerSpawnerRec_" + expeditionFunction), ref flag, false);
+            GameObject gameObject = LG_MarkerFactory.InstantiateMarkerGameObject(markerSpawner, expeditionFunction, Builder.BuildSeedRandom.Value("BuildMarkerSpawnerRec_" + expeditionFunction), Builder.BuildSeedRandom.Value("BuildMarkerSpawnerRec_" + expeditionFunction), Builder.BuildSeedRandom.Range(-1f, 1f, "BuildMarkerSpawnerRec_" + expeditionFunction), ref functionSpawned, false);
             if (gameObject == null)
             {
                 if (floorFallback)
                 {
                     Debug.LogError("LG_FunctionMarkerBuilder.BuildMarkerSpawnerRec Wanted to spawn floor fallback with function " + expeditionFunction.ToString() + " but did not get any GO back, make sure the fallback marker is setup correctly.");
                 }
-                return flag;
+                return functionSpawned;
             }
             if (floorFallback)
             {
                 gameObject.name += "_floorFallback";
             }
             LG_Factory.FindAndBuildSelectorsAndSpawners(gameObject, true);
-            iLG_SpawnedInNodeHandler[] componentsInChildren = gameObject.GetComponentsInChildren<iLG_SpawnedInNodeHandler>();
-            for (int i = 0; i < componentsInChildren.Length; i++)
+            iLG_SpawnedInNodeHandler[] nodeHandlers = gameObject.GetComponentsInChildren<iLG_SpawnedInNodeHandler>();
+            for (int i = 0; i < nodeHandlers.Length; i++)
             {
-                componentsInChildren[i].SpawnNode = this.m_node;
+                nodeHandlers[i].SpawnNode = this.m_node;
             }
-            LG_MarkerProducer[] componentsInChildren2 = gameObject.GetComponentsInChildren<LG_MarkerProducer>();
+            LG_MarkerProducer[] childProducers = gameObject.GetComponentsInChildren<LG_MarkerProducer>();
             // The children are shuffled with the build seed, so which child producer gets the
             // function changes with the seed but stays the same between runs that share a seed.
-            Builder.BuildSeedRandom.ShuffleArray<LG_MarkerProducer>(componentsInChildren2);
+            Builder.BuildSeedRandom.ShuffleArray<LG_MarkerProducer>(childProducers);
             // The flag is set by the factory when this marker itself carries the function. In that
             // case its child producers are not searched for the function. They go back into the
             // area's spawner groups so they can still be filled later.
-            if (flag)
+            if (functionSpawned)
             {
                 this.SetupFunctionGO(gameObject);
                 LG_FunctionMarkerBuilder.InjectNavData(expeditionFunction, this.m_node, gameObject.transform.position);
-                for (int j = 0; j < componentsInChildren2.Length; j++)
+                for (int j = 0; j < childProducers.Length; j++)
                 {
-                    GameObject gameObject2 = componentsInChildren2[j].gameObject;
-                    gameObject2.name += "_AddedAsChild";
-                    this.m_node.m_area.AddMarkerSpawnerToGroups(new LG_MarkerSpawner(componentsInChildren2[j], true));
+                    childProducers[j].gameObject.name += "_AddedAsChild";
+                    this.m_node.m_area.AddMarkerSpawnerToGroups(new LG_MarkerSpawner(childProducers[j], true));
                 }
             }
             else if (floorFallback)
@@ -154,33 +153,32 @@ namespace LevelGeneration
                 // subtree spawns the function. After that the search stops. Children after the
                 // winner go back into the area groups. Children before it were already used by
                 // their own failed recursion.
-                for (int k = 0; k < componentsInChildren2.Length; k++)
+                for (int k = 0; k < childProducers.Length; k++)
                 {
                     // deepestSpawner is overwritten on every attempt. After the loop it holds the
                     // spawner of the last subtree that was tried, whether or not that subtree
                     // succeeded.
-                    flag = this.BuildMarkerSpawnerRec(new LG_MarkerSpawner(componentsInChildren2[k], true), expeditionFunction, out deepestSpawner, false, debug);
-                    if (flag)
+                    functionSpawned = this.BuildMarkerSpawnerRec(new LG_MarkerSpawner(childProducers[k], true), expeditionFunction, out deepestSpawner, false, debug);
+                    if (functionSpawned)
                     {
-                        UnityEngine.Object @object = componentsInChildren2[k].gameObject;
-                        @object.name = string.Concat(new string[]
+                        UnityEngine.Object winnerObject = childProducers[k].gameObject;
+                        winnerObject.name = string.Concat(new string[]
                         {
-                            @object.name,
+                            winnerObject.name,
                             "_SubWithFunction_",
                             expeditionFunction.ToString()
                         });
                         // If the winner is the last child, there are no siblings left to hand
                         // back.
-                        if (k >= componentsInChildren2.Length - 1)
+                        if (k >= childProducers.Length - 1)
                         {
                             break;
                         }
-                        for (int l = k + 1; l < componentsInChildren2.Length; l++)
+                        for (int l = k + 1; l < childProducers.Length; l++)
                         {
-                            this.m_node.m_area.AddMarkerSpawnerToGroups(new LG_MarkerSpawner(componentsInChildren2[l], true));
-                            componentsInChildren2[l].TryGetBlockName(out LG_FunctionMarkerBuilder.s_tempBlockName);
-                            GameObject gameObject3 = componentsInChildren2[l].gameObject;
-                            gameObject3.name += "_AddedAsSibling";
+                            this.m_node.m_area.AddMarkerSpawnerToGroups(new LG_MarkerSpawner(childProducers[l], true));
+                            childProducers[l].TryGetBlockName(out LG_FunctionMarkerBuilder.s_tempBlockName);
+                            childProducers[l].gameObject.name += "_AddedAsSibling";
                         }
                         break;
                     }
@@ -192,9 +190,9 @@ namespace LevelGeneration
                 "_func:",
                 expeditionFunction.ToString(),
                 "_funcWasSpawned:",
-                flag.ToString()
+                functionSpawned.ToString()
             });
-            return flag;
+            return functionSpawned;
         }
 
         /// <summary>
@@ -205,30 +203,30 @@ namespace LevelGeneration
         public static void InjectNavData(ExpeditionFunction func, AIG_CourseNode node, Vector3 worldPos)
         {
             LG_NavigationData lg_NavigationData = null;
-            int num = -1;
+            int navID = -1;
             if (func == ExpeditionFunction.Armory)
             {
                 lg_NavigationData = new LG_NavigationData(new LG_NavInfo("Armory", false), true);
-                num = LG_FunctionMarkerBuilder.s_navIDArmory;
+                navID = LG_FunctionMarkerBuilder.s_navIDArmory;
             }
             else if (func == ExpeditionFunction.Medstation)
             {
                 lg_NavigationData = new LG_NavigationData(new LG_NavInfo("Med. station", false), true);
-                num = LG_FunctionMarkerBuilder.s_navIDMedStation;
+                navID = LG_FunctionMarkerBuilder.s_navIDMedStation;
             }
             else if (func == ExpeditionFunction.Security)
             {
                 lg_NavigationData = new LG_NavigationData(new LG_NavInfo("Security", false), true);
-                num = LG_FunctionMarkerBuilder.s_navIDSecurity;
+                navID = LG_FunctionMarkerBuilder.s_navIDSecurity;
             }
             else if (func == ExpeditionFunction.Strongbox)
             {
                 lg_NavigationData = new LG_NavigationData(new LG_NavInfo("Strongbox", false), true);
-                num = LG_FunctionMarkerBuilder.s_navIDStrongbox;
+                navID = LG_FunctionMarkerBuilder.s_navIDStrongbox;
             }
             if (lg_NavigationData != null)
             {
-                LG_PropagateNavigationInfoJob job = new LG_PropagateNavigationInfoJob(lg_NavigationData, node, worldPos, 2f, num, -1);
+                LG_PropagateNavigationInfoJob job = new LG_PropagateNavigationInfoJob(lg_NavigationData, node, worldPos, 2f, navID, -1);
                 LG_Factory.InjectJob(job, LG_Factory.BatchName.GenerateNavigationInfo);
             }
         }
@@ -492,26 +490,26 @@ namespace LevelGeneration
         {
             for (int i = 0; i < this.m_floor.m_zones.Count; i++)
             {
-                List<int> list = new List<int>();
+                List<int> usedNodeIndices = new List<int>();
                 for (int j = 0; j < RundownManager.ActiveExpeditionBalanceData.TerminalsPerZone; j++)
                 {
-                    int num = 0;
-                    int num2 = -1;
+                    int largestSize = 0;
+                    int largestIndex = -1;
                     for (int k = 0; k < this.m_floor.m_zones[i].m_courseNodes.Count; k++)
                     {
                         AIG_CourseNode aig_CourseNode = this.m_floor.m_zones[i].m_courseNodes[k];
-                        if (!list.Contains(k) && (num2 < 0 || (int)aig_CourseNode.m_area.m_size > num))
+                        if (!usedNodeIndices.Contains(k) && (largestIndex < 0 || (int)aig_CourseNode.m_area.m_size > largestSize))
                         {
-                            num = (int)aig_CourseNode.m_area.m_size;
-                            num2 = k;
+                            largestSize = (int)aig_CourseNode.m_area.m_size;
+                            largestIndex = k;
                         }
                     }
-                    if (num2 >= 0)
+                    if (largestIndex >= 0)
                     {
-                        list.Add(num2);
-                        AIG_CourseNode aig_CourseNode2 = this.m_floor.m_zones[i].m_courseNodes[num2];
-                        LG_DistributeItem item = new LG_DistributeItem(ExpeditionFunction.Terminal, 1f, aig_CourseNode2, null);
-                        aig_CourseNode2.m_zone.m_distributionData.AddItem(item);
+                        usedNodeIndices.Add(largestIndex);
+                        AIG_CourseNode chosenNode = this.m_floor.m_zones[i].m_courseNodes[largestIndex];
+                        LG_DistributeItem item = new LG_DistributeItem(ExpeditionFunction.Terminal, 1f, chosenNode, null);
+                        chosenNode.m_zone.m_distributionData.AddItem(item);
                     }
                 }
             }
@@ -530,23 +528,23 @@ namespace LevelGeneration
                 for (int j = 0; j < lg_Zone.m_courseNodes.Count; j++)
                 {
                     AIG_CourseNode aig_CourseNode = lg_Zone.m_courseNodes[j];
-                    int num = 1;
+                    int containerCount = 1;
                     switch (aig_CourseNode.m_area.m_size)
                     {
                         case LG_AreaSize.Small:
-                            num = 4;
+                            containerCount = 4;
                             break;
                         case LG_AreaSize.Medium:
-                            num = 6;
+                            containerCount = 6;
                             break;
                         case LG_AreaSize.Large:
-                            num = 9;
+                            containerCount = 9;
                             break;
                         case LG_AreaSize.Huge:
-                            num = 14;
+                            containerCount = 14;
                             break;
                     }
-                    for (int k = 0; k < num; k++)
+                    for (int k = 0; k < containerCount; k++)
                     {
                         int randomSeed = Builder.BuildSeedRandom.Range(0, int.MaxValue, "GenerateEmptyResourceContainersPerArea");
                         LG_DistributeResourceContainer item = new LG_DistributeResourceContainer(function, new List<ResourceContainerSpawnData>(), false, aig_CourseNode, randomSeed);
@@ -564,11 +562,11 @@ namespace LevelGeneration
         /// </summary>
         private void GenerateStaticEnemyDistribution(StaticEnemyData distData, HeatFilter[] filter, HeatType heatType, StaticEnemyType type, int zoneCount)
         {
-            float num = (float)(distData.MaxPerZone * zoneCount);
-            int num2 = 0;
-            while (num > 0f && num2 < 200)
+            float budgetLeft = (float)(distData.MaxPerZone * zoneCount);
+            int attempts = 0;
+            while (budgetLeft > 0f && attempts < 200)
             {
-                num2++;
+                attempts++;
                 AIG_CourseNode aig_CourseNode;
                 this.m_floor.GetBestNodeAndPropagateHeat(filter, heatType, 1f, out aig_CourseNode, -1, -1, 0.3f);
                 int key = (int)type;
@@ -576,32 +574,32 @@ namespace LevelGeneration
                 {
                     aig_CourseNode.m_staticEnemiesToSpawn.Add(key, 0);
                 }
-                int num3 = 1;
-                int num4 = 1;
+                int spawnCount = 1;
+                int maxInArea = 1;
                 switch (aig_CourseNode.m_area.m_size)
                 {
                     case LG_AreaSize.Small:
-                        num4 = distData.MaxSmallArea;
+                        maxInArea = distData.MaxSmallArea;
                         break;
                     case LG_AreaSize.Medium:
-                        num4 = distData.MaxMediumArea;
+                        maxInArea = distData.MaxMediumArea;
                         break;
                     case LG_AreaSize.Large:
-                        num4 = distData.MaxLargeArea;
+                        maxInArea = distData.MaxLargeArea;
                         break;
                     case LG_AreaSize.Huge:
-                        num4 = distData.MaxHugeArea;
+                        maxInArea = distData.MaxHugeArea;
                         break;
                 }
                 // Takes a random count from half the area's max up to the max. It is held at least
                 // 1 and at most the budget left, so the budget never goes below zero. For example,
                 // with MaxLargeArea 6 and 4 left, Range(3, 6) is limited to 4 at most.
-                num3 = Mathf.Clamp(Builder.BuildSeedRandom.Range(num4 / 2, num4, "GenerateStaticEnemyDistribution"), 1, (int)num);
-                aig_CourseNode.m_staticEnemiesToSpawn[key] += num3;
-                num -= (float)num3;
+                spawnCount = Mathf.Clamp(Builder.BuildSeedRandom.Range(maxInArea / 2, maxInArea, "GenerateStaticEnemyDistribution"), 1, (int)budgetLeft);
+                aig_CourseNode.m_staticEnemiesToSpawn[key] += spawnCount;
+                budgetLeft -= (float)spawnCount;
             }
             // Reaching 200 means the loop stopped on the cap, not because the budget ran out.
-            if (num2 == 200)
+            if (attempts == 200)
             {
                 Debug.LogError("Stopped trying to spawn static enemies");
             }
@@ -743,8 +741,8 @@ namespace LevelGeneration
             cm_MapZoneData.worldUp = zone.transform.up;
             cm_MapZoneData.name = zone.NavInfo.GetFormattedText(LG_NavInfoFormat.Full_And_Number_No_Formatting);
             cm_MapZoneData.m_color = Color.white;
-            Color white = Color.white;
-            bool flag = false;
+            Color specialColor = Color.white;
+            bool buildColorFound = false;
             if (zone.m_lightSettings != null)
             {
                 for (int i = 0; i < zone.m_lightSettings.LightCategorySettings.Count; i++)
@@ -753,18 +751,18 @@ namespace LevelGeneration
                     {
                         cm_MapZoneData.m_color = zone.m_lightSettings.LightCategorySettings[i].Color;
                         cm_MapZoneData.m_color.a = 1f;
-                        flag = true;
+                        buildColorFound = true;
                         break;
                     }
                     if (zone.m_lightSettings.LightCategorySettings[i].Category == LG_Light.LightCategory.Special)
                     {
-                        white = zone.m_lightSettings.LightCategorySettings[i].Color;
-                        white.a = 1f;
+                        specialColor = zone.m_lightSettings.LightCategorySettings[i].Color;
+                        specialColor.a = 1f;
                     }
                 }
-                if (!flag)
+                if (!buildColorFound)
                 {
-                    cm_MapZoneData.m_color = white;
+                    cm_MapZoneData.m_color = specialColor;
                 }
             }
             int count = zone.m_courseNodes.Count;
@@ -793,13 +791,13 @@ namespace LevelGeneration
         /// </summary>
         private DATA[] CreateDataArrayForComponentsInArea<COMP, DATA>(LG_Area area) where COMP : LG_MapLookatRevealerBase where DATA : CM_MapDataObj, new()
         {
-            List<DATA> list = new List<DATA>();
-            COMP[] componentsInChildren = area.GetComponentsInChildren<COMP>(true);
-            for (int i = 0; i < componentsInChildren.Length; i++)
+            List<DATA> dataObjects = new List<DATA>();
+            COMP[] revealers = area.GetComponentsInChildren<COMP>(true);
+            for (int i = 0; i < revealers.Length; i++)
             {
                 DATA data = Activator.CreateInstance<DATA>();
                 data.Setup();
-                COMP comp = componentsInChildren[i];
+                COMP comp = revealers[i];
                 comp.MapGUIObjID = data.StoredGUIObjID;
                 if (comp.TerminalInterface != null)
                 {
@@ -816,12 +814,12 @@ namespace LevelGeneration
                 // Angle from map north to the component's forward direction, measured around its
                 // up axis, in degrees from -180 to 180. It is added to the transform's name only
                 // for debugging.
-                float num = Vector3.SignedAngle(CM_PageMap.WorldNorth, data.worldFwd, data.worldUp);
-                UnityEngine.Object @object = comp.transform;
-                @object.name = @object.name + " GUIAng: " + num.ToString();
-                list.Add(data);
+                float guiAngle = Vector3.SignedAngle(CM_PageMap.WorldNorth, data.worldFwd, data.worldUp);
+                UnityEngine.Object compTransform = comp.transform;
+                compTransform.name = compTransform.name + " GUIAng: " + guiAngle.ToString();
+                dataObjects.Add(data);
             }
-            return list.ToArray();
+            return dataObjects.ToArray();
         }
 
         private LG_Floor m_floor;
