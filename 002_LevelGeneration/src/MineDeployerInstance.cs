@@ -357,11 +357,11 @@ public class MineDeployerInstance_Detect_Laser : MonoBehaviour, iMineDeployerIns
 		if (m_core.Mode == eStickyMineMode.Explode || m_core.Mode == eStickyMineMode.Alarm)
 		{
 			RaycastHit hitInfo = default(RaycastHit);
-			float num = DetectionRange;
+			float hitRange = DetectionRange;
 			// The cast assumes Setup found lineAlign; a null transform here would throw.
 			if (Physics.SphereCast(m_lineRendererAlign.position, 0.1f, m_lineRendererAlign.forward, out hitInfo, 20f, m_scanMask))
 			{
-				num = hitInfo.distance;
+				hitRange = hitInfo.distance;
 				if (CustomExtensions.IsInLayerMask(m_enemyMask, hitInfo.collider.gameObject))
 				{
 					OnTargetDetected?.Invoke();
@@ -371,11 +371,11 @@ public class MineDeployerInstance_Detect_Laser : MonoBehaviour, iMineDeployerIns
 			}
 			else
 			{
-				num = 20f;
+				hitRange = 20f;
 			}
-			if (num != DetectionRange)
+			if (hitRange != DetectionRange)
 			{
-				UpdateDetectionRange(num);
+				UpdateDetectionRange(hitRange);
 			}
 		}
 	}
@@ -453,14 +453,14 @@ public class MineDeployerInstance_Detonate_Explosive : MonoBehaviourExtended, iM
 		Vector3 position = base.transform.position;
 		CellSound.Post(AK.EVENTS.STICKYMINEEXPLODE, position);
 		FX_EffectBase_Poolable FX_EffectBase_Poolable = s_explosionPool.AquireEffect();
-		Vector3 vector = base.transform.forward * -1f;
-		Quaternion rotation = Quaternion.LookRotation(vector, Vector3.up);
+		Vector3 blastDirection = base.transform.forward * -1f;
+		Quaternion rotation = Quaternion.LookRotation(blastDirection, Vector3.up);
 		FX_EffectBase_Poolable.Play(null, position, rotation);
 		if (SNet.IsMaster)
 		{
 			// Damage only on master; the split gives 15 minimum and 35 maximum with the default 50
 			// max damage.
-			DamageUtil.DoExplosionDamage_Capsule(position, vector, 2.5f, 3f, 15f, m_stickyMineMaxDamage * 0.3f, m_stickyMineMaxDamage * 0.7f, m_explosionTargetMask, m_explosionBlockMask, m_addForce, m_stickyMineExplosionForce, m_core.Damagable);
+			DamageUtil.DoExplosionDamage_Capsule(position, blastDirection, 2.5f, 3f, 15f, m_stickyMineMaxDamage * 0.3f, m_stickyMineMaxDamage * 0.7f, m_explosionTargetMask, m_explosionBlockMask, m_addForce, m_stickyMineExplosionForce, m_core.Damagable);
 		}
 		this.OnDetonationDone?.Invoke();
 	}
@@ -522,14 +522,14 @@ public class MineDeployerInstance_Detonate_Glue : MonoBehaviourExtended, iMineDe
 			for (int toFire = Mathf.Min(m_projectilesPerFrame, projectiles); toFire > 0; toFire--)
 			{
 				Vector3 position = base.transform.position;
-				Vector3 vector = base.transform.forward * -1f;
+				Vector3 fireDirection = base.transform.forward * -1f;
 				// Each shot is tilted randomly within ±14° about both the right and up axes, at a
 				// speed of 7–13.
-				vector = Quaternion.AngleAxis(UnityEngine.Random.Range(m_projAngMinMax.x, m_projAngMinMax.y), base.transform.right) * vector;
-				vector = Quaternion.AngleAxis(UnityEngine.Random.Range(m_projAngMinMax.x, m_projAngMinMax.y), base.transform.up) * vector;
+				fireDirection = Quaternion.AngleAxis(UnityEngine.Random.Range(m_projAngMinMax.x, m_projAngMinMax.y), base.transform.right) * fireDirection;
+				fireDirection = Quaternion.AngleAxis(UnityEngine.Random.Range(m_projAngMinMax.x, m_projAngMinMax.y), base.transform.up) * fireDirection;
 				// Spawned 0.4 units in front of the face so projectiles clear the mine's own
 				// collider.
-				ProjectileManager.WantToFireGlue(m_core.Owner, position + base.transform.forward * -0.4f, vector * UnityEngine.Random.Range(m_projVelMinMax.x, m_projVelMinMax.y));
+				ProjectileManager.WantToFireGlue(m_core.Owner, position + base.transform.forward * -0.4f, fireDirection * UnityEngine.Random.Range(m_projVelMinMax.x, m_projVelMinMax.y));
 				projectiles--;
 				yield return null;
 			}

@@ -206,8 +206,8 @@ public abstract class MovingEnemyTentacleBase : MonoBehaviour
 	{
 		// Copies only as far as both arrays allow, so a long source spline with a large offset is
 		// cut off at the end rather than overflowing.
-		int num = UnityEngine.Mathf.Min(m_GPUSplineSegments.Length, splineSubArray.Length + offset);
-		for (int i = offset; i < num; i++)
+		int endIndex = UnityEngine.Mathf.Min(m_GPUSplineSegments.Length, splineSubArray.Length + offset);
+		for (int i = offset; i < endIndex; i++)
 		{
 			m_GPUSplineSegments[i].pos = splineSubArray[i - offset].pos;
 		}
@@ -427,30 +427,30 @@ public abstract class MovingEnemyTentacleBase : MonoBehaviour
 	/// </summary>
 	protected virtual GPUC_ControlPoint[] BuildAttackSpline(UnityEngine.Vector3 startPos = default(UnityEngine.Vector3), UnityEngine.Vector3 headPos = default(UnityEngine.Vector3), UnityEngine.Vector3 targetPos = default(UnityEngine.Vector3))
 	{
-		float num = MathUtil.RndMinusOneToOne();
+		float sideOffset1 = MathUtil.RndMinusOneToOne();
 		// Without downward offsets, y and z fall in 0..1 so the bends only go up.
 		float y = (m_allowMidPosDown ? MathUtil.RndMinusOneToOne() : UnityEngine.Random.value);
-		float num2 = MathUtil.RndMinusOneToOne();
+		float sideOffset2 = MathUtil.RndMinusOneToOne();
 		float z = (m_allowMidPosDown ? MathUtil.RndMinusOneToOne() : UnityEngine.Random.value);
-		UnityEngine.Vector3 vector = targetPos - startPos;
+		UnityEngine.Vector3 toTarget = targetPos - startPos;
 		UnityEngine.Vector3 up = base.transform.up;
 		UnityEngine.Vector3 right = base.transform.right;
-		UnityEngine.Vector3 pos = headPos + vector.normalized * 0.5f;
-		UnityEngine.Vector3 vector2 = startPos + vector * 0.3f;
-		UnityEngine.Vector3 vector3 = startPos + vector * 0.5f;
+		UnityEngine.Vector3 pos = headPos + toTarget.normalized * 0.5f;
+		UnityEngine.Vector3 pos30 = startPos + toTarget * 0.3f;
+		UnityEngine.Vector3 midPoint = startPos + toTarget * 0.5f;
 		// Offset scale grows with the square of distance up to SplineWidthScaleMaxDis, e.g.
 		// distance 3 with max 6 gives 0.5 squared = 0.25, so short attacks stay nearly straight.
-		float num4 = UnityEngine.Mathf.Min(UnityEngine.Mathf.Max(vector.magnitude, 0f) / SplineWidthScaleMaxDis, 1f);
-		num4 *= num4;
-		UnityEngine.Vector3 vector4 = vector2 + right * m_splineWidthPos1 * num * num4 + up * m_splineHeightPos1 * y * num4;
+		float offsetScale = UnityEngine.Mathf.Min(UnityEngine.Mathf.Max(toTarget.magnitude, 0f) / SplineWidthScaleMaxDis, 1f);
+		offsetScale *= offsetScale;
+		UnityEngine.Vector3 wideMidPos1 = pos30 + right * m_splineWidthPos1 * sideOffset1 * offsetScale + up * m_splineHeightPos1 * y * offsetScale;
 		// Fallback point using the small fixed safe width, with no distance scaling.
-		UnityEngine.Vector3 vector5 = vector2 + right * m_splineWidthSafe * num + up * m_splineWidthSafe * y;
-		UnityEngine.Vector3 vector6 = GetValidMidPos(startPos, vector3, vector4, vector5, DEBUG_ENABLED);
-		UnityEngine.Vector3 vector7 = startPos + vector * 0.7f;
-		UnityEngine.Vector3 vector8 = vector7 + right * m_splineWidthPos2 * num2 * num4 + up * m_splineHeightPos2 * z * num4;
-		UnityEngine.Vector3 vector9 = vector7 + right * m_splineWidthSafe * num2 + up * m_splineWidthSafe * z;
-		UnityEngine.Vector3 validMidPos = GetValidMidPos(vector3, targetPos, vector8, vector9, DEBUG_ENABLED);
-		GPUC_ControlPoint[] array = new GPUC_ControlPoint[7]
+		UnityEngine.Vector3 safeMidPos1 = pos30 + right * m_splineWidthSafe * sideOffset1 + up * m_splineWidthSafe * y;
+		UnityEngine.Vector3 validMidPos1 = GetValidMidPos(startPos, midPoint, wideMidPos1, safeMidPos1, DEBUG_ENABLED);
+		UnityEngine.Vector3 pos70 = startPos + toTarget * 0.7f;
+		UnityEngine.Vector3 wideMidPos2 = pos70 + right * m_splineWidthPos2 * sideOffset2 * offsetScale + up * m_splineHeightPos2 * z * offsetScale;
+		UnityEngine.Vector3 safeMidPos2 = pos70 + right * m_splineWidthSafe * sideOffset2 + up * m_splineWidthSafe * z;
+		UnityEngine.Vector3 validMidPos = GetValidMidPos(midPoint, targetPos, wideMidPos2, safeMidPos2, DEBUG_ENABLED);
+		GPUC_ControlPoint[] controlPoints = new GPUC_ControlPoint[7]
 		{
 			new GPUC_ControlPoint
 			{
@@ -466,11 +466,11 @@ public abstract class MovingEnemyTentacleBase : MonoBehaviour
 			},
 			new GPUC_ControlPoint
 			{
-				pos = vector6
+				pos = validMidPos1
 			},
 			new GPUC_ControlPoint
 			{
-				pos = vector3
+				pos = midPoint
 			},
 			new GPUC_ControlPoint
 			{
@@ -483,9 +483,9 @@ public abstract class MovingEnemyTentacleBase : MonoBehaviour
 		};
 		if (DEBUG_ENABLED)
 		{
-			UnityEngine.Debug.Log("TentacleBase.BuildTargetSpline, returning spline with len : " + array.Length);
+			UnityEngine.Debug.Log("TentacleBase.BuildTargetSpline, returning spline with len : " + controlPoints.Length);
 		}
-		return array;
+		return controlPoints;
 	}
 
 	/// <summary>
@@ -551,8 +551,7 @@ public abstract class MovingEnemyTentacleBase : MonoBehaviour
 			UpdateSplinePositions(IsTargetInAttackTunnel());
 			float relativeLength = GetRelativeLength(m_attackSplineStartIndex);
 			// Grows from the length already shown by the points before the start index up to 1.
-			float num = m_easingOut(timer, relativeLength, 1f - relativeLength, duration);
-			TentacleRelLen = num;
+			TentacleRelLen = m_easingOut(timer, relativeLength, 1f - relativeLength, duration);
 			timer += Clock.Delta;
 			yield return null;
 		}
@@ -580,8 +579,8 @@ public abstract class MovingEnemyTentacleBase : MonoBehaviour
 			m_tentacleRayCheckIndex = 0;
 		}
 		UnityEngine.Vector3 splinePoint = GetSplinePoint(m_tentacleRayCheckIndex);
-		UnityEngine.Vector3 vector = GetSplinePoint(m_tentacleRayCheckIndex + 1) - splinePoint;
-		if (UnityEngine.Physics.Raycast(splinePoint, vector.normalized, out rayHit, vector.magnitude, LayerManager.MASK_TENTACLE_BLOCKERS))
+		UnityEngine.Vector3 segment = GetSplinePoint(m_tentacleRayCheckIndex + 1) - splinePoint;
+		if (UnityEngine.Physics.Raycast(splinePoint, segment.normalized, out rayHit, segment.magnitude, LayerManager.MASK_TENTACLE_BLOCKERS))
 		{
 			result = true;
 		}
@@ -665,10 +664,10 @@ public abstract class MovingEnemyTentacleBase : MonoBehaviour
 		while (timer <= duration)
 		{
 			UpdateSplinePositions(updateTarget: false);
-			float num = m_easingIn(timer, start, -1f * start, duration);
+			float easedLength = m_easingIn(timer, start, -1f * start, duration);
 			// Retraction never goes below MinLengthWhenIn, which lets a tentacle stay partly out
 			// while its head lives.
-			TentacleRelLen = UnityEngine.Mathf.Max(num, MinLengthWhenIn);
+			TentacleRelLen = UnityEngine.Mathf.Max(easedLength, MinLengthWhenIn);
 			timer += Clock.Delta;
 			yield return null;
 		}
@@ -688,58 +687,58 @@ public abstract class MovingEnemyTentacleBase : MonoBehaviour
 	/// </summary>
 	protected UnityEngine.Vector3 GetValidMidPos(UnityEngine.Vector3 startPos, UnityEngine.Vector3 endPos, UnityEngine.Vector3 midPosWide, UnityEngine.Vector3 midPosSafe, bool debugEnabled = false)
 	{
-		float d = 5f;
-		float num = 0.2f;
+		float debugDrawTime = 5f;
+		float margin = 0.2f;
 		UnityEngine.Vector3 right = base.transform.right;
 		UnityEngine.Vector3 result = midPosWide;
 		if (m_collisionCheck)
 		{
-			UnityEngine.Vector3 vector = midPosWide - startPos;
-			bool flag = false;
-			if (UnityEngine.Physics.Raycast(startPos, vector, out var hitInfo, vector.magnitude, LayerManager.MASK_TENTACLE_BLOCKERS))
+			UnityEngine.Vector3 toMidPos = midPosWide - startPos;
+			bool usedSafePos = false;
+			if (UnityEngine.Physics.Raycast(startPos, toMidPos, out var hitInfo, toMidPos.magnitude, LayerManager.MASK_TENTACLE_BLOCKERS))
 			{
-				float num2 = UnityEngine.Mathf.Abs(UnityEngine.Vector3.Dot(vector.normalized * hitInfo.distance, right));
+				float sideDistance = UnityEngine.Mathf.Abs(UnityEngine.Vector3.Dot(toMidPos.normalized * hitInfo.distance, right));
 				if (debugEnabled)
 				{
-					UnityEngine.Debug.Log("CheckCollisionForMidPos dotSide: " + num2);
+					UnityEngine.Debug.Log("CheckCollisionForMidPos dotSide: " + sideDistance);
 				}
 				// A hit with little sideways distance (under 0.4) cannot give a useful bend, so
 				// the safe point is used and the second check is skipped.
-				if (num2 < num * 2f)
+				if (sideDistance < margin * 2f)
 				{
-					flag = true;
+					usedSafePos = true;
 					result = midPosSafe;
 				}
 				else
 				{
 					// Stops 20% of the ray length short of the hit point.
-					result = hitInfo.point - vector * num;
+					result = hitInfo.point - toMidPos * margin;
 				}
 				if (debugEnabled)
 				{
-					UnityEngine.Debug.DrawLine(startPos, result, UnityEngine.Color.yellow, d);
-					DebugDraw3D.DrawSphere(hitInfo.point, 0.2f, UnityEngine.Color.yellow, d);
+					UnityEngine.Debug.DrawLine(startPos, result, UnityEngine.Color.yellow, debugDrawTime);
+					DebugDraw3D.DrawSphere(hitInfo.point, 0.2f, UnityEngine.Color.yellow, debugDrawTime);
 				}
 			}
 			else if (debugEnabled)
 			{
-				UnityEngine.Debug.DrawLine(startPos, midPosWide, UnityEngine.Color.green, d);
+				UnityEngine.Debug.DrawLine(startPos, midPosWide, UnityEngine.Color.green, debugDrawTime);
 			}
-			if (!flag)
+			if (!usedSafePos)
 			{
-				UnityEngine.Vector3 vector2 = endPos - result;
-				if (UnityEngine.Physics.Raycast(result, vector2, out var hitInfo2, vector2.magnitude, LayerManager.MASK_TENTACLE_BLOCKERS))
+				UnityEngine.Vector3 toEndPos = endPos - result;
+				if (UnityEngine.Physics.Raycast(result, toEndPos, out var hitInfo2, toEndPos.magnitude, LayerManager.MASK_TENTACLE_BLOCKERS))
 				{
 					if (debugEnabled)
 					{
-						UnityEngine.Debug.DrawLine(result, hitInfo2.point, UnityEngine.Color.red, d);
-						DebugDraw3D.DrawSphere(hitInfo2.point, 0.1f, UnityEngine.Color.red, d);
+						UnityEngine.Debug.DrawLine(result, hitInfo2.point, UnityEngine.Color.red, debugDrawTime);
+						DebugDraw3D.DrawSphere(hitInfo2.point, 0.1f, UnityEngine.Color.red, debugDrawTime);
 					}
 					result = midPosSafe;
 				}
 				else if (debugEnabled)
 				{
-					UnityEngine.Debug.DrawLine(result, endPos, UnityEngine.Color.green, d);
+					UnityEngine.Debug.DrawLine(result, endPos, UnityEngine.Color.green, debugDrawTime);
 				}
 			}
 		}

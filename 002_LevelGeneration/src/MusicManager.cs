@@ -78,8 +78,8 @@ public class MusicManager : GlobalManager
         {
             // Clamps to 100 before subtracting and never goes below 0. Example: 101 becomes 98,
             // and 1 becomes 0.
-            float num = Mathf.Max(Mathf.Min(m_machine.Sound.GetRTPCValue(GAME_PARAMETERS.COMBAT_COOLDOWN), 100f) - COMBAT_COOLDOWN_SPEED, 0.0f);
-            m_machine.Sound.SetRTPCValue(GAME_PARAMETERS.COMBAT_COOLDOWN, num);
+            float cooldownValue = Mathf.Max(Mathf.Min(m_machine.Sound.GetRTPCValue(GAME_PARAMETERS.COMBAT_COOLDOWN), 100f) - COMBAT_COOLDOWN_SPEED, 0.0f);
+            m_machine.Sound.SetRTPCValue(GAME_PARAMETERS.COMBAT_COOLDOWN, cooldownValue);
             m_lastCombatCooldownTimer = Clock.Time + 1f;
         }
     }

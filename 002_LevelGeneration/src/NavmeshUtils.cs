@@ -23,22 +23,22 @@ public static class NavmeshUtils
                 reachedEnd = true;
                 return true;
             }
-            Vector3 b = NavmeshUtils.s_corners[0];
+            Vector3 previousCorner = NavmeshUtils.s_corners[0];
             for (int i = 1; i < NavmeshUtils.s_cornerCount; i++)
             {
-                Vector3 vector = NavmeshUtils.s_corners[i];
-                distance += (b - vector).magnitude;
+                Vector3 corner = NavmeshUtils.s_corners[i];
+                distance += (previousCorner - corner).magnitude;
                 if (distance > maxDistance)
                 {
                     distance = maxDistance;
-                    point = vector;
+                    point = corner;
                     reachedEnd = false;
                     return true;
                 }
-                b = vector;
+                previousCorner = corner;
             }
             reachedEnd = true;
-            point = b;
+            point = previousCorner;
             return true;
         }
         point = Vector3.zero;
@@ -63,35 +63,35 @@ public static class NavmeshUtils
                 return true;
             }
 
-            bool flag = false;
-            Vector3 a = NavmeshUtils.s_corners[0];
-            pointB = a;
+            bool pointBFound = false;
+            Vector3 previousCorner = NavmeshUtils.s_corners[0];
+            pointB = previousCorner;
             for (int i = 1; i < NavmeshUtils.s_cornerCount; i++)
             {
-                Vector3 vector = NavmeshUtils.s_corners[i];
-                distance += (a - vector).magnitude;
-                // The flag stops pointB from being overwritten by later corners.
-                if (!flag && distance > maxDistanceB)
+                Vector3 corner = NavmeshUtils.s_corners[i];
+                distance += (previousCorner - corner).magnitude;
+                // pointBFound stops pointB from being overwritten by later corners.
+                if (!pointBFound && distance > maxDistanceB)
                 {
-                    pointB = vector;
-                    flag = true;
+                    pointB = corner;
+                    pointBFound = true;
                 }
                 // Returning here can leave pointB at the path start when maxDistanceB is not
                 // smaller than maxDistanceA and both are crossed on the same corner.
                 if (distance > maxDistanceA)
                 {
                     distance = maxDistanceA;
-                    pointA = vector;
+                    pointA = corner;
                     reachedEnd = false;
                     return true;
                 }
-                a = vector;
+                previousCorner = corner;
             }
             reachedEnd = true;
-            pointA = a;
-            if (!flag)
+            pointA = previousCorner;
+            if (!pointBFound)
             {
-                pointB = a;
+                pointB = previousCorner;
             }
             return true;
         }
@@ -112,21 +112,21 @@ public static class NavmeshUtils
             point = NavmeshUtils.s_corners[0];
             return;
         }
-        Vector3 b = NavmeshUtils.s_corners[0];
-        float num = 0f;
+        Vector3 previousCorner = NavmeshUtils.s_corners[0];
+        float pathLength = 0f;
         for (int i = 1; i < NavmeshUtils.s_cornerCount; i++)
         {
-            Vector3 vector = NavmeshUtils.s_corners[i];
-            num += (b - vector).magnitude;
-            if (num > maxDistance)
+            Vector3 corner = NavmeshUtils.s_corners[i];
+            pathLength += (previousCorner - corner).magnitude;
+            if (pathLength > maxDistance)
             {
-                num = maxDistance;
-                point = vector;
+                pathLength = maxDistance;
+                point = corner;
                 return;
             }
-            b = vector;
+            previousCorner = corner;
         }
-        point = b;
+        point = previousCorner;
     }
     /// <summary>
     /// A hit closer than minHitDistAllowed counts as a failure. With no hit, the full target is
@@ -169,19 +169,18 @@ public static class NavmeshUtils
             // because they are never enqueued.
             for (int i = 0; i < roots.Length; i++)
             {
-                GameObject go3 = roots[i];
-                this.TryAddObjectToCheck(go3);
+                this.TryAddObjectToCheck(roots[i]);
             }
-            int num = 0;
-            int num2 = 0;
+            int checkedCount = 0;
+            int validCount = 0;
             while (this.m_gosToCheck.Count > 0)
             {
                 GameObject gameObject = this.m_gosToCheck.Dequeue();
-                num++;
+                checkedCount++;
                 if (this.TryGetNavMeshSourceData(gameObject))
                 {
                     resultingSources.Add(this.m_resultingSource);
-                    num2++;
+                    validCount++;
                 }
                 // Children are queued even when the parent itself was rejected, so a wrong-layer
                 // parent does not hide valid children.
@@ -192,7 +191,7 @@ public static class NavmeshUtils
                     this.TryAddObjectToCheck(child.gameObject);
                 }
             }
-            Debug.Log("CollectNavMeshSources : From " + roots.Length.ToString() + " roots and " + num.ToString() + " possible sources, " + num2.ToString() + " vas valid");
+            Debug.Log("CollectNavMeshSources : From " + roots.Length.ToString() + " roots and " + checkedCount.ToString() + " possible sources, " + validCount.ToString() + " vas valid");
             Debug.Log("CollectNavMeshSources : NotStatic:" + this.m_notStatic.ToString() + " NotActive:" + this.m_notActive.ToString());
             Debug.Log("CollectNavMeshSources : WrongLayer:" + this.m_wrongLayer.ToString() + " NoCollider:" + this.m_noCollider.ToString() + " WasTrigger:" + this.m_wasTrigger.ToString() + " MissingMesh:" + this.m_missingMesh.ToString() + " BadColliderType:" + this.m_badColliderType.ToString());
         }

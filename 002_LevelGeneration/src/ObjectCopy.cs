@@ -17,8 +17,8 @@ public class ObjectCopy : MonoBehaviour
             {
                 pos += m_offset;
 
-                GameObject obj = Instantiate(m_object);
-                obj.transform.position = pos;
+                GameObject copy = Instantiate(m_object);
+                copy.transform.position = pos;
             }
         }
     }

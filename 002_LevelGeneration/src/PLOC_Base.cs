@@ -44,9 +44,9 @@ public class PLOC_Base : MachineState<PLOC_Base>
 
 	protected Vector3 GetHorizontalVelocityFromInput(float moveSpeed)
 	{
-		Vector3 vector = this.m_owner.Locomotion.GetInputMoveVector(true) * moveSpeed + this.m_owner.Locomotion.GetExternalPushForce();
+		Vector3 targetHorVel = this.m_owner.Locomotion.GetInputMoveVector(true) * moveSpeed + this.m_owner.Locomotion.GetExternalPushForce();
 		// Smoothing state is static, so it is shared by every instance of this state class.
-		PLOC_Base.m_horVelInputCurrent = Vector3.Lerp(PLOC_Base.m_horVelInputCurrent, vector, (vector.sqrMagnitude > 0f) ? this.m_owner.PlayerData.throttleSmoothAcc : this.m_owner.PlayerData.throttleSmoothStop);
+		PLOC_Base.m_horVelInputCurrent = Vector3.Lerp(PLOC_Base.m_horVelInputCurrent, targetHorVel, (targetHorVel.sqrMagnitude > 0f) ? this.m_owner.PlayerData.throttleSmoothAcc : this.m_owner.PlayerData.throttleSmoothStop);
 		// Vertical part is discarded so input only drives horizontal movement.
 		PLOC_Base.m_horVelInputCurrent.y = 0f;
 		return PLOC_Base.m_horVelInputCurrent;

@@ -195,9 +195,9 @@ public class PLOC_InElevator : PLOC_Base
 		CommonUpdate();
 		// Velocity is divided by 500, capped at 1, and squared. At 250 the shake scale is 0.25,
 		// and at 500 or more it is 1.
-		float num = Mathf.Min(ElevatorRide.CurrentVelocity / 500f, 1f);
-		num *= num;
-		base.m_owner.FPSCamera.SetCameraShakeScale(num);
+		float shakeScale = Mathf.Min(ElevatorRide.CurrentVelocity / 500f, 1f);
+		shakeScale *= shakeScale;
+		base.m_owner.FPSCamera.SetCameraShakeScale(shakeScale);
 		// The hand targets are set again every frame so the arms follow the moving seat. This step
 		// needs m_seat to be set by CommonEnter.
 		base.m_owner.FPItemHolder.FPSArms.SetLeftArmTargetPosRot(m_seat.m_leftHandAlign);

@@ -70,62 +70,62 @@ public class PUI_Compass : GuiLayerComp
         m_locatorMarker.SetStyle(eNavMarkerStyle.LocationBeacon);
         m_locatorMarker.SetPinEnabled(false);
         m_locatorMarkerActive = false;
-        for (int a = 0; a < 4; a++)
+        for (int markerIndex = 0; markerIndex < 4; markerIndex++)
         {
-            m_playerPingMarkers[a] = SpawnCompassObj(m_playerMarkerPrefab, 0f, 0f, false).GetComponent<NavMarker>();
+            m_playerPingMarkers[markerIndex] = SpawnCompassObj(m_playerMarkerPrefab, 0f, 0f, false).GetComponent<NavMarker>();
             // Ping markers are flipped 180 degrees, presumably so their pin points the opposite
             // way to the name markers.
-            m_playerPingMarkers[a].transform.localEulerAngles = new Vector3(0f, 0f, 180f);
-            m_playerPingMarkers[a].transform.localScale = new Vector3(m_navMarkerScale, m_navMarkerScale, m_navMarkerScale);
-            m_playerPingMarkers[a].SetVisible(false);
-            m_playerPingMarkers[a].SetPinEnabled(true); //There are no other markers in the compass, so just keep this on for fun.
-            m_playerNameMarkers[a] = SpawnCompassObj(m_playerMarkerPrefab, 0f, 0f, false).GetComponent<NavMarker>();
-            m_playerNameMarkers[a].transform.localScale = new Vector3(m_navMarkerScale, m_navMarkerScale, m_navMarkerScale);
-            m_playerNameMarkers[a].SetStyle(eNavMarkerStyle.PlayerInCompass);
-            m_playerNameMarkers[a].SetState(NavMarkerState.Visible);
-            m_playerNameMarkers[a].SetVisible(false);
-            m_playerNameMarkers[a].SetPinEnabled(false);
-            m_playerPingMarkersActive[a] = false;
+            m_playerPingMarkers[markerIndex].transform.localEulerAngles = new Vector3(0f, 0f, 180f);
+            m_playerPingMarkers[markerIndex].transform.localScale = new Vector3(m_navMarkerScale, m_navMarkerScale, m_navMarkerScale);
+            m_playerPingMarkers[markerIndex].SetVisible(false);
+            m_playerPingMarkers[markerIndex].SetPinEnabled(true); //There are no other markers in the compass, so just keep this on for fun.
+            m_playerNameMarkers[markerIndex] = SpawnCompassObj(m_playerMarkerPrefab, 0f, 0f, false).GetComponent<NavMarker>();
+            m_playerNameMarkers[markerIndex].transform.localScale = new Vector3(m_navMarkerScale, m_navMarkerScale, m_navMarkerScale);
+            m_playerNameMarkers[markerIndex].SetStyle(eNavMarkerStyle.PlayerInCompass);
+            m_playerNameMarkers[markerIndex].SetState(NavMarkerState.Visible);
+            m_playerNameMarkers[markerIndex].SetVisible(false);
+            m_playerNameMarkers[markerIndex].SetPinEnabled(false);
+            m_playerPingMarkersActive[markerIndex] = false;
         }
         SpawnCompassObj(m_arrowPrefab, 0f, 20f, false);
         // The strip covers -720..720 degrees, two full turns each side, so any heading offset up
         // to 360 still has labels across the visible width.
-        for (int b = -720; b <= 720; b++)
+        for (int angle = -720; angle <= 720; angle++)
         {
-            // Maps b into 0..359. For negatives, b % 360 is negative in C#, so -90 gives 270;
+            // Maps angle into 0..359. For negatives, angle % 360 is negative in C#, so -90 gives 270;
             // exact multiples such as -360 give 360, handled below.
-            int num = ((b < 0) ? 360 + b % 360 : (b % 360));
-            bool flag = true;
-            if (num == 360)
+            int heading = ((angle < 0) ? 360 + angle % 360 : (angle % 360));
+            bool needsTick = true;
+            if (heading == 360)
             {
-                num = 0;
+                heading = 0;
             }
-            if (num == 0)
+            if (heading == 0)
             {
-                SpawnLetter(m_letterPrefab, "N", b * m_angToOffset, -5f);
-                flag = false;
+                SpawnLetter(m_letterPrefab, "N", angle * m_angToOffset, -5f);
+                needsTick = false;
             }
-            else if (num == 90)
+            else if (heading == 90)
             {
-                SpawnLetter(m_letterPrefab, "E", b * m_angToOffset, -5f);
-                flag = false;
+                SpawnLetter(m_letterPrefab, "E", angle * m_angToOffset, -5f);
+                needsTick = false;
             }
-            else if (num == 270)
+            else if (heading == 270)
             {
-                SpawnLetter(m_letterPrefab, "W", b * m_angToOffset, -5f);
-                flag = false;
+                SpawnLetter(m_letterPrefab, "W", angle * m_angToOffset, -5f);
+                needsTick = false;
             }
-            else if (num == 180)
+            else if (heading == 180)
             {
-                SpawnLetter(m_letterPrefab, "S", b * m_angToOffset, -5f);
-                flag = false;
+                SpawnLetter(m_letterPrefab, "S", angle * m_angToOffset, -5f);
+                needsTick = false;
             }
             // Ticks and numeric labels every 15 degrees, skipped where a cardinal letter was
             // drawn.
-            if (flag && b % 15 == 0)
+            if (needsTick && angle % 15 == 0)
             {
-                SpawnCompassObj(m_linePrefab, b * m_angToOffset, 3f, true);
-                SpawnLetter(m_numberPrefab, num.ToString(), b * m_angToOffset, -14f);
+                SpawnCompassObj(m_linePrefab, angle * m_angToOffset, 3f, true);
+                SpawnLetter(m_numberPrefab, heading.ToString(), angle * m_angToOffset, -14f);
             }
         }
 
@@ -152,18 +152,18 @@ public class PUI_Compass : GuiLayerComp
 
     private TMPro.TextMeshPro SpawnLetter(GameObject prefab, string letter, float offsetX, float offsetY = 0f)
     {
-        TMPro.TextMeshPro component = GOUtil.SpawnChildAndGetCompDeep<TMPro.TextMeshPro>(prefab, m_root);
-        component.text = letter;
-        component.transform.localPosition = new Vector3(offsetX, offsetY, 0f);
-        component.transform.localScale = Vector3.one;
+        TMPro.TextMeshPro label = GOUtil.SpawnChildAndGetCompDeep<TMPro.TextMeshPro>(prefab, m_root);
+        label.text = letter;
+        label.transform.localPosition = new Vector3(offsetX, offsetY, 0f);
+        label.transform.localScale = Vector3.one;
         // All letters share one material copy, so the clip rect set in UpdateFontMaskSize applies
         // to every label at once.
         if (m_fontMaterial == null)
         {
-            m_fontMaterial = UnityEngine.Object.Instantiate<Material>(component.fontSharedMaterial);
+            m_fontMaterial = UnityEngine.Object.Instantiate<Material>(label.fontSharedMaterial);
         }
-        component.fontSharedMaterial = m_fontMaterial;
-        return component;
+        label.fontSharedMaterial = m_fontMaterial;
+        return label;
     }
 
     /// <summary>
@@ -193,18 +193,18 @@ public class PUI_Compass : GuiLayerComp
     /// </summary>
     private void UpdateCompass(Vector3 facingDir)
     {
-        float num = Vector3.Angle(m_north, facingDir);
-        float num2 = Vector3.Dot(m_east, facingDir);
-        float num3 = 0f;
-        if (num2 < 0f)
+        float heading = Vector3.Angle(m_north, facingDir);
+        float eastDot = Vector3.Dot(m_east, facingDir);
+        float rootOffsetX = 0f;
+        if (eastDot < 0f)
         {
             // Facing west of north: 90 degrees from north becomes 270.
-            num = 360f - num;
+            heading = 360f - heading;
         }
         // Strip moves opposite to the heading so the current heading lands under the fixed centre
         // arrow.
-        num3 = num * m_angToOffset * -1f;
-        m_root.transform.localPosition = new Vector3(num3, m_contentOffsetY, 0f);
+        rootOffsetX = heading * m_angToOffset * -1f;
+        m_root.transform.localPosition = new Vector3(rootOffsetX, m_contentOffsetY, 0f);
     }
 
     private void UpdateCompassMarkers(Vector3 facingDir)
@@ -242,14 +242,13 @@ public class PUI_Compass : GuiLayerComp
     /// </summary>
     private void UpdateMarkerPosition(Vector3 worldPos, Transform trans, float offsetY = 0f)
     {
-        Vector3 vector3 = (worldPos - m_cam.transform.position).normalized;
+        Vector3 flatDir = (worldPos - m_cam.transform.position).normalized;
         // Direction is normalised before y is zeroed, so the flattened vector is not unit length;
         // Vector3.Angle does not depend on length, so this still works.
-        vector3.y = 0.0f;
-        float num1 = Vector3.Angle(m_cam.FlatForward(), vector3);
-        float num2 = (double)Vector3.Dot(vector3, m_cam.transform.right) > 0.0 ? 1f : -1f;
-        Vector3 vector3_2 = new Vector3(num1 * num2 * m_angToOffset, offsetY, 0f);
-        trans.localPosition = vector3_2;
+        flatDir.y = 0.0f;
+        float bearing = Vector3.Angle(m_cam.FlatForward(), flatDir);
+        float side = (double)Vector3.Dot(flatDir, m_cam.transform.right) > 0.0 ? 1f : -1f;
+        trans.localPosition = new Vector3(bearing * side * m_angToOffset, offsetY, 0f);
     }
 
     private void OnPlayerPingMarkerStateChange(int playerId, pNavMarkerState newState)

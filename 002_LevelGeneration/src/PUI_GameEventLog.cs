@@ -100,9 +100,9 @@ public class PUI_GameEventLog : RectTransformComp
         if (!m_eventsToSend.Contains(data.e))
             return false;
         // Player name wrapped in their colour; stays empty when the event has no player.
-        string str = "";
+        string playerName = "";
         if (data.player != null)
-            str = "<color=#" + data.player.Owner.PlayerColor.ToHex() + ">" + data.player.Owner.NickName + "</color>";
+            playerName = "<color=#" + data.player.Owner.PlayerColor.ToHex() + ">" + data.player.Owner.NickName + "</color>";
         switch (data.e)
         {
             case GameEvent.eGameEvent.player_pickup_medikit:
@@ -112,10 +112,10 @@ public class PUI_GameEventLog : RectTransformComp
             case GameEvent.eGameEvent.player_pickup_commodityMedium:
             case GameEvent.eGameEvent.player_pickup_commodityLarge:
             case GameEvent.eGameEvent.player_pickup_consumable:
-                msg = str + " picked up " + data.stringVal;
+                msg = playerName + " picked up " + data.stringVal;
                 break;
             case GameEvent.eGameEvent.player_downed:
-                msg = str + " 已被击倒\0\0\0\0\0\0";
+                msg = playerName + " 已被击倒\0\0\0\0\0\0";
                 type = eGameEventChatLogType.Alert;
                 break;
             case GameEvent.eGameEvent.sentry_gun_ammo_depleated:
@@ -123,13 +123,13 @@ public class PUI_GameEventLog : RectTransformComp
                 type = eGameEventChatLogType.Alert;
                 break;
             case GameEvent.eGameEvent.player_revived:
-                msg = str + " 已被拉起\0\0\0\0\0\0\0";
+                msg = playerName + " 已被拉起\0\0\0\0\0\0\0";
                 break;
             case GameEvent.eGameEvent.player_place_tripmine:
-                msg = str + " placed a Tripmine";
+                msg = playerName + " placed a Tripmine";
                 break;
             case GameEvent.eGameEvent.player_place_sentrygun:
-                msg = str + " placed Sentrygun";
+                msg = playerName + " placed Sentrygun";
                 break;
         }
         Debug.Log((object)("TryGetLogMessageFromGameEvent, data: " + data.ToString() + " player: " + data.player?.ToString() + " owner: " + (data.player != null ? data.player.Owner.ToString() : "")));
@@ -140,11 +140,11 @@ public class PUI_GameEventLog : RectTransformComp
       string log,
       eGameEventChatLogType type = eGameEventChatLogType.GameEvent)
     {
-        PUI_GameEventLog_Item component = GOUtil.SpawnChildAndGetComp<PUI_GameEventLog_Item>(m_logItemPrefab, m_itemAlign);
-        component.Setup();
-        component.SetText(log);
-        component.SetType(type);
-        m_logItems.Add(component);
+        PUI_GameEventLog_Item logItem = GOUtil.SpawnChildAndGetComp<PUI_GameEventLog_Item>(m_logItemPrefab, m_itemAlign);
+        logItem.Setup();
+        logItem.SetText(log);
+        logItem.SetType(type);
+        m_logItems.Add(logItem);
         // Keeps at most m_logItemsMax items by destroying the oldest one, at index 0.
         if (m_logItems.Count > m_logItemsMax)
         {
@@ -168,13 +168,13 @@ public class PUI_GameEventLog : RectTransformComp
 
     private void ShowAndUpdateItemPositions()
     {
-        int num = 0;
+        int row = 0;
         // Stacks upward from the newest item: the last item sits at y 0 and earlier ones at 20, 40
         // and so on.
         for (int index = m_logItems.Count - 1; index >= 0; --index)
         {
-            m_logItems[index].transform.localPosition = new Vector3(0f, (float)num * m_logItemHeight);
-            ++num;
+            m_logItems[index].transform.localPosition = new Vector3(0f, (float)row * m_logItemHeight);
+            ++row;
         }
     }
 

@@ -81,32 +81,31 @@ public class PUI_GameObjectives : RectTransformComp
     {
         if (ShowPreviousObjectives)
         {
-            string str1 = "";
-            int num = m_previousObjectives.Count;
+            string previousText = "";
+            int shownCount = m_previousObjectives.Count;
             // Additional help replaces the latest entry instead of adding one, so that entry is
             // left out here and the new text shows in its place.
             if (isAdditionalHelp)
-                num = Mathf.Max(num - 1, 0);
-            for (int index = 0; index < num; ++index)
+                shownCount = Mathf.Max(shownCount - 1, 0);
+            for (int index = 0; index < shownCount; ++index)
             {
                 if (index > 0)
-                    str1 += "\n";
-                str1 += m_previousObjectives[index];
+                    previousText += "\n";
+                previousText += m_previousObjectives[index];
             }
-            if (str1 != "")
-                m_subObjective.text = str1 + "\n" + txt;
+            if (previousText != "")
+                m_subObjective.text = previousText + "\n" + txt;
             else
                 m_subObjective.text = txt;
-            string str2 = txt;
             // Makes the stored copy faint: orange gets a low alpha, and the alpha tag is repeated
             // after each newline.
-            string str3 = str2.Replace("<color=orange>", "<color=#FFA50044>");
-            string str4 = str3.Replace("\n", "\n<alpha=#44>");
-            string str5 = "<alpha=#44><s>" + str4 + "</s></color>";
+            string fadedText = txt.Replace("<color=orange>", "<color=#FFA50044>");
+            string fadedLines = fadedText.Replace("\n", "\n<alpha=#44>");
+            string storedEntry = "<alpha=#44><s>" + fadedLines + "</s></color>";
             if (isAdditionalHelp && m_previousObjectives.Count > 0)
-                m_previousObjectives[m_previousObjectives.Count - 1] = str5;
+                m_previousObjectives[m_previousObjectives.Count - 1] = storedEntry;
             else if (!isAdditionalHelp)
-                m_previousObjectives.Add(str5);
+                m_previousObjectives.Add(storedEntry);
         }
         else
             m_subObjective.text = txt;
@@ -114,9 +113,9 @@ public class PUI_GameObjectives : RectTransformComp
 
     public void SetItems(string txt)
     {
-        bool flag = txt != "";
-        m_itemsHeader.SetActive(flag);
-        m_items.gameObject.SetActive(flag);
+        bool hasItems = txt != "";
+        m_itemsHeader.SetActive(hasItems);
+        m_items.gameObject.SetActive(hasItems);
         m_items.text = txt;
     }
 
@@ -130,16 +129,16 @@ public class PUI_GameObjectives : RectTransformComp
         {
             foreach (SpriteRenderer playersActiveInMapIcon in m_playersActiveInMapIcons)
                 playersActiveInMapIcon.enabled = false;
-            int index1 = 0;
+            int iconIndex = 0;
             foreach (SNet_Player syncedPlayer in SNet.Slots.PlayersSynchedWithGame)
             {
                 SNet_Player player = syncedPlayer;
                 GuiManager.MainMenuLayer.PageMap.UpdateSyncedCursorVisibility();
                 if (!player.IsLocal && GuiManager.MainMenuLayer.PageMap.PlayerIsActiveInMap(player))
                 {
-                    m_playersActiveInMapIcons[index1].color = player.PlayerColor;
-                    m_playersActiveInMapIcons[index1].enabled = true;
-                    ++index1;
+                    m_playersActiveInMapIcons[iconIndex].color = player.PlayerColor;
+                    m_playersActiveInMapIcons[iconIndex].enabled = true;
+                    ++iconIndex;
                 }
             }
             m_checkTeammateActiveInMapTimer = Clock.Time + 1f;

@@ -65,14 +65,14 @@ public class ParasiteManager : GlobalManager
     {
         // Only successful raycasts count toward count, so the loop keeps casting random directions
         // until that many have hit. A count of 0 or less spawns nothing.
-        int num = 0;
-        while (num < count)
+        int spawnedCount = 0;
+        while (spawnedCount < count)
         {
             s_tempDir = UnityEngine.Random.insideUnitSphere;
             if (TrySpawnInDir(startPos, s_tempDir, volume, 20f, ref s_tempAI))
             {
                 m_allParasites.Add(s_tempAI);
-                num++;
+                spawnedCount++;
             }
         }
 

@@ -40,36 +40,36 @@ public static class PhysicsUtil
     {
         RaycastHit raycastHit;
         Vector3 origin = forwardsRay.origin;
-        float num = distance;
+        float shortestDistance = distance;
         bool result = false;
         if (Physics.Raycast(forwardsRay, out hit, distance, rayMask))
         {
-            num = hit.distance;
+            shortestDistance = hit.distance;
             result = true;
         }
         forwardsRay.origin = origin + (up + right) * extent;
-        if (Physics.Raycast(forwardsRay, out raycastHit, distance, rayMask) && raycastHit.distance < num)
+        if (Physics.Raycast(forwardsRay, out raycastHit, distance, rayMask) && raycastHit.distance < shortestDistance)
         {
-            num = raycastHit.distance;
+            shortestDistance = raycastHit.distance;
             hit = raycastHit;
             result = true;
         }
         forwardsRay.origin = origin - (up + right) * extent;
-        if (Physics.Raycast(forwardsRay, out raycastHit, distance, rayMask) && raycastHit.distance < num)
+        if (Physics.Raycast(forwardsRay, out raycastHit, distance, rayMask) && raycastHit.distance < shortestDistance)
         {
-            num = raycastHit.distance;
+            shortestDistance = raycastHit.distance;
             hit = raycastHit;
             result = true;
         }
         forwardsRay.origin = origin + (up - right) * extent;
-        if (Physics.Raycast(forwardsRay, out raycastHit, distance, rayMask) && raycastHit.distance < num)
+        if (Physics.Raycast(forwardsRay, out raycastHit, distance, rayMask) && raycastHit.distance < shortestDistance)
         {
-            num = raycastHit.distance;
+            shortestDistance = raycastHit.distance;
             hit = raycastHit;
             result = true;
         }
         forwardsRay.origin = origin + (-up + right) * extent;
-        if (Physics.Raycast(forwardsRay, out raycastHit, distance, rayMask) && raycastHit.distance < num)
+        if (Physics.Raycast(forwardsRay, out raycastHit, distance, rayMask) && raycastHit.distance < shortestDistance)
         {
             hit = raycastHit;
             result = true;
@@ -85,39 +85,39 @@ public static class PhysicsUtil
     {
         RaycastHit raycastHit;
         Vector3 origin = forwardsRay.origin;
-        Vector3 vector = forwardsRay.origin + forwardsRay.direction * distance;
-        float num = distance;
+        Vector3 farPoint = forwardsRay.origin + forwardsRay.direction * distance;
+        float shortestDistance = distance;
         bool result = false;
         xAxis *= extent;
         yAxis *= extent;
         if (Physics.Raycast(forwardsRay, out hit, distance, rayMask))
         {
-            num = hit.distance;
+            shortestDistance = hit.distance;
             result = true;
         }
-        forwardsRay.direction = vector + xAxis - origin;
-        if (Physics.Raycast(forwardsRay, out raycastHit, distance, rayMask) && raycastHit.distance < num)
+        forwardsRay.direction = farPoint + xAxis - origin;
+        if (Physics.Raycast(forwardsRay, out raycastHit, distance, rayMask) && raycastHit.distance < shortestDistance)
         {
-            num = raycastHit.distance;
+            shortestDistance = raycastHit.distance;
             hit = raycastHit;
             result = true;
         }
-        forwardsRay.direction = vector - xAxis - origin;
-        if (Physics.Raycast(forwardsRay, out raycastHit, distance, rayMask) && raycastHit.distance < num)
+        forwardsRay.direction = farPoint - xAxis - origin;
+        if (Physics.Raycast(forwardsRay, out raycastHit, distance, rayMask) && raycastHit.distance < shortestDistance)
         {
-            num = raycastHit.distance;
+            shortestDistance = raycastHit.distance;
             hit = raycastHit;
             result = true;
         }
-        forwardsRay.direction = vector + yAxis - origin;
-        if (Physics.Raycast(forwardsRay, out raycastHit, distance, rayMask) && raycastHit.distance < num)
+        forwardsRay.direction = farPoint + yAxis - origin;
+        if (Physics.Raycast(forwardsRay, out raycastHit, distance, rayMask) && raycastHit.distance < shortestDistance)
         {
-            num = raycastHit.distance;
+            shortestDistance = raycastHit.distance;
             hit = raycastHit;
             result = true;
         }
-        forwardsRay.direction = vector - yAxis - origin;
-        if (Physics.Raycast(forwardsRay, out raycastHit, distance, rayMask) && raycastHit.distance < num)
+        forwardsRay.direction = farPoint - yAxis - origin;
+        if (Physics.Raycast(forwardsRay, out raycastHit, distance, rayMask) && raycastHit.distance < shortestDistance)
         {
             hit = raycastHit;
             result = true;
@@ -131,29 +131,29 @@ public static class PhysicsUtil
     public static bool RayDiamondCone_First(Ray forwardsRay, out RaycastHit hit, float distance, float extent, Vector3 xAxis, Vector3 yAxis, int rayMask)
     {
         Vector3 origin = forwardsRay.origin;
-        Vector3 vector = forwardsRay.origin + forwardsRay.direction * distance;
+        Vector3 farPoint = forwardsRay.origin + forwardsRay.direction * distance;
         xAxis *= extent;
         yAxis *= extent;
         if (Physics.Raycast(forwardsRay, out hit, distance, rayMask))
         {
             return true;
         }
-        forwardsRay.direction = vector + xAxis - origin;
+        forwardsRay.direction = farPoint + xAxis - origin;
         if (Physics.Raycast(forwardsRay, out hit, distance, rayMask))
         {
             return true;
         }
-        forwardsRay.direction = vector - xAxis - origin;
+        forwardsRay.direction = farPoint - xAxis - origin;
         if (Physics.Raycast(forwardsRay, out hit, distance, rayMask))
         {
             return true;
         }
-        forwardsRay.direction = vector + yAxis - origin;
+        forwardsRay.direction = farPoint + yAxis - origin;
         if (Physics.Raycast(forwardsRay, out hit, distance, rayMask))
         {
             return true;
         }
-        forwardsRay.direction = vector - yAxis - origin;
+        forwardsRay.direction = farPoint - yAxis - origin;
         return Physics.Raycast(forwardsRay, out hit, distance, rayMask);
     }
     private static RaycastHit s_hit;
