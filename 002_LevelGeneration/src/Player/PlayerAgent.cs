@@ -296,13 +296,13 @@ namespace Player
 				}
 				if (this.NavMarker != null)
 				{
-					GameObject gameObject2 = new GameObject();
-					gameObject2.transform.SetParent(this.PlayerSyncModel.m_nameNavMarkerAlign);
-					gameObject2.transform.localRotation = Quaternion.identity;
+					GameObject navMarkerAnchor = new GameObject();
+					navMarkerAnchor.transform.SetParent(this.PlayerSyncModel.m_nameNavMarkerAlign);
+					navMarkerAnchor.transform.localRotation = Quaternion.identity;
 					// The marker anchor is offset 0.4 to the side of the name align point.
-					gameObject2.transform.localPosition = new Vector3(-0.4f, 0f, 0f);
-					gameObject2.name = "NavMarkerTracking";
-					this.NavMarker.PlaceMarker(gameObject2);
+					navMarkerAnchor.transform.localPosition = new Vector3(-0.4f, 0f, 0f);
+					navMarkerAnchor.name = "NavMarkerTracking";
+					this.NavMarker.PlaceMarker(navMarkerAnchor);
 					this.NavMarker.UpdateName(this.PlayerName, string.Empty);
 					this.NavMarker.UpdatePlayerColor(this.Owner.PlayerColor);
 					this.NavMarker.AllowExtraPlayerInfo = true;
@@ -318,10 +318,10 @@ namespace Player
 			this.m_movingCuller.Setup(new Bounds(base.transform.position, new Vector3(1.5f, 2f, 1.5f)));
 			this.m_movingCuller.Culler.Hidable = false;
 			this.m_movingCuller.m_owner = this;
-			GameObject gameObject3 = GameObject.Find("PlayerHealTest");
-			if (gameObject3 != null)
+			GameObject healTestObject = GameObject.Find("PlayerHealTest");
+			if (healTestObject != null)
 			{
-				GuiManager.PlayerLayer.RegisterRadarObject(gameObject3.transform, GUIRadarObjectType.Friend, Color.magenta);
+				GuiManager.PlayerLayer.RegisterRadarObject(healTestObject.transform, GUIRadarObjectType.Friend, Color.magenta);
 			}
 			if (this.Inventory != null)
 			{
@@ -362,9 +362,9 @@ namespace Player
 			}
 			GuiManager.UpdatePlayerInfo(this);
 			PlayerCoverageSystem.RegisterPropagator(this);
-			GameObject gameObject4 = new GameObject();
-			gameObject4.name = "FogOfWardRevealer";
-			this.m_mapVisibilityTrans = gameObject4.transform;
+			GameObject fogRevealer = new GameObject();
+			fogRevealer.name = "FogOfWardRevealer";
+			this.m_mapVisibilityTrans = fogRevealer.transform;
 			this.m_mapVisibilityTrans.SetParent(base.transform);
 			this.m_mapVisibilityTrans.localPosition = Vector3.zero;
 			// This scale sets the size of the fog-of-war reveal area around the player.
@@ -726,17 +726,17 @@ namespace Player
 		{
 			if (this.FPSCamera.CameraRayObject.layer == LayerManager.LAYER_ENEMY || this.FPSCamera.CameraRayObject.layer == LayerManager.LAYER_ENEMY_DAMAGABLE)
 			{
-				Dam_EnemyDamageLimb component = this.FPSCamera.CameraRayObject.GetComponent<Dam_EnemyDamageLimb>();
-				if (component != null)
+				Dam_EnemyDamageLimb limb = this.FPSCamera.CameraRayObject.GetComponent<Dam_EnemyDamageLimb>();
+				if (limb != null)
 				{
-					Agent baseAgent = component.GetBaseAgent();
+					Agent baseAgent = limb.GetBaseAgent();
 					if (baseAgent != null)
 					{
-						EnemyAI component2 = component.GetBaseAgent().GetComponent<EnemyAI>();
+						EnemyAI enemyAi = limb.GetBaseAgent().GetComponent<EnemyAI>();
 						EnemyAgent enemyAgent = baseAgent as EnemyAgent;
-						if (component2 != null && enemyAgent != null)
+						if (enemyAi != null && enemyAgent != null)
 						{
-							if (component2.Mode == AgentMode.Hibernate)
+							if (enemyAi.Mode == AgentMode.Hibernate)
 							{
 								PlayerDialogManager.WantToStartDialog(50U, this.CharacterID, false);
 								GameEventManager.PostEvent(eGameEvent.hibernating_enemy_spotted, null, 0f, "");
@@ -930,17 +930,17 @@ namespace Player
 			}
 			// Direction is compared against the reversed look direction, so dir is expected to
 			// point from the observer toward the player.
-			float num = Vector3.Angle(dir, -this.LookDir);
-			float num2 = this.Inventory.m_flashlight.spotAngle * 0.5f;
-			if (num > num2)
+			float angleFromBeam = Vector3.Angle(dir, -this.LookDir);
+			float halfSpotAngle = this.Inventory.m_flashlight.spotAngle * 0.5f;
+			if (angleFromBeam > halfSpotAngle)
 			{
 				return 0f;
 			}
 			// Falloff is linear in distance and in angle from the beam centre, capped at 0.2.
 			// Example: range 20, distance 5, spot angle 60 and 10 degrees off-axis give (1 -
 			// 10/30) * 0.75 = 0.5, which is capped to 0.2.
-			float num3 = 1f - distance / this.m_flashLightRange;
-			return Mathf.Min((1f - num / num2) * num3, 0.2f);
+			float distanceFactor = 1f - distance / this.m_flashLightRange;
+			return Mathf.Min((1f - angleFromBeam / halfSpotAngle) * distanceFactor, 0.2f);
 		}
 
 		public void TeleportTo(Vector3 pos)
@@ -1211,7 +1211,7 @@ namespace Player
 				Debug.LogError("TrySetFirstNodeToAllPlayers : No first node!");
 				return false;
 			}
-			int num = 0;
+			int placedCount = 0;
 			foreach (PlayerAgent playerAgent in PlayerManager.PlayerAgentsInLevel)
 			{
 				// A player counts toward the total only if it had neither a course node nor a
@@ -1224,10 +1224,10 @@ namespace Player
 						playerAgent.m_movingCuller.SetCurrentNode(aig_CourseNode.m_cullNode);
 						playerAgent.CourseNode = aig_CourseNode;
 					}
-					num++;
+					placedCount++;
 				}
 			}
-			return num == PlayerManager.PlayerAgentsInLevel.Count;
+			return placedCount == PlayerManager.PlayerAgentsInLevel.Count;
 		}
 
 		public static bool TrySetFirstNodeToLocalPlayer()

@@ -55,17 +55,17 @@ namespace Player
             if (s_slotCount == -1)
             {
                 string[] names = Enum.GetNames(typeof(InventorySlot));
-                int num = 0;
+                int maxSlotValue = 0;
                 for (int i = 0; i < names.Length; i++)
                 {
                     if (Enum.TryParse<InventorySlot>(names[i], out var result))
                     {
-                        num = Mathf.Max(num, (int)(byte)result);
+                        maxSlotValue = Mathf.Max(maxSlotValue, (int)(byte)result);
                     }
                 }
                 // For example, if the largest slot value is 11, the array gets 12 cells, indexed 0
                 // to 11.
-                s_slotCount = num + 1;
+                s_slotCount = maxSlotValue + 1;
             }
             Slots = new BackpackItem[s_slotCount];
             AmmoStorage = new PlayerAmmoStorage(this);
@@ -99,11 +99,11 @@ namespace Player
         {
             // This record is reused for every slot. Each Add stores a copy of the struct, so later
             // changes do not alter earlier entries.
-            pItemData_WithOwner item = default(pItemData_WithOwner);
-            item.owningPlayer.SetPlayer(Owner);
-            string text = "AddItemsForReconstruct " + Owner.NickName + "\n";
-            text += "\n";
-            text += "Items \n";
+            pItemData_WithOwner slotItemData = default(pItemData_WithOwner);
+            slotItemData.owningPlayer.SetPlayer(Owner);
+            string debugText = "AddItemsForReconstruct " + Owner.NickName + "\n";
+            debugText += "\n";
+            debugText += "Items \n";
             // Only slots 1 to 11 are scanned, so slot 0 and any value above 11 are never
             // reconstructed.
             for (int i = 1; i < 12; i++)
@@ -111,48 +111,48 @@ namespace Player
                 InventorySlot inventorySlot = (InventorySlot)i;
                 if (TryGetBackpackItem(inventorySlot, out var backpackItem) && backpackItem.Instance != null)
                 {
-                    item.data = backpackItem.Instance.Get_pItemData();
-                    item.data.slot = inventorySlot;
-                    text = text + inventorySlot + " has " + backpackItem.Instance.name + " repID" + item.data.replicatorRef.keyPlusOne + " \n";
+                    slotItemData.data = backpackItem.Instance.Get_pItemData();
+                    slotItemData.data.slot = inventorySlot;
+                    debugText = debugText + inventorySlot + " has " + backpackItem.Instance.name + " repID" + slotItemData.data.replicatorRef.keyPlusOne + " \n";
                     switch (inventorySlot)
                     {
                         // Pack and consumable counts live in AmmoStorage rather than on the item,
                         // so they overwrite the ammo read from the instance.
                         case InventorySlot.ResourcePack:
-                            item.data.ammo = AmmoStorage.ResourcePackAmmo.AmmoInPack;
+                            slotItemData.data.ammo = AmmoStorage.ResourcePackAmmo.AmmoInPack;
                             break;
                         case InventorySlot.Consumable:
-                            item.data.ammo = AmmoStorage.ConsumableAmmo.AmmoInPack;
+                            slotItemData.data.ammo = AmmoStorage.ConsumableAmmo.AmmoInPack;
                             break;
                     }
-                    itemList.Add(item);
+                    itemList.Add(slotItemData);
                 }
                 else
                 {
-                    text = text + inventorySlot + " was empty (item:" + backpackItem + " itemInstance:" + ((backpackItem != null) ? $"{backpackItem.Instance}" : "null") + ") \n";
+                    debugText = debugText + inventorySlot + " was empty (item:" + backpackItem + " itemInstance:" + ((backpackItem != null) ? $"{backpackItem.Instance}" : "null") + ") \n";
                 }
             }
-            text += "\n";
-            text += "Pocket items \n";
-            pItemData_WithOwner item2 = default(pItemData_WithOwner);
-            item2.owningPlayer.SetPlayer(Owner);
-            item2.data.slot = InventorySlot.InPocket;
+            debugText += "\n";
+            debugText += "Pocket items \n";
+            pItemData_WithOwner pocketItemData = default(pItemData_WithOwner);
+            pocketItemData.owningPlayer.SetPlayer(Owner);
+            pocketItemData.data.slot = InventorySlot.InPocket;
             // Each pocket item becomes its own record, so a stack of three produces three entries
             // with the same itemID.
             for (int j = 0; j < PocketItemsGroups.Count; j++)
             {
-                List<PocketItem> list = PocketItemsGroups[j];
-                for (int k = 0; k < list.Count; k++)
+                List<PocketItem> pocketGroup = PocketItemsGroups[j];
+                for (int k = 0; k < pocketGroup.Count; k++)
                 {
-                    PocketItem pocketItem = list[k];
-                    item2.data.itemID_gearCRC = pocketItem.itemID;
-                    item2.data.replicatorRef = pocketItem.replicatorRef;
-                    pocketItemList.Add(item2);
-                    text = text + pocketItem.itemID + " \n";
+                    PocketItem pocketItem = pocketGroup[k];
+                    pocketItemData.data.itemID_gearCRC = pocketItem.itemID;
+                    pocketItemData.data.replicatorRef = pocketItem.replicatorRef;
+                    pocketItemList.Add(pocketItemData);
+                    debugText = debugText + pocketItem.itemID + " \n";
                 }
             }
             // The full summary is written at error level even when reconstruction succeeds.
-            Debug.LogError(text);
+            Debug.LogError(debugText);
         }
 
         /// <summary>
@@ -273,14 +273,14 @@ namespace Player
                 slot = lastWanted;
                 return true;
             }
-            InventorySlot[] array = new InventorySlot[4]
+            InventorySlot[] gearSlots = new InventorySlot[4]
             {
                 InventorySlot.GearStandard,
                 InventorySlot.GearSpecial,
                 InventorySlot.GearClass,
                 InventorySlot.GearMelee
             };
-            foreach (InventorySlot inventorySlot in array)
+            foreach (InventorySlot inventorySlot in gearSlots)
             {
                 if (HasBackpackItem(inventorySlot))
                 {

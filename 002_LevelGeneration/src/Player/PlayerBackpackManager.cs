@@ -105,38 +105,37 @@ namespace Player
 			Dictionary<ulong, PlayerBackpack>.Enumerator enumerator = PlayerBackpackManager.Current.m_backpacks.GetEnumerator();
 			while (enumerator.MoveNext())
 			{
-				KeyValuePair<ulong, PlayerBackpack> keyValuePair = enumerator.Current;
-				PlayerBackpack value = keyValuePair.Value;
-				if (value != null && value.Owner != null && value.Owner != sendToPlayer && value.Owner.IsInSessionHub)
+				PlayerBackpack backpack = enumerator.Current.Value;
+				if (backpack != null && backpack.Owner != null && backpack.Owner != sendToPlayer && backpack.Owner.IsInSessionHub)
 				{
 					BackpackItem backpackItem;
-					if (value.TryGetBackpackItem(InventorySlot.ResourcePack, out backpackItem))
+					if (backpack.TryGetBackpackItem(InventorySlot.ResourcePack, out backpackItem))
 					{
-						pItemData_WithOwner item = default(pItemData_WithOwner);
-						item.owningPlayer.SetPlayer(value.Owner);
-						item.data = backpackItem.Instance.Get_pItemData();
-						PlayerBackpackManager.MasterAddItem(item, sendToPlayer);
+						pItemData_WithOwner resourcePackData = default(pItemData_WithOwner);
+						resourcePackData.owningPlayer.SetPlayer(backpack.Owner);
+						resourcePackData.data = backpackItem.Instance.Get_pItemData();
+						PlayerBackpackManager.MasterAddItem(resourcePackData, sendToPlayer);
 					}
 					BackpackItem backpackItem2;
-					if (value.TryGetBackpackItem(InventorySlot.Consumable, out backpackItem2))
+					if (backpack.TryGetBackpackItem(InventorySlot.Consumable, out backpackItem2))
 					{
-						pItemData_WithOwner item2 = default(pItemData_WithOwner);
-						item2.owningPlayer.SetPlayer(value.Owner);
-						item2.data = backpackItem2.Instance.Get_pItemData();
-						PlayerBackpackManager.MasterAddItem(item2, sendToPlayer);
+						pItemData_WithOwner consumableData = default(pItemData_WithOwner);
+						consumableData.owningPlayer.SetPlayer(backpack.Owner);
+						consumableData.data = backpackItem2.Instance.Get_pItemData();
+						PlayerBackpackManager.MasterAddItem(consumableData, sendToPlayer);
 					}
-					for (int i = 0; i < value.PocketItemsGroups.Count; i++)
+					for (int i = 0; i < backpack.PocketItemsGroups.Count; i++)
 					{
-						List<PocketItem> list = value.PocketItemsGroups[i];
-						for (int j = 0; j < list.Count; j++)
+						List<PocketItem> pocketGroup = backpack.PocketItemsGroups[i];
+						for (int j = 0; j < pocketGroup.Count; j++)
 						{
-							PocketItem pocketItem = list[j];
-							pItemData_WithOwner item3 = default(pItemData_WithOwner);
-							item3.owningPlayer.SetPlayer(value.Owner);
-							item3.data.slot = InventorySlot.InPocket;
-							item3.data.itemID_gearCRC = pocketItem.itemID;
-							item3.data.replicatorRef = pocketItem.replicatorRef;
-							PlayerBackpackManager.MasterAddItem(item3, sendToPlayer);
+							PocketItem pocketItem = pocketGroup[j];
+							pItemData_WithOwner pocketItemData = default(pItemData_WithOwner);
+							pocketItemData.owningPlayer.SetPlayer(backpack.Owner);
+							pocketItemData.data.slot = InventorySlot.InPocket;
+							pocketItemData.data.itemID_gearCRC = pocketItem.itemID;
+							pocketItemData.data.replicatorRef = pocketItem.replicatorRef;
+							PlayerBackpackManager.MasterAddItem(pocketItemData, sendToPlayer);
 						}
 					}
 				}
@@ -163,10 +162,10 @@ namespace Player
 				Debug.LogError("ERROR : Slaves are not allowed to add items, this is the masters job! " + item.name);
 				return;
 			}
-			pItemData_WithOwner item2 = default(pItemData_WithOwner);
-			item2.data = item.Get_pItemData();
-			item2.owningPlayer.SetPlayer(player);
-			PlayerBackpackManager.MasterAddItem(item2, null);
+			pItemData_WithOwner itemData = default(pItemData_WithOwner);
+			itemData.data = item.Get_pItemData();
+			itemData.owningPlayer.SetPlayer(player);
+			PlayerBackpackManager.MasterAddItem(itemData, null);
 		}
 
 		// Token: 0x0600324D RID: 12877 RVA: 0x000E4FC0 File Offset: 0x000E31C0
@@ -366,10 +365,10 @@ namespace Player
 					IReplicator replicator;
 					if (serverItemData.replicatorRef.TryGetID(out replicator))
 					{
-						iPickupItemSync component = replicator.ReplicatorSupplier.gameObject.GetComponent<iPickupItemSync>();
-						if (component != null)
+						iPickupItemSync pickupSync = replicator.ReplicatorSupplier.gameObject.GetComponent<iPickupItemSync>();
+						if (pickupSync != null)
 						{
-							component.AttemptPickupInteraction(ePickupItemInteractionType.Place, sourceAgent, serverItemData.ammo, dropPos, dropRot, sourceAgent.CourseNode, false);
+							pickupSync.AttemptPickupInteraction(ePickupItemInteractionType.Place, sourceAgent, serverItemData.ammo, dropPos, dropRot, sourceAgent.CourseNode, false);
 							return;
 						}
 						Debug.LogError(string.Concat(new object[]
@@ -872,30 +871,30 @@ namespace Player
 		public static void UpdatePocketItemGUI()
 		{
 			List<List<PocketItem>> pocketItemsGroups = PlayerBackpackManager.LocalBackpack.PocketItemsGroups;
-			string text = "";
+			string itemsText = "";
 			for (int i = 0; i < pocketItemsGroups.Count; i++)
 			{
-				List<PocketItem> list = pocketItemsGroups[i];
-				if (list.Count > 0)
+				List<PocketItem> pocketGroup = pocketItemsGroups[i];
+				if (pocketGroup.Count > 0)
 				{
-					PocketItem pocketItem = list[0];
-					if (list.Count > 1)
+					PocketItem pocketItem = pocketGroup[0];
+					if (pocketGroup.Count > 1)
 					{
-						text = text + list.Count + " ";
+						itemsText = itemsText + pocketGroup.Count + " ";
 					}
-					string text2;
-					if (LG_LevelInteractionManager.TryGetGlobalItemName(pocketItem.itemID, out text2))
+					string globalItemName;
+					if (LG_LevelInteractionManager.TryGetGlobalItemName(pocketItem.itemID, out globalItemName))
 					{
-						text = text + text2 + "\n";
+						itemsText = itemsText + globalItemName + "\n";
 					}
 					else
 					{
-						text = text + GameDataBlockBase<ItemDataBlock>.GetBlock(pocketItem.itemID).publicName + "\n";
+						itemsText = itemsText + GameDataBlockBase<ItemDataBlock>.GetBlock(pocketItem.itemID).publicName + "\n";
 					}
 				}
 			}
-			GuiManager.PlayerLayer.UpdateObjectiveItems(text);
-			GuiManager.MainMenuLayer.PageMap.UpdateObjectiveItems(text);
+			GuiManager.PlayerLayer.UpdateObjectiveItems(itemsText);
+			GuiManager.MainMenuLayer.PageMap.UpdateObjectiveItems(itemsText);
 		}
 
 		// Token: 0x06003270 RID: 12912 RVA: 0x000E63D0 File Offset: 0x000E45D0

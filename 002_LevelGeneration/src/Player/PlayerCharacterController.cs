@@ -132,9 +132,9 @@ namespace Player
 			if (this.m_antiBumpingEnabled && this.IsGrounded && this.m_lastAttemptedFixedMove.y <= 0.001f)
 			{
 				float stepOffset = this.m_characterController.stepOffset;
-				Vector3 a = Vector3.Scale(this.m_lastAttemptedFixedMove, Vector3.one - Vector3.up);
-				float num = Mathf.Max(stepOffset, a.magnitude);
-				this.m_lastAttemptedFixedMove += num * Vector3.down;
+				Vector3 horizontalMove = Vector3.Scale(this.m_lastAttemptedFixedMove, Vector3.one - Vector3.up);
+				float pushDownDistance = Mathf.Max(stepOffset, horizontalMove.magnitude);
+				this.m_lastAttemptedFixedMove += pushDownDistance * Vector3.down;
 			}
 			this.m_characterController.Move(FPSMath.NaNSafeVector3(this.m_lastAttemptedFixedMove, default(Vector3)));
 			this.Position = base.transform.position;
@@ -146,15 +146,15 @@ namespace Player
 
 		private void UpdateGroundRay()
 		{
-			float num = 0.2f;
-			Vector3 start = this.m_owner.transform.position + Vector3.up * num;
-			this.m_groundRayDidHit = Physics.Raycast(start, Vector3.down, out this.m_groundRayHitInfo, num * 2f, LayerManager.MASK_DEFAULT);
+			float rayStartHeight = 0.2f;
+			Vector3 start = this.m_owner.transform.position + Vector3.up * rayStartHeight;
+			this.m_groundRayDidHit = Physics.Raycast(start, Vector3.down, out this.m_groundRayHitInfo, rayStartHeight * 2f, LayerManager.MASK_DEFAULT);
 			if (this.m_groundRayDidHit)
 			{
 				Debug.DrawLine(start, this.m_groundRayHitInfo.point, ColorExt.GreenBright(1f));
 				return;
 			}
-			Debug.DrawRay(start, Vector3.down * num * 2f, ColorExt.RedSat(1f));
+			Debug.DrawRay(start, Vector3.down * rayStartHeight * 2f, ColorExt.RedSat(1f));
 		}
 
 		private void Update()

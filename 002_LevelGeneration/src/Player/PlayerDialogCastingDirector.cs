@@ -49,47 +49,46 @@ namespace Player
 
 		public DialogAlternativeWithCast GetDialogAlternativeWithCast(uint dialogID, DialogCharFilter[] availableCharacters, DialogCharFilter startingActor = DialogCharFilter.None)
 		{
-			float value = UnityEngine.Random.value;
-			DialogCharFilter[] array = availableCharacters;
+			float randomValue = UnityEngine.Random.value;
 			// A starting actor counts as one character on top of availableCharacters.
-			int num = array.Length;
+			int charCount = availableCharacters.Length;
 			if (startingActor != DialogCharFilter.None)
 			{
-				num++;
+				charCount++;
 			}
 			this.DebugPrint(string.Concat(new object[]
 			{
 				"GetDialogAlternativeWithCast, dialogID: ",
 				dialogID,
 				" availableCharacters: ",
-				CustomExtensions.ListToString<DialogCharFilter>(array, ", "),
+				CustomExtensions.ListToString<DialogCharFilter>(availableCharacters, ", "),
 				"charCount: ",
-				num,
+				charCount,
 				" randomValue: ",
-				value
+				randomValue
 			}));
 			// Counts 2–4 select their own bucket. Any other count, including 0 or more than 4,
 			// falls back to the one-actor bucket.
-			Dictionary<uint, DialogAlternativeData[]> dictionary = this.m_dataParser.m_dialogAlternatives1Actor;
-			if (num == 4)
+			Dictionary<uint, DialogAlternativeData[]> bucket = this.m_dataParser.m_dialogAlternatives1Actor;
+			if (charCount == 4)
 			{
-				dictionary = this.m_dataParser.m_dialogAlternatives4Actors;
+				bucket = this.m_dataParser.m_dialogAlternatives4Actors;
 			}
-			else if (num == 3)
+			else if (charCount == 3)
 			{
-				dictionary = this.m_dataParser.m_dialogAlternatives3Actors;
+				bucket = this.m_dataParser.m_dialogAlternatives3Actors;
 			}
-			else if (num == 2)
+			else if (charCount == 2)
 			{
-				dictionary = this.m_dataParser.m_dialogAlternatives2Actors;
+				bucket = this.m_dataParser.m_dialogAlternatives2Actors;
 			}
 			// The parser adds every block to every bucket, so a missing key means an unknown ID,
 			// while an empty array only yields no alternatives.
-			if (dictionary.ContainsKey(dialogID))
+			if (bucket.ContainsKey(dialogID))
 			{
-				this.DebugPrint("Alternatives in bucket, before generation: " + dictionary.Count);
+				this.DebugPrint("Alternatives in bucket, before generation: " + bucket.Count);
 				List<DialogAlternativeWithCast> alternatives;
-				float weightSum = this.GenerateAllDialogAlternativesWithCast(dictionary[dialogID], availableCharacters, startingActor, out alternatives);
+				float weightSum = this.GenerateAllDialogAlternativesWithCast(bucket[dialogID], availableCharacters, startingActor, out alternatives);
 				this.DebugPrint("############# GENERATED ALTERNATIVES, " + alternatives.Count);
 				for (int i = 0; i < alternatives.Count; i++)
 				{
@@ -97,7 +96,7 @@ namespace Player
 				}
 				if (alternatives.Count > 0)
 				{
-					return this.GetWeightedRandomDialogAlternative(alternatives, weightSum, value);
+					return this.GetWeightedRandomDialogAlternative(alternatives, weightSum, randomValue);
 				}
 				Debug.Log("Dialog ID " + dialogID + " did not return any generated alternatives for this situation!");
 				return null;
@@ -109,7 +108,7 @@ namespace Player
 					"PlayerDialogCasting.GetDialogAlternativeWithCast, trying to play dialog ID (",
 					dialogID,
 					") that doesn't exist in alternativesForActors list for ",
-					num,
+					charCount,
 					" characters"
 				}));
 				return null;
@@ -118,45 +117,45 @@ namespace Player
 
 		private DialogAlternativeWithCast GetWeightedRandomDialogAlternative(List<DialogAlternativeWithCast> alternatives, float weightSum, float randomValue)
 		{
-			float num = weightSum;
-			int num2 = alternatives.Count;
-			float num3 = randomValue * weightSum;
+			float remainingWeight = weightSum;
+			int index = alternatives.Count;
+			float targetWeight = randomValue * weightSum;
 			this.DebugPrint(string.Concat(new object[]
 			{
 				"GetWeightedRandomDialogAlternative, alternatives Count: ",
 				alternatives.Count,
 				" start index: ",
-				num2,
+				index,
 				" weightSum: ",
 				weightSum,
 				" targetWeight: ",
-				num3,
+				targetWeight,
 				" randomValue: ",
 				randomValue
 			}));
 			// Walks back from the last alternative, subtracting weights until the remainder drops
 			// below the target. For weights 1, 2, 3 and random 0.5, the target is 3: 6→3 (index
 			// 2), then 3→1 (index 1), stop, so index 1 is picked.
-			while (num >= num3 && num2 > 0)
+			while (remainingWeight >= targetWeight && index > 0)
 			{
-				num2--;
-				num -= alternatives[num2].m_data.weight;
+				index--;
+				remainingWeight -= alternatives[index].m_data.weight;
 			}
-			this.DebugPrint("GetWeightedRandomDialogAlternative, index: " + num2);
+			this.DebugPrint("GetWeightedRandomDialogAlternative, index: " + index);
 			// The index stays at Count only when the loop body never runs.
-			if (num2 >= alternatives.Count)
+			if (index >= alternatives.Count)
 			{
 				Debug.LogError(string.Concat(new object[]
 				{
 					"GetWeightedRandomDialogAlternative, index (",
-					num2,
+					index,
 					") is outside alternative range (count: ",
 					alternatives.Count,
 					")"
 				}));
 				return null;
 			}
-			return alternatives[num2];
+			return alternatives[index];
 		}
 
 		private float GenerateAllDialogAlternativesWithCast(DialogAlternativeData[] alternatives, DialogCharFilter[] availableChars, DialogCharFilter startingActor, out List<DialogAlternativeWithCast> allAlternatives)
@@ -170,22 +169,22 @@ namespace Player
 				castingCombinationGenerator.m_startingActor = startingActor;
 				// One cast slot per distinct actor, so several lines by the same actor share a
 				// slot. Slot j takes the settings for that actor's index (0–3).
-				HashSet<int> hashSet = new HashSet<int>(alternatives[i].actorIDs);
-				int[] array = new int[hashSet.Count];
-				hashSet.CopyTo(array);
-				int num = array.Length;
-				castingCombinationGenerator.m_actorASettings = new PlayerDialogDataBlock.DialogActorSettings[num];
-				DialogCharFilter[] incomingCharSlots = new DialogCharFilter[num];
-				for (int j = 0; j < array.Length; j++)
+				HashSet<int> actorIDSet = new HashSet<int>(alternatives[i].actorIDs);
+				int[] distinctActorIDs = new int[actorIDSet.Count];
+				actorIDSet.CopyTo(distinctActorIDs);
+				int slotCount = distinctActorIDs.Length;
+				castingCombinationGenerator.m_actorASettings = new PlayerDialogDataBlock.DialogActorSettings[slotCount];
+				DialogCharFilter[] incomingCharSlots = new DialogCharFilter[slotCount];
+				for (int j = 0; j < distinctActorIDs.Length; j++)
 				{
 					this.DebugPrint(string.Concat(new object[]
 					{
 						"Alternative, setting generator m_actorASettings[",
 						j,
 						"] to data actorSettings for char ID :",
-						array[j]
+						distinctActorIDs[j]
 					}));
-					castingCombinationGenerator.m_actorASettings[j] = alternatives[i].actorASettings[array[j]];
+					castingCombinationGenerator.m_actorASettings[j] = alternatives[i].actorASettings[distinctActorIDs[j]];
 				}
 				// One generator serves all alternatives, so every cast's weight lands in one
 				// shared sum.
@@ -253,28 +252,28 @@ namespace Player
 			{
 				// Each branch works on its own copy so sibling attempts don't see each other's
 				// picks. The finished cast is cloned again before storing.
-				DialogCharFilter[] array = (DialogCharFilter[])incomingCharSlots.Clone();
+				DialogCharFilter[] castSlots = (DialogCharFilter[])incomingCharSlots.Clone();
 				this.DebugPrint("TryCastingChar, charToTest: " + charToTest);
 				// Conditions are checked against whoever holds slot 0, so later actors are judged
 				// relative to the first one.
-				if (this.CheckCharacterConditions(array[0], charToTest, this.m_actorASettings[charSlotIndex]))
+				if (this.CheckCharacterConditions(castSlots[0], charToTest, this.m_actorASettings[charSlotIndex]))
 				{
-					array[charSlotIndex] = charToTest;
+					castSlots[charSlotIndex] = charToTest;
 					this.DebugPrint("Adding char " + charToTest + " to potential cast");
-					if (charSlotIndex < array.Length - 1)
+					if (charSlotIndex < castSlots.Length - 1)
 					{
 						this.DebugPrint("GenerateCastingCombinationsRecursive, continuing to next step, slot: " + (charSlotIndex + 1));
-						List<DialogCharFilter> list = new List<DialogCharFilter>(availableChars);
+						List<DialogCharFilter> remainingChars = new List<DialogCharFilter>(availableChars);
 						// A character fills at most one slot per cast.
-						list.Remove(charToTest);
-						this.GenerateCastingAlternativesRecursive(array, charSlotIndex + 1, list.ToArray());
+						remainingChars.Remove(charToTest);
+						this.GenerateCastingAlternativesRecursive(castSlots, charSlotIndex + 1, remainingChars.ToArray());
 						return;
 					}
 					this.m_generatedAlternatives.Add(new DialogAlternativeWithCast
 					{
 						m_alternativeIndex = this.m_dialogAlternativeIndex,
 						m_data = this.m_dialogAlternativeData,
-						m_cast = (DialogCharFilter[])array.Clone()
+						m_cast = (DialogCharFilter[])castSlots.Clone()
 					});
 					// Weight is added once per valid cast, so an alternative that fits more casts
 					// gets a larger share. Two actors chosen from three eligible characters gives

@@ -51,10 +51,10 @@ namespace Player
 			PlayerDialogDataBlock[] allBlocks = GameDataBlockBase<PlayerDialogDataBlock>.GetAllBlocks();
 			foreach (PlayerDialogDataBlock playerDialogDataBlock in allBlocks)
 			{
-				List<DialogAlternativeData> list = new List<DialogAlternativeData>();
-				List<DialogAlternativeData> list2 = new List<DialogAlternativeData>();
-				List<DialogAlternativeData> list3 = new List<DialogAlternativeData>();
-				List<DialogAlternativeData> list4 = new List<DialogAlternativeData>();
+				List<DialogAlternativeData> alternatives1Actor = new List<DialogAlternativeData>();
+				List<DialogAlternativeData> alternatives2Actors = new List<DialogAlternativeData>();
+				List<DialogAlternativeData> alternatives3Actors = new List<DialogAlternativeData>();
+				List<DialogAlternativeData> alternatives4Actors = new List<DialogAlternativeData>();
 				for (int j = 0; j < playerDialogDataBlock.dialogAlternatives.Count; j++)
 				{
 					PlayerDialogDataBlock.DialogStructure structure = playerDialogDataBlock.dialogAlternatives[j].structure;
@@ -64,32 +64,32 @@ namespace Player
 						// Index of the last line already used as an exit. Each pass restarts from
 						// line 0 and stops at the next exit after it, giving one variant per exit
 						// plus the full one.
-						int num = -1;
-						bool flag = true;
+						int lastExitLine = -1;
+						bool keepIterating = true;
 						// Caps the passes at 199 so the loop always ends.
-						int num2 = 200;
-						while (flag && num2 > 0)
+						int passesLeft = 200;
+						while (keepIterating && passesLeft > 0)
 						{
-							num2--;
-							if (num2 == 0)
+							passesLeft--;
+							if (passesLeft == 0)
 							{
 								Debug.LogError("PlayerDialogDataParser seems to be stuck in the iterateLines loop! Aborting.");
 								break;
 							}
 							DialogAlternativeData dialogAlternativeData = null;
-							List<uint> list5 = new List<uint>();
-							List<int> list6 = new List<int>();
+							List<uint> lineEvents = new List<uint>();
+							List<int> lineActorIDs = new List<int>();
 							for (int k = 0; k < structure.lines.Count; k++)
 							{
-								bool flag2 = false;
+								bool isEarlyExit = false;
 								PlayerDialogDataBlock.DialogLine dialogLine = structure.lines[k];
 								// The first checked actor wins: A=0, B=1, C=2, D=3.
-								int num3 = dialogLine.A ? 0 : (dialogLine.B ? 1 : (dialogLine.C ? 2 : (dialogLine.D ? 3 : -1)));
-								if (num3 >= 0)
+								int actorID = dialogLine.A ? 0 : (dialogLine.B ? 1 : (dialogLine.C ? 2 : (dialogLine.D ? 3 : -1)));
+								if (actorID >= 0)
 								{
-									list6.Add(num3);
-									list5.Add(dialogLine.lineEvent);
-									if (dialogLine.exit > 0f && k > num)
+									lineActorIDs.Add(actorID);
+									lineEvents.Add(dialogLine.lineEvent);
+									if (dialogLine.exit > 0f && k > lastExitLine)
 									{
 										this.DebugPrint(string.Concat(new object[]
 										{
@@ -100,8 +100,8 @@ namespace Player
 											" line ",
 											k
 										}));
-										flag2 = true;
-										num = k;
+										isEarlyExit = true;
+										lastExitLine = k;
 									}
 								}
 								else
@@ -118,11 +118,11 @@ namespace Player
 									}));
 									// A line without an actor ends this alternative; variants
 									// added on earlier passes remain.
-									flag = false;
+									keepIterating = false;
 									break;
 								}
-								bool flag3 = k == structure.lines.Count - 1;
-								if (flag2 || flag3)
+								bool isLastLine = k == structure.lines.Count - 1;
+								if (isEarlyExit || isLastLine)
 								{
 									dialogAlternativeData = new DialogAlternativeData(string.Concat(new object[]
 									{
@@ -130,10 +130,10 @@ namespace Player
 										playerDialogDataBlock.name,
 										", data alt:",
 										j,
-										flag2 ? (", early exit at line:" + k) : ", last line."
+										isEarlyExit ? (", early exit at line:" + k) : ", last line."
 									}));
-									dialogAlternativeData.actorIDs = list6.ToArray();
-									dialogAlternativeData.lineEventIDs = list5.ToArray();
+									dialogAlternativeData.actorIDs = lineActorIDs.ToArray();
+									dialogAlternativeData.lineEventIDs = lineEvents.ToArray();
 									dialogAlternativeData.actorASettings = new PlayerDialogDataBlock.DialogActorSettings[]
 									{
 										playerDialogDataBlock.dialogAlternatives[j].ActorA,
@@ -141,7 +141,7 @@ namespace Player
 										playerDialogDataBlock.dialogAlternatives[j].ActorC,
 										playerDialogDataBlock.dialogAlternatives[j].ActorD
 									};
-									if (flag2)
+									if (isEarlyExit)
 									{
 										// Early-exit variants take the base weight times the exit
 										// chance. Base 10 with exit 0.5 at line 2 gives lines 0–2
@@ -153,23 +153,23 @@ namespace Player
 									{
 										dialogAlternativeData.weight = weight;
 									}
-									if (!flag3)
+									if (!isLastLine)
 									{
 										break;
 									}
-									flag = false;
+									keepIterating = false;
 									break;
 								}
 							}
 							if (dialogAlternativeData != null)
 							{
-								HashSet<int> hashSet = new HashSet<int>(dialogAlternativeData.actorIDs);
+								HashSet<int> uniqueActors = new HashSet<int>(dialogAlternativeData.actorIDs);
 								this.DebugPrint(string.Concat(new object[]
 								{
 									"Adding alternative in ",
 									playerDialogDataBlock.name,
 									". uniquePlayersRequired: ",
-									hashSet.Count,
+									uniqueActors.Count,
 									" alt ",
 									j,
 									", with weight ",
@@ -181,43 +181,43 @@ namespace Player
 								// A variant is offered to every bucket with at least as many
 								// actors as it needs, so a two-actor variant can play when three
 								// or four are present.
-								if (hashSet.Count == 1)
+								if (uniqueActors.Count == 1)
 								{
-									list.Add(dialogAlternativeData);
-									list2.Add(dialogAlternativeData);
-									list3.Add(dialogAlternativeData);
-									list4.Add(dialogAlternativeData);
+									alternatives1Actor.Add(dialogAlternativeData);
+									alternatives2Actors.Add(dialogAlternativeData);
+									alternatives3Actors.Add(dialogAlternativeData);
+									alternatives4Actors.Add(dialogAlternativeData);
 								}
-								else if (hashSet.Count == 2)
+								else if (uniqueActors.Count == 2)
 								{
-									list2.Add(dialogAlternativeData);
-									list3.Add(dialogAlternativeData);
-									list4.Add(dialogAlternativeData);
+									alternatives2Actors.Add(dialogAlternativeData);
+									alternatives3Actors.Add(dialogAlternativeData);
+									alternatives4Actors.Add(dialogAlternativeData);
 								}
-								else if (hashSet.Count == 3)
+								else if (uniqueActors.Count == 3)
 								{
-									list3.Add(dialogAlternativeData);
-									list4.Add(dialogAlternativeData);
+									alternatives3Actors.Add(dialogAlternativeData);
+									alternatives4Actors.Add(dialogAlternativeData);
 								}
-								else if (hashSet.Count == 4)
+								else if (uniqueActors.Count == 4)
 								{
-									list4.Add(dialogAlternativeData);
+									alternatives4Actors.Add(dialogAlternativeData);
 								}
 							}
 						}
 					}
 				}
 				this.DebugPrint("Adding DialogPlaybackData for dialog " + playerDialogDataBlock.name);
-				this.DebugPrint(">> Alternatives, up to 4 actors " + list4.Count);
-				this.DebugPrint(">> Alternatives, up to 3 actors " + list3.Count);
-				this.DebugPrint(">> Alternatives, up to 2 actors " + list2.Count);
-				this.DebugPrint(">> Alternatives for 1 actor " + list.Count);
+				this.DebugPrint(">> Alternatives, up to 4 actors " + alternatives4Actors.Count);
+				this.DebugPrint(">> Alternatives, up to 3 actors " + alternatives3Actors.Count);
+				this.DebugPrint(">> Alternatives, up to 2 actors " + alternatives2Actors.Count);
+				this.DebugPrint(">> Alternatives for 1 actor " + alternatives1Actor.Count);
 				// Every block is added to all four buckets, even when empty. Add throws on a
 				// repeated persistentID.
-				this.m_dialogAlternatives4Actors.Add(playerDialogDataBlock.persistentID, list4.ToArray());
-				this.m_dialogAlternatives3Actors.Add(playerDialogDataBlock.persistentID, list3.ToArray());
-				this.m_dialogAlternatives2Actors.Add(playerDialogDataBlock.persistentID, list2.ToArray());
-				this.m_dialogAlternatives1Actor.Add(playerDialogDataBlock.persistentID, list.ToArray());
+				this.m_dialogAlternatives4Actors.Add(playerDialogDataBlock.persistentID, alternatives4Actors.ToArray());
+				this.m_dialogAlternatives3Actors.Add(playerDialogDataBlock.persistentID, alternatives3Actors.ToArray());
+				this.m_dialogAlternatives2Actors.Add(playerDialogDataBlock.persistentID, alternatives2Actors.ToArray());
+				this.m_dialogAlternatives1Actor.Add(playerDialogDataBlock.persistentID, alternatives1Actor.ToArray());
 			}
 		}
 
