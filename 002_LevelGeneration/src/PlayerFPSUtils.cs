@@ -7,9 +7,9 @@ public class PlayerFPSUtils : MonoBehaviour
 {
     public static int GetFootstepMaterialId(Vector3 source)
     {
-        bool flag;
-        Vector3 vector;
-        return PlayerFPSUtils.GetFootstepMaterialId(source, out flag, out vector);
+        bool didHit;
+        Vector3 hitPos;
+        return PlayerFPSUtils.GetFootstepMaterialId(source, out didHit, out hitPos);
     }
     /// <summary>
     /// Casts 1 unit down on level geometry. Returns -1 when nothing is hit or the collider has no
@@ -25,21 +25,21 @@ public class PlayerFPSUtils : MonoBehaviour
         {
             didHit = true;
             hitPos = raycastHit.point;
-            ColliderMaterial component = raycastHit.collider.GetComponent<ColliderMaterial>();
-            if (component != null)
+            ColliderMaterial colliderMaterial = raycastHit.collider.GetComponent<ColliderMaterial>();
+            if (colliderMaterial != null)
             {
-                result = component.MaterialId;
+                result = colliderMaterial.MaterialId;
             }
         }
         return result;
     }
     public static void PlayFootstep(FeedbackPlayer vfx, Vector3 sourcePos)
     {
-        bool flag;
+        bool didHit;
         Vector3 hitPos;
-        int footstepMaterialId = PlayerFPSUtils.GetFootstepMaterialId(sourcePos, out flag, out hitPos);
+        int footstepMaterialId = PlayerFPSUtils.GetFootstepMaterialId(sourcePos, out didHit, out hitPos);
         // A footstep plays even with material -1, as long as ground was hit.
-        if (flag)
+        if (didHit)
         {
             vfx.Play(hitPos, Quaternion.identity, footstepMaterialId);
         }
@@ -49,23 +49,22 @@ public class PlayerFPSUtils : MonoBehaviour
         ladder = null;
         if (agent.CourseNode != null)
         {
-            float num = maxLen * maxLen;
+            float maxLenSqr = maxLen * maxLen;
             for (int i = 0; i < agent.CourseNode.m_laddersInNode.Length; i++)
             {
                 LG_Ladder lg_Ladder = agent.CourseNode.m_laddersInNode[i];
-                Vector3 vector = lg_Ladder.BaseCenterPos - agent.Position;
-                vector.y = 0f;
-                if (vector.sqrMagnitude < num)
+                Vector3 toLadder = lg_Ladder.BaseCenterPos - agent.Position;
+                toLadder.y = 0f;
+                if (toLadder.sqrMagnitude < maxLenSqr)
                 {
                     Vector3 position = agent.Position;
                     // The ray starts 0.3 below the camera and aims at the nearest point on the
                     // ladder.
-                    Vector3 vector2 = agent.FPSCamera.Position - Vector3.up * 0.3f;
-                    Vector3 vector3 = (lg_Ladder.GetClampedPos(vector2, false) - vector2).normalized;
-                    float num2 = maxLen;
+                    Vector3 rayOrigin = agent.FPSCamera.Position - Vector3.up * 0.3f;
+                    Vector3 rayDir = (lg_Ladder.GetClampedPos(rayOrigin, false) - rayOrigin).normalized;
                     // Any interact-layer hit within maxLen accepts this ladder, even if the hit is
                     // not the ladder itself.
-                    if (Physics.RaycastNonAlloc(vector2, vector3, PlayerFPSUtils.m_ladderRayResults, num2, LayerManager.MASK_PLAYER_INTERACT, QueryTriggerInteraction.Collide) > 0)
+                    if (Physics.RaycastNonAlloc(rayOrigin, rayDir, PlayerFPSUtils.m_ladderRayResults, maxLen, LayerManager.MASK_PLAYER_INTERACT, QueryTriggerInteraction.Collide) > 0)
                     {
                         ladder = lg_Ladder;
                         return true;
@@ -83,12 +82,12 @@ public class PlayerFPSUtils : MonoBehaviour
             Vector3 direction = (forward - Vector3.Dot(forward, Vector3.up) * Vector3.up).normalized;
             Color green = Color.green;
             // The result buffer holds one hit, so at most the first hit is examined.
-            int num3 = Physics.RaycastNonAlloc(origin, direction, PlayerFPSUtils.m_ladderRayResults, maxLen, LayerManager.MASK_PLAYER_INTERACT, QueryTriggerInteraction.Collide);
+            int hitCount = Physics.RaycastNonAlloc(origin, direction, PlayerFPSUtils.m_ladderRayResults, maxLen, LayerManager.MASK_PLAYER_INTERACT, QueryTriggerInteraction.Collide);
             PlayerFPSUtils.m_tempLadder = null;
-            if (num3 > 0)
+            if (hitCount > 0)
             {
                 Color red = Color.red;
-                for (int j = 0; j < num3; j++)
+                for (int j = 0; j < hitCount; j++)
                 {
                     PlayerFPSUtils.m_tempLadder = PlayerFPSUtils.m_ladderRayResults[j].collider.GetComponent<LG_Ladder>();
                     if (PlayerFPSUtils.m_tempLadder != null)
@@ -181,9 +180,9 @@ public class PlayerFPSUtils : MonoBehaviour
     }
     public static bool GetMeleeAttackMovePosition(ref Vector3 refMovePos, ref Collider refHitCol, PlayerAgent owner, float maxRange)
     {
-        bool flag = false;
-        Vector3 zero = Vector3.zero;
-        GameObject x = null;
+        bool debugLog = false;
+        Vector3 targetPos = Vector3.zero;
+        GameObject targetObj = null;
         GameObject cameraRayObject = owner.FPSCamera.CameraRayObject;
         LayerMask mask_MELEE_ATTACK_TARGETS = LayerManager.MASK_MELEE_ATTACK_TARGETS;
         RaycastHit raycastHit;
@@ -191,82 +190,82 @@ public class PlayerFPSUtils : MonoBehaviour
         // Otherwise the nearest on-screen target close to screen centre is picked.
         if (!(cameraRayObject == null) && owner.FPSCamera.CameraRayDist <= maxRange && mask_MELEE_ATTACK_TARGETS.IsInLayerMask(cameraRayObject))
         {
-            zero = owner.FPSCamera.CameraRayPos;
-            x = cameraRayObject;
-            if (flag)
+            targetPos = owner.FPSCamera.CameraRayPos;
+            targetObj = cameraRayObject;
+            if (debugLog)
             {
-                Debug.Log(">>>>>>>>>>>>>>>>>>>> Melee use camera ray, targetObj: " + ((x != null) ? x.name : ""));
+                Debug.Log(">>>>>>>>>>>>>>>>>>>> Melee use camera ray, targetObj: " + ((targetObj != null) ? targetObj.name : ""));
             }
         }
         else
         {
-            GameObject gameObject = null;
+            GameObject bestObject = null;
             Collider[] sortedOverlap = PlayerFPSUtils.GetSortedOverlap(owner.FPSCamera.Position, maxRange, mask_MELEE_ATTACK_TARGETS);
-            if (flag)
+            if (debugLog)
             {
                 Debug.Log(">>> GetTargetMovePosition, colls: " + sortedOverlap.Length.ToString());
             }
-            Vector3 vector = Vector3.zero;
-            float num = -1f;
-            float num2 = -1f;
+            Vector3 bestPos = Vector3.zero;
+            float centreDist = -1f;
+            float bestCentreDist = -1f;
             for (int i = 0; i < sortedOverlap.Length; i++)
             {
                 Collider collider = sortedOverlap[i];
-                GameObject gameObject2 = collider.gameObject;
+                GameObject candidateObject = collider.gameObject;
                 Vector3 position = collider.transform.position;
-                Vector3 vector2 = CameraManager.GetCurrentCamera().WorldToScreenPoint(position);
-                num = GuiManager.GetRelativePos(GuiManager.ScreenCenter - (Vector2)vector2).magnitude;
+                Vector3 screenPos = CameraManager.GetCurrentCamera().WorldToScreenPoint(position);
+                centreDist = GuiManager.GetRelativePos(GuiManager.ScreenCenter - (Vector2)screenPos).magnitude;
                 // Only targets in front of the camera, on screen, and within 0.35 relative
                 // distance of the centre qualify. The closest to the centre wins.
-                if (vector2.z > 0f && GuiManager.IsOnScreen(vector2) && num < 0.35f && gameObject2 != null && (num2 < 0f || num < num2))
+                if (screenPos.z > 0f && GuiManager.IsOnScreen(screenPos) && centreDist < 0.35f && candidateObject != null && (bestCentreDist < 0f || centreDist < bestCentreDist))
                 {
-                    num2 = num;
-                    gameObject = gameObject2;
-                    vector = position;
+                    bestCentreDist = centreDist;
+                    bestObject = candidateObject;
+                    bestPos = position;
                 }
             }
-            if (gameObject != null)
+            if (bestObject != null)
             {
-                x = gameObject;
-                zero = vector;
+                targetObj = bestObject;
+                targetPos = bestPos;
             }
         }
-        if (x != null)
+        if (targetObj != null)
         {
-            Vector3 vector3 = zero - owner.CamPos;
-            Vector3 normalized = vector3.normalized;
-            if (flag)
+            Vector3 toTarget = targetPos - owner.CamPos;
+            Vector3 normalized = toTarget.normalized;
+            if (debugLog)
             {
-                DebugDraw3D.DrawCone(owner.CamPos + normalized * 2f, x.transform.position, 0.3f, ColorExt.Orange(1f), 5f, "");
+                DebugDraw3D.DrawCone(owner.CamPos + normalized * 2f, targetObj.transform.position, 0.3f, ColorExt.Orange(1f), 5f, "");
             }
             // The ray length is 1.5 times the target distance, so the target is still reached. It
             // must hit the same object, or else something in between blocks it.
-            if (Physics.Raycast(owner.CamPos, normalized, out raycastHit, vector3.magnitude * 1.5f, LayerManager.MASK_WEAPON_TARGETS))
+            if (Physics.Raycast(owner.CamPos, normalized, out raycastHit, toTarget.magnitude * 1.5f, LayerManager.MASK_WEAPON_TARGETS))
             {
-                if (flag)
+                if (debugLog)
                 {
-                    Debug.Log(">>>>>>>>>>>>>>>> raycast Searching for " + x.name + " hit SOMETHING " + raycastHit.collider.name);
+                    Debug.Log(">>>>>>>>>>>>>>>> raycast Searching for " + targetObj.name + " hit SOMETHING " + raycastHit.collider.name);
                 }
-                if (raycastHit.collider.gameObject.Equals(x))
+                if (raycastHit.collider.gameObject.Equals(targetObj))
                 {
-                    if (flag)
+                    if (debugLog)
                     {
                         Debug.Log(">>>>>>>>>>>>>>>> raycast hit enemy");
                     }
                     refHitCol = raycastHit.collider;
                     float maxDistance = 2f;
-                    float num3 = 0.4f;
+                    float stepBack = 0.4f;
                     // Steps back 0.4 from the hit toward the camera, then drops up to 2 units to
                     // find floor to move to.
-                    Vector3 vector4 = raycastHit.point - normalized * num3;
-                    Vector3 p = vector4 + Vector3.down * maxDistance;
-                    if (flag)
+                    Vector3 stepBackPos = raycastHit.point - normalized * stepBack;
+                    Vector3 dropEnd = stepBackPos + Vector3.down * maxDistance;
+                    if (debugLog)
                     {
-                        DebugDraw3D.DrawCone(vector4, p, 0.3f, ColorExt.Blue(1f), 5f, "");
+                        DebugDraw3D.DrawCone(stepBackPos, dropEnd, 0.3f, ColorExt.Blue(1f), 5f, "");
                     }
-                    if (Physics.Raycast(vector4, Vector3.down, out raycastHit, maxDistance, LayerManager.MASK_WORLD))
+                    if (Physics.Raycast(stepBackPos, Vector3.down, out raycastHit, maxDistance, LayerManager.MASK_WORLD))
                     {
-                        if (flag)
+                        if (debugLog)
                         {
                             Debug.Log(">>>>>>>>>>>>>>>> raycast hit ground to get moveto position");
                             DebugDraw3D.DrawSphere(raycastHit.point, 0.5f, UnityEngine.Color.green, 5f, "");
@@ -281,10 +280,10 @@ public class PlayerFPSUtils : MonoBehaviour
     }
     private static Collider[] GetSortedOverlap(Vector3 sourcePos, float radius, int mask)
     {
-        Collider[] array = Physics.OverlapSphere(sourcePos, radius, mask);
+        Collider[] colliders = Physics.OverlapSphere(sourcePos, radius, mask);
         PlayerFPSUtils.s_tempPos = sourcePos;
-        Array.Sort<Collider>(array, new Comparison<Collider>(PlayerFPSUtils.CompareDist));
-        return array;
+        Array.Sort<Collider>(colliders, new Comparison<Collider>(PlayerFPSUtils.CompareDist));
+        return colliders;
     }
     /// <summary>
     /// Sorts by squared distance to s_tempPos, truncated to int, with b minus a, so the farthest
@@ -292,8 +291,8 @@ public class PlayerFPSUtils : MonoBehaviour
     /// </summary>
     private static int CompareDist(Collider a, Collider b)
     {
-        Vector3 vector = PlayerFPSUtils.s_tempPos;
-        return (int)(vector - b.transform.position).sqrMagnitude - (int)(vector - a.transform.position).sqrMagnitude;
+        Vector3 sourcePos = PlayerFPSUtils.s_tempPos;
+        return (int)(sourcePos - b.transform.position).sqrMagnitude - (int)(sourcePos - a.transform.position).sqrMagnitude;
     }
     private static RaycastHit[] m_ladderRayResults = new RaycastHit[1];
     private static LG_Ladder m_tempLadder;

@@ -128,9 +128,9 @@ public class RundownManager : GlobalManager
 
 	private void SetupPlayerRundownProgressionFile()
 	{
-		// flag stays true when the file is missing or deserializes to null, and in both cases a
+		// needsNewFile stays true when the file is missing or deserializes to null, and in both cases a
 		// fresh file replaces it.
-		bool flag = true;
+		bool needsNewFile = true;
 		if (PlayFabManager.TryGetPlayerEntityFileValue(s_rundownProgressionFileName, out var fileValue))
 		{
 			Debug.Log("RundownManager.SetupPlayerRundownProgressionFile got playerEntityFile for rundown progression, fileValue: " + fileValue);
@@ -138,10 +138,10 @@ public class RundownManager : GlobalManager
 			if (PlayerRundownProgressionFile != null)
 			{
 				Debug.Log("RundownManager.SetupPlayerRundownProgressionFile, FOUND and managed to deserialize a PlayerRundownProgression file!!");
-				flag = false;
+				needsNewFile = false;
 			}
 		}
-		if (flag)
+		if (needsNewFile)
 		{
 			Debug.Log("RundownManager.SetupPlayerRundownProgressionFile, could NOT find PlayerRundownProgression file, creating new!");
 			PlayerRundownProgressionFile = new PlayerRundownProgressionFile();
@@ -407,30 +407,30 @@ public class RundownManager : GlobalManager
 
 	private static bool TryGetExpeditionFromRundownData(RundownDataBlock runData, eRundownTier tier, int expIndex, out ExpeditionInTierData expData)
 	{
-		List<ExpeditionInTierData> list = null;
+		List<ExpeditionInTierData> tierExpeditions = null;
 		switch (tier)
 		{
 		case eRundownTier.Tier1:
-			list = runData.Tier1;
+			tierExpeditions = runData.Tier1;
 			break;
 		case eRundownTier.Tier2:
-			list = runData.Tier2;
+			tierExpeditions = runData.Tier2;
 			break;
 		case eRundownTier.Tier3:
-			list = runData.Tier3;
+			tierExpeditions = runData.Tier3;
 			break;
 		case eRundownTier.Tier4:
-			list = runData.Tier4;
+			tierExpeditions = runData.Tier4;
 			break;
 		case eRundownTier.Tier5:
-			list = runData.Tier5;
+			tierExpeditions = runData.Tier5;
 			break;
 		}
 		// A negative expIndex passes this test and would throw on indexing; an index equal to or
 		// past the count, or a tier outside 1-5 such as Surface, returns false.
-		if (list != null && list.Count > expIndex)
+		if (tierExpeditions != null && tierExpeditions.Count > expIndex)
 		{
-			expData = list[expIndex];
+			expData = tierExpeditions[expIndex];
 			return true;
 		}
 		expData = null;
@@ -478,11 +478,11 @@ public class RundownManager : GlobalManager
 		SNetwork.SNet.Core.SetFriendsData(SNetwork.FriendsDataType.Paused, expTierData.Descriptive.PublicName);
 		// LobbyVisibility carries "rundownKey,tier,index" as numbers, e.g. "Local_12,2,0" when the
 		// tier enum value is 2 and the index is 0.
-		string text = expPackage.rundownKey.data + "," + (uint)expPackage.tier + "," + (uint)expPackage.expeditionIndex;
-		SNetwork.SNet.Core.SetFriendsData(SNetwork.FriendsDataType.LobbyVisibility, text);
+		string lobbyVisibilityData = expPackage.rundownKey.data + "," + (uint)expPackage.tier + "," + (uint)expPackage.expeditionIndex;
+		SNetwork.SNet.Core.SetFriendsData(SNetwork.FriendsDataType.LobbyVisibility, lobbyVisibilityData);
 		ActiveExpeditionUniqueKey = GetUniqueExpeditionKey(expPackage.rundownKey.data, expPackage.tier, expPackage.expeditionIndex);
 		UnityEngine.CrashReportHandler.CrashReportHandler.SetUserMetadata("ActiveExpeditionKey", ActiveExpeditionUniqueKey);
-		Debug.Log(Deb.LG("SelectActiveExpedition : Selected! " + GetActiveExpeditionData().GetString() + " FriendsData expID set to: " + text + " ActiveExpeditionUniqueKey: " + ActiveExpeditionUniqueKey));
+		Debug.Log(Deb.LG("SelectActiveExpedition : Selected! " + GetActiveExpeditionData().GetString() + " FriendsData expID set to: " + lobbyVisibilityData + " ActiveExpeditionUniqueKey: " + ActiveExpeditionUniqueKey));
 	}
 
 	private void UpdateRundownDataFromPlayfab()
@@ -491,15 +491,15 @@ public class RundownManager : GlobalManager
 		// rather than being removed.
 		foreach (KeyValuePair<eRundownKey, string> item in RUNDOWN_TYPE_TO_TITLE_DATA_KEY_LOOKUP)
 		{
-			string str = string.Empty;
-			string text = item.Value;
+			string rundownJson = string.Empty;
+			string titleDataKey = item.Value;
 			if (DEBUG_ENABLED)
 			{
-				Debug.LogError("UpdateRundownDataFromPlayfab, type: " + item.Key.ToString() + " rundownKey: " + text);
+				Debug.LogError("UpdateRundownDataFromPlayfab, type: " + item.Key.ToString() + " rundownKey: " + titleDataKey);
 			}
 			// TryParseRundownString can still report success with null data, for example for the
 			// JSON literal "null", and that null is then stored.
-			if (PlayFabManager.GlobalTitleData.TryGetValue(text, out str) && !string.IsNullOrEmpty(str) && TryParseRundownString(str, out var data))
+			if (PlayFabManager.GlobalTitleData.TryGetValue(titleDataKey, out rundownJson) && !string.IsNullOrEmpty(rundownJson) && TryParseRundownString(rundownJson, out var data))
 			{
 				if (DEBUG_ENABLED)
 				{

@@ -108,8 +108,8 @@ public class SentryGunFirstPerson : ItemEquippable
 	protected override void Update()
 	{
 		base.Update();
-		bool flag = CheckCanPlace();
-		if (flag)
+		bool canPlace = CheckCanPlace();
+		if (canPlace)
 		{
 			m_interactPlaceItem.SetCanInteract(canInteract: true);
 			m_interactPlaceItem.SetSelected(isSelected: true, Owner);
@@ -123,14 +123,14 @@ public class SentryGunFirstPerson : ItemEquippable
 				Sound.Post(AK.EVENTS.DEPLOYER_BEEP_TARGET_ACQUIRED);
 			}
 		}
-		else if (!flag && m_lastCanPlace)
+		else if (!canPlace && m_lastCanPlace)
 		{
 			m_interactPlaceItem.SetCanInteract(canInteract: false);
 			m_interactPlaceItem.SetSelected(isSelected: false, Owner);
 			m_placementIndicator.SetPlacementEnabled(false);
 			Sound.Post(AK.EVENTS.DEPLOYER_BEEP_TARGET_LOST);
 		}
-		m_lastCanPlace = flag;
+		m_lastCanPlace = canPlace;
 	}
 
 	public override void OnPreCull()
@@ -154,13 +154,13 @@ public class SentryGunFirstPerson : ItemEquippable
 			if (Vector3.Dot(Owner.FPSCamera.CameraRayNormal, Vector3.up) > 0.7f)
 			{
 				result = true;
-				float num = 0.2f;
+				float checkDepth = 0.2f;
 				m_placePos = Owner.FPSCamera.CameraRayPos;
 				m_placeRot = Quaternion.LookRotation(Owner.FPSCamera.FlatForward);
 				for (int i = 0; i < m_placementIndicator.m_raycastCorners.Length; i++)
 				{
-					Transform transform = m_placementIndicator.m_raycastCorners[i].transform;
-					if (!Physics.Linecast(transform.position + transform.up * num, transform.position - transform.up * num, LayerManager.MASK_SENTRYGUN_PLACEMENT))
+					Transform cornerTransform = m_placementIndicator.m_raycastCorners[i].transform;
+					if (!Physics.Linecast(cornerTransform.position + cornerTransform.up * checkDepth, cornerTransform.position - cornerTransform.up * checkDepth, LayerManager.MASK_SENTRYGUN_PLACEMENT))
 					{
 						result = false;
 					}

@@ -306,12 +306,12 @@ public class SentryGunInstance : ItemEquippable, IDynamicReplicatorSupplier<pGea
         {
             Debug.LogError("SentryGunInstance got no muzzle align, this will not work");
         }
-        SentryGunMainPart component = GearPartHolder.ToolMainPart.GetComponent<SentryGunMainPart>();
-        if (component != null)
+        SentryGunMainPart mainPart = GearPartHolder.ToolMainPart.GetComponent<SentryGunMainPart>();
+        if (mainPart != null)
         {
-            if (component.m_rotationAnimator != null)
+            if (mainPart.m_rotationAnimator != null)
             {
-                m_rotationAnimator = component.m_rotationAnimator;
+                m_rotationAnimator = mainPart.m_rotationAnimator;
             }
             else
             {
@@ -383,31 +383,31 @@ public class SentryGunInstance : ItemEquippable, IDynamicReplicatorSupplier<pGea
     /// </summary>
     private void UpdateRotation(bool hasTarget, Vector3 targetDir)
     {
-        float b = 0f;
-        float num = 0f;
+        float yawAngle = 0f;
+        float pitchAngle = 0f;
         if (hasTarget)
         {
             Vector3 position = GearPartHolder.m_aRotationPivot.position;
             Vector3 forward = GearPartHolder.m_aRotationPivot.forward;
             Vector3 right = GearPartHolder.m_aRotationPivot.right;
             Vector3 up = GearPartHolder.m_aRotationPivot.up;
-            float value = Vector3.Dot(targetDir, right);
-            float value2 = Vector3.Dot(targetDir, up);
+            float rightDot = Vector3.Dot(targetDir, right);
+            float upDot = Vector3.Dot(targetDir, up);
             // The target direction with the pivot-up component removed, so the yaw angle ignores
             // elevation.
-            Vector3 to = targetDir - Vector3.Project(targetDir, up);
+            Vector3 flatTargetDir = targetDir - Vector3.Project(targetDir, up);
             if (DEBUG_ENABLED)
             {
                 DebugDraw3D.DrawCone(position, position + targetDir * 1.5f, 0.05f, Color.white, 0f, "");
-                DebugDraw3D.DrawCone(position, position + to, 0.05f, Color.red, 0f, "");
+                DebugDraw3D.DrawCone(position, position + flatTargetDir, 0.05f, Color.red, 0f, "");
             }
-            b = Vector3.Angle(forward, to);
-            num = Vector3.Angle(targetDir, to);
+            yawAngle = Vector3.Angle(forward, flatTargetDir);
+            pitchAngle = Vector3.Angle(targetDir, flatTargetDir);
             float t = Clock.Delta * 4f;
-            m_animYawLeft = ((value < 0f) ? Mathf.Lerp(m_animYawLeft, Mathf.Clamp(b / m_yawLimitsAnim.x, 0f, 1f), t) : 0f);
-            m_animYawRight = ((value > 0f) ? Mathf.Lerp(m_animYawRight, Mathf.Clamp(b / m_yawLimitsAnim.y, 0f, 1f), t) : 0f);
-            m_animPitchDown = ((value2 < 0f) ? Mathf.Lerp(m_animPitchDown, Mathf.Clamp(num / m_pitchLimitsAnim.x, 0f, 1f), t) : 0f);
-            m_animPitchUp = ((value2 > 0f) ? Mathf.Lerp(m_animPitchUp, Mathf.Clamp(num / m_pitchLimitsAnim.y, 0f, 1f), t) : 0f);
+            m_animYawLeft = ((rightDot < 0f) ? Mathf.Lerp(m_animYawLeft, Mathf.Clamp(yawAngle / m_yawLimitsAnim.x, 0f, 1f), t) : 0f);
+            m_animYawRight = ((rightDot > 0f) ? Mathf.Lerp(m_animYawRight, Mathf.Clamp(yawAngle / m_yawLimitsAnim.y, 0f, 1f), t) : 0f);
+            m_animPitchDown = ((upDot < 0f) ? Mathf.Lerp(m_animPitchDown, Mathf.Clamp(pitchAngle / m_pitchLimitsAnim.x, 0f, 1f), t) : 0f);
+            m_animPitchUp = ((upDot > 0f) ? Mathf.Lerp(m_animPitchUp, Mathf.Clamp(pitchAngle / m_pitchLimitsAnim.y, 0f, 1f), t) : 0f);
         }
         else
         {
@@ -460,17 +460,17 @@ public class SentryGunInstance : ItemEquippable, IDynamicReplicatorSupplier<pGea
         {
             m_detection.UpdateDetection();
         }
-        Vector3 vector = m_detection.DetectionSource.forward;
+        Vector3 aimDir = m_detection.DetectionSource.forward;
         if (m_detection.HasTarget && m_detection.Target != null)
         {
             Vector3 position = m_detection.Target.transform.position;
-            vector = (position - GearPartHolder.m_aRotationPivot.position).normalized;
+            aimDir = (position - GearPartHolder.m_aRotationPivot.position).normalized;
             if (DEBUG_ENABLED)
             {
                 DebugDraw3D.DrawSphere(position, 0.4f, Color.cyan);
             }
         }
-        UpdateRotation(m_detection.HasTarget, vector);
+        UpdateRotation(m_detection.HasTarget, aimDir);
         // WantToFire is checked in both branches so that firing starts and stops on the same frame
         // the condition changes.
         if (WantToFire() && !m_isFiring)
@@ -491,7 +491,7 @@ public class SentryGunInstance : ItemEquippable, IDynamicReplicatorSupplier<pGea
         }
         // Sync data is sent every frame, including the aim direction, so clients can turn the
         // turret the same way.
-        m_sync.SetSyncData(m_detection.HasTarget, m_isFiring, m_isScanning, Ammo, vector);
+        m_sync.SetSyncData(m_detection.HasTarget, m_isFiring, m_isScanning, Ammo, aimDir);
         m_sync.UpdateMaster();
     }
 

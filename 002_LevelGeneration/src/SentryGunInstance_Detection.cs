@@ -55,34 +55,33 @@ public class SentryGunInstance_Detection : MonoBehaviour, iSentrygunInstance_Det
 		Vector3 position = DetectionSource.transform.position;
 		if (m_core.Ammo > 0f)
 		{
-			float num = m_maxRange;
-			Collider[] array = Physics.OverlapSphere(DetectionSource.transform.position, num, LayerManager.MASK_SENTRYGUN_DETECTION_TARGETS);
-			Vector3 zero = Vector3.zero;
-			Vector3 zero2 = Vector3.zero;
-			Vector3 zero3 = Vector3.zero;
-			for (int i = 0; i < array.Length; i++)
+			Collider[] candidates = Physics.OverlapSphere(DetectionSource.transform.position, m_maxRange, LayerManager.MASK_SENTRYGUN_DETECTION_TARGETS);
+			Vector3 targetPos = Vector3.zero;
+			Vector3 targetPosUp = Vector3.zero;
+			Vector3 targetPosLeft = Vector3.zero;
+			for (int i = 0; i < candidates.Length; i++)
 			{
-				zero = array[i].transform.position;
-				zero2 = zero + Vector3.up * 0.4f;
-				zero3 = zero + Vector3.left * 0.4f;
-				Vector3 vector = zero - position;
+				targetPos = candidates[i].transform.position;
+				targetPosUp = targetPos + Vector3.up * 0.4f;
+				targetPosLeft = targetPos + Vector3.left * 0.4f;
+				Vector3 toTarget = targetPos - position;
 				// Any one blocked line rejects the candidate.
-				if (!(Vector3.Angle(forward, vector) < m_maxAng) || Physics.Linecast(position, zero, LayerManager.MASK_SENTRYGUN_DETECTION_BLOCKERS) || Physics.Linecast(position, zero2, LayerManager.MASK_SENTRYGUN_DETECTION_BLOCKERS) || Physics.Linecast(position, zero3, LayerManager.MASK_SENTRYGUN_DETECTION_BLOCKERS))
+				if (!(Vector3.Angle(forward, toTarget) < m_maxAng) || Physics.Linecast(position, targetPos, LayerManager.MASK_SENTRYGUN_DETECTION_BLOCKERS) || Physics.Linecast(position, targetPosUp, LayerManager.MASK_SENTRYGUN_DETECTION_BLOCKERS) || Physics.Linecast(position, targetPosLeft, LayerManager.MASK_SENTRYGUN_DETECTION_BLOCKERS))
 				{
 					continue;
 				}
-				IDamageable component = array[i].GetComponent<IDamageable>();
-				if (component == null)
+				IDamageable damageable = candidates[i].GetComponent<IDamageable>();
+				if (damageable == null)
 				{
 					continue;
 				}
-				float healthRel = component.GetHealthRel();
-				EnemyAgent enemyAgent = component.GetBaseAgent() as EnemyAgent;
+				float healthRel = damageable.GetHealthRel();
+				EnemyAgent enemyAgent = damageable.GetBaseAgent() as EnemyAgent;
 				if (enemyAgent == null || !enemyAgent.RequireTagForDetection || enemyAgent.IsTagged)
 				{
 					if (healthRel > 0f)
 					{
-						Target = array[i].gameObject;
+						Target = candidates[i].gameObject;
 						ColorExt.GreenBright(0.2f);
 						break;
 					}
@@ -91,7 +90,7 @@ public class SentryGunInstance_Detection : MonoBehaviour, iSentrygunInstance_Det
 		}
 		if (Target != null)
 		{
-			Vector3 position2 = Target.transform.position;
+			Vector3 currentTargetPos = Target.transform.position;
 			// OnFoundTarget fires only when moving from no target to a target. An existing target
 			// is dropped once it leaves the range or the cone.
 			if (!HasTarget)
@@ -101,10 +100,10 @@ public class SentryGunInstance_Detection : MonoBehaviour, iSentrygunInstance_Det
 			}
 			else
 			{
-				Vector3 vector2 = position2 - position;
-				if (vector2.magnitude < m_maxRange)
+				Vector3 toCurrentTarget = currentTargetPos - position;
+				if (toCurrentTarget.magnitude < m_maxRange)
 				{
-					if (Vector3.Angle(forward, vector2) > m_maxAng)
+					if (Vector3.Angle(forward, toCurrentTarget) > m_maxAng)
 					{
 						Target = null;
 						HasTarget = false;
@@ -116,7 +115,7 @@ public class SentryGunInstance_Detection : MonoBehaviour, iSentrygunInstance_Det
 					HasTarget = false;
 				}
 			}
-			Debug.DrawLine(position, position2);
+			Debug.DrawLine(position, currentTargetPos);
 		}
 		else
 		{

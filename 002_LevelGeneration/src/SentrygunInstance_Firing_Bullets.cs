@@ -256,21 +256,21 @@ public class SentryGunInstance_Firing_Bullets : MonoBehaviour, iSentrygunInstanc
         this.TriggerSingleFireAudio();
         for (int i = 0; i < this.m_archetypeData.ShotgunBulletCount; i++)
         {
-            float num = this.m_segmentSize * (float)i;
-            float num2 = 0f;
-            float num3 = 0f;
+            float pelletAngle = this.m_segmentSize * (float)i;
+            float offsetX = 0f;
+            float offsetY = 0f;
             // Pellet 0 keeps a zero offset and flies down the centre.
             if (i > 0)
             {
-                num2 += this.m_archetypeData.ShotgunConeSize * Mathf.Cos(num);
-                num3 += this.m_archetypeData.ShotgunConeSize * Mathf.Sin(num);
+                offsetX += this.m_archetypeData.ShotgunConeSize * Mathf.Cos(pelletAngle);
+                offsetY += this.m_archetypeData.ShotgunConeSize * Mathf.Sin(pelletAngle);
             }
             // The hit data is a static scratch object shared by all turrets, so a fresh one is made
             // for each pellet.
             global::SentryGunInstance_Firing_Bullets.s_weaponRayData = new global::Weapon.WeaponHitData();
             global::SentryGunInstance_Firing_Bullets.s_weaponRayData.maxRayDist = this.MaxRayDist;
-            global::SentryGunInstance_Firing_Bullets.s_weaponRayData.angOffsetX = num2;
-            global::SentryGunInstance_Firing_Bullets.s_weaponRayData.angOffsetY = num3;
+            global::SentryGunInstance_Firing_Bullets.s_weaponRayData.angOffsetX = offsetX;
+            global::SentryGunInstance_Firing_Bullets.s_weaponRayData.angOffsetY = offsetY;
             global::SentryGunInstance_Firing_Bullets.s_weaponRayData.randomSpread = this.m_archetypeData.ShotgunBulletSpread;
             global::SentryGunInstance_Firing_Bullets.s_weaponRayData.fireDir = this.MuzzleAlign.forward;
             if (global::Weapon.CastWeaponRay(this.MuzzleAlign, ref global::SentryGunInstance_Firing_Bullets.s_weaponRayData, position))

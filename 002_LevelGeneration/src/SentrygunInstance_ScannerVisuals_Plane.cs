@@ -50,8 +50,8 @@ public class SentryGunInstance_ScannerVisuals_Plane : MonoBehaviour, iSentrygunI
         }
         // Defaults: a 15 degree sweep at speed 0.2 in dim scanning color. Statuses not listed
         // below keep these.
-        float num = 15f;
-        float num2 = 0.2f;
+        float scannerAngle = 15f;
+        float scannerSpeed = 0.2f;
         Color color = this.m_scanningColor * 0.1f;
         bool isAttacking = false;
         if (status != eSentryGunStatus.OutOfAmmo)
@@ -65,8 +65,8 @@ public class SentryGunInstance_ScannerVisuals_Plane : MonoBehaviour, iSentrygunI
                 case eSentryGunStatus.Firing:
                     color = this.m_hasTargetColor;
                     isAttacking = true;
-                    num = 1f;
-                    num2 = 3f;
+                    scannerAngle = 1f;
+                    scannerSpeed = 3f;
                     break;
                 // Disabled turns the light off but still tints the plane with the dim default
                 // color.
@@ -79,14 +79,14 @@ public class SentryGunInstance_ScannerVisuals_Plane : MonoBehaviour, iSentrygunI
         {
             // Out of ammo freezes the sweep, with a zero angle and zero speed, in grey.
             color = Color.grey * 0.5f;
-            num = 0f;
-            num2 = 0f;
+            scannerAngle = 0f;
+            scannerSpeed = 0f;
         }
         this.UpdateLightProps(color, isAttacking);
         if (this.m_scannerPlane != null)
         {
-            this.m_scannerPlane.m_scannerAngle = num;
-            this.m_scannerPlane.m_scannerSpeed = num2;
+            this.m_scannerPlane.m_scannerAngle = scannerAngle;
+            this.m_scannerPlane.m_scannerSpeed = scannerSpeed;
             this.m_scannerPlane.SetColor(color);
         }
         this.m_currentVisualStatus = status;

@@ -18,7 +18,7 @@ public class SinusScale : MonoBehaviour
     {
         // The added scale stays between 0 and m_amplitude, so the object never shrinks below its
         // start scale.
-        float num = m_amplitude * 0.5f * (1 + Mathf.Sin(2 * Mathf.PI * m_frequency * Clock.Time));
-        base.transform.localScale = m_startScale + new Vector3(num, num, num);
+        float scaleOffset = m_amplitude * 0.5f * (1 + Mathf.Sin(2 * Mathf.PI * m_frequency * Clock.Time));
+        base.transform.localScale = m_startScale + new Vector3(scaleOffset, scaleOffset, scaleOffset);
     }
 }

@@ -78,7 +78,7 @@ public class StickingProjectileBase : MonoBehaviour
         }
         m_projVelocity += m_gravity * UnityEngine.Time.fixedDeltaTime;
         m_projVelocity += m_projVelocity * -0.1f * UnityEngine.Time.fixedDeltaTime;
-        UnityEngine.Vector3 vector = m_projTargetPos + m_projVelocity * UnityEngine.Time.fixedDeltaTime;
+        UnityEngine.Vector3 nextPos = m_projTargetPos + m_projVelocity * UnityEngine.Time.fixedDeltaTime;
         // The raycast length is fixed at 1 unit. A step longer than that can go past a surface
         // without a hit.
         if (CollisionCheck())
@@ -90,7 +90,7 @@ public class StickingProjectileBase : MonoBehaviour
         }
         else
         {
-            m_projTargetPos = vector;
+            m_projTargetPos = nextPos;
         }
     }
 

@@ -123,18 +123,18 @@ public class ThrowingWeapon : ItemEquippable
             // Charge progress is clamped to 0..1 over 0.7 s. The blink and sound fire once, when
             // it reaches 1.
             m_throwTimer = Mathf.Min(m_throwTimer + Clock.Delta, m_throwChargeTime);
-            float num = m_throwTimer / m_throwChargeTime;
+            float chargeProgress = m_throwTimer / m_throwChargeTime;
 
-            MoveThrowObj(num, m_throwObjNeutralPos, m_throwObjChargePos, m_throwObjNeutralRot, m_throwObjChargeRot);
+            MoveThrowObj(chargeProgress, m_throwObjNeutralPos, m_throwObjChargePos, m_throwObjNeutralRot, m_throwObjChargeRot);
 
-            if (!m_hasBlinked && num >= 1f)
+            if (!m_hasBlinked && chargeProgress >= 1f)
             {
                 GuiManager.CrosshairLayer.TriggerChargeUpBlink(Color.white);
                 Sound.Post(EVENTS.MELEE_CHARGED);
                 m_hasBlinked = true;
             }
 
-            GuiManager.CrosshairLayer.SetChargeUpVisibleAndProgress(true, num);
+            GuiManager.CrosshairLayer.SetChargeUpVisibleAndProgress(true, chargeProgress);
             if (!FireButton)
             {
                 m_waitingForReady = false;
@@ -147,19 +147,19 @@ public class ThrowingWeapon : ItemEquippable
 
                 // Releasing early still throws with at least 60% strength. For example, letting go
                 // after 0.21 s gives 0.3, which is raised to 0.6.
-                m_throwStrength = Mathf.Max(num, 0.6f);
+                m_throwStrength = Mathf.Max(chargeProgress, 0.6f);
 
             }
         }
         else if (m_inThrowRelease)
         {
             m_throwTimer = Mathf.Min(m_throwTimer + Clock.Delta, m_throwReleaseTime);
-            float num = m_throwTimer / m_throwReleaseTime;
-            MoveThrowObj(num, m_throwObjChargePos, m_throwObjReleasePos, m_throwMoveTargetCharge.localRotation, m_throwObjReleaseRot);
+            float releaseProgress = m_throwTimer / m_throwReleaseTime;
+            MoveThrowObj(releaseProgress, m_throwObjChargePos, m_throwObjReleasePos, m_throwMoveTargetCharge.localRotation, m_throwObjReleaseRot);
 
             // The item leaves the hand halfway through the 0.15 s release motion. m_hasThrown
             // keeps it to a single throw.
-            if (num > 0.5f && !m_hasThrown)
+            if (releaseProgress > 0.5f && !m_hasThrown)
             {
                 Throw(m_throwStrength);
                 m_hasThrown = true;
@@ -205,10 +205,10 @@ public class ThrowingWeapon : ItemEquippable
     {
         // Ammo is deducted locally before the throw is replicated.
         PlayerBackpackManager.LocalBackpack.AmmoStorage.UpdateBulletsInPack(AmmoType.CurrentConsumable, -1);
-        float num = m_thrust * strength;
+        float impulseStrength = m_thrust * strength;
         // The throw is aimed slightly above the camera ray. For example, straight ahead plus 0.2
         // up is normalized to about 11 degrees of lift.
-        Vector3 vector = (Owner.FPSCamera.CameraRayDir + Vector3.up * 0.2f).normalized;
+        Vector3 throwDir = (Owner.FPSCamera.CameraRayDir + Vector3.up * 0.2f).normalized;
         GuiManager.CrosshairLayer.SetChargeUpVisibleAndProgress(true, 0f);
 
         pItemData itemData = new pItemData();
@@ -220,7 +220,7 @@ public class ThrowingWeapon : ItemEquippable
       
         // The spawn position is the transform's position. The offset pos is only the point where
         // the impulse is applied.
-        ItemReplicationManager.ThrowItem(itemData, null, ItemMode.Instance, base.transform.position, base.transform.rotation, vector * num, pos, Owner.CourseNode, Owner);
+        ItemReplicationManager.ThrowItem(itemData, null, ItemMode.Instance, base.transform.position, base.transform.rotation, throwDir * impulseStrength, pos, Owner.CourseNode, Owner);
         Sound.Post(m_throwSoundEvent, base.transform.position);
         m_ready = false;
 
@@ -243,16 +243,16 @@ public class ThrowingWeapon : ItemEquippable
 
     private float CalcThrust()
     {
-        float num = Vector3.Distance(Owner.FPSCamera.CameraRayPos, base.transform.position);
-        if (num > 10f)
+        float thrust = Vector3.Distance(Owner.FPSCamera.CameraRayPos, base.transform.position);
+        if (thrust > 10f)
         {
-            num = 10f;
+            thrust = 10f;
         }
-        else if (num < 2f)
+        else if (thrust < 2f)
         {
-            num = 2f;
+            thrust = 2f;
         }
-        return num;
+        return thrust;
     }
 
     /// <summary>

@@ -59,12 +59,12 @@ public class VisWheel
         a *= Mathf.Abs(a);
         a = (1f + a) * 0.5f;
         // The multiplier just under 32 keeps x = 1 at index 31 instead of out of range.
-        int num = (int)(a * 31.968f);
+        int sliceIndex = (int)(a * 31.968f);
         if (z > 0f)
         {
-            return m_sliceZPos[num];
+            return m_sliceZPos[sliceIndex];
         }
-        return m_sliceZNeg[num];
+        return m_sliceZNeg[sliceIndex];
     }
 
     /// <summary>
@@ -72,33 +72,33 @@ public class VisWheel
     /// </summary>
     public void CalculateSliceDirections()
     {
-        float num = -90f;
-        float num2 = 5.625f;
-        float num3 = num2 * 0.5f;
-        float num4 = 180f;
+        float startAngle = -90f;
+        float sliceWidth = 5.625f;
+        float halfSliceWidth = sliceWidth * 0.5f;
+        float oppositeOffset = 180f;
         float angle;
         Quaternion rotation;
-        VisSlice item = new VisSlice
+        VisSlice slice = new VisSlice
         {
             ClosestBlockedSqr = 10000f,
             Heat = 1f
         };
         for (int i = 0; i < 32; i++)
         {
-            angle = num2 * (float)i + num + num3;
+            angle = sliceWidth * (float)i + startAngle + halfSliceWidth;
             rotation = Quaternion.Euler(0f, angle, 0f);
-            item.Direction = rotation * Vector3.forward;
-            m_sliceZPos[i] = item;
+            slice.Direction = rotation * Vector3.forward;
+            m_sliceZPos[i] = slice;
         }
         for (int j = 0; j < 32; j++)
         {
-            angle = num2 * (float)j + num + num3;
-            angle += num4;
+            angle = sliceWidth * (float)j + startAngle + halfSliceWidth;
+            angle += oppositeOffset;
             rotation = Quaternion.Euler(0f, angle, 0f);
-            item.Direction = rotation * Vector3.forward;
+            slice.Direction = rotation * Vector3.forward;
             // The Z-negative half is filled in reverse so its index also grows with x, matching
             // GetSlice.
-            m_sliceZNeg[31 - j] = item;
+            m_sliceZNeg[31 - j] = slice;
         }
     }
 
