@@ -400,11 +400,11 @@ public class MapDetails : MonoBehaviour
 		int height = (int)m_bounds.size.z * m_mapRenderResolution;
 		GetClampedRes(1024, ref width, ref height, out var _, out var _, out var downscale);
 		// The sampling offsets of the outline, SDF and blur passes all scale with the same value.
-		float value = 0.005f * downscale;
-		m_findMapOutline_Material.SetFloat("_SamplingScale", value);
-		m_SDF_Material.SetFloat("_SamplingScale", value);
-		m_blurX.SetFloat("_SamplingScale", value);
-		m_blurY.SetFloat("_SamplingScale", value);
+		float samplingScale = 0.005f * downscale;
+		m_findMapOutline_Material.SetFloat("_SamplingScale", samplingScale);
+		m_SDF_Material.SetFloat("_SamplingScale", samplingScale);
+		m_blurX.SetFloat("_SamplingScale", samplingScale);
+		m_blurY.SetFloat("_SamplingScale", samplingScale);
 		// Only target A has a depth buffer, because only A receives the navmesh geometry.
 		m_mapTempRT_A = new RenderTexture(width, height, 16, RenderTextureFormat.ARGB32, RenderTextureReadWrite.Linear);
 		m_mapTempRT_B = new RenderTexture(width, height, 0, RenderTextureFormat.ARGB32, RenderTextureReadWrite.Linear);

@@ -158,11 +158,11 @@ public class RundownManager : GlobalManager
 		// loaded is only logged.
 		if (PlayerRundownProgressionFileReady)
 		{
-			string value = CellJSON.Serialize(PlayerRundownProgressionFile);
-			if (value != null)
+			string progressionJson = CellJSON.Serialize(PlayerRundownProgressionFile);
+			if (progressionJson != null)
 			{
 				string fileName = (doBackup ? s_rundownProgressionFileName_backup : s_rundownProgressionFileName);
-				PlayFabManager.SetPlayerEntityFileValue(fileName, value);
+				PlayFabManager.SetPlayerEntityFileValue(fileName, progressionJson);
 				PlayFabManager.UploadPlayerEntityFile(fileName);
 			}
 		}
@@ -543,8 +543,8 @@ public class RundownManager : GlobalManager
 			data = GameDataBlockBase<RundownDataBlock>.GetBlock(Global.LocalRundownOverrideId);
 			return true;
 		}
-		string value = string.Empty;
-		if (PlayFabManager.GlobalTitleData.TryGetValue(manualKey, out value) && TryParseRundownString(value, out data))
+		string rundownJson = string.Empty;
+		if (PlayFabManager.GlobalTitleData.TryGetValue(manualKey, out rundownJson) && TryParseRundownString(rundownJson, out data))
 		{
 			return true;
 		}

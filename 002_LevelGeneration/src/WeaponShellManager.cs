@@ -62,8 +62,8 @@ public class WeaponShellManager : GlobalManager
     {
         // One pool slot per ShellTypes value, so a cast of any enum value indexes the array
         // directly.
-        int num = Enum.GetValues(typeof(ShellTypes)).Length;
-        this.m_shellPools = new GameObjectPool[num];
+        int shellTypeCount = Enum.GetValues(typeof(ShellTypes)).Length;
+        this.m_shellPools = new GameObjectPool[shellTypeCount];
         this.m_root = new GameObject();
         this.m_root.name = "ShellManagerRoot";
         this.SetupPools();
@@ -77,13 +77,13 @@ public class WeaponShellManager : GlobalManager
         }
         // Each pool holds 50 casings; LoopAndReuse lets a burst longer than that take back older
         // casings.
-        int num = 50;
+        int poolSize = 50;
         // Index 0 is never set up; EjectShell returns early for ShellTypes.None before indexing,
         // so that slot is only reached through OnLevelCleanup.
-        this.m_shellPools[1].Setup(this.m_shell_9mm_prefab, num, GameObjectPoolType.LoopAndReuse, "Shell_9x18mm_Pool");
-        this.m_shellPools[2].Setup(this.m_shell_45_ACP_prefab, num, GameObjectPoolType.LoopAndReuse, "Shell_45_ACP_Pool");
-        this.m_shellPools[3].Setup(this.m_shell_338_prefab, num, GameObjectPoolType.LoopAndReuse, "Shell_338_Pool");
-        this.m_shellPools[4].Setup(this.m_shell_12_Gauge_prefab, num, GameObjectPoolType.LoopAndReuse, "Shell_Mos_590_Pool");
+        this.m_shellPools[1].Setup(this.m_shell_9mm_prefab, poolSize, GameObjectPoolType.LoopAndReuse, "Shell_9x18mm_Pool");
+        this.m_shellPools[2].Setup(this.m_shell_45_ACP_prefab, poolSize, GameObjectPoolType.LoopAndReuse, "Shell_45_ACP_Pool");
+        this.m_shellPools[3].Setup(this.m_shell_338_prefab, poolSize, GameObjectPoolType.LoopAndReuse, "Shell_338_Pool");
+        this.m_shellPools[4].Setup(this.m_shell_12_Gauge_prefab, poolSize, GameObjectPoolType.LoopAndReuse, "Shell_Mos_590_Pool");
         // Starts at 1 to skip the slot that was never set up.
         for (int i = 1; i < this.m_shellPools.Length; i++)
         {
@@ -113,10 +113,10 @@ public class WeaponShellManager : GlobalManager
         rot.eulerAngles += new Vector3(90f, UnityEngine.Random.Range(-45f, 45f), UnityEngine.Random.Range(-5f, 5f));
         pooledObject.transform.SetPositionAndRotation(pos, rot);
         pooledObject.SetActive(value: true);
-        float num = UnityEngine.Random.Range(0.65f, 0.95f);
+        float forceScale = UnityEngine.Random.Range(0.65f, 0.95f);
         // The impulse is 65 to 95 percent of dir, applied up to 5 cm off centre so the casing
         // tumbles.
-        shellCasing.m_body.AddForceAtPosition(dir * num, pos + UnityEngine.Random.insideUnitSphere * 0.05f, ForceMode.Impulse);
+        shellCasing.m_body.AddForceAtPosition(dir * forceScale, pos + UnityEngine.Random.insideUnitSphere * 0.05f, ForceMode.Impulse);
         return pooledObject;
     }
 

@@ -322,17 +322,17 @@ namespace LevelGeneration
         protected override void SetupFunctionGO(GameObject GO)
         {
             // This suffix only goes into the GameObject name, to show the packs in the hierarchy.
-            string str = "_Empty";
+            string packsSuffix = "_Empty";
             if (this.m_packs.Count > 0)
             {
-                str = CustomExtensions.ListToString<ResourceContainerSpawnData>(this.m_packs, ", ");
+                packsSuffix = CustomExtensions.ListToString<ResourceContainerSpawnData>(this.m_packs, ", ");
             }
             if (this.m_function == ExpeditionFunction.ResourceContainerWeak)
             {
                 LG_WeakResourceContainer componentInChildren = GO.GetComponentInChildren<LG_WeakResourceContainer>();
                 if (componentInChildren != null)
                 {
-                    GO.name = GO.name + "_containerWeak" + str;
+                    GO.name = GO.name + "_containerWeak" + packsSuffix;
                     componentInChildren.Setup(this.m_locked);
                     componentInChildren.SpawnContent(this.m_packs, this.m_randomSeed);
                     return;

@@ -169,7 +169,7 @@ namespace Player
 			// then restored, and only m_smoothPosition keeps the result.
 			base.transform.position = this.m_smoothPosition;
 			this.m_characterController.Move(FPSMath.NaNSafeVector3(this.m_lastActualFixedMove * (Clock.SmoothDelta / Clock.SmoothFixedDelta), default(Vector3)));
-			Vector3 position2 = base.transform.position;
+			Vector3 extrapolatedPosition = base.transform.position;
 			base.transform.position = position;
 			// Below 20 FPS smoothing is skipped and the real position is used.
 			if (Clock.SmoothFPS < 20f)
@@ -177,7 +177,7 @@ namespace Player
 				this.m_smoothPosition = position;
 				return;
 			}
-			this.m_smoothPosition = Vector3.Lerp(position2, position, Clock.SmoothDelta);
+			this.m_smoothPosition = Vector3.Lerp(extrapolatedPosition, position, Clock.SmoothDelta);
 		}
 
 		public CharacterController m_characterController;

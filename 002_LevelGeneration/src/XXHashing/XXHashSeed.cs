@@ -46,16 +46,14 @@ public partial struct XXHashSeed
 
     public uint SubSeed(uint context)
     {
-        uint val = this.m_seed + context;
-        uint ret = XXHash(val);
-        return ret;
+        uint hashInput = this.m_seed + context;
+        return XXHash(hashInput);
     }
 
     public uint SubSeed(uint context, uint context2)
     {
         // Hashes twice in sequence, so the result depends on both contexts and their order.
-        uint val = new XXHashSeed(XXHash(this.m_seed + context)).SubSeed(context2);
-        return val;
+        return new XXHashSeed(XXHash(this.m_seed + context)).SubSeed(context2);
     }
 
     public float Float(uint context)
@@ -82,8 +80,8 @@ public partial struct XXHashSeed
 
     public float Range(uint context, float min, float max)
     {
-        float val = this.Float(context);
-        return unchecked(val * (max - min) + min);
+        float unitValue = this.Float(context);
+        return unchecked(unitValue * (max - min) + min);
     }
 
     public int Range(uint context, int min, int max)
