@@ -75,7 +75,7 @@ public partial struct XXHashSeed
 
     public int Int(uint context, uint context2)
     {
-        return unchecked((int)new XXHashSeed(this.SubSeed(context)).Int(context2));
+        return unchecked(new XXHashSeed(this.SubSeed(context)).Int(context2));
     }
 
     public float Range(uint context, float min, float max)
@@ -91,7 +91,7 @@ public partial struct XXHashSeed
         // The high 32 bits of hash times range give a value in [min, max) without modulo bias
         // concerns of a plain remainder; for example, hash 0x80000000 with range 10 yields 5, plus
         // min. An empty or negative range is not guarded here.
-        return unchecked((int)(((ulong)(hash & 4294967295) * (ulong)range) >> (int)BitConfig.UintShiftCount)) + min;
+        return unchecked((int)(((ulong)(hash & 4294967295) * (ulong)range) >> BitConfig.UintShiftCount)) + min;
     }
 
     public void ShuffleArray<T>(uint context, Il2CppArrayBase<T> listToShuffle)
