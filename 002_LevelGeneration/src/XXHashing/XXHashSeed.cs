@@ -46,16 +46,14 @@ public partial struct XXHashSeed
 
     public uint SubSeed(uint context)
     {
-        uint val = this.m_seed + context;
-        uint ret = XXHash(val);
-        return ret;
+        uint hashInput = this.m_seed + context;
+        return XXHash(hashInput);
     }
 
     public uint SubSeed(uint context, uint context2)
     {
         // Hashes twice in sequence, so the result depends on both contexts and their order.
-        uint val = new XXHashSeed(XXHash(this.m_seed + context)).SubSeed(context2);
-        return val;
+        return new XXHashSeed(XXHash(this.m_seed + context)).SubSeed(context2);
     }
 
     public float Float(uint context)
@@ -77,13 +75,13 @@ public partial struct XXHashSeed
 
     public int Int(uint context, uint context2)
     {
-        return unchecked((int)new XXHashSeed(this.SubSeed(context)).Int(context2));
+        return unchecked(new XXHashSeed(this.SubSeed(context)).Int(context2));
     }
 
     public float Range(uint context, float min, float max)
     {
-        float val = this.Float(context);
-        return unchecked(val * (max - min) + min);
+        float unitValue = this.Float(context);
+        return unchecked(unitValue * (max - min) + min);
     }
 
     public int Range(uint context, int min, int max)
@@ -93,7 +91,7 @@ public partial struct XXHashSeed
         // The high 32 bits of hash times range give a value in [min, max) without modulo bias
         // concerns of a plain remainder; for example, hash 0x80000000 with range 10 yields 5, plus
         // min. An empty or negative range is not guarded here.
-        return unchecked((int)(((ulong)(hash & 4294967295) * (ulong)range) >> (int)BitConfig.UintShiftCount)) + min;
+        return unchecked((int)(((ulong)(hash & 4294967295) * (ulong)range) >> BitConfig.UintShiftCount)) + min;
     }
 
     public void ShuffleArray<T>(uint context, Il2CppArrayBase<T> listToShuffle)
