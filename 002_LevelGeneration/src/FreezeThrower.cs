@@ -51,8 +51,8 @@ public class FreezeThrower : FlameThrower
                     component.TempSearchID = this.m_searchID;
                     float magnitude = (this.Muzzle.position - colliders[i].transform.position).magnitude;
                     // Same falloff as fire: 1 at the muzzle, down to a floor of 0.2 at range.
-                    float num = Mathf.Clamp(1f - magnitude / this.m_maxRange, 0.2f, 1f);
-                    component.FreezeDamage(num, null);
+                    float damageScale = Mathf.Clamp(1f - magnitude / this.m_maxRange, 0.2f, 1f);
+                    component.FreezeDamage(damageScale, null);
                 }
                 else if (component != null)
                 {

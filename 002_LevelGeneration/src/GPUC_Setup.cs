@@ -147,15 +147,15 @@ public class GPUC_Setup : MonoBehaviour
             return false;
         }
 
-        GameObject obj = GameObject.Instantiate(prefab);
-        if (obj == null)
+        GameObject prefabCopy = GameObject.Instantiate(prefab);
+        if (prefabCopy == null)
         {
             Debug.LogError("ERROR : TryExtractMesh > No go!");
             return false;
         }
-        obj.hideFlags = HideFlags.HideInHierarchy;
+        prefabCopy.hideFlags = HideFlags.HideInHierarchy;
 
-        MeshFilter mf = obj.GetComponent<MeshFilter>();
+        MeshFilter mf = prefabCopy.GetComponent<MeshFilter>();
         if (mf == null)
         {
             Debug.LogError("ERROR : TryExtractMesh > No mesh filter! REMINDER > Write protected meshes or corrupt assets(requires re-import)");
@@ -170,7 +170,7 @@ public class GPUC_Setup : MonoBehaviour
             return false;
         }
 
-        Destroy(obj);
+        Destroy(prefabCopy);
         return true;
     }
 

@@ -253,9 +253,9 @@ public partial class GlueGunProjectile : StickingProjectileBase
             {
                 // Growth is limited to m_expandSpeed units per second. With the default 3 units,
                 // full expansion takes about 10 s.
-                float num = Mathf.Min(m_volumeDesc.expandVolume, m_expandSpeed * Clock.Delta);
-                m_volumeDesc.expandVolume -= num;
-                AddToVolume(num);
+                float expandStep = Mathf.Min(m_volumeDesc.expandVolume, m_expandSpeed * Clock.Delta);
+                m_volumeDesc.expandVolume -= expandStep;
+                AddToVolume(expandStep);
             }
             m_expanding = m_volumeDesc.expandVolume > 0f;
             CalculateScale();
@@ -271,10 +271,10 @@ public partial class GlueGunProjectile : StickingProjectileBase
         // The exponential lerp never reaches the target exactly, so scaling ends within a 0.001
         // tolerance.
         m_volumeDesc.currentScale = Mathf.Lerp(m_volumeDesc.currentScale, m_targetScale, Clock.Delta * m_scaleSpeed);
-        float num = m_startScale * m_volumeDesc.currentScale;
+        float scale = m_startScale * m_volumeDesc.currentScale;
         // The collider radius is half the local scale, so it matches a mesh of unit diameter.
-        m_collider.radius = num * 0.5f;
-        FeedScale(num);
+        m_collider.radius = scale * 0.5f;
+        FeedScale(scale);
         if (Mathf.Abs(m_volumeDesc.currentScale - m_targetScale) < 0.001f)
         {
             m_scaling = false;
@@ -360,16 +360,16 @@ public partial class GlueGunProjectile : StickingProjectileBase
 
     private void OnProjectileLanded_OnOtherGlueProjectile(GameObject GO)
     {
-        GlueGunProjectile component = GO.GetComponent<GlueGunProjectile>();
-        if (component != null)
+        GlueGunProjectile otherGlue = GO.GetComponent<GlueGunProjectile>();
+        if (otherGlue != null)
         {
-            if (component.CanMerge)
+            if (otherGlue.CanMerge)
             {
                 // Merge example: volume 1 and expand 2 send inVolume 2 and expandVolume 1. The
                 // sender is then destroyed whether or not the target accepted the merge.
                 float inVolume = m_volumeDesc.volume + m_volumeDesc.expandVolume * m_expToVolTransfer;
                 float inExpandVolume = m_volumeDesc.expandVolume * (1f - m_expToVolTransfer);
-                ProjectileManager.WantToMergeGlue(component.SyncID, inVolume, inExpandVolume);
+                ProjectileManager.WantToMergeGlue(otherGlue.SyncID, inVolume, inExpandVolume);
             }
             ProjectileManager.WantToDestroyGlue(SyncID);
             m_collider.enabled = false;
@@ -378,10 +378,10 @@ public partial class GlueGunProjectile : StickingProjectileBase
 
     private void OnProjectileLanded_OnDoor(GameObject GO, RaycastHit rayHit)
     {
-        IGlueTarget component = GO.GetComponent<IGlueTarget>();
-        if (component != null)
+        IGlueTarget glueTarget = GO.GetComponent<IGlueTarget>();
+        if (glueTarget != null)
         {
-            ProjectileManager.WantToSpawnGlueOnDoor(SyncID, component.GlueTargetDoorSyncStruct, component.GlueTargetSubIndex, component.GlueTargetTransform.InverseTransformPoint(rayHit.point), m_volumeDesc);
+            ProjectileManager.WantToSpawnGlueOnDoor(SyncID, glueTarget.GlueTargetDoorSyncStruct, glueTarget.GlueTargetSubIndex, glueTarget.GlueTargetTransform.InverseTransformPoint(rayHit.point), m_volumeDesc);
         }
         else
         {
@@ -398,24 +398,24 @@ public partial class GlueGunProjectile : StickingProjectileBase
         if (Mathf.Abs(Vector3.Dot(m_projVelocity.normalized, rayHit.normal)) < 0.4f)
         {
             // (2(v·n)n - v)·(-1) is the reflection of v about the surface plane.
-            Vector3 vector = (2f * Vector3.Dot(m_projVelocity, rayHit.normal) * rayHit.normal - m_projVelocity) * (-1f);
-            UnityEngine.Debug.DrawRay(rayHit.point, vector, Color.yellow, 5f);
-            float num = m_volumeDesc.expandVolume * 0.3f;
-            m_volumeDesc.expandVolume -= num;
-            ProjectileManager.WantToFireGlue(m_owner, rayHit.point, vector * 0.3f, num);
+            Vector3 ricochetDir = (2f * Vector3.Dot(m_projVelocity, rayHit.normal) * rayHit.normal - m_projVelocity) * (-1f);
+            UnityEngine.Debug.DrawRay(rayHit.point, ricochetDir, Color.yellow, 5f);
+            float ricochetVolume = m_volumeDesc.expandVolume * 0.3f;
+            m_volumeDesc.expandVolume -= ricochetVolume;
+            ProjectileManager.WantToFireGlue(m_owner, rayHit.point, ricochetDir * 0.3f, ricochetVolume);
             return;
         }
-        int num2 = UnityEngine.Random.Range(1, 4);
+        int blobCount = UnityEngine.Random.Range(1, 4);
         // Otherwise 1 to 3 blobs fan out along the surface with a slight lift, together taking
         // half the expand volume. Example: expand 3 with 2 blobs gives 0.75 each.
-        float num3 = m_volumeDesc.expandVolume / num2 * 0.5f;
-        m_volumeDesc.expandVolume -= num3 * num2;
-        for (int i = 0; i < num2; i++)
+        float blobVolume = m_volumeDesc.expandVolume / blobCount * 0.5f;
+        m_volumeDesc.expandVolume -= blobVolume * blobCount;
+        for (int i = 0; i < blobCount; i++)
         {
             Vector3 inDirection = Vector3.Cross(rayHit.normal, UnityEngine.Random.onUnitSphere);
             inDirection += rayHit.normal * 0.2f;
             UnityEngine.Debug.DrawRay(rayHit.point, inDirection * magnitude * 0.15f, Color.green, 5f);
-            ProjectileManager.WantToFireGlue(m_owner, rayHit.point, inDirection * magnitude * 0.35f, num3);
+            ProjectileManager.WantToFireGlue(m_owner, rayHit.point, inDirection * magnitude * 0.35f, blobVolume);
         }
     }
 
@@ -457,16 +457,16 @@ public partial class GlueGunProjectile : StickingProjectileBase
 
     private void AttachToEnemyGO(GameObject GO, Vector3 pos)
     {
-        IGlueTarget component = GO.GetComponent<IGlueTarget>();
-        if (component != null)
+        IGlueTarget glueTarget = GO.GetComponent<IGlueTarget>();
+        if (glueTarget != null)
         {
-            if (component.GlueTargetEnemyAgent != null)
+            if (glueTarget.GlueTargetEnemyAgent != null)
             {
-                ProjectileManager.WantToSpawnGlueOnEnemyAgent(SyncID, component.GlueTargetEnemyAgent, component.GlueTargetSubIndex, component.GlueTargetTransform.InverseTransformPoint(pos), m_volumeDesc);
+                ProjectileManager.WantToSpawnGlueOnEnemyAgent(SyncID, glueTarget.GlueTargetEnemyAgent, glueTarget.GlueTargetSubIndex, glueTarget.GlueTargetTransform.InverseTransformPoint(pos), m_volumeDesc);
             }
-            else if (component.GlueTargetStaticEnemyID > 0)
+            else if (glueTarget.GlueTargetStaticEnemyID > 0)
             {
-                ProjectileManager.WantToSpawnGlueOnStaticEnemy(SyncID, component.GlueTargetStaticEnemyID, component.GlueTargetTransform.InverseTransformPoint(pos), m_volumeDesc);
+                ProjectileManager.WantToSpawnGlueOnStaticEnemy(SyncID, glueTarget.GlueTargetStaticEnemyID, glueTarget.GlueTargetTransform.InverseTransformPoint(pos), m_volumeDesc);
             }
             else
             {
@@ -523,16 +523,16 @@ public partial class GlueGunProjectile : StickingProjectileBase
         {
             float expandVolume = m_volumeDesc.expandVolume;
             float volume = m_volumeDesc.volume;
-            float num = Mathf.Min(expandVolume, volRem);
-            float num2 = 0f;
+            float expandRemoved = Mathf.Min(expandVolume, volRem);
+            float volumeRemoved = 0f;
             if (volRem > expandVolume)
             {
-                num2 = Mathf.Min(volRem - num, volume);
+                volumeRemoved = Mathf.Min(volRem - expandRemoved, volume);
             }
-            if (num2 > 0f || num > 0f)
+            if (volumeRemoved > 0f || expandRemoved > 0f)
             {
-                ProjectileManager.WantToMergeGlue(SyncID, num2 * -1f, num * -1f);
-                return Mathf.Max(volRem - num - num2, 0f);
+                ProjectileManager.WantToMergeGlue(SyncID, volumeRemoved * -1f, expandRemoved * -1f);
+                return Mathf.Max(volRem - expandRemoved - volumeRemoved, 0f);
             }
             ProjectileManager.WantToDestroyGlue(SyncID);
             return 0f;

@@ -142,9 +142,9 @@ public abstract class GuiLayer : Il2CppSystem.Object, UI_IOnResolutionChange
 		// up.
 		GuiManager.RegisterOnResolutionChangeHandler(this);
 		Root = root;
-		int num = Enum.GetValues(typeof(GuiLayoutPos)).Length;
-		m_autoLayoutObjects = new GameObject[num][];
-		for (int i = 0; i < num; i++)
+		int layoutPosCount = Enum.GetValues(typeof(GuiLayoutPos)).Length;
+		m_autoLayoutObjects = new GameObject[layoutPosCount][];
+		for (int i = 0; i < layoutPosCount; i++)
 		{
 			// Each layout position has room for m_maxObjPerLayout (3) objects.
 			m_autoLayoutObjects[i] = new GameObject[m_maxObjPerLayout];
@@ -183,19 +183,19 @@ public abstract class GuiLayer : Il2CppSystem.Object, UI_IOnResolutionChange
 	public RectTransformComp AddRectComp(string prefabPath, GuiAnchor anchor = GuiAnchor.MidCenter, Vector2 pos = default(Vector2), Transform parent = null)
 	{
 		s_tempObj = SpawnPrefabToCanvas(prefabPath, parent);
-		RectTransformComp component = s_tempObj.GetComponent<RectTransformComp>();
-		component.SetAnchor(anchor);
-		component.SetPosition(pos);
-		return component;
+		RectTransformComp rectComp = s_tempObj.GetComponent<RectTransformComp>();
+		rectComp.SetAnchor(anchor);
+		rectComp.SetPosition(pos);
+		return rectComp;
 	}
 
 	public RectTransformComp AddRectComp(GameObject prefab, GuiAnchor anchor = GuiAnchor.MidCenter, Vector2 pos = default(Vector2), Transform parent = null)
 	{
 		s_tempObj = SpawnPrefabToCanvas(prefab, parent);
-		RectTransformComp component = s_tempObj.GetComponent<RectTransformComp>();
-		component.SetAnchor(anchor);
-		component.SetPosition(pos);
-		return component;
+		RectTransformComp rectComp = s_tempObj.GetComponent<RectTransformComp>();
+		rectComp.SetAnchor(anchor);
+		rectComp.SetPosition(pos);
+		return rectComp;
 	}
 
 	protected GameObject SpawnPrefabToCanvas(string prefabPath, Transform parent = null)

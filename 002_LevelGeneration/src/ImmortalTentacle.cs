@@ -118,14 +118,14 @@ public class ImmortalTentacle : MovingEnemyTentacleBase
 		{
 			Vector3 position = PlayerTarget.TentacleTarget.position;
 			Quaternion rotation = PlayerTarget.TentacleTarget.rotation;
-			GameObject obj = Object.Instantiate(TempBloodFXPrefab, position, rotation);
-			FX_EffectBase component = obj.GetComponent<FX_EffectBase>();
-			component.PreInstantiateInitialize();
-			if (component is FX_Effect fX_Effect)
+			GameObject bloodFXObject = Object.Instantiate(TempBloodFXPrefab, position, rotation);
+			FX_EffectBase bloodEffect = bloodFXObject.GetComponent<FX_EffectBase>();
+			bloodEffect.PreInstantiateInitialize();
+			if (bloodEffect is FX_Effect fX_Effect)
 			{
 				fX_Effect.PostInstantiateInitialize();
 			}
-			component.Play(null, position, rotation);
+			bloodEffect.Play(null, position, rotation);
 			if (SNetwork.SNet.IsMaster)
 			{
 				// 0 is passed when the target is in DeadDebugMode, in place of its character ID.
@@ -234,49 +234,49 @@ public class ImmortalTentacle : MovingEnemyTentacleBase
 
 	private void UpdateIdleSpline(ref GPUC_ControlPoint[] currentSpline, float smoothLerp, bool attackSplineOut = false)
 	{
-		Vector3 vector = SourceAlign.forward * m_idleTentacleLenFwd + SourceAlign.up * m_idleTentacleLenUp;
+		Vector3 idleOffset = SourceAlign.forward * m_idleTentacleLenFwd + SourceAlign.up * m_idleTentacleLenUp;
 		Vector3 position = SourceAlign.position;
-		Vector3[] array = new Vector3[m_attackSplineStartIndex];
+		Vector3[] idlePoints = new Vector3[m_attackSplineStartIndex];
 		// The attack part holds m_splineLength minus the idle points, and it is filled from
 		// m_lastAttackSpline. That spline must be at least this long whenever attackSplineOut is
 		// set.
-		Vector3[] array2 = new Vector3[m_splineLength - m_attackSplineStartIndex];
+		Vector3[] attackPoints = new Vector3[m_splineLength - m_attackSplineStartIndex];
 		Vector3 pos = currentSpline[Mathf.Max(m_attackSplineStartIndex - 1, 0)].pos;
 		_ = (position - pos).sqrMagnitude;
-		Vector3 vector2 = pos - position;
-		_ = vector2.magnitude;
+		Vector3 toPos = pos - position;
+		_ = toPos.magnitude;
 		// Spacing for the idle points comes from the wall-limited length split over the idle point
 		// count, e.g. a length of 2.5 over 5 points puts one every 0.5 units.
-		float num = RaycastGetTentacleLength(position, vector, vector.magnitude) / (float)array.Length;
-		for (int i = 0; i < array.Length; i++)
+		float pointSpacing = RaycastGetTentacleLength(position, idleOffset, idleOffset.magnitude) / (float)idlePoints.Length;
+		for (int i = 0; i < idlePoints.Length; i++)
 		{
-			Vector3 vector3 = vector.normalized * num * (float)i;
-			array[i] = position + vector3;
+			Vector3 pointOffset = idleOffset.normalized * pointSpacing * (float)i;
+			idlePoints[i] = position + pointOffset;
 		}
-		int num2 = array.Length;
+		int swayPointCount = idlePoints.Length;
 		if (attackSplineOut)
 		{
-			num2 = currentSpline.Length;
+			swayPointCount = currentSpline.Length;
 		}
-		for (int j = 0; j < num2; j++)
+		for (int j = 0; j < swayPointCount; j++)
 		{
-			// Sway grows with the point index: j/num2 runs from 0 at the root towards
+			// Sway grows with the point index: j/swayPointCount runs from 0 at the root towards
 			// ExtSinusScale at the tip, so the root stays fixed while the far end swings most.
 			// Adding j to the sine phase offsets each point so the wave travels along the body.
-			float num3 = (float)j / (float)num2 * ExtSinusScale;
-			Vector3 vector4 = num3 * m_idleUpAmp * Vector3.up * Mathf.Sin((float)j + 2f * Mathf.PI * m_idleUpFreq * Clock.Time);
-			Vector3 vector5 = num3 * m_idleSideAmp * SourceAlign.right * Mathf.Sin((float)j + 2f * Mathf.PI * m_idleSideFreq * Clock.Time);
-			if (j < array.Length)
+			float swayScale = (float)j / (float)swayPointCount * ExtSinusScale;
+			Vector3 upSway = swayScale * m_idleUpAmp * Vector3.up * Mathf.Sin((float)j + 2f * Mathf.PI * m_idleUpFreq * Clock.Time);
+			Vector3 sideSway = swayScale * m_idleSideAmp * SourceAlign.right * Mathf.Sin((float)j + 2f * Mathf.PI * m_idleSideFreq * Clock.Time);
+			if (j < idlePoints.Length)
 			{
-				array[j] = (array[j] + vector4 + vector5).ClampDis(position, m_idleSplineLength);
+				idlePoints[j] = (idlePoints[j] + upSway + sideSway).ClampDis(position, m_idleSplineLength);
 			}
 			else if (j == m_splineLength - 1)
 			{
-				array2[j - array.Length] = m_lastAttackSpline[j - array.Length].pos;
+				attackPoints[j - idlePoints.Length] = m_lastAttackSpline[j - idlePoints.Length].pos;
 			}
 			else
 			{
-				array2[j - array.Length] = m_lastAttackSpline[j - array.Length].pos + vector4 + vector5;
+				attackPoints[j - idlePoints.Length] = m_lastAttackSpline[j - idlePoints.Length].pos + upSway + sideSway;
 			}
 		}
 		for (int k = 0; k < currentSpline.Length; k++)
@@ -287,32 +287,32 @@ public class ImmortalTentacle : MovingEnemyTentacleBase
 				// The blend weight eases towards the tip: with 5 points, k=0 gives weight 0 and a
 				// hard snap (t=1), while k=4 gives weight 1 and the full smoothLerp. Only the root
 				// is pinned each frame; the rest trails behind.
-				int num4 = (attackSplineOut ? currentSpline.Length : array.Length);
-				float num5 = (float)k / ((float)num4 - 1f);
-				num5 = 1f - num5;
-				num5 *= num5;
-				num5 *= num5;
-				num5 = 1f - num5;
-				t = Mathf.Lerp(1f, smoothLerp, num5);
+				int blendPointCount = (attackSplineOut ? currentSpline.Length : idlePoints.Length);
+				float blendWeight = (float)k / ((float)blendPointCount - 1f);
+				blendWeight = 1f - blendWeight;
+				blendWeight *= blendWeight;
+				blendWeight *= blendWeight;
+				blendWeight = 1f - blendWeight;
+				t = Mathf.Lerp(1f, smoothLerp, blendWeight);
 			}
-			if (k < array.Length)
+			if (k < idlePoints.Length)
 			{
-				currentSpline[k].pos = Vector3.Lerp(currentSpline[k].pos, array[k], t);
+				currentSpline[k].pos = Vector3.Lerp(currentSpline[k].pos, idlePoints[k], t);
 			}
 			else
 			{
-				currentSpline[k].pos = Vector3.Lerp(currentSpline[k].pos, array2[k - array.Length], t);
+				currentSpline[k].pos = Vector3.Lerp(currentSpline[k].pos, attackPoints[k - idlePoints.Length], t);
 			}
 		}
 		SetSplinepointsSubArray(currentSpline, 0);
-		// The extra point at array.Length carries the last idle segment on in a straight line. The
-		// array[Length-2] read needs at least two idle points, so m_attackSplineStartIndex must
+		// The extra point at idlePoints.Length carries the last idle segment on in a straight line. The
+		// idlePoints[Length-2] read needs at least two idle points, so m_attackSplineStartIndex must
 		// stay at 2 or above on this path.
-		if (!attackSplineOut && array.Length != 0)
+		if (!attackSplineOut && idlePoints.Length != 0)
 		{
-			Vector3 vector6 = array[array.Length - 1] - array[array.Length - 2];
-			Vector3 pos2 = array[array.Length - 1] + vector6;
-			SetSplinePoint(array.Length, pos2);
+			Vector3 lastSegment = idlePoints[idlePoints.Length - 1] - idlePoints[idlePoints.Length - 2];
+			Vector3 pos2 = idlePoints[idlePoints.Length - 1] + lastSegment;
+			SetSplinePoint(idlePoints.Length, pos2);
 		}
 	}
 
@@ -351,8 +351,8 @@ public class ImmortalTentacle : MovingEnemyTentacleBase
 	{
 		for (int i = 0; i < numPointsToDraw; i++)
 		{
-			float num = Mathf.Clamp(((float)i + 1f) / (float)numPointsToDraw, 0f, 1f);
-			DebugDraw3D.DrawSphere(spline[i], (float)i * 0.25f, Color.Lerp(Color.green, Color.red, num), "");
+			float colorFrac = Mathf.Clamp(((float)i + 1f) / (float)numPointsToDraw, 0f, 1f);
+			DebugDraw3D.DrawSphere(spline[i], (float)i * 0.25f, Color.Lerp(Color.green, Color.red, colorFrac), "");
 		}
 	}
 
@@ -385,16 +385,16 @@ public class ImmortalTentacle : MovingEnemyTentacleBase
 	private GPUC_ControlPoint[] BuildDragMoveAttack(Vector3 startPos = default(Vector3), Vector3 headPos = default(Vector3), Vector3 targetPos = default(Vector3))
 	{
 		Vector3 pos = GetAllSplinePoints()[Mathf.Max(m_attackSplineStartIndex - 1, 0)].pos;
-		GPUC_ControlPoint[] array = new GPUC_ControlPoint[7];
-		Vector3 vector = targetPos - pos;
+		GPUC_ControlPoint[] attackPoints = new GPUC_ControlPoint[7];
+		Vector3 toTarget = targetPos - pos;
 		// The step uses Length-1 so the last point lands exactly on targetPos.
-		float num = vector.magnitude / (float)(array.Length - 1);
-		for (int i = 0; i < array.Length; i++)
+		float pointSpacing = toTarget.magnitude / (float)(attackPoints.Length - 1);
+		for (int i = 0; i < attackPoints.Length; i++)
 		{
-			Vector3 vector2 = vector.normalized * num * (float)i;
-			array[i].pos = pos + vector2;
+			Vector3 pointOffset = toTarget.normalized * pointSpacing * (float)i;
+			attackPoints[i].pos = pos + pointOffset;
 		}
-		return array;
+		return attackPoints;
 	}
 
 	private GPUC_ControlPoint[] BuildImmortalAttack(Vector3 startPos = default(Vector3), Vector3 headPos = default(Vector3), Vector3 targetPos = default(Vector3))
@@ -403,33 +403,33 @@ public class ImmortalTentacle : MovingEnemyTentacleBase
 		Transform headBone = m_owner.ModelRef.m_headBone;
 		headPos = headBone.position;
 		Vector3 dir = ((Random.value < 0.5f) ? headBone.right : (headBone.right * -1f));
-		Vector3 vector = RaycastOffsetPos(headPos, dir, 0.7f, 2.5f, 0.2f);
-		Vector3 vector2 = Vector3.Lerp(pos, vector, 0.5f);
-		vector2 = RaycastOffsetPos(vector2, Vector3.up, 0f, 0.7f, 0.2f);
-		Vector3 vector3 = RaycastOffsetPos(headPos, headBone.up * -1f, 0.5f, 2.5f, 0.2f);
-		Vector3 vector4 = targetPos - vector3;
-		float z = vector4.magnitude;
+		Vector3 headSidePos = RaycastOffsetPos(headPos, dir, 0.7f, 2.5f, 0.2f);
+		Vector3 aboveMidPos = Vector3.Lerp(pos, headSidePos, 0.5f);
+		aboveMidPos = RaycastOffsetPos(aboveMidPos, Vector3.up, 0f, 0.7f, 0.2f);
+		Vector3 underHeadPos = RaycastOffsetPos(headPos, headBone.up * -1f, 0.5f, 2.5f, 0.2f);
+		Vector3 headToTarget = targetPos - underHeadPos;
+		float targetDistance = headToTarget.magnitude;
 		Vector3 up = base.transform.up;
 		Vector3 right = base.transform.right;
-		Vector3 pos2 = vector3 + vector4 * 0.3f;
-		Vector3 pos3 = vector3 + vector4 * 0.5f;
+		Vector3 pos2 = underHeadPos + headToTarget * 0.3f;
+		Vector3 pos3 = underHeadPos + headToTarget * 0.5f;
 		// The sideways and upward spread of the mid points scales with the squared distance ratio,
 		// capped at 1. Short attacks stay almost straight: at half of SplineWidthScaleMaxDis the
 		// spread is 0.25.
-		float num = Mathf.Min(Mathf.Max(z, 0f) / SplineWidthScaleMaxDis, 1f);
-		num *= num;
-		float num2 = MathUtil.RndMinusOneToOne();
+		float spreadScale = Mathf.Min(Mathf.Max(targetDistance, 0f) / SplineWidthScaleMaxDis, 1f);
+		spreadScale *= spreadScale;
+		float rndSide1 = MathUtil.RndMinusOneToOne();
 		// When m_allowMidPosDown is false, the vertical factor comes from Random.value, so it is
 		// never negative and the curve only bows upwards.
-		float num3 = (m_allowMidPosDown ? MathUtil.RndMinusOneToOne() : Random.value);
-		float num4 = MathUtil.RndMinusOneToOne();
-		float num5 = (m_allowMidPosDown ? MathUtil.RndMinusOneToOne() : Random.value);
-		Vector3 posPos = pos2 + right * m_splineWidthPos1 * num2 * num + up * m_splineHeightPos1 * num3 * num;
-		Vector3 safePos = pos2 + right * m_splineWidthSafe * num2 + up * m_splineWidthSafe * num3;
-		Vector3 validMidPos = GetValidMidPos(vector3, pos3, posPos, safePos, DEBUG_ENABLED);
-		Vector3 pos4 = vector3 + vector4 * 0.7f;
-		Vector3 posPos2 = pos4 + right * m_splineWidthPos2 * num4 * num + up * m_splineHeightPos2 * num5 * num;
-		Vector3 safePos2 = pos4 + right * m_splineWidthSafe * num4 + up * m_splineWidthSafe * num5;
+		float rndUp1 = (m_allowMidPosDown ? MathUtil.RndMinusOneToOne() : Random.value);
+		float rndSide2 = MathUtil.RndMinusOneToOne();
+		float rndUp2 = (m_allowMidPosDown ? MathUtil.RndMinusOneToOne() : Random.value);
+		Vector3 posPos = pos2 + right * m_splineWidthPos1 * rndSide1 * spreadScale + up * m_splineHeightPos1 * rndUp1 * spreadScale;
+		Vector3 safePos = pos2 + right * m_splineWidthSafe * rndSide1 + up * m_splineWidthSafe * rndUp1;
+		Vector3 validMidPos = GetValidMidPos(underHeadPos, pos3, posPos, safePos, DEBUG_ENABLED);
+		Vector3 pos4 = underHeadPos + headToTarget * 0.7f;
+		Vector3 posPos2 = pos4 + right * m_splineWidthPos2 * rndSide2 * spreadScale + up * m_splineHeightPos2 * rndUp2 * spreadScale;
+		Vector3 safePos2 = pos4 + right * m_splineWidthSafe * rndSide2 + up * m_splineWidthSafe * rndUp2;
 		Vector3 validMidPos2 = GetValidMidPos(pos3, targetPos, posPos2, safePos2, DEBUG_ENABLED);
 		// The seven points run in this order: above the midpoint to the side point, the side of
 		// the head, under the head, the first bend, the halfway point, the second bend, and the
@@ -438,15 +438,15 @@ public class ImmortalTentacle : MovingEnemyTentacleBase
 		{
 			new GPUC_ControlPoint
 			{
-				pos = vector2
+				pos = aboveMidPos
 			},
 			new GPUC_ControlPoint
 			{
-				pos = vector
+				pos = headSidePos
 			},
 			new GPUC_ControlPoint
 			{
-				pos = vector3
+				pos = underHeadPos
 			},
 			new GPUC_ControlPoint
 			{
@@ -470,7 +470,7 @@ public class ImmortalTentacle : MovingEnemyTentacleBase
 	private IEnumerator AttachedToTarget()
 	{
 		_ = Clock.Time;
-		float num = 0f;
+		float nextSendTime = 0f;
 		GPUC_ControlPoint[] m_currentSpline = GetAllSplinePoints();
 		// The attack path is stored in the owner's local space so the grip follows the owner as it
 		// moves while attached.
@@ -479,7 +479,7 @@ public class ImmortalTentacle : MovingEnemyTentacleBase
 		{
 			m_lastAttackSplineLocal[i] = m_owner.transform.InverseTransformPoint(m_lastAttackSpline[i].pos);
 		}
-		float num2 = 0.7f;
+		float targetFrac = 0.7f;
 		m_lastOwnerPosition = m_owner.Position;
 		if (PlayerTarget == null)
 		{
@@ -492,7 +492,7 @@ public class ImmortalTentacle : MovingEnemyTentacleBase
 		pTankTentacleGrabData data = default(pTankTentacleGrabData);
 		data.Target.Set(PlayerTarget);
 		data.Source.Set(m_owner);
-		data.TentacleTargetFrac = num2;
+		data.TentacleTargetFrac = targetFrac;
 		m_childAttackTimer = Clock.Time + 3f;
 		while (m_stayAttached)
 		{
@@ -512,7 +512,7 @@ public class ImmortalTentacle : MovingEnemyTentacleBase
 					PlayerTarget.Locomotion.GrabbedByTank.IncomingTankTentacleGrab(data, m_owner);
 				}
 			}
-			else if (Clock.Time > num && SNetwork.SNet.IsMaster && PlayerTarget != null)
+			else if (Clock.Time > nextSendTime && SNetwork.SNet.IsMaster && PlayerTarget != null)
 			{
 				m_attackPacket.Send(data);
 				IncomingAttackData(data);
@@ -520,7 +520,7 @@ public class ImmortalTentacle : MovingEnemyTentacleBase
 				{
 					PlayerTarget.Locomotion.GrabbedByTank.IncomingTankTentacleGrab(data, m_owner);
 				}
-				num = Clock.Time + 0.2f;
+				nextSendTime = Clock.Time + 0.2f;
 			}
 			for (int j = 0; j < m_lastAttackSplineLocal.Length; j++)
 			{
@@ -548,40 +548,40 @@ public class ImmortalTentacle : MovingEnemyTentacleBase
 			// The ease runs from 1 down to 0 over stiffenTime. The tentacle starts loose
 			// (per-frame lerp) and becomes rigid (t=1) after 2 seconds.
 			float a = Easing.EaseInCubic(stiffenTimer - Clock.Time, 0f, 1f, stiffenTime);
-			float num = Mathf.Lerp(1f, Clock.Delta * looseLerpSpeed, a);
+			float looseLerp = Mathf.Lerp(1f, Clock.Delta * looseLerpSpeed, a);
 			m_stayAttached = !Input.GetKeyDown(KeyCode.Delete) && m_stayAttached;
 			Vector3 position = SourceAlign.position;
-			Vector3 vector = m_staticTargetPos - position;
-			Vector3[] array = new Vector3[currentSpline.Length];
+			Vector3 toTarget = m_staticTargetPos - position;
+			Vector3[] straightPoints = new Vector3[currentSpline.Length];
 			// The step uses Length-1 so the last point lands exactly on m_staticTargetPos.
-			float num2 = vector.magnitude / (float)(array.Length - 1);
-			for (int i = 0; i < array.Length; i++)
+			float pointSpacing = toTarget.magnitude / (float)(straightPoints.Length - 1);
+			for (int i = 0; i < straightPoints.Length; i++)
 			{
-				Vector3 vector2 = vector.normalized * num2 * (float)i;
-				array[i] = position + vector2;
+				Vector3 pointOffset = toTarget.normalized * pointSpacing * (float)i;
+				straightPoints[i] = position + pointOffset;
 			}
-			// Only the first and last num3 points are blended in. With 2, points 0 and the last
+			// Only the first and last blendEdgeCount points are blended in. With 2, points 0 and the last
 			// snap into place, the points next to them take half a step, and the interior points
 			// snap at once.
-			int num3 = 2;
+			int blendEdgeCount = 2;
 			for (int j = 0; j < currentSpline.Length; j++)
 			{
 				float t = 1f;
-				float num4 = 1f;
-				if (num > 0f)
+				float edgeWeight = 1f;
+				if (looseLerp > 0f)
 				{
-					int num5 = currentSpline.Length;
-					if (j < num3)
+					int pointCount = currentSpline.Length;
+					if (j < blendEdgeCount)
 					{
-						num4 = (float)j / (float)num3;
+						edgeWeight = (float)j / (float)blendEdgeCount;
 					}
-					else if (num5 - 1 - j < num3)
+					else if (pointCount - 1 - j < blendEdgeCount)
 					{
-						num4 = (float)(num5 - 1 - j) / (float)num3;
+						edgeWeight = (float)(pointCount - 1 - j) / (float)blendEdgeCount;
 					}
-					t = Mathf.Lerp(1f, num, num4);
+					t = Mathf.Lerp(1f, looseLerp, edgeWeight);
 				}
-				currentSpline[j].pos = Vector3.Lerp(currentSpline[j].pos, array[j], t);
+				currentSpline[j].pos = Vector3.Lerp(currentSpline[j].pos, straightPoints[j], t);
 			}
 			SetAllSplinePoints(currentSpline);
 			yield return null;
@@ -630,11 +630,11 @@ public class ImmortalTentacle : MovingEnemyTentacleBase
 		GPUC_ControlPoint[] m_currentSpline = GetAllSplinePoints();
 		while (timer <= duration)
 		{
-			float num = Easing.EaseOutCirc(timer, currentTentacleLen, targetRelLen - currentTentacleLen, duration);
+			float easedLen = Easing.EaseOutCirc(timer, currentTentacleLen, targetRelLen - currentTentacleLen, duration);
 			UpdateIdleSpline(ref m_currentSpline, Clock.Delta * 2f, attackSplineOut: true);
 			// The length eases from its current value back to the idle length and never drops
 			// below MinLengthWhenIn.
-			TentacleRelLen = Mathf.Max(num, MinLengthWhenIn);
+			TentacleRelLen = Mathf.Max(easedLen, MinLengthWhenIn);
 			timer += Clock.Delta;
 			yield return null;
 		}
@@ -662,8 +662,8 @@ public class ImmortalTentacle : MovingEnemyTentacleBase
 		GetAllSplinePoints();
 		while (timer <= duration)
 		{
-			float num = Easing.EaseOutCirc(timer, currentTentacleLen, targetRelLen - currentTentacleLen, duration);
-			TentacleRelLen = Mathf.Max(num, MinLengthWhenIn);
+			float easedLen = Easing.EaseOutCirc(timer, currentTentacleLen, targetRelLen - currentTentacleLen, duration);
+			TentacleRelLen = Mathf.Max(easedLen, MinLengthWhenIn);
 			timer += Clock.Delta;
 			yield return null;
 		}

@@ -94,31 +94,31 @@ public class ImpactHammer : ItemEquippable
 
     private void UpdateDrilling()
     {
-        Vector2 a = new Vector2(InputMapper.GetAxis(InputAction.LookHorizontal, Owner.InputFilter), InputMapper.GetAxis(InputAction.LookVertical, Owner.InputFilter));
-        a = Owner.FPSCamera.MouseSmoother.Smooth(a);
+        Vector2 lookInput = new Vector2(InputMapper.GetAxis(InputAction.LookHorizontal, Owner.InputFilter), InputMapper.GetAxis(InputAction.LookVertical, Owner.InputFilter));
+        lookInput = Owner.FPSCamera.MouseSmoother.Smooth(lookInput);
         // Look input is scaled down so mouse movement pushes the hammer forward only a little; the
         // push is clamped to 20% of the 0.15 offset limit, i.e. 0.03.
-        a *= 0.0005f;
-        float num = m_localPosOffsetLimit * 0.2f;
+        lookInput *= 0.0005f;
+        float maxPush = m_localPosOffsetLimit * 0.2f;
         bool flag = false;
-        m_localPosOffset.z = Mathf.Clamp(m_localPosOffset.z + a.y, 0f, num);
+        m_localPosOffset.z = Mathf.Clamp(m_localPosOffset.z + lookInput.y, 0f, maxPush);
         // Pressure is 0 to 0.2 (offset over limit) while running, and 0 otherwise, which turns
         // noise and particles off.
-        float num2 = (m_running ? Mathf.Max(m_localPosOffset.z / m_localPosOffsetLimit, 0f) : 0f);
-        m_localNoise = new Vector3(Mathf.PerlinNoise(Clock.Time * m_noiseIntensity, 0f), Mathf.PerlinNoise(0f, Clock.Time * m_noiseIntensity), 0f) * num2 * m_noiseScale;
-        if (num2 > 0f)
+        float pressure = (m_running ? Mathf.Max(m_localPosOffset.z / m_localPosOffsetLimit, 0f) : 0f);
+        m_localNoise = new Vector3(Mathf.PerlinNoise(Clock.Time * m_noiseIntensity, 0f), Mathf.PerlinNoise(0f, Clock.Time * m_noiseIntensity), 0f) * pressure * m_noiseScale;
+        if (pressure > 0f)
         {
             // With flag always false, particles spawn every 0.9 s (three times the max delay),
             // each with a metal hit sound and a strong backward recoil.
-            float num3 = m_particleDelayMax * 3f;
+            float particleDelay = m_particleDelayMax * 3f;
             if (flag)
             {
-                num3 = Mathf.Lerp(m_particleDelayMax, m_particleDelayMin, num2);
+                particleDelay = Mathf.Lerp(m_particleDelayMax, m_particleDelayMin, pressure);
             }
             if (Clock.Time > m_nextParticleTime)
             {
                 SpawningUtils.SpawnAndThrow(m_particlePrefab, Owner.FPSCamera.CameraRayPos, Owner.FPSCamera.CameraRayNormal, transform.right, 60f, 2f);
-                m_nextParticleTime = Clock.Time + num3;
+                m_nextParticleTime = Clock.Time + particleDelay;
                 if (!flag)
                 {
                     Sound.Post(AK.EVENTS.MELEEGENERICHITMETAL, transform.position);

@@ -33,7 +33,7 @@ public class InfestationSquib : ShurikenController
 		if (this.m_pSystem.isPlaying)
 		{
 			Vector3 zero = Vector3.zero;
-			Vector3 vector = new Vector3(1f, 0f, 0f);
+			Vector3 xAxis = new Vector3(1f, 0f, 0f);
 			new Vector3(0f, 0f, 1f);
 			this.m_axistOfRotation = base.transform.up;
 			this.m_particleCount = this.m_pSystem.GetParticles(this.m_particles);
@@ -46,11 +46,11 @@ public class InfestationSquib : ShurikenController
 				Vector3 normalized = (particle.position - zero).normalized;
 				if (normalized.y < 0f)
 				{
-					particle.rotation = 180f - Vector3.Angle(vector, normalized) + 180f;
+					particle.rotation = 180f - Vector3.Angle(xAxis, normalized) + 180f;
 				}
 				else
 				{
-					particle.rotation = Vector3.Angle(vector, normalized);
+					particle.rotation = Vector3.Angle(xAxis, normalized);
 				}
 				this.m_particles[i] = particle;
 			}

@@ -231,16 +231,16 @@ public partial class ItemEquippable : Item
 			List<WeaponAnimSequenceItem> sequence = null;
 			// The front part's reload sequence takes priority; the stock's is used only when the
 			// front has none. The receiver is never consulted for reloads.
-			int num = this.GearPartHolder?.FrontData?.ReloadSequence?.Count ?? 0;
-			int num2 = this.GearPartHolder?.StockData?.ReloadSequence?.Count ?? 0;
-			bool flag2 = num > 0;
+			int frontReloadCount = this.GearPartHolder?.FrontData?.ReloadSequence?.Count ?? 0;
+			int stockReloadCount = this.GearPartHolder?.StockData?.ReloadSequence?.Count ?? 0;
+			bool flag2 = frontReloadCount > 0;
 			if (flag2)
 			{
 				sequence = this.GearPartHolder.FrontData.ReloadSequence;
 			}
 			else
 			{
-				bool flag3 = num2 > 0;
+				bool flag3 = stockReloadCount > 0;
 				if (flag3)
 				{
 					sequence = this.GearPartHolder.StockData.ReloadSequence;
@@ -867,8 +867,8 @@ public partial class ItemEquippable : Item
 		// Places the item so that its right-hand grip coincides with itemAlign. The local position
 		// is the negated grip position expressed in itemAlign's space.
 		base.transform.localRotation = Quaternion.Inverse(this.RightHandGripTrans.rotation) * itemAlign.rotation;
-		Vector3 vector = itemAlign.InverseTransformPoint(this.RightHandGripTrans.position);
-		base.transform.localPosition = vector * -1f;
+		Vector3 gripLocalPos = itemAlign.InverseTransformPoint(this.RightHandGripTrans.position);
+		base.transform.localPosition = gripLocalPos * -1f;
 	}
 
 	public virtual void OnWield()
@@ -1108,8 +1108,8 @@ public partial class ItemEquippable : Item
 		{
 			// Lowers the item only by the amount the sight sits above the player's allowed height.
 			// For example, a sight 0.05 above the item with 0.03 allowed gives an offset of -0.02.
-			float num = Mathf.Max(base.transform.InverseTransformPoint(this.SightLookAlign.position).y - this.Owner.PlayerData.GearMaxSightHeightDiff, 0f);
-			result = new Vector3(0f, -num, 0f);
+			float sightExcess = Mathf.Max(base.transform.InverseTransformPoint(this.SightLookAlign.position).y - this.Owner.PlayerData.GearMaxSightHeightDiff, 0f);
+			result = new Vector3(0f, -sightExcess, 0f);
 		}
 		else
 		{
@@ -1128,16 +1128,16 @@ public partial class ItemEquippable : Item
 		}
 		else
 		{
-			float num = 0f;
+			float zoomY = 0f;
 			float z = this.ItemFPSData.localPosZoom.z;
 			bool flag2 = this.SightLookAlign != null;
 			if (flag2)
 			{
 				// For weapons the zoom height is derived so that the sight line lands at the
 				// camera's height, replacing the configured y value.
-				num = -base.transform.InverseTransformPoint(this.SightLookAlign.position).y;
+				zoomY = -base.transform.InverseTransformPoint(this.SightLookAlign.position).y;
 			}
-			localPosZoom = new Vector3(this.ItemFPSData.localPosZoom.x, num, z);
+			localPosZoom = new Vector3(this.ItemFPSData.localPosZoom.x, zoomY, z);
 		}
 		return localPosZoom;
 	}

@@ -103,30 +103,30 @@ namespace Gear
 
 		protected Color[] GetMuzzleColors()
 		{
-			Color[] array = new Color[2];
+			Color[] muzzleColors = new Color[2];
 			if (AmmoType == Player.AmmoType.Special)
 			{
-				array[0] = new Color(0.5882353f, 0.70980394f, 1f, 1f);
-				array[1] = new Color(0.30980393f, 0.44705883f, 0.7137255f, 0.5019608f);
+				muzzleColors[0] = new Color(0.5882353f, 0.70980394f, 1f, 1f);
+				muzzleColors[1] = new Color(0.30980393f, 0.44705883f, 0.7137255f, 0.5019608f);
 			}
 			else
 			{
-				array[0] = new Color(1f, 0.9254902f, 0.83137256f, 1f);
-				array[1] = new Color(0.7137255f, 0.53333336f, 0.30980393f, 0.5019608f);
+				muzzleColors[0] = new Color(1f, 0.9254902f, 0.83137256f, 1f);
+				muzzleColors[1] = new Color(0.7137255f, 0.53333336f, 0.30980393f, 0.5019608f);
 			}
-			return array;
+			return muzzleColors;
 		}
 
 		public override int ClipSize
 		{
 			get{
-				int num = ArchetypeData.DefaultClipSize;
+				int clipSize = ArchetypeData.DefaultClipSize;
 				if (GearPartHolder.MagData != null)
 				{
 					// The multiplier result is rounded, so a 30-round default at 1.1 gives 33.
-					num = Mathf.RoundToInt((float)num * GearPartHolder.MagData.ClipSizeMultiplier);
+					clipSize = Mathf.RoundToInt((float)clipSize * GearPartHolder.MagData.ClipSizeMultiplier);
 				}
-				return num;
+				return clipSize;
 			}
 		}
 
@@ -134,12 +134,12 @@ namespace Gear
 		{
 			get
 			{
-				float num = ArchetypeData.DefaultReloadTime;
+				float reloadTime = ArchetypeData.DefaultReloadTime;
 				if (GearPartHolder.MagData != null)
 				{
-					num *= GearPartHolder.MagData.ReloadTimeMultiplier;
+					reloadTime *= GearPartHolder.MagData.ReloadTimeMultiplier;
 				}
-				return num;
+				return reloadTime;
 			}
 		}
 
@@ -350,15 +350,15 @@ namespace Gear
 				// A missing list gives an empty array, so the trigger loops post nothing.
 				return new string[0];
 			}
-			string[] array = new string[eventList.Count];
+			string[] randomEvents = new string[eventList.Count];
 			for (int i = 0; i < eventList.Count; i++)
 			{
 				// Each entry may list alternatives split by commas; one is picked at random and
 				// trimmed, so the output keeps the input's length and order.
-				string[] array2 = eventList[i].Split(',');
-				array[i] = array2[UnityEngine.Random.Range(0, array2.Length)].Trim();
+				string[] alternatives = eventList[i].Split(',');
+				randomEvents[i] = alternatives[UnityEngine.Random.Range(0, alternatives.Length)].Trim();
 			}
-			return array;
+			return randomEvents;
 		}
 
 		#region WeaponSFX
@@ -455,19 +455,19 @@ namespace Gear
 
 		public virtual void Fire(bool resetRecoilSimilarity = true)
 		{
-			float num = 0f;
+			float spread = 0f;
 			if (this.FPItemHolder.ItemAimTrigger)
 			{
-				num = this.ArchetypeData.AimSpread;
+				spread = this.ArchetypeData.AimSpread;
 			}
 			else
 			{
-				num = this.ArchetypeData.HipFireSpread;
+				spread = this.ArchetypeData.HipFireSpread;
 			}
 			// The first shot after more than 2 s without firing gets a fifth of the normal spread.
 			if (Clock.Time - this.m_lastFireTime > m_fireRecoilCooldown)
 			{
-				num *= 0.2f;
+				spread *= 0.2f;
 			}
 			this.m_lastFireTime = Clock.Time;
 			if (this.Owner.IsLocallyOwned)
@@ -477,13 +477,13 @@ namespace Gear
 			// The hit data is a shared static, rebuilt per shot and then read by BulletHit and the
 			// tracer.
 			Weapon.s_weaponRayData = new Weapon.WeaponHitData();
-			Weapon.s_weaponRayData.randomSpread = num;
+			Weapon.s_weaponRayData.randomSpread = spread;
 			Weapon.s_weaponRayData.maxRayDist = this.MaxRayDist;
-			Vector3 vector = this.Owner.FPSCamera.Position;
-			Weapon.s_weaponRayData.fireDir = (this.Owner.FPSCamera.CameraRayPos - vector).normalized;
+			Vector3 cameraPos = this.Owner.FPSCamera.Position;
+			Weapon.s_weaponRayData.fireDir = (this.Owner.FPSCamera.CameraRayPos - cameraPos).normalized;
 			// A tracer is taken from the pool whether or not the ray hits anything.
 			FX_EffectBase_Poolable fx_EffectBase_Poolable = BulletWeapon.s_tracerPool.AquireEffect();
-			if (Weapon.CastWeaponRay(this.Owner.FPSCamera.transform, ref Weapon.s_weaponRayData, vector))
+			if (Weapon.CastWeaponRay(this.Owner.FPSCamera.transform, ref Weapon.s_weaponRayData, cameraPos))
 			{
 				Weapon.s_weaponRayData.owner = this.Owner;
 				Weapon.s_weaponRayData.damage = this.ArchetypeData.Damage;
@@ -505,8 +505,8 @@ namespace Gear
 					this.m_cylinderRotationCoroutineScript = this.m_rotatingCylinder.GetComponent<CylinderRotationCoroutine>();
 				}
 				// A cylinder turns by one chamber per shot; a 6-round clip gives 60 degrees.
-				float num2 = (float)360 / (float)this.ClipSize;
-				this.m_cylinderRotationCoroutineScript.RotationAngle = Quaternion.Euler(0f, num2, 0f);
+				float anglePerShot = (float)360 / (float)this.ClipSize;
+				this.m_cylinderRotationCoroutineScript.RotationAngle = Quaternion.Euler(0f, anglePerShot, 0f);
 			}
 			if (this.ShellCasingData != null && this.ShellCasingData.ShellCasingType != ShellTypes.None)
 			{
@@ -592,20 +592,20 @@ namespace Gear
 				}
 				if (doDamage)
 				{
-					float num = weaponRayData.rayHit.distance;
-					float num2 = weaponRayData.damage;
+					float hitDistance = weaponRayData.rayHit.distance;
+					float hitDamage = weaponRayData.damage;
 					// Past the falloff start, damage falls linearly to the minimum; with falloff
 					// (10, 30) a hit at 20 takes 0.5 of the damage, and anything past 28 takes
 					// 0.1.
-					if (num > weaponRayData.damageFalloff.x)
+					if (hitDistance > weaponRayData.damageFalloff.x)
 					{
-						float num3 = (num - weaponRayData.damageFalloff.x) / (weaponRayData.damageFalloff.y - weaponRayData.damageFalloff.x);
-						num3 = UnityEngine.Mathf.Max(1f - num3, s_falloffMin);
-						num2 *= num3;
+						float falloffFactor = (hitDistance - weaponRayData.damageFalloff.x) / (weaponRayData.damageFalloff.y - weaponRayData.damageFalloff.x);
+						falloffFactor = UnityEngine.Mathf.Max(1f - falloffFactor, s_falloffMin);
+						hitDamage *= falloffFactor;
 					}
 					if (SuperWeapons)
 					{
-						num2 *= 100f;
+						hitDamage *= 100f;
 					}
 					if (damageable == null)
 					{
@@ -615,7 +615,7 @@ namespace Gear
 					}
 					if (damageable != null)
 					{
-						damageable.BulletDamage(num2, weaponRayData.owner, weaponRayData.rayHit.point, weaponRayData.fireDir.normalized, weaponRayData.rayHit.normal);
+						damageable.BulletDamage(hitDamage, weaponRayData.owner, weaponRayData.rayHit.point, weaponRayData.fireDir.normalized, weaponRayData.rayHit.normal);
 					}
 				}
 			}

@@ -55,9 +55,9 @@ namespace Gear
 			m_progressBar.SetProgressPerSecond(0.2f);
 			m_progressBar.SetActivated(false);
 			// Created once per Setup as a separate scene object, not parented to the tool.
-			GameObject obj = new GameObject();
-			obj.name = "MappingSource";
-			m_staticMappingSource = obj.transform;
+			GameObject mappingSource = new GameObject();
+			mappingSource.name = "MappingSource";
+			m_staticMappingSource = mappingSource.transform;
 		}
 
 		public override void OnGearSpawnComplete()
@@ -187,8 +187,8 @@ namespace Gear
 			float stepDelay = m_maxScanDuration / (float)scanSteps;
 			// Rounded toward zero for a small charge, which would make the division below divide
 			// by zero.
-			float num = Mathf.RoundToInt(m_maxFlashes * chargeUp);
-			float num2 = m_totalFlashTime / num;
+			float flashCount = Mathf.RoundToInt(m_maxFlashes * chargeUp);
+			float flashInterval = m_totalFlashTime / flashCount;
 			StaticFlashes();
 			yield return new WaitForSeconds(0.25f);
 			// The scan origin is frozen at the camera pose at this moment, so steps keep scanning
@@ -311,12 +311,12 @@ namespace Gear
 		{
 			string pointInfo = "";
 			float dist = 0f;
-			uint num = 0u;
-			if (FireButton && MapperDataCloudManager.ScanForDataPointInfo(Owner.FPSCamera.Forward, Owner.FPSCamera.Position, ref num, ref dist, ref pointInfo))
+			uint scanPointID = 0u;
+			if (FireButton && MapperDataCloudManager.ScanForDataPointInfo(Owner.FPSCamera.Forward, Owner.FPSCamera.Position, ref scanPointID, ref dist, ref pointInfo))
 			{
-				if (m_lastScanningPointID != num)
+				if (m_lastScanningPointID != scanPointID)
 				{
-					m_lastScanningPointID = num;
+					m_lastScanningPointID = scanPointID;
 					m_scanTimer = m_scanTimerMax;
 				}
 				// The scan timer only runs down while the aim is within 0.2 of the point; a new
@@ -368,9 +368,9 @@ namespace Gear
 			}
 			// Drift is the larger of position drift (full at 5 units) and aim drift (full at 30
 			// degrees), clamped to 1; moving 2.5 units gives 0.5.
-			float t = (m_mappingStartPos - m_dataCloudScanner.transform.position).magnitude / 5f;
-			float val = Vector3.Angle(m_mappingStartDir, Owner.FPSCamera.Forward) / 30f;
-			m_scanDiscrepency = Mathf.Min(Mathf.Max(t, val), 1f);
+			float positionDrift = (m_mappingStartPos - m_dataCloudScanner.transform.position).magnitude / 5f;
+			float aimDrift = Vector3.Angle(m_mappingStartDir, Owner.FPSCamera.Forward) / 30f;
+			m_scanDiscrepency = Mathf.Min(Mathf.Max(positionDrift, aimDrift), 1f);
 		}
 
 		private void SetLockedState(bool locked)
