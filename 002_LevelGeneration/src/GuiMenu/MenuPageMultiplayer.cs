@@ -55,7 +55,7 @@ namespace GuiMenu
             {
                 // m_header exists only because the title passed to Setup is not empty.
                 m_header.SetText(SNet.Lobby.Name);
-                m_items.Add(new GuiButtonData { ID = (uint)3, text = "Leave Lobby" });
+                m_items.Add(new GuiButtonData { ID = ID_LEAVE, text = "Leave Lobby" });
             }
             else
             {
@@ -72,26 +72,26 @@ namespace GuiMenu
                         {
                             // intData keeps the index into JoinableLobbies that the join press
                             // reads. The index goes stale if the list changes before the press.
-                            m_items.Add(new GuiButtonData { ID = (uint)4, text = joinLobby.DetailedInfo.Name, intData = i});
+                            m_items.Add(new GuiButtonData { ID = ID_DO_JOIN, text = joinLobby.DetailedInfo.Name, intData = i});
                         }
                     }
 
-                    m_items.Add(new GuiButtonData { ID = (uint)1, text = "Refresh", color = ColorExt.YellowSat() });
+                    m_items.Add(new GuiButtonData { ID = ID_JOIN, text = "Refresh", color = ColorExt.YellowSat() });
                 }
                 else if (m_currentMode == ID_HOST)
                 {
                     m_items.Add(m_hostNameInput);
-                    m_items.Add(new GuiButtonData { ID = (uint)5, text = "Host", color = ColorExt.YellowSat()});
+                    m_items.Add(new GuiButtonData { ID = ID_DO_HOST, text = "Host", color = ColorExt.YellowSat()});
                 }
                 else
                 {
-                    m_items.Add(new GuiButtonData { ID = (uint)1, text = "Join Game"});
-                    m_items.Add(new GuiButtonData { ID = (uint)2, text = "Host Game"});
+                    m_items.Add(new GuiButtonData { ID = ID_JOIN, text = "Join Game"});
+                    m_items.Add(new GuiButtonData { ID = ID_HOST, text = "Host Game"});
                 }
             }
 
             // Back is always last and always has ID 0.
-            m_items.Add(new GuiButtonData { ID = (uint)0, text = "Back", color = Color.red});
+            m_items.Add(new GuiButtonData { ID = ID_BACK, text = "Back", color = Color.red});
 
             RefreshMenuItems(m_items.ToArray());
         }
@@ -112,11 +112,11 @@ namespace GuiMenu
 
             switch (data.ID)
             {
-                case (uint)0:
+                case ID_BACK:
                     m_holder.GoToPage("main");
 
                     break;
-                case (uint)3:
+                case ID_LEAVE:
                     // With a static level the page stays open while the hub is left.
                     if (!Globals.Global.UseStaticLevel)
                     {
@@ -125,7 +125,7 @@ namespace GuiMenu
 
                     SNet.SessionHub.LeaveHub(false);
                     break;
-                case (uint)1:
+                case ID_JOIN:
 
                     // The filter only lists public lobbies with at least one free slot.
                     var lobbyFilter = new SNet_LobbyFilter()
@@ -139,16 +139,16 @@ namespace GuiMenu
 
                     UpdatePageItems();
                     break;
-                case (uint)4:
+                case ID_DO_JOIN:
 
                     SNet.Lobbies.JoinLobby(SNet.Lobbies.JoinableLobbies[data.intData]);
                     break;
-                case (uint)2:
+                case ID_HOST:
                     m_currentMode = ID_HOST;
 
                     UpdatePageItems();
                     break;
-                case (uint)5:
+                case ID_DO_HOST:
                     Debug.LogError("Host game : " + SNet.LocalPlayer.GetName());
                     // The lobby name is the typed text with a "Debug_" prefix, for 4 players.
                     var lobSettings = new SNet_LobbySettings("Debug_" + m_hostNameInput.text, LobbyType.Public, 4, "");
