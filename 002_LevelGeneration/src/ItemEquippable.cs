@@ -38,16 +38,14 @@ public partial class ItemEquippable : Item
 		{
 			// Archetype name wins over gear category name, which wins over the public name set on
 			// the item.
-			bool flag = this.ArchetypeData != null;
 			string result;
-			if (flag)
+			if (this.ArchetypeData != null)
 			{
 				result = this.ArchetypeData.PublicName;
 			}
 			else
 			{
-				bool flag2 = this.GearCategoryData != null;
-				if (flag2)
+				if (this.GearCategoryData != null)
 				{
 					result = this.GearCategoryData.PublicName;
 				}
@@ -140,9 +138,8 @@ public partial class ItemEquippable : Item
 		{
 			// Gear-specific FPS settings override the item-wide ones; the item-wide block is used
 			// only when no gear block was set.
-			bool flag = this.m_itemFPSSettingsForGear != null;
 			ItemFPSSettingsDataBlock result;
-			if (flag)
+			if (this.m_itemFPSSettingsForGear != null)
 			{
 				result = this.m_itemFPSSettingsForGear;
 			}
@@ -225,29 +222,25 @@ public partial class ItemEquippable : Item
 
 	public bool TryTriggerReloadSequence()
 	{
-		bool flag = (this.GearPartHolder != null);
-		if (flag)
+		if (this.GearPartHolder != null)
 		{
 			List<WeaponAnimSequenceItem> sequence = null;
 			// The front part's reload sequence takes priority; the stock's is used only when the
 			// front has none. The receiver is never consulted for reloads.
 			int frontReloadCount = this.GearPartHolder?.FrontData?.ReloadSequence?.Count ?? 0;
 			int stockReloadCount = this.GearPartHolder?.StockData?.ReloadSequence?.Count ?? 0;
-			bool flag2 = frontReloadCount > 0;
-			if (flag2)
+			if (frontReloadCount > 0)
 			{
 				sequence = this.GearPartHolder.FrontData.ReloadSequence;
 			}
 			else
 			{
-				bool flag3 = stockReloadCount > 0;
-				if (flag3)
+				if (stockReloadCount > 0)
 				{
 					sequence = this.GearPartHolder.StockData.ReloadSequence;
 				}
 			}
-			bool flag4 = sequence != null;
-			if (flag4)
+			if (sequence != null)
 			{
 				// The last entry's trigger time is taken as the sequence length, so entries must
 				// be sorted by trigger time. If that time is zero, the time scale divides by zero.
@@ -273,23 +266,19 @@ public partial class ItemEquippable : Item
 
 	public void TriggerFireAnimSequence()
 	{
-		bool flag = this.GearPartHolder != null;
-		if (flag)
+		if (this.GearPartHolder != null)
 		{
 			// Unlike reload, the fire sequences of the front, stock and receiver all run, each in
 			// its own coroutine and in parallel.
-			bool flag2 = (this.GearPartHolder?.FrontData?.FireSequence?.Count ?? 0) > 0;
-			if (flag2)
+			if ((this.GearPartHolder?.FrontData?.FireSequence?.Count ?? 0) > 0)
 			{
 				base.StartCoroutine(this.DoTriggerWeaponAnimSequence(this.GearPartHolder.FrontData.FireSequence, 1f, null));
 			}
-			bool flag3 = (this.GearPartHolder?.StockData?.FireSequence?.Count ?? 0) > 0;
-			if (flag3)
+			if ((this.GearPartHolder?.StockData?.FireSequence?.Count ?? 0) > 0)
 			{
 				base.StartCoroutine(this.DoTriggerWeaponAnimSequence(this.GearPartHolder.StockData.FireSequence, 1f, null));
 			}
-			bool flag4 = (this.GearPartHolder?.ReceiverData?.FireSequence?.Count ?? 0) > 0;
-			if (flag4)
+			if ((this.GearPartHolder?.ReceiverData?.FireSequence?.Count ?? 0) > 0)
 			{
 				base.StartCoroutine(this.DoTriggerWeaponAnimSequence(this.GearPartHolder.ReceiverData.FireSequence, 1f, null));
 			}
@@ -298,8 +287,7 @@ public partial class ItemEquippable : Item
 
 	public void TriggerEquipAnimSequence()
 	{
-		bool flag = (this.ArchetypeData?.EquipSequence?.Count ?? 0) > 0;
-		if (flag)
+		if ((this.ArchetypeData?.EquipSequence?.Count ?? 0) > 0)
 		{
 			base.StartCoroutine(this.DoTriggerWeaponAnimSequence(this.ArchetypeData.EquipSequence, 1f, null));
 		}
@@ -307,8 +295,7 @@ public partial class ItemEquippable : Item
 
 	public void TriggerAimAnimSequence()
 	{
-		bool flag = (this.ArchetypeData?.AimSequence?.Count ?? 0) > 0;
-		if (flag)
+		if ((this.ArchetypeData?.AimSequence?.Count ?? 0) > 0)
 		{
 			base.StartCoroutine(this.DoTriggerWeaponAnimSequence(this.ArchetypeData.AimSequence, 1f, null));
 		}
@@ -326,8 +313,7 @@ public partial class ItemEquippable : Item
 		// Animation playback speed is the inverse of the time scale, so clips finish within the
 		// stretched or compressed timing.
 		float animSpeed = 1f / timeScale;
-		bool flag0 = this.FPItemHolder != null;
-		if (flag0)
+		if (this.FPItemHolder != null)
 		{
 			this.FPItemHolder.SetItemAnimWeightOverrides(true, 1f, Vector3.one);
 		}
@@ -342,38 +328,32 @@ public partial class ItemEquippable : Item
 			}
 			yield return null;
 		}
-		bool flag = this.FPItemHolder != null;
-		if (flag)
+		if (this.FPItemHolder != null)
 		{
 			this.FPItemHolder.SetItemAnimWeightOverrides(false, 0f, default(Vector3));
 		}
-		bool flag2 = this.FPItemHolder != null;
-		if (flag2)
+		if (this.FPItemHolder != null)
 		{
 			this.FPItemHolder.OnTensedAction();
 		}
 		// Restores the wielded item's normal animations after the override weights are cleared.
 		this.Owner.Inventory.PlayAnimationsForWieldedItem();
-		bool flag3 = this.FPItemHolder != null;
-		if (flag3)
+		if (this.FPItemHolder != null)
 		{
 			this.FPItemHolder.SetFPSAnimSpeed(1f);
 		}
 		this.Owner.AnimatorArms.speed = 1f;
 		// GearPartHolder is dereferenced without a null check. Callers start this only when it is
 		// non-null, except for the equip and aim sequences.
-		bool flag4 = this.GearPartHolder.FrontPartAnimator != null;
-		if (flag4)
+		if (this.GearPartHolder.FrontPartAnimator != null)
 		{
 			this.GearPartHolder.FrontPartAnimator.speed = 1f;
 		}
-		bool flag5 = this.GearPartHolder.ReceiverPartAnimator != null;
-		if (flag5)
+		if (this.GearPartHolder.ReceiverPartAnimator != null)
 		{
 			this.GearPartHolder.ReceiverPartAnimator.speed = 1f;
 		}
-		bool flag6 = this.GearPartHolder.StockPartAnimator != null;
-		if (flag6)
+		if (this.GearPartHolder.StockPartAnimator != null)
 		{
 			this.GearPartHolder.StockPartAnimator.speed = 1f;
 		}
@@ -390,15 +370,13 @@ public partial class ItemEquippable : Item
 		default:
 			return;
 		case eWeaponAnimSequenceItemType.WeaponMovementAnim:
-			bool flag = this.FPItemHolder != null;
-			if (flag)
+			if (this.FPItemHolder != null)
 			{
 				this.FPItemHolder.PlayFPSItemAnim(item.StringData, animSpeed);
 			}
 			return;
 		case eWeaponAnimSequenceItemType.FrontPartAnim:
-			bool flag2 = this.GearPartHolder.FrontPartAnimator != null;
-			if (flag2)
+			if (this.GearPartHolder.FrontPartAnimator != null)
 			{
 				this.GearPartHolder.FrontPartAnimator.Play(item.StringData);
 				this.GearPartHolder.FrontPartAnimator.speed = animSpeed;
@@ -416,8 +394,7 @@ public partial class ItemEquippable : Item
 			this.Owner.AnimatorArms.speed = animSpeed;
 			return;
 		case eWeaponAnimSequenceItemType.LeftHandMagAnim:
-			bool flag3 = this.GearPartHolder.MagData != null;
-			if (flag3)
+			if (this.GearPartHolder.MagData != null)
 			{
 				// The clip comes from the magazine part rather than from the sequence entry, so
 				// one sequence works with different magazines.
@@ -428,8 +405,7 @@ public partial class ItemEquippable : Item
 			Debug.LogError("ItemEquippable.PerformReloadAction. Trying to play a left hand anim depending on the mag part, but found no mag part!");
 			return;
 		case eWeaponAnimSequenceItemType.ReceiverAnim:
-			bool flag4 = this.GearPartHolder.ReceiverPartAnimator != null;
-			if (flag4)
+			if (this.GearPartHolder.ReceiverPartAnimator != null)
 			{
 				this.GearPartHolder.ReceiverPartAnimator.Play(item.StringData);
 				this.GearPartHolder.ReceiverPartAnimator.speed = animSpeed;
@@ -438,8 +414,7 @@ public partial class ItemEquippable : Item
 			Debug.LogError("ItemEquippable.PerformReloadAction. Trying to play a receiver part anim but found no statemachine on the receiver part!");
 			return;
 		case eWeaponAnimSequenceItemType.StockAnim:
-			bool flag5 = this.GearPartHolder.StockPartAnimator != null;
-			if (flag5)
+			if (this.GearPartHolder.StockPartAnimator != null)
 			{
 				this.GearPartHolder.StockPartAnimator.Play(item.StringData);
 				this.GearPartHolder.StockPartAnimator.speed = animSpeed;
@@ -475,9 +450,8 @@ public partial class ItemEquippable : Item
 		get
 		{
 			// A grip point supplied by the gear parts overrides the one stored on the item.
-			bool flag = this.GearPartHolder != null && this.GearPartHolder.m_aLeftHand != null;
 			Transform result;
-			if (flag)
+			if (this.GearPartHolder != null && this.GearPartHolder.m_aLeftHand != null)
 			{
 				result = this.GearPartHolder.m_aLeftHand;
 			}
@@ -491,8 +465,7 @@ public partial class ItemEquippable : Item
 		{
 			// Assigning null falls back to the item's own transform, so the stored grip is never
 			// null after Awake.
-			bool flag = value != null;
-			if (flag)
+			if (value != null)
 			{
 				this.m_leftHandGripAlign = value;
 			}
@@ -507,9 +480,8 @@ public partial class ItemEquippable : Item
 	{
 		get
 		{
-			bool flag = this.GearPartHolder != null && this.GearPartHolder.m_aRightHand != null;
 			Transform result;
-			if (flag)
+			if (this.GearPartHolder != null && this.GearPartHolder.m_aRightHand != null)
 			{
 				result = this.GearPartHolder.m_aRightHand;
 			}
@@ -521,8 +493,7 @@ public partial class ItemEquippable : Item
 		}
 		set
 		{
-			bool flag = value != null;
-			if (flag)
+			if (value != null)
 			{
 				this.m_rightHandGripAlign = value;
 			}
@@ -539,9 +510,8 @@ public partial class ItemEquippable : Item
 		{
 			// An empty animation name from the gear counts as missing, so the item's own name is
 			// used.
-			bool flag = this.GearPartHolder != null && !string.IsNullOrEmpty(this.GearPartHolder.m_animLeftHand);
 			string result;
-			if (flag)
+			if (this.GearPartHolder != null && !string.IsNullOrEmpty(this.GearPartHolder.m_animLeftHand))
 			{
 				result = this.GearPartHolder.m_animLeftHand;
 			}
@@ -561,9 +531,8 @@ public partial class ItemEquippable : Item
 	{
 		get
 		{
-			bool flag = this.GearPartHolder != null && !string.IsNullOrEmpty(this.GearPartHolder.m_animRightHand);
 			string result;
-			if (flag)
+			if (this.GearPartHolder != null && !string.IsNullOrEmpty(this.GearPartHolder.m_animRightHand))
 			{
 				result = this.GearPartHolder.m_animRightHand;
 			}
@@ -583,9 +552,8 @@ public partial class ItemEquippable : Item
 	{
 		get
 		{
-			bool flag = this.GearCategoryData != null && !string.IsNullOrEmpty(this.GearCategoryData.FPSArmPoseName);
 			string result;
-			if (flag)
+			if (this.GearCategoryData != null && !string.IsNullOrEmpty(this.GearCategoryData.FPSArmPoseName))
 			{
 				result = this.GearCategoryData.FPSArmPoseName;
 			}
@@ -601,9 +569,8 @@ public partial class ItemEquippable : Item
 	{
 		get
 		{
-			bool flag = this.GearCategoryData != null;
 			eFullbodyPlayerMovementSet result;
-			if (flag)
+			if (this.GearCategoryData != null)
 			{
 				result = this.GearCategoryData.ThirdPersonFullbodyMovement;
 			}
@@ -619,9 +586,8 @@ public partial class ItemEquippable : Item
 	{
 		get
 		{
-			bool flag = this.AudioData != null && !string.IsNullOrEmpty(this.AudioData.eventEquip);
 			string result;
-			if (flag)
+			if (this.AudioData != null && !string.IsNullOrEmpty(this.AudioData.eventEquip))
 			{
 				result = this.AudioData.eventEquip;
 			}
@@ -639,16 +605,14 @@ public partial class ItemEquippable : Item
 		{
 			// Order of fallback: the gear part's align point, then the one found on the item, then
 			// the item's own transform. The getter therefore returns non-null.
-			bool flag = this.GearPartHolder != null && this.GearPartHolder.m_aMuzzle != null;
 			Transform result;
-			if (flag)
+			if (this.GearPartHolder != null && this.GearPartHolder.m_aMuzzle != null)
 			{
 				result = this.GearPartHolder.m_aMuzzle;
 			}
 			else
 			{
-				bool flag2 = this.m_itemMuzzleAlign != null;
-				if (flag2)
+				if (this.m_itemMuzzleAlign != null)
 				{
 					result = this.m_itemMuzzleAlign;
 				}
@@ -669,16 +633,14 @@ public partial class ItemEquippable : Item
 	{
 		get
 		{
-			bool flag = this.GearPartHolder != null && this.GearPartHolder.m_aSightLook != null;
 			Transform result;
-			if (flag)
+			if (this.GearPartHolder != null && this.GearPartHolder.m_aSightLook != null)
 			{
 				result = this.GearPartHolder.m_aSightLook;
 			}
 			else
 			{
-				bool flag2 = this.m_itemSightLookAlign != null;
-				if (flag2)
+				if (this.m_itemSightLookAlign != null)
 				{
 					result = this.m_itemSightLookAlign;
 				}
@@ -699,9 +661,8 @@ public partial class ItemEquippable : Item
 	{
 		get
 		{
-			bool flag = this.GearPartHolder != null && this.GearPartHolder.m_aShellEject != null;
 			Transform result;
-			if (flag)
+			if (this.GearPartHolder != null && this.GearPartHolder.m_aShellEject != null)
 			{
 				result = this.GearPartHolder.m_aShellEject;
 			}
@@ -717,9 +678,8 @@ public partial class ItemEquippable : Item
 	{
 		get
 		{
-			bool flag = this.ArchetypeData != null;
 			float result;
-			if (flag)
+			if (this.ArchetypeData != null)
 			{
 				result = this.ArchetypeData.EquipTransitionTime;
 			}
@@ -735,9 +695,8 @@ public partial class ItemEquippable : Item
 	{
 		get
 		{
-			bool flag = this.ArchetypeData != null;
 			float result;
-			if (flag)
+			if (this.ArchetypeData != null)
 			{
 				result = this.ArchetypeData.AimTransitionTime;
 			}
@@ -768,8 +727,7 @@ public partial class ItemEquippable : Item
 	public override void OnGearSpawnComplete()
 	{
 		this.m_gearSpawnComplete = true;
-		bool flag = this.AttachedFlashlight != null;
-		if (flag)
+		if (this.AttachedFlashlight != null)
 		{
 			// Every spawned item starts with its flashlight off, whatever state was stored before.
 			this.FlashlightEnabled = false;
@@ -783,8 +741,7 @@ public partial class ItemEquippable : Item
 
 	private void OnDrawGizmosSelected()
 	{
-		bool flag = this.m_itemModelHolder == null;
-		if (flag)
+		if (this.m_itemModelHolder == null)
 		{
 			this.m_itemModelHolder = base.transform;
 		}
@@ -803,8 +760,7 @@ public partial class ItemEquippable : Item
 		{
 			LayerManager.LAYER_INTERACTION
 		};
-		bool flag = this.m_itemModelHolder != null;
-		if (flag)
+		if (this.m_itemModelHolder != null)
 		{
 			bool isFirstPerson = this.IsFirstPerson;
 			if (isFirstPerson)
@@ -816,8 +772,7 @@ public partial class ItemEquippable : Item
 				this.m_itemModelHolder.gameObject.ChangeLayerRecursive(LayerManager.LAYER_THIRD_PERSON_ITEM, ignoreLayers);
 			}
 		}
-		bool flag2 = this.GearPartHolder != null;
-		if (flag2)
+		if (this.GearPartHolder != null)
 		{
 			bool isFirstPerson2 = this.IsFirstPerson;
 			if (isFirstPerson2)
@@ -854,8 +809,7 @@ public partial class ItemEquippable : Item
 
 	public virtual void SetSyncAimIKEnabled()
 	{
-		bool flag = this.Owner == null;
-		if (flag)
+		if (this.Owner == null)
 		{
 			throw new Exception("ItemEquippable.SetSyncAimIKEnabled, item " + base.name + " does NOT have an owner! This is probably a synced weapon?");
 		}
@@ -873,13 +827,11 @@ public partial class ItemEquippable : Item
 
 	public virtual void OnWield()
 	{
-		bool flag = this.AudioEventEquip != "";
-		if (flag)
+		if (this.AudioEventEquip != "")
 		{
 			this.Sound.Post(this.AudioEventEquip);
 		}
-		bool flag2 = this.AttachedFlashlight != null;
-		if (flag2)
+		if (this.AttachedFlashlight != null)
 		{
 			// The owner's shared flashlight light must be bound before it is cached below. The
 			// cached start intensity is what battery recovery and flicker go back to.
@@ -893,8 +845,7 @@ public partial class ItemEquippable : Item
 		{
 			this.ShowGui();
 		}
-		bool flag3 = this.m_expeditionGearComponent != null;
-		if (flag3)
+		if (this.m_expeditionGearComponent != null)
 		{
 			this.m_expeditionGearComponent.OnWield();
 		}
@@ -908,13 +859,11 @@ public partial class ItemEquippable : Item
 
 	public virtual void OnUnWield()
 	{
-		bool flag = this.Owner != null;
-		if (flag)
+		if (this.Owner != null)
 		{
 			this.Owner.Inventory.UnWieldFlashlight();
 		}
-		bool flag2 = this.AttachedFlashlight != null;
-		if (flag2)
+		if (this.AttachedFlashlight != null)
 		{
 			// Keeps the flashlight's current on/off state so that the next OnWield restores it.
 			this.FlashlightEnabled = this.AttachedFlashlight.IsEnabled;
@@ -925,8 +874,7 @@ public partial class ItemEquippable : Item
 		{
 			this.HideGui();
 		}
-		bool flag3 = this.m_expeditionGearComponent != null;
-		if (flag3)
+		if (this.m_expeditionGearComponent != null)
 		{
 			this.m_expeditionGearComponent.OnUnWield();
 		}
@@ -937,13 +885,11 @@ public partial class ItemEquippable : Item
 
 	public void SetFlashlightEnabled(bool mode)
 	{
-		bool flag = this.AttachedFlashlight != null;
-		if (flag)
+		if (this.AttachedFlashlight != null)
 		{
 			this.FlashlightEnabled = mode;
 			this.AttachedFlashlight.SetEnabled(mode);
-			bool flag2 = this.Owner != null;
-			if (flag2)
+			if (this.Owner != null)
 			{
 				this.Owner.Inventory.SetFlashlightEnabled(mode, false);
 			}
@@ -968,9 +914,8 @@ public partial class ItemEquippable : Item
 
 	public Vector3 GetFlashlightForward()
 	{
-		bool flag = this.AttachedFlashlight != null;
 		Vector3 result;
-		if (flag)
+		if (this.AttachedFlashlight != null)
 		{
 			result = this.AttachedFlashlight.transform.forward;
 		}
@@ -1001,9 +946,8 @@ public partial class ItemEquippable : Item
 	{
 		get
 		{
-			bool flag = this.RecoilData != null;
 			float result;
-			if (flag)
+			if (this.RecoilData != null)
 			{
 				result = this.RecoilData.hipFireCrosshairSizeDefault;
 			}
@@ -1064,9 +1008,8 @@ public partial class ItemEquippable : Item
 	{
 		// A sight's zoom values are used only when greater than zero. Zero means the sight does
 		// not set one, and the FPS settings value is used instead.
-		bool flag = this.GearPartHolder != null && this.GearPartHolder.SightData != null && this.GearPartHolder.SightData.SightProperties.GearFovZoom > 0;
 		float result;
-		if (flag)
+		if (this.GearPartHolder != null && this.GearPartHolder.SightData != null && this.GearPartHolder.SightData.SightProperties.GearFovZoom > 0)
 		{
 			result = (float)this.GearPartHolder.SightData.SightProperties.GearFovZoom;
 		}
@@ -1079,9 +1022,8 @@ public partial class ItemEquippable : Item
 
 	public virtual float GetWorldCameraZoomFov()
 	{
-		bool flag = this.GearPartHolder != null && this.GearPartHolder.SightData != null && this.GearPartHolder.SightData.SightProperties.WorldFovZoom > 0;
 		float result;
-		if (flag)
+		if (this.GearPartHolder != null && this.GearPartHolder.SightData != null && this.GearPartHolder.SightData.SightProperties.WorldFovZoom > 0)
 		{
 			result = (float)this.GearPartHolder.SightData.SightProperties.WorldFovZoom;
 		}
@@ -1102,9 +1044,8 @@ public partial class ItemEquippable : Item
 
 	public Vector3 GetSightPosAdjustment()
 	{
-		bool flag = this.SightLookAlign != null && this.Owner != null;
 		Vector3 result;
-		if (flag)
+		if (this.SightLookAlign != null && this.Owner != null)
 		{
 			// Lowers the item only by the amount the sight sits above the player's allowed height.
 			// For example, a sight 0.05 above the item with 0.03 allowed gives an offset of -0.02.
@@ -1120,9 +1061,8 @@ public partial class ItemEquippable : Item
 
 	public virtual Vector3 GetItemPosZoom()
 	{
-		bool flag = !this.IsWeapon;
 		Vector3 localPosZoom;
-		if (flag)
+		if (!this.IsWeapon)
 		{
 			localPosZoom = this.ItemFPSData.localPosZoom;
 		}
@@ -1130,8 +1070,7 @@ public partial class ItemEquippable : Item
 		{
 			float zoomY = 0f;
 			float z = this.ItemFPSData.localPosZoom.z;
-			bool flag2 = this.SightLookAlign != null;
-			if (flag2)
+			if (this.SightLookAlign != null)
 			{
 				// For weapons the zoom height is derived so that the sight line lands at the
 				// camera's height, replacing the configured y value.
@@ -1144,8 +1083,7 @@ public partial class ItemEquippable : Item
 
 	public virtual void OnBatteryDepleated()
 	{
-		bool flag = this.AttachedFlashlight != null && this.FlashlightEnabled;
-		if (flag)
+		if (this.AttachedFlashlight != null && this.FlashlightEnabled)
 		{
 			this.SetFlashlightEnabled(false);
 		}
@@ -1165,8 +1103,7 @@ public partial class ItemEquippable : Item
 	{
 		// Above 25 the light's intensity is reset to the value cached at wield, ending any dimming
 		// applied at lower battery.
-		bool flag = this.AttachedFlashlight != null && batteryLevel > 25f;
-		if (flag)
+		if (this.AttachedFlashlight != null && batteryLevel > 25f)
 		{
 			this.m_lt.intensity = this.m_startIntensity;
 		}
@@ -1192,15 +1129,13 @@ public partial class ItemEquippable : Item
 			this.m_stableTime = UnityEngine.Random.Range(this.m_stableTimeMin, this.m_stableTimeMax);
 			this.m_timePassed = 0f;
 		}
-		bool flag = !this.m_stable;
-		if (flag)
+		if (!this.m_stable)
 		{
 			// The intensity moves toward a random target over about 0.05 s. Once it is within
 			// tolerance of the target, a new target is picked between 0.1 and the start intensity
 			// plus 0.2.
 			this.m_lt.intensity = Mathf.Lerp(this.m_lastIntensity, this.m_targetIntensity, this.m_timePassed / this.m_accelerateTime);
-			bool flag2 = Mathf.Abs(this.m_lt.intensity - this.m_targetIntensity) < m_Tolerance;
-			if (flag2)
+			if (Mathf.Abs(this.m_lt.intensity - this.m_targetIntensity) < m_Tolerance)
 			{
 				this.m_lastIntensity = this.m_lt.intensity;
 				this.m_maxLightIntensity = this.m_startIntensity + 0.2f;
@@ -1235,8 +1170,7 @@ public partial class ItemEquippable : Item
 	/// </summary>
 	private void OnDestroy()
 	{
-		bool flag = this.Sound != null;
-		if (flag)
+		if (this.Sound != null)
 		{
 			this.Sound.Recycle();
 		}
