@@ -193,11 +193,11 @@ public class LG_ComplexDataSet : MonoBehaviour
 	/// </summary>
 	private void ReplaceContent(ref ComplexDataContent originalList, ComplexDataContent newList)
 	{
-		int num = newList.content.Length;
-		if (num > 0)
+		int contentCount = newList.content.Length;
+		if (contentCount > 0)
 		{
-			originalList.content = new TileData[num];
-			for (int i = 0; i < num; i++)
+			originalList.content = new TileData[contentCount];
+			for (int i = 0; i < contentCount; i++)
 			{
 				originalList.content[i] = newList.content[i];
 			}
@@ -206,11 +206,11 @@ public class LG_ComplexDataSet : MonoBehaviour
 
 	private void ReplaceContent(ref ComplexDataContentSubComplex originalList, ComplexDataContentSubComplex newList)
 	{
-		int num = newList.content.Length;
-		if (num > 0)
+		int contentCount = newList.content.Length;
+		if (contentCount > 0)
 		{
-			originalList.content = new TileDataSubComplex[num];
-			for (int i = 0; i < num; i++)
+			originalList.content = new TileDataSubComplex[contentCount];
+			for (int i = 0; i < contentCount; i++)
 			{
 				originalList.content[i] = newList.content[i];
 			}
@@ -368,14 +368,14 @@ public class LG_ComplexDataSet : MonoBehaviour
 	/// </summary>
 	private GameObject GetRandomPrefabFromMergedTileData(TileData[] array1, TileData[] array2)
 	{
-		int num = array1.Length;
-		int num2 = BuildSeedRandom.Range(0, num + array2.Length, "LG_ComplexDataSet.GetRandomPrefabFromMergedTileData");
-		if (num2 >= num)
+		int firstCount = array1.Length;
+		int pickIndex = BuildSeedRandom.Range(0, firstCount + array2.Length, "LG_ComplexDataSet.GetRandomPrefabFromMergedTileData");
+		if (pickIndex >= firstCount)
 		{
-			num2 -= num;
-			return array2[num2].Prefab;
+			pickIndex -= firstCount;
+			return array2[pickIndex].Prefab;
 		}
-		return array1[num2].Prefab;
+		return array1[pickIndex].Prefab;
 	}
 
 	private void CreateCapSubComplexArrays()
@@ -422,14 +422,14 @@ public class LG_ComplexDataSet : MonoBehaviour
 
 	private void TransitionLookupInject(TileData[] tiles, LG_TileShapeType shapeType)
 	{
-		string text = shapeType.ToString();
+		string shapeName = shapeType.ToString();
 		for (int i = 0; i < tiles.Length; i++)
 		{
 			GameObject prefab = tiles[i].Prefab;
 			// Every transition prefab needs an LG_FloorTransition component; without one this
 			// throws.
-			LG_FloorTransition component = prefab.GetComponent<LG_FloorTransition>();
-			string key = text + component.m_transitionType.ToString();
+			LG_FloorTransition floorTransition = prefab.GetComponent<LG_FloorTransition>();
+			string key = shapeName + floorTransition.m_transitionType.ToString();
 			if (!m_transitionLookup.TryGetValue(key, out var value))
 			{
 				value = new List<GameObject>();

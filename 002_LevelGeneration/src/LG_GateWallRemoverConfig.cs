@@ -84,14 +84,14 @@ public class LG_GateWallRemoverConfig : MonoBehaviour
         Vector3 vertEnd = basePos - stepDir;
         
         // About one node per metre: ±2 m gives 4 m span, so 5 nodes. Scale x of 2 or less gives a
-        // zero or negative half width; at exactly 2 num is 1 and the lerp divides by zero.
-        int num = Mathf.CeilToInt(scaleHorizontal.x * 2f) + 1;
+        // zero or negative half width; at exactly 2 nodeCount is 1 and the lerp divides by zero.
+        int nodeCount = Mathf.CeilToInt(scaleHorizontal.x * 2f) + 1;
         List<AIG_FreeNode> genNodes = new List<AIG_FreeNode>();
 
         // Horizontal generate
-        for (int f = 0; f < num; f++)
+        for (int f = 0; f < nodeCount; f++)
         {
-            Vector3 nodePos = Vector3.Lerp(vertStart, vertEnd, (float)f / (float)(num - 1));
+            Vector3 nodePos = Vector3.Lerp(vertStart, vertEnd, (float)f / (float)(nodeCount - 1));
             this.SlamPosition(ref nodePos, 20f);
             AIG_FreeNode freeNodePrev = GOUtil.CreateStaticChildWithComponent<AIG_FreeNode>(base.gameObject, "freeNode" + f, nodePos, base.transform.rotation);
             freeNodePrev.Gate = gate;

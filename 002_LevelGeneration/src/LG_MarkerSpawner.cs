@@ -83,8 +83,8 @@ public class LG_MarkerSpawner : IEquatable<LG_MarkerSpawner>, IVoxelDictionaryIt
         {
             this.m_compsPerFunction[i] = new LG_MarkerSpawner.MarkerCompositionGroup();
         }
-        List<MarkerComposition> list = null;
-        List<int>[] array = null;
+        List<MarkerComposition> compositions = null;
+        List<int>[] functionLinks = null;
         switch (this.m_dataBlockType)
         {
             case LG_MarkerDataBlockType.Mining:
@@ -92,8 +92,8 @@ public class LG_MarkerSpawner : IEquatable<LG_MarkerSpawner>, IVoxelDictionaryIt
                 MiningMarkerDataBlock block = GameDataBlockBase<MiningMarkerDataBlock>.GetBlock(this.m_markerDataBlockID);
                 if (block != null)
                 {
-                    list = block.CommonData.Compositions;
-                    array = block.CommonData.FunctionComponentLinks;
+                    compositions = block.CommonData.Compositions;
+                    functionLinks = block.CommonData.FunctionComponentLinks;
                     this.m_rotSnap = block.CommonData.RotationSnap;
                     this.m_rotNoise = block.CommonData.RotationNoise;
                 }
@@ -104,8 +104,8 @@ public class LG_MarkerSpawner : IEquatable<LG_MarkerSpawner>, IVoxelDictionaryIt
                 ServiceMarkerDataBlock block2 = GameDataBlockBase<ServiceMarkerDataBlock>.GetBlock(this.m_markerDataBlockID);
                 if (block2 != null)
                 {
-                    list = block2.CommonData.Compositions;
-                    array = block2.CommonData.FunctionComponentLinks;
+                    compositions = block2.CommonData.Compositions;
+                    functionLinks = block2.CommonData.FunctionComponentLinks;
                     this.m_rotSnap = block2.CommonData.RotationSnap;
                     this.m_rotNoise = block2.CommonData.RotationNoise;
                 }
@@ -116,43 +116,43 @@ public class LG_MarkerSpawner : IEquatable<LG_MarkerSpawner>, IVoxelDictionaryIt
                 TechMarkerDataBlock block3 = GameDataBlockBase<TechMarkerDataBlock>.GetBlock(this.m_markerDataBlockID);
                 if (block3 != null)
                 {
-                    list = block3.CommonData.Compositions;
-                    array = block3.CommonData.FunctionComponentLinks;
+                    compositions = block3.CommonData.Compositions;
+                    functionLinks = block3.CommonData.FunctionComponentLinks;
                     this.m_rotSnap = block3.CommonData.RotationSnap;
                     this.m_rotNoise = block3.CommonData.RotationNoise;
                 }
                 break;
             }
         }
-        if (list != null)
+        if (compositions != null)
         {
-            for (int j = 0; j < list.Count; j++)
+            for (int j = 0; j < compositions.Count; j++)
             {
                 // When functions are disallowed, only compositions whose function is None are
                 // kept.
-                if (this.m_allowFunction || list[j].function == ExpeditionFunction.None)
+                if (this.m_allowFunction || compositions[j].function == ExpeditionFunction.None)
                 {
-                    this.m_compsPerFunction[(int)list[j].function].AddComp(list[j]);
+                    this.m_compsPerFunction[(int)compositions[j].function].AddComp(compositions[j]);
                 }
             }
         }
         // FunctionComponentLinks maps a function index k to indices into Compositions, letting one
         // composition serve several functions; a composition can then appear in a group twice and
         // count its weight twice.
-        if (array != null)
+        if (functionLinks != null)
         {
-            for (int k = 0; k < array.Length; k++)
+            for (int k = 0; k < functionLinks.Length; k++)
             {
                 // Entry 0 is kept even when functions are disallowed, matching the None-only
                 // filter above.
                 if (this.m_allowFunction || k == 0)
                 {
-                    if (array[k] != null)
+                    if (functionLinks[k] != null)
                     {
-                        for (int l = 0; l < array[k].Count; l++)
+                        for (int l = 0; l < functionLinks[k].Count; l++)
                         {
-                            int index = array[k][l];
-                            this.m_compsPerFunction[k].AddComp(list[index]);
+                            int index = functionLinks[k][l];
+                            this.m_compsPerFunction[k].AddComp(compositions[index]);
                         }
                     }
                 }
@@ -298,12 +298,12 @@ public class LG_MarkerSpawner : IEquatable<LG_MarkerSpawner>, IVoxelDictionaryIt
                     {
                         // randomRot is expected in [0,1). Example: m_rotSnap 90 and randomRot 0.6
                         // give round(0.6*4)=2, so 2*90=180 degrees.
-                        int num = Mathf.RoundToInt((float)(Mathf.RoundToInt(randomRot * (360f / (float)this.m_rotSnap)) * this.m_rotSnap));
+                        int snappedAngle = Mathf.RoundToInt((float)(Mathf.RoundToInt(randomRot * (360f / (float)this.m_rotSnap)) * this.m_rotSnap));
                         // The rotation accumulates into m_localRotation, so repeat spawns from the
                         // same spawner stack their rotations.
-                        this.m_localRotation *= Quaternion.Euler(Vector3.up * (float)num);
+                        this.m_localRotation *= Quaternion.Euler(Vector3.up * (float)snappedAngle);
                         GameObject spawnedGO2 = this.m_spawnedGO;
-                        spawnedGO2.name = spawnedGO2.name + "_rot_" + num;
+                        spawnedGO2.name = spawnedGO2.name + "_rot_" + snappedAngle;
                     }
                 }
                 if (this.m_rotNoise > 0f)

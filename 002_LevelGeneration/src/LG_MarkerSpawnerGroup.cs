@@ -43,25 +43,25 @@ public class LG_MarkerSpawnerGroup
     /// </summary>
     public LG_MarkerSpawner GetRandomSpawner(float randomVal, bool zeroIsOk = false)
     {
-        float num = this.m_weightSum;
+        float weightLeft = this.m_weightSum;
         if (this.m_spawners.Count > 0 && this.m_weightSum > 0f)
         {
-            int num2 = this.m_spawners.Count;
-            float num3 = randomVal * this.m_weightSum;
-            int num4 = 50;
-            float num5 = 0f;
-            while (num >= num3 && num4 > 0 && num2 > 0)
+            int spawnerIndex = this.m_spawners.Count;
+            float targetWeight = randomVal * this.m_weightSum;
+            int stepsLeft = 50;
+            float spawnerWeight = 0f;
+            while (weightLeft >= targetWeight && stepsLeft > 0 && spawnerIndex > 0)
             {
-                num2--;
-                num4--;
-                num5 = this.m_spawners[num2].GetFunctionWeightSum(this.m_func);
-                num -= num5;
+                spawnerIndex--;
+                stepsLeft--;
+                spawnerWeight = this.m_spawners[spawnerIndex].GetFunctionWeightSum(this.m_func);
+                weightLeft -= spawnerWeight;
             }
             // Requires the chosen spawner to have a producer, and tags that producer's name with
             // the weight of the chosen spawner.
-            GameObject gameObject = this.m_spawners[num2].m_producerSource.gameObject;
-            gameObject.name = gameObject.name + "_SelectedOnWeight:" + num5;
-            return this.m_spawners[num2];
+            GameObject producerObject = this.m_spawners[spawnerIndex].m_producerSource.gameObject;
+            producerObject.name = producerObject.name + "_SelectedOnWeight:" + spawnerWeight;
+            return this.m_spawners[spawnerIndex];
         }
         // Warns only when the list is empty and zeroIsOk is false; a zero weight sum on a
         // non-empty list returns null without a warning.

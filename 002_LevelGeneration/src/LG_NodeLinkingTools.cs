@@ -13,10 +13,10 @@ public class LG_NodeLinkingTools
     {
         AIG_NodeVolume node_vol = gate.m_linksFrom.m_geomorph.m_nodeVolume;
         List<AIG_INode> nodes = gate.Nodes;
-        Vector3 vector = gate.transform.forward * 1.5f;
+        Vector3 gateOffset = gate.transform.forward * 1.5f;
         AIG_INode ainode;
-        List<AIG_INode> list;
-        List<AIG_INode> list2;
+        List<AIG_INode> backNodes;
+        List<AIG_INode> frontNodes;
         Vector3 position, pointToCheck;
         int toNodes = 0, fromNodes = 0;
         for (int i = 0; i < nodes.Count; i++)
@@ -24,15 +24,15 @@ public class LG_NodeLinkingTools
             ainode = nodes[i];
             ainode.Gate = gate;
             position = ainode.Position;
-            pointToCheck = position - vector;
-            if (node_vol.TryGetNodeCluster(pointToCheck, 2, out list, true))
+            pointToCheck = position - gateOffset;
+            if (node_vol.TryGetNodeCluster(pointToCheck, 2, out backNodes, true))
             {
-                pointToCheck = position + vector;
-                if (node_vol.TryGetNodeCluster(pointToCheck, 2, out list2, true))
+                pointToCheck = position + gateOffset;
+                if (node_vol.TryGetNodeCluster(pointToCheck, 2, out frontNodes, true))
                 {
-                    toNodes += list2.Count;
-                    fromNodes += list.Count;
-                    LinkFrontAndBackNodes(ainode, list2, list);
+                    toNodes += frontNodes.Count;
+                    fromNodes += backNodes.Count;
+                    LinkFrontAndBackNodes(ainode, frontNodes, backNodes);
                     node_vol.AddDynamicNode(ainode);                    
                 }
             }
@@ -71,15 +71,15 @@ public class LG_NodeLinkingTools
     /// </summary>
     public static void ConnectGateToGraph_VolumeBorder(LG_Gate gate)
     {
-        Vector3 vector = gate.transform.forward * 1.5f;
-        Vector3 vector2 = vector * -1f;
+        Vector3 gateOffset = gate.transform.forward * 1.5f;
+        Vector3 reverseOffset = gateOffset * -1f;
         List<AIG_INode> nodes = gate.Nodes;
         AIG_INode ainode;
         AIG_INode ainode2;
-        List<AIG_INode> list = new List<AIG_INode>();
-        List<AIG_INode> list2 = new List<AIG_INode>();
+        List<AIG_INode> backVolumeNodes = new List<AIG_INode>();
+        List<AIG_INode> frontVolumeNodes = new List<AIG_INode>();
 
-        int num = 0;
+        int linkedCount = 0;
         bool hasSetVolumes = false;
         AIG_GeomorphNodeVolume outVolume;
         AIG_NodeVolume FrontVolume = null;
@@ -89,12 +89,12 @@ public class LG_NodeLinkingTools
             ainode = nodes[i];
             ainode.Gate = gate;
             Vector3 position = ainode.Position;
-            list2.Clear();
-            list.Clear();
+            frontVolumeNodes.Clear();
+            backVolumeNodes.Clear();
             if(!hasSetVolumes)
             {
                 hasSetVolumes = true;
-                AIG_GeomorphNodeVolume.TryGetGeomorphVolume(0, position + vector2, out outVolume);
+                AIG_GeomorphNodeVolume.TryGetGeomorphVolume(0, position + reverseOffset, out outVolume);
                 if (outVolume != gate.m_linksFrom.m_geomorph.m_nodeVolume)
                 {
                     FrontVolume = gate.m_linksTo.m_geomorph.m_nodeVolume;
@@ -107,21 +107,21 @@ public class LG_NodeLinkingTools
                 }
             }
 
-            // A node is linked only when both volumes return a node within 2.5 units; num counts
+            // A node is linked only when both volumes return a node within 2.5 units; linkedCount counts
             // these nodes.
-            if (FrontVolume.m_voxelNodeVolume.GetNode(position + vector2, 2.5f, out ainode2, true))
+            if (FrontVolume.m_voxelNodeVolume.GetNode(position + reverseOffset, 2.5f, out ainode2, true))
             {
-                list2.Add(ainode2);
-                if (BackVolume.m_voxelNodeVolume.GetNode(position + vector, 2.5f, out ainode2, true))
+                frontVolumeNodes.Add(ainode2);
+                if (BackVolume.m_voxelNodeVolume.GetNode(position + gateOffset, 2.5f, out ainode2, true))
                 {
-                    list.Add(ainode2);
-                    num++;
-                    LinkFrontAndBackNodes_VolumeBorder(ainode, list, list2);
+                    backVolumeNodes.Add(ainode2);
+                    linkedCount++;
+                    LinkFrontAndBackNodes_VolumeBorder(ainode, backVolumeNodes, frontVolumeNodes);
                 }
             }
         }
 
-        if (num < 1)
+        if (linkedCount < 1)
         {
             Debug.LogError("ERROR : Gate in plug failed to link to graph! Gate name: " + gate.name + ". Geomorph: " + gate.m_linksFrom.m_geomorph.name);
             gate.name += "_failedNodeLinking";

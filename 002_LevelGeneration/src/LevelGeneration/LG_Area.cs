@@ -251,8 +251,8 @@ namespace LevelGeneration
             if (randomSpawner != null)
             {
                 RemoveMarkerSpawner(randomSpawner);
-                UnityEngine.Object obj = randomSpawner.m_producerSource;
-                obj.name = obj.name + "_ConsumedFor_" + func;
+                UnityEngine.Object producer = randomSpawner.m_producerSource;
+                producer.name = producer.name + "_ConsumedFor_" + func;
                 Vector3 position = randomSpawner.m_parent.transform.TransformPoint(randomSpawner.m_localPosition);
                 // When a sign is taken, other sign spawners sharing its voxels are dropped from
                 // the Sign group only, which keeps signs in an area apart.
@@ -282,27 +282,27 @@ namespace LevelGeneration
         /// </summary>
         public void PopulateWithSigns(int areaIndex)
         {
-            int num = 0;
-            for (LG_MarkerSpawner andConsumeRandomMarkerSpawner = GetAndConsumeRandomMarkerSpawner(ExpeditionFunction.Sign, Builder.BuildSeedRandom.Value("PopulateWithSigns"), zeroIsOk: true); andConsumeRandomMarkerSpawner != null && num < 4; andConsumeRandomMarkerSpawner = GetAndConsumeRandomMarkerSpawner(ExpeditionFunction.Sign, Builder.BuildSeedRandom.Value("PopulateWithSigns"), zeroIsOk: true), num++)
+            int signCount = 0;
+            for (LG_MarkerSpawner signSpawner = GetAndConsumeRandomMarkerSpawner(ExpeditionFunction.Sign, Builder.BuildSeedRandom.Value("PopulateWithSigns"), zeroIsOk: true); signSpawner != null && signCount < 4; signSpawner = GetAndConsumeRandomMarkerSpawner(ExpeditionFunction.Sign, Builder.BuildSeedRandom.Value("PopulateWithSigns"), zeroIsOk: true), signCount++)
             {
                 bool placedAsBigPickup = false;
-                GameObject gameObject = LG_MarkerFactory.InstantiateMarkerGameObject(andConsumeRandomMarkerSpawner, ExpeditionFunction.Sign, Builder.BuildSeedRandom.Value("PopulateWithSigns"), Builder.BuildSeedRandom.Value("PopulateWithSigns"), Builder.BuildSeedRandom.Range(-1f, 1f, "PopulateWithSigns"), ref placedAsBigPickup);
-                if (gameObject != null)
+                GameObject signObject = LG_MarkerFactory.InstantiateMarkerGameObject(signSpawner, ExpeditionFunction.Sign, Builder.BuildSeedRandom.Value("PopulateWithSigns"), Builder.BuildSeedRandom.Value("PopulateWithSigns"), Builder.BuildSeedRandom.Range(-1f, 1f, "PopulateWithSigns"), ref placedAsBigPickup);
+                if (signObject != null)
                 {
-                    LG_Sign component = gameObject.GetComponent<LG_Sign>();
-                    LG_Factory.FindAndBuildSelectorsAndSpawners(gameObject);
-                    if (component != null)
+                    LG_Sign sign = signObject.GetComponent<LG_Sign>();
+                    LG_Factory.FindAndBuildSelectorsAndSpawners(signObject);
+                    if (sign != null)
                     {
                         // The sign copies the zone's nav info and replaces only the suffix with
                         // this area's letter.
-                        LG_NavInfo lG_NavInfo = new LG_NavInfo(m_zone.NavInfo);
-                        lG_NavInfo.Suffix = m_navInfo.Suffix;
-                        component.SetZoneInfo(lG_NavInfo);
+                        LG_NavInfo signNavInfo = new LG_NavInfo(m_zone.NavInfo);
+                        signNavInfo.Suffix = m_navInfo.Suffix;
+                        sign.SetZoneInfo(signNavInfo);
                     }
                 }
                 else
                 {
-                    Debug.LogError("PopulateWithSigns, signSpawner marker: " + andConsumeRandomMarkerSpawner + " did not return a gameObject! This should probably not happend");
+                    Debug.LogError("PopulateWithSigns, signSpawner marker: " + signSpawner + " did not return a gameObject! This should probably not happend");
                 }
             }
         }

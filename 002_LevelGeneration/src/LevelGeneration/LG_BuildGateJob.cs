@@ -161,18 +161,18 @@ namespace LevelGeneration
                         m_gate.m_hasBeenFlipped = false;
                     }
 
-                    var obj = GameObject.Instantiate(gatePrefab, spawnPosition, spawnRotation, m_gate.transform);
+                    var gateObject = GameObject.Instantiate(gatePrefab, spawnPosition, spawnRotation, m_gate.transform);
 
                     // Door setup must come before the divider step; SetupSpawners also needs a
                     // CoursePortal when the prefab has spawned-in-node handlers.
-                    SetupDoor(obj);
-                    SetupSpawners(obj);
-                    ProcessDivider(obj, m_gate.m_hasBeenFlipped);
+                    SetupDoor(gateObject);
+                    SetupSpawners(gateObject);
+                    ProcessDivider(gateObject, m_gate.m_hasBeenFlipped);
 
                     Debug.DrawLine(m_gate.transform.position, m_gate.m_linksFrom.Position, new Color(0, 0.5f, 1, 1), 10000f, false);
                     // Needs m_linksTo here even though ProcessDivider allows it to be null.
                     Debug.DrawLine(m_gate.transform.position, m_gate.m_linksTo.Position, new Color(0, 1f, 0.5f, 0.25f), 10000f, false);
-                    Debug.DrawRay(obj.transform.position, obj.transform.forward * 10f, new Color(0, 1f, 0, 1), 10000f, false);
+                    Debug.DrawRay(gateObject.transform.position, gateObject.transform.forward * 10f, new Color(0, 1f, 0, 1), 10000f, false);
 
                     LG_Factory.InjectJob(new LG_LinkAIGateJob(m_gate), LG_Factory.BatchName.AIGraph_LinkGates);
                     break;
@@ -284,8 +284,8 @@ namespace LevelGeneration
             else
                 prefab = Builder.ComplexResourceSetBlock.GetGateWallCap(m_gate.Type, m_gate.m_subComplex);
 
-            var obj = GameObject.Instantiate(prefab, m_gate.transform.position, m_gate.transform.rotation, m_gate.transform);
-            SetupSpawners(obj);
+            var capObject = GameObject.Instantiate(prefab, m_gate.transform.position, m_gate.transform.rotation, m_gate.transform);
+            SetupSpawners(capObject);
             LG_Factory.InjectJob(new CullingSystem.C_BuildCap(m_gate, m_gate.m_linksFrom, m_gate.m_linksTo), LG_Factory.BatchName.Culling_Cullers);
         }
 

@@ -35,7 +35,7 @@ namespace LevelGeneration
         public override bool Build()
         {
             LG_Factory.DEBUG_LOG(10, "BuildGeomorph.Build");
-            int num = 0;
+            int zoneAreaCount = 0;
             LG_Factory.FindAndBuildSelectorsAndSpawners(m_geomorph.gameObject);
 
             for (int i = 0; i < m_geomorph.m_areas.Length; i++)
@@ -43,7 +43,7 @@ namespace LevelGeneration
                 var area = m_geomorph.m_areas[i];
                 if (area.m_zone != null)
                 {
-                    num++;
+                    zoneAreaCount++;
                     LG_Factory.InjectJob(new LG_BuildAreaJob(area), LG_Factory.BatchName.Areas);
 
                     LG_Factory.InjectJob(new CullingSystem.C_BuildCLights(area), LG_Factory.BatchName.Culling_Lights);
@@ -72,7 +72,7 @@ namespace LevelGeneration
             }
 
             //if there are no valid areas' in this geomorph then destroy the geomorph
-            if (num < 1)
+            if (zoneAreaCount < 1)
             {
                 m_geomorph.enabled = false;
                 // Only the LG_Geomorph component is destroyed, not its GameObject; returning here

@@ -75,26 +75,26 @@ namespace LevelGeneration
                 for (int j = 0; j < gates.Length; j++)
                 {
                     LG_Gate gate = gates[j];
-                    bool flag2 = gate.ForceSecurityGate;
-                    bool flag3 = gate == StaticLevelBuilder.s_apexGate;
+                    bool isSecurityGate = gate.ForceSecurityGate;
+                    bool isApexGate = gate == StaticLevelBuilder.s_apexGate;
 
                     // A forced security gate wins over the apex gate; every other gate gets a weak
                     // gate prefab.
-                    GameObject prefab = flag2 ? StaticLevelBuilder.ResourceData.GetSecurityGate(gate.Type, Expedition.SubComplex.All)
-                        : flag3 ? StaticLevelBuilder.ResourceData.GetApexGate(gate.Type, Expedition.SubComplex.All) :StaticLevelBuilder.ResourceData.GetWeakGate(gate.Type, Expedition.SubComplex.All);
+                    GameObject prefab = isSecurityGate ? StaticLevelBuilder.ResourceData.GetSecurityGate(gate.Type, Expedition.SubComplex.All)
+                        : isApexGate ? StaticLevelBuilder.ResourceData.GetApexGate(gate.Type, Expedition.SubComplex.All) :StaticLevelBuilder.ResourceData.GetWeakGate(gate.Type, Expedition.SubComplex.All);
 
                     Debug.Log("Static level spawning gate using prefab: " + prefab.name);
-                    GameObject obj = UnityEngine.Object.Instantiate(prefab, gate.transform.position, gate.transform.rotation, gate.transform);
+                    GameObject gateObject = UnityEngine.Object.Instantiate(prefab, gate.transform.position, gate.transform.rotation, gate.transform);
                     if (gate.ForceSecurityFlip)
                     {
                         // Turns the spawned gate around to face the other way.
-                        obj.transform.rotation = Quaternion.LookRotation(obj.transform.forward * -1f);
+                        gateObject.transform.rotation = Quaternion.LookRotation(gateObject.transform.forward * -1f);
                     }
                     // Only security and apex gates start zones; only the apex gate counts toward
                     // backtracking.
-                    gate.m_isZoneSource = flag2 || flag3;
-                    gate.m_isPartOfBacktracking = flag3;
-                    gate.IsStaticDevApexGate = flag3;
+                    gate.m_isZoneSource = isSecurityGate || isApexGate;
+                    gate.m_isPartOfBacktracking = isApexGate;
+                    gate.IsStaticDevApexGate = isApexGate;
                     gate.IsStaticDevGate = true;
                 }
             }

@@ -108,14 +108,14 @@ namespace LevelGeneration.Core
         public bool GetCell(Vector3 pos, out C cell)
         {
             pos -= this.m_gridPosition;
-            int num = Mathf.RoundToInt((pos.x - this.m_cellDimHalf) / this.m_cellDim);
-            int num2 = Mathf.RoundToInt((pos.z - this.m_cellDimHalf) / this.m_cellDim);
-            if (num < 0 || num2 < 0 || num >= this.m_sizeX || num2 >= this.m_sizeZ)
+            int cellX = Mathf.RoundToInt((pos.x - this.m_cellDimHalf) / this.m_cellDim);
+            int cellZ = Mathf.RoundToInt((pos.z - this.m_cellDimHalf) / this.m_cellDim);
+            if (cellX < 0 || cellZ < 0 || cellX >= this.m_sizeX || cellZ >= this.m_sizeZ)
             {
                 cell = default(C);
                 return false;
             }
-            cell = this.m_cells[num, num2];
+            cell = this.m_cells[cellX, cellZ];
             return true;
         }
 
