@@ -182,12 +182,12 @@ namespace LevelGeneration
 					for (int iStr = 0; iStr < commandResult.Count; iStr++)
 					{
 						string command = commandResult[iStr];
-						int num = Mathf.Min(command.Length, commonPrefix.Length);
-						if (num < commonPrefix.Length)
+						int sharedLength = Mathf.Min(command.Length, commonPrefix.Length);
+						if (sharedLength < commonPrefix.Length)
 						{
-							commonPrefix = commonPrefix.Substring(0, num);
+							commonPrefix = commonPrefix.Substring(0, sharedLength);
 						}
-						for (int iChar = 0; iChar < num; iChar++)
+						for (int iChar = 0; iChar < sharedLength; iChar++)
 						{
 							if (command[iChar] != commonPrefix[iChar])
 							{
@@ -247,20 +247,20 @@ namespace LevelGeneration
 		{
 			// Only the first three space-separated tokens are used; further tokens are ignored,
 			// and repeated spaces produce empty parameters.
-			string[] array = inputString.Split(' ');
+			string[] tokens = inputString.Split(' ');
 			string key = "";
 			param1 = "";
 			param2 = "";
-			if (array.Length != 0)
+			if (tokens.Length != 0)
 			{
-				key = array[0];
-				if (array.Length > 1)
+				key = tokens[0];
+				if (tokens.Length > 1)
 				{
-					param1 = array[1];
+					param1 = tokens[1];
 				}
-				if (array.Length > 2)
+				if (tokens.Length > 2)
 				{
-					param2 = array[2];
+					param2 = tokens[2];
 				}
 			}
 			// Lookup is case-insensitive because keys are stored lower-case in AddCommand.
@@ -274,12 +274,12 @@ namespace LevelGeneration
 			m_terminal.IsWaitingForAnyKeyInLinePause = false;
 			// The typed line is echoed after the root prompt before any command output.
 			AddOutput(NewLineStart() + inputLine, spacing: false);
-			// num selects the result sound: 1 positive, -1 negative, 0 silent.
-			int num = 1;
+			// resultSound selects the result sound: 1 positive, -1 negative, 0 silent.
+			int resultSound = 1;
 			switch (cmd)
 			{
 				case TERM_Command.EmptyLine:
-					num = 0;
+					resultSound = 0;
 					break;
 				case TERM_Command.Cls:
 					// CLS also discards output still queued, not only what is on screen.
@@ -287,11 +287,11 @@ namespace LevelGeneration
 					m_screenBuffer.Clear();
 					break;
 				case TERM_Command.Exit:
-					num = 0;
+					resultSound = 0;
 					m_terminal.ExitFPSView();
 					break;
 				case TERM_Command.InvalidCommand:
-					num = -1;
+					resultSound = -1;
 					AddOutput("'" + inputLine + "' 不是一个正确的指令。                     ");
 					break;
 				case TERM_Command.Help:
@@ -328,19 +328,19 @@ namespace LevelGeneration
 					m_terminal.ChangeState(TERM_State.CodePuzzle);
 					break;
 				case TERM_Command.ActivateBeacon:
-					num = (ActivateBeacon(param1, param2) ? 1 : (-1));
+					resultSound = (ActivateBeacon(param1, param2) ? 1 : (-1));
 					break;
 				case TERM_Command.Locate:
-					num = (Locate(param1, param2) ? 1 : (-1));
+					resultSound = (Locate(param1, param2) ? 1 : (-1));
 					break;
 				case TERM_Command.Ping:
-					num = (Ping(param1, param2) ? 1 : (-1));
+					resultSound = (Ping(param1, param2) ? 1 : (-1));
 					break;
 				case TERM_Command.Open:
-					num = (Open(param1, param2) ? 1 : (-1));
+					resultSound = (Open(param1, param2) ? 1 : (-1));
 					break;
 				case TERM_Command.Close:
-					num = (Close(param1, param2) ? 1 : (-1));
+					resultSound = (Close(param1, param2) ? 1 : (-1));
 					break;
 				case TERM_Command.ShowList:
 					ShowList(param1, param2);
@@ -358,11 +358,11 @@ namespace LevelGeneration
 					ReactorShutdown();
 					break;
 			}
-			if (num == 1)
+			if (resultSound == 1)
 			{
 				m_terminal.m_sound.Post(EVENTS.TERMINAL_EXECUTE_POSITIVE);
 			}
-			else if (num == -1)
+			else if (resultSound == -1)
 			{
 				m_terminal.m_sound.Post(EVENTS.TERMINAL_EXECUTE_NEGATIVE);
 			}
@@ -380,31 +380,31 @@ namespace LevelGeneration
 					{
 						m_inputBufferStep++;
 					}
-					int num = m_inputBuffer.Count - m_inputBufferStep;
-					if (num < 0)
+					int prevIndex = m_inputBuffer.Count - m_inputBufferStep;
+					if (prevIndex < 0)
 					{
-						num = 0;
+						prevIndex = 0;
 					}
-					if (num >= m_inputBuffer.Count)
+					if (prevIndex >= m_inputBuffer.Count)
 					{
-						num = m_inputBuffer.Count - 1;
+						prevIndex = m_inputBuffer.Count - 1;
 					}
-					return m_inputBuffer[num];
+					return m_inputBuffer[prevIndex];
 				}
 				if (m_inputBufferStep > 1)
 				{
 					m_inputBufferStep--;
 				}
-				int num2 = m_inputBuffer.Count - m_inputBufferStep;
-				if (num2 < 0)
+				int nextIndex = m_inputBuffer.Count - m_inputBufferStep;
+				if (nextIndex < 0)
 				{
-					num2 = 0;
+					nextIndex = 0;
 				}
-				if (num2 >= m_inputBuffer.Count)
+				if (nextIndex >= m_inputBuffer.Count)
 				{
-					num2 = m_inputBuffer.Count - 1;
+					nextIndex = m_inputBuffer.Count - 1;
 				}
-				return m_inputBuffer[num2];
+				return m_inputBuffer[nextIndex];
 			}
 			Debug.Log("m_inputBuffer.Count: " + m_inputBuffer.Count + " index: " + m_inputBufferStep);
 			return "";
@@ -414,48 +414,48 @@ namespace LevelGeneration
 		{
 			Debug.Log("ShowInventory, param1: " + param1 + " param2: " + param2);
 			Dictionary<string, iTerminalItem> allTerminalInterfaces = LG_LevelInteractionManager.GetAllTerminalInterfaces();
-			List<string> list = new List<string>();
-			bool flag = param1 != "";
-			bool flag2 = param2 != "";
-			string text = "";
-			if (flag)
+			List<string> outputLines = new List<string>();
+			bool hasFilter1 = param1 != "";
+			bool hasFilter2 = param2 != "";
+			string filterText = "";
+			if (hasFilter1)
 			{
-				text += param1;
+				filterText += param1;
 			}
-			if (flag2)
+			if (hasFilter2)
 			{
-				if (flag)
+				if (hasFilter1)
 				{
-					text += ", ";
+					filterText += ", ";
 				}
-				text += param2;
+				filterText += param2;
 			}
-			string text2 = "";
-			if (flag || flag2)
+			string progressText = "";
+			if (hasFilter1 || hasFilter2)
 			{
-				text2 = "正  在  查  询  所  有  物  品  ，  指   定   的   区  域  ：" + text + "， 当 前 进 度 ： ";
+				progressText = "正  在  查  询  所  有  物  品  ，  指   定   的   区  域  ：" + filterText + "， 当 前 进 度 ： ";
 			}
 			else
 			{
-				text2 = "正 在 列 出 整 个 地 下 设 施 所 以 物 品 与 设 备 ：当前进度：";
+				progressText = "正 在 列 出 整 个 地 下 设 施 所 以 物 品 与 设 备 ：当前进度：";
 			}
-			AddOutput(TerminalLineType.ProgressWait, text2, 2f);
-			list.Add("");
-			list.Add("<pos=0>ID</pos><pos=25%>OBJECT TYPE</pos><pos=50%>STATUS</pos>");
-			foreach (KeyValuePair<string, iTerminalItem> item2 in allTerminalInterfaces)
+			AddOutput(TerminalLineType.ProgressWait, progressText, 2f);
+			outputLines.Add("");
+			outputLines.Add("<pos=0>ID</pos><pos=25%>OBJECT TYPE</pos><pos=50%>STATUS</pos>");
+			foreach (KeyValuePair<string, iTerminalItem> entry in allTerminalInterfaces)
 			{
-				iTerminalItem value = item2.Value;
+				iTerminalItem value = entry.Value;
 				if (value.ShowInFloorInventory)
 				{
-					string text3 = value.TerminalItemKey + " " + value.FloorItemType + " " + value.FloorItemStatus + " " + value.FloorItemLocation + " " + eFloorInventoryObjectBeaconStatus.NoBeacon;
+					string itemText = value.TerminalItemKey + " " + value.FloorItemType + " " + value.FloorItemStatus + " " + value.FloorItemLocation + " " + eFloorInventoryObjectBeaconStatus.NoBeacon;
 					// Each filter is a case-insensitive substring match over the item's key, type,
 					// status and location joined by spaces; with both filters given, an item must
 					// match both.
-					bool flag3 = flag && text3.ToUpper().Contains(param1.ToUpper());
-					bool flag4 = flag2 && text3.ToUpper().Contains(param2.ToUpper());
-					bool flag5 = !flag && !flag2;
-					bool flag6 = (!flag || flag3) && (!flag2 || flag4);
-					if (!flag5 && !flag6)
+					bool matchesFilter1 = hasFilter1 && itemText.ToUpper().Contains(param1.ToUpper());
+					bool matchesFilter2 = hasFilter2 && itemText.ToUpper().Contains(param2.ToUpper());
+					bool noFilter = !hasFilter1 && !hasFilter2;
+					bool matchesFilters = (!hasFilter1 || matchesFilter1) && (!hasFilter2 || matchesFilter2);
+					if (!noFilter && !matchesFilters)
 					{
 						continue;
 					}
@@ -463,10 +463,10 @@ namespace LevelGeneration
 					{
 						Debug.Log("Warning: item: " + value + " key: " + value.TerminalItemKey + " does not have a SpawnNode");
 					}
-					list.Add("<pos=0>" + value.TerminalItemKey + "</pos><pos=25%>" + value.FloorItemType + "</pos>" + "<pos=50%>" + value.FloorItemStatus + "</pos>");
+					outputLines.Add("<pos=0>" + value.TerminalItemKey + "</pos><pos=25%>" + value.FloorItemType + "</pos>" + "<pos=50%>" + value.FloorItemStatus + "</pos>");
 				}
 			}
-			AddOutput(list);
+			AddOutput(outputLines);
 		}
 
 		private void Query(string param1, string param2)
@@ -487,13 +487,13 @@ namespace LevelGeneration
 
 		private List<string> GetDefaultDetails(iTerminalItem item, string beaconStatus)
 		{
-			List<string> list = new List<string>();
-			list.Add("----------------------------------------------------------------");
-			list.Add("ID: " + item.TerminalItemKey);
-			list.Add("物  品  状  态 ： " + item.FloorItemStatus);
-			list.Add("物 品 位 置 ： " + item.FloorItemLocation);
-			list.Add("PING 状  态 ：  " + beaconStatus);
-			return list;
+			List<string> details = new List<string>();
+			details.Add("----------------------------------------------------------------");
+			details.Add("ID: " + item.TerminalItemKey);
+			details.Add("物  品  状  态 ： " + item.FloorItemStatus);
+			details.Add("物 品 位 置 ： " + item.FloorItemLocation);
+			details.Add("PING 状  态 ：  " + beaconStatus);
+			return details;
 		}
 
 		private string GetPingStatus(iTerminalItem item)
@@ -512,10 +512,10 @@ namespace LevelGeneration
 		{
 			bool result = false;
 			Debug.Log("ActivateBeacon, param1: " + param1 + " param2: " + param2);
-			string text = "ERROR: No item found with name " + param1;
+			string message = "ERROR: No item found with name " + param1;
 			if (LG_LevelInteractionManager.TryGetTerminalInterface(param1, out var item))
 			{
-				text = "";
+				message = "";
 				if (item.SpawnNode != null)
 				{
 					if (item.SpawnNode.m_zone.ID == m_terminal.SpawnNode.m_zone.ID)
@@ -540,9 +540,9 @@ namespace LevelGeneration
 					Debug.LogError("ActivateBeacon, iTerminalItem: " + item + " with key: " + item?.TerminalItemKey + " does not have a spawnNode set");
 				}
 			}
-			if (text != "")
+			if (message != "")
 			{
-				AddOutput(text, spacing: true);
+				AddOutput(message, spacing: true);
 			}
 			return result;
 		}
@@ -553,30 +553,30 @@ namespace LevelGeneration
 			Debug.Log("Ping, param1: " + param1 + " param2: " + param2);
 			iTerminalItem target = null;
 			string zoneName = m_terminal.SpawnNode.m_zone.NavInfo.GetFormattedText(LG_NavInfoFormat.Full_And_Number_With_Underscore);
-			string text = param1.ToUpper();
+			string targetName = param1.ToUpper();
 			AddOutput("P I N G  ， 当  前  所 在  区  域  是 ：" + zoneName, spacing: true);
 			if (LG_LevelInteractionManager.TryGetTerminalInterface(param1, out target))
 			{
-				float num = 0.6f;
-				int num2 = 4;
-				AddOutput(TerminalLineType.CleanWait, "正在 PING " + text + " 具有32字节的数据：            ", num);
-				AddOutput(TerminalLineType.CleanWait, "等待回复...            ", num);
+				float lineWait = 0.6f;
+				int replyCount = 4;
+				AddOutput(TerminalLineType.CleanWait, "正在 PING " + targetName + " 具有32字节的数据：            ", lineWait);
+				AddOutput(TerminalLineType.CleanWait, "等待回复...            ", lineWait);
 				// Each extra "waiting" line removes one reply line, so waits plus replies stay at
 				// four after the first wait line.
 				if (UnityEngine.Random.value < 0.5f)
 				{
-					AddOutput(TerminalLineType.CleanWait, "等待回复...            ", num);
-					num2--;
+					AddOutput(TerminalLineType.CleanWait, "等待回复...            ", lineWait);
+					replyCount--;
 				}
 				if (UnityEngine.Random.value < 0.3f)
 				{
-					AddOutput(TerminalLineType.CleanWait, "等待回复...            ", num);
-					num2--;
+					AddOutput(TerminalLineType.CleanWait, "等待回复...            ", lineWait);
+					replyCount--;
 				}
 				if (UnityEngine.Random.value < 0.15f)
 				{
-					AddOutput(TerminalLineType.CleanWait, "等待回复...            ", num);
-					num2--;
+					AddOutput(TerminalLineType.CleanWait, "等待回复...            ", lineWait);
+					replyCount--;
 				}
 				if (target.SpawnNode != null)
 				{
@@ -584,16 +584,16 @@ namespace LevelGeneration
 					{
 						// A base reply time of 1 to 79 ms is varied by -3 to 2 per line, since
 						// Random.Range with ints excludes the upper bound.
-						int num3 = UnityEngine.Random.Range(1, 80);
+						int baseReplyTime = UnityEngine.Random.Range(1, 80);
 						string formattedText = target.SpawnNode.m_area.m_navInfo.GetFormattedText(LG_NavInfoFormat.Full_And_Number_With_Underscore);
-						for (int i = 0; i < num2; i++)
+						for (int i = 0; i < replyCount; i++)
 						{
-							AddOutput(TerminalLineType.CleanWait, "收  到  来  自 " + text + "的回复 ：字节=32 回复时间=" + (num3 + UnityEngine.Random.Range(-3, 3)) + "毫秒 TTL=56", num);
+							AddOutput(TerminalLineType.CleanWait, "收  到  来  自 " + targetName + "的回复 ：字节=32 回复时间=" + (baseReplyTime + UnityEngine.Random.Range(-3, 3)) + "毫秒 TTL=56", lineWait);
 						}
 						AddOutput("");
-						AddOutput(TerminalLineType.CleanWait, "物 品 搜 寻 成 功 。 " + text + " 具 体 位 置 在" + zoneName + " " + formattedText, num);
+						AddOutput(TerminalLineType.CleanWait, "物 品 搜 寻 成 功 。 " + targetName + " 具 体 位 置 在" + zoneName + " " + formattedText, lineWait);
 						AddOutput("");
-						AddOutput("Playing SFX::one_time_discovery_ping on " + text);
+						AddOutput("Playing SFX::one_time_discovery_ping on " + targetName);
 						// Assigning replaces any callback still pending, so only the latest ping
 						// sounds.
 						OnEndOfQueue = delegate
@@ -604,13 +604,13 @@ namespace LevelGeneration
 					}
 					else
 					{
-						for (int j = 0; j < num2; j++)
+						for (int j = 0; j < replyCount; j++)
 						{
 							AddOutput(TerminalLineType.CleanWait, "请求超时..            ", 0.7f);
 						}
 						AddOutput(TerminalLineType.CleanWait, "", 0.7f);
-						AddOutput(TerminalLineType.CleanWait, "P I N G 查 询 失 败 ： 超 出 最 大 范 围 ， 无  法  找  到 " + text + " in " + zoneName, num);
-						AddOutput(TerminalLineType.CleanWait, "<i></i><i></i><i></i><i></i><i></i>你在正确的区域吗 ？使用命令 QUERY " + param1 + "<i></i><i></i><i></i> 来获取有关该物品的更多信息。", num);
+						AddOutput(TerminalLineType.CleanWait, "P I N G 查 询 失 败 ： 超 出 最 大 范 围 ， 无  法  找  到 " + targetName + " in " + zoneName, lineWait);
+						AddOutput(TerminalLineType.CleanWait, "<i></i><i></i><i></i><i></i><i></i>你在正确的区域吗 ？使用命令 QUERY " + param1 + "<i></i><i></i><i></i> 来获取有关该物品的更多信息。", lineWait);
 					}
 				}
 				else
@@ -722,17 +722,17 @@ namespace LevelGeneration
 		{
 			bool result = false;
 			Debug.Log("Open, param1: " + param1 + " param2: " + param2);
-			string text = "No item found with name " + param1;
+			string message = "No item found with name " + param1;
 			iTerminalItem target = null;
 			if (LG_LevelInteractionManager.TryGetTerminalInterface(param1, out target))
 			{
-				text = "Wrong override code supplied for " + param1;
+				message = "Wrong override code supplied for " + param1;
 				Debug.Log("target.OverrideCode: " + target.OverrideCode);
 				// OPEN requires a non-empty code matching the item's override code
 				// case-insensitively; only the master applies the state change, others just print.
 				if (!string.IsNullOrEmpty(param2) && target.OverrideCode.ToUpper() == param2.ToUpper())
 				{
-					text = "Executed command OPEN for item " + param1;
+					message = "Executed command OPEN for item " + param1;
 					result = true;
 					if (SNet.IsMaster)
 					{
@@ -744,9 +744,9 @@ namespace LevelGeneration
 			{
 				Debug.Log("No terminal interface found for " + param1);
 			}
-			if (text != "")
+			if (message != "")
 			{
-				AddOutput(text, spacing: true);
+				AddOutput(message, spacing: true);
 			}
 			return result;
 		}
@@ -755,11 +755,11 @@ namespace LevelGeneration
 		{
 			bool result = false;
 			Debug.Log("Close, param1: " + param1 + " param2: " + param2);
-			string text = "No item found with name " + param1;
+			string message = "No item found with name " + param1;
 			iTerminalItem target = null;
 			if (LG_LevelInteractionManager.TryGetTerminalInterface(param1, out target))
 			{
-				text = "Executed command CLOSE for item " + param1;
+				message = "Executed command CLOSE for item " + param1;
 				result = true;
 				// CLOSE needs no code; only the master operates the item.
 				if (SNet.IsMaster)
@@ -771,9 +771,9 @@ namespace LevelGeneration
 			{
 				Debug.Log("No terminal interface found for " + param1);
 			}
-			if (text != "")
+			if (message != "")
 			{
-				AddOutput(text, spacing: true);
+				AddOutput(message, spacing: true);
 			}
 			return result;
 		}
@@ -847,12 +847,12 @@ namespace LevelGeneration
 			// The "press any key" pause triggers once this many lines have printed since the last
 			// command while output is still queued; with m_maxLines 35 that is 31 lines, leaving
 			// room for the three prompt lines below.
-			bool flag = m_terminal.AllowPressAnyKeyToContinue && m_outputQueue.Count > 0 && m_linesSinceCommand >= m_maxLines - 4;
-			string text;
+			bool pauseForAnyKey = m_terminal.AllowPressAnyKeyToContinue && m_outputQueue.Count > 0 && m_linesSinceCommand >= m_maxLines - 4;
+			string screenText;
 			// At most one queued line is consumed per frame, and none while a wait animation runs
 			// or the pause is active, so output advances line by line no faster than every 0.01
 			// seconds.
-			if (!m_isInWaitingLoop && !flag && Clock.Time > m_drawLineTimer && m_outputQueue.Count > 0)
+			if (!m_isInWaitingLoop && !pauseForAnyKey && Clock.Time > m_drawLineTimer && m_outputQueue.Count > 0)
 			{
 				TerminalLine terminalLine = m_outputQueue.Dequeue();
 				if (terminalLine.Type == TerminalLineType.ProgressWait || terminalLine.Type == TerminalLineType.SpinningWait || terminalLine.Type == TerminalLineType.CleanWait)
@@ -876,7 +876,7 @@ namespace LevelGeneration
 					m_printLoopOn = true;
 				}
 			}
-			else if (flag || m_outputQueue.Count == 0)
+			else if (pauseForAnyKey || m_outputQueue.Count == 0)
 			{
 				if (m_printLoopOn)
 				{
@@ -890,67 +890,67 @@ namespace LevelGeneration
 				m_blink = !m_blink;
 				m_blinkTimer = Clock.Time + 0.6f;
 			}
-			if (flag && !m_terminal.IsWaitingForAnyKeyInLinePause)
+			if (pauseForAnyKey && !m_terminal.IsWaitingForAnyKeyInLinePause)
 			{
 				m_screenBuffer.Add("");
 				m_screenBuffer.Add("按任意键继续...                  ");
 				m_screenBuffer.Add("");
 				m_terminal.IsWaitingForAnyKeyInLinePause = true;
 			}
-			text = StringTools.BufferToString(m_screenBuffer, m_maxLines);
+			screenText = StringTools.BufferToString(m_screenBuffer, m_maxLines);
 			if (m_isInWaitingLoop)
 			{
-				string text2 = "";
+				string finishedLine = "";
 				if (Clock.Time > m_drawLineTimer)
 				{
-					float num = m_waitingLoopTimer - Clock.Time;
+					float timeLeft = m_waitingLoopTimer - Clock.Time;
 					// Progress runs from 0 to 1 as the wait elapses; for a 2 second wait with 0.5
-					// seconds left, num is 0.5 and num2 is 0.75, shown as 75% with 8 dots. A Time
+					// seconds left, timeLeft is 0.5 and progress is 0.75, shown as 75% with 8 dots. A Time
 					// of zero would divide by zero here.
-					float num2 = 1f - Mathf.Min(num / m_currentWaitingData.Time, 1f);
-					string text3 = "";
+					float progress = 1f - Mathf.Min(timeLeft / m_currentWaitingData.Time, 1f);
+					string waitLine = "";
 					int num3 = 0;
 					TerminalLineType type = m_currentWaitingData.Type;
 					if (type == TerminalLineType.CleanWait)
 					{
-						text3 = m_currentWaitingData.Text;
-						text += text3;
-						text2 = text3;
+						waitLine = m_currentWaitingData.Text;
+						screenText += waitLine;
+						finishedLine = waitLine;
 					}
 					else if (type == TerminalLineType.ProgressWait)
 					{
-						num3 = Mathf.RoundToInt(num2 * 10f);
-						text3 = m_currentWaitingData.Text + ": " + (num2 * 100f).ToString("N0") + "%";
+						num3 = Mathf.RoundToInt(progress * 10f);
+						waitLine = m_currentWaitingData.Text + ": " + (progress * 100f).ToString("N0") + "%";
 						for (int i = 0; i < num3; i++)
 						{
-							text3 += ".";
+							waitLine += ".";
 						}
-						text += text3;
-						text2 = m_currentWaitingData.Text + ": 100%";
+						screenText += waitLine;
+						finishedLine = m_currentWaitingData.Text + ": 100%";
 					}
 					else if (type == TerminalLineType.SpinningWait)
 					{
 						// Cycles through the four spinner characters twice per second; at
 						// Clock.Time 3.7 the index is floor(7.4 mod 4) = 3.
 						num3 = Mathf.FloorToInt(Clock.Time * 2f % 4f);
-						text3 = m_currentWaitingData.Text + ": " + m_waithLoopChars[num3];
-						text += text3;
-						text2 = m_currentWaitingData.Text + "：完成！   ";
+						waitLine = m_currentWaitingData.Text + ": " + m_waithLoopChars[num3];
+						screenText += waitLine;
+						finishedLine = m_currentWaitingData.Text + "：完成！   ";
 					}
 				}
 				if (Clock.Time > m_waitingLoopTimer)
 				{
 					// The completed form of the wait line is what stays on screen: CleanWait keeps
 					// its text, ProgressWait shows 100%, SpinningWait shows the completion text.
-					// text2 stays empty if the timer ran out before any frame passed
+					// finishedLine stays empty if the timer ran out before any frame passed
 					// m_drawLineTimer.
-					m_screenBuffer.Add(text2);
+					m_screenBuffer.Add(finishedLine);
 					m_isInWaitingLoop = false;
 					m_currentWaitingData = null;
 					m_terminal.m_sound.Post(EVENTS.TERMINAL_EXECUTE_POSITIVE);
 				}
 			}
-			else if (flag)
+			else if (pauseForAnyKey)
 			{
 				// Any typed character releases the pause and resets the line count, so the next 31
 				// lines print before pausing again.
@@ -959,13 +959,13 @@ namespace LevelGeneration
 					m_linesSinceCommand = 0;
 					m_terminal.IsWaitingForAnyKeyInLinePause = false;
 				}
-				text += (m_blink ? "" : "_");
+				screenText += (m_blink ? "" : "_");
 			}
 			else if (ShowInputLine)
 			{
-				text = text + NewLineStart() + currentLine + (m_blink ? "" : "_");
+				screenText = screenText + NewLineStart() + currentLine + (m_blink ? "" : "_");
 			}
-			m_text.text = text;
+			m_text.text = screenText;
 		}
 
 		public string NewLineStart()

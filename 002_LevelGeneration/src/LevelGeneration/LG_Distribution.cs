@@ -33,12 +33,12 @@ namespace LevelGeneration
             // from an int, though, so in practice it is always whole.
             while (m_amountToDistribute > 0f)
             {
-                float num = 1f;
+                float amountSpent = 1f;
                 AIG_CourseNode randomNodeFromZoneForFunction = LG_DistributionJobUtils.GetRandomNodeFromZoneForFunction(m_floor, m_zone.ID, m_function, Builder.BuildSeedRandom.Value("LG_Distribute_FunctionPerZone"), 1f);
                 LG_DistributeItem distItem = new LG_DistributeItem(m_function, 1f, randomNodeFromZoneForFunction, null);
                 m_zone.m_distributionData.AddItem(distItem);
                 randomNodeFromZoneForFunction.GenericFunctionDistributions[m_function].Add(distItem);
-                m_amountToDistribute -= num;
+                m_amountToDistribute -= amountSpent;
             }
             return true;
         }
@@ -73,9 +73,9 @@ namespace LevelGeneration
             // plus a small pack of 1, or seven small packs.
             while (m_amountToDistribute > 0f)
             {
-                float num = 1f;
-                bool flag = false;
-                int num2 = 1;
+                float amountSpent = 1f;
+                bool putInContainer = false;
+                int containerEntryCount = 1;
                 eCommodityPackSize packSize = eCommodityPackSize.Small;
                 eResourceContainerSpawnType eResourceContainerSpawnType = eResourceContainerSpawnType.CommoditySmall;
                 // Containerised packs always use the weak resource-container function; loose items
@@ -84,59 +84,59 @@ namespace LevelGeneration
                 ExpeditionFunction expeditionFunction2 = ExpeditionFunction.PickupItem;
                 if (m_pickupType == ePickupItemType.Commoditiy)
                 {
-                    flag = (Builder.BuildSeedRandom.Value("Dist_Pickup_SpawnInContainer") < RundownManager.ActiveExpeditionBalanceData.ChanceToPutCommodityInResourceContainer);
+                    putInContainer = (Builder.BuildSeedRandom.Value("Dist_Pickup_SpawnInContainer") < RundownManager.ActiveExpeditionBalanceData.ChanceToPutCommodityInResourceContainer);
                     // Large and Medium reuse the same seed key, but draw again, so Medium is only
                     // tried after Large fails its roll or the budget is under 6.
                     if (m_amountToDistribute >= 6f && Builder.BuildSeedRandom.Value("Dist_Pickup_ChanceToSpawnLarge") < RundownManager.ActiveExpeditionBalanceData.ChanceToSpawnCommodityLargePack)
                     {
                         packSize = eCommodityPackSize.Large;
-                        num = 6f;
+                        amountSpent = 6f;
                         eResourceContainerSpawnType = eResourceContainerSpawnType.CommodityMedium;
-                        num2 = 2;
+                        containerEntryCount = 2;
                     }
                     else if (m_amountToDistribute >= 3f && Builder.BuildSeedRandom.Value("Dist_Pickup_ChanceToSpawnLarge") < RundownManager.ActiveExpeditionBalanceData.ChanceToSpawnCommodityMediumPack)
                     {
                         packSize = eCommodityPackSize.Medium;
-                        num = 3f;
+                        amountSpent = 3f;
                         eResourceContainerSpawnType = eResourceContainerSpawnType.CommodityMedium;
-                        num2 = 1;
+                        containerEntryCount = 1;
                     }
                     else
                     {
                         packSize = eCommodityPackSize.Small;
-                        num = 1f;
+                        amountSpent = 1f;
                         eResourceContainerSpawnType = eResourceContainerSpawnType.CommoditySmall;
-                        num2 = 1;
+                        containerEntryCount = 1;
                     }
                 }
                 else if (m_pickupType == ePickupItemType.Consumable)
                 {
-                    num = 1f;
-                    num2 = 1;
+                    amountSpent = 1f;
+                    containerEntryCount = 1;
                     eResourceContainerSpawnType = eResourceContainerSpawnType.Consumable;
-                    flag = (Builder.BuildSeedRandom.Value("Dist_Pickup_ChanceToPutInContainer") < RundownManager.ActiveExpeditionBalanceData.ChanceToPutConsumableInResourceContainer);
+                    putInContainer = (Builder.BuildSeedRandom.Value("Dist_Pickup_ChanceToPutInContainer") < RundownManager.ActiveExpeditionBalanceData.ChanceToPutConsumableInResourceContainer);
                 }
                 else if (m_pickupType == ePickupItemType.PersonnelID)
                 {
-                    num = 1f;
-                    num2 = 1;
+                    amountSpent = 1f;
+                    containerEntryCount = 1;
                     eResourceContainerSpawnType = eResourceContainerSpawnType.PersonnelID;
                     // Personnel IDs and partial decoders always go into a container.
-                    flag = true;
+                    putInContainer = true;
                 }
                 else if (m_pickupType == ePickupItemType.PartialDecoder)
                 {
-                    num = 1f;
-                    num2 = 1;
+                    amountSpent = 1f;
+                    containerEntryCount = 1;
                     eResourceContainerSpawnType = eResourceContainerSpawnType.PartialDecoder;
-                    flag = true;
+                    putInContainer = true;
                 }
-                if (flag)
+                if (putInContainer)
                 {
-                    List<ResourceContainerSpawnData> list = new List<ResourceContainerSpawnData>();
+                    List<ResourceContainerSpawnData> packs = new List<ResourceContainerSpawnData>();
                     // A large commodity pack becomes two medium container entries; every other
                     // case adds one entry.
-                    for (int i = 0; i < num2; i++)
+                    for (int i = 0; i < containerEntryCount; i++)
                     {
                         ResourceContainerSpawnData resourceContainerSpawnData = new ResourceContainerSpawnData
                         {
@@ -154,7 +154,7 @@ namespace LevelGeneration
                                 Debug.LogError("LG_Distribute_PickupItemsPerZone, trying to distribute consumables in a Zone (" + m_zone.NavInfo + ") that has NO ConsumableDistributionData picked! Check your LevelLayoutData and make sure it has a consumableDistribution!");
                             }
                         }
-                        list.Add(resourceContainerSpawnData);
+                        packs.Add(resourceContainerSpawnData);
                     }
                     ZonePlacementWeights zonePlacementWeights = new ZonePlacementWeights();
                     LG_DistributeItem distItem;
@@ -166,7 +166,7 @@ namespace LevelGeneration
                         LG_DistributeResourceContainer lG_DistributeResourceContainer = distItem as LG_DistributeResourceContainer;
                         if (lG_DistributeResourceContainer != null)
                         {
-                            lG_DistributeResourceContainer.m_packs.AddRange(list);
+                            lG_DistributeResourceContainer.m_packs.AddRange(packs);
                             SetContainerLocked(lG_DistributeResourceContainer);
                         }
                         else
@@ -177,7 +177,7 @@ namespace LevelGeneration
                     else
                     {
                         AIG_CourseNode randomNodeFromZoneForFunction = LG_DistributionJobUtils.GetRandomNodeFromZoneForFunction(Builder.Current.m_currentFloor, m_zone.ID, expeditionFunction, Builder.BuildSeedRandom.Value("Dist_Pickup_GetRandomNodeFromZoneForFunction"), 1f);
-                        LG_DistributeResourceContainer lG_DistributeResourceContainer2 = new LG_DistributeResourceContainer(expeditionFunction, list, false, randomNodeFromZoneForFunction, Builder.BuildSeedRandom.Range(0, int.MaxValue, "Dist_Pickup_GetRandomNodeFromZoneForFunction"));
+                        LG_DistributeResourceContainer lG_DistributeResourceContainer2 = new LG_DistributeResourceContainer(expeditionFunction, packs, false, randomNodeFromZoneForFunction, Builder.BuildSeedRandom.Range(0, int.MaxValue, "Dist_Pickup_GetRandomNodeFromZoneForFunction"));
                         SetContainerLocked(lG_DistributeResourceContainer2);
                         m_zone.m_distributionData.AddItem(lG_DistributeResourceContainer2);
                         Debug.LogError("LG_Distribute_PickupItems Had to create a new resourceContainer!!");
@@ -197,7 +197,7 @@ namespace LevelGeneration
                 }
                 // The budget is reduced by the pack size, so the loop ends once the remainder is 0
                 // or below.
-                m_amountToDistribute -= num;
+                m_amountToDistribute -= amountSpent;
             }
             return true;
         }
@@ -278,21 +278,21 @@ namespace LevelGeneration
                 {
                     Debug.LogError("ProgressionPuzzleToEnter, " + lG_Zone.Alias + ". Could NOT find zone with alias: " + missingAlias + ")! Selected from " + progressionPuzzleToEnter.PlacementZones + ", Faulty zone specified!? DEFAULTING TO THE FIRST ZONE");
                 }
-                List<ResourceContainerSpawnData> list = new List<ResourceContainerSpawnData>();
-                list.Add(new ResourceContainerSpawnData
+                List<ResourceContainerSpawnData> keycardPacks = new List<ResourceContainerSpawnData>();
+                keycardPacks.Add(new ResourceContainerSpawnData
                 {
                     m_type = eResourceContainerSpawnType.Keycard,
                     m_keyItem = gateKeyItem
                 });
                 // This value is drawn before the branch, so the build random stream advances the
                 // same way whichever branch runs.
-                float num = Builder.BuildSeedRandom.Value("LG_Distribute_ProgressionPuzzles");
+                float nodePickValue = Builder.BuildSeedRandom.Value("LG_Distribute_ProgressionPuzzles");
                 AIG_CourseNode aIG_CourseNode = null;
                 if (LG_DistributionJobUtils.TryGetZoneFunctionDistribution(lG_Zone2, ExpeditionFunction.ResourceContainerWeak, Builder.SessionSeedRandom.Value("TryGetZoneFunctionDistribution"), progressionPuzzleToEnter.PlacementWeights, out var distItem, out aIG_CourseNode))
                 {
                     if (distItem is LG_DistributeResourceContainer lG_DistributeResourceContainer)
                     {
-                        lG_DistributeResourceContainer.m_packs.AddRange(list);
+                        lG_DistributeResourceContainer.m_packs.AddRange(keycardPacks);
                         // Keycard containers are always locked, whether the container already
                         // existed or is created here.
                         lG_DistributeResourceContainer.m_locked = true;
@@ -304,8 +304,8 @@ namespace LevelGeneration
                 }
                 else
                 {
-                    aIG_CourseNode = LG_DistributionJobUtils.GetRandomNodeFromZoneForFunction(m_floor, lG_Zone2.ID, ExpeditionFunction.ResourceContainerWeak, num, 1f);
-                    LG_DistributeResourceContainer lG_DistributeResourceContainer2 = new LG_DistributeResourceContainer(ExpeditionFunction.ResourceContainerWeak, list, false, aIG_CourseNode, Builder.BuildSeedRandom.Range(0, int.MaxValue, "LG_Distribute_ProgressionPuzzles_New_LG_DistributeResourceContainer"));
+                    aIG_CourseNode = LG_DistributionJobUtils.GetRandomNodeFromZoneForFunction(m_floor, lG_Zone2.ID, ExpeditionFunction.ResourceContainerWeak, nodePickValue, 1f);
+                    LG_DistributeResourceContainer lG_DistributeResourceContainer2 = new LG_DistributeResourceContainer(ExpeditionFunction.ResourceContainerWeak, keycardPacks, false, aIG_CourseNode, Builder.BuildSeedRandom.Range(0, int.MaxValue, "LG_Distribute_ProgressionPuzzles_New_LG_DistributeResourceContainer"));
                     aIG_CourseNode.m_zone.m_distributionData.AddItem(lG_DistributeResourceContainer2);
                     Debug.LogError("LG_Distribute_ProgressionPuzzles Had to create a new resourceContainer!!");
                 }

@@ -17,13 +17,13 @@ namespace LevelGeneration
         /// </summary>
         public bool GetClosestShape(int x, int z, out LG_TileShape roomShape)
         {
-            int num = Builder.BuildSeedRandom.Range(0, 4, "LG_Grid.GetClosestShape");
-            int num2 = 0;
+            int side = Builder.BuildSeedRandom.Range(0, 4, "LG_Grid.GetClosestShape");
+            int triesDone = 0;
 
-            while (num2 < 4)
+            while (triesDone < 4)
             {
-                num2++;
-                switch (num)
+                triesDone++;
+                switch (side)
                 {
                     case 0:
                         if (this.IsCellFree(x + 1, z))
@@ -31,7 +31,7 @@ namespace LevelGeneration
                             roomShape = this.GetShape(x + 1, z);
                             return true;
                         }
-                        num = 1;
+                        side = 1;
                         break;
 
                     case 1:
@@ -40,7 +40,7 @@ namespace LevelGeneration
                             roomShape = this.GetShape(x - 1, z);
                             return true;
                         }
-                        num = 2;
+                        side = 2;
                         break;
 
                     case 2:
@@ -49,7 +49,7 @@ namespace LevelGeneration
                             roomShape = this.GetShape(x, z + 1);
                             return true;
                         }
-                        num = 3;
+                        side = 3;
                         break;
 
                     case 3:
@@ -58,7 +58,7 @@ namespace LevelGeneration
                             roomShape = this.GetShape(x, z - 1);
                             return true;
                         }
-                        num = 0;
+                        side = 0;
                         break;
                 }
             }
@@ -73,56 +73,56 @@ namespace LevelGeneration
         /// </summary>
         public LG_TileShape GetShape(int x, int z)
         {
-            int num = 0;
-            int num2 = 0;
+            int stepX = 0;
+            int stepZ = 0;
 
             if ((double)Builder.BuildSeedRandom.Value(nameof(LG_Grid)) > 0.5)
             {
                 if (this.IsCellFree(x, z + 1))
                 {
-                    num2 = 1;
+                    stepZ = 1;
                 }
                 else if (this.IsCellFree(x, z - 1))
                 {
-                    num2 = -1;
+                    stepZ = -1;
                 }
             }
             else if (this.IsCellFree(x, z - 1))
             {
-                num2 = -1;
+                stepZ = -1;
             }
             else if (this.IsCellFree(x, z + 1))
             {
-                num2 = 1;
+                stepZ = 1;
             }
 
             if ((double)Builder.BuildSeedRandom.Value(nameof(LG_Grid)) > 0.5)
             {
                 if (this.IsCellFree(x + 1, z))
                 {
-                    num = 1;
+                    stepX = 1;
                 }
                 else if (this.IsCellFree(x - 1, z))
                 {
-                    num = -1;
+                    stepX = -1;
                 }
             }
             else if (this.IsCellFree(x - 1, z))
             {
-                num = -1;
+                stepX = -1;
             }
             else if (this.IsCellFree(x + 1, z))
             {
-                num = 1;
+                stepX = 1;
             }
 
             LG_TileShape res = new LG_TileShape();
 
             // With both axes free, 2x2 needs the diagonal free too; otherwise one axis is dropped
             // at random.
-            if (num != 0 && num2 != 0)
+            if (stepX != 0 && stepZ != 0)
             {
-                if (this.IsCellFree(x + num, z + num2))
+                if (this.IsCellFree(x + stepX, z + stepZ))
                 {
                     res.m_type = LG_TileShapeType.s2x2;
                     res.m_sizeX = 2;
@@ -134,20 +134,20 @@ namespace LevelGeneration
                     res.m_sizeX = 2;
                     res.m_sizeZ = 1;
                 }
-                else if (num2 != 0)
+                else if (stepZ != 0)
                 {
                     res.m_type = LG_TileShapeType.s1x2;
                     res.m_sizeX = 1;
                     res.m_sizeZ = 2;
                 }
             }
-            else if (num != 0)
+            else if (stepX != 0)
             {
                 res.m_type = LG_TileShapeType.s2x1;
                 res.m_sizeX = 2;
                 res.m_sizeZ = 1;
             }
-            else if (num2 != 0)
+            else if (stepZ != 0)
             {
                 res.m_type = LG_TileShapeType.s1x2;
                 res.m_sizeX = 1;
@@ -161,8 +161,8 @@ namespace LevelGeneration
             }
 
             // A negative step moves the origin back so the shape still covers x-1..x, e.g. x=5,
-            // num=-1 gives origin 4 with width 2.
-            if (num < 0 && res.m_sizeX == 2)
+            // stepX=-1 gives origin 4 with width 2.
+            if (stepX < 0 && res.m_sizeX == 2)
             {
                 res.m_gridPosition.x = x - 1;
             }
@@ -171,7 +171,7 @@ namespace LevelGeneration
                 res.m_gridPosition.x = x;
             }
 
-            if (num2 < 0 && res.m_sizeZ == 2)
+            if (stepZ < 0 && res.m_sizeZ == 2)
             {
                 res.m_gridPosition.z = z - 1;
             }

@@ -147,8 +147,8 @@ namespace LevelGeneration
         /// </summary>
         private IEnumerator RebootTime(float time)
         {
-            float num = 1f - time / 30f;
-            yield return new WaitForSeconds(num);
+            float startDelay = 1f - time / 30f;
+            yield return new WaitForSeconds(startDelay);
             Debug.Log("EMPDisabled: " + base.gameObject);
             if (m_emitterMesh != null) m_emitterMesh.SetEnabled(enabled: false);
             yield return new WaitForSeconds(time);

@@ -176,11 +176,11 @@ namespace LevelGeneration
             {
                 lights[i].searchID = sID;
             }
-            for (int num = collectedLights.Count - 1; num > -1; num--)
+            for (int i = collectedLights.Count - 1; i > -1; i--)
             {
-                if (collectedLights[num].light.searchID == sID)
+                if (collectedLights[i].light.searchID == sID)
                 {
-                    collectedLights.RemoveAt(num);
+                    collectedLights.RemoveAt(i);
                 }
             }
         }
@@ -191,31 +191,31 @@ namespace LevelGeneration
         /// </summary>
         public void DoValueSort(List<CollectedLight> arr, int array_size)
         {
-            int num3 = 3;
-            while (num3 > 0)
+            int gap = 3;
+            while (gap > 0)
             {
                 for (int i = 0; i < array_size; i++)
                 {
-                    int num = i;
+                    int insertPos = i;
                     CollectedLight collectedLight = arr[i];
-                    while (num >= num3 && arr[num - num3].distance > collectedLight.distance)
+                    while (insertPos >= gap && arr[insertPos - gap].distance > collectedLight.distance)
                     {
-                        arr[num] = arr[num - num3];
-                        num -= num3;
+                        arr[insertPos] = arr[insertPos - gap];
+                        insertPos -= gap;
                     }
-                    arr[num] = collectedLight;
+                    arr[insertPos] = collectedLight;
                 }
-                if (num3 / 2 != 0)
+                if (gap / 2 != 0)
                 {
-                    num3 /= 2;
+                    gap /= 2;
                 }
-                else if (num3 == 1)
+                else if (gap == 1)
                 {
-                    num3 = 0;
+                    gap = 0;
                 }
                 else
                 {
-                    num3 = 1;
+                    gap = 1;
                 }
             }
         }
@@ -230,12 +230,12 @@ namespace LevelGeneration
             {
                 return;
             }
-            float num = (on ? 1f : 0f);
+            float progression = (on ? 1f : 0f);
             for (int i = 0; i < collectedLights.Count; i++)
             {
                 CollectedLight value = collectedLights[i];
                 value.light.SetEnabled(on, "Collection");
-                value.intensityProgression = num;
+                value.intensityProgression = progression;
                 collectedLights[i] = value;
             }
         }
@@ -376,12 +376,12 @@ namespace LevelGeneration
         public void UpdateRandomMode(float updateSpeed)
         {
             randomUpdateBuild += updateSpeed * Clock.Delta;
-            int num = Mathf.Min((int)randomUpdateBuild, collectedLights.Count);
-            randomUpdateBuild -= num;
-            for (int i = 0; i < num; i++)
+            int switchCount = Mathf.Min((int)randomUpdateBuild, collectedLights.Count);
+            randomUpdateBuild -= switchCount;
+            for (int i = 0; i < switchCount; i++)
             {
-                int num2 = Random.Range(0, collectedLights.Count);
-                CollectedLight value = collectedLights[num2];
+                int lightIndex = Random.Range(0, collectedLights.Count);
+                CollectedLight value = collectedLights[lightIndex];
                 if (Random.value > 0.5f)
                 {
                     value.intensityProgression = 1f;
@@ -393,7 +393,7 @@ namespace LevelGeneration
                     value.intensityProgression = 0f;
                     value.light.SetEnabled(enabled: false, "Collection");
                 }
-                collectedLights[num2] = value;
+                collectedLights[lightIndex] = value;
             }
         }
 
@@ -402,9 +402,9 @@ namespace LevelGeneration
             if (collectedLights.Count > 0)
             {
                 CollectedLight previous = collectedLights[0];
-                for (int num = 1; num < collectedLights.Count; num++)
+                for (int i = 1; i < collectedLights.Count; i++)
                 {
-                    CollectedLight collectedLight = collectedLights[num];
+                    CollectedLight collectedLight = collectedLights[i];
                     Debug.DrawLine(previous.light.GetPosition(), collectedLight.light.GetPosition(), new Color(1f, 0.5f, 0f), time, false);
                     previous = collectedLight;
                 }
