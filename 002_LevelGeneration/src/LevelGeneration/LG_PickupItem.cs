@@ -35,12 +35,12 @@ namespace LevelGeneration
             // repeat for the same seed. It also resets shared random state for any code that runs
             // afterwards.
             Random.InitState(randomSeed);
-            uint num = 0u;
+            uint itemID = 0u;
             // A nonzero override skips the distribution data entirely, even when consumableData is
             // given.
             if (itemIDOverride > 0)
             {
-                num = itemIDOverride;
+                itemID = itemIDOverride;
             }
             else if (consumableData != null)
             {
@@ -53,26 +53,26 @@ namespace LevelGeneration
                 }
                 BuilderWeightedRandom builderWeightedRandom = new BuilderWeightedRandom();
                 builderWeightedRandom.Setup(weights);
-                num = consumableData.SpawnData[builderWeightedRandom.GetRandomIndex(Random.value)].ItemID;
+                itemID = consumableData.SpawnData[builderWeightedRandom.GetRandomIndex(Random.value)].ItemID;
             }
             else
             {
                 Debug.LogError("LG_PickupItem.SetupAsConsumable got called without a consumableDistributionData, cannot spawn");
             }
-            // num stays 0 when neither an override nor distribution data is given, and then
+            // itemID stays 0 when neither an override nor distribution data is given, and then
             // nothing spawns.
-            if (num > 0)
+            if (itemID > 0)
             {
-                Debug.Log(Deb.LG("LG_PickupItem Spawning CONSUMABLE with ID " + num), gameObject);
-                ItemDataBlock block = GameDataBlockBase<ItemDataBlock>.GetBlock(num);
+                Debug.Log(Deb.LG("LG_PickupItem Spawning CONSUMABLE with ID " + itemID), gameObject);
+                ItemDataBlock block = GameDataBlockBase<ItemDataBlock>.GetBlock(itemID);
                 // Random.Range with ints excludes the max, so ammo lies in [ConsumableAmmoMin,
                 // ConsumableAmmoMax - 1]. If min equals max it returns min.
                 int ammo = Random.Range(block.ConsumableAmmoMin, block.ConsumableAmmoMax);
                 Player.pItemData itemData = default(Player.pItemData);
-                itemData.itemID_gearCRC = num;
+                itemData.itemID_gearCRC = itemID;
                 itemData.ammo = ammo;
-                Item obj = ItemSpawnManager.SpawnItem(num, ItemMode.Pickup, m_root.position, m_root.rotation, true, itemData);
-                obj.transform.SetParent(m_root);
+                Item spawnedItem = ItemSpawnManager.SpawnItem(itemID, ItemMode.Pickup, m_root.position, m_root.rotation, true, itemData);
+                spawnedItem.transform.SetParent(m_root);
             }
             else
             {
@@ -93,16 +93,16 @@ namespace LevelGeneration
             {
                 // The upper bound is exclusive, so the index always falls inside the array.
                 CommodityDataBlock commodityDataBlock = allBlocksForTypeAndSize[Random.Range(0, allBlocksForTypeAndSize.Length)];
-                Item component = ItemSpawnManager.SpawnItem(commodityDataBlock.Item, ItemMode.Pickup, m_root.position, m_root.rotation);
-                component.transform.SetParent(m_root);
-                string text = "Warden Commodity: " + commodityDataBlock.PublicName;
+                Item commodityItem = ItemSpawnManager.SpawnItem(commodityDataBlock.Item, ItemMode.Pickup, m_root.position, m_root.rotation);
+                commodityItem.transform.SetParent(m_root);
+                string commodityName = "Warden Commodity: " + commodityDataBlock.PublicName;
                 // The public name and the interaction name are set to the same text so the two
                 // labels agree.
-                component.PublicName = text;
-                iInteractPickup componentInChildren = component.GetComponentInChildren<iInteractPickup>();
-                if (componentInChildren != null)
+                commodityItem.PublicName = commodityName;
+                iInteractPickup interactPickup = commodityItem.GetComponentInChildren<iInteractPickup>();
+                if (interactPickup != null)
                 {
-                    componentInChildren.SetName(text);
+                    interactPickup.SetName(commodityName);
                 }
                 else
                 {
@@ -124,9 +124,9 @@ namespace LevelGeneration
             SetupCommon();
             Player.pItemData itemData = default(Player.pItemData);
             itemData.itemID_gearCRC = WardenObjectiveManager.ActiveWardenObjective.Gather_ItemId;
-            Item component = ItemSpawnManager.SpawnItem(WardenObjectiveManager.ActiveWardenObjective.Gather_ItemId, ItemMode.Pickup, m_root.position, m_root.rotation, true, itemData);
-            (component as PersonnelIdPickup_Core).SetupPersonnelID(randomSeed);
-            component.transform.SetParent(m_root);
+            Item pickupItem = ItemSpawnManager.SpawnItem(WardenObjectiveManager.ActiveWardenObjective.Gather_ItemId, ItemMode.Pickup, m_root.position, m_root.rotation, true, itemData);
+            (pickupItem as PersonnelIdPickup_Core).SetupPersonnelID(randomSeed);
+            pickupItem.transform.SetParent(m_root);
         }
 
         /// <summary>
@@ -137,9 +137,9 @@ namespace LevelGeneration
             SetupCommon();
             Player.pItemData itemData = default(Player.pItemData);
             itemData.itemID_gearCRC = WardenObjectiveManager.ActiveWardenObjective.Gather_ItemId;
-            Item component = ItemSpawnManager.SpawnItem(WardenObjectiveManager.ActiveWardenObjective.Gather_ItemId, ItemMode.Pickup, m_root.position, m_root.rotation, true, itemData);
-            (component as PersonnelIdPickup_Core).SetupPartialDecoder(randomSeed);
-            component.transform.SetParent(m_root);
+            Item pickupItem = ItemSpawnManager.SpawnItem(WardenObjectiveManager.ActiveWardenObjective.Gather_ItemId, ItemMode.Pickup, m_root.position, m_root.rotation, true, itemData);
+            (pickupItem as PersonnelIdPickup_Core).SetupPartialDecoder(randomSeed);
+            pickupItem.transform.SetParent(m_root);
         }
     }
 }

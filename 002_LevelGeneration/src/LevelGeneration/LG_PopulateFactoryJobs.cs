@@ -129,18 +129,18 @@ namespace LevelGeneration
             {
                 return true;
             }
-            List<LG_Area> list = new List<LG_Area>();
-            float num = 0f;
+            List<LG_Area> candidateAreas = new List<LG_Area>();
+            float coverageSum = 0f;
             // In zone 0, the area whose course node is 0 is skipped. It counts neither as a
             // placement candidate nor toward coverage.
-            bool flag = m_zone.ID == 0;
+            bool isStartZone = m_zone.ID == 0;
             m_scoringRandomMul = RundownManager.ActiveExpeditionBalanceData.VoxelCoverageAreaScoringRandomMultiplier;
             float voxelCoverageAreaMultiplier = RundownManager.ActiveExpeditionBalanceData.VoxelCoverageAreaMultiplier;
-            float num2 = 0f;
+            float scaledCoverageSum = 0f;
             for (int i = 0; i < m_zone.m_areas.Count; i++)
             {
                 LG_Area lG_Area = m_zone.m_areas[i];
-                if (flag)
+                if (isStartZone)
                 {
                     switch (lG_Area.m_courseNode.NodeID)
                     {
@@ -159,31 +159,31 @@ namespace LevelGeneration
                 // its coverage scaled below.
                 if (voxelCoverage > 10f)
                 {
-                    list.Add(lG_Area);
-                    num += voxelCoverage;
+                    candidateAreas.Add(lG_Area);
+                    coverageSum += voxelCoverage;
                 }
-                // Coverage is scaled after the raw value has been added to num, so the budget uses
+                // Coverage is scaled after the raw value has been added to coverageSum, so the budget uses
                 // unscaled coverage while area scoring uses scaled coverage.
                 lG_Area.VoxelCoverage *= voxelCoverageAreaMultiplier;
-                num2 += lG_Area.VoxelCoverage;
+                scaledCoverageSum += lG_Area.VoxelCoverage;
             }
-            if (list.Count == 0 || num < 1f)
+            if (candidateAreas.Count == 0 || coverageSum < 1f)
             {
                 Debug.LogError("WARNING : Zone " + m_zone.name + " had no valid areas to place enemies in");
                 return true;
             }
             // Population budget = raw coverage times the balance multiplier. For example, 200
             // coverage times 0.1 gives 20. Below 5 the zone gets no enemies.
-            float num3 = num * RundownManager.ActiveExpeditionBalanceData.VoxelCoverageToEnemyPopulationPerZoneMultipler;
-            if (num3 < 5f)
+            float popScoreToPlace = coverageSum * RundownManager.ActiveExpeditionBalanceData.VoxelCoverageToEnemyPopulationPerZoneMultipler;
+            if (popScoreToPlace < 5f)
             {
-                Debug.LogError($"WARNING : Zone {m_zone.name} popScoreToPlace was way too low. {num3}");
+                Debug.LogError($"WARNING : Zone {m_zone.name} popScoreToPlace was way too low. {popScoreToPlace}");
                 return true;
             }
             for (int k = 0; k < zonePopData.Count; k++)
             {
                 EnemySpawningData enemySpawningData = zonePopData[k];
-                float totalPopScore = num3;
+                float totalPopScore = popScoreToPlace;
                 switch (enemySpawningData.Distribution)
                 {
                     case eEnemyRoleDistribution.None:
@@ -230,7 +230,7 @@ namespace LevelGeneration
                 }
             }
             // Area scores are built once and reused by every TryPlaceGroup call.
-            m_scoredAreas = LG_Scoring.CreateScores(list, 0f);
+            m_scoredAreas = LG_Scoring.CreateScores(candidateAreas, 0f);
             // Forced groups go first, so they take their pick of the emptiest areas before any
             // budgeted groups.
             for (int l = 0; l < m_groupRandomizerList_forced.Count; l++)
@@ -245,19 +245,19 @@ namespace LevelGeneration
             {
                 // The loop runs backwards so RemoveAt does not shift entries that have not been
                 // visited yet.
-                for (int num4 = m_groupRandomizerPopScores.Count - 1; num4 > -1; num4--)
+                for (int groupIndex = m_groupRandomizerPopScores.Count - 1; groupIndex > -1; groupIndex--)
                 {
-                    EnemyGroupTypePopScore value = m_groupRandomizerPopScores[num4];
+                    EnemyGroupTypePopScore value = m_groupRandomizerPopScores[groupIndex];
                     float totalPopScore3 = value.totalPopScore;
                     TryPlaceGroup(value.randomizer, ref totalPopScore3);
                     if (totalPopScore3 > 3f)
                     {
                         value.totalPopScore = totalPopScore3;
-                        m_groupRandomizerPopScores[num4] = value;
+                        m_groupRandomizerPopScores[groupIndex] = value;
                     }
                     else
                     {
-                        m_groupRandomizerPopScores.RemoveAt(num4);
+                        m_groupRandomizerPopScores.RemoveAt(groupIndex);
                     }
                 }
             }
@@ -275,29 +275,29 @@ namespace LevelGeneration
             EnemyGroupDataBlock randomGroup = randomizer.GetRandomGroup(Builder.SessionSeedRandom.Value("LG_PopulateZone"));
             // Group cost is MaxScore times 1 to 1.2. For example, MaxScore 10 costs between 10 and
             // 12.
-            float num = randomGroup.MaxScore * Builder.SessionSeedRandom.Range(1f, 1.2f, "LG_PopulateZone");
+            float groupCost = randomGroup.MaxScore * Builder.SessionSeedRandom.Range(1f, 1.2f, "LG_PopulateZone");
             // Scorer_CoverageToPopulation reads this cost, so it must be set before scoring.
-            m_scoringPopScore = num;
+            m_scoringPopScore = groupCost;
             List<Score<LG_Area>> scores = LG_Scoring.ScoreSort(LG_Scoring.ScoreItems<LG_Area>(m_scoredAreas, Scorer_CoverageToPopulation, float.MinValue));
             LG_Area highestScored = LG_Scoring.GetHighestScored(scores);
-            float num2;
+            float placedScore;
             if (isForced)
             {
-                num2 = num;
+                placedScore = groupCost;
             }
             else
             {
-                num2 = num;
-                totalPopScore -= num2;
+                placedScore = groupCost;
+                totalPopScore -= placedScore;
             }
             // Recording the placed score lowers this area's next score and spreads later groups
             // over other areas.
-            highestScored.PlacedPopScore += num2;
+            highestScored.PlacedPopScore += placedScore;
             m_placedGroups.Add(new EnemyGroupPlacement
             {
                 area = highestScored,
                 groupData = randomGroup,
-                populationPoints = num2
+                populationPoints = placedScore
             });
             return true;
         }
@@ -309,15 +309,15 @@ namespace LevelGeneration
         /// </summary>
         public float Scorer_CoverageToPopulation(LG_Area area)
         {
-            float num = Builder.SessionSeedRandom.Value("LG_PopulateZone");
-            float num2 = area.VoxelCoverage - area.PlacedPopScore;
-            float num3 = num2;
-            if (num3 > 0f)
+            float jitter = Builder.SessionSeedRandom.Value("LG_PopulateZone");
+            float freeCoverage = area.VoxelCoverage - area.PlacedPopScore;
+            float score = freeCoverage;
+            if (score > 0f)
             {
-                num3 = Mathf.Min(num2, m_scoringPopScore) / m_scoringPopScore;
-                num3 += num * m_scoringRandomMul;
+                score = Mathf.Min(freeCoverage, m_scoringPopScore) / m_scoringPopScore;
+                score += jitter * m_scoringRandomMul;
             }
-            return num3;
+            return score;
         }
 
         public struct EnemySpawningDataExt

@@ -76,19 +76,19 @@ namespace LevelGeneration
                     Debug.LogError("Trying to spawn LG_PrefabSpawner that is Destroyed!! ");
                     return null;
                 }
-                GameObject gameObject = Object.Instantiate(m_prefab, base.transform.position, base.transform.rotation, base.transform.parent);
+                GameObject spawnedObject = Object.Instantiate(m_prefab, base.transform.position, base.transform.rotation, base.transform.parent);
                 if (m_applyScale)
                 {
-                    gameObject.transform.localScale = base.transform.localScale;
+                    spawnedObject.transform.localScale = base.transform.localScale;
                 }
                 if (DEBUG_ENABLED)
                 {
-                    gameObject.name = "LG_Spawned_" + gameObject.name;
+                    spawnedObject.name = "LG_Spawned_" + spawnedObject.name;
                 }
                 // Markers inside the spawned prefab are registered relative to it, so they are
                 // built in turn.
-                LG_MarkerProducer[] componentsInChildren = gameObject.GetComponentsInChildren<LG_MarkerProducer>();
-                foreach (LG_MarkerProducer marker in componentsInChildren)
+                LG_MarkerProducer[] markerProducers = spawnedObject.GetComponentsInChildren<LG_MarkerProducer>();
+                foreach (LG_MarkerProducer marker in markerProducers)
                 {
                     LG_MarkerFactory.Register(new LG_MarkerSpawner(marker, isSubMarker: true));
                 }
@@ -98,19 +98,19 @@ namespace LevelGeneration
                     s_tempChild = base.transform.GetChild(j);
                     if (!s_tempChild.name.Contains("TEMP"))
                     {
-                        base.transform.GetChild(j).SetParent(gameObject.transform, worldPositionStays: true);
+                        base.transform.GetChild(j).SetParent(spawnedObject.transform, worldPositionStays: true);
                         j--;
                     }
                 }
                 // Callbacks run after the children have been moved, so handlers see the final
                 // hierarchy.
-                IPrefabSpawnerCallbackHandler[] componentsInChildren2 = gameObject.transform.GetComponentsInChildren<IPrefabSpawnerCallbackHandler>();
-                for (int i = 0; i < componentsInChildren2.Length; i++)
+                IPrefabSpawnerCallbackHandler[] callbackHandlers = spawnedObject.transform.GetComponentsInChildren<IPrefabSpawnerCallbackHandler>();
+                for (int i = 0; i < callbackHandlers.Length; i++)
                 {
-                    componentsInChildren2[i].OnPrefabSpawnerBuild(this, gameObject);
+                    callbackHandlers[i].OnPrefabSpawnerBuild(this, spawnedObject);
                 }
                 flag = true;
-                result = gameObject;
+                result = spawnedObject;
             }
             else
             {

@@ -89,23 +89,23 @@ namespace LevelGeneration
 
         private int PropagetaNavigationInfo(LG_NavigationData data, AIG_CourseNode sourceNode, Vector3 sourcePosWorld, float maxDis, int inNavID, int inPropId)
         {
-            int num = inNavID;
-            int num2 = inPropId;
+            int navID = inNavID;
+            int propKey = inPropId;
             // Any negative ID, including one produced by wrapping, is treated as not given and
             // replaced with a fresh one.
-            if (num < 0)
+            if (navID < 0)
             {
                 LG_PropagateNavigationInfoJob.IncrementNavigationID();
-                num = LG_PropagateNavigationInfoJob.CurrentNavigationID;
+                navID = LG_PropagateNavigationInfoJob.CurrentNavigationID;
             }
-            if (num2 < 0)
+            if (propKey < 0)
             {
                 LG_PropagateNavigationInfoJob.IncrementPropagationKey();
-                num2 = LG_PropagateNavigationInfoJob.CurrentPropagationKey;
+                propKey = LG_PropagateNavigationInfoJob.CurrentPropagationKey;
             }
-            data.ID = num;
-            this.DoPropagateNavInfoRecursive(num2, sourceNode.m_navigationInfoHolder, data, sourcePosWorld, maxDis);
-            return num;
+            data.ID = navID;
+            this.DoPropagateNavInfoRecursive(propKey, sourceNode.m_navigationInfoHolder, data, sourcePosWorld, maxDis);
+            return navID;
         }
 
         private void DoPropagateNavInfoRecursive(int propID, LG_CourseNodeNavigationData nodeNavInfoHolder, LG_NavigationData data, Vector3 sourcePosWorld, float maxDis)
@@ -113,18 +113,18 @@ namespace LevelGeneration
             // A node is updated if this propagation has not reached it yet, or if it has but the
             // new path is shorter. This stops revisits and lets shorter routes override longer
             // ones.
-            bool flag = nodeNavInfoHolder.m_propagationID != propID;
-            if (!flag)
+            bool shouldUpdate = nodeNavInfoHolder.m_propagationID != propID;
+            if (!shouldUpdate)
             {
                 // A node already stamped with this propagation ID but holding no data for this
                 // navigation ID is skipped.
-                LG_NavigationData data2 = nodeNavInfoHolder.GetData(data.ID);
-                if (data2 != null)
+                LG_NavigationData existingData = nodeNavInfoHolder.GetData(data.ID);
+                if (existingData != null)
                 {
-                    flag = data.Distance < data2.Distance;
+                    shouldUpdate = data.Distance < existingData.Distance;
                 }
             }
-            if (flag)
+            if (shouldUpdate)
             {
                 nodeNavInfoHolder.m_propagationID = propID;
                 nodeNavInfoHolder.SetData(data);
