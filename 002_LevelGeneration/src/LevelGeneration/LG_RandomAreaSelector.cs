@@ -20,11 +20,11 @@ namespace LevelGeneration
             base.OnBuild();
             if (this.m_areas.Length != 0)
             {
-                int num = Builder.BuildSeedRandom.Range(0, this.m_areas.Length, "LG_RandomAreaSelector");
-                Debug.LogError("LG_RandomAreaSelector, OnBuild! r: " + num);
+                int pickedIndex = Builder.BuildSeedRandom.Range(0, this.m_areas.Length, "LG_RandomAreaSelector");
+                Debug.LogError("LG_RandomAreaSelector, OnBuild! r: " + pickedIndex);
                 for (int i = 0; i < this.m_areas.Length; i++)
                 {
-                    if (num == i)
+                    if (pickedIndex == i)
                     {
                         this.m_areas[i].gameObject.SetActive(true);
                     }

@@ -13,10 +13,10 @@ namespace LevelGeneration
                 base.OnBuild();
                 // Uses the build seed, so every player activates the same entry. An empty list
                 // gives 0 and nothing is activated.
-                int num = Builder.BuildSeedRandom.Range(0, m_list.Length, "LG_RandomSelectorList");
+                int pickedIndex = Builder.BuildSeedRandom.Range(0, m_list.Length, "LG_RandomSelectorList");
                 for (int i = 0; i < m_list.Length; i++)
                 {
-                    if (num == i)
+                    if (pickedIndex == i)
                     {
                         m_list[i].SetActive(value: true);
                     }

@@ -264,9 +264,9 @@ namespace LevelGeneration
             // The puzzle spot is found by casting downward from the bio-scan align; the ray
             // reaches 4 units below and starts 1 unit above it.
             Vector3 dir = Vector3.up * -1f;
-            float num = 4f;
-            float num2 = 1f;
-            if (PhysicsUtil.SlamPos(ref position, dir, num, LayerManager.MASK_LEVELGEN, false, 0f, num2))
+            float rayLength = 4f;
+            float rayStartOffset = 1f;
+            if (PhysicsUtil.SlamPos(ref position, dir, rayLength, LayerManager.MASK_LEVELGEN, false, 0f, rayStartOffset))
             {
                 // The puzzle belongs to the gate's progression source area, so the gate must be
                 // set by Setup first.
@@ -299,7 +299,7 @@ namespace LevelGeneration
                 Debug.LogError("SecurityDoor " + GOUtil.GetHiearchyName(base.gameObject) + " did not manage to spawn a Chained Puzzle due to the raycast not hitting ground, why is that!? Check for red box and ray outside door.");
                 // Drawn for 900 seconds, covering the full 1 + 4 unit span of the cast, so the
                 // miss stays visible while inspecting.
-                Debug.DrawRay(position - dir * num2, dir * (num + num2), Color.red, 900f);
+                Debug.DrawRay(position - dir * rayStartOffset, dir * (rayLength + rayStartOffset), Color.red, 900f);
                 DebugDraw3D.DrawLineCube(position, 1f, Color.red, 900f);
             }
         }

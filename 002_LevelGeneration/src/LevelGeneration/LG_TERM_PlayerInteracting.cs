@@ -74,7 +74,7 @@ namespace LevelGeneration
 
         private void ParseInput()
         {
-            string text = "";
+            string inputText = "";
 
             // Up and Down step through the command history, and Tab tries to auto-complete. Only
             // one of these is handled per frame, and typed characters are ignored on that frame.
@@ -90,26 +90,26 @@ namespace LevelGeneration
             }
             else if (Input.GetKeyDown(KeyCode.Tab))
             {
-                if (this.m_terminal.m_command.TryGetCommonCommandPrefixForAutoComplete(this.m_terminal.m_currentLine, out text))
+                if (this.m_terminal.m_command.TryGetCommonCommandPrefixForAutoComplete(this.m_terminal.m_currentLine, out inputText))
                 {
-                    this.m_terminal.m_currentLine = text;
+                    this.m_terminal.m_currentLine = inputText;
                 }
             }
             else
             {
                 if (!m_terminal.IsWaitingForAnyKeyInLinePause && FocusStateManager.CurrentState == eFocusState.ComputerTerminal)
                 {
-                    text = Input.inputString;
+                    inputText = Input.inputString;
                 }
 
                 // Text goes through one character at a time, so a single frame can hold edits
                 // followed by Enter.
-                foreach (char c in text)
+                foreach (char c in inputText)
                 {
-                    bool flag2 = c.Equals('\b');
-                    bool flag3 = c.Equals('\r');
+                    bool isBackspace = c.Equals('\b');
+                    bool isEnter = c.Equals('\r');
 
-                    if (flag2)
+                    if (isBackspace)
                     {
                         if (this.m_terminal.m_currentLine.Length > 0)
                         {
@@ -117,7 +117,7 @@ namespace LevelGeneration
                             this.m_terminal.m_currentLine = this.m_terminal.m_currentLine.Substring(0, (this.m_terminal.m_currentLine.Length - 1));
                         }
                     }
-                    else if (flag3)
+                    else if (isEnter)
                     {
                         // Enter runs the current line as a command and then clears it.
                         this.m_terminal.m_command.EvaluateInput(this.m_terminal.m_currentLine);
