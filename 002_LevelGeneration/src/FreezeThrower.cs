@@ -25,14 +25,14 @@ public class FreezeThrower : FlameThrower
         {
             for (int i = 0; i < hitCount; i++)
             {
-                IDamageable component = hitInfo[i].collider.GetComponent<IDamageable>();
+                IDamageable damageable = hitInfo[i].collider.GetComponent<IDamageable>();
                 // Skips a target already damaged under the current search ID. The core pass does
                 // not advance the ID.
-                if (component != null && component.TempSearchID != this.m_searchID)
+                if (damageable != null && damageable.TempSearchID != this.m_searchID)
                 {
                     global::UnityEngine.Debug.Log("OnCoreCollision! FREEZE damage on damagable on coll: " + hitInfo[i].collider);
-                    component.TempSearchID = this.m_searchID;
-                    component.FreezeDamage(1f, null);
+                    damageable.TempSearchID = this.m_searchID;
+                    damageable.FreezeDamage(1f, null);
                 }
             }
         }
@@ -44,17 +44,17 @@ public class FreezeThrower : FlameThrower
         {
             for (int i = 0; i < hitCount; i++)
             {
-                IDamageable component = colliders[i].GetComponent<IDamageable>();
-                if (component != null && component.TempSearchID != this.m_searchID)
+                IDamageable damageable = colliders[i].GetComponent<IDamageable>();
+                if (damageable != null && damageable.TempSearchID != this.m_searchID)
                 {
                     global::UnityEngine.Debug.Log("OnGasCollision FREEZE damage on damagable on coll: " + colliders[i].name);
-                    component.TempSearchID = this.m_searchID;
+                    damageable.TempSearchID = this.m_searchID;
                     float magnitude = (this.Muzzle.position - colliders[i].transform.position).magnitude;
                     // Same falloff as fire: 1 at the muzzle, down to a floor of 0.2 at range.
                     float damageScale = Mathf.Clamp(1f - magnitude / this.m_maxRange, 0.2f, 1f);
-                    component.FreezeDamage(damageScale, null);
+                    damageable.FreezeDamage(damageScale, null);
                 }
-                else if (component != null)
+                else if (damageable != null)
                 {
                     global::UnityEngine.Debug.Log("Rejected " + colliders[i].name + " since it had already been damaged.");
                 }

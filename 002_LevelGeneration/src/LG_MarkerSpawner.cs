@@ -89,37 +89,37 @@ public class LG_MarkerSpawner : IEquatable<LG_MarkerSpawner>, IVoxelDictionaryIt
         {
             case LG_MarkerDataBlockType.Mining:
             {
-                MiningMarkerDataBlock block = GameDataBlockBase<MiningMarkerDataBlock>.GetBlock(this.m_markerDataBlockID);
-                if (block != null)
+                MiningMarkerDataBlock miningBlock = GameDataBlockBase<MiningMarkerDataBlock>.GetBlock(this.m_markerDataBlockID);
+                if (miningBlock != null)
                 {
-                    compositions = block.CommonData.Compositions;
-                    functionLinks = block.CommonData.FunctionComponentLinks;
-                    this.m_rotSnap = block.CommonData.RotationSnap;
-                    this.m_rotNoise = block.CommonData.RotationNoise;
+                    compositions = miningBlock.CommonData.Compositions;
+                    functionLinks = miningBlock.CommonData.FunctionComponentLinks;
+                    this.m_rotSnap = miningBlock.CommonData.RotationSnap;
+                    this.m_rotNoise = miningBlock.CommonData.RotationNoise;
                 }
                 break;
             }
             case LG_MarkerDataBlockType.Service:
             {
-                ServiceMarkerDataBlock block2 = GameDataBlockBase<ServiceMarkerDataBlock>.GetBlock(this.m_markerDataBlockID);
-                if (block2 != null)
+                ServiceMarkerDataBlock serviceBlock = GameDataBlockBase<ServiceMarkerDataBlock>.GetBlock(this.m_markerDataBlockID);
+                if (serviceBlock != null)
                 {
-                    compositions = block2.CommonData.Compositions;
-                    functionLinks = block2.CommonData.FunctionComponentLinks;
-                    this.m_rotSnap = block2.CommonData.RotationSnap;
-                    this.m_rotNoise = block2.CommonData.RotationNoise;
+                    compositions = serviceBlock.CommonData.Compositions;
+                    functionLinks = serviceBlock.CommonData.FunctionComponentLinks;
+                    this.m_rotSnap = serviceBlock.CommonData.RotationSnap;
+                    this.m_rotNoise = serviceBlock.CommonData.RotationNoise;
                 }
                 break;
             }
             case LG_MarkerDataBlockType.Tech:
             {
-                TechMarkerDataBlock block3 = GameDataBlockBase<TechMarkerDataBlock>.GetBlock(this.m_markerDataBlockID);
-                if (block3 != null)
+                TechMarkerDataBlock techBlock = GameDataBlockBase<TechMarkerDataBlock>.GetBlock(this.m_markerDataBlockID);
+                if (techBlock != null)
                 {
-                    compositions = block3.CommonData.Compositions;
-                    functionLinks = block3.CommonData.FunctionComponentLinks;
-                    this.m_rotSnap = block3.CommonData.RotationSnap;
-                    this.m_rotNoise = block3.CommonData.RotationNoise;
+                    compositions = techBlock.CommonData.Compositions;
+                    functionLinks = techBlock.CommonData.FunctionComponentLinks;
+                    this.m_rotSnap = techBlock.CommonData.RotationSnap;
+                    this.m_rotNoise = techBlock.CommonData.RotationNoise;
                 }
                 break;
             }
@@ -190,8 +190,8 @@ public class LG_MarkerSpawner : IEquatable<LG_MarkerSpawner>, IVoxelDictionaryIt
         {
             case LG_MarkerDataBlockType.Mining:
             {
-                MiningMarkerDataBlock block = GameDataBlockBase<MiningMarkerDataBlock>.GetBlock(this.m_markerDataBlockID);
-                if (block == null)
+                MiningMarkerDataBlock miningBlock = GameDataBlockBase<MiningMarkerDataBlock>.GetBlock(this.m_markerDataBlockID);
+                if (miningBlock == null)
                 {
                     Debug.LogError(string.Concat(new object[]
                     {
@@ -203,15 +203,15 @@ public class LG_MarkerSpawner : IEquatable<LG_MarkerSpawner>, IVoxelDictionaryIt
                 }
                 else
                 {
-                    this.m_dataBlockName = block.name;
-                    this.m_functionPotential = block.CommonData.FunctionPotential;
+                    this.m_dataBlockName = miningBlock.name;
+                    this.m_functionPotential = miningBlock.CommonData.FunctionPotential;
                 }
                 break;
             }
             case LG_MarkerDataBlockType.Service:
             {
-                ServiceMarkerDataBlock block2 = GameDataBlockBase<ServiceMarkerDataBlock>.GetBlock(this.m_markerDataBlockID);
-                if (block2 == null)
+                ServiceMarkerDataBlock serviceBlock = GameDataBlockBase<ServiceMarkerDataBlock>.GetBlock(this.m_markerDataBlockID);
+                if (serviceBlock == null)
                 {
                     Debug.LogError(string.Concat(new object[]
                     {
@@ -223,15 +223,15 @@ public class LG_MarkerSpawner : IEquatable<LG_MarkerSpawner>, IVoxelDictionaryIt
                 }
                 else
                 {
-                    this.m_dataBlockName = block2.name;
-                    this.m_functionPotential = block2.CommonData.FunctionPotential;
+                    this.m_dataBlockName = serviceBlock.name;
+                    this.m_functionPotential = serviceBlock.CommonData.FunctionPotential;
                 }
                 break;
             }
             case LG_MarkerDataBlockType.Tech:
             {
-                TechMarkerDataBlock block3 = GameDataBlockBase<TechMarkerDataBlock>.GetBlock(this.m_markerDataBlockID);
-                if (block3 == null)
+                TechMarkerDataBlock techBlock = GameDataBlockBase<TechMarkerDataBlock>.GetBlock(this.m_markerDataBlockID);
+                if (techBlock == null)
                 {
                     Debug.LogError(string.Concat(new object[]
                     {
@@ -243,8 +243,8 @@ public class LG_MarkerSpawner : IEquatable<LG_MarkerSpawner>, IVoxelDictionaryIt
                 }
                 else
                 {
-                    this.m_dataBlockName = block3.name;
-                    this.m_functionPotential = block3.CommonData.FunctionPotential;
+                    this.m_dataBlockName = techBlock.name;
+                    this.m_functionPotential = techBlock.CommonData.FunctionPotential;
                 }
                 break;
             }

@@ -14,16 +14,16 @@ public class LG_NodeLinkingTools
         AIG_NodeVolume node_vol = gate.m_linksFrom.m_geomorph.m_nodeVolume;
         List<AIG_INode> nodes = gate.Nodes;
         Vector3 gateOffset = gate.transform.forward * 1.5f;
-        AIG_INode ainode;
+        AIG_INode gateNode;
         List<AIG_INode> backNodes;
         List<AIG_INode> frontNodes;
         Vector3 position, pointToCheck;
         int toNodes = 0, fromNodes = 0;
         for (int i = 0; i < nodes.Count; i++)
         {
-            ainode = nodes[i];
-            ainode.Gate = gate;
-            position = ainode.Position;
+            gateNode = nodes[i];
+            gateNode.Gate = gate;
+            position = gateNode.Position;
             pointToCheck = position - gateOffset;
             if (node_vol.TryGetNodeCluster(pointToCheck, 2, out backNodes, true))
             {
@@ -32,8 +32,8 @@ public class LG_NodeLinkingTools
                 {
                     toNodes += frontNodes.Count;
                     fromNodes += backNodes.Count;
-                    LinkFrontAndBackNodes(ainode, frontNodes, backNodes);
-                    node_vol.AddDynamicNode(ainode);                    
+                    LinkFrontAndBackNodes(gateNode, frontNodes, backNodes);
+                    node_vol.AddDynamicNode(gateNode);                    
                 }
             }
         }
@@ -74,8 +74,8 @@ public class LG_NodeLinkingTools
         Vector3 gateOffset = gate.transform.forward * 1.5f;
         Vector3 reverseOffset = gateOffset * -1f;
         List<AIG_INode> nodes = gate.Nodes;
-        AIG_INode ainode;
-        AIG_INode ainode2;
+        AIG_INode gateNode;
+        AIG_INode volumeNode;
         List<AIG_INode> backVolumeNodes = new List<AIG_INode>();
         List<AIG_INode> frontVolumeNodes = new List<AIG_INode>();
 
@@ -86,9 +86,9 @@ public class LG_NodeLinkingTools
         AIG_NodeVolume BackVolume = null;
         for (int i = 0; i < nodes.Count; i++)
         {
-            ainode = nodes[i];
-            ainode.Gate = gate;
-            Vector3 position = ainode.Position;
+            gateNode = nodes[i];
+            gateNode.Gate = gate;
+            Vector3 position = gateNode.Position;
             frontVolumeNodes.Clear();
             backVolumeNodes.Clear();
             if(!hasSetVolumes)
@@ -109,14 +109,14 @@ public class LG_NodeLinkingTools
 
             // A node is linked only when both volumes return a node within 2.5 units; linkedCount counts
             // these nodes.
-            if (FrontVolume.m_voxelNodeVolume.GetNode(position + reverseOffset, 2.5f, out ainode2, true))
+            if (FrontVolume.m_voxelNodeVolume.GetNode(position + reverseOffset, 2.5f, out volumeNode, true))
             {
-                frontVolumeNodes.Add(ainode2);
-                if (BackVolume.m_voxelNodeVolume.GetNode(position + gateOffset, 2.5f, out ainode2, true))
+                frontVolumeNodes.Add(volumeNode);
+                if (BackVolume.m_voxelNodeVolume.GetNode(position + gateOffset, 2.5f, out volumeNode, true))
                 {
-                    backVolumeNodes.Add(ainode2);
+                    backVolumeNodes.Add(volumeNode);
                     linkedCount++;
-                    LinkFrontAndBackNodes_VolumeBorder(ainode, backVolumeNodes, frontVolumeNodes);
+                    LinkFrontAndBackNodes_VolumeBorder(gateNode, backVolumeNodes, frontVolumeNodes);
                 }
             }
         }

@@ -177,23 +177,23 @@ namespace LevelGeneration
             m_geomorph = geomorph;
             m_zoneExpanders = new List<LG_ZoneExpander>();
             m_gates = new List<LG_Gate>();
-            LG_Gate[] componentsInChildren = base.gameObject.GetComponentsInChildren<LG_Gate>();
-            foreach (LG_Gate lG_Gate in componentsInChildren)
+            LG_Gate[] gates = base.gameObject.GetComponentsInChildren<LG_Gate>();
+            foreach (LG_Gate gate in gates)
             {
-                lG_Gate.m_linksFrom = this;
-                if (!m_gates.Contains(lG_Gate))
+                gate.m_linksFrom = this;
+                if (!m_gates.Contains(gate))
                 {
-                    m_gates.Add(lG_Gate);
+                    m_gates.Add(gate);
                 }
-                m_zoneExpanders.Add(lG_Gate);
+                m_zoneExpanders.Add(gate);
             }
 
-            LG_Plug[] componentsInChildren2 = base.gameObject.GetComponentsInChildren<LG_Plug>();
-            foreach (LG_Plug lG_Plug in componentsInChildren2)
+            LG_Plug[] plugs = base.gameObject.GetComponentsInChildren<LG_Plug>();
+            foreach (LG_Plug plug in plugs)
             {
-                lG_Plug.m_linksFrom = this;
-                plugList.Add(lG_Plug);
-                m_zoneExpanders.Add(lG_Plug);
+                plug.m_linksFrom = this;
+                plugList.Add(plug);
+                m_zoneExpanders.Add(plug);
             }
         }
 
@@ -203,7 +203,7 @@ namespace LevelGeneration
         /// </summary>
         public void CreateMarkerSpawners()
         {
-            LG_MarkerProducer[] componentsInChildren = base.gameObject.GetComponentsInChildren<LG_MarkerProducer>();
+            LG_MarkerProducer[] markerProducers = base.gameObject.GetComponentsInChildren<LG_MarkerProducer>();
             int valueLength = EnumUtil.GetValueLength<ExpeditionFunction>();
             m_markerSpawnerGroups = new LG_MarkerSpawnerGroup[valueLength];
             for (int i = 0; i < valueLength; i++)
@@ -212,11 +212,11 @@ namespace LevelGeneration
                 m_markerSpawnerGroups[i].DebugName = ((ExpeditionFunction)i).ToString() + base.name;
                 m_markerSpawnerGroups[i].DebugNameLong = ((ExpeditionFunction)i).ToString() + " --- " + GOUtil.GetHiearchyName(base.gameObject);
             }
-            for (int j = 0; j < componentsInChildren.Length; j++)
+            for (int j = 0; j < markerProducers.Length; j++)
             {
                 // Producers are renamed to mark that they were picked up by an area.
-                componentsInChildren[j].gameObject.name += "_areaAdd";
-                AddMarkerSpawnerToGroups(new LG_MarkerSpawner(componentsInChildren[j]));
+                markerProducers[j].gameObject.name += "_areaAdd";
+                AddMarkerSpawnerToGroups(new LG_MarkerSpawner(markerProducers[j]));
             }
             // Only group 9 goes into the sign voxel dictionary; GetAndConsumeRandomMarkerSpawner
             // uses it to find signs near a consumed sign.
@@ -266,7 +266,7 @@ namespace LevelGeneration
                             if (!voxelItems[j].Equals(randomSpawner))
                             {
                                 RemoveMarkerSpawner(voxelItems[j], ExpeditionFunction.Sign);
-                                Vector3 position2 = voxelItems[j].m_parent.transform.TransformPoint(voxelItems[j].m_localPosition);
+                                Vector3 removedPosition = voxelItems[j].m_parent.transform.TransformPoint(voxelItems[j].m_localPosition);
                             }
                         }
                     }

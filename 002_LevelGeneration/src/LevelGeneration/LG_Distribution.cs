@@ -34,10 +34,10 @@ namespace LevelGeneration
             while (m_amountToDistribute > 0f)
             {
                 float amountSpent = 1f;
-                AIG_CourseNode randomNodeFromZoneForFunction = LG_DistributionJobUtils.GetRandomNodeFromZoneForFunction(m_floor, m_zone.ID, m_function, Builder.BuildSeedRandom.Value("LG_Distribute_FunctionPerZone"), 1f);
-                LG_DistributeItem distItem = new LG_DistributeItem(m_function, 1f, randomNodeFromZoneForFunction, null);
+                AIG_CourseNode randomNode = LG_DistributionJobUtils.GetRandomNodeFromZoneForFunction(m_floor, m_zone.ID, m_function, Builder.BuildSeedRandom.Value("LG_Distribute_FunctionPerZone"), 1f);
+                LG_DistributeItem distItem = new LG_DistributeItem(m_function, 1f, randomNode, null);
                 m_zone.m_distributionData.AddItem(distItem);
-                randomNodeFromZoneForFunction.GenericFunctionDistributions[m_function].Add(distItem);
+                randomNode.GenericFunctionDistributions[m_function].Add(distItem);
                 m_amountToDistribute -= amountSpent;
             }
             return true;
@@ -77,11 +77,11 @@ namespace LevelGeneration
                 bool putInContainer = false;
                 int containerEntryCount = 1;
                 eCommodityPackSize packSize = eCommodityPackSize.Small;
-                eResourceContainerSpawnType eResourceContainerSpawnType = eResourceContainerSpawnType.CommoditySmall;
+                eResourceContainerSpawnType containerSpawnType = eResourceContainerSpawnType.CommoditySmall;
                 // Containerised packs always use the weak resource-container function; loose items
                 // use the PickupItem function.
-                ExpeditionFunction expeditionFunction = ExpeditionFunction.ResourceContainerWeak;
-                ExpeditionFunction expeditionFunction2 = ExpeditionFunction.PickupItem;
+                ExpeditionFunction containerFunction = ExpeditionFunction.ResourceContainerWeak;
+                ExpeditionFunction pickupFunction = ExpeditionFunction.PickupItem;
                 if (m_pickupType == ePickupItemType.Commoditiy)
                 {
                     putInContainer = (Builder.BuildSeedRandom.Value("Dist_Pickup_SpawnInContainer") < RundownManager.ActiveExpeditionBalanceData.ChanceToPutCommodityInResourceContainer);
@@ -91,21 +91,21 @@ namespace LevelGeneration
                     {
                         packSize = eCommodityPackSize.Large;
                         amountSpent = 6f;
-                        eResourceContainerSpawnType = eResourceContainerSpawnType.CommodityMedium;
+                        containerSpawnType = eResourceContainerSpawnType.CommodityMedium;
                         containerEntryCount = 2;
                     }
                     else if (m_amountToDistribute >= 3f && Builder.BuildSeedRandom.Value("Dist_Pickup_ChanceToSpawnLarge") < RundownManager.ActiveExpeditionBalanceData.ChanceToSpawnCommodityMediumPack)
                     {
                         packSize = eCommodityPackSize.Medium;
                         amountSpent = 3f;
-                        eResourceContainerSpawnType = eResourceContainerSpawnType.CommodityMedium;
+                        containerSpawnType = eResourceContainerSpawnType.CommodityMedium;
                         containerEntryCount = 1;
                     }
                     else
                     {
                         packSize = eCommodityPackSize.Small;
                         amountSpent = 1f;
-                        eResourceContainerSpawnType = eResourceContainerSpawnType.CommoditySmall;
+                        containerSpawnType = eResourceContainerSpawnType.CommoditySmall;
                         containerEntryCount = 1;
                     }
                 }
@@ -113,14 +113,14 @@ namespace LevelGeneration
                 {
                     amountSpent = 1f;
                     containerEntryCount = 1;
-                    eResourceContainerSpawnType = eResourceContainerSpawnType.Consumable;
+                    containerSpawnType = eResourceContainerSpawnType.Consumable;
                     putInContainer = (Builder.BuildSeedRandom.Value("Dist_Pickup_ChanceToPutInContainer") < RundownManager.ActiveExpeditionBalanceData.ChanceToPutConsumableInResourceContainer);
                 }
                 else if (m_pickupType == ePickupItemType.PersonnelID)
                 {
                     amountSpent = 1f;
                     containerEntryCount = 1;
-                    eResourceContainerSpawnType = eResourceContainerSpawnType.PersonnelID;
+                    containerSpawnType = eResourceContainerSpawnType.PersonnelID;
                     // Personnel IDs and partial decoders always go into a container.
                     putInContainer = true;
                 }
@@ -128,7 +128,7 @@ namespace LevelGeneration
                 {
                     amountSpent = 1f;
                     containerEntryCount = 1;
-                    eResourceContainerSpawnType = eResourceContainerSpawnType.PartialDecoder;
+                    containerSpawnType = eResourceContainerSpawnType.PartialDecoder;
                     putInContainer = true;
                 }
                 if (putInContainer)
@@ -140,10 +140,10 @@ namespace LevelGeneration
                     {
                         ResourceContainerSpawnData resourceContainerSpawnData = new ResourceContainerSpawnData
                         {
-                            m_type = eResourceContainerSpawnType,
+                            m_type = containerSpawnType,
                             m_comType = eCommodityType.PhysicalSample
                         };
-                        if (eResourceContainerSpawnType == eResourceContainerSpawnType.Consumable)
+                        if (containerSpawnType == eResourceContainerSpawnType.Consumable)
                         {
                             if (m_zone.m_settings.m_zoneData.ConsumableDistributionInZone > 0)
                             {
@@ -161,13 +161,13 @@ namespace LevelGeneration
                     AIG_CourseNode randomWeightedNode;
                     // Existing container spots in the zone are preferred. A new container is
                     // created only when none is found, and that is logged as an error.
-                    if (LG_DistributionJobUtils.TryGetZoneFunctionDistribution(m_zone, expeditionFunction, Builder.SessionSeedRandom.Value("Dist_Pickup_TryGetZoneFunctionDistribution"), zonePlacementWeights, out distItem, out randomWeightedNode))
+                    if (LG_DistributionJobUtils.TryGetZoneFunctionDistribution(m_zone, containerFunction, Builder.SessionSeedRandom.Value("Dist_Pickup_TryGetZoneFunctionDistribution"), zonePlacementWeights, out distItem, out randomWeightedNode))
                     {
-                        LG_DistributeResourceContainer lG_DistributeResourceContainer = distItem as LG_DistributeResourceContainer;
-                        if (lG_DistributeResourceContainer != null)
+                        LG_DistributeResourceContainer container = distItem as LG_DistributeResourceContainer;
+                        if (container != null)
                         {
-                            lG_DistributeResourceContainer.m_packs.AddRange(packs);
-                            SetContainerLocked(lG_DistributeResourceContainer);
+                            container.m_packs.AddRange(packs);
+                            SetContainerLocked(container);
                         }
                         else
                         {
@@ -176,24 +176,24 @@ namespace LevelGeneration
                     }
                     else
                     {
-                        AIG_CourseNode randomNodeFromZoneForFunction = LG_DistributionJobUtils.GetRandomNodeFromZoneForFunction(Builder.Current.m_currentFloor, m_zone.ID, expeditionFunction, Builder.BuildSeedRandom.Value("Dist_Pickup_GetRandomNodeFromZoneForFunction"), 1f);
-                        LG_DistributeResourceContainer lG_DistributeResourceContainer2 = new LG_DistributeResourceContainer(expeditionFunction, packs, false, randomNodeFromZoneForFunction, Builder.BuildSeedRandom.Range(0, int.MaxValue, "Dist_Pickup_GetRandomNodeFromZoneForFunction"));
-                        SetContainerLocked(lG_DistributeResourceContainer2);
-                        m_zone.m_distributionData.AddItem(lG_DistributeResourceContainer2);
+                        AIG_CourseNode containerNode = LG_DistributionJobUtils.GetRandomNodeFromZoneForFunction(Builder.Current.m_currentFloor, m_zone.ID, containerFunction, Builder.BuildSeedRandom.Value("Dist_Pickup_GetRandomNodeFromZoneForFunction"), 1f);
+                        LG_DistributeResourceContainer newContainer = new LG_DistributeResourceContainer(containerFunction, packs, false, containerNode, Builder.BuildSeedRandom.Range(0, int.MaxValue, "Dist_Pickup_GetRandomNodeFromZoneForFunction"));
+                        SetContainerLocked(newContainer);
+                        m_zone.m_distributionData.AddItem(newContainer);
                         Debug.LogError("LG_Distribute_PickupItems Had to create a new resourceContainer!!");
                     }
                 }
                 else
                 {
-                    AIG_CourseNode randomNodeFromZoneForFunction2 = LG_DistributionJobUtils.GetRandomNodeFromZoneForFunction(Builder.Current.m_currentFloor, m_zone.ID, expeditionFunction2, Builder.BuildSeedRandom.Value("Dist_Pickup_GetRandomNodeFromZoneForFunction"), 1f);
-                    LG_DistributePickItem lG_DistributePickItem = new LG_DistributePickItem(expeditionFunction2, m_pickupType, eCommodityType.PhysicalSample, packSize, randomNodeFromZoneForFunction2, Builder.BuildSeedRandom.Range(0, int.MaxValue, "Dist_Pickup_GetRandomNodeFromZoneForFunction"));
+                    AIG_CourseNode pickupNode = LG_DistributionJobUtils.GetRandomNodeFromZoneForFunction(Builder.Current.m_currentFloor, m_zone.ID, pickupFunction, Builder.BuildSeedRandom.Value("Dist_Pickup_GetRandomNodeFromZoneForFunction"), 1f);
+                    LG_DistributePickItem pickItem = new LG_DistributePickItem(pickupFunction, m_pickupType, eCommodityType.PhysicalSample, packSize, pickupNode, Builder.BuildSeedRandom.Range(0, int.MaxValue, "Dist_Pickup_GetRandomNodeFromZoneForFunction"));
                     if (m_pickupType == ePickupItemType.Consumable && m_zone.m_settings.m_zoneData.ConsumableDistributionInZone > 0)
                     {
-                        lG_DistributePickItem.m_consumableData = ConsumableDistributionDataBlock.GetBlock(m_zone.m_settings.m_zoneData.ConsumableDistributionInZone);
+                        pickItem.m_consumableData = ConsumableDistributionDataBlock.GetBlock(m_zone.m_settings.m_zoneData.ConsumableDistributionInZone);
                     }
                     // The item is added to the zone its chosen node belongs to, not necessarily to
                     // m_zone.
-                    randomNodeFromZoneForFunction2.m_zone.m_distributionData.AddItem(lG_DistributePickItem);
+                    pickupNode.m_zone.m_distributionData.AddItem(pickItem);
                 }
                 // The budget is reduced by the pack size, so the loop ends once the remainder is 0
                 // or below.
@@ -239,18 +239,18 @@ namespace LevelGeneration
         {
             for (int i = 0; i < m_floor.m_zones.Count; i++)
             {
-                LG_Zone lG_Zone = m_floor.m_zones[i];
+                LG_Zone zone = m_floor.m_zones[i];
                 // Zones with ID 0 or below have no entry gate and are skipped.
-                if (lG_Zone.ID <= 0)
+                if (zone.ID <= 0)
                 {
                     continue;
                 }
-                if (lG_Zone.m_sourceExpander == null)
+                if (zone.m_sourceExpander == null)
                 {
-                    Debug.LogError("Found zone without sourceGate AND ID over 0, id: " + lG_Zone.ID);
+                    Debug.LogError("Found zone without sourceGate AND ID over 0, id: " + zone.ID);
                     continue;
                 }
-                ProgressionPuzzleData progressionPuzzleToEnter = lG_Zone.m_settings.m_zoneData.ProgressionPuzzleToEnter;
+                ProgressionPuzzleData progressionPuzzleToEnter = zone.m_settings.m_zoneData.ProgressionPuzzleToEnter;
                 if (progressionPuzzleToEnter.PuzzleType != eProgressionPuzzleType.Keycard_SecurityBox)
                 {
                     continue;
@@ -266,17 +266,17 @@ namespace LevelGeneration
                 gateKeyItem.Setup();
                 // The door found under the source gate is cast to LG_SecurityDoor; any other door
                 // type reaches the lock job as null.
-                LG_Factory.InjectJob(new LG_BuildKeyItemLockJob(lG_Zone.m_sourceGate.GetComponentInChildren<iLG_Door_Core>() as LG_SecurityDoor, gateKeyItem), LG_Factory.BatchName.DoorLocks);
+                LG_Factory.InjectJob(new LG_BuildKeyItemLockJob(zone.m_sourceGate.GetComponentInChildren<iLG_Door_Core>() as LG_SecurityDoor, gateKeyItem), LG_Factory.BatchName.DoorLocks);
                 // Falls back to the floor's first zone when the placement aliases can't be
                 // resolved.
-                LG_Zone lG_Zone2 = m_floor.m_zones[0];
-                if (LG_DistributionJobUtils.TryGetRandomPlacementZone(progressionPuzzleToEnter.PlacementZones, m_floor.m_zones, out var placementZone, out var missingAlias, "Place keycard to enter zone: " + lG_Zone.Alias))
+                LG_Zone keycardZone = m_floor.m_zones[0];
+                if (LG_DistributionJobUtils.TryGetRandomPlacementZone(progressionPuzzleToEnter.PlacementZones, m_floor.m_zones, out var placementZone, out var missingAlias, "Place keycard to enter zone: " + zone.Alias))
                 {
-                    lG_Zone2 = placementZone;
+                    keycardZone = placementZone;
                 }
                 else
                 {
-                    Debug.LogError("ProgressionPuzzleToEnter, " + lG_Zone.Alias + ". Could NOT find zone with alias: " + missingAlias + ")! Selected from " + progressionPuzzleToEnter.PlacementZones + ", Faulty zone specified!? DEFAULTING TO THE FIRST ZONE");
+                    Debug.LogError("ProgressionPuzzleToEnter, " + zone.Alias + ". Could NOT find zone with alias: " + missingAlias + ")! Selected from " + progressionPuzzleToEnter.PlacementZones + ", Faulty zone specified!? DEFAULTING TO THE FIRST ZONE");
                 }
                 List<ResourceContainerSpawnData> keycardPacks = new List<ResourceContainerSpawnData>();
                 keycardPacks.Add(new ResourceContainerSpawnData
@@ -287,15 +287,15 @@ namespace LevelGeneration
                 // This value is drawn before the branch, so the build random stream advances the
                 // same way whichever branch runs.
                 float nodePickValue = Builder.BuildSeedRandom.Value("LG_Distribute_ProgressionPuzzles");
-                AIG_CourseNode aIG_CourseNode = null;
-                if (LG_DistributionJobUtils.TryGetZoneFunctionDistribution(lG_Zone2, ExpeditionFunction.ResourceContainerWeak, Builder.SessionSeedRandom.Value("TryGetZoneFunctionDistribution"), progressionPuzzleToEnter.PlacementWeights, out var distItem, out aIG_CourseNode))
+                AIG_CourseNode containerNode = null;
+                if (LG_DistributionJobUtils.TryGetZoneFunctionDistribution(keycardZone, ExpeditionFunction.ResourceContainerWeak, Builder.SessionSeedRandom.Value("TryGetZoneFunctionDistribution"), progressionPuzzleToEnter.PlacementWeights, out var distItem, out containerNode))
                 {
-                    if (distItem is LG_DistributeResourceContainer lG_DistributeResourceContainer)
+                    if (distItem is LG_DistributeResourceContainer container)
                     {
-                        lG_DistributeResourceContainer.m_packs.AddRange(keycardPacks);
+                        container.m_packs.AddRange(keycardPacks);
                         // Keycard containers are always locked, whether the container already
                         // existed or is created here.
-                        lG_DistributeResourceContainer.m_locked = true;
+                        container.m_locked = true;
                     }
                     else
                     {
@@ -304,9 +304,9 @@ namespace LevelGeneration
                 }
                 else
                 {
-                    aIG_CourseNode = LG_DistributionJobUtils.GetRandomNodeFromZoneForFunction(m_floor, lG_Zone2.ID, ExpeditionFunction.ResourceContainerWeak, nodePickValue, 1f);
-                    LG_DistributeResourceContainer lG_DistributeResourceContainer2 = new LG_DistributeResourceContainer(ExpeditionFunction.ResourceContainerWeak, keycardPacks, false, aIG_CourseNode, Builder.BuildSeedRandom.Range(0, int.MaxValue, "LG_Distribute_ProgressionPuzzles_New_LG_DistributeResourceContainer"));
-                    aIG_CourseNode.m_zone.m_distributionData.AddItem(lG_DistributeResourceContainer2);
+                    containerNode = LG_DistributionJobUtils.GetRandomNodeFromZoneForFunction(m_floor, keycardZone.ID, ExpeditionFunction.ResourceContainerWeak, nodePickValue, 1f);
+                    LG_DistributeResourceContainer newContainer = new LG_DistributeResourceContainer(ExpeditionFunction.ResourceContainerWeak, keycardPacks, false, containerNode, Builder.BuildSeedRandom.Range(0, int.MaxValue, "LG_Distribute_ProgressionPuzzles_New_LG_DistributeResourceContainer"));
+                    containerNode.m_zone.m_distributionData.AddItem(newContainer);
                     Debug.LogError("LG_Distribute_ProgressionPuzzles Had to create a new resourceContainer!!");
                 }
                 // The spawn node is only recorded when an existing placement or the fallback
@@ -314,7 +314,7 @@ namespace LevelGeneration
                 iLG_SpawnedInNodeHandler spawnedInNodeHandler = ((Component)gateKeyItem.SpawnedItem).GetComponent<iLG_SpawnedInNodeHandler>();
                 if (spawnedInNodeHandler != null)
                 {
-                    spawnedInNodeHandler.SpawnNode = aIG_CourseNode;
+                    spawnedInNodeHandler.SpawnNode = containerNode;
                 }
             }
             return true;

@@ -74,9 +74,9 @@ namespace LevelGeneration
 
         public static LG_LightCollection Create(AIG_CourseNode sourceNode, Vector3 position, LG_LightCollectionSorting sortingType, float distanceLimit = float.MaxValue)
         {
-            LG_LightCollection lG_LightCollection = new LG_LightCollection();
-            lG_LightCollection.ScanForLights(sourceNode, position, sortingType, distanceLimit);
-            return lG_LightCollection;
+            LG_LightCollection collection = new LG_LightCollection();
+            collection.ScanForLights(sourceNode, position, sortingType, distanceLimit);
+            return collection;
         }
 
         /// <summary>
@@ -110,13 +110,13 @@ namespace LevelGeneration
                 {
                     for (int i = 0; i < lightsInNode.Length; i++)
                     {
-                        LG_Light lG_Light = lightsInNode[i];
+                        LG_Light nodeLight = lightsInNode[i];
                         // Lights whose objects are inactive are left out, so lights switched off
                         // before the scan are never collected.
-                        if (lG_Light.gameObject.activeInHierarchy)
+                        if (nodeLight.gameObject.activeInHierarchy)
                         {
-                            float distance2 = (lG_Light.GetPosition() - entry).magnitude + distance;
-                            collectedLights.Add(new CollectedLight(lG_Light, distance2));
+                            float lightDistance = (nodeLight.GetPosition() - entry).magnitude + distance;
+                            collectedLights.Add(new CollectedLight(nodeLight, lightDistance));
                         }
                     }
                 }
@@ -124,24 +124,24 @@ namespace LevelGeneration
                 {
                     Debug.LogError("WARNING : ScanForLights : " + lightCollectionNode.node + " has not lights assigned!");
                 }
-                Vector3 position2 = lightCollectionNode.node.m_area.GraphSource.Position;
+                Vector3 graphSourcePos = lightCollectionNode.node.m_area.GraphSource.Position;
                 // Paths are measured through the area's graph source position: entry to source,
                 // then source to the portal.
-                float distance3 = (entry - position2).magnitude + distance;
+                float sourceDistance = (entry - graphSourcePos).magnitude + distance;
                 for (int j = 0; j < lightCollectionNode.node.m_portals.Count; j++)
                 {
-                    AIG_CoursePortal aIG_CoursePortal = lightCollectionNode.node.m_portals[j];
-                    if (aIG_CoursePortal.m_searchID == searchID)
+                    AIG_CoursePortal portal = lightCollectionNode.node.m_portals[j];
+                    if (portal.m_searchID == searchID)
                     {
                         continue;
                     }
-                    aIG_CoursePortal.m_searchID = searchID;
-                    AIG_CourseNode oppositeNode = aIG_CoursePortal.GetOppositeNode(lightCollectionNode.node);
+                    portal.m_searchID = searchID;
+                    AIG_CourseNode oppositeNode = portal.GetOppositeNode(lightCollectionNode.node);
                     if (oppositeNode.m_searchID != searchID)
                     {
                         oppositeNode.m_searchID = searchID;
-                        float distance4 = (aIG_CoursePortal.Position - position2).magnitude + distance3;
-                        queue.Enqueue(new LightCollectionNode(oppositeNode, aIG_CoursePortal.Position, distance4));
+                        float portalDistance = (portal.Position - graphSourcePos).magnitude + sourceDistance;
+                        queue.Enqueue(new LightCollectionNode(oppositeNode, portal.Position, portalDistance));
                     }
                 }
             }
@@ -274,20 +274,20 @@ namespace LevelGeneration
                     {
                         currentIndex = 0;
                     }
-                    CollectedLight value = collectedLights[currentIndex];
-                    if (currentDistance > value.distance)
+                    CollectedLight currentLight = collectedLights[currentIndex];
+                    if (currentDistance > currentLight.distance)
                     {
                         if (mode)
                         {
-                            value.intensityProgression = 1f;
+                            currentLight.intensityProgression = 1f;
                         }
                         else
                         {
-                            value.intensityProgression = 0f;
+                            currentLight.intensityProgression = 0f;
                         }
-                        value.light.ChangeIntensity(value.intensityProgression * value.originalIntensity * intensityModifier);
-                        value.light.SetEnabled(mode, "Collection");
-                        collectedLights[currentIndex] = value;
+                        currentLight.light.ChangeIntensity(currentLight.intensityProgression * currentLight.originalIntensity * intensityModifier);
+                        currentLight.light.SetEnabled(mode, "Collection");
+                        collectedLights[currentIndex] = currentLight;
                         currentIndex++;
                         // After the last light finishes, the code falls through to return true in
                         // the same call.
@@ -300,20 +300,20 @@ namespace LevelGeneration
                     {
                         if (mode)
                         {
-                            if (!value.light.gameObject.activeSelf)
+                            if (!currentLight.light.gameObject.activeSelf)
                             {
-                                value.light.SetEnabled(enabled: true, "Collection");
+                                currentLight.light.SetEnabled(enabled: true, "Collection");
                             }
                             // Fading in first re-enables the GameObject, so lights that are off
                             // can still brighten gradually.
-                            value.intensityProgression = Mathf.Min(value.intensityProgression + intensityDuration * Clock.Delta, 1f);
+                            currentLight.intensityProgression = Mathf.Min(currentLight.intensityProgression + intensityDuration * Clock.Delta, 1f);
                         }
                         else
                         {
-                            value.intensityProgression = Mathf.Max(value.intensityProgression - intensityDuration * Clock.Delta, 0f);
+                            currentLight.intensityProgression = Mathf.Max(currentLight.intensityProgression - intensityDuration * Clock.Delta, 0f);
                         }
-                        value.light.ChangeIntensity(value.intensityProgression * value.originalIntensity * intensityModifier);
-                        collectedLights[currentIndex] = value;
+                        currentLight.light.ChangeIntensity(currentLight.intensityProgression * currentLight.originalIntensity * intensityModifier);
+                        collectedLights[currentIndex] = currentLight;
                         currentDistance += Clock.Delta * distanceStep;
                         return false;
                     }
@@ -325,20 +325,20 @@ namespace LevelGeneration
                 {
                     currentIndex = count - 1;
                 }
-                CollectedLight value2 = collectedLights[currentIndex];
-                if (currentDistance < value2.distance)
+                CollectedLight currentLight = collectedLights[currentIndex];
+                if (currentDistance < currentLight.distance)
                 {
                     if (mode)
                     {
-                        value2.intensityProgression = 1f;
+                        currentLight.intensityProgression = 1f;
                     }
                     else
                     {
-                        value2.intensityProgression = 0f;
+                        currentLight.intensityProgression = 0f;
                     }
-                    value2.light.ChangeIntensity(value2.intensityProgression * value2.originalIntensity * intensityModifier);
-                    value2.light.SetEnabled(mode, "Collection");
-                    collectedLights[currentIndex] = value2;
+                    currentLight.light.ChangeIntensity(currentLight.intensityProgression * currentLight.originalIntensity * intensityModifier);
+                    currentLight.light.SetEnabled(mode, "Collection");
+                    collectedLights[currentIndex] = currentLight;
                     currentIndex--;
                     if (currentIndex > -1)
                     {
@@ -349,18 +349,18 @@ namespace LevelGeneration
                 {
                     if (mode)
                     {
-                        if (!value2.light.gameObject.activeSelf)
+                        if (!currentLight.light.gameObject.activeSelf)
                         {
-                            value2.light.SetEnabled(enabled: true, "Collection");
+                            currentLight.light.SetEnabled(enabled: true, "Collection");
                         }
-                        value2.intensityProgression = Mathf.Min(value2.intensityProgression + intensityDuration * Clock.Delta, 1f);
+                        currentLight.intensityProgression = Mathf.Min(currentLight.intensityProgression + intensityDuration * Clock.Delta, 1f);
                     }
                     else
                     {
-                        value2.intensityProgression = Mathf.Max(value2.intensityProgression - intensityDuration * Clock.Delta, 0f);
+                        currentLight.intensityProgression = Mathf.Max(currentLight.intensityProgression - intensityDuration * Clock.Delta, 0f);
                     }
-                    value2.light.ChangeIntensity(value2.intensityProgression * value2.originalIntensity * intensityModifier);
-                    collectedLights[currentIndex] = value2;
+                    currentLight.light.ChangeIntensity(currentLight.intensityProgression * currentLight.originalIntensity * intensityModifier);
+                    collectedLights[currentIndex] = currentLight;
                     currentDistance -= Clock.Delta * distanceStep;
                     return false;
                 }

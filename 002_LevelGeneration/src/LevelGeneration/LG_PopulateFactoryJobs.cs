@@ -139,33 +139,33 @@ namespace LevelGeneration
             float scaledCoverageSum = 0f;
             for (int i = 0; i < m_zone.m_areas.Count; i++)
             {
-                LG_Area lG_Area = m_zone.m_areas[i];
+                LG_Area area = m_zone.m_areas[i];
                 if (isStartZone)
                 {
-                    switch (lG_Area.m_courseNode.NodeID)
+                    switch (area.m_courseNode.NodeID)
                     {
                         case 0:
                             continue;
                         default:
-                            for (int j = 0; j < lG_Area.m_courseNode.m_portals.Count; j++)
+                            for (int j = 0; j < area.m_courseNode.m_portals.Count; j++)
                             {
-                                lG_Area.m_courseNode.m_portals[j].GetOppositeNode(lG_Area.m_courseNode);
+                                area.m_courseNode.m_portals[j].GetOppositeNode(area.m_courseNode);
                             }
                             break;
                     }
                 }
-                float voxelCoverage = lG_Area.VoxelCoverage;
+                float voxelCoverage = area.VoxelCoverage;
                 // Only areas with more than 10 coverage can take enemies, but every area still has
                 // its coverage scaled below.
                 if (voxelCoverage > 10f)
                 {
-                    candidateAreas.Add(lG_Area);
+                    candidateAreas.Add(area);
                     coverageSum += voxelCoverage;
                 }
                 // Coverage is scaled after the raw value has been added to coverageSum, so the budget uses
                 // unscaled coverage while area scoring uses scaled coverage.
-                lG_Area.VoxelCoverage *= voxelCoverageAreaMultiplier;
-                scaledCoverageSum += lG_Area.VoxelCoverage;
+                area.VoxelCoverage *= voxelCoverageAreaMultiplier;
+                scaledCoverageSum += area.VoxelCoverage;
             }
             if (candidateAreas.Count == 0 || coverageSum < 1f)
             {
@@ -191,9 +191,9 @@ namespace LevelGeneration
                     // Force_One places one group outside the budget. It is not added to the scored
                     // pool.
                     case eEnemyRoleDistribution.Force_One:
-                        if (EnemySpawnManager.TryCreateEnemyGroupRandomizer(enemySpawningData.GroupType, enemySpawningData.Difficulty, out var randomizer3))
+                        if (EnemySpawnManager.TryCreateEnemyGroupRandomizer(enemySpawningData.GroupType, enemySpawningData.Difficulty, out var forcedRandomizer))
                         {
-                            m_groupRandomizerList_forced.Add(randomizer3);
+                            m_groupRandomizerList_forced.Add(forcedRandomizer);
                         }
                         continue;
                     // Each Rel_ entry gets that share of the full zone budget, so the shares are
@@ -236,8 +236,8 @@ namespace LevelGeneration
             for (int l = 0; l < m_groupRandomizerList_forced.Count; l++)
             {
                 EnemyGroupRandomizer groupRandomizer = m_groupRandomizerList_forced[l];
-                float totalPopScore2 = 0f;
-                TryPlaceGroup(groupRandomizer, ref totalPopScore2, isForced: true);
+                float unusedPopScore = 0f;
+                TryPlaceGroup(groupRandomizer, ref unusedPopScore, isForced: true);
             }
             // Each pass places one group per remaining entry. An entry drops out once its
             // remaining score is 3 or less, so the last group may go over the budget.
@@ -248,11 +248,11 @@ namespace LevelGeneration
                 for (int groupIndex = m_groupRandomizerPopScores.Count - 1; groupIndex > -1; groupIndex--)
                 {
                     EnemyGroupTypePopScore value = m_groupRandomizerPopScores[groupIndex];
-                    float totalPopScore3 = value.totalPopScore;
-                    TryPlaceGroup(value.randomizer, ref totalPopScore3);
-                    if (totalPopScore3 > 3f)
+                    float remainingPopScore = value.totalPopScore;
+                    TryPlaceGroup(value.randomizer, ref remainingPopScore);
+                    if (remainingPopScore > 3f)
                     {
-                        value.totalPopScore = totalPopScore3;
+                        value.totalPopScore = remainingPopScore;
                         m_groupRandomizerPopScores[groupIndex] = value;
                     }
                     else
