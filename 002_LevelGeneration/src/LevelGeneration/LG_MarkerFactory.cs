@@ -64,8 +64,7 @@ namespace LevelGeneration
 
         public static void Register(LG_MarkerSpawner[] markerData)
         {
-            int num = markerData.Length;
-            for (int i = 0; i < num; i++)
+            for (int i = 0; i < markerData.Length; i++)
             {
                 s_markerDatas.Enqueue(markerData[i]);
             }
