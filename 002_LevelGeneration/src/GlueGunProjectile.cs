@@ -292,16 +292,16 @@ public partial class GlueGunProjectile : StickingProjectileBase
         {
             return;
         }
-        GameObject gameObject = rayHit.collider.gameObject;
-        if (gameObject == null)
+        GameObject hitObject = rayHit.collider.gameObject;
+        if (hitObject == null)
         {
             return;
         }
         if (DEBUG_ENABLED)
         {
-            UnityEngine.Debug.Log("GlueGunProjectile.OnProjectileCollision, landed on " + gameObject.name, gameObject);
+            UnityEngine.Debug.Log("GlueGunProjectile.OnProjectileCollision, landed on " + hitObject.name, hitObject);
         }
-        if (gameObject.layer == LayerManager.LAYER_GLUE_GUN_PROJECTILE)
+        if (hitObject.layer == LayerManager.LAYER_GLUE_GUN_PROJECTILE)
         {
             if (DEBUG_ENABLED)
             {
@@ -310,7 +310,7 @@ public partial class GlueGunProjectile : StickingProjectileBase
             m_collisionLandingType = eGlueLandingType.OnOtherGlueProjectile;
             m_sound.Post(AK.EVENTS.GLUEGUN_BLOB_MERGE, base.transform.position);
         }
-        else if (gameObject.layer == LayerManager.LAYER_ENEMY_DAMAGABLE)
+        else if (hitObject.layer == LayerManager.LAYER_ENEMY_DAMAGABLE)
         {
             if (DEBUG_ENABLED)
             {
@@ -319,7 +319,7 @@ public partial class GlueGunProjectile : StickingProjectileBase
             m_collisionLandingType = eGlueLandingType.OnEnemy;
             m_sound.Post(AK.EVENTS.GLUEGUN_BLOB_HIT_ENEMY, base.transform.position);
         }
-        else if (gameObject.layer == LayerManager.LAYER_DYNAMIC)
+        else if (hitObject.layer == LayerManager.LAYER_DYNAMIC)
         {
             if (DEBUG_ENABLED)
             {
@@ -430,19 +430,19 @@ public partial class GlueGunProjectile : StickingProjectileBase
         // m_owner must be set by Fire before landing.
         if (rayHit.collider != null && m_owner.IsLocallyOwned)
         {
-            GameObject gameObject = rayHit.collider.gameObject;
-            if (gameObject != null)
+            GameObject hitObject = rayHit.collider.gameObject;
+            if (hitObject != null)
             {
                 switch (m_collisionLandingType)
                 {
                     case eGlueLandingType.OnOtherGlueProjectile:
-                        OnProjectileLanded_OnOtherGlueProjectile(gameObject);
+                        OnProjectileLanded_OnOtherGlueProjectile(hitObject);
                         break;
                     case eGlueLandingType.OnEnemy:
-                        AttachToEnemyGO(gameObject, rayHit.point);
+                        AttachToEnemyGO(hitObject, rayHit.point);
                         break;
                     case eGlueLandingType.OnDoor:
-                        OnProjectileLanded_OnDoor(gameObject, rayHit);
+                        OnProjectileLanded_OnDoor(hitObject, rayHit);
                         break;
                     case eGlueLandingType.OnStaticSplat:
                         OnProjectileLanded_OnStaticSplat(rayHit);

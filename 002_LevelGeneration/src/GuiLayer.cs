@@ -207,8 +207,8 @@ public abstract class GuiLayer : Il2CppSystem.Object, UI_IOnResolutionChange
 	{
 		// The clone is made at the origin and activated before parenting. SetParent with
 		// worldPositionStays false keeps the prefab's local layout.
-		GameObject gameObject = UnityEngine.Object.Instantiate<GameObject>(prefab, Vector3.zero, Quaternion.identity);
-		gameObject.SetActive(true);
+		GameObject spawnedObject = UnityEngine.Object.Instantiate<GameObject>(prefab, Vector3.zero, Quaternion.identity);
+		spawnedObject.SetActive(true);
 		if (parent == null)
 		{
 			// An explicit parent wins, then CustomComponentRoot, then the canvas itself.
@@ -221,10 +221,10 @@ public abstract class GuiLayer : Il2CppSystem.Object, UI_IOnResolutionChange
 				parent = GuiLayerBase.transform;
 			}
 		}
-		gameObject.transform.SetParent(parent, false);
+		spawnedObject.transform.SetParent(parent, false);
 		// Every spawned prefab must carry an IGuiLayerChild on its root, or this throws.
-		gameObject.GetComponent<IGuiLayerChild>().Setup();
-		return gameObject;
+		spawnedObject.GetComponent<IGuiLayerChild>().Setup();
+		return spawnedObject;
 	}
 
 	public bool AlwaysHidden { get; set; }

@@ -247,15 +247,15 @@ public class LG_ComplexDataSet : MonoBehaviour
 		{
 			shapeType = LG_TileShapeType.s2x1;
 		}
-		m_transitionLookup.TryGetValue(shapeType.ToString() + transitionType.ToString(), out var value);
+		m_transitionLookup.TryGetValue(shapeType.ToString() + transitionType.ToString(), out var candidates);
 		// Returns null and logs an error when no prefab exists for the pair, so callers must
 		// handle a null result.
-		GameObject gameObject = (value != null && value.Count > 0) ? value[BuildSeedRandom.Range(0, value.Count, "LG_ComplexDataSet.GetTransition")] : null;
-		if (gameObject == null)
+		GameObject transitionPrefab = (candidates != null && candidates.Count > 0) ? candidates[BuildSeedRandom.Range(0, candidates.Count, "LG_ComplexDataSet.GetTransition")] : null;
+		if (transitionPrefab == null)
 		{
 			Debug.LogError((object)("WARNING! : No transition prefab for " + transitionType.ToString() + " " + shapeType.ToString() + " in " + base.gameObject.name + "!"));
 		}
-		return gameObject;
+		return transitionPrefab;
 	}
 
 	/// <summary>

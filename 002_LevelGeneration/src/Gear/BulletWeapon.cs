@@ -572,15 +572,15 @@ namespace Gear
 
 		public static void BulletHit(Weapon.WeaponHitData weaponRayData, bool doDamage = true)
 		{
-			GameObject gameObject = weaponRayData.rayHit.collider.gameObject;
-			if (gameObject != null)
+			GameObject hitObject = weaponRayData.rayHit.collider.gameObject;
+			if (hitObject != null)
 			{
 				IDamageable damageable = null;
-				BulletWeapon.s_tempColliderInfo = gameObject.GetComponent<ColliderMaterial>();
+				BulletWeapon.s_tempColliderInfo = hitObject.GetComponent<ColliderMaterial>();
 				bool local = false;
 				// Decals are allowed only when the hit object's layer is included in the decal
 				// layer mask.
-				bool spawnAsDescendantOf = (LayerManager.MASK_VALID_FOR_DECALS & (1 << gameObject.layer)) != 0;
+				bool spawnAsDescendantOf = (LayerManager.MASK_VALID_FOR_DECALS & (1 << hitObject.layer)) != 0;
 				if (s_tempColliderInfo != null)
 				{
                     FX_Manager.PlayEffect(local, (FX_GroupName)BulletWeapon.s_tempColliderInfo.MaterialId, null, weaponRayData.rayHit.point, Quaternion.LookRotation(weaponRayData.rayHit.normal), spawnAsDescendantOf);
@@ -611,7 +611,7 @@ namespace Gear
 					{
 						// Falls back to a damageable on the hit object itself when the collider
 						// material does not provide one.
-						damageable = gameObject.GetComponent<IDamageable>();
+						damageable = hitObject.GetComponent<IDamageable>();
 					}
 					if (damageable != null)
 					{

@@ -33,11 +33,11 @@ namespace LevelGeneration
 			if (parentGameObject != null)
             {
                 LG_Factory.FindAndBuildSelectorsAndSpawners(parentGameObject);
-                LG_MarkerProducer[] componentsInChildren = parentGameObject.GetComponentsInChildren<LG_MarkerProducer>();
-                for (int i = 0; i < componentsInChildren.Length; i++)
+                LG_MarkerProducer[] childProducers = parentGameObject.GetComponentsInChildren<LG_MarkerProducer>();
+                for (int i = 0; i < childProducers.Length; i++)
                 {
                     // Children use the same canBeNull setting as their parent.
-                    BuildAndCheckChildrenRecursive(new LG_MarkerSpawner(componentsInChildren[i], true), canBeNull);
+                    BuildAndCheckChildrenRecursive(new LG_MarkerSpawner(childProducers[i], true), canBeNull);
                 }
             }
             else if (!canBeNull)
