@@ -762,8 +762,7 @@ public partial class ItemEquippable : Item
 		};
 		if (this.m_itemModelHolder != null)
 		{
-			bool isFirstPerson = this.IsFirstPerson;
-			if (isFirstPerson)
+			if (this.IsFirstPerson)
 			{
 				this.m_itemModelHolder.gameObject.ChangeLayerRecursive(LayerManager.LAYER_FIRST_PERSON_ITEM, ignoreLayers);
 			}
@@ -774,8 +773,7 @@ public partial class ItemEquippable : Item
 		}
 		if (this.GearPartHolder != null)
 		{
-			bool isFirstPerson2 = this.IsFirstPerson;
-			if (isFirstPerson2)
+			if (this.IsFirstPerson)
 			{
 				this.GearPartHolder.gameObject.ChangeLayerRecursive(LayerManager.LAYER_FIRST_PERSON_ITEM, ignoreLayers);
 			}
@@ -840,8 +838,7 @@ public partial class ItemEquippable : Item
 			this.m_lt = this.Owner.Inventory.m_flashlight;
 			this.m_startIntensity = this.m_lt.intensity;
 		}
-		bool isFirstPerson = this.IsFirstPerson;
-		if (isFirstPerson)
+		if (this.IsFirstPerson)
 		{
 			this.ShowGui();
 		}
@@ -869,8 +866,7 @@ public partial class ItemEquippable : Item
 			this.FlashlightEnabled = this.AttachedFlashlight.IsEnabled;
 			this.AttachedFlashlight.SetEnabled(false);
 		}
-		bool isFirstPerson = this.IsFirstPerson;
-		if (isFirstPerson)
+		if (this.IsFirstPerson)
 		{
 			this.HideGui();
 		}

@@ -185,8 +185,7 @@ public class LG_MarkerSpawner : IEquatable<LG_MarkerSpawner>, IVoxelDictionaryIt
     /// </summary>
     private void ReadDataBlock()
     {
-        LG_MarkerDataBlockType dataBlockType = this.m_dataBlockType;
-        switch (dataBlockType)
+        switch (this.m_dataBlockType)
         {
             case LG_MarkerDataBlockType.Mining:
             {
