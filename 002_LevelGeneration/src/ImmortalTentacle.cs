@@ -218,7 +218,7 @@ public class ImmortalTentacle : MovingEnemyTentacleBase
 	private IEnumerator IdleMovement()
 	{
 		_ = Clock.Time;
-		GPUC_ControlPoint[] m_currentSpline = GetAllSplinePoints();
+		GPUC_ControlPoint[] currentSpline = GetAllSplinePoints();
 		if (!CurvyAllocated())
 		{
 			UnityEngine.Debug.LogError("MovingEnemyTentacleBase, Could not allocate GPUCurvy-tentacle, Global limit is met, unable to spawn curvy thing");
@@ -226,7 +226,7 @@ public class ImmortalTentacle : MovingEnemyTentacleBase
 		// Endless loop; it ends only when SwitchCoroutine replaces it.
 		for (bool inIdle = true; inIdle; inIdle = true)
 		{
-			UpdateIdleSpline(ref m_currentSpline, Clock.Delta * 1f);
+			UpdateIdleSpline(ref currentSpline, Clock.Delta * 1f);
 			TentacleRelLen = GetRelativeLength(m_attackSplineStartIndex);
 			yield return null;
 		}
@@ -471,7 +471,7 @@ public class ImmortalTentacle : MovingEnemyTentacleBase
 	{
 		_ = Clock.Time;
 		float nextSendTime = 0f;
-		GPUC_ControlPoint[] m_currentSpline = GetAllSplinePoints();
+		GPUC_ControlPoint[] currentSpline = GetAllSplinePoints();
 		// The attack path is stored in the owner's local space so the grip follows the owner as it
 		// moves while attached.
 		m_lastAttackSplineLocal = new Vector3[m_lastAttackSpline.Length];
@@ -526,7 +526,7 @@ public class ImmortalTentacle : MovingEnemyTentacleBase
 			{
 				m_lastAttackSpline[j].pos = m_owner.transform.TransformPoint(m_lastAttackSplineLocal[j]);
 			}
-			UpdateIdleSpline(ref m_currentSpline, Clock.Delta * 1f, attackSplineOut: true);
+			UpdateIdleSpline(ref currentSpline, Clock.Delta * 1f, attackSplineOut: true);
 			yield return null;
 		}
 		Release();
@@ -627,11 +627,11 @@ public class ImmortalTentacle : MovingEnemyTentacleBase
 		float timer = 0f;
 		float currentTentacleLen = TentacleRelLen;
 		float targetRelLen = GetRelativeLength(m_attackSplineStartIndex);
-		GPUC_ControlPoint[] m_currentSpline = GetAllSplinePoints();
+		GPUC_ControlPoint[] currentSpline = GetAllSplinePoints();
 		while (timer <= duration)
 		{
 			float easedLen = Easing.EaseOutCirc(timer, currentTentacleLen, targetRelLen - currentTentacleLen, duration);
-			UpdateIdleSpline(ref m_currentSpline, Clock.Delta * 2f, attackSplineOut: true);
+			UpdateIdleSpline(ref currentSpline, Clock.Delta * 2f, attackSplineOut: true);
 			// The length eases from its current value back to the idle length and never drops
 			// below MinLengthWhenIn.
 			TentacleRelLen = Mathf.Max(easedLen, MinLengthWhenIn);
