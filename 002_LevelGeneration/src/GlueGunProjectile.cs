@@ -398,11 +398,11 @@ public partial class GlueGunProjectile : StickingProjectileBase
         if (Mathf.Abs(Vector3.Dot(m_projVelocity.normalized, rayHit.normal)) < 0.4f)
         {
             // (2(v·n)n - v)·(-1) is the reflection of v about the surface plane.
-            Vector3 ricochetDir = (2f * Vector3.Dot(m_projVelocity, rayHit.normal) * rayHit.normal - m_projVelocity) * (-1f);
-            UnityEngine.Debug.DrawRay(rayHit.point, ricochetDir, Color.yellow, 5f);
+            Vector3 ricochetVelocity = (2f * Vector3.Dot(m_projVelocity, rayHit.normal) * rayHit.normal - m_projVelocity) * (-1f);
+            UnityEngine.Debug.DrawRay(rayHit.point, ricochetVelocity, Color.yellow, 5f);
             float ricochetVolume = m_volumeDesc.expandVolume * 0.3f;
             m_volumeDesc.expandVolume -= ricochetVolume;
-            ProjectileManager.WantToFireGlue(m_owner, rayHit.point, ricochetDir * 0.3f, ricochetVolume);
+            ProjectileManager.WantToFireGlue(m_owner, rayHit.point, ricochetVelocity * 0.3f, ricochetVolume);
             return;
         }
         int blobCount = UnityEngine.Random.Range(1, 4);
