@@ -142,9 +142,9 @@ public abstract class GuiLayer : Il2CppSystem.Object, UI_IOnResolutionChange
 		// up.
 		GuiManager.RegisterOnResolutionChangeHandler(this);
 		Root = root;
-		int num = Enum.GetValues(typeof(GuiLayoutPos)).Length;
-		m_autoLayoutObjects = new GameObject[num][];
-		for (int i = 0; i < num; i++)
+		int layoutPosCount = Enum.GetValues(typeof(GuiLayoutPos)).Length;
+		m_autoLayoutObjects = new GameObject[layoutPosCount][];
+		for (int i = 0; i < layoutPosCount; i++)
 		{
 			// Each layout position has room for m_maxObjPerLayout (3) objects.
 			m_autoLayoutObjects[i] = new GameObject[m_maxObjPerLayout];
@@ -183,19 +183,19 @@ public abstract class GuiLayer : Il2CppSystem.Object, UI_IOnResolutionChange
 	public RectTransformComp AddRectComp(string prefabPath, GuiAnchor anchor = GuiAnchor.MidCenter, Vector2 pos = default(Vector2), Transform parent = null)
 	{
 		s_tempObj = SpawnPrefabToCanvas(prefabPath, parent);
-		RectTransformComp component = s_tempObj.GetComponent<RectTransformComp>();
-		component.SetAnchor(anchor);
-		component.SetPosition(pos);
-		return component;
+		RectTransformComp rectComp = s_tempObj.GetComponent<RectTransformComp>();
+		rectComp.SetAnchor(anchor);
+		rectComp.SetPosition(pos);
+		return rectComp;
 	}
 
 	public RectTransformComp AddRectComp(GameObject prefab, GuiAnchor anchor = GuiAnchor.MidCenter, Vector2 pos = default(Vector2), Transform parent = null)
 	{
 		s_tempObj = SpawnPrefabToCanvas(prefab, parent);
-		RectTransformComp component = s_tempObj.GetComponent<RectTransformComp>();
-		component.SetAnchor(anchor);
-		component.SetPosition(pos);
-		return component;
+		RectTransformComp rectComp = s_tempObj.GetComponent<RectTransformComp>();
+		rectComp.SetAnchor(anchor);
+		rectComp.SetPosition(pos);
+		return rectComp;
 	}
 
 	protected GameObject SpawnPrefabToCanvas(string prefabPath, Transform parent = null)
@@ -207,8 +207,8 @@ public abstract class GuiLayer : Il2CppSystem.Object, UI_IOnResolutionChange
 	{
 		// The clone is made at the origin and activated before parenting. SetParent with
 		// worldPositionStays false keeps the prefab's local layout.
-		GameObject gameObject = UnityEngine.Object.Instantiate<GameObject>(prefab, Vector3.zero, Quaternion.identity);
-		gameObject.SetActive(true);
+		GameObject spawnedObject = UnityEngine.Object.Instantiate<GameObject>(prefab, Vector3.zero, Quaternion.identity);
+		spawnedObject.SetActive(true);
 		if (parent == null)
 		{
 			// An explicit parent wins, then CustomComponentRoot, then the canvas itself.
@@ -221,10 +221,10 @@ public abstract class GuiLayer : Il2CppSystem.Object, UI_IOnResolutionChange
 				parent = GuiLayerBase.transform;
 			}
 		}
-		gameObject.transform.SetParent(parent, false);
+		spawnedObject.transform.SetParent(parent, false);
 		// Every spawned prefab must carry an IGuiLayerChild on its root, or this throws.
-		gameObject.GetComponent<IGuiLayerChild>().Setup();
-		return gameObject;
+		spawnedObject.GetComponent<IGuiLayerChild>().Setup();
+		return spawnedObject;
 	}
 
 	public bool AlwaysHidden { get; set; }
