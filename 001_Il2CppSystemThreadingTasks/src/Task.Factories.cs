@@ -18,15 +18,15 @@ public partial class Task : Object
 		// Throws before any native work if this wrapper is null, so a null receiver never reaches
 		// il2cpp_runtime_invoke.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint ptr;
+		nint exception;
 		void** intPtr = stackalloc void*[1];
 		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(continuationObject);
 		// The native method returns void, so the returned pointer is ignored and only the
 		// exception pointer matters.
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_RemoveContinuation_Internal_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ptr);
-		// A managed exception raised inside the native call comes back through ptr and is rethrown
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_RemoveContinuation_Internal_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+		// A managed exception raised inside the native call comes back through exception and is rethrown
 		// here rather than being lost.
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(1)]
@@ -81,11 +81,11 @@ public partial class Task : Object
 	[CachedScanResults(RefRangeStart = 993187, RefRangeEnd = 993189, XrefRangeStart = 993182, XrefRangeEnd = 993187, MetadataInitTokenRva = 41342624L, MetadataInitFlagRva = 52802208L)]
 	public static unsafe Task FromCancellation(CancellationToken cancellationToken)
 	{
-		nint ptr;
+		nint exception;
 		void** intPtr = stackalloc void*[1];
 		*intPtr = (void*)(IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken)));
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_FromCancellation_Internal_Static_Task_CancellationToken_0, (nint)0, intPtr, out ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_FromCancellation_Internal_Static_Task_CancellationToken_0, (nint)0, intPtr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		Task result;
 		if (value == 0)
 		{
@@ -102,13 +102,13 @@ public partial class Task : Object
 	[CachedScanResults(RefRangeStart = 993193, RefRangeEnd = 993194, XrefRangeStart = 993189, XrefRangeEnd = 993193, MetadataInitTokenRva = 41342392L, MetadataInitFlagRva = 52870360L)]
 	public static unsafe Task<TResult> FromCancellation<TResult>(CancellationToken cancellationToken)
 	{
-		nint ptr;
+		nint exception;
 		void** intPtr = stackalloc void*[1];
 		*intPtr = (void*)(IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken)));
 		// Uses the TResult-specific method pointer, unboxing the token as the non-generic overload
 		// does.
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_FromCancellation_Internal_Static_Task_1_TResult_CancellationToken_0<TResult>.Pointer, (nint)0, intPtr, out ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_FromCancellation_Internal_Static_Task_1_TResult_CancellationToken_0<TResult>.Pointer, (nint)0, intPtr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		Task<TResult> result;
 		if (value == 0)
 		{
@@ -148,11 +148,11 @@ public partial class Task : Object
 	[CachedScanResults(RefRangeStart = 993217, RefRangeEnd = 993219, XrefRangeStart = 993198, XrefRangeEnd = 993217, MetadataInitTokenRva = 41343488L, MetadataInitFlagRva = 52802209L)]
 	public static unsafe Task Run(Action action)
 	{
-		nint ptr;
+		nint exception;
 		void** intPtr = stackalloc void*[1];
 		*intPtr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(action));
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_Run_Public_Static_Task_Action_0, (nint)0, intPtr, out ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_Run_Public_Static_Task_Action_0, (nint)0, intPtr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		Task result;
 		if (value == 0)
 		{
@@ -169,13 +169,13 @@ public partial class Task : Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 993219, XrefRangeEnd = 993231, MetadataInitTokenRva = 41343456L, MetadataInitFlagRva = 52870372L)]
 	public static unsafe Task<TResult> Run<TResult>(Func<TResult> function)
 	{
-		nint ptr;
+		nint exception;
 		void** intPtr = stackalloc void*[1];
 		*intPtr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(function));
 		// The delegate is marshalled as an object pointer; a null function becomes a zero pointer
-		// and any failure it causes in the native method comes back through ptr.
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_Run_Public_Static_Task_1_TResult_Func_1_TResult_0<TResult>.Pointer, (nint)0, intPtr, out ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		// and any failure it causes in the native method comes back through exception.
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_Run_Public_Static_Task_1_TResult_Func_1_TResult_0<TResult>.Pointer, (nint)0, intPtr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		Task<TResult> result;
 		if (value == 0)
 		{
@@ -192,13 +192,13 @@ public partial class Task : Object
 	[CachedScanResults(RefRangeStart = 993234, RefRangeEnd = 993236, XrefRangeStart = 993231, XrefRangeEnd = 993234, MetadataInitTokenRva = 41343432L, MetadataInitFlagRva = 52870370L)]
 	public static unsafe Task<TResult> Run<TResult>(Func<Task<TResult>> function)
 	{
-		nint ptr;
+		nint exception;
 		void** intPtr = stackalloc void*[1];
 		*intPtr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(function));
 		// Uses the overload specific to functions returning Task of TResult, which has its own
 		// generic method pointer separate from the plain Func overload.
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_Run_Public_Static_Task_1_TResult_Func_1_Task_1_TResult_0<TResult>.Pointer, (nint)0, intPtr, out ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_Run_Public_Static_Task_1_TResult_Func_1_Task_1_TResult_0<TResult>.Pointer, (nint)0, intPtr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		Task<TResult> result;
 		if (value == 0)
 		{
@@ -215,14 +215,14 @@ public partial class Task : Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 993236, XrefRangeEnd = 993253, MetadataInitTokenRva = 41343388L, MetadataInitFlagRva = 52870371L)]
 	public static unsafe Task<TResult> Run<TResult>(Func<Task<TResult>> function, CancellationToken cancellationToken)
 	{
-		nint ptr;
+		nint exception;
 		void** intPtr = stackalloc void*[2];
 		*intPtr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(function));
 		// The second slot gets the unboxed token for the same reason; the slot order must follow
 		// the native signature, function first and token second.
 		intPtr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_Run_Public_Static_Task_1_TResult_Func_1_Task_1_TResult_CancellationToken_0<TResult>.Pointer, (nint)0, intPtr, out ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_Run_Public_Static_Task_1_TResult_Func_1_Task_1_TResult_CancellationToken_0<TResult>.Pointer, (nint)0, intPtr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		Task<TResult> result;
 		if (value == 0)
 		{
@@ -245,11 +245,11 @@ public partial class Task : Object
 		{
 			tasks = new Il2CppReferenceArray<Task>(0L);
 		}
-		nint ptr;
+		nint exception;
 		void** intPtr = stackalloc void*[1];
 		*intPtr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(tasks));
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_WhenAll_Public_Static_Task_Il2CppReferenceArray_1_Task_0, (nint)0, intPtr, out ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_WhenAll_Public_Static_Task_Il2CppReferenceArray_1_Task_0, (nint)0, intPtr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		Task result;
 		if (value == 0)
 		{
@@ -268,11 +268,11 @@ public partial class Task : Object
 	{
 		// Unlike the public WhenAll, a null array is not replaced here, so a null tasks value is
 		// passed through to the native method as a null pointer.
-		nint ptr;
+		nint exception;
 		void** intPtr = stackalloc void*[1];
 		*intPtr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(tasks));
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_InternalWhenAll_Private_Static_Task_Il2CppReferenceArray_1_Task_0, (nint)0, intPtr, out ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_InternalWhenAll_Private_Static_Task_Il2CppReferenceArray_1_Task_0, (nint)0, intPtr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		Task result;
 		if (value == 0)
 		{
@@ -302,13 +302,13 @@ public partial class Task : Object
 		{
 			tasks = new Il2CppReferenceArray<Task>(0L);
 		}
-		nint ptr;
+		nint exception;
 		void** intPtr = stackalloc void*[1];
 		*intPtr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(tasks));
 		// The native result is a Task of Task, so it is wrapped as Task<Task> rather than as a
 		// plain Task.
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_WhenAny_Public_Static_Task_1_Task_Il2CppReferenceArray_1_Task_0, (nint)0, intPtr, out ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_WhenAny_Public_Static_Task_1_Task_Il2CppReferenceArray_1_Task_0, (nint)0, intPtr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		Task<Task> result;
 		if (value == 0)
 		{

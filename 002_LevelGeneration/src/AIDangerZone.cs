@@ -100,16 +100,16 @@ public class AIDangerZone : Il2CppSystem.Object
     public unsafe void AddArea(AIDangerZone.AreaBase newArea)
     {
         IntPtr intPtr;
-        IntPtr intPtr2;
+        IntPtr exception;
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The native invoke takes an array of argument pointers. One slot on the stack holds the
         // single area argument and lives only for this call.
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(newArea);
-        intPtr = IL2CPP.il2cpp_runtime_invoke(AIDangerZone.NativeMethodInfoPtr_AddArea_Public_Void_AreaBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr2);
+        intPtr = IL2CPP.il2cpp_runtime_invoke(AIDangerZone.NativeMethodInfoPtr_AddArea_Public_Void_AreaBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // An exception thrown inside the native method comes back through the out pointer and is
         // rethrown here as a managed exception. Any return value is not used.
-        Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -117,14 +117,14 @@ public class AIDangerZone : Il2CppSystem.Object
     public unsafe void RemoveArea(AIDangerZone.AreaBase subjectArea)
     {
         IntPtr intPtr;
-        IntPtr intPtr2;
+        IntPtr exception;
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(subjectArea);
         // Removal goes through the native method, just like adding, so any bookkeeping the native
         // side does stays consistent.
-        intPtr = IL2CPP.il2cpp_runtime_invoke(AIDangerZone.NativeMethodInfoPtr_RemoveArea_Public_Void_AreaBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr2);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+        intPtr = IL2CPP.il2cpp_runtime_invoke(AIDangerZone.NativeMethodInfoPtr_RemoveArea_Public_Void_AreaBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     static AIDangerZone()
@@ -192,10 +192,10 @@ public class AIDangerZone : Il2CppSystem.Object
         public unsafe AreaBase() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AIDangerZone.AreaBase>.NativeClassPtr))
         {
             IntPtr intPtr;
-            IntPtr intPtr2;
+            IntPtr exception;
             // No arguments are passed, so a null argument array is passed to the invoke.
-            intPtr = IL2CPP.il2cpp_runtime_invoke(AIDangerZone.AreaBase.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            intPtr = IL2CPP.il2cpp_runtime_invoke(AIDangerZone.AreaBase.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         static AreaBase()

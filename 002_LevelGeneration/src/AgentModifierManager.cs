@@ -229,16 +229,16 @@ public class AgentModifierManager : GlobalManager
         // Called only for its throw: a wrapper whose native pointer is zero fails here before any
         // native invoke is attempted.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr;
+        IntPtr exception;
         IntPtr* intPtr2 = null;
         // Awake and Update are private and non-virtual natively, so the stored handle is invoked
         // directly with no virtual lookup. A null argument block is passed because they take no
         // parameters.
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(AgentModifierManager.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(AgentModifierManager.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
         // Converts a managed exception raised inside the native method into a managed exception
         // here; without this call a native failure would pass silently and the result would be
         // read as if valid.
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(9908)]
@@ -246,13 +246,13 @@ public class AgentModifierManager : GlobalManager
     public override unsafe void Setup()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr;
+        IntPtr exception;
         IntPtr* intPtr2 = null;
         // Setup and PostSetup are virtual, so the method is re-resolved against the object's
         // actual native class before invoking; a native subclass override therefore runs, not only
         // this class's body.
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AgentModifierManager.NativeMethodInfoPtr_Setup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AgentModifierManager.NativeMethodInfoPtr_Setup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -260,10 +260,10 @@ public class AgentModifierManager : GlobalManager
     public override unsafe void PostSetup()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr;
+        IntPtr exception;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AgentModifierManager.NativeMethodInfoPtr_PostSetup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AgentModifierManager.NativeMethodInfoPtr_PostSetup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -271,24 +271,24 @@ public class AgentModifierManager : GlobalManager
     public unsafe void Update()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr;
+        IntPtr exception;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(AgentModifierManager.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(AgentModifierManager.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 725508, XrefRangeEnd = 725513, MetadataInitTokenRva = 41306076L, MetadataInitFlagRva = 52855740L)]
     public static unsafe bool ClearModifierChange(Il2CppStructArray<uint> modificationIDs)
     {
-        IntPtr intPtr;
+        IntPtr exception;
         // One-slot argument block for the single parameter. A null array is passed through as a
         // zero pointer instead of throwing, unlike the instance pointer, which must be non-null.
         IntPtr* intPtr2 = stackalloc IntPtr[1];
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(modificationIDs);
         // Static method, so the target object is zero.
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(AgentModifierManager.NativeMethodInfoPtr_ClearModifierChange_Public_Static_Boolean_Il2CppStructArray_1_UInt32_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(AgentModifierManager.NativeMethodInfoPtr_ClearModifierChange_Public_Static_Boolean_Il2CppStructArray_1_UInt32_0, IntPtr.Zero, (void**)intPtr2, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native call returns a boxed bool, so the result must be unboxed before it is read.
         // Reading it is only reached when no exception was raised, since the raise above throws
         // first.
@@ -299,11 +299,11 @@ public class AgentModifierManager : GlobalManager
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 725513, XrefRangeEnd = 725520, MetadataInitTokenRva = 41306056L, MetadataInitFlagRva = 52855741L)]
     public static unsafe bool ClearAllModifiersOnAgent(Agents.Agent agent)
     {
-        IntPtr intPtr;
+        IntPtr exception;
         IntPtr* intPtr2 = stackalloc IntPtr[1];
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(agent);
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(AgentModifierManager.NativeMethodInfoPtr_ClearAllModifiersOnAgent_Public_Static_Boolean_Agent_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(AgentModifierManager.NativeMethodInfoPtr_ClearAllModifiersOnAgent_Public_Static_Boolean_Agent_0, IntPtr.Zero, (void**)intPtr2, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
     }
 
@@ -311,23 +311,23 @@ public class AgentModifierManager : GlobalManager
     [CachedScanResults(RefRangeStart = 725582, RefRangeEnd = 725585, XrefRangeStart = 725563, XrefRangeEnd = 725582, MetadataInitTokenRva = 41306344L, MetadataInitFlagRva = 52855746L)]
     public static unsafe void InitModificationInstanceIfNone(Agents.Agent agent)
     {
-        IntPtr intPtr;
+        IntPtr exception;
         IntPtr* intPtr2 = stackalloc IntPtr[1];
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(agent);
         // The native method has no return value, so nothing is unboxed; only the exception check
         // follows.
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(AgentModifierManager.NativeMethodInfoPtr_InitModificationInstanceIfNone_Private_Static_Void_Agent_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(AgentModifierManager.NativeMethodInfoPtr_InitModificationInstanceIfNone_Private_Static_Void_Agent_0, IntPtr.Zero, (void**)intPtr2, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 725602, XrefRangeEnd = 725619, MetadataInitTokenRva = 41306808L, MetadataInitFlagRva = 52855751L)]
     public unsafe AgentModifierManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AgentModifierManager>.NativeClassPtr))
     {
-        IntPtr intPtr;
+        IntPtr exception;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(AgentModifierManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(AgentModifierManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>

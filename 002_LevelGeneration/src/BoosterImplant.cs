@@ -97,9 +97,9 @@ public class BoosterImplant : Il2CppSystem.Object
 		public unsafe __c()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{
-			IntPtr intPtr2;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr exception;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		static __c()
@@ -289,11 +289,11 @@ public class BoosterImplant : Il2CppSystem.Object
 			// This first call only checks that the wrapper still points at a live object, throwing
 			// before the invoke if it does not.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Category_Public_get_BoosterImplantCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
+			IntPtr exception;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Category_Public_get_BoosterImplantCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// Any native exception raised by the getter is rethrown as a managed exception here,
 			// before the result is unboxed; without this the null result would be dereferenced.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The runtime returns value-type results boxed; unboxing yields a pointer to the enum
 			// payload, which is read in place. Reading the boxed pointer directly would return
 			// header bytes.
@@ -308,9 +308,9 @@ public class BoosterImplant : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TemplateId_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr exception;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TemplateId_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Same boxing rule as Category: the uint is read from the unboxed payload, not from
 			// the returned object pointer.
 			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -360,11 +360,11 @@ public class BoosterImplant : Il2CppSystem.Object
 		// the invoke only.
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(item);
-		IntPtr intPtr2;
+		IntPtr exception;
 		// The exception out value is checked on the next line; a native failure leaves the
 		// allocated object partly built.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_BoosterImplantBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr2);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_BoosterImplantBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(3)]
@@ -378,8 +378,8 @@ public class BoosterImplant : Il2CppSystem.Object
 		// implantData is null.
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(implantData));
-		IntPtr intPtr2;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_pBoosterImplantData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr2);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+		IntPtr exception;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_pBoosterImplantData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

@@ -88,9 +88,9 @@ public class BoosterImplantInventoryItem : global::Il2CppSystem.Object
 		{
 			// This call only checks that the wrapper is not null; its result is discarded.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantInventoryItem.NativeMethodInfoPtr_get_InstanceId_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantInventoryItem.NativeMethodInfoPtr_get_InstanceId_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The runtime returns the uint boxed, so it is unboxed and copied out.
 			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -100,13 +100,13 @@ public class BoosterImplantInventoryItem : global::Il2CppSystem.Object
 	[CallerCount(1)]
 	public unsafe BoosterImplantInventoryItem(DropServer.BoosterImplants.BoosterImplantInventoryItem item) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BoosterImplantInventoryItem>.NativeClassPtr))
 	{
-		IntPtr intPtr;
+		IntPtr exception;
 		void** intPtr2 = stackalloc void*[1];
 		*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantInventoryItem.NativeMethodInfoPtr__ctor_Public_Void_BoosterImplantInventoryItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantInventoryItem.NativeMethodInfoPtr__ctor_Public_Void_BoosterImplantInventoryItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
 		// A native exception is rethrown here as a managed one, leaving the allocated object
 		// partly built.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	public BoosterImplantInventoryItem(IntPtr pointer) : base(pointer)

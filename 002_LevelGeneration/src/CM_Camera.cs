@@ -16,10 +16,10 @@ public class CM_Camera : MonoBehaviour
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 606060, XrefRangeEnd = 606062, MetadataInitTokenRva = 42007852L, MetadataInitFlagRva = 52845781L)]
         get
         {
-            IntPtr obj;
+            IntPtr exception;
             // A static method, so it is invoked with a zero instance pointer.
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(CM_Camera.NativeMethodInfoPtr_get_Current_Public_Static_get_CM_Camera_0, IntPtr.Zero, null, out obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(CM_Camera.NativeMethodInfoPtr_get_Current_Public_Static_get_CM_Camera_0, IntPtr.Zero, null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero pointer means no current camera and maps to null. Otherwise a new wrapper is
             // built on every read, so two reads are never the same managed reference.
             return intPtr == IntPtr.Zero ? null : new CM_Camera(intPtr);
@@ -28,14 +28,14 @@ public class CM_Camera : MonoBehaviour
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 606062, XrefRangeEnd = 606065, MetadataInitTokenRva = 42007932L, MetadataInitFlagRva = 52845782L)]
         set
         {
-            IntPtr obj;
+            IntPtr exception;
             // Unlike the NotNull variant, this conversion accepts null, so assigning null clears
             // the native Current.
             var intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
             // Reaches the native setter even though it is private there. Anything that setter does
             // beyond storing the value also runs.
-            IL2CPP.il2cpp_runtime_invoke(CM_Camera.NativeMethodInfoPtr_set_Current_Private_Static_set_Void_CM_Camera_0, IntPtr.Zero, (void**)&intPtr, out obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IL2CPP.il2cpp_runtime_invoke(CM_Camera.NativeMethodInfoPtr_set_Current_Private_Static_set_Void_CM_Camera_0, IntPtr.Zero, (void**)&intPtr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 
@@ -48,9 +48,9 @@ public class CM_Camera : MonoBehaviour
             // Its result is discarded. The call throws early if this wrapper no longer points to a
             // native object.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(CM_Camera.NativeMethodInfoPtr_get_Camera_Public_get_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr exception;
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(CM_Camera.NativeMethodInfoPtr_get_Camera_Public_get_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return intPtr == IntPtr.Zero ? null : new UnityEngine.Camera(intPtr);
         }
     }
@@ -60,9 +60,9 @@ public class CM_Camera : MonoBehaviour
     public unsafe void Awake()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr obj;
-        IL2CPP.il2cpp_runtime_invoke(CM_Camera.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
-        Il2CppException.RaiseExceptionIfNecessary(obj);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(CM_Camera.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -70,9 +70,9 @@ public class CM_Camera : MonoBehaviour
     public unsafe void OnEnable()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr obj;
-        IL2CPP.il2cpp_runtime_invoke(CM_Camera.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
-        Il2CppException.RaiseExceptionIfNecessary(obj);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(CM_Camera.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -80,9 +80,9 @@ public class CM_Camera : MonoBehaviour
     public unsafe void Update()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr obj;
-        IL2CPP.il2cpp_runtime_invoke(CM_Camera.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
-        Il2CppException.RaiseExceptionIfNecessary(obj);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(CM_Camera.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -90,9 +90,9 @@ public class CM_Camera : MonoBehaviour
     public unsafe void OnPreCull()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr obj;
-        IL2CPP.il2cpp_runtime_invoke(CM_Camera.NativeMethodInfoPtr_OnPreCull_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
-        Il2CppException.RaiseExceptionIfNecessary(obj);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(CM_Camera.NativeMethodInfoPtr_OnPreCull_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -100,9 +100,9 @@ public class CM_Camera : MonoBehaviour
     public unsafe void OnPostRender()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr obj;
-        IL2CPP.il2cpp_runtime_invoke(CM_Camera.NativeMethodInfoPtr_OnPostRender_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
-        Il2CppException.RaiseExceptionIfNecessary(obj);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(CM_Camera.NativeMethodInfoPtr_OnPostRender_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(9)]
@@ -111,9 +111,9 @@ public class CM_Camera : MonoBehaviour
     {
         // The constructor chain has already allocated the native object. This call runs its native
         // constructor.
-        IntPtr obj;
-        IL2CPP.il2cpp_runtime_invoke(CM_Camera.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
-        Il2CppException.RaiseExceptionIfNecessary(obj);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(CM_Camera.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>

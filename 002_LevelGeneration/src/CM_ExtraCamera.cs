@@ -20,12 +20,12 @@ public class CM_ExtraCamera : MonoBehaviour
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 607111, XrefRangeEnd = 607115, MetadataInitTokenRva = 42010040L, MetadataInitFlagRva = 52845804L)]
 		get
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			// A static call passes a zero instance pointer and no arguments.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CM_ExtraCamera.NativeMethodInfoPtr_get_Current_Public_Static_get_CM_ExtraCamera_0, IntPtr.Zero, null, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CM_ExtraCamera.NativeMethodInfoPtr_get_Current_Public_Static_get_CM_ExtraCamera_0, IntPtr.Zero, null, out exception);
 			// Any exception thrown natively is rethrown here as a managed exception before the
 			// result is used.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer maps to null. Any other pointer gets a fresh wrapper on each read, so
 			// two reads give distinct wrapper objects even for the same native instance.
 			return (intPtr2 == IntPtr.Zero) ? null : new CM_ExtraCamera(intPtr2);
@@ -34,13 +34,13 @@ public class CM_ExtraCamera : MonoBehaviour
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 607115, XrefRangeEnd = 607120, MetadataInitTokenRva = 42010096L, MetadataInitFlagRva = 52845805L)]
 		set
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			// A one-slot argument array on the stack holds the object pointer. A null value is
 			// passed as a zero pointer, which clears Current.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(CM_ExtraCamera.NativeMethodInfoPtr_set_Current_Private_Static_set_Void_CM_ExtraCamera_0, IntPtr.Zero, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(CM_ExtraCamera.NativeMethodInfoPtr_set_Current_Private_Static_set_Void_CM_ExtraCamera_0, IntPtr.Zero, (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 
@@ -53,9 +53,9 @@ public class CM_ExtraCamera : MonoBehaviour
 			// This throws if the wrapper no longer refers to a live native object, before any call
 			// is attempted. The result is discarded and fetched again for the invoke.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CM_ExtraCamera.NativeMethodInfoPtr_get_Camera_Public_get_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CM_ExtraCamera.NativeMethodInfoPtr_get_Camera_Public_get_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return (intPtr2 == IntPtr.Zero) ? null : new Camera(intPtr2);
 		}
 	}
@@ -65,9 +65,9 @@ public class CM_ExtraCamera : MonoBehaviour
 	public unsafe void OnEnable()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(CM_ExtraCamera.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(CM_ExtraCamera.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -77,9 +77,9 @@ public class CM_ExtraCamera : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 607206, RefRangeEnd = 607207, XrefRangeStart = 607124, XrefRangeEnd = 607206, MetadataInitTokenRva = 42009496L, MetadataInitFlagRva = 52845807L)]
 	public static unsafe void CheckInitialized()
 	{
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(CM_ExtraCamera.NativeMethodInfoPtr_CheckInitialized_Public_Static_Void_0, IntPtr.Zero, null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(CM_ExtraCamera.NativeMethodInfoPtr_CheckInitialized_Public_Static_Void_0, IntPtr.Zero, null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -87,9 +87,9 @@ public class CM_ExtraCamera : MonoBehaviour
 	public unsafe void Setup()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(CM_ExtraCamera.NativeMethodInfoPtr_Setup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(CM_ExtraCamera.NativeMethodInfoPtr_Setup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -97,9 +97,9 @@ public class CM_ExtraCamera : MonoBehaviour
 	public unsafe void Update()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(CM_ExtraCamera.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(CM_ExtraCamera.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -107,9 +107,9 @@ public class CM_ExtraCamera : MonoBehaviour
 	public unsafe void RotateAroundCenter()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(CM_ExtraCamera.NativeMethodInfoPtr_RotateAroundCenter_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(CM_ExtraCamera.NativeMethodInfoPtr_RotateAroundCenter_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -117,9 +117,9 @@ public class CM_ExtraCamera : MonoBehaviour
 	public unsafe void SetLayers()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(CM_ExtraCamera.NativeMethodInfoPtr_SetLayers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(CM_ExtraCamera.NativeMethodInfoPtr_SetLayers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -130,9 +130,9 @@ public class CM_ExtraCamera : MonoBehaviour
 	public unsafe bool GatherBounds()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CM_ExtraCamera.NativeMethodInfoPtr_GatherBounds_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CM_ExtraCamera.NativeMethodInfoPtr_GatherBounds_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The runtime returns value-type results boxed, so the bool is read out of the box. The
 		// native call is assumed to return a non-null box when no exception was raised.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -147,9 +147,9 @@ public class CM_ExtraCamera : MonoBehaviour
 	public unsafe void OnPreCull()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(CM_ExtraCamera.NativeMethodInfoPtr_OnPreCull_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(CM_ExtraCamera.NativeMethodInfoPtr_OnPreCull_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -161,9 +161,9 @@ public class CM_ExtraCamera : MonoBehaviour
 	public unsafe void OnPostRender()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(CM_ExtraCamera.NativeMethodInfoPtr_OnPostRender_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(CM_ExtraCamera.NativeMethodInfoPtr_OnPostRender_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -174,9 +174,9 @@ public class CM_ExtraCamera : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 607501, XrefRangeEnd = 607508, MetadataInitTokenRva = 42009936L, MetadataInitFlagRva = 52845820L)]
 	public unsafe CM_ExtraCamera() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CM_ExtraCamera>.NativeClassPtr))
 	{
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(CM_ExtraCamera.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(CM_ExtraCamera.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>

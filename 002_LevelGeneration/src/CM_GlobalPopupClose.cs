@@ -135,17 +135,17 @@ public class CM_GlobalPopupClose : RectTransformComp {
     // The result is discarded. The call exists to throw early when this wrapper holds no native
     // object.
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-    IntPtr num;
+    IntPtr exception;
     // One-slot argument array on the stack. It only needs to live for the duration of the invoke
     // call.
     IntPtr* typeptrPtr = stackalloc IntPtr[1];
     *typeptrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
     // Adds to the native OnCloseClicked delegate, so the handler is kept on the native side. Pass
     // the same Action wrapper's native delegate to remove_OnCloseClicked to detach it.
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_add_OnCloseClicked_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) typeptrPtr, out num);
-    // A native exception reported through num is rethrown as a managed exception, so callers see
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_add_OnCloseClicked_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) typeptrPtr, out exception);
+    // A native exception reported through exception is rethrown as a managed exception, so callers see
     // failures here rather than as a silent return.
-    Il2CppException.RaiseExceptionIfNecessary(num);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [System.Runtime.CompilerServices.SpecialName]
@@ -153,87 +153,87 @@ public class CM_GlobalPopupClose : RectTransformComp {
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 636829, XrefRangeEnd = 636833, MetadataInitTokenRva = 42010588L, MetadataInitFlagRva = 52845840L)]
   public unsafe void remove_OnCloseClicked(Il2CppSystem.Action value) {
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-    IntPtr num;
+    IntPtr exception;
     IntPtr* typeptrPtr = stackalloc IntPtr[1];
     *typeptrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
     // Removal is done by the native remove accessor, which matches against the delegate already
     // stored in the field.
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_remove_OnCloseClicked_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) typeptrPtr, out num);
-    Il2CppException.RaiseExceptionIfNecessary(num);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_remove_OnCloseClicked_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) typeptrPtr, out exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   public virtual unsafe CellMenu.TooltipInfo TooltipInfo {
     [CallerCount(0)] get {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr num;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_get_TooltipInfo_Public_Virtual_Final_New_get_TooltipInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out num);
-      Il2CppException.RaiseExceptionIfNecessary(num);
+      IntPtr exception;
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_get_TooltipInfo_Public_Virtual_Final_New_get_TooltipInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
       // The native getter returns the struct boxed, and that box is wrapped directly. As with the
       // backing field, this is a copy.
       return new CellMenu.TooltipInfo(result);
     }
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 636833, XrefRangeEnd = 636834, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0), CallerCount(0)] set {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr num;
+      IntPtr exception;
       IntPtr* typeptrPtr = stackalloc IntPtr[1];
       *typeptrPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) value));
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_set_TooltipInfo_Public_set_Void_TooltipInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) typeptrPtr, out num);
-      Il2CppException.RaiseExceptionIfNecessary(num);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_set_TooltipInfo_Public_set_Void_TooltipInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) typeptrPtr, out exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
     }
   }
 
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 636834, XrefRangeEnd = 636847, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0), CallerCount(0)]
   public unsafe override void Setup() {
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-    IntPtr num;
+    IntPtr exception;
     // Setup is resolved against the object's actual native class, so an override in a native
     // subclass runs. The other methods here invoke their handle directly.
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), CM_GlobalPopupClose.NativeMethodInfoPtr_Setup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out num);
-    Il2CppException.RaiseExceptionIfNecessary(num);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), CM_GlobalPopupClose.NativeMethodInfoPtr_Setup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 636847, XrefRangeEnd = 636851, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0), CallerCount(0)]
   public unsafe virtual void SetupCMItem() {
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-    IntPtr num;
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_SetupCMItem_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out num);
-    Il2CppException.RaiseExceptionIfNecessary(num);
+    IntPtr exception;
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_SetupCMItem_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 636851, XrefRangeEnd = 636854, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0), CallerCount(0)]
   public unsafe virtual void OnHoverUpdate(CellMenu.iCellMenuInputHandler inputHandler) {
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-    IntPtr num;
+    IntPtr exception;
     IntPtr* typeptrPtr = stackalloc IntPtr[1];
     *typeptrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) inputHandler);
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_OnHoverUpdate_Public_Virtual_Final_New_Void_iCellMenuInputHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) typeptrPtr, out num);
-    Il2CppException.RaiseExceptionIfNecessary(num);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_OnHoverUpdate_Public_Virtual_Final_New_Void_iCellMenuInputHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) typeptrPtr, out exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 636854, XrefRangeEnd = 636855, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0), CallerCount(0)]
   public unsafe virtual void OnHoverOut() {
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-    IntPtr num;
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_OnHoverOut_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out num);
-    Il2CppException.RaiseExceptionIfNecessary(num);
+    IntPtr exception;
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_OnHoverOut_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 636855, XrefRangeEnd = 636856, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0), CallerCount(0)]
   public unsafe virtual void OnBtnPress(CellMenu.iCellMenuInputHandler inputHandler) {
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-    IntPtr num;
+    IntPtr exception;
     IntPtr* typeptrPtr = stackalloc IntPtr[1];
     *typeptrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) inputHandler);
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_OnBtnPress_Public_Virtual_Final_New_Void_iCellMenuInputHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) typeptrPtr, out num);
-    Il2CppException.RaiseExceptionIfNecessary(num);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_OnBtnPress_Public_Virtual_Final_New_Void_iCellMenuInputHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) typeptrPtr, out exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   public virtual unsafe int ID {
     [CallerCount(1), CachedScanResults(RefRangeStart = 42354, RefRangeEnd = 42355, XrefRangeStart = 42354, XrefRangeEnd = 42355, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr num;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_get_ID_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out num);
-      Il2CppException.RaiseExceptionIfNecessary(num);
+      IntPtr exception;
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_get_ID_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
       // Value-type results come back boxed, so the box is unboxed and the int is read from its
       // data.
       return *(int*) ((void*) IL2CPP.il2cpp_object_unbox(result));
@@ -243,9 +243,9 @@ public class CM_GlobalPopupClose : RectTransformComp {
   public virtual unsafe bool HitByRaycast {
     [CachedScanResults(RefRangeStart = 28827, RefRangeEnd = 28828, XrefRangeStart = 28827, XrefRangeEnd = 28828, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0), CallerCount(1)] get {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr num;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_get_HitByRaycast_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out num);
-      Il2CppException.RaiseExceptionIfNecessary(num);
+      IntPtr exception;
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_get_HitByRaycast_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
       // The bool is read from the unboxed result the same way as ID.
       return *(bool*) ((void*) IL2CPP.il2cpp_object_unbox(result));
     }
@@ -254,9 +254,9 @@ public class CM_GlobalPopupClose : RectTransformComp {
   public virtual unsafe string Name {
     [CallerCount(0)] get {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr num;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out num);
-      Il2CppException.RaiseExceptionIfNecessary(num);
+      IntPtr exception;
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
       // Converts the returned native string into a managed one.
       return IL2CPP.Il2CppStringToManaged(result);
     }
@@ -265,9 +265,9 @@ public class CM_GlobalPopupClose : RectTransformComp {
   public virtual unsafe int HitDepth {
     [CallerCount(0)] get {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr num;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_get_HitDepth_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out num);
-      Il2CppException.RaiseExceptionIfNecessary(num);
+      IntPtr exception;
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_get_HitDepth_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
       // Unboxed like ID.
       return *(int*) ((void*) IL2CPP.il2cpp_object_unbox(result));
     }
@@ -275,11 +275,11 @@ public class CM_GlobalPopupClose : RectTransformComp {
 
   [CachedScanResults(RefRangeStart = 605593, RefRangeEnd = 605615, XrefRangeStart = 605593, XrefRangeEnd = 605615, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0), CallerCount(22)]
   public unsafe CM_GlobalPopupClose() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CM_GlobalPopupClose>.NativeClassPtr)) {
-    IntPtr num;
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out num);
+    IntPtr exception;
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
     // If the native constructor throws, the already allocated native object is left to the native
     // garbage collector.
-    Il2CppException.RaiseExceptionIfNecessary(num);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   /// <summary>

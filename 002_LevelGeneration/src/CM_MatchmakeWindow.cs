@@ -60,23 +60,23 @@ public class CM_MatchmakeWindow : MonoBehaviour
     {
         // Throws if this wrapper has no native object before any native call is attempted.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr;
+        IntPtr exception;
         void** param = null;
         // Awake takes no arguments, so a null argument array is passed.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CM_MatchmakeWindow.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CM_MatchmakeWindow.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
         // A native exception comes back through the out pointer and is rethrown here as a managed
         // exception.
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(181)]
     [CachedScanResults(RefRangeStart = 290575, RefRangeEnd = 290756, XrefRangeStart = 290575, XrefRangeEnd = 290756, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe CM_MatchmakeWindow() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CM_MatchmakeWindow>.NativeClassPtr))
     {
-        IntPtr intPtr;
+        IntPtr exception;
         void** param = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CM_MatchmakeWindow.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CM_MatchmakeWindow.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     static CM_MatchmakeWindow()

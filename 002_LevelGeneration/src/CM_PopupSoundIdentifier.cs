@@ -24,10 +24,10 @@ public class CM_PopupSoundIdentifier : MonoBehaviour
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
+            IntPtr exception;
             void** param = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CM_PopupSoundIdentifier.NativeMethodInfoPtr_get_PopupSoundType_Public_get_PopupSoundType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CM_PopupSoundIdentifier.NativeMethodInfoPtr_get_PopupSoundType_Public_get_PopupSoundType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns the value type boxed, so it is unboxed and copied out before
             // returning.
             return *(PopupSoundType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -58,10 +58,10 @@ public class CM_PopupSoundIdentifier : MonoBehaviour
     [CachedScanResults(RefRangeStart = 290575, RefRangeEnd = 290756, XrefRangeStart = 290575, XrefRangeEnd = 290756, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe CM_PopupSoundIdentifier() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CM_PopupSoundIdentifier>.NativeClassPtr))
     {
-        IntPtr intPtr;
+        IntPtr exception;
         void** param = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CM_PopupSoundIdentifier.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CM_PopupSoundIdentifier.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     static CM_PopupSoundIdentifier()

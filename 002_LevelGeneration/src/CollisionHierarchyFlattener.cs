@@ -54,39 +54,39 @@ public class CollisionHierarchyFlattener : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 732336, RefRangeEnd = 732338, XrefRangeStart = 732316, XrefRangeEnd = 732336, MetadataInitTokenRva = 41249180L, MetadataInitFlagRva = 52847546L)]
 	public static unsafe void OnLevelCleanup()
 	{
-		IntPtr intPtr;
+		IntPtr exception;
 		// Static methods are invoked with a zero instance pointer and no argument array.
 		IL2CPP.il2cpp_runtime_invoke(CollisionHierarchyFlattener.NativeMethodInfoPtr_OnLevelCleanup_Public_Static_Void_0,
 
 			IntPtr.Zero,
 
-			null, out intPtr);
-		// Any exception raised natively comes back in intPtr and is rethrown here as a managed
+			null, out exception);
+		// Any exception raised natively comes back in exception and is rethrown here as a managed
 		// exception.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 732338, XrefRangeEnd = 732374, MetadataInitTokenRva = 41249148L, MetadataInitFlagRva = 52847547L)]
 	public static unsafe void FlattenHierarchy()
 	{
-		IntPtr intPtr;
+		IntPtr exception;
 
 		IL2CPP.il2cpp_runtime_invoke(CollisionHierarchyFlattener.NativeMethodInfoPtr_FlattenHierarchy_Public_Static_Void_0,
 
 			IntPtr.Zero,
 
-			null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(181)]
 	[CachedScanResults(RefRangeStart = 290575, RefRangeEnd = 290756, XrefRangeStart = 290575, XrefRangeEnd = 290756, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe CollisionHierarchyFlattener() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CollisionHierarchyFlattener>.NativeClassPtr))
 	{
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(CollisionHierarchyFlattener.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(CollisionHierarchyFlattener.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static CollisionHierarchyFlattener()

@@ -77,11 +77,11 @@ public class DefaultCharacterLayouts : ScriptableObject
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 617313, XrefRangeEnd = 617324, MetadataInitTokenRva = 41954940L, MetadataInitFlagRva = 52847179L)]
     public static unsafe DefaultCharacterLayouts Get()
     {
-        IntPtr intPtr;
+        IntPtr exception;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(DefaultCharacterLayouts.NativeMethodInfoPtr_Get_Private_Static_DefaultCharacterLayouts_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(DefaultCharacterLayouts.NativeMethodInfoPtr_Get_Private_Static_DefaultCharacterLayouts_0, IntPtr.Zero, (void**)intPtr2, out exception);
         // Native exceptions are rethrown before the return value is used.
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         DefaultCharacterLayouts result;
         // A zero return is mapped to null instead of a wrapper over address zero.
         if (intPtr3 == IntPtr.Zero)
@@ -106,10 +106,10 @@ public class DefaultCharacterLayouts : ScriptableObject
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 617350, XrefRangeEnd = 617355, MetadataInitTokenRva = 41954976L, MetadataInitFlagRva = 52847180L)]
     public unsafe DefaultCharacterLayouts() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DefaultCharacterLayouts>.NativeClassPtr))
     {
-        IntPtr intPtr;
+        IntPtr exception;
         IntPtr* intPtr2 = null;
-        IL2CPP.il2cpp_runtime_invoke(DefaultCharacterLayouts.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IL2CPP.il2cpp_runtime_invoke(DefaultCharacterLayouts.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     static DefaultCharacterLayouts()

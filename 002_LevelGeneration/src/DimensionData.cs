@@ -17,13 +17,13 @@ public partial class DimensionData : Il2CppSystem.Object
 			// Throws on a wrapper whose native pointer is zero, so a dead or unconstructed object
 			// fails here instead of inside the runtime call.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint i;
+			nint exception;
 			// No arguments are passed, hence the null argument array; the exception slot is
 			// written by the runtime and checked on the next line.
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightAzimuth_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out i);
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightAzimuth_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// Must run before the unbox: if the native getter threw, the returned pointer is not a
 			// valid boxed value and dereferencing it would read garbage.
-			Il2CppException.RaiseExceptionIfNecessary(i);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The runtime returns each value type boxed; unboxing yields a pointer to the raw
 			// payload, so the cast type must match the native getter's return type exactly or the
 			// read pulls the wrong bytes.
@@ -37,9 +37,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint i;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightElevation_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out i);
-			Il2CppException.RaiseExceptionIfNecessary(i);
+			nint exception;
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightElevation_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 	}
@@ -52,9 +52,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint i;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightIntensity_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out i);
-			Il2CppException.RaiseExceptionIfNecessary(i);
+			nint exception;
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightIntensity_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 	}
@@ -65,9 +65,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint i;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AmbientIntensity_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out i);
-			Il2CppException.RaiseExceptionIfNecessary(i);
+			nint exception;
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AmbientIntensity_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 	}
@@ -78,9 +78,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint i;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReflectionsIntensity_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out i);
-			Il2CppException.RaiseExceptionIfNecessary(i);
+			nint exception;
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReflectionsIntensity_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 	}
@@ -91,9 +91,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint i;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GodrayRange_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out i);
-			Il2CppException.RaiseExceptionIfNecessary(i);
+			nint exception;
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GodrayRange_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 	}
@@ -104,9 +104,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint i;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GodrayExponent_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out i);
-			Il2CppException.RaiseExceptionIfNecessary(i);
+			nint exception;
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GodrayExponent_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 	}
@@ -117,9 +117,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint i;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AtmosphereData_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out i);
-			Il2CppException.RaiseExceptionIfNecessary(i);
+			nint exception;
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AtmosphereData_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Returned as a raw unsigned 32-bit value, not a reference; any lookup it stands for
 			// is left to the caller.
 			return *(uint*)IL2CPP.il2cpp_object_unbox(ptr);
@@ -132,9 +132,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint i;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AtmosphereDensity_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out i);
-			Il2CppException.RaiseExceptionIfNecessary(i);
+			nint exception;
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AtmosphereDensity_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 	}
@@ -145,9 +145,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint i;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Exposure_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out i);
-			Il2CppException.RaiseExceptionIfNecessary(i);
+			nint exception;
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Exposure_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 	}
@@ -158,9 +158,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint i;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AerialScale_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out i);
-			Il2CppException.RaiseExceptionIfNecessary(i);
+			nint exception;
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AerialScale_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 	}
@@ -171,9 +171,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint i;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MieScattering_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out i);
-			Il2CppException.RaiseExceptionIfNecessary(i);
+			nint exception;
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MieScattering_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 	}
@@ -184,9 +184,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint i;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MieG_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out i);
-			Il2CppException.RaiseExceptionIfNecessary(i);
+			nint exception;
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MieG_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 	}
@@ -197,9 +197,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint i;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MultipleScattering_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out i);
-			Il2CppException.RaiseExceptionIfNecessary(i);
+			nint exception;
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MultipleScattering_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 	}
@@ -210,9 +210,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint i;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CloudsData_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out i);
-			Il2CppException.RaiseExceptionIfNecessary(i);
+			nint exception;
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CloudsData_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Raw unsigned 32-bit value, handled like AtmosphereData.
 			return *(uint*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -224,9 +224,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint i;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CloudsCoverage_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out i);
-			Il2CppException.RaiseExceptionIfNecessary(i);
+			nint exception;
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CloudsCoverage_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 	}
@@ -237,9 +237,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint i;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CloudsDensity_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out i);
-			Il2CppException.RaiseExceptionIfNecessary(i);
+			nint exception;
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CloudsDensity_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 	}
@@ -250,9 +250,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint i;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CloudsSharpness_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out i);
-			Il2CppException.RaiseExceptionIfNecessary(i);
+			nint exception;
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CloudsSharpness_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 	}
@@ -263,9 +263,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint i;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CloudsShadowOpacity_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out i);
-			Il2CppException.RaiseExceptionIfNecessary(i);
+			nint exception;
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CloudsShadowOpacity_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 	}
@@ -276,9 +276,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint i;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CloudsTimescale_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out i);
-			Il2CppException.RaiseExceptionIfNecessary(i);
+			nint exception;
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CloudsTimescale_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 	}
@@ -289,9 +289,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint i;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CloudsCrawling_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out i);
-			Il2CppException.RaiseExceptionIfNecessary(i);
+			nint exception;
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CloudsCrawling_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 	}
@@ -302,9 +302,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint i;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CloudsFade_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out i);
-			Il2CppException.RaiseExceptionIfNecessary(i);
+			nint exception;
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CloudsFade_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 	}
@@ -319,9 +319,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint i;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Sandstorm_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out i);
-			Il2CppException.RaiseExceptionIfNecessary(i);
+			nint exception;
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Sandstorm_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The boxed payload is read as a C# bool, one byte; any nonzero byte reads as true.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -333,9 +333,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint i;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SandstormEdgeA_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out i);
-			Il2CppException.RaiseExceptionIfNecessary(i);
+			nint exception;
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SandstormEdgeA_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 	}
@@ -346,9 +346,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint i;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SandstormEdgeB_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out i);
-			Il2CppException.RaiseExceptionIfNecessary(i);
+			nint exception;
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SandstormEdgeB_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 	}
@@ -359,9 +359,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint i;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SandstormMinFog_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out i);
-			Il2CppException.RaiseExceptionIfNecessary(i);
+			nint exception;
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SandstormMinFog_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 	}
@@ -375,9 +375,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint i;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ObjectiveType_Public_get_DimensionObjectiveType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out i);
-			Il2CppException.RaiseExceptionIfNecessary(i);
+			nint exception;
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ObjectiveType_Public_get_DimensionObjectiveType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The enum is read straight from the boxed payload, so its underlying size must match
 			// the native enum's; a value with no named member still comes through unchanged.
 			return *(DimensionObjectiveType*)IL2CPP.il2cpp_object_unbox(ptr);
@@ -390,9 +390,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint i;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LinkedToLayer_Public_get_LG_LayerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out i);
-			Il2CppException.RaiseExceptionIfNecessary(i);
+			nint exception;
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LinkedToLayer_Public_get_LG_LayerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Same raw enum read as ObjectiveType; no range check is made on the layer value.
 			return *(LG_LayerType*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -403,12 +403,12 @@ public partial class DimensionData : Il2CppSystem.Object
 	public unsafe DimensionData()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DimensionData>.NativeClassPtr))
 	{
-		nint i;
+		nint exception;
 		// Runs the managed constructor on the freshly allocated native object; il2cpp_object_new
 		// only allocates, so skipping this call would leave fields at their zeroed defaults.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out i);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		// A constructor failure surfaces here as a managed exception; the wrapper built by the
 		// chained constructor already exists at that point.
-		Il2CppException.RaiseExceptionIfNecessary(i);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

@@ -153,24 +153,24 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 698544, XrefRangeEnd = 698585, MetadataInitTokenRva = 42040252L, MetadataInitFlagRva = 52849715L)]
 			public unsafe void MoveNext()
 			{
-				IntPtr intPtr;
-				IL2CPP.il2cpp_runtime_invoke(DropServerGameSession.__c__DisplayClass5_0.__ReportSessionResult_b__0_d.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(void*)null, out intPtr);
+				IntPtr exception;
+				IL2CPP.il2cpp_runtime_invoke(DropServerGameSession.__c__DisplayClass5_0.__ReportSessionResult_b__0_d.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(void*)null, out exception);
 				// Any managed exception raised on the native side is rethrown here, so failures
 				// surface at the caller rather than being lost in the out pointer.
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
 			{
-				IntPtr intPtr;
+				IntPtr exception;
 				// One argument slot is enough; the native invoke reads the argument array as raw
 				// pointers in parameter order.
 				IntPtr* args = stackalloc IntPtr[1];
 				*args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-				IL2CPP.il2cpp_runtime_invoke(DropServerGameSession.__c__DisplayClass5_0.__ReportSessionResult_b__0_d.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IL2CPP.il2cpp_runtime_invoke(DropServerGameSession.__c__DisplayClass5_0.__ReportSessionResult_b__0_d.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			/// <summary>
@@ -292,9 +292,9 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 		public unsafe __c__DisplayClass5_0()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DropServerGameSession.__c__DisplayClass5_0>.NativeClassPtr))
 		{
-			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(DropServerGameSession.__c__DisplayClass5_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(DropServerGameSession.__c__DisplayClass5_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -304,11 +304,11 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 			// Called for its null check: a wrapper with no native object throws here before any
 			// argument is built.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr exception;
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DropServerGameSession.__c__DisplayClass5_0.NativeMethodInfoPtr__ReportSessionResult_b__0_Internal_Task_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DropServerGameSession.__c__DisplayClass5_0.NativeMethodInfoPtr__ReportSessionResult_b__0_Internal_Task_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			global::Il2CppSystem.Threading.Tasks.Task result;
 			// A null native task comes back as a managed null, so callers must check before
 			// awaiting.
@@ -415,9 +415,9 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 		public unsafe __c__DisplayClass5_1()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DropServerGameSession.__c__DisplayClass5_1>.NativeClassPtr))
 		{
-			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(DropServerGameSession.__c__DisplayClass5_1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(DropServerGameSession.__c__DisplayClass5_1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -425,11 +425,11 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 		public unsafe Il2CppSystem.Threading.Tasks.Task<DropServer.EndSessionResult> _ReportSessionResult_b__1(Il2CppSystem.Threading.CancellationToken c)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr exception;
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DropServerGameSession.__c__DisplayClass5_1.NativeMethodInfoPtr__ReportSessionResult_b__1_Internal_Task_1_EndSessionResult_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DropServerGameSession.__c__DisplayClass5_1.NativeMethodInfoPtr__ReportSessionResult_b__1_Internal_Task_1_EndSessionResult_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			global::Il2CppSystem.Threading.Tasks.Task<DropServer.EndSessionResult> result;
 			if (intPtr2 != 0)
 			{

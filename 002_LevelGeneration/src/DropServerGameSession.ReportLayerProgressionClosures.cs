@@ -106,27 +106,27 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 698390, XrefRangeEnd = 698437, MetadataInitTokenRva = 42040168L, MetadataInitFlagRva = 52849707L)]
 			public unsafe void MoveNext()
 			{
-				IntPtr intPtr;
+				IntPtr exception;
 				// The boxed state machine is unboxed so native MoveNext works on the struct's own
 				// data and its state changes stay in this object.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::DropServerGameSession.__c__DisplayClass3_0.__ReportLayerProgression_b__0_d.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::DropServerGameSession.__c__DisplayClass3_0.__ReportLayerProgression_b__0_d.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
 				// A native exception is rethrown as a managed one before control returns to the
 				// caller.
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
 			{
-				IntPtr intPtr;
+				IntPtr exception;
 				// One argument slot holding the native pointer of stateMachine.
 				IntPtr* args = stackalloc IntPtr[1];
 				*args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 				// Unboxed for the same reason as in MoveNext, so the native method acts on this
 				// struct's data and not on a copy.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::DropServerGameSession.__c__DisplayClass3_0.__ReportLayerProgression_b__0_d.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::DropServerGameSession.__c__DisplayClass3_0.__ReportLayerProgression_b__0_d.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			static __ReportLayerProgression_b__0_d()
@@ -281,11 +281,11 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 11806, RefRangeEnd = 14198, XrefRangeStart = 11806, XrefRangeEnd = 14198, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c__DisplayClass3_1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::DropServerGameSession.__c__DisplayClass3_1>.NativeClassPtr))
 		{
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::DropServerGameSession.__c__DisplayClass3_1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::DropServerGameSession.__c__DisplayClass3_1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			// If the native constructor throws, the exception surfaces here, after the native
 			// object has already been allocated.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -295,12 +295,12 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 			// Checks that this wrapper still points at a native object before the argument is
 			// prepared.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::DropServerGameSession.__c__DisplayClass3_1.NativeMethodInfoPtr__ReportLayerProgression_b__1_Internal_Task_1_LayerProgressionResult_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::DropServerGameSession.__c__DisplayClass3_1.NativeMethodInfoPtr__ReportLayerProgression_b__1_Internal_Task_1_LayerProgressionResult_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
 			// Raised before the result is wrapped, so a failed call never returns a task.
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			Il2CppSystem.Threading.Tasks.Task<global::DropServer.LayerProgressionResult> task;
 			// A zero result from the native call comes back as a null task, not as a wrapper.
 			if (intPtr2 == 0)
@@ -354,24 +354,24 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 698447, XrefRangeEnd = 698485, MetadataInitTokenRva = 42040192L, MetadataInitFlagRva = 52849709L)]
 			public unsafe void MoveNext()
 			{
-				IntPtr intPtr;
+				IntPtr exception;
 				// Unboxed so native MoveNext updates this struct's own state and awaiters in
 				// place.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::DropServerGameSession.__c__DisplayClass3_1.__ReportLayerProgression_b__1_d.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::DropServerGameSession.__c__DisplayClass3_1.__ReportLayerProgression_b__1_d.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 698485, XrefRangeEnd = 698488, MetadataInitTokenRva = 42040220L, MetadataInitFlagRva = 52849710L)]
 			public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
 			{
-				IntPtr intPtr;
+				IntPtr exception;
 				IntPtr* args = stackalloc IntPtr[1];
 				*args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 				// The argument goes through the same unboxed native call as MoveNext, and any
 				// native exception is rethrown on the next line.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::DropServerGameSession.__c__DisplayClass3_1.__ReportLayerProgression_b__1_d.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::DropServerGameSession.__c__DisplayClass3_1.__ReportLayerProgression_b__1_d.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 	}

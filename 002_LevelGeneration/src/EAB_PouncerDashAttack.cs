@@ -9,12 +9,12 @@ public class EAB_PouncerDashAttack : EnemyAbility
     public unsafe override bool Trigger()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr num;
+        IntPtr exception;
         // The method is resolved on the object's own native class, so a native subclass's override
         // of Trigger runs, not only this class's body.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Trigger_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Trigger_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // Raise before unboxing: when the native call throws, result holds no boxed bool to read.
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
     }
 
@@ -23,9 +23,9 @@ public class EAB_PouncerDashAttack : EnemyAbility
     public unsafe EAB_PouncerDashAttack()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EAB_PouncerDashAttack>.NativeClassPtr))
     {
-        IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     static EAB_PouncerDashAttack()

@@ -113,10 +113,10 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		// Throws before the native call if this wrapper no longer refers to a live native object.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint num;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSetupFromGenerator_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
+		nint exception;
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSetupFromGenerator_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		// Turns a native exception into a managed one, so no code after it runs on a failed call.
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -127,9 +127,9 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	public unsafe override void Setup()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint num;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		nint exception;
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -140,9 +140,9 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	public unsafe override void LateSetup()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint num;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_LateSetup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		nint exception;
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_LateSetup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -153,11 +153,11 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	public unsafe override bool Trigger()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint num;
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Trigger_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
+		nint exception;
+		nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Trigger_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		// Must run before the unbox below, because a failed call leaves no valid boxed result to
 		// read.
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// il2cpp_runtime_invoke always returns value types boxed, so the bool is read from the
 		// unboxed payload.
 		return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
@@ -172,9 +172,9 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	public unsafe void TriggerCommon()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint num;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TriggerCommon_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		nint exception;
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TriggerCommon_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -185,9 +185,9 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	public unsafe IEnumerator TriggerRoutine()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint num;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TriggerRoutine_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		nint exception;
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TriggerRoutine_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IEnumerator result;
 		// A zero pointer maps to null rather than to a wrapper around address zero.
 		if (intPtr == 0)
@@ -209,9 +209,9 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	public unsafe void Update()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint num;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		nint exception;
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -222,9 +222,9 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	public unsafe void FireEnd()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint num;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FireEnd_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		nint exception;
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FireEnd_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -235,9 +235,9 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	public unsafe void FireAtTarget()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint num;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FireAtTarget_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		nint exception;
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FireAtTarget_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -252,9 +252,9 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 		// pointers. A null agent is passed as a zero pointer.
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(agent);
-		nint num;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FireAtAgent_Private_Void_Agent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		nint exception;
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FireAtAgent_Private_Void_Agent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -265,9 +265,9 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	public unsafe Transform GetFireAlign()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint num;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFireAlign_Private_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		nint exception;
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFireAlign_Private_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		Transform result;
 		if (intPtr == 0)
 		{
@@ -288,9 +288,9 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	public unsafe void FireAtRandomTarget()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint num;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FireAtRandomTarget_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		nint exception;
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FireAtRandomTarget_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -301,9 +301,9 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	public unsafe void FireChaos()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint num;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FireChaos_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		nint exception;
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FireChaos_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -314,9 +314,9 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	public unsafe override bool IsReady()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint num;
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsReady_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		nint exception;
+		nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsReady_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
 
@@ -328,9 +328,9 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	[CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 611417, XrefRangeEnd = 611418, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe EAB_ProjectileShooterSquidBoss() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EAB_ProjectileShooterSquidBoss>.NativeClassPtr))
 	{
-		nint num;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		nint exception;
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	private static readonly nint NativeFieldInfoPtr_m_chargeDuration;
@@ -1136,9 +1136,9 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 		public unsafe void System_IDisposable_Dispose()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(EAB_ProjectileShooterSquidBoss._TriggerRoutine_d__40.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			nint exception;
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(EAB_ProjectileShooterSquidBoss._TriggerRoutine_d__40.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
@@ -1148,9 +1148,9 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 		public unsafe bool MoveNext()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(EAB_ProjectileShooterSquidBoss._TriggerRoutine_d__40.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			nint exception;
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(EAB_ProjectileShooterSquidBoss._TriggerRoutine_d__40.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The boxed bool is unboxed in the same way as Trigger's result.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -1168,9 +1168,9 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint num;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(EAB_ProjectileShooterSquidBoss._TriggerRoutine_d__40.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-				Il2CppException.RaiseExceptionIfNecessary(num);
+				nint exception;
+				nint intPtr = IL2CPP.il2cpp_runtime_invoke(EAB_ProjectileShooterSquidBoss._TriggerRoutine_d__40.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Object result;
 				if (intPtr == 0)
 				{
@@ -1191,9 +1191,9 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(EAB_ProjectileShooterSquidBoss._TriggerRoutine_d__40.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			nint exception;
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(EAB_ProjectileShooterSquidBoss._TriggerRoutine_d__40.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
@@ -1205,9 +1205,9 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint num;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(EAB_ProjectileShooterSquidBoss._TriggerRoutine_d__40.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-				Il2CppException.RaiseExceptionIfNecessary(num);
+				nint exception;
+				nint intPtr = IL2CPP.il2cpp_runtime_invoke(EAB_ProjectileShooterSquidBoss._TriggerRoutine_d__40.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Object result;
 				if (intPtr == 0)
 				{

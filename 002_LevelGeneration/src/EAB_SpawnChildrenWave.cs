@@ -203,13 +203,13 @@ public class EAB_SpawnChildrenWave : EnemyAbility
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 611419, XrefRangeEnd = 611424, MetadataInitTokenRva = 42030748L, MetadataInitFlagRva = 52849845L)]
 		public unsafe static explicit operator GameData.GenericEnemyWaveData(EAB_SpawnChildrenWave.GenericEnemyWaveData d)
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			// The native operator takes the struct by value, so the boxed payload is unboxed and
 			// its address passed as the only argument.
 			void* ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(d));
 			// Static call: the instance pointer is zero.
-			void* value = (void*)IL2CPP.il2cpp_runtime_invoke(EAB_SpawnChildrenWave.GenericEnemyWaveData.NativeMethodInfoPtr_op_Explicit_Public_Static_GenericEnemyWaveData_GenericEnemyWaveData_0, IntPtr.Zero, &ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* value = (void*)IL2CPP.il2cpp_runtime_invoke(EAB_SpawnChildrenWave.GenericEnemyWaveData.NativeMethodInfoPtr_op_Explicit_Public_Static_GenericEnemyWaveData_GenericEnemyWaveData_0, IntPtr.Zero, &ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr2 = (IntPtr)value;
 			GameData.GenericEnemyWaveData result;
 			// A null native result maps to null rather than a wrapper around address zero.

@@ -13,13 +13,13 @@ public class ES_DeadSquidBoss : ES_DeadBase
 		// Throws here on a null native pointer before any native call is attempted; the result is
 		// discarded and the pointer is fetched again for the invoke.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr exception;
 		// Resolved through the object's vtable rather than called directly, so a native subclass's
 		// override runs instead of this class's body.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ES_DeadSquidBoss.NativeMethodInfoPtr_CommonEnter_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ES_DeadSquidBoss.NativeMethodInfoPtr_CommonEnter_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		// A managed exception thrown inside the native method comes back through this out pointer
 		// and is rethrown here; without this check a native failure would pass silently.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -27,11 +27,11 @@ public class ES_DeadSquidBoss : ES_DeadBase
 	public unsafe override void CommonUpdate()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr exception;
 		// Same virtual dispatch as CommonEnter; this runs once per update tick of the state, so
 		// the extra lookup is paid on every call.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ES_DeadSquidBoss.NativeMethodInfoPtr_CommonUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ES_DeadSquidBoss.NativeMethodInfoPtr_CommonUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(1)]

@@ -35,12 +35,12 @@ public class EffectVolume : Il2CppSystem.Object
     public unsafe EffectVolume()
         : this(IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<EffectVolume>.NativeClassPtr))
     {
-        IntPtr ptr = default;
+        IntPtr exception = default;
         // The native constructor takes no arguments, so no argument array is built.
         IntPtr* intPtr = default;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr)intPtr, out ptr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr)intPtr, out exception);
         // An exception thrown by the native constructor is rethrown here as a managed exception.
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>

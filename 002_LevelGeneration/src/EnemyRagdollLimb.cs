@@ -28,21 +28,21 @@ public class EnemyRagdollLimb : MonoBehaviour
     {
         // Throws early if this wrapper no longer points at a native object.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr;
+        IntPtr exception;
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(collision);
-        IL2CPP.il2cpp_runtime_invoke(EnemyRagdollLimb.NativeMethodInfoPtr_OnCollisionEnter_Private_Void_Collision_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(EnemyRagdollLimb.NativeMethodInfoPtr_OnCollisionEnter_Private_Void_Collision_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
         // Rethrows any native exception as a managed one so failures are not silently dropped.
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(181)]
     [CachedScanResults(RefRangeStart = 290575, RefRangeEnd = 290756, XrefRangeStart = 290575, XrefRangeEnd = 290756, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe EnemyRagdollLimb() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EnemyRagdollLimb>.NativeClassPtr))
     {
-        IntPtr intPtr;
-        IL2CPP.il2cpp_runtime_invoke(EnemyRagdollLimb.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(EnemyRagdollLimb.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>

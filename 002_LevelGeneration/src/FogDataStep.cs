@@ -63,11 +63,11 @@ public class FogDataStep : Il2CppSystem.Object
     [CallerCount(2392), CachedScanResults(RefRangeStart = 11806, RefRangeEnd = 14198, XrefRangeStart = 11806, XrefRangeEnd = 14198, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe FogDataStep() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FogDataStep>.NativeClassPtr))
     {
-        nint intPtr;
+        nint exception;
         nint* intPtr2 = null;
         // This is a reference type, so the object pointer is passed as is, with no unbox as in
         // TextGeneratorContext.
-        nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

@@ -122,11 +122,11 @@ public class FogRepeller_Sphere : MonoBehaviour
 			// The result is discarded. The call only makes the method throw early if the wrapper
 			// no longer points at a native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num;
-			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere._LightColorUpdate_d__65.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
-			// Turns a native exception reported through num into a managed throw. It must follow
+			IntPtr exception;
+			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere._LightColorUpdate_d__65.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+			// Turns a native exception reported through exception into a managed throw. It must follow
 			// every invoke, or failures pass silently.
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 654547, XrefRangeEnd = 654563, MetadataInitTokenRva = 42019056U, MetadataInitFlagRva = 52844939U)]
@@ -134,11 +134,11 @@ public class FogRepeller_Sphere : MonoBehaviour
 		public unsafe bool MoveNext()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num;
+			IntPtr exception;
 			// The native call returns a boxed result even for value types, so the bool is read by
 			// unboxing it.
-			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere._LightColorUpdate_d__65.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere._LightColorUpdate_d__65.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// False means the iterator has finished. After that, Current should not be relied on
 			// to change.
 			return *(bool*) (IL2CPP.il2cpp_object_unbox(value));
@@ -151,9 +151,9 @@ public class FogRepeller_Sphere : MonoBehaviour
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr num;
-				var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere._LightColorUpdate_d__65.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
-				Il2CppException.RaiseExceptionIfNecessary(num);
+				IntPtr exception;
+				var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere._LightColorUpdate_d__65.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Object result;
 				// A zero result means the native Current is null, so no wrapper is made.
 				if (value == 0)
@@ -174,11 +174,11 @@ public class FogRepeller_Sphere : MonoBehaviour
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num;
+			IntPtr exception;
 			// Runs the native Reset as it is; any exception it raises surfaces through the next
 			// line.
-			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere._LightColorUpdate_d__65.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere._LightColorUpdate_d__65.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
@@ -188,9 +188,9 @@ public class FogRepeller_Sphere : MonoBehaviour
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr num;
-				var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere._LightColorUpdate_d__65.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
-				Il2CppException.RaiseExceptionIfNecessary(num);
+				IntPtr exception;
+				var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere._LightColorUpdate_d__65.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Object result;
 				// Same null rule as the generic Current: a zero pointer gives null.
 				if (value == 0)
@@ -393,9 +393,9 @@ public class FogRepeller_Sphere : MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num;
-			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_InfiniteDuration_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr exception;
+			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_InfiniteDuration_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The boxed native bool is unboxed and read in place.
 			return *(bool*) (IL2CPP.il2cpp_object_unbox(value));
 		}
@@ -408,9 +408,9 @@ public class FogRepeller_Sphere : MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num;
-			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_DebugName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr exception;
+			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_DebugName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Converts the returned native string to a managed string. A zero pointer is handled
 			// by the conversion routine.
 			return IL2CPP.Il2CppStringToManaged(value);
@@ -421,13 +421,13 @@ public class FogRepeller_Sphere : MonoBehaviour
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num;
+			IntPtr exception;
 			// Native arguments are passed as an array of pointers, one slot per parameter, and the
 			// string is converted to a native string first.
 			IntPtr* value2 = stackalloc IntPtr[1];
 			*value2 = IL2CPP.ManagedStringToIl2Cpp(value);
-			var value3 = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_set_DebugName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) value2, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			var value3 = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_set_DebugName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) value2, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 
@@ -437,9 +437,9 @@ public class FogRepeller_Sphere : MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num;
-			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_LifeDuration_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr exception;
+			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_LifeDuration_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*) (IL2CPP.il2cpp_object_unbox(value));
 		}
 	}
@@ -450,9 +450,9 @@ public class FogRepeller_Sphere : MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num;
-			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_GrowDuration_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr exception;
+			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_GrowDuration_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*) (IL2CPP.il2cpp_object_unbox(value));
 		}
 	}
@@ -463,9 +463,9 @@ public class FogRepeller_Sphere : MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num;
-			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_ShrinkDuration_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr exception;
+			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_ShrinkDuration_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*) (IL2CPP.il2cpp_object_unbox(value));
 		}
 	}
@@ -476,9 +476,9 @@ public class FogRepeller_Sphere : MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num;
-			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_Range_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr exception;
+			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_Range_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*) (IL2CPP.il2cpp_object_unbox(value));
 		}
 	}
@@ -489,9 +489,9 @@ public class FogRepeller_Sphere : MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num;
-			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_Density_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr exception;
+			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_Density_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*) (IL2CPP.il2cpp_object_unbox(value));
 		}
 	}
@@ -502,9 +502,9 @@ public class FogRepeller_Sphere : MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num;
-			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_Offset_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr exception;
+			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_Offset_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The Vector3 is copied out of the boxed native result, so changing the returned value
 			// does not move the offset on the object.
 			return *(UnityEngine.Vector3*) (IL2CPP.il2cpp_object_unbox(value));
@@ -517,9 +517,9 @@ public class FogRepeller_Sphere : MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num;
-			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_CurrentState_Public_get_eFogRepellerSphereState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr exception;
+			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_CurrentState_Public_get_eFogRepellerSphereState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native getter returns the value of the CurrentState property. Note that
 			// m_currentState and _CurrentState_k__BackingField are two separate native fields.
 			return *(eFogRepellerSphereState*) (IL2CPP.il2cpp_object_unbox(value));
@@ -532,9 +532,9 @@ public class FogRepeller_Sphere : MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num;
-			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_RepellerEnabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr exception;
+			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_RepellerEnabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*) (IL2CPP.il2cpp_object_unbox(value));
 		}
 	}
@@ -836,11 +836,11 @@ public class FogRepeller_Sphere : MonoBehaviour
 	public unsafe void add_OnCurrentStateChanged(Il2CppSystem.Action<eFogRepellerSphereState> value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr num;
+		IntPtr exception;
 		IntPtr* value2 = stackalloc IntPtr[1];
 		*value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-		var value3 = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_add_OnCurrentStateChanged_Public_add_Void_Action_1_eFogRepellerSphereState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) value2, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		var value3 = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_add_OnCurrentStateChanged_Public_add_Void_Action_1_eFogRepellerSphereState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) value2, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[SpecialName]
@@ -849,11 +849,11 @@ public class FogRepeller_Sphere : MonoBehaviour
 	public unsafe void remove_OnCurrentStateChanged(Il2CppSystem.Action<eFogRepellerSphereState> value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr num;
+		IntPtr exception;
 		IntPtr* value2 = stackalloc IntPtr[1];
 		*value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-		var value3 = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_remove_OnCurrentStateChanged_Public_rem_Void_Action_1_eFogRepellerSphereState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) value2, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		var value3 = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_remove_OnCurrentStateChanged_Public_rem_Void_Action_1_eFogRepellerSphereState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) value2, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[SpecialName]
@@ -862,11 +862,11 @@ public class FogRepeller_Sphere : MonoBehaviour
 	public unsafe void add_OnDecativationDone(Il2CppSystem.Action value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr num;
+		IntPtr exception;
 		IntPtr* value2 = stackalloc IntPtr[1];
 		*value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-		var value3 = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_add_OnDecativationDone_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) value2, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		var value3 = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_add_OnDecativationDone_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) value2, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[SpecialName]
@@ -875,11 +875,11 @@ public class FogRepeller_Sphere : MonoBehaviour
 	public unsafe void remove_OnDecativationDone(Il2CppSystem.Action value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr num;
+		IntPtr exception;
 		IntPtr* value2 = stackalloc IntPtr[1];
 		*value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-		var value3 = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_remove_OnDecativationDone_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) value2, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		var value3 = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_remove_OnDecativationDone_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) value2, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 654585, XrefRangeEnd = 654593, MetadataInitTokenRva = 41986196U, MetadataInitFlagRva = 52844923U)]
@@ -887,9 +887,9 @@ public class FogRepeller_Sphere : MonoBehaviour
 	public unsafe void OnDestroy()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr num;
-		var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr exception;
+		var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CachedScanResults(RefRangeStart = 654633, RefRangeEnd = 654635, XrefRangeStart = 654593, XrefRangeEnd = 654633, MetadataInitTokenRva = 41986280U, MetadataInitFlagRva = 52844924U)]
@@ -897,9 +897,9 @@ public class FogRepeller_Sphere : MonoBehaviour
 	public unsafe void StartRepelling()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr num;
-		var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_StartRepelling_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr exception;
+		var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_StartRepelling_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CachedScanResults(RefRangeStart = 654641, RefRangeEnd = 654642, XrefRangeStart = 654635, XrefRangeEnd = 654641, MetadataInitTokenRva = 41986296U, MetadataInitFlagRva = 52844925U)]
@@ -907,9 +907,9 @@ public class FogRepeller_Sphere : MonoBehaviour
 	public unsafe void StopRepelling()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr num;
-		var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_StopRepelling_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr exception;
+		var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_StopRepelling_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CachedScanResults(RefRangeStart = 654644, RefRangeEnd = 654646, XrefRangeStart = 654642, XrefRangeEnd = 654644, MetadataInitTokenRva = 0U, MetadataInitFlagRva = 0U)]
@@ -917,9 +917,9 @@ public class FogRepeller_Sphere : MonoBehaviour
 	public unsafe void KillRepellerInstantly()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr num;
-		var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_KillRepellerInstantly_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr exception;
+		var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_KillRepellerInstantly_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 654666, XrefRangeEnd = 654699, MetadataInitTokenRva = 41986476U, MetadataInitFlagRva = 52844927U)]
@@ -927,9 +927,9 @@ public class FogRepeller_Sphere : MonoBehaviour
 	public unsafe void Update()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr num;
-		var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr exception;
+		var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 654700, XrefRangeEnd = 654705, MetadataInitTokenRva = 41986172U, MetadataInitFlagRva = 52844928U)]
@@ -937,9 +937,9 @@ public class FogRepeller_Sphere : MonoBehaviour
 	public unsafe Il2CppSystem.Collections.IEnumerator LightColorUpdate()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr num;
-		var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_LightColorUpdate_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr exception;
+		var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_LightColorUpdate_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return (value == IntPtr.Zero) ? null : new Il2CppSystem.Collections.IEnumerator(value);
 	}
 
@@ -948,9 +948,9 @@ public class FogRepeller_Sphere : MonoBehaviour
 	public unsafe void KillRepellerFunction()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr num;
-		var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_KillRepellerFunction_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr exception;
+		var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_KillRepellerFunction_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 654822, XrefRangeEnd = 654828, MetadataInitTokenRva = 41986252U, MetadataInitFlagRva = 52844936U)]
@@ -958,20 +958,20 @@ public class FogRepeller_Sphere : MonoBehaviour
 	public unsafe void OnParentCollisionEnter(Collision col)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr num;
+		IntPtr exception;
 		IntPtr* value = stackalloc IntPtr[1];
 		*value = IL2CPP.Il2CppObjectBaseToPtr(col);
-		var value2 = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_OnParentCollisionEnter_Public_Void_Collision_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) value, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		var value2 = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_OnParentCollisionEnter_Public_Void_Collision_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) value, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 654829, XrefRangeEnd = 654835, MetadataInitTokenRva = 41986512U, MetadataInitFlagRva = 52844938U)]
 	[CallerCount(0)]
 	public unsafe FogRepeller_Sphere() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FogRepeller_Sphere>.NativeClassPtr))
 	{
-		IntPtr num;
-		var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr exception;
+		var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	// Constructors

@@ -43,11 +43,11 @@ public class FreeCam : UnityEngine.MonoBehaviour
         get
         {
             IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_m_bookmark_Private_get_String_0, il2CppObjectBase, null, out intPtr);
+            IntPtr exception = default(IntPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_m_bookmark_Private_get_String_0, il2CppObjectBase, null, out exception);
             // The exception is checked before the result is converted. A native failure then
             // surfaces as a managed exception, and no string is read from a failed call.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(obj);
         }
         [CachedScanResults(RefRangeStart = 24, RefRangeEnd = 9932, XrefRangeStart = 24, XrefRangeEnd = 9932, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -55,13 +55,13 @@ public class FreeCam : UnityEngine.MonoBehaviour
         set
         {
             IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr2 = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // The argument list is an array of pointers with one slot per parameter. For a string,
             // the slot holds the native string pointer itself.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_m_bookmark_Private_set_Void_String_0, il2CppObjectBase, (void**)ptr, out intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_m_bookmark_Private_set_Void_String_0, il2CppObjectBase, (void**)ptr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 

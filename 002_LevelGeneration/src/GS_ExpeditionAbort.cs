@@ -23,20 +23,20 @@ public class GS_ExpeditionAbort : GS_Base
 	{
 		// Throws before any native call if this wrapper has no native object behind it.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr exception;
 		// The method is resolved through the native object's vtable, so an override in a native
 		// subclass runs rather than this class's own Enter.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GS_ExpeditionAbort.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GS_ExpeditionAbort.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(16)]
 	[CachedScanResults(RefRangeStart = 11678, RefRangeEnd = 11694, XrefRangeStart = 11678, XrefRangeEnd = 11694, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe GS_ExpeditionAbort() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GS_ExpeditionAbort>.NativeClassPtr))
 	{
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(GS_ExpeditionAbort.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(GS_ExpeditionAbort.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static GS_ExpeditionAbort()

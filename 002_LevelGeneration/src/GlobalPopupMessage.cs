@@ -37,23 +37,23 @@ public class GlobalPopupMessage : RectTransformComp
     public unsafe void SetMainText(string text)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr;
+        IntPtr exception;
         // One argument slot, holding the converted native string handed to the native method.
         void** ptr = stackalloc void*[1];
         *(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(text);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GlobalPopupMessage.NativeMethodInfoPtr_SetMainText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GlobalPopupMessage.NativeMethodInfoPtr_SetMainText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
         // A native exception is rethrown here as a managed exception.
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(22)]
     [CachedScanResults(RefRangeStart = 605593, RefRangeEnd = 605615, XrefRangeStart = 605593, XrefRangeEnd = 605615, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe GlobalPopupMessage() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GlobalPopupMessage>.NativeClassPtr))
     {
-        IntPtr intPtr;
+        IntPtr exception;
         void** param = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GlobalPopupMessage.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GlobalPopupMessage.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>

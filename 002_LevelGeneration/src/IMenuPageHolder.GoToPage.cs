@@ -19,7 +19,7 @@ public partial class IMenuPageHolder : Il2CppInterop.Runtime.InteropTypes.Il2Cpp
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(pageName);
 		// Value-type arguments are passed by address.
 		ptr[1] = (IntPtr)(&immediate);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GoToPage_Public_Abstract_Virtual_New_Void_String_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GoToPage_Public_Abstract_Virtual_New_Void_String_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

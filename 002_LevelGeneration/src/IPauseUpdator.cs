@@ -15,11 +15,11 @@ public partial class IPauseUpdator : Il2CppObjectBase
 	public virtual unsafe void PausedUpdate()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint ptr;
+		nint exception;
 		IntPtr* args = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IPauseUpdator.NativeMethodInfoPtr_PausedUpdate_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IPauseUpdator.NativeMethodInfoPtr_PausedUpdate_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		// A failure inside the native update surfaces here as a managed exception.
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>

@@ -17,11 +17,11 @@ public partial class IWardenObjectiveContext : Il2CppObjectBase
 			// Throws early if this wrapper has no native object, so the invoke below never runs on
 			// a null instance.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num;
+			IntPtr exception;
 			// Resolves the override on the actual native object, so the implementing class's
 			// getter runs rather than the abstract slot.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IWardenObjectiveContext.NativeMethodInfoPtr_get_IsExpeditionStarted_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IWardenObjectiveContext.NativeMethodInfoPtr_get_IsExpeditionStarted_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns a boxed bool; unboxing yields a pointer to the value, read
 			// directly here.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -34,9 +34,9 @@ public partial class IWardenObjectiveContext : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IWardenObjectiveContext.NativeMethodInfoPtr_get_CurrentState_Public_Abstract_Virtual_New_get_pWardenObjectiveState_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr exception;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IWardenObjectiveContext.NativeMethodInfoPtr_get_CurrentState_Public_Abstract_Virtual_New_get_pWardenObjectiveState_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The returned pointer is wrapped as is, with no zero check, unlike reference getters
 			// that map a zero pointer to null.
 			return new pWardenObjectiveState(intPtr);
@@ -47,9 +47,9 @@ public partial class IWardenObjectiveContext : Il2CppObjectBase
 	public unsafe virtual void StopAllWardenObjectiveEnemyWaves()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr num;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IWardenObjectiveContext.NativeMethodInfoPtr_StopAllWardenObjectiveEnemyWaves_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IWardenObjectiveContext.NativeMethodInfoPtr_StopAllWardenObjectiveEnemyWaves_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -63,23 +63,23 @@ public partial class IWardenObjectiveContext : Il2CppObjectBase
 			il2CppReferenceArray = new Il2CppReferenceArray<iWardenObjectiveItem>(0L);
 		}
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr num;
+		IntPtr exception;
 		// Argument block for the invoke: one slot holding the native pointer of the array.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(il2CppReferenceArray);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IWardenObjectiveContext.NativeMethodInfoPtr_AddObjectiveItemAsRequiredForExitScan_Public_Abstract_Virtual_New_Void_Il2CppReferenceArray_1_iWardenObjectiveItem_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IWardenObjectiveContext.NativeMethodInfoPtr_AddObjectiveItemAsRequiredForExitScan_Public_Abstract_Virtual_New_Void_Il2CppReferenceArray_1_iWardenObjectiveItem_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe virtual bool HasValidWaveSettings(Il2CppSystem.Collections.Generic.List<GameData.GenericEnemyWaveData> waveData)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr num;
+		IntPtr exception;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(waveData);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IWardenObjectiveContext.NativeMethodInfoPtr_HasValidWaveSettings_Public_Abstract_Virtual_New_Boolean_List_1_GenericEnemyWaveData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IWardenObjectiveContext.NativeMethodInfoPtr_HasValidWaveSettings_Public_Abstract_Virtual_New_Boolean_List_1_GenericEnemyWaveData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The boxed bool result is unboxed and read the same way as the property getters.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}

@@ -44,11 +44,11 @@ public sealed class InteractableObjectHelper<T> : Il2CppSystem.ValueType
         [CallerCount(0)]
         get
         {
-            IntPtr intPtr;
+            IntPtr exception;
             // Instance methods on a value type take the unboxed data pointer, not the boxed
             // object, as their this argument.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(InteractableObjectHelper<T>.NativeMethodInfoPtr_get_HasCooldown_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(this.Pointer), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(InteractableObjectHelper<T>.NativeMethodInfoPtr_get_HasCooldown_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(this.Pointer), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The boolean comes back boxed, so the result is unboxed before it is read.
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -60,10 +60,10 @@ public sealed class InteractableObjectHelper<T> : Il2CppSystem.ValueType
         [CachedScanResults(RefRangeStart = 613677, RefRangeEnd = 613678, XrefRangeStart = 613677, XrefRangeEnd = 613678, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         get
         {
-            IntPtr intPtr;
+            IntPtr exception;
             // Same unboxing as HasCooldown: the native getter expects the raw struct data.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(InteractableObjectHelper<T>.NativeMethodInfoPtr_get_IsOnCooldown_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(this.Pointer), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(InteractableObjectHelper<T>.NativeMethodInfoPtr_get_IsOnCooldown_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(this.Pointer), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
@@ -72,11 +72,11 @@ public sealed class InteractableObjectHelper<T> : Il2CppSystem.ValueType
     [CachedScanResults(RefRangeStart = 613679, RefRangeEnd = 613680, XrefRangeStart = 613679, XrefRangeEnd = 613680, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void StartCooldown()
     {
-        IntPtr intPtr;
+        IntPtr exception;
         // Changes made by the native call land in the boxed copy this wrapper points at, not in
         // any other copy of the struct.
-        IL2CPP.il2cpp_runtime_invoke(InteractableObjectHelper<T>.NativeMethodInfoPtr_StartCooldown_Public_Void_0, IL2CPP.il2cpp_object_unbox(this.Pointer), null, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IL2CPP.il2cpp_runtime_invoke(InteractableObjectHelper<T>.NativeMethodInfoPtr_StartCooldown_Public_Void_0, IL2CPP.il2cpp_object_unbox(this.Pointer), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     public InteractableObjectHelper(IntPtr pointer) : base(pointer)

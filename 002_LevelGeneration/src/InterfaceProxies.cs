@@ -43,7 +43,7 @@ public class IWorldEventTrigger : Il2CppObjectBase
 		{
 			worldEventDatas = new Il2CppReferenceArray<WardenObjectiveEventData>(0L);
 		}
-		IntPtr num = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		// Argument slots in declaration order, one pointer each: the GameObject pointer in slot 0,
 		// the event data array in slot 1. Changing the order or count misaligns the native call's
 		// arguments.
@@ -52,10 +52,10 @@ public class IWorldEventTrigger : Il2CppObjectBase
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(worldEventDatas);
 		// The method handle is resolved against the runtime class of this instance, so the
 		// implementing class's override runs, not the interface slot itself.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_SetupWorldEventTrigger_Public_Abstract_Virtual_New_Void_GameObject_Il2CppReferenceArray_1_WardenObjectiveEventData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-		// A native exception is reported through num and rethrown here as a managed exception
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_SetupWorldEventTrigger_Public_Abstract_Virtual_New_Void_GameObject_Il2CppReferenceArray_1_WardenObjectiveEventData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		// A native exception is reported through exception and rethrown here as a managed exception
 		// after the call returns.
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>

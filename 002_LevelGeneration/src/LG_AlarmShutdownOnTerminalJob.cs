@@ -113,8 +113,8 @@ public class LG_AlarmShutdownOnTerminalJob : LG_FactoryJob
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// The method is resolved virtually on the live object, so a native subclass override of
 		// Build runs instead of this class's method.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_AlarmShutdownOnTerminalJob.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_AlarmShutdownOnTerminalJob.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native bool comes back boxed and has to be unboxed before it is read.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -188,8 +188,8 @@ public class LG_AlarmShutdownOnTerminalJob : LG_FactoryJob
 		public unsafe void _Build_b__0()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_runtime_invoke(LG_AlarmShutdownOnTerminalJob.__c__DisplayClass4_0.NativeMethodInfoPtr__Build_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(LG_AlarmShutdownOnTerminalJob.__c__DisplayClass4_0.NativeMethodInfoPtr__Build_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeFieldInfoPtr_terminal;

@@ -92,8 +92,8 @@ public class LG_BuildAirGraphJob : LG_FactoryJob
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Virtual dispatch on the live object, so an override in a native subclass is the one that
 		// runs.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_BuildAirGraphJob.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_BuildAirGraphJob.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The boxed result is unboxed to get the job's bool return value.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}

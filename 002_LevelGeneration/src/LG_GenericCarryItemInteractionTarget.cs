@@ -49,24 +49,24 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
             // The first call throws at once if this wrapper no longer points at a native object,
             // before the argument buffer is built.
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj;
+            IntPtr exception;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            // Every native call reports a thrown native exception through obj instead of throwing.
+            // Every native call reports a thrown native exception through exception instead of throwing.
             // The next line turns that into a managed exception, so it must stay straight after
             // the invoke.
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_set_OnInteractionSelected_Public_Virtual_Final_New_set_Void_Action_1_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_set_OnInteractionSelected_Public_Virtual_Final_New_set_Void_Action_1_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(3)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 15950, RefRangeEnd = 15953, XrefRangeStart = 15950, XrefRangeEnd = 15953, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         get {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj;
+            IntPtr exception;
             // A getter takes no arguments, so a null argument array is passed.
             IntPtr* ptr = null;
-            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_get_OnInteractionSelected_Public_Virtual_Final_New_get_Action_1_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_get_OnInteractionSelected_Public_Virtual_Final_New_get_Action_1_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             Il2CppSystem.Action<Player.PlayerAgent> result2;
             // The native result is zero when no handler is set. The caller then gets null instead
             // of a wrapper around a zero pointer.
@@ -86,10 +86,10 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 11610, RefRangeEnd = 11618, XrefRangeStart = 11610, XrefRangeEnd = 11618, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         get {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj;
+            IntPtr exception;
             IntPtr* ptr = null;
-            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_get_CarryItemAlign_Public_Virtual_Final_New_get_Transform_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_get_CarryItemAlign_Public_Virtual_Final_New_get_Transform_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             UnityEngine.Transform result2;
             if (result == IntPtr.Zero)
             {
@@ -107,10 +107,10 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 19637, RefRangeEnd = 19640, XrefRangeStart = 19637, XrefRangeEnd = 19640, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         get {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj;
+            IntPtr exception;
             IntPtr* ptr = null;
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_get_InsertType_Public_Virtual_Final_New_get_eCarryItemInsertTargetType_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_get_InsertType_Public_Virtual_Final_New_get_eCarryItemInsertTargetType_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime hands back a boxed enum, and the value is read through the unboxed
             // pointer. The exception check has to run first, because a failed call leaves no box
             // to read from.
@@ -121,15 +121,15 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 677556, XrefRangeEnd = 677565, MetadataInitTokenRva = 41967604, MetadataInitFlagRva = 52841781)]
     public virtual unsafe void InsertCarryItem(SNetwork.SNet_Player player, Item item) {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr obj;
+        IntPtr exception;
         // Arguments are packed in declared order, player first and item second, matching the
         // native signature. Both go through the nullable conversion, so null for either one
         // reaches the native method as zero.
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(player);
         *(nint*)((nuint)(nint)ptr + checked(1u * (nuint)sizeof(IntPtr))) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(item);
-        IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_InsertCarryItem_Public_Virtual_Final_New_Void_SNet_Player_Item_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+        IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_InsertCarryItem_Public_Virtual_Final_New_Void_SNet_Player_Item_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     /// <summary>
     /// The insert handler takes the player and the item. When none is set, the getter returns null.
@@ -139,20 +139,20 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         set {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj;
+            IntPtr exception;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_set_AttemptCarryItemInsert_Public_Virtual_Final_New_set_Void_Action_2_SNet_Player_Item_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_set_AttemptCarryItemInsert_Public_Virtual_Final_New_set_Void_Action_2_SNet_Player_Item_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(9)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 15963, RefRangeEnd = 15972, XrefRangeStart = 15963, XrefRangeEnd = 15972, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         get {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj;
+            IntPtr exception;
             IntPtr* ptr = null;
-            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_get_AttemptCarryItemInsert_Public_Virtual_Final_New_get_Action_2_SNet_Player_Item_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_get_AttemptCarryItemInsert_Public_Virtual_Final_New_get_Action_2_SNet_Player_Item_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             Il2CppSystem.Action<SNetwork.SNet_Player, Item> result2;
             if (result == IntPtr.Zero)
             {
@@ -174,20 +174,20 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         set {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj;
+            IntPtr exception;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_set_AttemptCarryItemRemove_Public_Virtual_Final_New_set_Void_Action_2_SNet_Player_Item_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_set_AttemptCarryItemRemove_Public_Virtual_Final_New_set_Void_Action_2_SNet_Player_Item_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(6)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 15910, RefRangeEnd = 15916, XrefRangeStart = 15910, XrefRangeEnd = 15916, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         get {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj;
+            IntPtr exception;
             IntPtr* ptr = null;
-            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_get_AttemptCarryItemRemove_Public_Virtual_Final_New_get_Action_2_SNet_Player_Item_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_get_AttemptCarryItemRemove_Public_Virtual_Final_New_get_Action_2_SNet_Player_Item_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             Il2CppSystem.Action<SNetwork.SNet_Player, Item> result2;
             if (result == IntPtr.Zero)
             {
@@ -207,10 +207,10 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         get {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj;
+            IntPtr exception;
             IntPtr* ptr = null;
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_get_RemoveItemOnInsert_Public_Virtual_Final_New_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_get_RemoveItemOnInsert_Public_Virtual_Final_New_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The bool result comes back boxed as well and is unboxed the same way. The exception
             // check must come first.
             return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -220,19 +220,19 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 24, RefRangeEnd = 9932, XrefRangeStart = 24, XrefRangeEnd = 9932, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public virtual unsafe void Setup() {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr obj;
+        IntPtr exception;
         IntPtr* ptr = null;
-        IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_Setup_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+        IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_Setup_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(181)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 290575, RefRangeEnd = 290756, XrefRangeStart = 290575, XrefRangeEnd = 290756, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe LG_GenericCarryItemInteractionTarget()
         : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<LG_GenericCarryItemInteractionTarget>.NativeClassPtr)) {
-        IntPtr obj;
+        IntPtr exception;
         IntPtr* ptr = null;
-        IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+        IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     static LG_GenericCarryItemInteractionTarget()

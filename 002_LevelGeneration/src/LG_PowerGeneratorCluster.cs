@@ -151,11 +151,11 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 	{
 		// Receives any native exception thrown during the invoke. It is zero when the call
 		// completed normally.
-		IntPtr intPtr;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_ObjectiveEndSequence_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		IntPtr exception;
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_ObjectiveEndSequence_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		// Turns a native exception into a managed throw, so the return pointer below is only
 		// inspected after a successful call.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Wraps the native enumerator in a new managed object on each call. Two calls therefore
 		// never return the same wrapper instance.
 		return (ptr == (IntPtr)0) ? null : new IEnumerator(ptr);
@@ -169,9 +169,9 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 691034, XrefRangeEnd = 691058, MetadataInitTokenRva = 41979752L, MetadataInitFlagRva = 52841854L)]
 	public unsafe void OnBuildDone()
 	{
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_OnBuildDone_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_OnBuildDone_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -182,9 +182,9 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 691058, XrefRangeEnd = 691066, MetadataInitTokenRva = 41979784L, MetadataInitFlagRva = 52841855L)]
 	public unsafe void OnDestroy()
 	{
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -195,9 +195,9 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 	[CallerCount(9908)]
 	public unsafe virtual void ActivateWardenObjectiveItem()
 	{
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_ActivateWardenObjectiveItem_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_ActivateWardenObjectiveItem_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -208,9 +208,9 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 	[CallerCount(9908)]
 	public unsafe virtual void DeactivateWardenObjectiveItem()
 	{
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_DeactivateWardenObjectiveItem_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_DeactivateWardenObjectiveItem_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -220,9 +220,9 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 	[CallerCount(0)]
 	public unsafe virtual iSNet_StateReplicator GetStateReplicator()
 	{
-		IntPtr intPtr;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_GetStateReplicator_Public_Virtual_Final_New_iSNet_StateReplicator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_GetStateReplicator_Public_Virtual_Final_New_iSNet_StateReplicator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A zero pointer maps to null. Otherwise a new wrapper is created around the native
 		// replicator.
 		return (ptr == (IntPtr)0) ? null : new iSNet_StateReplicator(ptr);
@@ -242,18 +242,18 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 			// only for the duration of the invoke.
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr;
+			IntPtr exception;
 			// Pointer to the argument slots. The native method reads the node pointer from the
 			// first slot.
-			IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_set_SpawnNode_Public_Virtual_Final_New_set_Void_AIG_CourseNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_set_SpawnNode_Public_Virtual_Final_New_set_Void_AIG_CourseNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		[CallerCount(0)]
 		get
 		{
-			IntPtr intPtr;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_get_SpawnNode_Public_Virtual_Final_New_get_AIG_CourseNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_get_SpawnNode_Public_Virtual_Final_New_get_AIG_CourseNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Returns null when no node is set. Otherwise each read creates a fresh wrapper.
 			return (ptr == (IntPtr)0) ? null : new AIG_CourseNode(ptr);
 		}
@@ -271,16 +271,16 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		{
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_set_PublicName_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_set_PublicName_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		[CallerCount(0)]
 		get
 		{
-			IntPtr intPtr;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_get_PublicName_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_get_PublicName_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Converts the native string back into a new managed string. A zero pointer converts
 			// to null.
 			return IL2CPP.Il2CppStringToManaged(ptr);
@@ -296,9 +296,9 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		[CallerCount(0)]
 		get
 		{
-			IntPtr intPtr;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_get_ObjectiveItemSolved_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_get_ObjectiveItemSolved_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The runtime returns value-type results boxed. Unboxing gives a pointer to the
 			// payload, which is read as a bool.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
@@ -314,9 +314,9 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		[CallerCount(0)]
 		get
 		{
-			IntPtr intPtr;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_get_ObjectiveItemSolvedHasBeenHandled_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_get_ObjectiveItemSolvedHasBeenHandled_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Unboxes the boxed bool result returned by the native getter.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -331,9 +331,9 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		[CallerCount(0)]
 		get
 		{
-			IntPtr intPtr;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_get_PickupItemStatus_Public_Virtual_Final_New_get_ePickupItemStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_get_PickupItemStatus_Public_Virtual_Final_New_get_ePickupItemStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(LevelGeneration.ePickupItemStatus*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 	}
@@ -346,9 +346,9 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		[CallerCount(0)]
 		get
 		{
-			IntPtr intPtr;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_get_PickedUpByPlayer_Public_Virtual_Final_New_get_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_get_PickedUpByPlayer_Public_Virtual_Final_New_get_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return (ptr == (IntPtr)0) ? null : new PlayerAgent(ptr);
 		}
 	}
@@ -363,9 +363,9 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 691110, XrefRangeEnd = 691112, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IntPtr intPtr;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_get_OriginLayer_Public_Virtual_Final_New_get_LG_LayerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_get_OriginLayer_Public_Virtual_Final_New_get_LG_LayerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Unboxes the enum result returned by the native getter.
 			return *(LG_LayerType*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -380,9 +380,9 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		[CallerCount(0)]
 		get
 		{
-			IntPtr intPtr;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_get_WardenObjectiveChainIndex_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_get_WardenObjectiveChainIndex_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Unboxes the boxed int result.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -396,9 +396,9 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		[CallerCount(0)]
 		get
 		{
-			IntPtr intPtr;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_get_IsRegistered_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_get_IsRegistered_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 	}
@@ -412,11 +412,11 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 691112, XrefRangeEnd = 691113, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe LG_PowerGeneratorCluster() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_PowerGeneratorCluster>.NativeClassPtr))
 	{
-		IntPtr intPtr;
+		IntPtr exception;
 		// Any exception from the native constructor is rethrown after the allocation. The wrapper
 		// then refers to a partially constructed object.
-		IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -428,9 +428,9 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 	[CallerCount(2)]
 	public unsafe virtual Transform iWardenObjectiveItem_get_transform()
 	{
-		IntPtr intPtr;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_iWardenObjectiveItem_get_transform_Private_Virtual_Final_New_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_iWardenObjectiveItem_get_transform_Private_Virtual_Final_New_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return (ptr == (IntPtr)0) ? null : new Transform(ptr);
 	}
 
@@ -443,9 +443,9 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 	[CallerCount(0)]
 	public unsafe virtual GameObject SNetwork_iSNet_StateReplicatorProvider_get_gameObject()
 	{
-		IntPtr intPtr;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_SNetwork_iSNet_StateReplicatorProvider_get_gameObject_Private_Virtual_Final_New_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_SNetwork_iSNet_StateReplicatorProvider_get_gameObject_Private_Virtual_Final_New_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return (ptr == (IntPtr)0) ? null : new GameObject(ptr);
 	}
 
@@ -458,10 +458,10 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 	{
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(defaultDetails);
-		IntPtr intPtr;
+		IntPtr exception;
 		// The argument array holds the list pointer in its single slot.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr__Setup_b__15_0_Private_List_1_String_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr__Setup_b__15_0_Private_List_1_String_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The returned list is wrapped anew. It can be the same native list that was passed in, or
 		// a different one, depending on the native code.
 		return (ptr == (IntPtr)0) ? null : new List<string>(ptr);
@@ -474,9 +474,9 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 691163, XrefRangeEnd = 691176, MetadataInitTokenRva = 41979888L, MetadataInitFlagRva = 52841859L)]
 	public unsafe void _OnBuildDone_b__17_0()
 	{
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr__OnBuildDone_b__17_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr__OnBuildDone_b__17_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -1011,9 +1011,9 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		[CallerCount(9908)]
 		public unsafe void System_IDisposable_Dispose()
 		{
-			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster._ObjectiveEndSequence_d__16.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster._ObjectiveEndSequence_d__16.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1023,9 +1023,9 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		[CallerCount(0)]
 		public unsafe bool MoveNext()
 		{
-			IntPtr intPtr;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster._ObjectiveEndSequence_d__16.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster._ObjectiveEndSequence_d__16.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Unboxes the boxed bool returned by the native MoveNext.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -1040,9 +1040,9 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 			[CallerCount(8)]
 			get
 			{
-				IntPtr intPtr;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster._ObjectiveEndSequence_d__16.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster._ObjectiveEndSequence_d__16.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return (ptr == (IntPtr)0) ? null : new Il2CppSystem.Object(ptr);
 			}
 		}
@@ -1054,9 +1054,9 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		[CallerCount(0)]
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
-			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster._ObjectiveEndSequence_d__16.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster._ObjectiveEndSequence_d__16.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1068,9 +1068,9 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 			[CallerCount(8)]
 			get
 			{
-				IntPtr intPtr;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster._ObjectiveEndSequence_d__16.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster._ObjectiveEndSequence_d__16.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return (ptr == (IntPtr)0) ? null : new Il2CppSystem.Object(ptr);
 			}
 		}

@@ -71,16 +71,16 @@ public class LimbForceApplicator : UnityEngine.MonoBehaviour
 		// This first call only throws early if this wrapper has no native object behind it. Its
 		// result is discarded.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr exception;
 		// Il2CppObjectBaseToPtr, unlike the NotNull variant, lets a null other pass through as a
 		// zero pointer, and the native method receives that.
 		IntPtr value = IL2CPP.Il2CppObjectBaseToPtr(other);
 		// The argument array is the address of one local pointer, matching the single parameter.
 		// The returned object pointer is unused because the method is void.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyFromOther_Public_Void_LimbForceApplicator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value), out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyFromOther_Public_Void_LimbForceApplicator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value), out exception);
 		// A native exception comes back through the out pointer and is rethrown here as a managed
 		// exception.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 666593, XrefRangeEnd = 666621, MetadataInitTokenRva = 42012728L, MetadataInitFlagRva = 52841258L)]
@@ -88,19 +88,19 @@ public class LimbForceApplicator : UnityEngine.MonoBehaviour
 	public unsafe void FixedUpdate()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr exception;
 		// A null argument array is passed because FixedUpdate takes no parameters.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 666621, XrefRangeEnd = 666628, MetadataInitTokenRva = 42012752L, MetadataInitFlagRva = 52841259L)]
 	[CallerCount(0)]
 	public unsafe LimbForceApplicator() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LimbForceApplicator>.NativeClassPtr))
 	{
-		IntPtr intPtr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>

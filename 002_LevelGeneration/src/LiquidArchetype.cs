@@ -175,13 +175,13 @@ public class LiquidArchetype : ScriptableObject
 	{
 		// Throws on a destroyed or null native object before the invoke is attempted.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		// Invokes the native OnValidate with no arguments; any managed exception thrown natively
-		// comes back through intPtr.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		// Rethrows the native exception as a managed one when intPtr is non-zero, otherwise
+		// comes back through exception.
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		// Rethrows the native exception as a managed one when exception is non-zero, otherwise
 		// returns normally.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -189,9 +189,9 @@ public class LiquidArchetype : ScriptableObject
 	public unsafe LiquidArchetype()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LiquidArchetype>.NativeClassPtr))
 	{
-		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static LiquidArchetype()

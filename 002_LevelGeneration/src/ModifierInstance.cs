@@ -42,14 +42,14 @@ public unsafe class ModifierInstance : Il2CppSystem.Object
     [CallerCount(1)]
     public void UpdateModifierValues()
     {
-        IntPtr ptr;
+        IntPtr exception;
         // Invokes the native method with no arguments. The "NotNull" conversion throws if this
         // wrapper has no native object behind it, rather than passing a null instance to native
         // code.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateModifierValues_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), null, out ptr);
-        // A native exception is returned through ptr, not thrown. This line turns it into a
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateModifierValues_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), null, out exception);
+        // A native exception is returned through exception, not thrown. This line turns it into a
         // managed exception, so it must follow every invoke or failures pass silently.
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -206,20 +206,20 @@ public unsafe class ModifierInstance : Il2CppSystem.Object
     [CallerCount(2)]
     public void CleanupModifications()
     {
-        IntPtr num;
+        IntPtr exception;
         // Calls into a method the native class declares private. Interop still permits this call,
         // but ordering relative to the native update is the caller's responsibility.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CleanupModifications_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), null, out num);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CleanupModifications_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), null, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
     [CachedScanResults(RefRangeStart = 725142, RefRangeEnd = 725143, XrefRangeStart = 725123, XrefRangeEnd = 725142, MetadataInitTokenRva = 41267312, MetadataInitFlagRva = 52850735)]
     [CallerCount(1)]
     public string ConstructModifierString()
     {
-        IntPtr ptr;
-        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConstructModifierString_Public_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), null, out ptr);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr exception;
+        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConstructModifierString_Public_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), null, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         // Copies the native string into a managed string. A null native result yields null.
         return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
     }
@@ -234,9 +234,9 @@ public unsafe class ModifierInstance : Il2CppSystem.Object
     public ModifierInstance()
         : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ModifierInstance>.NativeClassPtr))
     {
-        IntPtr ptr;
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), null, out ptr);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr exception;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), null, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>

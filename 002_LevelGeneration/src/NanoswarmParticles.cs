@@ -774,13 +774,13 @@ public class NanoswarmParticles : MonoBehaviour
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr2 = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // Calls on this instance with no arguments. A native exception comes back through the
             // out pointer instead of unwinding.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_bounds_Public_get_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_bounds_Public_get_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             // Rethrows a native exception as managed before the result is used, so a failed call
             // never unboxes garbage.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // A value-type result arrives boxed. Unboxing reads the Bounds out of the box.
             return *(UnityEngine.Bounds*)(void*)IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -793,10 +793,10 @@ public class NanoswarmParticles : MonoBehaviour
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr2 = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // Same pattern, but unboxes a bool.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_canRender_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_canRender_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
         }
     }
@@ -809,9 +809,9 @@ public class NanoswarmParticles : MonoBehaviour
         [CallerCount(1)][CachedScanResults(RefRangeStart = 667968, RefRangeEnd = 667969, XrefRangeStart = 667934, XrefRangeEnd = 667968, MetadataInitTokenRva = 41287956L, MetadataInitFlagRva = 52850805L)]
         get
         {
-            IntPtr intPtr;
-            IntPtr expr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_quad_Public_Static_get_Mesh_0, IntPtr.Zero, (void**)null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception;
+            IntPtr expr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_quad_Public_Static_get_Mesh_0, IntPtr.Zero, (void**)null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr2 = expr;
             // A reference result is the object pointer itself, with no unboxing. Zero maps to
             // null.
@@ -827,9 +827,9 @@ public class NanoswarmParticles : MonoBehaviour
         [CallerCount(19)][CachedScanResults(RefRangeStart = 667980, RefRangeEnd = 667999, XrefRangeStart = 667969, XrefRangeEnd = 667980, MetadataInitTokenRva = 41288000L, MetadataInitFlagRva = 52850806L)]
         get
         {
-            IntPtr intPtr;
-            IntPtr expr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_compute_Private_Static_get_ComputeShader_0, IntPtr.Zero, (void**)null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception;
+            IntPtr expr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_compute_Private_Static_get_ComputeShader_0, IntPtr.Zero, (void**)null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr2 = expr;
             return (intPtr2 == (IntPtr)0) ? null : new ComputeShader(intPtr2);
         }
@@ -840,9 +840,9 @@ public class NanoswarmParticles : MonoBehaviour
         [CallerCount(1)][CachedScanResults(RefRangeStart = 668054, RefRangeEnd = 668055, XrefRangeStart = 668031, XrefRangeEnd = 668054, MetadataInitTokenRva = 41287832L, MetadataInitFlagRva = 52850810L)]
         get
         {
-            IntPtr intPtr;
-            IntPtr expr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurlNoise_Public_Static_get_RenderTexture_0, IntPtr.Zero, (void**)null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception;
+            IntPtr expr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurlNoise_Public_Static_get_RenderTexture_0, IntPtr.Zero, (void**)null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr2 = expr;
             return (intPtr2 == (IntPtr)0) ? null : new RenderTexture(intPtr2);
         }
@@ -857,9 +857,9 @@ public class NanoswarmParticles : MonoBehaviour
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr2 = default(IntPtr);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_m_muzzlePosition_Private_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            IntPtr exception = default(IntPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_m_muzzlePosition_Private_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(UnityEngine.Vector3*)(void*)IL2CPP.il2cpp_object_unbox(obj);
         }
     }
@@ -870,9 +870,9 @@ public class NanoswarmParticles : MonoBehaviour
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr2 = default(IntPtr);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_m_muzzleDirection_Private_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            IntPtr exception = default(IntPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_m_muzzleDirection_Private_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(UnityEngine.Vector3*)(void*)IL2CPP.il2cpp_object_unbox(obj);
         }
     }
@@ -886,9 +886,9 @@ public class NanoswarmParticles : MonoBehaviour
     public unsafe void OnEnable()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr2 = default(IntPtr);
-        IntPtr expr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+        IntPtr exception = default(IntPtr);
+        IntPtr expr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -896,9 +896,9 @@ public class NanoswarmParticles : MonoBehaviour
     public unsafe void OnDisable()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr2 = default(IntPtr);
-        IntPtr expr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+        IntPtr exception = default(IntPtr);
+        IntPtr expr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -910,9 +910,9 @@ public class NanoswarmParticles : MonoBehaviour
     public unsafe void DeallocateResources()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr2 = default(IntPtr);
-        IntPtr expr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeallocateResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+        IntPtr exception = default(IntPtr);
+        IntPtr expr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeallocateResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -923,9 +923,9 @@ public class NanoswarmParticles : MonoBehaviour
     public unsafe void Update()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr2 = default(IntPtr);
-        IntPtr expr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+        IntPtr exception = default(IntPtr);
+        IntPtr expr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -941,9 +941,9 @@ public class NanoswarmParticles : MonoBehaviour
         // match the native signature.
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(camera);
-        IntPtr intPtr3 = default(IntPtr);
-        IntPtr expr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cull_Public_Void_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr3);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr3);
+        IntPtr exception = default(IntPtr);
+        IntPtr expr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cull_Public_Void_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -954,9 +954,9 @@ public class NanoswarmParticles : MonoBehaviour
     public unsafe void UpdatePositionData()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr2 = default(IntPtr);
-        IntPtr expr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdatePositionData_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+        IntPtr exception = default(IntPtr);
+        IntPtr expr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdatePositionData_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -968,18 +968,18 @@ public class NanoswarmParticles : MonoBehaviour
     public unsafe void Play()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr2 = default(IntPtr);
-        IntPtr expr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Play_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+        IntPtr exception = default(IntPtr);
+        IntPtr expr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Play_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
     public unsafe void Pause()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr2 = default(IntPtr);
-        IntPtr expr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pause_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+        IntPtr exception = default(IntPtr);
+        IntPtr expr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pause_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -987,9 +987,9 @@ public class NanoswarmParticles : MonoBehaviour
     public unsafe void Restart()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr2 = default(IntPtr);
-        IntPtr expr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Restart_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+        IntPtr exception = default(IntPtr);
+        IntPtr expr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Restart_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -1000,9 +1000,9 @@ public class NanoswarmParticles : MonoBehaviour
     public unsafe void Clear()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr2 = default(IntPtr);
-        IntPtr expr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+        IntPtr exception = default(IntPtr);
+        IntPtr expr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -1013,9 +1013,9 @@ public class NanoswarmParticles : MonoBehaviour
     public unsafe void OnDrawGizmosSelected()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr2 = default(IntPtr);
-        IntPtr expr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+        IntPtr exception = default(IntPtr);
+        IntPtr expr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -1026,10 +1026,10 @@ public class NanoswarmParticles : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 668408, XrefRangeEnd = 668425, MetadataInitTokenRva = 41287788L, MetadataInitFlagRva = 52850823L)]
     public unsafe NanoswarmParticles() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NanoswarmParticles>.NativeClassPtr))
     {
-        IntPtr intPtr2 = default(IntPtr);
-        IntPtr expr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
+        IntPtr exception = default(IntPtr);
+        IntPtr expr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         // A native exception is rethrown here, leaving a half-constructed native object.
-        Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -1188,9 +1188,9 @@ public class NanoswarmParticles : MonoBehaviour
             [CallerCount(0)]
             get
             {
-                IntPtr intPtr2 = default(IntPtr);
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_stride_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out intPtr2);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+                IntPtr exception = default(IntPtr);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_stride_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The call returns a boxed int, which is unboxed here. A null box would make this
                 // dereference fault instead of throwing a managed exception.
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);

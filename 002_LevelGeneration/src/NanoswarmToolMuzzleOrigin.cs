@@ -13,9 +13,9 @@ public class NanoswarmToolMuzzleOrigin : UnityEngine.MonoBehaviour
 	[CallerCount(181)]
 	public unsafe NanoswarmToolMuzzleOrigin() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NanoswarmToolMuzzleOrigin>.NativeClassPtr))
 	{
-		IntPtr intPtr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>

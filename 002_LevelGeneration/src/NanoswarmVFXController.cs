@@ -20,14 +20,14 @@ public class NanoswarmVFXController : MonoBehaviour
 		// The result is discarded; this call only throws early when the wrapper has no native
 		// object behind it.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr exception;
 		void** ptr = null;
 		// No arguments are passed, so the argument array stays null; any native exception comes
 		// back through the out pointer instead of being thrown.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NanoswarmVFXController.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NanoswarmVFXController.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 		// Turns a native exception pointer into a managed throw; a zero pointer means the call
 		// succeeded.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -38,10 +38,10 @@ public class NanoswarmVFXController : MonoBehaviour
 	public unsafe void Update()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr exception;
 		void** ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NanoswarmVFXController.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NanoswarmVFXController.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -52,10 +52,10 @@ public class NanoswarmVFXController : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 667482, XrefRangeEnd = 667489, MetadataInitTokenRva = 41289624L, MetadataInitFlagRva = 52850826L)]
 	public unsafe NanoswarmVFXController() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NanoswarmVFXController>.NativeClassPtr))
 	{
-		IntPtr intPtr;
+		IntPtr exception;
 		void** ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NanoswarmVFXController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NanoswarmVFXController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>

@@ -16,8 +16,8 @@ public class NanoswarmVFXInstance : MonoBehaviour
     	{
     		// The native call returns the bool boxed, so it is unboxed and dereferenced; a native
     		// exception is rethrown before the unbox is reached.
-    		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDecaying_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr);
-    		Il2CppException.RaiseExceptionIfNecessary(ptr);
+    		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDecaying_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+    		Il2CppException.RaiseExceptionIfNecessary(exception);
     		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
     	}
     }
@@ -29,8 +29,8 @@ public class NanoswarmVFXInstance : MonoBehaviour
     	{
     		// The float comes back boxed from the native getter and is read through the unboxed
     		// pointer.
-    		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DecayTimer_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr);
-    		Il2CppException.RaiseExceptionIfNecessary(ptr);
+    		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DecayTimer_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+    		Il2CppException.RaiseExceptionIfNecessary(exception);
     		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
     	}
     }
@@ -42,8 +42,8 @@ public class NanoswarmVFXInstance : MonoBehaviour
     	{
     		// Vector3 is returned boxed and copied out by value, so later changes on the native
     		// side do not affect the result.
-    		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MuzzleForward_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr);
-    		Il2CppException.RaiseExceptionIfNecessary(ptr);
+    		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MuzzleForward_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+    		Il2CppException.RaiseExceptionIfNecessary(exception);
     		return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
     	}
     }
@@ -53,8 +53,8 @@ public class NanoswarmVFXInstance : MonoBehaviour
     	[CallerCount(0)]
     	get
     	{
-    		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MuzzleUp_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr);
-    		Il2CppException.RaiseExceptionIfNecessary(ptr);
+    		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MuzzleUp_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+    		Il2CppException.RaiseExceptionIfNecessary(exception);
     		return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
     	}
     }
@@ -65,8 +65,8 @@ public class NanoswarmVFXInstance : MonoBehaviour
     	[CachedScanResults(RefRangeStart = 50905, RefRangeEnd = 50911, XrefRangeStart = 50905, XrefRangeEnd = 50911, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     	get
     	{
-    		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpawnedChildEffect_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr);
-    		Il2CppException.RaiseExceptionIfNecessary(ptr);
+    		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpawnedChildEffect_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+    		Il2CppException.RaiseExceptionIfNecessary(exception);
     		// A zero return means the native getter had no child effect, so null is returned
     		// instead of wrapping a null pointer.
     		return (intPtr != IntPtr.Zero) ? new GameObject(intPtr) : null;
@@ -81,8 +81,8 @@ public class NanoswarmVFXInstance : MonoBehaviour
     		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
     		// The native setter is private, so this is the managed route to it; any exception it
     		// throws surfaces on the next line.
-    		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SpawnedChildEffect_Private_set_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out var ptr2);
-    		Il2CppException.RaiseExceptionIfNecessary(ptr2);
+    		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SpawnedChildEffect_Private_set_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out var exception);
+    		Il2CppException.RaiseExceptionIfNecessary(exception);
     	}
     }
 
@@ -91,16 +91,16 @@ public class NanoswarmVFXInstance : MonoBehaviour
     public unsafe void StartDecay()
     {
     	// Starts the native fade-out; IsDecaying and DecayTimer read its progress.
-    	IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartDecay_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr);
-    	Il2CppException.RaiseExceptionIfNecessary(ptr);
+    	IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartDecay_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+    	Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
     public unsafe void StopDecay()
     {
     	// Ends the native fade-out.
-    	IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopDecay_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr);
-    	Il2CppException.RaiseExceptionIfNecessary(ptr);
+    	IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopDecay_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+    	Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -108,8 +108,8 @@ public class NanoswarmVFXInstance : MonoBehaviour
     public unsafe void Update()
     {
     	// Runs the native per-frame logic; calling it by hand advances the effect one extra step.
-    	IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr);
-    	Il2CppException.RaiseExceptionIfNecessary(ptr);
+    	IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+    	Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -119,8 +119,8 @@ public class NanoswarmVFXInstance : MonoBehaviour
     {
     	// Any exception from the native constructor is rethrown here, after the native object has
     	// already been allocated.
-    	IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr);
-    	Il2CppException.RaiseExceptionIfNecessary(ptr);
+    	IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+    	Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     private static readonly IntPtr NativeFieldInfoPtr_m_beamShieldPrefab;

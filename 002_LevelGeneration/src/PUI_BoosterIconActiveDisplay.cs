@@ -107,13 +107,13 @@ public class PUI_BoosterIconActiveDisplay : RectTransformComp
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)player);
-		IntPtr intPtr;
+		IntPtr exception;
 		// The single argument is passed through a one-slot stack array. A null player becomes a
 		// zero pointer, and the native method decides how to handle it.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateBoosterIconsActiveState_Public_Void_SNet_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateBoosterIconsActiveState_Public_Void_SNet_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exception);
 		// A native exception comes back through the out pointer. It is rethrown here as a managed
 		// exception instead of being silently dropped.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(22)]
@@ -121,9 +121,9 @@ public class PUI_BoosterIconActiveDisplay : RectTransformComp
 	public unsafe PUI_BoosterIconActiveDisplay()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PUI_BoosterIconActiveDisplay>.NativeClassPtr))
 	{
-		IntPtr intPtr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>

@@ -67,11 +67,11 @@ public class PUI_ObjectiveTimer : GuiLayerComp
 			// This first conversion only throws if the wrapper has no native object, failing
 			// before any native call is made.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsBlinking_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsBlinking_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// A native exception is reported through the out pointer and rethrown here as a
 			// managed exception.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native boolean comes back boxed, so the result is unboxed and read in place; the
 			// invoke result must not be used before the exception check above.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -85,9 +85,9 @@ public class PUI_ObjectiveTimer : GuiLayerComp
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentTimerTitle_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentTimerTitle_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A null native string converts to a null managed string, so callers should handle a
 			// missing title.
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
@@ -100,9 +100,9 @@ public class PUI_ObjectiveTimer : GuiLayerComp
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TimerSoundType_Public_get_ObjectiveTimerSoundType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TimerSoundType_Public_get_ObjectiveTimerSoundType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The enum is returned boxed like the boolean, and the pointer cast assumes the
 			// managed enum has the native enum's underlying size.
 			return *(ObjectiveTimerSoundType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -114,13 +114,13 @@ public class PUI_ObjectiveTimer : GuiLayerComp
 	public override unsafe void Setup()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr obj = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		// Setup is virtual on the native side, so the override is resolved on the actual object
 		// before invoking; calling the base method pointer directly would skip a subclass
 		// override.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		// Setup returns nothing, so only the exception pointer is checked.
-		Il2CppException.RaiseExceptionIfNecessary(obj);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CachedScanResults(RefRangeStart = 645989, RefRangeEnd = 645995, XrefRangeStart = 645988, XrefRangeEnd = 645989, MetadataInitFlagRva = 0L, MetadataInitTokenRva = 0L)]
@@ -128,14 +128,14 @@ public class PUI_ObjectiveTimer : GuiLayerComp
 	public unsafe void UpdateTimerTitle(string timerTitle)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr obj = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		// The one argument slot holds the native string pointer that the runtime reads as the
 		// argument array; a null title passes a zero pointer.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(timerTitle);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTimerTitle_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTimerTitle_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		// The title update returns nothing; only the exception pointer is checked.
-		Il2CppException.RaiseExceptionIfNecessary(obj);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitFlagRva = 0L, MetadataInitTokenRva = 0L)]
@@ -143,8 +143,8 @@ public class PUI_ObjectiveTimer : GuiLayerComp
 	public unsafe PUI_ObjectiveTimer()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PUI_ObjectiveTimer>.NativeClassPtr))
 	{
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var obj);
-		Il2CppException.RaiseExceptionIfNecessary(obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static PUI_ObjectiveTimer()

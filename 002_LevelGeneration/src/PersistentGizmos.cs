@@ -17,13 +17,13 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
     [CallerCount(1)]
     public unsafe static PersistentGizmos.Group GetGroup()
     {
-        IntPtr intPtr;
+        IntPtr exception;
         // Static native method, so the instance argument is IntPtr.Zero and no argument array is
         // passed.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PersistentGizmos.NativeMethodInfoPtr_GetGroup_Public_Static_Group_0, IntPtr.Zero, null, out intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PersistentGizmos.NativeMethodInfoPtr_GetGroup_Public_Static_Group_0, IntPtr.Zero, null, out exception);
         // Turns a native exception reported through the out pointer into a managed throw before
         // the return value is used.
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         // A zero return maps to null instead of a wrapper around an empty pointer, so callers must
         // check the result before use.
         return (intPtr2 == IntPtr.Zero) ? null : new PersistentGizmos.Group(intPtr2);
@@ -33,32 +33,32 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
     [CallerCount(0)]
     public unsafe static void ExecuteDrawCommands()
     {
-        IntPtr intPtr;
+        IntPtr exception;
         // Only the exception slot is read; the native method returns nothing.
-        IL2CPP.il2cpp_runtime_invoke(PersistentGizmos.NativeMethodInfoPtr_ExecuteDrawCommands_Public_Static_Void_0, IntPtr.Zero, null, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IL2CPP.il2cpp_runtime_invoke(PersistentGizmos.NativeMethodInfoPtr_ExecuteDrawCommands_Public_Static_Void_0, IntPtr.Zero, null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 726747, XrefRangeEnd = 726763, MetadataInitTokenRva = 41935344L, MetadataInitFlagRva = 52846106L)]
     [CallerCount(0)]
     public unsafe static void Release()
     {
-        IntPtr intPtr;
+        IntPtr exception;
         // Acts on the native static state, not on a single group; individual groups have their own
         // Release.
-        IL2CPP.il2cpp_runtime_invoke(PersistentGizmos.NativeMethodInfoPtr_Release_Public_Static_Void_0, IntPtr.Zero, null, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IL2CPP.il2cpp_runtime_invoke(PersistentGizmos.NativeMethodInfoPtr_Release_Public_Static_Void_0, IntPtr.Zero, null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 726763, XrefRangeEnd = 726785, MetadataInitTokenRva = 41935316L, MetadataInitFlagRva = 52846107L)]
     [CallerCount(0)]
     public unsafe static void RegisterHook()
     {
-        IntPtr intPtr;
+        IntPtr exception;
         // The target is private on the native side; this wrapper is the only way managed code
         // reaches it.
-        IL2CPP.il2cpp_runtime_invoke(PersistentGizmos.NativeMethodInfoPtr_RegisterHook_Private_Static_Void_0, IntPtr.Zero, null, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IL2CPP.il2cpp_runtime_invoke(PersistentGizmos.NativeMethodInfoPtr_RegisterHook_Private_Static_Void_0, IntPtr.Zero, null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -169,9 +169,9 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
                 // Checks for a zero pointer before the invoke; the same call is repeated to pass
                 // the instance.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PersistentGizmos.Group.NativeMethodInfoPtr_get_cubeCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr exception;
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PersistentGizmos.Group.NativeMethodInfoPtr_get_cubeCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The int comes back boxed; unboxing reads it straight from the native box.
                 return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -181,9 +181,9 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
         [CallerCount(0)]
         public unsafe Group() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PersistentGizmos.Group>.NativeClassPtr))
         {
-            IntPtr intPtr;
-            IL2CPP.il2cpp_runtime_invoke(PersistentGizmos.Group.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(PersistentGizmos.Group.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CachedScanResults(RefRangeStart = 726613, RefRangeEnd = 726614, XrefRangeStart = 726608, XrefRangeEnd = 726613, MetadataInitTokenRva = 42059636L, MetadataInitFlagRva = 52846112L)]
@@ -191,9 +191,9 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
         public unsafe void Clear()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            IL2CPP.il2cpp_runtime_invoke(PersistentGizmos.Group.NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(PersistentGizmos.Group.NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(1)]
@@ -201,9 +201,9 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
         public unsafe void Draw()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            IL2CPP.il2cpp_runtime_invoke(PersistentGizmos.Group.NativeMethodInfoPtr_Draw_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(PersistentGizmos.Group.NativeMethodInfoPtr_Draw_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 726661, XrefRangeEnd = 726663, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -211,9 +211,9 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
         public unsafe void Release()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            IL2CPP.il2cpp_runtime_invoke(PersistentGizmos.Group.NativeMethodInfoPtr_Release_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(PersistentGizmos.Group.NativeMethodInfoPtr_Release_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 726663, XrefRangeEnd = 726684, MetadataInitTokenRva = 42059700L, MetadataInitFlagRva = 52846114L)]
@@ -221,9 +221,9 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
         public unsafe void Rebuild()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            IL2CPP.il2cpp_runtime_invoke(PersistentGizmos.Group.NativeMethodInfoPtr_Rebuild_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(PersistentGizmos.Group.NativeMethodInfoPtr_Rebuild_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         static Group()

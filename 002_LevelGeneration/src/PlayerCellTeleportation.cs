@@ -16,9 +16,9 @@ public class PlayerCellTeleportation : MonoBehaviour
     public unsafe PlayerCellTeleportation()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerCellTeleportation>.NativeClassPtr))
     {
-        IntPtr intPtr;
-        IL2CPP.il2cpp_runtime_invoke(PlayerCellTeleportation.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(PlayerCellTeleportation.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     static PlayerCellTeleportation()

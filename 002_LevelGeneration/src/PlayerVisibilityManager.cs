@@ -58,13 +58,13 @@ public class PlayerVisibilityManager : Globals.GlobalManager
         // Throws if this wrapper has no native object behind it, before any native call is
         // attempted.
         nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint intPtr = default(IntPtr);
+        nint exception = default(IntPtr);
         // Any exception raised inside the native method comes back through the out pointer rather
         // than being thrown here.
-        IL2CPP.il2cpp_runtime_invoke(PlayerVisibilityManager.NativeMethodInfoPtr_Awake_Private_Void_0, value, null, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(PlayerVisibilityManager.NativeMethodInfoPtr_Awake_Private_Void_0, value, null, out exception);
         // Turns a non-zero native exception pointer into a managed exception; skipping this would
         // let native failures pass silently.
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(9908)]
@@ -72,11 +72,11 @@ public class PlayerVisibilityManager : Globals.GlobalManager
     public override unsafe void Setup()
     {
         nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint intPtr = default(IntPtr);
+        nint exception = default(IntPtr);
         // Setup is virtual, so the method handle is first resolved against the object's actual
         // native class, letting a native override run instead of this class's version.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerVisibilityManager.NativeMethodInfoPtr_Setup_Public_Virtual_Void_0), value, null, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerVisibilityManager.NativeMethodInfoPtr_Setup_Public_Virtual_Void_0), value, null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(1)]
@@ -84,13 +84,13 @@ public class PlayerVisibilityManager : Globals.GlobalManager
     public unsafe void GatherEnemies(AIGraph.AIG_CourseNode courseNode)
     {
         nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint intPtr = default(IntPtr);
+        nint exception = default(IntPtr);
         // One argument slot on the stack holds the course node pointer, which is the argument
         // array the native call expects.
         void** ptr = stackalloc void*[(int)1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(courseNode);
-        IL2CPP.il2cpp_runtime_invoke(PlayerVisibilityManager.NativeMethodInfoPtr_GatherEnemies_Private_Void_AIG_CourseNode_0, value, ptr, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IL2CPP.il2cpp_runtime_invoke(PlayerVisibilityManager.NativeMethodInfoPtr_GatherEnemies_Private_Void_AIG_CourseNode_0, value, ptr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -98,9 +98,9 @@ public class PlayerVisibilityManager : Globals.GlobalManager
     public unsafe void CalculateWantedChunksSize()
     {
         nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint intPtr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(PlayerVisibilityManager.NativeMethodInfoPtr_CalculateWantedChunksSize_Private_Void_0, value, null, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        nint exception = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(PlayerVisibilityManager.NativeMethodInfoPtr_CalculateWantedChunksSize_Private_Void_0, value, null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(2)]
@@ -108,11 +108,11 @@ public class PlayerVisibilityManager : Globals.GlobalManager
     public unsafe int GetNextChunkSize()
     {
         nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint intPtr = default(IntPtr);
+        nint exception = default(IntPtr);
         // The int result comes back boxed as a native object and must be unboxed before it can be
         // read.
-        nint result = IL2CPP.il2cpp_runtime_invoke(PlayerVisibilityManager.NativeMethodInfoPtr_GetNextChunkSize_Private_Int32_0, value, null, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        nint result = IL2CPP.il2cpp_runtime_invoke(PlayerVisibilityManager.NativeMethodInfoPtr_GetNextChunkSize_Private_Int32_0, value, null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         // Reads the raw int out of the boxed object; this is only valid while the method's native
         // return type stays Int32.
         return *(int*)(IL2CPP.il2cpp_object_unbox(result));
@@ -123,9 +123,9 @@ public class PlayerVisibilityManager : Globals.GlobalManager
     public unsafe void FixedUpdate()
     {
         nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint intPtr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(PlayerVisibilityManager.NativeMethodInfoPtr_FixedUpdate_Public_Void_0, value, null, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        nint exception = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(PlayerVisibilityManager.NativeMethodInfoPtr_FixedUpdate_Public_Void_0, value, null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -134,9 +134,9 @@ public class PlayerVisibilityManager : Globals.GlobalManager
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerVisibilityManager>.NativeClassPtr))
     {
         nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint intPtr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(PlayerVisibilityManager.NativeMethodInfoPtr__ctor_Public_Void_0, value, null, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        nint exception = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(PlayerVisibilityManager.NativeMethodInfoPtr__ctor_Public_Void_0, value, null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     static PlayerVisibilityManager()

@@ -65,27 +65,27 @@ public sealed class PopupMessage : Il2CppSystem.ValueType
         [CallerCount(0)]
         get
         {
-            IntPtr intPtr;
+            IntPtr exception;
             // The native getter is an instance method of a value type, so it receives the unboxed
             // struct data rather than the box itself. A null wrapped pointer throws here before
             // any native call is made.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_get_Header_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_get_Header_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
             // A native exception comes back through the out parameter and is rethrown here as a
             // managed one, so the returned pointer is never used after a failed call.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(intPtr2);
         }
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         set
         {
-            IntPtr intPtr;
+            IntPtr exception;
             // A one-slot argument array on the stack holds the single setter argument, and it
             // lives only for this call.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-            IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_set_Header_Public_set_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_set_Header_Public_set_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 
@@ -94,20 +94,20 @@ public sealed class PopupMessage : Il2CppSystem.ValueType
         [CallerCount(0)]
         get
         {
-            IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_get_UpperText_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception;
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_get_UpperText_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(intPtr2);
         }
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 236657, RefRangeEnd = 236658, XrefRangeStart = 236657, XrefRangeEnd = 236658, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         set
         {
-            IntPtr intPtr;
+            IntPtr exception;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-            IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_set_UpperText_Public_set_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_set_UpperText_Public_set_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 
@@ -117,20 +117,20 @@ public sealed class PopupMessage : Il2CppSystem.ValueType
         [CachedScanResults(RefRangeStart = 11619, RefRangeEnd = 11626, XrefRangeStart = 11619, XrefRangeEnd = 11626, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
-            IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_get_LowerText_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception;
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_get_LowerText_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(intPtr2);
         }
         [CallerCount(28)]
         [CachedScanResults(RefRangeStart = 11627, RefRangeEnd = 11655, XrefRangeStart = 11627, XrefRangeEnd = 11655, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         set
         {
-            IntPtr intPtr;
+            IntPtr exception;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-            IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_set_LowerText_Public_set_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_set_LowerText_Public_set_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 
@@ -140,9 +140,9 @@ public sealed class PopupMessage : Il2CppSystem.ValueType
         [CachedScanResults(RefRangeStart = 11610, RefRangeEnd = 11618, XrefRangeStart = 11610, XrefRangeEnd = 11618, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
-            IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_get_OnCloseCallback_Public_get_Action_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception;
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_get_OnCloseCallback_Public_get_Action_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             Il2CppSystem.Action action;
             // A zero pointer yields null instead of a wrapper around a zero address, so callers
             // can test the callback with a plain null check.
@@ -160,11 +160,11 @@ public sealed class PopupMessage : Il2CppSystem.ValueType
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         set
         {
-            IntPtr intPtr;
+            IntPtr exception;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_set_OnCloseCallback_Public_set_Void_Action_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_set_OnCloseCallback_Public_set_Void_Action_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 
@@ -177,9 +177,9 @@ public sealed class PopupMessage : Il2CppSystem.ValueType
         [CallerCount(0)]
         get
         {
-            IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_get_BlinkInContent_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception;
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_get_BlinkInContent_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns the bool boxed, so it is unboxed to reach the value. The
             // float getter below does the same.
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -195,9 +195,9 @@ public sealed class PopupMessage : Il2CppSystem.ValueType
         [CallerCount(0)]
         get
         {
-            IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_get_BlinkTimeInterval_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception;
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_get_BlinkTimeInterval_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
     }

@@ -388,11 +388,11 @@ public class PouncerScreenFX : MonoBehaviour
         public unsafe void System_IDisposable_Dispose()
         {
             // Runs the native Dispose on the iterator. Any exception thrown on the native side
-            // comes back in obj rather than being raised directly.
-            IL2CPP.il2cpp_runtime_invoke(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint obj);
+            // comes back in exception rather than being raised directly.
+            IL2CPP.il2cpp_runtime_invoke(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
             // Turns a native exception into a managed throw. It has to follow the invoke
             // immediately, or the failure passes unnoticed.
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -503,8 +503,8 @@ public class PouncerScreenFX : MonoBehaviour
 		{
 			// MoveNext is called with no arguments. The native runtime hands back its bool result
 			// boxed inside an object.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Unboxes that object and reads the bool from it. A true result means the iterator
 			// yielded again; false means it has finished.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -516,8 +516,8 @@ public class PouncerScreenFX : MonoBehaviour
 			[CachedScanResults(RefRangeStart = 11610, RefRangeEnd = 11618, XrefRangeStart = 11610, XrefRangeEnd = 11618, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint obj);
-				Il2CppException.RaiseExceptionIfNecessary(obj);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Object result;
 				// A zero return means the iterator has nothing current and becomes null. Any other
 				// value is wrapped as a plain Il2CppSystem.Object, so its native type is not kept
@@ -538,8 +538,8 @@ public class PouncerScreenFX : MonoBehaviour
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 634484, XrefRangeEnd = 634490, MetadataInitTokenRva = 41992684L, MetadataInitFlagRva = 52848133L)]
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
-			IL2CPP.il2cpp_runtime_invoke(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IL2CPP.il2cpp_runtime_invoke(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
@@ -548,8 +548,8 @@ public class PouncerScreenFX : MonoBehaviour
 			[CachedScanResults(RefRangeStart = 11610, RefRangeEnd = 11618, XrefRangeStart = 11610, XrefRangeEnd = 11618, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint obj);
-				Il2CppException.RaiseExceptionIfNecessary(obj);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Object result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -612,23 +612,23 @@ public class PouncerScreenFX : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 634490, XrefRangeEnd = 634499, MetadataInitTokenRva = 42048432L, MetadataInitFlagRva = 52848128L)]
     public unsafe void Awake()
     {
-        nint num;
-        // Awake runs natively with no arguments. num receives any exception pointer, zero when the
+        nint exception;
+        // Awake runs natively with no arguments. exception receives any exception pointer, zero when the
         // call succeeded.
-        IL2CPP.il2cpp_runtime_invoke(PouncerScreenFX.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
+        IL2CPP.il2cpp_runtime_invoke(PouncerScreenFX.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // Rethrows a native failure on the managed side, so callers of Awake see the native error.
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 634535, XrefRangeEnd = 634568, MetadataInitTokenRva = 42048528L, MetadataInitFlagRva = 52848131L)]
     public unsafe void Update()
     {
-        nint num;
+        nint exception;
         // Invokes the native per-frame Update directly. Calling it from managed code runs one
         // extra frame step, on top of the one the engine already runs.
-        IL2CPP.il2cpp_runtime_invoke(PouncerScreenFX.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IL2CPP.il2cpp_runtime_invoke(PouncerScreenFX.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -640,11 +640,11 @@ public class PouncerScreenFX : MonoBehaviour
     public unsafe PouncerScreenFX()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PouncerScreenFX>.NativeClassPtr))
     {
-        nint num;
+        nint exception;
         // The native .ctor must run on the object that was just allocated, before anything else
         // uses it. Without it, the native field initialisers would not be applied.
-        IL2CPP.il2cpp_runtime_invoke(PouncerScreenFX.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IL2CPP.il2cpp_runtime_invoke(PouncerScreenFX.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>

@@ -12,7 +12,7 @@ public class ProfilingSampleScope : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 11806, RefRangeEnd = 14198, XrefRangeStart = 11806, XrefRangeEnd = 14198, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe ProfilingSampleScope(string name) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ProfilingSampleScope>.NativeClassPtr))
 	{
-		IntPtr intPtr;
+		IntPtr exception;
 		// The native invoke takes an array of argument pointers, so a one-slot stack array holds
 		// the converted string.
 		IntPtr* ptr = stackalloc IntPtr[1];
@@ -26,16 +26,16 @@ public class ProfilingSampleScope : Il2CppSystem.Object
 
 			(void**)ptr,
 
-			out intPtr);
+			out exception);
 
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(2392)]
 	[CachedScanResults(RefRangeStart = 11806, RefRangeEnd = 14198, XrefRangeStart = 11806, XrefRangeEnd = 14198, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe ProfilingSampleScope(string name, UnityEngine.Object targetObject) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ProfilingSampleScope>.NativeClassPtr))
 	{
-		IntPtr intPtr;
+		IntPtr exception;
 		// Two slots hold the arguments in the native constructor's order: name, then target
 		// object.
 		IntPtr* ptr = stackalloc IntPtr[2];
@@ -44,9 +44,9 @@ public class ProfilingSampleScope : Il2CppSystem.Object
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(targetObject);
 
 		// The String,Object overload is chosen by its own method pointer, not by argument types.
-		IL2CPP.il2cpp_runtime_invoke(ProfilingSampleScope.NativeMethodInfoPtr__ctor_Public_Void_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(ProfilingSampleScope.NativeMethodInfoPtr__ctor_Public_Void_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(9908)]
@@ -55,7 +55,7 @@ public class ProfilingSampleScope : Il2CppSystem.Object
 	{
 		// Fails early if the native object is gone; the return value is unused.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr exception;
 
 		// Dispose is invoked on the native object, so any native cleanup runs even though the
 		// managed wrapper lives on.
@@ -65,9 +65,9 @@ public class ProfilingSampleScope : Il2CppSystem.Object
 
 			null,
 
-			out intPtr);
+			out exception);
 
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static ProfilingSampleScope()

@@ -206,10 +206,10 @@ public static class RenderUtils
 		[CachedScanResults(RefRangeStart = 626640, RefRangeEnd = 626643, XrefRangeStart = 626602, XrefRangeEnd = 626640, MetadataInitTokenRva = 41270264L, MetadataInitFlagRva = 52851737L)]
 		get
 		{
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			// Static methods are invoked with a zero instance pointer.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_quad_Public_Static_get_Mesh_0, IntPtr.Zero, null, out zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_quad_Public_Static_get_Mesh_0, IntPtr.Zero, null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero return becomes null, so callers must handle a missing mesh.
 			return (intPtr != IntPtr.Zero) ? new Mesh(intPtr) : null;
 		}
@@ -221,9 +221,9 @@ public static class RenderUtils
 		[CachedScanResults(RefRangeStart = 626660, RefRangeEnd = 626661, XrefRangeStart = 626643, XrefRangeEnd = 626660, MetadataInitTokenRva = 41270296L, MetadataInitFlagRva = 52851738L)]
 		get
 		{
-			IntPtr zero = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unitCube_Public_Static_get_Mesh_0, IntPtr.Zero, null, out zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr exception = IntPtr.Zero;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unitCube_Public_Static_get_Mesh_0, IntPtr.Zero, null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return (intPtr != IntPtr.Zero) ? new Mesh(intPtr) : null;
 		}
 	}
@@ -232,12 +232,12 @@ public static class RenderUtils
 	[CachedScanResults(RefRangeStart = 626713, RefRangeEnd = 626718, XrefRangeStart = 626697, XrefRangeEnd = 626713, MetadataInitTokenRva = 41270060L, MetadataInitFlagRva = 52851741L)]
 	public static unsafe Vector4 GetZBufferParams(this Camera camera)
 	{
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		// The argument block holds one pointer per parameter, in declaration order.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)camera);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetZBufferParams_Public_Static_Vector4_Camera_0, IntPtr.Zero, (void**)ptr, out zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetZBufferParams_Public_Static_Vector4_Camera_0, IntPtr.Zero, (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Value-type results arrive boxed; the struct is copied out of the box, so the result is
 		// independent of the native object.
 		return *(Vector4*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -247,11 +247,11 @@ public static class RenderUtils
 	[CachedScanResults(RefRangeStart = 626725, RefRangeEnd = 626728, XrefRangeStart = 626719, XrefRangeEnd = 626725, MetadataInitTokenRva = 41269972L, MetadataInitFlagRva = 52851742L)]
 	public static unsafe Vector4 GetProjectionParams(this Camera camera)
 	{
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)camera);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetProjectionParams_Public_Static_Vector4_Camera_0, IntPtr.Zero, (void**)ptr, out zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetProjectionParams_Public_Static_Vector4_Camera_0, IntPtr.Zero, (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(Vector4*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
@@ -259,11 +259,11 @@ public static class RenderUtils
 	[CachedScanResults(RefRangeStart = 626742, RefRangeEnd = 626743, XrefRangeStart = 626736, XrefRangeEnd = 626742, MetadataInitTokenRva = 41270000L, MetadataInitFlagRva = 52851744L)]
 	public static unsafe Matrix4x4 GetViewProjectionMatrix(this Camera camera)
 	{
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)camera);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetViewProjectionMatrix_Public_Static_Matrix4x4_Camera_0, IntPtr.Zero, (void**)ptr, out zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetViewProjectionMatrix_Public_Static_Matrix4x4_Camera_0, IntPtr.Zero, (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Same boxed-return pattern as above, copying all sixteen matrix floats out of the box.
 		return *(Matrix4x4*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -274,9 +274,9 @@ public static class RenderUtils
 		[CachedScanResults(RefRangeStart = 626966, RefRangeEnd = 626968, XrefRangeStart = 626944, XrefRangeEnd = 626966, MetadataInitTokenRva = 41270232L, MetadataInitFlagRva = 52851750L)]
 		get
 		{
-			IntPtr zero = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_blackTexture3D_Public_Static_get_Texture3D_0, IntPtr.Zero, null, out zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr exception = IntPtr.Zero;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_blackTexture3D_Public_Static_get_Texture3D_0, IntPtr.Zero, null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return (intPtr != IntPtr.Zero) ? new Texture3D(intPtr) : null;
 		}
 	}
@@ -287,9 +287,9 @@ public static class RenderUtils
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 626968, XrefRangeEnd = 626990, MetadataInitTokenRva = 41270328L, MetadataInitFlagRva = 52851751L)]
 		get
 		{
-			IntPtr zero = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_whiteTexture3D_Public_Static_get_Texture3D_0, IntPtr.Zero, null, out zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr exception = IntPtr.Zero;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_whiteTexture3D_Public_Static_get_Texture3D_0, IntPtr.Zero, null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return (intPtr != IntPtr.Zero) ? new Texture3D(intPtr) : null;
 		}
 	}
@@ -298,13 +298,13 @@ public static class RenderUtils
 	[CachedScanResults(RefRangeStart = 626997, RefRangeEnd = 626998, XrefRangeStart = 626990, XrefRangeEnd = 626997, MetadataInitTokenRva = 41269752L, MetadataInitFlagRva = 52851752L)]
 	public static unsafe bool ContainsRenderer(this LODGroup lodGroup, Renderer renderer)
 	{
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		// Two slots: the LOD group first, then the renderer, matching the native parameter order.
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)lodGroup);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)renderer);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsRenderer_Public_Static_Boolean_LODGroup_Renderer_0, IntPtr.Zero, (void**)ptr, out zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsRenderer_Public_Static_Boolean_LODGroup_Renderer_0, IntPtr.Zero, (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The boolean is unboxed from the native result; a native exception would already have
 		// been raised by the line above.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -314,12 +314,12 @@ public static class RenderUtils
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 626998, XrefRangeEnd = 627010, MetadataInitTokenRva = 41270152L, MetadataInitFlagRva = 52851753L)]
 	public static unsafe bool ValidateShadowCasters(GameObject rootObject)
 	{
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)rootObject);
 		// The root object is the only argument; a null root is passed on as a zero pointer.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateShadowCasters_Public_Static_Boolean_GameObject_0, IntPtr.Zero, (void**)ptr, out zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateShadowCasters_Public_Static_Boolean_GameObject_0, IntPtr.Zero, (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 }

@@ -15,11 +15,11 @@ public class SceneViewCameraHook : MonoBehaviour
     {
         // The constructor chain has already allocated the native object. This call runs its native
         // constructor so that the fields are initialised.
-        IntPtr obj;
-        IL2CPP.il2cpp_runtime_invoke(SceneViewCameraHook.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(SceneViewCameraHook.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // Any exception thrown inside the native constructor is rethrown here as a managed
         // exception instead of being silently lost.
-        Il2CppException.RaiseExceptionIfNecessary(obj);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     static SceneViewCameraHook()

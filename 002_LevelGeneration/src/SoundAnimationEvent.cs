@@ -56,7 +56,7 @@ public class SoundAnimationEvent : MonoBehaviour
     {
         // Checks the native instance exists before the argument string is allocated.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr;
+        IntPtr exception;
         // The native invoke takes an array of argument pointers; one slot holds the converted
         // event name.
         IntPtr* intPtr2 = stackalloc IntPtr[1];
@@ -64,10 +64,10 @@ public class SoundAnimationEvent : MonoBehaviour
         *intPtr2 = IL2CPP.ManagedStringToIl2Cpp(eventName);
         // Any exception thrown natively comes back through the out pointer instead of unwinding
         // into managed code.
-        IL2CPP.il2cpp_runtime_invoke(SoundAnimationEvent.NativeMethodInfoPtr_SoundEvent_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(SoundAnimationEvent.NativeMethodInfoPtr_SoundEvent_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
         // Rethrows a native exception as a managed one; the call returns normally only when the
         // pointer is zero.
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -76,11 +76,11 @@ public class SoundAnimationEvent : MonoBehaviour
     [CachedScanResults(RefRangeStart = 290575, RefRangeEnd = 290756, XrefRangeStart = 290575, XrefRangeEnd = 290756, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe SoundAnimationEvent() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SoundAnimationEvent>.NativeClassPtr))
     {
-        IntPtr intPtr;
+        IntPtr exception;
         // A null argument array is passed because the native constructor takes no parameters.
         IntPtr* intPtr2 = null;
-        IL2CPP.il2cpp_runtime_invoke(SoundAnimationEvent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IL2CPP.il2cpp_runtime_invoke(SoundAnimationEvent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -157,10 +157,10 @@ public class SoundAnimationEvent : MonoBehaviour
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 616863, XrefRangeEnd = 616867, MetadataInitTokenRva = 41233424L, MetadataInitFlagRva = 52843335L)]
         public unsafe SoundEventByName() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SoundAnimationEvent.SoundEventByName>.NativeClassPtr))
         {
-            IntPtr intPtr;
+            IntPtr exception;
             IntPtr* intPtr2 = null;
-            IL2CPP.il2cpp_runtime_invoke(SoundAnimationEvent.SoundEventByName.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(SoundAnimationEvent.SoundEventByName.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         static SoundEventByName()

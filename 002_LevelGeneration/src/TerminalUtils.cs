@@ -16,7 +16,7 @@ public abstract class TerminalUtils : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 737148, RefRangeEnd = 737150, XrefRangeStart = 737117, XrefRangeEnd = 737148, MetadataInitTokenRva = 41348076, MetadataInitFlagRva = 52843656)]
     public unsafe static LG_ComputerTerminal SelectTerminalFromSelectionData(LG_Layer inLayer, TerminalZoneSelectionData selectionData, Il2CppSystem.Predicate<LG_ComputerTerminal> terminalPickPredicate = default(Il2CppSystem.Predicate<LG_ComputerTerminal>))
     {
-        IntPtr ptr = default(IntPtr);
+        IntPtr exception = default(IntPtr);
         // The slot order must match the native parameter order: layer, selection data, predicate.
         // Swapping slots passes the wrong objects without any type check.
         IntPtr* ptr2 = stackalloc IntPtr[3];
@@ -25,10 +25,10 @@ public abstract class TerminalUtils : Il2CppSystem.Object
         // A default predicate becomes a zero pointer, which the native method receives as null.
         ptr2[2] = IL2CPP.Il2CppObjectBaseToPtr(terminalPickPredicate);
         // The instance pointer is zero because the target is static.
-        IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(TerminalUtils.NativeMethodInfoPtr_SelectTerminalFromSelectionData_Public_Static_LG_ComputerTerminal_LG_Layer_TerminalZoneSelectionData_Predicate_1_LG_ComputerTerminal_0, IntPtr.Zero, (void**)ptr2, out ptr);
+        IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(TerminalUtils.NativeMethodInfoPtr_SelectTerminalFromSelectionData_Public_Static_LG_ComputerTerminal_LG_Layer_TerminalZoneSelectionData_Predicate_1_LG_ComputerTerminal_0, IntPtr.Zero, (void**)ptr2, out exception);
         // A native exception comes back through the out pointer, not as a managed throw, so it
         // must be rethrown before the result is used.
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         // A zero pointer means the native side found no terminal, so null is returned rather than
         // a wrapper around an empty pointer.
         return (ptr3 != IntPtr.Zero) ? new LG_ComputerTerminal(ptr3) : null;
@@ -38,14 +38,14 @@ public abstract class TerminalUtils : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 737175, RefRangeEnd = 737176, XrefRangeStart = 737150, XrefRangeEnd = 737175, MetadataInitTokenRva = 41348016, MetadataInitFlagRva = 52843657)]
     public unsafe static LG_ComputerTerminal SelectTerminalFromPlacementData(LG_Layer inLayer, ZonePlacementData placementData, Il2CppSystem.Predicate<LG_ComputerTerminal> terminalPickPredicate = default(Il2CppSystem.Predicate<LG_ComputerTerminal>))
     {
-        IntPtr ptr = default(IntPtr);
+        IntPtr exception = default(IntPtr);
         IntPtr* ptr2 = stackalloc IntPtr[3];
         *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(inLayer);
         ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(placementData);
         // Same slot layout as the selection-data call, with placement data in the second slot.
         ptr2[2] = IL2CPP.Il2CppObjectBaseToPtr(terminalPickPredicate);
-        IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(TerminalUtils.NativeMethodInfoPtr_SelectTerminalFromPlacementData_Public_Static_LG_ComputerTerminal_LG_Layer_ZonePlacementData_Predicate_1_LG_ComputerTerminal_0, IntPtr.Zero, (void**)ptr2, out ptr);
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(TerminalUtils.NativeMethodInfoPtr_SelectTerminalFromPlacementData_Public_Static_LG_ComputerTerminal_LG_Layer_ZonePlacementData_Predicate_1_LG_ComputerTerminal_0, IntPtr.Zero, (void**)ptr2, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         return (ptr3 != IntPtr.Zero) ? new LG_ComputerTerminal(ptr3) : null;
     }
 

@@ -151,15 +151,15 @@ public sealed class TextGeneratorContext : Il2CppSystem.ValueType
         [CallerCount(122), CachedScanResults(RefRangeStart = 26643, RefRangeEnd = 26765, XrefRangeStart = 26643, XrefRangeEnd = 26765, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
-            IntPtr intPtr;
+            IntPtr exception;
             IntPtr* intPtr2 = null;
             // Native instance methods on a value type expect a pointer to the struct data, so the
             // box is unboxed before the call. Passing the box itself would shift every field read
             // by the object header.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SubComplex_Public_get_SubComplex_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SubComplex_Public_get_SubComplex_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out exception);
             // A native exception comes back through the out pointer and is rethrown here as a
             // managed exception, before the return value is touched.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns the struct boxed, so it is unboxed and copied out by value.
             return *(Expedition.SubComplex*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
@@ -170,12 +170,12 @@ public sealed class TextGeneratorContext : Il2CppSystem.ValueType
         [CallerCount(0)]
         get
         {
-            IntPtr intPtr;
+            IntPtr exception;
             IntPtr* intPtr2 = null;
             // Same invocation pattern as the SubComplex getter: no arguments, and the receiver is
             // unboxed first.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CharBuffer_Public_get_CharBuffer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CharBuffer_Public_get_CharBuffer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             global::EllaFen.Utils.CharBuffer result;
             // A zero result means the native property returned null.
             if (intPtr3 == (nint)0)
@@ -191,7 +191,7 @@ public sealed class TextGeneratorContext : Il2CppSystem.ValueType
         [CallerCount(1), CachedScanResults(RefRangeStart = 236657, RefRangeEnd = 236658, XrefRangeStart = 236657, XrefRangeEnd = 236658, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         set
         {
-            IntPtr intPtr;
+            IntPtr exception;
             // The single argument is passed as an array of one pointer-sized slot, which here
             // holds the object pointer, or zero for null.
             System.IntPtr* ptr = stackalloc System.IntPtr[1];
@@ -201,8 +201,8 @@ public sealed class TextGeneratorContext : Il2CppSystem.ValueType
                 // The native setter is private, but invoking it through its method pointer
                 // bypasses that access check. This runs the native setter logic instead of writing
                 // the field directly.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CharBuffer_Private_set_Void_CharBuffer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CharBuffer_Private_set_Void_CharBuffer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
     }
@@ -216,10 +216,10 @@ public sealed class TextGeneratorContext : Il2CppSystem.ValueType
         [CallerCount(7), CachedScanResults(RefRangeStart = 11619, RefRangeEnd = 11626, XrefRangeStart = 11619, XrefRangeEnd = 11626, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
-            IntPtr intPtr;
+            IntPtr exception;
             IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Random_Public_get_Random_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Random_Public_get_Random_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             global::Il2CppSystem.Random result;
             if (intPtr3 == (nint)0)
             {
@@ -235,13 +235,13 @@ public sealed class TextGeneratorContext : Il2CppSystem.ValueType
         [CallerCount(28), CachedScanResults(RefRangeStart = 11627, RefRangeEnd = 11655, XrefRangeStart = 11627, XrefRangeEnd = 11655, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         set
         {
-            IntPtr intPtr;
+            IntPtr exception;
             System.IntPtr* ptr = stackalloc System.IntPtr[1];
             checked
             {
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Random_Private_set_Void_Random_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Random_Private_set_Void_Random_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
     }
@@ -255,10 +255,10 @@ public sealed class TextGeneratorContext : Il2CppSystem.ValueType
         [CallerCount(0)]
         get
         {
-            IntPtr intPtr;
+            IntPtr exception;
             IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LineCount_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LineCount_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The int comes back boxed and is unboxed to read it.
             return *(int*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
@@ -273,10 +273,10 @@ public sealed class TextGeneratorContext : Il2CppSystem.ValueType
         [CallerCount(8), CachedScanResults(RefRangeStart = 679804, RefRangeEnd = 679812, XrefRangeStart = 679804, XrefRangeEnd = 679804, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
-            IntPtr intPtr;
+            IntPtr exception;
             IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RandomDigit_Public_get_Char_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RandomDigit_Public_get_Char_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // A char is 16 bits on both sides, so the unboxed value is read as a UTF-16 char.
             return *(char*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
@@ -290,10 +290,10 @@ public sealed class TextGeneratorContext : Il2CppSystem.ValueType
         [CallerCount(4), CachedScanResults(RefRangeStart = 679812, RefRangeEnd = 679816, XrefRangeStart = 679812, XrefRangeEnd = 679812, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
-            IntPtr intPtr;
+            IntPtr exception;
             IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RandomLetter_Public_get_Char_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RandomLetter_Public_get_Char_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(char*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
     }

@@ -15,23 +15,23 @@ public sealed class VanityItem : global::Il2CppSystem.ValueType
 		[CallerCount(0)]
 		get
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			// Methods on a value type take the address of the unboxed struct data as their
 			// receiver, not the box itself.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(VanityItem.NativeMethodInfoPtr_get_publicName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(VanityItem.NativeMethodInfoPtr_get_publicName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(obj);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0)]
 		set
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			// Arguments are passed as an array of pointers; one slot holds the converted string.
 			void** intPtr2 = stackalloc void*[1];
 			*intPtr2 = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(VanityItem.NativeMethodInfoPtr_set_publicName_Public_set_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr2, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(VanityItem.NativeMethodInfoPtr_set_publicName_Public_set_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr2, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 
@@ -40,10 +40,10 @@ public sealed class VanityItem : global::Il2CppSystem.ValueType
 		[CallerCount(0)]
 		get
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			// The enum comes back boxed and is read through its unboxed address.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItem.NativeMethodInfoPtr_get_type_Public_get_ClothesType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItem.NativeMethodInfoPtr_get_type_Public_get_ClothesType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(ClothesType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
@@ -54,19 +54,19 @@ public sealed class VanityItem : global::Il2CppSystem.ValueType
 		[CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 11627, RefRangeEnd = 11655, XrefRangeStart = 11627, XrefRangeEnd = 11655)]
 		set
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			void** intPtr2 = stackalloc void*[1];
 			*intPtr2 = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(VanityItem.NativeMethodInfoPtr_set_prefab_Public_set_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr2, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(VanityItem.NativeMethodInfoPtr_set_prefab_Public_set_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr2, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		[CallerCount(7)]
 		[CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 11619, RefRangeEnd = 11626, XrefRangeStart = 11619, XrefRangeEnd = 11626)]
 		get
 		{
-			IntPtr intPtr;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(VanityItem.NativeMethodInfoPtr_get_prefab_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(VanityItem.NativeMethodInfoPtr_get_prefab_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(obj);
 		}
 	}
@@ -76,9 +76,9 @@ public sealed class VanityItem : global::Il2CppSystem.ValueType
 		[CallerCount(0)]
 		get
 		{
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItem.NativeMethodInfoPtr_get_flags_Public_get_VanityItemFlags_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItem.NativeMethodInfoPtr_get_flags_Public_get_VanityItemFlags_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(VanityItemFlags*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
@@ -88,9 +88,9 @@ public sealed class VanityItem : global::Il2CppSystem.ValueType
 		[CallerCount(0)]
 		get
 		{
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItem.NativeMethodInfoPtr_get_id_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItem.NativeMethodInfoPtr_get_id_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}

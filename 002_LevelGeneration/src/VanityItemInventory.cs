@@ -31,9 +31,9 @@ public class VanityItemInventory : Il2CppSystem.Object
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemInventory.NativeMethodInfoPtr_get_Items_Public_get_IReadOnlyList_1_VanityItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception;
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemInventory.NativeMethodInfoPtr_get_Items_Public_get_IReadOnlyList_1_VanityItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             Il2CppSystem.Collections.Generic.IReadOnlyList<VanityItem> result;
             // A null native result yields null rather than a wrapper.
             if (intPtr2 == IntPtr.Zero)
@@ -51,24 +51,24 @@ public class VanityItemInventory : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 705876, RefRangeEnd = 705877, XrefRangeStart = 705859, XrefRangeEnd = 705876, MetadataInitTokenRva = 41271844L, MetadataInitFlagRva = 52863107L), CallerCount(1)]
     public unsafe VanityItemInventory() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VanityItemInventory>.NativeClassPtr))
     {
-        IntPtr intPtr;
-        IL2CPP.il2cpp_runtime_invoke(VanityItemInventory.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(VanityItemInventory.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CachedScanResults(RefRangeStart = 705925, RefRangeEnd = 705926, XrefRangeStart = 705924, XrefRangeEnd = 705925, MetadataInitTokenRva = 41271740L, MetadataInitFlagRva = 52863109L), CallerCount(1)]
     public unsafe bool GetNextNewVanityItem(out VanityItem outItem)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr;
+        IntPtr exception;
         IntPtr* ptr = stackalloc IntPtr[1];
         // A fresh native VanityItem is allocated before the call so the by-reference slot holds a
         // valid object; outItem is therefore never null on return, even when the method returns
         // false.
         outItem = new VanityItem(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VanityItem>.NativeClassPtr));
         *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(outItem);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemInventory.NativeMethodInfoPtr_GetNextNewVanityItem_Public_Boolean_byref_VanityItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemInventory.NativeMethodInfoPtr_GetNextNewVanityItem_Public_Boolean_byref_VanityItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native method returns its bool boxed; unboxing reads the value out. The method's out
         // parameter is passed as a pointer to the pointer slot, so the native side can replace the
         // object the slot refers to.
@@ -79,22 +79,22 @@ public class VanityItemInventory : Il2CppSystem.Object
     public unsafe void UpdateItems(VanityItemPlayerData data)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr;
+        IntPtr exception;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemInventory.NativeMethodInfoPtr_UpdateItems_Public_Void_VanityItemPlayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemInventory.NativeMethodInfoPtr_UpdateItems_Public_Void_VanityItemPlayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CachedScanResults(RefRangeStart = 705980, RefRangeEnd = 705981, XrefRangeStart = 705961, XrefRangeEnd = 705980, MetadataInitTokenRva = 41271752L, MetadataInitFlagRva = 52863111L), CallerCount(1)]
     public unsafe bool IsNew(VanityItem vanityItem)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr;
+        IntPtr exception;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(vanityItem));
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemInventory.NativeMethodInfoPtr_IsNew_Private_Boolean_VanityItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemInventory.NativeMethodInfoPtr_IsNew_Private_Boolean_VanityItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         // The bool result comes back boxed and is unboxed here.
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }

@@ -38,15 +38,15 @@ public class WO_ActivateSmallHSU : WardenObjective
         // Throws when this wrapper has no native object behind it, before any native call is
         // attempted.
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr num = default;
+        IntPtr exception = default;
         IntPtr* intPtr = null;
         // The method is resolved through the object's virtual table, so a native subclass override
         // runs rather than this class's own body. No arguments are passed, hence the null argument
         // array.
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), WO_ActivateSmallHSU.NativeMethodInfoPtr_OnSetup_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-        // Any exception raised on the native side comes back in num and is rethrown here as a
+        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), WO_ActivateSmallHSU.NativeMethodInfoPtr_OnSetup_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+        // Any exception raised on the native side comes back in exception and is rethrown here as a
         // managed exception, so it must follow the invoke directly.
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -54,10 +54,10 @@ public class WO_ActivateSmallHSU : WardenObjective
     public unsafe override void OnLevelCleanup()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr num = default;
+        IntPtr exception = default;
         IntPtr* intPtr = null;
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), WO_ActivateSmallHSU.NativeMethodInfoPtr_OnLevelCleanup_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), WO_ActivateSmallHSU.NativeMethodInfoPtr_OnLevelCleanup_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -65,10 +65,10 @@ public class WO_ActivateSmallHSU : WardenObjective
     public unsafe override void OnElevatorStart()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr num = default;
+        IntPtr exception = default;
         IntPtr* intPtr = null;
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), WO_ActivateSmallHSU.NativeMethodInfoPtr_OnElevatorStart_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), WO_ActivateSmallHSU.NativeMethodInfoPtr_OnElevatorStart_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -76,10 +76,10 @@ public class WO_ActivateSmallHSU : WardenObjective
     public unsafe override void OnFactoryBuildDone()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr num = default;
+        IntPtr exception = default;
         IntPtr* intPtr = null;
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), WO_ActivateSmallHSU.NativeMethodInfoPtr_OnFactoryBuildDone_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), WO_ActivateSmallHSU.NativeMethodInfoPtr_OnFactoryBuildDone_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(59)]
@@ -87,10 +87,10 @@ public class WO_ActivateSmallHSU : WardenObjective
     public unsafe override bool CheckWardenObjectiveCompleted()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr num = default;
+        IntPtr exception = default;
         IntPtr* intPtr = null;
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), WO_ActivateSmallHSU.NativeMethodInfoPtr_CheckWardenObjectiveCompleted_Public_Virtual_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), WO_ActivateSmallHSU.NativeMethodInfoPtr_CheckWardenObjectiveCompleted_Public_Virtual_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native call returns a boxed boolean, which is unboxed and read here; the pointer is
         // only read after the exception check, so a failed call never reaches this line.
         return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -101,12 +101,12 @@ public class WO_ActivateSmallHSU : WardenObjective
     public unsafe void AddCollectionItemsAsRequiredForExitScan()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr num = default;
+        IntPtr exception = default;
         IntPtr* intPtr = null;
         // Unlike the virtual overrides, this calls the method pointer directly without virtual
         // lookup, since the native method is private.
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WO_ActivateSmallHSU.NativeMethodInfoPtr_AddCollectionItemsAsRequiredForExitScan_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WO_ActivateSmallHSU.NativeMethodInfoPtr_AddCollectionItemsAsRequiredForExitScan_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -114,13 +114,13 @@ public class WO_ActivateSmallHSU : WardenObjective
     public unsafe void OnHSUInsertSequenceDone(LevelGeneration.LG_HSUActivator_Core hsu)
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr num = default;
+        IntPtr exception = default;
         // One stack slot holds the single argument; the native invoke reads its arguments as an
         // array of pointers.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(hsu);
-        IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WO_ActivateSmallHSU.NativeMethodInfoPtr_OnHSUInsertSequenceDone_Private_Void_LG_HSUActivator_Core_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WO_ActivateSmallHSU.NativeMethodInfoPtr_OnHSUInsertSequenceDone_Private_Void_LG_HSUActivator_Core_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -128,23 +128,23 @@ public class WO_ActivateSmallHSU : WardenObjective
     public unsafe void OnHSUExitSequenceDone(LevelGeneration.LG_HSUActivator_Core hsu)
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr num = default;
+        IntPtr exception = default;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(hsu);
         // Called directly, as with the insert sequence handler, with the activator core as its
         // only argument.
-        IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WO_ActivateSmallHSU.NativeMethodInfoPtr_OnHSUExitSequenceDone_Private_Void_LG_HSUActivator_Core_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WO_ActivateSmallHSU.NativeMethodInfoPtr_OnHSUExitSequenceDone_Private_Void_LG_HSUActivator_Core_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(2392)]
     [CachedScanResults(RefRangeStart = 11806, RefRangeEnd = 14198, XrefRangeStart = 11806, XrefRangeEnd = 14198, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe WO_ActivateSmallHSU() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<WO_ActivateSmallHSU>.NativeClassPtr))
     {
-        IntPtr num = default;
+        IntPtr exception = default;
         IntPtr* intPtr = null;
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WO_ActivateSmallHSU.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WO_ActivateSmallHSU.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>

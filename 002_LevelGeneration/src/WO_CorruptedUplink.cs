@@ -56,14 +56,14 @@ public class WO_CorruptedUplink : WardenObjective
 			// This call's return value is discarded. It is made only so that a wrapper with no
 			// native object throws here, before any native invoke.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* param = null;
 			// This is a non-virtual invoke, so the getter resolved for this class always runs,
 			// even when the object's type is a subclass.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WO_CorruptedUplink.NativeMethodInfoPtr_get_SourceTerminal_Public_get_LG_ComputerTerminal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WO_CorruptedUplink.NativeMethodInfoPtr_get_SourceTerminal_Public_get_LG_ComputerTerminal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
 			// A native exception comes back through the out pointer rather than as a managed
 			// throw. This line turns it into a managed exception before the result is read.
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			LG_ComputerTerminal result;
 			// A null native reference maps to a managed null. Every non-null reference gets a new
 			// wrapper, so two reads may give different managed instances for the same terminal.
@@ -82,13 +82,13 @@ public class WO_CorruptedUplink : WardenObjective
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			// The native invoke takes an array of argument pointers. A single stack slot holds the
 			// one reference argument.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WO_CorruptedUplink.NativeMethodInfoPtr_set_SourceTerminal_Private_set_Void_LG_ComputerTerminal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WO_CorruptedUplink.NativeMethodInfoPtr_set_SourceTerminal_Private_set_Void_LG_ComputerTerminal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 
@@ -101,12 +101,12 @@ public class WO_CorruptedUplink : WardenObjective
 	public override unsafe void OnSetup()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* param = null;
 		// The lookup must be on the object itself rather than the cached base handle. Otherwise a
 		// native subclass override would be skipped.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WO_CorruptedUplink.NativeMethodInfoPtr_OnSetup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WO_CorruptedUplink.NativeMethodInfoPtr_OnSetup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(9908)]
@@ -114,10 +114,10 @@ public class WO_CorruptedUplink : WardenObjective
 	public override unsafe void OnLevelCleanup()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* param = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WO_CorruptedUplink.NativeMethodInfoPtr_OnLevelCleanup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WO_CorruptedUplink.NativeMethodInfoPtr_OnLevelCleanup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -125,11 +125,11 @@ public class WO_CorruptedUplink : WardenObjective
 	public override unsafe void OnDistributeWardenObjective(IWardenObjectiveDistributionContext distributionContext)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(distributionContext);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WO_CorruptedUplink.NativeMethodInfoPtr_OnDistributeWardenObjective_Public_Virtual_Void_IWardenObjectiveDistributionContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WO_CorruptedUplink.NativeMethodInfoPtr_OnDistributeWardenObjective_Public_Virtual_Void_IWardenObjectiveDistributionContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -137,14 +137,14 @@ public class WO_CorruptedUplink : WardenObjective
 	public override unsafe void OnSetupFunctionGO(GameObject GO, Component setupComponent)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		// Two argument slots are passed in declared order, the GameObject first and the component
 		// second. Reordering them would hand the native method mismatched types.
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(GO);
 		*(IntPtr*)((nuint)(nint)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(setupComponent);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WO_CorruptedUplink.NativeMethodInfoPtr_OnSetupFunctionGO_Public_Virtual_Void_GameObject_Component_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WO_CorruptedUplink.NativeMethodInfoPtr_OnSetupFunctionGO_Public_Virtual_Void_GameObject_Component_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -156,10 +156,10 @@ public class WO_CorruptedUplink : WardenObjective
 	public override unsafe bool CheckWardenObjectiveCompleted()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* param = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WO_CorruptedUplink.NativeMethodInfoPtr_CheckWardenObjectiveCompleted_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WO_CorruptedUplink.NativeMethodInfoPtr_CheckWardenObjectiveCompleted_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Dereferences the unboxed payload as a one-byte bool. A native exception is raised on the
 		// line above, so this line runs only after a successful invoke.
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -170,10 +170,10 @@ public class WO_CorruptedUplink : WardenObjective
 	public override unsafe void OnUpdate()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* param = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WO_CorruptedUplink.NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WO_CorruptedUplink.NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -181,10 +181,10 @@ public class WO_CorruptedUplink : WardenObjective
 	public override unsafe void SetWardenObjectiveUIData()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* param = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WO_CorruptedUplink.NativeMethodInfoPtr_SetWardenObjectiveUIData_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WO_CorruptedUplink.NativeMethodInfoPtr_SetWardenObjectiveUIData_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -192,10 +192,10 @@ public class WO_CorruptedUplink : WardenObjective
 	public override unsafe void OnUpdateGatherCount()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* param = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WO_CorruptedUplink.NativeMethodInfoPtr_OnUpdateGatherCount_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WO_CorruptedUplink.NativeMethodInfoPtr_OnUpdateGatherCount_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -207,10 +207,10 @@ public class WO_CorruptedUplink : WardenObjective
 	public unsafe WO_CorruptedUplink()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WO_CorruptedUplink>.NativeClassPtr))
 	{
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* param = null;
-		IL2CPP.il2cpp_runtime_invoke(WO_CorruptedUplink.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IL2CPP.il2cpp_runtime_invoke(WO_CorruptedUplink.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static WO_CorruptedUplink()

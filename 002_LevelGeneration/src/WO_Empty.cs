@@ -26,10 +26,10 @@ public class WO_Empty : WardenObjective
 		// The result is discarded. The call only makes sure this wrapper has a live native object
 		// before invoking.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* param = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WO_Empty.NativeMethodInfoPtr_OnSetup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WO_Empty.NativeMethodInfoPtr_OnSetup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(9908)]
@@ -37,10 +37,10 @@ public class WO_Empty : WardenObjective
 	public override unsafe void OnLevelCleanup()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* param = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WO_Empty.NativeMethodInfoPtr_OnLevelCleanup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WO_Empty.NativeMethodInfoPtr_OnLevelCleanup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(59)]
@@ -48,12 +48,12 @@ public class WO_Empty : WardenObjective
 	public override unsafe bool CheckWardenObjectiveCompleted()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* param = null;
 		// Uses virtual dispatch on the native object, so a subclass's completion check runs
 		// instead of this class's.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WO_Empty.NativeMethodInfoPtr_CheckWardenObjectiveCompleted_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WO_Empty.NativeMethodInfoPtr_CheckWardenObjectiveCompleted_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Unboxes the native bool result after any native exception has already been raised as a
 		// managed one.
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -64,10 +64,10 @@ public class WO_Empty : WardenObjective
 	public unsafe WO_Empty()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WO_Empty>.NativeClassPtr))
 	{
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* param = null;
-		IL2CPP.il2cpp_runtime_invoke(WO_Empty.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IL2CPP.il2cpp_runtime_invoke(WO_Empty.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static WO_Empty()

@@ -258,9 +258,9 @@ public class XRayRenderer : MonoBehaviour
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XRayRenderer.NativeMethodInfoPtr_get_bounds_Public_get_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception;
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XRayRenderer.NativeMethodInfoPtr_get_bounds_Public_get_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native getter returns a boxed Bounds. The exception check runs first, so the
             // unbox never happens on a failed call.
             return *(Bounds*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -997,9 +997,9 @@ public class XRayRenderer : MonoBehaviour
             [CachedScanResults(RefRangeStart = 53621, RefRangeEnd = 53622, XrefRangeStart = 53621, XrefRangeEnd = 53622, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                IntPtr intPtr;
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(XRayRenderer.DataStruct.NativeMethodInfoPtr_get_stride_Public_Static_get_Int32_0, IntPtr.Zero, null, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr exception;
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(XRayRenderer.DataStruct.NativeMethodInfoPtr_get_stride_Public_Static_get_Int32_0, IntPtr.Zero, null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The call returns a boxed int, and unboxing gives a pointer to its payload, which
                 // is read here.
                 return *(int*)((void*)IL2CPP.il2cpp_object_unbox(value));

@@ -21,9 +21,9 @@ private static readonly IntPtr NativeMethodInfoPtr_GetLightState_Public_Boolean_
 	[CachedScanResults(RefRangeStart = 699973, RefRangeEnd = 699974, XrefRangeStart = 699964, XrefRangeEnd = 699973, MetadataInitTokenRva = 41992272, MetadataInitFlagRva = 52877862)]
 	public unsafe void Setup()
 	{
-		IntPtr ptr;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static pEnvironmentLightStateDimension()

@@ -25,11 +25,11 @@ private static readonly IntPtr NativeMethodInfoPtr_GetLightState_Public_Boolean_
 	[CallerCount(1)]
 	public unsafe void Setup()
 	{
-		IntPtr ptr;
+		IntPtr exception;
 		// Setup takes no arguments, hence the null argument array.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ptr);
-		// Converts a native exception reported through ptr into a managed throw.
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
+		// Converts a native exception reported through exception into a managed throw.
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static pEnvironmentState()

@@ -19,10 +19,10 @@ public class BuildPrefabSpawners : MonoBehaviour
 	public unsafe void Start()
 	{
 		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		// Each direct call runs the native Start again, separate from Unity's own call.
-		IL2CPP.il2cpp_runtime_invoke(BuildPrefabSpawners.NativeMethodInfoPtr_Start_Private_Void_0, ptr, (void**)null, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(BuildPrefabSpawners.NativeMethodInfoPtr_Start_Private_Void_0, ptr, (void**)null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -32,9 +32,9 @@ public class BuildPrefabSpawners : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 290575, RefRangeEnd = 290756, XrefRangeStart = 290575, XrefRangeEnd = 290756, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe BuildPrefabSpawners() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BuildPrefabSpawners>.NativeClassPtr))
 	{
-		IntPtr ptr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(BuildPrefabSpawners.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IntPtr exception = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(BuildPrefabSpawners.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static BuildPrefabSpawners()

@@ -22,13 +22,13 @@ public class ElevatorTest : MonoBehaviour
 		// The NotNull form stops here if this wrapper has no native object, so a zero instance
 		// never reaches the invoke.
 		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		// Update takes no arguments, so the argument array is null. A native exception is returned
-		// through intPtr rather than thrown.
-		IL2CPP.il2cpp_runtime_invoke(ElevatorTest.NativeMethodInfoPtr_Update_Public_Void_0, ptr, (void**)null, ref intPtr);
+		// through exception rather than thrown.
+		IL2CPP.il2cpp_runtime_invoke(ElevatorTest.NativeMethodInfoPtr_Update_Public_Void_0, ptr, (void**)null, ref exception);
 		// A nonzero exception pointer becomes a managed throw, so native failures reach the
 		// caller.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -39,9 +39,9 @@ public class ElevatorTest : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 290575, RefRangeEnd = 290756, XrefRangeStart = 290575, XrefRangeEnd = 290756, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe ElevatorTest() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ElevatorTest>.NativeClassPtr))
 	{
-		IntPtr ptr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(ElevatorTest.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IntPtr exception = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(ElevatorTest.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -86,9 +86,9 @@ public class ElevatorTest : MonoBehaviour
 		[CachedScanResults(RefRangeStart = 11806, RefRangeEnd = 14198, XrefRangeStart = 11806, XrefRangeEnd = 14198, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{
-			IntPtr ptr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(ElevatorTest.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr exception = default(IntPtr);
+			IL2CPP.il2cpp_runtime_invoke(ElevatorTest.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -96,9 +96,9 @@ public class ElevatorTest : MonoBehaviour
 		public unsafe void _Update_b__0_0()
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(ElevatorTest.__c.NativeMethodInfoPtr__Update_b__0_0_Internal_Void_0, ptr, (void**)null, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = default(IntPtr);
+			IL2CPP.il2cpp_runtime_invoke(ElevatorTest.__c.NativeMethodInfoPtr__Update_b__0_0_Internal_Void_0, ptr, (void**)null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		static __c()

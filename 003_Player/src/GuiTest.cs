@@ -90,11 +90,11 @@ public class GuiTest : MonoBehaviour
 	public unsafe void Awake()
 	{
 		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		// Awake is private in the native class, but the method pointer lets it be invoked here
 		// like any public method.
-		IL2CPP.il2cpp_runtime_invoke(GuiTest.NativeMethodInfoPtr_Awake_Private_Void_0, ptr, (void**)null, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(GuiTest.NativeMethodInfoPtr_Awake_Private_Void_0, ptr, (void**)null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -102,9 +102,9 @@ public class GuiTest : MonoBehaviour
 	public unsafe void Update()
 	{
 		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(GuiTest.NativeMethodInfoPtr_Update_Private_Void_0, ptr, (void**)null, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(GuiTest.NativeMethodInfoPtr_Update_Private_Void_0, ptr, (void**)null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -115,9 +115,9 @@ public class GuiTest : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe GuiTest() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GuiTest>.NativeClassPtr))
 	{
-		IntPtr ptr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(GuiTest.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IntPtr exception = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(GuiTest.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static GuiTest()

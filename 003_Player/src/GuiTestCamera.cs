@@ -58,11 +58,11 @@ public class GuiTestCamera : MonoBehaviour
 	public unsafe void OnPreCull()
 	{
 		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		// Runs the native OnPreCull handler at the moment of the call, in addition to whenever
 		// Unity invokes it before culling.
-		IL2CPP.il2cpp_runtime_invoke(GuiTestCamera.NativeMethodInfoPtr_OnPreCull_Private_Void_0, ptr, (void**)null, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(GuiTestCamera.NativeMethodInfoPtr_OnPreCull_Private_Void_0, ptr, (void**)null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -72,9 +72,9 @@ public class GuiTestCamera : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 290575, RefRangeEnd = 290756, XrefRangeStart = 290575, XrefRangeEnd = 290756, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe GuiTestCamera() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GuiTestCamera>.NativeClassPtr))
 	{
-		IntPtr ptr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(GuiTestCamera.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IntPtr exception = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(GuiTestCamera.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static GuiTestCamera()

@@ -18,16 +18,16 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
         public unsafe void System_IDisposable_Dispose()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             void** ptr = null;
             // Every call follows the same pattern: the exception slot starts at zero, the native
             // runtime writes a managed exception pointer into it on failure, and the next line
             // rethrows it as a managed exception.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             
             // Must run before any use of the return value, since a failed call leaves that value
             // undefined.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -35,13 +35,13 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
         public unsafe bool MoveNext()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             void** ptr = null;
             // Advances the native state machine by one step; returns false once the build routine
             // has finished.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native result is a boxed bool, so it is unboxed and read in place; reading it
             // before the exception check could dereference a null box.
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -54,13 +54,13 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr zero = IntPtr.Zero;
+                IntPtr exception = IntPtr.Zero;
                 void** ptr = null;
                 // Current through the generic enumerator interface; property a and property b
                 // reach two different native slots that are expected to return the same object.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
                 
-                Il2CppException.RaiseExceptionIfNecessary(zero);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero pointer maps to null instead of a wrapper around zero, so callers can
                 // test for null as usual.
                 return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
@@ -72,13 +72,13 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
         public unsafe void System_Collections_IEnumerator_Reset()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             void** ptr = null;
             // Reset goes to the native implementation; whatever it does, including throwing,
             // surfaces through the exception check.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         public unsafe Il2CppSystem.Object b
@@ -88,11 +88,11 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr zero = IntPtr.Zero;
+                IntPtr exception = IntPtr.Zero;
                 void** ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
                 
-                Il2CppException.RaiseExceptionIfNecessary(zero);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
             }
         }

@@ -28,20 +28,20 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 		{
 			// The chained constructor has already allocated the native object. This call then runs
 			// the native constructor on it.
-			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(HuntingGroupTest.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
-			// A native exception comes back through intPtr and is rethrown here as a managed
+			IntPtr exception = default(IntPtr);
+			IL2CPP.il2cpp_runtime_invoke(HuntingGroupTest.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			// A native exception comes back through exception and is rethrown here as a managed
 			// exception.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 889008, XrefRangeEnd = 889013, MetadataInitTokenRva = 42042332L, MetadataInitFlagRva = 52856893L)]
 		public unsafe void _OnBuilderDone_b__103_0()
 		{
-			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(HuntingGroupTest.__c.NativeMethodInfoPtr__OnBuilderDone_b__103_0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = default(IntPtr);
+			IL2CPP.il2cpp_runtime_invoke(HuntingGroupTest.__c.NativeMethodInfoPtr__OnBuilderDone_b__103_0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		static __c()

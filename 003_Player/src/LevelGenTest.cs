@@ -29,13 +29,13 @@ public class LevelGenTest : MonoBehaviourExtended
 		// This check runs before the native call, so a wrapper with no native object fails here
 		// rather than inside the runtime.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
-		nint intPtr = default;
+		nint exception = default;
 		// The method takes no arguments, so a null argument array is passed. A native exception is
-		// not thrown here but stored in intPtr.
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, ref intPtr);
-		// Turns any native exception stored in intPtr into a managed throw. Without this step, a
+		// not thrown here but stored in exception.
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, ref exception);
+		// Turns any native exception stored in exception into a managed throw. Without this step, a
 		// failure in the native method would pass silently.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -43,9 +43,9 @@ public class LevelGenTest : MonoBehaviourExtended
 	public unsafe void OnStartupAssestLoaded()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
-		nint intPtr = default;
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStartupAssestLoaded_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		nint exception = default;
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStartupAssestLoaded_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -53,9 +53,9 @@ public class LevelGenTest : MonoBehaviourExtended
 	public unsafe LevelGenTest()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LevelGenTest>.NativeClassPtr))
 	{
-		nint intPtr = default;
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		nint exception = default;
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static LevelGenTest()
@@ -240,9 +240,9 @@ public class SegmentTestGenerator : MonoBehaviour
 	public unsafe SegmentTestGenerator()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SegmentTestGenerator>.NativeClassPtr))
 	{
-		nint intPtr = default;
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		nint exception = default;
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static SegmentTestGenerator()
@@ -272,9 +272,9 @@ public class ChainedPuzzleSpawn : Il2CppSystem.Object
 	public unsafe ChainedPuzzleSpawn()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ChainedPuzzleSpawn>.NativeClassPtr))
 	{
-		nint intPtr = default;
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		nint exception = default;
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static ChainedPuzzleSpawn()

@@ -36,15 +36,15 @@ namespace AIGraph
 		{
 			// The native object is already allocated by the pointer constructor before this body
 			// runs. Only the native constructor is invoked here.
-			IntPtr intPtr;
+			IntPtr exception;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(courseNode);
 			// The argument slots must follow the native signature's order: course node first, then
 			// graph source.
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(graphSource);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_BuildNodeClusterJobData.NativeMethodInfoPtr__ctor_Public_Void_AIG_CourseNode_LG_AreaAIGraphSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_BuildNodeClusterJobData.NativeMethodInfoPtr__ctor_Public_Void_AIG_CourseNode_LG_AreaAIGraphSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			// Any exception raised on the native side is rethrown here as a managed exception.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(1)]
@@ -52,9 +52,9 @@ namespace AIGraph
 		public unsafe bool TryComplete()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_BuildNodeClusterJobData.NativeMethodInfoPtr_TryComplete_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_BuildNodeClusterJobData.NativeMethodInfoPtr_TryComplete_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns a boxed bool, which has to be unboxed before it is read.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}

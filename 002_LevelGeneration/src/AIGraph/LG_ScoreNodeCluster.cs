@@ -34,14 +34,14 @@ namespace AIGraph
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 34063, RefRangeEnd = 34111, XrefRangeStart = 34063, XrefRangeEnd = 34111, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe LG_ScoreNodeCluster(AIG_CourseNode courseNode) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_ScoreNodeCluster>.NativeClassPtr))
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			// The native constructor takes exactly one argument, the course node.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(courseNode);
 			// The native object already exists at this point, and this call runs only its
 			// constructor body.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_ScoreNodeCluster.NativeMethodInfoPtr__ctor_Public_Void_AIG_CourseNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_ScoreNodeCluster.NativeMethodInfoPtr__ctor_Public_Void_AIG_CourseNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -49,11 +49,11 @@ namespace AIGraph
 		public unsafe override string GetName()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr exception;
 			// The method is resolved against the object's runtime class, so an override on a
 			// native subclass is the one that runs.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_ScoreNodeCluster.NativeMethodInfoPtr_GetName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_ScoreNodeCluster.NativeMethodInfoPtr_GetName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native string is converted into a managed string.
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -63,12 +63,12 @@ namespace AIGraph
 		public unsafe override bool Build()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr exception;
 			// Virtual dispatch happens here as in GetName. The bool result is unboxed from the
 			// returned object.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_ScoreNodeCluster.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_ScoreNodeCluster.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			// A native exception thrown during the build surfaces here as a managed exception.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 

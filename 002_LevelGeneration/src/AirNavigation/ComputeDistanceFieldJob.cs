@@ -51,11 +51,11 @@ public sealed class ComputeDistanceFieldJob : Il2CppSystem.ValueType
 	[CachedScanResults(RefRangeStart = 843867, RefRangeEnd = 843868, XrefRangeStart = 843866, XrefRangeEnd = 843867, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Execute()
 	{
-		nint obj;
+		nint exception;
 		nint* exc = null;
 		// The struct is unboxed so the native method runs on this object's own data; no arguments
 		// are passed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)exc, out obj);
-		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)exc, out exception);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

@@ -115,11 +115,11 @@ public sealed class ConstructSimplifiedPathJob : Il2CppSystem.ValueType
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 843868, XrefRangeEnd = 843901, MetadataInitTokenRva = 41279996L, MetadataInitFlagRva = 52855822L)]
 	public unsafe void Execute()
 	{
-		nint obj;
+		nint exception;
 		nint* exc = null;
-		// Any native exception comes back in obj and is raised as a managed exception on the next
+		// Any native exception comes back in exception and is raised as a managed exception on the next
 		// line.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)exc, out obj);
-		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)exc, out exception);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

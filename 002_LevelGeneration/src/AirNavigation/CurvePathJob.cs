@@ -99,11 +99,11 @@ public sealed class CurvePathJob : Il2CppSystem.ValueType
 	[CachedScanResults(RefRangeStart = 843922, RefRangeEnd = 843923, XrefRangeStart = 843901, XrefRangeEnd = 843922, MetadataInitTokenRva = 41301832L, MetadataInitFlagRva = 52855823L)]
 	public unsafe void Execute()
 	{
-		nint obj;
+		nint exception;
 		nint* exc = null;
 		// The call runs on the unboxed struct data with no arguments, then any native exception is
 		// rethrown below.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)exc, out obj);
-		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)exc, out exception);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

@@ -56,21 +56,21 @@ public sealed class FindPathJob : Il2CppSystem.ValueType
 	[CachedScanResults(RefRangeStart = 843961, RefRangeEnd = 843962, XrefRangeStart = 843940, XrefRangeEnd = 843961, MetadataInitTokenRva = 41975328L, MetadataInitFlagRva = 52855824L)]
 	public unsafe void Execute()
 	{
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		IntPtr* ptr = null;
 		// The unboxed pointer points at the struct's own data, so the native Execute updates this
 		// boxed value in place. The null argument array matches a method with no parameters.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
-		// A native exception comes back through intPtr and is rethrown here as a managed one.
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exception);
+		// A native exception comes back through exception and is rethrown here as a managed one.
 		// Without this check a failed run would go unnoticed.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 843975, RefRangeEnd = 843976, XrefRangeStart = 843962, XrefRangeEnd = 843975, MetadataInitTokenRva = 41975384L, MetadataInitFlagRva = 52855825L)]
 	public unsafe void InitPathSearch(NativeList<PathNode> m_nodes, NativeHeap<OpenNode, PathNodeComparer> m_open, NativeHashMap<int, Empty> m_closed)
 	{
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		// Each of the three containers is unboxed to its raw data, so the native code works on the
 		// caller's list, heap and map rather than on copies of the box. A null wrapper throws
 		// before anything is invoked.
@@ -78,8 +78,8 @@ public sealed class FindPathJob : Il2CppSystem.ValueType
 		ptr[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(m_nodes));
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(m_open));
 		ptr[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(m_closed));
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitPathSearch_Private_Void_NativeList_1_PathNode_NativeHeap_2_OpenNode_PathNodeComparer_NativeHashMap_2_Int32_Empty_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitPathSearch_Private_Void_NativeList_1_PathNode_NativeHeap_2_OpenNode_PathNodeComparer_NativeHashMap_2_Int32_Empty_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>

@@ -66,14 +66,14 @@ public class PathFinder : global::Il2CppSystem.Object {
 			// This first call only checks that the wrapper still points at a live native object.
 			// It throws before the invoke if the pointer is zero.
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr ptr;
+			global::System.IntPtr exception;
 			global::System.IntPtr* ptr2 = (global::System.IntPtr*)(void*)null;
 			// The call takes no arguments, so it passes a null argument array. Any exception
-			// thrown natively comes back in ptr rather than being thrown here.
-			var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_get_Status_Public_get_State_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+			// thrown natively comes back in exception rather than being thrown here.
+			var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_get_Status_Public_get_State_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exception);
 			// Rethrows a native exception as a managed one. Without this, a failure would be
 			// ignored and the unbox below would read an invalid result.
-			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native getter returns the enum boxed, so the value is unboxed and read in place.
 			// The cast relies on State having the same size and numbering as the native enum.
 			return *(PathFinder.State*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
@@ -85,10 +85,10 @@ public class PathFinder : global::Il2CppSystem.Object {
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 11760, RefRangeEnd = 11761, XrefRangeStart = 11760, XrefRangeEnd = 11761, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         get {
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr ptr;
+			global::System.IntPtr exception;
 			global::System.IntPtr* ptr2 = (global::System.IntPtr*)(void*)null;
-			var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_get_RawPath_Public_get_Path_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
-			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_get_RawPath_Public_get_Path_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exception);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			global::AirNavigation.Path result;
 			// A zero native result becomes null rather than a wrapper around address zero. Callers
 			// must therefore handle a null RawPath, for example before any path exists.
@@ -109,10 +109,10 @@ public class PathFinder : global::Il2CppSystem.Object {
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 15963, RefRangeEnd = 15972, XrefRangeStart = 15963, XrefRangeEnd = 15972, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         get {
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr ptr;
+			global::System.IntPtr exception;
 			global::System.IntPtr* ptr2 = (global::System.IntPtr*)(void*)null;
-			var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_get_SimplifiedPath_Public_get_Path_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
-			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_get_SimplifiedPath_Public_get_Path_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exception);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			global::AirNavigation.Path result;
 			// As with RawPath, a zero result is returned as null, so callers must check for it.
 			if ((long)__result == 0) {
@@ -130,10 +130,10 @@ public class PathFinder : global::Il2CppSystem.Object {
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 15916, RefRangeEnd = 15919, XrefRangeStart = 15916, XrefRangeEnd = 15919, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         get {
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr ptr;
+			global::System.IntPtr exception;
 			global::System.IntPtr* ptr2 = (global::System.IntPtr*)(void*)null;
-			var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_get_CurvePath_Public_get_Path_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
-			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_get_CurvePath_Public_get_Path_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exception);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			global::AirNavigation.Path result;
 			// As with RawPath, a zero result is returned as null, so callers must check for it.
 			if ((long)__result == 0) {
@@ -150,10 +150,10 @@ public class PathFinder : global::Il2CppSystem.Object {
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         get {
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr ptr;
+			global::System.IntPtr exception;
 			global::System.IntPtr* ptr2 = (global::System.IntPtr*)(void*)null;
-			var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_get_JobsScheduled_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
-			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_get_JobsScheduled_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exception);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The bool result comes back boxed and is read from the unboxed storage. This relies
 			// on the native bool being one byte, matching C# bool.
 			return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
@@ -164,63 +164,63 @@ public class PathFinder : global::Il2CppSystem.Object {
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 844637, XrefRangeEnd = 844640, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void Update(global::AirNavigation.PathJobScheduler scheduler) {
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		global::System.IntPtr ptr;
+		global::System.IntPtr exception;
 		// The argument array holds one pointer per native parameter, in declaration order. Here it
 		// holds only the scheduler.
 		var intPtr = stackalloc global::System.IntPtr[1];
 		*intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(scheduler);
-		var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_Update_Public_Void_PathJobScheduler_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+		var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_Update_Public_Void_PathJobScheduler_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(7)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 844714, RefRangeEnd = 844721, XrefRangeStart = 844670, XrefRangeEnd = 844714, MetadataInitTokenRva = 41930296, MetadataInitFlagRva = 52855859)]
 	public unsafe void CompleteJob() {
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		global::System.IntPtr ptr;
+		global::System.IntPtr exception;
 		global::System.IntPtr* ptr2 = (global::System.IntPtr*)(void*)null;
-		var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_CompleteJob_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
-		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+		var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_CompleteJob_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exception);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(4)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 844728, RefRangeEnd = 844732, XrefRangeStart = 844721, XrefRangeEnd = 844728, MetadataInitTokenRva = 41930308, MetadataInitFlagRva = 52855860)]
 	public unsafe void ResetPath() {
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		global::System.IntPtr ptr;
+		global::System.IntPtr exception;
 		global::System.IntPtr* ptr2 = (global::System.IntPtr*)(void*)null;
-		var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_ResetPath_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
-		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+		var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_ResetPath_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exception);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 844732, XrefRangeEnd = 844735, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void ForceCompleteAndRelease(global::AirNavigation.PathJobScheduler scheduler) {
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		global::System.IntPtr ptr;
+		global::System.IntPtr exception;
 		var intPtr = stackalloc global::System.IntPtr[1];
 		*intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(scheduler);
-		var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_ForceCompleteAndRelease_Public_Void_PathJobScheduler_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+		var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_ForceCompleteAndRelease_Public_Void_PathJobScheduler_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(9908)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 24, RefRangeEnd = 9932, XrefRangeStart = 24, XrefRangeEnd = 9932, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public virtual unsafe void Dispose() {
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		global::System.IntPtr ptr;
+		global::System.IntPtr exception;
 		global::System.IntPtr* ptr2 = (global::System.IntPtr*)(void*)null;
-		var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
-		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+		var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exception);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(2)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 844764, RefRangeEnd = 844766, XrefRangeStart = 844735, XrefRangeEnd = 844764, MetadataInitTokenRva = 41930380, MetadataInitFlagRva = 52855861)]
 	public unsafe PathFinder() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::AirNavigation.PathFinder>.NativeClassPtr)) {
-		global::System.IntPtr ptr;
+		global::System.IntPtr exception;
 		global::System.IntPtr* ptr2 = (global::System.IntPtr*)(void*)null;
-		var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
-		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+		var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exception);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static PathFinder() {

@@ -109,14 +109,14 @@ namespace BoosterImplants
 				// pointer is gone fails here, before anything is passed to the runtime. The same
 				// pattern repeats in every instance member below.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
+				IntPtr exception;
 				// Getters take no arguments, so the argument array is null. The out pointer
 				// receives any native exception and must be checked before the result is used.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_Player_Public_get_SNet_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_Player_Public_get_SNet_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				// Turns a pending native exception into a managed throw. This must run before the
 				// returned pointer is touched, because on failure that pointer does not hold a
 				// valid object.
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				SNetwork.SNet_Player snet_Player;
 				// A zero pointer becomes a managed null instead of a wrapper around address zero.
 				// Callers must therefore handle a null player, for example before the state is
@@ -147,9 +147,9 @@ namespace BoosterImplants
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_PlayerAgent_Public_get_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_PlayerAgent_Public_get_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Player.PlayerAgent playerAgent;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -173,9 +173,9 @@ namespace BoosterImplants
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_ConditionMap_Public_get_Dictionary_2_BoosterCondition_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_ConditionMap_Public_get_Dictionary_2_BoosterCondition_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Collections.Generic.Dictionary<BoosterCondition, bool> dictionary;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -200,9 +200,9 @@ namespace BoosterImplants
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_BoosterImplantDatas_Public_get_Il2CppReferenceArray_1_pBoosterImplantData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_BoosterImplantDatas_Public_get_Il2CppReferenceArray_1_pBoosterImplantData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppReferenceArray<pBoosterImplantData> il2CppReferenceArray;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -227,9 +227,9 @@ namespace BoosterImplants
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_BoosterImplants_Public_get_Il2CppReferenceArray_1_BoosterImplantInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_BoosterImplants_Public_get_Il2CppReferenceArray_1_BoosterImplantInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppReferenceArray<BoosterImplantInstance> il2CppReferenceArray;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -255,9 +255,9 @@ namespace BoosterImplants
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_SlotIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_SlotIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Reads exactly four bytes from the unboxed payload. Changing the target type here
 				// without matching the native return type would read the wrong number of bytes.
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -274,9 +274,9 @@ namespace BoosterImplants
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_IsEnabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_IsEnabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A bool is unboxed as a single byte. Any nonzero byte reads as true.
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -291,9 +291,9 @@ namespace BoosterImplants
 		public unsafe void Update()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -305,9 +305,9 @@ namespace BoosterImplants
 		public unsafe void ClearAllImplantModifiers()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_ClearAllImplantModifiers_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_ClearAllImplantModifiers_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -366,11 +366,11 @@ namespace BoosterImplants
 			// parameter list, which here has one entry.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(implants);
-			IntPtr intPtr;
+			IntPtr exception;
 			// Instance call: this object's pointer goes in as the receiver, and the argument block
 			// holds the array pointer.
-			IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_SetBoosterImplants_Public_Void_Il2CppReferenceArray_1_BoosterImplantInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_SetBoosterImplants_Public_Void_Il2CppReferenceArray_1_BoosterImplantInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(2)]
@@ -385,11 +385,11 @@ namespace BoosterImplants
 			}
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(implantDatas);
-			IntPtr intPtr;
+			IntPtr exception;
 			// Static call: the receiver is IntPtr.Zero. Passing an object pointer here would not
 			// make it an instance call.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_CreateBoosterImplantInstances_Public_Static_Il2CppReferenceArray_1_BoosterImplantInstance_Il2CppReferenceArray_1_pBoosterImplantData_0, IntPtr.Zero, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_CreateBoosterImplantInstances_Public_Static_Il2CppReferenceArray_1_BoosterImplantInstance_Il2CppReferenceArray_1_pBoosterImplantData_0, IntPtr.Zero, (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			Il2CppReferenceArray<BoosterImplantInstance> il2CppReferenceArray;
 			// The factory's result can still be null if the native side returns zero, even though
 			// the input was never null.
@@ -416,22 +416,22 @@ namespace BoosterImplants
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(implantDatas);
-			IntPtr intPtr;
+			IntPtr exception;
 			// Forwards the data array to the native setter. Whether native code keeps or copies it
 			// is decided there.
-			IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_SetBoosterImplantDatas_Public_Void_Il2CppReferenceArray_1_pBoosterImplantData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_SetBoosterImplantDatas_Public_Void_Il2CppReferenceArray_1_pBoosterImplantData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(2)]
 		[CachedScanResults(RefRangeStart = 842252, RefRangeEnd = 842254, XrefRangeStart = 842243, XrefRangeEnd = 842252, MetadataInitTokenRva = 42002692L, MetadataInitFlagRva = 52848698L)]
 		public static unsafe Il2CppStructArray<BoosterCondition> GetAllConditions()
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			// Static call with no arguments. The receiver and the argument block are both zero or
 			// null.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_GetAllConditions_Public_Static_Il2CppStructArray_1_BoosterCondition_0, IntPtr.Zero, (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_GetAllConditions_Public_Static_Il2CppStructArray_1_BoosterCondition_0, IntPtr.Zero, (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			Il2CppStructArray<BoosterCondition> il2CppStructArray;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -450,10 +450,10 @@ namespace BoosterImplants
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 842254, XrefRangeEnd = 842263, MetadataInitTokenRva = 42002724L, MetadataInitFlagRva = 52848699L)]
 		public static unsafe Il2CppStructArray<AgentModifier> GetAllEffects()
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			// Same static no-argument pattern as GetAllConditions.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_GetAllEffects_Public_Static_Il2CppStructArray_1_AgentModifier_0, IntPtr.Zero, (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_GetAllEffects_Public_Static_Il2CppStructArray_1_AgentModifier_0, IntPtr.Zero, (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			Il2CppStructArray<AgentModifier> il2CppStructArray;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -476,9 +476,9 @@ namespace BoosterImplants
 		{
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(owner);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_IsInBioScan_Private_Static_Boolean_PlayerAgent_0, IntPtr.Zero, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_IsInBioScan_Private_Static_Boolean_PlayerAgent_0, IntPtr.Zero, (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A boolean result is unboxed from the returned object. No zero check is made on that
 			// object before the dereference.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -494,9 +494,9 @@ namespace BoosterImplants
 		{
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(owner);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_IsLastManStanding_Private_Static_Boolean_PlayerAgent_0, IntPtr.Zero, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_IsLastManStanding_Private_Static_Boolean_PlayerAgent_0, IntPtr.Zero, (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
@@ -509,9 +509,9 @@ namespace BoosterImplants
 		{
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(owner);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_HasFlashlightOn_Private_Static_Boolean_PlayerAgent_0, IntPtr.Zero, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_HasFlashlightOn_Private_Static_Boolean_PlayerAgent_0, IntPtr.Zero, (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
@@ -524,9 +524,9 @@ namespace BoosterImplants
 		{
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(owner);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_HasFullHealth_Private_Static_Boolean_PlayerAgent_0, IntPtr.Zero, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_HasFullHealth_Private_Static_Boolean_PlayerAgent_0, IntPtr.Zero, (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
@@ -539,9 +539,9 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_1()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_1_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_1_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
@@ -553,9 +553,9 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_2()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_2_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_2_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
@@ -567,9 +567,9 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_3()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_3_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_3_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
@@ -581,9 +581,9 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_4()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_4_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_4_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
@@ -595,9 +595,9 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_5()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_5_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_5_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
@@ -609,9 +609,9 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_6()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_6_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_6_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
@@ -623,9 +623,9 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_7()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_7_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_7_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
@@ -637,9 +637,9 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_8()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_8_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_8_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
@@ -651,9 +651,9 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_9()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_9_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_9_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
@@ -665,9 +665,9 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_10()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_10_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_10_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
@@ -679,9 +679,9 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_11()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_11_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_11_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
@@ -693,9 +693,9 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_12()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_12_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_12_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
@@ -707,9 +707,9 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_13()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_13_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_13_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
@@ -721,9 +721,9 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_14()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_14_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_14_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
@@ -735,9 +735,9 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_15()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_15_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_15_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
@@ -749,9 +749,9 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_16()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_16_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_16_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
@@ -763,9 +763,9 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_17()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_17_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_17_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
@@ -777,9 +777,9 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_18()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_18_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_18_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
@@ -791,9 +791,9 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_19()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_19_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_19_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
@@ -805,9 +805,9 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_20()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_20_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_20_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
@@ -819,9 +819,9 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_21()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_21_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_21_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
@@ -833,9 +833,9 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_22()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_22_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_22_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
@@ -847,9 +847,9 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_23()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_23_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_23_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
@@ -1281,11 +1281,11 @@ namespace BoosterImplants
 			[CachedScanResults(RefRangeStart = 11806, RefRangeEnd = 14198, XrefRangeStart = 11806, XrefRangeEnd = 14198, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerBoosterImplantState.__c>.NativeClassPtr))
 			{
-				IntPtr intPtr;
+				IntPtr exception;
 				// Only the native constructor runs here; allocation already happened in the
 				// chained constructor call.
-				IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			/// <summary>
@@ -1297,9 +1297,9 @@ namespace BoosterImplants
 			public unsafe bool __ctor_b__27_0()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.__c.NativeMethodInfoPtr___ctor_b__27_0_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.__c.NativeMethodInfoPtr___ctor_b__27_0_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 
@@ -1311,9 +1311,9 @@ namespace BoosterImplants
 			public unsafe bool __ctor_b__27_24()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.__c.NativeMethodInfoPtr___ctor_b__27_24_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.__c.NativeMethodInfoPtr___ctor_b__27_24_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 
@@ -1325,9 +1325,9 @@ namespace BoosterImplants
 			public unsafe bool __ctor_b__27_25()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.__c.NativeMethodInfoPtr___ctor_b__27_25_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.__c.NativeMethodInfoPtr___ctor_b__27_25_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 
@@ -1339,9 +1339,9 @@ namespace BoosterImplants
 			public unsafe bool __ctor_b__27_26()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.__c.NativeMethodInfoPtr___ctor_b__27_26_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.__c.NativeMethodInfoPtr___ctor_b__27_26_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 

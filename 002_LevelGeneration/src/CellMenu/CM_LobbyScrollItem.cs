@@ -94,13 +94,13 @@ public class CM_LobbyScrollItem : CM_Item
 		[CallerCount(0)]
 		get
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			void* ptr = (void*)null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PosYStartEnd_Public_Virtual_Final_New_get_Vector2_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PosYStartEnd_Public_Virtual_Final_New_get_Vector2_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
 			// A native exception is rethrown as a managed one before the result is touched. When
 			// the call throws, the returned pointer holds no valid boxed value, so this check has
 			// to come before the unbox.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A value-type result comes back boxed. It is unboxed and copied out as a Vector2
 			// before the native box can be collected.
 			return *(Vector2*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
@@ -117,13 +117,13 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		// Throws here if this wrapper has no native object, before any native call is made.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-		IntPtr intPtr;
+		IntPtr exception;
 		// A one-slot argument block on the stack holds the native pointer of the single argument.
 		// A null argument is passed as a zero pointer.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnHoverUpdateFromContent_Public_Virtual_Final_New_add_Void_Action_1_iCellMenuInputHandler_0, ((Il2CppObjectBase)this).Pointer, ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnHoverUpdateFromContent_Public_Virtual_Final_New_add_Void_Action_1_iCellMenuInputHandler_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -135,11 +135,11 @@ public class CM_LobbyScrollItem : CM_Item
 	public virtual unsafe void remove_OnHoverUpdateFromContent(Il2CppSystem.Action<iCellMenuInputHandler> value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-		IntPtr intPtr;
+		IntPtr exception;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnHoverUpdateFromContent_Public_Virtual_Final_New_rem_Void_Action_1_iCellMenuInputHandler_0, ((Il2CppObjectBase)this).Pointer, ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnHoverUpdateFromContent_Public_Virtual_Final_New_rem_Void_Action_1_iCellMenuInputHandler_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -150,10 +150,10 @@ public class CM_LobbyScrollItem : CM_Item
 		[CallerCount(0)]
 		get
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			void* ptr = (void*)null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InIntro_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InIntro_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
 		}
 	}
@@ -165,10 +165,10 @@ public class CM_LobbyScrollItem : CM_Item
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 835066, XrefRangeEnd = 835070, MetadataInitTokenRva = 42012904, MetadataInitFlagRva = 52845552)]
 	public unsafe void StopIntro()
 	{
-		IntPtr intPtr;
+		IntPtr exception;
 		void* ptr = (void*)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopIntro_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopIntro_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -179,13 +179,13 @@ public class CM_LobbyScrollItem : CM_Item
 	public override unsafe void Setup()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-		IntPtr intPtr;
+		IntPtr exception;
 		void* ptr = (void*)null;
 		// The method is looked up through the object's own virtual table. A native subclass that
 		// overrides this method therefore runs its override. Invoking the stored pointer directly
 		// would always run this class's version.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Setup_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Setup_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -196,10 +196,10 @@ public class CM_LobbyScrollItem : CM_Item
 	public virtual unsafe void UpdateSizesAndOffsets()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-		IntPtr intPtr;
+		IntPtr exception;
 		void* ptr = (void*)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_UpdateSizesAndOffsets_Public_Virtual_New_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_UpdateSizesAndOffsets_Public_Virtual_New_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -210,10 +210,10 @@ public class CM_LobbyScrollItem : CM_Item
 		[CallerCount(0)]
 		get
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			void* ptr = (void*)null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSelected_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSelected_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
 		}
 	}
@@ -226,10 +226,10 @@ public class CM_LobbyScrollItem : CM_Item
 		[CallerCount(0)]
 		get
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			void* ptr = (void*)null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDimmed_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDimmed_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
 		}
 	}
@@ -242,11 +242,11 @@ public class CM_LobbyScrollItem : CM_Item
 	public override unsafe void OnBtnPress(iCellMenuInputHandler inputHandler)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-		IntPtr intPtr;
+		IntPtr exception;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)inputHandler);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnBtnPress_Public_Virtual_Void_iCellMenuInputHandler_0), ((Il2CppObjectBase)this).Pointer, ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnBtnPress_Public_Virtual_Void_iCellMenuInputHandler_0), ((Il2CppObjectBase)this).Pointer, ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -257,11 +257,11 @@ public class CM_LobbyScrollItem : CM_Item
 	public override unsafe void OnHoverUpdate(iCellMenuInputHandler inputHandler)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-		IntPtr intPtr;
+		IntPtr exception;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)inputHandler);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnHoverUpdate_Public_Virtual_Void_iCellMenuInputHandler_0), ((Il2CppObjectBase)this).Pointer, ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnHoverUpdate_Public_Virtual_Void_iCellMenuInputHandler_0), ((Il2CppObjectBase)this).Pointer, ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -273,10 +273,10 @@ public class CM_LobbyScrollItem : CM_Item
 	public virtual unsafe Il2CppSystem.Collections.IEnumerator SelectItem()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-		IntPtr intPtr;
+		IntPtr exception;
 		void* ptr = (void*)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_SelectItem_Protected_Virtual_New_IEnumerator_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_SelectItem_Protected_Virtual_New_IEnumerator_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A zero result maps to null. Otherwise a fresh wrapper is created on every call, so two
 		// calls never return the same managed instance.
 		return intPtr2 == IntPtr.Zero ? null : new Il2CppSystem.Collections.IEnumerator(intPtr2);
@@ -290,10 +290,10 @@ public class CM_LobbyScrollItem : CM_Item
 	public override unsafe void OnHoverIn()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-		IntPtr intPtr;
+		IntPtr exception;
 		void* ptr = (void*)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnHoverIn_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnHoverIn_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -304,10 +304,10 @@ public class CM_LobbyScrollItem : CM_Item
 	public override unsafe void OnHoverOut()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-		IntPtr intPtr;
+		IntPtr exception;
 		void* ptr = (void*)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnHoverOut_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnHoverOut_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -317,10 +317,10 @@ public class CM_LobbyScrollItem : CM_Item
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 835228, XrefRangeEnd = 835229, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void LateUpdate()
 	{
-		IntPtr intPtr;
+		IntPtr exception;
 		void* ptr = (void*)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -330,29 +330,29 @@ public class CM_LobbyScrollItem : CM_Item
 	[CachedScanResults(RefRangeStart = 835245, RefRangeEnd = 835246, XrefRangeStart = 835229, XrefRangeEnd = 835245, MetadataInitTokenRva = 42012924, MetadataInitFlagRva = 52845560)]
 	public unsafe void UpdateHoverColor()
 	{
-		IntPtr intPtr;
+		IntPtr exception;
 		void* ptr = (void*)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateHoverColor_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateHoverColor_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 835246, XrefRangeEnd = 835259, MetadataInitTokenRva = 42012740, MetadataInitFlagRva = 52845561)]
 	public unsafe void ResetHoverColor()
 	{
-		IntPtr intPtr;
+		IntPtr exception;
 		void* ptr = (void*)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetHoverColor_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetHoverColor_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe void OnDestroy()
 	{
-		IntPtr intPtr;
+		IntPtr exception;
 		void* ptr = (void*)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -363,10 +363,10 @@ public class CM_LobbyScrollItem : CM_Item
 	public virtual unsafe void OnDestroyLobbyScrollItem()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-		IntPtr intPtr;
+		IntPtr exception;
 		void* ptr = (void*)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnDestroyLobbyScrollItem_Protected_Virtual_New_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnDestroyLobbyScrollItem_Protected_Virtual_New_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(2)]
@@ -374,10 +374,10 @@ public class CM_LobbyScrollItem : CM_Item
 	public unsafe CM_LobbyScrollItem()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CM_LobbyScrollItem>.NativeClassPtr))
 	{
-		IntPtr intPtr;
+		IntPtr exception;
 		void* ptr = (void*)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -389,10 +389,10 @@ public class CM_LobbyScrollItem : CM_Item
 	public virtual unsafe Transform CellMenu_iScrollWindowContent_get_transform()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-		IntPtr intPtr;
+		IntPtr exception;
 		void* ptr = (void*)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CellMenu_iScrollWindowContent_get_transform_Private_Virtual_Final_New_Transform_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CellMenu_iScrollWindowContent_get_transform_Private_Virtual_Final_New_Transform_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return intPtr2 == IntPtr.Zero ? null : new Transform(intPtr2);
 	}
 
@@ -1018,20 +1018,20 @@ public class CM_LobbyScrollItem : CM_Item
 		[CachedScanResults(RefRangeStart = 24, RefRangeEnd = 9932, XrefRangeStart = 24, XrefRangeEnd = 9932, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe void System_IDisposable_Dispose()
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			void* ptr = (void*)null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 835027, XrefRangeEnd = 835029, MetadataInitTokenRva = 41999816, MetadataInitFlagRva = 52845564)]
 		public unsafe bool MoveNext()
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			void* ptr = (void*)null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// MoveNext's boolean result comes back boxed and is unboxed here. A false value means
 			// the iterator has finished.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
@@ -1043,10 +1043,10 @@ public class CM_LobbyScrollItem : CM_Item
 			[CachedScanResults(RefRangeStart = 11610, RefRangeEnd = 11618, XrefRangeStart = 11610, XrefRangeEnd = 11618, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 			get
 			{
-				IntPtr intPtr;
+				IntPtr exception;
 				void* ptr = (void*)null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return intPtr2 == IntPtr.Zero ? null : new Il2CppSystem.Object(intPtr2);
 			}
 		}
@@ -1055,10 +1055,10 @@ public class CM_LobbyScrollItem : CM_Item
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 835029, XrefRangeEnd = 835035, MetadataInitTokenRva = 41999832, MetadataInitFlagRva = 52845565)]
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			void* ptr = (void*)null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
@@ -1067,10 +1067,10 @@ public class CM_LobbyScrollItem : CM_Item
 			[CachedScanResults(RefRangeStart = 11610, RefRangeEnd = 11618, XrefRangeStart = 11610, XrefRangeEnd = 11618, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 			get
 			{
-				IntPtr intPtr;
+				IntPtr exception;
 				void* ptr = (void*)null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return intPtr2 == IntPtr.Zero ? null : new Il2CppSystem.Object(intPtr2);
 			}
 		}
@@ -1189,20 +1189,20 @@ public class CM_LobbyScrollItem : CM_Item
 		[CachedScanResults(RefRangeStart = 24, RefRangeEnd = 9932, XrefRangeStart = 24, XrefRangeEnd = 9932, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe void System_IDisposable_Dispose()
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			void* ptr = (void*)null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 835035, XrefRangeEnd = 835036, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe bool MoveNext()
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			void* ptr = (void*)null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
 		}
 
@@ -1212,10 +1212,10 @@ public class CM_LobbyScrollItem : CM_Item
 			[CachedScanResults(RefRangeStart = 11610, RefRangeEnd = 11618, XrefRangeStart = 11610, XrefRangeEnd = 11618, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 			get
 			{
-				IntPtr intPtr;
+				IntPtr exception;
 				void* ptr = (void*)null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return intPtr2 == IntPtr.Zero ? null : new Il2CppSystem.Object(intPtr2);
 			}
 		}
@@ -1224,10 +1224,10 @@ public class CM_LobbyScrollItem : CM_Item
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 835036, XrefRangeEnd = 835042, MetadataInitTokenRva = 42034624, MetadataInitFlagRva = 52845566)]
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			void* ptr = (void*)null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
@@ -1236,10 +1236,10 @@ public class CM_LobbyScrollItem : CM_Item
 			[CachedScanResults(RefRangeStart = 11610, RefRangeEnd = 11618, XrefRangeStart = 11610, XrefRangeEnd = 11618, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 			get
 			{
-				IntPtr intPtr;
+				IntPtr exception;
 				void* ptr = (void*)null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return intPtr2 == IntPtr.Zero ? null : new Il2CppSystem.Object(intPtr2);
 			}
 		}

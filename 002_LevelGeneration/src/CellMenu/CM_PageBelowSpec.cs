@@ -134,10 +134,10 @@ namespace CellMenu
 			[CachedScanResults(RefRangeStart = 11806, RefRangeEnd = 14198, XrefRangeStart = 11806, XrefRangeEnd = 14198, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CM_PageBelowSpec.__c>.NativeClassPtr))
 			{
-				IntPtr intPtr;
+				IntPtr exception;
 				void** intPtr2 = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CM_PageBelowSpec.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CM_PageBelowSpec.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			static __c()

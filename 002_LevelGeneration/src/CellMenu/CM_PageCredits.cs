@@ -34,17 +34,17 @@ namespace CellMenu
         {
             // Throws early if this wrapper no longer refers to a native object.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
+            IntPtr exception;
             // The single argument is passed as a one-slot array of object pointers, matching the
             // native invoke signature; a null guiLayer is passed as a zero pointer.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(guiLayer);
             // Resolves the virtual method on the object's actual native class before invoking, so
             // a subclass override of Setup runs instead of this class's version.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (CM_PageCredits.NativeMethodInfoPtr_Setup_Public_Virtual_Void_MainMenuGuiLayer_0)), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (CM_PageCredits.NativeMethodInfoPtr_Setup_Public_Virtual_Void_MainMenuGuiLayer_0)), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             // Rethrows any exception raised inside the native call as a managed exception; without
             // this, native failures would pass silently.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(9908)]
@@ -52,11 +52,11 @@ namespace CellMenu
         public unsafe void OnEnable()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
+            IntPtr exception;
             // OnEnable is not virtual on the native side, so the cached method pointer is invoked
             // directly.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(CM_PageCredits.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(CM_PageCredits.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -64,20 +64,20 @@ namespace CellMenu
         public unsafe override void Update()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
+            IntPtr exception;
             // Update is dispatched virtually for the same reason as Setup, so a native override is
             // honoured.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (CM_PageCredits.NativeMethodInfoPtr_Update_Protected_Virtual_Void_0)), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (CM_PageCredits.NativeMethodInfoPtr_Update_Protected_Virtual_Void_0)), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 825222, XrefRangeEnd = 825226, MetadataInitTokenRva = 42015792L, MetadataInitFlagRva = 52842387L)]
         public unsafe CM_PageCredits() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CM_PageCredits>.NativeClassPtr))
         {
-            IntPtr intPtr;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(CM_PageCredits.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception;
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(CM_PageCredits.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         static CM_PageCredits()

@@ -58,17 +58,17 @@ public class CM_PageEULA : CM_PageBase
 	{
 		// Throws before any native call if this wrapper no longer points at a live object.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint intPtr = default(nint);
+		nint exception = default(nint);
 		// Holds the single argument as a pointer to the native guiLayer. A null guiLayer is passed
 		// through as a zero pointer rather than rejected.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(guiLayer);
 		// il2cpp_object_get_virtual_method resolves the override on the object's actual native
 		// class. A native subclass's own Setup therefore runs instead of this base slot.
-		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_MainMenuGuiLayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-		// A native exception is returned through intPtr rather than thrown. This line turns it
+		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_MainMenuGuiLayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+		// A native exception is returned through exception rather than thrown. This line turns it
 		// into a managed exception, so it must run straight after every invoke.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -79,9 +79,9 @@ public class CM_PageEULA : CM_PageBase
 	public unsafe bool ShouldShow()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint intPtr = default(nint);
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShouldShow_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		nint exception = default(nint);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShouldShow_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The runtime returns the bool boxed as an object. Unboxing gives a pointer to its value,
 		// and that pointer is read as one byte-sized bool.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
@@ -96,9 +96,9 @@ public class CM_PageEULA : CM_PageBase
 	public unsafe void UpdateAcceptButtonState()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint intPtr = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateAcceptButtonState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		nint exception = default(nint);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateAcceptButtonState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -110,9 +110,9 @@ public class CM_PageEULA : CM_PageBase
 	public virtual unsafe void UpdateText()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint intPtr = default(nint);
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateText_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		nint exception = default(nint);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateText_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -126,9 +126,9 @@ public class CM_PageEULA : CM_PageBase
 	{
 		// Both steps are needed. The allocation alone gives a zeroed object whose native
 		// constructor has not run.
-		nint intPtr = default(nint);
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		nint exception = default(nint);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static CM_PageEULA()

@@ -394,14 +394,14 @@ public class CP_Hack_Core : MonoBehaviour
 			// Throws if this wrapper no longer points at a live native object, before any native
 			// call is made. The returned pointer is discarded and fetched again for the invoke.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr;
+			IntPtr exception;
 			// A null argument array is passed because the getter takes no parameters.
 			IntPtr* intPtrs = null;
 			// The native call reports failure through the out pointer instead of throwing.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsMovable_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsMovable_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out exception);
 			// Turns a native exception into a managed one, so callers see a failure here rather
 			// than a garbage return value.
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The bool comes back boxed as a native object and must be unboxed before it is read.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -413,13 +413,13 @@ public class CP_Hack_Core : MonoBehaviour
 	public virtual unsafe void add_OnPuzzleDone(Il2CppSystem.Action<int> value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr ptr;
+		IntPtr exception;
 		// One stack slot for each native argument, in declared order; the slot holds the
 		// delegate's native pointer.
 		IntPtr* intPtrs = stackalloc IntPtr[1];
 		*intPtrs = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnPuzzleDone_Public_Virtual_Final_New_add_Void_Action_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnPuzzleDone_Public_Virtual_Final_New_add_Void_Action_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -428,11 +428,11 @@ public class CP_Hack_Core : MonoBehaviour
 	public virtual unsafe void remove_OnPuzzleDone(Il2CppSystem.Action<int> value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr ptr;
+		IntPtr exception;
 		IntPtr* intPtrs = stackalloc IntPtr[1];
 		*intPtrs = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnPuzzleDone_Public_Virtual_Final_New_rem_Void_Action_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnPuzzleDone_Public_Virtual_Final_New_rem_Void_Action_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -441,11 +441,11 @@ public class CP_Hack_Core : MonoBehaviour
 	public virtual unsafe void add_Master_OnScanStateChanged(Il2CppSystem.Action<float, Il2CppSystem.Collections.Generic.List<Player.PlayerAgent>, int, Il2CppStructArray<bool>> value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr ptr;
+		IntPtr exception;
 		IntPtr* intPtrs = stackalloc IntPtr[1];
 		*intPtrs = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_Master_OnScanStateChanged_Public_Virtual_Final_New_add_Void_Action_4_Single_List_1_PlayerAgent_Int32_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_Master_OnScanStateChanged_Public_Virtual_Final_New_add_Void_Action_4_Single_List_1_PlayerAgent_Int32_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -454,11 +454,11 @@ public class CP_Hack_Core : MonoBehaviour
 	public virtual unsafe void remove_Master_OnScanStateChanged(Il2CppSystem.Action<float, Il2CppSystem.Collections.Generic.List<Player.PlayerAgent>, int, Il2CppStructArray<bool>> value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr ptr;
+		IntPtr exception;
 		IntPtr* intPtrs = stackalloc IntPtr[1];
 		*intPtrs = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_Master_OnScanStateChanged_Public_Virtual_Final_New_rem_Void_Action_4_Single_List_1_PlayerAgent_Int32_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_Master_OnScanStateChanged_Public_Virtual_Final_New_rem_Void_Action_4_Single_List_1_PlayerAgent_Int32_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CachedScanResults(RefRangeStart = 24, RefRangeEnd = 9932, XrefRangeStart = 24, XrefRangeEnd = 9932)]
@@ -466,13 +466,13 @@ public class CP_Hack_Core : MonoBehaviour
 	public virtual unsafe void AddRequiredItems(Il2CppReferenceArray<iWardenObjectiveItem> requiredItems)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr ptr;
+		IntPtr exception;
 		// Single argument slot holding the array's native pointer. A null array is forwarded as a
 		// zero pointer, unlike RemoveRequiredItems, which substitutes an empty array.
 		IntPtr* intPtrs = stackalloc IntPtr[1];
 		*intPtrs = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)requiredItems);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddRequiredItems_Public_Virtual_Final_New_Void_Il2CppReferenceArray_1_iWardenObjectiveItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddRequiredItems_Public_Virtual_Final_New_Void_Il2CppReferenceArray_1_iWardenObjectiveItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CachedScanResults(RefRangeStart = 24, RefRangeEnd = 9932, XrefRangeStart = 24, XrefRangeEnd = 9932)]
@@ -487,11 +487,11 @@ public class CP_Hack_Core : MonoBehaviour
 			requiredItems = new Il2CppReferenceArray<iWardenObjectiveItem>(0L);
 		}
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr ptr;
+		IntPtr exception;
 		IntPtr* intPtrs = stackalloc IntPtr[1];
 		*intPtrs = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)requiredItems);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveRequiredItems_Public_Virtual_Final_New_Void_Il2CppReferenceArray_1_iWardenObjectiveItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveRequiredItems_Public_Virtual_Final_New_Void_Il2CppReferenceArray_1_iWardenObjectiveItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CachedScanResults(RefRangeStart = 24, RefRangeEnd = 9932, XrefRangeStart = 24, XrefRangeEnd = 9932)]
@@ -499,10 +499,10 @@ public class CP_Hack_Core : MonoBehaviour
 	public virtual unsafe void Deactivate()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr ptr;
+		IntPtr exception;
 		IntPtr* intPtrs = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deactivate_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deactivate_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(9908)]
@@ -510,10 +510,10 @@ public class CP_Hack_Core : MonoBehaviour
 	public virtual unsafe void SetTimeIn()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr ptr;
+		IntPtr exception;
 		IntPtr* intPtrs = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTimeIn_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTimeIn_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CachedScanResults(RefRangeStart = 24, RefRangeEnd = 9932, XrefRangeStart = 24, XrefRangeEnd = 9932)]
@@ -521,10 +521,10 @@ public class CP_Hack_Core : MonoBehaviour
 	public virtual unsafe void SetTimeOut()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr ptr;
+		IntPtr exception;
 		IntPtr* intPtrs = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTimeOut_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTimeOut_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -537,10 +537,10 @@ public class CP_Hack_Core : MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr;
+			IntPtr exception;
 			IntPtr* intPtrs = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsExitPuzzle_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsExitPuzzle_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
@@ -549,10 +549,10 @@ public class CP_Hack_Core : MonoBehaviour
 	public virtual unsafe bool IsFinished()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr ptr;
+		IntPtr exception;
 		IntPtr* intPtrs = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsFinished_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsFinished_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
@@ -561,10 +561,10 @@ public class CP_Hack_Core : MonoBehaviour
 	public virtual unsafe void Activate()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr ptr;
+		IntPtr exception;
 		IntPtr* intPtrs = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Activate_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Activate_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -572,10 +572,10 @@ public class CP_Hack_Core : MonoBehaviour
 	public unsafe void OnSplineRevealDone()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr ptr;
+		IntPtr exception;
 		IntPtr* intPtrs = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSplineRevealDone_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSplineRevealDone_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -583,10 +583,10 @@ public class CP_Hack_Core : MonoBehaviour
 	public unsafe void OnHackSuccess()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr ptr;
+		IntPtr exception;
 		IntPtr* intPtrs = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnHackSuccess_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnHackSuccess_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -594,11 +594,11 @@ public class CP_Hack_Core : MonoBehaviour
 	public unsafe void OnHackMiss(AIGraph.AIG_CourseNode node)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr ptr;
+		IntPtr exception;
 		IntPtr* intPtrs = stackalloc IntPtr[1];
 		*intPtrs = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)node);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnHackMiss_Public_Void_AIG_CourseNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnHackMiss_Public_Void_AIG_CourseNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -606,10 +606,10 @@ public class CP_Hack_Core : MonoBehaviour
 	public virtual unsafe void UpdateText()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr ptr;
+		IntPtr exception;
 		IntPtr* intPtrs = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateText_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateText_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(181)]
@@ -617,12 +617,12 @@ public class CP_Hack_Core : MonoBehaviour
 	public unsafe CP_Hack_Core()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CP_Hack_Core>.NativeClassPtr))
 	{
-		IntPtr ptr;
+		IntPtr exception;
 		IntPtr* intPtrs = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out exception);
 		// A failure in the native constructor throws here, after the native object has already
 		// been allocated.
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>

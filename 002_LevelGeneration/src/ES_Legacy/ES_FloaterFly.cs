@@ -372,14 +372,14 @@ public class ES_FloaterFly : ES_PathMoveBase
 		get
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr intPtr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			// No arguments are passed, so the argument array is null. The native result comes back
 			// as a boxed object that must be unboxed to read the float.
-			System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MoveSpeed_Protected_Virtual_get_Single_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MoveSpeed_Protected_Virtual_get_Single_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			// Any exception raised inside the native call comes back through the out pointer.
 			// Checking it before unboxing ensures a failed call never reads a result that is
 			// invalid.
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The unbox call yields a pointer to the raw float inside the boxed native object, and
 			// this line copies the value out.
 			return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
@@ -392,9 +392,9 @@ public class ES_FloaterFly : ES_PathMoveBase
 		get
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr intPtr = default(System.IntPtr);
-			System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_RotSpeed_Protected_Virtual_get_Single_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			System.IntPtr exception = default(System.IntPtr);
+			System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_RotSpeed_Protected_Virtual_get_Single_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
 		}
 	}
@@ -406,10 +406,10 @@ public class ES_FloaterFly : ES_PathMoveBase
 		// Calling this first makes the call throw on a wrapper whose native object is gone before
 		// any native invoke is attempted.
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		System.IntPtr intPtr = default(System.IntPtr);
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		System.IntPtr exception = default(System.IntPtr);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		// A native exception is rethrown on the managed side, so setup is never silently skipped.
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 808123, XrefRangeEnd = 808136, MetadataInitTokenRva = 42058604L, MetadataInitFlagRva = 52844609L)]
@@ -417,9 +417,9 @@ public class ES_FloaterFly : ES_PathMoveBase
 	public unsafe override void Enter()
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		System.IntPtr intPtr = default(System.IntPtr);
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		System.IntPtr exception = default(System.IntPtr);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(9908)]
@@ -427,9 +427,9 @@ public class ES_FloaterFly : ES_PathMoveBase
 	public unsafe override void SyncEnter()
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		System.IntPtr intPtr = default(System.IntPtr);
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SyncEnter_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		System.IntPtr exception = default(System.IntPtr);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SyncEnter_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 808136, XrefRangeEnd = 808138, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -437,18 +437,18 @@ public class ES_FloaterFly : ES_PathMoveBase
 	public unsafe override void Update()
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		System.IntPtr intPtr = default(System.IntPtr);
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		System.IntPtr exception = default(System.IntPtr);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	public unsafe override UnityEngine.Vector3 GetMoveTargetToSync()
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		System.IntPtr intPtr = default(System.IntPtr);
-		System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetMoveTargetToSync_Protected_Virtual_Vector3_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		System.IntPtr exception = default(System.IntPtr);
+		System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetMoveTargetToSync_Protected_Virtual_Vector3_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(UnityEngine.Vector3*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
 	}
 
@@ -457,9 +457,9 @@ public class ES_FloaterFly : ES_PathMoveBase
 	public unsafe void UpdateMovement()
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		System.IntPtr intPtr = default(System.IntPtr);
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateMovement_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		System.IntPtr exception = default(System.IntPtr);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateMovement_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 808315, RefRangeEnd = 808316, XrefRangeStart = 808270, XrefRangeEnd = 808315, MetadataInitTokenRva = 42058712L, MetadataInitFlagRva = 52844613L)]
@@ -467,9 +467,9 @@ public class ES_FloaterFly : ES_PathMoveBase
 	public unsafe float UpdateFloatingMovement()
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		System.IntPtr intPtr = default(System.IntPtr);
-		System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateFloatingMovement_Private_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		System.IntPtr exception = default(System.IntPtr);
+		System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateFloatingMovement_Private_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
 	}
 
@@ -478,9 +478,9 @@ public class ES_FloaterFly : ES_PathMoveBase
 	public unsafe UnityEngine.Vector3 GetRandomFloatingPos()
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		System.IntPtr intPtr = default(System.IntPtr);
-		System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRandomFloatingPos_Private_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		System.IntPtr exception = default(System.IntPtr);
+		System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRandomFloatingPos_Private_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(UnityEngine.Vector3*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
 	}
 
@@ -489,11 +489,11 @@ public class ES_FloaterFly : ES_PathMoveBase
 	public unsafe ES_FloaterFly()
 		: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ES_FloaterFly>.NativeClassPtr))
 	{
-		System.IntPtr intPtr = default(System.IntPtr);
+		System.IntPtr exception = default(System.IntPtr);
 		// If the native constructor throws, the native object has already been allocated, but the
 		// managed constructor fails and no wrapper is handed out.
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>

@@ -30,15 +30,15 @@ public class EB_AfterPlayerHeld_Pouncer : EB_PlayerHeld_Pouncer_Base
         get
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr;
+            IntPtr exception;
             // A null argument array is passed because the native getter takes no parameters.
             IntPtr* intPtr = null;
             // Looked up through the object's virtual table, so a native subclass override runs
             // instead of this class's body.
-            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), EB_AfterPlayerHeld_Pouncer.NativeMethodInfoPtr_get_PathingData_Protected_Virtual_get_HeldPathingData_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), EB_AfterPlayerHeld_Pouncer.NativeMethodInfoPtr_get_PathingData_Protected_Virtual_get_HeldPathingData_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
             // Turns a native exception into a managed one before the result is read, so a failed
             // call never unboxes a bad pointer.
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native getter returns a boxed struct; unboxing gives a pointer into it and the
             // dereference copies the value out, so changing the returned struct never writes back
             // to the native object.
@@ -51,11 +51,11 @@ public class EB_AfterPlayerHeld_Pouncer : EB_PlayerHeld_Pouncer_Base
     public override unsafe void Enter()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr;
+        IntPtr exception;
         IntPtr* intPtr = null;
         // Dispatched virtually, so a native override of Enter is the one invoked.
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), EB_AfterPlayerHeld_Pouncer.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), EB_AfterPlayerHeld_Pouncer.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -63,22 +63,22 @@ public class EB_AfterPlayerHeld_Pouncer : EB_PlayerHeld_Pouncer_Base
     public override unsafe void Update()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr;
+        IntPtr exception;
         IntPtr* intPtr = null;
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), EB_AfterPlayerHeld_Pouncer.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), EB_AfterPlayerHeld_Pouncer.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(3)]
     [CachedScanResults(RefRangeStart = 810784, RefRangeEnd = 810787, XrefRangeStart = 810783, XrefRangeEnd = 810784, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe EB_AfterPlayerHeld_Pouncer() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<EB_AfterPlayerHeld_Pouncer>.NativeClassPtr))
     {
-        IntPtr ptr;
+        IntPtr exception;
         IntPtr* intPtr = null;
         // Called directly rather than through the virtual table, because a constructor is not
         // dispatched virtually.
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EB_AfterPlayerHeld_Pouncer.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EB_AfterPlayerHeld_Pouncer.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     static EB_AfterPlayerHeld_Pouncer()

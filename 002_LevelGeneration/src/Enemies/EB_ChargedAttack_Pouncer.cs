@@ -64,10 +64,10 @@ public class EB_ChargedAttack_Pouncer : InCombat_ChargedAttack
         // pointers.
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(potentialTarget);
-        IntPtr ptr;
+        IntPtr exception;
         // Invoked directly with no virtual lookup, because the native method is not virtual.
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EB_ChargedAttack_Pouncer.NativeMethodInfoPtr_ActivateState_Public_Void_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EB_ChargedAttack_Pouncer.NativeMethodInfoPtr_ActivateState_Public_Void_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -75,10 +75,10 @@ public class EB_ChargedAttack_Pouncer : InCombat_ChargedAttack
     public override unsafe void Enter()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr;
+        IntPtr exception;
         IntPtr* intPtr = null;
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), EB_ChargedAttack_Pouncer.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), EB_ChargedAttack_Pouncer.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -88,11 +88,11 @@ public class EB_ChargedAttack_Pouncer : InCombat_ChargedAttack
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(ai);
-        IntPtr ptr;
+        IntPtr exception;
         // The same one-slot argument layout as ActivateState, but dispatched virtually because
         // SetAI overrides a base method.
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), EB_ChargedAttack_Pouncer.NativeMethodInfoPtr_SetAI_Public_Virtual_Void_EnemyAI_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), EB_ChargedAttack_Pouncer.NativeMethodInfoPtr_SetAI_Public_Virtual_Void_EnemyAI_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(9908)]
@@ -100,10 +100,10 @@ public class EB_ChargedAttack_Pouncer : InCombat_ChargedAttack
     public override unsafe void ProcessAttackStart()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr;
+        IntPtr exception;
         IntPtr* intPtr = null;
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), EB_ChargedAttack_Pouncer.NativeMethodInfoPtr_ProcessAttackStart_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), EB_ChargedAttack_Pouncer.NativeMethodInfoPtr_ProcessAttackStart_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -111,10 +111,10 @@ public class EB_ChargedAttack_Pouncer : InCombat_ChargedAttack
     public override unsafe void UpdateBehaviour()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr;
+        IntPtr exception;
         IntPtr* intPtr = null;
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), EB_ChargedAttack_Pouncer.NativeMethodInfoPtr_UpdateBehaviour_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), EB_ChargedAttack_Pouncer.NativeMethodInfoPtr_UpdateBehaviour_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -122,10 +122,10 @@ public class EB_ChargedAttack_Pouncer : InCombat_ChargedAttack
     public override unsafe void ProcessAttackEnd()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr;
+        IntPtr exception;
         IntPtr* intPtr = null;
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), EB_ChargedAttack_Pouncer.NativeMethodInfoPtr_ProcessAttackEnd_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), EB_ChargedAttack_Pouncer.NativeMethodInfoPtr_ProcessAttackEnd_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(9908)]
@@ -133,10 +133,10 @@ public class EB_ChargedAttack_Pouncer : InCombat_ChargedAttack
     public override unsafe void CommonUpdate()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr;
+        IntPtr exception;
         IntPtr* intPtr = null;
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), EB_ChargedAttack_Pouncer.NativeMethodInfoPtr_CommonUpdate_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), EB_ChargedAttack_Pouncer.NativeMethodInfoPtr_CommonUpdate_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(9908)]
@@ -144,20 +144,20 @@ public class EB_ChargedAttack_Pouncer : InCombat_ChargedAttack
     public override unsafe void OnSetupDurations()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr;
+        IntPtr exception;
         IntPtr* intPtr = null;
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), EB_ChargedAttack_Pouncer.NativeMethodInfoPtr_OnSetupDurations_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), EB_ChargedAttack_Pouncer.NativeMethodInfoPtr_OnSetupDurations_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(2)]
     [CachedScanResults(RefRangeStart = 809561, RefRangeEnd = 809563, XrefRangeStart = 809561, XrefRangeEnd = 809563, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe EB_ChargedAttack_Pouncer() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<EB_ChargedAttack_Pouncer>.NativeClassPtr))
     {
-        IntPtr ptr;
+        IntPtr exception;
         IntPtr* intPtr = null;
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EB_ChargedAttack_Pouncer.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EB_ChargedAttack_Pouncer.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     static EB_ChargedAttack_Pouncer()

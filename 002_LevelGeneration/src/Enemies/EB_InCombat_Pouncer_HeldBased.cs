@@ -40,13 +40,13 @@ namespace Enemies
                     // Throws before any native call if this proxy has no native object behind it;
                     // the result is discarded on purpose.
                     global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    nint obj;
+                    nint exception;
                     // Resolving through the object's virtual table lets a native subclass override
                     // take effect instead of this class's own body.
-                    nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Enemies.EB_InCombat_Pouncer_HeldBased.NativeMethodInfoPtr_get_PathingData_Protected_Virtual_get_HeldPathingData_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
-                    // A native exception comes back through obj and is rethrown here as a managed
+                    nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Enemies.EB_InCombat_Pouncer_HeldBased.NativeMethodInfoPtr_get_PathingData_Protected_Virtual_get_HeldPathingData_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                    // A native exception comes back through exception and is rethrown here as a managed
                     // exception, before the return value is read.
-                    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+                    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                     // The native getter returns a boxed struct; it is unboxed and copied by value,
                     // so changing the returned data does not touch the native object.
                     return *(PouncerDataContainer.Blocks.HeldPathingData*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -61,13 +61,13 @@ namespace Enemies
             // Only this proxy is checked for null; a null ai is passed through as a zero pointer
             // and left to the native method.
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint obj;
+            nint exception;
             // The native invoke takes an array of argument pointers; one slot is enough for the
             // single reference argument.
             void** array = stackalloc void*[1];
             *array = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(ai);
-            nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Enemies.EB_InCombat_Pouncer_HeldBased.NativeMethodInfoPtr_SetAI_Public_Virtual_Void_EnemyAI_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out obj);
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+            nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Enemies.EB_InCombat_Pouncer_HeldBased.NativeMethodInfoPtr_SetAI_Public_Virtual_Void_EnemyAI_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out exception);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(3)]
@@ -75,11 +75,11 @@ namespace Enemies
         public unsafe void UpdateNextPossibleDashTime()
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint obj;
+            nint exception;
             // A private, non-virtual method is invoked directly by its handle, with no virtual
             // lookup.
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Enemies.EB_InCombat_Pouncer_HeldBased.NativeMethodInfoPtr_UpdateNextPossibleDashTime_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Enemies.EB_InCombat_Pouncer_HeldBased.NativeMethodInfoPtr_UpdateNextPossibleDashTime_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -87,9 +87,9 @@ namespace Enemies
         public override unsafe void ActivateState()
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint obj;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Enemies.EB_InCombat_Pouncer_HeldBased.NativeMethodInfoPtr_ActivateState_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+            nint exception;
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Enemies.EB_InCombat_Pouncer_HeldBased.NativeMethodInfoPtr_ActivateState_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -97,9 +97,9 @@ namespace Enemies
         public override unsafe void Enter()
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint obj;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Enemies.EB_InCombat_Pouncer_HeldBased.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+            nint exception;
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Enemies.EB_InCombat_Pouncer_HeldBased.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -107,11 +107,11 @@ namespace Enemies
         public override unsafe void UpdateBehaviour()
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint obj;
+            nint exception;
             // Runs one native update step; call it only on a proxy whose native object is still
             // alive, or it throws before reaching native code.
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Enemies.EB_InCombat_Pouncer_HeldBased.NativeMethodInfoPtr_UpdateBehaviour_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Enemies.EB_InCombat_Pouncer_HeldBased.NativeMethodInfoPtr_UpdateBehaviour_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(1)]
@@ -119,10 +119,10 @@ namespace Enemies
         public unsafe bool TryBrakeDoors()
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint obj;
+            nint exception;
             // Returns whether the native door-breaking attempt succeeded.
-            nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Enemies.EB_InCombat_Pouncer_HeldBased.NativeMethodInfoPtr_TryBrakeDoors_Private_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+            nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Enemies.EB_InCombat_Pouncer_HeldBased.NativeMethodInfoPtr_TryBrakeDoors_Private_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native bool arrives boxed and is unboxed before reading; a native exception is
             // raised on the line above, so this line only runs on success.
             return *(bool*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -135,9 +135,9 @@ namespace Enemies
         {
             unsafe
             {
-                nint obj;
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Enemies.EB_InCombat_Pouncer_HeldBased.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
-                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+                nint exception;
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Enemies.EB_InCombat_Pouncer_HeldBased.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
 

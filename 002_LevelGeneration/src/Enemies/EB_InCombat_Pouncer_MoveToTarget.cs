@@ -19,12 +19,12 @@ namespace Enemies
         public override unsafe void UpdateBehaviour()
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint obj;
+            nint exception;
             // Virtual lookup means a native override of the update step is the one that runs.
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Enemies.EB_InCombat_Pouncer_MoveToTarget.NativeMethodInfoPtr_UpdateBehaviour_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Enemies.EB_InCombat_Pouncer_MoveToTarget.NativeMethodInfoPtr_UpdateBehaviour_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             // Turns a native exception from the update into a managed one; nothing after it
             // depends on the call's result.
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(5)]
@@ -32,9 +32,9 @@ namespace Enemies
         public unsafe EB_InCombat_Pouncer_MoveToTarget()
             : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Enemies.EB_InCombat_Pouncer_MoveToTarget>.NativeClassPtr))
         {
-            nint obj;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Enemies.EB_InCombat_Pouncer_MoveToTarget.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+            nint exception;
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Enemies.EB_InCombat_Pouncer_MoveToTarget.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>

@@ -41,12 +41,12 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
     [CallerCount(0)] get
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr zero = IntPtr.Zero;
+      IntPtr exception = IntPtr.Zero;
       IntPtr* args = (IntPtr*) null;
       // Any native exception comes back through the out parameter and is rethrown on the next
       // line; the return pointer must not be unboxed before that check.
-      IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_get_NextDstChanageTime_Protected_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out zero);
-      Il2CppException.RaiseExceptionIfNecessary(zero);
+      IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_get_NextDstChanageTime_Protected_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
       // A float return arrives boxed, so it is read through the unboxed data pointer.
       return *(float*) IL2CPP.il2cpp_object_unbox(ptr);
     }
@@ -58,10 +58,10 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
     [CallerCount(1)] get
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr zero = IntPtr.Zero;
+      IntPtr exception = IntPtr.Zero;
       IntPtr* args = (IntPtr*) null;
-      IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_get_PouncerBehaviour_Protected_get_PouncerBehaviour_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out zero);
-      Il2CppException.RaiseExceptionIfNecessary(zero);
+      IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_get_PouncerBehaviour_Protected_get_PouncerBehaviour_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
       IntPtr num = ptr;
       // A zero pointer from native code maps to null; otherwise a fresh wrapper is built on each
       // call, so two reads give different managed objects for the same native one.
@@ -71,13 +71,13 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
     [CallerCount(0)] set
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr zero = IntPtr.Zero;
+      IntPtr exception = IntPtr.Zero;
       IntPtr* args = stackalloc IntPtr[1];
       *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
       // The native setter is private and is invoked directly by its method pointer, not through
       // virtual dispatch.
-      IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_set_PouncerBehaviour_Private_set_Void_PouncerBehaviour_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out zero);
-      Il2CppException.RaiseExceptionIfNecessary(zero);
+      IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_set_PouncerBehaviour_Private_set_Void_PouncerBehaviour_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
     }
   }
 
@@ -86,13 +86,13 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
     [CallerCount(0)] get
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr zero = IntPtr.Zero;
+      IntPtr exception = IntPtr.Zero;
       IntPtr* args = (IntPtr*) null;
       // The getter is resolved through the object's virtual table before invoking, so a native
       // subclass's override is the one that runs; the base method is abstract, so invoking the
       // stored method directly would not reach a real body.
-      IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_get_PathingData_Protected_Abstract_Virtual_New_get_HeldPathingData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out zero);
-      Il2CppException.RaiseExceptionIfNecessary(zero);
+      IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_get_PathingData_Protected_Abstract_Virtual_New_get_HeldPathingData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
       // The result comes back boxed, so it is unboxed and copied out by value; changing the
       // returned struct does not change the native state's data.
       return *(PouncerDataContainer.Blocks.HeldPathingData*) IL2CPP.il2cpp_object_unbox(ptr);
@@ -103,12 +103,12 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
   public virtual unsafe void ActivateState()
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-    IntPtr zero = IntPtr.Zero;
+    IntPtr exception = IntPtr.Zero;
     IntPtr* args = (IntPtr*) null;
     // Dispatch is resolved on the native object's actual class, so calling this on a subclass
     // instance runs that subclass's native override.
-    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_ActivateState_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out zero);
-    Il2CppException.RaiseExceptionIfNecessary(zero);
+    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_ActivateState_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 811171, XrefRangeEnd = 811177, MetadataInitTokenRva = 42054900, MetadataInitFlagRva = 52849333)]
@@ -116,14 +116,14 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
   public override unsafe void SetAI(EnemyAI ai)
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-    IntPtr zero = IntPtr.Zero;
+    IntPtr exception = IntPtr.Zero;
     IntPtr* args = stackalloc IntPtr[1];
     *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) ai);
     // The argument is converted with the null-tolerant helper, so a null enemy AI is passed to
     // native code as a zero pointer rather than throwing here; what native code does with it is up
     // to the native side.
-    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_SetAI_Public_Virtual_Void_EnemyAI_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out zero);
-    Il2CppException.RaiseExceptionIfNecessary(zero);
+    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_SetAI_Public_Virtual_Void_EnemyAI_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CachedScanResults(RefRangeStart = 811196, RefRangeEnd = 811199, XrefRangeStart = 811177, XrefRangeEnd = 811196, MetadataInitTokenRva = 42054868, MetadataInitFlagRva = 52849334)]
@@ -131,10 +131,10 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
   public override unsafe void Enter()
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-    IntPtr zero = IntPtr.Zero;
+    IntPtr exception = IntPtr.Zero;
     IntPtr* args = (IntPtr*) null;
-    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out zero);
-    Il2CppException.RaiseExceptionIfNecessary(zero);
+    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 811209, XrefRangeEnd = 811215, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -142,10 +142,10 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
   public override unsafe void Exit()
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-    IntPtr zero = IntPtr.Zero;
+    IntPtr exception = IntPtr.Zero;
     IntPtr* args = (IntPtr*) null;
-    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_Exit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out zero);
-    Il2CppException.RaiseExceptionIfNecessary(zero);
+    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_Exit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 811215, XrefRangeEnd = 811220, MetadataInitTokenRva = 42054832, MetadataInitFlagRva = 52849336)]
@@ -153,12 +153,12 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
   public unsafe void CleanModifiers()
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-    IntPtr zero = IntPtr.Zero;
+    IntPtr exception = IntPtr.Zero;
     IntPtr* args = (IntPtr*) null;
     // This private method is invoked by its stored pointer without virtual lookup, so a subclass
     // cannot change which body runs.
-    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_CleanModifiers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out zero);
-    Il2CppException.RaiseExceptionIfNecessary(zero);
+    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_CleanModifiers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CachedScanResults(RefRangeStart = 811260, RefRangeEnd = 811261, XrefRangeStart = 811220, XrefRangeEnd = 811260, MetadataInitTokenRva = 42054988, MetadataInitFlagRva = 52849337)]
@@ -166,10 +166,10 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
   public override unsafe void UpdateBehaviour()
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-    IntPtr zero = IntPtr.Zero;
+    IntPtr exception = IntPtr.Zero;
     IntPtr* args = (IntPtr*) null;
-    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_UpdateBehaviour_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out zero);
-    Il2CppException.RaiseExceptionIfNecessary(zero);
+    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_UpdateBehaviour_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -177,10 +177,10 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
   public override unsafe void UpdateDetection()
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-    IntPtr zero = IntPtr.Zero;
+    IntPtr exception = IntPtr.Zero;
     IntPtr* args = (IntPtr*) null;
-    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_UpdateDetection_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out zero);
-    Il2CppException.RaiseExceptionIfNecessary(zero);
+    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_UpdateDetection_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 811261, XrefRangeEnd = 811265, MetadataInitTokenRva = 42054812, MetadataInitFlagRva = 52849338)]
@@ -188,12 +188,12 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
   public unsafe bool CanApproachTarget()
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-    IntPtr zero = IntPtr.Zero;
+    IntPtr exception = IntPtr.Zero;
     IntPtr* args = (IntPtr*) null;
     // Called directly, not virtually, so overrides in subclasses are never reached through this
     // wrapper.
-    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_CanApproachTarget_Protected_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out zero);
-    Il2CppException.RaiseExceptionIfNecessary(zero);
+    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_CanApproachTarget_Protected_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
     // The boolean result arrives boxed and must be unboxed after the exception check above.
     return *(bool*) IL2CPP.il2cpp_object_unbox(ptr);
   }

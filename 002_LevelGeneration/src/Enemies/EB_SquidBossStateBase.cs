@@ -20,13 +20,13 @@ public class EB_SquidBossStateBase : EB_StateBase
 	public override unsafe void Enter()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		void* intPtr2 = null;
 		// Looked up virtually, so calling Enter on a derived state runs that state's native
 		// override.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
 		// Must follow the invoke, or an exception raised in native Enter is lost.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(15)]
@@ -34,10 +34,10 @@ public class EB_SquidBossStateBase : EB_StateBase
 	public unsafe EB_SquidBossStateBase()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EB_SquidBossStateBase>.NativeClassPtr))
 	{
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		void* intPtr2 = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static EB_SquidBossStateBase()

@@ -25,14 +25,14 @@ public class EB_SquidBoss_Hibernating : EB_SquidBossStateBase
 		// Throws on a wrapper with no native object before any native call is made, so a null
 		// pointer is never passed to the runtime.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		void* intPtr2 = null;
 		// The method is resolved on the object's runtime class, so an override in a further native
 		// subclass runs rather than this class's own body.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-		// A native exception comes back through intPtr instead of being thrown. This turns a
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+		// A native exception comes back through exception instead of being thrown. This turns a
 		// non-null one into a managed exception, so it must follow every invoke.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -40,10 +40,10 @@ public class EB_SquidBoss_Hibernating : EB_SquidBossStateBase
 	public override unsafe void UpdateBehaviour()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		void* intPtr2 = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateBehaviour_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateBehaviour_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(15)]
@@ -51,10 +51,10 @@ public class EB_SquidBoss_Hibernating : EB_SquidBossStateBase
 	public unsafe EB_SquidBoss_Hibernating()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EB_SquidBoss_Hibernating>.NativeClassPtr))
 	{
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		void* intPtr2 = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static EB_SquidBoss_Hibernating()

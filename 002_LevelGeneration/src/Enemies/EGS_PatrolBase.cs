@@ -12,10 +12,10 @@ public class EGS_PatrolBase : EGS_Base
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 820424, RefRangeEnd = 820425, XrefRangeStart = 820414, XrefRangeEnd = 820424, MetadataInitTokenRva = 42056592L, MetadataInitFlagRva = 52842758L)]
 	public unsafe static global::UnityEngine.Vector3 GetRndDir()
 	{
-		nint num;
+		nint exception;
 		void* ptr = null;
-		nint returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EGS_PatrolBase.NativeMethodInfoPtr_GetRndDir_Public_Static_Vector3_0, 0, (void**)ptr, out num);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+		nint returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EGS_PatrolBase.NativeMethodInfoPtr_GetRndDir_Public_Static_Vector3_0, 0, (void**)ptr, out exception);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The runtime returns the Vector3 boxed; unboxing gives a pointer to its data, which is
 		// copied out before returning.
 		return *(global::UnityEngine.Vector3*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returned);
@@ -25,13 +25,13 @@ public class EGS_PatrolBase : EGS_Base
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 820425, XrefRangeEnd = 820450, MetadataInitTokenRva = 42056572L, MetadataInitFlagRva = 52842759L)]
 	public unsafe static global::UnityEngine.Vector3 GetGoodRoomPosition(AIGraph.AIG_CourseNode node)
 	{
-		nint num;
+		nint exception;
 		// One argument slot holds the node's native pointer; a null node is passed as a zero
 		// pointer rather than rejected here.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(node);
-		nint returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EGS_PatrolBase.NativeMethodInfoPtr_GetGoodRoomPosition_Public_Static_Vector3_AIG_CourseNode_0, 0, ptr, out num);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+		nint returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EGS_PatrolBase.NativeMethodInfoPtr_GetGoodRoomPosition_Public_Static_Vector3_AIG_CourseNode_0, 0, ptr, out exception);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Same boxed return as GetRndDir: the Vector3 is copied out of the unboxed data.
 		return *(global::UnityEngine.Vector3*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returned);
 	}
@@ -41,10 +41,10 @@ public class EGS_PatrolBase : EGS_Base
 	public unsafe EGS_PatrolBase()
 		: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<EGS_PatrolBase>.NativeClassPtr))
 	{
-		nint num;
+		nint exception;
 		void* ptr = null;
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EGS_PatrolBase.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EGS_PatrolBase.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static EGS_PatrolBase()

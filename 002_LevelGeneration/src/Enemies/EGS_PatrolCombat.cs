@@ -14,10 +14,10 @@ public class EGS_PatrolCombat : EGS_PatrolBase
 	{
 		// Throws early when the wrapper has no native object, before any runtime call is made.
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint num;
+		nint exception;
 		void* ptr = null;
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), EGS_PatrolCombat.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), EGS_PatrolCombat.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(16)]
@@ -25,10 +25,10 @@ public class EGS_PatrolCombat : EGS_PatrolBase
 	public unsafe EGS_PatrolCombat()
 		: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<EGS_PatrolCombat>.NativeClassPtr))
 	{
-		nint num;
+		nint exception;
 		void* ptr = null;
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EGS_PatrolCombat.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EGS_PatrolCombat.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -36,10 +36,10 @@ public class EGS_PatrolCombat : EGS_PatrolBase
 	public override unsafe void Enter()
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint num;
+		nint exception;
 		void* ptr = null;
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), EGS_PatrolCombat.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), EGS_PatrolCombat.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static EGS_PatrolCombat()

@@ -215,17 +215,17 @@ public class EnemyTransformSync : MonoBehaviour
 			// The result is discarded. The call only makes sure the native object exists before
 			// the argument is marshalled.
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr exception;
 			// One stack slot holds the single argument, passed as a native object pointer. A null
 			// handler is passed as a zero pointer.
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 			// Any exception thrown inside the native method comes back through the out pointer
 			// instead of unwinding through this frame.
-			IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.NativeMethodInfoPtr_add_DataReceived_Public_add_Void_Action_1_pEnemyTransformData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.NativeMethodInfoPtr_add_DataReceived_Public_add_Void_Action_1_pEnemyTransformData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
 			// Rethrows that native exception as a managed one. With no exception the call returns
 			// normally.
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[SpecialName]
@@ -236,11 +236,11 @@ public class EnemyTransformSync : MonoBehaviour
 			// Removing must pass the native reference of the same handler that was added, not just
 			// an equal-looking wrapper.
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr exception;
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.NativeMethodInfoPtr_remove_DataReceived_Public_rem_Void_Action_1_pEnemyTransformData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.NativeMethodInfoPtr_remove_DataReceived_Public_rem_Void_Action_1_pEnemyTransformData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(1)]
@@ -250,11 +250,11 @@ public class EnemyTransformSync : MonoBehaviour
 			// The agent is passed as a native object pointer. A null agent becomes a zero pointer
 			// and is passed to the native method unchecked.
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr exception;
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(enemyAgent);
-			IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.NativeMethodInfoPtr_Setup_Public_Void_EnemyAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.NativeMethodInfoPtr_Setup_Public_Void_EnemyAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(1)]
@@ -262,11 +262,11 @@ public class EnemyTransformSync : MonoBehaviour
 		public unsafe void CaptureToBufferFallback()
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr exception;
 			// No arguments, so a null argument array is passed.
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.NativeMethodInfoPtr_CaptureToBufferFallback_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.NativeMethodInfoPtr_CaptureToBufferFallback_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(1)]
@@ -274,10 +274,10 @@ public class EnemyTransformSync : MonoBehaviour
 		public unsafe void CaptureToBuffer()
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr exception;
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.NativeMethodInfoPtr_CaptureToBuffer_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.NativeMethodInfoPtr_CaptureToBuffer_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -287,10 +287,10 @@ public class EnemyTransformSync : MonoBehaviour
 			// This only forwards to the native per-frame method; it adds no timing of its own
 			// around m_nextSyncTime or m_syncRate.
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr exception;
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.NativeMethodInfoPtr_Update_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.NativeMethodInfoPtr_Update_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -300,22 +300,22 @@ public class EnemyTransformSync : MonoBehaviour
 			// Forwards to the native teardown; the wrapper object itself stays valid until it is
 			// collected.
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr exception;
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.NativeMethodInfoPtr_OnDestroy_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.NativeMethodInfoPtr_OnDestroy_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 814891, XrefRangeEnd = 814906, MetadataInitTokenRva = 41257480L, MetadataInitFlagRva = 52847790L)]
 		public unsafe EnemyTransformSync() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EnemyTransformSync>.NativeClassPtr))
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
 			// A failing native constructor surfaces here as a managed exception after the native
 			// object has already been allocated.
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -403,10 +403,10 @@ public class EnemyTransformSync : MonoBehaviour
 			[CachedScanResults(RefRangeStart = 11806, RefRangeEnd = 14198, XrefRangeStart = 11806, XrefRangeEnd = 14198, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe __c() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EnemyTransformSync.__c>.NativeClassPtr))
 			{
-				IntPtr intPtr;
+				IntPtr exception;
 				IntPtr* intPtr2 = null;
-				IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.__c.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.__c.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			/// <summary>

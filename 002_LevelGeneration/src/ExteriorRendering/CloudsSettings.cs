@@ -20,11 +20,11 @@ namespace ExteriorRendering
 			[CallerCount(0)]
 			get
 			{
-				IntPtr intPtr;
-				IntPtr num = IL2CPP.il2cpp_runtime_invoke(CloudsSettings.NativeMethodInfoPtr_get_instance_Public_Static_get_CloudsSettings_0, IntPtr.Zero, (void**)null, out intPtr);
-				// A native exception is reported through intPtr rather than thrown. This call
+				IntPtr exception;
+				IntPtr num = IL2CPP.il2cpp_runtime_invoke(CloudsSettings.NativeMethodInfoPtr_get_instance_Public_Static_get_CloudsSettings_0, IntPtr.Zero, (void**)null, out exception);
+				// A native exception is reported through exception rather than thrown. This call
 				// turns it into a managed exception before the result is used.
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr intPtr2 = num;
 				CloudsSettings cloudsSettings;
 				// A zero pointer means no instance is set and becomes null. Otherwise a new
@@ -48,10 +48,10 @@ namespace ExteriorRendering
 				// array of argument pointers. A null value passes a zero pointer.
 				IntPtr* args = stackalloc IntPtr[1];
 				*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr intPtr;
+				IntPtr exception;
 				// The target is IntPtr.Zero because the native setter is static.
-				IL2CPP.il2cpp_runtime_invoke(CloudsSettings.NativeMethodInfoPtr_set_instance_Private_Static_set_Void_CloudsSettings_0, IntPtr.Zero, (void**)args, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IL2CPP.il2cpp_runtime_invoke(CloudsSettings.NativeMethodInfoPtr_set_instance_Private_Static_set_Void_CloudsSettings_0, IntPtr.Zero, (void**)args, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 
@@ -59,41 +59,41 @@ namespace ExteriorRendering
 		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 783026L, XrefRangeEnd = 783034L, MetadataInitTokenRva = 41243748L, MetadataInitFlagRva = 52842196L)]
 		public unsafe void OnValidate()
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			// The call fails if this wrapper has no native object. Unity lifecycle methods run
 			// natively, so calling this forwards the same native logic on demand.
-			IL2CPP.il2cpp_runtime_invoke(CloudsSettings.NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(CloudsSettings.NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 783034L, XrefRangeEnd = 783037L, MetadataInitTokenRva = 41243892L, MetadataInitFlagRva = 52842295L)]
 		[CallerCount(0)]
 		public unsafe void OnEnable()
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			// Forwards to the native OnEnable on this object. Exceptions surface as managed
 			// exceptions.
-			IL2CPP.il2cpp_runtime_invoke(CloudsSettings.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(CloudsSettings.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 783037L, XrefRangeEnd = 783067L, MetadataInitTokenRva = 41243768L, MetadataInitFlagRva = 52842197L)]
 		[CallerCount(0)]
 		public unsafe void Update()
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			// Forwards to the native Update on this object. Each call crosses into the runtime.
-			IL2CPP.il2cpp_runtime_invoke(CloudsSettings.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(CloudsSettings.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 783067L, XrefRangeEnd = 783068L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe CloudsSettings() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CloudsSettings>.NativeClassPtr))
 		{
-			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(CloudsSettings.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(CloudsSettings.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		static CloudsSettings()

@@ -19,12 +19,12 @@ namespace FX_EffectSystem
 		public unsafe void Load()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr exception;
 			void** ptr = null;
 			// Loading happens entirely on the native side; this wrapper only forwards the call and
 			// rethrows native errors.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FX_EffectBundle.NativeMethodInfoPtr_Load_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FX_EffectBundle.NativeMethodInfoPtr_Load_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public unsafe Il2CppReferenceArray<GameObject> m_effects
@@ -65,10 +65,10 @@ namespace FX_EffectSystem
 		public unsafe FX_EffectBundle()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FX_EffectBundle>.NativeClassPtr))
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FX_EffectBundle.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FX_EffectBundle.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		static FX_EffectBundle()

@@ -292,8 +292,8 @@ public abstract class HttpClient : Il2CppSystem.Object
         args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(payload);
         // The payload is serialized by the native method, so whatever settings the native side
         // applies take effect here, not any managed settings.
-        var intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Serialize_Private_Static_String_Object_0, IntPtr.Zero, (void**)args, out IntPtr val);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val);
+        var intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Serialize_Private_Static_String_Object_0, IntPtr.Zero, (void**)args, out IntPtr exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr);
     }
 

@@ -36,9 +36,9 @@ public class AtmosphereDataBlock : GameDataBlockBase<AtmosphereDataBlock>
 			// The first call only asserts the wrapper points at a live native object and throws
 			// before any native invoke is attempted.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightColor_Public_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightColor_Public_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The getter returns a boxed Color; unboxing yields a pointer into the box, so the
 			// value is copied out here before the box can be collected.
 			return *(Color*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -51,9 +51,9 @@ public class AtmosphereDataBlock : GameDataBlockBase<AtmosphereDataBlock>
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlanetAlbedo_Public_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlanetAlbedo_Public_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(Color*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
@@ -65,19 +65,19 @@ public class AtmosphereDataBlock : GameDataBlockBase<AtmosphereDataBlock>
 	{
 		// Creates the native object first via the chained constructor, then runs its managed
 		// constructor on it; a native exception surfaces as a managed one.
-		IntPtr intPtr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 767293, XrefRangeEnd = 767298, MetadataInitTokenRva = 41353108L, MetadataInitFlagRva = 52847845L)]
 	public unsafe static void Setup()
 	{
-		IntPtr intPtr;
+		IntPtr exception;
 		// Static native method, so the instance pointer is zero.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Static_Void_0, IntPtr.Zero, null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Static_Void_0, IntPtr.Zero, null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static AtmosphereDataBlock()

@@ -54,13 +54,13 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = (IntPtr)0;
+			IntPtr exception = (IntPtr)0;
 			void** ptr2 = null;
 			// A getter takes no arguments, so a null argument array is passed.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Condition_Public_get_BoosterCondition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
-			// A native exception is stored in ptr rather than thrown, and is raised here as a
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Condition_Public_get_BoosterCondition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			// A native exception is stored in exception rather than thrown, and is raised here as a
 			// managed exception.
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native getter returns the enum boxed, so the value is read out of the unboxed
 			// data.
 			return *(BoosterCondition*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -73,10 +73,10 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = (IntPtr)0;
+			IntPtr exception = (IntPtr)0;
 			void** ptr2 = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PublicShortName_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PublicShortName_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Wraps the boxed LocalizedText the native getter returned; the wrapper refers to that
 			// box, not to the field.
 			return new LocalizedText(intPtr);
@@ -86,11 +86,11 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = (IntPtr)0;
+			IntPtr exception = (IntPtr)0;
 			void** ptr2 = stackalloc void*[1];
 			*ptr2 = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PublicShortName_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PublicShortName_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 
@@ -100,10 +100,10 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = (IntPtr)0;
+			IntPtr exception = (IntPtr)0;
 			void** ptr2 = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PublicName_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PublicName_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return new LocalizedText(intPtr);
 		}
 		[CallerCount(0)]
@@ -111,11 +111,11 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = (IntPtr)0;
+			IntPtr exception = (IntPtr)0;
 			void** ptr2 = stackalloc void*[1];
 			*ptr2 = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PublicName_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PublicName_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 
@@ -125,10 +125,10 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = (IntPtr)0;
+			IntPtr exception = (IntPtr)0;
 			void** ptr2 = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Description_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Description_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return new LocalizedText(intPtr);
 		}
 		[CallerCount(0)]
@@ -136,11 +136,11 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = (IntPtr)0;
+			IntPtr exception = (IntPtr)0;
 			void** ptr2 = stackalloc void*[1];
 			*ptr2 = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Description_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Description_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 
@@ -151,10 +151,10 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = (IntPtr)0;
+			IntPtr exception = (IntPtr)0;
 			void** ptr2 = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IconPath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IconPath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A null native string converts to null.
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -163,11 +163,11 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = (IntPtr)0;
+			IntPtr exception = (IntPtr)0;
 			void** ptr2 = stackalloc void*[1];
 			*ptr2 = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IconPath_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IconPath_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 
@@ -176,21 +176,21 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 	public unsafe BoosterImplantConditionDataBlock()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BoosterImplantConditionDataBlock>.NativeClassPtr))
 	{
-		IntPtr ptr = (IntPtr)0;
+		IntPtr exception = (IntPtr)0;
 		void** ptr2 = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 767334, XrefRangeEnd = 767346, MetadataInitTokenRva = 41964068L, MetadataInitFlagRva = 52847849L)]
 	public unsafe static void Setup()
 	{
-		IntPtr ptr = (IntPtr)0;
+		IntPtr exception = (IntPtr)0;
 		void** ptr2 = null;
 		// Setup is static, so no instance pointer is passed.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Static_Void_0, (IntPtr)0, ptr2, ref ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Static_Void_0, (IntPtr)0, ptr2, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static BoosterImplantConditionDataBlock()

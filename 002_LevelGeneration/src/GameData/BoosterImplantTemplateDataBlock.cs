@@ -19,12 +19,12 @@ namespace GameData
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 767401, XrefRangeEnd = 767427, MetadataInitTokenRva = 41966184, MetadataInitFlagRva = 52847858)]
 		public unsafe BoosterImplantTemplateDataBlock() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BoosterImplantTemplateDataBlock>.NativeClassPtr))
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			// No arguments are passed, so the argument array is null.
-			IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			// If the native constructor threw, the native exception is rethrown here as a managed
 			// exception, and the wrapper is left bound to a partly built object.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public unsafe static Il2CppSystem.Collections.Generic.Dictionary<BoosterEffectCategory, uint> s_effectCategoryPrefixLookup
@@ -218,11 +218,11 @@ namespace GameData
 				// This first call only checks that a native object exists. Its result is discarded
 				// and the next call resolves the pointer again.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
+				IntPtr exception = IntPtr.Zero;
 				// For value-type results, runtime_invoke returns a boxed native object; it is
 				// unboxed below to read the bool.
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_Deprecated_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_Deprecated_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Dereferences the unboxed data as a bool. This holds only while the native getter
 				// returns a boolean.
 				return *(bool*)(IL2CPP.il2cpp_object_unbox(value));
@@ -235,9 +235,9 @@ namespace GameData
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_PublicName_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr exception = IntPtr.Zero;
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_PublicName_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A LocalizedText result comes back boxed as well, and the wrapper holds that
 				// boxed copy, not the backing field.
 				return new LocalizedText(value);
@@ -247,13 +247,13 @@ namespace GameData
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
+				IntPtr exception = IntPtr.Zero;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_PublicName_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
+				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_PublicName_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 				// Any exception the native setter raised is surfaced here. The returned pointer is
 				// not used because the setter returns void.
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 
@@ -263,9 +263,9 @@ namespace GameData
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_Description_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr exception = IntPtr.Zero;
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_Description_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return new LocalizedText(value);
 			}
 			[CallerCount(0)]
@@ -273,11 +273,11 @@ namespace GameData
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
+				IntPtr exception = IntPtr.Zero;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_Description_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_Description_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 
@@ -287,9 +287,9 @@ namespace GameData
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_DurationRange_Public_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr exception = IntPtr.Zero;
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_DurationRange_Public_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The Vector2 comes back boxed and is copied out by value. Whether x is the lower
 				// bound and y the upper bound is decided by native code and data.
 				return *(Vector2*)(IL2CPP.il2cpp_object_unbox(value));
@@ -302,9 +302,9 @@ namespace GameData
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_DropWeight_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr exception = IntPtr.Zero;
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_DropWeight_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The drop weight is copied out of the boxed float. Changing the returned value
 				// does not affect the block.
 				return *(float*)(IL2CPP.il2cpp_object_unbox(value));
@@ -318,9 +318,9 @@ namespace GameData
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_Conditions_Public_get_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr exception = IntPtr.Zero;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_Conditions_Public_get_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Collections.Generic.List<uint> result;
 				// A null native list maps to null, so callers must handle null as well as an empty
 				// list.
@@ -339,11 +339,11 @@ namespace GameData
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
+				IntPtr exception = IntPtr.Zero;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_Conditions_Public_set_Void_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_Conditions_Public_set_Void_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 
@@ -353,9 +353,9 @@ namespace GameData
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_RandomConditions_Public_get_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr exception = IntPtr.Zero;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_RandomConditions_Public_get_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Collections.Generic.List<uint> result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -372,13 +372,13 @@ namespace GameData
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
+				IntPtr exception = IntPtr.Zero;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 				// The native setter receives a pointer to the list; the list is not copied, so
 				// later edits to it through any wrapper are seen by this block.
-				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_RandomConditions_Public_set_Void_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_RandomConditions_Public_set_Void_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 
@@ -388,9 +388,9 @@ namespace GameData
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_Effects_Public_get_List_1_BoosterImplantEffectInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr exception = IntPtr.Zero;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_Effects_Public_get_List_1_BoosterImplantEffectInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Collections.Generic.List<BoosterImplantEffectInstance> result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -407,11 +407,11 @@ namespace GameData
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
+				IntPtr exception = IntPtr.Zero;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_Effects_Public_set_Void_List_1_BoosterImplantEffectInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_Effects_Public_set_Void_List_1_BoosterImplantEffectInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 
@@ -422,9 +422,9 @@ namespace GameData
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_RandomEffects_Public_get_List_1_List_1_BoosterImplantEffectInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr exception = IntPtr.Zero;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_RandomEffects_Public_get_List_1_List_1_BoosterImplantEffectInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<BoosterImplantEffectInstance>> result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -443,11 +443,11 @@ namespace GameData
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
+				IntPtr exception = IntPtr.Zero;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_RandomEffects_Public_set_Void_List_1_List_1_BoosterImplantEffectInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_RandomEffects_Public_set_Void_List_1_List_1_BoosterImplantEffectInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 
@@ -458,9 +458,9 @@ namespace GameData
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_ImplantCategory_Public_get_BoosterImplantCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr exception = IntPtr.Zero;
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_ImplantCategory_Public_get_BoosterImplantCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The enum is read straight from the unboxed data, so the managed enum must have
 				// the same underlying size as the native one.
 				return *(BoosterImplantCategory*)(IL2CPP.il2cpp_object_unbox(value));
@@ -474,9 +474,9 @@ namespace GameData
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_MainEffectType_Public_get_BoosterEffectCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr exception = IntPtr.Zero;
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_MainEffectType_Public_get_BoosterEffectCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Same layout rule as ImplantCategory: BoosterEffectCategory must match the native
 				// enum's underlying type.
 				return *(BoosterEffectCategory*)(IL2CPP.il2cpp_object_unbox(value));
@@ -487,13 +487,13 @@ namespace GameData
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 767427, XrefRangeEnd = 767491, MetadataInitTokenRva = 41966124, MetadataInitFlagRva = 52847859)]
 		public unsafe static void Setup()
 		{
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			// A static method is invoked with a zero instance pointer. Setup must not run before
 			// the static constructor has resolved the method pointer.
-			IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_Setup_Public_Static_Void_0, IntPtr.Zero, (void**)null, out zero);
+			IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_Setup_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
 			// An exception thrown during native Setup is rethrown as a managed exception. Any
 			// state Setup changed before the throw is not rolled back.
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		static BoosterImplantTemplateDataBlock()

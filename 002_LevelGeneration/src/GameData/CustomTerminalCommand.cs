@@ -27,15 +27,15 @@ namespace GameData
                 // This first call only throws if the wrapper no longer points at a native object;
                 // its result is unused.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                IntPtr intPtr;
+                IntPtr exception;
                 // One slot holds the single argument; the string is converted to a native string
                 // before the call.
                 IntPtr* ptr = stackalloc IntPtr[(int)(uint)1];
                 *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_set_Command_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_set_Command_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
                 // A native exception reported through the out pointer is rethrown here as a
                 // managed exception.
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             [CallerCount(7)]
@@ -43,10 +43,10 @@ namespace GameData
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                IntPtr intPtr;
+                IntPtr exception;
                 IntPtr* ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_get_Command_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_get_Command_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native string is copied into a new managed string, so each read allocates.
                 return IL2CPP.Il2CppStringToManaged(intPtr2);
             }
@@ -59,21 +59,21 @@ namespace GameData
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                IntPtr intPtr;
+                IntPtr exception;
                 IntPtr* ptr = stackalloc IntPtr[(int)(uint)1];
                 *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)value));
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_set_CommandDesc_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_set_CommandDesc_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             [CallerCount(0)]
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                IntPtr intPtr;
+                IntPtr exception;
                 void* ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_get_CommandDesc_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_get_CommandDesc_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The returned pointer is a boxed value, wrapped as a new LocalizedText each time.
                 return new LocalizedText(intPtr2);
             }
@@ -86,11 +86,11 @@ namespace GameData
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                IntPtr intPtr;
+                IntPtr exception;
                 IntPtr* ptr = stackalloc IntPtr[(int)(uint)1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_set_PostCommandOutputs_Public_set_Void_List_1_TerminalOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_set_PostCommandOutputs_Public_set_Void_List_1_TerminalOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             [CallerCount(3)]
@@ -98,10 +98,10 @@ namespace GameData
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                IntPtr intPtr;
+                IntPtr exception;
                 void* ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_get_PostCommandOutputs_Public_get_List_1_TerminalOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_get_PostCommandOutputs_Public_get_List_1_TerminalOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 List<TerminalOutput> result;
                 // A zero pointer means the native list is null; wrapping it would give a wrapper
                 // over nothing, so null is returned instead.
@@ -124,11 +124,11 @@ namespace GameData
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                IntPtr intPtr;
+                IntPtr exception;
                 IntPtr* ptr = stackalloc IntPtr[(int)(uint)1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_set_CommandEvents_Public_set_Void_List_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_set_CommandEvents_Public_set_Void_List_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             [CallerCount(9)]
@@ -136,10 +136,10 @@ namespace GameData
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                IntPtr intPtr;
+                IntPtr exception;
                 void* ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_get_CommandEvents_Public_get_List_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_get_CommandEvents_Public_get_List_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 List<WardenObjectiveEventData> result;
                 // A zero pointer means no event list is set, and null is returned rather than an
                 // empty list.
@@ -161,10 +161,10 @@ namespace GameData
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                IntPtr intPtr;
+                IntPtr exception;
                 void* ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_get_SpecialCommandRule_Public_get_TERM_CommandRule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_get_SpecialCommandRule_Public_get_TERM_CommandRule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native getter returns the rule boxed, so the value is read out of the box by
                 // copy; later changes to the returned struct never reach the native object.
                 return *(LevelGeneration.TERM_CommandRule*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -177,10 +177,10 @@ namespace GameData
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 776132, XrefRangeEnd = 776144, MetadataInitTokenRva = 41316568L, MetadataInitFlagRva = 52847892L)]
         public unsafe CustomTerminalCommand() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CustomTerminalCommand>.NativeClassPtr))
         {
-            IntPtr intPtr;
+            IntPtr exception;
             void* ptr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         static CustomTerminalCommand()

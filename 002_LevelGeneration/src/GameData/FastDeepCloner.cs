@@ -102,8 +102,8 @@ public class FastDeepCloner : Il2CppSystem.Object
     public unsafe Il2CppSystem.Object Clone()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clone_Public_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr);
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clone_Public_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         return (result == System.IntPtr.Zero) ? null : new Il2CppSystem.Object(result);
     }
 
@@ -113,8 +113,8 @@ public class FastDeepCloner : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Uses the per-T closed method, not the open one stored in the static field.
-        System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Clone_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr2);
-        Il2CppException.RaiseExceptionIfNecessary(ptr2);
+        System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Clone_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         // Converts the returned pointer to T, covering both reference and value types.
         return IL2CPP.PointerToValueGeneric<T>(ptr, false, true);
     }
@@ -124,8 +124,8 @@ public class FastDeepCloner : Il2CppSystem.Object
     public unsafe Il2CppSystem.Object DeepClone()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeepClone_Private_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr);
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeepClone_Private_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         // Zero result gives null; any other result is wrapped as a plain Il2CppSystem.Object, so
         // callers must cast to the concrete wrapper type themselves.
         return (result == System.IntPtr.Zero) ? null : new Il2CppSystem.Object(result);

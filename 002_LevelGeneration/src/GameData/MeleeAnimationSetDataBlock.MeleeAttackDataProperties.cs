@@ -170,13 +170,13 @@ public partial class MeleeAnimationSetDataBlock : GameDataBlockBase<MeleeAnimati
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
+				IntPtr exception;
 				// Calls the native getter through il2cpp_runtime_invoke, so any logic inside that
 				// getter runs, unlike the direct field reads of the AnimHash slots above.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_get_Side_Public_get_eMeleeAttackSide_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_get_Side_Public_get_eMeleeAttackSide_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				// A managed-runtime exception comes back through the out pointer, and this turns
 				// it into a thrown .NET exception before the boxed result is touched.
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The invoke returns a boxed enum, so the value is read from the unboxed data
 				// pointer; this relies on eMeleeAttackSide having the same layout on both sides.
 				return *(Gear.eMeleeAttackSide*)((IntPtr)((byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2)));
@@ -190,9 +190,9 @@ public partial class MeleeAnimationSetDataBlock : GameDataBlockBase<MeleeAnimati
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_get_Anim_Public_get_AnimHash_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_get_Anim_Public_get_AnimHash_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				MeleeAnimationSetDataBlock.AnimHash result;
 				// A null return from the native getter maps to null here; otherwise the returned
 				// object pointer is wrapped in a new AnimHash.
@@ -211,15 +211,15 @@ public partial class MeleeAnimationSetDataBlock : GameDataBlockBase<MeleeAnimati
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
+				IntPtr exception;
 				// The runtime takes arguments as an array of pointers; a reference-type argument
 				// is passed as its object pointer, held in a one-slot stack buffer for the call.
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 				// Setting goes through the native setter method rather than the backing field, so
 				// any side effects of that setter apply.
-				IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_set_Anim_Public_set_Void_AnimHash_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_set_Anim_Public_set_Void_AnimHash_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 
@@ -229,9 +229,9 @@ public partial class MeleeAnimationSetDataBlock : GameDataBlockBase<MeleeAnimati
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_get_AnimBlendIn_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_get_AnimBlendIn_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The float result arrives boxed, so it is read through il2cpp_object_unbox; the
 				// same pattern repeats for each frame-time getter below.
 				return *(float*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
@@ -244,12 +244,12 @@ public partial class MeleeAnimationSetDataBlock : GameDataBlockBase<MeleeAnimati
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
+				IntPtr exception;
 				// This getter's value comes from the native getter; both a time field and a
 				// frame-time field exist for it, and which one the getter reads is decided in
 				// native code, not here.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_get_AttackLengthFrameTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_get_AttackLengthFrameTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(float*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 			}
 		}
@@ -260,9 +260,9 @@ public partial class MeleeAnimationSetDataBlock : GameDataBlockBase<MeleeAnimati
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_get_AttackHitFrameTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_get_AttackHitFrameTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(float*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 			}
 		}
@@ -273,11 +273,11 @@ public partial class MeleeAnimationSetDataBlock : GameDataBlockBase<MeleeAnimati
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
+				IntPtr exception;
 				// DamageStartFrameTime and DamageEndFrameTime are read independently; no check
 				// here keeps the start before the end.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_get_DamageStartFrameTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_get_DamageStartFrameTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(float*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 			}
 		}
@@ -288,9 +288,9 @@ public partial class MeleeAnimationSetDataBlock : GameDataBlockBase<MeleeAnimati
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_get_DamageEndFrameTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_get_DamageEndFrameTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(float*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 			}
 		}
@@ -301,9 +301,9 @@ public partial class MeleeAnimationSetDataBlock : GameDataBlockBase<MeleeAnimati
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_get_AttackCamFwdHitFrameTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_get_AttackCamFwdHitFrameTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(float*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 			}
 		}
@@ -314,9 +314,9 @@ public partial class MeleeAnimationSetDataBlock : GameDataBlockBase<MeleeAnimati
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_get_ComboEarlyFrameTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_get_ComboEarlyFrameTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(float*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 			}
 		}
@@ -325,11 +325,11 @@ public partial class MeleeAnimationSetDataBlock : GameDataBlockBase<MeleeAnimati
 		[CachedScanResults(RefRangeStart = 11806, RefRangeEnd = 14198, XrefRangeStart = 11806, XrefRangeEnd = 14198, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe MeleeAttackData() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MeleeAnimationSetDataBlock.MeleeAttackData>.NativeClassPtr))
 		{
-			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// If the native constructor throws, the exception is raised here after the object has
 			// already been allocated.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>

@@ -105,13 +105,13 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 			// Throws if this wrapper has no native pointer, before anything is invoked; the call
 			// is repeated as the invoke argument below.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr exception;
 			// Calls the native getter rather than reading the backing field, so any logic in the
 			// native getter applies; the result comes back boxed and must be unboxed.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FeedbackMeleeHitNormal_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FeedbackMeleeHitNormal_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// Turns a native exception reported through the out pointer into a managed one; it
 			// must run before unboxing, since the result is not usable on failure.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Unboxes the returned object and reads it as uint; the cast must match the native
 			// return type or the bits are misread.
 			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -124,9 +124,9 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FeedbackMeleeHitHard_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FeedbackMeleeHitHard_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
@@ -138,9 +138,9 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InitialFoley_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InitialFoley_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
@@ -151,9 +151,9 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SwishRegularLeft_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SwishRegularLeft_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
@@ -165,9 +165,9 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SwishRegularRight_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SwishRegularRight_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
@@ -178,11 +178,11 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr exception;
 			// Same invoke pattern as the other getters, but the native return type is Single, so
 			// the unbox below reads a float.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SwishRegularDelay_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SwishRegularDelay_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Read as float to match the native Single return; a delay value, not a sound event ID
 			// like the other members.
 			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -195,9 +195,9 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SwishHeavy_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SwishHeavy_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
@@ -208,9 +208,9 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShoveHit_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShoveHit_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
@@ -221,9 +221,9 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Charge_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Charge_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
@@ -234,9 +234,9 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Charged_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Charged_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
@@ -247,9 +247,9 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChargedCancelWarning_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChargedCancelWarning_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
@@ -260,9 +260,9 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerCancelCharge_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerCancelCharge_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
@@ -271,12 +271,12 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 777526, XrefRangeEnd = 777544, MetadataInitTokenRva = 41253448L, MetadataInitFlagRva = 52850479L)]
 	public unsafe static void Setup()
 	{
-		IntPtr intPtr;
+		IntPtr exception;
 		// Static native method, so the instance argument is IntPtr.Zero and no arguments are
 		// passed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Static_Void_0, IntPtr.Zero, null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		// Any exception thrown inside the native Setup is rethrown here as a managed exception.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -288,11 +288,11 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 	public unsafe MeleeSFXDataBlock()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MeleeSFXDataBlock>.NativeClassPtr))
 	{
-		IntPtr intPtr;
+		IntPtr exception;
 		// Runs the native constructor on the object just allocated; without it the native fields
 		// keep their zero-initialized values.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>

@@ -64,23 +64,23 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 			// Throws early if this wrapper no longer points at a native object, before any
 			// argument is converted.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// The managed string is copied into a native string; a null value is passed through as
 			// a zero pointer.
 			IntPtr intPtr2 = IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WorldEventObjectFilter_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WorldEventObjectFilter_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out exception);
 			// Turns a native exception reported through the out pointer into a managed throw;
 			// without it a failed set would go unnoticed.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		[CallerCount(7)]
 		[CachedScanResults(RefRangeStart = 11619, RefRangeEnd = 11626, XrefRangeStart = 11619, XrefRangeEnd = 11626, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
-			IntPtr mem = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldEventObjectFilter_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = default(IntPtr);
+			IntPtr mem = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldEventObjectFilter_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A native null string comes back as a managed null.
 			return IL2CPP.Il2CppStringToManaged(mem);
 		}
@@ -92,9 +92,9 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsWardenObjective_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsWardenObjective_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native getter returns a boxed bool, so the result pointer is unboxed and read in
 			// place; an exception is checked first so a failed call never reaches the unbox.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -107,9 +107,9 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WardenObjectiveChainIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WardenObjectiveChainIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Same boxed-return rule as IsWardenObjective: the int is read from inside the box the
 			// native call returned.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -123,21 +123,21 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// Unlike the instance pointer, the value may be null, so the non-throwing conversion
 			// is used and a null list clears the field.
 			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalLogFiles_Public_set_Void_List_1_TerminalLogFileData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalLogFiles_Public_set_Void_List_1_TerminalLogFileData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		[CallerCount(1)]
 		[CachedScanResults(RefRangeStart = 11760, RefRangeEnd = 11761, XrefRangeStart = 11760, XrefRangeEnd = 11761, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalLogFiles_Public_get_List_1_TerminalLogFileData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalLogFiles_Public_get_List_1_TerminalLogFileData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer yields null; otherwise a new wrapper is built each call, so two reads
 			// give different wrapper objects over the same native list.
 			return (!(intPtr2 == IntPtr.Zero)) ? new List<TerminalLogFileData>(intPtr2) : null;
@@ -151,20 +151,20 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// Null is allowed here and passed as a zero pointer.
 			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_UniqueCommands_Public_set_Void_List_1_CustomTerminalCommand_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_UniqueCommands_Public_set_Void_List_1_CustomTerminalCommand_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		[CallerCount(3)]
 		[CachedScanResults(RefRangeStart = 15950, RefRangeEnd = 15953, XrefRangeStart = 15950, XrefRangeEnd = 15953, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UniqueCommands_Public_get_List_1_CustomTerminalCommand_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UniqueCommands_Public_get_List_1_CustomTerminalCommand_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Each call wraps the native list anew; changes made through any wrapper go to the
 			// same native list.
 			return (!(intPtr2 == IntPtr.Zero)) ? new List<CustomTerminalCommand>(intPtr2) : null;
@@ -178,20 +178,20 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// Null is allowed and stored as a zero pointer.
 			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_StartingStateData_Public_set_Void_TerminalStartStateData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_StartingStateData_Public_set_Void_TerminalStartStateData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		[CallerCount(9)]
 		[CachedScanResults(RefRangeStart = 15963, RefRangeEnd = 15972, XrefRangeStart = 15963, XrefRangeEnd = 15972, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StartingStateData_Public_get_TerminalStartStateData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StartingStateData_Public_get_TerminalStartStateData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer becomes null, so callers must check before use.
 			return (!(intPtr2 == IntPtr.Zero)) ? new TerminalStartStateData(intPtr2) : null;
 		}
@@ -202,22 +202,22 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 	public unsafe SpecificTerminalSpawnData()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SpecificTerminalSpawnData>.NativeClassPtr))
 	{
-		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception = default(IntPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 776231, RefRangeEnd = 776232, XrefRangeStart = 776224, XrefRangeEnd = 776231, MetadataInitTokenRva = 41236580L, MetadataInitFlagRva = 52850532L)]
 	public unsafe static implicit operator TerminalPlacementData(SpecificTerminalSpawnData s)
 	{
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		// A null argument becomes a zero pointer and is passed on; whether that is accepted is up
 		// to the native operator, and any native exception is rethrown here.
 		IntPtr argument = IL2CPP.Il2CppObjectBaseToPtr(s);
 		// Static operator, so the instance pointer passed to the runtime is zero.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_TerminalPlacementData_SpecificTerminalSpawnData_0, IntPtr.Zero, (void**)(&argument), out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_TerminalPlacementData_SpecificTerminalSpawnData_0, IntPtr.Zero, (void**)(&argument), out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A zero result maps to null rather than a wrapper around a zero pointer.
 		return (!(intPtr2 == IntPtr.Zero)) ? new TerminalPlacementData(intPtr2) : null;
 	}
@@ -226,12 +226,12 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 776232, XrefRangeEnd = 776254, MetadataInitTokenRva = 41236548L, MetadataInitFlagRva = 52850533L)]
 	public unsafe static explicit operator SpecificTerminalSpawnData(TerminalPlacementData t)
 	{
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		IntPtr argument = IL2CPP.Il2CppObjectBaseToPtr(t);
 		// Static call like the implicit operator; a native failure surfaces as an exception, and a
 		// zero result becomes null.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_SpecificTerminalSpawnData_TerminalPlacementData_0, IntPtr.Zero, (void**)(&argument), out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_SpecificTerminalSpawnData_TerminalPlacementData_0, IntPtr.Zero, (void**)(&argument), out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return (!(intPtr2 == IntPtr.Zero)) ? new SpecificTerminalSpawnData(intPtr2) : null;
 	}
 

@@ -50,14 +50,14 @@ namespace GameData
             [global::Il2CppInterop.Common.Attributes.CallerCount(1)]
             get
             {
-                IntPtr ptr;
+                IntPtr exception;
                 void** ptr2 = null;
                 // The getter takes no arguments, so the argument array pointer stays null. The
                 // runtime hands back the result as a boxed object.
-                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
+                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
                 // If the native getter threw, it is raised here as a managed exception before the
                 // result is touched, so unboxing never reads from a failed call.
-                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Unboxing gives a pointer to the int stored inside the boxed object. The value is
                 // copied out when it is dereferenced.
                 return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -69,10 +69,10 @@ namespace GameData
             [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
             get
             {
-                IntPtr ptr;
+                IntPtr exception;
                 void** ptr2 = null;
-                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_DistributionWeightType_Public_get_LG_StaticDistributionWeightType_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
-                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_DistributionWeightType_Public_get_LG_StaticDistributionWeightType_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
+                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(global::LevelGeneration.LG_StaticDistributionWeightType*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
@@ -82,10 +82,10 @@ namespace GameData
             [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
             get
             {
-                IntPtr ptr;
+                IntPtr exception;
                 void** ptr2 = null;
-                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_DistributionWeight_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
-                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_DistributionWeight_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
+                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(float*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
@@ -96,10 +96,10 @@ namespace GameData
             [global::Il2CppInterop.Common.Attributes.CallerCount(1)]
             get
             {
-                IntPtr ptr;
+                IntPtr exception;
                 void** ptr2 = null;
-                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_DistributionRandomBlend_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
-                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_DistributionRandomBlend_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
+                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(float*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
@@ -109,10 +109,10 @@ namespace GameData
             [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
             get
             {
-                IntPtr ptr;
+                IntPtr exception;
                 void** ptr2 = null;
-                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_DistributionResultPow_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
-                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_DistributionResultPow_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
+                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(float*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
@@ -126,10 +126,10 @@ namespace GameData
             [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
             get
             {
-                IntPtr ptr;
+                IntPtr exception;
                 void** ptr2 = null;
-                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_StaticSpawnDataId_Public_get_UInt32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
-                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_StaticSpawnDataId_Public_get_UInt32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
+                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(uint*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
@@ -143,10 +143,10 @@ namespace GameData
             [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
             get
             {
-                IntPtr ptr;
+                IntPtr exception;
                 void** ptr2 = null;
-                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_FixedSeed_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
-                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_FixedSeed_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
+                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
@@ -160,12 +160,12 @@ namespace GameData
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 776113, XrefRangeEnd = 776114, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe StaticSpawnDataContainer() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<StaticSpawnDataContainer>.NativeClassPtr))
         {
-            IntPtr ptr;
+            IntPtr exception;
             void** ptr2 = null;
             // The constructor returns void, so the result of the invoke is discarded. Only the
             // exception pointer is checked.
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>

@@ -71,26 +71,26 @@ public class TerminalLogFileData : Il2CppSystem.Object
 			// Called first so that a wrapper without a native object fails before any argument is
 			// marshalled.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// The native invoke takes an array of argument pointers; one slot on the stack holds
 			// the converted string.
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FileName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FileName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
 			// A native exception comes back through the out pointer rather than being thrown, and
 			// is rethrown here as a managed one.
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		[CallerCount(7)]
 		[CachedScanResults(RefRangeStart = 11619, RefRangeEnd = 11626, XrefRangeStart = 11619, XrefRangeEnd = 11626, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// A null argument array is passed because the getter takes no parameters.
 			IntPtr* intPtr = (IntPtr*)IntPtr.Zero.ToPointer();
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FileName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FileName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Copies the native string into a new managed string, so later edits to the returned
 			// value do not reach the native field.
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
@@ -109,20 +109,20 @@ public class TerminalLogFileData : Il2CppSystem.Object
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FileContent_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FileContent_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		[CallerCount(0)]
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = (IntPtr*)IntPtr.Zero.ToPointer();
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FileContent_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FileContent_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The getter wraps the boxed result returned by the invoke.
 			return new Localization.LocalizedText(intPtr2);
 		}
@@ -138,10 +138,10 @@ public class TerminalLogFileData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = (IntPtr*)IntPtr.Zero.ToPointer();
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FileContentOriginalLanguage_Public_get_Language_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FileContentOriginalLanguage_Public_get_Language_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Value-type results come back boxed, so the data is read through the unboxed pointer.
 			return *(Localization.Language*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -154,10 +154,10 @@ public class TerminalLogFileData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = (IntPtr*)IntPtr.Zero.ToPointer();
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AttachedAudioFile_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AttachedAudioFile_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
@@ -173,10 +173,10 @@ public class TerminalLogFileData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = (IntPtr*)IntPtr.Zero.ToPointer();
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AttachedAudioByteSize_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AttachedAudioByteSize_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
@@ -188,10 +188,10 @@ public class TerminalLogFileData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = (IntPtr*)IntPtr.Zero.ToPointer();
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerDialogToTriggerAfterAudio_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerDialogToTriggerAfterAudio_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
@@ -205,9 +205,9 @@ public class TerminalLogFileData : Il2CppSystem.Object
 	public unsafe TerminalLogFileData()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TerminalLogFileData>.NativeClassPtr))
 	{
-		IntPtr ptr = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr*)IntPtr.Zero.ToPointer(), out ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IntPtr exception = default(IntPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr*)IntPtr.Zero.ToPointer(), out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>

@@ -23,13 +23,13 @@ namespace GameData
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
+				IntPtr exception;
 				IntPtr* ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.NativeMethodInfoPtr_get_LayerDrops_Public_get_List_1_LayerDropData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.NativeMethodInfoPtr_get_LayerDrops_Public_get_List_1_LayerDropData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 				// Any managed exception thrown inside the native call comes back through the out
 				// pointer and is rethrown here, so the return value is read only after a
 				// successful call.
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A zero pointer from the runtime maps to null rather than to a wrapper around an
 				// empty address, so callers must check for null before iterating the list.
 				return (intPtr2 == (IntPtr)0) ? null : new Il2CppSystem.Collections.Generic.List<VanityItemsLayerDropsDataBlock.LayerDropData>(intPtr2);
@@ -39,13 +39,13 @@ namespace GameData
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
+				IntPtr exception;
 				// The buffer holds exactly one pointer-sized slot, the single argument the native
 				// setter takes; the size expression works out to 8 / 8 = 1 on a 64-bit process.
 				IntPtr* value2 = stackalloc IntPtr[(int)((UIntPtr)sizeof(IntPtr)) / sizeof(IntPtr)];
 				*value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.NativeMethodInfoPtr_set_LayerDrops_Public_set_Void_List_1_LayerDropData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.NativeMethodInfoPtr_set_LayerDrops_Public_set_Void_List_1_LayerDropData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 
@@ -53,20 +53,20 @@ namespace GameData
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779370, XrefRangeEnd = 779380, MetadataInitTokenRva = 41272392L, MetadataInitFlagRva = 52851254L)]
 		public unsafe VanityItemsLayerDropsDataBlock() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VanityItemsLayerDropsDataBlock>.NativeClassPtr))
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			IntPtr* value = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779380, XrefRangeEnd = 779385, MetadataInitTokenRva = 41272344L, MetadataInitFlagRva = 52851255L)]
 		public unsafe static void Setup()
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			IntPtr* value = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.NativeMethodInfoPtr_Setup_Public_Static_Void_0, IntPtr.Zero, (void**)value, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.NativeMethodInfoPtr_Setup_Public_Static_Void_0, IntPtr.Zero, (void**)value, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		static VanityItemsLayerDropsDataBlock()
@@ -137,10 +137,10 @@ namespace GameData
 				get
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IntPtr intPtr;
+					IntPtr exception;
 					IntPtr* value = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_get_Layer_Public_get_ExpeditionLayers_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
-					Il2CppException.RaiseExceptionIfNecessary(intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_get_Layer_Public_get_ExpeditionLayers_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// The runtime returns value types boxed, so the result is unboxed and read as
 					// the enum directly.
 					return *(ExpeditionLayers*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -153,10 +153,10 @@ namespace GameData
 				get
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IntPtr intPtr;
+					IntPtr exception;
 					IntPtr* value = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
-					Il2CppException.RaiseExceptionIfNecessary(intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// The boxed Int32 result is unboxed; the getter gives no range check on the
 					// count.
 					return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -169,10 +169,10 @@ namespace GameData
 				get
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IntPtr intPtr;
+					IntPtr exception;
 					IntPtr* value = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_get_IsAll_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
-					Il2CppException.RaiseExceptionIfNecessary(intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_get_IsAll_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// The boxed Boolean result is unboxed and read as a single byte.
 					return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
@@ -185,10 +185,10 @@ namespace GameData
 				get
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IntPtr intPtr;
+					IntPtr exception;
 					IntPtr* ptr = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_get_Groups_Public_get_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-					Il2CppException.RaiseExceptionIfNecessary(intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_get_Groups_Public_get_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// A missing group list comes back as null, not as an empty list.
 					return (intPtr2 == (IntPtr)0) ? null : new Il2CppSystem.Collections.Generic.List<uint>(intPtr2);
 				}
@@ -197,13 +197,13 @@ namespace GameData
 				set
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IntPtr intPtr;
+					IntPtr exception;
 					// One pointer-sized argument slot for the list being passed to the native
 					// setter.
 					IntPtr* value2 = stackalloc IntPtr[(int)((UIntPtr)sizeof(IntPtr)) / sizeof(IntPtr)];
 					*value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_set_Groups_Public_set_Void_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out intPtr);
-					Il2CppException.RaiseExceptionIfNecessary(intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_set_Groups_Public_set_Void_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out exception);
+					Il2CppException.RaiseExceptionIfNecessary(exception);
 				}
 			}
 
@@ -211,10 +211,10 @@ namespace GameData
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779363, XrefRangeEnd = 779370, MetadataInitTokenRva = 42000172L, MetadataInitFlagRva = 52851256L)]
 			public unsafe LayerDropData() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VanityItemsLayerDropsDataBlock.LayerDropData>.NativeClassPtr))
 			{
-				IntPtr intPtr;
+				IntPtr exception;
 				IntPtr* value = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			static LayerDropData()

@@ -24,13 +24,13 @@ namespace GameData
 				// Throws if this wrapper no longer refers to a native object. Calls never reach
 				// the runtime with a null instance.
 				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr obj;
+				IntPtr exception;
 				// No arguments are passed, so the argument array is null.
-				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_get_X_Public_get_AnimationCurve_0, intPtr, null, out obj);
+				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_get_X_Public_get_AnimationCurve_0, intPtr, null, out exception);
 				// Turns any exception thrown inside the native getter into a managed exception. It
 				// must run before the return value is used, because the result is not meaningful
-				// when obj is set.
-				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+				// when exception is set.
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A zero pointer maps to null. Otherwise every call builds a fresh wrapper around
 				// the same native curve. Two reads therefore compare unequal by reference even
 				// when they point at the same curve, and edits through either wrapper reach the
@@ -42,14 +42,14 @@ namespace GameData
 			set
 			{
 				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr obj;
+				IntPtr exception;
 				// il2cpp_runtime_invoke takes an array of argument pointers. For a reference-type
 				// argument the slot holds the object pointer itself, so one stack slot is enough.
 				// It lives only for this call.
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_set_X_Public_set_Void_AnimationCurve_0, intPtr, (void**)ptr, out obj);
-				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_set_X_Public_set_Void_AnimationCurve_0, intPtr, (void**)ptr, out exception);
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 
@@ -60,9 +60,9 @@ namespace GameData
 			get
 			{
 				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr obj;
-				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_get_Y_Public_get_AnimationCurve_0, intPtr, null, out obj);
-				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+				IntPtr exception;
+				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_get_Y_Public_get_AnimationCurve_0, intPtr, null, out exception);
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return (intPtr2 != IntPtr.Zero) ? new UnityEngine.AnimationCurve(intPtr2) : null;
 			}
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -70,13 +70,13 @@ namespace GameData
 			set
 			{
 				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr obj;
+				IntPtr exception;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 				// Same pattern as the X setter: one stack slot holding the curve pointer, then the
 				// exception check.
-				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_set_Y_Public_set_Void_AnimationCurve_0, intPtr, (void**)ptr, out obj);
-				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_set_Y_Public_set_Void_AnimationCurve_0, intPtr, (void**)ptr, out exception);
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 
@@ -87,9 +87,9 @@ namespace GameData
 			get
 			{
 				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr obj;
-				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_get_Z_Public_get_AnimationCurve_0, intPtr, null, out obj);
-				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+				IntPtr exception;
+				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_get_Z_Public_get_AnimationCurve_0, intPtr, null, out exception);
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return (intPtr2 != IntPtr.Zero) ? new UnityEngine.AnimationCurve(intPtr2) : null;
 			}
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -97,11 +97,11 @@ namespace GameData
 			set
 			{
 				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr obj;
+				IntPtr exception;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_set_Z_Public_set_Void_AnimationCurve_0, intPtr, (void**)ptr, out obj);
-				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_set_Z_Public_set_Void_AnimationCurve_0, intPtr, (void**)ptr, out exception);
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 
@@ -116,9 +116,9 @@ namespace GameData
 			get
 			{
 				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr obj;
-				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_get_VarianceX_Public_get_Vector2_0, intPtr, null, out obj);
-				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+				IntPtr exception;
+				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_get_VarianceX_Public_get_Vector2_0, intPtr, null, out exception);
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native call returns the Vector2 boxed. Unboxing yields a pointer into that
 				// box, and dereferencing copies the two floats out. Changing the returned struct
 				// therefore never alters the native object.
@@ -132,9 +132,9 @@ namespace GameData
 			get
 			{
 				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr obj;
-				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_get_VarianceY_Public_get_Vector2_0, intPtr, null, out obj);
-				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+				IntPtr exception;
+				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_get_VarianceY_Public_get_Vector2_0, intPtr, null, out exception);
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(UnityEngine.Vector2*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
@@ -145,9 +145,9 @@ namespace GameData
 			get
 			{
 				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr obj;
-				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_get_VarianceZ_Public_get_Vector2_0, intPtr, null, out obj);
-				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+				IntPtr exception;
+				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_get_VarianceZ_Public_get_Vector2_0, intPtr, null, out exception);
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(UnityEngine.Vector2*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
@@ -158,11 +158,11 @@ namespace GameData
 		{
 			// ReseedVariance needs a live native instance, and this throws first if there is none.
 			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr obj;
+			IntPtr exception;
 			// Calls the native ReseedVariance with no arguments. The method returns nothing, so
 			// only the exception check follows.
-			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_ReseedVariance_Public_Void_0, intPtr, null, out obj);
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_ReseedVariance_Public_Void_0, intPtr, null, out exception);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(4)]
@@ -170,11 +170,11 @@ namespace GameData
 		public unsafe Vector3AnimationCurve()
 			: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameData.Vector3AnimationCurve>.NativeClassPtr))
 		{
-			IntPtr obj;
+			IntPtr exception;
 			// Without this call the native fields keep their allocation defaults, for example null
 			// curves and zero variances.
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>

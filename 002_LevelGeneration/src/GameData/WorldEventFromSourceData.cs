@@ -22,24 +22,24 @@ namespace GameData
 				// Throws before the native call if this proxy no longer wraps a live native
 				// object; the result is discarded and the pointer is fetched again for the invoke.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
+				IntPtr exception;
 				// The native invoke takes an array of argument pointers; one slot holds the
 				// converted string argument.
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WorldEventFromSourceData.NativeMethodInfoPtr_set_WorldEventTriggerObjectFilter_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WorldEventFromSourceData.NativeMethodInfoPtr_set_WorldEventTriggerObjectFilter_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 				// Rethrows any exception the native setter raised as a managed exception, so
 				// failures surface here and not as a silent no-op.
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 			[CallerCount(0)]
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
+				IntPtr exception;
 				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WorldEventFromSourceData.NativeMethodInfoPtr_get_WorldEventTriggerObjectFilter_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WorldEventFromSourceData.NativeMethodInfoPtr_get_WorldEventTriggerObjectFilter_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Converts the native string into a new managed string; a null native string comes
 				// back as null.
 				return IL2CPP.Il2CppStringToManaged(intPtr2);
@@ -53,10 +53,10 @@ namespace GameData
 		{
 			// Allocating the native object alone skips its constructor body, so the native
 			// constructor is invoked explicitly after allocation.
-			IntPtr intPtr;
+			IntPtr exception;
 			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WorldEventFromSourceData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WorldEventFromSourceData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		static WorldEventFromSourceData()

@@ -15,14 +15,14 @@ namespace Gear
         [CachedScanResults(RefRangeStart = 11767, RefRangeEnd = 11805, XrefRangeStart = 11767, XrefRangeEnd = 11805, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe MWS_CancelChargeToIdle(MeleeWeaponFirstPerson baseWeapon, MeleeAttackData data) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MWS_CancelChargeToIdle>.NativeClassPtr))
         {
-            IntPtr intPtr;
+            IntPtr exception;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(baseWeapon);
             // Slot order must match the native constructor's parameters: weapon first, then attack
             // data.
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MWS_CancelChargeToIdle.NativeMethodInfoPtr__ctor_Public_Void_MeleeWeaponFirstPerson_MeleeAttackData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MWS_CancelChargeToIdle.NativeMethodInfoPtr__ctor_Public_Void_MeleeWeaponFirstPerson_MeleeAttackData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -30,10 +30,10 @@ namespace Gear
         public unsafe override void Enter()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
+            IntPtr exception;
             // Virtual dispatch runs the most-derived native Enter for this object.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MWS_CancelChargeToIdle.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MWS_CancelChargeToIdle.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         static MWS_CancelChargeToIdle()

@@ -31,12 +31,12 @@ namespace IRF
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 764551, XrefRangeEnd = 764561, MetadataInitTokenRva = 41265924L, MetadataInitFlagRva = 52847988L)]
 		public unsafe void Awake()
 		{
-			IntPtr num;
+			IntPtr exception;
 			// Native exceptions come back through the out pointer instead of unwinding. The check
 			// right after the call turns a non-zero result into a managed exception, so it must
 			// stay directly after every invoke.
-			IL2CPP.il2cpp_runtime_invoke(InstancedRenderFeatureCamera.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IL2CPP.il2cpp_runtime_invoke(InstancedRenderFeatureCamera.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public unsafe global::UnityEngine.Camera m_camera
@@ -96,27 +96,27 @@ namespace IRF
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 764569, XrefRangeEnd = 764579, MetadataInitTokenRva = 41265960L, MetadataInitFlagRva = 52847990L)]
 		public unsafe void OnPreCull()
 		{
-			IntPtr num;
-			IL2CPP.il2cpp_runtime_invoke(InstancedRenderFeatureCamera.NativeMethodInfoPtr_OnPreCull_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(InstancedRenderFeatureCamera.NativeMethodInfoPtr_OnPreCull_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 764561, XrefRangeEnd = 764569, MetadataInitTokenRva = 41265976L, MetadataInitFlagRva = 52847989L)]
 		public unsafe void Update()
 		{
-			IntPtr num;
-			IL2CPP.il2cpp_runtime_invoke(InstancedRenderFeatureCamera.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(InstancedRenderFeatureCamera.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(181)]
 		[CachedScanResults(RefRangeStart = 290575, RefRangeEnd = 290756, XrefRangeStart = 290575, XrefRangeEnd = 290756, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe InstancedRenderFeatureCamera() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InstancedRenderFeatureCamera>.NativeClassPtr))
 		{
-			IntPtr num;
-			IL2CPP.il2cpp_runtime_invoke(InstancedRenderFeatureCamera.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(InstancedRenderFeatureCamera.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>

@@ -151,12 +151,12 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
             [CallerCount(0)]
             get
             {
-                IntPtr ptr;
+                IntPtr exception;
                 void** intPtr = null;
                 // A static getter passes IntPtr.Zero as the instance and a null argument list
                 // because it takes no parameters.
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Stride_Public_Static_get_Int32_0, IntPtr.Zero, intPtr, out ptr);
-                Il2CppException.RaiseExceptionIfNecessary(ptr);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Stride_Public_Static_get_Int32_0, IntPtr.Zero, intPtr, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The runtime returns the int boxed, so it has to be unboxed and read through the
                 // pointer, not cast from the returned handle.
                 return *(int*)IL2CPP.il2cpp_object_unbox(value);
@@ -348,11 +348,11 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
             // This call throws if the wrapper has no native object, before any argument is
             // prepared.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr;
+            IntPtr exception;
             void** intPtr = null;
             // Dispose takes no arguments, so the argument pointer stays null.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 764625, XrefRangeEnd = 764626)]
@@ -360,16 +360,16 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
         public void DrawShadow(CommandBuffer? cmd, MaterialPropertyBlock? properties)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr;
+            IntPtr exception;
             // Arguments go to the runtime as an array of pointers, one slot per parameter and in
             // declared order: the command buffer first, then the property block.
             void** ptr2 = stackalloc void*[2];
             *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(cmd);
             ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DrawShadow_Internal_Void_CommandBuffer_MaterialPropertyBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DrawShadow_Internal_Void_CommandBuffer_MaterialPropertyBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
             // A native exception is rethrown as a managed one here, so no native failure is
             // silently ignored.
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 764626, XrefRangeEnd = 764627)]
@@ -377,12 +377,12 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
         public void DrawShadowDebug(CommandBuffer? cmd, MaterialPropertyBlock? properties)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr;
+            IntPtr exception;
             void** ptr2 = stackalloc void*[2];
             *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(cmd);
             ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DrawShadowDebug_Internal_Void_CommandBuffer_MaterialPropertyBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DrawShadowDebug_Internal_Void_CommandBuffer_MaterialPropertyBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -394,12 +394,12 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
         public SubRenderer()
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SubRenderer>.NativeClassPtr))
         {
-            IntPtr ptr;
+            IntPtr exception;
             void** intPtr = null;
             // The native constructor runs after allocation, on the same object the wrapper now
             // points to.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -959,10 +959,10 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr;
+            IntPtr exception;
             void** intPtr = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_physicsDebugMaterial_Public_get_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_physicsDebugMaterial_Public_get_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero return means the native getter produced null.
             return (value != IntPtr.Zero) ? new Material(value) : null;
         }
@@ -978,10 +978,10 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr;
+            IntPtr exception;
             void** intPtr = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Bounds_Public_get_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Bounds_Public_get_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The unboxed pointer is read at once and the struct is copied out, so no reference
             // into the boxed object is kept afterwards.
             return *(Bounds*)IL2CPP.il2cpp_object_unbox(value);
@@ -996,11 +996,11 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     public void OnEnable(InstancedRenderFeature irf)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr;
+        IntPtr exception;
         void** ptr2 = stackalloc void*[1];
         *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(irf);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Public_Void_InstancedRenderFeature_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Public_Void_InstancedRenderFeature_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -1012,10 +1012,10 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     public void OnDisable()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr;
+        IntPtr exception;
         void** intPtr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ptr);
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 764654, XrefRangeEnd = 764661, MetadataInitTokenRva = 41266176, MetadataInitFlagRva = 52848004)]
@@ -1023,10 +1023,10 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     public void OnDestroy()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr;
+        IntPtr exception;
         void** intPtr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ptr);
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -1038,10 +1038,10 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     public void SetUpdateComputeParameters()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr;
+        IntPtr exception;
         void** intPtr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpdateComputeParameters_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ptr);
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpdateComputeParameters_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -1052,10 +1052,10 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     public void Reset()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr;
+        IntPtr exception;
         void** intPtr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ptr);
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CachedScanResults(RefRangeStart = 24, RefRangeEnd = 9932, XrefRangeStart = 24, XrefRangeEnd = 9932)]
@@ -1063,10 +1063,10 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     public void DebugDraw()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr;
+        IntPtr exception;
         void** intPtr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugDraw_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ptr);
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugDraw_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -1077,10 +1077,10 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     public void CheckSubRenderers()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr;
+        IntPtr exception;
         void** intPtr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckSubRenderers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ptr);
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckSubRenderers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -1092,11 +1092,11 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     public void Draw(Camera? camera = null)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr;
+        IntPtr exception;
         void** ptr2 = stackalloc void*[1];
         *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(camera);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Draw_Public_Void_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Draw_Public_Void_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -1108,11 +1108,11 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     public void InjectShadowDrawCommand(CommandBuffer cmd)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr;
+        IntPtr exception;
         void** ptr2 = stackalloc void*[1];
         *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(cmd);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InjectShadowDrawCommand_Public_Void_CommandBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InjectShadowDrawCommand_Public_Void_CommandBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -1123,11 +1123,11 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     public void InjectShadowDebugCommand(CommandBuffer cmd)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr;
+        IntPtr exception;
         void** ptr2 = stackalloc void*[1];
         *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(cmd);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InjectShadowDebugCommand_Public_Void_CommandBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InjectShadowDebugCommand_Public_Void_CommandBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -1138,10 +1138,10 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     public bool CheckResources()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr;
+        IntPtr exception;
         void** intPtr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckResources_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ptr);
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckResources_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         // The value is read as a single byte from the unboxed payload.
         return *(bool*)IL2CPP.il2cpp_object_unbox(value);
     }
@@ -1155,10 +1155,10 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     public void DeallocateResources()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr;
+        IntPtr exception;
         void** intPtr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeallocateResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ptr);
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeallocateResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -1171,10 +1171,10 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr;
+            IntPtr exception;
             void** intPtr = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsStatic_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsStatic_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
@@ -1188,11 +1188,11 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     public void SetData(Il2CppSystem.Collections.Generic.List<InstancedRenderFeature.Instance>? data)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr;
+        IntPtr exception;
         void** ptr2 = stackalloc void*[1];
         *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetData_Public_Void_List_1_Instance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetData_Public_Void_List_1_Instance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -1203,10 +1203,10 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     public void UpdateTransforms()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr;
+        IntPtr exception;
         void** intPtr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTransforms_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ptr);
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTransforms_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -1217,10 +1217,10 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     public void Clear()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr;
+        IntPtr exception;
         void** intPtr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ptr);
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -1231,10 +1231,10 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     public InstancedRenderFeatureRenderer()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InstancedRenderFeatureRenderer>.NativeClassPtr))
     {
-        IntPtr ptr;
+        IntPtr exception;
         void** intPtr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ptr);
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>

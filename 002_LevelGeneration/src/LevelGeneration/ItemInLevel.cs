@@ -136,23 +136,23 @@ namespace LevelGeneration
                 // Throws early when this wrapper has no native object behind it, before any
                 // argument is marshalled.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint intPtr;
+                nint exception;
                 IntPtr* intPtr2 = stackalloc IntPtr[1];
                 *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CourseNode_Public_set_Void_AIG_CourseNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+                nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CourseNode_Public_set_Void_AIG_CourseNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
                 // Turns a native exception reported through the out pointer into a managed
                 // exception, so a failing native setter surfaces here instead of being silently
                 // ignored.
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             [CallerCount(0)]
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint intPtr;
+                nint exception;
                 IntPtr* arg = null;
-                nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CourseNode_Public_get_AIG_CourseNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CourseNode_Public_get_AIG_CourseNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A null native result maps to null rather than to a wrapper around a zero
                 // pointer.
                 return (intPtr2 == IntPtr.Zero) ? null : new AIG_CourseNode(intPtr2);
@@ -165,10 +165,10 @@ namespace LevelGeneration
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint intPtr;
+                nint exception;
                 IntPtr* arg = null;
-                nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanWarp_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanWarp_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native invoke returns the bool boxed. Its payload is read through the unbox
                 // pointer, so a failed call must already have thrown above before this
                 // dereference.
@@ -180,10 +180,10 @@ namespace LevelGeneration
         public unsafe iPickupItemSync GetSyncComponent()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint intPtr;
+            nint exception;
             IntPtr* arg = null;
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSyncComponent_Public_iPickupItemSync_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSyncComponent_Public_iPickupItemSync_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // Returns null when the native item has no sync component.
             return (intPtr2 == IntPtr.Zero) ? null : new Il2CppObjectBase(intPtr2).Cast<iPickupItemSync>();
         }
@@ -193,14 +193,14 @@ namespace LevelGeneration
         public override unsafe void Setup(ItemDataBlock data)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint intPtr;
+            nint exception;
             IntPtr* intPtr2 = stackalloc IntPtr[1];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(data);
             // The method is resolved against the runtime class of this object, so a native
             // subclass override of Setup runs rather than the base version. The same holds for
             // OnDespawn and GetCustomData.
-            nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_ItemDataBlock_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_ItemDataBlock_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CachedScanResults(RefRangeStart = 875913, RefRangeEnd = 875914, XrefRangeStart = 875908, XrefRangeEnd = 875913, MetadataInitTokenRva = 42030448L, MetadataInitFlagRva = 52843084L)]
@@ -208,10 +208,10 @@ namespace LevelGeneration
         public override unsafe void OnDespawn()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint intPtr;
+            nint exception;
             IntPtr* arg = null;
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDespawn_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDespawn_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 875914, XrefRangeEnd = 875918, MetadataInitTokenRva = 41310968L, MetadataInitFlagRva = 52843106L)]
@@ -219,10 +219,10 @@ namespace LevelGeneration
         public override unsafe pItemData_Custom GetCustomData()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint intPtr;
+            nint exception;
             IntPtr* arg = null;
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCustomData_Public_Virtual_pItemData_Custom_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCustomData_Public_Virtual_pItemData_Custom_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The custom data struct comes back boxed. It is copied out by value, so changing the
             // returned struct does not change the item.
             return *(pItemData_Custom*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -233,7 +233,7 @@ namespace LevelGeneration
         public virtual unsafe void OnWarp(PlayerAgent warpOwner, AIG_CourseNode fromCourseNode, AIG_CourseNode toCourseNode, AIG_INode toNode)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint intPtr;
+            nint exception;
             // Native invoke takes an array of argument pointers in declaration order: owner, from
             // course node, to course node, to node. Reordering these slots would pass the nodes to
             // the wrong parameters. A null managed argument becomes a null native pointer.
@@ -244,8 +244,8 @@ namespace LevelGeneration
             intPtr2[3] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)toNode);
             // The handle is invoked directly without a virtual lookup, so the method bound at
             // startup is the one that runs, even on a derived native object.
-            nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnWarp_Public_Virtual_Final_New_Void_PlayerAgent_AIG_CourseNode_AIG_CourseNode_AIG_INode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnWarp_Public_Virtual_Final_New_Void_PlayerAgent_AIG_CourseNode_AIG_CourseNode_AIG_INode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CachedScanResults(RefRangeStart = 605593, RefRangeEnd = 605615, XrefRangeStart = 605593, XrefRangeEnd = 605615, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -253,12 +253,12 @@ namespace LevelGeneration
         public unsafe ItemInLevel()
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ItemInLevel>.NativeClassPtr))
         {
-            nint intPtr;
+            nint exception;
             IntPtr* arg = null;
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out intPtr);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out exception);
             // A native constructor failure is raised here, after the native object has already
             // been allocated and bound to this wrapper.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 875941, XrefRangeEnd = 875949, MetadataInitTokenRva = 41311200L, MetadataInitFlagRva = 52843109L)]
@@ -266,11 +266,11 @@ namespace LevelGeneration
         public unsafe void Method_Private_Void_byref___c__DisplayClass19_0_PDM_0(ref __c__DisplayClass19_0 displayClass)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint intPtr;
+            nint exception;
             IntPtr* intPtr2 = stackalloc IntPtr[1];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass);
-            nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_byref___c__DisplayClass19_0_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_byref___c__DisplayClass19_0_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         static ItemInLevel()

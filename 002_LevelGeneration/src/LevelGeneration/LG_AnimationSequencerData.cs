@@ -24,9 +24,9 @@ namespace LevelGeneration
 		[CachedScanResults(RefRangeStart = 11806, RefRangeEnd = 14198, XrefRangeStart = 11806, XrefRangeEnd = 14198, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe LG_AnimationSequencerData() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_AnimationSequencerData>.NativeClassPtr))
 		{
-			IntPtr intPtr;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_AnimationSequencerData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_AnimationSequencerData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		static LG_AnimationSequencerData()

@@ -26,11 +26,11 @@ namespace LevelGeneration
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeEnd = 14198, RefRangeStart = 11806, XrefRangeEnd = 14198, XrefRangeStart = 11806)]
 		public unsafe Batch() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_AreaInstancedRendering.Batch>.NativeClassPtr))
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			// Native constructor runs after allocation so native field defaults are set before any
 			// property is used.
-			IL2CPP.il2cpp_runtime_invoke(LG_AreaInstancedRendering.Batch.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(LG_AreaInstancedRendering.Batch.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		static Batch()

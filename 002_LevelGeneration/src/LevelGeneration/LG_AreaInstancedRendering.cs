@@ -22,11 +22,11 @@ namespace LevelGeneration
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 41945804L, MetadataInitFlagRva = 52843148L, RefRangeEnd = 855816, RefRangeStart = 855815, XrefRangeEnd = 855815, XrefRangeStart = 855721)]
 	public unsafe void Setup()
 	{
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(LG_AreaInstancedRendering.NativeMethodInfoPtr_Setup_Public_Void_0, this.Pointer, null, out intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(LG_AreaInstancedRendering.NativeMethodInfoPtr_Setup_Public_Void_0, this.Pointer, null, out exception);
 		// A native exception comes back through the out pointer rather than unwinding, so this
 		// call turns it into a managed throw; skipping it would let a failed call pass silently.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(1)]
@@ -37,9 +37,9 @@ namespace LevelGeneration
 		// renderer goes in as its native object pointer.
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(renderer);
-		IntPtr intPtr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_AreaInstancedRendering.NativeMethodInfoPtr_IsRendererEligable_Private_Boolean_MeshRenderer_0, this.Pointer, (void**)args, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_AreaInstancedRendering.NativeMethodInfoPtr_IsRendererEligable_Private_Boolean_MeshRenderer_0, this.Pointer, (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A bool result is returned boxed, so it is unboxed and read as a raw bool; this relies on
 		// the native method really returning bool.
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -53,9 +53,9 @@ namespace LevelGeneration
 		// the mesh filter.
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(mf);
-		IntPtr intPtr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_AreaInstancedRendering.NativeMethodInfoPtr_IsMeshFilterEligable_Private_Boolean_MeshFilter_0, this.Pointer, (void**)args, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_AreaInstancedRendering.NativeMethodInfoPtr_IsMeshFilterEligable_Private_Boolean_MeshFilter_0, this.Pointer, (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
@@ -67,9 +67,9 @@ namespace LevelGeneration
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 41945840L, MetadataInitFlagRva = 52843151L, RefRangeEnd = 0, RefRangeStart = 0, XrefRangeEnd = 855882, XrefRangeStart = 855861)]
 	public unsafe void Update()
 	{
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(LG_AreaInstancedRendering.NativeMethodInfoPtr_Update_Private_Void_0, this.Pointer, null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(LG_AreaInstancedRendering.NativeMethodInfoPtr_Update_Private_Void_0, this.Pointer, null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -88,9 +88,9 @@ namespace LevelGeneration
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeEnd = 290756, RefRangeStart = 290575, XrefRangeEnd = 290756, XrefRangeStart = 290575)]
 	public unsafe LG_AreaInstancedRendering() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_AreaInstancedRendering>.NativeClassPtr))
 	{
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(LG_AreaInstancedRendering.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(LG_AreaInstancedRendering.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static LG_AreaInstancedRendering()

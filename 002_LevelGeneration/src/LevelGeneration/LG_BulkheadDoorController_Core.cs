@@ -126,12 +126,12 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
       // This throws at once if the wrapper has no native object behind it, before anything is
       // passed to the runtime.
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      System.IntPtr ptr;
-      System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DEBUG_ENABLED_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out ptr);
+      System.IntPtr exception;
+      System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DEBUG_ENABLED_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       // The native call reports a thrown exception through the out pointer instead of unwinding.
       // This check must come before the result is used, or a failed call would be read as if it
       // had succeeded.
-      Il2CppException.RaiseExceptionIfNecessary(ptr);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
       // The getter's result comes back boxed, so it is unboxed and read as a bool. This relies on
       // the native getter always returning a non-null box for a value type.
       return *(bool*) IL2CPP.il2cpp_object_unbox(intPtr);
@@ -145,9 +145,9 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     get
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      System.IntPtr ptr;
-      System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpawnNode_Public_get_AIG_CourseNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out ptr);
-      Il2CppException.RaiseExceptionIfNecessary(ptr);
+      System.IntPtr exception;
+      System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpawnNode_Public_get_AIG_CourseNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
       nint num = intPtr;
       // A zero pointer from the native side becomes a managed null. Otherwise a wrapper is built
       // around the existing native object, and no new object is created.
@@ -161,9 +161,9 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     get
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      System.IntPtr ptr;
-      System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PublicName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out ptr);
-      Il2CppException.RaiseExceptionIfNecessary(ptr);
+      System.IntPtr exception;
+      System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PublicName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
       return IL2CPP.Il2CppStringToManaged(intPtr);
     }
   }
@@ -173,15 +173,15 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   [SpecialName]
   public unsafe void add_OnStateChangeCallback(Il2CppSystem.Action<eBulkheadDCStatus, eBulkheadDCStatus> value){
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    System.IntPtr ptr;
+    System.IntPtr exception;
     // One stack slot per native argument. The runtime reads the arguments through this array of
     // pointers for the whole length of the invoke.
     System.IntPtr* stackPtr = stackalloc System.IntPtr[1];
     // The delegate goes through the plain conversion rather than the NotNull one, so passing null
     // sends a zero pointer. What happens then is up to the native add accessor.
     stackPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
-    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnStateChangeCallback_Public_add_Void_Action_2_eBulkheadDCStatus_eBulkheadDCStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackPtr, out ptr);
-    Il2CppException.RaiseExceptionIfNecessary(ptr);
+    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnStateChangeCallback_Public_add_Void_Action_2_eBulkheadDCStatus_eBulkheadDCStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackPtr, out exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 870607, XrefRangeEnd = 870611, MetadataInitTokenRva = 41949956L, MetadataInitFlagRva = 52841066L)]
@@ -189,11 +189,11 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   [SpecialName]
   public unsafe void remove_OnStateChangeCallback(Il2CppSystem.Action<eBulkheadDCStatus, eBulkheadDCStatus> value){
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    System.IntPtr ptr;
+    System.IntPtr exception;
     System.IntPtr* stackPtr = stackalloc System.IntPtr[1];
     stackPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
-    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnStateChangeCallback_Public_rem_Void_Action_2_eBulkheadDCStatus_eBulkheadDCStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackPtr, out ptr);
-    Il2CppException.RaiseExceptionIfNecessary(ptr);
+    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnStateChangeCallback_Public_rem_Void_Action_2_eBulkheadDCStatus_eBulkheadDCStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackPtr, out exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CachedScanResults(RefRangeStart = 870615, RefRangeEnd = 870616, XrefRangeStart = 870611, XrefRangeEnd = 870615, MetadataInitTokenRva = 41949812L, MetadataInitFlagRva = 52841067L)]
@@ -201,11 +201,11 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   [SpecialName]
   public unsafe void add_OnScanDoneCallback(Il2CppSystem.Action<LG_LayerType> value){
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    System.IntPtr ptr;
+    System.IntPtr exception;
     System.IntPtr* stackPtr = stackalloc System.IntPtr[1];
     stackPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
-    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnScanDoneCallback_Public_add_Void_Action_1_LG_LayerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackPtr, out ptr);
-    Il2CppException.RaiseExceptionIfNecessary(ptr);
+    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnScanDoneCallback_Public_add_Void_Action_1_LG_LayerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackPtr, out exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 870616, XrefRangeEnd = 870620, MetadataInitTokenRva = 41949908L, MetadataInitFlagRva = 52841068L)]
@@ -213,30 +213,30 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   [SpecialName]
   public unsafe void remove_OnScanDoneCallback(Il2CppSystem.Action<LG_LayerType> value){
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    System.IntPtr ptr;
+    System.IntPtr exception;
     System.IntPtr* stackPtr = stackalloc System.IntPtr[1];
     stackPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
-    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnScanDoneCallback_Public_rem_Void_Action_1_LG_LayerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackPtr, out ptr);
-    Il2CppException.RaiseExceptionIfNecessary(ptr);
+    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnScanDoneCallback_Public_rem_Void_Action_1_LG_LayerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackPtr, out exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CachedScanResults(RefRangeStart = 870717, RefRangeEnd = 870720, XrefRangeStart = 870631, XrefRangeEnd = 870717, MetadataInitTokenRva = 41949636L, MetadataInitFlagRva = 52841070L)]
   [CallerCount(3)]
   public unsafe void Setup(){
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    System.IntPtr ptr;
+    System.IntPtr exception;
     // No arguments are passed, so null is given as the argument array.
-    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out ptr);
-    Il2CppException.RaiseExceptionIfNecessary(ptr);
+    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CachedScanResults(RefRangeStart = 871326, RefRangeEnd = 871327, XrefRangeStart = 870720, XrefRangeEnd = 871326, MetadataInitTokenRva = 41949556L, MetadataInitFlagRva = 52841071L)]
   [CallerCount(1)]
   public unsafe void BuildBulkheadLogic(){
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    System.IntPtr ptr;
-    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildBulkheadLogic_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out ptr);
-    Il2CppException.RaiseExceptionIfNecessary(ptr);
+    System.IntPtr exception;
+    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildBulkheadLogic_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   /// <summary>
@@ -246,9 +246,9 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   [CallerCount(0)]
   public virtual unsafe iSNet_StateReplicator GetStateReplicator(){
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    System.IntPtr ptr;
-    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStateReplicator_Public_Virtual_Final_New_iSNet_StateReplicator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out ptr);
-    Il2CppException.RaiseExceptionIfNecessary(ptr);
+    System.IntPtr exception;
+    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStateReplicator_Public_Virtual_Final_New_iSNet_StateReplicator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
     nint num = intPtr;
     return num == 0 ? default : new iSNet_StateReplicator(num);
   }
@@ -257,20 +257,20 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   [CallerCount(0)]
   public virtual unsafe void UpdateText(){
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    System.IntPtr ptr;
-    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateText_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out ptr);
-    Il2CppException.RaiseExceptionIfNecessary(ptr);
+    System.IntPtr exception;
+    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateText_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(181)]
   [CachedScanResults(RefRangeStart = 290575, RefRangeEnd = 290756, XrefRangeStart = 290575, XrefRangeEnd = 290756, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
   public unsafe LG_BulkheadDoorController_Core() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_BulkheadDoorController_Core>.NativeClassPtr))
   {
-    System.IntPtr ptr;
+    System.IntPtr exception;
     // The ctor method handle must already be resolved by the static constructor. That holds
     // because the static constructor runs before any instance constructor.
-    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out ptr);
-    Il2CppException.RaiseExceptionIfNecessary(ptr);
+    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -278,9 +278,9 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   [SpecialName]
   public virtual unsafe GameObject SNetwork_iSNet_StateReplicatorProvider_get_gameObject(){
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    System.IntPtr ptr;
-    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SNetwork_iSNet_StateReplicatorProvider_get_gameObject_Private_Virtual_Final_New_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out ptr);
-    Il2CppException.RaiseExceptionIfNecessary(ptr);
+    System.IntPtr exception;
+    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SNetwork_iSNet_StateReplicatorProvider_get_gameObject_Private_Virtual_Final_New_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
     nint num = intPtr;
     return num == 0 ? default : new GameObject(num);
   }
@@ -289,39 +289,39 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   [CallerCount(0)]
   public unsafe void _Setup_b__40_1(PlayerAgent PlayerAgent){
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    System.IntPtr ptr;
+    System.IntPtr exception;
     System.IntPtr* stackPtr = stackalloc System.IntPtr[1];
     // The player argument may be null. Only this instance is checked for a native object.
     stackPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(PlayerAgent);
-    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Setup_b__40_1_Private_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackPtr, out ptr);
-    Il2CppException.RaiseExceptionIfNecessary(ptr);
+    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Setup_b__40_1_Private_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackPtr, out exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 871680, XrefRangeEnd = 871681, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
   [CallerCount(0)]
   public unsafe void _BuildBulkheadLogic_b__41_0(){
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    System.IntPtr ptr;
-    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__BuildBulkheadLogic_b__41_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out ptr);
-    Il2CppException.RaiseExceptionIfNecessary(ptr);
+    System.IntPtr exception;
+    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__BuildBulkheadLogic_b__41_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 871681, XrefRangeEnd = 871682, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
   [CallerCount(0)]
   public unsafe void _BuildBulkheadLogic_b__41_1(){
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    System.IntPtr ptr;
-    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__BuildBulkheadLogic_b__41_1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out ptr);
-    Il2CppException.RaiseExceptionIfNecessary(ptr);
+    System.IntPtr exception;
+    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__BuildBulkheadLogic_b__41_1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 871682, XrefRangeEnd = 871683, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
   [CallerCount(0)]
   public unsafe void _BuildBulkheadLogic_b__41_2(){
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    System.IntPtr ptr;
-    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__BuildBulkheadLogic_b__41_2_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out ptr);
-    Il2CppException.RaiseExceptionIfNecessary(ptr);
+    System.IntPtr exception;
+    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__BuildBulkheadLogic_b__41_2_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   static LG_BulkheadDoorController_Core(){
@@ -812,9 +812,9 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     [CallerCount(2392)]
     public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
     {
-      System.IntPtr ptr;
-      System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out ptr);
-      Il2CppException.RaiseExceptionIfNecessary(ptr);
+      System.IntPtr exception;
+      System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 870561, XrefRangeEnd = 870579, MetadataInitTokenRva = 42043560L, MetadataInitFlagRva = 52841078L)]
@@ -822,13 +822,13 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     public unsafe Il2CppSystem.Collections.Generic.List<string> _Setup_b__40_0(Il2CppSystem.Collections.Generic.List<string> defaultDetails)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      System.IntPtr ptr;
+      System.IntPtr exception;
       System.IntPtr* stackPtr = stackalloc System.IntPtr[1];
       stackPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) defaultDetails);
       // The list is passed through as given, and the returned list is wrapped only when it is
       // non-zero.
-      System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Setup_b__40_0_Internal_List_1_String_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackPtr, out ptr);
-      Il2CppException.RaiseExceptionIfNecessary(ptr);
+      System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Setup_b__40_0_Internal_List_1_String_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackPtr, out exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
       nint num = intPtr;
       return num == 0 ? default : new Il2CppSystem.Collections.Generic.List<string>(num);
     }
@@ -901,9 +901,9 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     [CallerCount(2392)]
     public unsafe __c__DisplayClass41_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass41_0>.NativeClassPtr))
     {
-      System.IntPtr ptr;
-      System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out ptr);
-      Il2CppException.RaiseExceptionIfNecessary(ptr);
+      System.IntPtr exception;
+      System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 870579, XrefRangeEnd = 870590, MetadataInitTokenRva = 42049936L, MetadataInitFlagRva = 52841079L)]
@@ -911,9 +911,9 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     public unsafe void _BuildBulkheadLogic_b__3()
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      System.IntPtr ptr;
-      System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__BuildBulkheadLogic_b__3_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out ptr);
-      Il2CppException.RaiseExceptionIfNecessary(ptr);
+      System.IntPtr exception;
+      System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__BuildBulkheadLogic_b__3_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     static __c__DisplayClass41_0()

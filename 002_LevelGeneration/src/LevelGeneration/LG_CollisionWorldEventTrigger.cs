@@ -20,12 +20,12 @@ namespace LevelGeneration
 			[CallerCount(0)]
 			get
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr exception = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* intPtr2 = null;
 				// The getter takes no arguments, so a null argument pointer is passed. The
 				// exception check runs before the result is wrapped.
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_get_WorldEventDatas_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_get_WorldEventDatas_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppReferenceArray<WardenObjectiveEventData> result;
 				// A zero pointer means the native array is absent, and it is reported as null
 				// rather than wrapped.
@@ -47,41 +47,41 @@ namespace LevelGeneration
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 879676, XrefRangeEnd = 879689, MetadataInitTokenRva = 41950272L, MetadataInitFlagRva = 52841082L)]
 		public unsafe virtual void SetupWorldEventComponent()
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exception = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_SetupWorldEventComponent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_SetupWorldEventComponent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 879689, XrefRangeEnd = 879702, MetadataInitTokenRva = 41950192L, MetadataInitFlagRva = 52841083L)]
 		public unsafe virtual void PostSetupWorldEventComponent()
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exception = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_PostSetupWorldEventComponent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_PostSetupWorldEventComponent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 879702, XrefRangeEnd = 879736, MetadataInitTokenRva = 41950336L, MetadataInitFlagRva = 52841084L)]
 		public unsafe void Update()
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exception = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 879741, XrefRangeEnd = 879750, MetadataInitTokenRva = 41950128L, MetadataInitFlagRva = 52841086L)]
 		public unsafe virtual void AddWorldEventForFlushSetup(WardenObjectiveEventData worldEvent)
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exception = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(worldEvent);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_AddWorldEventForFlushSetup_Public_Virtual_Final_New_Void_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_AddWorldEventForFlushSetup_Public_Virtual_Final_New_Void_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -96,13 +96,13 @@ namespace LevelGeneration
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(source);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(itemInInventory);
-			IntPtr intPtr2;
+			IntPtr exception;
 			// Both arguments sit in a two-slot stack buffer in declaration order. The native side
 			// reads them positionally, so swapping the slots would pass the item as the player.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_Trigger_Public_Virtual_Final_New_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_Trigger_Public_Virtual_Final_New_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			// The exception check has to come before the unbox. If the native call threw, the
 			// returned pointer is not a boxed bool and must not be read.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns a boxed bool. Unboxing reads the value in place, so the
 			// result is copied out before the box can be collected.
 			return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr3));
@@ -119,9 +119,9 @@ namespace LevelGeneration
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(source);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(itemInInventory);
-			IntPtr intPtr2;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_ResetTrigger_Public_Virtual_Final_New_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr exception;
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_ResetTrigger_Public_Virtual_Final_New_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr3));
 		}
 
@@ -137,9 +137,9 @@ namespace LevelGeneration
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(source);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(itemInInventory);
-			IntPtr intPtr2;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_InternalTrigger_Private_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr exception;
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_InternalTrigger_Private_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr3));
 		}
 
@@ -151,10 +151,10 @@ namespace LevelGeneration
 		[CachedScanResults(RefRangeStart = 290575, RefRangeEnd = 290756, XrefRangeStart = 290575, XrefRangeEnd = 290756, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe LG_CollisionWorldEventTrigger() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_CollisionWorldEventTrigger>.NativeClassPtr))
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			IntPtr* args = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>

@@ -80,21 +80,21 @@ namespace LevelGeneration
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(layer);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(zone);
-			IntPtr intPtr;
+			IntPtr exception;
 			// A new native object is allocated first, then the native constructor runs on it.
 			// Without this call its fields would keep default values.
-			IL2CPP.il2cpp_runtime_invoke(LG_Distribute_DumbwaitersPerZone.NativeMethodInfoPtr__ctor_Public_Void_LG_Layer_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(LG_Distribute_DumbwaitersPerZone.NativeMethodInfoPtr__ctor_Public_Void_LG_Layer_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 863150, XrefRangeEnd = 863194, MetadataInitTokenRva = 41959168L, MetadataInitFlagRva = 52759043L)]
 		public unsafe override bool Build()
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			// Dispatches virtually, with the same exception check and unboxing as the other jobs.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_Distribute_DumbwaitersPerZone.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_Distribute_DumbwaitersPerZone.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 

@@ -25,15 +25,15 @@ namespace LevelGeneration
 		[CachedScanResults(RefRangeStart = 870243, RefRangeEnd = 870244, XrefRangeStart = 870232, XrefRangeEnd = 870243, MetadataInitTokenRva = 41987876L, MetadataInitFlagRva = 52846451L)]
 		public unsafe LG_SpecificChainedPuzzleSpawningJob(LG_Zone zone) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_SpecificChainedPuzzleSpawningJob>.NativeClassPtr))
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			// The native invoke takes an array of argument pointers; one slot holds the zone, and
 			// a null zone is passed as a zero pointer rather than rejected here.
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(zone);
-			IL2CPP.il2cpp_runtime_invoke(LG_SpecificChainedPuzzleSpawningJob.NativeMethodInfoPtr__ctor_Public_Void_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-			// Turns a native exception reported through intPtr into a managed throw; without it a
+			IL2CPP.il2cpp_runtime_invoke(LG_SpecificChainedPuzzleSpawningJob.NativeMethodInfoPtr__ctor_Public_Void_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+			// Turns a native exception reported through exception into a managed throw; without it a
 			// failed constructor would leave a half-built object silently.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -45,9 +45,9 @@ namespace LevelGeneration
 		public unsafe override bool Build()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_SpecificChainedPuzzleSpawningJob.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_SpecificChainedPuzzleSpawningJob.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns a boxed bool; unboxing reads the value in place, so the
 			// returned pointer must be non-null, which holds only when no exception was raised
 			// above.
@@ -143,9 +143,9 @@ namespace LevelGeneration
 			[CachedScanResults(RefRangeStart = 11806, RefRangeEnd = 14198, XrefRangeStart = 11806, XrefRangeEnd = 14198, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe __c__DisplayClass3_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_SpecificChainedPuzzleSpawningJob.__c__DisplayClass3_0>.NativeClassPtr))
 			{
-				IntPtr intPtr;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_SpecificChainedPuzzleSpawningJob.__c__DisplayClass3_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_SpecificChainedPuzzleSpawningJob.__c__DisplayClass3_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			[CallerCount(0)]
@@ -153,10 +153,10 @@ namespace LevelGeneration
 			public unsafe void _Build_b__0()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
+				IntPtr exception;
 				// Runs the captured lambda body on the native side with no arguments.
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_SpecificChainedPuzzleSpawningJob.__c__DisplayClass3_0.NativeMethodInfoPtr__Build_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_SpecificChainedPuzzleSpawningJob.__c__DisplayClass3_0.NativeMethodInfoPtr__Build_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			static __c__DisplayClass3_0()
@@ -251,12 +251,12 @@ namespace LevelGeneration
 		[CachedScanResults(RefRangeStart = 870328, RefRangeEnd = 870329, XrefRangeStart = 870317, XrefRangeEnd = 870328, MetadataInitTokenRva = 41988036L, MetadataInitFlagRva = 52846456L)]
 		public unsafe LG_SpecificTerminalSpawningJob(LG_Zone zone) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_SpecificTerminalSpawningJob>.NativeClassPtr))
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			// Single argument slot carrying the zone pointer to the native constructor.
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(zone);
-			IL2CPP.il2cpp_runtime_invoke(LG_SpecificTerminalSpawningJob.NativeMethodInfoPtr__ctor_Public_Void_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(LG_SpecificTerminalSpawningJob.NativeMethodInfoPtr__ctor_Public_Void_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -264,10 +264,10 @@ namespace LevelGeneration
 		public unsafe override bool Build()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr exception;
 			// Virtual lookup keeps native overrides of Build in effect.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_SpecificTerminalSpawningJob.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_SpecificTerminalSpawningJob.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 

@@ -42,22 +42,22 @@ namespace LevelGeneration
 			// zero pointer, and any rejection surfaces as the exception raised below.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(dc);
-			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(LG_BuildBulkheadDoorControllerLogicJob.NativeMethodInfoPtr__ctor_Public_Void_LG_BulkheadDoorController_Core_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(LG_BuildBulkheadDoorControllerLogicJob.NativeMethodInfoPtr__ctor_Public_Void_LG_BulkheadDoorController_Core_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			// A failure in the native constructor is raised here, after the native object has
 			// already been allocated.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 865107, XrefRangeEnd = 865109, MetadataInitTokenRva = 41946784L, MetadataInitFlagRva = 52843160L)]
 		public unsafe override string GetName()
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			// The returned native string is converted to a managed string. A zero result converts
 			// to null.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_BuildBulkheadDoorControllerLogicJob.NativeMethodInfoPtr_GetName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_BuildBulkheadDoorControllerLogicJob.NativeMethodInfoPtr_GetName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
 
@@ -65,10 +65,10 @@ namespace LevelGeneration
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 865109, XrefRangeEnd = 865119, MetadataInitTokenRva = 41946732L, MetadataInitFlagRva = 52843161L)]
 		public unsafe override bool Build()
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			// Resolves the most derived native Build and returns its unboxed bool.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_BuildBulkheadDoorControllerLogicJob.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_BuildBulkheadDoorControllerLogicJob.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
@@ -115,22 +115,22 @@ namespace LevelGeneration
 			// The door is the only argument and is passed as its native pointer.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(door);
-			IntPtr intPtr;
+			IntPtr exception;
 			// Invokes this class's own native constructor, not the base job's, on the newly
 			// allocated object.
-			IL2CPP.il2cpp_runtime_invoke(LG_BuildPowerGeneratorLockJob.NativeMethodInfoPtr__ctor_Public_Void_LG_SecurityDoor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(LG_BuildPowerGeneratorLockJob.NativeMethodInfoPtr__ctor_Public_Void_LG_SecurityDoor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 865189, XrefRangeEnd = 865200, MetadataInitTokenRva = 41948800L, MetadataInitFlagRva = 52841048L)]
 		public unsafe override bool Build()
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			// Virtual dispatch lets any further native override run. The result is unboxed the
 			// same way as in the other jobs.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_BuildPowerGeneratorLockJob.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_BuildPowerGeneratorLockJob.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 

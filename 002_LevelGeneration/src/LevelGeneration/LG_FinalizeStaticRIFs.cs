@@ -88,29 +88,29 @@ namespace LevelGeneration
         public unsafe LG_FinalizeStaticRIFs(IRF.InstancedRenderFeature irf, LG_Area area)
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_FinalizeStaticRIFs>.NativeClassPtr))
         {
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(irf);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(area);
             // The native constructor receives the two arguments in declaration order, feature
             // first and then area; swapping them would hand the wrong object types to the runtime.
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_InstancedRenderFeature_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_InstancedRenderFeature_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             // A native exception raised during construction is rethrown here as a managed
             // exception.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe LG_FinalizeStaticRIFs(IRF.InstancedRenderFeature irf, LG_Zone zone)
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_FinalizeStaticRIFs>.NativeClassPtr))
         {
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(irf);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(zone);
             // Same order as the area overload: feature first, then zone.
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_InstancedRenderFeature_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_InstancedRenderFeature_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 868717, XrefRangeEnd = 868719, MetadataInitTokenRva = 41963732L, MetadataInitFlagRva = 52846636L)]
@@ -119,14 +119,14 @@ namespace LevelGeneration
             // Called only for its check: it throws if this wrapper no longer points to a native
             // object, before any native call is made.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // No arguments are passed, so a null argument array is handed to the runtime.
             IntPtr* intPtr = null;
             // The method is resolved through il2cpp_object_get_virtual_method on the live object,
             // so an override in a native subclass is the one that runs, matching normal virtual
             // dispatch.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // A null native string comes back as a null managed string.
             return IL2CPP.Il2CppStringToManaged(ptr);
         }
@@ -135,10 +135,10 @@ namespace LevelGeneration
         public override unsafe bool Build()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // Build returns a boxed bool from the runtime, so the result is unboxed and read in
             // place; a null return would fault here rather than yield false.
             return *(bool*)IL2CPP.il2cpp_object_unbox(obj);

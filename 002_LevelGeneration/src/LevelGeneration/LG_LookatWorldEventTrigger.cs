@@ -45,13 +45,13 @@ namespace LevelGeneration
             {
                 // Throws before the native call if this wrapper has no native object behind it.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-                var ___arg1 = new IntPtr();
+                var exception = new IntPtr();
                 // The method takes no arguments, so a null argument array is passed.
                 var param_0 = (IntPtr*) null;
-                var methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldEventDatas_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param_0, out ___arg1);
+                var methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldEventDatas_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param_0, out exception);
                 // Any exception raised on the native side is rethrown here as a managed exception
                 // before the result is used.
-                Il2CppException.RaiseExceptionIfNecessary(___arg1);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero return means the native array is null, and null is returned instead of a
                 // wrapper around a zero pointer.
                 return methodPtr == IntPtr.Zero ? (Il2CppReferenceArray<GameData.WardenObjectiveEventData>) null : new Il2CppReferenceArray<GameData.WardenObjectiveEventData>(methodPtr);
@@ -64,10 +64,10 @@ namespace LevelGeneration
         public virtual unsafe void SetupWorldEventComponent()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            var ___arg1 = new IntPtr();
+            var exception = new IntPtr();
             var param_0 = (IntPtr*) null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupWorldEventComponent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param_0, out ___arg1);
-            Il2CppException.RaiseExceptionIfNecessary(___arg1);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupWorldEventComponent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param_0, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -75,10 +75,10 @@ namespace LevelGeneration
         public virtual unsafe void PostSetupWorldEventComponent()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            var ___arg1 = new IntPtr();
+            var exception = new IntPtr();
             var param_0 = (IntPtr*) null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostSetupWorldEventComponent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param_0, out ___arg1);
-            Il2CppException.RaiseExceptionIfNecessary(___arg1);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostSetupWorldEventComponent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param_0, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -86,11 +86,11 @@ namespace LevelGeneration
         public virtual unsafe void AddWorldEventForFlushSetup(GameData.WardenObjectiveEventData worldEvent)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            var ___arg1 = new IntPtr();
+            var exception = new IntPtr();
             IntPtr* intPtrPtr = stackalloc IntPtr[1];
             *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr(worldEvent);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddWorldEventForFlushSetup_Public_Virtual_Final_New_Void_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)intPtrPtr, out ___arg1);
-            Il2CppException.RaiseExceptionIfNecessary(___arg1);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddWorldEventForFlushSetup_Public_Virtual_Final_New_Void_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)intPtrPtr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(1)]
@@ -98,14 +98,14 @@ namespace LevelGeneration
         public virtual unsafe bool Trigger(SNetwork.SNet_Player source, Item itemInInventory)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            var ___arg1 = new IntPtr();
+            var exception = new IntPtr();
             // Arguments are packed into a stack array in the order of the native signature: player
             // first, item second.
             IntPtr* intPtrPtr = stackalloc IntPtr[2];
             *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) source);
             intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) itemInInventory);
-            var methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_Public_Virtual_Final_New_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)intPtrPtr, out ___arg1);
-            Il2CppException.RaiseExceptionIfNecessary(___arg1);
+            var methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_Public_Virtual_Final_New_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)intPtrPtr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns a boxed bool, so the result is unboxed and dereferenced;
             // this assumes the native method always returns a non-null box.
             return *(bool*) IL2CPP.il2cpp_object_unbox(methodPtr);
@@ -116,12 +116,12 @@ namespace LevelGeneration
         public virtual unsafe bool ResetTrigger(SNetwork.SNet_Player source, Item itemInInventory)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            var ___arg1 = new IntPtr();
+            var exception = new IntPtr();
             IntPtr* intPtrPtr = stackalloc IntPtr[2];
             *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) source);
             intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) itemInInventory);
-            var methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetTrigger_Public_Virtual_Final_New_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)intPtrPtr, out ___arg1);
-            Il2CppException.RaiseExceptionIfNecessary(___arg1);
+            var methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetTrigger_Public_Virtual_Final_New_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)intPtrPtr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*) IL2CPP.il2cpp_object_unbox(methodPtr);
         }
 
@@ -130,12 +130,12 @@ namespace LevelGeneration
         public unsafe bool InternalTrigger(SNetwork.SNet_Player source, Item itemInInventory)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            var ___arg1 = new IntPtr();
+            var exception = new IntPtr();
             IntPtr* intPtrPtr = stackalloc IntPtr[2];
             *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) source);
             intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) itemInInventory);
-            var methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InternalTrigger_Private_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)intPtrPtr, out ___arg1);
-            Il2CppException.RaiseExceptionIfNecessary(___arg1);
+            var methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InternalTrigger_Private_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)intPtrPtr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*) IL2CPP.il2cpp_object_unbox(methodPtr);
         }
 
@@ -144,11 +144,11 @@ namespace LevelGeneration
         public virtual unsafe void OnCamHoverEnter(Player.PlayerAgent agent)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            var ___arg1 = new IntPtr();
+            var exception = new IntPtr();
             IntPtr* intPtrPtr = stackalloc IntPtr[1];
             *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) agent);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCamHoverEnter_Public_Virtual_Final_New_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)intPtrPtr, out ___arg1);
-            Il2CppException.RaiseExceptionIfNecessary(___arg1);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCamHoverEnter_Public_Virtual_Final_New_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)intPtrPtr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(9908)]
@@ -156,11 +156,11 @@ namespace LevelGeneration
         public virtual unsafe void OnCamHoverExit(Player.PlayerAgent agent)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            var ___arg1 = new IntPtr();
+            var exception = new IntPtr();
             IntPtr* intPtrPtr = stackalloc IntPtr[1];
             *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) agent);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCamHoverExit_Public_Virtual_Final_New_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)intPtrPtr, out ___arg1);
-            Il2CppException.RaiseExceptionIfNecessary(___arg1);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCamHoverExit_Public_Virtual_Final_New_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)intPtrPtr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(9908)]
@@ -168,11 +168,11 @@ namespace LevelGeneration
         public virtual unsafe void OnCamPressPrimary(Player.PlayerAgent agent)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            var ___arg1 = new IntPtr();
+            var exception = new IntPtr();
             IntPtr* intPtrPtr = stackalloc IntPtr[1];
             *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) agent);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCamPressPrimary_Public_Virtual_Final_New_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)intPtrPtr, out ___arg1);
-            Il2CppException.RaiseExceptionIfNecessary(___arg1);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCamPressPrimary_Public_Virtual_Final_New_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)intPtrPtr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(9908)]
@@ -180,11 +180,11 @@ namespace LevelGeneration
         public virtual unsafe void OnCamPressSecondary(Player.PlayerAgent agent)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            var ___arg1 = new IntPtr();
+            var exception = new IntPtr();
             IntPtr* intPtrPtr = stackalloc IntPtr[1];
             *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) agent);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCamPressSecondary_Public_Virtual_Final_New_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)intPtrPtr, out ___arg1);
-            Il2CppException.RaiseExceptionIfNecessary(___arg1);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCamPressSecondary_Public_Virtual_Final_New_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)intPtrPtr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         public virtual unsafe float GetCamHoverMaxDistance
@@ -193,13 +193,13 @@ namespace LevelGeneration
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-                var ___arg1 = new IntPtr();
+                var exception = new IntPtr();
                 var param_0 = (IntPtr*) null;
                 // Unlike the other members, this getter resolves the method through the object's
                 // virtual table first, so an override in a native subclass is the one that runs
                 // and reports the hover distance.
-                var methodPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), NativeMethodInfoPtr_get_GetCamHoverMaxDistance_Public_Virtual_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param_0, out ___arg1);
-                Il2CppException.RaiseExceptionIfNecessary(___arg1);
+                var methodPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), NativeMethodInfoPtr_get_GetCamHoverMaxDistance_Public_Virtual_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param_0, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(float*) IL2CPP.il2cpp_object_unbox(methodPtr);
             }
 
@@ -212,10 +212,10 @@ namespace LevelGeneration
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-                var ___arg1 = new IntPtr();
+                var exception = new IntPtr();
                 var param_0 = (IntPtr*) null;
-                var methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CamHoverHideEquipped_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param_0, out ___arg1);
-                Il2CppException.RaiseExceptionIfNecessary(___arg1);
+                var methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CamHoverHideEquipped_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param_0, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(methodPtr);
             }
 
@@ -225,12 +225,12 @@ namespace LevelGeneration
         public unsafe LG_LookatWorldEventTrigger()
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_LookatWorldEventTrigger>.NativeClassPtr))
         {
-            var ___arg1 = new IntPtr();
+            var exception = new IntPtr();
             var param_0 = (IntPtr*) null;
             // Any failure in the native constructor surfaces here as a managed exception after
             // allocation has already happened.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param_0, out ___arg1);
-            Il2CppException.RaiseExceptionIfNecessary(___arg1);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param_0, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [SpecialName]
@@ -239,10 +239,10 @@ namespace LevelGeneration
         public virtual unsafe GameObject ICameraRayInteractor_get_gameObject()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            var ___arg1 = new IntPtr();
+            var exception = new IntPtr();
             var param_0 = (IntPtr*) null;
-            var methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ICameraRayInteractor_get_gameObject_Private_Virtual_Final_New_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param_0, out ___arg1);
-            Il2CppException.RaiseExceptionIfNecessary(___arg1);
+            var methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ICameraRayInteractor_get_gameObject_Private_Virtual_Final_New_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param_0, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // Returns null when native code reports no game object, otherwise a new wrapper over
             // the returned pointer.
             return methodPtr == IntPtr.Zero ? (GameObject) null : new GameObject(methodPtr);

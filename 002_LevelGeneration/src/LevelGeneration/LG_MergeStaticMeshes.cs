@@ -24,27 +24,27 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 	/// </summary>
 	public unsafe LG_MergeStaticMeshes(LG_Area area) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_MergeStaticMeshes>.NativeClassPtr))
 	{
-		IntPtr obj;
+		IntPtr exception;
 		// One-slot argument array, because the native constructor takes a single LG_Area; a null
 		// area is passed as a zero pointer.
 		void** ptr = stackalloc void*[(int)(1 * IntPtr.Size)];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(area);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_MergeStaticMeshes.NativeMethodInfoPtr__ctor_Public_Void_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out obj);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_MergeStaticMeshes.NativeMethodInfoPtr__ctor_Public_Void_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 		// A native exception comes back through the out pointer and is rethrown here as a managed
 		// exception.
-		Il2CppException.RaiseExceptionIfNecessary(obj);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	public unsafe override string GetName()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr exception;
 		// Resolved through the object's virtual table, so an override in a native subclass is the
 		// one that runs.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
-			IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_MergeStaticMeshes.NativeMethodInfoPtr_GetName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_MergeStaticMeshes.NativeMethodInfoPtr_GetName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Converts the returned native string into a managed string.
 		return IL2CPP.Il2CppStringToManaged(intPtr2);
 	}
@@ -58,10 +58,10 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** ptr = stackalloc void*[(int)(1 * IntPtr.Size)];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(renderer);
-		IntPtr obj;
+		IntPtr exception;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(
-			NativeMethodInfoPtr_IsRendererExemptFromMerging_Private_Boolean_MeshRenderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out obj);
-		Il2CppException.RaiseExceptionIfNecessary(obj);
+			NativeMethodInfoPtr_IsRendererExemptFromMerging_Private_Boolean_MeshRenderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native call returns a boxed bool, and unboxing yields a pointer to its value;
 		// reading it before the exception check would touch an invalid result.
 		return *(bool*)(void*)(IL2CPP.il2cpp_object_unbox(intPtr));
@@ -74,11 +74,11 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 	public unsafe override bool Build()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr exception;
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
-			IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_MergeStaticMeshes.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_MergeStaticMeshes.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)(IL2CPP.il2cpp_object_unbox(intPtr2));
 	}
 
@@ -184,10 +184,10 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 	{
 		public unsafe MergeGroup() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_MergeStaticMeshes.MergeGroup>.NativeClassPtr))
 		{
-			IntPtr obj;
+			IntPtr exception;
 			void** value = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_MergeStaticMeshes.MergeGroup.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, out obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_MergeStaticMeshes.MergeGroup.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		static MergeGroup()

@@ -22,21 +22,21 @@ public class LG_SetupAreaInstancing : LG_FactoryJob
     /// </summary>
     public unsafe LG_SetupAreaInstancing(LG_Area area) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_SetupAreaInstancing>.NativeClassPtr))
 	{
-		IntPtr obj;
+		IntPtr exception;
 		void** ptr = stackalloc void*[(int)(1 * IntPtr.Size)];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(area);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_SetupAreaInstancing.NativeMethodInfoPtr__ctor_Public_Void_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out obj);
-		Il2CppException.RaiseExceptionIfNecessary(obj);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_SetupAreaInstancing.NativeMethodInfoPtr__ctor_Public_Void_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	public unsafe override string GetName()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr exception;
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
-			IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_SetupAreaInstancing.NativeMethodInfoPtr_GetName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_SetupAreaInstancing.NativeMethodInfoPtr_GetName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return IL2CPP.Il2CppStringToManaged(intPtr2);
 	}
 
@@ -47,11 +47,11 @@ public class LG_SetupAreaInstancing : LG_FactoryJob
 	public unsafe override bool Build()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr exception;
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
-			IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_SetupAreaInstancing.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_SetupAreaInstancing.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)(IL2CPP.il2cpp_object_unbox(intPtr2));
 	}
 

@@ -122,12 +122,12 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 		// no arguments, then rethrow any native exception as a managed one before using the
 		// result.
 		IntPtr ptr = ((Il2CppObjectBase)this).Pointer;
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		void** param_ = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupWorldEventComponent_Public_Virtual_Final_New_Void_0, ptr, param_, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupWorldEventComponent_Public_Virtual_Final_New_Void_0, ptr, param_, out exception);
 		// Without this check a native exception would be silently dropped and the call would
 		// appear to succeed.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -135,10 +135,10 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 	public unsafe virtual void PostSetupWorldEventComponent()
 	{
 		IntPtr ptr = ((Il2CppObjectBase)this).Pointer;
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		void** param_ = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostSetupWorldEventComponent_Public_Virtual_Final_New_Void_0, ptr, param_, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostSetupWorldEventComponent_Public_Virtual_Final_New_Void_0, ptr, param_, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -146,12 +146,12 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 	public unsafe bool Trigger()
 	{
 		IntPtr ptr = ((Il2CppObjectBase)this).Pointer;
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		void** param_ = null;
 		// The boxed return value is unboxed and its first byte read, so any nonzero byte counts as
 		// true.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_Public_Boolean_0, ptr, param_, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_Public_Boolean_0, ptr, param_, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(sbyte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
 	}
 
@@ -160,10 +160,10 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 	public unsafe bool ResetTrigger()
 	{
 		IntPtr ptr = ((Il2CppObjectBase)this).Pointer;
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		void** param_ = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetTrigger_Public_Boolean_0, ptr, param_, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetTrigger_Public_Boolean_0, ptr, param_, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(sbyte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
 	}
 
@@ -173,10 +173,10 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_WorldEventAnimationTrigger>.NativeClassPtr))
 	{
 		IntPtr ptr = ((Il2CppObjectBase)this).Pointer;
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		void** param_ = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ptr, param_, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ptr, param_, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static LG_WorldEventAnimationTrigger()

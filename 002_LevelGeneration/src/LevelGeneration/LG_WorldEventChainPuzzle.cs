@@ -29,11 +29,11 @@ public class LG_WorldEventChainPuzzle : MonoBehaviour
 		// This first call only checks that the wrapper still points at a live native object; it
 		// throws before any native invoke if the pointer is gone.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr exception;
 		// Passing null for the argument array is valid because the native method takes no
 		// parameters.
-		IL2CPP.il2cpp_runtime_invoke(LG_WorldEventChainPuzzle.NativeMethodInfoPtr_SetupWorldEventComponent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(LG_WorldEventChainPuzzle.NativeMethodInfoPtr_SetupWorldEventComponent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(9908)]
@@ -41,9 +41,9 @@ public class LG_WorldEventChainPuzzle : MonoBehaviour
 	public unsafe virtual void PostSetupWorldEventComponent()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(LG_WorldEventChainPuzzle.NativeMethodInfoPtr_PostSetupWorldEventComponent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(LG_WorldEventChainPuzzle.NativeMethodInfoPtr_PostSetupWorldEventComponent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -59,9 +59,9 @@ public class LG_WorldEventChainPuzzle : MonoBehaviour
 		// enough because the runtime reads it synchronously.
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(chainPuzzle);
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(LG_WorldEventChainPuzzle.NativeMethodInfoPtr_SetupWithChainPuzzle_Public_Void_ChainedPuzzleInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(LG_WorldEventChainPuzzle.NativeMethodInfoPtr_SetupWithChainPuzzle_Public_Void_ChainedPuzzleInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -72,9 +72,9 @@ public class LG_WorldEventChainPuzzle : MonoBehaviour
 	public unsafe bool Trigger()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IntPtr raw = IL2CPP.il2cpp_runtime_invoke(LG_WorldEventChainPuzzle.NativeMethodInfoPtr_Trigger_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IntPtr raw = IL2CPP.il2cpp_runtime_invoke(LG_WorldEventChainPuzzle.NativeMethodInfoPtr_Trigger_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The runtime returns a boxed bool; unboxing gives a pointer to its payload, which is read
 		// as a single bool.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(raw);
@@ -89,9 +89,9 @@ public class LG_WorldEventChainPuzzle : MonoBehaviour
 	public unsafe bool ResetTrigger()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IntPtr raw = IL2CPP.il2cpp_runtime_invoke(LG_WorldEventChainPuzzle.NativeMethodInfoPtr_ResetTrigger_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IntPtr raw = IL2CPP.il2cpp_runtime_invoke(LG_WorldEventChainPuzzle.NativeMethodInfoPtr_ResetTrigger_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(raw);
 	}
 
@@ -100,9 +100,9 @@ public class LG_WorldEventChainPuzzle : MonoBehaviour
 	public unsafe LG_WorldEventChainPuzzle()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_WorldEventChainPuzzle>.NativeClassPtr))
 	{
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(LG_WorldEventChainPuzzle.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(LG_WorldEventChainPuzzle.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>

@@ -24,9 +24,9 @@ public class LG_WorldEventNavMarker : MonoBehaviour
 	{
 		// Throws early if this wrapper no longer refers to a live native object.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(LG_WorldEventNavMarker.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(LG_WorldEventNavMarker.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -38,9 +38,9 @@ public class LG_WorldEventNavMarker : MonoBehaviour
 	public unsafe virtual void SetupWorldEventComponent()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(LG_WorldEventNavMarker.NativeMethodInfoPtr_SetupWorldEventComponent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(LG_WorldEventNavMarker.NativeMethodInfoPtr_SetupWorldEventComponent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(9908)]
@@ -48,9 +48,9 @@ public class LG_WorldEventNavMarker : MonoBehaviour
 	public unsafe virtual void PostSetupWorldEventComponent()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(LG_WorldEventNavMarker.NativeMethodInfoPtr_PostSetupWorldEventComponent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(LG_WorldEventNavMarker.NativeMethodInfoPtr_PostSetupWorldEventComponent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -58,9 +58,9 @@ public class LG_WorldEventNavMarker : MonoBehaviour
 	public unsafe bool ShowMarker()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IntPtr raw = IL2CPP.il2cpp_runtime_invoke(LG_WorldEventNavMarker.NativeMethodInfoPtr_ShowMarker_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IntPtr raw = IL2CPP.il2cpp_runtime_invoke(LG_WorldEventNavMarker.NativeMethodInfoPtr_ShowMarker_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Reads the bool payload out of the boxed value the runtime returned.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(raw);
 	}
@@ -70,9 +70,9 @@ public class LG_WorldEventNavMarker : MonoBehaviour
 	public unsafe bool HideMarker()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IntPtr raw = IL2CPP.il2cpp_runtime_invoke(LG_WorldEventNavMarker.NativeMethodInfoPtr_HideMarker_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IntPtr raw = IL2CPP.il2cpp_runtime_invoke(LG_WorldEventNavMarker.NativeMethodInfoPtr_HideMarker_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(raw);
 	}
 
@@ -81,9 +81,9 @@ public class LG_WorldEventNavMarker : MonoBehaviour
 	public unsafe LG_WorldEventNavMarker()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_WorldEventNavMarker>.NativeClassPtr))
 	{
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(LG_WorldEventNavMarker.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(LG_WorldEventNavMarker.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>

@@ -21,14 +21,14 @@ namespace LevelGeneration
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				// Virtual property getter invoked directly by its method handle rather than
 				// through virtual dispatch, so a managed override here is not reached by native
 				// callers.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_WorldEventObject.NativeMethodInfoPtr_get_WorldEventComponents_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_IWorldEventComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_WorldEventObject.NativeMethodInfoPtr_get_WorldEventComponents_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_IWorldEventComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				// Turns a native exception reported through the out pointer into a managed throw
 				// before the return value is used.
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppReferenceArray<IWorldEventComponent> result;
 				// A zero pointer from native code maps to null; otherwise a new wrapper is made
 				// around the same native array each call, so two reads compare unequal by
@@ -48,13 +48,13 @@ namespace LevelGeneration
 			private set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				// Native invoke takes an array of argument pointers; one slot holds the object
 				// pointer of the value.
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(LG_WorldEventObject.NativeMethodInfoPtr_set_WorldEventComponents_Private_set_Void_Il2CppReferenceArray_1_IWorldEventComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IL2CPP.il2cpp_runtime_invoke(LG_WorldEventObject.NativeMethodInfoPtr_set_WorldEventComponents_Private_set_Void_Il2CppReferenceArray_1_IWorldEventComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 
@@ -65,9 +65,9 @@ namespace LevelGeneration
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_WorldEventObject.NativeMethodInfoPtr_get_WorldEventObjectKey_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception = default(IntPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_WorldEventObject.NativeMethodInfoPtr_get_WorldEventObjectKey_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Native string is converted to a fresh managed string on each read.
 				return IL2CPP.Il2CppStringToManaged(intPtr2);
 			}
@@ -80,9 +80,9 @@ namespace LevelGeneration
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_WorldEventObject.NativeMethodInfoPtr_get_ParentArea_Public_Virtual_Final_New_get_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception = default(IntPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_WorldEventObject.NativeMethodInfoPtr_get_ParentArea_Public_Virtual_Final_New_get_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				LG_Area result;
 				// Zero pointer maps to null; callers must handle a missing area.
 				if (intPtr2 == (IntPtr)0)
@@ -100,11 +100,11 @@ namespace LevelGeneration
 			private set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(LG_WorldEventObject.NativeMethodInfoPtr_set_ParentArea_Private_set_Void_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IL2CPP.il2cpp_runtime_invoke(LG_WorldEventObject.NativeMethodInfoPtr_set_ParentArea_Private_set_Void_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 
@@ -113,11 +113,11 @@ namespace LevelGeneration
 		public unsafe virtual void Setup(LG_Area parentArea)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(parentArea);
-			IL2CPP.il2cpp_runtime_invoke(LG_WorldEventObject.NativeMethodInfoPtr_Setup_Public_Virtual_Final_New_Void_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(LG_WorldEventObject.NativeMethodInfoPtr_Setup_Public_Virtual_Final_New_Void_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(1)]
@@ -125,9 +125,9 @@ namespace LevelGeneration
 		public unsafe virtual void PostSetup()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(LG_WorldEventObject.NativeMethodInfoPtr_PostSetup_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = default(IntPtr);
+			IL2CPP.il2cpp_runtime_invoke(LG_WorldEventObject.NativeMethodInfoPtr_PostSetup_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(2)]
@@ -135,9 +135,9 @@ namespace LevelGeneration
 		public unsafe virtual AIG_INode GetClosestNode()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_WorldEventObject.NativeMethodInfoPtr_GetClosestNode_Public_Virtual_Final_New_AIG_INode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_WorldEventObject.NativeMethodInfoPtr_GetClosestNode_Public_Virtual_Final_New_AIG_INode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			AIG_INode result;
 			// Returns null when native code finds no node.
 			if (intPtr2 == (IntPtr)0)
@@ -155,9 +155,9 @@ namespace LevelGeneration
 		[CachedScanResults(RefRangeStart = 290575, RefRangeEnd = 290756, XrefRangeStart = 290575, XrefRangeEnd = 290756, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe LG_WorldEventObject() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_WorldEventObject>.NativeClassPtr))
 		{
-			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(LG_WorldEventObject.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = default(IntPtr);
+			IL2CPP.il2cpp_runtime_invoke(LG_WorldEventObject.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>

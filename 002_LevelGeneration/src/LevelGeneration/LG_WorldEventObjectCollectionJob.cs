@@ -46,15 +46,15 @@ public class LG_WorldEventObjectCollectionJob : LG_FactoryJob
 	public unsafe LG_WorldEventObjectCollectionJob(LG_Zone zone)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_WorldEventObjectCollectionJob>.NativeClassPtr))
 	{
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		// One slot because the native constructor takes exactly one argument; a null zone is
 		// passed as a zero pointer, not rejected here.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)zone);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref exception);
 		// Native exceptions come back through the out pointer and are rethrown here, so the
 		// constructor fails instead of returning a half-built object.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -62,12 +62,12 @@ public class LG_WorldEventObjectCollectionJob : LG_FactoryJob
 	public unsafe override bool Build()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		void** ptr = null;
 		// Build is resolved through the object's virtual table, so a native subclass override runs
 		// instead of this class's own method.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native call returns a boxed bool; it is unboxed and read in place.
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -77,13 +77,13 @@ public class LG_WorldEventObjectCollectionJob : LG_FactoryJob
 	public unsafe void GatherWorldEventObjectsFromArea(LG_Area area)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)area);
 		// Called by token directly, not virtually, so no native override of this private method is
 		// picked up.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GatherWorldEventObjectsFromArea_Private_Void_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GatherWorldEventObjectsFromArea_Private_Void_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static LG_WorldEventObjectCollectionJob()

@@ -83,15 +83,15 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 			// The result is discarded; the call only makes a wrapper whose native pointer is gone
 			// throw here, before the invoke.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num = default(nint);
+			nint exception = default(nint);
 			nint* intPtr = null;
 			intPtr = null;
 			// No arguments are passed, so the argument array stays null; any native exception
-			// comes back through num instead of being thrown.
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Connected_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+			// comes back through exception instead of being thrown.
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Connected_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
 			// Converts a native exception into a managed one; it must run before the result is
 			// used, because after a failure num2 holds nothing valid.
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Bool results come back boxed, so the value is read out of the box; a null box after
 			// a failed call would not be reached because of the check above.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(num2);
@@ -104,11 +104,11 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num = default(nint);
+			nint exception = default(nint);
 			nint* intPtr = null;
 			intPtr = null;
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Solved_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Solved_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(num2);
 		}
 	}
@@ -119,11 +119,11 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num = default(nint);
+			nint exception = default(nint);
 			nint* intPtr = null;
 			intPtr = null;
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCorrupted_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCorrupted_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(num2);
 		}
 	}
@@ -135,24 +135,24 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num = default(nint);
+			nint exception = default(nint);
 			// One argument slot on the stack holds the native string; a null value is passed to
 			// the runtime as a zero pointer.
 			nint* intPtr = stackalloc nint[1];
 			*intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TerminalUplinkIP_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TerminalUplinkIP_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		[CallerCount(8)]
 		[CachedScanResults(RefRangeStart = 11610, RefRangeEnd = 11618, XrefRangeStart = 11610, XrefRangeEnd = 11618, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num = default(nint);
+			nint exception = default(nint);
 			nint* intPtr = null;
 			intPtr = null;
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TerminalUplinkIP_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TerminalUplinkIP_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native string is copied into a new managed string, so each read allocates and a
 			// later change to the address is not reflected in an earlier result.
 			return IL2CPP.Il2CppStringToManaged(num2);
@@ -164,11 +164,11 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	public unsafe void OnCleanup()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint num = default(nint);
+		nint exception = default(nint);
 		nint* intPtr = null;
 		intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCleanup_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCleanup_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -182,11 +182,11 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num = default(nint);
+			nint exception = default(nint);
 			nint* intPtr = null;
 			intPtr = null;
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentProgress_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentProgress_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(num2);
 		}
 	}
@@ -196,11 +196,11 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	public unsafe void OnStartSequence()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint num = default(nint);
+		nint exception = default(nint);
 		nint* intPtr = null;
 		intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStartSequence_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStartSequence_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(1)]
@@ -208,11 +208,11 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	public unsafe bool TryGoToNextRound()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint num = default(nint);
+		nint exception = default(nint);
 		nint* intPtr = null;
 		intPtr = null;
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryGoToNextRound_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryGoToNextRound_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(num2);
 	}
 
@@ -223,11 +223,11 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num = default(nint);
+			nint exception = default(nint);
 			nint* intPtr = null;
 			intPtr = null;
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentRound_Public_get_TerminalUplinkPuzzleRound_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentRound_Public_get_TerminalUplinkPuzzleRound_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer means no current round, for example before the sequence started or
 			// past the last round, and becomes null rather than a wrapper.
 			TerminalUplinkPuzzleRound result;
@@ -251,13 +251,13 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	public override unsafe string ToString()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint num = default(nint);
+		nint exception = default(nint);
 		nint* intPtr = null;
 		intPtr = null;
 		// Looks up the override on the object's actual native class, so a subclass's ToString runs
 		// instead of always this class's version.
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return IL2CPP.Il2CppStringToManaged(num2);
 	}
 
@@ -265,13 +265,13 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 11806, RefRangeEnd = 14198, XrefRangeStart = 11806, XrefRangeEnd = 14198, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe TerminalUplinkPuzzle(): this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TerminalUplinkPuzzle>.NativeClassPtr))
 	{
-		nint num = default(nint);
+		nint exception = default(nint);
 		nint* intPtr = null;
 		intPtr = null;
 		// If the native constructor throws, the exception surfaces here after allocation, leaving
 		// this wrapper around a partly initialized object.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static TerminalUplinkPuzzle()

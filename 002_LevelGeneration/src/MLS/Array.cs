@@ -57,12 +57,12 @@ public class Array : global::Il2CppSystem.Object
 			// This first call only checks for null, so using a disposed or empty wrapper throws
 			// here before anything is invoked.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr intPtr;
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(global::MLS.Array.NativeMethodInfoPtr_get_LayerCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			global::System.IntPtr exception;
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(global::MLS.Array.NativeMethodInfoPtr_get_LayerCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// A native exception comes back through the out pointer instead of being thrown, so it
 			// has to be converted before the result is read. Otherwise the unbox below would read
 			// a null or garbage box.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Value-type returns arrive boxed and are unboxed and read in place, here as a 4-byte
 			// int.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returned);
@@ -74,13 +74,13 @@ public class Array : global::Il2CppSystem.Object
 	public unsafe bool Compile(MLSArrayDescriptor desc)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr exception;
 		// The native invoke takes its arguments as an array of pointers. A single stack slot is
 		// enough for the one reference argument and is freed when the method returns.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(desc);
-		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(global::MLS.Array.NativeMethodInfoPtr_Compile_Public_Boolean_MLSArrayDescriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(global::MLS.Array.NativeMethodInfoPtr_Compile_Public_Boolean_MLSArrayDescriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(returned);
 	}
 
@@ -89,11 +89,11 @@ public class Array : global::Il2CppSystem.Object
 	public unsafe void Upload(string uniformName)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr exception;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(uniformName);
-		IL2CPP.il2cpp_runtime_invoke(global::MLS.Array.NativeMethodInfoPtr_Upload_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(global::MLS.Array.NativeMethodInfoPtr_Upload_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(4)]
@@ -101,18 +101,18 @@ public class Array : global::Il2CppSystem.Object
 	public unsafe void Release()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(global::MLS.Array.NativeMethodInfoPtr_Release_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(global::MLS.Array.NativeMethodInfoPtr_Release_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(2392)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 11806, RefRangeEnd = 14198, XrefRangeStart = 11806, XrefRangeEnd = 14198, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe Array() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Array>.NativeClassPtr))
 	{
-		global::System.IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(global::MLS.Array.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		global::System.IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(global::MLS.Array.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	public unsafe Texture2DArray Albedo

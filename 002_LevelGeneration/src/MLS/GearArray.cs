@@ -48,11 +48,11 @@ public class GearArray : global::Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr intPtr;
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(global::MLS.GearArray.NativeMethodInfoPtr_get_LayerCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			global::System.IntPtr exception;
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(global::MLS.GearArray.NativeMethodInfoPtr_get_LayerCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// Convert any native exception before unboxing, because a failed call leaves no valid
 			// box to read.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returned);
 		}
 	}
@@ -62,12 +62,12 @@ public class GearArray : global::Il2CppSystem.Object
 	public unsafe bool Compile(MLSGearArrayDescriptor desc)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr exception;
 		// One stack slot holds the single pointer argument the native invoke expects.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(desc);
-		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(global::MLS.GearArray.NativeMethodInfoPtr_Compile_Public_Boolean_MLSGearArrayDescriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(global::MLS.GearArray.NativeMethodInfoPtr_Compile_Public_Boolean_MLSGearArrayDescriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(returned);
 	}
 
@@ -76,9 +76,9 @@ public class GearArray : global::Il2CppSystem.Object
 	public unsafe void Upload()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(global::MLS.GearArray.NativeMethodInfoPtr_Upload_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(global::MLS.GearArray.NativeMethodInfoPtr_Upload_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(2)]
@@ -86,18 +86,18 @@ public class GearArray : global::Il2CppSystem.Object
 	public unsafe void Release()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(global::MLS.GearArray.NativeMethodInfoPtr_Release_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(global::MLS.GearArray.NativeMethodInfoPtr_Release_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(2392)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 11806, RefRangeEnd = 14198, XrefRangeStart = 11806, XrefRangeEnd = 14198, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe GearArray() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GearArray>.NativeClassPtr))
 	{
-		global::System.IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(global::MLS.GearArray.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		global::System.IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(global::MLS.GearArray.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	public unsafe Texture2DArray Normal

@@ -116,42 +116,42 @@ public abstract class MaterialLayeringSystem : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 745078, RefRangeEnd = 745079, XrefRangeStart = 745039, XrefRangeEnd = 745078, MetadataInitTokenRva = 41247992L, MetadataInitFlagRva = 52841353L)]
 	public unsafe static void LoadGear()
 	{
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(MaterialLayeringSystem.NativeMethodInfoPtr_LoadGear_Public_Static_Void_0, IntPtr.Zero, null, out intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(MaterialLayeringSystem.NativeMethodInfoPtr_LoadGear_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		// A native exception is turned into a managed one here; without it a failure inside the
 		// load would go unnoticed.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 745079, XrefRangeEnd = 745086, MetadataInitTokenRva = 41248024L, MetadataInitFlagRva = 52841354L)]
 	public unsafe static void LoadGlobal()
 	{
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(MaterialLayeringSystem.NativeMethodInfoPtr_LoadGlobal_Public_Static_Void_0, IntPtr.Zero, null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(MaterialLayeringSystem.NativeMethodInfoPtr_LoadGlobal_Public_Static_Void_0, IntPtr.Zero, null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 745091, RefRangeEnd = 745092, XrefRangeStart = 745086, XrefRangeEnd = 745091, MetadataInitTokenRva = 41248052L, MetadataInitFlagRva = 52841355L)]
 	public unsafe static void LoadLevel(string path)
 	{
-		IntPtr intPtr;
+		IntPtr exception;
 		// One argument slot for the single string parameter; the managed string is converted to a
 		// native string before the call.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(path);
-		IL2CPP.il2cpp_runtime_invoke(MaterialLayeringSystem.NativeMethodInfoPtr_LoadLevel_Public_Static_Void_String_0, IntPtr.Zero, ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(MaterialLayeringSystem.NativeMethodInfoPtr_LoadLevel_Public_Static_Void_String_0, IntPtr.Zero, ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 745101, RefRangeEnd = 745102, XrefRangeStart = 745092, XrefRangeEnd = 745101, MetadataInitTokenRva = 41248160L, MetadataInitFlagRva = 52841356L)]
 	public unsafe static void UnloadLevel()
 	{
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(MaterialLayeringSystem.NativeMethodInfoPtr_UnloadLevel_Public_Static_Void_0, IntPtr.Zero, null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(MaterialLayeringSystem.NativeMethodInfoPtr_UnloadLevel_Public_Static_Void_0, IntPtr.Zero, null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>

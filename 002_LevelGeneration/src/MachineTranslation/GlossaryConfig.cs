@@ -19,11 +19,11 @@ public class GlossaryConfig : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 11806, RefRangeEnd = 14198, XrefRangeStart = 11806, XrefRangeEnd = 14198, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
     public unsafe GlossaryConfig() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GlossaryConfig>.NativeClassPtr))
     {
-        nint num;
+        nint exception;
         // Runs the native constructor on the freshly allocated object so native defaults are set.
-        nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
+        nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // Turns a native exception from the constructor into a managed one.
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     public GlossaryConfig(nint pointer) : base(pointer)

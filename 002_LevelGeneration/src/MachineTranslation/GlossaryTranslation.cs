@@ -19,11 +19,11 @@ public class GlossaryTranslation : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 11806, RefRangeEnd = 14198, XrefRangeStart = 11806, XrefRangeEnd = 14198, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
     public unsafe GlossaryTranslation() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GlossaryTranslation>.NativeClassPtr))
     {
-        nint num;
+        nint exception;
         // Runs the native constructor on the newly allocated object.
-        nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
+        nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // Rethrows any native exception raised during construction.
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>

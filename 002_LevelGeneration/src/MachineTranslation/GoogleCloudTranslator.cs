@@ -77,13 +77,13 @@ namespace MachineTranslation
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 745717, XrefRangeEnd = 745752, MetadataInitTokenRva = 42050472L, MetadataInitFlagRva = 52841632L)]
         public unsafe GoogleCloudTranslator() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<GoogleCloudTranslator>.NativeClassPtr))
         {
-            IntPtr ptr;
+            IntPtr exception;
             IntPtr* intPtr = null;
             // The constructor takes no arguments, so a null argument array is passed.
-            IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GoogleCloudTranslator.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+            IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GoogleCloudTranslator.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
             // Rethrows any exception raised inside the native constructor as a managed exception
             // instead of leaving it silently in the out pointer.
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         public unsafe string m_authKey
@@ -164,10 +164,10 @@ namespace MachineTranslation
             [CachedScanResults(RefRangeStart = 11806, RefRangeEnd = 14198, XrefRangeStart = 11806, XrefRangeEnd = 14198, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c__DisplayClass5_0() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<GoogleCloudTranslator.__c__DisplayClass5_0>.NativeClassPtr))
             {
-                IntPtr ptr;
+                IntPtr exception;
                 IntPtr* intPtr = null;
-                IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GoogleCloudTranslator.__c__DisplayClass5_0.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+                IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GoogleCloudTranslator.__c__DisplayClass5_0.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
 
@@ -234,10 +234,10 @@ namespace MachineTranslation
             [CachedScanResults(RefRangeStart = 11806, RefRangeEnd = 14198, XrefRangeStart = 11806, XrefRangeEnd = 14198, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c__DisplayClass6_0() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<GoogleCloudTranslator.__c__DisplayClass6_0>.NativeClassPtr))
             {
-                IntPtr ptr;
+                IntPtr exception;
                 IntPtr* intPtr = null;
-                IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GoogleCloudTranslator.__c__DisplayClass6_0.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+                IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GoogleCloudTranslator.__c__DisplayClass6_0.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             public unsafe Il2CppSystem.Action<Localization.Language, GoogleTranslateResponse> callback
@@ -319,10 +319,10 @@ namespace MachineTranslation
             [CachedScanResults(RefRangeStart = 11806, RefRangeEnd = 14198, XrefRangeStart = 11806, XrefRangeEnd = 14198, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c__DisplayClass6_1() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<GoogleCloudTranslator.__c__DisplayClass6_1>.NativeClassPtr))
             {
-                IntPtr ptr;
+                IntPtr exception;
                 IntPtr* intPtr = null;
-                IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GoogleCloudTranslator.__c__DisplayClass6_1.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+                IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GoogleCloudTranslator.__c__DisplayClass6_1.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             public unsafe UnityEngine.Networking.UnityWebRequest webRequest
@@ -382,13 +382,13 @@ namespace MachineTranslation
                 // Fails fast with an exception if this wrapper has no native object, before any
                 // argument marshalling.
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr;
+                IntPtr exception;
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(asyncOperation);
-                IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GoogleCloudTranslator.__c__DisplayClass6_1.NativeMethodInfoPtr__TranslateText_b__0_Internal_Void_AsyncOperation_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+                IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GoogleCloudTranslator.__c__DisplayClass6_1.NativeMethodInfoPtr__TranslateText_b__0_Internal_Void_AsyncOperation_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
                 // An exception thrown inside the native handler, for example by the callback,
                 // surfaces here on the managed side.
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             static __c__DisplayClass6_1()

@@ -20,11 +20,11 @@ public class GoogleTranslateResponse : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 11806, RefRangeEnd = 14198, XrefRangeStart = 11806, XrefRangeEnd = 14198, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
     public unsafe GoogleTranslateResponse() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GoogleTranslateResponse>.NativeClassPtr))
     {
-        nint num;
+        nint exception;
         // Runs the native constructor on the newly allocated response.
-        nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
+        nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // Rethrows a native constructor failure as a managed exception.
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     public GoogleTranslateResponse(nint pointer) : base(pointer)

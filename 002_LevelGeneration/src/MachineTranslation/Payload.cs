@@ -20,14 +20,14 @@ public class Payload : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 11806, RefRangeEnd = 14198, XrefRangeStart = 11806, XrefRangeEnd = 14198, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
     public unsafe Payload() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Payload>.NativeClassPtr))
     {
-        nint num;
+        nint exception;
         // The managed object already exists from il2cpp_object_new; this runs the native
         // constructor on it so native field initializers apply. The return value is unused because
         // the constructor returns void.
-        nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
+        nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // A native exception comes back through the out pointer and is rethrown here as a managed
         // exception, otherwise a failed constructor would go unnoticed.
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>

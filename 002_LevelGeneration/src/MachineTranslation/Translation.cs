@@ -18,11 +18,11 @@ public class Translation : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 11806, RefRangeEnd = 14198, XrefRangeStart = 11806, XrefRangeEnd = 14198, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
     public unsafe Translation() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Translation>.NativeClassPtr))
     {
-        nint num;
+        nint exception;
         // Runs the native constructor so the new object's fields get their native defaults.
-        nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
+        nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // Turns a native exception into a managed one.
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     public Translation(nint pointer) : base(pointer)

@@ -16,15 +16,15 @@ public class PlayerBotActionBioscanProximity : PlayerBotActionBase
 	public unsafe PlayerBotActionBioscanProximity(Descriptor desc)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerBotActionBioscanProximity>.NativeClassPtr))
 	{
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(desc);
 		// The single argument slot holds the descriptor's native pointer; a null descriptor is
 		// passed as a zero pointer and left for native code to handle.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
 		// Any managed exception thrown on the native side comes back through the out pointer and
 		// is rethrown here, so failures are not silently dropped.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -32,12 +32,12 @@ public class PlayerBotActionBioscanProximity : PlayerBotActionBase
 	public override unsafe bool Update()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		void** intPtr2 = null;
 		// Update is resolved through the object's virtual table at call time, so a native subclass
 		// override runs rather than this class's own method.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native call returns a boxed bool; unboxing reads the value out of the box, and a
 		// null return here would fault because no zero check is made.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
@@ -48,12 +48,12 @@ public class PlayerBotActionBioscanProximity : PlayerBotActionBase
 	public override unsafe void Stop()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		void** intPtr2 = null;
 		// Stop is also dispatched virtually; its result pointer is ignored because the native
 		// method returns nothing.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Stop_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Stop_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -61,12 +61,12 @@ public class PlayerBotActionBioscanProximity : PlayerBotActionBase
 	public unsafe bool VerifyScanner()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		void** intPtr2 = null;
 		// VerifyScanner is private on the native side, so it is invoked directly by its method
 		// handle without virtual lookup.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerifyScanner_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerifyScanner_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
 	}
 
@@ -169,12 +169,12 @@ public class PlayerBotActionBioscanProximity : PlayerBotActionBase
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				void** intPtr2 = null;
 				// Goes through the native property getter rather than reading the field directly,
 				// so any logic in the getter still runs.
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Bioscan_Public_get_CP_Bioscan_Core_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Bioscan_Public_get_CP_Bioscan_Core_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				ChainedPuzzles.CP_Bioscan_Core cp_Bioscan_Core;
 				// A zero pointer means no scanner is set and is returned as null.
 				if (intPtr3 == IntPtr.Zero)
@@ -192,13 +192,13 @@ public class PlayerBotActionBioscanProximity : PlayerBotActionBase
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				IntPtr* intPtr2 = stackalloc IntPtr[1];
 				*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 				// The setter runs native code, which may do more than write the field, unlike the
 				// raw m_bioscan setter.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Bioscan_Public_set_Void_CP_Bioscan_Core_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Bioscan_Public_set_Void_CP_Bioscan_Core_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 
@@ -208,10 +208,10 @@ public class PlayerBotActionBioscanProximity : PlayerBotActionBase
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				void** intPtr2 = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Radius_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Radius_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The float comes back boxed and is unboxed without a null check.
 				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
 			}
@@ -223,10 +223,10 @@ public class PlayerBotActionBioscanProximity : PlayerBotActionBase
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				void** intPtr2 = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RadiusMultiplier_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RadiusMultiplier_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
 			}
 		}
@@ -240,11 +240,11 @@ public class PlayerBotActionBioscanProximity : PlayerBotActionBase
 		public unsafe Descriptor(PlayerAIBot bot)
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerBotActionBioscanProximity.Descriptor>.NativeClassPtr))
 		{
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(bot);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -252,11 +252,11 @@ public class PlayerBotActionBioscanProximity : PlayerBotActionBase
 		public override unsafe PlayerBotActionBase CreateAction()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** intPtr2 = null;
 			// CreateAction is resolved virtually so native overrides produce the concrete action.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			PlayerBotActionBase playerBotActionBase;
 			if (intPtr3 == IntPtr.Zero)
 			{

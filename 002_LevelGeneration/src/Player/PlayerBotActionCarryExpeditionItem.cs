@@ -25,16 +25,16 @@ namespace Player
 		[CachedScanResults(RefRangeStart = 789401, RefRangeEnd = 789402, XrefRangeStart = 789356, XrefRangeEnd = 789401, MetadataInitTokenRva = 42005344L, MetadataInitFlagRva = 52848935L)]
 		public unsafe PlayerBotActionCarryExpeditionItem(PlayerBotActionCarryExpeditionItem.Descriptor desc) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerBotActionCarryExpeditionItem>.NativeClassPtr))
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			// Argument block with one pointer slot per native parameter. A null desc is passed as
 			// a zero pointer rather than rejected here.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(desc);
 			// The native call reports failure through the out pointer instead of throwing. The
 			// next line must always follow it, or a native exception is silently dropped.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			// Turns a non-zero exception pointer from the native call into a managed exception.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -100,12 +100,12 @@ namespace Player
 			// made.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* ptr = null;
-			IntPtr intPtr2;
+			IntPtr exception;
 			// The method is looked up through the object's virtual table, so a native override in
 			// a subclass runs instead of this class's version. Calling the bound method pointer
 			// directly would bypass that override.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns a boxed bool, so the result is unboxed before it is read.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -116,9 +116,9 @@ namespace Player
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* ptr = null;
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_Stop_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_Stop_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(1)]
@@ -127,10 +127,10 @@ namespace Player
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* ptr = null;
-			IntPtr intPtr;
+			IntPtr exception;
 			// A private method is invoked directly through its handle, with no virtual lookup.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_UpdateStateIdle_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_UpdateStateIdle_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(9908)]
@@ -139,9 +139,9 @@ namespace Player
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* ptr = null;
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_UpdateStateCollect_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_UpdateStateCollect_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -150,9 +150,9 @@ namespace Player
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* ptr = null;
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_CheckStartHoldAction_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_CheckStartHoldAction_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(1)]
@@ -161,9 +161,9 @@ namespace Player
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* ptr = null;
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_SampleLeaderMovement_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_SampleLeaderMovement_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -172,9 +172,9 @@ namespace Player
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* ptr = null;
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_CheckStartCollecting_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_CheckStartCollecting_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -183,9 +183,9 @@ namespace Player
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* ptr = null;
-			IntPtr intPtr2;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_VerifyItem_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr exception;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_VerifyItem_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
@@ -194,11 +194,11 @@ namespace Player
 		public unsafe void OnCollectActionEvent(PlayerBotActionBase.Descriptor descBase)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr exception;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(descBase);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_OnCollectActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_OnCollectActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -206,11 +206,11 @@ namespace Player
 		public unsafe void OnHoldActionEvent(PlayerBotActionBase.Descriptor descBase)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr exception;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(descBase);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_OnHoldActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_OnHoldActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public unsafe PlayerBotActionCarryExpeditionItem.Descriptor m_desc
@@ -498,11 +498,11 @@ namespace Player
 			[CachedScanResults(RefRangeStart = 789312, RefRangeEnd = 789314, XrefRangeStart = 789308, XrefRangeEnd = 789312, MetadataInitTokenRva = 41969792L, MetadataInitFlagRva = 52856916L)]
 			public unsafe Descriptor(PlayerAIBot bot) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerBotActionCarryExpeditionItem.Descriptor>.NativeClassPtr))
 			{
-				IntPtr intPtr;
+				IntPtr exception;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(bot);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.Descriptor.NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.Descriptor.NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			/// <summary>
@@ -631,9 +631,9 @@ namespace Player
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				void* ptr = null;
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionCarryExpeditionItem.Descriptor.NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionCarryExpeditionItem.Descriptor.NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				PlayerBotActionBase result;
 				// A zero pointer from the native call comes back as null, so callers must check
 				// for it.
@@ -656,9 +656,9 @@ namespace Player
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				void* ptr = null;
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionCarryExpeditionItem.Descriptor.NativeMethodInfoPtr_OnQueued_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionCarryExpeditionItem.Descriptor.NativeMethodInfoPtr_OnQueued_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			[CallerCount(0)]
@@ -667,9 +667,9 @@ namespace Player
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				void* ptr = null;
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionCarryExpeditionItem.Descriptor.NativeMethodInfoPtr_InternalOnTerminated_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionCarryExpeditionItem.Descriptor.NativeMethodInfoPtr_InternalOnTerminated_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			static Descriptor()

@@ -24,17 +24,17 @@ namespace Player
 		[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 789984UL, XrefRangeEnd = 789995UL, MetadataInitTokenRva = 42006540L, MetadataInitFlagRva = 52856954L)]
 		public unsafe PlayerBotActionDeployTripMine(PlayerBotActionDeployTripMine.Descriptor desc) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerBotActionDeployTripMine>.NativeClassPtr))
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			// One slot per native parameter. Its size must match the native constructor's
 			// parameter count, or the native side reads past the buffer.
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(desc);
 			// A null descriptor is passed as a zero pointer rather than rejected here. The
 			// instance itself must be non-null, so the NotNull conversion is used for it.
-			IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			// A native exception comes back through the out pointer instead of unwinding. It has
 			// to be rethrown before any result is used.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -52,11 +52,11 @@ namespace Player
 		[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 789995UL, XrefRangeEnd = 790021UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public override unsafe bool Update()
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			// The method is resolved through the object's virtual table first, so a native
 			// subclass override runs instead of this class's own body.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionDeployTripMine.NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionDeployTripMine.NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns a boxed bool. Unboxing yields a pointer to the raw value,
 			// which is read directly.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -69,9 +69,9 @@ namespace Player
 		[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 790021UL, XrefRangeEnd = 790025UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public override unsafe void Stop()
 		{
-			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionDeployTripMine.NativeMethodInfoPtr_Stop_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionDeployTripMine.NativeMethodInfoPtr_Stop_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -81,9 +81,9 @@ namespace Player
 		[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 790025UL, XrefRangeEnd = 790026UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe Vector3 FindDestinationPosition()
 		{
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_FindDestinationPosition_Private_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_FindDestinationPosition_Private_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The result arrives as a boxed Vector3 and is copied out by value, so changing it
 			// does not affect native state.
 			return *(Vector3*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -97,63 +97,63 @@ namespace Player
 		[CachedScanResults(RefRangeStart = 790056UL, RefRangeEnd = 790057UL, XrefRangeStart = 790026UL, XrefRangeEnd = 790056UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void UpdateStateIdle()
 		{
-			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_UpdateStateIdle_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_UpdateStateIdle_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(9908)]
 		[CachedScanResults(RefRangeStart = 24UL, RefRangeEnd = 9932UL, XrefRangeStart = 24UL, XrefRangeEnd = 9932UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void UpdateStateMove()
 		{
-			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_UpdateStateMove_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_UpdateStateMove_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 790057UL, XrefRangeEnd = 790065UL, MetadataInitTokenRva = 42006392L, MetadataInitFlagRva = 52856955L)]
 		public unsafe void UpdateStateInteract()
 		{
-			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_UpdateStateInteract_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_UpdateStateInteract_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 790065UL, XrefRangeEnd = 790072UL, MetadataInitTokenRva = 42006348L, MetadataInitFlagRva = 52856956L)]
 		public unsafe void UpdateLookAction()
 		{
-			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_UpdateLookAction_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_UpdateLookAction_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 790072UL, XrefRangeEnd = 790089UL, MetadataInitTokenRva = 42006124L, MetadataInitFlagRva = 52856957L)]
 		public unsafe void MoveOut()
 		{
-			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_MoveOut_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_MoveOut_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 790089UL, XrefRangeEnd = 790093UL, MetadataInitTokenRva = 42006292L, MetadataInitFlagRva = 52856958L)]
 		public unsafe void StartInteracting()
 		{
-			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_StartInteracting_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_StartInteracting_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 790093UL, XrefRangeEnd = 790098UL, MetadataInitTokenRva = 42006484L, MetadataInitFlagRva = 52856959L)]
 		public unsafe bool VerifyItem()
 		{
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_VerifyItem_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_VerifyItem_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
@@ -161,9 +161,9 @@ namespace Player
 		[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 790098UL, XrefRangeEnd = 790110UL, MetadataInitTokenRva = 42006436L, MetadataInitFlagRva = 52856960L)]
 		public unsafe bool VerifyCurrentPosition()
 		{
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_VerifyCurrentPosition_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_VerifyCurrentPosition_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
@@ -171,9 +171,9 @@ namespace Player
 		[CachedScanResults(RefRangeStart = 790126UL, RefRangeEnd = 790129UL, XrefRangeStart = 790118UL, XrefRangeEnd = 790126UL, MetadataInitTokenRva = 42006316L, MetadataInitFlagRva = 52856962L)]
 		public unsafe bool UpdateEquipAction()
 		{
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_UpdateEquipAction_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_UpdateEquipAction_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
@@ -181,9 +181,9 @@ namespace Player
 		[CachedScanResults(RefRangeStart = 790148UL, RefRangeEnd = 790150UL, XrefRangeStart = 790129UL, XrefRangeEnd = 790148UL, MetadataInitTokenRva = 42006256L, MetadataInitFlagRva = 52856963L)]
 		public unsafe void PlaceTripMine()
 		{
-			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_PlaceTripMine_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_PlaceTripMine_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -193,15 +193,15 @@ namespace Player
 		[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 790150UL, XrefRangeEnd = 790168UL, MetadataInitTokenRva = 42006228L, MetadataInitFlagRva = 52856964L)]
 		public static unsafe void OnTripmineSpawned(ISyncedItem item, PlayerAgent sourceAgent)
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			IntPtr* args = stackalloc IntPtr[2];
 			// The interface is cast to the base wrapper type to get its pointer. A null item or
 			// agent becomes a zero pointer.
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)item);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(sourceAgent);
 			// The instance argument is a zero pointer because the native method is static.
-			IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_OnTripmineSpawned_Private_Static_Void_ISyncedItem_PlayerAgent_0, IntPtr.Zero, (void**)args, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_OnTripmineSpawned_Private_Static_Void_ISyncedItem_PlayerAgent_0, IntPtr.Zero, (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -212,11 +212,11 @@ namespace Player
 		[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 790168UL, XrefRangeEnd = 790174UL, MetadataInitTokenRva = 42006208L, MetadataInitFlagRva = 52856965L)]
 		public unsafe void OnTravelActionEvent(PlayerBotActionBase.Descriptor descBase)
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(descBase);
-			IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_OnTravelActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_OnTravelActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -227,11 +227,11 @@ namespace Player
 		[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 790174UL, XrefRangeEnd = 790179UL, MetadataInitTokenRva = 42006160L, MetadataInitFlagRva = 52856966L)]
 		public unsafe void OnEquipActionEvent(PlayerBotActionBase.Descriptor descBase)
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(descBase);
-			IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_OnEquipActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_OnEquipActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -568,11 +568,11 @@ namespace Player
 			[CachedScanResults(RefRangeStart = 789962UL, RefRangeEnd = 789963UL, XrefRangeStart = 789955UL, XrefRangeEnd = 789962UL, MetadataInitTokenRva = 41969960L, MetadataInitFlagRva = 52856968L)]
 			public unsafe Descriptor(PlayerAIBot bot) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerBotActionDeployTripMine.Descriptor>.NativeClassPtr))
 			{
-				IntPtr intPtr;
+				IntPtr exception;
 				IntPtr* args = stackalloc IntPtr[1];
 				*args = IL2CPP.Il2CppObjectBaseToPtr(bot);
-				IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.Descriptor.NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.Descriptor.NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			public Descriptor(IntPtr pointer) : base(pointer)
@@ -587,9 +587,9 @@ namespace Player
 			[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 789963UL, XrefRangeEnd = 789977UL, MetadataInitTokenRva = 41967108L, MetadataInitFlagRva = 52856969L)]
 			public override unsafe PlayerBotActionBase CreateAction()
 			{
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionDeployTripMine.Descriptor.NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionDeployTripMine.Descriptor.NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				PlayerBotActionBase result;
 				// A zero result from native code maps to null.
 				if (intPtr2 == (IntPtr)0)

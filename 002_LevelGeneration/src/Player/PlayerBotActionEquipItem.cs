@@ -84,10 +84,10 @@ public class PlayerBotActionEquipItem : PlayerBotActionBase
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(bot);
             // The native constructor runs on the freshly allocated object; the bot pointer is its
             // single argument, and a null bot is passed through as zero.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr intPtr2);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exception);
             // A managed exception is raised here if the native constructor threw, so a failed
             // construction never returns normally.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -240,8 +240,8 @@ public class PlayerBotActionEquipItem : PlayerBotActionBase
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(desc);
         // Runs the native constructor taking the descriptor; the descriptor pointer goes in as the
         // only argument.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr intPtr2);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]

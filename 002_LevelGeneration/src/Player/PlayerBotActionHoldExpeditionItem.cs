@@ -26,17 +26,17 @@ namespace Player
         {
             // Receives any exception object raised on the native side; it stays zero when the call
             // succeeded.
-            IntPtr intPtr;
+            IntPtr exception;
             // Native invoke takes an array of argument pointers; one slot here because the
             // constructor has one parameter.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(desc);
             // A null descriptor is passed on as a zero pointer rather than rejected, so any check
             // on it happens in native code.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionHoldExpeditionItem.NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionHoldExpeditionItem.NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             // Turns a native exception into a managed one, so a failed call never returns as if it
             // had succeeded.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -50,11 +50,11 @@ namespace Player
             // Throws early if this wrapper's pointer is zero, before any method lookup is
             // attempted.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
+            IntPtr exception;
             // Resolves the override on the object's actual native class, so a native subclass's
             // Update runs instead of this class's own.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionHoldExpeditionItem.NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionHoldExpeditionItem.NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns a boxed bool; unboxing gives a pointer to its value, which
             // is read directly.
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -70,9 +70,9 @@ namespace Player
         {
             // Null-pointer guard before the virtual lookup below.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionHoldExpeditionItem.NativeMethodInfoPtr_Stop_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionHoldExpeditionItem.NativeMethodInfoPtr_Stop_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -84,9 +84,9 @@ namespace Player
         public unsafe bool IsCarrying()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionHoldExpeditionItem.NativeMethodInfoPtr_IsCarrying_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception;
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionHoldExpeditionItem.NativeMethodInfoPtr_IsCarrying_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // Same unboxing read as in Update; the native return value is a boxed bool.
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -99,9 +99,9 @@ namespace Player
         public unsafe bool VerifyItem()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionHoldExpeditionItem.NativeMethodInfoPtr_VerifyItem_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception;
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionHoldExpeditionItem.NativeMethodInfoPtr_VerifyItem_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 
@@ -192,11 +192,11 @@ namespace Player
             [CachedScanResults(RefRangeStart = 790978, RefRangeEnd = 790979, XrefRangeStart = 790971, XrefRangeEnd = 790978, MetadataInitTokenRva = 41969152L, MetadataInitFlagRva = 52857036L)]
             public unsafe Descriptor(PlayerAIBot bot) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerBotActionHoldExpeditionItem.Descriptor>.NativeClassPtr))
             {
-                IntPtr intPtr;
+                IntPtr exception;
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(bot);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionHoldExpeditionItem.Descriptor.NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionHoldExpeditionItem.Descriptor.NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             /// <summary>
@@ -208,9 +208,9 @@ namespace Player
             public override unsafe PlayerBotActionBase CreateAction()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionHoldExpeditionItem.Descriptor.NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr exception;
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionHoldExpeditionItem.Descriptor.NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 PlayerBotActionBase playerBotActionBase;
                 // A zero return means no action was created, and is reported as null.
                 if (intPtr2 == default(IntPtr))
@@ -232,9 +232,9 @@ namespace Player
             public override unsafe void OnQueued()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
-                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionHoldExpeditionItem.Descriptor.NativeMethodInfoPtr_OnQueued_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr exception;
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionHoldExpeditionItem.Descriptor.NativeMethodInfoPtr_OnQueued_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             /// <summary>
@@ -245,9 +245,9 @@ namespace Player
             public override unsafe void InternalOnTerminated()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
-                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionHoldExpeditionItem.Descriptor.NativeMethodInfoPtr_InternalOnTerminated_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr exception;
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionHoldExpeditionItem.Descriptor.NativeMethodInfoPtr_InternalOnTerminated_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             /// <summary>
@@ -259,12 +259,12 @@ namespace Player
             [CachedScanResults(RefRangeStart = 791005, RefRangeEnd = 791007, XrefRangeStart = 791001, XrefRangeEnd = 791005, MetadataInitTokenRva = 41967252L, MetadataInitFlagRva = 52857039L)]
             public static unsafe bool Evaluate(PlayerAIBot bot, CarryItemPickup_Core Item)
             {
-                IntPtr intPtr;
+                IntPtr exception;
                 IntPtr* ptr = stackalloc IntPtr[2];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(bot);
                 *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(Item);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionHoldExpeditionItem.Descriptor.NativeMethodInfoPtr_Evaluate_Public_Static_Boolean_PlayerAIBot_CarryItemPickup_Core_0, IntPtr.Zero, (void**)ptr, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionHoldExpeditionItem.Descriptor.NativeMethodInfoPtr_Evaluate_Public_Static_Boolean_PlayerAIBot_CarryItemPickup_Core_0, IntPtr.Zero, (void**)ptr, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
 

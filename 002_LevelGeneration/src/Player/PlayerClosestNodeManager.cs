@@ -45,13 +45,13 @@ namespace Player
         {
             // Throws before any native call if this wrapper no longer points at a native object.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
+            IntPtr exception;
             IntPtr* intPtrPtr = null;
             // A null argument array is passed because the native method takes no parameters.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerClosestNodeManager.NativeMethodInfoPtr_Setup_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerClosestNodeManager.NativeMethodInfoPtr_Setup_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out exception);
             // Must follow every invoke, otherwise a native failure would go unnoticed and
             // execution would continue.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// Forwards to the native UpdateFromInLevel with no arguments.
@@ -61,10 +61,10 @@ namespace Player
         public unsafe void UpdateFromInLevel()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
+            IntPtr exception;
             IntPtr* intPtrPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerClosestNodeManager.NativeMethodInfoPtr_UpdateFromInLevel_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerClosestNodeManager.NativeMethodInfoPtr_UpdateFromInLevel_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// Forwards to the native private UpdatePlayer with one PlayerAgent argument.
@@ -74,12 +74,12 @@ namespace Player
         public unsafe void UpdatePlayer(PlayerAgent player)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
+            IntPtr exception;
             // One-slot argument array on the stack, matching the single parameter.
             IntPtr* intPtrPtr = stackalloc IntPtr[1];
             *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr(player);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerClosestNodeManager.NativeMethodInfoPtr_UpdatePlayer_Private_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerClosestNodeManager.NativeMethodInfoPtr_UpdatePlayer_Private_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// Allocates a new native object first, then runs its native constructor on it.
@@ -88,10 +88,10 @@ namespace Player
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 290575, RefRangeEnd = 290756, XrefRangeStart = 290575, XrefRangeEnd = 290756, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe PlayerClosestNodeManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerClosestNodeManager>.NativeClassPtr))
         {
-            IntPtr intPtr;
+            IntPtr exception;
             IntPtr* intPtrPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerClosestNodeManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerClosestNodeManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// Resolves the native class, forces its static initialization, then caches every field and

@@ -433,13 +433,13 @@ public partial class DimensionData : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The native call writes an exception object pointer into this variable. It stays zero
 			// when the call succeeds.
-			IntPtr obj = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// The argument list is null because the getter takes no parameters. Value-type results
 			// come back boxed as a native object, so they must be unboxed before they can be read.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LevelLayoutData_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LevelLayoutData_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			// This check must come before the unbox. When the native getter throws, the returned
 			// pointer is not a valid boxed value, and reading it would dereference garbage.
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Unboxing yields a pointer to the raw value inside the boxed object. Reading it as
 			// uint copies four bytes out. If the cast width differed from the native return type,
 			// the result would be wrong bits instead of an error.
@@ -456,7 +456,7 @@ public partial class DimensionData : Il2CppSystem.Object
 			// As in the getters, this fails early when the wrapper has lost its native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// This receives the native exception pointer, or zero when there is none.
-			IntPtr obj = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// The native invoke expects an array of argument pointers, so one slot is reserved for
 			// the single value argument. A string is a reference type, so the slot holds the
 			// native string object itself rather than the address of a value. Stack memory stays
@@ -465,10 +465,10 @@ public partial class DimensionData : Il2CppSystem.Object
 			*intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
 			// The return value is ignored because the setter returns void. Only the exception slot
 			// carries information back.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DimensionGeomorph_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref obj);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DimensionGeomorph_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
 			// A native exception is rethrown here as a managed one. The assignment then counts as
 			// failed, even though the native string was already created.
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		[global::Il2CppInterop.Common.Attributes.CallerCount(8)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 11610, RefRangeEnd = 11618, XrefRangeStart = 11610, XrefRangeEnd = 11618, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -476,12 +476,12 @@ public partial class DimensionData : Il2CppSystem.Object
 		{
 			// This fails before the invoke when the wrapper holds no native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr obj = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// A string result is a native reference, not a boxed value, so no unbox step follows.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DimensionGeomorph_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DimensionGeomorph_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			// This must run before the conversion, because on failure the returned pointer cannot
 			// be converted.
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native string's characters are copied into a new managed string. Later changes
 			// on the native side do not show through the returned value.
 			return IL2CPP.Il2CppStringToManaged(ptr);
@@ -498,11 +498,11 @@ public partial class DimensionData : Il2CppSystem.Object
 		{
 			// Fails fast when the wrapper has no native object behind it.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr obj = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// The float comes back boxed, so the next lines check for an exception and then unbox
 			// it.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VerticalExtentsUp_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VerticalExtentsUp_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// This copies four bytes from the boxed value as a single-precision float.
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -519,9 +519,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		{
 			// Fails fast when the wrapper has no native object behind it.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr obj = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VerticalExtentsDown_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VerticalExtentsDown_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Unboxed as float; the cast must match the native return type.
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -537,9 +537,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr obj = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DimensionResourceSetID_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DimensionResourceSetID_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// This reads four bytes as an unsigned integer, so no sign handling applies.
 			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -554,9 +554,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr obj = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DimensionFogData_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DimensionFogData_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// This reads the boxed value as an unsigned integer.
 			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -571,9 +571,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr obj = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EnvironmentWetness_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EnvironmentWetness_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Four bytes are copied out as a float.
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -589,9 +589,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr obj = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DustColor_Public_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DustColor_Public_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Unboxing copies the whole struct, four floats for r, g, b and a. The layout must
 			// match the native Color for the fields to line up.
 			return *(global::UnityEngine.Color*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -608,9 +608,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr obj = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DustAlphaBoost_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DustAlphaBoost_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Four bytes are copied out as a float.
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -626,9 +626,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr obj = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DustTurbulence_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DustTurbulence_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Four bytes are copied out as a float.
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}

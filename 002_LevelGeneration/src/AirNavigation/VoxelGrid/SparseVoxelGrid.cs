@@ -128,13 +128,13 @@ namespace AirNavigation.VoxelGrid
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 845650, XrefRangeEnd = 845679, MetadataInitTokenRva = 41235024L, MetadataInitFlagRva = 52848496L)]
 		public unsafe SparseVoxelGrid(DenseVoxelGrid denseVoxelGrid) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SparseVoxelGrid>.NativeClassPtr))
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			IntPtr* param = stackalloc IntPtr[1];
 			*param = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(denseVoxelGrid));
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SparseVoxelGrid.NativeMethodInfoPtr__ctor_Public_Void_DenseVoxelGrid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SparseVoxelGrid.NativeMethodInfoPtr__ctor_Public_Void_DenseVoxelGrid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
 			// Rethrows any exception raised inside the native constructor as a managed exception,
 			// instead of leaving a half-built grid unnoticed.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 }

@@ -35,13 +35,13 @@ namespace FenbeBex.EventHandlers
         [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 843412L, XrefRangeEnd = 843416L, MetadataInitTokenRva = 42022204L, MetadataInitFlagRva = 52843622L)]
         public unsafe static IEnumerator Start()
         {
-            IntPtr intPtr;
+            IntPtr exception;
             // Static methods are invoked with a zero instance pointer and no argument array. Any
             // native exception comes back through the out pointer instead of being thrown.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerHeartbeat.NativeMethodInfoPtr_Start_Public_Static_IEnumerator_0, IntPtr.Zero, null, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerHeartbeat.NativeMethodInfoPtr_Start_Public_Static_IEnumerator_0, IntPtr.Zero, null, out exception);
             // This must run before the return value is used, because the return pointer is not
             // meaningful when an exception was reported.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero return pointer becomes null instead of a wrapper around address zero. Callers
             // that hand this to a coroutine runner must check for null first.
             return (intPtr2 == IntPtr.Zero) ? null : new IEnumerator(intPtr2);
@@ -51,11 +51,11 @@ namespace FenbeBex.EventHandlers
         [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 843416L, XrefRangeEnd = 843442L, MetadataInitTokenRva = 42022152L, MetadataInitFlagRva = 52843623L)]
         public unsafe static void HeartbeatTask()
         {
-            IntPtr intPtr;
+            IntPtr exception;
             // Running this directly performs one heartbeat step on the calling thread, outside the
             // interval loop that Start drives.
-            IL2CPP.il2cpp_runtime_invoke(PlayerHeartbeat.NativeMethodInfoPtr_HeartbeatTask_Private_Static_Void_0, IntPtr.Zero, null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(PlayerHeartbeat.NativeMethodInfoPtr_HeartbeatTask_Private_Static_Void_0, IntPtr.Zero, null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         public unsafe static int interval
@@ -82,9 +82,9 @@ namespace FenbeBex.EventHandlers
         [CachedScanResults(RefRangeStart = 11806L, RefRangeEnd = 14198L, XrefRangeStart = 11806L, XrefRangeEnd = 14198L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe PlayerHeartbeat() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerHeartbeat>.NativeClassPtr))
         {
-            IntPtr intPtr;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(PlayerHeartbeat.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception;
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(PlayerHeartbeat.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         static PlayerHeartbeat()
@@ -199,9 +199,9 @@ namespace FenbeBex.EventHandlers
             [CachedScanResults(RefRangeStart = 843369L, RefRangeEnd = 843371L, XrefRangeStart = 843339L, XrefRangeEnd = 843369L, MetadataInitTokenRva = 41933108L, MetadataInitFlagRva = 52843626L)]
             public unsafe Payload() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerHeartbeat.Payload>.NativeClassPtr))
             {
-                IntPtr intPtr;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(PlayerHeartbeat.Payload.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr exception;
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(PlayerHeartbeat.Payload.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             static Payload()
@@ -237,9 +237,9 @@ namespace FenbeBex.EventHandlers
             public unsafe void System_IDisposable_Dispose()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
-                IL2CPP.il2cpp_runtime_invoke(PlayerHeartbeat._Start_d__3.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr exception;
+                IL2CPP.il2cpp_runtime_invoke(PlayerHeartbeat._Start_d__3.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             [CallerCount(0)]
@@ -247,9 +247,9 @@ namespace FenbeBex.EventHandlers
             public unsafe bool MoveNext()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerHeartbeat._Start_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr exception;
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerHeartbeat._Start_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // MoveNext returns a boxed Boolean from the runtime invoke, so the result is
                 // unboxed and read in place. A null return would fault here, so this relies on the
                 // native method always producing a value once no exception was raised.
@@ -295,11 +295,11 @@ namespace FenbeBex.EventHandlers
                 get
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr intPtr;
+                    IntPtr exception;
                     // This getter calls the generic Current accessor through the runtime instead
                     // of reading the current field directly.
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerHeartbeat._Start_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-                    Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerHeartbeat._Start_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                    Il2CppException.RaiseExceptionIfNecessary(exception);
                     return (intPtr2 == IntPtr.Zero) ? null : new Object(intPtr2);
                 }
             }
@@ -309,11 +309,11 @@ namespace FenbeBex.EventHandlers
             public unsafe void System_Collections_IEnumerator_Reset()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
+                IntPtr exception;
                 // Whether Reset works depends on the native implementation. If it raises, the
                 // exception is rethrown here.
-                IL2CPP.il2cpp_runtime_invoke(PlayerHeartbeat._Start_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IL2CPP.il2cpp_runtime_invoke(PlayerHeartbeat._Start_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             public unsafe Object rc
@@ -323,10 +323,10 @@ namespace FenbeBex.EventHandlers
                 get
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr intPtr;
+                    IntPtr exception;
                     // This getter calls the non-generic Current accessor through the runtime.
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerHeartbeat._Start_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-                    Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerHeartbeat._Start_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                    Il2CppException.RaiseExceptionIfNecessary(exception);
                     return (intPtr2 == IntPtr.Zero) ? null : new Object(intPtr2);
                 }
             }

@@ -16,7 +16,7 @@ namespace Modules.Utils
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 740903, XrefRangeEnd = 740910, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe Il2CppArrayBase<T> Flatten<T>(this Il2CppObjectBase array)
         {
-            IntPtr intPtr;
+            IntPtr exception;
             // The single argument slot holds the native pointer of the source array, and it is
             // passed to the runtime as void**.
             IntPtr* args = stackalloc IntPtr[1];
@@ -24,11 +24,11 @@ namespace Modules.Utils
             // The method pointer is looked up per T, so each element type calls its own instance
             // of the generic routine; IntPtr.Zero stands for no instance, as the routine is
             // static.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ArrayUtils.MethodInfoStoreGeneric_Flatten_Public_Static_Il2CppArrayBase_1_T_Il2CppObjectBase_0<T>.Pointer, IntPtr.Zero, (void**)args, out intPtr);
-            // Any exception thrown inside the game routine comes back through intPtr and is
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ArrayUtils.MethodInfoStoreGeneric_Flatten_Public_Static_Il2CppArrayBase_1_T_Il2CppObjectBase_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
+            // Any exception thrown inside the game routine comes back through exception and is
             // rethrown here as a managed exception, so the result below is only wrapped after a
             // successful call.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(result);
         }
 
@@ -36,13 +36,13 @@ namespace Modules.Utils
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 740910, XrefRangeEnd = 740918, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe Il2CppArrayBase<T> FlattenSecondary<T>(this Il2CppObjectBase array)
         {
-            IntPtr intPtr;
+            IntPtr exception;
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(array);
             // Same call pattern as Flatten, but it goes through the FlattenSecondary method
             // pointer for T.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ArrayUtils.MethodInfoStoreGeneric_FlattenSecondary<T>.Pointer, IntPtr.Zero, (void**)args, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ArrayUtils.MethodInfoStoreGeneric_FlattenSecondary<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(result);
         }
 
