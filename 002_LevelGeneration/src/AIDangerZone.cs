@@ -99,14 +99,14 @@ public class AIDangerZone : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 609209, XrefRangeEnd = 609213, MetadataInitTokenRva = 41273888L, MetadataInitFlagRva = 52857321L)]
     public unsafe void AddArea(AIDangerZone.AreaBase newArea)
     {
-        IntPtr intPtr;
+        IntPtr result;
         IntPtr exception;
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The native invoke takes an array of argument pointers. One slot on the stack holds the
         // single area argument and lives only for this call.
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(newArea);
-        intPtr = IL2CPP.il2cpp_runtime_invoke(AIDangerZone.NativeMethodInfoPtr_AddArea_Public_Void_AreaBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        result = IL2CPP.il2cpp_runtime_invoke(AIDangerZone.NativeMethodInfoPtr_AddArea_Public_Void_AreaBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // An exception thrown inside the native method comes back through the out pointer and is
         // rethrown here as a managed exception. Any return value is not used.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -116,14 +116,14 @@ public class AIDangerZone : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 609213, XrefRangeEnd = 609217, MetadataInitTokenRva = 41273968L, MetadataInitFlagRva = 52857322L)]
     public unsafe void RemoveArea(AIDangerZone.AreaBase subjectArea)
     {
-        IntPtr intPtr;
+        IntPtr result;
         IntPtr exception;
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(subjectArea);
         // Removal goes through the native method, just like adding, so any bookkeeping the native
         // side does stays consistent.
-        intPtr = IL2CPP.il2cpp_runtime_invoke(AIDangerZone.NativeMethodInfoPtr_RemoveArea_Public_Void_AreaBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        result = IL2CPP.il2cpp_runtime_invoke(AIDangerZone.NativeMethodInfoPtr_RemoveArea_Public_Void_AreaBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -191,10 +191,10 @@ public class AIDangerZone : Il2CppSystem.Object
         [CachedScanResults(RefRangeStart = 11806, RefRangeEnd = 14198, XrefRangeStart = 11806, XrefRangeEnd = 14198, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe AreaBase() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AIDangerZone.AreaBase>.NativeClassPtr))
         {
-            IntPtr intPtr;
+            IntPtr result;
             IntPtr exception;
             // No arguments are passed, so a null argument array is passed to the invoke.
-            intPtr = IL2CPP.il2cpp_runtime_invoke(AIDangerZone.AreaBase.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            result = IL2CPP.il2cpp_runtime_invoke(AIDangerZone.AreaBase.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

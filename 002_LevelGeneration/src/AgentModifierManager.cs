@@ -234,7 +234,7 @@ public class AgentModifierManager : GlobalManager
         // Awake and Update are private and non-virtual natively, so the stored handle is invoked
         // directly with no virtual lookup. A null argument block is passed because they take no
         // parameters.
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(AgentModifierManager.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(AgentModifierManager.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
         // Converts a managed exception raised inside the native method into a managed exception
         // here; without this call a native failure would pass silently and the result would be
         // read as if valid.
@@ -251,7 +251,7 @@ public class AgentModifierManager : GlobalManager
         // Setup and PostSetup are virtual, so the method is re-resolved against the object's
         // actual native class before invoking; a native subclass override therefore runs, not only
         // this class's body.
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AgentModifierManager.NativeMethodInfoPtr_Setup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AgentModifierManager.NativeMethodInfoPtr_Setup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -262,7 +262,7 @@ public class AgentModifierManager : GlobalManager
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AgentModifierManager.NativeMethodInfoPtr_PostSetup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AgentModifierManager.NativeMethodInfoPtr_PostSetup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -273,7 +273,7 @@ public class AgentModifierManager : GlobalManager
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(AgentModifierManager.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(AgentModifierManager.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -287,12 +287,12 @@ public class AgentModifierManager : GlobalManager
         IntPtr* intPtr2 = stackalloc IntPtr[1];
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(modificationIDs);
         // Static method, so the target object is zero.
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(AgentModifierManager.NativeMethodInfoPtr_ClearModifierChange_Public_Static_Boolean_Il2CppStructArray_1_UInt32_0, IntPtr.Zero, (void**)intPtr2, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(AgentModifierManager.NativeMethodInfoPtr_ClearModifierChange_Public_Static_Boolean_Il2CppStructArray_1_UInt32_0, IntPtr.Zero, (void**)intPtr2, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native call returns a boxed bool, so the result must be unboxed before it is read.
         // Reading it is only reached when no exception was raised, since the raise above throws
         // first.
-        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     [CallerCount(0)]
@@ -302,9 +302,9 @@ public class AgentModifierManager : GlobalManager
         IntPtr exception;
         IntPtr* intPtr2 = stackalloc IntPtr[1];
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(agent);
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(AgentModifierManager.NativeMethodInfoPtr_ClearAllModifiersOnAgent_Public_Static_Boolean_Agent_0, IntPtr.Zero, (void**)intPtr2, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(AgentModifierManager.NativeMethodInfoPtr_ClearAllModifiersOnAgent_Public_Static_Boolean_Agent_0, IntPtr.Zero, (void**)intPtr2, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     [CallerCount(3)]
@@ -316,7 +316,7 @@ public class AgentModifierManager : GlobalManager
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(agent);
         // The native method has no return value, so nothing is unboxed; only the exception check
         // follows.
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(AgentModifierManager.NativeMethodInfoPtr_InitModificationInstanceIfNone_Private_Static_Void_Agent_0, IntPtr.Zero, (void**)intPtr2, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(AgentModifierManager.NativeMethodInfoPtr_InitModificationInstanceIfNone_Private_Static_Void_Agent_0, IntPtr.Zero, (void**)intPtr2, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -326,7 +326,7 @@ public class AgentModifierManager : GlobalManager
     {
         IntPtr exception;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(AgentModifierManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(AgentModifierManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

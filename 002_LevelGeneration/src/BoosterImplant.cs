@@ -98,7 +98,7 @@ public class BoosterImplant : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{
 			IntPtr exception;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -290,14 +290,14 @@ public class BoosterImplant : Il2CppSystem.Object
 			// before the invoke if it does not.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Category_Public_get_BoosterImplantCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Category_Public_get_BoosterImplantCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// Any native exception raised by the getter is rethrown as a managed exception here,
 			// before the result is unboxed; without this the null result would be dereferenced.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The runtime returns value-type results boxed; unboxing yields a pointer to the enum
 			// payload, which is read in place. Reading the boxed pointer directly would return
 			// header bytes.
-			return *(BoosterImplantCategory*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(BoosterImplantCategory*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -309,11 +309,11 @@ public class BoosterImplant : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TemplateId_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TemplateId_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Same boxing rule as Category: the uint is read from the unboxed payload, not from
 			// the returned object pointer.
-			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(uint*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -363,7 +363,7 @@ public class BoosterImplant : Il2CppSystem.Object
 		IntPtr exception;
 		// The exception out value is checked on the next line; a native failure leaves the
 		// allocated object partly built.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_BoosterImplantBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_BoosterImplantBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -379,7 +379,7 @@ public class BoosterImplant : Il2CppSystem.Object
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(implantData));
 		IntPtr exception;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_pBoosterImplantData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_pBoosterImplantData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

@@ -89,10 +89,10 @@ public class BoosterImplantInventoryItem : global::Il2CppSystem.Object
 			// This call only checks that the wrapper is not null; its result is discarded.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantInventoryItem.NativeMethodInfoPtr_get_InstanceId_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(BoosterImplantInventoryItem.NativeMethodInfoPtr_get_InstanceId_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The runtime returns the uint boxed, so it is unboxed and copied out.
-			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -103,7 +103,7 @@ public class BoosterImplantInventoryItem : global::Il2CppSystem.Object
 		IntPtr exception;
 		void** intPtr2 = stackalloc void*[1];
 		*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantInventoryItem.NativeMethodInfoPtr__ctor_Public_Void_BoosterImplantInventoryItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(BoosterImplantInventoryItem.NativeMethodInfoPtr__ctor_Public_Void_BoosterImplantInventoryItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
 		// A native exception is rethrown here as a managed one, leaving the allocated object
 		// partly built.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

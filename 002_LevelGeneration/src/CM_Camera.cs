@@ -18,11 +18,11 @@ public class CM_Camera : MonoBehaviour
         {
             IntPtr exception;
             // A static method, so it is invoked with a zero instance pointer.
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(CM_Camera.NativeMethodInfoPtr_get_Current_Public_Static_get_CM_Camera_0, IntPtr.Zero, null, out exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(CM_Camera.NativeMethodInfoPtr_get_Current_Public_Static_get_CM_Camera_0, IntPtr.Zero, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero pointer means no current camera and maps to null. Otherwise a new wrapper is
             // built on every read, so two reads are never the same managed reference.
-            return intPtr == IntPtr.Zero ? null : new CM_Camera(intPtr);
+            return result == IntPtr.Zero ? null : new CM_Camera(result);
         }
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 606062, XrefRangeEnd = 606065, MetadataInitTokenRva = 42007932L, MetadataInitFlagRva = 52845782L)]
@@ -49,9 +49,9 @@ public class CM_Camera : MonoBehaviour
             // native object.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(CM_Camera.NativeMethodInfoPtr_get_Camera_Public_get_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(CM_Camera.NativeMethodInfoPtr_get_Camera_Public_get_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return intPtr == IntPtr.Zero ? null : new UnityEngine.Camera(intPtr);
+            return result == IntPtr.Zero ? null : new UnityEngine.Camera(result);
         }
     }
 

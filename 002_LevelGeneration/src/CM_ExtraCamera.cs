@@ -22,13 +22,13 @@ public class CM_ExtraCamera : MonoBehaviour
 		{
 			IntPtr exception;
 			// A static call passes a zero instance pointer and no arguments.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CM_ExtraCamera.NativeMethodInfoPtr_get_Current_Public_Static_get_CM_ExtraCamera_0, IntPtr.Zero, null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_ExtraCamera.NativeMethodInfoPtr_get_Current_Public_Static_get_CM_ExtraCamera_0, IntPtr.Zero, null, out exception);
 			// Any exception thrown natively is rethrown here as a managed exception before the
 			// result is used.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer maps to null. Any other pointer gets a fresh wrapper on each read, so
 			// two reads give distinct wrapper objects even for the same native instance.
-			return (intPtr2 == IntPtr.Zero) ? null : new CM_ExtraCamera(intPtr2);
+			return (result == IntPtr.Zero) ? null : new CM_ExtraCamera(result);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 607115, XrefRangeEnd = 607120, MetadataInitTokenRva = 42010096L, MetadataInitFlagRva = 52845805L)]
@@ -54,9 +54,9 @@ public class CM_ExtraCamera : MonoBehaviour
 			// is attempted. The result is discarded and fetched again for the invoke.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CM_ExtraCamera.NativeMethodInfoPtr_get_Camera_Public_get_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_ExtraCamera.NativeMethodInfoPtr_get_Camera_Public_get_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return (intPtr2 == IntPtr.Zero) ? null : new Camera(intPtr2);
+			return (result == IntPtr.Zero) ? null : new Camera(result);
 		}
 	}
 
@@ -131,11 +131,11 @@ public class CM_ExtraCamera : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CM_ExtraCamera.NativeMethodInfoPtr_GatherBounds_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_ExtraCamera.NativeMethodInfoPtr_GatherBounds_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The runtime returns value-type results boxed, so the bool is read out of the box. The
 		// native call is assumed to return a non-null box when no exception was raised.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	/// <summary>

@@ -20,11 +20,11 @@ public class CM_ExtraCameraViewport : CellMenu.CM_Item
         {
             // Static getter, so no instance pointer is passed. Any native exception is rethrown as
             // a managed one before the result is used.
-            nint ptr = IL2CPP.il2cpp_runtime_invoke(CM_ExtraCameraViewport.NativeMethodInfoPtr_get_Camera_Public_Static_get_Camera_0, IntPtr.Zero, (void**)null, out nint exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(CM_ExtraCameraViewport.NativeMethodInfoPtr_get_Camera_Public_Static_get_Camera_0, IntPtr.Zero, (void**)null, out nint exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero pointer maps to null. Otherwise a new managed wrapper is created on each
             // call, so two reads may give different wrapper objects for the same camera.
-            return ptr == IntPtr.Zero ? null : new UnityEngine.Camera(ptr);
+            return result == IntPtr.Zero ? null : new UnityEngine.Camera(result);
         }
     }
 

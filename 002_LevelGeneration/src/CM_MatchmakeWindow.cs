@@ -63,7 +63,7 @@ public class CM_MatchmakeWindow : MonoBehaviour
         IntPtr exception;
         void** param = null;
         // Awake takes no arguments, so a null argument array is passed.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CM_MatchmakeWindow.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_MatchmakeWindow.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
         // A native exception comes back through the out pointer and is rethrown here as a managed
         // exception.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -75,7 +75,7 @@ public class CM_MatchmakeWindow : MonoBehaviour
     {
         IntPtr exception;
         void** param = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CM_MatchmakeWindow.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_MatchmakeWindow.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -26,11 +26,11 @@ public class CM_PopupSoundIdentifier : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
             void** param = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CM_PopupSoundIdentifier.NativeMethodInfoPtr_get_PopupSoundType_Public_get_PopupSoundType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_PopupSoundIdentifier.NativeMethodInfoPtr_get_PopupSoundType_Public_get_PopupSoundType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns the value type boxed, so it is unboxed and copied out before
             // returning.
-            return *(PopupSoundType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(PopupSoundType*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -60,7 +60,7 @@ public class CM_PopupSoundIdentifier : MonoBehaviour
     {
         IntPtr exception;
         void** param = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CM_PopupSoundIdentifier.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_PopupSoundIdentifier.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

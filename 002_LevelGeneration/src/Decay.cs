@@ -110,11 +110,11 @@ public class Decay : MonoBehaviour
         get
         {
             // The null argument pointer is correct here because the getter takes no parameters.
-            IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_prefab_Public_Static_get_GameObject_0, (IntPtr)0, (void**)null, out var exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_prefab_Public_Static_get_GameObject_0, (IntPtr)0, (void**)null, out var exc);
             // A native exception is rethrown on the managed side before the result is inspected,
             // so a failed call never yields a wrapper.
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr = val;
+            IntPtr intPtr = result;
             return (intPtr == (IntPtr)0) ? null : new GameObject(intPtr);
         }
     }
@@ -128,9 +128,9 @@ public class Decay : MonoBehaviour
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 632372, XrefRangeEnd = 632374, MetadataInitTokenRva = 41947868, MetadataInitFlagRva = 52847134)]
         get
         {
-            IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_pool_Public_Static_get_Pool_0, (IntPtr)0, (void**)null, out var exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_pool_Public_Static_get_Pool_0, (IntPtr)0, (void**)null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr = val;
+            IntPtr intPtr = result;
             return (intPtr == (IntPtr)0) ? null : new ObjectPooler.Pool(intPtr);
         }
     }
@@ -143,9 +143,9 @@ public class Decay : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 632399, XrefRangeEnd = 632405, MetadataInitTokenRva = 41947388, MetadataInitFlagRva = 52847136)]
     public static unsafe Decay GetInstance()
     {
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_Decay_0, (IntPtr)0, (void**)null, out var exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_Decay_0, (IntPtr)0, (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr intPtr = val;
+        IntPtr intPtr = result;
         return (intPtr == (IntPtr)0) ? null : new Decay(intPtr);
     }
 
@@ -164,7 +164,7 @@ public class Decay : MonoBehaviour
         // The arguments pointer is the address of the single local pointer. The runtime reads it
         // as a one-element argument array, so the handler must be passed this way and not as a
         // bare pointer value.
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnDecayStart_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out var exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnDecayStart_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -175,7 +175,7 @@ public class Decay : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnDecayStart_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out var exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnDecayStart_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -186,7 +186,7 @@ public class Decay : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnDecayRendererHidden_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out var exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnDecayRendererHidden_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -197,7 +197,7 @@ public class Decay : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnDecayRendererHidden_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out var exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnDecayRendererHidden_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -208,7 +208,7 @@ public class Decay : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnDecaySafeToDespawnRenderer_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out var exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnDecaySafeToDespawnRenderer_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -219,7 +219,7 @@ public class Decay : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnDecaySafeToDespawnRenderer_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out var exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnDecaySafeToDespawnRenderer_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -230,7 +230,7 @@ public class Decay : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnDecayFinished_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out var exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnDecayFinished_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -241,7 +241,7 @@ public class Decay : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnDecayFinished_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out var exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnDecayFinished_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -253,9 +253,9 @@ public class Decay : MonoBehaviour
             // Checks the wrapper before the call. The native getter may still return no renderer,
             // which gives null.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_targetRenderer_Public_get_Renderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_targetRenderer_Public_get_Renderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr = val;
+            IntPtr intPtr = result;
             return (intPtr == (IntPtr)0) ? null : new Renderer(intPtr);
         }
     }
@@ -270,12 +270,12 @@ public class Decay : MonoBehaviour
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_defaultDuration_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_defaultDuration_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime returns a float as a boxed object. The value must be unboxed before it
             // is read; casting the returned pointer directly would read the box header instead of
             // the number.
-            return *(float*)(void*)IL2CPP.il2cpp_object_unbox(val);
+            return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -288,7 +288,7 @@ public class Decay : MonoBehaviour
     public unsafe void Awake()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -308,7 +308,7 @@ public class Decay : MonoBehaviour
         // When the feature list is left at its default of null, a zero pointer is passed in this
         // slot.
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)irfs);
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_SkinnedMeshRenderer_List_1_InstancedRenderFeature_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_SkinnedMeshRenderer_List_1_InstancedRenderFeature_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -324,7 +324,7 @@ public class Decay : MonoBehaviour
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)mr);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)irfs);
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_MeshRenderer_List_1_InstancedRenderFeature_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_MeshRenderer_List_1_InstancedRenderFeature_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -337,7 +337,7 @@ public class Decay : MonoBehaviour
     public unsafe void Play()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Play_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Play_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -346,7 +346,7 @@ public class Decay : MonoBehaviour
     public unsafe void Cleanup()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cleanup_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cleanup_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -359,7 +359,7 @@ public class Decay : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)propertyBlock);
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMaterialPropertyBlock_Public_Void_MaterialPropertyBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out var exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMaterialPropertyBlock_Public_Void_MaterialPropertyBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -373,9 +373,9 @@ public class Decay : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)renderer);
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateDecayRenderer_Private_Renderer_Renderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out var exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateDecayRenderer_Private_Renderer_Renderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr intPtr = val;
+        IntPtr intPtr = result;
         return (intPtr == (IntPtr)0) ? null : new Renderer(intPtr);
     }
 
@@ -384,7 +384,7 @@ public class Decay : MonoBehaviour
     public unsafe void DestroyDecayRenderer()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyDecayRenderer_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyDecayRenderer_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -397,7 +397,7 @@ public class Decay : MonoBehaviour
     public unsafe void OnDestroy()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -413,7 +413,7 @@ public class Decay : MonoBehaviour
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)renderer);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)irfs);
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeInternal_Private_Void_Renderer_List_1_InstancedRenderFeature_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeInternal_Private_Void_Renderer_List_1_InstancedRenderFeature_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -426,7 +426,7 @@ public class Decay : MonoBehaviour
     public unsafe void Update()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -437,7 +437,7 @@ public class Decay : MonoBehaviour
     {
         // If the native constructor throws, the native object is already allocated and still bound
         // to this wrapper when the exception surfaces.
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -20,14 +20,14 @@ public partial class DimensionData : Il2CppSystem.Object
 			nint exception;
 			// No arguments are passed, hence the null argument array; the exception slot is
 			// written by the runtime and checked on the next line.
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightAzimuth_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightAzimuth_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// Must run before the unbox: if the native getter threw, the returned pointer is not a
 			// valid boxed value and dereferencing it would read garbage.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The runtime returns each value type boxed; unboxing yields a pointer to the raw
 			// payload, so the cast type must match the native getter's return type exactly or the
 			// read pulls the wrong bytes.
-			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -38,9 +38,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightElevation_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightElevation_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -53,9 +53,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightIntensity_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightIntensity_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -66,9 +66,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AmbientIntensity_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AmbientIntensity_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -79,9 +79,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReflectionsIntensity_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReflectionsIntensity_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -92,9 +92,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GodrayRange_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GodrayRange_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -105,9 +105,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GodrayExponent_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GodrayExponent_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -118,11 +118,11 @@ public partial class DimensionData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AtmosphereData_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AtmosphereData_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Returned as a raw unsigned 32-bit value, not a reference; any lookup it stands for
 			// is left to the caller.
-			return *(uint*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(uint*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -133,9 +133,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AtmosphereDensity_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AtmosphereDensity_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -146,9 +146,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Exposure_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Exposure_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -159,9 +159,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AerialScale_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AerialScale_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -172,9 +172,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MieScattering_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MieScattering_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -185,9 +185,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MieG_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MieG_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -198,9 +198,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MultipleScattering_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MultipleScattering_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -211,10 +211,10 @@ public partial class DimensionData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CloudsData_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CloudsData_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Raw unsigned 32-bit value, handled like AtmosphereData.
-			return *(uint*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(uint*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -225,9 +225,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CloudsCoverage_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CloudsCoverage_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -238,9 +238,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CloudsDensity_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CloudsDensity_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -251,9 +251,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CloudsSharpness_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CloudsSharpness_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -264,9 +264,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CloudsShadowOpacity_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CloudsShadowOpacity_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -277,9 +277,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CloudsTimescale_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CloudsTimescale_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -290,9 +290,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CloudsCrawling_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CloudsCrawling_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -303,9 +303,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CloudsFade_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CloudsFade_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -320,10 +320,10 @@ public partial class DimensionData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Sandstorm_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Sandstorm_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The boxed payload is read as a C# bool, one byte; any nonzero byte reads as true.
-			return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -334,9 +334,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SandstormEdgeA_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SandstormEdgeA_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -347,9 +347,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SandstormEdgeB_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SandstormEdgeB_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -360,9 +360,9 @@ public partial class DimensionData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SandstormMinFog_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SandstormMinFog_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -376,11 +376,11 @@ public partial class DimensionData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ObjectiveType_Public_get_DimensionObjectiveType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ObjectiveType_Public_get_DimensionObjectiveType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The enum is read straight from the boxed payload, so its underlying size must match
 			// the native enum's; a value with no named member still comes through unchanged.
-			return *(DimensionObjectiveType*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(DimensionObjectiveType*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -391,10 +391,10 @@ public partial class DimensionData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LinkedToLayer_Public_get_LG_LayerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LinkedToLayer_Public_get_LG_LayerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Same raw enum read as ObjectiveType; no range check is made on the layer value.
-			return *(LG_LayerType*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(LG_LayerType*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 

@@ -138,7 +138,7 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 				nint ex = default(nint);
 				// The method runs on the struct itself, so the unboxed data pointer is passed as
 				// the instance. It takes no arguments, so the argument array is null.
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ex);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ex);
 				// A native exception reported through ex is raised here as a managed exception.
 				// Without this it would be silently dropped.
 				Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -153,7 +153,7 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 				// machine being passed in.
 				nint* ptr = stackalloc nint[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out ex);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
 			}
 
@@ -340,7 +340,7 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 			nint ex = default(nint);
 			// The native constructor takes no arguments, so no argument array is passed.
 			nint* param = null;
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out ex);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
@@ -354,9 +354,9 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 			nint ex = default(nint);
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__0_Internal_Task_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__0_Internal_Task_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
-			nint num2 = num;
+			nint num2 = result;
 			// A zero result from the native call is returned as null, not as an empty wrapper.
 			return (num2 != 0) ? new Il2CppSystem.Threading.Tasks.Task(num2) : null;
 		}

@@ -109,7 +109,7 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 				IntPtr exception;
 				// The boxed state machine is unboxed so native MoveNext works on the struct's own
 				// data and its state changes stay in this object.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::DropServerGameSession.__c__DisplayClass3_0.__ReportLayerProgression_b__0_d.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(global::DropServerGameSession.__c__DisplayClass3_0.__ReportLayerProgression_b__0_d.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
 				// A native exception is rethrown as a managed one before control returns to the
 				// caller.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -125,7 +125,7 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 				*args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 				// Unboxed for the same reason as in MoveNext, so the native method acts on this
 				// struct's data and not on a copy.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::DropServerGameSession.__c__DisplayClass3_0.__ReportLayerProgression_b__0_d.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(global::DropServerGameSession.__c__DisplayClass3_0.__ReportLayerProgression_b__0_d.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -282,7 +282,7 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 		public unsafe __c__DisplayClass3_1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::DropServerGameSession.__c__DisplayClass3_1>.NativeClassPtr))
 		{
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::DropServerGameSession.__c__DisplayClass3_1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(global::DropServerGameSession.__c__DisplayClass3_1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			// If the native constructor throws, the exception surfaces here, after the native
 			// object has already been allocated.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -298,18 +298,18 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 			IntPtr exception = IntPtr.Zero;
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::DropServerGameSession.__c__DisplayClass3_1.NativeMethodInfoPtr__ReportLayerProgression_b__1_Internal_Task_1_LayerProgressionResult_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(global::DropServerGameSession.__c__DisplayClass3_1.NativeMethodInfoPtr__ReportLayerProgression_b__1_Internal_Task_1_LayerProgressionResult_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
 			// Raised before the result is wrapped, so a failed call never returns a task.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			Il2CppSystem.Threading.Tasks.Task<global::DropServer.LayerProgressionResult> task;
 			// A zero result from the native call comes back as a null task, not as a wrapper.
-			if (intPtr2 == 0)
+			if (result == 0)
 			{
 				task = null;
 			}
 			else
 			{
-				task = new Il2CppSystem.Threading.Tasks.Task<global::DropServer.LayerProgressionResult>(intPtr2);
+				task = new Il2CppSystem.Threading.Tasks.Task<global::DropServer.LayerProgressionResult>(result);
 			}
 			return task;
 		}
@@ -357,7 +357,7 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 				IntPtr exception;
 				// Unboxed so native MoveNext updates this struct's own state and awaiters in
 				// place.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::DropServerGameSession.__c__DisplayClass3_1.__ReportLayerProgression_b__1_d.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(global::DropServerGameSession.__c__DisplayClass3_1.__ReportLayerProgression_b__1_d.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -370,7 +370,7 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 				*args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 				// The argument goes through the same unboxed native call as MoveNext, and any
 				// native exception is rethrown on the next line.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::DropServerGameSession.__c__DisplayClass3_1.__ReportLayerProgression_b__1_d.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(global::DropServerGameSession.__c__DisplayClass3_1.__ReportLayerProgression_b__1_d.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}

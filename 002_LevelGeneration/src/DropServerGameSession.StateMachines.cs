@@ -142,7 +142,7 @@ public partial class DropServerGameSession : Il2CppSystem.Object{
 			IntPtr exc;
 			// The state machine is a value type, so the instance is unboxed to pass a pointer to
 			// its data as the native this argument.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DropServerGameSession.__ConsumeBoosters_b__4_0_d.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(DropServerGameSession.__ConsumeBoosters_b__4_0_d.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
 			// Any native exception captured during invocation is rethrown here as a managed
 			// exception.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -157,7 +157,7 @@ public partial class DropServerGameSession : Il2CppSystem.Object{
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			IntPtr exc;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DropServerGameSession.__ConsumeBoosters_b__4_0_d.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(DropServerGameSession.__ConsumeBoosters_b__4_0_d.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -68,11 +68,11 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 			// call is attempted.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DropServerGameSession.NativeMethodInfoPtr_get_IsCompleted_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(DropServerGameSession.NativeMethodInfoPtr_get_IsCompleted_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns value-type results boxed, so the bool is read from the unboxed
 			// payload of the returned object.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -139,11 +139,11 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DropServerGameSession.NativeMethodInfoPtr_WaitAsync_Public_Virtual_Final_New_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(DropServerGameSession.NativeMethodInfoPtr_WaitAsync_Public_Virtual_Final_New_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero result means the native method returned null. Otherwise the wrapper shares the
 		// native task rather than copying it.
-		return (intPtr != IntPtr.Zero) ? new Task(intPtr) : null;
+		return (result != IntPtr.Zero) ? new Task(result) : null;
 	}
 
 	[CallerCount(0)]
@@ -179,9 +179,9 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 		// The token is passed as a pointer to its unboxed value, the same way the constructor
 		// passes its token.
 		args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DropServerGameSession.NativeMethodInfoPtr_BackgroundTaskMain_Private_Task_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(DropServerGameSession.NativeMethodInfoPtr_BackgroundTaskMain_Private_Task_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return (intPtr != IntPtr.Zero) ? new Task(intPtr) : null;
+		return (result != IntPtr.Zero) ? new Task(result) : null;
 	}
 
 	[CallerCount(0)]
@@ -192,11 +192,11 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DropServerGameSession.NativeMethodInfoPtr_GetEntityTokenAsync_Private_Task_1_String_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(DropServerGameSession.NativeMethodInfoPtr_GetEntityTokenAsync_Private_Task_1_String_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The result is wrapped as a string-typed task. Callers get null instead of a task when
 		// native code returns none.
-		return (intPtr != IntPtr.Zero) ? new Task<string>(intPtr) : null;
+		return (result != IntPtr.Zero) ? new Task<string>(result) : null;
 	}
 
 	[CallerCount(0)]
@@ -233,9 +233,9 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 		IntPtr* args = stackalloc IntPtr[1];
 		// Takes the token by value, so it is unboxed like the other token parameters.
 		args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DropServerGameSession.NativeMethodInfoPtr__ConsumeBoosters_b__4_0_Private_Task_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(DropServerGameSession.NativeMethodInfoPtr__ConsumeBoosters_b__4_0_Private_Task_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return (intPtr != IntPtr.Zero) ? new Task(intPtr) : null;
+		return (result != IntPtr.Zero) ? new Task(result) : null;
 	}
 
 	static DropServerGameSession()

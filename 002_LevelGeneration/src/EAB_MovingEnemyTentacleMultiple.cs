@@ -770,11 +770,11 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
                 // A zero return becomes null, which is what a coroutine yields when it only waits
                 // one frame.
-                return (intPtr != 0) ? new global::Il2CppSystem.Object(intPtr) : null;
+                return (result != 0) ? new global::Il2CppSystem.Object(result) : null;
             }
         }
 
@@ -802,9 +802,9 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
-                return (intPtr != 0) ? new global::Il2CppSystem.Object(intPtr) : null;
+                return (result != 0) ? new global::Il2CppSystem.Object(result) : null;
             }
         }
 

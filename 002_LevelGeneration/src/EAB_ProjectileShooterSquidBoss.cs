@@ -114,7 +114,7 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 		// Throws before the native call if this wrapper no longer refers to a live native object.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSetupFromGenerator_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSetupFromGenerator_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		// Turns a native exception into a managed one, so no code after it runs on a failed call.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -128,7 +128,7 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -141,7 +141,7 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_LateSetup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_LateSetup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -154,13 +154,13 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception;
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Trigger_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Trigger_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		// Must run before the unbox below, because a failed call leaves no valid boxed result to
 		// read.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// il2cpp_runtime_invoke always returns value types boxed, so the bool is read from the
 		// unboxed payload.
-		return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	/// <summary>
@@ -173,7 +173,7 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TriggerCommon_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TriggerCommon_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -210,7 +210,7 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -223,7 +223,7 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FireEnd_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FireEnd_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -236,7 +236,7 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FireAtTarget_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FireAtTarget_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -253,7 +253,7 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(agent);
 		nint exception;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FireAtAgent_Private_Void_Agent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FireAtAgent_Private_Void_Agent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -289,7 +289,7 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FireAtRandomTarget_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FireAtRandomTarget_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -302,7 +302,7 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FireChaos_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FireChaos_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -315,9 +315,9 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception;
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsReady_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsReady_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	/// <summary>
@@ -329,7 +329,7 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	public unsafe EAB_ProjectileShooterSquidBoss() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EAB_ProjectileShooterSquidBoss>.NativeClassPtr))
 	{
 		nint exception;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1137,7 +1137,7 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(EAB_ProjectileShooterSquidBoss._TriggerRoutine_d__40.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(EAB_ProjectileShooterSquidBoss._TriggerRoutine_d__40.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1149,10 +1149,10 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(EAB_ProjectileShooterSquidBoss._TriggerRoutine_d__40.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(EAB_ProjectileShooterSquidBoss._TriggerRoutine_d__40.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The boxed bool is unboxed in the same way as Trigger's result.
-			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
@@ -1192,7 +1192,7 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(EAB_ProjectileShooterSquidBoss._TriggerRoutine_d__40.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(EAB_ProjectileShooterSquidBoss._TriggerRoutine_d__40.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

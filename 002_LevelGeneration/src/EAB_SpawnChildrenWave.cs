@@ -61,11 +61,11 @@ public class EAB_SpawnChildrenWave : EnemyAbility
 		IntPtr exc;
 		// The method is resolved against the object's actual native class, so a native override of
 		// Trigger runs, not only this class's version.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EAB_SpawnChildrenWave.NativeMethodInfoPtr_Trigger_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EAB_SpawnChildrenWave.NativeMethodInfoPtr_Trigger_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns a boxed bool; unboxing reads its value, and a thrown native
-		// exception has already been raised above, so obj is not read then.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+		// exception has already been raised above, so result is not read then.
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 611429, XrefRangeEnd = 611455, MetadataInitTokenRva = 42051832L, MetadataInitFlagRva = 52849842L)]

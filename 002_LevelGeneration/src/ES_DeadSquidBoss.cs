@@ -16,7 +16,7 @@ public class ES_DeadSquidBoss : ES_DeadBase
 		IntPtr exception;
 		// Resolved through the object's vtable rather than called directly, so a native subclass's
 		// override runs instead of this class's body.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ES_DeadSquidBoss.NativeMethodInfoPtr_CommonEnter_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ES_DeadSquidBoss.NativeMethodInfoPtr_CommonEnter_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		// A managed exception thrown inside the native method comes back through this out pointer
 		// and is rethrown here; without this check a native failure would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -30,7 +30,7 @@ public class ES_DeadSquidBoss : ES_DeadBase
 		IntPtr exception;
 		// Same virtual dispatch as CommonEnter; this runs once per update tick of the state, so
 		// the extra lookup is paid on every call.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ES_DeadSquidBoss.NativeMethodInfoPtr_CommonUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ES_DeadSquidBoss.NativeMethodInfoPtr_CommonUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -41,7 +41,7 @@ public class ES_DeadSquidBoss : ES_DeadBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// A private, non-virtual native method, so its method pointer is invoked directly without
 		// a vtable lookup.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ES_DeadSquidBoss.NativeMethodInfoPtr_SendBossDeathEvent_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr value);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ES_DeadSquidBoss.NativeMethodInfoPtr_SendBossDeathEvent_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -49,7 +49,7 @@ public class ES_DeadSquidBoss : ES_DeadBase
 	[CachedScanResults(RefRangeStart = 614848, RefRangeEnd = 614849, XrefRangeStart = 614845, XrefRangeEnd = 614848, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe ES_DeadSquidBoss() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ES_DeadSquidBoss>.NativeClassPtr))
 	{
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ES_DeadSquidBoss.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr value);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ES_DeadSquidBoss.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 

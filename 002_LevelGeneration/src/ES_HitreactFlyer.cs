@@ -187,7 +187,7 @@ public class ES_HitreactFlyer : ES_HitreactBase
 		IntPtr exc;
 		// Dispatches through the object's virtual method table, so an override in a more derived
 		// native class runs instead of this class's version.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CaptureToBuffer_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CaptureToBuffer_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// A managed exception raised on the native side comes back in exc and is rethrown here as
 		// a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -199,7 +199,7 @@ public class ES_HitreactFlyer : ES_HitreactBase
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ES_HitreactFlyer>.NativeClassPtr))
 	{
 		IntPtr exc;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -13,7 +13,7 @@ public class FPS_Render : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Calls the native method on the wrapped object; any managed exception thrown natively
         // comes back through the out parameter instead of unwinding here.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr value);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr value);
         // Rethrows that native exception as a managed one, so a failing native call is never
         // silently ignored.
         Il2CppException.RaiseExceptionIfNecessary(value);
@@ -24,7 +24,7 @@ public class FPS_Render : MonoBehaviour
     public unsafe void Start()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr value);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr value);
         Il2CppException.RaiseExceptionIfNecessary(value);
     }
 
@@ -34,7 +34,7 @@ public class FPS_Render : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Lets callers refresh the matrices outside the normal camera callback order.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForceMatrixUpdate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr value);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForceMatrixUpdate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr value);
         Il2CppException.RaiseExceptionIfNecessary(value);
     }
 
@@ -45,7 +45,7 @@ public class FPS_Render : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Forwarded to the native per-camera callback that runs before culling, where the matrices
         // are expected to be refreshed.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPreCull_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr value);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPreCull_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr value);
         Il2CppException.RaiseExceptionIfNecessary(value);
     }
 
@@ -54,7 +54,7 @@ public class FPS_Render : MonoBehaviour
     public unsafe void OnPostRender()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPostRender_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr value);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPostRender_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr value);
         Il2CppException.RaiseExceptionIfNecessary(value);
     }
 
@@ -69,7 +69,7 @@ public class FPS_Render : MonoBehaviour
     {
         // The native constructor runs only after the object has been allocated by the chained
         // constructor, so it always receives a valid pointer.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr value);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr value);
         Il2CppException.RaiseExceptionIfNecessary(value);
     }
 

@@ -67,7 +67,7 @@ public class FogDataStep : Il2CppSystem.Object
         nint* intPtr2 = null;
         // This is a reference type, so the object pointer is passed as is, with no unbox as in
         // TextGeneratorContext.
-        nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

@@ -44,11 +44,11 @@ public class FreeCam : UnityEngine.MonoBehaviour
         {
             IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_m_bookmark_Private_get_String_0, il2CppObjectBase, null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_m_bookmark_Private_get_String_0, il2CppObjectBase, null, out exception);
             // The exception is checked before the result is converted. A native failure then
             // surfaces as a managed exception, and no string is read from a failed call.
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return IL2CPP.Il2CppStringToManaged(obj);
+            return IL2CPP.Il2CppStringToManaged(result);
         }
         [CachedScanResults(RefRangeStart = 24, RefRangeEnd = 9932, XrefRangeStart = 24, XrefRangeEnd = 9932, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(9908)]
@@ -60,7 +60,7 @@ public class FreeCam : UnityEngine.MonoBehaviour
             // the slot holds the native string pointer itself.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_m_bookmark_Private_set_Void_String_0, il2CppObjectBase, (void**)ptr, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_m_bookmark_Private_set_Void_String_0, il2CppObjectBase, (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
@@ -86,11 +86,11 @@ public class FreeCam : UnityEngine.MonoBehaviour
             void** ptr = null;
             // This is a static method, so the instance pointer is zero and no arguments are
             // passed.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_toggled_Public_Static_get_Boolean_0, IntPtr.Zero, ptr, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_toggled_Public_Static_get_Boolean_0, IntPtr.Zero, ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns the bool boxed, so it is unboxed here. The exception check
             // above has to come first, because a failed call leaves nothing to unbox.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -105,7 +105,7 @@ public class FreeCam : UnityEngine.MonoBehaviour
         IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, il2CppObjectBase, ptr, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, il2CppObjectBase, ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -119,7 +119,7 @@ public class FreeCam : UnityEngine.MonoBehaviour
     {
         IntPtr exc = (IntPtr)0;
         void** ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Toggle_Public_Static_Void_0, IntPtr.Zero, ptr, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Toggle_Public_Static_Void_0, IntPtr.Zero, ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -129,7 +129,7 @@ public class FreeCam : UnityEngine.MonoBehaviour
     {
         IntPtr exc = (IntPtr)0;
         void** ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleOn_Public_Static_Void_0, IntPtr.Zero, ptr, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleOn_Public_Static_Void_0, IntPtr.Zero, ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -139,7 +139,7 @@ public class FreeCam : UnityEngine.MonoBehaviour
     {
         IntPtr exc = (IntPtr)0;
         void** ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleOff_Public_Static_Void_0, IntPtr.Zero, ptr, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleOff_Public_Static_Void_0, IntPtr.Zero, ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -154,7 +154,7 @@ public class FreeCam : UnityEngine.MonoBehaviour
         IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleOnInternal_Private_Void_0, il2CppObjectBase, ptr, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleOnInternal_Private_Void_0, il2CppObjectBase, ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -169,7 +169,7 @@ public class FreeCam : UnityEngine.MonoBehaviour
         IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleOffInternal_Private_Void_0, il2CppObjectBase, ptr, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleOffInternal_Private_Void_0, il2CppObjectBase, ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -184,7 +184,7 @@ public class FreeCam : UnityEngine.MonoBehaviour
         IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BookmarkUpdate_Private_Void_0, il2CppObjectBase, ptr, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BookmarkUpdate_Private_Void_0, il2CppObjectBase, ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -199,7 +199,7 @@ public class FreeCam : UnityEngine.MonoBehaviour
         IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, il2CppObjectBase, ptr, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, il2CppObjectBase, ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -214,7 +214,7 @@ public class FreeCam : UnityEngine.MonoBehaviour
         IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, il2CppObjectBase, ptr, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, il2CppObjectBase, ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -230,7 +230,7 @@ public class FreeCam : UnityEngine.MonoBehaviour
         IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, il2CppObjectBase, ptr, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, il2CppObjectBase, ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

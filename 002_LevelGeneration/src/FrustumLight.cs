@@ -116,14 +116,14 @@ public class FrustumLight : LightBase
             IntPtr* intPtr = (IntPtr*)(void*)null;
             // This getter is virtual, so the method is resolved against the object's runtime class
             // before invoking. A subclass override therefore runs, not this class's body.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_RendersShadows_Public_Virtual_get_Boolean_0), Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_RendersShadows_Public_Virtual_get_Boolean_0), Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             // A native exception comes back through "exc", not as a managed throw. It is rethrown
             // here as a managed exception before the result is touched, because a failed call may
             // not have returned a usable boxed value.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime returns a boxed value. Unboxing gives a pointer to the raw bool, which
             // is copied out here.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
+            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -137,9 +137,9 @@ public class FrustumLight : LightBase
             IntPtr* intPtr = (IntPtr*)(void*)null;
             // Unlike the virtual members, this invokes the fixed method handle directly. An
             // override in a subclass would be bypassed.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Aspect_Public_get_Single_0, Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Aspect_Public_get_Single_0, Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(float*)(void*)IL2CPP.il2cpp_object_unbox(num);
+            return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -152,9 +152,9 @@ public class FrustumLight : LightBase
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = (IntPtr*)(void*)null;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FocalLength_Public_get_Single_0, Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FocalLength_Public_get_Single_0, Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(float*)(void*)IL2CPP.il2cpp_object_unbox(num);
+            return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -167,11 +167,11 @@ public class FrustumLight : LightBase
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = (IntPtr*)(void*)null;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FocalPoint_Public_get_Vector3_0, Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FocalPoint_Public_get_Vector3_0, Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The Vector3 is copied out of the box by value. Changing the result does not move the
             // native focal point.
-            return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(num);
+            return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -184,9 +184,9 @@ public class FrustumLight : LightBase
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = (IntPtr*)(void*)null;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TrueFieldOfView_Public_get_Single_0, Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TrueFieldOfView_Public_get_Single_0, Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(float*)(void*)IL2CPP.il2cpp_object_unbox(num);
+            return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -199,9 +199,9 @@ public class FrustumLight : LightBase
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = (IntPtr*)(void*)null;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NearZ_Public_get_Single_0, Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NearZ_Public_get_Single_0, Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(float*)(void*)IL2CPP.il2cpp_object_unbox(num);
+            return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -214,9 +214,9 @@ public class FrustumLight : LightBase
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = (IntPtr*)(void*)null;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FarZ_Public_get_Single_0, Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FarZ_Public_get_Single_0, Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(float*)(void*)IL2CPP.il2cpp_object_unbox(num);
+            return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -229,11 +229,11 @@ public class FrustumLight : LightBase
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = (IntPtr*)(void*)null;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_V_Public_get_Matrix4x4_0, Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_V_Public_get_Matrix4x4_0, Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The matrix is copied by value. Each read makes a fresh native call, so cache the
             // result when it is used repeatedly in a frame.
-            return *(Matrix4x4*)(void*)IL2CPP.il2cpp_object_unbox(num);
+            return *(Matrix4x4*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -246,9 +246,9 @@ public class FrustumLight : LightBase
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = (IntPtr*)(void*)null;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_P_Public_get_Matrix4x4_0, Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_P_Public_get_Matrix4x4_0, Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(Matrix4x4*)(void*)IL2CPP.il2cpp_object_unbox(num);
+            return *(Matrix4x4*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 

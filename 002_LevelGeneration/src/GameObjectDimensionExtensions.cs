@@ -35,11 +35,11 @@ public static class GameObjectDimensionExtensions
         IntPtr exc;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(gameObject);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameObjectDimensionExtensions.NativeMethodInfoPtr_GetDimension_Public_Static_Dimension_GameObject_0, IntPtr.Zero, (void**)ptr, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(GameObjectDimensionExtensions.NativeMethodInfoPtr_GetDimension_Public_Static_Dimension_GameObject_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero native pointer becomes null, so callers must check for null. Any other pointer is
         // wrapped in a new Dimension object, so two calls never return the same managed instance.
-        return (!(intPtr == IntPtr.Zero)) ? new Dimension(intPtr) : null;
+        return (!(result == IntPtr.Zero)) ? new Dimension(result) : null;
     }
 
     /// <summary>
@@ -53,8 +53,8 @@ public static class GameObjectDimensionExtensions
         IntPtr exc;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(transform);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameObjectDimensionExtensions.NativeMethodInfoPtr_GetDimension_Public_Static_Dimension_Transform_0, IntPtr.Zero, (void**)ptr, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(GameObjectDimensionExtensions.NativeMethodInfoPtr_GetDimension_Public_Static_Dimension_Transform_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return (!(intPtr == IntPtr.Zero)) ? new Dimension(intPtr) : null;
+        return (!(result == IntPtr.Zero)) ? new Dimension(result) : null;
     }
 }

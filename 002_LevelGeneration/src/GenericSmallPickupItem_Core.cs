@@ -103,7 +103,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 			void** intPtr = null;
 			// The runtime reports a thrown native exception through the out pointer, not by
 			// unwinding, so the next line has to rethrow it on the managed side.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, num, intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, num, intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -122,9 +122,9 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 			// for the single reference argument.
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)defaultDetails);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetupPersonnelId_b__0_Internal_List_1_String_List_1_String_0, num, (void**)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetupPersonnelId_b__0_Internal_List_1_String_List_1_String_0, num, (void**)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr intPtr3 = intPtr2;
+			IntPtr intPtr3 = result;
 			return (Il2CppSystem.Collections.Generic.List<string>)((intPtr3 != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppSystem.Collections.Generic.List<string>(intPtr3)) : null);
 		}
 
@@ -559,7 +559,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
 		void** intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugDraw_Public_Virtual_Final_New_Void_0, num, intPtr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugDraw_Public_Virtual_Final_New_Void_0, num, intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -573,7 +573,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		// A null cull node is passed as a zero pointer; what the native side does with it is up to
 		// the native code.
 		intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)cullNode);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnFactoryCullingSetupDone_Public_Virtual_Final_New_Void_C_Node_0, num, (void**)intPtr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnFactoryCullingSetupDone_Public_Virtual_Final_New_Void_C_Node_0, num, (void**)intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -587,7 +587,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)data);
 		// Setup is virtual in the runtime, so the slot is resolved against the live object first;
 		// a subclass override on the native side runs instead of this class's own body.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_ItemDataBlock_0), num, (void**)intPtr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_ItemDataBlock_0), num, (void**)intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -600,11 +600,11 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		void** intPtr = null;
 		// The call goes through the object's virtual table, so a native subclass's override of
 		// Get_pItemData is what runs here.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Get_pItemData_Public_Virtual_pItemData_0), num, intPtr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Get_pItemData_Public_Virtual_pItemData_0), num, intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// pItemData is a value type, so the runtime returns it boxed; it is unboxed and copied
 		// out, and later edits to the returned struct do not reach the item.
-		return *(pItemData*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(pItemData*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(5)]
@@ -614,7 +614,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
 		void** intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdatePickupName_Private_Void_0, num, intPtr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdatePickupName_Private_Void_0, num, intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -632,7 +632,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 			IntPtr exception;
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SpawnNode_Public_set_Void_AIG_CourseNode_0, num, (void**)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SpawnNode_Public_set_Void_AIG_CourseNode_0, num, (void**)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		[CallerCount(0)]
@@ -641,9 +641,9 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr exception;
 			void** intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpawnNode_Public_get_AIG_CourseNode_0, num, intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpawnNode_Public_get_AIG_CourseNode_0, num, intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr intPtr3 = intPtr2;
+			IntPtr intPtr3 = result;
 			return (AIG_CourseNode)((intPtr3 != IntPtr.Zero) ? ((Il2CppObjectBase)new AIG_CourseNode(intPtr3)) : null);
 		}
 	}
@@ -656,7 +656,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		IntPtr exception;
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)player);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnInteractionPickUp_Private_Void_PlayerAgent_0, num, (void**)intPtr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnInteractionPickUp_Private_Void_PlayerAgent_0, num, (void**)intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -668,7 +668,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
 		void** intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, num, intPtr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, num, intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -689,9 +689,9 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		IntPtr exception;
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)defaultDetails);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetupGeneric_b__23_0_Private_List_1_String_List_1_String_0, num, (void**)intPtr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetupGeneric_b__23_0_Private_List_1_String_List_1_String_0, num, (void**)intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		IntPtr intPtr3 = intPtr2;
+		IntPtr intPtr3 = result;
 		return (Il2CppSystem.Collections.Generic.List<string>)((intPtr3 != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppSystem.Collections.Generic.List<string>(intPtr3)) : null);
 	}
 
@@ -701,10 +701,10 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
 		void** intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdatePickupName_b__26_0_Private_String_0, num, intPtr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdatePickupName_b__26_0_Private_String_0, num, intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native string is copied into a managed string; a zero result becomes null.
-		return IL2CPP.Il2CppStringToManaged(intPtr2);
+		return IL2CPP.Il2CppStringToManaged(result);
 	}
 
 	static GenericSmallPickupItem_Core()

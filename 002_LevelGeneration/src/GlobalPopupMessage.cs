@@ -41,7 +41,7 @@ public class GlobalPopupMessage : RectTransformComp
         // One argument slot, holding the converted native string handed to the native method.
         void** ptr = stackalloc void*[1];
         *(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(text);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GlobalPopupMessage.NativeMethodInfoPtr_SetMainText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(GlobalPopupMessage.NativeMethodInfoPtr_SetMainText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
         // A native exception is rethrown here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -52,7 +52,7 @@ public class GlobalPopupMessage : RectTransformComp
     {
         IntPtr exception;
         void** param = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GlobalPopupMessage.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(GlobalPopupMessage.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -64,11 +64,11 @@ public unsafe class GlobalPopupMessageManager : Globals.GlobalManager
         [CallerCount(4)]
         get
         {
-            IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PopupMovingContentLayer_Public_Static_get_CM_MovingContentLayer_0, IntPtr.Zero, (void**) null, out IntPtr exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PopupMovingContentLayer_Public_Static_get_CM_MovingContentLayer_0, IntPtr.Zero, (void**) null, out IntPtr exception);
             // Rethrows any exception raised inside native code as a managed exception. Without it,
             // a native failure would be ignored and the zero result treated as a valid null.
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return pointer == IntPtr.Zero ? null : new CM_MovingContentLayer(pointer);
+            return result == IntPtr.Zero ? null : new CM_MovingContentLayer(result);
         }
     }
 
@@ -162,12 +162,12 @@ public unsafe class GlobalPopupMessageManager : Globals.GlobalManager
     [CallerCount(2)]
     public static bool ShowPopupFromQueue()
     {
-        var pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowPopupFromQueue_Private_Static_Boolean_0, IntPtr.Zero, (void**) null, out IntPtr exception);
+        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowPopupFromQueue_Private_Static_Boolean_0, IntPtr.Zero, (void**) null, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // il2cpp_runtime_invoke hands back a value-type result boxed, so the bool is read through
         // the unboxed pointer. This relies on the native method always returning a box; a zero
         // pointer here would be dereferenced.
-        return *(bool*) IL2CPP.il2cpp_object_unbox(pointer);
+        return *(bool*) IL2CPP.il2cpp_object_unbox(result);
     }
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 701109, XrefRangeEnd = 701116, MetadataInitTokenRva = 42036732L, MetadataInitFlagRva = 52843895L)]

@@ -19,9 +19,9 @@ public partial class IBoosterImplantInventoryService : Il2CppObjectBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception;
 		IntPtr* args = null;
-		nint pointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IBoosterImplantInventoryService.NativeMethodInfoPtr_GetBoosterImplantPlayerData_Public_Abstract_Virtual_New_Task_1_BoosterImplantPlayerData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IBoosterImplantInventoryService.NativeMethodInfoPtr_GetBoosterImplantPlayerData_Public_Abstract_Virtual_New_Task_1_BoosterImplantPlayerData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		nint ptr2 = pointer;
+		nint ptr2 = result;
 		// A null native task gives a managed null, so callers must check before awaiting or
 		// reading the result.
 		return (ptr2 == IntPtr.Zero) ? null : new Task<BoosterImplantPlayerData>(ptr2);
@@ -36,9 +36,9 @@ public partial class IBoosterImplantInventoryService : Il2CppObjectBase
 		// call.
 		IntPtr* value2 = stackalloc IntPtr[1];
 		*value2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(transaction));
-		nint pointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IBoosterImplantInventoryService.NativeMethodInfoPtr_DoBoosterImplantTransaction_Public_Abstract_Virtual_New_Task_1_BoosterImplantPlayerData_BoosterImplantTransaction_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IBoosterImplantInventoryService.NativeMethodInfoPtr_DoBoosterImplantTransaction_Public_Abstract_Virtual_New_Task_1_BoosterImplantPlayerData_BoosterImplantTransaction_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		nint ptr2 = pointer;
+		nint ptr2 = result;
 		// Same rule as the getter: a zero pointer becomes null, not an empty task.
 		return (ptr2 == IntPtr.Zero) ? null : new Task<BoosterImplantPlayerData>(ptr2);
 	}

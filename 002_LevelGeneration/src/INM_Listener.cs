@@ -21,10 +21,10 @@ public partial class INM_Listener : Il2CppObjectBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
 			IntPtr* args = null;
-			nint pointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INM_Listener.NativeMethodInfoPtr_get_ListenerReady_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INM_Listener.NativeMethodInfoPtr_get_ListenerReady_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The bool is boxed on the native side and copied out after unboxing.
-			return *(bool*)IL2CPP.il2cpp_object_unbox(pointer);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -36,10 +36,10 @@ public partial class INM_Listener : Il2CppObjectBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
 			IntPtr* args = null;
-			nint pointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INM_Listener.NativeMethodInfoPtr_get_ListenerPosition_Public_Abstract_Virtual_New_get_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INM_Listener.NativeMethodInfoPtr_get_ListenerPosition_Public_Abstract_Virtual_New_get_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Returns a copy of the listener position taken at call time.
-			return *(Vector3*)IL2CPP.il2cpp_object_unbox(pointer);
+			return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 

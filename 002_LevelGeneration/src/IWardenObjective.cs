@@ -25,14 +25,14 @@ public partial class IWardenObjective : Il2CppObjectBase
 			// The method is looked up on the object's own native class on every call, so the
 			// override of the concrete objective type runs, not the abstract slot stored in the
 			// static field.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IWardenObjective.NativeMethodInfoPtr_get_WardenObjectiveContext_Public_Abstract_Virtual_New_get_IWardenObjectiveContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IWardenObjective.NativeMethodInfoPtr_get_WardenObjectiveContext_Public_Abstract_Virtual_New_get_IWardenObjectiveContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// This check has to come before the result is used, because after a native exception
 			// the returned pointer holds no meaningful value.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer from the native side becomes null, and any other value gets a fresh
 			// wrapper on each call, so two reads can return distinct managed objects for the same
 			// native context.
-			return (intPtr2 == IntPtr.Zero) ? null : new IWardenObjectiveContext(intPtr2);
+			return (result == IntPtr.Zero) ? null : new IWardenObjectiveContext(result);
 		}
 	}
 
@@ -43,9 +43,9 @@ public partial class IWardenObjective : Il2CppObjectBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IWardenObjective.NativeMethodInfoPtr_get_WardenObjectiveData_Public_Abstract_Virtual_New_get_WardenObjectiveDataBlock_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IWardenObjective.NativeMethodInfoPtr_get_WardenObjectiveData_Public_Abstract_Virtual_New_get_WardenObjectiveDataBlock_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return (intPtr2 == IntPtr.Zero) ? null : new WardenObjectiveDataBlock(intPtr2);
+			return (result == IntPtr.Zero) ? null : new WardenObjectiveDataBlock(result);
 		}
 	}
 
@@ -56,12 +56,12 @@ public partial class IWardenObjective : Il2CppObjectBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IWardenObjective.NativeMethodInfoPtr_get_Layer_Public_Abstract_Virtual_New_get_LG_LayerType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IWardenObjective.NativeMethodInfoPtr_get_Layer_Public_Abstract_Virtual_New_get_LG_LayerType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns a boxed value, so the result is unboxed and read through a
 			// pointer of the enum type; if the boxed type and LG_LayerType differ in size, this
 			// read returns garbage rather than failing.
-			return *(LG_LayerType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(LG_LayerType*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -72,9 +72,9 @@ public partial class IWardenObjective : Il2CppObjectBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IWardenObjective.NativeMethodInfoPtr_get_ObjectiveType_Public_Abstract_Virtual_New_get_eWardenObjectiveType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IWardenObjective.NativeMethodInfoPtr_get_ObjectiveType_Public_Abstract_Virtual_New_get_eWardenObjectiveType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(eWardenObjectiveType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(eWardenObjectiveType*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -85,11 +85,11 @@ public partial class IWardenObjective : Il2CppObjectBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IWardenObjective.NativeMethodInfoPtr_get_ChainIndex_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IWardenObjective.NativeMethodInfoPtr_get_ChainIndex_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// ChainIndex unboxes as a 32-bit int, which matches the Int32 in the native method's
 			// name.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -197,11 +197,11 @@ public partial class IWardenObjective : Il2CppObjectBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IWardenObjective.NativeMethodInfoPtr_CheckWardenObjectiveCompleted_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IWardenObjective.NativeMethodInfoPtr_CheckWardenObjectiveCompleted_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The boxed result is read as a one-byte bool, and unlike the reference-type getters there
 		// is no zero check here, so a null return pointer would be dereferenced during the unbox.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]

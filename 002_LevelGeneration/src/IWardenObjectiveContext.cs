@@ -20,11 +20,11 @@ public partial class IWardenObjectiveContext : Il2CppObjectBase
 			IntPtr exception;
 			// Resolves the override on the actual native object, so the implementing class's
 			// getter runs rather than the abstract slot.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IWardenObjectiveContext.NativeMethodInfoPtr_get_IsExpeditionStarted_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IWardenObjectiveContext.NativeMethodInfoPtr_get_IsExpeditionStarted_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns a boxed bool; unboxing yields a pointer to the value, read
 			// directly here.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -35,11 +35,11 @@ public partial class IWardenObjectiveContext : Il2CppObjectBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IWardenObjectiveContext.NativeMethodInfoPtr_get_CurrentState_Public_Abstract_Virtual_New_get_pWardenObjectiveState_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IWardenObjectiveContext.NativeMethodInfoPtr_get_CurrentState_Public_Abstract_Virtual_New_get_pWardenObjectiveState_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The returned pointer is wrapped as is, with no zero check, unlike reference getters
 			// that map a zero pointer to null.
-			return new pWardenObjectiveState(intPtr);
+			return new pWardenObjectiveState(result);
 		}
 	}
 
@@ -78,10 +78,10 @@ public partial class IWardenObjectiveContext : Il2CppObjectBase
 		IntPtr exception;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(waveData);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IWardenObjectiveContext.NativeMethodInfoPtr_HasValidWaveSettings_Public_Abstract_Virtual_New_Boolean_List_1_GenericEnemyWaveData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IWardenObjectiveContext.NativeMethodInfoPtr_HasValidWaveSettings_Public_Abstract_Virtual_New_Boolean_List_1_GenericEnemyWaveData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The boxed bool result is unboxed and read the same way as the property getters.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	public IWardenObjectiveContext(IntPtr pointer) : base(pointer)

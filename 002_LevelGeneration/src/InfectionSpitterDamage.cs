@@ -120,14 +120,14 @@ public class InfectionSpitterDamage : MonoBehaviour
             IntPtr exc;
             // A null argument array is passed because the getter takes no parameters.
             IntPtr* param_1 = default(IntPtr*);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IgnoreGlue_Public_Virtual_Final_New_get_Boolean_0,
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IgnoreGlue_Public_Virtual_Final_New_get_Boolean_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
             // A native exception raised inside the getter is rethrown here as a managed exception,
             // so the unbox below never runs on a failed call.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns a boxed value; unboxing gives the address of the raw bool
             // inside it, which is then read.
-            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -160,11 +160,11 @@ public class InfectionSpitterDamage : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
             IntPtr* param_1 = default(IntPtr*);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DamageTargetPos_Public_Virtual_Final_New_get_Vector3_0,
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DamageTargetPos_Public_Virtual_Final_New_get_Vector3_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The boxed Vector3 is unboxed and copied out by value.
-            return *(Vector3*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -178,11 +178,11 @@ public class InfectionSpitterDamage : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
             IntPtr* param_1 = default(IntPtr*);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DebugName_Public_Virtual_Final_New_get_String_0,
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DebugName_Public_Virtual_Final_New_get_String_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A null native string converts to a null managed string.
-            return IL2CPP.Il2CppStringToManaged(intPtr);
+            return IL2CPP.Il2CppStringToManaged(result);
         }
     }
 
@@ -198,11 +198,11 @@ public class InfectionSpitterDamage : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
             IntPtr* param_1 = default(IntPtr*);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TempSearchID_Public_Virtual_Final_New_get_UInt32_0,
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TempSearchID_Public_Virtual_Final_New_get_UInt32_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Unboxes the returned unsigned value and copies it out.
-            return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(uint*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -262,11 +262,11 @@ public class InfectionSpitterDamage : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         IntPtr* param_1 = default(IntPtr*);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHealthRel_Public_Virtual_Final_New_Single_0,
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHealthRel_Public_Virtual_Final_New_Single_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Unboxes the native float result; the range of the value is set by the native code.
-        return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(float*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -305,11 +305,11 @@ public class InfectionSpitterDamage : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         IntPtr* param_1 = default(IntPtr*);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAttachedGlueVolume_Public_Virtual_Final_New_Single_0,
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAttachedGlueVolume_Public_Virtual_Final_New_Single_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Unboxes the float result of the native call.
-        return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(float*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     public virtual unsafe EnemyAgent GlueTargetEnemyAgent
@@ -348,11 +348,11 @@ public class InfectionSpitterDamage : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
             IntPtr* param_1 = default(IntPtr*);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GlueTargetSubIndex_Public_Virtual_Final_New_get_Int32_0,
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GlueTargetSubIndex_Public_Virtual_Final_New_get_Int32_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Unboxes the int returned by the native getter.
-            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -391,11 +391,11 @@ public class InfectionSpitterDamage : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
             IntPtr* param_1 = default(IntPtr*);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_JustAddGlueVolumeAndRemoveProjectile_Public_Virtual_Final_New_get_Boolean_0,
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_JustAddGlueVolumeAndRemoveProjectile_Public_Virtual_Final_New_get_Boolean_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Unboxes the bool the native getter returns.
-            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -411,11 +411,11 @@ public class InfectionSpitterDamage : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
             IntPtr* param_1 = default(IntPtr*);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GlueTargetDoorSyncStruct_Public_Virtual_Final_New_get_pStateReplicatorProvider_0,
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GlueTargetDoorSyncStruct_Public_Virtual_Final_New_get_pStateReplicatorProvider_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The returned struct is unboxed and copied out by value.
-            return *(pStateReplicatorProvider*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(pStateReplicatorProvider*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -428,11 +428,11 @@ public class InfectionSpitterDamage : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
             IntPtr* param_1 = default(IntPtr*);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GlueCapacity_Public_Virtual_Final_New_get_Single_0,
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GlueCapacity_Public_Virtual_Final_New_get_Single_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Unboxes the float capacity returned by the native code.
-            return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(float*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 

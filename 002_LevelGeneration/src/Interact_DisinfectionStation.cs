@@ -56,7 +56,7 @@ public class Interact_DisinfectionStation : Interact_Base
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
         // Called directly rather than through virtual lookup, because the event accessor is not
         // virtual.
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnProximityEnterCallback_Public_add_Void_Action_1_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnProximityEnterCallback_Public_add_Void_Action_1_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
         // A native exception comes back through the out pointer and is rethrown here as a managed
         // exception; otherwise it would be lost without notice.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -74,7 +74,7 @@ public class Interact_DisinfectionStation : Interact_Base
         IntPtr exception;
         IntPtr* intPtr2 = stackalloc IntPtr[1];
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnProximityEnterCallback_Public_rem_Void_Action_1_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnProximityEnterCallback_Public_rem_Void_Action_1_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -86,7 +86,7 @@ public class Interact_DisinfectionStation : Interact_Base
         IntPtr exception;
         IntPtr* intPtr2 = stackalloc IntPtr[1];
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnProximityExitCallback_Public_add_Void_Action_1_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnProximityExitCallback_Public_add_Void_Action_1_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -98,7 +98,7 @@ public class Interact_DisinfectionStation : Interact_Base
         IntPtr exception;
         IntPtr* intPtr2 = stackalloc IntPtr[1];
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnProximityExitCallback_Public_rem_Void_Action_1_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnProximityExitCallback_Public_rem_Void_Action_1_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -114,7 +114,7 @@ public class Interact_DisinfectionStation : Interact_Base
         IntPtr exception;
         IntPtr* intPtr2 = stackalloc IntPtr[1];
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(station);
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupFromStation_Public_Void_LG_DisinfectionStation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupFromStation_Public_Void_LG_DisinfectionStation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -132,11 +132,11 @@ public class Interact_DisinfectionStation : Interact_Base
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(source);
         // Dispatch goes through il2cpp_object_get_virtual_method on the live object, so a native
         // subclass override runs instead of this class's own implementation.
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlayerCanInteract_Public_Virtual_Boolean_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlayerCanInteract_Public_Virtual_Boolean_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The runtime returns the boolean boxed; unboxing and reading one byte turns it back into
         // a managed bool.
-        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     public unsafe override bool AllowTriggerWithCarryItem
@@ -150,9 +150,9 @@ public class Interact_DisinfectionStation : Interact_Base
             void** intPtr2 = null;
             // A getter has no arguments, so a null argument array is passed in place of a stack
             // buffer.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_AllowTriggerWithCarryItem_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_AllowTriggerWithCarryItem_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -164,9 +164,9 @@ public class Interact_DisinfectionStation : Interact_Base
         IntPtr exception;
         IntPtr* intPtr2 = stackalloc IntPtr[1];
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(agent);
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlayerCheckInput_Public_Virtual_Boolean_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlayerCheckInput_Public_Virtual_Boolean_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     /// <summary>
@@ -180,9 +180,9 @@ public class Interact_DisinfectionStation : Interact_Base
         IntPtr exception;
         IntPtr* intPtr2 = stackalloc IntPtr[1];
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(source);
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlayerDoInteract_Public_Virtual_Boolean_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlayerDoInteract_Public_Virtual_Boolean_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     /// <summary>
@@ -197,7 +197,7 @@ public class Interact_DisinfectionStation : Interact_Base
         IntPtr exception;
         IntPtr* intPtr2 = stackalloc IntPtr[1];
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(agent);
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnProximityEnter_Public_Virtual_Void_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnProximityEnter_Public_Virtual_Void_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -212,7 +212,7 @@ public class Interact_DisinfectionStation : Interact_Base
         IntPtr exception;
         IntPtr* intPtr2 = stackalloc IntPtr[1];
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(agent);
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnProximityExit_Public_Virtual_Void_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnProximityExit_Public_Virtual_Void_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -223,7 +223,7 @@ public class Interact_DisinfectionStation : Interact_Base
     {
         IntPtr exception;
         void** intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -27,9 +27,9 @@ public class IWorldEventTrigger : Il2CppObjectBase
 			IntPtr* exception = null;
 			// With no arguments a null argument pointer is passed; the virtual lookup uses this
 			// object's native pointer so the implementing class answers.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_WorldEventDatas_Public_Abstract_Virtual_New_get_Il2CppReferenceArray_1_WardenObjectiveEventData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exception, ref num);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_WorldEventDatas_Public_Abstract_Virtual_New_get_Il2CppReferenceArray_1_WardenObjectiveEventData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exception, ref num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
-			IntPtr intPtr = obj;
+			IntPtr intPtr = result;
 			// A zero pointer from native code maps to null rather than to a wrapper around
 			// nothing, so callers must check for null.
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppReferenceArray<WardenObjectiveEventData>(intPtr);
@@ -357,11 +357,11 @@ public class IEffectVolumeTarget : Il2CppObjectBase
 		{
 			IntPtr num = default(IntPtr);
 			IntPtr* exception = null;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_EffectVolumeTargetData_Public_Abstract_Virtual_New_get_EV_TargetData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exception, ref num);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_EffectVolumeTargetData_Public_Abstract_Virtual_New_get_EV_TargetData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exception, ref num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The struct is copied out of the boxed native result; a failed call throws first, so
 			// the unboxed read is never reached with an invalid pointer.
-			return *(EV_TargetData*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(EV_TargetData*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 

@@ -49,7 +49,7 @@ public class LG_BakeAirGraphObstaclesJob : LG_FactoryJob
 		// the geomorph.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(geomorph);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_LG_Geomorph_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_LG_Geomorph_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex);
 		// Turns any exception raised in the native constructor into a managed one before the
 		// wrapper is used.
 		Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -63,10 +63,10 @@ public class LG_BakeAirGraphObstaclesJob : LG_FactoryJob
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// The method is resolved against this object's own class first, so an override in a
 		// subclass is the one that runs.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		// The native call returns a boxed bool, so it must be unboxed before it is read.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	static LG_BakeAirGraphObstaclesJob()

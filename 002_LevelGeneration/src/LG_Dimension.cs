@@ -63,9 +63,9 @@ public class LG_Dimension : MonoBehaviour
         IntPtr exc;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(player);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_Dimension.NativeMethodInfoPtr_GetSpawnPoint_Public_Transform_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_Dimension.NativeMethodInfoPtr_GetSpawnPoint_Public_Transform_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return (!(intPtr == IntPtr.Zero)) ? new Transform(intPtr) : null;
+        return (!(result == IntPtr.Zero)) ? new Transform(result) : null;
     }
 
     /// <summary>
@@ -80,9 +80,9 @@ public class LG_Dimension : MonoBehaviour
         IntPtr exc;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(player);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_Dimension.NativeMethodInfoPtr_GetPlayerSpawnPoint_Public_Transform_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_Dimension.NativeMethodInfoPtr_GetPlayerSpawnPoint_Public_Transform_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return (!(intPtr == IntPtr.Zero)) ? new Transform(intPtr) : null;
+        return (!(result == IntPtr.Zero)) ? new Transform(result) : null;
     }
 
     /// <summary>
@@ -96,9 +96,9 @@ public class LG_Dimension : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         IntPtr* ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_Dimension.NativeMethodInfoPtr_GetRandomSpawnPoint_Public_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_Dimension.NativeMethodInfoPtr_GetRandomSpawnPoint_Public_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return (!(intPtr == IntPtr.Zero)) ? new Transform(intPtr) : null;
+        return (!(result == IntPtr.Zero)) ? new Transform(result) : null;
     }
 
     /// <summary>
@@ -112,7 +112,7 @@ public class LG_Dimension : MonoBehaviour
         IntPtr exc;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(transform);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_Dimension.NativeMethodInfoPtr_AddSpawnPoint_Public_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_Dimension.NativeMethodInfoPtr_AddSpawnPoint_Public_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -128,7 +128,7 @@ public class LG_Dimension : MonoBehaviour
         IntPtr exc;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(transforms);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_Dimension.NativeMethodInfoPtr_AddSpawnPoints_Public_Void_Il2CppReferenceArray_1_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_Dimension.NativeMethodInfoPtr_AddSpawnPoints_Public_Void_Il2CppReferenceArray_1_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -143,7 +143,7 @@ public class LG_Dimension : MonoBehaviour
     {
         IntPtr exc;
         IntPtr* ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_Dimension.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_Dimension.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -109,12 +109,12 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
             IntPtr* ptr = null;
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_get_InsertType_Public_Virtual_Final_New_get_eCarryItemInsertTargetType_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_get_InsertType_Public_Virtual_Final_New_get_eCarryItemInsertTargetType_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime hands back a boxed enum, and the value is read through the unboxed
             // pointer. The exception check has to run first, because a failed call leaves no box
             // to read from.
-            return *(eCarryItemInsertTargetType*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(eCarryItemInsertTargetType*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
     }
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
@@ -128,7 +128,7 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(player);
         *(nint*)((nuint)(nint)ptr + checked(1u * (nuint)sizeof(IntPtr))) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(item);
-        IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_InsertCarryItem_Public_Virtual_Final_New_Void_SNet_Player_Item_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_InsertCarryItem_Public_Virtual_Final_New_Void_SNet_Player_Item_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     /// <summary>
@@ -209,11 +209,11 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
             IntPtr* ptr = null;
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_get_RemoveItemOnInsert_Public_Virtual_Final_New_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_get_RemoveItemOnInsert_Public_Virtual_Final_New_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The bool result comes back boxed as well and is unboxed the same way. The exception
             // check must come first.
-            return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
     }
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(9908)]
@@ -222,7 +222,7 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
         IntPtr* ptr = null;
-        IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_Setup_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_Setup_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(181)]
@@ -231,7 +231,7 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
         : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<LG_GenericCarryItemInteractionTarget>.NativeClassPtr)) {
         IntPtr exception;
         IntPtr* ptr = null;
-        IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -152,13 +152,13 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		// Receives any native exception thrown during the invoke. It is zero when the call
 		// completed normally.
 		IntPtr exception;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_ObjectiveEndSequence_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_ObjectiveEndSequence_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		// Turns a native exception into a managed throw, so the return pointer below is only
 		// inspected after a successful call.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Wraps the native enumerator in a new managed object on each call. Two calls therefore
 		// never return the same wrapper instance.
-		return (ptr == (IntPtr)0) ? null : new IEnumerator(ptr);
+		return (result == (IntPtr)0) ? null : new IEnumerator(result);
 	}
 
 	/// <summary>
@@ -221,11 +221,11 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 	public unsafe virtual iSNet_StateReplicator GetStateReplicator()
 	{
 		IntPtr exception;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_GetStateReplicator_Public_Virtual_Final_New_iSNet_StateReplicator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_GetStateReplicator_Public_Virtual_Final_New_iSNet_StateReplicator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A zero pointer maps to null. Otherwise a new wrapper is created around the native
 		// replicator.
-		return (ptr == (IntPtr)0) ? null : new iSNet_StateReplicator(ptr);
+		return (result == (IntPtr)0) ? null : new iSNet_StateReplicator(result);
 	}
 
 	/// <summary>
@@ -252,10 +252,10 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		get
 		{
 			IntPtr exception;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_get_SpawnNode_Public_Virtual_Final_New_get_AIG_CourseNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_get_SpawnNode_Public_Virtual_Final_New_get_AIG_CourseNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Returns null when no node is set. Otherwise each read creates a fresh wrapper.
-			return (ptr == (IntPtr)0) ? null : new AIG_CourseNode(ptr);
+			return (result == (IntPtr)0) ? null : new AIG_CourseNode(result);
 		}
 	}
 
@@ -279,11 +279,11 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		get
 		{
 			IntPtr exception;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_get_PublicName_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_get_PublicName_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Converts the native string back into a new managed string. A zero pointer converts
 			// to null.
-			return IL2CPP.Il2CppStringToManaged(ptr);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 
@@ -297,11 +297,11 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		get
 		{
 			IntPtr exception;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_get_ObjectiveItemSolved_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_get_ObjectiveItemSolved_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The runtime returns value-type results boxed. Unboxing gives a pointer to the
 			// payload, which is read as a bool.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -315,10 +315,10 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		get
 		{
 			IntPtr exception;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_get_ObjectiveItemSolvedHasBeenHandled_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_get_ObjectiveItemSolvedHasBeenHandled_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Unboxes the boxed bool result returned by the native getter.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -332,9 +332,9 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		get
 		{
 			IntPtr exception;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_get_PickupItemStatus_Public_Virtual_Final_New_get_ePickupItemStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_get_PickupItemStatus_Public_Virtual_Final_New_get_ePickupItemStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(LevelGeneration.ePickupItemStatus*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(LevelGeneration.ePickupItemStatus*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -347,9 +347,9 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		get
 		{
 			IntPtr exception;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_get_PickedUpByPlayer_Public_Virtual_Final_New_get_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_get_PickedUpByPlayer_Public_Virtual_Final_New_get_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return (ptr == (IntPtr)0) ? null : new PlayerAgent(ptr);
+			return (result == (IntPtr)0) ? null : new PlayerAgent(result);
 		}
 	}
 
@@ -364,10 +364,10 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		get
 		{
 			IntPtr exception;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_get_OriginLayer_Public_Virtual_Final_New_get_LG_LayerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_get_OriginLayer_Public_Virtual_Final_New_get_LG_LayerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Unboxes the enum result returned by the native getter.
-			return *(LG_LayerType*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(LG_LayerType*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -381,10 +381,10 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		get
 		{
 			IntPtr exception;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_get_WardenObjectiveChainIndex_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_get_WardenObjectiveChainIndex_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Unboxes the boxed int result.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -397,9 +397,9 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		get
 		{
 			IntPtr exception;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_get_IsRegistered_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_get_IsRegistered_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -429,9 +429,9 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 	public unsafe virtual Transform iWardenObjectiveItem_get_transform()
 	{
 		IntPtr exception;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_iWardenObjectiveItem_get_transform_Private_Virtual_Final_New_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_iWardenObjectiveItem_get_transform_Private_Virtual_Final_New_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return (ptr == (IntPtr)0) ? null : new Transform(ptr);
+		return (result == (IntPtr)0) ? null : new Transform(result);
 	}
 
 	/// <summary>
@@ -444,9 +444,9 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 	public unsafe virtual GameObject SNetwork_iSNet_StateReplicatorProvider_get_gameObject()
 	{
 		IntPtr exception;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_SNetwork_iSNet_StateReplicatorProvider_get_gameObject_Private_Virtual_Final_New_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr_SNetwork_iSNet_StateReplicatorProvider_get_gameObject_Private_Virtual_Final_New_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return (ptr == (IntPtr)0) ? null : new GameObject(ptr);
+		return (result == (IntPtr)0) ? null : new GameObject(result);
 	}
 
 	/// <summary>
@@ -460,11 +460,11 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		*args = IL2CPP.Il2CppObjectBaseToPtr(defaultDetails);
 		IntPtr exception;
 		// The argument array holds the list pointer in its single slot.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr__Setup_b__15_0_Private_List_1_String_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster.NativeMethodInfoPtr__Setup_b__15_0_Private_List_1_String_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The returned list is wrapped anew. It can be the same native list that was passed in, or
 		// a different one, depending on the native code.
-		return (ptr == (IntPtr)0) ? null : new List<string>(ptr);
+		return (result == (IntPtr)0) ? null : new List<string>(result);
 	}
 
 	/// <summary>
@@ -1024,10 +1024,10 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		public unsafe bool MoveNext()
 		{
 			IntPtr exception;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster._ObjectiveEndSequence_d__16.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster._ObjectiveEndSequence_d__16.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Unboxes the boxed bool returned by the native MoveNext.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -1041,9 +1041,9 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 			get
 			{
 				IntPtr exception;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster._ObjectiveEndSequence_d__16.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster._ObjectiveEndSequence_d__16.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return (ptr == (IntPtr)0) ? null : new Il2CppSystem.Object(ptr);
+				return (result == (IntPtr)0) ? null : new Il2CppSystem.Object(result);
 			}
 		}
 
@@ -1069,9 +1069,9 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 			get
 			{
 				IntPtr exception;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster._ObjectiveEndSequence_d__16.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_PowerGeneratorCluster._ObjectiveEndSequence_d__16.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return (ptr == (IntPtr)0) ? null : new Il2CppSystem.Object(ptr);
+				return (result == (IntPtr)0) ? null : new Il2CppSystem.Object(result);
 			}
 		}
 

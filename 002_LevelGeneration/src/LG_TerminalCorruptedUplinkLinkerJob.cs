@@ -76,7 +76,7 @@ public class LG_TerminalCorruptedUplinkLinkerJob : LG_FactoryJob
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) uplinkTerminal);
         *(nint*) ((nuint) ptr + (nuint) 1U * (nuint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) zone);
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(LG_TerminalCorruptedUplinkLinkerJob.NativeMethodInfoPtr__ctor_Public_Void_LG_ComputerTerminal_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out IntPtr ex);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_TerminalCorruptedUplinkLinkerJob.NativeMethodInfoPtr__ctor_Public_Void_LG_ComputerTerminal_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out IntPtr ex);
         // Any native exception is rethrown here, so a failed construction never returns silently.
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
@@ -90,10 +90,10 @@ public class LG_TerminalCorruptedUplinkLinkerJob : LG_FactoryJob
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Dispatches through this object's class, so a subclass override of Build is the one that
         // runs.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), LG_TerminalCorruptedUplinkLinkerJob.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out IntPtr ex);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), LG_TerminalCorruptedUplinkLinkerJob.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out IntPtr ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         // The bool comes back boxed and must be unboxed before it is read.
-        return *(bool*)(void*) IL2CPP.il2cpp_object_unbox(num);
+        return *(bool*)(void*) IL2CPP.il2cpp_object_unbox(result);
     }
 
     private static readonly IntPtr NativeMethodInfoPtr_SelectValidUplinkReceiverInZone_Private_LG_ComputerTerminal_LG_Zone_0;
@@ -111,14 +111,14 @@ public class LG_TerminalCorruptedUplinkLinkerJob : LG_FactoryJob
         *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) zone);
         // The zone travels as the single pointer argument, and the result is a native object
         // reference.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(LG_TerminalCorruptedUplinkLinkerJob.NativeMethodInfoPtr_SelectValidUplinkReceiverInZone_Private_LG_ComputerTerminal_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out IntPtr ex);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_TerminalCorruptedUplinkLinkerJob.NativeMethodInfoPtr_SelectValidUplinkReceiverInZone_Private_LG_ComputerTerminal_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out IntPtr ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         LG_ComputerTerminal lgComputerTerminal;
         // A zero result means no valid receiver was found in the zone, and the caller gets null.
-        if (num == IntPtr.Zero)
+        if (result == IntPtr.Zero)
             lgComputerTerminal = (LG_ComputerTerminal) null;
         else
-            lgComputerTerminal = new LG_ComputerTerminal(num);
+            lgComputerTerminal = new LG_ComputerTerminal(result);
         return lgComputerTerminal;
     }
 
@@ -202,7 +202,7 @@ public class LG_TerminalCorruptedUplinkLinkerJob : LG_FactoryJob
             // The native parameterless constructor takes no arguments, so a null argument array is
             // passed.
             IntPtr* ptr = (IntPtr*) null;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(LG_TerminalCorruptedUplinkLinkerJob.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out IntPtr ex);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_TerminalCorruptedUplinkLinkerJob.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out IntPtr ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -220,9 +220,9 @@ public class LG_TerminalCorruptedUplinkLinkerJob : LG_FactoryJob
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) x);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(LG_TerminalCorruptedUplinkLinkerJob.__c.NativeMethodInfoPtr__SelectValidUplinkReceiverInZone_b__4_0_Internal_Boolean_LG_ComputerTerminal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out IntPtr ex);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_TerminalCorruptedUplinkLinkerJob.__c.NativeMethodInfoPtr__SelectValidUplinkReceiverInZone_b__4_0_Internal_Boolean_LG_ComputerTerminal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out IntPtr ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
-            return *(bool*)(void*) IL2CPP.il2cpp_object_unbox(num);
+            return *(bool*)(void*) IL2CPP.il2cpp_object_unbox(result);
         }
 
         static __c()

@@ -91,13 +91,13 @@ public class LG_WeakLock_Destruction : MonoBehaviour
 	{
 		// Only builds and returns the native iterator; no step of HideLock runs until something
 		// advances it, such as Unity's coroutine runner.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HideLock_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HideLock_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		if (exc != IntPtr.Zero)
 		{
 			throw new Il2CppException(exc);
 		}
 		// A null native result becomes null rather than a wrapper around a zero pointer.
-		return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Collections.IEnumerator(intPtr);
+		return (result == (IntPtr)0) ? null : new Il2CppSystem.Collections.IEnumerator(result);
 	}
 
 	[CallerCount(181)]
@@ -257,12 +257,12 @@ public class LG_WeakLock_Destruction : MonoBehaviour
 			[CachedScanResults(RefRangeStart = 11610, RefRangeEnd = 11618, XrefRangeStart = 11610, XrefRangeEnd = 11618, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 				if (exc != IntPtr.Zero)
 				{
 					throw new Il2CppException(exc);
 				}
-				return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Object(intPtr);
+				return (result == (IntPtr)0) ? null : new Il2CppSystem.Object(result);
 			}
 		}
 
@@ -283,12 +283,12 @@ public class LG_WeakLock_Destruction : MonoBehaviour
 			[CachedScanResults(RefRangeStart = 11610, RefRangeEnd = 11618, XrefRangeStart = 11610, XrefRangeEnd = 11618, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 				if (exc != IntPtr.Zero)
 				{
 					throw new Il2CppException(exc);
 				}
-				return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Object(intPtr);
+				return (result == (IntPtr)0) ? null : new Il2CppSystem.Object(result);
 			}
 		}
 

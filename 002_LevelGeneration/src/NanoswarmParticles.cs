@@ -777,12 +777,12 @@ public class NanoswarmParticles : MonoBehaviour
             IntPtr exception = default(IntPtr);
             // Calls on this instance with no arguments. A native exception comes back through the
             // out pointer instead of unwinding.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_bounds_Public_get_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_bounds_Public_get_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             // Rethrows a native exception as managed before the result is used, so a failed call
             // never unboxes garbage.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A value-type result arrives boxed. Unboxing reads the Bounds out of the box.
-            return *(UnityEngine.Bounds*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+            return *(UnityEngine.Bounds*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -795,9 +795,9 @@ public class NanoswarmParticles : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
             // Same pattern, but unboxes a bool.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_canRender_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_canRender_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -858,9 +858,9 @@ public class NanoswarmParticles : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_m_muzzlePosition_Private_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_m_muzzlePosition_Private_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(UnityEngine.Vector3*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+            return *(UnityEngine.Vector3*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -871,9 +871,9 @@ public class NanoswarmParticles : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_m_muzzleDirection_Private_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_m_muzzleDirection_Private_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(UnityEngine.Vector3*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+            return *(UnityEngine.Vector3*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -1189,11 +1189,11 @@ public class NanoswarmParticles : MonoBehaviour
             get
             {
                 IntPtr exception = default(IntPtr);
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_stride_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_stride_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The call returns a boxed int, which is unboxed here. A null box would make this
                 // dereference fault instead of throwing a managed exception.
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
     }

@@ -176,7 +176,7 @@ public class NanoswarmScreen : MonoBehaviour
 		IntPtr exception;
 		// The native exception pointer is checked right after the call, so any failure inside
 		// Setup shows up here.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -186,7 +186,7 @@ public class NanoswarmScreen : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetGuixColor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetGuixColor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -201,7 +201,7 @@ public class NanoswarmScreen : MonoBehaviour
 		IntPtr intPtr2 = IL2CPP.ManagedStringToIl2Cpp(text);
 		// The argument array points at the one converted string pointer, which is the method's
 		// only parameter.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStatusText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStatusText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -213,7 +213,7 @@ public class NanoswarmScreen : MonoBehaviour
 		IntPtr exception;
 		// The same conversion as SetStatusText. The native string is made fresh on every call.
 		IntPtr intPtr2 = IL2CPP.ManagedStringToIl2Cpp(text);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetNoTargetsText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetNoTargetsText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -222,7 +222,7 @@ public class NanoswarmScreen : MonoBehaviour
 	public unsafe NanoswarmScreen() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NanoswarmScreen>.NativeClassPtr))
 	{
 		IntPtr exception;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -14,7 +14,7 @@ public class NanoswarmToolMuzzleOrigin : UnityEngine.MonoBehaviour
 	public unsafe NanoswarmToolMuzzleOrigin() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NanoswarmToolMuzzleOrigin>.NativeClassPtr))
 	{
 		IntPtr exception;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -24,7 +24,7 @@ public class NanoswarmVFXController : MonoBehaviour
 		void** ptr = null;
 		// No arguments are passed, so the argument array stays null; any native exception comes
 		// back through the out pointer instead of being thrown.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NanoswarmVFXController.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NanoswarmVFXController.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 		// Turns a native exception pointer into a managed throw; a zero pointer means the call
 		// succeeded.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -40,7 +40,7 @@ public class NanoswarmVFXController : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		void** ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NanoswarmVFXController.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NanoswarmVFXController.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -54,7 +54,7 @@ public class NanoswarmVFXController : MonoBehaviour
 	{
 		IntPtr exception;
 		void** ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NanoswarmVFXController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NanoswarmVFXController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

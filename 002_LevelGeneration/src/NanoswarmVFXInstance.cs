@@ -16,9 +16,9 @@ public class NanoswarmVFXInstance : MonoBehaviour
     	{
     		// The native call returns the bool boxed, so it is unboxed and dereferenced; a native
     		// exception is rethrown before the unbox is reached.
-    		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDecaying_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+    		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDecaying_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
     		Il2CppException.RaiseExceptionIfNecessary(exception);
-    		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+    		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
     	}
     }
 
@@ -29,9 +29,9 @@ public class NanoswarmVFXInstance : MonoBehaviour
     	{
     		// The float comes back boxed from the native getter and is read through the unboxed
     		// pointer.
-    		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DecayTimer_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+    		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DecayTimer_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
     		Il2CppException.RaiseExceptionIfNecessary(exception);
-    		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+    		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
     	}
     }
 
@@ -42,9 +42,9 @@ public class NanoswarmVFXInstance : MonoBehaviour
     	{
     		// Vector3 is returned boxed and copied out by value, so later changes on the native
     		// side do not affect the result.
-    		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MuzzleForward_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+    		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MuzzleForward_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
     		Il2CppException.RaiseExceptionIfNecessary(exception);
-    		return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+    		return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(result);
     	}
     }
 
@@ -53,9 +53,9 @@ public class NanoswarmVFXInstance : MonoBehaviour
     	[CallerCount(0)]
     	get
     	{
-    		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MuzzleUp_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+    		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MuzzleUp_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
     		Il2CppException.RaiseExceptionIfNecessary(exception);
-    		return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+    		return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(result);
     	}
     }
 
@@ -65,11 +65,11 @@ public class NanoswarmVFXInstance : MonoBehaviour
     	[CachedScanResults(RefRangeStart = 50905, RefRangeEnd = 50911, XrefRangeStart = 50905, XrefRangeEnd = 50911, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     	get
     	{
-    		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpawnedChildEffect_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+    		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpawnedChildEffect_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
     		Il2CppException.RaiseExceptionIfNecessary(exception);
     		// A zero return means the native getter had no child effect, so null is returned
     		// instead of wrapping a null pointer.
-    		return (intPtr != IntPtr.Zero) ? new GameObject(intPtr) : null;
+    		return (result != IntPtr.Zero) ? new GameObject(result) : null;
     	}
     	[CallerCount(0)]
     	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -110,7 +110,7 @@ public class PUI_BoosterIconActiveDisplay : RectTransformComp
 		IntPtr exception;
 		// The single argument is passed through a one-slot stack array. A null player becomes a
 		// zero pointer, and the native method decides how to handle it.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateBoosterIconsActiveState_Public_Void_SNet_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateBoosterIconsActiveState_Public_Void_SNet_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exception);
 		// A native exception comes back through the out pointer. It is rethrown here as a managed
 		// exception instead of being silently dropped.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -122,7 +122,7 @@ public class PUI_BoosterIconActiveDisplay : RectTransformComp
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PUI_BoosterIconActiveDisplay>.NativeClassPtr))
 	{
 		IntPtr exception;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

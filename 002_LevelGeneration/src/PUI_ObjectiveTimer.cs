@@ -68,13 +68,13 @@ public class PUI_ObjectiveTimer : GuiLayerComp
 			// before any native call is made.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsBlinking_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsBlinking_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// A native exception is reported through the out pointer and rethrown here as a
 			// managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native boolean comes back boxed, so the result is unboxed and read in place; the
 			// invoke result must not be used before the exception check above.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -86,11 +86,11 @@ public class PUI_ObjectiveTimer : GuiLayerComp
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentTimerTitle_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentTimerTitle_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A null native string converts to a null managed string, so callers should handle a
 			// missing title.
-			return IL2CPP.Il2CppStringToManaged(intPtr2);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 
@@ -101,11 +101,11 @@ public class PUI_ObjectiveTimer : GuiLayerComp
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TimerSoundType_Public_get_ObjectiveTimerSoundType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TimerSoundType_Public_get_ObjectiveTimerSoundType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The enum is returned boxed like the boolean, and the pointer cast assumes the
 			// managed enum has the native enum's underlying size.
-			return *(ObjectiveTimerSoundType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(ObjectiveTimerSoundType*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 

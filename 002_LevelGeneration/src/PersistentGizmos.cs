@@ -20,13 +20,13 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
         IntPtr exception;
         // Static native method, so the instance argument is IntPtr.Zero and no argument array is
         // passed.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PersistentGizmos.NativeMethodInfoPtr_GetGroup_Public_Static_Group_0, IntPtr.Zero, null, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(PersistentGizmos.NativeMethodInfoPtr_GetGroup_Public_Static_Group_0, IntPtr.Zero, null, out exception);
         // Turns a native exception reported through the out pointer into a managed throw before
         // the return value is used.
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // A zero return maps to null instead of a wrapper around an empty pointer, so callers must
         // check the result before use.
-        return (intPtr2 == IntPtr.Zero) ? null : new PersistentGizmos.Group(intPtr2);
+        return (result == IntPtr.Zero) ? null : new PersistentGizmos.Group(result);
     }
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 726705, XrefRangeEnd = 726747, MetadataInitTokenRva = 41935224L, MetadataInitFlagRva = 52846105L)]
@@ -170,10 +170,10 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
                 // the instance.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PersistentGizmos.Group.NativeMethodInfoPtr_get_cubeCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(PersistentGizmos.Group.NativeMethodInfoPtr_get_cubeCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The int comes back boxed; unboxing reads it straight from the native box.
-                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 

@@ -26,11 +26,11 @@ public class PlayerEnemyCollision : MonoBehaviour
             // or its native object is gone, so the call below never receives a null instance.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MoveSpeedModifier_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MoveSpeedModifier_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native getter returns a boxed float, so the result has to be unboxed and read
             // through a float pointer.
-            return *(float*)IL2CPP.il2cpp_object_unbox(num);
+            return *(float*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 

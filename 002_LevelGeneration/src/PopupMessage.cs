@@ -69,11 +69,11 @@ public sealed class PopupMessage : Il2CppSystem.ValueType
             // The native getter is an instance method of a value type, so it receives the unboxed
             // struct data rather than the box itself. A null wrapped pointer throws here before
             // any native call is made.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_get_Header_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_get_Header_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
             // A native exception comes back through the out parameter and is rethrown here as a
             // managed one, so the returned pointer is never used after a failed call.
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return IL2CPP.Il2CppStringToManaged(intPtr2);
+            return IL2CPP.Il2CppStringToManaged(result);
         }
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -95,9 +95,9 @@ public sealed class PopupMessage : Il2CppSystem.ValueType
         get
         {
             IntPtr exception;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_get_UpperText_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_get_UpperText_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return IL2CPP.Il2CppStringToManaged(intPtr2);
+            return IL2CPP.Il2CppStringToManaged(result);
         }
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 236657, RefRangeEnd = 236658, XrefRangeStart = 236657, XrefRangeEnd = 236658, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -118,9 +118,9 @@ public sealed class PopupMessage : Il2CppSystem.ValueType
         get
         {
             IntPtr exception;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_get_LowerText_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_get_LowerText_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return IL2CPP.Il2CppStringToManaged(intPtr2);
+            return IL2CPP.Il2CppStringToManaged(result);
         }
         [CallerCount(28)]
         [CachedScanResults(RefRangeStart = 11627, RefRangeEnd = 11655, XrefRangeStart = 11627, XrefRangeEnd = 11655, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -141,18 +141,18 @@ public sealed class PopupMessage : Il2CppSystem.ValueType
         get
         {
             IntPtr exception;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_get_OnCloseCallback_Public_get_Action_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_get_OnCloseCallback_Public_get_Action_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             Il2CppSystem.Action action;
             // A zero pointer yields null instead of a wrapper around a zero address, so callers
             // can test the callback with a plain null check.
-            if (intPtr2 == global::System.IntPtr.Zero)
+            if (result == global::System.IntPtr.Zero)
             {
                 action = null;
             }
             else
             {
-                action = new Il2CppSystem.Action(intPtr2);
+                action = new Il2CppSystem.Action(result);
             }
             return action;
         }
@@ -178,11 +178,11 @@ public sealed class PopupMessage : Il2CppSystem.ValueType
         get
         {
             IntPtr exception;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_get_BlinkInContent_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_get_BlinkInContent_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns the bool boxed, so it is unboxed to reach the value. The
             // float getter below does the same.
-            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -196,9 +196,9 @@ public sealed class PopupMessage : Il2CppSystem.ValueType
         get
         {
             IntPtr exception;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_get_BlinkTimeInterval_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_get_BlinkTimeInterval_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(float*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 

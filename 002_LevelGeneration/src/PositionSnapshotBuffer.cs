@@ -39,9 +39,9 @@ public class PositionSnapshotBuffer<TSnapshot> : Il2CppSystem.Object
             // The native call returns a boxed Int32, which is unboxed and dereferenced; a native
             // exception is rethrown as managed before the unbox, so a failed call never reads the
             // result.
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(PositionSnapshotBuffer<TSnapshot>.NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, ((Il2CppObjectBase) this).Pointer, (void**) null, out il2cppException);
+            var result = IL2CPP.il2cpp_runtime_invoke(PositionSnapshotBuffer<TSnapshot>.NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, ((Il2CppObjectBase) this).Pointer, (void**) null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
-            return *(int*) (void*) IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*) (void*) IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -61,18 +61,18 @@ public class PositionSnapshotBuffer<TSnapshot> : Il2CppSystem.Object
     public virtual unsafe Il2CppSystem.Collections.Generic.IEnumerator<TSnapshot> GetEnumerator()
     {
         var il2cppException = default(System.IntPtr);
-        var ptr = IL2CPP.il2cpp_runtime_invoke(PositionSnapshotBuffer<TSnapshot>.NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_TSnapshot_0, ((Il2CppObjectBase) this).Pointer, (void**) null, out il2cppException);
+        var result = IL2CPP.il2cpp_runtime_invoke(PositionSnapshotBuffer<TSnapshot>.NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_TSnapshot_0, ((Il2CppObjectBase) this).Pointer, (void**) null, out il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         Il2CppSystem.Collections.Generic.IEnumerator<TSnapshot> ret;
         // A zero pointer maps to null instead of a wrapper, so callers must handle a null
         // enumerator.
-        if (ptr == System.IntPtr.Zero)
+        if (result == System.IntPtr.Zero)
         {
             ret = (Il2CppSystem.Collections.Generic.IEnumerator<TSnapshot>) null;
         }
         else
         {
-            ret = new Il2CppSystem.Collections.Generic.IEnumerator<TSnapshot>(ptr);
+            ret = new Il2CppSystem.Collections.Generic.IEnumerator<TSnapshot>(result);
         }
         return ret;
     }
@@ -84,16 +84,16 @@ public class PositionSnapshotBuffer<TSnapshot> : Il2CppSystem.Object
         var il2cppException = default(System.IntPtr);
         // Explicit non-generic interface implementation invoked through its own method pointer, so
         // it can differ from the generic enumerator above.
-        var ptr = IL2CPP.il2cpp_runtime_invoke(PositionSnapshotBuffer<TSnapshot>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, ((Il2CppObjectBase) this).Pointer, (void**) null, out il2cppException);
+        var result = IL2CPP.il2cpp_runtime_invoke(PositionSnapshotBuffer<TSnapshot>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, ((Il2CppObjectBase) this).Pointer, (void**) null, out il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         Il2CppSystem.Collections.IEnumerator ret;
-        if (ptr == System.IntPtr.Zero)
+        if (result == System.IntPtr.Zero)
         {
             ret = (Il2CppSystem.Collections.IEnumerator) null;
         }
         else
         {
-            ret = new Il2CppSystem.Collections.IEnumerator(ptr);
+            ret = new Il2CppSystem.Collections.IEnumerator(result);
         }
         return ret;
     }

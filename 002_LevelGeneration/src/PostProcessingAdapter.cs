@@ -170,12 +170,12 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 			IntPtr exc;
 			// The getter takes no arguments, so a null argument array is passed.
 			void** intPtr = null;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_useOldStack_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_useOldStack_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime invoke returns value types boxed, so the result is unboxed and read as a
 			// bool. The getter runs native code, which may differ from reading m_useOldStack
 			// directly.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -187,11 +187,11 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
 			void** intPtr = null;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Same unboxing rule as useOldStack. This runs the native getter rather than reading
 			// the m_enabled field.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -203,11 +203,11 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
 			void** intPtr = null;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_outdoorRendering_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_outdoorRendering_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Reads through the native getter. m_outdoorRendering, by contrast, reads the raw
 			// field.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -220,11 +220,11 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
 			void** intPtr = null;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_motionBlurAmount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_motionBlurAmount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native getter returns a boxed Int32. Any range limits are applied natively and
 			// are not checked here.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -236,11 +236,11 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
 			void** intPtr = null;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_antiAliasing_Public_get_eAntialiasing_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_antiAliasing_Public_get_eAntialiasing_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The enum is read with its own size from the unboxed value. If the native underlying
 			// type changed, this read would change with it.
-			return *(eAntialiasing*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(eAntialiasing*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -252,11 +252,11 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		IntPtr exc;
 		void** num = stackalloc void*[1];
 		*(IntPtr*)num = IL2CPP.Il2CppObjectBaseToPtr(camera);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTAACompatibleProjectionMatrix_Public_Matrix4x4_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), num, out exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTAACompatibleProjectionMatrix_Public_Matrix4x4_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), num, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Matrix4x4 is returned boxed and copied out by value, so changing the result does not
 		// affect native state.
-		return *(Matrix4x4*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+		return *(Matrix4x4*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	public unsafe PostProcessingBehaviour m_ppBehavior

@@ -42,7 +42,7 @@ public class PouncerGrabVFX : MonoBehaviour
 			{
 				// The value-type receiver is unboxed, unlike the reference-type calls further
 				// down, which pass the object pointer itself.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_worldPoint_Public_get_Vector3_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out var exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_worldPoint_Public_get_Vector3_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out var exc);
 				// A native exception is rethrown as a managed Il2CppException. The returned
 				// pointer is not touched in that case, because it holds no valid result.
 				if (exc != IntPtr.Zero)
@@ -52,7 +52,7 @@ public class PouncerGrabVFX : MonoBehaviour
 				// The native getter runs against the unboxed data, because methods on value types
 				// take a pointer to the raw struct rather than the box. The Vector3 comes back
 				// boxed and is unboxed again to be read.
-				return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -103,12 +103,12 @@ public class PouncerGrabVFX : MonoBehaviour
 			[CallerCount(0)]
 			get
 			{
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_worldUp_Public_get_Vector3_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out var exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_worldUp_Public_get_Vector3_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out var exc);
 				if (exc != IntPtr.Zero)
 				{
 					throw new Il2CppInterop.Runtime.Il2CppException(exc);
 				}
-				return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -316,14 +316,14 @@ public class PouncerGrabVFX : MonoBehaviour
 				IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(a)),
 				IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(b))
 			};
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Play_b__28_0_Internal_Int32_GrabTarget_GrabTarget_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Play_b__28_0_Internal_Int32_GrabTarget_GrabTarget_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			if (exc != IntPtr.Zero)
 			{
 				throw new Il2CppInterop.Runtime.Il2CppException(exc);
 			}
 			// The int follows the usual Comparison convention: negative if a sorts first, zero if
 			// equal, positive if b sorts first.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 634094, XrefRangeEnd = 634095, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -336,12 +336,12 @@ public class PouncerGrabVFX : MonoBehaviour
 				IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(a)),
 				IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(b))
 			};
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Play_b__28_1_Internal_Int32_GrabTarget_GrabTarget_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Play_b__28_1_Internal_Int32_GrabTarget_GrabTarget_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			if (exc != IntPtr.Zero)
 			{
 				throw new Il2CppInterop.Runtime.Il2CppException(exc);
 			}
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -518,13 +518,13 @@ public class PouncerGrabVFX : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Advances the sequence by one step. It returns false once the sequence has finished,
 			// after which the runner stops calling it.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			if (exc != IntPtr.Zero)
 			{
 				throw new Il2CppInterop.Runtime.Il2CppException(exc);
 			}
 			// The native bool result is boxed, so it is unboxed before it is read.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -693,14 +693,14 @@ public class PouncerGrabVFX : MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_topPoint_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_topPoint_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			if (exc != IntPtr.Zero)
 			{
 				throw new Il2CppInterop.Runtime.Il2CppException(exc);
 			}
 			// The Vector3 result is boxed by the runtime and unboxed here. A thrown native
 			// exception is reported before any unboxing happens.
-			return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -714,12 +714,12 @@ public class PouncerGrabVFX : MonoBehaviour
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_bottomPoint_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_bottomPoint_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			if (exc != IntPtr.Zero)
 			{
 				throw new Il2CppInterop.Runtime.Il2CppException(exc);
 			}
-			return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -743,13 +743,13 @@ public class PouncerGrabVFX : MonoBehaviour
 		// The cast selects the Il2CppObjectBase overload. A null collider is passed to the native
 		// method as a zero pointer with no managed check.
 		IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)c) };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCapsuleVector_Private_Vector3_CapsuleCollider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCapsuleVector_Private_Vector3_CapsuleCollider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		if (exc != IntPtr.Zero)
 		{
 			throw new Il2CppInterop.Runtime.Il2CppException(exc);
 		}
 		// The capsule vector comes back as a boxed Vector3 and is copied out on return.
-		return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CachedScanResults(RefRangeStart = 634296, RefRangeEnd = 634298, XrefRangeStart = 634181, XrefRangeEnd = 634296, MetadataInitTokenRva = 42048276L, MetadataInitFlagRva = 52851021L)]

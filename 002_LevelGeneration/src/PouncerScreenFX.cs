@@ -503,11 +503,11 @@ public class PouncerScreenFX : MonoBehaviour
 		{
 			// MoveNext is called with no arguments. The native runtime hands back its bool result
 			// boxed inside an object.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Unboxes that object and reads the bool from it. A true result means the iterator
 			// yielded again; false means it has finished.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current

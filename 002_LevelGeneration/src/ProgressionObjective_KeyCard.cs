@@ -86,15 +86,15 @@ public class ProgressionObjective_KeyCard : ProgressionObjective
 			// result is not needed because the invoke call below converts again.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KeyItem_Public_get_GateKeyItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KeyItem_Public_get_GateKeyItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// Rethrows any exception raised inside the native getter as a managed exception before
 			// the result is used.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero native pointer means the native property holds no object, which is returned
 			// as null rather than as a wrapper around nothing.
-			if (obj != 0)
+			if (result != 0)
 			{
-				return new GateKeyItem(obj);
+				return new GateKeyItem(result);
 			}
 			return null;
 		}
@@ -119,11 +119,11 @@ public class ProgressionObjective_KeyCard : ProgressionObjective
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetZone_Public_get_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetZone_Public_get_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			if (obj != 0)
+			if (result != 0)
 			{
-				return new LG_Zone(obj);
+				return new LG_Zone(result);
 			}
 			return null;
 		}
@@ -146,11 +146,11 @@ public class ProgressionObjective_KeyCard : ProgressionObjective
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KeyZone_Public_get_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KeyZone_Public_get_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			if (obj != 0)
+			if (result != 0)
 			{
-				return new LG_Zone(obj);
+				return new LG_Zone(result);
 			}
 			return null;
 		}

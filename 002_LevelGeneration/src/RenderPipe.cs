@@ -94,13 +94,13 @@ public unsafe class RenderPipe : MonoBehaviour
 				nint exc;
 				// A null argument array is passed because the getter takes no parameters. A
 				// value-type result comes back as a boxed native object.
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_renderingPath_Internal_get_RenderingPath_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_renderingPath_Internal_get_RenderingPath_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				// A native exception is rethrown as a managed one here, before the boxed result is
 				// used. Unboxing a failed call's result would read invalid memory.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Unboxing yields a pointer into the boxed object. The enum is copied out at once,
 				// so the caller never holds onto native memory.
-				return *(RenderingPath*)IL2CPP.il2cpp_object_unbox(num);
+				return *(RenderingPath*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -111,9 +111,9 @@ public unsafe class RenderPipe : MonoBehaviour
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc;
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_usesEditorRendering_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_usesEditorRendering_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(bool*)IL2CPP.il2cpp_object_unbox(num);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -125,9 +125,9 @@ public unsafe class RenderPipe : MonoBehaviour
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc;
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_usesCustomDeferred_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_usesCustomDeferred_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(bool*)IL2CPP.il2cpp_object_unbox(num);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -138,9 +138,9 @@ public unsafe class RenderPipe : MonoBehaviour
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc;
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_usesShadingTypeTexture_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_usesShadingTypeTexture_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(bool*)IL2CPP.il2cpp_object_unbox(num);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -151,9 +151,9 @@ public unsafe class RenderPipe : MonoBehaviour
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc;
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_usesShadowEnemyDepthTexture_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_usesShadowEnemyDepthTexture_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(bool*)IL2CPP.il2cpp_object_unbox(num);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -164,9 +164,9 @@ public unsafe class RenderPipe : MonoBehaviour
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc;
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_usesFrostingBuffer_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_usesFrostingBuffer_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(bool*)IL2CPP.il2cpp_object_unbox(num);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -177,9 +177,9 @@ public unsafe class RenderPipe : MonoBehaviour
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc;
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_usesNativeLights_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_usesNativeLights_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(bool*)IL2CPP.il2cpp_object_unbox(num);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -194,9 +194,9 @@ public unsafe class RenderPipe : MonoBehaviour
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc;
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_sssEnabled_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_sssEnabled_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(bool*)IL2CPP.il2cpp_object_unbox(num);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -211,9 +211,9 @@ public unsafe class RenderPipe : MonoBehaviour
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc;
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ssrValue_Internal_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ssrValue_Internal_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(int*)IL2CPP.il2cpp_object_unbox(num);
+				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -225,9 +225,9 @@ public unsafe class RenderPipe : MonoBehaviour
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc;
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_contactShadowsEnabled_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_contactShadowsEnabled_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(bool*)IL2CPP.il2cpp_object_unbox(num);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -242,9 +242,9 @@ public unsafe class RenderPipe : MonoBehaviour
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc;
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_shadowQualityValue_Internal_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_shadowQualityValue_Internal_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(int*)IL2CPP.il2cpp_object_unbox(num);
+				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -576,9 +576,9 @@ public unsafe class RenderPipe : MonoBehaviour
 			nint exc;
 			// Static methods are invoked with a zero instance pointer. The boxed bool result is
 			// unboxed the same way as in the instance getters.
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Initialized_Public_Static_get_Boolean_0, IntPtr.Zero, null, out exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Initialized_Public_Static_get_Boolean_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)IL2CPP.il2cpp_object_unbox(num);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -663,10 +663,10 @@ public unsafe class RenderPipe : MonoBehaviour
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(camera);
 		nint exc;
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCameraType_Public_Static_CameraType_Camera_0, IntPtr.Zero, (void**)ptr, out exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCameraType_Public_Static_CameraType_Camera_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The unboxed value is read as CameraType, so it relies on the enum numbering above.
-		return *(CameraType*)IL2CPP.il2cpp_object_unbox(num);
+		return *(CameraType*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]

@@ -208,10 +208,10 @@ public static class RenderUtils
 		{
 			IntPtr exception = IntPtr.Zero;
 			// Static methods are invoked with a zero instance pointer.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_quad_Public_Static_get_Mesh_0, IntPtr.Zero, null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_quad_Public_Static_get_Mesh_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero return becomes null, so callers must handle a missing mesh.
-			return (intPtr != IntPtr.Zero) ? new Mesh(intPtr) : null;
+			return (result != IntPtr.Zero) ? new Mesh(result) : null;
 		}
 	}
 
@@ -222,9 +222,9 @@ public static class RenderUtils
 		get
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unitCube_Public_Static_get_Mesh_0, IntPtr.Zero, null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unitCube_Public_Static_get_Mesh_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return (intPtr != IntPtr.Zero) ? new Mesh(intPtr) : null;
+			return (result != IntPtr.Zero) ? new Mesh(result) : null;
 		}
 	}
 
@@ -236,11 +236,11 @@ public static class RenderUtils
 		// The argument block holds one pointer per parameter, in declaration order.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)camera);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetZBufferParams_Public_Static_Vector4_Camera_0, IntPtr.Zero, (void**)ptr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetZBufferParams_Public_Static_Vector4_Camera_0, IntPtr.Zero, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Value-type results arrive boxed; the struct is copied out of the box, so the result is
 		// independent of the native object.
-		return *(Vector4*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(Vector4*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(3)]
@@ -250,9 +250,9 @@ public static class RenderUtils
 		IntPtr exception = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)camera);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetProjectionParams_Public_Static_Vector4_Camera_0, IntPtr.Zero, (void**)ptr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetProjectionParams_Public_Static_Vector4_Camera_0, IntPtr.Zero, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(Vector4*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(Vector4*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(1)]
@@ -262,10 +262,10 @@ public static class RenderUtils
 		IntPtr exception = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)camera);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetViewProjectionMatrix_Public_Static_Matrix4x4_Camera_0, IntPtr.Zero, (void**)ptr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetViewProjectionMatrix_Public_Static_Matrix4x4_Camera_0, IntPtr.Zero, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Same boxed-return pattern as above, copying all sixteen matrix floats out of the box.
-		return *(Matrix4x4*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(Matrix4x4*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	public static unsafe Texture3D blackTexture3D
@@ -275,9 +275,9 @@ public static class RenderUtils
 		get
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_blackTexture3D_Public_Static_get_Texture3D_0, IntPtr.Zero, null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_blackTexture3D_Public_Static_get_Texture3D_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return (intPtr != IntPtr.Zero) ? new Texture3D(intPtr) : null;
+			return (result != IntPtr.Zero) ? new Texture3D(result) : null;
 		}
 	}
 
@@ -288,9 +288,9 @@ public static class RenderUtils
 		get
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_whiteTexture3D_Public_Static_get_Texture3D_0, IntPtr.Zero, null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_whiteTexture3D_Public_Static_get_Texture3D_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return (intPtr != IntPtr.Zero) ? new Texture3D(intPtr) : null;
+			return (result != IntPtr.Zero) ? new Texture3D(result) : null;
 		}
 	}
 
@@ -303,11 +303,11 @@ public static class RenderUtils
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)lodGroup);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)renderer);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsRenderer_Public_Static_Boolean_LODGroup_Renderer_0, IntPtr.Zero, (void**)ptr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsRenderer_Public_Static_Boolean_LODGroup_Renderer_0, IntPtr.Zero, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The boolean is unboxed from the native result; a native exception would already have
 		// been raised by the line above.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]
@@ -318,8 +318,8 @@ public static class RenderUtils
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)rootObject);
 		// The root object is the only argument; a null root is passed on as a zero pointer.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateShadowCasters_Public_Static_Boolean_GameObject_0, IntPtr.Zero, (void**)ptr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateShadowCasters_Public_Static_Boolean_GameObject_0, IntPtr.Zero, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 }

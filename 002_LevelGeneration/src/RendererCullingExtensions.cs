@@ -27,7 +27,7 @@ public static class RendererCullingExtensions
         *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)renderer);
         // The instance argument is IntPtr.Zero because the native method is static; the renderer
         // travels as its first parameter.
-        var val = IL2CPP.il2cpp_runtime_invoke(RendererCullingExtensions.NativeMethodInfoPtr_CullHide_Public_Static_Void_Renderer_0, IntPtr.Zero, (void**)ptr, out exc);
+        var result = IL2CPP.il2cpp_runtime_invoke(RendererCullingExtensions.NativeMethodInfoPtr_CullHide_Public_Static_Void_Renderer_0, IntPtr.Zero, (void**)ptr, out exc);
         // Any native exception comes back through exc rather than being thrown, so it must be
         // rethrown here or it would be silently lost.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -40,7 +40,7 @@ public static class RendererCullingExtensions
         IntPtr exc;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)renderer);
-        var val = IL2CPP.il2cpp_runtime_invoke(RendererCullingExtensions.NativeMethodInfoPtr_CullShow_Public_Static_Void_Renderer_0, IntPtr.Zero, (void**)ptr, out exc);
+        var result = IL2CPP.il2cpp_runtime_invoke(RendererCullingExtensions.NativeMethodInfoPtr_CullShow_Public_Static_Void_Renderer_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -51,10 +51,10 @@ public static class RendererCullingExtensions
         IntPtr exc;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)renderer);
-        var val = IL2CPP.il2cpp_runtime_invoke(RendererCullingExtensions.NativeMethodInfoPtr_IsCulled_Public_Static_Boolean_Renderer_0, IntPtr.Zero, (void**)ptr, out exc);
+        var result = IL2CPP.il2cpp_runtime_invoke(RendererCullingExtensions.NativeMethodInfoPtr_IsCulled_Public_Static_Boolean_Renderer_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The invoke returns a boxed native Boolean; unboxing yields a pointer to its value, read
         // here as a managed bool.
-        return *(bool*)IL2CPP.il2cpp_object_unbox(val);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 }

@@ -136,11 +136,11 @@ public class RundownTimerData : Il2CppSystem.Object
 		// called.
 		intPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0);
 		IntPtr exc = default(IntPtr);
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Converts the returned native string to a managed string; a null native result stays
 		// null.
-		return IL2CPP.Il2CppStringToManaged(num);
+		return IL2CPP.Il2CppStringToManaged(result);
 	}
 
 	[CachedScanResults(RefRangeStart = 11806, RefRangeEnd = 14198, XrefRangeStart = 11806, XrefRangeEnd = 14198, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

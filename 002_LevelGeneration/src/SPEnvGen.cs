@@ -272,10 +272,10 @@ public class SPEnvGen : MonoBehaviour
 		// to the arguments.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(toggleAction);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CaptureSequence_Private_IEnumerator_Il2CppReferenceArray_1_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ___exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CaptureSequence_Private_IEnumerator_Il2CppReferenceArray_1_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ___exception);
 		Il2CppException.RaiseExceptionIfNecessary(___exception);
 		// A zero result is returned as null rather than as a wrapper around address zero.
-		return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Collections.IEnumerator(intPtr) : null;
+		return (!(result == IntPtr.Zero)) ? new Il2CppSystem.Collections.IEnumerator(result) : null;
 	}
 
 	[CallerCount(0)]
@@ -605,11 +605,11 @@ public class SPEnvGen : MonoBehaviour
 		public unsafe bool MoveNext()
 		{
 			// The native call returns its bool boxed as an object.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 			// The result is unboxed and read as a bool. A null box would make this dereference
 			// invalid, so the native method must always return a value.
-			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -620,9 +620,9 @@ public class SPEnvGen : MonoBehaviour
 			{
 				// Returns whatever the sequence last produced, wrapped in a new object, or null
 				// when nothing was produced.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
 				Il2CppException.RaiseExceptionIfNecessary(___exception);
-				return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Object(intPtr) : null;
+				return (!(result == IntPtr.Zero)) ? new Il2CppSystem.Object(result) : null;
 			}
 		}
 
@@ -641,9 +641,9 @@ public class SPEnvGen : MonoBehaviour
 			[CachedScanResults(RefRangeStart = 11610, RefRangeEnd = 11618, XrefRangeStart = 11610, XrefRangeEnd = 11618, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
 				Il2CppException.RaiseExceptionIfNecessary(___exception);
-				return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Object(intPtr) : null;
+				return (!(result == IntPtr.Zero)) ? new Il2CppSystem.Object(result) : null;
 			}
 		}
 

@@ -53,7 +53,7 @@ public class ShellEjectorLinker : MonoBehaviour
     {
         // Runs the native constructor on the object the chained constructor allocated; native
         // failures are rethrown as managed exceptions.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

@@ -118,13 +118,13 @@ public class StaticEnemyDamage : MonoBehaviour
       IntPtr exc;
       // The getter takes no parameters, so the argument array is null. The result arrives as a
       // boxed native object pointer.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_IgnoreGlue_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_IgnoreGlue_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
       // A native exception is rethrown here as a managed one, before the result is unboxed. That
       // way a failed call never has its empty result read.
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // Unboxing yields a pointer to the bool inside the native box, which is read once and
       // returned by value.
-      return *(bool*) IL2CPP.il2cpp_object_unbox(num);
+      return *(bool*) IL2CPP.il2cpp_object_unbox(result);
     }
   }
 
@@ -173,10 +173,10 @@ public class StaticEnemyDamage : MonoBehaviour
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_DamageTargetPos_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_DamageTargetPos_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The Vector3 is copied out of the returned box. The box itself is never kept.
-      Vector3 vector3 = *(Vector3*) IL2CPP.il2cpp_object_unbox(num);
+      Vector3 vector3 = *(Vector3*) IL2CPP.il2cpp_object_unbox(result);
       return vector3;
     }
   }
@@ -206,10 +206,10 @@ public class StaticEnemyDamage : MonoBehaviour
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_DebugName_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_DebugName_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The returned native string is converted to a managed string before it is handed back.
-      string stringToManaged = IL2CPP.Il2CppStringToManaged(num);
+      string stringToManaged = IL2CPP.Il2CppStringToManaged(result);
       return stringToManaged;
     }
   }
@@ -250,11 +250,11 @@ public class StaticEnemyDamage : MonoBehaviour
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
     IntPtr exc;
-    IntPtr num = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_GetBaseAgent_Public_Virtual_Final_New_Agent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_GetBaseAgent_Public_Virtual_Final_New_Agent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
     // A zero pointer from the native call means no agent and becomes null. Any other value is
     // wrapped in a new Agents.Agent each call.
-    return num == IntPtr.Zero ? (Agents.Agent) null : new Agents.Agent(num);
+    return result == IntPtr.Zero ? (Agents.Agent) null : new Agents.Agent(result);
   }
 
   [CallerCount(883)]
@@ -263,10 +263,10 @@ public class StaticEnemyDamage : MonoBehaviour
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
     IntPtr exc;
-    IntPtr num = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_GetBaseDamagable_Public_Virtual_Final_New_IDamageable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_GetBaseDamagable_Public_Virtual_Final_New_IDamageable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
     // The same null mapping applies here. Callers must handle a null IDamageable.
-    return num == IntPtr.Zero ? (IDamageable) null : new Il2CppObjectBase(num).Cast<IDamageable>();
+    return result == IntPtr.Zero ? (IDamageable) null : new Il2CppObjectBase(result).Cast<IDamageable>();
   }
 
   [CallerCount(0)]
@@ -274,11 +274,11 @@ public class StaticEnemyDamage : MonoBehaviour
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
     IntPtr exc;
-    IntPtr num = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_GetHealthRel_Public_Virtual_Final_New_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_GetHealthRel_Public_Virtual_Final_New_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
     // The float returned here is whatever the native GetHealthRel computes. Nothing here clamps it
     // to a range.
-    float healthRel = *(float*) IL2CPP.il2cpp_object_unbox(num);
+    float healthRel = *(float*) IL2CPP.il2cpp_object_unbox(result);
     return healthRel;
   }
 
@@ -309,9 +309,9 @@ public class StaticEnemyDamage : MonoBehaviour
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
     IntPtr exc;
-    IntPtr num = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_GetAttachedGlueVolume_Public_Virtual_Final_New_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_GetAttachedGlueVolume_Public_Virtual_Final_New_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
-    float glueVolume = *(float*) IL2CPP.il2cpp_object_unbox(num);
+    float glueVolume = *(float*) IL2CPP.il2cpp_object_unbox(result);
     return glueVolume;
   }
 
@@ -325,10 +325,10 @@ public class StaticEnemyDamage : MonoBehaviour
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_GlueTargetEnemyAgent_Public_Virtual_Final_New_get_EnemyAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_GlueTargetEnemyAgent_Public_Virtual_Final_New_get_EnemyAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // A zero pointer becomes null, so callers must check before using the enemy agent.
-      return num == IntPtr.Zero ? (EnemyAgent) null : new EnemyAgent(num);
+      return result == IntPtr.Zero ? (EnemyAgent) null : new EnemyAgent(result);
     }
   }
 
@@ -351,12 +351,12 @@ public class StaticEnemyDamage : MonoBehaviour
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_GlueTargetSubIndex_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_GlueTargetSubIndex_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // This is the value from the native getter, not from the backing field. Writing
       // _GlueTargetSubIndex_k__BackingField changes only what the native getter reads, if it reads
       // that field at all.
-      int subIndex = *(int*) IL2CPP.il2cpp_object_unbox(num);
+      int subIndex = *(int*) IL2CPP.il2cpp_object_unbox(result);
       return subIndex;
     }
   }
@@ -368,11 +368,11 @@ public class StaticEnemyDamage : MonoBehaviour
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_GlueTargetTransform_Public_Virtual_Final_New_get_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_GlueTargetTransform_Public_Virtual_Final_New_get_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // A zero pointer maps to null. Otherwise a new Transform wrapper is made around the native
       // pointer.
-      return num == IntPtr.Zero ? (Transform) null : new Transform(num);
+      return result == IntPtr.Zero ? (Transform) null : new Transform(result);
     }
   }
 
@@ -395,11 +395,11 @@ public class StaticEnemyDamage : MonoBehaviour
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_JustAddGlueVolumeAndRemoveProjectile_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_JustAddGlueVolumeAndRemoveProjectile_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The native getter's answer is returned. It may be computed rather than read from the
       // backing field above.
-      return *(bool*) IL2CPP.il2cpp_object_unbox(num);
+      return *(bool*) IL2CPP.il2cpp_object_unbox(result);
     }
   }
 
@@ -423,11 +423,11 @@ public class StaticEnemyDamage : MonoBehaviour
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_GlueTargetDoorSyncStruct_Public_Virtual_Final_New_get_pStateReplicatorProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_GlueTargetDoorSyncStruct_Public_Virtual_Final_New_get_pStateReplicatorProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The result comes back boxed and is copied out of the box, so later changes to the returned
       // struct affect neither the component nor the native state.
-      pStateReplicatorProvider replicatorProvider = *(pStateReplicatorProvider*) IL2CPP.il2cpp_object_unbox(num);
+      pStateReplicatorProvider replicatorProvider = *(pStateReplicatorProvider*) IL2CPP.il2cpp_object_unbox(result);
       return replicatorProvider;
     }
   }
@@ -438,11 +438,11 @@ public class StaticEnemyDamage : MonoBehaviour
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_GlueCapacity_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_GlueCapacity_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The capacity is whatever the native getter returns; nothing here checks it against the
       // attached volume.
-      float glueCapacity = *(float*) IL2CPP.il2cpp_object_unbox(num);
+      float glueCapacity = *(float*) IL2CPP.il2cpp_object_unbox(result);
       return glueCapacity;
     }
   }

@@ -25,13 +25,13 @@ public abstract class TerminalUtils : Il2CppSystem.Object
         // A default predicate becomes a zero pointer, which the native method receives as null.
         ptr2[2] = IL2CPP.Il2CppObjectBaseToPtr(terminalPickPredicate);
         // The instance pointer is zero because the target is static.
-        IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(TerminalUtils.NativeMethodInfoPtr_SelectTerminalFromSelectionData_Public_Static_LG_ComputerTerminal_LG_Layer_TerminalZoneSelectionData_Predicate_1_LG_ComputerTerminal_0, IntPtr.Zero, (void**)ptr2, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(TerminalUtils.NativeMethodInfoPtr_SelectTerminalFromSelectionData_Public_Static_LG_ComputerTerminal_LG_Layer_TerminalZoneSelectionData_Predicate_1_LG_ComputerTerminal_0, IntPtr.Zero, (void**)ptr2, out exception);
         // A native exception comes back through the out pointer, not as a managed throw, so it
         // must be rethrown before the result is used.
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // A zero pointer means the native side found no terminal, so null is returned rather than
         // a wrapper around an empty pointer.
-        return (ptr3 != IntPtr.Zero) ? new LG_ComputerTerminal(ptr3) : null;
+        return (result != IntPtr.Zero) ? new LG_ComputerTerminal(result) : null;
     }
 
     [CallerCount(1)]
@@ -44,9 +44,9 @@ public abstract class TerminalUtils : Il2CppSystem.Object
         ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(placementData);
         // Same slot layout as the selection-data call, with placement data in the second slot.
         ptr2[2] = IL2CPP.Il2CppObjectBaseToPtr(terminalPickPredicate);
-        IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(TerminalUtils.NativeMethodInfoPtr_SelectTerminalFromPlacementData_Public_Static_LG_ComputerTerminal_LG_Layer_ZonePlacementData_Predicate_1_LG_ComputerTerminal_0, IntPtr.Zero, (void**)ptr2, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(TerminalUtils.NativeMethodInfoPtr_SelectTerminalFromPlacementData_Public_Static_LG_ComputerTerminal_LG_Layer_ZonePlacementData_Predicate_1_LG_ComputerTerminal_0, IntPtr.Zero, (void**)ptr2, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        return (ptr3 != IntPtr.Zero) ? new LG_ComputerTerminal(ptr3) : null;
+        return (result != IntPtr.Zero) ? new LG_ComputerTerminal(result) : null;
     }
 
     static TerminalUtils()

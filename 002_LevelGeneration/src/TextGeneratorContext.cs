@@ -156,12 +156,12 @@ public sealed class TextGeneratorContext : Il2CppSystem.ValueType
             // Native instance methods on a value type expect a pointer to the struct data, so the
             // box is unboxed before the call. Passing the box itself would shift every field read
             // by the object header.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SubComplex_Public_get_SubComplex_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SubComplex_Public_get_SubComplex_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out exception);
             // A native exception comes back through the out pointer and is rethrown here as a
             // managed exception, before the return value is touched.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns the struct boxed, so it is unboxed and copied out by value.
-            return *(Expedition.SubComplex*)IL2CPP.il2cpp_object_unbox(intPtr3);
+            return *(Expedition.SubComplex*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -257,10 +257,10 @@ public sealed class TextGeneratorContext : Il2CppSystem.ValueType
         {
             IntPtr exception;
             IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LineCount_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LineCount_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The int comes back boxed and is unboxed to read it.
-            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr3);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -275,10 +275,10 @@ public sealed class TextGeneratorContext : Il2CppSystem.ValueType
         {
             IntPtr exception;
             IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RandomDigit_Public_get_Char_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RandomDigit_Public_get_Char_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A char is 16 bits on both sides, so the unboxed value is read as a UTF-16 char.
-            return *(char*)IL2CPP.il2cpp_object_unbox(intPtr3);
+            return *(char*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -292,9 +292,9 @@ public sealed class TextGeneratorContext : Il2CppSystem.ValueType
         {
             IntPtr exception;
             IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RandomLetter_Public_get_Char_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RandomLetter_Public_get_Char_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(char*)IL2CPP.il2cpp_object_unbox(intPtr3);
+            return *(char*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 }

@@ -18,9 +18,9 @@ public sealed class VanityItem : global::Il2CppSystem.ValueType
 			IntPtr exception;
 			// Methods on a value type take the address of the unboxed struct data as their
 			// receiver, not the box itself.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(VanityItem.NativeMethodInfoPtr_get_publicName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItem.NativeMethodInfoPtr_get_publicName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return IL2CPP.Il2CppStringToManaged(obj);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0)]
@@ -30,7 +30,7 @@ public sealed class VanityItem : global::Il2CppSystem.ValueType
 			// Arguments are passed as an array of pointers; one slot holds the converted string.
 			void** intPtr2 = stackalloc void*[1];
 			*intPtr2 = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(VanityItem.NativeMethodInfoPtr_set_publicName_Public_set_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr2, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItem.NativeMethodInfoPtr_set_publicName_Public_set_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr2, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -42,9 +42,9 @@ public sealed class VanityItem : global::Il2CppSystem.ValueType
 		{
 			IntPtr exception;
 			// The enum comes back boxed and is read through its unboxed address.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItem.NativeMethodInfoPtr_get_type_Public_get_ClothesType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItem.NativeMethodInfoPtr_get_type_Public_get_ClothesType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(ClothesType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(ClothesType*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -57,7 +57,7 @@ public sealed class VanityItem : global::Il2CppSystem.ValueType
 			IntPtr exception;
 			void** intPtr2 = stackalloc void*[1];
 			*intPtr2 = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(VanityItem.NativeMethodInfoPtr_set_prefab_Public_set_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr2, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItem.NativeMethodInfoPtr_set_prefab_Public_set_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr2, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		[CallerCount(7)]
@@ -65,9 +65,9 @@ public sealed class VanityItem : global::Il2CppSystem.ValueType
 		get
 		{
 			IntPtr exception;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(VanityItem.NativeMethodInfoPtr_get_prefab_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItem.NativeMethodInfoPtr_get_prefab_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return IL2CPP.Il2CppStringToManaged(obj);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 
@@ -77,9 +77,9 @@ public sealed class VanityItem : global::Il2CppSystem.ValueType
 		get
 		{
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItem.NativeMethodInfoPtr_get_flags_Public_get_VanityItemFlags_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItem.NativeMethodInfoPtr_get_flags_Public_get_VanityItemFlags_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(VanityItemFlags*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(VanityItemFlags*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -89,9 +89,9 @@ public sealed class VanityItem : global::Il2CppSystem.ValueType
 		get
 		{
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItem.NativeMethodInfoPtr_get_id_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItem.NativeMethodInfoPtr_get_id_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 

@@ -67,12 +67,12 @@ public class VanityItemInventory : Il2CppSystem.Object
         // false.
         outItem = new VanityItem(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VanityItem>.NativeClassPtr));
         *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(outItem);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemInventory.NativeMethodInfoPtr_GetNextNewVanityItem_Public_Boolean_byref_VanityItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemInventory.NativeMethodInfoPtr_GetNextNewVanityItem_Public_Boolean_byref_VanityItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native method returns its bool boxed; unboxing reads the value out. The method's out
         // parameter is passed as a pointer to the pointer slot, so the native side can replace the
         // object the slot refers to.
-        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     [CachedScanResults(RefRangeStart = 705960, RefRangeEnd = 705961, XrefRangeStart = 705926, XrefRangeEnd = 705960, MetadataInitTokenRva = 41271828L, MetadataInitFlagRva = 52863110L), CallerCount(1)]
@@ -82,7 +82,7 @@ public class VanityItemInventory : Il2CppSystem.Object
         IntPtr exception;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemInventory.NativeMethodInfoPtr_UpdateItems_Public_Void_VanityItemPlayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemInventory.NativeMethodInfoPtr_UpdateItems_Public_Void_VanityItemPlayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -93,10 +93,10 @@ public class VanityItemInventory : Il2CppSystem.Object
         IntPtr exception;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(vanityItem));
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemInventory.NativeMethodInfoPtr_IsNew_Private_Boolean_VanityItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemInventory.NativeMethodInfoPtr_IsNew_Private_Boolean_VanityItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The bool result comes back boxed and is unboxed here.
-        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     static VanityItemInventory()

@@ -74,12 +74,12 @@ public class WO_HSUFindTakeSample : WardenObjective
 		IntPtr exc = default(IntPtr);
 		// Resolves the override on the object's actual native class before invoking, so a
 		// subclass's implementation runs instead of this class's.
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CheckWardenObjectiveCompleted_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CheckWardenObjectiveCompleted_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 		// A native exception comes back in exc rather than unwinding, so it has to be rethrown
 		// here before the result is touched.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The bool comes back boxed, so it is unboxed and read in place.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CachedScanResults(RefRangeStart = 24, RefRangeEnd = 9932, XrefRangeStart = 24, XrefRangeEnd = 9932, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

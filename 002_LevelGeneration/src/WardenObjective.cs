@@ -269,12 +269,12 @@ public class WardenObjective : Il2CppSystem.Object
         [CallerCount(0)]
         get
         {
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Layer_Public_Virtual_Final_New_get_LG_LayerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Layer_Public_Virtual_Final_New_get_LG_LayerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The value-type result comes back boxed, so it is unboxed to read it. If the call
             // threw, the exception is raised on the line above and this unbox is never reached
             // with a zero pointer.
-            return *(LevelGeneration.LG_LayerType*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(LevelGeneration.LG_LayerType*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -283,9 +283,9 @@ public class WardenObjective : Il2CppSystem.Object
         [CallerCount(0)]
         get
         {
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ObjectiveType_Public_Virtual_Final_New_get_eWardenObjectiveType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ObjectiveType_Public_Virtual_Final_New_get_eWardenObjectiveType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(eWardenObjectiveType*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(eWardenObjectiveType*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -294,9 +294,9 @@ public class WardenObjective : Il2CppSystem.Object
         [CallerCount(0)]
         get
         {
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChainIndex_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChainIndex_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -472,10 +472,10 @@ public class WardenObjective : Il2CppSystem.Object
     [CallerCount(0)]
     public unsafe virtual bool CheckWardenObjectiveCompleted()
     {
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CheckWardenObjectiveCompleted_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CheckWardenObjectiveCompleted_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A native bool is one byte. Any nonzero byte is taken as true.
-        return *(byte*)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
+        return *(byte*)IL2CPP.il2cpp_object_unbox(result) != 0;
     }
 
     [CallerCount(9908)]

@@ -54,7 +54,7 @@ public class WorldEventManager : GlobalManager
 		{
 			// il2cpp_object_new only allocates the object. The native constructor must be invoked
 			// explicitly, or its fields stay zeroed.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
 			// A native exception raised during the call is rethrown here as a managed exception,
 			// so failures surface at this call and not later.
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
@@ -70,7 +70,7 @@ public class WorldEventManager : GlobalManager
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(weo);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(wec);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DoExcecuteEvent_b__0_Internal_Void_LG_WorldEventObject_IWorldEventComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ___exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DoExcecuteEvent_b__0_Internal_Void_LG_WorldEventObject_IWorldEventComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 		}
 
@@ -82,7 +82,7 @@ public class WorldEventManager : GlobalManager
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(weo);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(wec);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DoExcecuteEvent_b__1_Internal_Void_LG_WorldEventObject_IWorldEventComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ___exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DoExcecuteEvent_b__1_Internal_Void_LG_WorldEventObject_IWorldEventComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 		}
 
@@ -93,7 +93,7 @@ public class WorldEventManager : GlobalManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(weo);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DoExcecuteEvent_b__2_Internal_Void_LG_WorldEventObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ___exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DoExcecuteEvent_b__2_Internal_Void_LG_WorldEventObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 		}
 
@@ -362,7 +362,7 @@ public class WorldEventManager : GlobalManager
 		public unsafe void System_IDisposable_Dispose()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 		}
 
@@ -371,11 +371,11 @@ public class WorldEventManager : GlobalManager
 		public unsafe bool MoveNext()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 			// The native call returns a boxed bool. It is unboxed and its first byte is tested
 			// against zero.
-			return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
+			return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(result) != 0;
 		}
 
 		/// <summary>
@@ -389,9 +389,9 @@ public class WorldEventManager : GlobalManager
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
 				Il2CppException.RaiseExceptionIfNecessary(___exception);
-				IntPtr intPtr2 = intPtr;
+				IntPtr intPtr2 = result;
 				return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Object(intPtr2) : null;
 			}
 		}
@@ -401,7 +401,7 @@ public class WorldEventManager : GlobalManager
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 		}
 
@@ -412,9 +412,9 @@ public class WorldEventManager : GlobalManager
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
 				Il2CppException.RaiseExceptionIfNecessary(___exception);
-				IntPtr intPtr2 = intPtr;
+				IntPtr intPtr2 = result;
 				return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Object(intPtr2) : null;
 			}
 		}
@@ -535,9 +535,9 @@ public class WorldEventManager : GlobalManager
 		[CachedScanResults(RefRangeStart = 720769, RefRangeEnd = 720778, XrefRangeStart = 720765, XrefRangeEnd = 720769, MetadataInitTokenRva = 41312308L, MetadataInitFlagRva = 52853929L)]
 		get
 		{
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldEventObjectResults_Public_Static_get_Il2CppReferenceArray_1_LG_WorldEventObject_0, IntPtr.Zero, null, out var ___exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldEventObjectResults_Public_Static_get_Il2CppReferenceArray_1_LG_WorldEventObject_0, IntPtr.Zero, null, out var ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
-			IntPtr intPtr2 = intPtr;
+			IntPtr intPtr2 = result;
 			return (intPtr2 != IntPtr.Zero) ? new Il2CppReferenceArray<LG_WorldEventObject>(intPtr2) : null;
 		}
 	}
@@ -551,10 +551,10 @@ public class WorldEventManager : GlobalManager
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 720778, XrefRangeEnd = 720782, MetadataInitTokenRva = 41312252L, MetadataInitFlagRva = 52853930L)]
 		get
 		{
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LatestMatchCount_Public_Static_get_Int32_0, IntPtr.Zero, null, out var ___exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LatestMatchCount_Public_Static_get_Int32_0, IntPtr.Zero, null, out var ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 			// The int comes back boxed and is unboxed before it is read.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -568,9 +568,9 @@ public class WorldEventManager : GlobalManager
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 720786, XrefRangeEnd = 720790, MetadataInitTokenRva = 41312208L, MetadataInitFlagRva = 52853932L)]
 		get
 		{
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CalledWorldEventCount_Public_Static_get_Int32_0, IntPtr.Zero, null, out var ___exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CalledWorldEventCount_Public_Static_get_Int32_0, IntPtr.Zero, null, out var ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -579,7 +579,7 @@ public class WorldEventManager : GlobalManager
 	public unsafe void Awake()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
 		Il2CppException.RaiseExceptionIfNecessary(___exception);
 	}
 
@@ -590,7 +590,7 @@ public class WorldEventManager : GlobalManager
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// The method is resolved through the object's vtable, so an override in a native subclass
 		// runs. Awake and the other non-virtual calls invoke their handle directly.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
 		Il2CppException.RaiseExceptionIfNecessary(___exception);
 	}
 
@@ -601,7 +601,7 @@ public class WorldEventManager : GlobalManager
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// This uses virtual dispatch like Setup. Calling the base handle directly would skip any
 		// override.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnLevelCleanup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnLevelCleanup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
 		Il2CppException.RaiseExceptionIfNecessary(___exception);
 	}
 
@@ -612,7 +612,7 @@ public class WorldEventManager : GlobalManager
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// This also uses virtual dispatch, so subclasses that override recall preparation are
 		// honoured.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnPrepareForRecall_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnPrepareForRecall_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
 		Il2CppException.RaiseExceptionIfNecessary(___exception);
 	}
 
@@ -621,7 +621,7 @@ public class WorldEventManager : GlobalManager
 	public unsafe void CleanupEventTriggers()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CleanupEventTriggers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CleanupEventTriggers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
 		Il2CppException.RaiseExceptionIfNecessary(___exception);
 	}
 
@@ -630,7 +630,7 @@ public class WorldEventManager : GlobalManager
 	public unsafe void OnLevelGenDone()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLevelGenDone_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLevelGenDone_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
 		Il2CppException.RaiseExceptionIfNecessary(___exception);
 	}
 
@@ -644,7 +644,7 @@ public class WorldEventManager : GlobalManager
 	{
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(worldEventObject);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterWorldEventObject_Public_Static_Void_LG_WorldEventObject_0, IntPtr.Zero, (void**)ptr, out var ___exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterWorldEventObject_Public_Static_Void_LG_WorldEventObject_0, IntPtr.Zero, (void**)ptr, out var ___exception);
 		Il2CppException.RaiseExceptionIfNecessary(___exception);
 	}
 
@@ -656,9 +656,9 @@ public class WorldEventManager : GlobalManager
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(filter);
 		// The caller supplies results. The method fills it instead of allocating a new array.
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(results);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetWorldEventObjectsNonAlloc_Public_Static_Int32_String_Il2CppReferenceArray_1_LG_WorldEventObject_0, IntPtr.Zero, (void**)ptr, out var ___exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetWorldEventObjectsNonAlloc_Public_Static_Int32_String_Il2CppReferenceArray_1_LG_WorldEventObject_0, IntPtr.Zero, (void**)ptr, out var ___exception);
 		Il2CppException.RaiseExceptionIfNecessary(___exception);
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CachedScanResults(RefRangeStart = 720966, RefRangeEnd = 720967, XrefRangeStart = 720952, XrefRangeEnd = 720966, MetadataInitTokenRva = 41311464L, MetadataInitFlagRva = 52853942L)]
@@ -671,9 +671,9 @@ public class WorldEventManager : GlobalManager
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(layerFilter);
 		ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(zoneFilter);
 		ptr[4] = IL2CPP.Il2CppObjectBaseToPtr(areaFilter);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckWorldEventObjectPlaceFilter_Private_Static_Boolean_LG_WorldEventObject_Dimension_LG_Layer_LG_Zone_LG_Area_0, IntPtr.Zero, (void**)ptr, out var ___exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckWorldEventObjectPlaceFilter_Private_Static_Boolean_LG_WorldEventObject_Dimension_LG_Layer_LG_Zone_LG_Area_0, IntPtr.Zero, (void**)ptr, out var ___exception);
 		Il2CppException.RaiseExceptionIfNecessary(___exception);
-		return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
+		return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(result) != 0;
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 720986, XrefRangeEnd = 720997, MetadataInitTokenRva = 41311712L, MetadataInitFlagRva = 52853945L)]
@@ -681,9 +681,9 @@ public class WorldEventManager : GlobalManager
 	public unsafe static string GetConditionDebug()
 	{
 		// The native string is converted into a new managed string on each call.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetConditionDebug_Public_Static_String_0, IntPtr.Zero, null, out var ___exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetConditionDebug_Public_Static_String_0, IntPtr.Zero, null, out var ___exception);
 		Il2CppException.RaiseExceptionIfNecessary(___exception);
-		return IL2CPP.Il2CppStringToManaged(intPtr);
+		return IL2CPP.Il2CppStringToManaged(result);
 	}
 
 	[CachedScanResults(RefRangeStart = 720998, RefRangeEnd = 720999, XrefRangeStart = 720997, XrefRangeEnd = 720998, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -700,9 +700,9 @@ public class WorldEventManager : GlobalManager
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(eventToCheck);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(eventsToSkip);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckEventType_Public_Static_Boolean_WardenObjectiveEventData_Il2CppStructArray_1_eWardenObjectiveEventType_0, IntPtr.Zero, (void**)ptr, out var ___exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckEventType_Public_Static_Boolean_WardenObjectiveEventData_Il2CppStructArray_1_eWardenObjectiveEventType_0, IntPtr.Zero, (void**)ptr, out var ___exception);
 		Il2CppException.RaiseExceptionIfNecessary(___exception);
-		return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
+		return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(result) != 0;
 	}
 
 	/// <summary>
@@ -719,9 +719,9 @@ public class WorldEventManager : GlobalManager
 	public virtual unsafe iSNet_StateReplicator GetStateReplicator()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStateReplicator_Public_Virtual_Final_New_iSNet_StateReplicator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStateReplicator_Public_Virtual_Final_New_iSNet_StateReplicator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
 		Il2CppException.RaiseExceptionIfNecessary(___exception);
-		IntPtr intPtr2 = intPtr;
+		IntPtr intPtr2 = result;
 		// A zero pointer yields null, so callers must handle a missing replicator.
 		return (intPtr2 != IntPtr.Zero) ? new iSNet_StateReplicator(intPtr2) : null;
 	}
@@ -731,9 +731,9 @@ public class WorldEventManager : GlobalManager
 	public virtual unsafe IReplicator GetReplicator()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetReplicator_Public_Virtual_Final_New_IReplicator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetReplicator_Public_Virtual_Final_New_IReplicator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
 		Il2CppException.RaiseExceptionIfNecessary(___exception);
-		IntPtr intPtr2 = intPtr;
+		IntPtr intPtr2 = result;
 		// As with GetStateReplicator, null is returned when the native side returns no object.
 		return (intPtr2 != IntPtr.Zero) ? new IReplicator(intPtr2) : null;
 	}
@@ -743,7 +743,7 @@ public class WorldEventManager : GlobalManager
 	public virtual unsafe void OnStateCapture()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStateCapture_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStateCapture_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
 		Il2CppException.RaiseExceptionIfNecessary(___exception);
 	}
 
@@ -752,7 +752,7 @@ public class WorldEventManager : GlobalManager
 	public unsafe WorldEventManager()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WorldEventManager>.NativeClassPtr))
 	{
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
 		Il2CppException.RaiseExceptionIfNecessary(___exception);
 	}
 
@@ -762,9 +762,9 @@ public class WorldEventManager : GlobalManager
 	public virtual unsafe GameObject SNetwork_iSNet_StateReplicatorProvider_get_gameObject()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SNetwork_iSNet_StateReplicatorProvider_get_gameObject_Private_Virtual_Final_New_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SNetwork_iSNet_StateReplicatorProvider_get_gameObject_Private_Virtual_Final_New_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
 		Il2CppException.RaiseExceptionIfNecessary(___exception);
-		IntPtr intPtr2 = intPtr;
+		IntPtr intPtr2 = result;
 		return (intPtr2 != IntPtr.Zero) ? new GameObject(intPtr2) : null;
 	}
 
@@ -782,7 +782,7 @@ public class WorldEventManager : GlobalManager
 		// A null skip list reaches the native method as a zero pointer. Unlike CheckEventType,
 		// this overload does not replace null with an empty array.
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(eventsToSkip);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteEvents_Public_Static_Void_List_1_WardenObjectiveEventData_Single_Il2CppStructArray_1_eWardenObjectiveEventType_0, IntPtr.Zero, (void**)ptr, out var ___exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteEvents_Public_Static_Void_List_1_WardenObjectiveEventData_Single_Il2CppStructArray_1_eWardenObjectiveEventType_0, IntPtr.Zero, (void**)ptr, out var ___exception);
 		Il2CppException.RaiseExceptionIfNecessary(___exception);
 	}
 
@@ -806,7 +806,7 @@ public class WorldEventManager : GlobalManager
 		// The duration is passed the same way as in the three-argument overload: its address is
 		// stored in slot one of the argument buffer.
 		ptr[1] = (IntPtr)(&currentDuration);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteEvents_Public_Static_Void_List_1_WardenObjectiveEventData_Single_0, IntPtr.Zero, (void**)ptr, out var ___exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteEvents_Public_Static_Void_List_1_WardenObjectiveEventData_Single_0, IntPtr.Zero, (void**)ptr, out var ___exception);
 		Il2CppException.RaiseExceptionIfNecessary(___exception);
 	}
 

@@ -56,11 +56,11 @@ public partial class WorldEventTrigger_Sync : SyncTrigger
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldEventDatas_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldEventDatas_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			// Rethrows any exception raised inside the native call as a managed exception before
 			// the result is used.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return (intPtr != IntPtr.Zero) ? new Il2CppReferenceArray<WardenObjectiveEventData>(intPtr) : null;
+			return (result != IntPtr.Zero) ? new Il2CppReferenceArray<WardenObjectiveEventData>(result) : null;
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -100,11 +100,11 @@ public partial class WorldEventTrigger_Sync : SyncTrigger
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// IsValid is looked up through the object's virtual table, so a native subclass
 			// override runs instead of this class's getter.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsValid_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsValid_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native getter returns the bool boxed, so it is unboxed and its first byte read;
 			// any nonzero byte counts as true.
-			return *((byte*)(void*)IL2CPP.il2cpp_object_unbox(num)) != 0;
+			return *((byte*)(void*)IL2CPP.il2cpp_object_unbox(result)) != 0;
 		}
 	}
 

@@ -259,11 +259,11 @@ public class XRayRenderer : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XRayRenderer.NativeMethodInfoPtr_get_bounds_Public_get_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(XRayRenderer.NativeMethodInfoPtr_get_bounds_Public_get_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native getter returns a boxed Bounds. The exception check runs first, so the
             // unbox never happens on a failed call.
-            return *(Bounds*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(Bounds*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 

@@ -38,13 +38,13 @@ public sealed unsafe class pPlayer_PlayfabID : global::Il2CppSystem.ValueType
             IntPtr exc;
             // The getter runs on the unboxed data, not the box itself, because native instance
             // methods on value types expect a pointer to the raw struct.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(global::pPlayer_PlayfabID.NativeMethodInfoPtr_get_PlayerData_Public_Virtual_Final_New_get_pPlayer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(global::pPlayer_PlayfabID.NativeMethodInfoPtr_get_PlayerData_Public_Virtual_Final_New_get_pPlayer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
             // Any native exception is turned into a managed throw here, before the return value is
             // read.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The result arrives boxed; the struct is copied out of the box, so edits to the
             // returned value do not reach the native object.
-            return *(global::SNetwork.SNetStructs.pPlayer*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(global::SNetwork.SNetStructs.pPlayer*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 

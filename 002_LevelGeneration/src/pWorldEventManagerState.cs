@@ -50,10 +50,10 @@ public sealed class pWorldEventManagerState : Il2CppSystem.ValueType
         IntPtr exc;
         // Instance methods on a value type expect a pointer to the unboxed data, so the box is
         // unboxed before the call.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(pWorldEventManagerState.NativeMethodInfoPtr_GetWorldEventConditionDebugInfo_Public_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(pWorldEventManagerState.NativeMethodInfoPtr_GetWorldEventConditionDebugInfo_Public_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Converts the returned native string into a managed string.
-        return IL2CPP.Il2CppStringToManaged(ptr);
+        return IL2CPP.Il2CppStringToManaged(result);
     }
 
     public unsafe Il2CppStructArray<byte> WorldEventConditions

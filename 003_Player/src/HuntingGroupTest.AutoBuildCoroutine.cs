@@ -23,7 +23,7 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
             // Every call follows the same pattern: the exception slot starts at zero, the native
             // runtime writes a managed exception pointer into it on failure, and the next line
             // rethrows it as a managed exception.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             
             // Must run before any use of the return value, since a failed call leaves that value
             // undefined.
@@ -39,12 +39,12 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
             void** ptr = null;
             // Advances the native state machine by one step; returns false once the build routine
             // has finished.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native result is a boxed bool, so it is unboxed and read in place; reading it
             // before the exception check could dereference a null box.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         public unsafe Il2CppSystem.Object a
@@ -58,12 +58,12 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
                 void** ptr = null;
                 // Current through the generic enumerator interface; property a and property b
                 // reach two different native slots that are expected to return the same object.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
                 
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero pointer maps to null instead of a wrapper around zero, so callers can
                 // test for null as usual.
-                return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
+                return (result == IntPtr.Zero) ? null : new Il2CppSystem.Object(result);
             }
         }
 
@@ -76,7 +76,7 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
             void** ptr = null;
             // Reset goes to the native implementation; whatever it does, including throwing,
             // surfaces through the exception check.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -90,10 +90,10 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
                 void** ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
                 
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
+                return (result == IntPtr.Zero) ? null : new Il2CppSystem.Object(result);
             }
         }
 

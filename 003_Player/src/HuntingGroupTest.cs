@@ -278,7 +278,7 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
         // This method takes no arguments, so a null argument array is passed.
         void** ptr = null;
         // The return pointer is unused because the native method returns void.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPlayerCountChanged_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPlayerCountChanged_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
         // This must run right after the invoke so a native exception surfaces as a managed one
         // before the caller continues.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -320,7 +320,7 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
         void** ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TmProTest_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TmProTest_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -338,7 +338,7 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
         // and the array is only valid for the duration of this call.
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(friendsPerLobby);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryAutoJoin_Private_Void_Dictionary_2_UInt64_List_1_SNet_Friend_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryAutoJoin_Private_Void_Dictionary_2_UInt64_List_1_SNet_Friend_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -354,7 +354,7 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
         IntPtr exception = default(IntPtr);
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(requiredItems);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddRequiredScanItems_Public_Virtual_Final_New_Void_Il2CppReferenceArray_1_iWardenObjectiveItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddRequiredScanItems_Public_Virtual_Final_New_Void_Il2CppReferenceArray_1_iWardenObjectiveItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -369,7 +369,7 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
         void** ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -384,7 +384,7 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
         void** ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -395,7 +395,7 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
         void** ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -406,7 +406,7 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
         void** ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -421,7 +421,7 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
         void** ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnInjectJob_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnInjectJob_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -437,7 +437,7 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
         IntPtr exception = default(IntPtr);
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(popData);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBuilderPopDataExt_Private_Void_List_1_EnemySpawningData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBuilderPopDataExt_Private_Void_List_1_EnemySpawningData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -448,7 +448,7 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
         void** ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBuilderDone_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBuilderDone_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -464,7 +464,7 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
         IntPtr exception = default(IntPtr);
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(go);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSpawnNode_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSpawnNode_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -479,7 +479,7 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
         IntPtr exception = default(IntPtr);
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(go);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupCullers_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupCullers_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -494,7 +494,7 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
         void** ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateFog_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateFog_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -509,7 +509,7 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
         void** ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGotNetwork_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGotNetwork_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -526,7 +526,7 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
         void** ptr = null;
         // The same handle serves every instance, so the native side tells instances apart only by
         // the object pointer passed here.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActivateWinCondition_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActivateWinCondition_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

@@ -42,7 +42,7 @@ namespace AIGraph
 			// The argument slots must follow the native signature's order: course node first, then
 			// graph source.
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(graphSource);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_BuildNodeClusterJobData.NativeMethodInfoPtr__ctor_Public_Void_AIG_CourseNode_LG_AreaAIGraphSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_BuildNodeClusterJobData.NativeMethodInfoPtr__ctor_Public_Void_AIG_CourseNode_LG_AreaAIGraphSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			// Any exception raised on the native side is rethrown here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -53,10 +53,10 @@ namespace AIGraph
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_BuildNodeClusterJobData.NativeMethodInfoPtr_TryComplete_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_BuildNodeClusterJobData.NativeMethodInfoPtr_TryComplete_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns a boxed bool, which has to be unboxed before it is read.
-			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		static LG_BuildNodeClusterJobData()

@@ -543,12 +543,12 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 			// This first call only serves as a null check: it throws if the wrapper no longer
 			// points at a native object, before anything is invoked.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_BuildNodeVolumeJobData.NativeMethodInfoPtr_get_IsComplete_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_BuildNodeVolumeJobData.NativeMethodInfoPtr_get_IsComplete_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
 			// An exception is raised before the result is unboxed, because the result pointer is
 			// not usable when exc is set.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns the bool boxed, so it is unboxed and read as a single byte.
-			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 

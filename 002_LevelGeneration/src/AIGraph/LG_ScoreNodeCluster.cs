@@ -40,7 +40,7 @@ namespace AIGraph
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(courseNode);
 			// The native object already exists at this point, and this call runs only its
 			// constructor body.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_ScoreNodeCluster.NativeMethodInfoPtr__ctor_Public_Void_AIG_CourseNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_ScoreNodeCluster.NativeMethodInfoPtr__ctor_Public_Void_AIG_CourseNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -52,10 +52,10 @@ namespace AIGraph
 			IntPtr exception;
 			// The method is resolved against the object's runtime class, so an override on a
 			// native subclass is the one that runs.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_ScoreNodeCluster.NativeMethodInfoPtr_GetName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_ScoreNodeCluster.NativeMethodInfoPtr_GetName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native string is converted into a managed string.
-			return IL2CPP.Il2CppStringToManaged(intPtr2);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -66,10 +66,10 @@ namespace AIGraph
 			IntPtr exception;
 			// Virtual dispatch happens here as in GetName. The bool result is unboxed from the
 			// returned object.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_ScoreNodeCluster.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_ScoreNodeCluster.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			// A native exception thrown during the build surfaces here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		static LG_ScoreNodeCluster()

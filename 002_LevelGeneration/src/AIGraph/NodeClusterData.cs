@@ -107,10 +107,10 @@ namespace AIGraph
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NodeClusterData.NativeMethodInfoPtr_get_DimensionIndex_Public_get_eDimensionIndex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NodeClusterData.NativeMethodInfoPtr_get_DimensionIndex_Public_get_eDimensionIndex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The enum result comes back boxed and is unboxed to its value.
-				return *(eDimensionIndex*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(eDimensionIndex*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 

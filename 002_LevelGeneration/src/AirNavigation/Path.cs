@@ -31,13 +31,13 @@ public class Path : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsValid_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsValid_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             // Any exception thrown on the native side is rethrown here as a managed exception
             // before the result is read.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The invoke returns a boxed native bool; unboxing gives the address of the value,
             // read at offset zero.
-            return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr) + 0);
+            return *(bool*)(IL2CPP.il2cpp_object_unbox(result) + 0);
         }
     }
 
@@ -49,9 +49,9 @@ public class Path : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(int*)(IL2CPP.il2cpp_object_unbox(intPtr) + 0);
+            return *(int*)(IL2CPP.il2cpp_object_unbox(result) + 0);
         }
     }
 

@@ -112,7 +112,7 @@ namespace BoosterImplants
 				IntPtr exception;
 				// Getters take no arguments, so the argument array is null. The out pointer
 				// receives any native exception and must be checked before the result is used.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_Player_Public_get_SNet_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_Player_Public_get_SNet_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				// Turns a pending native exception into a managed throw. This must run before the
 				// returned pointer is touched, because on failure that pointer does not hold a
 				// valid object.
@@ -121,7 +121,7 @@ namespace BoosterImplants
 				// A zero pointer becomes a managed null instead of a wrapper around address zero.
 				// Callers must therefore handle a null player, for example before the state is
 				// bound to one.
-				if (intPtr2 == IntPtr.Zero)
+				if (result == IntPtr.Zero)
 				{
 					snet_Player = null;
 				}
@@ -130,7 +130,7 @@ namespace BoosterImplants
 					// A new wrapper is created on every read, so two reads give two distinct
 					// managed objects that point at the same native player. Compare them by their
 					// native pointer, not by reference.
-					snet_Player = new SNetwork.SNet_Player(intPtr2);
+					snet_Player = new SNetwork.SNet_Player(result);
 				}
 				return snet_Player;
 			}
@@ -148,16 +148,16 @@ namespace BoosterImplants
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_PlayerAgent_Public_get_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_PlayerAgent_Public_get_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Player.PlayerAgent playerAgent;
-				if (intPtr2 == IntPtr.Zero)
+				if (result == IntPtr.Zero)
 				{
 					playerAgent = null;
 				}
 				else
 				{
-					playerAgent = new Player.PlayerAgent(intPtr2);
+					playerAgent = new Player.PlayerAgent(result);
 				}
 				return playerAgent;
 			}
@@ -174,16 +174,16 @@ namespace BoosterImplants
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_ConditionMap_Public_get_Dictionary_2_BoosterCondition_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_ConditionMap_Public_get_Dictionary_2_BoosterCondition_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Collections.Generic.Dictionary<BoosterCondition, bool> dictionary;
-				if (intPtr2 == IntPtr.Zero)
+				if (result == IntPtr.Zero)
 				{
 					dictionary = null;
 				}
 				else
 				{
-					dictionary = new Il2CppSystem.Collections.Generic.Dictionary<BoosterCondition, bool>(intPtr2);
+					dictionary = new Il2CppSystem.Collections.Generic.Dictionary<BoosterCondition, bool>(result);
 				}
 				return dictionary;
 			}
@@ -201,16 +201,16 @@ namespace BoosterImplants
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_BoosterImplantDatas_Public_get_Il2CppReferenceArray_1_pBoosterImplantData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_BoosterImplantDatas_Public_get_Il2CppReferenceArray_1_pBoosterImplantData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppReferenceArray<pBoosterImplantData> il2CppReferenceArray;
-				if (intPtr2 == IntPtr.Zero)
+				if (result == IntPtr.Zero)
 				{
 					il2CppReferenceArray = null;
 				}
 				else
 				{
-					il2CppReferenceArray = new Il2CppReferenceArray<pBoosterImplantData>(intPtr2);
+					il2CppReferenceArray = new Il2CppReferenceArray<pBoosterImplantData>(result);
 				}
 				return il2CppReferenceArray;
 			}
@@ -228,16 +228,16 @@ namespace BoosterImplants
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_BoosterImplants_Public_get_Il2CppReferenceArray_1_BoosterImplantInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_BoosterImplants_Public_get_Il2CppReferenceArray_1_BoosterImplantInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppReferenceArray<BoosterImplantInstance> il2CppReferenceArray;
-				if (intPtr2 == IntPtr.Zero)
+				if (result == IntPtr.Zero)
 				{
 					il2CppReferenceArray = null;
 				}
 				else
 				{
-					il2CppReferenceArray = new Il2CppReferenceArray<BoosterImplantInstance>(intPtr2);
+					il2CppReferenceArray = new Il2CppReferenceArray<BoosterImplantInstance>(result);
 				}
 				return il2CppReferenceArray;
 			}
@@ -256,11 +256,11 @@ namespace BoosterImplants
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_SlotIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_SlotIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Reads exactly four bytes from the unboxed payload. Changing the target type here
 				// without matching the native return type would read the wrong number of bytes.
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -275,10 +275,10 @@ namespace BoosterImplants
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_IsEnabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_IsEnabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A bool is unboxed as a single byte. Any nonzero byte reads as true.
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -388,18 +388,18 @@ namespace BoosterImplants
 			IntPtr exception;
 			// Static call: the receiver is IntPtr.Zero. Passing an object pointer here would not
 			// make it an instance call.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_CreateBoosterImplantInstances_Public_Static_Il2CppReferenceArray_1_BoosterImplantInstance_Il2CppReferenceArray_1_pBoosterImplantData_0, IntPtr.Zero, (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_CreateBoosterImplantInstances_Public_Static_Il2CppReferenceArray_1_BoosterImplantInstance_Il2CppReferenceArray_1_pBoosterImplantData_0, IntPtr.Zero, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			Il2CppReferenceArray<BoosterImplantInstance> il2CppReferenceArray;
 			// The factory's result can still be null if the native side returns zero, even though
 			// the input was never null.
-			if (intPtr2 == IntPtr.Zero)
+			if (result == IntPtr.Zero)
 			{
 				il2CppReferenceArray = null;
 			}
 			else
 			{
-				il2CppReferenceArray = new Il2CppReferenceArray<BoosterImplantInstance>(intPtr2);
+				il2CppReferenceArray = new Il2CppReferenceArray<BoosterImplantInstance>(result);
 			}
 			return il2CppReferenceArray;
 		}
@@ -430,10 +430,10 @@ namespace BoosterImplants
 			IntPtr exception;
 			// Static call with no arguments. The receiver and the argument block are both zero or
 			// null.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_GetAllConditions_Public_Static_Il2CppStructArray_1_BoosterCondition_0, IntPtr.Zero, (void**)null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_GetAllConditions_Public_Static_Il2CppStructArray_1_BoosterCondition_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			Il2CppStructArray<BoosterCondition> il2CppStructArray;
-			if (intPtr2 == IntPtr.Zero)
+			if (result == IntPtr.Zero)
 			{
 				il2CppStructArray = null;
 			}
@@ -441,7 +441,7 @@ namespace BoosterImplants
 			{
 				// The struct array wrapper views native memory. Its elements are value copies when
 				// read, so editing one element that was read out does not write back.
-				il2CppStructArray = new Il2CppStructArray<BoosterCondition>(intPtr2);
+				il2CppStructArray = new Il2CppStructArray<BoosterCondition>(result);
 			}
 			return il2CppStructArray;
 		}
@@ -452,16 +452,16 @@ namespace BoosterImplants
 		{
 			IntPtr exception;
 			// Same static no-argument pattern as GetAllConditions.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_GetAllEffects_Public_Static_Il2CppStructArray_1_AgentModifier_0, IntPtr.Zero, (void**)null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_GetAllEffects_Public_Static_Il2CppStructArray_1_AgentModifier_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			Il2CppStructArray<AgentModifier> il2CppStructArray;
-			if (intPtr2 == IntPtr.Zero)
+			if (result == IntPtr.Zero)
 			{
 				il2CppStructArray = null;
 			}
 			else
 			{
-				il2CppStructArray = new Il2CppStructArray<AgentModifier>(intPtr2);
+				il2CppStructArray = new Il2CppStructArray<AgentModifier>(result);
 			}
 			return il2CppStructArray;
 		}
@@ -477,11 +477,11 @@ namespace BoosterImplants
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(owner);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_IsInBioScan_Private_Static_Boolean_PlayerAgent_0, IntPtr.Zero, (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_IsInBioScan_Private_Static_Boolean_PlayerAgent_0, IntPtr.Zero, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A boolean result is unboxed from the returned object. No zero check is made on that
 			// object before the dereference.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -495,9 +495,9 @@ namespace BoosterImplants
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(owner);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_IsLastManStanding_Private_Static_Boolean_PlayerAgent_0, IntPtr.Zero, (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_IsLastManStanding_Private_Static_Boolean_PlayerAgent_0, IntPtr.Zero, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -510,9 +510,9 @@ namespace BoosterImplants
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(owner);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_HasFlashlightOn_Private_Static_Boolean_PlayerAgent_0, IntPtr.Zero, (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_HasFlashlightOn_Private_Static_Boolean_PlayerAgent_0, IntPtr.Zero, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -525,9 +525,9 @@ namespace BoosterImplants
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(owner);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_HasFullHealth_Private_Static_Boolean_PlayerAgent_0, IntPtr.Zero, (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_HasFullHealth_Private_Static_Boolean_PlayerAgent_0, IntPtr.Zero, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -540,9 +540,9 @@ namespace BoosterImplants
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_1_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_1_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -554,9 +554,9 @@ namespace BoosterImplants
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_2_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_2_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -568,9 +568,9 @@ namespace BoosterImplants
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_3_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_3_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -582,9 +582,9 @@ namespace BoosterImplants
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_4_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_4_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -596,9 +596,9 @@ namespace BoosterImplants
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_5_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_5_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -610,9 +610,9 @@ namespace BoosterImplants
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_6_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_6_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -624,9 +624,9 @@ namespace BoosterImplants
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_7_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_7_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -638,9 +638,9 @@ namespace BoosterImplants
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_8_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_8_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -652,9 +652,9 @@ namespace BoosterImplants
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_9_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_9_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -666,9 +666,9 @@ namespace BoosterImplants
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_10_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_10_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -680,9 +680,9 @@ namespace BoosterImplants
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_11_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_11_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -694,9 +694,9 @@ namespace BoosterImplants
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_12_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_12_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -708,9 +708,9 @@ namespace BoosterImplants
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_13_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_13_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -722,9 +722,9 @@ namespace BoosterImplants
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_14_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_14_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -736,9 +736,9 @@ namespace BoosterImplants
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_15_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_15_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -750,9 +750,9 @@ namespace BoosterImplants
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_16_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_16_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -764,9 +764,9 @@ namespace BoosterImplants
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_17_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_17_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -778,9 +778,9 @@ namespace BoosterImplants
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_18_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_18_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -792,9 +792,9 @@ namespace BoosterImplants
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_19_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_19_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -806,9 +806,9 @@ namespace BoosterImplants
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_20_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_20_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -820,9 +820,9 @@ namespace BoosterImplants
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_21_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_21_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -834,9 +834,9 @@ namespace BoosterImplants
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_22_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_22_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -848,9 +848,9 @@ namespace BoosterImplants
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_23_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_23_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -1298,9 +1298,9 @@ namespace BoosterImplants
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.__c.NativeMethodInfoPtr___ctor_b__27_0_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.__c.NativeMethodInfoPtr___ctor_b__27_0_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			/// <summary>
@@ -1312,9 +1312,9 @@ namespace BoosterImplants
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.__c.NativeMethodInfoPtr___ctor_b__27_24_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.__c.NativeMethodInfoPtr___ctor_b__27_24_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			/// <summary>
@@ -1326,9 +1326,9 @@ namespace BoosterImplants
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.__c.NativeMethodInfoPtr___ctor_b__27_25_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.__c.NativeMethodInfoPtr___ctor_b__27_25_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			/// <summary>
@@ -1340,9 +1340,9 @@ namespace BoosterImplants
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.__c.NativeMethodInfoPtr___ctor_b__27_26_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.__c.NativeMethodInfoPtr___ctor_b__27_26_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			static __c()

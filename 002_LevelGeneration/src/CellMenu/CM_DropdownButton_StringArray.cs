@@ -301,11 +301,11 @@ public class CM_DropdownButton_StringArray : CM_Item
             }
             IntPtr exc;
             void** ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CM_DropdownButton_StringArray.NativeMethodInfoPtr_get_SelectedIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_DropdownButton_StringArray.NativeMethodInfoPtr_get_SelectedIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native getter returns a boxed int, so the result is unboxed and read as four
             // bytes.
-            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
     public unsafe int ValueCount
@@ -320,11 +320,11 @@ public class CM_DropdownButton_StringArray : CM_Item
             }
             IntPtr exc;
             void** ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CM_DropdownButton_StringArray.NativeMethodInfoPtr_get_ValueCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_DropdownButton_StringArray.NativeMethodInfoPtr_get_ValueCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Same boxed-int unboxing as SelectedIndex; the count comes from the native getter,
             // not from the lengths of m_stringIds or m_strings here.
-            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
     [CallerCount(3)]
@@ -370,7 +370,7 @@ public class CM_DropdownButton_StringArray : CM_Item
         void** ptr = null;
         // Calls a method that is private on the native side; the wrapper exposes it publicly, so
         // calling it skips any state the native callers set up first.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CM_DropdownButton_StringArray.NativeMethodInfoPtr_CreateAndShowEnumPopup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_DropdownButton_StringArray.NativeMethodInfoPtr_CreateAndShowEnumPopup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [CallerCount(0)]
@@ -401,7 +401,7 @@ public class CM_DropdownButton_StringArray : CM_Item
         void** ptr = null;
         // This invokes the stored method directly, without the virtual lookup that OnBtnPress
         // uses.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CM_DropdownButton_StringArray.NativeMethodInfoPtr_UpdateText_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_DropdownButton_StringArray.NativeMethodInfoPtr_UpdateText_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [CallerCount(0)]
@@ -410,7 +410,7 @@ public class CM_DropdownButton_StringArray : CM_Item
     {
         IntPtr exc;
         void** ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CM_DropdownButton_StringArray.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_DropdownButton_StringArray.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     static CM_DropdownButton_StringArray()

@@ -96,14 +96,14 @@ public class CM_LobbyScrollItem : CM_Item
 		{
 			IntPtr exception;
 			void* ptr = (void*)null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PosYStartEnd_Public_Virtual_Final_New_get_Vector2_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PosYStartEnd_Public_Virtual_Final_New_get_Vector2_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
 			// A native exception is rethrown as a managed one before the result is touched. When
 			// the call throws, the returned pointer holds no valid boxed value, so this check has
 			// to come before the unbox.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A value-type result comes back boxed. It is unboxed and copied out as a Vector2
 			// before the native box can be collected.
-			return *(Vector2*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
+			return *(Vector2*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 		}
 	}
 
@@ -122,7 +122,7 @@ public class CM_LobbyScrollItem : CM_Item
 		// A null argument is passed as a zero pointer.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnHoverUpdateFromContent_Public_Virtual_Final_New_add_Void_Action_1_iCellMenuInputHandler_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnHoverUpdateFromContent_Public_Virtual_Final_New_add_Void_Action_1_iCellMenuInputHandler_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -138,7 +138,7 @@ public class CM_LobbyScrollItem : CM_Item
 		IntPtr exception;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnHoverUpdateFromContent_Public_Virtual_Final_New_rem_Void_Action_1_iCellMenuInputHandler_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnHoverUpdateFromContent_Public_Virtual_Final_New_rem_Void_Action_1_iCellMenuInputHandler_0, ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -152,9 +152,9 @@ public class CM_LobbyScrollItem : CM_Item
 		{
 			IntPtr exception;
 			void* ptr = (void*)null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InIntro_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InIntro_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 		}
 	}
 
@@ -167,7 +167,7 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		IntPtr exception;
 		void* ptr = (void*)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopIntro_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopIntro_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -184,7 +184,7 @@ public class CM_LobbyScrollItem : CM_Item
 		// The method is looked up through the object's own virtual table. A native subclass that
 		// overrides this method therefore runs its override. Invoking the stored pointer directly
 		// would always run this class's version.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Setup_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Setup_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -198,7 +198,7 @@ public class CM_LobbyScrollItem : CM_Item
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
 		void* ptr = (void*)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_UpdateSizesAndOffsets_Public_Virtual_New_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_UpdateSizesAndOffsets_Public_Virtual_New_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -212,9 +212,9 @@ public class CM_LobbyScrollItem : CM_Item
 		{
 			IntPtr exception;
 			void* ptr = (void*)null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSelected_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSelected_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 		}
 	}
 
@@ -228,9 +228,9 @@ public class CM_LobbyScrollItem : CM_Item
 		{
 			IntPtr exception;
 			void* ptr = (void*)null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDimmed_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDimmed_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 		}
 	}
 
@@ -245,7 +245,7 @@ public class CM_LobbyScrollItem : CM_Item
 		IntPtr exception;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)inputHandler);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnBtnPress_Public_Virtual_Void_iCellMenuInputHandler_0), ((Il2CppObjectBase)this).Pointer, ptr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnBtnPress_Public_Virtual_Void_iCellMenuInputHandler_0), ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -260,7 +260,7 @@ public class CM_LobbyScrollItem : CM_Item
 		IntPtr exception;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)inputHandler);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnHoverUpdate_Public_Virtual_Void_iCellMenuInputHandler_0), ((Il2CppObjectBase)this).Pointer, ptr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnHoverUpdate_Public_Virtual_Void_iCellMenuInputHandler_0), ((Il2CppObjectBase)this).Pointer, ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -275,11 +275,11 @@ public class CM_LobbyScrollItem : CM_Item
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
 		void* ptr = (void*)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_SelectItem_Protected_Virtual_New_IEnumerator_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_SelectItem_Protected_Virtual_New_IEnumerator_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A zero result maps to null. Otherwise a fresh wrapper is created on every call, so two
 		// calls never return the same managed instance.
-		return intPtr2 == IntPtr.Zero ? null : new Il2CppSystem.Collections.IEnumerator(intPtr2);
+		return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.IEnumerator(result);
 	}
 
 	/// <summary>
@@ -292,7 +292,7 @@ public class CM_LobbyScrollItem : CM_Item
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
 		void* ptr = (void*)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnHoverIn_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnHoverIn_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -306,7 +306,7 @@ public class CM_LobbyScrollItem : CM_Item
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
 		void* ptr = (void*)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnHoverOut_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnHoverOut_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -319,7 +319,7 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		IntPtr exception;
 		void* ptr = (void*)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -332,7 +332,7 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		IntPtr exception;
 		void* ptr = (void*)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateHoverColor_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateHoverColor_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -342,7 +342,7 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		IntPtr exception;
 		void* ptr = (void*)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetHoverColor_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetHoverColor_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -351,7 +351,7 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		IntPtr exception;
 		void* ptr = (void*)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -365,7 +365,7 @@ public class CM_LobbyScrollItem : CM_Item
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
 		void* ptr = (void*)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnDestroyLobbyScrollItem_Protected_Virtual_New_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnDestroyLobbyScrollItem_Protected_Virtual_New_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -376,7 +376,7 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		IntPtr exception;
 		void* ptr = (void*)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -391,9 +391,9 @@ public class CM_LobbyScrollItem : CM_Item
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
 		void* ptr = (void*)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CellMenu_iScrollWindowContent_get_transform_Private_Virtual_Final_New_Transform_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CellMenu_iScrollWindowContent_get_transform_Private_Virtual_Final_New_Transform_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return intPtr2 == IntPtr.Zero ? null : new Transform(intPtr2);
+		return result == IntPtr.Zero ? null : new Transform(result);
 	}
 
 	public unsafe TextMeshPro m_subTitleText
@@ -1020,7 +1020,7 @@ public class CM_LobbyScrollItem : CM_Item
 		{
 			IntPtr exception;
 			void* ptr = (void*)null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1030,11 +1030,11 @@ public class CM_LobbyScrollItem : CM_Item
 		{
 			IntPtr exception;
 			void* ptr = (void*)null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// MoveNext's boolean result comes back boxed and is unboxed here. A false value means
 			// the iterator has finished.
-			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -1045,9 +1045,9 @@ public class CM_LobbyScrollItem : CM_Item
 			{
 				IntPtr exception;
 				void* ptr = (void*)null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return intPtr2 == IntPtr.Zero ? null : new Il2CppSystem.Object(intPtr2);
+				return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
 			}
 		}
 
@@ -1057,7 +1057,7 @@ public class CM_LobbyScrollItem : CM_Item
 		{
 			IntPtr exception;
 			void* ptr = (void*)null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1069,9 +1069,9 @@ public class CM_LobbyScrollItem : CM_Item
 			{
 				IntPtr exception;
 				void* ptr = (void*)null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return intPtr2 == IntPtr.Zero ? null : new Il2CppSystem.Object(intPtr2);
+				return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
 			}
 		}
 
@@ -1191,7 +1191,7 @@ public class CM_LobbyScrollItem : CM_Item
 		{
 			IntPtr exception;
 			void* ptr = (void*)null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1201,9 +1201,9 @@ public class CM_LobbyScrollItem : CM_Item
 		{
 			IntPtr exception;
 			void* ptr = (void*)null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -1214,9 +1214,9 @@ public class CM_LobbyScrollItem : CM_Item
 			{
 				IntPtr exception;
 				void* ptr = (void*)null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return intPtr2 == IntPtr.Zero ? null : new Il2CppSystem.Object(intPtr2);
+				return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
 			}
 		}
 
@@ -1226,7 +1226,7 @@ public class CM_LobbyScrollItem : CM_Item
 		{
 			IntPtr exception;
 			void* ptr = (void*)null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1238,9 +1238,9 @@ public class CM_LobbyScrollItem : CM_Item
 			{
 				IntPtr exception;
 				void* ptr = (void*)null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return intPtr2 == IntPtr.Zero ? null : new Il2CppSystem.Object(intPtr2);
+				return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
 			}
 		}
 

@@ -136,7 +136,7 @@ namespace CellMenu
 			{
 				IntPtr exception;
 				void** intPtr2 = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CM_PageBelowSpec.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_PageBelowSpec.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 

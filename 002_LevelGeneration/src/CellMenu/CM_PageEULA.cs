@@ -65,7 +65,7 @@ public class CM_PageEULA : CM_PageBase
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(guiLayer);
 		// il2cpp_object_get_virtual_method resolves the override on the object's actual native
 		// class. A native subclass's own Setup therefore runs instead of this base slot.
-		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_MainMenuGuiLayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_MainMenuGuiLayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 		// A native exception is returned through exception rather than thrown. This line turns it
 		// into a managed exception, so it must run straight after every invoke.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -80,11 +80,11 @@ public class CM_PageEULA : CM_PageBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default(nint);
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShouldShow_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShouldShow_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The runtime returns the bool boxed as an object. Unboxing gives a pointer to its value,
 		// and that pointer is read as one byte-sized bool.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	/// <summary>
@@ -111,7 +111,7 @@ public class CM_PageEULA : CM_PageBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default(nint);
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateText_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateText_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -127,7 +127,7 @@ public class CM_PageEULA : CM_PageBase
 		// Both steps are needed. The allocation alone gives a zeroed object whose native
 		// constructor has not run.
 		nint exception = default(nint);
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

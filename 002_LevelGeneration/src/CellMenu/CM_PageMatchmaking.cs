@@ -830,9 +830,9 @@ public class CM_PageMatchmaking : CM_PageBase
 		{
 			// The getter's boxed result is wrapped directly. Both parts of the Nullable are read
 			// from that box.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SelectedExpedition_Public_get_Nullable_1_Expedition_0, Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SelectedExpedition_Public_get_Nullable_1_Expedition_0, Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return new Il2CppSystem.Nullable<PlayfabMatchmakingManager.Expedition>(intPtr);
+			return new Il2CppSystem.Nullable<PlayfabMatchmakingManager.Expedition>(result);
 		}
 	}
 
@@ -979,20 +979,20 @@ public class CM_PageMatchmaking : CM_PageBase
 	{
 		// A static method is invoked with a zero instance pointer. A zero result maps to null
 		// rather than to an empty list.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnlockedExpeditions_Private_Static_List_1_DropdownExpedition_0, IntPtr.Zero, null, out IntPtr exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnlockedExpeditions_Private_Static_List_1_DropdownExpedition_0, IntPtr.Zero, null, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<DropdownExpedition>(intPtr);
+		return (result == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<DropdownExpedition>(result);
 	}
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 828406, RefRangeEnd = 828408, XrefRangeStart = 828395, XrefRangeEnd = 828406, MetadataInitTokenRva = 42019872L, MetadataInitFlagRva = 52845575L)]
 	public unsafe bool ShowMatchmakeButton()
 	{
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowMatchmakeButton_Private_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowMatchmakeButton_Private_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Every native invoke returns an object, so a bool result comes back boxed. The value is
 		// read from the unboxed data, and a zero result pointer is not checked here.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(1)]

@@ -81,11 +81,11 @@ namespace CellMenu
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CM_SettingsStringArrayDropdownButton.NativeMethodInfoPtr_get_ParentCMItem_Public_get_iCellMenuCursorItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_SettingsStringArrayDropdownButton.NativeMethodInfoPtr_get_ParentCMItem_Public_get_iCellMenuCursorItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// A zero result becomes null, so callers must check for null before using the
 				// parent item.
-				return (intPtr != IntPtr.Zero) ? Il2CppInterop.Runtime.NativeHost.Wrap<iCellMenuCursorItem>(intPtr) : null;
+				return (result != IntPtr.Zero) ? Il2CppInterop.Runtime.NativeHost.Wrap<iCellMenuCursorItem>(result) : null;
 			}
 		}
 
@@ -177,11 +177,11 @@ namespace CellMenu
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CM_SettingsStringArrayDropdownButton.NativeMethodInfoPtr_get_ID_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_SettingsStringArrayDropdownButton.NativeMethodInfoPtr_get_ID_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Value-type results come back boxed, so the int is read from the unboxed data of
 				// the returned object.
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -194,9 +194,9 @@ namespace CellMenu
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CM_SettingsStringArrayDropdownButton.NativeMethodInfoPtr_get_HitByRaycast_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_SettingsStringArrayDropdownButton.NativeMethodInfoPtr_get_HitByRaycast_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -209,9 +209,9 @@ namespace CellMenu
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CM_SettingsStringArrayDropdownButton.NativeMethodInfoPtr_get_HitDepth_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_SettingsStringArrayDropdownButton.NativeMethodInfoPtr_get_HitDepth_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -253,11 +253,11 @@ namespace CellMenu
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CM_SettingsStringArrayDropdownButton.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_SettingsStringArrayDropdownButton.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native string is copied into a new managed string, so edits to the result
 				// never reach the native object.
-				return IL2CPP.Il2CppStringToManaged(intPtr);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 

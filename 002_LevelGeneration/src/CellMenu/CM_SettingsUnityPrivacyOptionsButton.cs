@@ -79,11 +79,11 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
     get
     {
       IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HitDepth_Public_Virtual_Final_New_get_Int32_0, intPtr, null, out var exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HitDepth_Public_Virtual_Final_New_get_Int32_0, intPtr, null, out var exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // Same unboxing rule as ID: the boxed int result is dereferenced after the native exception
       // check, so a thrown native error never reaches this read.
-      int* ptr = (int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+      int* ptr = (int*)(void*)IL2CPP.il2cpp_object_unbox(result);
       return *ptr;
     }
   }
@@ -115,10 +115,10 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
     get
     {
       IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0, intPtr, null, out var exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0, intPtr, null, out var exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // Converts the native string to a managed string, and a zero pointer becomes null.
-      return IL2CPP.Il2CppStringToManaged(obj);
+      return IL2CPP.Il2CppStringToManaged(result);
     }
   }
 

@@ -375,14 +375,14 @@ public class ES_FloaterFly : ES_PathMoveBase
 			System.IntPtr exception = default(System.IntPtr);
 			// No arguments are passed, so the argument array is null. The native result comes back
 			// as a boxed object that must be unboxed to read the float.
-			System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MoveSpeed_Protected_Virtual_get_Single_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MoveSpeed_Protected_Virtual_get_Single_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			// Any exception raised inside the native call comes back through the out pointer.
 			// Checking it before unboxing ensures a failed call never reads a result that is
 			// invalid.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The unbox call yields a pointer to the raw float inside the boxed native object, and
 			// this line copies the value out.
-			return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
+			return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -393,9 +393,9 @@ public class ES_FloaterFly : ES_PathMoveBase
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exception = default(System.IntPtr);
-			System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_RotSpeed_Protected_Virtual_get_Single_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_RotSpeed_Protected_Virtual_get_Single_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
+			return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -447,9 +447,9 @@ public class ES_FloaterFly : ES_PathMoveBase
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr exception = default(System.IntPtr);
-		System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetMoveTargetToSync_Protected_Virtual_Vector3_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetMoveTargetToSync_Protected_Virtual_Vector3_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(UnityEngine.Vector3*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
+		return *(UnityEngine.Vector3*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 808210, RefRangeEnd = 808211, XrefRangeStart = 808159, XrefRangeEnd = 808210, MetadataInitTokenRva = 42058728L, MetadataInitFlagRva = 52844611L)]
@@ -468,9 +468,9 @@ public class ES_FloaterFly : ES_PathMoveBase
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr exception = default(System.IntPtr);
-		System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateFloatingMovement_Private_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateFloatingMovement_Private_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
+		return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 808323, RefRangeEnd = 808325, XrefRangeStart = 808316, XrefRangeEnd = 808323, MetadataInitTokenRva = 42058644L, MetadataInitFlagRva = 52844614L)]
@@ -479,9 +479,9 @@ public class ES_FloaterFly : ES_PathMoveBase
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr exception = default(System.IntPtr);
-		System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRandomFloatingPos_Private_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRandomFloatingPos_Private_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(UnityEngine.Vector3*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
+		return *(UnityEngine.Vector3*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 808328, XrefRangeEnd = 808329, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -254,11 +254,11 @@ namespace ES_Legacy
 				IntPtr* param = stackalloc IntPtr[1];
 				// The native call returns a boxed object, so the struct has to be unboxed before
 				// it can be read.
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_TransformPosition_Protected_Virtual_New_get_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_TransformPosition_Protected_Virtual_New_get_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Unboxes and copies the Vector3; a null return from the call would make this
 				// dereference fail.
-				return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 		/// <summary>
@@ -273,9 +273,9 @@ namespace ES_Legacy
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
 				IntPtr* param = stackalloc IntPtr[1];
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_TransformRotation_Protected_Virtual_New_get_Quaternion_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_TransformRotation_Protected_Virtual_New_get_Quaternion_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(Quaternion*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(Quaternion*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 		/// <summary>
@@ -290,9 +290,9 @@ namespace ES_Legacy
 				IntPtr exc;
 				IntPtr* param = stackalloc IntPtr[1];
 				// The float result arrives boxed and is unboxed below like the vector getters.
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MoveSpeed_Protected_Virtual_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MoveSpeed_Protected_Virtual_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 		/// <summary>
@@ -306,9 +306,9 @@ namespace ES_Legacy
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
 				IntPtr* param = stackalloc IntPtr[1];
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_RotSpeed_Protected_Virtual_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_RotSpeed_Protected_Virtual_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 		/// <summary>
@@ -322,9 +322,9 @@ namespace ES_Legacy
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
 			IntPtr* param = stackalloc IntPtr[1];
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetMoveTargetToSync_Protected_Virtual_New_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetMoveTargetToSync_Protected_Virtual_New_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 808369, XrefRangeEnd = 808380, MetadataInitTokenRva = 42060656, MetadataInitFlagRva = 52844618)]
@@ -334,7 +334,7 @@ namespace ES_Legacy
 			IntPtr exc;
 			IntPtr* param = stackalloc IntPtr[1];
 			// Any return value is ignored because the native method returns nothing.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SyncUpdate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SyncUpdate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		static ES_PathMoveBase()
@@ -428,7 +428,7 @@ namespace ES_Legacy
 			IntPtr* param = stackalloc IntPtr[1];
 			// Invoked directly rather than through virtual lookup, since constructors are not
 			// virtual.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -35,14 +35,14 @@ public class EB_AfterPlayerHeld_Pouncer : EB_PlayerHeld_Pouncer_Base
             IntPtr* intPtr = null;
             // Looked up through the object's virtual table, so a native subclass override runs
             // instead of this class's body.
-            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), EB_AfterPlayerHeld_Pouncer.NativeMethodInfoPtr_get_PathingData_Protected_Virtual_get_HeldPathingData_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), EB_AfterPlayerHeld_Pouncer.NativeMethodInfoPtr_get_PathingData_Protected_Virtual_get_HeldPathingData_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
             // Turns a native exception into a managed one before the result is read, so a failed
             // call never unboxes a bad pointer.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native getter returns a boxed struct; unboxing gives a pointer into it and the
             // dereference copies the value out, so changing the returned struct never writes back
             // to the native object.
-            return *(PouncerDataContainer.Blocks.HeldPathingData*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(PouncerDataContainer.Blocks.HeldPathingData*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -54,7 +54,7 @@ public class EB_AfterPlayerHeld_Pouncer : EB_PlayerHeld_Pouncer_Base
         IntPtr exception;
         IntPtr* intPtr = null;
         // Dispatched virtually, so a native override of Enter is the one invoked.
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), EB_AfterPlayerHeld_Pouncer.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), EB_AfterPlayerHeld_Pouncer.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -65,7 +65,7 @@ public class EB_AfterPlayerHeld_Pouncer : EB_PlayerHeld_Pouncer_Base
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
         IntPtr* intPtr = null;
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), EB_AfterPlayerHeld_Pouncer.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), EB_AfterPlayerHeld_Pouncer.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -77,7 +77,7 @@ public class EB_AfterPlayerHeld_Pouncer : EB_PlayerHeld_Pouncer_Base
         IntPtr* intPtr = null;
         // Called directly rather than through the virtual table, because a constructor is not
         // dispatched virtually.
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EB_AfterPlayerHeld_Pouncer.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EB_AfterPlayerHeld_Pouncer.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

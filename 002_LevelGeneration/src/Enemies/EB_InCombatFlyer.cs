@@ -122,11 +122,11 @@ namespace Enemies
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(EB_InCombatFlyer.NativeMethodInfoPtr_GetCurrentDesiredPosition_Protected_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(EB_InCombatFlyer.NativeMethodInfoPtr_GetCurrentDesiredPosition_Protected_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native method returns a boxed Vector3; unboxing yields a pointer to its 12
 			// bytes, which are copied out here. A null return would fault at this read.
-			return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		[CallerCount(0)]
@@ -134,11 +134,11 @@ namespace Enemies
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, EB_InCombatFlyer.NativeMethodInfoPtr_TryAttacks_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, EB_InCombatFlyer.NativeMethodInfoPtr_TryAttacks_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The result comes back as a boxed bool; only its first byte is read, and any nonzero
 			// value counts as true.
-			return *(byte*)IL2CPP.il2cpp_object_unbox(ptr) != 0;
+			return *(byte*)IL2CPP.il2cpp_object_unbox(result) != 0;
 		}
 
 		[CallerCount(5)]

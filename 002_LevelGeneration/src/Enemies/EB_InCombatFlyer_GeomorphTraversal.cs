@@ -55,13 +55,13 @@ public class EB_InCombatFlyer_GeomorphTraversal : EB_InCombatFlyer
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			Unsafe.SkipInit(out IntPtr value);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentData_Private_get_AirGraphTraversalData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentData_Private_get_AirGraphTraversalData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 			// Native exceptions come back through the out value and are rethrown here as managed
 			// exceptions; the result is only read after this check.
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			// The native call returns a boxed struct; unboxing and dereferencing copies the value,
 			// so changes to the returned data do not reach the native state.
-			return *(AirGraphTraversalData*)(void*)IL2CPP.il2cpp_object_unbox(num);
+			return *(AirGraphTraversalData*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -145,10 +145,10 @@ public class EB_InCombatFlyer_GeomorphTraversal : EB_InCombatFlyer
 		Unsafe.SkipInit(out IntPtr value);
 		// A null or failed result is never unboxed, because the exception check runs first and
 		// throws.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsStateShouldBeFinished_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsStateShouldBeFinished_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 		// Reads the boxed native bool; its single byte maps to a managed bool.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(2)]

@@ -43,13 +43,13 @@ namespace Enemies
                     nint exception;
                     // Resolving through the object's virtual table lets a native subclass override
                     // take effect instead of this class's own body.
-                    nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Enemies.EB_InCombat_Pouncer_HeldBased.NativeMethodInfoPtr_get_PathingData_Protected_Virtual_get_HeldPathingData_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                    nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Enemies.EB_InCombat_Pouncer_HeldBased.NativeMethodInfoPtr_get_PathingData_Protected_Virtual_get_HeldPathingData_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                     // A native exception comes back through exception and is rethrown here as a managed
                     // exception, before the return value is read.
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                     // The native getter returns a boxed struct; it is unboxed and copied by value,
                     // so changing the returned data does not touch the native object.
-                    return *(PouncerDataContainer.Blocks.HeldPathingData*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+                    return *(PouncerDataContainer.Blocks.HeldPathingData*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
                 }
             }
         }
@@ -66,7 +66,7 @@ namespace Enemies
             // single reference argument.
             void** array = stackalloc void*[1];
             *array = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(ai);
-            nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Enemies.EB_InCombat_Pouncer_HeldBased.NativeMethodInfoPtr_SetAI_Public_Virtual_Void_EnemyAI_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out exception);
+            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Enemies.EB_InCombat_Pouncer_HeldBased.NativeMethodInfoPtr_SetAI_Public_Virtual_Void_EnemyAI_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -121,11 +121,11 @@ namespace Enemies
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception;
             // Returns whether the native door-breaking attempt succeeded.
-            nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Enemies.EB_InCombat_Pouncer_HeldBased.NativeMethodInfoPtr_TryBrakeDoors_Private_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Enemies.EB_InCombat_Pouncer_HeldBased.NativeMethodInfoPtr_TryBrakeDoors_Private_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native bool arrives boxed and is unboxed before reading; a native exception is
             // raised on the line above, so this line only runs on success.
-            return *(bool*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(3)]

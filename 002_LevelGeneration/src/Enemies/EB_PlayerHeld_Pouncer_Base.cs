@@ -45,10 +45,10 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
       IntPtr* args = (IntPtr*) null;
       // Any native exception comes back through the out parameter and is rethrown on the next
       // line; the return pointer must not be unboxed before that check.
-      IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_get_NextDstChanageTime_Protected_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_get_NextDstChanageTime_Protected_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // A float return arrives boxed, so it is read through the unboxed data pointer.
-      return *(float*) IL2CPP.il2cpp_object_unbox(ptr);
+      return *(float*) IL2CPP.il2cpp_object_unbox(result);
     }
   }
 
@@ -60,9 +60,9 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
       IntPtr* args = (IntPtr*) null;
-      IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_get_PouncerBehaviour_Protected_get_PouncerBehaviour_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_get_PouncerBehaviour_Protected_get_PouncerBehaviour_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
-      IntPtr num = ptr;
+      IntPtr num = result;
       // A zero pointer from native code maps to null; otherwise a fresh wrapper is built on each
       // call, so two reads give different managed objects for the same native one.
       return num == IntPtr.Zero ? (PouncerBehaviour) null : new PouncerBehaviour(num);
@@ -76,7 +76,7 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
       *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
       // The native setter is private and is invoked directly by its method pointer, not through
       // virtual dispatch.
-      IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_set_PouncerBehaviour_Private_set_Void_PouncerBehaviour_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_set_PouncerBehaviour_Private_set_Void_PouncerBehaviour_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
   }
@@ -91,11 +91,11 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
       // The getter is resolved through the object's virtual table before invoking, so a native
       // subclass's override is the one that runs; the base method is abstract, so invoking the
       // stored method directly would not reach a real body.
-      IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_get_PathingData_Protected_Abstract_Virtual_New_get_HeldPathingData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_get_PathingData_Protected_Abstract_Virtual_New_get_HeldPathingData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // The result comes back boxed, so it is unboxed and copied out by value; changing the
       // returned struct does not change the native state's data.
-      return *(PouncerDataContainer.Blocks.HeldPathingData*) IL2CPP.il2cpp_object_unbox(ptr);
+      return *(PouncerDataContainer.Blocks.HeldPathingData*) IL2CPP.il2cpp_object_unbox(result);
     }
   }
 
@@ -107,7 +107,7 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
     IntPtr* args = (IntPtr*) null;
     // Dispatch is resolved on the native object's actual class, so calling this on a subclass
     // instance runs that subclass's native override.
-    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_ActivateState_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_ActivateState_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -122,7 +122,7 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
     // The argument is converted with the null-tolerant helper, so a null enemy AI is passed to
     // native code as a zero pointer rather than throwing here; what native code does with it is up
     // to the native side.
-    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_SetAI_Public_Virtual_Void_EnemyAI_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_SetAI_Public_Virtual_Void_EnemyAI_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -133,7 +133,7 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
     IntPtr exception = IntPtr.Zero;
     IntPtr* args = (IntPtr*) null;
-    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -144,7 +144,7 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
     IntPtr exception = IntPtr.Zero;
     IntPtr* args = (IntPtr*) null;
-    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_Exit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_Exit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -157,7 +157,7 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
     IntPtr* args = (IntPtr*) null;
     // This private method is invoked by its stored pointer without virtual lookup, so a subclass
     // cannot change which body runs.
-    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_CleanModifiers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_CleanModifiers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -168,7 +168,7 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
     IntPtr exception = IntPtr.Zero;
     IntPtr* args = (IntPtr*) null;
-    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_UpdateBehaviour_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_UpdateBehaviour_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -179,7 +179,7 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
     IntPtr exception = IntPtr.Zero;
     IntPtr* args = (IntPtr*) null;
-    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_UpdateDetection_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_UpdateDetection_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -192,10 +192,10 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
     IntPtr* args = (IntPtr*) null;
     // Called directly, not virtually, so overrides in subclasses are never reached through this
     // wrapper.
-    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_CanApproachTarget_Protected_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_CanApproachTarget_Protected_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
     // The boolean result arrives boxed and must be unboxed after the exception check above.
-    return *(bool*) IL2CPP.il2cpp_object_unbox(ptr);
+    return *(bool*) IL2CPP.il2cpp_object_unbox(result);
   }
 
   [CachedScanResults(RefRangeStart = 811293, RefRangeEnd = 811296, XrefRangeStart = 811281, XrefRangeEnd = 811293, MetadataInitTokenRva = 42055032, MetadataInitFlagRva = 52849340)]

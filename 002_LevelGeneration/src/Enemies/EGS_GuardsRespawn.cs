@@ -26,18 +26,18 @@ public class EGS_GuardsRespawn : EGS_Base
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(zone);
 		nint ex;
 		// Static method, so the instance argument is zero.
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(EGS_GuardsRespawn.NativeMethodInfoPtr_IsAnyPlayerInZone_Private_Static_Boolean_LG_Zone_0, 0, (void**)intPtr, out ex);
+		nint result = IL2CPP.il2cpp_runtime_invoke(EGS_GuardsRespawn.NativeMethodInfoPtr_IsAnyPlayerInZone_Private_Static_Boolean_LG_Zone_0, 0, (void**)intPtr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		// The native call returns a boxed bool, so the result is unboxed before reading; this runs
 		// only after any native exception has been rethrown.
-		return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(1), CachedScanResults(RefRangeStart = 820706, RefRangeEnd = 820707, XrefRangeStart = 820697, XrefRangeEnd = 820706, MetadataInitTokenRva = 42056464L, MetadataInitFlagRva = 52842755L)]
 	public unsafe EGS_GuardsRespawn() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EGS_GuardsRespawn>.NativeClassPtr))
 	{
 		nint ex;
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(EGS_GuardsRespawn.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
+		nint result = IL2CPP.il2cpp_runtime_invoke(EGS_GuardsRespawn.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -48,7 +48,7 @@ public class EGS_GuardsRespawn : EGS_Base
 		nint ex;
 		// The method is resolved against the object's runtime class, so a native override in a
 		// derived class runs instead of this one.
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, EGS_GuardsRespawn.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), intPtr, null, out ex);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, EGS_GuardsRespawn.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), intPtr, null, out ex);
 		// Native exceptions surface here as managed exceptions; the return value of a void method
 		// is ignored.
 		Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -61,7 +61,7 @@ public class EGS_GuardsRespawn : EGS_Base
 		nint ex;
 		// Same virtual dispatch as Enter; each call resolves the method again rather than caching
 		// it.
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, EGS_GuardsRespawn.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), intPtr, null, out ex);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, EGS_GuardsRespawn.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), intPtr, null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 

@@ -42,7 +42,7 @@ public class ES_ScreamBase<TPacketType> : ES_ScreamBase where TPacketType : new(
 		IntPtr exception = default(IntPtr);
 		void** intPtr2 = null;
 		// Virtual lookup, so a subclass's native CaptureToBuffer runs when one exists.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CaptureToBuffer_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CaptureToBuffer_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -54,7 +54,7 @@ public class ES_ScreamBase<TPacketType> : ES_ScreamBase where TPacketType : new(
 		IntPtr exception = default(IntPtr);
 		void** intPtr2 = null;
 		// Called directly, without a virtual lookup, so only this class's native body runs.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryPropagateTargetFull_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryPropagateTargetFull_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -65,7 +65,7 @@ public class ES_ScreamBase<TPacketType> : ES_ScreamBase where TPacketType : new(
 	{
 		IntPtr exception = default(IntPtr);
 		void** intPtr2 = null;
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

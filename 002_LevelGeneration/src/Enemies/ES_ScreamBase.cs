@@ -34,7 +34,7 @@ public class ES_ScreamBase : ES_Base
 		void** intPtr2 = null;
 		// The slot is looked up on the live object, so a native subclass override runs instead of
 		// this class's body.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ActivateState_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ActivateState_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
 		// Turns a native exception reported through the out pointer into a managed throw.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -50,7 +50,7 @@ public class ES_ScreamBase : ES_Base
 	{
 		IntPtr exception = default(IntPtr);
 		void** intPtr2 = null;
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

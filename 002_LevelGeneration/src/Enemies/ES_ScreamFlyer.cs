@@ -56,7 +56,7 @@ public class ES_ScreamFlyer : ES_ScreamBase<pES_EnemyScreamFlyerTrigger>
 		void** intPtr2 = null;
 		// Virtual lookup keeps the dispatch on the object's runtime native type, which may be a
 		// further subclass.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ActivateState_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ActivateState_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -69,7 +69,7 @@ public class ES_ScreamFlyer : ES_ScreamBase<pES_EnemyScreamFlyerTrigger>
 		void** intPtr2 = null;
 		// Same virtual dispatch as ActivateState, so the native per-frame Update on the live
 		// object runs.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -81,7 +81,7 @@ public class ES_ScreamFlyer : ES_ScreamBase<pES_EnemyScreamFlyerTrigger>
 		IntPtr exception = default(IntPtr);
 		void** intPtr2 = null;
 		// Dispatched through the object's native virtual slot, like Update.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SyncUpdate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SyncUpdate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -94,7 +94,7 @@ public class ES_ScreamFlyer : ES_ScreamBase<pES_EnemyScreamFlyerTrigger>
 		IntPtr exception = default(IntPtr);
 		void** intPtr2 = null;
 		// No virtual lookup here, so no subclass override can take its place.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CommonUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CommonUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -105,7 +105,7 @@ public class ES_ScreamFlyer : ES_ScreamBase<pES_EnemyScreamFlyerTrigger>
 	{
 		IntPtr exception = default(IntPtr);
 		void** intPtr2 = null;
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -423,9 +423,9 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 		void* ptr = default(void*);
 		// The native call returns a boxed bool, which is unboxed and read as one byte. The lookup
 		// resolves the override on the runtime type first.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_IsTargetValid_Protected_Virtual_Boolean_0), Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_IsTargetValid_Protected_Virtual_Boolean_0), Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(18)]
@@ -434,9 +434,9 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 	{
 		void* ptr = default(void*);
 		// Same boxed-bool return path as IsTargetValid, also resolved virtually.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_AbilityIsDone_Protected_Virtual_Boolean_0), Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_AbilityIsDone_Protected_Virtual_Boolean_0), Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]
@@ -492,9 +492,9 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 	{
 		void* ptr = default(void*);
 		// Unboxed from the boxed native result, the same way as the other bool methods.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_DamageShouldTriggerHitreact_Public_Virtual_Boolean_0), Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_DamageShouldTriggerHitreact_Public_Virtual_Boolean_0), Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(1)]

@@ -222,7 +222,7 @@ public class EnemyTransformSync : MonoBehaviour
 			*intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 			// Any exception thrown inside the native method comes back through the out pointer
 			// instead of unwinding through this frame.
-			IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.NativeMethodInfoPtr_add_DataReceived_Public_add_Void_Action_1_pEnemyTransformData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+			IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.NativeMethodInfoPtr_add_DataReceived_Public_add_Void_Action_1_pEnemyTransformData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
 			// Rethrows that native exception as a managed one. With no exception the call returns
 			// normally.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -239,7 +239,7 @@ public class EnemyTransformSync : MonoBehaviour
 			IntPtr exception;
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.NativeMethodInfoPtr_remove_DataReceived_Public_rem_Void_Action_1_pEnemyTransformData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+			IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.NativeMethodInfoPtr_remove_DataReceived_Public_rem_Void_Action_1_pEnemyTransformData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -253,7 +253,7 @@ public class EnemyTransformSync : MonoBehaviour
 			IntPtr exception;
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(enemyAgent);
-			IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.NativeMethodInfoPtr_Setup_Public_Void_EnemyAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+			IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.NativeMethodInfoPtr_Setup_Public_Void_EnemyAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -265,7 +265,7 @@ public class EnemyTransformSync : MonoBehaviour
 			IntPtr exception;
 			// No arguments, so a null argument array is passed.
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.NativeMethodInfoPtr_CaptureToBufferFallback_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+			IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.NativeMethodInfoPtr_CaptureToBufferFallback_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -276,7 +276,7 @@ public class EnemyTransformSync : MonoBehaviour
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.NativeMethodInfoPtr_CaptureToBuffer_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+			IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.NativeMethodInfoPtr_CaptureToBuffer_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -289,7 +289,7 @@ public class EnemyTransformSync : MonoBehaviour
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.NativeMethodInfoPtr_Update_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+			IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.NativeMethodInfoPtr_Update_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -302,7 +302,7 @@ public class EnemyTransformSync : MonoBehaviour
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.NativeMethodInfoPtr_OnDestroy_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+			IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.NativeMethodInfoPtr_OnDestroy_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -312,7 +312,7 @@ public class EnemyTransformSync : MonoBehaviour
 		{
 			IntPtr exception;
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+			IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
 			// A failing native constructor surfaces here as a managed exception after the native
 			// object has already been allocated.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -405,7 +405,7 @@ public class EnemyTransformSync : MonoBehaviour
 			{
 				IntPtr exception;
 				IntPtr* intPtr2 = null;
-				IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.__c.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.__c.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 

@@ -27,11 +27,11 @@ public class FlyingEnemyBehaviourProxy : Il2CppSystem.Object
 		// their values.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(targetAI);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryCheckPortalTraversal_Public_Boolean_EnemyAI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryCheckPortalTraversal_Public_Boolean_EnemyAI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 		// The unbox only runs after the exception check, so a native failure throws rather than
 		// returning false.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(2392)]

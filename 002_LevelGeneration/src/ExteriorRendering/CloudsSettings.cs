@@ -21,11 +21,11 @@ namespace ExteriorRendering
 			get
 			{
 				IntPtr exception;
-				IntPtr num = IL2CPP.il2cpp_runtime_invoke(CloudsSettings.NativeMethodInfoPtr_get_instance_Public_Static_get_CloudsSettings_0, IntPtr.Zero, (void**)null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(CloudsSettings.NativeMethodInfoPtr_get_instance_Public_Static_get_CloudsSettings_0, IntPtr.Zero, (void**)null, out exception);
 				// A native exception is reported through exception rather than thrown. This call
 				// turns it into a managed exception before the result is used.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				IntPtr intPtr2 = num;
+				IntPtr intPtr2 = result;
 				CloudsSettings cloudsSettings;
 				// A zero pointer means no instance is set and becomes null. Otherwise a new
 				// wrapper is created on every read, so two reads give distinct managed objects for

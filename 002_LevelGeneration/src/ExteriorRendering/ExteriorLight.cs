@@ -43,12 +43,12 @@ namespace ExteriorRendering
 				IntPtr exc = default(IntPtr);
 				// The getter is private on the native side; this wrapper reaches it through its
 				// method pointer with no instance and no arguments.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExteriorLight.NativeMethodInfoPtr_get_LightningIsActive_Private_Static_get_Boolean_0, IntPtr.Zero, null, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExteriorLight.NativeMethodInfoPtr_get_LightningIsActive_Private_Static_get_Boolean_0, IntPtr.Zero, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The call returns a boxed bool, so the value is read through the unboxed pointer.
 				// This must come after the exception check, because a failed call leaves nothing
 				// valid to unbox.
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 

@@ -23,7 +23,7 @@ namespace FX_EffectSystem
 			void** ptr = null;
 			// Loading happens entirely on the native side; this wrapper only forwards the call and
 			// rethrows native errors.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FX_EffectBundle.NativeMethodInfoPtr_Load_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(FX_EffectBundle.NativeMethodInfoPtr_Load_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -67,7 +67,7 @@ namespace FX_EffectSystem
 		{
 			IntPtr exception;
 			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FX_EffectBundle.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(FX_EffectBundle.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -23,18 +23,18 @@ namespace FX_EffectSystem
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
 				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FX_SimplePointLight.NativeMethodInfoPtr_get_Light_Public_get_EffectLight_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(FX_SimplePointLight.NativeMethodInfoPtr_get_Light_Public_get_EffectLight_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				EffectLight effectLight;
 				// A null native result maps to null; otherwise a fresh wrapper is created each
 				// call, so two reads can give distinct managed objects for one native light.
-				if (intPtr2 == IntPtr.Zero)
+				if (result == IntPtr.Zero)
 				{
 					effectLight = null;
 				}
 				else
 				{
-					effectLight = new EffectLight(intPtr2);
+					effectLight = new EffectLight(result);
 				}
 				return effectLight;
 			}
@@ -51,7 +51,7 @@ namespace FX_EffectSystem
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
 			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FX_SimplePointLight.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(FX_SimplePointLight.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -62,7 +62,7 @@ namespace FX_EffectSystem
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
 			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FX_SimplePointLight.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(FX_SimplePointLight.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -77,7 +77,7 @@ namespace FX_EffectSystem
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
 			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FX_SimplePointLight.NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(FX_SimplePointLight.NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -88,7 +88,7 @@ namespace FX_EffectSystem
 		{
 			IntPtr exception;
 			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FX_SimplePointLight.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(FX_SimplePointLight.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

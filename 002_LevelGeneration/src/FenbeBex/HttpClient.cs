@@ -277,11 +277,11 @@ public abstract class HttpClient : Il2CppSystem.Object
         // decided there.
         args[2] = IL2CPP.Il2CppObjectBaseToPtr(payload);
         // The target is static, so the instance pointer is zero.
-        var intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateRequest_Private_Static_UnityWebRequest_String_String_Object_0, IntPtr.Zero, (void**)args, out IntPtr exc);
+        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateRequest_Private_Static_UnityWebRequest_String_String_Object_0, IntPtr.Zero, (void**)args, out IntPtr exc);
         // Native exceptions come back through the out parameter and are rethrown here as managed
         // exceptions before the result is used.
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return intPtr != IntPtr.Zero ? new UnityWebRequest(intPtr) : null;
+        return result != IntPtr.Zero ? new UnityWebRequest(result) : null;
     }
 
     [CallerCount(3)]
@@ -292,9 +292,9 @@ public abstract class HttpClient : Il2CppSystem.Object
         args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(payload);
         // The payload is serialized by the native method, so whatever settings the native side
         // applies take effect here, not any managed settings.
-        var intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Serialize_Private_Static_String_Object_0, IntPtr.Zero, (void**)args, out IntPtr exception);
+        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Serialize_Private_Static_String_Object_0, IntPtr.Zero, (void**)args, out IntPtr exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-        return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr);
+        return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
     }
 
     [CallerCount(0)]
@@ -305,11 +305,11 @@ public abstract class HttpClient : Il2CppSystem.Object
         args[0] = IL2CPP.ManagedStringToIl2Cpp(uri);
         args[1] = IL2CPP.ManagedStringToIl2Cpp(method);
         args[2] = IL2CPP.Il2CppObjectBaseToPtr(payload);
-        var intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendRequest_Private_Static_IEnumerator_String_String_Object_0, IntPtr.Zero, (void**)args, out IntPtr exc);
+        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendRequest_Private_Static_IEnumerator_String_String_Object_0, IntPtr.Zero, (void**)args, out IntPtr exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The returned object is wrapped as a plain native enumerator; to reach the state machine
         // fields, cast it to the nested wrapper type.
-        return intPtr != IntPtr.Zero ? new Il2CppSystem.Collections.IEnumerator(intPtr) : null;
+        return result != IntPtr.Zero ? new Il2CppSystem.Collections.IEnumerator(result) : null;
     }
 
     [CallerCount(15)]

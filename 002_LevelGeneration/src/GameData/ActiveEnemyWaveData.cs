@@ -54,11 +54,11 @@ public class ActiveEnemyWaveData : Il2CppSystem.Object
 		get
 		{
 			IntPtr exception = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasActiveEnemyWave_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasActiveEnemyWave_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native bool is read as a single byte through the unboxed pointer. The managed
 			// and native sizes for bool must agree for this to hold.
-			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -68,11 +68,11 @@ public class ActiveEnemyWaveData : Il2CppSystem.Object
 		get
 		{
 			IntPtr exception = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EnemyGroupInfrontOfDoor_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EnemyGroupInfrontOfDoor_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The value is read as an unsigned 32-bit integer, so it is never negative. Converting
 			// it to int could overflow.
-			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(uint*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -82,9 +82,9 @@ public class ActiveEnemyWaveData : Il2CppSystem.Object
 		get
 		{
 			IntPtr exception = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EnemyGroupInArea_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EnemyGroupInArea_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(uint*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -94,9 +94,9 @@ public class ActiveEnemyWaveData : Il2CppSystem.Object
 		get
 		{
 			IntPtr exception = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EnemyGroupsInArea_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EnemyGroupsInArea_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -110,7 +110,7 @@ public class ActiveEnemyWaveData : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ActiveEnemyWaveData>.NativeClassPtr))
 	{
 		IntPtr exception = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

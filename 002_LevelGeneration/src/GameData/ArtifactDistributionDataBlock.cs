@@ -56,13 +56,13 @@ namespace GameData
 				IntPtr* ptr = null;
 				// The getter takes no arguments, so a null argument array is passed; the result
 				// comes back boxed and must be unboxed.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BasicWeight_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BasicWeight_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 				// A native exception is reported through the out pointer and rethrown here;
 				// skipping this would unbox a result that was never produced.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Reads the float straight out of the boxed value; this holds only while the
 				// native getter returns a single-precision value.
-				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -74,9 +74,9 @@ namespace GameData
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
 				IntPtr* ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AdvancedWeight_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AdvancedWeight_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -88,9 +88,9 @@ namespace GameData
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
 				IntPtr* ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpecializedWeight_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpecializedWeight_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -105,7 +105,7 @@ namespace GameData
 		{
 			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -118,7 +118,7 @@ namespace GameData
 		{
 			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Static_Void_0, IntPtr.Zero, (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Static_Void_0, IntPtr.Zero, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -133,11 +133,11 @@ namespace GameData
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetWeights_Public_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetWeights_Public_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero native result maps to null rather than an empty array, so callers must check
 			// for null.
-			return (intPtr2 != IntPtr.Zero) ? new Il2CppStructArray<float>(intPtr2) : null;
+			return (result != IntPtr.Zero) ? new Il2CppStructArray<float>(result) : null;
 		}
 
 		/// <summary>

@@ -37,11 +37,11 @@ public class AtmosphereDataBlock : GameDataBlockBase<AtmosphereDataBlock>
 			// before any native invoke is attempted.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightColor_Public_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightColor_Public_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The getter returns a boxed Color; unboxing yields a pointer into the box, so the
 			// value is copied out here before the box can be collected.
-			return *(Color*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(Color*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -52,9 +52,9 @@ public class AtmosphereDataBlock : GameDataBlockBase<AtmosphereDataBlock>
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlanetAlbedo_Public_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlanetAlbedo_Public_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(Color*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(Color*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -66,7 +66,7 @@ public class AtmosphereDataBlock : GameDataBlockBase<AtmosphereDataBlock>
 		// Creates the native object first via the chained constructor, then runs its managed
 		// constructor on it; a native exception surfaces as a managed one.
 		IntPtr exception;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -76,7 +76,7 @@ public class AtmosphereDataBlock : GameDataBlockBase<AtmosphereDataBlock>
 	{
 		IntPtr exception;
 		// Static native method, so the instance pointer is zero.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Static_Void_0, IntPtr.Zero, null, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -44,7 +44,7 @@ namespace GameData
 			IntPtr exception = default(IntPtr);
 			// The method is resolved through the object's virtual table rather than invoked
 			// directly, so an override in a native subclass runs instead of this base body.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnPostSetup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnPostSetup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			// Rethrows any exception raised inside the native method as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary((IntPtr)(void*)exception);
 		}
@@ -57,7 +57,7 @@ namespace GameData
 			IntPtr exception = default(IntPtr);
 			// Resolved virtually for the same reason as OnPostSetup, so subclass overrides of the
 			// load hook are honoured.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnPostLoad_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnPostLoad_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary((IntPtr)(void*)exception);
 		}
 
@@ -69,11 +69,11 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpawnsPerZone_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpawnsPerZone_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary((IntPtr)(void*)exception);
 				// The native call returns a boxed int; unboxing yields a pointer to the value,
 				// which is dereferenced to copy it out.
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -89,7 +89,7 @@ namespace GameData
 				// is null.
 				void** ptr = stackalloc void*[(int)(uint)(nint)1];
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SpawnData_Public_set_Void_List_1_BigPickupSpawnData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SpawnData_Public_set_Void_List_1_BigPickupSpawnData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary((IntPtr)(void*)exception);
 			}
 			[CallerCount(0)]
@@ -97,12 +97,12 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpawnData_Public_get_List_1_BigPickupSpawnData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpawnData_Public_get_List_1_BigPickupSpawnData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary((IntPtr)(void*)exception);
                 // A zero native pointer maps to null rather than an empty list; any non-zero
                 // pointer gets a fresh managed wrapper on each read, so two reads give two wrapper
                 // objects over the same native list.
-                return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.List<BigPickupSpawnData>(intPtr2) : null;
+                return (result != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.List<BigPickupSpawnData>(result) : null;
             }
 		}
 
@@ -117,7 +117,7 @@ namespace GameData
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BigPickupDistributionDataBlock>.NativeClassPtr))
 		{
 			IntPtr exception = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary((IntPtr)(void*)exception);
 		}
 
@@ -127,7 +127,7 @@ namespace GameData
 		{
 			IntPtr exception = default(IntPtr);
 			// Static method, so the instance argument is a zero pointer.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary((IntPtr)(void*)exception);
 		}
 

@@ -57,13 +57,13 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 			IntPtr exception = (IntPtr)0;
 			void** ptr2 = null;
 			// A getter takes no arguments, so a null argument array is passed.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Condition_Public_get_BoosterCondition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Condition_Public_get_BoosterCondition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
 			// A native exception is stored in exception rather than thrown, and is raised here as a
 			// managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native getter returns the enum boxed, so the value is read out of the unboxed
 			// data.
-			return *(BoosterCondition*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(BoosterCondition*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -75,11 +75,11 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = (IntPtr)0;
 			void** ptr2 = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PublicShortName_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PublicShortName_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Wraps the boxed LocalizedText the native getter returned; the wrapper refers to that
 			// box, not to the field.
-			return new LocalizedText(intPtr);
+			return new LocalizedText(result);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -102,9 +102,9 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = (IntPtr)0;
 			void** ptr2 = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PublicName_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PublicName_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return new LocalizedText(intPtr);
+			return new LocalizedText(result);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 767327, XrefRangeEnd = 767328, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -127,9 +127,9 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = (IntPtr)0;
 			void** ptr2 = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Description_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Description_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return new LocalizedText(intPtr);
+			return new LocalizedText(result);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 767328, XrefRangeEnd = 767329, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -153,10 +153,10 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = (IntPtr)0;
 			void** ptr2 = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IconPath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IconPath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A null native string converts to null.
-			return IL2CPP.Il2CppStringToManaged(intPtr);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -37,11 +37,11 @@ public class BuildLayerFromData : Il2CppSystem.Object
 		[CallerCount(0)]
 		get
 		{
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LayerType_Public_get_LG_LayerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LayerType_Public_get_LG_LayerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The enum is returned boxed and copied out by unboxing, so the native layout of
 			// LG_LayerType must match the managed enum.
-			return *(LG_LayerType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(LG_LayerType*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -53,9 +53,9 @@ public class BuildLayerFromData : Il2CppSystem.Object
 		[CallerCount(0)]
 		get
 		{
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Zone_Public_get_eLocalZoneIndex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Zone_Public_get_eLocalZoneIndex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(eLocalZoneIndex*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(eLocalZoneIndex*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 

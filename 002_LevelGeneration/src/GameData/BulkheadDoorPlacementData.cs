@@ -35,11 +35,11 @@ public class BulkheadDoorPlacementData : FunctionPlacementData
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ZoneIndex_Public_get_eLocalZoneIndex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ZoneIndex_Public_get_eLocalZoneIndex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The enum comes back boxed and is unboxed in place. This assumes the managed enum has
 			// the same underlying size as the native one.
-			return *(eLocalZoneIndex*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(eLocalZoneIndex*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 

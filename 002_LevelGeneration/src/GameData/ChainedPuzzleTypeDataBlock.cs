@@ -36,7 +36,7 @@ public class ChainedPuzzleTypeDataBlock : GameDataBlockBase<ChainedPuzzleTypeDat
 			*arguments = IL2CPP.ManagedStringToIl2Cpp(value);
 			// Any native exception is returned through exception rather than thrown, so it must be
 			// checked right after the call.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Prefab_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Prefab_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		[CallerCount(3)]
@@ -45,9 +45,9 @@ public class ChainedPuzzleTypeDataBlock : GameDataBlockBase<ChainedPuzzleTypeDat
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Prefab_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Prefab_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return IL2CPP.Il2CppStringToManaged(intPtr2);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 
@@ -61,7 +61,7 @@ public class ChainedPuzzleTypeDataBlock : GameDataBlockBase<ChainedPuzzleTypeDat
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ChainedPuzzleTypeDataBlock>.NativeClassPtr))
 	{
 		IntPtr exception = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -71,7 +71,7 @@ public class ChainedPuzzleTypeDataBlock : GameDataBlockBase<ChainedPuzzleTypeDat
 	{
 		IntPtr exception = default(IntPtr);
 		// Static native method, so the instance pointer passed is zero.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -32,7 +32,7 @@ namespace GameData
                 // before the call.
                 IntPtr* ptr = stackalloc IntPtr[(int)(uint)1];
                 *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_set_Command_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_set_Command_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
                 // A native exception reported through the out pointer is rethrown here as a
                 // managed exception.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -45,10 +45,10 @@ namespace GameData
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                 IntPtr exception;
                 IntPtr* ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_get_Command_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_get_Command_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native string is copied into a new managed string, so each read allocates.
-                return IL2CPP.Il2CppStringToManaged(intPtr2);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -62,7 +62,7 @@ namespace GameData
                 IntPtr exception;
                 IntPtr* ptr = stackalloc IntPtr[(int)(uint)1];
                 *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)value));
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_set_CommandDesc_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_set_CommandDesc_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -72,10 +72,10 @@ namespace GameData
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                 IntPtr exception;
                 void* ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_get_CommandDesc_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_get_CommandDesc_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The returned pointer is a boxed value, wrapped as a new LocalizedText each time.
-                return new LocalizedText(intPtr2);
+                return new LocalizedText(result);
             }
         }
 
@@ -163,11 +163,11 @@ namespace GameData
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                 IntPtr exception;
                 void* ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_get_SpecialCommandRule_Public_get_TERM_CommandRule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_get_SpecialCommandRule_Public_get_TERM_CommandRule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native getter returns the rule boxed, so the value is read out of the box by
                 // copy; later changes to the returned struct never reach the native object.
-                return *(LevelGeneration.TERM_CommandRule*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(LevelGeneration.TERM_CommandRule*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -179,7 +179,7 @@ namespace GameData
         {
             IntPtr exception;
             void* ptr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

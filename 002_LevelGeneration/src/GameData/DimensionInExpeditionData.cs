@@ -21,13 +21,13 @@ public class DimensionInExpeditionData : Il2CppSystem.Object
 			void* ptr2 = null;
 			// Calls the native getter with no arguments. The result comes back boxed and has to be
 			// unboxed before the value can be read.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DimensionIndex_Public_get_eDimensionIndex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DimensionIndex_Public_get_eDimensionIndex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
 			// Turns a native exception into a managed one before the result is used. Without this
 			// step a failed call would be unboxed as if it had succeeded.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Unboxing yields a pointer into the boxed object's data. It is dereferenced at once
 			// as the property type, so that type must match the native return type.
-			IntPtr num = IL2CPP.il2cpp_object_unbox(intPtr);
+			IntPtr num = IL2CPP.il2cpp_object_unbox(result);
 			return *(eDimensionIndex*)(void*)num;
 		}
 	}
@@ -39,9 +39,9 @@ public class DimensionInExpeditionData : Il2CppSystem.Object
 		{
 			IntPtr exc = default(IntPtr);
 			void* ptr2 = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DimensionData_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DimensionData_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr num = IL2CPP.il2cpp_object_unbox(intPtr);
+			IntPtr num = IL2CPP.il2cpp_object_unbox(result);
 			return *(uint*)(void*)num;
 		}
 	}
@@ -53,9 +53,9 @@ public class DimensionInExpeditionData : Il2CppSystem.Object
 		{
 			IntPtr exc = default(IntPtr);
 			void* ptr2 = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Enabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Enabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr num = IL2CPP.il2cpp_object_unbox(intPtr);
+			IntPtr num = IL2CPP.il2cpp_object_unbox(result);
 			return *(bool*)(void*)num;
 		}
 	}
@@ -196,9 +196,9 @@ public class GearPicker : Il2CppSystem.Object
 			void* ptr2 = null;
 			// Same call, check and unbox sequence as the other getters. Skipping the exception
 			// check would unbox an invalid result.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StandardGear_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StandardGear_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr num = IL2CPP.il2cpp_object_unbox(intPtr);
+			IntPtr num = IL2CPP.il2cpp_object_unbox(result);
 			return *(uint*)(void*)num;
 		}
 	}
@@ -210,9 +210,9 @@ public class GearPicker : Il2CppSystem.Object
 		{
 			IntPtr exc = default(IntPtr);
 			void* ptr2 = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpecialGear_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpecialGear_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr num = IL2CPP.il2cpp_object_unbox(intPtr);
+			IntPtr num = IL2CPP.il2cpp_object_unbox(result);
 			return *(uint*)(void*)num;
 		}
 	}
@@ -224,9 +224,9 @@ public class GearPicker : Il2CppSystem.Object
 		{
 			IntPtr exc = default(IntPtr);
 			void* ptr2 = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ToolGear_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ToolGear_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr num = IL2CPP.il2cpp_object_unbox(intPtr);
+			IntPtr num = IL2CPP.il2cpp_object_unbox(result);
 			return *(uint*)(void*)num;
 		}
 	}
@@ -238,9 +238,9 @@ public class GearPicker : Il2CppSystem.Object
 		{
 			IntPtr exc = default(IntPtr);
 			void* ptr2 = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MeleeGear_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MeleeGear_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr num = IL2CPP.il2cpp_object_unbox(intPtr);
+			IntPtr num = IL2CPP.il2cpp_object_unbox(result);
 			return *(uint*)(void*)num;
 		}
 	}

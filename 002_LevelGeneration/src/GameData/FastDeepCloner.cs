@@ -113,10 +113,10 @@ public class FastDeepCloner : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Uses the per-T closed method, not the open one stored in the static field.
-        System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Clone_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Clone_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // Converts the returned pointer to T, covering both reference and value types.
-        return IL2CPP.PointerToValueGeneric<T>(ptr, false, true);
+        return IL2CPP.PointerToValueGeneric<T>(result, false, true);
     }
 
     [CallerCount(4)]

@@ -135,11 +135,11 @@ public class FunctionPlacementData : Il2CppSystem.Object
 	get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint val = IL2CPP.il2cpp_runtime_invoke(FunctionPlacementData.NativeMethodInfoPtr_get_AreaSeedOffset_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(FunctionPlacementData.NativeMethodInfoPtr_get_AreaSeedOffset_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native invoke returns a boxed int, so the result must be unboxed before reading;
 			// reading the returned pointer directly would give the box address, not the value.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 }
 	public unsafe int MarkerSeedOffset
@@ -148,9 +148,9 @@ public class FunctionPlacementData : Il2CppSystem.Object
 	get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint val = IL2CPP.il2cpp_runtime_invoke(FunctionPlacementData.NativeMethodInfoPtr_get_MarkerSeedOffset_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(FunctionPlacementData.NativeMethodInfoPtr_get_MarkerSeedOffset_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 }
 	

@@ -101,7 +101,7 @@ public class GD_PropertyFilterInvertedAttribute : Il2CppSystem.Attribute
 		IntPtr ppObjectHandle;
 		// The this(...) chain has already allocated the native object. This call runs the native
 		// constructor body on it.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Object_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ppObjectHandle);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Object_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ppObjectHandle);
 		// A native exception is rethrown here as a managed exception, so a failed constructor
 		// never returns silently.
 		Il2CppException.RaiseExceptionIfNecessary(ppObjectHandle);
@@ -119,7 +119,7 @@ public class GD_PropertyFilterInvertedAttribute : Il2CppSystem.Attribute
 		ptr[2] = IL2CPP.ManagedStringToIl2Cpp(propertyName2);
 		ptr[3] = Il2CppObjectBaseToPtr(filterValue2);
 		IntPtr ppObjectHandle;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Object_String_Object_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ppObjectHandle);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Object_String_Object_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ppObjectHandle);
 		Il2CppException.RaiseExceptionIfNecessary(ppObjectHandle);
 	}
 
@@ -137,7 +137,7 @@ public class GD_PropertyFilterInvertedAttribute : Il2CppSystem.Attribute
 		ptr[4] = IL2CPP.ManagedStringToIl2Cpp(propertyName3);
 		ptr[5] = Il2CppObjectBaseToPtr(filterValue3);
 		IntPtr ppObjectHandle;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Object_String_Object_String_Object_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ppObjectHandle);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Object_String_Object_String_Object_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ppObjectHandle);
 		Il2CppException.RaiseExceptionIfNecessary(ppObjectHandle);
 	}
 

@@ -130,11 +130,11 @@ public class GameDataBlockWrapperStripped<T> : Il2CppSystem.Object where T : Gam
 			IntPtr ppObjectHandle;
 			// The runtime hands back value-type results boxed, so the uint is read out of the box
 			// below.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LastPersistentID_Public_get_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), null, out ppObjectHandle);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LastPersistentID_Public_get_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), null, out ppObjectHandle);
 			Il2CppException.RaiseExceptionIfNecessary(ppObjectHandle);
 			// Reads the raw 32-bit value from the unboxed data. No conversion is needed because
 			// the native field is also a uint.
-			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -146,7 +146,7 @@ public class GameDataBlockWrapperStripped<T> : Il2CppSystem.Object where T : Gam
 		IntPtr ppObjectHandle;
 		// The this(...) chain allocates the object; this call runs the native parameterless
 		// constructor on it.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, out ppObjectHandle);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, out ppObjectHandle);
 		Il2CppException.RaiseExceptionIfNecessary(ppObjectHandle);
 	}
 

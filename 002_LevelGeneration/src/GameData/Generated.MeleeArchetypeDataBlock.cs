@@ -241,7 +241,7 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 			*param = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
 			// The result is ignored because the native setter returns void. Only the exception
 			// pointer matters.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PublicName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PublicName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			// Rethrows a native exception from the setter as a managed one. Without this check, a
 			// failed set would go unnoticed.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -263,13 +263,13 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 			void** param = null;
 			// Value-type results come back from the runtime invoke boxed in a native object, so
 			// the pointer refers to a box and not to the value itself.
-			IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NoiseLevel_Public_get_DamageNoiseLevel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NoiseLevel_Public_get_DamageNoiseLevel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			// This check must come before the unbox. When an exception was raised, the pointer is
 			// not a valid box, and dereferencing it would read invalid memory.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Unboxing gives the address of the value inside the box. Dereferencing it copies the
 			// enum out, so the returned value does not track later changes.
-			return *(DamageNoiseLevel*)(void*)IL2CPP.il2cpp_object_unbox(pointer);
+			return *(DamageNoiseLevel*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -286,11 +286,11 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 			IntPtr exc = default(IntPtr);
 			void** param = null;
 			// The float result is returned boxed and must be unboxed before it is read.
-			IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChargedAttackDamage_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChargedAttackDamage_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			// This must come before the unbox, for the same reason as in the other getters: on
 			// failure, the pointer is not a box.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(pointer);
+			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -305,9 +305,9 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** param = null;
-			IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightAttackDamage_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightAttackDamage_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(pointer);
+			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -323,9 +323,9 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** param = null;
-			IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightStaggerMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightStaggerMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(pointer);
+			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -340,9 +340,9 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** param = null;
-			IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChargedStaggerMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChargedStaggerMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(pointer);
+			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -357,9 +357,9 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** param = null;
-			IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightPrecisionMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightPrecisionMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(pointer);
+			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -374,9 +374,9 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** param = null;
-			IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChargedPrecisionMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChargedPrecisionMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(pointer);
+			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -391,9 +391,9 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** param = null;
-			IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightEnvironmentMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightEnvironmentMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(pointer);
+			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -408,9 +408,9 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** param = null;
-			IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChargedEnvironmentMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChargedEnvironmentMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(pointer);
+			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -425,9 +425,9 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** param = null;
-			IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightBackstabberMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightBackstabberMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(pointer);
+			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -442,9 +442,9 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** param = null;
-			IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChargedBackstabberMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChargedBackstabberMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(pointer);
+			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -459,9 +459,9 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** param = null;
-			IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightSleeperMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightSleeperMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(pointer);
+			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -476,9 +476,9 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** param = null;
-			IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChargedSleeperMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChargedSleeperMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(pointer);
+			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -493,10 +493,10 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** param = null;
-			IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SkipLimbDestruction_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SkipLimbDestruction_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Unboxes one byte. Any nonzero byte reads as true.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(pointer);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -511,9 +511,9 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** param = null;
-			IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CameraDamageRayLength_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CameraDamageRayLength_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(pointer);
+			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -528,9 +528,9 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** param = null;
-			IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AttackSphereRadius_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AttackSphereRadius_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(pointer);
+			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -545,9 +545,9 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** param = null;
-			IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PushDamageSphereRadius_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PushDamageSphereRadius_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(pointer);
+			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -562,9 +562,9 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** param = null;
-			IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanHitMultipleEnemies_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanHitMultipleEnemies_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(pointer);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -579,9 +579,9 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** param = null;
-			IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EvaluateHoldBeforeAttack_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EvaluateHoldBeforeAttack_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(pointer);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -596,9 +596,9 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** param = null;
-			IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayImpactEffect_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayImpactEffect_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(pointer);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -614,9 +614,9 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** param = null;
-			IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllowRunningWhenCharging_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllowRunningWhenCharging_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(pointer);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -631,9 +631,9 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** param = null;
-			IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerRunSpeedMultiWhileCharging_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerRunSpeedMultiWhileCharging_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(pointer);
+			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -648,9 +648,9 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** param = null;
-			IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MeleeAnimationSet_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MeleeAnimationSet_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(pointer);
+			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -666,9 +666,9 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** param = null;
-			IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MeleeSFXSet_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MeleeSFXSet_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(pointer);
+			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -684,11 +684,11 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** param = null;
-			IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChargedAttackStaminaCost_Public_get_ActionCost_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChargedAttackStaminaCost_Public_get_ActionCost_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Copies the whole struct out of the box. Its layout must match the native type, or
 			// the fields will read at the wrong offsets.
-			return *(PlayerStamina.ActionCost*)(void*)IL2CPP.il2cpp_object_unbox(pointer);
+			return *(PlayerStamina.ActionCost*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -703,9 +703,9 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** param = null;
-			IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightAttackStaminaCost_Public_get_ActionCost_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightAttackStaminaCost_Public_get_ActionCost_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(PlayerStamina.ActionCost*)(void*)IL2CPP.il2cpp_object_unbox(pointer);
+			return *(PlayerStamina.ActionCost*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -720,9 +720,9 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** param = null;
-			IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PushStaminaCost_Public_get_ActionCost_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PushStaminaCost_Public_get_ActionCost_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(PlayerStamina.ActionCost*)(void*)IL2CPP.il2cpp_object_unbox(pointer);
+			return *(PlayerStamina.ActionCost*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -736,7 +736,7 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		IntPtr exc = default(IntPtr);
 		void** param = null;
 		// IntPtr.Zero stands in for the instance because the target method is static.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Static_Void_0, IntPtr.Zero, param, out exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Static_Void_0, IntPtr.Zero, param, out exc);
 		// Rethrows any native exception raised during Setup.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -872,7 +872,7 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		void** param = null;
 		// Calls the native constructor on the new instance. The result is ignored because the
 		// constructor returns void.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 		// Rethrows a failure from the native constructor. The managed wrapper still holds the
 		// allocated object.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

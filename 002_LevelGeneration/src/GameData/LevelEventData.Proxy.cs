@@ -54,13 +54,13 @@ public class LevelEventData : Il2CppSystem.Object
 			nint exc = default(nint);
 			// A null argument array, because the getter takes no parameters.
 			nint* ptr = null;
-			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Delay_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Delay_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			// A managed exception thrown by the native getter is rethrown here as a managed
 			// exception, so the unbox below never runs on a failed call.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns value types boxed, so the float is read from inside the boxed
 			// object.
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -76,7 +76,7 @@ public class LevelEventData : Il2CppSystem.Object
 			// last until the synchronous invoke returns.
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Noise_Public_set_Void_LevelEventNoiseData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Noise_Public_set_Void_LevelEventNoiseData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		[Il2CppInterop.Common.Attributes.CallerCount(8)]
@@ -86,11 +86,11 @@ public class LevelEventData : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* ptr = null;
-			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Noise_Public_get_LevelEventNoiseData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Noise_Public_get_LevelEventNoiseData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero native pointer maps to null; otherwise a new wrapper is made on each read, so
 			// two reads are equal objects but not the same reference.
-			return (ptr2 == 0) ? null : new LevelEventNoiseData(ptr2);
+			return (result == 0) ? null : new LevelEventNoiseData(result);
 		}
 	}
 
@@ -104,7 +104,7 @@ public class LevelEventData : Il2CppSystem.Object
 			nint exc = default(nint);
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Intel_Public_set_Void_LevelEventWardenIntelData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Intel_Public_set_Void_LevelEventWardenIntelData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		[Il2CppInterop.Common.Attributes.CallerCount(1)]
@@ -114,9 +114,9 @@ public class LevelEventData : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* ptr = null;
-			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Intel_Public_get_LevelEventWardenIntelData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Intel_Public_get_LevelEventWardenIntelData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-			return (ptr2 == 0) ? null : new LevelEventWardenIntelData(ptr2);
+			return (result == 0) ? null : new LevelEventWardenIntelData(result);
 		}
 	}
 
@@ -130,7 +130,7 @@ public class LevelEventData : Il2CppSystem.Object
 			nint exc = default(nint);
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Sound_Public_set_Void_LevelEventSoundData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Sound_Public_set_Void_LevelEventSoundData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		[Il2CppInterop.Common.Attributes.CallerCount(3)]
@@ -140,9 +140,9 @@ public class LevelEventData : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* ptr = null;
-			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Sound_Public_get_LevelEventSoundData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Sound_Public_get_LevelEventSoundData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-			return (ptr2 == 0) ? null : new LevelEventSoundData(ptr2);
+			return (result == 0) ? null : new LevelEventSoundData(result);
 		}
 	}
 

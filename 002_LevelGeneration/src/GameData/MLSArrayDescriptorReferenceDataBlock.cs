@@ -36,10 +36,10 @@ public class MLSArrayDescriptorReferenceDataBlock : GameDataBlockBase<MLSArrayDe
 			IntPtr exc = default(IntPtr);
 			void** intPtr = null;
 			// Instance call with no arguments, so the argument array is null.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Path_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Path_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A native null string comes back as a managed null.
-			return IL2CPP.Il2CppStringToManaged(ptr);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -403,7 +403,7 @@ namespace GameData
                     IntPtr value;
                     // No arguments are passed, so the argument array is null; the out value
                     // receives any native exception object.
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(
                         MeleeAnimationSetDataBlock.AnimHash.NativeMethodInfoPtr_get_Name_Public_get_String_0,
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out value);
                     // Native exceptions are turned into managed ones here; the return value is
@@ -411,7 +411,7 @@ namespace GameData
                     Il2CppException.RaiseExceptionIfNecessary(value);
                     // The native string is copied into a new managed string, so later native
                     // changes to the name do not show in the returned value.
-                    return IL2CPP.Il2CppStringToManaged(intPtr);
+                    return IL2CPP.Il2CppStringToManaged(result);
                 }
                 [CallerCount(0)]
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 777247, XrefRangeEnd = 777249, MetadataInitTokenRva = 0L,

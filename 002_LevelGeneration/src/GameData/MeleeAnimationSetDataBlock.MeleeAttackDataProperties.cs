@@ -173,13 +173,13 @@ public partial class MeleeAnimationSetDataBlock : GameDataBlockBase<MeleeAnimati
 				IntPtr exception;
 				// Calls the native getter through il2cpp_runtime_invoke, so any logic inside that
 				// getter runs, unlike the direct field reads of the AnimHash slots above.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_get_Side_Public_get_eMeleeAttackSide_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_get_Side_Public_get_eMeleeAttackSide_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				// A managed-runtime exception comes back through the out pointer, and this turns
 				// it into a thrown .NET exception before the boxed result is touched.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The invoke returns a boxed enum, so the value is read from the unboxed data
 				// pointer; this relies on eMeleeAttackSide having the same layout on both sides.
-				return *(Gear.eMeleeAttackSide*)((IntPtr)((byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2)));
+				return *(Gear.eMeleeAttackSide*)((IntPtr)((byte*)(void*)IL2CPP.il2cpp_object_unbox(result)));
 			}
 		}
 
@@ -230,11 +230,11 @@ public partial class MeleeAnimationSetDataBlock : GameDataBlockBase<MeleeAnimati
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_get_AnimBlendIn_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_get_AnimBlendIn_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The float result arrives boxed, so it is read through il2cpp_object_unbox; the
 				// same pattern repeats for each frame-time getter below.
-				return *(float*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+				return *(float*)((void*)IL2CPP.il2cpp_object_unbox(result));
 			}
 		}
 
@@ -248,9 +248,9 @@ public partial class MeleeAnimationSetDataBlock : GameDataBlockBase<MeleeAnimati
 				// This getter's value comes from the native getter; both a time field and a
 				// frame-time field exist for it, and which one the getter reads is decided in
 				// native code, not here.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_get_AttackLengthFrameTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_get_AttackLengthFrameTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(float*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+				return *(float*)((void*)IL2CPP.il2cpp_object_unbox(result));
 			}
 		}
 
@@ -261,9 +261,9 @@ public partial class MeleeAnimationSetDataBlock : GameDataBlockBase<MeleeAnimati
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_get_AttackHitFrameTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_get_AttackHitFrameTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(float*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+				return *(float*)((void*)IL2CPP.il2cpp_object_unbox(result));
 			}
 		}
 
@@ -276,9 +276,9 @@ public partial class MeleeAnimationSetDataBlock : GameDataBlockBase<MeleeAnimati
 				IntPtr exception;
 				// DamageStartFrameTime and DamageEndFrameTime are read independently; no check
 				// here keeps the start before the end.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_get_DamageStartFrameTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_get_DamageStartFrameTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(float*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+				return *(float*)((void*)IL2CPP.il2cpp_object_unbox(result));
 			}
 		}
 
@@ -289,9 +289,9 @@ public partial class MeleeAnimationSetDataBlock : GameDataBlockBase<MeleeAnimati
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_get_DamageEndFrameTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_get_DamageEndFrameTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(float*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+				return *(float*)((void*)IL2CPP.il2cpp_object_unbox(result));
 			}
 		}
 
@@ -302,9 +302,9 @@ public partial class MeleeAnimationSetDataBlock : GameDataBlockBase<MeleeAnimati
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_get_AttackCamFwdHitFrameTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_get_AttackCamFwdHitFrameTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(float*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+				return *(float*)((void*)IL2CPP.il2cpp_object_unbox(result));
 			}
 		}
 
@@ -315,9 +315,9 @@ public partial class MeleeAnimationSetDataBlock : GameDataBlockBase<MeleeAnimati
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_get_ComboEarlyFrameTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_get_ComboEarlyFrameTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(float*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+				return *(float*)((void*)IL2CPP.il2cpp_object_unbox(result));
 			}
 		}
 

@@ -108,13 +108,13 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 			IntPtr exception;
 			// Calls the native getter rather than reading the backing field, so any logic in the
 			// native getter applies; the result comes back boxed and must be unboxed.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FeedbackMeleeHitNormal_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FeedbackMeleeHitNormal_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// Turns a native exception reported through the out pointer into a managed one; it
 			// must run before unboxing, since the result is not usable on failure.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Unboxes the returned object and reads it as uint; the cast must match the native
 			// return type or the bits are misread.
-			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(uint*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -125,9 +125,9 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FeedbackMeleeHitHard_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FeedbackMeleeHitHard_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(uint*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -139,9 +139,9 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InitialFoley_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InitialFoley_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(uint*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -152,9 +152,9 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SwishRegularLeft_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SwishRegularLeft_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(uint*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -166,9 +166,9 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SwishRegularRight_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SwishRegularRight_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(uint*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -181,11 +181,11 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 			IntPtr exception;
 			// Same invoke pattern as the other getters, but the native return type is Single, so
 			// the unbox below reads a float.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SwishRegularDelay_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SwishRegularDelay_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Read as float to match the native Single return; a delay value, not a sound event ID
 			// like the other members.
-			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -196,9 +196,9 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SwishHeavy_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SwishHeavy_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(uint*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -209,9 +209,9 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShoveHit_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShoveHit_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(uint*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -222,9 +222,9 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Charge_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Charge_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(uint*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -235,9 +235,9 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Charged_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Charged_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(uint*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -248,9 +248,9 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChargedCancelWarning_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChargedCancelWarning_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(uint*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -261,9 +261,9 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerCancelCharge_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerCancelCharge_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(uint*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 

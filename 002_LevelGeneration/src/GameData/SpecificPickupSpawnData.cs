@@ -36,10 +36,10 @@ public class SpecificPickupSpawnData : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* ptr = null;
-			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PickupToSpawn_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PickupToSpawn_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The uint comes back boxed and is read from the boxed object's payload.
-			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -53,7 +53,7 @@ public class SpecificPickupSpawnData : Il2CppSystem.Object
 			nint exc = default(nint);
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WorldEventObjectFilter_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WorldEventObjectFilter_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		[Il2CppInterop.Common.Attributes.CallerCount(8)]
@@ -63,11 +63,11 @@ public class SpecificPickupSpawnData : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* ptr = null;
-			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldEventObjectFilter_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldEventObjectFilter_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native string is copied into a new managed string, so later changes on the
 			// native side do not show up in the returned value.
-			return IL2CPP.Il2CppStringToManaged(ptr2);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 

@@ -68,7 +68,7 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 			// The managed string is copied into a native string; a null value is passed through as
 			// a zero pointer.
 			IntPtr intPtr2 = IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WorldEventObjectFilter_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WorldEventObjectFilter_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out exception);
 			// Turns a native exception reported through the out pointer into a managed throw;
 			// without it a failed set would go unnoticed.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -93,11 +93,11 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsWardenObjective_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsWardenObjective_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native getter returns a boxed bool, so the result pointer is unboxed and read in
 			// place; an exception is checked first so a failed call never reaches the unbox.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -108,11 +108,11 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WardenObjectiveChainIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WardenObjectiveChainIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Same boxed-return rule as IsWardenObjective: the int is read from inside the box the
 			// native call returned.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -127,7 +127,7 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 			// Unlike the instance pointer, the value may be null, so the non-throwing conversion
 			// is used and a null list clears the field.
 			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalLogFiles_Public_set_Void_List_1_TerminalLogFileData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalLogFiles_Public_set_Void_List_1_TerminalLogFileData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		[CallerCount(1)]
@@ -136,11 +136,11 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalLogFiles_Public_get_List_1_TerminalLogFileData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalLogFiles_Public_get_List_1_TerminalLogFileData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer yields null; otherwise a new wrapper is built each call, so two reads
 			// give different wrapper objects over the same native list.
-			return (!(intPtr2 == IntPtr.Zero)) ? new List<TerminalLogFileData>(intPtr2) : null;
+			return (!(result == IntPtr.Zero)) ? new List<TerminalLogFileData>(result) : null;
 		}
 	}
 
@@ -154,7 +154,7 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 			IntPtr exception = default(IntPtr);
 			// Null is allowed here and passed as a zero pointer.
 			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_UniqueCommands_Public_set_Void_List_1_CustomTerminalCommand_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_UniqueCommands_Public_set_Void_List_1_CustomTerminalCommand_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		[CallerCount(3)]
@@ -163,11 +163,11 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UniqueCommands_Public_get_List_1_CustomTerminalCommand_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UniqueCommands_Public_get_List_1_CustomTerminalCommand_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Each call wraps the native list anew; changes made through any wrapper go to the
 			// same native list.
-			return (!(intPtr2 == IntPtr.Zero)) ? new List<CustomTerminalCommand>(intPtr2) : null;
+			return (!(result == IntPtr.Zero)) ? new List<CustomTerminalCommand>(result) : null;
 		}
 	}
 
@@ -181,7 +181,7 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 			IntPtr exception = default(IntPtr);
 			// Null is allowed and stored as a zero pointer.
 			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_StartingStateData_Public_set_Void_TerminalStartStateData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_StartingStateData_Public_set_Void_TerminalStartStateData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		[CallerCount(9)]
@@ -190,10 +190,10 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StartingStateData_Public_get_TerminalStartStateData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StartingStateData_Public_get_TerminalStartStateData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer becomes null, so callers must check before use.
-			return (!(intPtr2 == IntPtr.Zero)) ? new TerminalStartStateData(intPtr2) : null;
+			return (!(result == IntPtr.Zero)) ? new TerminalStartStateData(result) : null;
 		}
 	}
 
@@ -203,7 +203,7 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SpecificTerminalSpawnData>.NativeClassPtr))
 	{
 		IntPtr exception = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -216,10 +216,10 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 		// to the native operator, and any native exception is rethrown here.
 		IntPtr argument = IL2CPP.Il2CppObjectBaseToPtr(s);
 		// Static operator, so the instance pointer passed to the runtime is zero.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_TerminalPlacementData_SpecificTerminalSpawnData_0, IntPtr.Zero, (void**)(&argument), out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_TerminalPlacementData_SpecificTerminalSpawnData_0, IntPtr.Zero, (void**)(&argument), out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A zero result maps to null rather than a wrapper around a zero pointer.
-		return (!(intPtr2 == IntPtr.Zero)) ? new TerminalPlacementData(intPtr2) : null;
+		return (!(result == IntPtr.Zero)) ? new TerminalPlacementData(result) : null;
 	}
 
 	[CallerCount(0)]
@@ -230,9 +230,9 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 		IntPtr argument = IL2CPP.Il2CppObjectBaseToPtr(t);
 		// Static call like the implicit operator; a native failure surfaces as an exception, and a
 		// zero result becomes null.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_SpecificTerminalSpawnData_TerminalPlacementData_0, IntPtr.Zero, (void**)(&argument), out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_SpecificTerminalSpawnData_TerminalPlacementData_0, IntPtr.Zero, (void**)(&argument), out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return (!(intPtr2 == IntPtr.Zero)) ? new SpecificTerminalSpawnData(intPtr2) : null;
+		return (!(result == IntPtr.Zero)) ? new SpecificTerminalSpawnData(result) : null;
 	}
 
 	static SpecificTerminalSpawnData()

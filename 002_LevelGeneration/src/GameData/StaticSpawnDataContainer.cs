@@ -54,13 +54,13 @@ namespace GameData
                 void** ptr2 = null;
                 // The getter takes no arguments, so the argument array pointer stays null. The
                 // runtime hands back the result as a boxed object.
-                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
+                IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
                 // If the native getter threw, it is raised here as a managed exception before the
                 // result is touched, so unboxing never reads from a failed call.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Unboxing gives a pointer to the int stored inside the boxed object. The value is
                 // copied out when it is dereferenced.
-                return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -71,9 +71,9 @@ namespace GameData
             {
                 IntPtr exception;
                 void** ptr2 = null;
-                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_DistributionWeightType_Public_get_LG_StaticDistributionWeightType_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
+                IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_DistributionWeightType_Public_get_LG_StaticDistributionWeightType_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(global::LevelGeneration.LG_StaticDistributionWeightType*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(global::LevelGeneration.LG_StaticDistributionWeightType*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -84,9 +84,9 @@ namespace GameData
             {
                 IntPtr exception;
                 void** ptr2 = null;
-                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_DistributionWeight_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
+                IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_DistributionWeight_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(float*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(float*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -98,9 +98,9 @@ namespace GameData
             {
                 IntPtr exception;
                 void** ptr2 = null;
-                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_DistributionRandomBlend_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
+                IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_DistributionRandomBlend_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(float*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(float*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -111,9 +111,9 @@ namespace GameData
             {
                 IntPtr exception;
                 void** ptr2 = null;
-                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_DistributionResultPow_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
+                IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_DistributionResultPow_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(float*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(float*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -128,9 +128,9 @@ namespace GameData
             {
                 IntPtr exception;
                 void** ptr2 = null;
-                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_StaticSpawnDataId_Public_get_UInt32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
+                IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_StaticSpawnDataId_Public_get_UInt32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(uint*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(uint*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -145,9 +145,9 @@ namespace GameData
             {
                 IntPtr exception;
                 void** ptr2 = null;
-                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_FixedSeed_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
+                IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_FixedSeed_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
         }
 

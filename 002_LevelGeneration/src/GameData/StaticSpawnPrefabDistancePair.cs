@@ -19,11 +19,11 @@ public class StaticSpawnPrefabDistancePair : Il2CppSystem.Object
 			// The native getter runs with this object's pointer, which must be non-null. A native
 			// exception is caught into asyncException and rethrown on the managed side by the next
 			// line, before the result is used.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StaticSpawnPrefabDistancePair.NativeMethodInfoPtr_get_DistancePrefabPath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var asyncException);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticSpawnPrefabDistancePair.NativeMethodInfoPtr_get_DistancePrefabPath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var asyncException);
 			Il2CppException.RaiseExceptionIfNecessary(asyncException);
 			// The native string is copied into a new managed string on every read, so repeated
 			// reads give separate instances.
-			return IL2CPP.Il2CppStringToManaged(intPtr);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 		[CallerCount(28)]
 		[CachedScanResults(RefRangeStart = 11627, RefRangeEnd = 11655, XrefRangeStart = 11627, XrefRangeEnd = 11655, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -34,7 +34,7 @@ public class StaticSpawnPrefabDistancePair : Il2CppSystem.Object
 			// converted from the managed value.
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StaticSpawnPrefabDistancePair.NativeMethodInfoPtr_set_DistancePrefabPath_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var asyncException);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticSpawnPrefabDistancePair.NativeMethodInfoPtr_set_DistancePrefabPath_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var asyncException);
 			Il2CppException.RaiseExceptionIfNecessary(asyncException);
 		}
 	}
@@ -45,9 +45,9 @@ public class StaticSpawnPrefabDistancePair : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 11610, RefRangeEnd = 11618, XrefRangeStart = 11610, XrefRangeEnd = 11618, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StaticSpawnPrefabDistancePair.NativeMethodInfoPtr_get_DistancePrefabOnNodePath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var asyncException);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticSpawnPrefabDistancePair.NativeMethodInfoPtr_get_DistancePrefabOnNodePath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var asyncException);
 			Il2CppException.RaiseExceptionIfNecessary(asyncException);
-			return IL2CPP.Il2CppStringToManaged(intPtr);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -56,7 +56,7 @@ public class StaticSpawnPrefabDistancePair : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StaticSpawnPrefabDistancePair.NativeMethodInfoPtr_set_DistancePrefabOnNodePath_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var asyncException);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticSpawnPrefabDistancePair.NativeMethodInfoPtr_set_DistancePrefabOnNodePath_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var asyncException);
 			Il2CppException.RaiseExceptionIfNecessary(asyncException);
 		}
 	}
@@ -66,12 +66,12 @@ public class StaticSpawnPrefabDistancePair : Il2CppSystem.Object
 		[CallerCount(0)]
 		get
 		{
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StaticSpawnPrefabDistancePair.NativeMethodInfoPtr_get_DistanceMin_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var asyncException);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticSpawnPrefabDistancePair.NativeMethodInfoPtr_get_DistanceMin_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var asyncException);
 			Il2CppException.RaiseExceptionIfNecessary(asyncException);
 			// The runtime returns value-type results boxed, so the float is read out of the box's
 			// payload. This assumes the native getter really returns a float; any other layout
 			// would be misread.
-			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -80,9 +80,9 @@ public class StaticSpawnPrefabDistancePair : Il2CppSystem.Object
 		[CallerCount(0)]
 		get
 		{
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StaticSpawnPrefabDistancePair.NativeMethodInfoPtr_get_DistanceMax_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var asyncException);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticSpawnPrefabDistancePair.NativeMethodInfoPtr_get_DistanceMax_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var asyncException);
 			Il2CppException.RaiseExceptionIfNecessary(asyncException);
-			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -98,7 +98,7 @@ public class StaticSpawnPrefabDistancePair : Il2CppSystem.Object
 		// After the native object is allocated by the chained constructor, the native
 		// parameterless constructor still has to run on it. Without this call its fields keep
 		// their zeroed defaults.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StaticSpawnPrefabDistancePair.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var asyncException);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticSpawnPrefabDistancePair.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var asyncException);
 		Il2CppException.RaiseExceptionIfNecessary(asyncException);
 	}
 

@@ -76,7 +76,7 @@ public class TerminalLogFileData : Il2CppSystem.Object
 			// the converted string.
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FileName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FileName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
 			// A native exception comes back through the out pointer rather than being thrown, and
 			// is rethrown here as a managed one.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -89,11 +89,11 @@ public class TerminalLogFileData : Il2CppSystem.Object
 			IntPtr exception = default(IntPtr);
 			// A null argument array is passed because the getter takes no parameters.
 			IntPtr* intPtr = (IntPtr*)IntPtr.Zero.ToPointer();
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FileName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FileName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Copies the native string into a new managed string, so later edits to the returned
 			// value do not reach the native field.
-			return IL2CPP.Il2CppStringToManaged(intPtr2);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 
@@ -112,7 +112,7 @@ public class TerminalLogFileData : Il2CppSystem.Object
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FileContent_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FileContent_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		[CallerCount(0)]
@@ -121,10 +121,10 @@ public class TerminalLogFileData : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = (IntPtr*)IntPtr.Zero.ToPointer();
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FileContent_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FileContent_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The getter wraps the boxed result returned by the invoke.
-			return new Localization.LocalizedText(intPtr2);
+			return new Localization.LocalizedText(result);
 		}
 	}
 
@@ -140,10 +140,10 @@ public class TerminalLogFileData : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = (IntPtr*)IntPtr.Zero.ToPointer();
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FileContentOriginalLanguage_Public_get_Language_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FileContentOriginalLanguage_Public_get_Language_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Value-type results come back boxed, so the data is read through the unboxed pointer.
-			return *(Localization.Language*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(Localization.Language*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 #pragma warning restore CS0109
@@ -156,9 +156,9 @@ public class TerminalLogFileData : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = (IntPtr*)IntPtr.Zero.ToPointer();
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AttachedAudioFile_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AttachedAudioFile_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(uint*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -175,9 +175,9 @@ public class TerminalLogFileData : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = (IntPtr*)IntPtr.Zero.ToPointer();
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AttachedAudioByteSize_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AttachedAudioByteSize_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -190,9 +190,9 @@ public class TerminalLogFileData : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = (IntPtr*)IntPtr.Zero.ToPointer();
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerDialogToTriggerAfterAudio_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerDialogToTriggerAfterAudio_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(uint*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -206,7 +206,7 @@ public class TerminalLogFileData : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TerminalLogFileData>.NativeClassPtr))
 	{
 		IntPtr exception = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr*)IntPtr.Zero.ToPointer(), out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr*)IntPtr.Zero.ToPointer(), out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

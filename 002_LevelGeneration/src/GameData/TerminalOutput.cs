@@ -46,13 +46,13 @@ public class TerminalOutput : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(IntPtr);
 			IntPtr* param = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LineType_Public_get_TerminalLineType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LineType_Public_get_TerminalLineType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
 			// Any exception raised on the native side is rethrown here as a managed exception;
 			// without this check it would be silently lost.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns the enum boxed; unboxing gives a pointer to its value, which
 			// is read and copied out.
-			return *(TerminalLineType*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(TerminalLineType*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -76,11 +76,11 @@ public class TerminalOutput : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(IntPtr);
 			IntPtr* param = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Output_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Output_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The result is a boxed struct, so the wrapper holds a copy rather than the stored
 			// field.
-			return new LocalizedText(intPtr);
+			return new LocalizedText(result);
 		}
 	}
 
@@ -92,10 +92,10 @@ public class TerminalOutput : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(IntPtr);
 			IntPtr* param = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Time_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Time_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The float comes back boxed, so it is read through the unboxed pointer.
-			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 

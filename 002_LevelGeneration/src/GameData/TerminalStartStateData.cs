@@ -119,14 +119,14 @@ public class TerminalStartStateData : Il2CppSystem.Object
 			// This call only validates the wrapper and throws if it has no native object. The
 			// invoke repeats the check to obtain the pointer.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StartingState_Public_get_TERM_State_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StartingState_Public_get_TERM_State_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			// Native exceptions are reported through the out parameter rather than thrown, so this
 			// check must follow every invoke, or failures pass unnoticed.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Value-type results come back boxed, so the getter unboxes them and reads the enum in
 			// place. The pointer type must match the native return type exactly, or the read
 			// returns wrong bits.
-			return *(LevelGeneration.TERM_State*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(LevelGeneration.TERM_State*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -139,11 +139,11 @@ public class TerminalStartStateData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UseCustomInfoText_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UseCustomInfoText_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The boxed result is read as a one-byte managed bool, which matches the native
 			// Boolean layout.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -165,11 +165,11 @@ public class TerminalStartStateData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CustomInfoText_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CustomInfoText_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A wrapper is built even when the runtime returns zero, so a null native result is
 			// not mapped to null here.
-			return new Localization.LocalizedText(intPtr);
+			return new Localization.LocalizedText(result);
 		}
 	}
 
@@ -180,9 +180,9 @@ public class TerminalStartStateData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KeepShowingLocalLogCount_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KeepShowingLocalLogCount_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -192,11 +192,11 @@ public class TerminalStartStateData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AudioEventEnter_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AudioEventEnter_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native getter returns a boxed UInt32. Reading it with any other width would
 			// misread the value.
-			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -207,9 +207,9 @@ public class TerminalStartStateData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AudioEventExit_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AudioEventExit_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -219,9 +219,9 @@ public class TerminalStartStateData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PasswordProtected_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PasswordProtected_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -245,11 +245,11 @@ public class TerminalStartStateData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Password_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Password_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native string is copied into a new managed string, so every read allocates.
 			// Repeated reads in a loop should cache the result.
-			return IL2CPP.Il2CppStringToManaged(intPtr);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 
@@ -274,9 +274,9 @@ public class TerminalStartStateData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PasswordHintText_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PasswordHintText_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.Il2CppStringToManaged(intPtr);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 
@@ -286,9 +286,9 @@ public class TerminalStartStateData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GeneratePassword_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GeneratePassword_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -302,11 +302,11 @@ public class TerminalStartStateData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PasswordPartCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PasswordPartCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The value is read as a 32-bit signed int, the same width and sign as the native
 			// Int32 return.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -316,9 +316,9 @@ public class TerminalStartStateData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShowPasswordLength_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShowPasswordLength_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -328,9 +328,9 @@ public class TerminalStartStateData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShowPasswordPartPositions_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShowPasswordPartPositions_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -355,11 +355,11 @@ public class TerminalStartStateData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// No arguments are passed; a getter takes only the instance.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TerminalZoneSelectionDatas_Public_get_List_1_List_1_TerminalZoneSelectionData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TerminalZoneSelectionDatas_Public_get_List_1_List_1_TerminalZoneSelectionData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A null native result maps to a managed null instead of a wrapper around a zero
 			// pointer, so callers must check for null before walking the outer list.
-			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<TerminalZoneSelectionData>>(intPtr2);
+			return (result == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<TerminalZoneSelectionData>>(result);
 		}
 	}
 

@@ -61,11 +61,11 @@ public class TerminalZoneSelectionData : Il2CppSystem.Object
 			// Exceptions thrown inside the native getter are not thrown into managed code. They
 			// come back through the out parameter, which is why it must be checked before the
 			// result is touched.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalIndex_Public_get_eLocalZoneIndex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalIndex_Public_get_eLocalZoneIndex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The runtime returns value types boxed, so the result is unboxed and read as the
 			// enum's underlying storage.
-			return *(eLocalZoneIndex*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(eLocalZoneIndex*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -75,9 +75,9 @@ public class TerminalZoneSelectionData : Il2CppSystem.Object
 		get
 		{
 			IntPtr exception = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SeedType_Public_get_eSeedType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SeedType_Public_get_eSeedType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(eSeedType*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(eSeedType*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -87,9 +87,9 @@ public class TerminalZoneSelectionData : Il2CppSystem.Object
 		get
 		{
 			IntPtr exception = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TerminalIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TerminalIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -99,9 +99,9 @@ public class TerminalZoneSelectionData : Il2CppSystem.Object
 		get
 		{
 			IntPtr exception = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StaticSeed_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StaticSeed_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -116,7 +116,7 @@ public class TerminalZoneSelectionData : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TerminalZoneSelectionData>.NativeClassPtr))
 	{
 		IntPtr exception = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -127,11 +127,11 @@ public class TerminalZoneSelectionData : Il2CppSystem.Object
 		IntPtr exception = default(IntPtr);
 		// Resolved through the virtual table of the actual object, so an override in a native
 		// subclass is the one that runs.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native result is a runtime string and has to be converted to a managed string before
 		// it is returned.
-		return IL2CPP.Il2CppStringToManaged(intPtr2);
+		return IL2CPP.Il2CppStringToManaged(result);
 	}
 
 	static TerminalZoneSelectionData()

@@ -25,14 +25,14 @@ namespace GameData
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
 				IntPtr* ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.NativeMethodInfoPtr_get_LayerDrops_Public_get_List_1_LayerDropData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.NativeMethodInfoPtr_get_LayerDrops_Public_get_List_1_LayerDropData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 				// Any managed exception thrown inside the native call comes back through the out
 				// pointer and is rethrown here, so the return value is read only after a
 				// successful call.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A zero pointer from the runtime maps to null rather than to a wrapper around an
 				// empty address, so callers must check for null before iterating the list.
-				return (intPtr2 == (IntPtr)0) ? null : new Il2CppSystem.Collections.Generic.List<VanityItemsLayerDropsDataBlock.LayerDropData>(intPtr2);
+				return (result == (IntPtr)0) ? null : new Il2CppSystem.Collections.Generic.List<VanityItemsLayerDropsDataBlock.LayerDropData>(result);
 			}
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -44,7 +44,7 @@ namespace GameData
 				// setter takes; the size expression works out to 8 / 8 = 1 on a 64-bit process.
 				IntPtr* value2 = stackalloc IntPtr[(int)((UIntPtr)sizeof(IntPtr)) / sizeof(IntPtr)];
 				*value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.NativeMethodInfoPtr_set_LayerDrops_Public_set_Void_List_1_LayerDropData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.NativeMethodInfoPtr_set_LayerDrops_Public_set_Void_List_1_LayerDropData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -55,7 +55,7 @@ namespace GameData
 		{
 			IntPtr exception;
 			IntPtr* value = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -65,7 +65,7 @@ namespace GameData
 		{
 			IntPtr exception;
 			IntPtr* value = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.NativeMethodInfoPtr_Setup_Public_Static_Void_0, IntPtr.Zero, (void**)value, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.NativeMethodInfoPtr_Setup_Public_Static_Void_0, IntPtr.Zero, (void**)value, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -139,11 +139,11 @@ namespace GameData
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception;
 					IntPtr* value = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_get_Layer_Public_get_ExpeditionLayers_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_get_Layer_Public_get_ExpeditionLayers_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// The runtime returns value types boxed, so the result is unboxed and read as
 					// the enum directly.
-					return *(ExpeditionLayers*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+					return *(ExpeditionLayers*)(void*)IL2CPP.il2cpp_object_unbox(result);
 				}
 			}
 
@@ -155,11 +155,11 @@ namespace GameData
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception;
 					IntPtr* value = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// The boxed Int32 result is unboxed; the getter gives no range check on the
 					// count.
-					return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+					return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 				}
 			}
 
@@ -171,10 +171,10 @@ namespace GameData
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception;
 					IntPtr* value = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_get_IsAll_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_get_IsAll_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// The boxed Boolean result is unboxed and read as a single byte.
-					return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+					return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 				}
 			}
 
@@ -187,10 +187,10 @@ namespace GameData
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception;
 					IntPtr* ptr = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_get_Groups_Public_get_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_get_Groups_Public_get_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// A missing group list comes back as null, not as an empty list.
-					return (intPtr2 == (IntPtr)0) ? null : new Il2CppSystem.Collections.Generic.List<uint>(intPtr2);
+					return (result == (IntPtr)0) ? null : new Il2CppSystem.Collections.Generic.List<uint>(result);
 				}
 				[CallerCount(0)]
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -202,7 +202,7 @@ namespace GameData
 					// setter.
 					IntPtr* value2 = stackalloc IntPtr[(int)((UIntPtr)sizeof(IntPtr)) / sizeof(IntPtr)];
 					*value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_set_Groups_Public_set_Void_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out exception);
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_set_Groups_Public_set_Void_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 				}
 			}
@@ -213,7 +213,7 @@ namespace GameData
 			{
 				IntPtr exception;
 				IntPtr* value = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 

@@ -26,7 +26,7 @@ namespace GameData
 				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
 				// No arguments are passed, so the argument array is null.
-				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_get_X_Public_get_AnimationCurve_0, intPtr, null, out exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_get_X_Public_get_AnimationCurve_0, intPtr, null, out exception);
 				// Turns any exception thrown inside the native getter into a managed exception. It
 				// must run before the return value is used, because the result is not meaningful
 				// when exception is set.
@@ -35,7 +35,7 @@ namespace GameData
 				// the same native curve. Two reads therefore compare unequal by reference even
 				// when they point at the same curve, and edits through either wrapper reach the
 				// same native object.
-				return (intPtr2 != IntPtr.Zero) ? new UnityEngine.AnimationCurve(intPtr2) : null;
+				return (result != IntPtr.Zero) ? new UnityEngine.AnimationCurve(result) : null;
 			}
 			[Il2CppInterop.Common.Attributes.CallerCount(28)]
 			[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 11627, RefRangeEnd = 11655, XrefRangeStart = 11627, XrefRangeEnd = 11655, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -48,7 +48,7 @@ namespace GameData
 				// It lives only for this call.
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_set_X_Public_set_Void_AnimationCurve_0, intPtr, (void**)ptr, out exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_set_X_Public_set_Void_AnimationCurve_0, intPtr, (void**)ptr, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -61,9 +61,9 @@ namespace GameData
 			{
 				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_get_Y_Public_get_AnimationCurve_0, intPtr, null, out exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_get_Y_Public_get_AnimationCurve_0, intPtr, null, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-				return (intPtr2 != IntPtr.Zero) ? new UnityEngine.AnimationCurve(intPtr2) : null;
+				return (result != IntPtr.Zero) ? new UnityEngine.AnimationCurve(result) : null;
 			}
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
 			[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -75,7 +75,7 @@ namespace GameData
 				*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 				// Same pattern as the X setter: one stack slot holding the curve pointer, then the
 				// exception check.
-				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_set_Y_Public_set_Void_AnimationCurve_0, intPtr, (void**)ptr, out exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_set_Y_Public_set_Void_AnimationCurve_0, intPtr, (void**)ptr, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -88,9 +88,9 @@ namespace GameData
 			{
 				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_get_Z_Public_get_AnimationCurve_0, intPtr, null, out exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_get_Z_Public_get_AnimationCurve_0, intPtr, null, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-				return (intPtr2 != IntPtr.Zero) ? new UnityEngine.AnimationCurve(intPtr2) : null;
+				return (result != IntPtr.Zero) ? new UnityEngine.AnimationCurve(result) : null;
 			}
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
 			[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -100,7 +100,7 @@ namespace GameData
 				IntPtr exception;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_set_Z_Public_set_Void_AnimationCurve_0, intPtr, (void**)ptr, out exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_set_Z_Public_set_Void_AnimationCurve_0, intPtr, (void**)ptr, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -117,12 +117,12 @@ namespace GameData
 			{
 				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_get_VarianceX_Public_get_Vector2_0, intPtr, null, out exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_get_VarianceX_Public_get_Vector2_0, intPtr, null, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native call returns the Vector2 boxed. Unboxing yields a pointer into that
 				// box, and dereferencing copies the two floats out. Changing the returned struct
 				// therefore never alters the native object.
-				return *(UnityEngine.Vector2*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(UnityEngine.Vector2*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -133,9 +133,9 @@ namespace GameData
 			{
 				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_get_VarianceY_Public_get_Vector2_0, intPtr, null, out exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_get_VarianceY_Public_get_Vector2_0, intPtr, null, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(UnityEngine.Vector2*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(UnityEngine.Vector2*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -146,9 +146,9 @@ namespace GameData
 			{
 				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_get_VarianceZ_Public_get_Vector2_0, intPtr, null, out exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_get_VarianceZ_Public_get_Vector2_0, intPtr, null, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(UnityEngine.Vector2*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(UnityEngine.Vector2*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -161,7 +161,7 @@ namespace GameData
 			IntPtr exception;
 			// Calls the native ReseedVariance with no arguments. The method returns nothing, so
 			// only the exception check follows.
-			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_ReseedVariance_Public_Void_0, intPtr, null, out exception);
+			IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_ReseedVariance_Public_Void_0, intPtr, null, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -173,7 +173,7 @@ namespace GameData
 			IntPtr exception;
 			// Without this call the native fields keep their allocation defaults, for example null
 			// curves and zero variances.
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -102,13 +102,13 @@ namespace GameData
 				// unused.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_eWardenObjectiveEventType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_eWardenObjectiveEventType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				// Turns a native exception reported through the out slot into a managed one, so a
 				// failed call never returns a value.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Value results come back boxed from the runtime invoke, so the box is opened and
 				// its data read as the enum.
-				return *(eWardenObjectiveEventType*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(eWardenObjectiveEventType*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 			
 		}
@@ -123,7 +123,7 @@ namespace GameData
 				// A null condition is passed on as a null pointer, so the native setter receives
 				// and stores null.
 				void* ptr = (value != null) ? ((void*)IL2CPP.Il2CppObjectBaseToPtr(value)) : null;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Condition_Public_set_Void_WorldEventConditionPair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Condition_Public_set_Void_WorldEventConditionPair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			[Il2CppInterop.Common.Attributes.CallerCount(8)]
@@ -132,11 +132,11 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Condition_Public_get_WorldEventConditionPair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Condition_Public_get_WorldEventConditionPair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// A zero pointer from the native getter becomes null here instead of a wrapper
 				// around nothing.
-				return (intPtr != IntPtr.Zero) ? new WorldEventConditionPair(intPtr) : null;
+				return (result != IntPtr.Zero) ? new WorldEventConditionPair(result) : null;
 			}
 			
 		}
@@ -148,9 +148,9 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Trigger_Public_get_eWardenObjectiveEventTrigger_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Trigger_Public_get_eWardenObjectiveEventTrigger_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(eWardenObjectiveEventTrigger*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(eWardenObjectiveEventTrigger*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 			
 		}
@@ -161,9 +161,9 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChainPuzzle_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChainPuzzle_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 			
 		}
@@ -175,9 +175,9 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UseStaticBioscanPoints_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UseStaticBioscanPoints_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 			
 		}
@@ -188,9 +188,9 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Layer_Public_get_LG_LayerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Layer_Public_get_LG_LayerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(LevelGeneration.LG_LayerType*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(LevelGeneration.LG_LayerType*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 			
 		}
@@ -201,9 +201,9 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DimensionIndex_Public_get_eDimensionIndex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DimensionIndex_Public_get_eDimensionIndex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(eDimensionIndex*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(eDimensionIndex*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 			
 		}
@@ -215,9 +215,9 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalIndex_Public_get_eLocalZoneIndex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalIndex_Public_get_eLocalZoneIndex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(eLocalZoneIndex*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(eLocalZoneIndex*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 			
 		}
@@ -228,9 +228,9 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Delay_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Delay_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 			
 		}
@@ -241,9 +241,9 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Duration_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Duration_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 			
 		}
@@ -254,9 +254,9 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClearDimension_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClearDimension_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 			
 		}
@@ -271,7 +271,7 @@ namespace GameData
 				// The text is passed by value, so the boxed argument is unboxed and a pointer to
 				// its data is handed over; a null value throws before any native call.
 				void* ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WardenIntel_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WardenIntel_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -279,11 +279,11 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WardenIntel_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WardenIntel_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The getter returns the text boxed, so the returned object is wrapped as is, with
 				// no null check.
-				return new Localization.LocalizedText(obj);
+				return new Localization.LocalizedText(result);
 			}
 			
 		}
@@ -298,7 +298,7 @@ namespace GameData
 				// Passed by value like the warden intel setter; a null value throws before the
 				// call.
 				void* ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CustomSubObjectiveHeader_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CustomSubObjectiveHeader_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -306,9 +306,9 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CustomSubObjectiveHeader_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CustomSubObjectiveHeader_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return new Localization.LocalizedText(obj);
+				return new Localization.LocalizedText(result);
 			}
 			
 		}
@@ -323,7 +323,7 @@ namespace GameData
 				// Passed by value like the warden intel setter; a null value throws before the
 				// call.
 				void* ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CustomSubObjective_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CustomSubObjective_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -331,9 +331,9 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CustomSubObjective_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CustomSubObjective_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return new Localization.LocalizedText(obj);
+				return new Localization.LocalizedText(result);
 			}
 			
 		}
@@ -345,9 +345,9 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SoundID_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SoundID_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 			
 		}
@@ -362,7 +362,7 @@ namespace GameData
 				// Passed by value like the warden intel setter; a null value throws before the
 				// call.
 				void* ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SoundSubtitle_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SoundSubtitle_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -370,9 +370,9 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SoundSubtitle_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SoundSubtitle_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return new Localization.LocalizedText(obj);
+				return new Localization.LocalizedText(result);
 			}
 			
 		}
@@ -383,9 +383,9 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DialogueID_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DialogueID_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 			
 		}
@@ -396,9 +396,9 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FogSetting_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FogSetting_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 			
 		}
@@ -409,9 +409,9 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FogTransitionDuration_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FogTransitionDuration_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 			
 		}
@@ -425,7 +425,7 @@ namespace GameData
 				IntPtr exc;
 				// A null wave is passed on as a null pointer rather than throwing.
 				void* ptr = (value != null) ? ((void*)IL2CPP.Il2CppObjectBaseToPtr(value)) : null;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_EnemyWaveData_Public_set_Void_GenericEnemyWaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_EnemyWaveData_Public_set_Void_GenericEnemyWaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -433,10 +433,10 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EnemyWaveData_Public_get_GenericEnemyWaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EnemyWaveData_Public_get_GenericEnemyWaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// A zero pointer becomes null, so callers must check the result before use.
-				return (intPtr != IntPtr.Zero) ? new GenericEnemyWaveData(intPtr) : null;
+				return (result != IntPtr.Zero) ? new GenericEnemyWaveData(result) : null;
 			}
 			
 		}
@@ -447,9 +447,9 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EnemyID_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EnemyID_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 			
 		}
@@ -460,9 +460,9 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Position_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Position_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 			
 		}
@@ -473,9 +473,9 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 			
 		}
@@ -486,9 +486,9 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Enabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Enabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 			
 		}
@@ -499,9 +499,9 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TerminalCommand_Public_get_TERM_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TerminalCommand_Public_get_TERM_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(LevelGeneration.TERM_Command*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(LevelGeneration.TERM_Command*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 			
 		}
@@ -512,9 +512,9 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TerminalCommandRule_Public_get_TERM_CommandRule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TerminalCommandRule_Public_get_TERM_CommandRule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(LevelGeneration.TERM_CommandRule*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(LevelGeneration.TERM_CommandRule*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 			
 		}
@@ -529,7 +529,7 @@ namespace GameData
 				// The managed string is converted to a native string before the call; the argument
 				// slot holds a pointer to that string.
 				void* ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WorldEventObjectFilter_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WorldEventObjectFilter_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -537,11 +537,11 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldEventObjectFilter_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldEventObjectFilter_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Converts the native string to a managed one; a zero pointer is turned into null
 				// by the conversion.
-				return IL2CPP.Il2CppStringToManaged(obj);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 			
 		}
@@ -550,7 +550,7 @@ namespace GameData
 		public unsafe WardenObjectiveEventData() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WardenObjectiveEventData>.NativeClassPtr))
 		{
 			IntPtr exc;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -561,9 +561,9 @@ namespace GameData
 			IntPtr exc;
 			// The virtual slot is looked up on the object itself, so an override in a native
 			// subclass is the one called.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.Il2CppStringToManaged(obj);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 		static unsafe WardenObjectiveEventData()
 		{

@@ -27,7 +27,7 @@ namespace GameData
 				// converted string argument.
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WorldEventFromSourceData.NativeMethodInfoPtr_set_WorldEventTriggerObjectFilter_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(WorldEventFromSourceData.NativeMethodInfoPtr_set_WorldEventTriggerObjectFilter_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 				// Rethrows any exception the native setter raised as a managed exception, so
 				// failures surface here and not as a silent no-op.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -38,11 +38,11 @@ namespace GameData
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
 				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WorldEventFromSourceData.NativeMethodInfoPtr_get_WorldEventTriggerObjectFilter_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(WorldEventFromSourceData.NativeMethodInfoPtr_get_WorldEventTriggerObjectFilter_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Converts the native string into a new managed string; a null native string comes
 				// back as null.
-				return IL2CPP.Il2CppStringToManaged(intPtr2);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 
@@ -55,7 +55,7 @@ namespace GameData
 			// constructor is invoked explicitly after allocation.
 			IntPtr exception;
 			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WorldEventFromSourceData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WorldEventFromSourceData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

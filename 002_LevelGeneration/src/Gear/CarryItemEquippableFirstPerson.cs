@@ -206,7 +206,7 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 		// Virtual methods are resolved against the object's runtime class, so a native subclass
 		// override of Setup runs rather than this class's base body; calling
 		// NativeMethodInfoPtr_Setup directly would bypass it.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_ItemDataBlock_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_ItemDataBlock_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
 		// Any exception thrown inside the native call comes back through ex and is rethrown here
 		// as a managed exception; the returned pointer is ignored because the method returns void.
 		Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -219,7 +219,7 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* intPtr = null;
 		// A null argument array is passed because the native Update takes no parameters.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -231,7 +231,7 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 		IntPtr* intPtr = null;
 		// Non-virtual methods are invoked straight from the cached method info, with no override
 		// lookup on the runtime class.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateInsertOrDropItem_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateInsertOrDropItem_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -241,7 +241,7 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DropItem_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DropItem_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -251,7 +251,7 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnWield_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnWield_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -261,7 +261,7 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUnWield_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUnWield_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -271,7 +271,7 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InsertItem_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InsertItem_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -311,7 +311,7 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass8_0>.NativeClassPtr))
 		{
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
@@ -321,11 +321,11 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Setup_b__0_Internal_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Setup_b__0_Internal_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			// The native string result is converted to a managed string; a zero pointer gives
 			// null.
-			return IL2CPP.Il2CppStringToManaged(intPtr2);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 
 		[CallerCount(0)]
@@ -334,9 +334,9 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Setup_b__1_Internal_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Setup_b__1_Internal_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
-			return IL2CPP.Il2CppStringToManaged(intPtr2);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 
 		static __c__DisplayClass8_0()
@@ -396,7 +396,7 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CarryItemEquippableFirstPerson>.NativeClassPtr))
 	{
 		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 

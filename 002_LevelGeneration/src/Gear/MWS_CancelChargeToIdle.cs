@@ -21,7 +21,7 @@ namespace Gear
             // Slot order must match the native constructor's parameters: weapon first, then attack
             // data.
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MWS_CancelChargeToIdle.NativeMethodInfoPtr__ctor_Public_Void_MeleeWeaponFirstPerson_MeleeAttackData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(MWS_CancelChargeToIdle.NativeMethodInfoPtr__ctor_Public_Void_MeleeWeaponFirstPerson_MeleeAttackData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -32,7 +32,7 @@ namespace Gear
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
             // Virtual dispatch runs the most-derived native Enter for this object.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MWS_CancelChargeToIdle.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MWS_CancelChargeToIdle.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

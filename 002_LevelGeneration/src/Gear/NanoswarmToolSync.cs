@@ -131,15 +131,15 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 			// attempted.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Owner_Public_get_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Owner_Public_get_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			// A native exception comes back through exc rather than unwinding, so it must be
 			// rethrown here before the result pointer is trusted.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer means the native property is null; a wrapper is only built around a
 			// live pointer.
-			if (!(IntPtr.Zero == intPtr))
+			if (!(IntPtr.Zero == result))
 			{
-				return new Player.PlayerAgent(intPtr);
+				return new Player.PlayerAgent(result);
 			}
 			return null;
 		}
@@ -153,7 +153,7 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 			// arguments from this array in declaration order.
 			void** ptr = stackalloc void*[(int)(uint)(1 * sizeof(void*))];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Owner_Private_set_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Owner_Private_set_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -165,11 +165,11 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OwnerBackpack_Public_get_PlayerBackpack_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OwnerBackpack_Public_get_PlayerBackpack_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			if (!(IntPtr.Zero == intPtr))
+			if (!(IntPtr.Zero == result))
 			{
-				return new PlayerBackpack(intPtr);
+				return new PlayerBackpack(result);
 			}
 			return null;
 		}
@@ -181,7 +181,7 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[(int)(uint)(1 * sizeof(void*))];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OwnerBackpack_Private_set_Void_PlayerBackpack_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OwnerBackpack_Private_set_Void_PlayerBackpack_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -194,11 +194,11 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Target_Public_get_Agent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Target_Public_get_Agent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			if (!(IntPtr.Zero == intPtr))
+			if (!(IntPtr.Zero == result))
 			{
-				return new Agent(intPtr);
+				return new Agent(result);
 			}
 			return null;
 		}
@@ -212,12 +212,12 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NanoswarmMode_Public_get_NanoswarmMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NanoswarmMode_Public_get_NanoswarmMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native getter returns a boxed enum, so it is unboxed and read in place; this
 			// assumes a non-null result, as there is no zero check here unlike the reference-typed
 			// getters.
-			return *(NanoswarmMode*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(NanoswarmMode*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -228,11 +228,11 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_gameObject_Public_Virtual_Final_New_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_gameObject_Public_Virtual_Final_New_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			if (!(IntPtr.Zero == intPtr))
+			if (!(IntPtr.Zero == result))
 			{
-				return new GameObject(intPtr);
+				return new GameObject(result);
 			}
 			return null;
 		}
@@ -244,7 +244,7 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[(int)(uint)(1 * sizeof(void*))];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_gameObject_Private_set_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_gameObject_Private_set_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -260,7 +260,7 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 		void** ptr = stackalloc void*[(int)(uint)(2 * sizeof(void*))];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parent);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)nanoSwarmParticleMaterial);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GameObject_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GameObject_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -292,7 +292,7 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[(int)(uint)(1 * sizeof(void*))];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(nanoswarmTool);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLocalWield_Public_Void_NanoswarmTool_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLocalWield_Public_Void_NanoswarmTool_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -304,7 +304,7 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[(int)(uint)(1 * sizeof(void*))];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(nanoswarmTool);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLocalUnWield_Public_Void_NanoswarmTool_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLocalUnWield_Public_Void_NanoswarmTool_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -316,7 +316,7 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[(int)(uint)(1 * sizeof(void*))];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(owner);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -331,7 +331,7 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 		void** ptr = stackalloc void*[(int)(uint)(2 * sizeof(void*))];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(lastOwner);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(newOwner);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnOwnerChanged_Private_Void_PlayerAgent_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnOwnerChanged_Private_Void_PlayerAgent_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -356,7 +356,7 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 		void** ptr = stackalloc void*[(int)(uint)(2 * sizeof(void*))];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(lastTarget);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(newTarget);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTargetChanged_Private_Void_Agent_Agent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTargetChanged_Private_Void_Agent_Agent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -376,11 +376,11 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetReplicator_Public_Virtual_Final_New_IReplicator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetReplicator_Public_Virtual_Final_New_IReplicator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		if (!(IntPtr.Zero == intPtr))
+		if (!(IntPtr.Zero == result))
 		{
-			return new IReplicator(intPtr);
+			return new IReplicator(result);
 		}
 		return null;
 	}
@@ -391,11 +391,11 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStateReplicator_Public_Virtual_Final_New_iSNet_StateReplicator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStateReplicator_Public_Virtual_Final_New_iSNet_StateReplicator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		if (!(IntPtr.Zero == intPtr))
+		if (!(IntPtr.Zero == result))
 		{
-			return new iSNet_StateReplicator(intPtr);
+			return new iSNet_StateReplicator(result);
 		}
 		return null;
 	}

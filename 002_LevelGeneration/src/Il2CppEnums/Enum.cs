@@ -29,10 +29,10 @@ public abstract class Enum<T> : Il2CppSystem.Object where T : new()
             IntPtr ex;
             // Static getter, so the instance argument is IntPtr.Zero; a native exception comes
             // back in ex rather than unwinding through this frame.
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(Enum<T>.NativeMethodInfoPtr_get_Count_Public_Static_get_Int32_0, IntPtr.Zero, null, out ex);
+            var result = IL2CPP.il2cpp_runtime_invoke(Enum<T>.NativeMethodInfoPtr_get_Count_Public_Static_get_Int32_0, IntPtr.Zero, null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The int result arrives boxed, so it is unboxed and read as four bytes.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 

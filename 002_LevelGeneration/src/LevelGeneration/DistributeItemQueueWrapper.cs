@@ -71,9 +71,9 @@ public class DistributeItemQueueWrapper<T> : Il2CppSystem.Object where T : LG_Di
             *intPtr = 0;
             // The getter is called directly, not through the virtual slot, and its boxed int
             // result is unboxed.
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(int*)IL2CPP.il2cpp_object_unbox(num);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 

@@ -139,7 +139,7 @@ namespace LevelGeneration
                 nint exception;
                 IntPtr* intPtr2 = stackalloc IntPtr[1];
                 *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CourseNode_Public_set_Void_AIG_CourseNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CourseNode_Public_set_Void_AIG_CourseNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
                 // Turns a native exception reported through the out pointer into a managed
                 // exception, so a failing native setter surfaces here instead of being silently
                 // ignored.
@@ -151,11 +151,11 @@ namespace LevelGeneration
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception;
                 IntPtr* arg = null;
-                nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CourseNode_Public_get_AIG_CourseNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CourseNode_Public_get_AIG_CourseNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A null native result maps to null rather than to a wrapper around a zero
                 // pointer.
-                return (intPtr2 == IntPtr.Zero) ? null : new AIG_CourseNode(intPtr2);
+                return (result == IntPtr.Zero) ? null : new AIG_CourseNode(result);
             }
         }
 
@@ -167,12 +167,12 @@ namespace LevelGeneration
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception;
                 IntPtr* arg = null;
-                nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanWarp_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanWarp_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native invoke returns the bool boxed. Its payload is read through the unbox
                 // pointer, so a failed call must already have thrown above before this
                 // dereference.
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -182,10 +182,10 @@ namespace LevelGeneration
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception;
             IntPtr* arg = null;
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSyncComponent_Public_iPickupItemSync_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSyncComponent_Public_iPickupItemSync_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Returns null when the native item has no sync component.
-            return (intPtr2 == IntPtr.Zero) ? null : new Il2CppObjectBase(intPtr2).Cast<iPickupItemSync>();
+            return (result == IntPtr.Zero) ? null : new Il2CppObjectBase(result).Cast<iPickupItemSync>();
         }
 
         [CachedScanResults(RefRangeStart = 875901, RefRangeEnd = 875908, XrefRangeStart = 875884, XrefRangeEnd = 875901, MetadataInitTokenRva = 41311168L, MetadataInitFlagRva = 52843105L)]
@@ -199,7 +199,7 @@ namespace LevelGeneration
             // The method is resolved against the runtime class of this object, so a native
             // subclass override of Setup runs rather than the base version. The same holds for
             // OnDespawn and GetCustomData.
-            nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_ItemDataBlock_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_ItemDataBlock_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -210,7 +210,7 @@ namespace LevelGeneration
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception;
             IntPtr* arg = null;
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDespawn_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDespawn_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -221,11 +221,11 @@ namespace LevelGeneration
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception;
             IntPtr* arg = null;
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCustomData_Public_Virtual_pItemData_Custom_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCustomData_Public_Virtual_pItemData_Custom_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The custom data struct comes back boxed. It is copied out by value, so changing the
             // returned struct does not change the item.
-            return *(pItemData_Custom*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(pItemData_Custom*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 875923, XrefRangeEnd = 875941, MetadataInitTokenRva = 41311084L, MetadataInitFlagRva = 52843108L)]
@@ -244,7 +244,7 @@ namespace LevelGeneration
             intPtr2[3] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)toNode);
             // The handle is invoked directly without a virtual lookup, so the method bound at
             // startup is the one that runs, even on a derived native object.
-            nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnWarp_Public_Virtual_Final_New_Void_PlayerAgent_AIG_CourseNode_AIG_CourseNode_AIG_INode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnWarp_Public_Virtual_Final_New_Void_PlayerAgent_AIG_CourseNode_AIG_CourseNode_AIG_INode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -255,7 +255,7 @@ namespace LevelGeneration
         {
             nint exception;
             IntPtr* arg = null;
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out exception);
             // A native constructor failure is raised here, after the native object has already
             // been allocated and bound to this wrapper.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -269,7 +269,7 @@ namespace LevelGeneration
             nint exception;
             IntPtr* intPtr2 = stackalloc IntPtr[1];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass);
-            nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_byref___c__DisplayClass19_0_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_byref___c__DisplayClass19_0_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -25,7 +25,7 @@ namespace LevelGeneration
 		public unsafe LG_AnimationSequencerData() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_AnimationSequencerData>.NativeClassPtr))
 		{
 			IntPtr exception;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_AnimationSequencerData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_AnimationSequencerData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

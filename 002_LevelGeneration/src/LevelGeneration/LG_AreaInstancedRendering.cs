@@ -38,11 +38,11 @@ namespace LevelGeneration
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(renderer);
 		IntPtr exception;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_AreaInstancedRendering.NativeMethodInfoPtr_IsRendererEligable_Private_Boolean_MeshRenderer_0, this.Pointer, (void**)args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_AreaInstancedRendering.NativeMethodInfoPtr_IsRendererEligable_Private_Boolean_MeshRenderer_0, this.Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A bool result is returned boxed, so it is unboxed and read as a raw bool; this relies on
 		// the native method really returning bool.
-		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(1)]
@@ -54,9 +54,9 @@ namespace LevelGeneration
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(mf);
 		IntPtr exception;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_AreaInstancedRendering.NativeMethodInfoPtr_IsMeshFilterEligable_Private_Boolean_MeshFilter_0, this.Pointer, (void**)args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_AreaInstancedRendering.NativeMethodInfoPtr_IsMeshFilterEligable_Private_Boolean_MeshFilter_0, this.Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	/// <summary>

@@ -21,7 +21,7 @@ namespace LevelGeneration
             IntPtr* parameters = null;
             // Runs the native constructor on the object allocated above; without this call the
             // native fields keep their zeroed allocation state.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
             // Turns a native exception from the constructor into a managed throw, so a failed
             // construction does not go unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -127,14 +127,14 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
       // passed to the runtime.
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       System.IntPtr exception;
-      System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DEBUG_ENABLED_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+      System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DEBUG_ENABLED_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       // The native call reports a thrown exception through the out pointer instead of unwinding.
       // This check must come before the result is used, or a failed call would be read as if it
       // had succeeded.
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // The getter's result comes back boxed, so it is unboxed and read as a bool. This relies on
       // the native getter always returning a non-null box for a value type.
-      return *(bool*) IL2CPP.il2cpp_object_unbox(intPtr);
+      return *(bool*) IL2CPP.il2cpp_object_unbox(result);
     }
   }
 
@@ -146,9 +146,9 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       System.IntPtr exception;
-      System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpawnNode_Public_get_AIG_CourseNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+      System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpawnNode_Public_get_AIG_CourseNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
-      nint num = intPtr;
+      nint num = result;
       // A zero pointer from the native side becomes a managed null. Otherwise a wrapper is built
       // around the existing native object, and no new object is created.
       return num == 0 ? default : new AIG_CourseNode(num);
@@ -162,9 +162,9 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       System.IntPtr exception;
-      System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PublicName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+      System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PublicName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
-      return IL2CPP.Il2CppStringToManaged(intPtr);
+      return IL2CPP.Il2CppStringToManaged(result);
     }
   }
 
@@ -180,7 +180,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     // The delegate goes through the plain conversion rather than the NotNull one, so passing null
     // sends a zero pointer. What happens then is up to the native add accessor.
     stackPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
-    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnStateChangeCallback_Public_add_Void_Action_2_eBulkheadDCStatus_eBulkheadDCStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackPtr, out exception);
+    System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnStateChangeCallback_Public_add_Void_Action_2_eBulkheadDCStatus_eBulkheadDCStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackPtr, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -192,7 +192,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     System.IntPtr exception;
     System.IntPtr* stackPtr = stackalloc System.IntPtr[1];
     stackPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
-    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnStateChangeCallback_Public_rem_Void_Action_2_eBulkheadDCStatus_eBulkheadDCStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackPtr, out exception);
+    System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnStateChangeCallback_Public_rem_Void_Action_2_eBulkheadDCStatus_eBulkheadDCStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackPtr, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -204,7 +204,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     System.IntPtr exception;
     System.IntPtr* stackPtr = stackalloc System.IntPtr[1];
     stackPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
-    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnScanDoneCallback_Public_add_Void_Action_1_LG_LayerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackPtr, out exception);
+    System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnScanDoneCallback_Public_add_Void_Action_1_LG_LayerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackPtr, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -216,7 +216,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     System.IntPtr exception;
     System.IntPtr* stackPtr = stackalloc System.IntPtr[1];
     stackPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
-    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnScanDoneCallback_Public_rem_Void_Action_1_LG_LayerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackPtr, out exception);
+    System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnScanDoneCallback_Public_rem_Void_Action_1_LG_LayerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackPtr, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -226,7 +226,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     System.IntPtr exception;
     // No arguments are passed, so null is given as the argument array.
-    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+    System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -235,7 +235,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   public unsafe void BuildBulkheadLogic(){
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     System.IntPtr exception;
-    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildBulkheadLogic_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+    System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildBulkheadLogic_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -247,9 +247,9 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   public virtual unsafe iSNet_StateReplicator GetStateReplicator(){
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     System.IntPtr exception;
-    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStateReplicator_Public_Virtual_Final_New_iSNet_StateReplicator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+    System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStateReplicator_Public_Virtual_Final_New_iSNet_StateReplicator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
-    nint num = intPtr;
+    nint num = result;
     return num == 0 ? default : new iSNet_StateReplicator(num);
   }
 
@@ -258,7 +258,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   public virtual unsafe void UpdateText(){
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     System.IntPtr exception;
-    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateText_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+    System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateText_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -269,7 +269,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     System.IntPtr exception;
     // The ctor method handle must already be resolved by the static constructor. That holds
     // because the static constructor runs before any instance constructor.
-    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+    System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -279,9 +279,9 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   public virtual unsafe GameObject SNetwork_iSNet_StateReplicatorProvider_get_gameObject(){
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     System.IntPtr exception;
-    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SNetwork_iSNet_StateReplicatorProvider_get_gameObject_Private_Virtual_Final_New_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+    System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SNetwork_iSNet_StateReplicatorProvider_get_gameObject_Private_Virtual_Final_New_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
-    nint num = intPtr;
+    nint num = result;
     return num == 0 ? default : new GameObject(num);
   }
 
@@ -293,7 +293,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     System.IntPtr* stackPtr = stackalloc System.IntPtr[1];
     // The player argument may be null. Only this instance is checked for a native object.
     stackPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(PlayerAgent);
-    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Setup_b__40_1_Private_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackPtr, out exception);
+    System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Setup_b__40_1_Private_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackPtr, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -302,7 +302,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   public unsafe void _BuildBulkheadLogic_b__41_0(){
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     System.IntPtr exception;
-    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__BuildBulkheadLogic_b__41_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+    System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__BuildBulkheadLogic_b__41_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -311,7 +311,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   public unsafe void _BuildBulkheadLogic_b__41_1(){
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     System.IntPtr exception;
-    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__BuildBulkheadLogic_b__41_1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+    System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__BuildBulkheadLogic_b__41_1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -320,7 +320,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   public unsafe void _BuildBulkheadLogic_b__41_2(){
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     System.IntPtr exception;
-    System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__BuildBulkheadLogic_b__41_2_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+    System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__BuildBulkheadLogic_b__41_2_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -813,7 +813,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
     {
       System.IntPtr exception;
-      System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+      System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -827,9 +827,9 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
       stackPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) defaultDetails);
       // The list is passed through as given, and the returned list is wrapped only when it is
       // non-zero.
-      System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Setup_b__40_0_Internal_List_1_String_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackPtr, out exception);
+      System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Setup_b__40_0_Internal_List_1_String_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackPtr, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
-      nint num = intPtr;
+      nint num = result;
       return num == 0 ? default : new Il2CppSystem.Collections.Generic.List<string>(num);
     }
 
@@ -902,7 +902,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     public unsafe __c__DisplayClass41_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass41_0>.NativeClassPtr))
     {
       System.IntPtr exception;
-      System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+      System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -912,7 +912,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       System.IntPtr exception;
-      System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__BuildBulkheadLogic_b__3_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+      System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__BuildBulkheadLogic_b__3_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

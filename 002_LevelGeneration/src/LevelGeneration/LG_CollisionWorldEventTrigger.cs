@@ -49,7 +49,7 @@ namespace LevelGeneration
 		{
 			IntPtr exception = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_SetupWorldEventComponent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_SetupWorldEventComponent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -59,7 +59,7 @@ namespace LevelGeneration
 		{
 			IntPtr exception = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_PostSetupWorldEventComponent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_PostSetupWorldEventComponent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -69,7 +69,7 @@ namespace LevelGeneration
 		{
 			IntPtr exception = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -80,7 +80,7 @@ namespace LevelGeneration
 			IntPtr exception = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(worldEvent);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_AddWorldEventForFlushSetup_Public_Virtual_Final_New_Void_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_AddWorldEventForFlushSetup_Public_Virtual_Final_New_Void_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -99,13 +99,13 @@ namespace LevelGeneration
 			IntPtr exception;
 			// Both arguments sit in a two-slot stack buffer in declaration order. The native side
 			// reads them positionally, so swapping the slots would pass the item as the player.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_Trigger_Public_Virtual_Final_New_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_Trigger_Public_Virtual_Final_New_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			// The exception check has to come before the unbox. If the native call threw, the
 			// returned pointer is not a boxed bool and must not be read.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns a boxed bool. Unboxing reads the value in place, so the
 			// result is copied out before the box can be collected.
-			return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr3));
+			return *(bool*)(IL2CPP.il2cpp_object_unbox(result));
 		}
 
 		/// <summary>
@@ -120,9 +120,9 @@ namespace LevelGeneration
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(source);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(itemInInventory);
 			IntPtr exception;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_ResetTrigger_Public_Virtual_Final_New_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_ResetTrigger_Public_Virtual_Final_New_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr3));
+			return *(bool*)(IL2CPP.il2cpp_object_unbox(result));
 		}
 
 		/// <summary>
@@ -138,9 +138,9 @@ namespace LevelGeneration
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(source);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(itemInInventory);
 			IntPtr exception;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_InternalTrigger_Private_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_InternalTrigger_Private_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr3));
+			return *(bool*)(IL2CPP.il2cpp_object_unbox(result));
 		}
 
 		/// <summary>
@@ -153,7 +153,7 @@ namespace LevelGeneration
 		{
 			IntPtr exception;
 			IntPtr* args = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

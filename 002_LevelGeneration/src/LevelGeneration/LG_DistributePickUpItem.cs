@@ -177,13 +177,13 @@ public class LG_DistributePickUpItem : LG_DistributeItem
         *intPtr = 0;
         // The virtual slot is looked up on the actual native object, so an override in a native
         // subclass runs instead of this class's body.
-        nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ShouldBeRemoved_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ShouldBeRemoved_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         // A native exception is rethrown as a managed one before the result is unboxed, so a
         // failed call never returns a value.
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The boxed native bool is unboxed in place; the result pointer is assumed non-null once
         // no exception was raised.
-        return *(bool*)IL2CPP.il2cpp_object_unbox(num);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     [CallerCount(0)]
@@ -194,9 +194,9 @@ public class LG_DistributePickUpItem : LG_DistributeItem
         nint* intPtr = stackalloc nint[1];
         *intPtr = 0;
         // Dispatches virtually like ShouldBeRemoved, so the native override decides reuse.
-        nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AvailableToReuse_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AvailableToReuse_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)IL2CPP.il2cpp_object_unbox(num);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     /// <summary>

@@ -100,12 +100,12 @@ namespace LevelGeneration
 			IntPtr exception;
 			// The virtual method is resolved on the object's runtime class, so a native override
 			// of Build runs instead of this class's own body.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_Distribute_DetailedPlacedFunctionPerZone.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_Distribute_DetailedPlacedFunctionPerZone.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// A native exception is rethrown here as a managed one before the result is touched,
 			// because the return pointer may not be valid after a throw.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns a boxed bool, which must be unboxed to read the value.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		static LG_Distribute_DetailedPlacedFunctionPerZone()

@@ -46,12 +46,12 @@ namespace LevelGeneration
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_SpecificChainedPuzzleSpawningJob.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_SpecificChainedPuzzleSpawningJob.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns a boxed bool; unboxing reads the value in place, so the
 			// returned pointer must be non-null, which holds only when no exception was raised
 			// above.
-			return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -144,7 +144,7 @@ namespace LevelGeneration
 			public unsafe __c__DisplayClass3_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_SpecificChainedPuzzleSpawningJob.__c__DisplayClass3_0>.NativeClassPtr))
 			{
 				IntPtr exception;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_SpecificChainedPuzzleSpawningJob.__c__DisplayClass3_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_SpecificChainedPuzzleSpawningJob.__c__DisplayClass3_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -155,7 +155,7 @@ namespace LevelGeneration
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
 				// Runs the captured lambda body on the native side with no arguments.
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_SpecificChainedPuzzleSpawningJob.__c__DisplayClass3_0.NativeMethodInfoPtr__Build_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_SpecificChainedPuzzleSpawningJob.__c__DisplayClass3_0.NativeMethodInfoPtr__Build_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -266,9 +266,9 @@ namespace LevelGeneration
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
 			// Virtual lookup keeps native overrides of Build in effect.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_SpecificTerminalSpawningJob.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_SpecificTerminalSpawningJob.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		static LG_SpecificTerminalSpawningJob()

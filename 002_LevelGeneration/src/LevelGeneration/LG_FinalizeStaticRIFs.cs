@@ -94,7 +94,7 @@ namespace LevelGeneration
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(area);
             // The native constructor receives the two arguments in declaration order, feature
             // first and then area; swapping them would hand the wrong object types to the runtime.
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_InstancedRenderFeature_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_InstancedRenderFeature_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             // A native exception raised during construction is rethrown here as a managed
             // exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -109,7 +109,7 @@ namespace LevelGeneration
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(irf);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(zone);
             // Same order as the area overload: feature first, then zone.
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_InstancedRenderFeature_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_InstancedRenderFeature_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -125,10 +125,10 @@ namespace LevelGeneration
             // The method is resolved through il2cpp_object_get_virtual_method on the live object,
             // so an override in a native subclass is the one that runs, matching normal virtual
             // dispatch.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A null native string comes back as a null managed string.
-            return IL2CPP.Il2CppStringToManaged(ptr);
+            return IL2CPP.Il2CppStringToManaged(result);
         }
 
         [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 868719, XrefRangeEnd = 868722, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -137,11 +137,11 @@ namespace LevelGeneration
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             IntPtr* intPtr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Build returns a boxed bool from the runtime, so the result is unboxed and read in
             // place; a null return would fault here rather than yield false.
-            return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         static LG_FinalizeStaticRIFs()

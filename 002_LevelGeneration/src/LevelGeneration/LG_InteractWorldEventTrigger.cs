@@ -301,10 +301,10 @@ namespace LevelGeneration
 				IntPtr exception;
 				// Resolved through the object's virtual table first, so a native subclass override
 				// of this message is the one that runs.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_InteractWorldEventTrigger.NativeMethodInfoPtr_get_InteractionMessage_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_InteractWorldEventTrigger.NativeMethodInfoPtr_get_InteractionMessage_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A zero native string pointer converts to null.
-				return IL2CPP.Il2CppStringToManaged(intPtr);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 
@@ -318,11 +318,11 @@ namespace LevelGeneration
 			get
 			{
 				IntPtr exception;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_get_IsInsertInteraction_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_get_IsInsertInteraction_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native call returns a boxed bool. Unboxing yields a pointer to the payload,
 				// and the value is read from there.
-				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr).ToPointer();
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 			}
 		}
 
@@ -366,9 +366,9 @@ namespace LevelGeneration
 			IntPtr exception;
 			// Virtual lookup, as for InteractionMessage. Calling the base method pointer directly
 			// would ignore overrides.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_InteractWorldEventTrigger.NativeMethodInfoPtr_PlayerCanInteract_Public_Virtual_Boolean_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_InteractWorldEventTrigger.NativeMethodInfoPtr_PlayerCanInteract_Public_Virtual_Boolean_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr).ToPointer();
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 		}
 
 		[CallerCount(0)]
@@ -379,9 +379,9 @@ namespace LevelGeneration
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(source);
 			IntPtr exception;
 			// Dispatched virtually for the same reason as PlayerCanInteract.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_InteractWorldEventTrigger.NativeMethodInfoPtr_PlayerDoInteract_Public_Virtual_Boolean_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_InteractWorldEventTrigger.NativeMethodInfoPtr_PlayerDoInteract_Public_Virtual_Boolean_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr).ToPointer();
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 		}
 
 		[CallerCount(0)]
@@ -396,9 +396,9 @@ namespace LevelGeneration
 			// expressed.
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(itemInInventory);
 			IntPtr exception;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_Trigger_Public_Virtual_Final_New_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_Trigger_Public_Virtual_Final_New_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr).ToPointer();
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 		}
 
 		[CallerCount(0)]
@@ -410,9 +410,9 @@ namespace LevelGeneration
 			// Second argument slot: the item, or zero when no item is given.
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(itemInInventory);
 			IntPtr exception;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_ResetTrigger_Public_Virtual_Final_New_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_ResetTrigger_Public_Virtual_Final_New_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr).ToPointer();
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 		}
 
 		[CallerCount(2)]
@@ -424,9 +424,9 @@ namespace LevelGeneration
 			// Argument order is player then item, matching the native signature.
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(itemInInventory);
 			IntPtr exception;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_InternalTrigger_Private_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_InternalTrigger_Private_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr).ToPointer();
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 		}
 
 		/// <summary>
@@ -439,10 +439,10 @@ namespace LevelGeneration
 			get
 			{
 				IntPtr exception;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_get_InsertType_Public_Virtual_Final_New_get_eCarryItemInsertTargetType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_get_InsertType_Public_Virtual_Final_New_get_eCarryItemInsertTargetType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The enum comes back boxed and is unboxed with the native enum's width.
-				return *(eCarryItemInsertTargetType*)IL2CPP.il2cpp_object_unbox(intPtr).ToPointer();
+				return *(eCarryItemInsertTargetType*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 			}
 		}
 
@@ -556,9 +556,9 @@ namespace LevelGeneration
 			get
 			{
 				IntPtr exception;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_get_RemoveItemOnInsert_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_get_RemoveItemOnInsert_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr).ToPointer();
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 			}
 		}
 

@@ -29,7 +29,7 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 		// area is passed as a zero pointer.
 		void** ptr = stackalloc void*[(int)(1 * IntPtr.Size)];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(area);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_MergeStaticMeshes.NativeMethodInfoPtr__ctor_Public_Void_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_MergeStaticMeshes.NativeMethodInfoPtr__ctor_Public_Void_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 		// A native exception comes back through the out pointer and is rethrown here as a managed
 		// exception.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -41,12 +41,12 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 		IntPtr exception;
 		// Resolved through the object's virtual table, so an override in a native subclass is the
 		// one that runs.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(
 			IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_MergeStaticMeshes.NativeMethodInfoPtr_GetName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Converts the returned native string into a managed string.
-		return IL2CPP.Il2CppStringToManaged(intPtr2);
+		return IL2CPP.Il2CppStringToManaged(result);
 	}
 
 	/// <summary>
@@ -59,12 +59,12 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 		void** ptr = stackalloc void*[(int)(1 * IntPtr.Size)];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(renderer);
 		IntPtr exception;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(
 			NativeMethodInfoPtr_IsRendererExemptFromMerging_Private_Boolean_MeshRenderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native call returns a boxed bool, and unboxing yields a pointer to its value;
 		// reading it before the exception check would touch an invalid result.
-		return *(bool*)(void*)(IL2CPP.il2cpp_object_unbox(intPtr));
+		return *(bool*)(void*)(IL2CPP.il2cpp_object_unbox(result));
 	}
 
 	/// <summary>
@@ -75,11 +75,11 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(
 			IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_MergeStaticMeshes.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(bool*)(void*)(IL2CPP.il2cpp_object_unbox(intPtr2));
+		return *(bool*)(void*)(IL2CPP.il2cpp_object_unbox(result));
 	}
 
 	/// <summary>
@@ -186,7 +186,7 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 		{
 			IntPtr exception;
 			void** value = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_MergeStaticMeshes.MergeGroup.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_MergeStaticMeshes.MergeGroup.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

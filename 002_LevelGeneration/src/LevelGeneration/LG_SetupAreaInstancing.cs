@@ -25,7 +25,7 @@ public class LG_SetupAreaInstancing : LG_FactoryJob
 		IntPtr exception;
 		void** ptr = stackalloc void*[(int)(1 * IntPtr.Size)];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(area);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_SetupAreaInstancing.NativeMethodInfoPtr__ctor_Public_Void_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_SetupAreaInstancing.NativeMethodInfoPtr__ctor_Public_Void_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -33,11 +33,11 @@ public class LG_SetupAreaInstancing : LG_FactoryJob
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(
 			IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_SetupAreaInstancing.NativeMethodInfoPtr_GetName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return IL2CPP.Il2CppStringToManaged(intPtr2);
+		return IL2CPP.Il2CppStringToManaged(result);
 	}
 
 	/// <summary>
@@ -48,11 +48,11 @@ public class LG_SetupAreaInstancing : LG_FactoryJob
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(
 			IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_SetupAreaInstancing.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(bool*)(void*)(IL2CPP.il2cpp_object_unbox(intPtr2));
+		return *(bool*)(void*)(IL2CPP.il2cpp_object_unbox(result));
 	}
 
 	/// <summary>

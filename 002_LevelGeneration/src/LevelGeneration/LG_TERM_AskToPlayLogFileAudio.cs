@@ -47,7 +47,7 @@ namespace LevelGeneration
 			void** intPtr = null;
 			// Resolves the override on the object's actual native class first, so a native
 			// subclass's Enter runs, not just this class's version.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_TERM_AskToPlayLogFileAudio.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out IntPtr exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_TERM_AskToPlayLogFileAudio.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out IntPtr exc);
 			// A native exception comes back through the out parameter and is rethrown here as a
 			// managed exception; without this line, failures inside Enter would pass silently.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -59,7 +59,7 @@ namespace LevelGeneration
 		{
 			_ = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void** intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_TERM_AskToPlayLogFileAudio.NativeMethodInfoPtr_Exit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out IntPtr exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_TERM_AskToPlayLogFileAudio.NativeMethodInfoPtr_Exit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -69,7 +69,7 @@ namespace LevelGeneration
 		{
 			_ = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void** intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_TERM_AskToPlayLogFileAudio.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out IntPtr exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_TERM_AskToPlayLogFileAudio.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -79,7 +79,7 @@ namespace LevelGeneration
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_TERM_AskToPlayLogFileAudio>.NativeClassPtr))
 		{
 			void** intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_TERM_AskToPlayLogFileAudio.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out IntPtr exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_TERM_AskToPlayLogFileAudio.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

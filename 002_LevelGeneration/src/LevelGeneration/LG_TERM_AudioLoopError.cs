@@ -68,7 +68,7 @@ namespace LevelGeneration
 			void** intPtr = null;
 			// Dispatched virtually on the native object, so a native override of Enter is the one
 			// that runs.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_TERM_AudioLoopError.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out IntPtr exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_TERM_AudioLoopError.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -78,7 +78,7 @@ namespace LevelGeneration
 		{
 			_ = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void** intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_TERM_AudioLoopError.NativeMethodInfoPtr_Exit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out IntPtr exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_TERM_AudioLoopError.NativeMethodInfoPtr_Exit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -116,7 +116,7 @@ namespace LevelGeneration
 			void** intPtr = null;
 			// Forwarded through the virtual method lookup like the other overrides, so whichever
 			// implementation the native class provides is the one invoked.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_TERM_AudioLoopError.NativeMethodInfoPtr_OnEnterFPSViewDone_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out IntPtr exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_TERM_AudioLoopError.NativeMethodInfoPtr_OnEnterFPSViewDone_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -126,7 +126,7 @@ namespace LevelGeneration
 		{
 			_ = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void** intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_TERM_AudioLoopError.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out IntPtr exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_TERM_AudioLoopError.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -138,7 +138,7 @@ namespace LevelGeneration
 			void** intPtr = null;
 			// Not virtual: the cached method handle is invoked directly, so a native subclass
 			// override would not be selected here.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_TERM_AudioLoopError.NativeMethodInfoPtr_AddIntroOutput_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out IntPtr exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_TERM_AudioLoopError.NativeMethodInfoPtr_AddIntroOutput_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -148,7 +148,7 @@ namespace LevelGeneration
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_TERM_AudioLoopError>.NativeClassPtr))
 		{
 			void** intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_TERM_AudioLoopError.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out IntPtr exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_TERM_AudioLoopError.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -160,7 +160,7 @@ namespace LevelGeneration
 			void** intPtr = null;
 			// Invoked directly with no arguments through the cached handle; it is bound to this
 			// class's own implementation.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_TERM_AudioLoopError.NativeMethodInfoPtr__Update_b__7_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out IntPtr exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_TERM_AudioLoopError.NativeMethodInfoPtr__Update_b__7_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -57,11 +57,11 @@ public class LG_TERM_PasswordProtected : LG_TERM_Base
     public unsafe override bool CanInteract()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanInteract_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanInteract_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The runtime hands back the bool boxed in a native object; unboxing yields a pointer to
         // its value, which is read directly rather than converted through a managed type.
-        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     [CallerCount(0)]
@@ -69,9 +69,9 @@ public class LG_TERM_PasswordProtected : LG_TERM_Base
     public unsafe override bool OnInteract()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInteract_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInteract_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     [CallerCount(0)]

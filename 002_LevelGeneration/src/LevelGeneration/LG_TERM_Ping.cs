@@ -418,11 +418,11 @@ public class LG_TERM_Ping : LG_TERM_Base
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
 		// The native bool comes back boxed and must be unboxed before it is read.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanInteract_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanInteract_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Only the first byte of the unboxed value is tested, and any nonzero value counts as
 		// true.
-		return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
+		return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(result) != 0;
 	}
 
 	[CallerCount(0)]

@@ -132,10 +132,10 @@ public class LG_VisualizeMeshDensity : LG_FactoryJob
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc = default(System.IntPtr);
         void** obj = null;
-        System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_VisualizeMeshDensity.NativeMethodInfoPtr_GetName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out exc);
+        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_VisualizeMeshDensity.NativeMethodInfoPtr_GetName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Converts the native string into a new managed string.
-        return IL2CPP.Il2CppStringToManaged(ptr);
+        return IL2CPP.Il2CppStringToManaged(result);
     }
 
     /// <summary>
@@ -178,7 +178,7 @@ public class LG_VisualizeMeshDensity : LG_FactoryJob
     {
         System.IntPtr exc = default(System.IntPtr);
         void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(rootObject) };
-        System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_VisualizeMeshDensity.NativeMethodInfoPtr_BuildFromRootObject_Public_Static_Void_GameObject_0, System.IntPtr.Zero, ptr, out exc);
+        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_VisualizeMeshDensity.NativeMethodInfoPtr_BuildFromRootObject_Public_Static_Void_GameObject_0, System.IntPtr.Zero, ptr, out exc);
         // Rethrows any native exception; the method has no result to read.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

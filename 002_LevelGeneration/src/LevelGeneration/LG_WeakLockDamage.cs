@@ -109,19 +109,19 @@ public class LG_WeakLockDamage : MonoBehaviour
 
 	public virtual unsafe IDamageable GetBaseDamagable()
 	{
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(LG_WeakLockDamage.NativeMethodInfoPtr_GetBaseDamagable_Public_Virtual_Final_New_IDamageable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_WeakLockDamage.NativeMethodInfoPtr_GetBaseDamagable_Public_Virtual_Final_New_IDamageable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero result means the native call returned null; otherwise a new wrapper is made on
 		// each call.
-		return (!(obj == IntPtr.Zero)) ? new Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(obj).Cast<IDamageable>() : null;
+		return (!(result == IntPtr.Zero)) ? new Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(result).Cast<IDamageable>() : null;
 	}
 
 	public virtual unsafe Agents.Agent GetBaseAgent()
 	{
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(LG_WeakLockDamage.NativeMethodInfoPtr_GetBaseAgent_Public_Virtual_Final_New_Agent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_WeakLockDamage.NativeMethodInfoPtr_GetBaseAgent_Public_Virtual_Final_New_Agent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero result maps to null here, so callers must handle a lock that has no base agent.
-		return (!(obj == IntPtr.Zero)) ? new Agents.Agent(obj) : null;
+		return (!(result == IntPtr.Zero)) ? new Agents.Agent(result) : null;
 	}
 
 	public virtual unsafe Vector3 DamageTargetPos
@@ -142,9 +142,9 @@ public class LG_WeakLockDamage : MonoBehaviour
 	/// </summary>
 	public virtual unsafe float GetHealthRel()
 	{
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_WeakLockDamage.NativeMethodInfoPtr_GetHealthRel_Public_Virtual_Final_New_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_WeakLockDamage.NativeMethodInfoPtr_GetHealthRel_Public_Virtual_Final_New_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	public virtual unsafe uint TempSearchID

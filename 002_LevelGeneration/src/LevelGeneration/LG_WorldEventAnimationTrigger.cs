@@ -124,7 +124,7 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 		IntPtr ptr = ((Il2CppObjectBase)this).Pointer;
 		IntPtr exception = default(IntPtr);
 		void** param_ = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupWorldEventComponent_Public_Virtual_Final_New_Void_0, ptr, param_, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupWorldEventComponent_Public_Virtual_Final_New_Void_0, ptr, param_, out exception);
 		// Without this check a native exception would be silently dropped and the call would
 		// appear to succeed.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -137,7 +137,7 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 		IntPtr ptr = ((Il2CppObjectBase)this).Pointer;
 		IntPtr exception = default(IntPtr);
 		void** param_ = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostSetupWorldEventComponent_Public_Virtual_Final_New_Void_0, ptr, param_, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostSetupWorldEventComponent_Public_Virtual_Final_New_Void_0, ptr, param_, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -150,9 +150,9 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 		void** param_ = null;
 		// The boxed return value is unboxed and its first byte read, so any nonzero byte counts as
 		// true.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_Public_Boolean_0, ptr, param_, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_Public_Boolean_0, ptr, param_, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(sbyte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
+		return *(sbyte*)(void*)IL2CPP.il2cpp_object_unbox(result) != 0;
 	}
 
 	[CallerCount(1)]
@@ -162,9 +162,9 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 		IntPtr ptr = ((Il2CppObjectBase)this).Pointer;
 		IntPtr exception = default(IntPtr);
 		void** param_ = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetTrigger_Public_Boolean_0, ptr, param_, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetTrigger_Public_Boolean_0, ptr, param_, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(sbyte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
+		return *(sbyte*)(void*)IL2CPP.il2cpp_object_unbox(result) != 0;
 	}
 
 	[CallerCount(181)]
@@ -175,7 +175,7 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 		IntPtr ptr = ((Il2CppObjectBase)this).Pointer;
 		IntPtr exception = default(IntPtr);
 		void** param_ = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ptr, param_, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ptr, param_, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -87,7 +87,7 @@ public class LG_WorldEventObjectAssignmentJob : LG_FactoryJob
 		// One slot for the single zone argument; a null zone is passed as a zero pointer.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)zone);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref exception);
 		// Rethrows any native exception raised by the constructor.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -100,10 +100,10 @@ public class LG_WorldEventObjectAssignmentJob : LG_FactoryJob
 		IntPtr exception = default(IntPtr);
 		void** ptr = null;
 		// Dispatched through the virtual table so native overrides of Build are honoured.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The boxed native bool is unboxed to give the managed result.
-		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]
@@ -115,7 +115,7 @@ public class LG_WorldEventObjectAssignmentJob : LG_FactoryJob
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)zone);
 		// Invoked by token without virtual lookup; the zone passed need not be m_zone.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignWorldEventReferencesForZone_Private_Void_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignWorldEventReferencesForZone_Private_Void_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -128,7 +128,7 @@ public class LG_WorldEventObjectAssignmentJob : LG_FactoryJob
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)zone);
 		// Invoked by token without virtual lookup, like the method above.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignColliderTriggerWorldEvents_Private_Void_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignColliderTriggerWorldEvents_Private_Void_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

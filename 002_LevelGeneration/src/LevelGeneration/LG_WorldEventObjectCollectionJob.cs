@@ -51,7 +51,7 @@ public class LG_WorldEventObjectCollectionJob : LG_FactoryJob
 		// passed as a zero pointer, not rejected here.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)zone);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref exception);
 		// Native exceptions come back through the out pointer and are rethrown here, so the
 		// constructor fails instead of returning a half-built object.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -66,10 +66,10 @@ public class LG_WorldEventObjectCollectionJob : LG_FactoryJob
 		void** ptr = null;
 		// Build is resolved through the object's virtual table, so a native subclass override runs
 		// instead of this class's own method.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native call returns a boxed bool; it is unboxed and read in place.
-		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]
@@ -82,7 +82,7 @@ public class LG_WorldEventObjectCollectionJob : LG_FactoryJob
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)area);
 		// Called by token directly, not virtually, so no native override of this private method is
 		// picked up.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GatherWorldEventObjectsFromArea_Private_Void_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GatherWorldEventObjectsFromArea_Private_Void_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -88,13 +88,13 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 			intPtr = null;
 			// No arguments are passed, so the argument array stays null; any native exception
 			// comes back through exception instead of being thrown.
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Connected_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Connected_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
 			// Converts a native exception into a managed one; it must run before the result is
-			// used, because after a failure num2 holds nothing valid.
+			// used, because after a failure result holds nothing valid.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Bool results come back boxed, so the value is read out of the box; a null box after
 			// a failed call would not be reached because of the check above.
-			return *(bool*)IL2CPP.il2cpp_object_unbox(num2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -107,9 +107,9 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 			nint exception = default(nint);
 			nint* intPtr = null;
 			intPtr = null;
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Solved_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Solved_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)IL2CPP.il2cpp_object_unbox(num2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -122,9 +122,9 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 			nint exception = default(nint);
 			nint* intPtr = null;
 			intPtr = null;
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCorrupted_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCorrupted_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)IL2CPP.il2cpp_object_unbox(num2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -151,11 +151,11 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 			nint exception = default(nint);
 			nint* intPtr = null;
 			intPtr = null;
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TerminalUplinkIP_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TerminalUplinkIP_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native string is copied into a new managed string, so each read allocates and a
 			// later change to the address is not reflected in an earlier result.
-			return IL2CPP.Il2CppStringToManaged(num2);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 
@@ -185,9 +185,9 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 			nint exception = default(nint);
 			nint* intPtr = null;
 			intPtr = null;
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentProgress_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentProgress_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return IL2CPP.Il2CppStringToManaged(num2);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 
@@ -211,9 +211,9 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 		nint exception = default(nint);
 		nint* intPtr = null;
 		intPtr = null;
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryGoToNextRound_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryGoToNextRound_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(bool*)IL2CPP.il2cpp_object_unbox(num2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	public unsafe TerminalUplinkPuzzleRound CurrentRound
@@ -256,9 +256,9 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 		intPtr = null;
 		// Looks up the override on the object's actual native class, so a subclass's ToString runs
 		// instead of always this class's version.
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return IL2CPP.Il2CppStringToManaged(num2);
+		return IL2CPP.Il2CppStringToManaged(result);
 	}
 
 	[CallerCount(2392)]

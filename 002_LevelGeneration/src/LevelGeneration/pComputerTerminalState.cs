@@ -238,7 +238,7 @@ public sealed class pComputerTerminalState : Il2CppSystem.ValueType
         IntPtr exc;
         // The instance method expects a pointer to the raw struct data, not to the box. Unboxing
         // hands native code the bytes inside the box, so Setup changes this boxed copy in place.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
         // A native exception comes back through exc and is rethrown here as a managed exception.
         // It is not silently dropped.
         Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -57,13 +57,13 @@ public class FallbackFontData : UnityEngine.ScriptableObject
 		{
 			// A static native method is invoked with no target object, so IntPtr.Zero stands in
 			// for the instance and no arguments are passed.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_FallbackFontData_0, IntPtr.Zero, null, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_FallbackFontData_0, IntPtr.Zero, null, out var exc);
 			// A native exception stored in exc is rethrown here as a managed exception, so
 			// failures in the game's getter surface at this call rather than being lost.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer from the native getter comes back as null rather than as a wrapper
 			// around address zero, so callers must null-check Instance.
-			return ((intPtr == IntPtr.Zero) ? null : new FallbackFontData(intPtr));
+			return ((result == IntPtr.Zero) ? null : new FallbackFontData(result));
 		}
 	}
 

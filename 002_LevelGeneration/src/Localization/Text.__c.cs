@@ -46,10 +46,10 @@ public abstract partial class Text
 			IntPtr exc;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(item);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CleanUp_b__11_0_Internal_Boolean_ILocalizedTextUpdater_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CleanUp_b__11_0_Internal_Boolean_ILocalizedTextUpdater_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The bool comes back boxed and is unboxed here. A null result would be dereferenced.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		static __c()

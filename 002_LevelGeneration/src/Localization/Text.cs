@@ -56,11 +56,11 @@ public abstract partial class Text : Il2CppSystem.Object
 			// The runtime returns the bool boxed, and line 60 reads it through unbox. A null
 			// return here would be dereferenced, so the native getter must always hand back a
 			// boxed value.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DEBUG_Public_Static_get_Boolean_0, IntPtr.Zero, null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DEBUG_Public_Static_get_Boolean_0, IntPtr.Zero, null, out exc);
 			// A managed exception raised on the native side comes back through exc. It is rethrown
 			// here before the result is touched.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -71,11 +71,11 @@ public abstract partial class Text : Il2CppSystem.Object
 		get
 		{
 			IntPtr exc;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TextLocalizationService_Public_Static_get_ITextLocalizationService_0, IntPtr.Zero, null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TextLocalizationService_Public_Static_get_ITextLocalizationService_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A native null maps to a C# null rather than to a wrapper around a zero pointer.
 			// Callers must check for null before use.
-			return (intPtr != IntPtr.Zero) ? NativeHost.Wrap<ITextLocalizationService>(intPtr) : null;
+			return (result != IntPtr.Zero) ? NativeHost.Wrap<ITextLocalizationService>(result) : null;
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 746293, XrefRangeEnd = 746298, MetadataInitTokenRva = 41931732L, MetadataInitFlagRva = 52841287L)]
@@ -111,7 +111,7 @@ public abstract partial class Text : Il2CppSystem.Object
 	{
 		IntPtr exc;
 		// The returned pointer is unused because the native method returns void.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CleanUp_Public_Static_Void_0, IntPtr.Zero, null, out exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CleanUp_Public_Static_Void_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -120,7 +120,7 @@ public abstract partial class Text : Il2CppSystem.Object
 	public unsafe static void UpdateAllTexts()
 	{
 		IntPtr exc;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateAllTexts_Public_Static_Void_0, IntPtr.Zero, null, out exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateAllTexts_Public_Static_Void_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -21,7 +21,7 @@ public class GlossaryConfig : Il2CppSystem.Object
     {
         nint exception;
         // Runs the native constructor on the freshly allocated object so native defaults are set.
-        nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // Turns a native exception from the constructor into a managed one.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

@@ -21,7 +21,7 @@ public class GlossaryTranslation : Il2CppSystem.Object
     {
         nint exception;
         // Runs the native constructor on the newly allocated object.
-        nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // Rethrows any native exception raised during construction.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

@@ -22,7 +22,7 @@ public class GoogleTranslateResponse : Il2CppSystem.Object
     {
         nint exception;
         // Runs the native constructor on the newly allocated response.
-        nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // Rethrows a native constructor failure as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

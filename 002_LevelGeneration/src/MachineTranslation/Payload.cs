@@ -24,7 +24,7 @@ public class Payload : Il2CppSystem.Object
         // The managed object already exists from il2cpp_object_new; this runs the native
         // constructor on it so native field initializers apply. The return value is unused because
         // the constructor returns void.
-        nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // A native exception comes back through the out pointer and is rethrown here as a managed
         // exception, otherwise a failed constructor would go unnoticed.
         Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -20,7 +20,7 @@ public class Translation : Il2CppSystem.Object
     {
         nint exception;
         // Runs the native constructor so the new object's fields get their native defaults.
-        nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // Turns a native exception into a managed one.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

@@ -72,9 +72,9 @@ namespace Modules
         public unsafe static bool Check()
         {
             IntPtr exception;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(EditorDummyCamera.NativeMethodInfoPtr_Check_Public_Static_Boolean_0, IntPtr.Zero, null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(EditorDummyCamera.NativeMethodInfoPtr_Check_Public_Static_Boolean_0, IntPtr.Zero, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         [CallerCount(0)]

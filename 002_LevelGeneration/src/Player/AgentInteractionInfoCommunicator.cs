@@ -83,13 +83,13 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
                 // The native method is an instance method on a value type, so it gets the unboxed
                 // data pointer rather than the box. Passing the box itself would shift every field
                 // read by the size of the object header.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDirty_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDirty_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
                 // A managed exception is raised here if the native call threw, before the result
                 // pointer is touched.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The runtime hands back the bool boxed, so it is unboxed and dereferenced to get
                 // the value.
-                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -130,11 +130,11 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
         {
             IntPtr exc;
             // The call goes to the unboxed data for the same reason as in IsDirty.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Fetch_Public_TData_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Fetch_Public_TData_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The return value comes back as a boxed object, hence valueTypeWouldBeBoxed is true
             // and isFieldPointer is false.
-            return IL2CPP.PointerToValueGeneric<TData>(intPtr, isFieldPointer: false, valueTypeWouldBeBoxed: true);
+            return IL2CPP.PointerToValueGeneric<TData>(result, isFieldPointer: false, valueTypeWouldBeBoxed: true);
         }
 
         static DirtyableData()
@@ -567,7 +567,7 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
         {
             IntPtr exc;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -583,7 +583,7 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(agent);
             IntPtr exc;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__21_0_Internal_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__21_0_Internal_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -593,7 +593,7 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__21_1_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__21_1_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -628,7 +628,7 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         IntPtr exc;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_InteractionStarted_Public_add_Void_Action_1_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_InteractionStarted_Public_add_Void_Action_1_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 
         // The result pointer is unused because the method returns void, and only the exception is
         // checked.
@@ -646,7 +646,7 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         IntPtr exc;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_InteractionStarted_Public_rem_Void_Action_1_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_InteractionStarted_Public_rem_Void_Action_1_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -659,7 +659,7 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         IntPtr exc;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_InteractionFinished_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_InteractionFinished_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -672,7 +672,7 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         IntPtr exc;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_InteractionFinished_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_InteractionFinished_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -691,7 +691,7 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(agent);
 
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         // If the native constructor throws, the native object is already allocated but only partly
         // set up.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -707,9 +707,9 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-        IntPtr intPtr;
+        IntPtr result;
         IntPtr exc;
-        intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -725,10 +725,10 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
 
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-        IntPtr intPtr;
+        IntPtr result;
 
         IntPtr exc;
-        intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryProcessOutgoingData_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryProcessOutgoingData_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -744,10 +744,10 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
 
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-        IntPtr intPtr;
+        IntPtr result;
 
         IntPtr exc;
-        intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryProcessIncomigData_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryProcessIncomigData_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -763,10 +763,10 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
 
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-        IntPtr intPtr;
+        IntPtr result;
 
         IntPtr exc;
-        intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateUI_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateUI_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

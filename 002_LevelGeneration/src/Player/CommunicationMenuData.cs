@@ -41,9 +41,9 @@ namespace Player
 			IntPtr exc;
 			// A static native method, so the instance argument is IntPtr.Zero. Any managed
 			// exception it throws comes back through exc and is rethrown on the next line.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProvideInstance_Public_Static_CommunicationMenuData_0, IntPtr.Zero, null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProvideInstance_Public_Static_CommunicationMenuData_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr = obj;
+			IntPtr intPtr = result;
 			// A zero result maps to null. Each call wraps the pointer in a fresh managed object,
 			// so two calls can return different wrappers for the same native instance and
 			// reference equality cannot be relied on.
@@ -58,10 +58,10 @@ namespace Player
 				// This throws if the wrapper has no native object, before the call is made.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Enabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Enabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The runtime returns the bool boxed, so it is unboxed and read as one byte.
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -71,9 +71,9 @@ namespace Player
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildController_Public_CommunicationNodeController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildController_Public_CommunicationNodeController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr = obj;
+			IntPtr intPtr = result;
 			return (intPtr == IntPtr.Zero) ? null : new CommunicationNodeController(intPtr);
 		}
 
@@ -83,9 +83,9 @@ namespace Player
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildRootNode_Public_CommunicationNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildRootNode_Public_CommunicationNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr = obj;
+			IntPtr intPtr = result;
 			return (intPtr == IntPtr.Zero) ? null : new CommunicationNode(intPtr);
 		}
 
@@ -233,9 +233,9 @@ namespace Player
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProduceNode_Public_CommunicationNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProduceNode_Public_CommunicationNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr = obj;
+				IntPtr intPtr = result;
 				return (intPtr == IntPtr.Zero) ? null : new CommunicationNode(intPtr);
 			}
 
@@ -344,9 +344,9 @@ namespace Player
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProduceNode_Public_CommunicationNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProduceNode_Public_CommunicationNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr = obj;
+				IntPtr intPtr = result;
 				return (intPtr == IntPtr.Zero) ? null : new CommunicationNode(intPtr);
 			}
 

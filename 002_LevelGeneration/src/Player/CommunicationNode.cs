@@ -40,12 +40,12 @@ public class CommunicationNode : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The getter runs the native property method instead of reading m_ChildNodes directly,
             // so any logic in that getter applies; a null native result maps to null here.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChildNodes_Public_get_IReadOnlyList_1_CommunicationNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChildNodes_Public_get_IReadOnlyList_1_CommunicationNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 (void**)null, out nint exception);
             // A native exception raised during the call is rethrown on the managed side before the
             // result is used.
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return intPtr != 0 ? new(intPtr) : null;
+            return result != 0 ? new(result) : null;
         }
     }
 

@@ -35,12 +35,12 @@ public class CommunicationNodeController : Il2CppSystem.Object
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentNode_Public_get_CommunicationNode_0,
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentNode_Public_get_CommunicationNode_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A controller with no current node yields null rather than a wrapper around address
             // zero.
-            return intPtr != 0 ? new(intPtr) : null;
+            return result != 0 ? new(result) : null;
         }
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

@@ -106,7 +106,7 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             System.IntPtr exception;
             System.IntPtr* intPtr2 = default(System.IntPtr*);
             // Runs the native constructor on the freshly allocated object.
-            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -122,9 +122,9 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
                 System.IntPtr* intPtr2 = default(System.IntPtr*);
                 // Reads through the native getter, which may compute its result rather than return
                 // the isLocomotionDirty field directly.
-                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_IsLocomotionDirty_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_IsLocomotionDirty_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -138,9 +138,9 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             {
                 System.IntPtr exception;
                 System.IntPtr* intPtr2 = default(System.IntPtr*);
-                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_IsLadderDirty_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_IsLadderDirty_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -154,9 +154,9 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             {
                 System.IntPtr exception;
                 System.IntPtr* intPtr2 = default(System.IntPtr*);
-                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_IsFireDirty_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_IsFireDirty_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -170,11 +170,11 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             {
                 System.IntPtr exception;
                 System.IntPtr* intPtr2 = default(System.IntPtr*);
-                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_LocomotionState_Public_get_PLOC_State_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_LocomotionState_Public_get_PLOC_State_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The enum is unboxed from native memory, so its underlying size must match the
                 // native definition.
-                return *(PlayerLocomotion.PLOC_State*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(PlayerLocomotion.PLOC_State*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -188,9 +188,9 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             {
                 System.IntPtr exception;
                 System.IntPtr* intPtr2 = default(System.IntPtr*);
-                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_Position_Public_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_Position_Public_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(UnityEngine.Vector3*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(UnityEngine.Vector3*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -204,9 +204,9 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             {
                 System.IntPtr exception;
                 System.IntPtr* intPtr2 = default(System.IntPtr*);
-                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_Forward_Public_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_Forward_Public_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(UnityEngine.Vector3*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(UnityEngine.Vector3*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -220,9 +220,9 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             {
                 System.IntPtr exception;
                 System.IntPtr* intPtr2 = default(System.IntPtr*);
-                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_LookDirection_Public_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_LookDirection_Public_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(UnityEngine.Vector3*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(UnityEngine.Vector3*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -236,9 +236,9 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             {
                 System.IntPtr exception;
                 System.IntPtr* intPtr2 = default(System.IntPtr*);
-                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_LadderRelPosition_Public_get_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_LadderRelPosition_Public_get_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -290,9 +290,9 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             {
                 System.IntPtr exception;
                 System.IntPtr* intPtr2 = default(System.IntPtr*);
-                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_ExitLadder_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_ExitLadder_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -306,9 +306,9 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             {
                 System.IntPtr exception;
                 System.IntPtr* intPtr2 = default(System.IntPtr*);
-                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_Shoot_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_Shoot_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -362,7 +362,7 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             *intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(agent);
             // Forwards the agent to native code; null becomes a null pointer with no managed
             // check.
-            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_InitValues_Public_Void_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_InitValues_Public_Void_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

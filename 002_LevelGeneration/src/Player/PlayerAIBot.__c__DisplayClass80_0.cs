@@ -43,7 +43,7 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         {
             System.IntPtr exception;
             System.IntPtr* intPtr2 = default(System.IntPtr*);
-            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.__c__DisplayClass80_0.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.__c__DisplayClass80_0.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -58,7 +58,7 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             System.IntPtr* intPtr2 = default(System.IntPtr*);
             // Runs the captured lambda body with the func, __4__this and chatterType fields
             // currently stored on this object.
-            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.__c__DisplayClass80_0.NativeMethodInfoPtr__ChkScheduleChatter_b__0_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.__c__DisplayClass80_0.NativeMethodInfoPtr__ChkScheduleChatter_b__0_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

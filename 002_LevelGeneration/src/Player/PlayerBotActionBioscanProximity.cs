@@ -36,11 +36,11 @@ public class PlayerBotActionBioscanProximity : PlayerBotActionBase
 		void** intPtr2 = null;
 		// Update is resolved through the object's virtual table at call time, so a native subclass
 		// override runs rather than this class's own method.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native call returns a boxed bool; unboxing reads the value out of the box, and a
 		// null return here would fault because no zero check is made.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(9908)]
@@ -52,7 +52,7 @@ public class PlayerBotActionBioscanProximity : PlayerBotActionBase
 		void** intPtr2 = null;
 		// Stop is also dispatched virtually; its result pointer is ignored because the native
 		// method returns nothing.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Stop_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Stop_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -65,9 +65,9 @@ public class PlayerBotActionBioscanProximity : PlayerBotActionBase
 		void** intPtr2 = null;
 		// VerifyScanner is private on the native side, so it is invoked directly by its method
 		// handle without virtual lookup.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerifyScanner_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerifyScanner_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	/// <summary>
@@ -173,17 +173,17 @@ public class PlayerBotActionBioscanProximity : PlayerBotActionBase
 				void** intPtr2 = null;
 				// Goes through the native property getter rather than reading the field directly,
 				// so any logic in the getter still runs.
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Bioscan_Public_get_CP_Bioscan_Core_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Bioscan_Public_get_CP_Bioscan_Core_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				ChainedPuzzles.CP_Bioscan_Core cp_Bioscan_Core;
 				// A zero pointer means no scanner is set and is returned as null.
-				if (intPtr3 == IntPtr.Zero)
+				if (result == IntPtr.Zero)
 				{
 					cp_Bioscan_Core = null;
 				}
 				else
 				{
-					cp_Bioscan_Core = new ChainedPuzzles.CP_Bioscan_Core(intPtr3);
+					cp_Bioscan_Core = new ChainedPuzzles.CP_Bioscan_Core(result);
 				}
 				return cp_Bioscan_Core;
 			}
@@ -210,10 +210,10 @@ public class PlayerBotActionBioscanProximity : PlayerBotActionBase
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
 				void** intPtr2 = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Radius_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Radius_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The float comes back boxed and is unboxed without a null check.
-				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -225,9 +225,9 @@ public class PlayerBotActionBioscanProximity : PlayerBotActionBase
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
 				void** intPtr2 = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RadiusMultiplier_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RadiusMultiplier_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -255,10 +255,10 @@ public class PlayerBotActionBioscanProximity : PlayerBotActionBase
 			IntPtr exception = default(IntPtr);
 			void** intPtr2 = null;
 			// CreateAction is resolved virtually so native overrides produce the concrete action.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			PlayerBotActionBase playerBotActionBase;
-			if (intPtr3 == IntPtr.Zero)
+			if (result == IntPtr.Zero)
 			{
 				playerBotActionBase = null;
 			}
@@ -266,7 +266,7 @@ public class PlayerBotActionBioscanProximity : PlayerBotActionBase
 			{
 				// The result is wrapped as the base action type; callers needing the concrete type
 				// must cast or rewrap the pointer.
-				playerBotActionBase = new PlayerBotActionBase(intPtr3);
+				playerBotActionBase = new PlayerBotActionBase(result);
 			}
 			return playerBotActionBase;
 		}

@@ -32,7 +32,7 @@ namespace Player
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(desc);
 			// The native call reports failure through the out pointer instead of throwing. The
 			// next line must always follow it, or a native exception is silently dropped.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			// Turns a non-zero exception pointer from the native call into a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -104,10 +104,10 @@ namespace Player
 			// The method is looked up through the object's virtual table, so a native override in
 			// a subclass runs instead of this class's version. Calling the bound method pointer
 			// directly would bypass that override.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns a boxed bool, so the result is unboxed before it is read.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		[CallerCount(0)]
@@ -117,7 +117,7 @@ namespace Player
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* ptr = null;
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_Stop_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_Stop_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -129,7 +129,7 @@ namespace Player
 			void* ptr = null;
 			IntPtr exception;
 			// A private method is invoked directly through its handle, with no virtual lookup.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_UpdateStateIdle_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_UpdateStateIdle_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -140,7 +140,7 @@ namespace Player
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* ptr = null;
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_UpdateStateCollect_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_UpdateStateCollect_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -151,7 +151,7 @@ namespace Player
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* ptr = null;
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_CheckStartHoldAction_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_CheckStartHoldAction_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -162,7 +162,7 @@ namespace Player
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* ptr = null;
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_SampleLeaderMovement_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_SampleLeaderMovement_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -173,7 +173,7 @@ namespace Player
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* ptr = null;
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_CheckStartCollecting_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_CheckStartCollecting_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -184,9 +184,9 @@ namespace Player
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* ptr = null;
 			IntPtr exception;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_VerifyItem_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_VerifyItem_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		[CallerCount(0)]
@@ -197,7 +197,7 @@ namespace Player
 			IntPtr exception;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(descBase);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_OnCollectActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_OnCollectActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -209,7 +209,7 @@ namespace Player
 			IntPtr exception;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(descBase);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_OnHoldActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_OnHoldActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -501,7 +501,7 @@ namespace Player
 				IntPtr exception;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(bot);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.Descriptor.NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.Descriptor.NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -657,7 +657,7 @@ namespace Player
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				void* ptr = null;
 				IntPtr exception;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionCarryExpeditionItem.Descriptor.NativeMethodInfoPtr_OnQueued_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionCarryExpeditionItem.Descriptor.NativeMethodInfoPtr_OnQueued_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -668,7 +668,7 @@ namespace Player
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				void* ptr = null;
 				IntPtr exception;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionCarryExpeditionItem.Descriptor.NativeMethodInfoPtr_InternalOnTerminated_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionCarryExpeditionItem.Descriptor.NativeMethodInfoPtr_InternalOnTerminated_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 

@@ -55,11 +55,11 @@ namespace Player
 			IntPtr exception;
 			// The method is resolved through the object's virtual table first, so a native
 			// subclass override runs instead of this class's own body.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionDeployTripMine.NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionDeployTripMine.NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns a boxed bool. Unboxing yields a pointer to the raw value,
 			// which is read directly.
-			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -82,11 +82,11 @@ namespace Player
 		public unsafe Vector3 FindDestinationPosition()
 		{
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_FindDestinationPosition_Private_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_FindDestinationPosition_Private_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The result arrives as a boxed Vector3 and is copied out by value, so changing it
 			// does not affect native state.
-			return *(Vector3*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -152,9 +152,9 @@ namespace Player
 		public unsafe bool VerifyItem()
 		{
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_VerifyItem_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_VerifyItem_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		[CallerCount(0)]
@@ -162,9 +162,9 @@ namespace Player
 		public unsafe bool VerifyCurrentPosition()
 		{
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_VerifyCurrentPosition_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_VerifyCurrentPosition_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		[CallerCount(3)]
@@ -172,9 +172,9 @@ namespace Player
 		public unsafe bool UpdateEquipAction()
 		{
 			IntPtr exception;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_UpdateEquipAction_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionDeployTripMine.NativeMethodInfoPtr_UpdateEquipAction_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		[CallerCount(2)]

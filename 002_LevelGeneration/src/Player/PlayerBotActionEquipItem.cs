@@ -84,7 +84,7 @@ public class PlayerBotActionEquipItem : PlayerBotActionBase
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(bot);
             // The native constructor runs on the freshly allocated object; the bot pointer is its
             // single argument, and a null bot is passed through as zero.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exception);
             // A managed exception is raised here if the native constructor threw, so a failed
             // construction never returns normally.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -97,9 +97,9 @@ public class PlayerBotActionEquipItem : PlayerBotActionBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Resolved through the object's virtual table, so a derived native descriptor's
             // override is the one invoked.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            nint num = intPtr;
+            nint num = result;
             if (num == 0)
             {
                 return null;
@@ -240,7 +240,7 @@ public class PlayerBotActionEquipItem : PlayerBotActionBase
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(desc);
         // Runs the native constructor taking the descriptor; the descriptor pointer goes in as the
         // only argument.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -251,12 +251,12 @@ public class PlayerBotActionEquipItem : PlayerBotActionBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Virtual dispatch: the method is resolved on the object's runtime class, so a native
         // subclass override runs instead of this class's body.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native bool return comes back boxed; unboxing reads it in place. A null result here
         // would fault, so this relies on the call always returning a value when no exception was
         // raised.
-        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     [CallerCount(2392)]
@@ -264,7 +264,7 @@ public class PlayerBotActionEquipItem : PlayerBotActionBase
     public unsafe override void Stop()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Stop_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Stop_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -275,7 +275,7 @@ public class PlayerBotActionEquipItem : PlayerBotActionBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Non-virtual call: the method info is used directly because the native method is private
         // and cannot be overridden.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateStateIdle_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateStateIdle_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -284,7 +284,7 @@ public class PlayerBotActionEquipItem : PlayerBotActionBase
     public unsafe void UpdateStateEquipping()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateStateEquipping_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateStateEquipping_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

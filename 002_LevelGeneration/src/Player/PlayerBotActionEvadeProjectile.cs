@@ -330,12 +330,12 @@ namespace Player
         IntPtr exc;
         // CreateAction is looked up per instance, so a descriptor whose native type overrides it
         // produces that type's action.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), PlayerBotActionEvadeProjectile.Descriptor.NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), PlayerBotActionEvadeProjectile.Descriptor.NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The result is wrapped as the base action type even when the native object is a
         // PlayerBotActionEvadeProjectile; callers that need the derived members must cast through
         // the native type, since a managed cast on this wrapper will not succeed.
-        return ptr == IntPtr.Zero ? (PlayerBotActionBase) null : new PlayerBotActionBase(ptr);
+        return result == IntPtr.Zero ? (PlayerBotActionBase) null : new PlayerBotActionBase(result);
       }
 
       [CallerCount(2)]

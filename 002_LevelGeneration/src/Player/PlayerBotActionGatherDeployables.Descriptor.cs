@@ -60,10 +60,10 @@ public partial class PlayerBotActionGatherDeployables : PlayerBotActionBase
                 void* obj = null;
                 // Getter call into native code: any logic in the native getter runs, unlike a
                 // direct read of m_targetItem.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetItem_Public_get_ItemEquippable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetItem_Public_get_ItemEquippable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A zero result means no target item and is returned as null.
-                return (!(intPtr == IntPtr.Zero)) ? new ItemEquippable(intPtr) : null;
+                return (!(result == IntPtr.Zero)) ? new ItemEquippable(result) : null;
             }
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 790589, XrefRangeEnd = 790594, MetadataInitTokenRva = 41970512u, MetadataInitFlagRva = 52857012u)]
@@ -90,9 +90,9 @@ public partial class PlayerBotActionGatherDeployables : PlayerBotActionBase
                 void* obj = null;
                 // The flag is computed natively and may differ from the raw m_hasTargetItem field
                 // while it is being changed.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasTargetItem_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasTargetItem_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -186,11 +186,11 @@ public partial class PlayerBotActionGatherDeployables : PlayerBotActionBase
             IntPtr exc = default(IntPtr);
             void* obj = null;
             // Virtual dispatch, so a subclass descriptor's override creates the task.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The result is wrapped as the base task type; cast it to reach the gather task's
             // members.
-            return (!(intPtr == IntPtr.Zero)) ? new PlayerBotActionBase(intPtr) : null;
+            return (!(result == IntPtr.Zero)) ? new PlayerBotActionBase(result) : null;
         }
 
         static Descriptor()

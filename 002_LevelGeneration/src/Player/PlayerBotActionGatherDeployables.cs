@@ -251,10 +251,10 @@ public partial class PlayerBotActionGatherDeployables : PlayerBotActionBase
 		void* ptr = null;
 		// The virtual slot is resolved on the runtime type so a native override takes effect
 		// instead of this class's implementation.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native boolean comes back boxed and is unboxed to read the result.
-		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]
@@ -277,9 +277,9 @@ public partial class PlayerBotActionGatherDeployables : PlayerBotActionBase
 		IntPtr exception = default(IntPtr);
 		void* ptr = null;
 		// Non-virtual call: always runs this class's native implementation.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerifyDeployedItem_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerifyDeployedItem_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]
@@ -289,10 +289,10 @@ public partial class PlayerBotActionGatherDeployables : PlayerBotActionBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void* ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindDeployedItem_Private_ItemEquippable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindDeployedItem_Private_ItemEquippable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A zero return becomes null, so a caller must handle the case where no item is found.
-		return (!(intPtr2 == IntPtr.Zero)) ? new ItemEquippable(intPtr2) : null;
+		return (!(result == IntPtr.Zero)) ? new ItemEquippable(result) : null;
 	}
 
 	[CallerCount(0)]
@@ -302,10 +302,10 @@ public partial class PlayerBotActionGatherDeployables : PlayerBotActionBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void* ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindDestinationPosition_Private_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindDestinationPosition_Private_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native Vector3 comes back boxed; its three floats are copied out by value.
-		return *(Vector3*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]
@@ -384,10 +384,10 @@ public partial class PlayerBotActionGatherDeployables : PlayerBotActionBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void* ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerifyCurrentPosition_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerifyCurrentPosition_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The boolean result is copied out of the boxed native value.
-		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(2)]

@@ -33,7 +33,7 @@ namespace Player
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(desc);
             // A null descriptor is passed on as a zero pointer rather than rejected, so any check
             // on it happens in native code.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionHoldExpeditionItem.NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionHoldExpeditionItem.NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             // Turns a native exception into a managed one, so a failed call never returns as if it
             // had succeeded.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -53,11 +53,11 @@ namespace Player
             IntPtr exception;
             // Resolves the override on the object's actual native class, so a native subclass's
             // Update runs instead of this class's own.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionHoldExpeditionItem.NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionHoldExpeditionItem.NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns a boxed bool; unboxing gives a pointer to its value, which
             // is read directly.
-            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>
@@ -85,10 +85,10 @@ namespace Player
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionHoldExpeditionItem.NativeMethodInfoPtr_IsCarrying_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionHoldExpeditionItem.NativeMethodInfoPtr_IsCarrying_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Same unboxing read as in Update; the native return value is a boxed bool.
-            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>
@@ -100,9 +100,9 @@ namespace Player
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionHoldExpeditionItem.NativeMethodInfoPtr_VerifyItem_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionHoldExpeditionItem.NativeMethodInfoPtr_VerifyItem_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>
@@ -195,7 +195,7 @@ namespace Player
                 IntPtr exception;
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(bot);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionHoldExpeditionItem.Descriptor.NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionHoldExpeditionItem.Descriptor.NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -209,17 +209,17 @@ namespace Player
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionHoldExpeditionItem.Descriptor.NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionHoldExpeditionItem.Descriptor.NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 PlayerBotActionBase playerBotActionBase;
                 // A zero return means no action was created, and is reported as null.
-                if (intPtr2 == default(IntPtr))
+                if (result == default(IntPtr))
                 {
                     playerBotActionBase = null;
                 }
                 else
                 {
-                    playerBotActionBase = new PlayerBotActionBase(intPtr2);
+                    playerBotActionBase = new PlayerBotActionBase(result);
                 }
                 return playerBotActionBase;
             }
@@ -263,9 +263,9 @@ namespace Player
                 IntPtr* ptr = stackalloc IntPtr[2];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(bot);
                 *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(Item);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionHoldExpeditionItem.Descriptor.NativeMethodInfoPtr_Evaluate_Public_Static_Boolean_PlayerAIBot_CarryItemPickup_Core_0, IntPtr.Zero, (void**)ptr, out exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionHoldExpeditionItem.Descriptor.NativeMethodInfoPtr_Evaluate_Public_Static_Boolean_PlayerAIBot_CarryItemPickup_Core_0, IntPtr.Zero, (void**)ptr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             /// <summary>

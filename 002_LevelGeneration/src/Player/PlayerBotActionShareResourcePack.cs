@@ -214,12 +214,12 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
         IntPtr exc;
         // The method is resolved through the object's own vtable, so a native subclass override of
         // Update runs instead of this class's body.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0),
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0),
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The runtime returns the bool boxed. Unboxing gives a pointer to its single byte, and any
         // nonzero byte counts as true.
-        return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
+        return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(result) != 0;
     }
 
     [CallerCount(0)]
@@ -267,11 +267,11 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindDestinationPosition_Private_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindDestinationPosition_Private_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The Vector3 is copied out of the boxed result. Changing the returned value does not
         // touch native state.
-        return *(Vector3*)IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     [CallerCount(1)]
@@ -280,9 +280,9 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerifyReceiver_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerifyReceiver_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
+        return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(result) != 0;
     }
 
     [CallerCount(0)]
@@ -300,9 +300,9 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateEquipAction_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateEquipAction_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
+        return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(result) != 0;
     }
 
     [CallerCount(0)]
@@ -329,9 +329,9 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerifyDestinationPosition_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerifyDestinationPosition_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
+        return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(result) != 0;
     }
 
     [CallerCount(0)]
@@ -340,9 +340,9 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerifyCurrentPosition_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerifyCurrentPosition_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
+        return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(result) != 0;
     }
 
     [CallerCount(0)]
@@ -351,9 +351,9 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerifyItem_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerifyItem_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
+        return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(result) != 0;
     }
 
     [CallerCount(0)]
@@ -630,10 +630,10 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
             void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(descBase) };
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Test_Public_Virtual_Boolean_Descriptor_0),
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Test_Public_Virtual_Boolean_Descriptor_0),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
+            return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(result) != 0;
         }
 
         static FailEntry()

@@ -474,11 +474,11 @@ public class PlayerBotActionUnlock : PlayerBotActionBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionUnlock.NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionUnlock.NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Relies on the native method always returning a boxed bool; a null result would be
 		// dereferenced here.
-		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr).ToPointer();
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 	}
 
 	[CallerCount(0)]
@@ -501,9 +501,9 @@ public class PlayerBotActionUnlock : PlayerBotActionBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionUnlock.NativeMethodInfoPtr_ChooseMethod_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionUnlock.NativeMethodInfoPtr_ChooseMethod_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr).ToPointer();
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 	}
 
 	/// <summary>
@@ -525,9 +525,9 @@ public class PlayerBotActionUnlock : PlayerBotActionBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionUnlock.NativeMethodInfoPtr_VerifyTarget_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionUnlock.NativeMethodInfoPtr_VerifyTarget_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr).ToPointer();
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 	}
 
 	/// <summary>

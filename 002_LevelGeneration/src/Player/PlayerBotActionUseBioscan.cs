@@ -99,9 +99,9 @@ public class PlayerBotActionUseBioscan : PlayerBotActionBase
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				IntPtr exc = default(IntPtr);
 				IntPtr* args = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Descriptor.NativeMethodInfoPtr_get_Bioscan_Public_get_CP_Bioscan_Core_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(Descriptor.NativeMethodInfoPtr_get_Bioscan_Public_get_CP_Bioscan_Core_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return (intPtr == IntPtr.Zero) ? null : new CP_Bioscan_Core(intPtr);
+				return (result == IntPtr.Zero) ? null : new CP_Bioscan_Core(result);
 			}
 			[CallerCount(1)]
 			[CachedScanResults(RefRangeStart = 792999, RefRangeEnd = 793000, XrefRangeStart = 792991, XrefRangeEnd = 792999, MetadataInitTokenRva = 41970364L, MetadataInitFlagRva = 52849366L)]
@@ -126,11 +126,11 @@ public class PlayerBotActionUseBioscan : PlayerBotActionBase
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				IntPtr exc = default(IntPtr);
 				IntPtr* args = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Descriptor.NativeMethodInfoPtr_get_Radius_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(Descriptor.NativeMethodInfoPtr_get_Radius_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The runtime hands value-type returns back boxed, so the float is read out of the
 				// boxed object; a null return here would fault rather than yield zero.
-				return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(float*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -157,11 +157,11 @@ public class PlayerBotActionUseBioscan : PlayerBotActionBase
 			IntPtr* args = null;
 			// The method is resolved through the object's own virtual table, so a native subclass
 			// override runs instead of this class's body.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Descriptor.NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Descriptor.NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The returned object is wrapped as the base action type only; a caller needing the
 			// concrete action has to cast through the interop layer, not with a plain C# cast.
-			return (intPtr == IntPtr.Zero) ? null : new PlayerBotActionBase(intPtr);
+			return (result == IntPtr.Zero) ? null : new PlayerBotActionBase(result);
 		}
 
 		[CallerCount(0)]
@@ -427,9 +427,9 @@ public class PlayerBotActionUseBioscan : PlayerBotActionBase
 		IntPtr* args = null;
 		// Update is dispatched virtually, so overrides in native subclasses take effect; its bool
 		// result comes back boxed and is unboxed below.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionUseBioscan.NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionUseBioscan.NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]
@@ -497,11 +497,11 @@ public class PlayerBotActionUseBioscan : PlayerBotActionBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* args = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionUseBioscan.NativeMethodInfoPtr_VerifyScanner_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionUseBioscan.NativeMethodInfoPtr_VerifyScanner_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The boxed bool result is unboxed; the call throws first if the native side raised an
 		// exception, so no result is read in that case.
-		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(2)]
@@ -511,9 +511,9 @@ public class PlayerBotActionUseBioscan : PlayerBotActionBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* args = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionUseBioscan.NativeMethodInfoPtr_VerifyCurrentPosition_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionUseBioscan.NativeMethodInfoPtr_VerifyCurrentPosition_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]

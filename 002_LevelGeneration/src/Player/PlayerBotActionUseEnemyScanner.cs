@@ -314,7 +314,7 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 		IntPtr exception;
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(desc);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		// A native exception is rethrown as a managed one. If that happens, this wrapper is left
 		// holding an object whose native constructor did not finish.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -331,10 +331,10 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 		IntPtr exception;
 		// The method is looked up on the object's runtime class, so a native subclass override of
 		// Update runs instead of this class's version.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The runtime returns value types boxed, so the bool is read out of the unboxed payload.
-		return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	// Methods
@@ -358,9 +358,9 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 		IntPtr exception;
 		// Non-virtual call to the private native method. The Vector3 comes back boxed and is
 		// copied out by value.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindDestinationPosition_Private_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindDestinationPosition_Private_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(Vector3*)IL2CPP.il2cpp_object_unbox(obj);
+		return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	// Methods
@@ -405,9 +405,9 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 		IntPtr exception;
 		// Unboxes the native bool result. This wrapper attaches no meaning of its own to true or
 		// false.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateEquipAction_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateEquipAction_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	// Methods
@@ -430,9 +430,9 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 		IntPtr exception;
 		// Returns a copy of the native Vector3. Changing it does not change the direction the bot
 		// looks.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLookDirection_Private_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLookDirection_Private_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(Vector3*)IL2CPP.il2cpp_object_unbox(obj);
+		return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	// Methods
@@ -455,9 +455,9 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 		IntPtr exception;
 		// Returns the native check's result unboxed. The radius it uses is not passed in, so
 		// whatever s_VerifyRadiusMul and s_ApproachRadius hold at the time of the call applies.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerifyCurrentPosition_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerifyCurrentPosition_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	// Methods
@@ -784,7 +784,7 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(bot);
 			// Runs the native constructor with the bot that will own this descriptor.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -796,16 +796,16 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
 			// Virtual dispatch lets a native subclass create its own action type.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			if (obj == (IntPtr)0)
+			if (result == (IntPtr)0)
 			{
 				return null;
 			}
 			// The wrapper is typed as PlayerBotActionBase even when the native object is a
 			// PlayerBotActionUseEnemyScanner. A C# type check or cast on it will not see the
 			// derived type; Il2CppInterop's TryCast is needed for that.
-			return new PlayerBotActionBase(obj);
+			return new PlayerBotActionBase(result);
 		}
 
 		// Methods
@@ -842,10 +842,10 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 			*args = IL2CPP.Il2CppObjectBaseToPtr(gate);
 			// Static method, so the instance pointer is zero. A null gate is passed as zero, and
 			// how that is handled is decided by the native check.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckGateNeedsScanning_Public_Static_Boolean_LG_Gate_0, (IntPtr)0, (void**)args, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckGateNeedsScanning_Public_Static_Boolean_LG_Gate_0, (IntPtr)0, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Unboxes the native answer to whether the gate still needs scanning.
-			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0;

@@ -129,9 +129,9 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = default(IntPtr);
 			void** argsPtr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), argsPtr, ref value);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), argsPtr, ref value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
-			return (intPtr == IntPtr.Zero) ? null : new PlayerBotActionBase(intPtr);
+			return (result == IntPtr.Zero) ? null : new PlayerBotActionBase(result);
 		}
 
 		[CallerCount(0)]
@@ -141,9 +141,9 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 			IntPtr value = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)bot);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Evaluate_Public_Static_Boolean_PlayerAIBot_0, IntPtr.Zero, (void**)ptr, ref value);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Evaluate_Public_Static_Boolean_PlayerAIBot_0, IntPtr.Zero, (void**)ptr, ref value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>

@@ -279,11 +279,11 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value = default(IntPtr);
 		void** argsPtr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), argsPtr, ref value);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), argsPtr, ref value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 		// The native call returns a boxed bool, and unboxing gives a pointer to its payload. A
 		// null return here would fault.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	/// <summary>
@@ -310,9 +310,9 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value = default(IntPtr);
 		void** args = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerfyTarget_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref value);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerfyTarget_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	/// <summary>
@@ -324,9 +324,9 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value = default(IntPtr);
 		void** args = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindDestinationPosition_Private_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref value);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindDestinationPosition_Private_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
-		return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]
@@ -399,9 +399,9 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value = default(IntPtr);
 		void** args = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateEquipAction_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref value);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateEquipAction_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(2)]
@@ -411,9 +411,9 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value = default(IntPtr);
 		void** args = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateLookAction_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref value);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateLookAction_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]
@@ -423,9 +423,9 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value = default(IntPtr);
 		void** args = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAimAtPosition_Private_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref value);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAimAtPosition_Private_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
-		return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]
@@ -446,9 +446,9 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value = default(IntPtr);
 		void** args = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerifyCurrentPosition_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref value);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerifyCurrentPosition_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]

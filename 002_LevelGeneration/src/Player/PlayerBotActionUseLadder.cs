@@ -35,7 +35,7 @@ public class PlayerBotActionUseLadder : PlayerBotActionBase
       IntPtr exc;
       // The native object is allocated by the chained constructor first; this call then runs the
       // game's own constructor on it with the descriptor.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionUseLadder.NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr1, out exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionUseLadder.NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr1, out exc);
       // Any managed exception thrown on the native side is rethrown here, so a failed construction
       // never returns silently.
       Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -238,7 +238,7 @@ public class PlayerBotActionUseLadder : PlayerBotActionBase
         IntPtr* intPtrPtr1 = stackalloc IntPtr[1];
         *intPtrPtr1 = IL2CPP.Il2CppObjectBaseToPtr(bot);
         IntPtr exc;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionUseLadder.Descriptor.NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr1, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionUseLadder.Descriptor.NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr1, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
       }
 
@@ -251,11 +251,11 @@ public class PlayerBotActionUseLadder : PlayerBotActionBase
         IntPtr exc;
         // CreateAction is dispatched virtually on the descriptor; the result is wrapped only as
         // the base action type, so callers must cast to reach ladder members.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionUseLadder.Descriptor.NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionUseLadder.Descriptor.NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero pointer from native code comes back as null rather than as a wrapper around
         // nothing.
-        return intPtr != IntPtr.Zero ? new PlayerBotActionBase(intPtr) : null;
+        return result != IntPtr.Zero ? new PlayerBotActionBase(result) : null;
       }
 
       static Descriptor()

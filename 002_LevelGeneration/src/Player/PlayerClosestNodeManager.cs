@@ -48,7 +48,7 @@ namespace Player
             IntPtr exception;
             IntPtr* intPtrPtr = null;
             // A null argument array is passed because the native method takes no parameters.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerClosestNodeManager.NativeMethodInfoPtr_Setup_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerClosestNodeManager.NativeMethodInfoPtr_Setup_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out exception);
             // Must follow every invoke, otherwise a native failure would go unnoticed and
             // execution would continue.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -63,7 +63,7 @@ namespace Player
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
             IntPtr* intPtrPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerClosestNodeManager.NativeMethodInfoPtr_UpdateFromInLevel_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerClosestNodeManager.NativeMethodInfoPtr_UpdateFromInLevel_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -78,7 +78,7 @@ namespace Player
             // One-slot argument array on the stack, matching the single parameter.
             IntPtr* intPtrPtr = stackalloc IntPtr[1];
             *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr(player);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerClosestNodeManager.NativeMethodInfoPtr_UpdatePlayer_Private_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerClosestNodeManager.NativeMethodInfoPtr_UpdatePlayer_Private_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -90,7 +90,7 @@ namespace Player
         {
             IntPtr exception;
             IntPtr* intPtrPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerClosestNodeManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerClosestNodeManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>

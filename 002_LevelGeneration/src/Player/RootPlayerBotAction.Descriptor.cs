@@ -26,7 +26,7 @@ public partial class RootPlayerBotAction
 			nint exc;
 			nint* intPtr = stackalloc nint[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(bot);
-			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(RootPlayerBotAction.Descriptor.NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(RootPlayerBotAction.Descriptor.NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -37,9 +37,9 @@ public partial class RootPlayerBotAction
 			nint exc;
 			nint pointer = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), RootPlayerBotAction.Descriptor.NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0);
 			nint* ptr = null;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return (intPtr != 0) ? new PlayerBotActionBase(intPtr) : null;
+			return (result != 0) ? new PlayerBotActionBase(result) : null;
 		}
 
 		static Descriptor()

@@ -755,7 +755,7 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		// here.
 		nint* intPtr = stackalloc nint[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(desc);
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(RootPlayerBotAction.NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(RootPlayerBotAction.NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		// A native exception comes back through exc and is rethrown here as a managed exception,
 		// so a failed constructor never returns normally.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -771,11 +771,11 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		nint pointer = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), RootPlayerBotAction.NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0);
 		// A null argument array is passed because the method takes no parameters.
 		nint* ptr = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns a boxed bool. It is unboxed and read directly, which assumes the
 		// result is never null.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]
@@ -805,11 +805,11 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		// newCandidate first, then currentBest.
 		ref nint reference = ref intPtr[1];
 		reference = IL2CPP.Il2CppObjectBaseToPtr(currentBest);
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(RootPlayerBotAction.NativeMethodInfoPtr_CompareActionPrios_Protected_Static_Boolean_Descriptor_Descriptor_0, nint.Zero, (void**)intPtr, out exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(RootPlayerBotAction.NativeMethodInfoPtr_CompareActionPrios_Protected_Static_Boolean_Descriptor_Descriptor_0, nint.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The boxed bool result is unboxed. The outcome of the priority comparison is decided
 		// natively.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]
@@ -819,7 +819,7 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		nint exc;
 		nint* intPtr = stackalloc nint[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(actionDesc);
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(RootPlayerBotAction.NativeMethodInfoPtr_StartAction_Protected_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(RootPlayerBotAction.NativeMethodInfoPtr_StartAction_Protected_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -830,7 +830,7 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		nint exc;
 		nint method_Protected_Void_ = RootPlayerBotAction.NativeMethodInfoPtr_UpdateFlashlightState_Protected_Void_0;
 		nint* intPtr = null;
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(method_Protected_Void_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(method_Protected_Void_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -841,7 +841,7 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		nint exc;
 		nint method_Private_Void_ = RootPlayerBotAction.NativeMethodInfoPtr_UpdateDropExpeditionItem_Private_Void_0;
 		nint* intPtr = null;
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(method_Private_Void_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(method_Private_Void_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -852,7 +852,7 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		nint exc;
 		nint method_Private_Void_ = RootPlayerBotAction.NativeMethodInfoPtr_RefreshGearAvailability_Private_Void_0;
 		nint* intPtr = null;
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(method_Private_Void_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(method_Private_Void_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -862,10 +862,10 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		nint exc;
 		nint* intPtr = null;
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(RootPlayerBotAction.NativeMethodInfoPtr_CreateItemPrioTable_Private_Static_Dictionary_2_UInt32_Single_0, nint.Zero, (void**)intPtr, out exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(RootPlayerBotAction.NativeMethodInfoPtr_CreateItemPrioTable_Private_Static_Dictionary_2_UInt32_Single_0, nint.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero return pointer becomes null, so callers must check the result.
-		return (intPtr2 != 0) ? new Dictionary<uint, float>(intPtr2) : null;
+		return (result != 0) ? new Dictionary<uint, float>(result) : null;
 	}
 
 	[CallerCount(0)]
@@ -875,7 +875,7 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		nint exc;
 		nint method_Private_Void_ = RootPlayerBotAction.NativeMethodInfoPtr_ResetUnlockActionTimeout_Private_Void_0;
 		nint* intPtr = null;
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(method_Private_Void_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(method_Private_Void_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -886,7 +886,7 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		nint exc;
 		nint* intPtr = stackalloc nint[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(descBase);
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(RootPlayerBotAction.NativeMethodInfoPtr_OnUseEnemyScannerActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(RootPlayerBotAction.NativeMethodInfoPtr_OnUseEnemyScannerActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -897,7 +897,7 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		nint exc;
 		nint* intPtr = stackalloc nint[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(descBase);
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(RootPlayerBotAction.NativeMethodInfoPtr_OnUnlockActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(RootPlayerBotAction.NativeMethodInfoPtr_OnUnlockActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

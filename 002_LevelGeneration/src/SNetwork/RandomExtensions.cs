@@ -36,10 +36,10 @@ public static class RandomExtensions
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(random);
 		// A static method is invoked with a zero instance; the single argument slot holds the
 		// random source's native pointer, which is zero when it is null.
-		System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NextSubSeed_Public_Static_UInt32_Random_0, System.IntPtr.Zero, (void**)ptr, out exc);
+		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NextSubSeed_Public_Static_UInt32_Random_0, System.IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The result comes back boxed and is unboxed to read the raw value.
-		return *(uint*)IL2CPP.il2cpp_object_unbox(ptr2);
+		return *(uint*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(2)]
@@ -49,9 +49,9 @@ public static class RandomExtensions
 		System.IntPtr exc;
 		System.IntPtr* ptr = stackalloc System.IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(random);
-		System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NextFloat_Public_Static_Single_Random_0, System.IntPtr.Zero, (void**)ptr, out exc);
+		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NextFloat_Public_Static_Single_Random_0, System.IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(float*)IL2CPP.il2cpp_object_unbox(ptr2);
+		return *(float*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]

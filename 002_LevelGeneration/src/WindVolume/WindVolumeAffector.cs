@@ -64,14 +64,14 @@ public class WindVolumeAffector : MonoBehaviour
 			// Il2CppObjectBaseToPtrNotNull throws when the wrapper has no native object, so a
 			// destroyed or never-created volume fails here rather than passing null into the
 			// runtime.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Bounds_Public_get_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Bounds_Public_get_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// Any exception thrown inside the native getter is rethrown here. It must be checked
 			// before the result is unboxed, because after a failure the returned pointer is not a
 			// valid box.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The runtime returns value-type results boxed. The struct is copied out of the box,
 			// so the caller gets a snapshot and later changes to the volume do not show up in it.
-			return *(Bounds*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(Bounds*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -80,9 +80,9 @@ public class WindVolumeAffector : MonoBehaviour
 		get
 		{
 			IntPtr exception;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DimensionIndex_Public_get_eDimensionIndex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DimensionIndex_Public_get_eDimensionIndex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(eDimensionIndex*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(eDimensionIndex*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -95,9 +95,9 @@ public class WindVolumeAffector : MonoBehaviour
 		get
 		{
 			IntPtr exception;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AnimationTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AnimationTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -110,9 +110,9 @@ public class WindVolumeAffector : MonoBehaviour
 		get
 		{
 			IntPtr exception;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EvaluatedRadius_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EvaluatedRadius_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -125,9 +125,9 @@ public class WindVolumeAffector : MonoBehaviour
 		get
 		{
 			IntPtr exception;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EvaluatedSpeed_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EvaluatedSpeed_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -214,9 +214,9 @@ public class WindVolumeAffector : MonoBehaviour
 	public unsafe Bounds GetBounds()
 	{
 		IntPtr exception;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBounds_Private_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBounds_Private_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(Bounds*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(Bounds*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	/// <summary>
@@ -615,10 +615,10 @@ public class WindVolumeAffector : MonoBehaviour
 		public unsafe bool MoveNext()
 		{
 			IntPtr exception;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The boolean comes back boxed and is copied out of the box.
-			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current

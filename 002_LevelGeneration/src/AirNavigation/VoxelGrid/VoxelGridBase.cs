@@ -73,11 +73,11 @@ namespace AirNavigation.VoxelGrid
 				IntPtr exception;
 				void** intPtr = null;
 				// The getter takes no arguments, so a null argument array is passed.
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(VoxelGridBase.NativeMethodInfoPtr_get_Size_Public_get_Vector3Int_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(VoxelGridBase.NativeMethodInfoPtr_get_Size_Public_get_Vector3Int_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The runtime returns the value type boxed. The 12 bytes are copied out of the
 				// box, and the box itself is not kept.
-				Vector3Int valueTypeWrappedPointer = *(Vector3Int*)((byte*)(void*)IL2CPP.il2cpp_object_unbox(ptr));
+				Vector3Int valueTypeWrappedPointer = *(Vector3Int*)((byte*)(void*)IL2CPP.il2cpp_object_unbox(result));
 				return valueTypeWrappedPointer;
 			}
 		}

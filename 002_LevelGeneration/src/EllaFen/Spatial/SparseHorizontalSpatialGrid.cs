@@ -87,13 +87,13 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
             nint exception;
             // A null argument array means the native getter takes no parameters.
             nint* intPtr = null;
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DynamicObjectCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DynamicObjectCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
             // Turns a native exception raised by the call into a managed one, so failures are
             // never silently dropped.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime hands back the int boxed, so it is unboxed and read through a typed
             // pointer.
-            return *(int*)IL2CPP.il2cpp_object_unbox(num);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -105,7 +105,7 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
         nint exception;
         nint* intPtr = null;
         // The result of a void method is ignored; only the exception slot matters.
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -119,7 +119,7 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
         // is decided by the native method.
         nint* intPtr = stackalloc nint[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(obj);
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveObject_Public_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveObject_Public_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -131,7 +131,7 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
         nint exception;
         nint* intPtr = stackalloc nint[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(obj);
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveStaticObject_Public_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveStaticObject_Public_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -143,7 +143,7 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
         nint exception;
         nint* intPtr = stackalloc nint[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(obj);
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveDynamicObject_Public_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveDynamicObject_Public_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -156,10 +156,10 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
         // argument.
         nint* intPtr = stackalloc nint[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(cell);
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProximityTypeMaskFromCellObjects_Private_Static_UInt32_Cell_0, (nint)0, (void**)intPtr, out exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProximityTypeMaskFromCellObjects_Private_Static_UInt32_Cell_0, (nint)0, (void**)intPtr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The mask comes back boxed as a uint and is unboxed before it is returned.
-        return *(uint*)IL2CPP.il2cpp_object_unbox(num);
+        return *(uint*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     [CallerCount(0)]
@@ -169,7 +169,7 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
         nint exception;
         nint* intPtr = stackalloc nint[1];
         *intPtr = IL2CPP.ManagedStringToIl2Cpp(text);
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogInfo_Private_Static_Void_String_0, (nint)0, (void**)intPtr, out exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogInfo_Private_Static_Void_String_0, (nint)0, (void**)intPtr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -180,7 +180,7 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
         nint exception;
         nint* intPtr = stackalloc nint[1];
         *intPtr = IL2CPP.ManagedStringToIl2Cpp(text);
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogError_Private_Static_Void_String_0, (nint)0, (void**)intPtr, out exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogError_Private_Static_Void_String_0, (nint)0, (void**)intPtr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -714,9 +714,9 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
                 nint* intPtr = null;
                 // Asks the native side; nothing here derives emptiness from the lists or the
                 // flags.
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEmpty_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEmpty_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(bool*)IL2CPP.il2cpp_object_unbox(num);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -732,7 +732,7 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
         {
             nint exception;
             nint* intPtr = null;
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

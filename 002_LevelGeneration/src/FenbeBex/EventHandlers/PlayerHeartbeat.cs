@@ -38,13 +38,13 @@ namespace FenbeBex.EventHandlers
             IntPtr exception;
             // Static methods are invoked with a zero instance pointer and no argument array. Any
             // native exception comes back through the out pointer instead of being thrown.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerHeartbeat.NativeMethodInfoPtr_Start_Public_Static_IEnumerator_0, IntPtr.Zero, null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerHeartbeat.NativeMethodInfoPtr_Start_Public_Static_IEnumerator_0, IntPtr.Zero, null, out exception);
             // This must run before the return value is used, because the return pointer is not
             // meaningful when an exception was reported.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero return pointer becomes null instead of a wrapper around address zero. Callers
             // that hand this to a coroutine runner must check for null first.
-            return (intPtr2 == IntPtr.Zero) ? null : new IEnumerator(intPtr2);
+            return (result == IntPtr.Zero) ? null : new IEnumerator(result);
         }
 
         [CallerCount(0)]
@@ -83,7 +83,7 @@ namespace FenbeBex.EventHandlers
         public unsafe PlayerHeartbeat() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerHeartbeat>.NativeClassPtr))
         {
             IntPtr exception;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(PlayerHeartbeat.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerHeartbeat.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -200,7 +200,7 @@ namespace FenbeBex.EventHandlers
             public unsafe Payload() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerHeartbeat.Payload>.NativeClassPtr))
             {
                 IntPtr exception;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(PlayerHeartbeat.Payload.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerHeartbeat.Payload.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -248,12 +248,12 @@ namespace FenbeBex.EventHandlers
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerHeartbeat._Start_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerHeartbeat._Start_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // MoveNext returns a boxed Boolean from the runtime invoke, so the result is
                 // unboxed and read in place. A null return would fault here, so this relies on the
                 // native method always producing a value once no exception was raised.
-                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             public unsafe int __1__state
@@ -298,9 +298,9 @@ namespace FenbeBex.EventHandlers
                     IntPtr exception;
                     // This getter calls the generic Current accessor through the runtime instead
                     // of reading the current field directly.
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerHeartbeat._Start_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerHeartbeat._Start_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
-                    return (intPtr2 == IntPtr.Zero) ? null : new Object(intPtr2);
+                    return (result == IntPtr.Zero) ? null : new Object(result);
                 }
             }
 
@@ -325,9 +325,9 @@ namespace FenbeBex.EventHandlers
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception;
                     // This getter calls the non-generic Current accessor through the runtime.
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerHeartbeat._Start_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerHeartbeat._Start_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
-                    return (intPtr2 == IntPtr.Zero) ? null : new Object(intPtr2);
+                    return (result == IntPtr.Zero) ? null : new Object(result);
                 }
             }
 
