@@ -19,11 +19,11 @@ public partial class Task : Object
 		// il2cpp_runtime_invoke.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception;
-		void** intPtr = stackalloc void*[1];
-		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(continuationObject);
+		void** args = stackalloc void*[1];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(continuationObject);
 		// The native method returns void, so the returned pointer is ignored and only the
 		// exception pointer matters.
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_RemoveContinuation_Internal_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_RemoveContinuation_Internal_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		// A managed exception raised inside the native call comes back through exception and is rethrown
 		// here rather than being lost.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -34,10 +34,10 @@ public partial class Task : Object
 	public static unsafe Task FromException(Exception exception)
 	{
 		nint ptr;
-		void** intPtr = stackalloc void*[1];
-		*intPtr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(exception));
+		void** args = stackalloc void*[1];
+		*args = (void*)(IL2CPP.Il2CppObjectBaseToPtr(exception));
 		// Static native methods take a zero instance pointer.
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_FromException_Public_Static_Task_Exception_0, (nint)0, intPtr, out ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_FromException_Public_Static_Task_Exception_0, (nint)0, args, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		Task result;
 		// A zero return means the native method returned null, so no wrapper is built around it.
@@ -59,11 +59,11 @@ public partial class Task : Object
 	public static unsafe Task<TResult> FromException<TResult>(Exception exception)
 	{
 		nint ptr;
-		void** intPtr = stackalloc void*[1];
-		*intPtr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(exception));
+		void** args = stackalloc void*[1];
+		*args = (void*)(IL2CPP.Il2CppObjectBaseToPtr(exception));
 		// Generic methods are resolved per TResult through the generic method store, because each
 		// instantiation has its own native method pointer.
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_FromException_Public_Static_Task_1_TResult_Exception_0<TResult>.Pointer, (nint)0, intPtr, out ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_FromException_Public_Static_Task_1_TResult_Exception_0<TResult>.Pointer, (nint)0, args, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		Task<TResult> result;
 		if (value == 0)
@@ -82,9 +82,9 @@ public partial class Task : Object
 	public static unsafe Task FromCancellation(CancellationToken cancellationToken)
 	{
 		nint exception;
-		void** intPtr = stackalloc void*[1];
-		*intPtr = (void*)(IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken)));
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_FromCancellation_Internal_Static_Task_CancellationToken_0, (nint)0, intPtr, out exception);
+		void** args = stackalloc void*[1];
+		*args = (void*)(IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken)));
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_FromCancellation_Internal_Static_Task_CancellationToken_0, (nint)0, args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		Task result;
 		if (value == 0)
@@ -103,11 +103,11 @@ public partial class Task : Object
 	public static unsafe Task<TResult> FromCancellation<TResult>(CancellationToken cancellationToken)
 	{
 		nint exception;
-		void** intPtr = stackalloc void*[1];
-		*intPtr = (void*)(IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken)));
+		void** args = stackalloc void*[1];
+		*args = (void*)(IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken)));
 		// Uses the TResult-specific method pointer, unboxing the token as the non-generic overload
 		// does.
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_FromCancellation_Internal_Static_Task_1_TResult_CancellationToken_0<TResult>.Pointer, (nint)0, intPtr, out exception);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_FromCancellation_Internal_Static_Task_1_TResult_CancellationToken_0<TResult>.Pointer, (nint)0, args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		Task<TResult> result;
 		if (value == 0)
@@ -126,11 +126,11 @@ public partial class Task : Object
 	public static unsafe Task<TResult> FromCancellation<TResult>(OperationCanceledException exception)
 	{
 		nint ptr;
-		void** intPtr = stackalloc void*[1];
-		*intPtr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(exception));
+		void** args = stackalloc void*[1];
+		*args = (void*)(IL2CPP.Il2CppObjectBaseToPtr(exception));
 		// The exception is passed as an object pointer without unboxing, because
 		// OperationCanceledException is a reference type; a null exception becomes a zero pointer.
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_FromCancellation_Internal_Static_Task_1_TResult_OperationCanceledException_0<TResult>.Pointer, (nint)0, intPtr, out ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_FromCancellation_Internal_Static_Task_1_TResult_OperationCanceledException_0<TResult>.Pointer, (nint)0, args, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		Task<TResult> result;
 		if (value == 0)
@@ -149,9 +149,9 @@ public partial class Task : Object
 	public static unsafe Task Run(Action action)
 	{
 		nint exception;
-		void** intPtr = stackalloc void*[1];
-		*intPtr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(action));
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_Run_Public_Static_Task_Action_0, (nint)0, intPtr, out exception);
+		void** args = stackalloc void*[1];
+		*args = (void*)(IL2CPP.Il2CppObjectBaseToPtr(action));
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_Run_Public_Static_Task_Action_0, (nint)0, args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		Task result;
 		if (value == 0)
@@ -170,11 +170,11 @@ public partial class Task : Object
 	public static unsafe Task<TResult> Run<TResult>(Func<TResult> function)
 	{
 		nint exception;
-		void** intPtr = stackalloc void*[1];
-		*intPtr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(function));
+		void** args = stackalloc void*[1];
+		*args = (void*)(IL2CPP.Il2CppObjectBaseToPtr(function));
 		// The delegate is marshalled as an object pointer; a null function becomes a zero pointer
 		// and any failure it causes in the native method comes back through exception.
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_Run_Public_Static_Task_1_TResult_Func_1_TResult_0<TResult>.Pointer, (nint)0, intPtr, out exception);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_Run_Public_Static_Task_1_TResult_Func_1_TResult_0<TResult>.Pointer, (nint)0, args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		Task<TResult> result;
 		if (value == 0)
@@ -193,11 +193,11 @@ public partial class Task : Object
 	public static unsafe Task<TResult> Run<TResult>(Func<Task<TResult>> function)
 	{
 		nint exception;
-		void** intPtr = stackalloc void*[1];
-		*intPtr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(function));
+		void** args = stackalloc void*[1];
+		*args = (void*)(IL2CPP.Il2CppObjectBaseToPtr(function));
 		// Uses the overload specific to functions returning Task of TResult, which has its own
 		// generic method pointer separate from the plain Func overload.
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_Run_Public_Static_Task_1_TResult_Func_1_Task_1_TResult_0<TResult>.Pointer, (nint)0, intPtr, out exception);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_Run_Public_Static_Task_1_TResult_Func_1_Task_1_TResult_0<TResult>.Pointer, (nint)0, args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		Task<TResult> result;
 		if (value == 0)
@@ -216,12 +216,12 @@ public partial class Task : Object
 	public static unsafe Task<TResult> Run<TResult>(Func<Task<TResult>> function, CancellationToken cancellationToken)
 	{
 		nint exception;
-		void** intPtr = stackalloc void*[2];
-		*intPtr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(function));
+		void** args = stackalloc void*[2];
+		*args = (void*)(IL2CPP.Il2CppObjectBaseToPtr(function));
 		// The second slot gets the unboxed token for the same reason; the slot order must follow
 		// the native signature, function first and token second.
-		intPtr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_Run_Public_Static_Task_1_TResult_Func_1_Task_1_TResult_CancellationToken_0<TResult>.Pointer, (nint)0, intPtr, out exception);
+		args[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_Run_Public_Static_Task_1_TResult_Func_1_Task_1_TResult_CancellationToken_0<TResult>.Pointer, (nint)0, args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		Task<TResult> result;
 		if (value == 0)
@@ -246,9 +246,9 @@ public partial class Task : Object
 			tasks = new Il2CppReferenceArray<Task>(0L);
 		}
 		nint exception;
-		void** intPtr = stackalloc void*[1];
-		*intPtr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(tasks));
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_WhenAll_Public_Static_Task_Il2CppReferenceArray_1_Task_0, (nint)0, intPtr, out exception);
+		void** args = stackalloc void*[1];
+		*args = (void*)(IL2CPP.Il2CppObjectBaseToPtr(tasks));
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_WhenAll_Public_Static_Task_Il2CppReferenceArray_1_Task_0, (nint)0, args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		Task result;
 		if (value == 0)
@@ -269,9 +269,9 @@ public partial class Task : Object
 		// Unlike the public WhenAll, a null array is not replaced here, so a null tasks value is
 		// passed through to the native method as a null pointer.
 		nint exception;
-		void** intPtr = stackalloc void*[1];
-		*intPtr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(tasks));
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_InternalWhenAll_Private_Static_Task_Il2CppReferenceArray_1_Task_0, (nint)0, intPtr, out exception);
+		void** args = stackalloc void*[1];
+		*args = (void*)(IL2CPP.Il2CppObjectBaseToPtr(tasks));
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_InternalWhenAll_Private_Static_Task_Il2CppReferenceArray_1_Task_0, (nint)0, args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		Task result;
 		if (value == 0)
@@ -303,11 +303,11 @@ public partial class Task : Object
 			tasks = new Il2CppReferenceArray<Task>(0L);
 		}
 		nint exception;
-		void** intPtr = stackalloc void*[1];
-		*intPtr = (void*)(IL2CPP.Il2CppObjectBaseToPtr(tasks));
+		void** args = stackalloc void*[1];
+		*args = (void*)(IL2CPP.Il2CppObjectBaseToPtr(tasks));
 		// The native result is a Task of Task, so it is wrapped as Task<Task> rather than as a
 		// plain Task.
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_WhenAny_Public_Static_Task_1_Task_Il2CppReferenceArray_1_Task_0, (nint)0, intPtr, out exception);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_WhenAny_Public_Static_Task_1_Task_Il2CppReferenceArray_1_Task_0, (nint)0, args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		Task<Task> result;
 		if (value == 0)

@@ -284,10 +284,10 @@ public class AgentModifierManager : GlobalManager
         IntPtr exception;
         // One-slot argument block for the single parameter. A null array is passed through as a
         // zero pointer instead of throwing, unlike the instance pointer, which must be non-null.
-        IntPtr* intPtr2 = stackalloc IntPtr[1];
-        *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(modificationIDs);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(modificationIDs);
         // Static method, so the target object is zero.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(AgentModifierManager.NativeMethodInfoPtr_ClearModifierChange_Public_Static_Boolean_Il2CppStructArray_1_UInt32_0, IntPtr.Zero, (void**)intPtr2, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(AgentModifierManager.NativeMethodInfoPtr_ClearModifierChange_Public_Static_Boolean_Il2CppStructArray_1_UInt32_0, IntPtr.Zero, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native call returns a boxed bool, so the result must be unboxed before it is read.
         // Reading it is only reached when no exception was raised, since the raise above throws
@@ -300,9 +300,9 @@ public class AgentModifierManager : GlobalManager
     public static unsafe bool ClearAllModifiersOnAgent(Agents.Agent agent)
     {
         IntPtr exception;
-        IntPtr* intPtr2 = stackalloc IntPtr[1];
-        *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(agent);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(AgentModifierManager.NativeMethodInfoPtr_ClearAllModifiersOnAgent_Public_Static_Boolean_Agent_0, IntPtr.Zero, (void**)intPtr2, out exception);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(agent);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(AgentModifierManager.NativeMethodInfoPtr_ClearAllModifiersOnAgent_Public_Static_Boolean_Agent_0, IntPtr.Zero, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
     }
@@ -312,11 +312,11 @@ public class AgentModifierManager : GlobalManager
     public static unsafe void InitModificationInstanceIfNone(Agents.Agent agent)
     {
         IntPtr exception;
-        IntPtr* intPtr2 = stackalloc IntPtr[1];
-        *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(agent);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(agent);
         // The native method has no return value, so nothing is unboxed; only the exception check
         // follows.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(AgentModifierManager.NativeMethodInfoPtr_InitModificationInstanceIfNone_Private_Static_Void_Agent_0, IntPtr.Zero, (void**)intPtr2, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(AgentModifierManager.NativeMethodInfoPtr_InitModificationInstanceIfNone_Private_Static_Void_Agent_0, IntPtr.Zero, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

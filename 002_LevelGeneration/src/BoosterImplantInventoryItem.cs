@@ -101,9 +101,9 @@ public class BoosterImplantInventoryItem : global::Il2CppSystem.Object
 	public unsafe BoosterImplantInventoryItem(DropServer.BoosterImplants.BoosterImplantInventoryItem item) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BoosterImplantInventoryItem>.NativeClassPtr))
 	{
 		IntPtr exception;
-		void** intPtr2 = stackalloc void*[1];
-		*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(BoosterImplantInventoryItem.NativeMethodInfoPtr__ctor_Public_Void_BoosterImplantInventoryItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
+		void** args = stackalloc void*[1];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(BoosterImplantInventoryItem.NativeMethodInfoPtr__ctor_Public_Void_BoosterImplantInventoryItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		// A native exception is rethrown here as a managed one, leaving the allocated object
 		// partly built.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -37,9 +37,9 @@ public class CM_ExtraCamera : MonoBehaviour
 			IntPtr exception;
 			// A one-slot argument array on the stack holds the object pointer. A null value is
 			// passed as a zero pointer, which clears Current.
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(CM_ExtraCamera.NativeMethodInfoPtr_set_Current_Private_Static_set_Void_CM_ExtraCamera_0, IntPtr.Zero, (void**)ptr, out exception);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(CM_ExtraCamera.NativeMethodInfoPtr_set_Current_Private_Static_set_Void_CM_ExtraCamera_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}

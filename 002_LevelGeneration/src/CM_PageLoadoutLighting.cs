@@ -93,9 +93,9 @@ public class CM_PageLoadoutLighting : MonoBehaviour
 			// The native invoke takes an array of argument pointers with one slot per parameter,
 			// and this setter has a single parameter. A null value is stored as a zero pointer,
 			// which clears the native property.
-			void** ptr = stackalloc void*[1];
-			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Current_Private_Static_set_Void_CM_PageLoadoutLighting_0, IntPtr.Zero, ptr, out var exc);
+			void** args = stackalloc void*[1];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Current_Private_Static_set_Void_CM_PageLoadoutLighting_0, IntPtr.Zero, args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}

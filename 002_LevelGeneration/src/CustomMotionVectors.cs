@@ -76,9 +76,9 @@ public class CustomMotionVectors : MonoBehaviour
         IntPtr exception = default(IntPtr);
         // The native invoke takes an array of argument pointers. The one reference argument is
         // placed in a one-slot stack array, which lives only for this call.
-        IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(cmd);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CollectMotionVectorCommands_Private_Void_CommandBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(cmd);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CollectMotionVectorCommands_Private_Void_CommandBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // A native exception is rethrown as managed after the call has returned.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

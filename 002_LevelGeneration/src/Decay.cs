@@ -303,12 +303,12 @@ public class Decay : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The two slots must follow the native parameter order: the renderer first, then the
         // feature list. Swapping them would hand the runtime a list where it expects a renderer.
-        IntPtr* ptr = stackalloc IntPtr[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)smr);
+        IntPtr* args = stackalloc IntPtr[2];
+        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)smr);
         // When the feature list is left at its default of null, a zero pointer is passed in this
         // slot.
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)irfs);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_SkinnedMeshRenderer_List_1_InstancedRenderFeature_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)irfs);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_SkinnedMeshRenderer_List_1_InstancedRenderFeature_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -321,10 +321,10 @@ public class Decay : MonoBehaviour
     public unsafe void Initialize(MeshRenderer mr, Il2CppSystem.Collections.Generic.List<IRF.InstancedRenderFeature> irfs = null)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* ptr = stackalloc IntPtr[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)mr);
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)irfs);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_MeshRenderer_List_1_InstancedRenderFeature_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+        IntPtr* args = stackalloc IntPtr[2];
+        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)mr);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)irfs);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_MeshRenderer_List_1_InstancedRenderFeature_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -410,10 +410,10 @@ public class Decay : MonoBehaviour
     public unsafe void InitializeInternal(Renderer renderer, Il2CppSystem.Collections.Generic.List<IRF.InstancedRenderFeature> irfs = null)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* ptr = stackalloc IntPtr[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)renderer);
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)irfs);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeInternal_Private_Void_Renderer_List_1_InstancedRenderFeature_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+        IntPtr* args = stackalloc IntPtr[2];
+        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)renderer);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)irfs);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeInternal_Private_Void_Renderer_List_1_InstancedRenderFeature_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

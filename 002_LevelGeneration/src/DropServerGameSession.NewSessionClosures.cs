@@ -151,9 +151,9 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 				nint ex = default(nint);
 				// This is a one-slot argument array holding the native pointer of the state
 				// machine being passed in.
-				nint* ptr = stackalloc nint[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out ex);
+				nint* args = stackalloc nint[1];
+				*args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
 			}
 
@@ -352,9 +352,9 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 			// built.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default(nint);
-			nint* ptr = stackalloc nint[1];
-			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__0_Internal_Task_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+			nint* args = stackalloc nint[1];
+			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__0_Internal_Task_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			nint num2 = result;
 			// A zero result from the native call is returned as null, not as an empty wrapper.

@@ -296,9 +296,9 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 			// prepared.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(global::DropServerGameSession.__c__DisplayClass3_1.NativeMethodInfoPtr__ReportLayerProgression_b__1_Internal_Task_1_LayerProgressionResult_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(global::DropServerGameSession.__c__DisplayClass3_1.NativeMethodInfoPtr__ReportLayerProgression_b__1_Internal_Task_1_LayerProgressionResult_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			// Raised before the result is wrapped, so a failed call never returns a task.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			Il2CppSystem.Threading.Tasks.Task<global::DropServer.LayerProgressionResult> task;

@@ -154,10 +154,10 @@ public partial class DropServerGameSession : Il2CppSystem.Object{
 		{
 			// One slot holds the single argument; a null stateMachine is passed on as a null
 			// pointer.
-			void** ptr = stackalloc void*[1];
-			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+			void** args = stackalloc void*[1];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			IntPtr exc;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(DropServerGameSession.__ConsumeBoosters_b__4_0_d.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(DropServerGameSession.__ConsumeBoosters_b__4_0_d.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

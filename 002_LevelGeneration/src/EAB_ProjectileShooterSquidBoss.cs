@@ -250,10 +250,10 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// A single pointer-sized slot is enough, because reference arguments are passed as object
 		// pointers. A null agent is passed as a zero pointer.
-		nint* ptr = stackalloc nint[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(agent);
+		nint* args = stackalloc nint[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(agent);
 		nint exception;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FireAtAgent_Private_Void_Agent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FireAtAgent_Private_Void_Agent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

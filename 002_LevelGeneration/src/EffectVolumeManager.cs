@@ -19,11 +19,11 @@ public abstract class EffectVolumeManager : Il2CppSystem.Object
 	{
 		// Receives any managed exception the native call raised; it is rethrown on the next line.
 		IntPtr value;
-		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)target);
+		void** args = stackalloc void*[1];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)target);
 		// Static native method, so the instance pointer is zero and the single argument is passed
 		// through the one-slot array.
-		IL2CPP.il2cpp_runtime_invoke(EffectVolumeManager.NativeMethodInfoPtr_RegisterTarget_Public_Static_Void_IEffectVolumeTarget_0, IntPtr.Zero, ptr, out value);
+		IL2CPP.il2cpp_runtime_invoke(EffectVolumeManager.NativeMethodInfoPtr_RegisterTarget_Public_Static_Void_IEffectVolumeTarget_0, IntPtr.Zero, args, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -32,9 +32,9 @@ public abstract class EffectVolumeManager : Il2CppSystem.Object
 	public unsafe static void UnregisterTarget(IEffectVolumeTarget target)
 	{
 		IntPtr value;
-		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)target);
-		IL2CPP.il2cpp_runtime_invoke(EffectVolumeManager.NativeMethodInfoPtr_UnregisterTarget_Public_Static_Void_IEffectVolumeTarget_0, IntPtr.Zero, ptr, out value);
+		void** args = stackalloc void*[1];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)target);
+		IL2CPP.il2cpp_runtime_invoke(EffectVolumeManager.NativeMethodInfoPtr_UnregisterTarget_Public_Static_Void_IEffectVolumeTarget_0, IntPtr.Zero, args, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -44,9 +44,9 @@ public abstract class EffectVolumeManager : Il2CppSystem.Object
 	{
 		// Same invoke pattern as RegisterTarget, with the volume as the only argument.
 		IntPtr value;
-		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(volume);
-		IL2CPP.il2cpp_runtime_invoke(EffectVolumeManager.NativeMethodInfoPtr_RegisterVolume_Public_Static_Void_EffectVolume_0, IntPtr.Zero, ptr, out value);
+		void** args = stackalloc void*[1];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(volume);
+		IL2CPP.il2cpp_runtime_invoke(EffectVolumeManager.NativeMethodInfoPtr_RegisterVolume_Public_Static_Void_EffectVolume_0, IntPtr.Zero, args, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -55,9 +55,9 @@ public abstract class EffectVolumeManager : Il2CppSystem.Object
 	public unsafe static void UnregisterVolume(EffectVolume volume)
 	{
 		IntPtr value;
-		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(volume);
-		IL2CPP.il2cpp_runtime_invoke(EffectVolumeManager.NativeMethodInfoPtr_UnregisterVolume_Public_Static_Void_EffectVolume_0, IntPtr.Zero, ptr, out value);
+		void** args = stackalloc void*[1];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(volume);
+		IL2CPP.il2cpp_runtime_invoke(EffectVolumeManager.NativeMethodInfoPtr_UnregisterVolume_Public_Static_Void_EffectVolume_0, IntPtr.Zero, args, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -229,10 +229,10 @@ public abstract class EffectVolumeManager : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value;
-			void** ptr = stackalloc void*[1];
-			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(x);
+			void** args = stackalloc void*[1];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(x);
 			// Native return value is a boxed int; it is read only after the exception check below.
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(EffectVolumeManager.__c.NativeMethodInfoPtr__RegisterVolume_b__5_0_Internal_Int32_EffectVolume_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out value);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(EffectVolumeManager.__c.NativeMethodInfoPtr__RegisterVolume_b__5_0_Internal_Int32_EffectVolume_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(value2));
 		}

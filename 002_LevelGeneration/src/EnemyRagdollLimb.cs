@@ -29,9 +29,9 @@ public class EnemyRagdollLimb : MonoBehaviour
         // Throws early if this wrapper no longer points at a native object.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        void** ptr = stackalloc void*[1];
-        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(collision);
-        IL2CPP.il2cpp_runtime_invoke(EnemyRagdollLimb.NativeMethodInfoPtr_OnCollisionEnter_Private_Void_Collision_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+        void** args = stackalloc void*[1];
+        *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(collision);
+        IL2CPP.il2cpp_runtime_invoke(EnemyRagdollLimb.NativeMethodInfoPtr_OnCollisionEnter_Private_Void_Collision_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         // Rethrows any native exception as a managed one so failures are not silently dropped.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

@@ -90,9 +90,9 @@ public class ExteriorLight2 : UnityEngine.MonoBehaviour
             nint exc = default(nint);
             // The native invoke takes an array of argument pointers; a single stack slot holds the
             // object pointer for the one setter argument.
-            nint* intPtr = stackalloc nint[1];
-            *(intPtr) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Current_Private_Static_set_Void_ExteriorLight2_0, IntPtr.Zero, (void**)(intPtr), out exc);
+            nint* args = stackalloc nint[1];
+            *(args) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Current_Private_Static_set_Void_ExteriorLight2_0, IntPtr.Zero, (void**)(args), out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }

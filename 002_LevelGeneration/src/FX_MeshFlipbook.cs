@@ -363,11 +363,11 @@ public class FX_MeshFlipbook : MonoBehaviour
 	{
 		// The native invoke takes an array of argument pointers. One stack slot holds the
 		// CommandBuffer's native pointer, and a null buffer is passed as a zero pointer.
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(cmd);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(cmd);
 		// The native method runs synchronously on the calling thread, and it must finish before
 		// the stack slot it reads goes out of scope.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CollectMotionVectorCommands_Private_Void_CommandBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CollectMotionVectorCommands_Private_Void_CommandBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -440,9 +440,9 @@ public class FlyerAttackEffectsController : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// One-slot argument array: the native method takes a single argument, the list pointer,
 		// passed by address as the runtime invoke expects.
-		nint* intPtr = stackalloc nint[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)effects);
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InstantiateEffects_Private_Void_List_1_EffectConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+		nint* args = stackalloc nint[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)effects);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InstantiateEffects_Private_Void_List_1_EffectConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

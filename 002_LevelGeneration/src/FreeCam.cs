@@ -58,9 +58,9 @@ public class FreeCam : UnityEngine.MonoBehaviour
             IntPtr exception = default(IntPtr);
             // The argument list is an array of pointers with one slot per parameter. For a string,
             // the slot holds the native string pointer itself.
-            IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_m_bookmark_Private_set_Void_String_0, il2CppObjectBase, (void**)ptr, out exception);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.ManagedStringToIl2Cpp(value);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_m_bookmark_Private_set_Void_String_0, il2CppObjectBase, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

@@ -33,9 +33,9 @@ public static class GameObjectDimensionExtensions
     public unsafe static Dimension GetDimension(this GameObject gameObject)
     {
         IntPtr exc;
-        IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(gameObject);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(GameObjectDimensionExtensions.NativeMethodInfoPtr_GetDimension_Public_Static_Dimension_GameObject_0, IntPtr.Zero, (void**)ptr, out exc);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(gameObject);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(GameObjectDimensionExtensions.NativeMethodInfoPtr_GetDimension_Public_Static_Dimension_GameObject_0, IntPtr.Zero, (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero native pointer becomes null, so callers must check for null. Any other pointer is
         // wrapped in a new Dimension object, so two calls never return the same managed instance.
@@ -51,9 +51,9 @@ public static class GameObjectDimensionExtensions
     public unsafe static Dimension GetDimension(this Transform transform)
     {
         IntPtr exc;
-        IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(transform);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(GameObjectDimensionExtensions.NativeMethodInfoPtr_GetDimension_Public_Static_Dimension_Transform_0, IntPtr.Zero, (void**)ptr, out exc);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(transform);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(GameObjectDimensionExtensions.NativeMethodInfoPtr_GetDimension_Public_Static_Dimension_Transform_0, IntPtr.Zero, (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return (!(result == IntPtr.Zero)) ? new Dimension(result) : null;
     }

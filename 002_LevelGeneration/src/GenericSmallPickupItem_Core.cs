@@ -120,9 +120,9 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 			IntPtr exception;
 			// Native invoke takes an array of argument pointers; one slot on the stack suffices
 			// for the single reference argument.
-			IntPtr* intPtr = stackalloc IntPtr[1];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)defaultDetails);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetupPersonnelId_b__0_Internal_List_1_String_List_1_String_0, num, (void**)intPtr, out exception);
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)defaultDetails);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetupPersonnelId_b__0_Internal_List_1_String_List_1_String_0, num, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr3 = result;
 			return (Il2CppSystem.Collections.Generic.List<string>)((intPtr3 != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppSystem.Collections.Generic.List<string>(intPtr3)) : null);
@@ -569,11 +569,11 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
-		IntPtr* intPtr = stackalloc IntPtr[1];
+		IntPtr* args = stackalloc IntPtr[1];
 		// A null cull node is passed as a zero pointer; what the native side does with it is up to
 		// the native code.
-		intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)cullNode);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnFactoryCullingSetupDone_Public_Virtual_Final_New_Void_C_Node_0, num, (void**)intPtr, out exception);
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)cullNode);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnFactoryCullingSetupDone_Public_Virtual_Final_New_Void_C_Node_0, num, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -583,11 +583,11 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)data);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)data);
 		// Setup is virtual in the runtime, so the slot is resolved against the live object first;
 		// a subclass override on the native side runs instead of this class's own body.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_ItemDataBlock_0), num, (void**)intPtr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_ItemDataBlock_0), num, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -630,9 +630,9 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr exception;
-			IntPtr* intPtr = stackalloc IntPtr[1];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SpawnNode_Public_set_Void_AIG_CourseNode_0, num, (void**)intPtr, out exception);
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SpawnNode_Public_set_Void_AIG_CourseNode_0, num, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		[CallerCount(0)]
@@ -654,9 +654,9 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)player);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnInteractionPickUp_Private_Void_PlayerAgent_0, num, (void**)intPtr, out exception);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)player);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnInteractionPickUp_Private_Void_PlayerAgent_0, num, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -687,9 +687,9 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)defaultDetails);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetupGeneric_b__23_0_Private_List_1_String_List_1_String_0, num, (void**)intPtr, out exception);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)defaultDetails);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetupGeneric_b__23_0_Private_List_1_String_List_1_String_0, num, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IntPtr intPtr3 = result;
 		return (Il2CppSystem.Collections.Generic.List<string>)((intPtr3 != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppSystem.Collections.Generic.List<string>(intPtr3)) : null);

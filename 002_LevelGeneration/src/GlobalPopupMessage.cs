@@ -39,9 +39,9 @@ public class GlobalPopupMessage : RectTransformComp
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
         // One argument slot, holding the converted native string handed to the native method.
-        void** ptr = stackalloc void*[1];
-        *(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(text);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(GlobalPopupMessage.NativeMethodInfoPtr_SetMainText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+        void** args = stackalloc void*[1];
+        *(IntPtr*)args = IL2CPP.ManagedStringToIl2Cpp(text);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(GlobalPopupMessage.NativeMethodInfoPtr_SetMainText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         // A native exception is rethrown here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

@@ -119,13 +119,13 @@ public unsafe class GlobalPopupMessageManager : Globals.GlobalManager
     [CallerCount(4)]
     public static CM_GlobalPopup ShowPopup(PopupMessage message)
     {
-        IntPtr* voidPtr = stackalloc IntPtr[1]; // 1 params
+        IntPtr* args = stackalloc IntPtr[1]; // 1 params
         // The native method takes PopupMessage by value, so the pointer passed is the unboxed
         // payload, not the object header. The message must be non-null, since the NotNull
         // conversion throws before any native call is made.
-        voidPtr[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(message));
+        args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(message));
 
-        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowPopup_Public_Static_CM_GlobalPopup_PopupMessage_0, IntPtr.Zero, (void**) voidPtr, out IntPtr exception);
+        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowPopup_Public_Static_CM_GlobalPopup_PopupMessage_0, IntPtr.Zero, (void**) args, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // A zero result is mapped to null rather than wrapped, so a non-null return always points
         // to a live native object.

@@ -65,11 +65,11 @@ public class HeavyFogRepellerThirdPerson : ItemEquippable
     {
         // Throws on a collected or null wrapper before any native call is made.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(data);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(data);
         // Dispatch goes through the object's virtual method, so an override in a native subclass
         // runs rather than this class's own implementation.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_ItemDataBlock_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_ItemDataBlock_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
         // A native exception comes back as a pointer and is rethrown here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

@@ -15,11 +15,11 @@ public partial class IMenuPageHolder : Il2CppInterop.Runtime.InteropTypes.Il2Cpp
 	public unsafe virtual void GoToPage(string pageName, bool immediate = false)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = IL2CPP.ManagedStringToIl2Cpp(pageName);
+		IntPtr* args = stackalloc IntPtr[2];
+		*args = IL2CPP.ManagedStringToIl2Cpp(pageName);
 		// Value-type arguments are passed by address.
-		ptr[1] = (IntPtr)(&immediate);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GoToPage_Public_Abstract_Virtual_New_Void_String_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exception);
+		args[1] = (IntPtr)(&immediate);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GoToPage_Public_Abstract_Virtual_New_Void_String_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

@@ -158,9 +158,9 @@ public partial class IWardenObjective : Il2CppObjectBase
 		IntPtr exception;
 		// The argument block holds one pointer-sized slot per parameter in declared order, and it
 		// lives on the stack only for the duration of this call.
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(distributionContext);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IWardenObjective.NativeMethodInfoPtr_OnDistributeWardenObjective_Public_Abstract_Virtual_New_Void_IWardenObjectiveDistributionContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(distributionContext);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IWardenObjective.NativeMethodInfoPtr_OnDistributeWardenObjective_Public_Abstract_Virtual_New_Void_IWardenObjectiveDistributionContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -171,12 +171,12 @@ public partial class IWardenObjective : Il2CppObjectBase
 		IntPtr exception;
 		// There are two slots, matching the native signature's order of the game object and then
 		// the component.
-		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(GO);
+		IntPtr* args = stackalloc IntPtr[2];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(GO);
 		// The component goes in the second slot; swapping the two slots would hand the native
 		// method arguments of the wrong type.
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(setupComponent);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IWardenObjective.NativeMethodInfoPtr_OnSetupFunctionGO_Public_Abstract_Virtual_New_Void_GameObject_Component_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(setupComponent);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IWardenObjective.NativeMethodInfoPtr_OnSetupFunctionGO_Public_Abstract_Virtual_New_Void_GameObject_Component_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -65,9 +65,9 @@ public partial class IWardenObjectiveContext : Il2CppObjectBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		// Argument block for the invoke: one slot holding the native pointer of the array.
-		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(il2CppReferenceArray);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IWardenObjectiveContext.NativeMethodInfoPtr_AddObjectiveItemAsRequiredForExitScan_Public_Abstract_Virtual_New_Void_Il2CppReferenceArray_1_iWardenObjectiveItem_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+		void** args = stackalloc void*[1];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(il2CppReferenceArray);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IWardenObjectiveContext.NativeMethodInfoPtr_AddObjectiveItemAsRequiredForExitScan_Public_Abstract_Virtual_New_Void_Il2CppReferenceArray_1_iWardenObjectiveItem_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -76,9 +76,9 @@ public partial class IWardenObjectiveContext : Il2CppObjectBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
-		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(waveData);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IWardenObjectiveContext.NativeMethodInfoPtr_HasValidWaveSettings_Public_Abstract_Virtual_New_Boolean_List_1_GenericEnemyWaveData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+		void** args = stackalloc void*[1];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(waveData);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IWardenObjectiveContext.NativeMethodInfoPtr_HasValidWaveSettings_Public_Abstract_Virtual_New_Boolean_List_1_GenericEnemyWaveData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The boxed bool result is unboxed and read the same way as the property getters.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);

@@ -139,10 +139,10 @@ public class InfectionSpitterDamage : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         // One pointer-sized slot on the stack holds the single argument for the native call.
-        IntPtr* param_1 = stackalloc IntPtr[1];
-        *param_1 = IL2CPP.Il2CppObjectBaseToPtr(spitter);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(spitter);
         IntPtr static_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupFromSpitter_Public_Void_InfectionSpitter_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         // Any native exception from the setup is rethrown as a managed exception here.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

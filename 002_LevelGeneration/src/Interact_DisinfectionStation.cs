@@ -52,11 +52,11 @@ public class Interact_DisinfectionStation : Interact_Base
         IntPtr exception;
         // A one-slot native argument array holds the raw pointer of the delegate; a null delegate
         // becomes a zero pointer and is passed through as null.
-        IntPtr* intPtr2 = stackalloc IntPtr[1];
-        *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(value);
         // Called directly rather than through virtual lookup, because the event accessor is not
         // virtual.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnProximityEnterCallback_Public_add_Void_Action_1_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnProximityEnterCallback_Public_add_Void_Action_1_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // A native exception comes back through the out pointer and is rethrown here as a managed
         // exception; otherwise it would be lost without notice.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -72,9 +72,9 @@ public class Interact_DisinfectionStation : Interact_Base
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr* intPtr2 = stackalloc IntPtr[1];
-        *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnProximityEnterCallback_Public_rem_Void_Action_1_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnProximityEnterCallback_Public_rem_Void_Action_1_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -84,9 +84,9 @@ public class Interact_DisinfectionStation : Interact_Base
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr* intPtr2 = stackalloc IntPtr[1];
-        *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnProximityExitCallback_Public_add_Void_Action_1_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnProximityExitCallback_Public_add_Void_Action_1_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -96,9 +96,9 @@ public class Interact_DisinfectionStation : Interact_Base
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr* intPtr2 = stackalloc IntPtr[1];
-        *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnProximityExitCallback_Public_rem_Void_Action_1_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnProximityExitCallback_Public_rem_Void_Action_1_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -112,9 +112,9 @@ public class Interact_DisinfectionStation : Interact_Base
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr* intPtr2 = stackalloc IntPtr[1];
-        *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(station);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupFromStation_Public_Void_LG_DisinfectionStation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(station);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupFromStation_Public_Void_LG_DisinfectionStation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -128,11 +128,11 @@ public class Interact_DisinfectionStation : Interact_Base
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr* intPtr2 = stackalloc IntPtr[1];
-        *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(source);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(source);
         // Dispatch goes through il2cpp_object_get_virtual_method on the live object, so a native
         // subclass override runs instead of this class's own implementation.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlayerCanInteract_Public_Virtual_Boolean_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlayerCanInteract_Public_Virtual_Boolean_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The runtime returns the boolean boxed; unboxing and reading one byte turns it back into
         // a managed bool.
@@ -162,9 +162,9 @@ public class Interact_DisinfectionStation : Interact_Base
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr* intPtr2 = stackalloc IntPtr[1];
-        *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(agent);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlayerCheckInput_Public_Virtual_Boolean_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(agent);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlayerCheckInput_Public_Virtual_Boolean_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
@@ -178,9 +178,9 @@ public class Interact_DisinfectionStation : Interact_Base
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr* intPtr2 = stackalloc IntPtr[1];
-        *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(source);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlayerDoInteract_Public_Virtual_Boolean_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(source);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlayerDoInteract_Public_Virtual_Boolean_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
@@ -195,9 +195,9 @@ public class Interact_DisinfectionStation : Interact_Base
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr* intPtr2 = stackalloc IntPtr[1];
-        *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(agent);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnProximityEnter_Public_Virtual_Void_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(agent);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnProximityEnter_Public_Virtual_Void_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -210,9 +210,9 @@ public class Interact_DisinfectionStation : Interact_Base
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr* intPtr2 = stackalloc IntPtr[1];
-        *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(agent);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnProximityExit_Public_Virtual_Void_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(agent);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnProximityExit_Public_Virtual_Void_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -47,12 +47,12 @@ public class IWorldEventTrigger : Il2CppObjectBase
 		// Argument slots in declaration order, one pointer each: the GameObject pointer in slot 0,
 		// the event data array in slot 1. Changing the order or count misaligns the native call's
 		// arguments.
-		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(parentObject);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(worldEventDatas);
+		IntPtr* args = stackalloc IntPtr[2];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(parentObject);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(worldEventDatas);
 		// The method handle is resolved against the runtime class of this instance, so the
 		// implementing class's override runs, not the interface slot itself.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_SetupWorldEventTrigger_Public_Abstract_Virtual_New_Void_GameObject_Il2CppReferenceArray_1_WardenObjectiveEventData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_SetupWorldEventTrigger_Public_Abstract_Virtual_New_Void_GameObject_Il2CppReferenceArray_1_WardenObjectiveEventData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 		// A native exception is reported through exception and rethrown here as a managed exception
 		// after the call returns.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -43,13 +43,13 @@ public class LG_AlarmShutdownOnTerminalJob : LG_FactoryJob
 		IntPtr exc;
 		// The native invoke takes an array of argument pointers in parameter order: door, layer,
 		// then zone selection data.
-		void** ptr = stackalloc void*[3];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(securityDoor);
-		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(layer);
-		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(terminalZoneSelectionData);
+		void** args = stackalloc void*[3];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(securityDoor);
+		args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(layer);
+		args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(terminalZoneSelectionData);
 		// The native object is allocated by the chained constructor first, and only then is the
 		// native constructor run on it.
-		IL2CPP.il2cpp_runtime_invoke(LG_AlarmShutdownOnTerminalJob.NativeMethodInfoPtr__ctor_Public_Void_LG_SecurityDoor_LG_Layer_TerminalZoneSelectionData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(LG_AlarmShutdownOnTerminalJob.NativeMethodInfoPtr__ctor_Public_Void_LG_SecurityDoor_LG_Layer_TerminalZoneSelectionData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		// A native exception comes back through exc and is rethrown here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -207,10 +207,10 @@ public class LG_AlarmShutdownOnTerminalJob : LG_FactoryJob
 	{
 		IntPtr exc;
 		// Arguments in order: terminal, then source zone.
-		void** ptr = stackalloc void*[2];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(terminal);
-		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(sourceZone);
-		IL2CPP.il2cpp_runtime_invoke(LG_AlarmShutdownOnTerminalJob.NativeMethodInfoPtr_AddDeactivateAlarmCommand_Private_Static_Void_LG_ComputerTerminal_LG_Zone_0, IntPtr.Zero, ptr, out exc);
+		void** args = stackalloc void*[2];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(terminal);
+		args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(sourceZone);
+		IL2CPP.il2cpp_runtime_invoke(LG_AlarmShutdownOnTerminalJob.NativeMethodInfoPtr_AddDeactivateAlarmCommand_Private_Static_Void_LG_ComputerTerminal_LG_Zone_0, IntPtr.Zero, args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -47,9 +47,9 @@ public class LG_BakeAirGraphObstaclesJob : LG_FactoryJob
 	{
 		// The native constructor takes its arguments as an array of pointers, here one slot for
 		// the geomorph.
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(geomorph);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_LG_Geomorph_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(geomorph);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_LG_Geomorph_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 		// Turns any exception raised in the native constructor into a managed one before the
 		// wrapper is used.
 		Il2CppException.RaiseExceptionIfNecessary(ex);

@@ -79,9 +79,9 @@ public class LG_BuildAirGraphJob : LG_FactoryJob
 		IntPtr exc;
 		// A single-slot argument array holding the geomorph; a null geomorph is passed as a zero
 		// pointer.
-		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(geomorph);
-		IL2CPP.il2cpp_runtime_invoke(LG_BuildAirGraphJob.NativeMethodInfoPtr__ctor_Public_Void_LG_Geomorph_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+		void** args = stackalloc void*[1];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(geomorph);
+		IL2CPP.il2cpp_runtime_invoke(LG_BuildAirGraphJob.NativeMethodInfoPtr__ctor_Public_Void_LG_Geomorph_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

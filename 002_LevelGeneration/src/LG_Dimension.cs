@@ -61,9 +61,9 @@ public class LG_Dimension : MonoBehaviour
         // before any stack space is used.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(player);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_Dimension.NativeMethodInfoPtr_GetSpawnPoint_Public_Transform_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(player);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_Dimension.NativeMethodInfoPtr_GetSpawnPoint_Public_Transform_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return (!(result == IntPtr.Zero)) ? new Transform(result) : null;
     }
@@ -78,9 +78,9 @@ public class LG_Dimension : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(player);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_Dimension.NativeMethodInfoPtr_GetPlayerSpawnPoint_Public_Transform_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(player);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_Dimension.NativeMethodInfoPtr_GetPlayerSpawnPoint_Public_Transform_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return (!(result == IntPtr.Zero)) ? new Transform(result) : null;
     }
@@ -110,9 +110,9 @@ public class LG_Dimension : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(transform);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_Dimension.NativeMethodInfoPtr_AddSpawnPoint_Public_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(transform);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_Dimension.NativeMethodInfoPtr_AddSpawnPoint_Public_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -126,9 +126,9 @@ public class LG_Dimension : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(transforms);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_Dimension.NativeMethodInfoPtr_AddSpawnPoints_Public_Void_Il2CppReferenceArray_1_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(transforms);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_Dimension.NativeMethodInfoPtr_AddSpawnPoints_Public_Void_Il2CppReferenceArray_1_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

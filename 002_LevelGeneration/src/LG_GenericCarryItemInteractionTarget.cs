@@ -50,12 +50,12 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
             // before the argument buffer is built.
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
             // Every native call reports a thrown native exception through exception instead of throwing.
             // The next line turns that into a managed exception, so it must stay straight after
             // the invoke.
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_set_OnInteractionSelected_Public_Virtual_Final_New_set_Void_Action_1_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_set_OnInteractionSelected_Public_Virtual_Final_New_set_Void_Action_1_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(3)]
@@ -125,10 +125,10 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
         // Arguments are packed in declared order, player first and item second, matching the
         // native signature. Both go through the nullable conversion, so null for either one
         // reaches the native method as zero.
-        IntPtr* ptr = stackalloc IntPtr[2];
-        *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(player);
-        *(nint*)((nuint)(nint)ptr + checked(1u * (nuint)sizeof(IntPtr))) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(item);
-        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_InsertCarryItem_Public_Virtual_Final_New_Void_SNet_Player_Item_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        IntPtr* args = stackalloc IntPtr[2];
+        *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(player);
+        *(nint*)((nuint)(nint)args + checked(1u * (nuint)sizeof(IntPtr))) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(item);
+        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_InsertCarryItem_Public_Virtual_Final_New_Void_SNet_Player_Item_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     /// <summary>
@@ -140,9 +140,9 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
         set {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_set_AttemptCarryItemInsert_Public_Virtual_Final_New_set_Void_Action_2_SNet_Player_Item_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_set_AttemptCarryItemInsert_Public_Virtual_Final_New_set_Void_Action_2_SNet_Player_Item_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(9)]
@@ -175,9 +175,9 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
         set {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_set_AttemptCarryItemRemove_Public_Virtual_Final_New_set_Void_Action_2_SNet_Player_Item_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_set_AttemptCarryItemRemove_Public_Virtual_Final_New_set_Void_Action_2_SNet_Player_Item_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(6)]

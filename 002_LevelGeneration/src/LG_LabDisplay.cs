@@ -25,12 +25,12 @@ public class LG_LabDisplay : UnityEngine.MonoBehaviour
         IntPtr exception;
         // One slot because the native method takes exactly one argument; the runtime reads
         // arguments through this pointer array.
-        IntPtr* intPtr = stackalloc IntPtr[1];
+        IntPtr* args = stackalloc IntPtr[1];
         // The context is a value type passed by reference, so the slot holds the address of the
         // boxed context's data; the native method changes it in place, in the box ctx wraps.
-        *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx));
+        *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx));
         // Static native method, so the instance argument is IntPtr.Zero.
-        IL2CPP.il2cpp_runtime_invoke(LG_LabDisplay.NativeMethodInfoPtr_GenerateText_Private_Static_Void_byref_TextGeneratorContext_0, IntPtr.Zero, (void**)intPtr, out exception);
+        IL2CPP.il2cpp_runtime_invoke(LG_LabDisplay.NativeMethodInfoPtr_GenerateText_Private_Static_Void_byref_TextGeneratorContext_0, IntPtr.Zero, (void**)args, out exception);
         // A native exception only comes back through the out pointer; without this check it would
         // be silently dropped.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -41,9 +41,9 @@ public class LG_LabDisplay : UnityEngine.MonoBehaviour
     public static unsafe int LineCountFromTMProComponent(TMPro.TextMeshPro tmpro)
     {
         IntPtr exception;
-        IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)tmpro);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_LabDisplay.NativeMethodInfoPtr_LineCountFromTMProComponent_Private_Static_Int32_TextMeshPro_0, IntPtr.Zero, (void**)intPtr, out exception);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)tmpro);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_LabDisplay.NativeMethodInfoPtr_LineCountFromTMProComponent_Private_Static_Int32_TextMeshPro_0, IntPtr.Zero, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The runtime hands back the int boxed, so it has to be unboxed before reading.
         return *(int*)IL2CPP.il2cpp_object_unbox(result);

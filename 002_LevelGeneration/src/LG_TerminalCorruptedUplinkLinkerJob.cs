@@ -73,10 +73,10 @@ public class LG_TerminalCorruptedUplinkLinkerJob : LG_FactoryJob
     {
         // Argument order must match the native constructor: slot 0 is the uplink terminal, slot 1
         // the zone.
-        IntPtr* ptr = stackalloc IntPtr[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) uplinkTerminal);
-        *(nint*) ((nuint) ptr + (nuint) 1U * (nuint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) zone);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_TerminalCorruptedUplinkLinkerJob.NativeMethodInfoPtr__ctor_Public_Void_LG_ComputerTerminal_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out IntPtr ex);
+        IntPtr* args = stackalloc IntPtr[2];
+        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) uplinkTerminal);
+        *(nint*) ((nuint) args + (nuint) 1U * (nuint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) zone);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_TerminalCorruptedUplinkLinkerJob.NativeMethodInfoPtr__ctor_Public_Void_LG_ComputerTerminal_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out IntPtr ex);
         // Any native exception is rethrown here, so a failed construction never returns silently.
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
@@ -107,11 +107,11 @@ public class LG_TerminalCorruptedUplinkLinkerJob : LG_FactoryJob
       LG_Zone zone)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) zone);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) zone);
         // The zone travels as the single pointer argument, and the result is a native object
         // reference.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_TerminalCorruptedUplinkLinkerJob.NativeMethodInfoPtr_SelectValidUplinkReceiverInZone_Private_LG_ComputerTerminal_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out IntPtr ex);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_TerminalCorruptedUplinkLinkerJob.NativeMethodInfoPtr_SelectValidUplinkReceiverInZone_Private_LG_ComputerTerminal_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out IntPtr ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         LG_ComputerTerminal lgComputerTerminal;
         // A zero result means no valid receiver was found in the zone, and the caller gets null.
@@ -218,9 +218,9 @@ public class LG_TerminalCorruptedUplinkLinkerJob : LG_FactoryJob
         public unsafe bool _SelectValidUplinkReceiverInZone_b__4_0(LG_ComputerTerminal x)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) x);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_TerminalCorruptedUplinkLinkerJob.__c.NativeMethodInfoPtr__SelectValidUplinkReceiverInZone_b__4_0_Internal_Boolean_LG_ComputerTerminal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out IntPtr ex);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) x);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_TerminalCorruptedUplinkLinkerJob.__c.NativeMethodInfoPtr__SelectValidUplinkReceiverInZone_b__4_0_Internal_Boolean_LG_ComputerTerminal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out IntPtr ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return *(bool*)(void*) IL2CPP.il2cpp_object_unbox(result);
         }

@@ -29,10 +29,10 @@ public sealed class LabTextGenerator : Il2CppSystem.ValueType
     {
         IntPtr exception;
         // A single argument slot holding the address of the context's unboxed data.
-        IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx));
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx));
         // Static native method, so no instance pointer is passed.
-        IL2CPP.il2cpp_runtime_invoke(LabTextGenerator.NativeMethodInfoPtr_GenerateText_Public_Static_Void_byref_TextGeneratorContext_0, IntPtr.Zero, (void**)intPtr, out exception);
+        IL2CPP.il2cpp_runtime_invoke(LabTextGenerator.NativeMethodInfoPtr_GenerateText_Public_Static_Void_byref_TextGeneratorContext_0, IntPtr.Zero, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -41,11 +41,11 @@ public sealed class LabTextGenerator : Il2CppSystem.ValueType
     public unsafe string Transform(string text)
     {
         IntPtr exception;
-        IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.ManagedStringToIl2Cpp(text);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.ManagedStringToIl2Cpp(text);
         // Instance methods on a value type expect a pointer to the unboxed struct data, not to the
         // box, so the wrapper is unboxed first.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LabTextGenerator.NativeMethodInfoPtr_Transform_Private_String_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)intPtr, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LabTextGenerator.NativeMethodInfoPtr_Transform_Private_String_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The returned native string is copied back into a managed string.
         return IL2CPP.Il2CppStringToManaged(result);
@@ -56,9 +56,9 @@ public sealed class LabTextGenerator : Il2CppSystem.ValueType
     public unsafe string TranslateToken(string s)
     {
         IntPtr exception;
-        IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.ManagedStringToIl2Cpp(s);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LabTextGenerator.NativeMethodInfoPtr_TranslateToken_Private_String_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)intPtr, out exception);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.ManagedStringToIl2Cpp(s);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LabTextGenerator.NativeMethodInfoPtr_TranslateToken_Private_String_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return IL2CPP.Il2CppStringToManaged(result);
     }
@@ -68,9 +68,9 @@ public sealed class LabTextGenerator : Il2CppSystem.ValueType
     public unsafe string TranslateTextToken(string s)
     {
         IntPtr exception;
-        IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.ManagedStringToIl2Cpp(s);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LabTextGenerator.NativeMethodInfoPtr_TranslateTextToken_Private_String_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)intPtr, out exception);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.ManagedStringToIl2Cpp(s);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LabTextGenerator.NativeMethodInfoPtr_TranslateTextToken_Private_String_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return IL2CPP.Il2CppStringToManaged(result);
     }
@@ -80,9 +80,9 @@ public sealed class LabTextGenerator : Il2CppSystem.ValueType
     public unsafe string TranslateNumericToken(string s)
     {
         IntPtr exception;
-        IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.ManagedStringToIl2Cpp(s);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LabTextGenerator.NativeMethodInfoPtr_TranslateNumericToken_Private_String_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)intPtr, out exception);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.ManagedStringToIl2Cpp(s);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LabTextGenerator.NativeMethodInfoPtr_TranslateNumericToken_Private_String_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return IL2CPP.Il2CppStringToManaged(result);
     }
@@ -92,9 +92,9 @@ public sealed class LabTextGenerator : Il2CppSystem.ValueType
     public unsafe double ParseDouble(string s)
     {
         IntPtr exception;
-        IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.ManagedStringToIl2Cpp(s);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LabTextGenerator.NativeMethodInfoPtr_ParseDouble_Private_Double_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)intPtr, out exception);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.ManagedStringToIl2Cpp(s);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LabTextGenerator.NativeMethodInfoPtr_ParseDouble_Private_Double_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The double comes back boxed and is read from the unboxed payload.
         return *(double*)IL2CPP.il2cpp_object_unbox(result);

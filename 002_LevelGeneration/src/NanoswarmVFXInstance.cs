@@ -77,11 +77,11 @@ public class NanoswarmVFXInstance : MonoBehaviour
     	{
     		// The native invoke takes an array of argument pointers; the one slot holds the
     		// GameObject pointer, and a null value is passed as a zero pointer.
-    		void** ptr = stackalloc void*[1];
-    		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+    		void** args = stackalloc void*[1];
+    		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
     		// The native setter is private, so this is the managed route to it; any exception it
     		// throws surfaces on the next line.
-    		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SpawnedChildEffect_Private_set_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out var exception);
+    		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SpawnedChildEffect_Private_set_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exception);
     		Il2CppException.RaiseExceptionIfNecessary(exception);
     	}
     }

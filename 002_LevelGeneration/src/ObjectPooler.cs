@@ -284,10 +284,10 @@ public abstract class ObjectPooler : Il2CppSystem.Object
         {
             // Arguments are passed as an array of pointers; reference arguments go in as their
             // native object pointers, and null goes in as zero.
-            void** param_ = stackalloc void*[1];
-            *param_ = (void*)IL2CPP.Il2CppObjectBaseToPtr(originalObject);
+            void** args = stackalloc void*[1];
+            *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(originalObject);
             // Static, so the instance pointer is zero and the only argument is the source object.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InstantiateDisabled_Private_Static_GameObject_GameObject_0, IntPtr.Zero, param_, out var exc);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InstantiateDisabled_Private_Static_GameObject_GameObject_0, IntPtr.Zero, args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return __result == IntPtr.Zero ? null : new UnityEngine.GameObject(__result);
         }
@@ -340,9 +340,9 @@ public abstract class ObjectPooler : Il2CppSystem.Object
         public unsafe void Return(UnityEngine.GameObject pooledObject)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            void** param_ = stackalloc void*[1];
-            *param_ = (void*)IL2CPP.Il2CppObjectBaseToPtr(pooledObject);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Return_Public_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, out var exc);
+            void** args = stackalloc void*[1];
+            *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(pooledObject);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Return_Public_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         

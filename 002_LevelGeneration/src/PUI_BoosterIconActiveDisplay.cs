@@ -105,12 +105,12 @@ public class PUI_BoosterIconActiveDisplay : RectTransformComp
 	public unsafe void UpdateBoosterIconsActiveState(SNet_Player player)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)player);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)player);
 		IntPtr exception;
 		// The single argument is passed through a one-slot stack array. A null player becomes a
 		// zero pointer, and the native method decides how to handle it.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateBoosterIconsActiveState_Public_Void_SNet_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateBoosterIconsActiveState_Public_Void_SNet_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exception);
 		// A native exception comes back through the out pointer. It is rethrown here as a managed
 		// exception instead of being silently dropped.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

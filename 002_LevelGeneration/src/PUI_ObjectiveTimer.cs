@@ -131,9 +131,9 @@ public class PUI_ObjectiveTimer : GuiLayerComp
 		IntPtr exception = default(IntPtr);
 		// The one argument slot holds the native string pointer that the runtime reads as the
 		// argument array; a null title passes a zero pointer.
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.ManagedStringToIl2Cpp(timerTitle);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTimerTitle_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.ManagedStringToIl2Cpp(timerTitle);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTimerTitle_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		// The title update returns nothing; only the exception pointer is checked.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}

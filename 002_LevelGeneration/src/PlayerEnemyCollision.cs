@@ -39,10 +39,10 @@ public class PlayerEnemyCollision : MonoBehaviour
     public unsafe void Setup(PlayerAgent owner)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(owner);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(owner);
         IntPtr exception;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
         // Any managed exception raised on the native side is rethrown here, so a failing native
         // call never returns silently.
         Il2CppException.RaiseExceptionIfNecessary(exception);

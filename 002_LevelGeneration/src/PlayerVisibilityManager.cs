@@ -87,9 +87,9 @@ public class PlayerVisibilityManager : Globals.GlobalManager
         nint exception = default(IntPtr);
         // One argument slot on the stack holds the course node pointer, which is the argument
         // array the native call expects.
-        void** ptr = stackalloc void*[(int)1];
-        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(courseNode);
-        IL2CPP.il2cpp_runtime_invoke(PlayerVisibilityManager.NativeMethodInfoPtr_GatherEnemies_Private_Void_AIG_CourseNode_0, value, ptr, out exception);
+        void** args = stackalloc void*[(int)1];
+        *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(courseNode);
+        IL2CPP.il2cpp_runtime_invoke(PlayerVisibilityManager.NativeMethodInfoPtr_GatherEnemies_Private_Void_AIG_CourseNode_0, value, args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

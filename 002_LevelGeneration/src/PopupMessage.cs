@@ -82,9 +82,9 @@ public sealed class PopupMessage : Il2CppSystem.ValueType
             IntPtr exception;
             // A one-slot argument array on the stack holds the single setter argument, and it
             // lives only for this call.
-            IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-            IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_set_Header_Public_set_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exception);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.ManagedStringToIl2Cpp(value);
+            IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_set_Header_Public_set_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
@@ -104,9 +104,9 @@ public sealed class PopupMessage : Il2CppSystem.ValueType
         set
         {
             IntPtr exception;
-            IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-            IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_set_UpperText_Public_set_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exception);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.ManagedStringToIl2Cpp(value);
+            IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_set_UpperText_Public_set_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
@@ -127,9 +127,9 @@ public sealed class PopupMessage : Il2CppSystem.ValueType
         set
         {
             IntPtr exception;
-            IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-            IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_set_LowerText_Public_set_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exception);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.ManagedStringToIl2Cpp(value);
+            IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_set_LowerText_Public_set_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
@@ -161,9 +161,9 @@ public sealed class PopupMessage : Il2CppSystem.ValueType
         set
         {
             IntPtr exception;
-            IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_set_OnCloseCallback_Public_set_Void_Action_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exception);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IL2CPP.il2cpp_runtime_invoke(PopupMessage.NativeMethodInfoPtr_set_OnCloseCallback_Public_set_Void_Action_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

@@ -106,9 +106,9 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		// One argument slot, matching the single GameObject parameter. A null holder is passed as
 		// a zero pointer rather than rejected here, so the native constructor decides what
 		// happens.
-		void** num = stackalloc void*[1];
-		*(IntPtr*)num = IL2CPP.Il2CppObjectBaseToPtr(holder);
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), num, out exc);
+		void** args = stackalloc void*[1];
+		*(IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(holder);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		// A managed exception thrown by the native constructor is rethrown here. Without this line
 		// the object would come back half-built with no error.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -250,9 +250,9 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
-		void** num = stackalloc void*[1];
-		*(IntPtr*)num = IL2CPP.Il2CppObjectBaseToPtr(camera);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTAACompatibleProjectionMatrix_Public_Matrix4x4_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), num, out exc);
+		void** args = stackalloc void*[1];
+		*(IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(camera);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTAACompatibleProjectionMatrix_Public_Matrix4x4_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Matrix4x4 is returned boxed and copied out by value, so changing the result does not
 		// affect native state.

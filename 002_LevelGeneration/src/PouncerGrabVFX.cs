@@ -311,12 +311,12 @@ public class PouncerGrabVFX : MonoBehaviour
 			// The runtime invoke takes an array of pointers to arguments. Both GrabTarget
 			// arguments are unboxed so the native method receives pointers to the struct data, as
 			// a value-type parameter expects. Passing null for a or b throws before the call.
-			IntPtr* ptr = stackalloc IntPtr[2]
+			IntPtr* args = stackalloc IntPtr[2]
 			{
 				IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(a)),
 				IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(b))
 			};
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Play_b__28_0_Internal_Int32_GrabTarget_GrabTarget_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Play_b__28_0_Internal_Int32_GrabTarget_GrabTarget_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			if (exc != IntPtr.Zero)
 			{
 				throw new Il2CppInterop.Runtime.Il2CppException(exc);
@@ -331,12 +331,12 @@ public class PouncerGrabVFX : MonoBehaviour
 		public unsafe int _Play_b__28_1(GrabTarget a, GrabTarget b)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* ptr = stackalloc IntPtr[2]
+			IntPtr* args = stackalloc IntPtr[2]
 			{
 				IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(a)),
 				IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(b))
 			};
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Play_b__28_1_Internal_Int32_GrabTarget_GrabTarget_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Play_b__28_1_Internal_Int32_GrabTarget_GrabTarget_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			if (exc != IntPtr.Zero)
 			{
 				throw new Il2CppInterop.Runtime.Il2CppException(exc);
@@ -742,8 +742,8 @@ public class PouncerGrabVFX : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// The cast selects the Il2CppObjectBase overload. A null collider is passed to the native
 		// method as a zero pointer with no managed check.
-		IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)c) };
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCapsuleVector_Private_Vector3_CapsuleCollider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)c) };
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCapsuleVector_Private_Vector3_CapsuleCollider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		if (exc != IntPtr.Zero)
 		{
 			throw new Il2CppInterop.Runtime.Il2CppException(exc);
@@ -761,8 +761,8 @@ public class PouncerGrabVFX : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// playerModelData may be null; it reaches the native Play as a zero pointer, and any
 		// failure there comes back as Il2CppException.
-		IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(playerModelData) };
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Play_Public_Void_PlayerSyncModelData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(playerModelData) };
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Play_Public_Void_PlayerSyncModelData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		if (exc != IntPtr.Zero)
 		{
 			throw new Il2CppInterop.Runtime.Il2CppException(exc);

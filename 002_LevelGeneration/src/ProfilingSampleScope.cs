@@ -15,8 +15,8 @@ public class ProfilingSampleScope : Il2CppSystem.Object
 		IntPtr exception;
 		// The native invoke takes an array of argument pointers, so a one-slot stack array holds
 		// the converted string.
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.ManagedStringToIl2Cpp(name);
 
 		IL2CPP.il2cpp_runtime_invoke(
 
@@ -24,7 +24,7 @@ public class ProfilingSampleScope : Il2CppSystem.Object
 
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
 
-			(void**)ptr,
+			(void**)args,
 
 			out exception);
 
@@ -38,13 +38,13 @@ public class ProfilingSampleScope : Il2CppSystem.Object
 		IntPtr exception;
 		// Two slots hold the arguments in the native constructor's order: name, then target
 		// object.
-		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
+		IntPtr* args = stackalloc IntPtr[2];
+		*args = IL2CPP.ManagedStringToIl2Cpp(name);
 		// A null target object passes a zero pointer rather than throwing.
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(targetObject);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(targetObject);
 
 		// The String,Object overload is chosen by its own method pointer, not by argument types.
-		IL2CPP.il2cpp_runtime_invoke(ProfilingSampleScope.NativeMethodInfoPtr__ctor_Public_Void_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		IL2CPP.il2cpp_runtime_invoke(ProfilingSampleScope.NativeMethodInfoPtr__ctor_Public_Void_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}

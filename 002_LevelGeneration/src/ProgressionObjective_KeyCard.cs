@@ -106,8 +106,8 @@ public class ProgressionObjective_KeyCard : ProgressionObjective
 			IntPtr exc = default;
 			// The setter accepts null: the value is converted with the non-throwing conversion, so
 			// a zero pointer is passed and the native property is cleared.
-			IntPtr* intPtr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(value) };
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_KeyItem_Private_set_Void_GateKeyItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+			IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(value) };
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_KeyItem_Private_set_Void_GateKeyItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -133,8 +133,8 @@ public class ProgressionObjective_KeyCard : ProgressionObjective
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
-			IntPtr* intPtr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(value) };
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TargetZone_Private_set_Void_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+			IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(value) };
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TargetZone_Private_set_Void_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -160,8 +160,8 @@ public class ProgressionObjective_KeyCard : ProgressionObjective
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
-			IntPtr* intPtr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(value) };
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_KeyZone_Private_set_Void_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+			IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(value) };
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_KeyZone_Private_set_Void_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -175,15 +175,15 @@ public class ProgressionObjective_KeyCard : ProgressionObjective
 		// Arguments go in the native parameter order: key item, target zone, key zone. Null
 		// managed arguments become zero pointers rather than throwing, so the native constructor
 		// decides how to treat a missing zone or key.
-		IntPtr* intPtr = stackalloc IntPtr[3]
+		IntPtr* args = stackalloc IntPtr[3]
 		{
 			IL2CPP.Il2CppObjectBaseToPtr(keyItem),
 			default(IntPtr),
 			default(IntPtr)
 		};
-		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(targetZone);
-		intPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(keyZone);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GateKeyItem_LG_Zone_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(targetZone);
+		args[2] = IL2CPP.Il2CppObjectBaseToPtr(keyZone);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GateKeyItem_LG_Zone_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -226,8 +226,8 @@ public class ProgressionObjective_KeyCard : ProgressionObjective
 		// These compiler-named members forward to native callbacks registered by the constructor;
 		// the argument is passed as a zero pointer when null, and the native callback handles that
 		// case.
-		IntPtr* intPtr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(user) };
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__18_3_Private_Void_SNet_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(user) };
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__18_3_Private_Void_SNet_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -237,8 +237,8 @@ public class ProgressionObjective_KeyCard : ProgressionObjective
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default;
-		IntPtr* intPtr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(player) };
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__18_5_Private_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(player) };
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__18_5_Private_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -248,8 +248,8 @@ public class ProgressionObjective_KeyCard : ProgressionObjective
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default;
-		IntPtr* intPtr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(defaultDetails) };
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__18_6_Private_Void_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(defaultDetails) };
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__18_6_Private_Void_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -261,13 +261,13 @@ public class ProgressionObjective_KeyCard : ProgressionObjective
 		IntPtr exc = default;
 		// Both slots are filled before the invoke: the local player first, then the zone, matching
 		// the native parameter order.
-		IntPtr* intPtr = stackalloc IntPtr[2]
+		IntPtr* args = stackalloc IntPtr[2]
 		{
 			IL2CPP.Il2CppObjectBaseToPtr(localPlayer),
 			default(IntPtr)
 		};
-		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(zone);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__18_1_Private_Void_PlayerAgent_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(zone);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__18_1_Private_Void_PlayerAgent_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -83,10 +83,10 @@ public unsafe class ProximityManager : global::Globals.GlobalManager
         IntPtr exc;
         // Native invoke takes an array of argument pointers; the one object argument goes into a
         // single stack slot.
-        IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(obj);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(obj);
         // Static method: there is no instance, so a zero pointer is passed as the target.
-        IL2CPP.il2cpp_runtime_invoke(ProximityManager.NativeMethodInfoPtr_RemoveObject_Public_Static_Void_Object_0, IntPtr.Zero, (void**)intPtr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(ProximityManager.NativeMethodInfoPtr_RemoveObject_Public_Static_Void_Object_0, IntPtr.Zero, (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -660,10 +660,10 @@ public unsafe class RenderPipe : MonoBehaviour
 		// A one-slot argument array holds the object pointer itself, because the parameter is a
 		// reference type. A null camera is passed as zero, and any native failure surfaces through
 		// the exception check.
-		nint* ptr = stackalloc nint[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(camera);
+		nint* args = stackalloc nint[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(camera);
 		nint exc;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCameraType_Public_Static_CameraType_Camera_0, IntPtr.Zero, (void**)ptr, out exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCameraType_Public_Static_CameraType_Camera_0, IntPtr.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The unboxed value is read as CameraType, so it relies on the enum numbering above.
 		return *(CameraType*)IL2CPP.il2cpp_object_unbox(result);
@@ -685,9 +685,9 @@ public unsafe class RenderPipe : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 729344, XrefRangeEnd = 729385, MetadataInitTokenRva = 41267912L, MetadataInitFlagRva = 52851716L)]
 	public unsafe static void OnCameraPreCull(Camera camera)
 	{
-		nint* ptr = stackalloc nint[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(camera);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCameraPreCull_Private_Static_Void_Camera_0, IntPtr.Zero, (void**)ptr, out var exc);
+		nint* args = stackalloc nint[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(camera);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCameraPreCull_Private_Static_Void_Camera_0, IntPtr.Zero, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -698,9 +698,9 @@ public unsafe class RenderPipe : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 729385, XrefRangeEnd = 729442, MetadataInitTokenRva = 41267888L, MetadataInitFlagRva = 52851717L)]
 	public unsafe static void OnCameraPostRender(Camera camera)
 	{
-		nint* ptr = stackalloc nint[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(camera);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCameraPostRender_Private_Static_Void_Camera_0, IntPtr.Zero, (void**)ptr, out var exc);
+		nint* args = stackalloc nint[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(camera);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCameraPostRender_Private_Static_Void_Camera_0, IntPtr.Zero, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -713,12 +713,12 @@ public unsafe class RenderPipe : MonoBehaviour
 	{
 		// Arguments go in declaration order: camera in slot 0, record in slot 1. Swapping them
 		// would hand the native method objects of the wrong types.
-		nint* ptr = stackalloc nint[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(camera);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(cameraData);
+		nint* args = stackalloc nint[2];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(camera);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(cameraData);
 		// Either argument may be null, in which case a zero pointer is passed. What happens then
 		// depends on the native method.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CameraUpdate_Private_Static_Void_Camera_CameraData_0, IntPtr.Zero, (void**)ptr, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CameraUpdate_Private_Static_Void_Camera_CameraData_0, IntPtr.Zero, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -729,10 +729,10 @@ public unsafe class RenderPipe : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 729726, XrefRangeEnd = 729782, MetadataInitTokenRva = 41267724L, MetadataInitFlagRva = 52851719L)]
 	public unsafe static void EditorCameraUpdate(Camera camera, CameraData cameraData)
 	{
-		nint* ptr = stackalloc nint[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(camera);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(cameraData);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EditorCameraUpdate_Private_Static_Void_Camera_CameraData_0, IntPtr.Zero, (void**)ptr, out var exc);
+		nint* args = stackalloc nint[2];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(camera);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(cameraData);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EditorCameraUpdate_Private_Static_Void_Camera_CameraData_0, IntPtr.Zero, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -743,10 +743,10 @@ public unsafe class RenderPipe : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 729927, RefRangeEnd = 729928, XrefRangeStart = 729782, XrefRangeEnd = 729927, MetadataInitTokenRva = 41267784L, MetadataInitFlagRva = 52851720L)]
 	public unsafe static void GatherCommands(Camera camera, CameraData cameraData)
 	{
-		nint* ptr = stackalloc nint[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(camera);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(cameraData);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GatherCommands_Private_Static_Void_Camera_CameraData_0, IntPtr.Zero, (void**)ptr, out var exc);
+		nint* args = stackalloc nint[2];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(camera);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(cameraData);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GatherCommands_Private_Static_Void_Camera_CameraData_0, IntPtr.Zero, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -757,10 +757,10 @@ public unsafe class RenderPipe : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 729956, RefRangeEnd = 729957, XrefRangeStart = 729928, XrefRangeEnd = 729956, MetadataInitTokenRva = 41268112L, MetadataInitFlagRva = 52851721L)]
 	public unsafe static void UpdateDeferredMRT(Camera camera, CameraData cameraData)
 	{
-		nint* ptr = stackalloc nint[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(camera);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(cameraData);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateDeferredMRT_Private_Static_Void_Camera_CameraData_0, IntPtr.Zero, (void**)ptr, out var exc);
+		nint* args = stackalloc nint[2];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(camera);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(cameraData);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateDeferredMRT_Private_Static_Void_Camera_CameraData_0, IntPtr.Zero, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -771,10 +771,10 @@ public unsafe class RenderPipe : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 730183, RefRangeEnd = 730184, XrefRangeStart = 729957, XrefRangeEnd = 730183, MetadataInitTokenRva = 41267772L, MetadataInitFlagRva = 52851722L)]
 	public unsafe static void GatherCommandsDeferred(Camera camera, CameraData cameraData)
 	{
-		nint* ptr = stackalloc nint[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(camera);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(cameraData);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GatherCommandsDeferred_Private_Static_Void_Camera_CameraData_0, IntPtr.Zero, (void**)ptr, out var exc);
+		nint* args = stackalloc nint[2];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(camera);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(cameraData);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GatherCommandsDeferred_Private_Static_Void_Camera_CameraData_0, IntPtr.Zero, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -785,10 +785,10 @@ public unsafe class RenderPipe : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 730233, RefRangeEnd = 730234, XrefRangeStart = 730184, XrefRangeEnd = 730233, MetadataInitTokenRva = 41267956L, MetadataInitFlagRva = 52851723L)]
 	public unsafe static void ReleaseCommands(Camera camera, CameraData cameraData)
 	{
-		nint* ptr = stackalloc nint[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(camera);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(cameraData);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseCommands_Private_Static_Void_Camera_CameraData_0, IntPtr.Zero, (void**)ptr, out var exc);
+		nint* args = stackalloc nint[2];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(camera);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(cameraData);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseCommands_Private_Static_Void_Camera_CameraData_0, IntPtr.Zero, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -800,10 +800,10 @@ public unsafe class RenderPipe : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 730260, RefRangeEnd = 730261, XrefRangeStart = 730234, XrefRangeEnd = 730260, MetadataInitTokenRva = 41267680L, MetadataInitFlagRva = 52851724L)]
 	public unsafe static void AddCommandBuffers(Camera camera, CameraData cameraData)
 	{
-		nint* ptr = stackalloc nint[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(camera);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(cameraData);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddCommandBuffers_Private_Static_Void_Camera_CameraData_0, IntPtr.Zero, (void**)ptr, out var exc);
+		nint* args = stackalloc nint[2];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(camera);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(cameraData);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddCommandBuffers_Private_Static_Void_Camera_CameraData_0, IntPtr.Zero, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -814,10 +814,10 @@ public unsafe class RenderPipe : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 730287, RefRangeEnd = 730288, XrefRangeStart = 730261, XrefRangeEnd = 730287, MetadataInitTokenRva = 41267996L, MetadataInitFlagRva = 52851725L)]
 	public unsafe static void RemoveCommandBuffers(Camera camera, CameraData cameraData)
 	{
-		nint* ptr = stackalloc nint[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(camera);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(cameraData);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveCommandBuffers_Private_Static_Void_Camera_CameraData_0, IntPtr.Zero, (void**)ptr, out var exc);
+		nint* args = stackalloc nint[2];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(camera);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(cameraData);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveCommandBuffers_Private_Static_Void_Camera_CameraData_0, IntPtr.Zero, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -234,9 +234,9 @@ public static class RenderUtils
 	{
 		IntPtr exception = IntPtr.Zero;
 		// The argument block holds one pointer per parameter, in declaration order.
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)camera);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetZBufferParams_Public_Static_Vector4_Camera_0, IntPtr.Zero, (void**)ptr, out exception);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)camera);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetZBufferParams_Public_Static_Vector4_Camera_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Value-type results arrive boxed; the struct is copied out of the box, so the result is
 		// independent of the native object.
@@ -248,9 +248,9 @@ public static class RenderUtils
 	public static unsafe Vector4 GetProjectionParams(this Camera camera)
 	{
 		IntPtr exception = IntPtr.Zero;
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)camera);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetProjectionParams_Public_Static_Vector4_Camera_0, IntPtr.Zero, (void**)ptr, out exception);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)camera);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetProjectionParams_Public_Static_Vector4_Camera_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(Vector4*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -260,9 +260,9 @@ public static class RenderUtils
 	public static unsafe Matrix4x4 GetViewProjectionMatrix(this Camera camera)
 	{
 		IntPtr exception = IntPtr.Zero;
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)camera);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetViewProjectionMatrix_Public_Static_Matrix4x4_Camera_0, IntPtr.Zero, (void**)ptr, out exception);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)camera);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetViewProjectionMatrix_Public_Static_Matrix4x4_Camera_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Same boxed-return pattern as above, copying all sixteen matrix floats out of the box.
 		return *(Matrix4x4*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -300,10 +300,10 @@ public static class RenderUtils
 	{
 		IntPtr exception = IntPtr.Zero;
 		// Two slots: the LOD group first, then the renderer, matching the native parameter order.
-		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)lodGroup);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)renderer);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsRenderer_Public_Static_Boolean_LODGroup_Renderer_0, IntPtr.Zero, (void**)ptr, out exception);
+		IntPtr* args = stackalloc IntPtr[2];
+		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)lodGroup);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)renderer);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsRenderer_Public_Static_Boolean_LODGroup_Renderer_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The boolean is unboxed from the native result; a native exception would already have
 		// been raised by the line above.
@@ -315,10 +315,10 @@ public static class RenderUtils
 	public static unsafe bool ValidateShadowCasters(GameObject rootObject)
 	{
 		IntPtr exception = IntPtr.Zero;
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)rootObject);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)rootObject);
 		// The root object is the only argument; a null root is passed on as a zero pointer.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateShadowCasters_Public_Static_Boolean_GameObject_0, IntPtr.Zero, (void**)ptr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateShadowCasters_Public_Static_Boolean_GameObject_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}

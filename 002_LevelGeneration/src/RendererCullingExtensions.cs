@@ -23,11 +23,11 @@ public static class RendererCullingExtensions
         IntPtr exc;
         // The native invoke takes an array of argument pointers; one slot holds the renderer's
         // native object pointer.
-        IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)renderer);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)renderer);
         // The instance argument is IntPtr.Zero because the native method is static; the renderer
         // travels as its first parameter.
-        var result = IL2CPP.il2cpp_runtime_invoke(RendererCullingExtensions.NativeMethodInfoPtr_CullHide_Public_Static_Void_Renderer_0, IntPtr.Zero, (void**)ptr, out exc);
+        var result = IL2CPP.il2cpp_runtime_invoke(RendererCullingExtensions.NativeMethodInfoPtr_CullHide_Public_Static_Void_Renderer_0, IntPtr.Zero, (void**)args, out exc);
         // Any native exception comes back through exc rather than being thrown, so it must be
         // rethrown here or it would be silently lost.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -38,9 +38,9 @@ public static class RendererCullingExtensions
     public unsafe static void CullShow(this Renderer renderer)
     {
         IntPtr exc;
-        IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)renderer);
-        var result = IL2CPP.il2cpp_runtime_invoke(RendererCullingExtensions.NativeMethodInfoPtr_CullShow_Public_Static_Void_Renderer_0, IntPtr.Zero, (void**)ptr, out exc);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)renderer);
+        var result = IL2CPP.il2cpp_runtime_invoke(RendererCullingExtensions.NativeMethodInfoPtr_CullShow_Public_Static_Void_Renderer_0, IntPtr.Zero, (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -49,9 +49,9 @@ public static class RendererCullingExtensions
     public unsafe static bool IsCulled(this Renderer renderer)
     {
         IntPtr exc;
-        IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)renderer);
-        var result = IL2CPP.il2cpp_runtime_invoke(RendererCullingExtensions.NativeMethodInfoPtr_IsCulled_Public_Static_Boolean_Renderer_0, IntPtr.Zero, (void**)ptr, out exc);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)renderer);
+        var result = IL2CPP.il2cpp_runtime_invoke(RendererCullingExtensions.NativeMethodInfoPtr_IsCulled_Public_Static_Boolean_Renderer_0, IntPtr.Zero, (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The invoke returns a boxed native Boolean; unboxing yields a pointer to its value, read
         // here as a managed bool.

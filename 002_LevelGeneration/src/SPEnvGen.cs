@@ -270,9 +270,9 @@ public class SPEnvGen : MonoBehaviour
 	{
 		// There is one slot for the single argument. The native invoke takes an array of pointers
 		// to the arguments.
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(toggleAction);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CaptureSequence_Private_IEnumerator_Il2CppReferenceArray_1_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ___exception);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(toggleAction);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CaptureSequence_Private_IEnumerator_Il2CppReferenceArray_1_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ___exception);
 		Il2CppException.RaiseExceptionIfNecessary(___exception);
 		// A zero result is returned as null rather than as a wrapper around address zero.
 		return (!(result == IntPtr.Zero)) ? new Il2CppSystem.Collections.IEnumerator(result) : null;
@@ -288,10 +288,10 @@ public class SPEnvGen : MonoBehaviour
 		{
 			toggleActions = new Il2CppReferenceArray<Il2CppSystem.Action>(0L);
 		}
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(toggleActions);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(toggleActions);
 		// The return value is ignored because the native method returns void.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoCapture_Public_Void_Il2CppReferenceArray_1_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ___exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoCapture_Public_Void_Il2CppReferenceArray_1_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ___exception);
 		Il2CppException.RaiseExceptionIfNecessary(___exception);
 	}
 

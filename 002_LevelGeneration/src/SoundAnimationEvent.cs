@@ -59,12 +59,12 @@ public class SoundAnimationEvent : MonoBehaviour
         IntPtr exception;
         // The native invoke takes an array of argument pointers; one slot holds the converted
         // event name.
-        IntPtr* intPtr2 = stackalloc IntPtr[1];
+        IntPtr* args = stackalloc IntPtr[1];
 
-        *intPtr2 = IL2CPP.ManagedStringToIl2Cpp(eventName);
+        *args = IL2CPP.ManagedStringToIl2Cpp(eventName);
         // Any exception thrown natively comes back through the out pointer instead of unwinding
         // into managed code.
-        IL2CPP.il2cpp_runtime_invoke(SoundAnimationEvent.NativeMethodInfoPtr_SoundEvent_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        IL2CPP.il2cpp_runtime_invoke(SoundAnimationEvent.NativeMethodInfoPtr_SoundEvent_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // Rethrows a native exception as a managed one; the call returns normally only when the
         // pointer is zero.
         Il2CppException.RaiseExceptionIfNecessary(exception);

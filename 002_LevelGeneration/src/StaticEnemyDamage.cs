@@ -138,12 +138,12 @@ public class StaticEnemyDamage : MonoBehaviour
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
     // The native invoke takes an array of argument pointers. Here it has one slot, holding the
     // native object pointer of the receiver being passed in.
-    IntPtr* voidPP = stackalloc IntPtr[1];
-    *voidPP = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) damageReceiver);
+    IntPtr* args = stackalloc IntPtr[1];
+    *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) damageReceiver);
     IntPtr exc;
     // SetupFromStaticEnemy returns nothing, so the invoke result is ignored; only the exception
     // output is checked.
-    IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_SetupFromStaticEnemy_Public_Void_IStaticDamageReceiver_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPP, out exc);
+    IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_SetupFromStaticEnemy_Public_Void_IStaticDamageReceiver_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 

@@ -358,9 +358,9 @@ public class StringTransform : Il2CppSystem.Object
 		IntPtr exc;
 		// One argument slot holds the native string converted from s; the call is static, so the
 		// instance pointer passed below is zero.
-		IntPtr* ptrPtr = stackalloc IntPtr[1];
-		*ptrPtr = IL2CPP.ManagedStringToIl2Cpp(s);
-		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TokensInString_Public_Static_IEnumerable_1_Token_String_0, IntPtr.Zero, (void**) ptrPtr, out exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.ManagedStringToIl2Cpp(s);
+		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TokensInString_Public_Static_IEnumerable_1_Token_String_0, IntPtr.Zero, (void**) args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero return is mapped to null; otherwise the result wraps the native lazy enumerable,
 		// whose tokens are produced only as MoveNext runs.
@@ -374,12 +374,12 @@ public class StringTransform : Il2CppSystem.Object
 		IntPtr exc;
 		// Two argument slots, in the native parameter order: the converted text first, then the
 		// translator delegate.
-		IntPtr* ptrPtr = stackalloc IntPtr[2];
-		*ptrPtr = IL2CPP.ManagedStringToIl2Cpp(text);
+		IntPtr* args = stackalloc IntPtr[2];
+		*args = IL2CPP.ManagedStringToIl2Cpp(text);
 		// The non-throwing conversion is used here, so a null translator is passed to the native
 		// method as a zero pointer instead of failing on the managed side.
-		ptrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) token_translator);
-		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Transform_Public_Static_String_String_Func_2_String_String_0, IntPtr.Zero, (void**) ptrPtr, out exc);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) token_translator);
+		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Transform_Public_Static_String_String_Func_2_String_String_0, IntPtr.Zero, (void**) args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native result string is converted back to a managed string before returning.
 		return IL2CPP.Il2CppStringToManaged(ret);

@@ -19,13 +19,13 @@ public abstract class TerminalUtils : Il2CppSystem.Object
         IntPtr exception = default(IntPtr);
         // The slot order must match the native parameter order: layer, selection data, predicate.
         // Swapping slots passes the wrong objects without any type check.
-        IntPtr* ptr2 = stackalloc IntPtr[3];
-        *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(inLayer);
-        ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(selectionData);
+        IntPtr* args = stackalloc IntPtr[3];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(inLayer);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(selectionData);
         // A default predicate becomes a zero pointer, which the native method receives as null.
-        ptr2[2] = IL2CPP.Il2CppObjectBaseToPtr(terminalPickPredicate);
+        args[2] = IL2CPP.Il2CppObjectBaseToPtr(terminalPickPredicate);
         // The instance pointer is zero because the target is static.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(TerminalUtils.NativeMethodInfoPtr_SelectTerminalFromSelectionData_Public_Static_LG_ComputerTerminal_LG_Layer_TerminalZoneSelectionData_Predicate_1_LG_ComputerTerminal_0, IntPtr.Zero, (void**)ptr2, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(TerminalUtils.NativeMethodInfoPtr_SelectTerminalFromSelectionData_Public_Static_LG_ComputerTerminal_LG_Layer_TerminalZoneSelectionData_Predicate_1_LG_ComputerTerminal_0, IntPtr.Zero, (void**)args, out exception);
         // A native exception comes back through the out pointer, not as a managed throw, so it
         // must be rethrown before the result is used.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -39,12 +39,12 @@ public abstract class TerminalUtils : Il2CppSystem.Object
     public unsafe static LG_ComputerTerminal SelectTerminalFromPlacementData(LG_Layer inLayer, ZonePlacementData placementData, Il2CppSystem.Predicate<LG_ComputerTerminal> terminalPickPredicate = default(Il2CppSystem.Predicate<LG_ComputerTerminal>))
     {
         IntPtr exception = default(IntPtr);
-        IntPtr* ptr2 = stackalloc IntPtr[3];
-        *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(inLayer);
-        ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(placementData);
+        IntPtr* args = stackalloc IntPtr[3];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(inLayer);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(placementData);
         // Same slot layout as the selection-data call, with placement data in the second slot.
-        ptr2[2] = IL2CPP.Il2CppObjectBaseToPtr(terminalPickPredicate);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(TerminalUtils.NativeMethodInfoPtr_SelectTerminalFromPlacementData_Public_Static_LG_ComputerTerminal_LG_Layer_ZonePlacementData_Predicate_1_LG_ComputerTerminal_0, IntPtr.Zero, (void**)ptr2, out exception);
+        args[2] = IL2CPP.Il2CppObjectBaseToPtr(terminalPickPredicate);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(TerminalUtils.NativeMethodInfoPtr_SelectTerminalFromPlacementData_Public_Static_LG_ComputerTerminal_LG_Layer_ZonePlacementData_Predicate_1_LG_ComputerTerminal_0, IntPtr.Zero, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return (result != IntPtr.Zero) ? new LG_ComputerTerminal(result) : null;
     }

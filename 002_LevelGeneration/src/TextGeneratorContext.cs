@@ -194,14 +194,14 @@ public sealed class TextGeneratorContext : Il2CppSystem.ValueType
             IntPtr exception;
             // The single argument is passed as an array of one pointer-sized slot, which here
             // holds the object pointer, or zero for null.
-            System.IntPtr* ptr = stackalloc System.IntPtr[1];
+            System.IntPtr* args = stackalloc System.IntPtr[1];
             checked
             {
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *args = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // The native setter is private, but invoking it through its method pointer
                 // bypasses that access check. This runs the native setter logic instead of writing
                 // the field directly.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CharBuffer_Private_set_Void_CharBuffer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exception);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CharBuffer_Private_set_Void_CharBuffer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -236,11 +236,11 @@ public sealed class TextGeneratorContext : Il2CppSystem.ValueType
         set
         {
             IntPtr exception;
-            System.IntPtr* ptr = stackalloc System.IntPtr[1];
+            System.IntPtr* args = stackalloc System.IntPtr[1];
             checked
             {
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Random_Private_set_Void_Random_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exception);
+                *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Random_Private_set_Void_Random_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }

@@ -28,9 +28,9 @@ public sealed class VanityItem : global::Il2CppSystem.ValueType
 		{
 			IntPtr exception;
 			// Arguments are passed as an array of pointers; one slot holds the converted string.
-			void** intPtr2 = stackalloc void*[1];
-			*intPtr2 = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItem.NativeMethodInfoPtr_set_publicName_Public_set_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr2, out exception);
+			void** args = stackalloc void*[1];
+			*args = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItem.NativeMethodInfoPtr_set_publicName_Public_set_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -55,9 +55,9 @@ public sealed class VanityItem : global::Il2CppSystem.ValueType
 		set
 		{
 			IntPtr exception;
-			void** intPtr2 = stackalloc void*[1];
-			*intPtr2 = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItem.NativeMethodInfoPtr_set_prefab_Public_set_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr2, out exception);
+			void** args = stackalloc void*[1];
+			*args = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItem.NativeMethodInfoPtr_set_prefab_Public_set_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		[CallerCount(7)]

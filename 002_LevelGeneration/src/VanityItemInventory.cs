@@ -61,13 +61,13 @@ public class VanityItemInventory : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr* ptr = stackalloc IntPtr[1];
+        IntPtr* args = stackalloc IntPtr[1];
         // A fresh native VanityItem is allocated before the call so the by-reference slot holds a
         // valid object; outItem is therefore never null on return, even when the method returns
         // false.
         outItem = new VanityItem(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VanityItem>.NativeClassPtr));
-        *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(outItem);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemInventory.NativeMethodInfoPtr_GetNextNewVanityItem_Public_Boolean_byref_VanityItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        *args = IL2CPP.Il2CppObjectBaseToPtrNotNull(outItem);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemInventory.NativeMethodInfoPtr_GetNextNewVanityItem_Public_Boolean_byref_VanityItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native method returns its bool boxed; unboxing reads the value out. The method's out
         // parameter is passed as a pointer to the pointer slot, so the native side can replace the
@@ -80,9 +80,9 @@ public class VanityItemInventory : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemInventory.NativeMethodInfoPtr_UpdateItems_Public_Void_VanityItemPlayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemInventory.NativeMethodInfoPtr_UpdateItems_Public_Void_VanityItemPlayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -91,9 +91,9 @@ public class VanityItemInventory : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(vanityItem));
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemInventory.NativeMethodInfoPtr_IsNew_Private_Boolean_VanityItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(vanityItem));
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemInventory.NativeMethodInfoPtr_IsNew_Private_Boolean_VanityItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The bool result comes back boxed and is unboxed here.
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);

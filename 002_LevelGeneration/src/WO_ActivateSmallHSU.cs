@@ -117,9 +117,9 @@ public class WO_ActivateSmallHSU : WardenObjective
         IntPtr exception = default;
         // One stack slot holds the single argument; the native invoke reads its arguments as an
         // array of pointers.
-        IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(hsu);
-        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WO_ActivateSmallHSU.NativeMethodInfoPtr_OnHSUInsertSequenceDone_Private_Void_LG_HSUActivator_Core_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(hsu);
+        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WO_ActivateSmallHSU.NativeMethodInfoPtr_OnHSUInsertSequenceDone_Private_Void_LG_HSUActivator_Core_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -129,11 +129,11 @@ public class WO_ActivateSmallHSU : WardenObjective
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default;
-        IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(hsu);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(hsu);
         // Called directly, as with the insert sequence handler, with the activator core as its
         // only argument.
-        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WO_ActivateSmallHSU.NativeMethodInfoPtr_OnHSUExitSequenceDone_Private_Void_LG_HSUActivator_Core_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WO_ActivateSmallHSU.NativeMethodInfoPtr_OnHSUExitSequenceDone_Private_Void_LG_HSUActivator_Core_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -85,9 +85,9 @@ public class WO_CorruptedUplink : WardenObjective
 			IntPtr exception = IntPtr.Zero;
 			// The native invoke takes an array of argument pointers. A single stack slot holds the
 			// one reference argument.
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WO_CorruptedUplink.NativeMethodInfoPtr_set_SourceTerminal_Private_set_Void_LG_ComputerTerminal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WO_CorruptedUplink.NativeMethodInfoPtr_set_SourceTerminal_Private_set_Void_LG_ComputerTerminal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -126,9 +126,9 @@ public class WO_CorruptedUplink : WardenObjective
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(distributionContext);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WO_CorruptedUplink.NativeMethodInfoPtr_OnDistributeWardenObjective_Public_Virtual_Void_IWardenObjectiveDistributionContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(distributionContext);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WO_CorruptedUplink.NativeMethodInfoPtr_OnDistributeWardenObjective_Public_Virtual_Void_IWardenObjectiveDistributionContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -140,10 +140,10 @@ public class WO_CorruptedUplink : WardenObjective
 		IntPtr exception = IntPtr.Zero;
 		// Two argument slots are passed in declared order, the GameObject first and the component
 		// second. Reordering them would hand the native method mismatched types.
-		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(GO);
-		*(IntPtr*)((nuint)(nint)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(setupComponent);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WO_CorruptedUplink.NativeMethodInfoPtr_OnSetupFunctionGO_Public_Virtual_Void_GameObject_Component_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		IntPtr* args = stackalloc IntPtr[2];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(GO);
+		*(IntPtr*)((nuint)(nint)args + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(setupComponent);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WO_CorruptedUplink.NativeMethodInfoPtr_OnSetupFunctionGO_Public_Virtual_Void_GameObject_Component_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

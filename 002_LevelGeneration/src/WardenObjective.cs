@@ -448,12 +448,12 @@ public class WardenObjective : Il2CppSystem.Object
         // The argument order must match the native parameter order, GameObject first and component
         // second. Swapping them passes objects of the wrong type. Either object may be null and is
         // then sent as a zero pointer.
-        IntPtr* ptr = stackalloc IntPtr[2]
+        IntPtr* args = stackalloc IntPtr[2]
         {
             new IntPtr(intPtr),
             new IntPtr(obj)
         };
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSetupFunctionGO_Public_Virtual_New_Void_GameObject_Component_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSetupFunctionGO_Public_Virtual_New_Void_GameObject_Component_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -67,10 +67,10 @@ public class WorldEventManager : GlobalManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The arguments live in a stack buffer that exists only for this call. The native side
 			// must not keep these slots after it returns.
-			IntPtr* ptr = stackalloc IntPtr[2];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(weo);
-			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(wec);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DoExcecuteEvent_b__0_Internal_Void_LG_WorldEventObject_IWorldEventComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ___exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(weo);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(wec);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DoExcecuteEvent_b__0_Internal_Void_LG_WorldEventObject_IWorldEventComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 		}
 
@@ -79,10 +79,10 @@ public class WorldEventManager : GlobalManager
 		public unsafe void _DoExcecuteEvent_b__1(LG_WorldEventObject weo, IWorldEventComponent wec)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* ptr = stackalloc IntPtr[2];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(weo);
-			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(wec);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DoExcecuteEvent_b__1_Internal_Void_LG_WorldEventObject_IWorldEventComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ___exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(weo);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(wec);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DoExcecuteEvent_b__1_Internal_Void_LG_WorldEventObject_IWorldEventComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 		}
 
@@ -91,9 +91,9 @@ public class WorldEventManager : GlobalManager
 		public unsafe void _DoExcecuteEvent_b__2(LG_WorldEventObject weo)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(weo);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DoExcecuteEvent_b__2_Internal_Void_LG_WorldEventObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ___exception);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(weo);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DoExcecuteEvent_b__2_Internal_Void_LG_WorldEventObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 		}
 
@@ -642,9 +642,9 @@ public class WorldEventManager : GlobalManager
 	[CallerCount(2)]
 	public unsafe static void RegisterWorldEventObject(LG_WorldEventObject worldEventObject)
 	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(worldEventObject);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterWorldEventObject_Public_Static_Void_LG_WorldEventObject_0, IntPtr.Zero, (void**)ptr, out var ___exception);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(worldEventObject);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterWorldEventObject_Public_Static_Void_LG_WorldEventObject_0, IntPtr.Zero, (void**)args, out var ___exception);
 		Il2CppException.RaiseExceptionIfNecessary(___exception);
 	}
 
@@ -652,11 +652,11 @@ public class WorldEventManager : GlobalManager
 	[CallerCount(7)]
 	public unsafe static int GetWorldEventObjectsNonAlloc(string filter, Il2CppReferenceArray<LG_WorldEventObject> results)
 	{
-		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = IL2CPP.ManagedStringToIl2Cpp(filter);
+		IntPtr* args = stackalloc IntPtr[2];
+		*args = IL2CPP.ManagedStringToIl2Cpp(filter);
 		// The caller supplies results. The method fills it instead of allocating a new array.
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(results);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetWorldEventObjectsNonAlloc_Public_Static_Int32_String_Il2CppReferenceArray_1_LG_WorldEventObject_0, IntPtr.Zero, (void**)ptr, out var ___exception);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(results);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetWorldEventObjectsNonAlloc_Public_Static_Int32_String_Il2CppReferenceArray_1_LG_WorldEventObject_0, IntPtr.Zero, (void**)args, out var ___exception);
 		Il2CppException.RaiseExceptionIfNecessary(___exception);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -665,13 +665,13 @@ public class WorldEventManager : GlobalManager
 	[CallerCount(1)]
 	public unsafe static bool CheckWorldEventObjectPlaceFilter(LG_WorldEventObject worldEventObject, Dimension dimensionFilter, LG_Layer layerFilter, LG_Zone zoneFilter, LG_Area areaFilter)
 	{
-		IntPtr* ptr = stackalloc IntPtr[5];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(worldEventObject);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(dimensionFilter);
-		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(layerFilter);
-		ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(zoneFilter);
-		ptr[4] = IL2CPP.Il2CppObjectBaseToPtr(areaFilter);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckWorldEventObjectPlaceFilter_Private_Static_Boolean_LG_WorldEventObject_Dimension_LG_Layer_LG_Zone_LG_Area_0, IntPtr.Zero, (void**)ptr, out var ___exception);
+		IntPtr* args = stackalloc IntPtr[5];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(worldEventObject);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(dimensionFilter);
+		args[2] = IL2CPP.Il2CppObjectBaseToPtr(layerFilter);
+		args[3] = IL2CPP.Il2CppObjectBaseToPtr(zoneFilter);
+		args[4] = IL2CPP.Il2CppObjectBaseToPtr(areaFilter);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckWorldEventObjectPlaceFilter_Private_Static_Boolean_LG_WorldEventObject_Dimension_LG_Layer_LG_Zone_LG_Area_0, IntPtr.Zero, (void**)args, out var ___exception);
 		Il2CppException.RaiseExceptionIfNecessary(___exception);
 		return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(result) != 0;
 	}
@@ -697,10 +697,10 @@ public class WorldEventManager : GlobalManager
 			eventsToSkip = new Il2CppStructArray<eWardenObjectiveEventType>(0L);
 		}
 		// Slot order matches the native signature: the event first, then the skip list.
-		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(eventToCheck);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(eventsToSkip);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckEventType_Public_Static_Boolean_WardenObjectiveEventData_Il2CppStructArray_1_eWardenObjectiveEventType_0, IntPtr.Zero, (void**)ptr, out var ___exception);
+		IntPtr* args = stackalloc IntPtr[2];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(eventToCheck);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(eventsToSkip);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckEventType_Public_Static_Boolean_WardenObjectiveEventData_Il2CppStructArray_1_eWardenObjectiveEventType_0, IntPtr.Zero, (void**)args, out var ___exception);
 		Il2CppException.RaiseExceptionIfNecessary(___exception);
 		return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(result) != 0;
 	}
@@ -774,15 +774,15 @@ public class WorldEventManager : GlobalManager
 	{
 		// Three slots in the native parameter order: the list, the duration, the skip list.
 		// Reordering them, or dropping one, misaligns every later argument.
-		IntPtr* ptr = stackalloc IntPtr[3];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(events);
+		IntPtr* args = stackalloc IntPtr[3];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(events);
 		// The second argument slot holds the address of the float, as the runtime expects for a
 		// value-type argument.
-		ptr[1] = (IntPtr)(&currentDuration);
+		args[1] = (IntPtr)(&currentDuration);
 		// A null skip list reaches the native method as a zero pointer. Unlike CheckEventType,
 		// this overload does not replace null with an empty array.
-		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(eventsToSkip);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteEvents_Public_Static_Void_List_1_WardenObjectiveEventData_Single_Il2CppStructArray_1_eWardenObjectiveEventType_0, IntPtr.Zero, (void**)ptr, out var ___exception);
+		args[2] = IL2CPP.Il2CppObjectBaseToPtr(eventsToSkip);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteEvents_Public_Static_Void_List_1_WardenObjectiveEventData_Single_Il2CppStructArray_1_eWardenObjectiveEventType_0, IntPtr.Zero, (void**)args, out var ___exception);
 		Il2CppException.RaiseExceptionIfNecessary(___exception);
 	}
 
@@ -801,12 +801,12 @@ public class WorldEventManager : GlobalManager
 	[CallerCount(2)]
 	public unsafe static void ExecuteEvents(Il2CppSystem.Collections.Generic.List<WardenObjectiveEventData> events, [Optional] float currentDuration)
 	{
-		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(events);
+		IntPtr* args = stackalloc IntPtr[2];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(events);
 		// The duration is passed the same way as in the three-argument overload: its address is
 		// stored in slot one of the argument buffer.
-		ptr[1] = (IntPtr)(&currentDuration);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteEvents_Public_Static_Void_List_1_WardenObjectiveEventData_Single_0, IntPtr.Zero, (void**)ptr, out var ___exception);
+		args[1] = (IntPtr)(&currentDuration);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteEvents_Public_Static_Void_List_1_WardenObjectiveEventData_Single_0, IntPtr.Zero, (void**)args, out var ___exception);
 		Il2CppException.RaiseExceptionIfNecessary(___exception);
 	}
 

@@ -69,9 +69,9 @@ public partial class WorldEventTrigger_Sync : SyncTrigger
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// A single argument slot carrying the new array pointer, which may be zero when value
 			// is null.
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WorldEventDatas_Private_set_Void_Il2CppReferenceArray_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WorldEventDatas_Private_set_Void_Il2CppReferenceArray_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -120,20 +120,20 @@ public partial class WorldEventTrigger_Sync : SyncTrigger
 		}
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Arguments go in declaration order: slot 0 is the parent object, slot 1 the event array.
-		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(parentObject);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(worldEventDatas);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupWorldEventTrigger_Public_Virtual_Final_New_Void_GameObject_Il2CppReferenceArray_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IntPtr* args = stackalloc IntPtr[2];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(parentObject);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(worldEventDatas);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupWorldEventTrigger_Public_Virtual_Final_New_Void_GameObject_Il2CppReferenceArray_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public unsafe WorldEventTrigger_Sync(GameObject parentObject, Il2CppReferenceArray<WardenObjectiveEventData> worldEventDatas)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WorldEventTrigger_Sync>.NativeClassPtr))
 	{
-		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(parentObject);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(worldEventDatas);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GameObject_Il2CppReferenceArray_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IntPtr* args = stackalloc IntPtr[2];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(parentObject);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(worldEventDatas);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GameObject_Il2CppReferenceArray_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -839,12 +839,12 @@ public class XRayRenderer : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The argument array has one slot per parameter. A reference argument is passed as its
         // native object pointer.
-        IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(camera);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(camera);
         IntPtr exc;
         // The slot array is passed as void** in parameter order. Adding a parameter to the native
         // method means adding a slot here.
-        IL2CPP.il2cpp_runtime_invoke(XRayRenderer.NativeMethodInfoPtr_Cull_Public_Void_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(XRayRenderer.NativeMethodInfoPtr_Cull_Public_Void_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

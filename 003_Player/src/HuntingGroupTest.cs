@@ -336,9 +336,9 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
         IntPtr exception = default(IntPtr);
         // There is one stack slot per parameter. The slot holds a pointer to the native object,
         // and the array is only valid for the duration of this call.
-        void** ptr = stackalloc void*[1];
-        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(friendsPerLobby);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryAutoJoin_Private_Void_Dictionary_2_UInt64_List_1_SNet_Friend_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        void** args = stackalloc void*[1];
+        *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(friendsPerLobby);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryAutoJoin_Private_Void_Dictionary_2_UInt64_List_1_SNet_Friend_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -352,9 +352,9 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        void** ptr = stackalloc void*[1];
-        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(requiredItems);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddRequiredScanItems_Public_Virtual_Final_New_Void_Il2CppReferenceArray_1_iWardenObjectiveItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        void** args = stackalloc void*[1];
+        *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(requiredItems);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddRequiredScanItems_Public_Virtual_Final_New_Void_Il2CppReferenceArray_1_iWardenObjectiveItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -435,9 +435,9 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        void** ptr = stackalloc void*[1];
-        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(popData);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBuilderPopDataExt_Private_Void_List_1_EnemySpawningData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        void** args = stackalloc void*[1];
+        *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(popData);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBuilderPopDataExt_Private_Void_List_1_EnemySpawningData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -462,9 +462,9 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        void** ptr = stackalloc void*[1];
-        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(go);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSpawnNode_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        void** args = stackalloc void*[1];
+        *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(go);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSpawnNode_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -477,9 +477,9 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        void** ptr = stackalloc void*[1];
-        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(go);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupCullers_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        void** args = stackalloc void*[1];
+        *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(go);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupCullers_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -37,12 +37,12 @@ namespace AIGraph
 			// The native object is already allocated by the pointer constructor before this body
 			// runs. Only the native constructor is invoked here.
 			IntPtr exception;
-			IntPtr* ptr = stackalloc IntPtr[2];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(courseNode);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(courseNode);
 			// The argument slots must follow the native signature's order: course node first, then
 			// graph source.
-			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(graphSource);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_BuildNodeClusterJobData.NativeMethodInfoPtr__ctor_Public_Void_AIG_CourseNode_LG_AreaAIGraphSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(graphSource);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_BuildNodeClusterJobData.NativeMethodInfoPtr__ctor_Public_Void_AIG_CourseNode_LG_AreaAIGraphSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			// Any exception raised on the native side is rethrown here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}

@@ -564,9 +564,9 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 		// Arguments are passed as an array of pointers, here a single slot. vnv is converted with
 		// the non-throwing Il2CppObjectBaseToPtr, so a null volume reaches the native constructor
 		// as a zero pointer.
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(vnv);
-		IL2CPP.il2cpp_runtime_invoke(LG_BuildNodeVolumeJobData.NativeMethodInfoPtr__ctor_Public_Void_AIG_VoxelNodeVolume_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out IntPtr exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(vnv);
+		IL2CPP.il2cpp_runtime_invoke(LG_BuildNodeVolumeJobData.NativeMethodInfoPtr__ctor_Public_Void_AIG_VoxelNodeVolume_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

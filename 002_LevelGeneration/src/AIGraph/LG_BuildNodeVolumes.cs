@@ -74,9 +74,9 @@ public class LG_BuildNodeVolumes : LG_FactoryJob
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_BuildNodeVolumes>.NativeClassPtr))
 	{
 		IntPtr exc;
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = ((floor != null) ? ((Il2CppObjectBase)floor).Pointer : IntPtr.Zero);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_LG_Floor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = ((floor != null) ? ((Il2CppObjectBase)floor).Pointer : IntPtr.Zero);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_LG_Floor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		// Rethrows any native exception as a managed one after the native call returns.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

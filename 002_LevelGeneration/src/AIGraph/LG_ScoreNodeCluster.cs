@@ -36,11 +36,11 @@ namespace AIGraph
 		{
 			IntPtr exception;
 			// The native constructor takes exactly one argument, the course node.
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(courseNode);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(courseNode);
 			// The native object already exists at this point, and this call runs only its
 			// constructor body.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_ScoreNodeCluster.NativeMethodInfoPtr__ctor_Public_Void_AIG_CourseNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_ScoreNodeCluster.NativeMethodInfoPtr__ctor_Public_Void_AIG_CourseNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

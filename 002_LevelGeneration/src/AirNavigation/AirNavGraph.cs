@@ -238,9 +238,9 @@ public class AirNavGraph : MonoBehaviour
 		nint exc;
 		// The native invoke takes an array of argument pointers, one slot for each parameter. A
 		// single slot is allocated on the stack for the label.
-		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(label);
-		nint rtnval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Populate_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+		void** args = stackalloc void*[1];
+		*args = (void*)IL2CPP.ManagedStringToIl2Cpp(label);
+		nint rtnval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Populate_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

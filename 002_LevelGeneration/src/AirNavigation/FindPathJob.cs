@@ -74,11 +74,11 @@ public sealed class FindPathJob : Il2CppSystem.ValueType
 		// Each of the three containers is unboxed to its raw data, so the native code works on the
 		// caller's list, heap and map rather than on copies of the box. A null wrapper throws
 		// before anything is invoked.
-		IntPtr* ptr = stackalloc IntPtr[3];
-		ptr[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(m_nodes));
-		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(m_open));
-		ptr[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(m_closed));
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitPathSearch_Private_Void_NativeList_1_PathNode_NativeHeap_2_OpenNode_PathNodeComparer_NativeHashMap_2_Int32_Empty_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exception);
+		IntPtr* args = stackalloc IntPtr[3];
+		args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(m_nodes));
+		args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(m_open));
+		args[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(m_closed));
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitPathSearch_Private_Void_NativeList_1_PathNode_NativeHeap_2_OpenNode_PathNodeComparer_NativeHashMap_2_Int32_Empty_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -167,9 +167,9 @@ public class PathFinder : global::Il2CppSystem.Object {
 		global::System.IntPtr exception;
 		// The argument array holds one pointer per native parameter, in declaration order. Here it
 		// holds only the scheduler.
-		var intPtr = stackalloc global::System.IntPtr[1];
-		*intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(scheduler);
-		var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_Update_Public_Void_PathJobScheduler_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+		var args = stackalloc global::System.IntPtr[1];
+		*args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(scheduler);
+		var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_Update_Public_Void_PathJobScheduler_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -198,9 +198,9 @@ public class PathFinder : global::Il2CppSystem.Object {
 	public unsafe void ForceCompleteAndRelease(global::AirNavigation.PathJobScheduler scheduler) {
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr exception;
-		var intPtr = stackalloc global::System.IntPtr[1];
-		*intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(scheduler);
-		var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_ForceCompleteAndRelease_Public_Void_PathJobScheduler_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+		var args = stackalloc global::System.IntPtr[1];
+		*args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(scheduler);
+		var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_ForceCompleteAndRelease_Public_Void_PathJobScheduler_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

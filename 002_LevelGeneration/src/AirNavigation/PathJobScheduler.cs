@@ -393,11 +393,11 @@ public class PathJobScheduler : Il2CppSystem.Object
 		nint exc;
 		// Invoke arguments are an array of pointers; a value-type argument is passed as a pointer
 		// to its unboxed data, so one slot holds the address inside the boxed ctx.
-		nint* num = stackalloc nint[1];
-		*num = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx));
+		nint* args = stackalloc nint[1];
+		*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx));
 		// The returned int is the value the native AddJob produces for the queued job; it comes
 		// back boxed like any invoke result.
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddJob_Public_Int32_PendingJob_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddJob_Public_Int32_PendingJob_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -408,11 +408,11 @@ public class PathJobScheduler : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc;
-		nint* num = stackalloc nint[1];
-		*num = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx));
+		nint* args = stackalloc nint[1];
+		*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx));
 		// ScheduleNow is private in the native class but callable through its method pointer; its
 		// return value is ignored because it returns void.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ScheduleNow_Private_Void_PendingJob_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ScheduleNow_Private_Void_PendingJob_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

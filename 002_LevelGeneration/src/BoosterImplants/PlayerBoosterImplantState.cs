@@ -364,12 +364,12 @@ namespace BoosterImplants
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Single-slot argument block on the stack. The slot order must match the native
 			// parameter list, which here has one entry.
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(implants);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(implants);
 			IntPtr exception;
 			// Instance call: this object's pointer goes in as the receiver, and the argument block
 			// holds the array pointer.
-			IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_SetBoosterImplants_Public_Void_Il2CppReferenceArray_1_BoosterImplantInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_SetBoosterImplants_Public_Void_Il2CppReferenceArray_1_BoosterImplantInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -383,12 +383,12 @@ namespace BoosterImplants
 			{
 				implantDatas = new Il2CppReferenceArray<pBoosterImplantData>(0L);
 			}
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(implantDatas);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(implantDatas);
 			IntPtr exception;
 			// Static call: the receiver is IntPtr.Zero. Passing an object pointer here would not
 			// make it an instance call.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_CreateBoosterImplantInstances_Public_Static_Il2CppReferenceArray_1_BoosterImplantInstance_Il2CppReferenceArray_1_pBoosterImplantData_0, IntPtr.Zero, (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_CreateBoosterImplantInstances_Public_Static_Il2CppReferenceArray_1_BoosterImplantInstance_Il2CppReferenceArray_1_pBoosterImplantData_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			Il2CppReferenceArray<BoosterImplantInstance> il2CppReferenceArray;
 			// The factory's result can still be null if the native side returns zero, even though
@@ -414,12 +414,12 @@ namespace BoosterImplants
 				implantDatas = new Il2CppReferenceArray<pBoosterImplantData>(0L);
 			}
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(implantDatas);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(implantDatas);
 			IntPtr exception;
 			// Forwards the data array to the native setter. Whether native code keeps or copies it
 			// is decided there.
-			IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_SetBoosterImplantDatas_Public_Void_Il2CppReferenceArray_1_pBoosterImplantData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_SetBoosterImplantDatas_Public_Void_Il2CppReferenceArray_1_pBoosterImplantData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -474,10 +474,10 @@ namespace BoosterImplants
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 842266, XrefRangeEnd = 842271, MetadataInitTokenRva = 42002916L, MetadataInitFlagRva = 52848701L)]
 		public static unsafe bool IsInBioScan(Player.PlayerAgent owner)
 		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(owner);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(owner);
 			IntPtr exception;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_IsInBioScan_Private_Static_Boolean_PlayerAgent_0, IntPtr.Zero, (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_IsInBioScan_Private_Static_Boolean_PlayerAgent_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A boolean result is unboxed from the returned object. No zero check is made on that
 			// object before the dereference.
@@ -492,10 +492,10 @@ namespace BoosterImplants
 		[CachedScanResults(RefRangeStart = 842334, RefRangeEnd = 842335, XrefRangeStart = 842306, XrefRangeEnd = 842334, MetadataInitTokenRva = 42002964L, MetadataInitFlagRva = 52848705L)]
 		public static unsafe bool IsLastManStanding(Player.PlayerAgent owner)
 		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(owner);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(owner);
 			IntPtr exception;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_IsLastManStanding_Private_Static_Boolean_PlayerAgent_0, IntPtr.Zero, (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_IsLastManStanding_Private_Static_Boolean_PlayerAgent_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -507,10 +507,10 @@ namespace BoosterImplants
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 842360, XrefRangeEnd = 842364, MetadataInitTokenRva = 42002736L, MetadataInitFlagRva = 52848707L)]
 		public static unsafe bool HasFlashlightOn(Player.PlayerAgent owner)
 		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(owner);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(owner);
 			IntPtr exception;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_HasFlashlightOn_Private_Static_Boolean_PlayerAgent_0, IntPtr.Zero, (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_HasFlashlightOn_Private_Static_Boolean_PlayerAgent_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -522,10 +522,10 @@ namespace BoosterImplants
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 842368, XrefRangeEnd = 842373, MetadataInitTokenRva = 42002788L, MetadataInitFlagRva = 52848709L)]
 		public static unsafe bool HasFullHealth(Player.PlayerAgent owner)
 		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(owner);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(owner);
 			IntPtr exception;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_HasFullHealth_Private_Static_Boolean_PlayerAgent_0, IntPtr.Zero, (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_HasFullHealth_Private_Static_Boolean_PlayerAgent_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}

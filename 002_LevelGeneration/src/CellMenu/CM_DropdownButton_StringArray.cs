@@ -264,11 +264,11 @@ public class CM_DropdownButton_StringArray : CM_Item
         // One stack slot holds the argument pointer, and it lives only for this call. A null
         // delegate is passed as a zero pointer, and what the native side does with it is up to the
         // native accessor.
-        IntPtr* ptrs = stackalloc IntPtr[1];
-        *ptrs = IL2CPP.Il2CppObjectBaseToPtr(value);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(value);
         // The subscription goes through the native add accessor, so the handler is combined into
         // the native delegate field that OnSelectionChanged reads.
-        IL2CPP.il2cpp_runtime_invoke(CM_DropdownButton_StringArray.NativeMethodInfoPtr_add_OnSelectionChanged_Public_add_Void_Action_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs, out exc);
+        IL2CPP.il2cpp_runtime_invoke(CM_DropdownButton_StringArray.NativeMethodInfoPtr_add_OnSelectionChanged_Public_add_Void_Action_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         // An exception thrown in native code comes back through exc and is rethrown here as a
         // managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -283,11 +283,11 @@ public class CM_DropdownButton_StringArray : CM_Item
             throw new NullReferenceException("This Il2CppObject is null.");
         }
         IntPtr exc;
-        IntPtr* ptrs = stackalloc IntPtr[1];
-        *ptrs = IL2CPP.Il2CppObjectBaseToPtr(value);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(value);
         // Removal also goes through the native accessor. Only a delegate that wraps the same
         // native delegate object as the one added can be expected to match.
-        IL2CPP.il2cpp_runtime_invoke(CM_DropdownButton_StringArray.NativeMethodInfoPtr_remove_OnSelectionChanged_Public_rem_Void_Action_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs, out exc);
+        IL2CPP.il2cpp_runtime_invoke(CM_DropdownButton_StringArray.NativeMethodInfoPtr_remove_OnSelectionChanged_Public_rem_Void_Action_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     public unsafe int SelectedIndex
@@ -336,11 +336,11 @@ public class CM_DropdownButton_StringArray : CM_Item
             throw new NullReferenceException("This Il2CppObject is null.");
         }
         IntPtr exc;
-        IntPtr* ptrs = stackalloc IntPtr[1];
-        *ptrs = IL2CPP.Il2CppObjectBaseToPtr(ids);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(ids);
         // Passes the array reference to the native setter; a null array is passed as a zero
         // pointer.
-        IL2CPP.il2cpp_runtime_invoke(CM_DropdownButton_StringArray.NativeMethodInfoPtr_SetStringIds_Public_Void_Il2CppStructArray_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs, out exc);
+        IL2CPP.il2cpp_runtime_invoke(CM_DropdownButton_StringArray.NativeMethodInfoPtr_SetStringIds_Public_Void_Il2CppStructArray_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [CallerCount(1)]
@@ -352,10 +352,10 @@ public class CM_DropdownButton_StringArray : CM_Item
             throw new NullReferenceException("This Il2CppObject is null.");
         }
         IntPtr exc;
-        IntPtr* ptrs = stackalloc IntPtr[1];
-        *ptrs = IL2CPP.Il2CppObjectBaseToPtr(strings);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(strings);
         // Same pattern as SetStringIds, but for plain strings that need no lookup.
-        IL2CPP.il2cpp_runtime_invoke(CM_DropdownButton_StringArray.NativeMethodInfoPtr_SetStrings_Public_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs, out exc);
+        IL2CPP.il2cpp_runtime_invoke(CM_DropdownButton_StringArray.NativeMethodInfoPtr_SetStrings_Public_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [CallerCount(1)]
@@ -382,11 +382,11 @@ public class CM_DropdownButton_StringArray : CM_Item
             throw new NullReferenceException("This Il2CppObject is null.");
         }
         IntPtr exc;
-        IntPtr* ptrs = stackalloc IntPtr[1];
-        *ptrs = IL2CPP.Il2CppObjectBaseToPtr(inputHandler);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(inputHandler);
         // The method is resolved against the object's runtime class first, so an override in a
         // native subclass runs instead of this class's body.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CM_DropdownButton_StringArray.NativeMethodInfoPtr_OnBtnPress_Public_Virtual_Void_iCellMenuInputHandler_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs, out exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CM_DropdownButton_StringArray.NativeMethodInfoPtr_OnBtnPress_Public_Virtual_Void_iCellMenuInputHandler_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [CallerCount(0)]

@@ -37,11 +37,11 @@ namespace CellMenu
             IntPtr exception;
             // The single argument is passed as a one-slot array of object pointers, matching the
             // native invoke signature; a null guiLayer is passed as a zero pointer.
-            IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(guiLayer);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(guiLayer);
             // Resolves the virtual method on the object's actual native class before invoking, so
             // a subclass override of Setup runs instead of this class's version.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (CM_PageCredits.NativeMethodInfoPtr_Setup_Public_Virtual_Void_MainMenuGuiLayer_0)), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (CM_PageCredits.NativeMethodInfoPtr_Setup_Public_Virtual_Void_MainMenuGuiLayer_0)), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // Rethrows any exception raised inside the native call as a managed exception; without
             // this, native failures would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -61,11 +61,11 @@ public class CM_PageEULA : CM_PageBase
 		nint exception = default(nint);
 		// Holds the single argument as a pointer to the native guiLayer. A null guiLayer is passed
 		// through as a zero pointer rather than rejected.
-		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(guiLayer);
+		void** args = stackalloc void*[1];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(guiLayer);
 		// il2cpp_object_get_virtual_method resolves the override on the object's actual native
 		// class. A native subclass's own Setup therefore runs instead of this base slot.
-		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_MainMenuGuiLayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_MainMenuGuiLayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 		// A native exception is returned through exception rather than thrown. This line turns it
 		// into a managed exception, so it must run straight after every invoke.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -1100,10 +1100,10 @@ public class CM_PageMatchmaking : CM_PageBase
 	{
 		// expData is a value type, so its unboxed data pointer is passed. expInTierData is a
 		// reference and is passed as its object pointer, which may be zero when null.
-		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(expData));
-		ptr[1] = Il2CppObjectBaseToPtr(expInTierData);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnExpeditionUpdated_Private_Void_pActiveExpedition_ExpeditionInTierData_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exception);
+		IntPtr* args = stackalloc IntPtr[2];
+		*args = IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(expData));
+		args[1] = Il2CppObjectBaseToPtr(expInTierData);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnExpeditionUpdated_Private_Void_pActiveExpedition_ExpeditionInTierData_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -70,9 +70,9 @@ namespace CellMenu
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The argument block holds one pointer slot per parameter, in declaration order,
 				// and lives only for this call.
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(CM_SettingsStringArrayDropdownButton.NativeMethodInfoPtr_set_ParentCMItem_Public_set_Void_iCellMenuCursorItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IL2CPP.il2cpp_runtime_invoke(CM_SettingsStringArrayDropdownButton.NativeMethodInfoPtr_set_ParentCMItem_Public_set_Void_iCellMenuCursorItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 				// A native exception from the invoke is rethrown here as a managed exception. The
 				// setter then returns without any further work.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -135,9 +135,9 @@ namespace CellMenu
 		public virtual unsafe void OnHoverUpdate(iCellMenuInputHandler inputHandler)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(inputHandler);
-			IL2CPP.il2cpp_runtime_invoke(CM_SettingsStringArrayDropdownButton.NativeMethodInfoPtr_OnHoverUpdate_Public_Virtual_Final_New_Void_iCellMenuInputHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(inputHandler);
+			IL2CPP.il2cpp_runtime_invoke(CM_SettingsStringArrayDropdownButton.NativeMethodInfoPtr_OnHoverUpdate_Public_Virtual_Final_New_Void_iCellMenuInputHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -161,9 +161,9 @@ namespace CellMenu
 		public virtual unsafe void OnBtnPress(iCellMenuInputHandler inputHandler)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(inputHandler);
-			IL2CPP.il2cpp_runtime_invoke(CM_SettingsStringArrayDropdownButton.NativeMethodInfoPtr_OnBtnPress_Public_Virtual_Final_New_Void_iCellMenuInputHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(inputHandler);
+			IL2CPP.il2cpp_runtime_invoke(CM_SettingsStringArrayDropdownButton.NativeMethodInfoPtr_OnBtnPress_Public_Virtual_Final_New_Void_iCellMenuInputHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -236,9 +236,9 @@ namespace CellMenu
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				IL2CPP.il2cpp_runtime_invoke(CM_SettingsStringArrayDropdownButton.NativeMethodInfoPtr_set_TooltipInfo_Public_set_Void_TooltipInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+				IL2CPP.il2cpp_runtime_invoke(CM_SettingsStringArrayDropdownButton.NativeMethodInfoPtr_set_TooltipInfo_Public_set_Void_TooltipInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -269,9 +269,9 @@ namespace CellMenu
 		public unsafe void UpdateValue(string val)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.ManagedStringToIl2Cpp(val);
-			IL2CPP.il2cpp_runtime_invoke(CM_SettingsStringArrayDropdownButton.NativeMethodInfoPtr_UpdateValue_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.ManagedStringToIl2Cpp(val);
+			IL2CPP.il2cpp_runtime_invoke(CM_SettingsStringArrayDropdownButton.NativeMethodInfoPtr_UpdateValue_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

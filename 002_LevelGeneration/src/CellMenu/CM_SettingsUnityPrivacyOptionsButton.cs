@@ -29,10 +29,10 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
     set
     {
       IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr* intPtr2 = stackalloc IntPtr[1];
-      *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+      IntPtr* args = stackalloc IntPtr[1];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
       IntPtr exc;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ParentCMItem_Public_set_Void_iCellMenuCursorItem_0, intPtr, (void**)intPtr2, out exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ParentCMItem_Public_set_Void_iCellMenuCursorItem_0, intPtr, (void**)args, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
   }
@@ -102,10 +102,10 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
     set
     {
       IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr* intPtr2 = stackalloc IntPtr[1];
-      *intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+      IntPtr* args = stackalloc IntPtr[1];
+      *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
       IntPtr exc;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TooltipInfo_Public_set_Void_TooltipInfo_0, intPtr, (void**)intPtr2, out exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TooltipInfo_Public_set_Void_TooltipInfo_0, intPtr, (void**)args, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
   }
@@ -125,20 +125,20 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
   public virtual void OnBtnPress(iCellMenuInputHandler inputHandler)
   {
     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr* intPtr2 = stackalloc IntPtr[1];
-    *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)inputHandler);
+    IntPtr* args = stackalloc IntPtr[1];
+    *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)inputHandler);
     IntPtr exc;
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBtnPress_Public_Virtual_Final_New_Void_iCellMenuInputHandler_0, intPtr, (void**)intPtr2, out exc);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBtnPress_Public_Virtual_Final_New_Void_iCellMenuInputHandler_0, intPtr, (void**)args, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
   public virtual void OnHoverUpdate(iCellMenuInputHandler inputHandler)
   {
     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr* intPtr2 = stackalloc IntPtr[1];
-    *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)inputHandler);
+    IntPtr* args = stackalloc IntPtr[1];
+    *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)inputHandler);
     IntPtr exc;
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnHoverUpdate_Public_Virtual_Final_New_Void_iCellMenuInputHandler_0, intPtr, (void**)intPtr2, out exc);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnHoverUpdate_Public_Virtual_Final_New_Void_iCellMenuInputHandler_0, intPtr, (void**)args, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -160,21 +160,21 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
 
   public static void OnFailure(string reason)
   {
-    IntPtr* ptr = stackalloc IntPtr[1];
-    *ptr = IL2CPP.ManagedStringToIl2Cpp(reason);
+    IntPtr* args = stackalloc IntPtr[1];
+    *args = IL2CPP.ManagedStringToIl2Cpp(reason);
     IntPtr exc;
     // Static native method: a zero instance pointer is passed in place of this.
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnFailure_Private_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out exc);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnFailure_Private_Static_Void_String_0, IntPtr.Zero, (void**)args, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
   public void OnURLReceived(string url)
   {
     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr* ptr = stackalloc IntPtr[1];
-    *ptr = IL2CPP.ManagedStringToIl2Cpp(url);
+    IntPtr* args = stackalloc IntPtr[1];
+    *args = IL2CPP.ManagedStringToIl2Cpp(url);
     IntPtr exc;
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnURLReceived_Private_Void_String_0, intPtr, (void**)ptr, out exc);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnURLReceived_Private_Void_String_0, intPtr, (void**)args, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 

@@ -87,10 +87,10 @@ namespace CellMenu
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The PopupMessage is unboxed and its data pointer passed as the single argument, so
 			// the native method receives the value in place rather than a boxed object.
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(message));
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(message));
 			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CM_VanityPopupElementContainer.NativeMethodInfoPtr_OnShowMessage_Public_Virtual_Void_PopupMessage_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CM_VanityPopupElementContainer.NativeMethodInfoPtr_OnShowMessage_Public_Virtual_Void_PopupMessage_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -416,9 +416,9 @@ public class CP_Hack_Core : MonoBehaviour
 		IntPtr exception;
 		// One stack slot for each native argument, in declared order; the slot holds the
 		// delegate's native pointer.
-		IntPtr* intPtrs = stackalloc IntPtr[1];
-		*intPtrs = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnPuzzleDone_Public_Virtual_Final_New_add_Void_Action_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out exception);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnPuzzleDone_Public_Virtual_Final_New_add_Void_Action_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -429,9 +429,9 @@ public class CP_Hack_Core : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
-		IntPtr* intPtrs = stackalloc IntPtr[1];
-		*intPtrs = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnPuzzleDone_Public_Virtual_Final_New_rem_Void_Action_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out exception);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnPuzzleDone_Public_Virtual_Final_New_rem_Void_Action_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -442,9 +442,9 @@ public class CP_Hack_Core : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
-		IntPtr* intPtrs = stackalloc IntPtr[1];
-		*intPtrs = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_Master_OnScanStateChanged_Public_Virtual_Final_New_add_Void_Action_4_Single_List_1_PlayerAgent_Int32_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out exception);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_Master_OnScanStateChanged_Public_Virtual_Final_New_add_Void_Action_4_Single_List_1_PlayerAgent_Int32_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -455,9 +455,9 @@ public class CP_Hack_Core : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
-		IntPtr* intPtrs = stackalloc IntPtr[1];
-		*intPtrs = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_Master_OnScanStateChanged_Public_Virtual_Final_New_rem_Void_Action_4_Single_List_1_PlayerAgent_Int32_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out exception);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_Master_OnScanStateChanged_Public_Virtual_Final_New_rem_Void_Action_4_Single_List_1_PlayerAgent_Int32_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -469,9 +469,9 @@ public class CP_Hack_Core : MonoBehaviour
 		IntPtr exception;
 		// Single argument slot holding the array's native pointer. A null array is forwarded as a
 		// zero pointer, unlike RemoveRequiredItems, which substitutes an empty array.
-		IntPtr* intPtrs = stackalloc IntPtr[1];
-		*intPtrs = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)requiredItems);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddRequiredItems_Public_Virtual_Final_New_Void_Il2CppReferenceArray_1_iWardenObjectiveItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out exception);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)requiredItems);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddRequiredItems_Public_Virtual_Final_New_Void_Il2CppReferenceArray_1_iWardenObjectiveItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -488,9 +488,9 @@ public class CP_Hack_Core : MonoBehaviour
 		}
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
-		IntPtr* intPtrs = stackalloc IntPtr[1];
-		*intPtrs = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)requiredItems);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveRequiredItems_Public_Virtual_Final_New_Void_Il2CppReferenceArray_1_iWardenObjectiveItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out exception);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)requiredItems);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveRequiredItems_Public_Virtual_Final_New_Void_Il2CppReferenceArray_1_iWardenObjectiveItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -595,9 +595,9 @@ public class CP_Hack_Core : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
-		IntPtr* intPtrs = stackalloc IntPtr[1];
-		*intPtrs = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)node);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnHackMiss_Public_Void_AIG_CourseNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out exception);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)node);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnHackMiss_Public_Void_AIG_CourseNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -62,11 +62,11 @@ public class EB_ChargedAttack_Pouncer : InCombat_ChargedAttack
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // One slot for the single argument; the native call reads its arguments from this array of
         // pointers.
-        IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(potentialTarget);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(potentialTarget);
         IntPtr exception;
         // Invoked directly with no virtual lookup, because the native method is not virtual.
-        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EB_ChargedAttack_Pouncer.NativeMethodInfoPtr_ActivateState_Public_Void_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EB_ChargedAttack_Pouncer.NativeMethodInfoPtr_ActivateState_Public_Void_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -86,12 +86,12 @@ public class EB_ChargedAttack_Pouncer : InCombat_ChargedAttack
     public override unsafe void SetAI(EnemyAI ai)
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(ai);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(ai);
         IntPtr exception;
         // The same one-slot argument layout as ActivateState, but dispatched virtually because
         // SetAI overrides a base method.
-        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), EB_ChargedAttack_Pouncer.NativeMethodInfoPtr_SetAI_Public_Virtual_Void_EnemyAI_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), EB_ChargedAttack_Pouncer.NativeMethodInfoPtr_SetAI_Public_Virtual_Void_EnemyAI_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

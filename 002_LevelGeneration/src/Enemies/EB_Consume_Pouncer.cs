@@ -97,11 +97,11 @@ namespace Enemies
 			// argument is marshalled.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			void** ptr = stackalloc void*[1];
-			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(ai);
+			void** args = stackalloc void*[1];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(ai);
 			// The method is resolved through the object's virtual table, so a native subclass
 			// override runs instead of this class's body.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EB_Consume_Pouncer.NativeMethodInfoPtr_SetAI_Public_Virtual_Void_EnemyAI_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EB_Consume_Pouncer.NativeMethodInfoPtr_SetAI_Public_Virtual_Void_EnemyAI_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			// A managed exception thrown natively is rethrown here as a managed exception after
 			// the call returns.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -113,11 +113,11 @@ namespace Enemies
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			void** ptr = stackalloc void*[1];
-			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
+			void** args = stackalloc void*[1];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
 			// ActivateState is not virtual, so the method pointer is invoked directly without a
 			// virtual lookup.
-			IL2CPP.il2cpp_runtime_invoke(EB_Consume_Pouncer.NativeMethodInfoPtr_ActivateState_Public_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+			IL2CPP.il2cpp_runtime_invoke(EB_Consume_Pouncer.NativeMethodInfoPtr_ActivateState_Public_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -160,9 +160,9 @@ namespace Enemies
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			void** ptr = stackalloc void*[1];
-			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(player);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(EB_Consume_Pouncer.NativeMethodInfoPtr_IsPlayerInSameDimension_Private_Boolean_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+			void** args = stackalloc void*[1];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(player);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(EB_Consume_Pouncer.NativeMethodInfoPtr_IsPlayerInSameDimension_Private_Boolean_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns the bool boxed, so it is unboxed before reading; the boxed
 			// result must not be null here.

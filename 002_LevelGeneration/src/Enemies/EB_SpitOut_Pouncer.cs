@@ -110,13 +110,13 @@ namespace Enemies
 			IntPtr exc = IntPtr.Zero;
 			// One-slot argument block holding the native pointer of ai; a null ai passes a zero
 			// pointer.
-			void** ptr = stackalloc void*[1]
+			void** args = stackalloc void*[1]
 			{
 				(void*)IL2CPP.Il2CppObjectBaseToPtr(ai)
 			};
 			// Looks up the virtual override on the object's actual native class, so a subclass's
 			// SetAI runs instead of this class's.
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetAI_Public_Virtual_Void_EnemyAI_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetAI_Public_Virtual_Void_EnemyAI_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

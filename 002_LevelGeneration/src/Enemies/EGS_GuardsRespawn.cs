@@ -22,11 +22,11 @@ public class EGS_GuardsRespawn : EGS_Base
 	{
 		// The native invoke takes an array of argument pointers, so the single zone argument is
 		// placed in a one-slot stack array.
-		nint* intPtr = stackalloc nint[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(zone);
+		nint* args = stackalloc nint[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(zone);
 		nint ex;
 		// Static method, so the instance argument is zero.
-		nint result = IL2CPP.il2cpp_runtime_invoke(EGS_GuardsRespawn.NativeMethodInfoPtr_IsAnyPlayerInZone_Private_Static_Boolean_LG_Zone_0, 0, (void**)intPtr, out ex);
+		nint result = IL2CPP.il2cpp_runtime_invoke(EGS_GuardsRespawn.NativeMethodInfoPtr_IsAnyPlayerInZone_Private_Static_Boolean_LG_Zone_0, 0, (void**)args, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		// The native call returns a boxed bool, so the result is unboxed before reading; this runs
 		// only after any native exception has been rethrown.

@@ -28,9 +28,9 @@ public class EGS_PatrolBase : EGS_Base
 		nint exception;
 		// One argument slot holds the node's native pointer; a null node is passed as a zero
 		// pointer rather than rejected here.
-		void** ptr = stackalloc void*[1];
-		*ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(node);
-		nint returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EGS_PatrolBase.NativeMethodInfoPtr_GetGoodRoomPosition_Public_Static_Vector3_AIG_CourseNode_0, 0, ptr, out exception);
+		void** args = stackalloc void*[1];
+		*args = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(node);
+		nint returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EGS_PatrolBase.NativeMethodInfoPtr_GetGoodRoomPosition_Public_Static_Vector3_AIG_CourseNode_0, 0, args, out exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Same boxed return as GetRndDir: the Vector3 is copied out of the unboxed data.
 		return *(global::UnityEngine.Vector3*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returned);

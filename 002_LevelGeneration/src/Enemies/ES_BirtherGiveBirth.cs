@@ -186,11 +186,11 @@ public class ES_BirtherGiveBirth : ES_Base
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// One slot holds the native pointer for the single parameter. The runtime reads its
 		// arguments from this array of pointers.
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(triggeringAbility);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(triggeringAbility);
 		// Called directly through the stored method pointer, with no virtual lookup, because
 		// ActivateState is not virtual.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActivateState_Public_Void_EnemyAbility_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActivateState_Public_Void_EnemyAbility_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -445,11 +445,11 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 	{
 		// The argument list is a one-slot pointer array on the stack. A null agent is passed as a
 		// zero pointer rather than rejected here.
-		void** ptr = stackalloc void*[1];
-		*ptr = (void*)Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)targetAgent1);
+		void** args = stackalloc void*[1];
+		*args = (void*)Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)targetAgent1);
 		// Not virtual, so this method pointer is invoked directly and no subclass override is
 		// looked up.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActivateState_Public_Void_Agent_0, Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out var ex);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActivateState_Public_Void_Agent_0, Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 

@@ -218,11 +218,11 @@ public class EnemyTransformSync : MonoBehaviour
 			IntPtr exception;
 			// One stack slot holds the single argument, passed as a native object pointer. A null
 			// handler is passed as a zero pointer.
-			IntPtr* intPtr2 = stackalloc IntPtr[1];
-			*intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 			// Any exception thrown inside the native method comes back through the out pointer
 			// instead of unwinding through this frame.
-			IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.NativeMethodInfoPtr_add_DataReceived_Public_add_Void_Action_1_pEnemyTransformData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+			IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.NativeMethodInfoPtr_add_DataReceived_Public_add_Void_Action_1_pEnemyTransformData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			// Rethrows that native exception as a managed one. With no exception the call returns
 			// normally.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -237,9 +237,9 @@ public class EnemyTransformSync : MonoBehaviour
 			// an equal-looking wrapper.
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr* intPtr2 = stackalloc IntPtr[1];
-			*intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.NativeMethodInfoPtr_remove_DataReceived_Public_rem_Void_Action_1_pEnemyTransformData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+			IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.NativeMethodInfoPtr_remove_DataReceived_Public_rem_Void_Action_1_pEnemyTransformData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -251,9 +251,9 @@ public class EnemyTransformSync : MonoBehaviour
 			// and is passed to the native method unchecked.
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr* intPtr2 = stackalloc IntPtr[1];
-			*intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(enemyAgent);
-			IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.NativeMethodInfoPtr_Setup_Public_Void_EnemyAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(enemyAgent);
+			IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyTransformSync.NativeMethodInfoPtr_Setup_Public_Void_EnemyAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

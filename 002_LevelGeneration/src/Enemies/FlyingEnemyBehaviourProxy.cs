@@ -25,9 +25,9 @@ public class FlyingEnemyBehaviourProxy : Il2CppSystem.Object
 		Unsafe.SkipInit(out IntPtr value);
 		// One-slot argument array on the stack; the native call reads arguments as pointers to
 		// their values.
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(targetAI);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryCheckPortalTraversal_Public_Boolean_EnemyAI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(targetAI);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryCheckPortalTraversal_Public_Boolean_EnemyAI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 		// The unbox only runs after the exception check, so a native failure throws rather than
 		// returning false.

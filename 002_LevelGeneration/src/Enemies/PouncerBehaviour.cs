@@ -185,11 +185,11 @@ namespace Enemies
                 nint exc;
                 // One argument slot is reserved on the stack; the runtime reads the pointer stored
                 // in it for the single parameter.
-                nint* ptr = stackalloc nint[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+                nint* args = stackalloc nint[1];
+                *args = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // Il2CppObjectBaseToPtr accepts null and writes zero, so assigning null clears the
                 // captured player natively.
-                nint value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CapturedPlayer_Private_set_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                nint value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CapturedPlayer_Private_set_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -233,9 +233,9 @@ namespace Enemies
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
-                nint* ptr = stackalloc nint[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                nint value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Comabat_Private_set_Void_EB_InCombat_Pouncer_HeldBased_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                nint* args = stackalloc nint[1];
+                *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+                nint value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Comabat_Private_set_Void_EB_InCombat_Pouncer_HeldBased_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -260,9 +260,9 @@ namespace Enemies
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
-                nint* ptr = stackalloc nint[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                nint value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Dash_Private_set_Void_EB_Dash_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                nint* args = stackalloc nint[1];
+                *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+                nint value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Dash_Private_set_Void_EB_Dash_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -287,9 +287,9 @@ namespace Enemies
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
-                nint* ptr = stackalloc nint[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                nint value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Charge_Private_set_Void_EB_ChargedAttack_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                nint* args = stackalloc nint[1];
+                *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+                nint value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Charge_Private_set_Void_EB_ChargedAttack_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -316,9 +316,9 @@ namespace Enemies
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
-                nint* ptr = stackalloc nint[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                nint value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Consume_Private_set_Void_EB_Consume_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                nint* args = stackalloc nint[1];
+                *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+                nint value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Consume_Private_set_Void_EB_Consume_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -343,9 +343,9 @@ namespace Enemies
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
-                nint* ptr = stackalloc nint[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                nint value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Held_Private_set_Void_EB_PlayerHeld_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                nint* args = stackalloc nint[1];
+                *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+                nint value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Held_Private_set_Void_EB_PlayerHeld_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -370,9 +370,9 @@ namespace Enemies
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
-                nint* ptr = stackalloc nint[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                nint value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SpitOut_Private_set_Void_EB_SpitOut_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                nint* args = stackalloc nint[1];
+                *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+                nint value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SpitOut_Private_set_Void_EB_SpitOut_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -397,9 +397,9 @@ namespace Enemies
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
-                nint* ptr = stackalloc nint[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                nint value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_AfterHeld_Private_set_Void_EB_AfterPlayerHeld_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                nint* args = stackalloc nint[1];
+                *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+                nint value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_AfterHeld_Private_set_Void_EB_AfterPlayerHeld_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -424,9 +424,9 @@ namespace Enemies
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
-                nint* ptr = stackalloc nint[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                nint value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Stagger_Private_set_Void_EB_Stagger_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                nint* args = stackalloc nint[1];
+                *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+                nint value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Stagger_Private_set_Void_EB_Stagger_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -439,13 +439,13 @@ namespace Enemies
             nint exc;
             // Two slots, filled in the native parameter order: the base GameObject first, the
             // agent second. Swapping them would pass each object as the wrong parameter type.
-            nint* ptr = stackalloc nint[2];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(baseGO);
+            nint* args = stackalloc nint[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(baseGO);
             // A null agent is passed as zero rather than rejected here.
-            ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(agent);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(agent);
             // Invoked directly on the stored handle, not through the vtable, so this always runs
             // this class's own implementation.
-            nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_iEnemyPrefabBuilderComponent_OnPostBuild_Private_Virtual_Final_New_Void_GameObject_EnemyAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_iEnemyPrefabBuilderComponent_OnPostBuild_Private_Virtual_Final_New_Void_GameObject_EnemyAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -455,11 +455,11 @@ namespace Enemies
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc;
-            nint* ptr = stackalloc nint[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(ai);
+            nint* args = stackalloc nint[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(ai);
             // Setup is virtual, so the call goes through il2cpp_object_get_virtual_method on this
             // object; a native subclass override then runs instead of this class's body.
-            nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_EnemyAI_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_EnemyAI_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -482,10 +482,10 @@ namespace Enemies
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc;
-            nint* ptr = stackalloc nint[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(potentialTarget);
+            nint* args = stackalloc nint[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(potentialTarget);
             // Invoked directly with no vtable lookup; the method is not virtual.
-            nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateDistance_Public_Boolean_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateDistance_Public_Boolean_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime returns the bool boxed, so it is unboxed and read through a pointer; the
             // boxed object is not reused.

@@ -555,9 +555,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		Unsafe.SkipInit(out nint result);
 		// A single stack slot holds the one reference argument. The slot lives only for this call,
 		// which is enough because runtime_invoke reads it synchronously.
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(ec);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateCamera_Private_Static_Void_ExteriorCamera_0, global::System.IntPtr.Zero, (void**)intPtr, out result);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(ec);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateCamera_Private_Static_Void_ExteriorCamera_0, global::System.IntPtr.Zero, (void**)args, out result);
 		Il2CppException.RaiseExceptionIfNecessary(result);
 	}
 
@@ -625,9 +625,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		Unsafe.SkipInit(out nint result);
 		// A one-slot argument array for the camera pointer, used the same way as in UpdateCamera.
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(ec);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateGodrays_Private_Static_Void_ExteriorCamera_0, global::System.IntPtr.Zero, (void**)intPtr, out result);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(ec);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateGodrays_Private_Static_Void_ExteriorCamera_0, global::System.IntPtr.Zero, (void**)args, out result);
 		Il2CppException.RaiseExceptionIfNecessary(result);
 	}
 
@@ -654,9 +654,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		Unsafe.SkipInit(out nint result);
 		// A one-slot argument array for the camera pointer. A null camera becomes a zero pointer.
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(ec);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateEnabled_Public_Static_Void_ExteriorCamera_0, global::System.IntPtr.Zero, (void**)intPtr, out result);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(ec);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateEnabled_Public_Static_Void_ExteriorCamera_0, global::System.IntPtr.Zero, (void**)args, out result);
 		Il2CppException.RaiseExceptionIfNecessary(result);
 	}
 

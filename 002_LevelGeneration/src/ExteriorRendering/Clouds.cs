@@ -371,14 +371,14 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		// IL2CPP invoke takes its arguments as an array of pointers, one slot per parameter. A
 		// single slot holds the camera's native object pointer.
-		nint* ptr = stackalloc nint[1];
+		nint* args = stackalloc nint[1];
 		// Reference-type arguments go in as the object pointer itself, not a pointer to it. A
 		// value-type argument would instead need the address of its value.
-		IntPtr intPtr2 = (*ptr = IL2CPP.Il2CppObjectBaseToPtr(ec));
+		IntPtr intPtr2 = (*args = IL2CPP.Il2CppObjectBaseToPtr(ec));
 		nint exc;
 		// Static target, so the instance argument is zero and the one-slot array carries the
 		// camera.
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RenderScreen_Private_Static_Void_ExteriorCamera_0, IntPtr.Zero, (void**)ptr, out exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RenderScreen_Private_Static_Void_ExteriorCamera_0, IntPtr.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -386,10 +386,10 @@ public abstract class Clouds : Il2CppSystem.Object
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 782988, XrefRangeEnd = 782996, MetadataInitTokenRva = 41244064L, MetadataInitFlagRva = 52842190L)]
 	public unsafe static void Render(ExteriorCamera ec)
 	{
-		nint* ptr = stackalloc nint[1];
-		IntPtr intPtr2 = (*ptr = IL2CPP.Il2CppObjectBaseToPtr(ec));
+		nint* args = stackalloc nint[1];
+		IntPtr intPtr2 = (*args = IL2CPP.Il2CppObjectBaseToPtr(ec));
 		nint exc;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Render_Public_Static_Void_ExteriorCamera_0, IntPtr.Zero, (void**)ptr, out exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Render_Public_Static_Void_ExteriorCamera_0, IntPtr.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -53,9 +53,9 @@ namespace GameData
 				IntPtr exception = default(IntPtr);
 				// The setter takes one argument, so a one-slot argument array is built on the
 				// stack and holds the native pointer of the new list.
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Tags_Public_set_Void_List_1_ArtifactTags_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Tags_Public_set_Void_List_1_ArtifactTags_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}

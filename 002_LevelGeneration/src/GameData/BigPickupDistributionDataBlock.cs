@@ -87,9 +87,9 @@ namespace GameData
 				IntPtr exception = default(IntPtr);
 				// One argument slot holds the native pointer of the new list, or zero when value
 				// is null.
-				void** ptr = stackalloc void*[(int)(uint)(nint)1];
-				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SpawnData_Public_set_Void_List_1_BigPickupSpawnData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+				void** args = stackalloc void*[(int)(uint)(nint)1];
+				*args = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SpawnData_Public_set_Void_List_1_BigPickupSpawnData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary((IntPtr)(void*)exception);
 			}
 			[CallerCount(0)]

@@ -87,9 +87,9 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = (IntPtr)0;
-			void** ptr2 = stackalloc void*[1];
-			*ptr2 = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PublicShortName_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			void** args = stackalloc void*[1];
+			*args = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PublicShortName_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -112,9 +112,9 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = (IntPtr)0;
-			void** ptr2 = stackalloc void*[1];
-			*ptr2 = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PublicName_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			void** args = stackalloc void*[1];
+			*args = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PublicName_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -137,9 +137,9 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = (IntPtr)0;
-			void** ptr2 = stackalloc void*[1];
-			*ptr2 = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Description_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			void** args = stackalloc void*[1];
+			*args = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Description_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -164,9 +164,9 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = (IntPtr)0;
-			void** ptr2 = stackalloc void*[1];
-			*ptr2 = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IconPath_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			void** args = stackalloc void*[1];
+			*args = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IconPath_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}

@@ -248,9 +248,9 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				void** ptr = stackalloc void*[1];
-				*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_PublicName_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+				void** args = stackalloc void*[1];
+				*args = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_PublicName_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 				// Any exception the native setter raised is surfaced here. The returned pointer is
 				// not used because the setter returns void.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -274,9 +274,9 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				void** ptr = stackalloc void*[1];
-				*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_Description_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+				void** args = stackalloc void*[1];
+				*args = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_Description_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -340,9 +340,9 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				void** ptr = stackalloc void*[1];
-				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_Conditions_Public_set_Void_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+				void** args = stackalloc void*[1];
+				*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_Conditions_Public_set_Void_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -373,11 +373,11 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				void** ptr = stackalloc void*[1];
-				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+				void** args = stackalloc void*[1];
+				*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 				// The native setter receives a pointer to the list; the list is not copied, so
 				// later edits to it through any wrapper are seen by this block.
-				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_RandomConditions_Public_set_Void_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_RandomConditions_Public_set_Void_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -408,9 +408,9 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				void** ptr = stackalloc void*[1];
-				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_Effects_Public_set_Void_List_1_BoosterImplantEffectInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+				void** args = stackalloc void*[1];
+				*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_Effects_Public_set_Void_List_1_BoosterImplantEffectInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -444,9 +444,9 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				void** ptr = stackalloc void*[1];
-				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_RandomEffects_Public_set_Void_List_1_List_1_BoosterImplantEffectInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+				void** args = stackalloc void*[1];
+				*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_RandomEffects_Public_set_Void_List_1_List_1_BoosterImplantEffectInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}

@@ -30,9 +30,9 @@ namespace GameData
                 IntPtr exception;
                 // One slot holds the single argument; the string is converted to a native string
                 // before the call.
-                IntPtr* ptr = stackalloc IntPtr[(int)(uint)1];
-                *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_set_Command_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
+                IntPtr* args = stackalloc IntPtr[(int)(uint)1];
+                *args = IL2CPP.ManagedStringToIl2Cpp(value);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_set_Command_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
                 // A native exception reported through the out pointer is rethrown here as a
                 // managed exception.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -60,9 +60,9 @@ namespace GameData
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                 IntPtr exception;
-                IntPtr* ptr = stackalloc IntPtr[(int)(uint)1];
-                *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)value));
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_set_CommandDesc_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
+                IntPtr* args = stackalloc IntPtr[(int)(uint)1];
+                *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)value));
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_set_CommandDesc_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -87,9 +87,9 @@ namespace GameData
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                 IntPtr exception;
-                IntPtr* ptr = stackalloc IntPtr[(int)(uint)1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_set_PostCommandOutputs_Public_set_Void_List_1_TerminalOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
+                IntPtr* args = stackalloc IntPtr[(int)(uint)1];
+                *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_set_PostCommandOutputs_Public_set_Void_List_1_TerminalOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -125,9 +125,9 @@ namespace GameData
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                 IntPtr exception;
-                IntPtr* ptr = stackalloc IntPtr[(int)(uint)1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_set_CommandEvents_Public_set_Void_List_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
+                IntPtr* args = stackalloc IntPtr[(int)(uint)1];
+                *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_set_CommandEvents_Public_set_Void_List_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 

@@ -50,9 +50,9 @@ public class DumbwaiterPlacementData : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The native setter takes one argument, so a one-slot stack buffer carries the object
 			// pointer. A null value passes a zero pointer through.
-			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PlacementWeights_Public_set_Void_ZonePlacementWeights_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PlacementWeights_Public_set_Void_ZonePlacementWeights_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			// A native exception comes back through the out parameter and is rethrown here as a
 			// managed exception. Without this step a failed call would go unnoticed.
 			Il2CppException.RaiseExceptionIfNecessary(exc);

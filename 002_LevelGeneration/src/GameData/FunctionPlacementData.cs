@@ -117,11 +117,11 @@ public class FunctionPlacementData : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The native invoke takes an array of argument pointers; a reference-type argument is
 			// passed as its object pointer in a one-slot stack buffer.
-			nint* intPtr = stackalloc nint[1]
+			nint* args = stackalloc nint[1]
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(value)
 			};
-			IL2CPP.il2cpp_runtime_invoke(FunctionPlacementData.NativeMethodInfoPtr_set_PlacementWeights_Public_set_Void_ZonePlacementWeights_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(FunctionPlacementData.NativeMethodInfoPtr_set_PlacementWeights_Public_set_Void_ZonePlacementWeights_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 }

@@ -95,13 +95,13 @@ public class GD_PropertyFilterInvertedAttribute : Il2CppSystem.Attribute
 	{
 		// The argument slots must follow the native constructor's parameter order: name first,
 		// then value.
-		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = IL2CPP.ManagedStringToIl2Cpp(propertyName);
-		ptr[1] = Il2CppObjectBaseToPtr(filterValue);
+		IntPtr* args = stackalloc IntPtr[2];
+		*args = IL2CPP.ManagedStringToIl2Cpp(propertyName);
+		args[1] = Il2CppObjectBaseToPtr(filterValue);
 		IntPtr ppObjectHandle;
 		// The this(...) chain has already allocated the native object. This call runs the native
 		// constructor body on it.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Object_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ppObjectHandle);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Object_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ppObjectHandle);
 		// A native exception is rethrown here as a managed exception, so a failed constructor
 		// never returns silently.
 		Il2CppException.RaiseExceptionIfNecessary(ppObjectHandle);
@@ -113,13 +113,13 @@ public class GD_PropertyFilterInvertedAttribute : Il2CppSystem.Attribute
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GD_PropertyFilterInvertedAttribute>.NativeClassPtr))
 	{
 		// Four slots, taken as two name/value pairs in order: name1, value1, name2, value2.
-		IntPtr* ptr = stackalloc IntPtr[4];
-		*ptr = IL2CPP.ManagedStringToIl2Cpp(propertyName);
-		ptr[1] = Il2CppObjectBaseToPtr(filterValue);
-		ptr[2] = IL2CPP.ManagedStringToIl2Cpp(propertyName2);
-		ptr[3] = Il2CppObjectBaseToPtr(filterValue2);
+		IntPtr* args = stackalloc IntPtr[4];
+		*args = IL2CPP.ManagedStringToIl2Cpp(propertyName);
+		args[1] = Il2CppObjectBaseToPtr(filterValue);
+		args[2] = IL2CPP.ManagedStringToIl2Cpp(propertyName2);
+		args[3] = Il2CppObjectBaseToPtr(filterValue2);
 		IntPtr ppObjectHandle;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Object_String_Object_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ppObjectHandle);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Object_String_Object_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ppObjectHandle);
 		Il2CppException.RaiseExceptionIfNecessary(ppObjectHandle);
 	}
 
@@ -129,15 +129,15 @@ public class GD_PropertyFilterInvertedAttribute : Il2CppSystem.Attribute
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GD_PropertyFilterInvertedAttribute>.NativeClassPtr))
 	{
 		// Six slots holding three name/value pairs, kept in the same order as the parameters.
-		IntPtr* ptr = stackalloc IntPtr[6];
-		*ptr = IL2CPP.ManagedStringToIl2Cpp(propertyName);
-		ptr[1] = Il2CppObjectBaseToPtr(filterValue);
-		ptr[2] = IL2CPP.ManagedStringToIl2Cpp(propertyName2);
-		ptr[3] = Il2CppObjectBaseToPtr(filterValue2);
-		ptr[4] = IL2CPP.ManagedStringToIl2Cpp(propertyName3);
-		ptr[5] = Il2CppObjectBaseToPtr(filterValue3);
+		IntPtr* args = stackalloc IntPtr[6];
+		*args = IL2CPP.ManagedStringToIl2Cpp(propertyName);
+		args[1] = Il2CppObjectBaseToPtr(filterValue);
+		args[2] = IL2CPP.ManagedStringToIl2Cpp(propertyName2);
+		args[3] = Il2CppObjectBaseToPtr(filterValue2);
+		args[4] = IL2CPP.ManagedStringToIl2Cpp(propertyName3);
+		args[5] = Il2CppObjectBaseToPtr(filterValue3);
 		IntPtr ppObjectHandle;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Object_String_Object_String_Object_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ppObjectHandle);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Object_String_Object_String_Object_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ppObjectHandle);
 		Il2CppException.RaiseExceptionIfNecessary(ppObjectHandle);
 	}
 
@@ -156,11 +156,11 @@ public class GD_PropertyFilterInvertedAttribute : Il2CppSystem.Attribute
 	public unsafe GD_PropertyFilterInvertedAttribute(string propertyName, Il2CppReferenceArray<Il2CppSystem.Object> filterValues)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GD_PropertyFilterInvertedAttribute>.NativeClassPtr))
 	{
-		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = IL2CPP.ManagedStringToIl2Cpp(propertyName);
-		ptr[1] = Il2CppObjectBaseToPtr(filterValues);
+		IntPtr* args = stackalloc IntPtr[2];
+		*args = IL2CPP.ManagedStringToIl2Cpp(propertyName);
+		args[1] = Il2CppObjectBaseToPtr(filterValues);
 		IntPtr ppObjectHandle;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Il2CppReferenceArray_1_Object_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ppObjectHandle);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Il2CppReferenceArray_1_Object_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ppObjectHandle);
 		Il2CppException.RaiseExceptionIfNecessary(ppObjectHandle);
 	}
 

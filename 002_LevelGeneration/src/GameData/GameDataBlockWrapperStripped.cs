@@ -74,9 +74,9 @@ public class GameDataBlockWrapperStripped<T> : Il2CppSystem.Object where T : Gam
 			IntPtr ppObjectHandle;
 			// The one-slot argument array holds the list pointer. A null value is passed as a zero
 			// pointer.
-			IntPtr* obj = stackalloc IntPtr[1];
-			*obj = Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Headers_Public_set_Void_List_1_GameDataBlockListHeader_0, Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out ppObjectHandle);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = Il2CppObjectBaseToPtr(value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Headers_Public_set_Void_List_1_GameDataBlockListHeader_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ppObjectHandle);
 			// A native exception thrown by the setter is rethrown here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(ppObjectHandle);
 		}
@@ -113,9 +113,9 @@ public class GameDataBlockWrapperStripped<T> : Il2CppSystem.Object where T : Gam
 		{
 			Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ppObjectHandle;
-			IntPtr* obj = stackalloc IntPtr[1];
-			*obj = Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OrderOfBlocks_Public_set_Void_List_1_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out ppObjectHandle);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = Il2CppObjectBaseToPtr(value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OrderOfBlocks_Public_set_Void_List_1_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ppObjectHandle);
 			Il2CppException.RaiseExceptionIfNecessary(ppObjectHandle);
 		}
 	}

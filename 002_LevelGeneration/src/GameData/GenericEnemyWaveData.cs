@@ -171,10 +171,10 @@ public class GenericEnemyWaveData : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
 			// il2cpp_runtime_invoke takes an array of argument pointers, so even a single
 			// reference argument is placed in a stack slot.
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = intPtr;
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = intPtr;
 			IntPtr exc;
-			IL2CPP.il2cpp_runtime_invoke(GenericEnemyWaveData.NativeMethodInfoPtr_set_WorldEventObjectFilterSpawnPoint_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			IL2CPP.il2cpp_runtime_invoke(GenericEnemyWaveData.NativeMethodInfoPtr_set_WorldEventObjectFilterSpawnPoint_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		[CallerCount(1)]
@@ -257,10 +257,10 @@ public class GenericEnemyWaveData : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		set
 		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
 			IntPtr exc;
-			IL2CPP.il2cpp_runtime_invoke(GenericEnemyWaveData.NativeMethodInfoPtr_set_IntelMessage_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			IL2CPP.il2cpp_runtime_invoke(GenericEnemyWaveData.NativeMethodInfoPtr_set_IntelMessage_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		[CallerCount(0)]

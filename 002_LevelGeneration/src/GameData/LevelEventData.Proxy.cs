@@ -74,9 +74,9 @@ public class LevelEventData : Il2CppSystem.Object
 			nint exc = default(nint);
 			// One slot is enough for the setter's single argument; the stack memory only has to
 			// last until the synchronous invoke returns.
-			nint* ptr = stackalloc nint[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Noise_Public_set_Void_LevelEventNoiseData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			nint* args = stackalloc nint[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Noise_Public_set_Void_LevelEventNoiseData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		[Il2CppInterop.Common.Attributes.CallerCount(8)]
@@ -102,9 +102,9 @@ public class LevelEventData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint* ptr = stackalloc nint[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Intel_Public_set_Void_LevelEventWardenIntelData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			nint* args = stackalloc nint[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Intel_Public_set_Void_LevelEventWardenIntelData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		[Il2CppInterop.Common.Attributes.CallerCount(1)]
@@ -128,9 +128,9 @@ public class LevelEventData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint* ptr = stackalloc nint[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Sound_Public_set_Void_LevelEventSoundData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			nint* args = stackalloc nint[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Sound_Public_set_Void_LevelEventSoundData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		[Il2CppInterop.Common.Attributes.CallerCount(3)]

@@ -21,9 +21,9 @@ public class MLSArrayDescriptorReferenceDataBlock : GameDataBlockBase<MLSArrayDe
 			IntPtr exc = default(IntPtr);
 			// Native invoke takes an array of argument pointers; the single slot holds the
 			// converted string.
-			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Path_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.ManagedStringToIl2Cpp(value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Path_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			// Rethrows any native exception as a managed one; without it a failed call would go
 			// unnoticed.
 			Il2CppException.RaiseExceptionIfNecessary(exc);

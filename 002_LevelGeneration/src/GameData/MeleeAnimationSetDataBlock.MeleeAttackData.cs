@@ -422,11 +422,11 @@ namespace GameData
                     IntPtr value2;
                     // One-slot argument array on the stack holding the native copy of the new
                     // name; it lives only for this call.
-                    IntPtr* ptr = stackalloc IntPtr[1];
-                    *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
+                    IntPtr* args = stackalloc IntPtr[1];
+                    *args = IL2CPP.ManagedStringToIl2Cpp(value);
                     IntPtr value3 = IL2CPP.il2cpp_runtime_invoke(
                         MeleeAnimationSetDataBlock.AnimHash.NativeMethodInfoPtr_set_Name_Public_set_Void_String_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value2);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value2);
                     // A setter returns nothing useful, so only the exception slot is checked.
                     Il2CppException.RaiseExceptionIfNecessary(value2);
                 }

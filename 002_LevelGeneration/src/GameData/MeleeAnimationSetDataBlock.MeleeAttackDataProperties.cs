@@ -214,11 +214,11 @@ public partial class MeleeAnimationSetDataBlock : GameDataBlockBase<MeleeAnimati
 				IntPtr exception;
 				// The runtime takes arguments as an array of pointers; a reference-type argument
 				// is passed as its object pointer, held in a one-slot stack buffer for the call.
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 				// Setting goes through the native setter method rather than the backing field, so
 				// any side effects of that setter apply.
-				IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_set_Anim_Public_set_Void_AnimHash_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_set_Anim_Public_set_Void_AnimHash_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}

@@ -51,9 +51,9 @@ public class SpecificPickupSpawnData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint* ptr = stackalloc nint[1];
-			*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WorldEventObjectFilter_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			nint* args = stackalloc nint[1];
+			*args = IL2CPP.ManagedStringToIl2Cpp(value);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WorldEventObjectFilter_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		[Il2CppInterop.Common.Attributes.CallerCount(8)]

@@ -32,9 +32,9 @@ public class StaticSpawnPrefabDistancePair : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Runtime invoke takes an array of argument pointers. One slot holds the native string
 			// converted from the managed value.
-			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticSpawnPrefabDistancePair.NativeMethodInfoPtr_set_DistancePrefabPath_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var asyncException);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.ManagedStringToIl2Cpp(value);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticSpawnPrefabDistancePair.NativeMethodInfoPtr_set_DistancePrefabPath_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var asyncException);
 			Il2CppException.RaiseExceptionIfNecessary(asyncException);
 		}
 	}
@@ -54,9 +54,9 @@ public class StaticSpawnPrefabDistancePair : Il2CppSystem.Object
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticSpawnPrefabDistancePair.NativeMethodInfoPtr_set_DistancePrefabOnNodePath_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var asyncException);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.ManagedStringToIl2Cpp(value);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticSpawnPrefabDistancePair.NativeMethodInfoPtr_set_DistancePrefabOnNodePath_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var asyncException);
 			Il2CppException.RaiseExceptionIfNecessary(asyncException);
 		}
 	}

@@ -47,9 +47,9 @@ public class TextCharacterMetaDataBlock : GameDataBlockBase<TextCharacterMetaDat
         set
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            void** intPtrs = stackalloc void*[1];
-            *intPtrs = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Description_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrs, out var exc);
+            void** args = stackalloc void*[1];
+            *args = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Description_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }

@@ -66,9 +66,9 @@ namespace GameData
 				IntPtr exc;
 				// One pointer slot holds the single argument. The runtime takes an array of
 				// argument pointers.
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_publicName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exc);
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = IL2CPP.ManagedStringToIl2Cpp(value);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_publicName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -99,9 +99,9 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_prefab_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exc);
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = IL2CPP.ManagedStringToIl2Cpp(value);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_prefab_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -131,9 +131,9 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_icon_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exc);
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = IL2CPP.ManagedStringToIl2Cpp(value);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_icon_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}

@@ -46,9 +46,9 @@ namespace GameData
 				// il2cpp_runtime_invoke takes an array of argument pointers. For a reference-type
 				// argument the slot holds the object pointer itself, so one stack slot is enough.
 				// It lives only for this call.
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_set_X_Public_set_Void_AnimationCurve_0, intPtr, (void**)ptr, out exception);
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_set_X_Public_set_Void_AnimationCurve_0, intPtr, (void**)args, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -71,11 +71,11 @@ namespace GameData
 			{
 				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 				// Same pattern as the X setter: one stack slot holding the curve pointer, then the
 				// exception check.
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_set_Y_Public_set_Void_AnimationCurve_0, intPtr, (void**)ptr, out exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_set_Y_Public_set_Void_AnimationCurve_0, intPtr, (void**)args, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -98,9 +98,9 @@ namespace GameData
 			{
 				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_set_Z_Public_set_Void_AnimationCurve_0, intPtr, (void**)ptr, out exception);
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_set_Z_Public_set_Void_AnimationCurve_0, intPtr, (void**)args, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}

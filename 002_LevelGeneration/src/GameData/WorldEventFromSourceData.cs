@@ -25,9 +25,9 @@ namespace GameData
 				IntPtr exception;
 				// The native invoke takes an array of argument pointers; one slot holds the
 				// converted string argument.
-				void** ptr = stackalloc void*[1];
-				*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(WorldEventFromSourceData.NativeMethodInfoPtr_set_WorldEventTriggerObjectFilter_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+				void** args = stackalloc void*[1];
+				*args = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(WorldEventFromSourceData.NativeMethodInfoPtr_set_WorldEventTriggerObjectFilter_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 				// Rethrows any exception the native setter raised as a managed exception, so
 				// failures surface here and not as a silent no-op.
 				Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -201,12 +201,12 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// One-slot argument array holding the native pointer of data; a null data passes a null
 		// pointer through rather than throwing here.
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(data);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(data);
 		// Virtual methods are resolved against the object's runtime class, so a native subclass
 		// override of Setup runs rather than this class's base body; calling
 		// NativeMethodInfoPtr_Setup directly would bypass it.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_ItemDataBlock_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_ItemDataBlock_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 		// Any exception thrown inside the native call comes back through ex and is rethrown here
 		// as a managed exception; the returned pointer is ignored because the method returns void.
 		Il2CppException.RaiseExceptionIfNecessary(ex);

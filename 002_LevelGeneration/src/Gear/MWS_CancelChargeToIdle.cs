@@ -16,12 +16,12 @@ namespace Gear
         public unsafe MWS_CancelChargeToIdle(MeleeWeaponFirstPerson baseWeapon, MeleeAttackData data) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MWS_CancelChargeToIdle>.NativeClassPtr))
         {
             IntPtr exception;
-            IntPtr* ptr = stackalloc IntPtr[2];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(baseWeapon);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(baseWeapon);
             // Slot order must match the native constructor's parameters: weapon first, then attack
             // data.
-            ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(MWS_CancelChargeToIdle.NativeMethodInfoPtr__ctor_Public_Void_MeleeWeaponFirstPerson_MeleeAttackData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(MWS_CancelChargeToIdle.NativeMethodInfoPtr__ctor_Public_Void_MeleeWeaponFirstPerson_MeleeAttackData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -151,9 +151,9 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			// One pointer-sized slot holds the single argument; il2cpp_runtime_invoke reads
 			// arguments from this array in declaration order.
-			void** ptr = stackalloc void*[(int)(uint)(1 * sizeof(void*))];
-			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Owner_Private_set_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			void** args = stackalloc void*[(int)(uint)(1 * sizeof(void*))];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Owner_Private_set_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -179,9 +179,9 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** ptr = stackalloc void*[(int)(uint)(1 * sizeof(void*))];
-			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OwnerBackpack_Private_set_Void_PlayerBackpack_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			void** args = stackalloc void*[(int)(uint)(1 * sizeof(void*))];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OwnerBackpack_Private_set_Void_PlayerBackpack_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -242,9 +242,9 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** ptr = stackalloc void*[(int)(uint)(1 * sizeof(void*))];
-			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_gameObject_Private_set_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			void** args = stackalloc void*[(int)(uint)(1 * sizeof(void*))];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_gameObject_Private_set_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -257,10 +257,10 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// Two slots, filled in the native parameter order: parent at index 0, material at index 1;
 		// swapping them would pass the wrong object types to the native constructor.
-		void** ptr = stackalloc void*[(int)(uint)(2 * sizeof(void*))];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parent);
-		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)nanoSwarmParticleMaterial);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GameObject_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		void** args = stackalloc void*[(int)(uint)(2 * sizeof(void*))];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parent);
+		args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)nanoSwarmParticleMaterial);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GameObject_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -290,9 +290,9 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = stackalloc void*[(int)(uint)(1 * sizeof(void*))];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(nanoswarmTool);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLocalWield_Public_Void_NanoswarmTool_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		void** args = stackalloc void*[(int)(uint)(1 * sizeof(void*))];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(nanoswarmTool);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLocalWield_Public_Void_NanoswarmTool_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -302,9 +302,9 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = stackalloc void*[(int)(uint)(1 * sizeof(void*))];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(nanoswarmTool);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLocalUnWield_Public_Void_NanoswarmTool_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		void** args = stackalloc void*[(int)(uint)(1 * sizeof(void*))];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(nanoswarmTool);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLocalUnWield_Public_Void_NanoswarmTool_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -314,9 +314,9 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = stackalloc void*[(int)(uint)(1 * sizeof(void*))];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(owner);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		void** args = stackalloc void*[(int)(uint)(1 * sizeof(void*))];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(owner);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -328,10 +328,10 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// Argument order matters: index 0 is the previous owner and index 1 the new one, matching
 		// the native signature.
-		void** ptr = stackalloc void*[(int)(uint)(2 * sizeof(void*))];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(lastOwner);
-		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(newOwner);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnOwnerChanged_Private_Void_PlayerAgent_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		void** args = stackalloc void*[(int)(uint)(2 * sizeof(void*))];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(lastOwner);
+		args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(newOwner);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnOwnerChanged_Private_Void_PlayerAgent_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -353,10 +353,10 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// Index 0 is the previous target and index 1 the new target; the native handler receives
 		// them in this order.
-		void** ptr = stackalloc void*[(int)(uint)(2 * sizeof(void*))];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(lastTarget);
-		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(newTarget);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTargetChanged_Private_Void_Agent_Agent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		void** args = stackalloc void*[(int)(uint)(2 * sizeof(void*))];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(lastTarget);
+		args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(newTarget);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTargetChanged_Private_Void_Agent_Agent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -115,9 +115,9 @@ public class IRFController : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            nint* intPtrs = stackalloc nint[1];
-            *intPtrs = IL2CPP.Il2CppObjectBaseToPtr(value);
-            nint r = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Material_Private_set_Void_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out exc);
+            nint* args = stackalloc nint[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+            nint r = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Material_Private_set_Void_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -157,9 +157,9 @@ public class IRFController : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            nint* intPtrs = stackalloc nint[1];
-            *intPtrs = IL2CPP.Il2CppObjectBaseToPtr(value);
-            nint r = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Materials_Private_set_Void_Il2CppReferenceArray_1_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out exc);
+            nint* args = stackalloc nint[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+            nint r = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Materials_Private_set_Void_Il2CppReferenceArray_1_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -242,9 +242,9 @@ public class IRFController : Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IRFController>.NativeClassPtr))
     {
         IntPtr exc;
-        nint* intPtrs = stackalloc nint[1];
-        *intPtrs = IL2CPP.Il2CppObjectBaseToPtr(target);
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_InstancedRenderFeature_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out exc);
+        nint* args = stackalloc nint[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(target);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_InstancedRenderFeature_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -997,9 +997,9 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        void** ptr2 = stackalloc void*[1];
-        *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(irf);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Public_Void_InstancedRenderFeature_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
+        void** args = stackalloc void*[1];
+        *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(irf);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Public_Void_InstancedRenderFeature_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1093,9 +1093,9 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        void** ptr2 = stackalloc void*[1];
-        *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(camera);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Draw_Public_Void_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
+        void** args = stackalloc void*[1];
+        *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(camera);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Draw_Public_Void_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1109,9 +1109,9 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        void** ptr2 = stackalloc void*[1];
-        *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(cmd);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InjectShadowDrawCommand_Public_Void_CommandBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
+        void** args = stackalloc void*[1];
+        *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(cmd);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InjectShadowDrawCommand_Public_Void_CommandBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1124,9 +1124,9 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        void** ptr2 = stackalloc void*[1];
-        *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(cmd);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InjectShadowDebugCommand_Public_Void_CommandBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
+        void** args = stackalloc void*[1];
+        *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(cmd);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InjectShadowDebugCommand_Public_Void_CommandBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1189,9 +1189,9 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        void** ptr2 = stackalloc void*[1];
-        *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetData_Public_Void_List_1_Instance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
+        void** args = stackalloc void*[1];
+        *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetData_Public_Void_List_1_Instance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

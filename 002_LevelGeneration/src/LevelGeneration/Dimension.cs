@@ -66,11 +66,11 @@ public class Dimension : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			// Setters pass their single argument through a one-slot native argument array held on
 			// the stack, which needs no heap allocation.
-			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 			// The setter reached here is private on the native side. It is called through its
 			// method pointer, so access rules are not applied.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DimensionData_Private_set_Void_DimensionData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DimensionData_Private_set_Void_DimensionData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -98,9 +98,9 @@ public class Dimension : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ResourceData_Private_set_Void_ComplexResourceSetDataBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ResourceData_Private_set_Void_ComplexResourceSetDataBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -260,9 +260,9 @@ public class Dimension : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DimensionRootTemp_Private_set_Void_LG_DimensionRoot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DimensionRootTemp_Private_set_Void_LG_DimensionRoot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -373,9 +373,9 @@ public class Dimension : Il2CppSystem.Object
 	public static unsafe void RegisterWarpable(IWarpableObject warpable)
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)warpable);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterWarpable_Public_Static_Void_IWarpableObject_0, IntPtr.Zero, (void**)intPtr, out exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)warpable);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterWarpable_Public_Static_Void_IWarpableObject_0, IntPtr.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -390,9 +390,9 @@ public class Dimension : Il2CppSystem.Object
 	public static unsafe void RemoveWarpable(IWarpableObject warpable)
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)warpable);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveWarpable_Public_Static_Void_IWarpableObject_0, IntPtr.Zero, (void**)intPtr, out exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)warpable);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveWarpable_Public_Static_Void_IWarpableObject_0, IntPtr.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -409,14 +409,14 @@ public class Dimension : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// The argument slots must follow the native parameter order (owner, from, to, node),
 		// because the runtime binds them by position, not by type.
-		IntPtr* intPtr = stackalloc IntPtr[4];
-		intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(warpOwner);
-		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(fromCourseNode);
-		intPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(toCourseNode);
+		IntPtr* args = stackalloc IntPtr[4];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(warpOwner);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(fromCourseNode);
+		args[2] = IL2CPP.Il2CppObjectBaseToPtr(toCourseNode);
 		// The interface-typed argument needs the same cast as in RegisterWarpable, and it throws
 		// the same way for an object that is not a native one.
-		intPtr[3] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)toNode);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NotifyWarpableObjects_Public_Static_Void_PlayerAgent_AIG_CourseNode_AIG_CourseNode_AIG_INode_0, IntPtr.Zero, (void**)intPtr, out exc);
+		args[3] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)toNode);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NotifyWarpableObjects_Public_Static_Void_PlayerAgent_AIG_CourseNode_AIG_CourseNode_AIG_INode_0, IntPtr.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -472,10 +472,10 @@ public class Dimension : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		// Two argument slots: the destination object, then the out-parameter slot.
-		IntPtr* intPtr = stackalloc IntPtr[2];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(warpDestination);
-		intPtr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(warpPoint));
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetValidWarpPointFromWorldEventObject_Public_Boolean_LG_WorldEventObject_byref_ValueTuple_2_Vector3_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		IntPtr* args = stackalloc IntPtr[2];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(warpDestination);
+		args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(warpPoint));
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetValidWarpPointFromWorldEventObject_Public_Boolean_LG_WorldEventObject_byref_ValueTuple_2_Vector3_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native boolean comes back boxed and is unboxed the same way as the property getters
 		// do.

@@ -51,9 +51,9 @@ public class DistributeItemQueueWrapper<T> : Il2CppSystem.Object where T : LG_Di
         // The object is first allocated natively by the chained constructor, then the native
         // parameterless constructor runs on it here.
         nint exc = default(nint);
-        nint* intPtr = stackalloc nint[1];
-        *intPtr = 0;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        nint* args = stackalloc nint[1];
+        *args = 0;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         // A native constructor failure surfaces as a managed exception after allocation.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -67,11 +67,11 @@ public class DistributeItemQueueWrapper<T> : Il2CppSystem.Object where T : LG_Di
             // Fails early on a null native pointer before the getter is invoked.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
-            nint* intPtr = stackalloc nint[1];
-            *intPtr = 0;
+            nint* args = stackalloc nint[1];
+            *args = 0;
             // The getter is called directly, not through the virtual slot, and its boxed int
             // result is unboxed.
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }

@@ -24,14 +24,14 @@ public partial class IColliderWorldEventTrigger : global::Il2CppInterop.Runtime.
     IntPtr e;
     // Argument block for the native invoke; slot order must match the native parameter order,
     // source first and item second.
-    IntPtr* ptrArray = stackalloc IntPtr[2];
+    IntPtr* args = stackalloc IntPtr[2];
     // Null arguments are passed as a zero pointer here, since only the instance is checked for
     // null.
-    ptrArray[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)source);
-    ptrArray[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)itemInInventory);
+    args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)source);
+    args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)itemInInventory);
     // The virtual method is looked up on the live object each call, so a subclass override is
     // resolved per instance.
-    System.IntPtr returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), LevelGeneration.IColliderWorldEventTrigger.NativeMethodInfoPtr_Trigger_Public_Abstract_Virtual_New_Boolean_SNet_Player_Item_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) ptrArray, out e);
+    System.IntPtr returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), LevelGeneration.IColliderWorldEventTrigger.NativeMethodInfoPtr_Trigger_Public_Abstract_Virtual_New_Boolean_SNet_Player_Item_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) args, out e);
     // A managed exception is raised here if the native call threw, before the return value is
     // read.
     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(e);
@@ -48,10 +48,10 @@ public partial class IColliderWorldEventTrigger : global::Il2CppInterop.Runtime.
   {
     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
     IntPtr e;
-    IntPtr* ptrArray = stackalloc IntPtr[2];
-    ptrArray[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)source);
-    ptrArray[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)itemInInventory);
-    System.IntPtr returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), LevelGeneration.IColliderWorldEventTrigger.NativeMethodInfoPtr_ResetTrigger_Public_Abstract_Virtual_New_Boolean_SNet_Player_Item_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) ptrArray, out e);
+    IntPtr* args = stackalloc IntPtr[2];
+    args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)source);
+    args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)itemInInventory);
+    System.IntPtr returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), LevelGeneration.IColliderWorldEventTrigger.NativeMethodInfoPtr_ResetTrigger_Public_Abstract_Virtual_New_Boolean_SNet_Player_Item_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) args, out e);
     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(e);
     return *(bool*) (global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue));
   }

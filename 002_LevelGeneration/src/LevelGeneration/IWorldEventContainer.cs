@@ -44,12 +44,12 @@ public partial class IWorldEventContainer : global::Il2CppInterop.Runtime.Intero
   {
     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
     IntPtr e;
-    IntPtr* ptrArray = stackalloc IntPtr[1];
+    IntPtr* args = stackalloc IntPtr[1];
     // A null event is passed as a zero pointer; only the instance is checked here.
-    ptrArray[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)worldEvent);
+    args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)worldEvent);
     // The result pointer is unused because the native method returns void; only the exception
     // output matters.
-    System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), LevelGeneration.IWorldEventContainer.NativeMethodInfoPtr_AddWorldEventForFlushSetup_Public_Abstract_Virtual_New_Void_WardenObjectiveEventData_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) ptrArray, out e);
+    System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), LevelGeneration.IWorldEventContainer.NativeMethodInfoPtr_AddWorldEventForFlushSetup_Public_Abstract_Virtual_New_Void_WardenObjectiveEventData_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) args, out e);
     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(e);
   }
 

@@ -137,9 +137,9 @@ namespace LevelGeneration
                 // argument is marshalled.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception;
-                IntPtr* intPtr2 = stackalloc IntPtr[1];
-                *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CourseNode_Public_set_Void_AIG_CourseNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CourseNode_Public_set_Void_AIG_CourseNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 // Turns a native exception reported through the out pointer into a managed
                 // exception, so a failing native setter surfaces here instead of being silently
                 // ignored.
@@ -194,12 +194,12 @@ namespace LevelGeneration
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception;
-            IntPtr* intPtr2 = stackalloc IntPtr[1];
-            *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(data);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(data);
             // The method is resolved against the runtime class of this object, so a native
             // subclass override of Setup runs rather than the base version. The same holds for
             // OnDespawn and GetCustomData.
-            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_ItemDataBlock_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_ItemDataBlock_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -237,14 +237,14 @@ namespace LevelGeneration
             // Native invoke takes an array of argument pointers in declaration order: owner, from
             // course node, to course node, to node. Reordering these slots would pass the nodes to
             // the wrong parameters. A null managed argument becomes a null native pointer.
-            IntPtr* intPtr2 = stackalloc IntPtr[4];
-            *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(warpOwner);
-            intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(fromCourseNode);
-            intPtr2[2] = IL2CPP.Il2CppObjectBaseToPtr(toCourseNode);
-            intPtr2[3] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)toNode);
+            IntPtr* args = stackalloc IntPtr[4];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(warpOwner);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(fromCourseNode);
+            args[2] = IL2CPP.Il2CppObjectBaseToPtr(toCourseNode);
+            args[3] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)toNode);
             // The handle is invoked directly without a virtual lookup, so the method bound at
             // startup is the one that runs, even on a derived native object.
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnWarp_Public_Virtual_Final_New_Void_PlayerAgent_AIG_CourseNode_AIG_CourseNode_AIG_INode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnWarp_Public_Virtual_Final_New_Void_PlayerAgent_AIG_CourseNode_AIG_CourseNode_AIG_INode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -267,9 +267,9 @@ namespace LevelGeneration
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception;
-            IntPtr* intPtr2 = stackalloc IntPtr[1];
-            *intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass);
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_byref___c__DisplayClass19_0_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_byref___c__DisplayClass19_0_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

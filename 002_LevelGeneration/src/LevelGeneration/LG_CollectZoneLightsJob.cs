@@ -14,10 +14,10 @@ namespace LevelGeneration
 		public unsafe LG_CollectZoneLightsJob(LG_Zone zone) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_CollectZoneLightsJob>.NativeClassPtr))
 		{
 			IntPtr exception = default(IntPtr);
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(zone);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(zone);
 			// The zone is passed to the native constructor; a null zone becomes a zero pointer.
-			IL2CPP.il2cpp_runtime_invoke(LG_CollectZoneLightsJob.NativeMethodInfoPtr__ctor_Public_Void_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IL2CPP.il2cpp_runtime_invoke(LG_CollectZoneLightsJob.NativeMethodInfoPtr__ctor_Public_Void_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

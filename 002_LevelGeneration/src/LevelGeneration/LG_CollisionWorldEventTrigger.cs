@@ -78,9 +78,9 @@ namespace LevelGeneration
 		public unsafe virtual void AddWorldEventForFlushSetup(WardenObjectiveEventData worldEvent)
 		{
 			IntPtr exception = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(worldEvent);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_AddWorldEventForFlushSetup_Public_Virtual_Final_New_Void_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(worldEvent);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_AddWorldEventForFlushSetup_Public_Virtual_Final_New_Void_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -93,13 +93,13 @@ namespace LevelGeneration
 		public unsafe virtual bool Trigger(SNet_Player source, Item itemInInventory)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* ptr = stackalloc IntPtr[2];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(source);
-			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(itemInInventory);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(source);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(itemInInventory);
 			IntPtr exception;
 			// Both arguments sit in a two-slot stack buffer in declaration order. The native side
 			// reads them positionally, so swapping the slots would pass the item as the player.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_Trigger_Public_Virtual_Final_New_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_Trigger_Public_Virtual_Final_New_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			// The exception check has to come before the unbox. If the native call threw, the
 			// returned pointer is not a boxed bool and must not be read.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -116,11 +116,11 @@ namespace LevelGeneration
 		public unsafe virtual bool ResetTrigger(SNet_Player source, Item itemInInventory)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* ptr = stackalloc IntPtr[2];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(source);
-			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(itemInInventory);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(source);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(itemInInventory);
 			IntPtr exception;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_ResetTrigger_Public_Virtual_Final_New_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_ResetTrigger_Public_Virtual_Final_New_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(IL2CPP.il2cpp_object_unbox(result));
 		}
@@ -134,11 +134,11 @@ namespace LevelGeneration
 		public unsafe bool InternalTrigger(SNet_Player source, Item itemInInventory)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* ptr = stackalloc IntPtr[2];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(source);
-			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(itemInInventory);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(source);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(itemInInventory);
 			IntPtr exception;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_InternalTrigger_Private_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_InternalTrigger_Private_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(IL2CPP.il2cpp_object_unbox(result));
 		}

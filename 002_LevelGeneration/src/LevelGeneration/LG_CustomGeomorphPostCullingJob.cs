@@ -39,10 +39,10 @@ public class LG_CustomGeomorphPostCullingJob : LG_FactoryJob
     [CachedScanResults(RefRangeStart = 34063, RefRangeEnd = 34111, XrefRangeStart = 34063, XrefRangeEnd = 34111, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe LG_CustomGeomorphPostCullingJob(LevelGeneration.iLG_CustomGeomorphLogic customGeo) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_CustomGeomorphPostCullingJob>.NativeClassPtr))
     {
-        var objArray = stackalloc global::System.IntPtr[1];
+        var args = stackalloc global::System.IntPtr[1];
         // Null is allowed through as a zero pointer.
-        objArray[0] = IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)customGeo);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_iLG_CustomGeomorphLogic_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)objArray, out var exc);
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)customGeo);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_iLG_CustomGeomorphLogic_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         // Surfaces a native constructor failure as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

@@ -131,9 +131,9 @@ public class LG_DisinfectionStation : UnityEngine.MonoBehaviour
 		nint exc;
 		// The argument array holds one slot for the single reference argument; it lives on the
 		// stack only for the duration of the call.
-		nint* ptr = stackalloc nint[1];
-		*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(agent);
-		nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnProximityEnter_Private_Void_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		nint* args = stackalloc nint[1];
+		*args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(agent);
+		nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnProximityEnter_Private_Void_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -142,9 +142,9 @@ public class LG_DisinfectionStation : UnityEngine.MonoBehaviour
 	public unsafe void OnProximityExit(Player.PlayerAgent agent)
 	{
 		nint exc;
-		nint* ptr = stackalloc nint[1];
-		*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(agent);
-		nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnProximityExit_Private_Void_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		nint* args = stackalloc nint[1];
+		*args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(agent);
+		nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnProximityExit_Private_Void_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -178,9 +178,9 @@ public class LG_DisinfectionStation : UnityEngine.MonoBehaviour
 	public unsafe void OnInteractUpdateFromPlayer(Player.PlayerAgent interactingPlayer)
 	{
 		nint exc;
-		nint* ptr = stackalloc nint[1];
-		*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(interactingPlayer);
-		nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnInteractUpdateFromPlayer_Public_Void_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		nint* args = stackalloc nint[1];
+		*args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(interactingPlayer);
+		nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnInteractUpdateFromPlayer_Public_Void_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -240,9 +240,9 @@ public class LG_DisinfectionStation : UnityEngine.MonoBehaviour
 	public unsafe Il2CppSystem.Collections.Generic.List<string> _Setup_b__20_0(Il2CppSystem.Collections.Generic.List<string> defaultDetails)
 	{
 		nint exc;
-		nint* ptr = stackalloc nint[1];
-		*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(defaultDetails);
-		nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Setup_b__20_0_Private_List_1_String_List_1_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		nint* args = stackalloc nint[1];
+		*args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(defaultDetails);
+		nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Setup_b__20_0_Private_List_1_String_List_1_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		Il2CppSystem.Collections.Generic.List<string> result = ((num != 0) ? new Il2CppSystem.Collections.Generic.List<string>(num) : ((Il2CppSystem.Collections.Generic.List<string>)null));
 		return result;

@@ -173,11 +173,11 @@ public class LG_DistributePickUpItem : LG_DistributeItem
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
         // The method takes no arguments, so a single zeroed slot is passed as the argument array.
-        nint* intPtr = stackalloc nint[1];
-        *intPtr = 0;
+        nint* args = stackalloc nint[1];
+        *args = 0;
         // The virtual slot is looked up on the actual native object, so an override in a native
         // subclass runs instead of this class's body.
-        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ShouldBeRemoved_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ShouldBeRemoved_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         // A native exception is rethrown as a managed one before the result is unboxed, so a
         // failed call never returns a value.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -191,10 +191,10 @@ public class LG_DistributePickUpItem : LG_DistributeItem
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
-        nint* intPtr = stackalloc nint[1];
-        *intPtr = 0;
+        nint* args = stackalloc nint[1];
+        *args = 0;
         // Dispatches virtually like ShouldBeRemoved, so the native override decides reuse.
-        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AvailableToReuse_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AvailableToReuse_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }

@@ -77,13 +77,13 @@ namespace LevelGeneration
 		{
 			// The argument array follows the native constructor's parameter order, layer first and
 			// then zone. Swapping them would pass mismatched types.
-			IntPtr* ptr = stackalloc IntPtr[2];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(layer);
-			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(zone);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(layer);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(zone);
 			IntPtr exception;
 			// A new native object is allocated first, then the native constructor runs on it.
 			// Without this call its fields would keep default values.
-			IL2CPP.il2cpp_runtime_invoke(LG_Distribute_DumbwaitersPerZone.NativeMethodInfoPtr__ctor_Public_Void_LG_Layer_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IL2CPP.il2cpp_runtime_invoke(LG_Distribute_DumbwaitersPerZone.NativeMethodInfoPtr__ctor_Public_Void_LG_Layer_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -39,12 +39,12 @@ public class LG_DistributionSetup : LG_FactoryJob
     [CachedScanResults(RefRangeStart = 51142, RefRangeEnd = 51160, XrefRangeStart = 51142, XrefRangeEnd = 51160, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe LG_DistributionSetup(LevelGeneration.LG_Floor floor, LevelGeneration.LG_Layer layer) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_DistributionSetup>.NativeClassPtr))
     {
-        var objArray = stackalloc global::System.IntPtr[2];
+        var args = stackalloc global::System.IntPtr[2];
         // Argument slots follow the native parameter order: floor first, layer second. Swapping
         // them passes mismatched types.
-        objArray[0] = IL2CPP.Il2CppObjectBaseToPtr(floor);
-        objArray[1] = IL2CPP.Il2CppObjectBaseToPtr(layer);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_LG_Floor_LG_Layer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)objArray, out var exc);
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(floor);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(layer);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_LG_Floor_LG_Layer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         // A native constructor exception is raised here as a managed one.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

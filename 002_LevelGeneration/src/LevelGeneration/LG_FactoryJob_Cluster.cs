@@ -28,9 +28,9 @@ namespace LevelGeneration
 			IntPtr exception;
 			// The native invoke takes an array of argument pointers; one slot holds the zone, and
 			// a null zone is passed as a zero pointer rather than rejected here.
-			IntPtr* intPtr2 = stackalloc IntPtr[1];
-			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(zone);
-			IL2CPP.il2cpp_runtime_invoke(LG_SpecificChainedPuzzleSpawningJob.NativeMethodInfoPtr__ctor_Public_Void_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(zone);
+			IL2CPP.il2cpp_runtime_invoke(LG_SpecificChainedPuzzleSpawningJob.NativeMethodInfoPtr__ctor_Public_Void_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			// Turns a native exception reported through exception into a managed throw; without it a
 			// failed constructor would leave a half-built object silently.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -253,9 +253,9 @@ namespace LevelGeneration
 		{
 			IntPtr exception;
 			// Single argument slot carrying the zone pointer to the native constructor.
-			IntPtr* intPtr2 = stackalloc IntPtr[1];
-			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(zone);
-			IL2CPP.il2cpp_runtime_invoke(LG_SpecificTerminalSpawningJob.NativeMethodInfoPtr__ctor_Public_Void_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(zone);
+			IL2CPP.il2cpp_runtime_invoke(LG_SpecificTerminalSpawningJob.NativeMethodInfoPtr__ctor_Public_Void_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -40,10 +40,10 @@ namespace LevelGeneration
 		{
 			// A single argument slot holds the controller pointer. A null dc is passed on as a
 			// zero pointer, and any rejection surfaces as the exception raised below.
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(dc);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(dc);
 			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(LG_BuildBulkheadDoorControllerLogicJob.NativeMethodInfoPtr__ctor_Public_Void_LG_BulkheadDoorController_Core_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IL2CPP.il2cpp_runtime_invoke(LG_BuildBulkheadDoorControllerLogicJob.NativeMethodInfoPtr__ctor_Public_Void_LG_BulkheadDoorController_Core_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			// A failure in the native constructor is raised here, after the native object has
 			// already been allocated.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -113,12 +113,12 @@ namespace LevelGeneration
 		public unsafe LG_BuildPowerGeneratorLockJob(LG_SecurityDoor door) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_BuildPowerGeneratorLockJob>.NativeClassPtr))
 		{
 			// The door is the only argument and is passed as its native pointer.
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(door);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(door);
 			IntPtr exception;
 			// Invokes this class's own native constructor, not the base job's, on the newly
 			// allocated object.
-			IL2CPP.il2cpp_runtime_invoke(LG_BuildPowerGeneratorLockJob.NativeMethodInfoPtr__ctor_Public_Void_LG_SecurityDoor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IL2CPP.il2cpp_runtime_invoke(LG_BuildPowerGeneratorLockJob.NativeMethodInfoPtr__ctor_Public_Void_LG_SecurityDoor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

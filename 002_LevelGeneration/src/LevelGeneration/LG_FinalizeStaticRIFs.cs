@@ -89,12 +89,12 @@ namespace LevelGeneration
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_FinalizeStaticRIFs>.NativeClassPtr))
         {
             IntPtr exception = default(IntPtr);
-            IntPtr* ptr = stackalloc IntPtr[2];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(irf);
-            ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(area);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(irf);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(area);
             // The native constructor receives the two arguments in declaration order, feature
             // first and then area; swapping them would hand the wrong object types to the runtime.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_InstancedRenderFeature_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_InstancedRenderFeature_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // A native exception raised during construction is rethrown here as a managed
             // exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -105,11 +105,11 @@ namespace LevelGeneration
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_FinalizeStaticRIFs>.NativeClassPtr))
         {
             IntPtr exception = default(IntPtr);
-            IntPtr* ptr = stackalloc IntPtr[2];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(irf);
-            ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(zone);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(irf);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(zone);
             // Same order as the area overload: feature first, then zone.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_InstancedRenderFeature_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_InstancedRenderFeature_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -350,10 +350,10 @@ namespace LevelGeneration
 		{
 			// Native invoke takes arguments as an array of pointers. A single slot on the stack is
 			// enough, and it lives only for the duration of the call.
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(worldEvent);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(worldEvent);
 			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_AddWorldEventForFlushSetup_Public_Virtual_Final_New_Void_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_AddWorldEventForFlushSetup_Public_Virtual_Final_New_Void_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -361,12 +361,12 @@ namespace LevelGeneration
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 879809, XrefRangeEnd = 879810, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public override unsafe bool PlayerCanInteract(PlayerAgent source)
 		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(source);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(source);
 			IntPtr exception;
 			// Virtual lookup, as for InteractionMessage. Calling the base method pointer directly
 			// would ignore overrides.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_InteractWorldEventTrigger.NativeMethodInfoPtr_PlayerCanInteract_Public_Virtual_Boolean_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_InteractWorldEventTrigger.NativeMethodInfoPtr_PlayerCanInteract_Public_Virtual_Boolean_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 		}
@@ -375,11 +375,11 @@ namespace LevelGeneration
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 879810, XrefRangeEnd = 879814, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public override unsafe bool PlayerDoInteract(PlayerAgent source)
 		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(source);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(source);
 			IntPtr exception;
 			// Dispatched virtually for the same reason as PlayerCanInteract.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_InteractWorldEventTrigger.NativeMethodInfoPtr_PlayerDoInteract_Public_Virtual_Boolean_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_InteractWorldEventTrigger.NativeMethodInfoPtr_PlayerDoInteract_Public_Virtual_Boolean_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 		}
@@ -390,13 +390,13 @@ namespace LevelGeneration
 		{
 			// Two pointer slots. Their order must match the native parameter order of player, then
 			// item.
-			IntPtr* ptr = stackalloc IntPtr[2];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(source);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(source);
 			// A null item becomes a zero pointer, which is how a trigger without an item is
 			// expressed.
-			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(itemInInventory);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(itemInInventory);
 			IntPtr exception;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_Trigger_Public_Virtual_Final_New_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_Trigger_Public_Virtual_Final_New_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 		}
@@ -405,12 +405,12 @@ namespace LevelGeneration
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 879822, XrefRangeEnd = 879830, MetadataInitTokenRva = 41970152L, MetadataInitFlagRva = 52846774L)]
 		public virtual unsafe bool ResetTrigger(SNet_Player source, Item itemInInventory)
 		{
-			IntPtr* ptr = stackalloc IntPtr[2];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(source);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(source);
 			// Second argument slot: the item, or zero when no item is given.
-			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(itemInInventory);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(itemInInventory);
 			IntPtr exception;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_ResetTrigger_Public_Virtual_Final_New_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_ResetTrigger_Public_Virtual_Final_New_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 		}
@@ -419,12 +419,12 @@ namespace LevelGeneration
 		[CachedScanResults(RefRangeStart = 879848, RefRangeEnd = 879850, XrefRangeStart = 879839, XrefRangeEnd = 879848, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe bool InternalTrigger(SNet_Player source, Item itemInInventory)
 		{
-			IntPtr* ptr = stackalloc IntPtr[2];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(source);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(source);
 			// Argument order is player then item, matching the native signature.
-			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(itemInInventory);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(itemInInventory);
 			IntPtr exception;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_InternalTrigger_Private_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_InternalTrigger_Private_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 		}
@@ -500,12 +500,12 @@ namespace LevelGeneration
 			{
 				// The delegate is passed as a native pointer. A managed delegate must already be a
 				// native-backed Action to reach the native side.
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 				IntPtr exception;
 				// Setter result is ignored. Only a native exception, rethrown on the next line,
 				// signals failure.
-				IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_set_AttemptCarryItemInsert_Public_Virtual_Final_New_set_Void_Action_2_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_set_AttemptCarryItemInsert_Public_Virtual_Final_New_set_Void_Action_2_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -537,11 +537,11 @@ namespace LevelGeneration
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			set
 			{
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 				IntPtr exception;
 				// Native setter call. Failures surface only as a rethrown native exception.
-				IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_set_AttemptCarryItemRemove_Public_Virtual_Final_New_set_Void_Action_2_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_set_AttemptCarryItemRemove_Public_Virtual_Final_New_set_Void_Action_2_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -590,10 +590,10 @@ namespace LevelGeneration
 			set
 			{
 				// One slot holding the delegate pointer. Null clears the callback.
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 				IntPtr exception;
-				IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_iCarryItemInteractionTarget_set_OnInteractionSelected_Private_Virtual_Final_New_set_Void_Action_1_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_iCarryItemInteractionTarget_set_OnInteractionSelected_Private_Virtual_Final_New_set_Void_Action_1_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -602,12 +602,12 @@ namespace LevelGeneration
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 879850, XrefRangeEnd = 879860, MetadataInitTokenRva = 41970044L, MetadataInitFlagRva = 52846776L)]
 		public virtual unsafe void InsertCarryItem(SNet_Player player, Item itemInInventory)
 		{
-			IntPtr* ptr = stackalloc IntPtr[2];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(player);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(player);
 			// The item pointer goes in the second slot, after the player.
-			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(itemInInventory);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(itemInInventory);
 			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_InsertCarryItem_Public_Virtual_Final_New_Void_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_InsertCarryItem_Public_Virtual_Final_New_Void_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

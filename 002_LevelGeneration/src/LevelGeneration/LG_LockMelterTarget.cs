@@ -37,9 +37,9 @@ public class LG_LockMelterTarget : MonoBehaviour
     {
         // Runs the native parameterless constructor on the freshly allocated native object.
         nint exc = default(nint);
-        nint* intPtr = stackalloc nint[1];
-        *intPtr = 0;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        nint* args = stackalloc nint[1];
+        *args = 0;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -87,9 +87,9 @@ namespace LevelGeneration
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             var exception = new IntPtr();
-            IntPtr* intPtrPtr = stackalloc IntPtr[1];
-            *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr(worldEvent);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddWorldEventForFlushSetup_Public_Virtual_Final_New_Void_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)intPtrPtr, out exception);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(worldEvent);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddWorldEventForFlushSetup_Public_Virtual_Final_New_Void_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -101,10 +101,10 @@ namespace LevelGeneration
             var exception = new IntPtr();
             // Arguments are packed into a stack array in the order of the native signature: player
             // first, item second.
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) source);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) itemInInventory);
-            var methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_Public_Virtual_Final_New_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)intPtrPtr, out exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) source);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) itemInInventory);
+            var methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_Public_Virtual_Final_New_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns a boxed bool, so the result is unboxed and dereferenced;
             // this assumes the native method always returns a non-null box.
@@ -117,10 +117,10 @@ namespace LevelGeneration
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             var exception = new IntPtr();
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) source);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) itemInInventory);
-            var methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetTrigger_Public_Virtual_Final_New_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)intPtrPtr, out exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) source);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) itemInInventory);
+            var methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetTrigger_Public_Virtual_Final_New_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*) IL2CPP.il2cpp_object_unbox(methodPtr);
         }
@@ -131,10 +131,10 @@ namespace LevelGeneration
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             var exception = new IntPtr();
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) source);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) itemInInventory);
-            var methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InternalTrigger_Private_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)intPtrPtr, out exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) source);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) itemInInventory);
+            var methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InternalTrigger_Private_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*) IL2CPP.il2cpp_object_unbox(methodPtr);
         }
@@ -145,9 +145,9 @@ namespace LevelGeneration
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             var exception = new IntPtr();
-            IntPtr* intPtrPtr = stackalloc IntPtr[1];
-            *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) agent);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCamHoverEnter_Public_Virtual_Final_New_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)intPtrPtr, out exception);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) agent);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCamHoverEnter_Public_Virtual_Final_New_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -157,9 +157,9 @@ namespace LevelGeneration
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             var exception = new IntPtr();
-            IntPtr* intPtrPtr = stackalloc IntPtr[1];
-            *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) agent);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCamHoverExit_Public_Virtual_Final_New_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)intPtrPtr, out exception);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) agent);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCamHoverExit_Public_Virtual_Final_New_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -169,9 +169,9 @@ namespace LevelGeneration
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             var exception = new IntPtr();
-            IntPtr* intPtrPtr = stackalloc IntPtr[1];
-            *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) agent);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCamPressPrimary_Public_Virtual_Final_New_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)intPtrPtr, out exception);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) agent);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCamPressPrimary_Public_Virtual_Final_New_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -181,9 +181,9 @@ namespace LevelGeneration
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             var exception = new IntPtr();
-            IntPtr* intPtrPtr = stackalloc IntPtr[1];
-            *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) agent);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCamPressSecondary_Public_Virtual_Final_New_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)intPtrPtr, out exception);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) agent);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCamPressSecondary_Public_Virtual_Final_New_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

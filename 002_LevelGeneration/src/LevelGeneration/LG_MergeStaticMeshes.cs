@@ -27,9 +27,9 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 		IntPtr exception;
 		// One-slot argument array, because the native constructor takes a single LG_Area; a null
 		// area is passed as a zero pointer.
-		void** ptr = stackalloc void*[(int)(1 * IntPtr.Size)];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(area);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_MergeStaticMeshes.NativeMethodInfoPtr__ctor_Public_Void_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+		void** args = stackalloc void*[(int)(1 * IntPtr.Size)];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(area);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_MergeStaticMeshes.NativeMethodInfoPtr__ctor_Public_Void_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		// A native exception comes back through the out pointer and is rethrown here as a managed
 		// exception.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -56,11 +56,11 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 	public unsafe bool IsRendererExemptFromMerging(MeshRenderer renderer)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		void** ptr = stackalloc void*[(int)(1 * IntPtr.Size)];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(renderer);
+		void** args = stackalloc void*[(int)(1 * IntPtr.Size)];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(renderer);
 		IntPtr exception;
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(
-			NativeMethodInfoPtr_IsRendererExemptFromMerging_Private_Boolean_MeshRenderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+			NativeMethodInfoPtr_IsRendererExemptFromMerging_Private_Boolean_MeshRenderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native call returns a boxed bool, and unboxing yields a pointer to its value;
 		// reading it before the exception check would touch an invalid result.

@@ -23,9 +23,9 @@ public class LG_SetupAreaInstancing : LG_FactoryJob
     public unsafe LG_SetupAreaInstancing(LG_Area area) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_SetupAreaInstancing>.NativeClassPtr))
 	{
 		IntPtr exception;
-		void** ptr = stackalloc void*[(int)(1 * IntPtr.Size)];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(area);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_SetupAreaInstancing.NativeMethodInfoPtr__ctor_Public_Void_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+		void** args = stackalloc void*[(int)(1 * IntPtr.Size)];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(area);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_SetupAreaInstancing.NativeMethodInfoPtr__ctor_Public_Void_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -54,8 +54,8 @@ public class LG_TerminalUniqueCommandsSetupJob : LG_FactoryJob
         System.IntPtr exc = default(System.IntPtr);
         // The argument order must match the native signature: terminal first, placement data
         // second. A null argument is passed as a zero pointer.
-        void** ptr = stackalloc void*[2] { (void*)IL2CPP.Il2CppObjectBaseToPtr(terminal), (void*)IL2CPP.Il2CppObjectBaseToPtr(terminalPlacementData) };
-        System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(LG_TerminalUniqueCommandsSetupJob.NativeMethodInfoPtr__ctor_Public_Void_LG_ComputerTerminal_TerminalPlacementData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+        void** args = stackalloc void*[2] { (void*)IL2CPP.Il2CppObjectBaseToPtr(terminal), (void*)IL2CPP.Il2CppObjectBaseToPtr(terminalPlacementData) };
+        System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(LG_TerminalUniqueCommandsSetupJob.NativeMethodInfoPtr__ctor_Public_Void_LG_ComputerTerminal_TerminalPlacementData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -148,8 +148,8 @@ public class LG_VisualizeMeshDensity : LG_FactoryJob
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_VisualizeMeshDensity>.NativeClassPtr))
     {
         System.IntPtr exc = default(System.IntPtr);
-        void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(floor) };
-        System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(LG_VisualizeMeshDensity.NativeMethodInfoPtr__ctor_Public_Void_LG_Floor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+        void** args = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(floor) };
+        System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(LG_VisualizeMeshDensity.NativeMethodInfoPtr__ctor_Public_Void_LG_Floor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -161,8 +161,8 @@ public class LG_VisualizeMeshDensity : LG_FactoryJob
     public static unsafe float GetMeshSurfaceArea(Mesh mesh)
     {
         System.IntPtr exc = default(System.IntPtr);
-        void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(mesh) };
-        System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(LG_VisualizeMeshDensity.NativeMethodInfoPtr_GetMeshSurfaceArea_Private_Static_Single_Mesh_0, System.IntPtr.Zero, ptr, out exc);
+        void** args = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(mesh) };
+        System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(LG_VisualizeMeshDensity.NativeMethodInfoPtr_GetMeshSurfaceArea_Private_Static_Single_Mesh_0, System.IntPtr.Zero, args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The single result is unboxed from the boxed native float.
         return *(float*)(void*)IL2CPP.il2cpp_object_unbox(value);
@@ -177,8 +177,8 @@ public class LG_VisualizeMeshDensity : LG_FactoryJob
     public static unsafe void BuildFromRootObject(GameObject rootObject)
     {
         System.IntPtr exc = default(System.IntPtr);
-        void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(rootObject) };
-        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_VisualizeMeshDensity.NativeMethodInfoPtr_BuildFromRootObject_Public_Static_Void_GameObject_0, System.IntPtr.Zero, ptr, out exc);
+        void** args = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(rootObject) };
+        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_VisualizeMeshDensity.NativeMethodInfoPtr_BuildFromRootObject_Public_Static_Void_GameObject_0, System.IntPtr.Zero, args, out exc);
         // Rethrows any native exception; the method has no result to read.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

@@ -51,9 +51,9 @@ namespace LevelGeneration
 				IntPtr exception = default(IntPtr);
 				// Native invoke takes an array of argument pointers; one slot holds the object
 				// pointer of the value.
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(LG_WorldEventObject.NativeMethodInfoPtr_set_WorldEventComponents_Private_set_Void_Il2CppReferenceArray_1_IWorldEventComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IL2CPP.il2cpp_runtime_invoke(LG_WorldEventObject.NativeMethodInfoPtr_set_WorldEventComponents_Private_set_Void_Il2CppReferenceArray_1_IWorldEventComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -101,9 +101,9 @@ namespace LevelGeneration
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(LG_WorldEventObject.NativeMethodInfoPtr_set_ParentArea_Private_set_Void_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IL2CPP.il2cpp_runtime_invoke(LG_WorldEventObject.NativeMethodInfoPtr_set_ParentArea_Private_set_Void_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -114,9 +114,9 @@ namespace LevelGeneration
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(parentArea);
-			IL2CPP.il2cpp_runtime_invoke(LG_WorldEventObject.NativeMethodInfoPtr_Setup_Public_Virtual_Final_New_Void_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(parentArea);
+			IL2CPP.il2cpp_runtime_invoke(LG_WorldEventObject.NativeMethodInfoPtr_Setup_Public_Virtual_Final_New_Void_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

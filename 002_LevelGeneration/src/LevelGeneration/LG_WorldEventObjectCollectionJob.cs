@@ -49,9 +49,9 @@ public class LG_WorldEventObjectCollectionJob : LG_FactoryJob
 		IntPtr exception = default(IntPtr);
 		// One slot because the native constructor takes exactly one argument; a null zone is
 		// passed as a zero pointer, not rejected here.
-		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)zone);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref exception);
+		void** args = stackalloc void*[1];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)zone);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), args, ref exception);
 		// Native exceptions come back through the out pointer and are rethrown here, so the
 		// constructor fails instead of returning a half-built object.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -78,11 +78,11 @@ public class LG_WorldEventObjectCollectionJob : LG_FactoryJob
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception = default(IntPtr);
-		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)area);
+		void** args = stackalloc void*[1];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)area);
 		// Called by token directly, not virtually, so no native override of this private method is
 		// picked up.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GatherWorldEventObjectsFromArea_Private_Void_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GatherWorldEventObjectsFromArea_Private_Void_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -138,9 +138,9 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 			nint exception = default(nint);
 			// One argument slot on the stack holds the native string; a null value is passed to
 			// the runtime as a zero pointer.
-			nint* intPtr = stackalloc nint[1];
-			*intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TerminalUplinkIP_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			nint* args = stackalloc nint[1];
+			*args = IL2CPP.ManagedStringToIl2Cpp(value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TerminalUplinkIP_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		[CallerCount(8)]

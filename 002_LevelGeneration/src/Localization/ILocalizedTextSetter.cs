@@ -21,9 +21,9 @@ public partial class ILocalizedTextSetter : Il2CppObjectBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var exception = default(nint);
-        var intPtr = stackalloc nint[1];
-        *intPtr = IL2CPP.ManagedStringToIl2Cpp(text);
-        var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetText_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        var args = stackalloc nint[1];
+        *args = IL2CPP.ManagedStringToIl2Cpp(text);
+        var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetText_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // Native failures surface here as managed exceptions after the call returns.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

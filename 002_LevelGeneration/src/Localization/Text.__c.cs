@@ -44,9 +44,9 @@ public abstract partial class Text
 			// longer has a native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(item);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CleanUp_b__11_0_Internal_Boolean_ILocalizedTextUpdater_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(item);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CleanUp_b__11_0_Internal_Boolean_ILocalizedTextUpdater_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The bool comes back boxed and is unboxed here. A null result would be dereferenced.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);

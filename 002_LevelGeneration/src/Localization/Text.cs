@@ -84,11 +84,11 @@ public abstract partial class Text : Il2CppSystem.Object
 			IntPtr exc;
 			// The native invoke takes an array of pointers to arguments. A single stack slot holds
 			// the one reference argument, and it lives only as long as this call.
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppObjectBase);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppObjectBase);
 			// This setter is private on the native side. This wrapper still reaches it directly,
 			// skipping whatever SetTextLocalizationService does besides storing the value.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TextLocalizationService_Private_Static_set_Void_ITextLocalizationService_0, IntPtr.Zero, (void**)ptr, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TextLocalizationService_Private_Static_set_Void_ITextLocalizationService_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -98,10 +98,10 @@ public abstract partial class Text : Il2CppSystem.Object
 	public unsafe static void SetTextLocalizationService(ITextLocalizationService textLocalizationService)
 	{
 		IntPtr exc;
-		IntPtr* ptr = stackalloc IntPtr[1];
+		IntPtr* args = stackalloc IntPtr[1];
 		s_managedService = textLocalizationService;
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(textLocalizationService as Il2CppObjectBase);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTextLocalizationService_Public_Static_Void_ITextLocalizationService_0, IntPtr.Zero, (void**)ptr, out exc);
+		*args = IL2CPP.Il2CppObjectBaseToPtr(textLocalizationService as Il2CppObjectBase);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTextLocalizationService_Public_Static_Void_ITextLocalizationService_0, IntPtr.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

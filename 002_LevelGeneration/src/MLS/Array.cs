@@ -77,9 +77,9 @@ public class Array : global::Il2CppSystem.Object
 		IntPtr exception;
 		// The native invoke takes its arguments as an array of pointers. A single stack slot is
 		// enough for the one reference argument and is freed when the method returns.
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(desc);
-		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(global::MLS.Array.NativeMethodInfoPtr_Compile_Public_Boolean_MLSArrayDescriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(desc);
+		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(global::MLS.Array.NativeMethodInfoPtr_Compile_Public_Boolean_MLSArrayDescriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(returned);
 	}
@@ -90,9 +90,9 @@ public class Array : global::Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.ManagedStringToIl2Cpp(uniformName);
-		IL2CPP.il2cpp_runtime_invoke(global::MLS.Array.NativeMethodInfoPtr_Upload_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.ManagedStringToIl2Cpp(uniformName);
+		IL2CPP.il2cpp_runtime_invoke(global::MLS.Array.NativeMethodInfoPtr_Upload_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

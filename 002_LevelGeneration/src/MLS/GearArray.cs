@@ -64,9 +64,9 @@ public class GearArray : global::Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		// One stack slot holds the single pointer argument the native invoke expects.
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(desc);
-		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(global::MLS.GearArray.NativeMethodInfoPtr_Compile_Public_Boolean_MLSGearArrayDescriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(desc);
+		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(global::MLS.GearArray.NativeMethodInfoPtr_Compile_Public_Boolean_MLSGearArrayDescriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(returned);
 	}

@@ -139,9 +139,9 @@ public abstract class MaterialLayeringSystem : Il2CppSystem.Object
 		IntPtr exception;
 		// One argument slot for the single string parameter; the managed string is converted to a
 		// native string before the call.
-		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(path);
-		IL2CPP.il2cpp_runtime_invoke(MaterialLayeringSystem.NativeMethodInfoPtr_LoadLevel_Public_Static_Void_String_0, IntPtr.Zero, ptr, out exception);
+		void** args = stackalloc void*[1];
+		*args = (void*)IL2CPP.ManagedStringToIl2Cpp(path);
+		IL2CPP.il2cpp_runtime_invoke(MaterialLayeringSystem.NativeMethodInfoPtr_LoadLevel_Public_Static_Void_String_0, IntPtr.Zero, args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -383,9 +383,9 @@ namespace MachineTranslation
                 // argument marshalling.
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception;
-                IntPtr* intPtr = stackalloc IntPtr[1];
-                *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(asyncOperation);
-                IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GoogleCloudTranslator.__c__DisplayClass6_1.NativeMethodInfoPtr__TranslateText_b__0_Internal_Void_AsyncOperation_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(asyncOperation);
+                IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GoogleCloudTranslator.__c__DisplayClass6_1.NativeMethodInfoPtr__TranslateText_b__0_Internal_Void_AsyncOperation_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 // An exception thrown inside the native handler, for example by the callback,
                 // surfaces here on the managed side.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -580,10 +580,10 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Arguments go to il2cpp_runtime_invoke as an array of pointers, one slot per
             // parameter. A reference argument is passed as the object pointer itself.
-            IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(agent);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(agent);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__21_0_Internal_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__21_0_Internal_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -625,10 +625,10 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
     public unsafe void add_InteractionStarted(Il2CppSystem.Action<PlayerAgent> value)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(value);
         IntPtr exc;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_InteractionStarted_Public_add_Void_Action_1_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_InteractionStarted_Public_add_Void_Action_1_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 
         // The result pointer is unused because the method returns void, and only the exception is
         // checked.
@@ -643,10 +643,10 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
     public unsafe void remove_InteractionStarted(Il2CppSystem.Action<PlayerAgent> value)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(value);
         IntPtr exc;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_InteractionStarted_Public_rem_Void_Action_1_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_InteractionStarted_Public_rem_Void_Action_1_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -656,10 +656,10 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
     public unsafe void add_InteractionFinished(Il2CppSystem.Action value)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(value);
         IntPtr exc;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_InteractionFinished_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_InteractionFinished_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -669,10 +669,10 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
     public unsafe void remove_InteractionFinished(Il2CppSystem.Action value)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(value);
         IntPtr exc;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_InteractionFinished_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_InteractionFinished_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -688,10 +688,10 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
     {
         IntPtr exc;
         // One argument slot holds the agent pointer, and a null agent becomes zero.
-        IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(agent);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(agent);
 
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         // If the native constructor throws, the native object is already allocated but only partly
         // set up.
         Il2CppException.RaiseExceptionIfNecessary(exc);

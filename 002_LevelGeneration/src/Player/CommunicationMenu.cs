@@ -103,9 +103,9 @@ public class CommunicationMenu : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// There is one slot for the single delegate argument. It lives on the stack, so nothing is
 		// allocated per call.
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_CommunicationReceived_Public_add_Void_OnCommunicationReceived_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_CommunicationReceived_Public_add_Void_OnCommunicationReceived_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		// A native exception is recorded in exc and only surfaces as a managed exception on this
 		// line, after the call has returned.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -119,9 +119,9 @@ public class CommunicationMenu : Il2CppSystem.Object
 		// Removal should get the same native delegate that was added. A separately converted
 		// managed lambda is a different native object.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_CommunicationReceived_Public_rem_Void_OnCommunicationReceived_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_CommunicationReceived_Public_rem_Void_OnCommunicationReceived_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -155,9 +155,9 @@ public class CommunicationMenu : Il2CppSystem.Object
 	{
 		// The node goes in as its native pointer, and a null node is passed as zero.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_SelectionStatus_CommunicationNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_SelectionStatus_CommunicationNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// SelectionStatus comes back boxed and is read by unboxing, as the Enabled getter does.
 		return *(SelectionStatus*)IL2CPP.il2cpp_object_unbox(value2);
@@ -379,9 +379,9 @@ public class CommunicationMenu : Il2CppSystem.Object
 		public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(result);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

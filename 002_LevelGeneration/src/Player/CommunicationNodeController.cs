@@ -49,10 +49,10 @@ public class CommunicationNodeController : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The setter calls the native private setter rather than writing the backing field, so
             // any logic in that setter still runs.
-            nint* intPtr = stackalloc nint[1];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
+            nint* args = stackalloc nint[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(value);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CurrentNode_Private_set_Void_CommunicationNode_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out nint exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
@@ -64,10 +64,10 @@ public class CommunicationNodeController : Il2CppSystem.Object
     {
         // The single argument is passed as a one-element pointer array, as il2cpp_runtime_invoke
         // expects; Il2CppObjectBaseToPtr allows a null root to pass through as zero.
-        nint* intPtr = stackalloc nint[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(rootNode);
+        nint* args = stackalloc nint[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(rootNode);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_CommunicationNode_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out nint exception);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -90,10 +90,10 @@ public class CommunicationNodeController : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The candidate node is passed by pointer; null becomes a zero argument and how it is
         // handled is left to the native MoveNext.
-        nint* intPtr = stackalloc nint[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(node);
+        nint* args = stackalloc nint[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(node);
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_SelectionStatus_CommunicationNode_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out nint exception);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // MoveNext returns a boxed value type, so the result is unboxed and read as
         // SelectionStatus; this relies on the native call returning a non-null box.

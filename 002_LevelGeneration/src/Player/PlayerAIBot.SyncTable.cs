@@ -273,9 +273,9 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
                 System.IntPtr exception;
                 // One argument slot; passing null clears the ladder on the native side, if the
                 // native setter allows it.
-                System.IntPtr* intPtr2 = stackalloc System.IntPtr[1];
-                *intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_set_Ladder_Public_set_Void_LG_Ladder_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+                System.IntPtr* args = stackalloc System.IntPtr[1];
+                *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_set_Ladder_Public_set_Void_LG_Ladder_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -341,11 +341,11 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             set
             {
                 System.IntPtr exception;
-                System.IntPtr* intPtr2 = stackalloc System.IntPtr[1];
-                *intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+                System.IntPtr* args = stackalloc System.IntPtr[1];
+                *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
                 // The native setter runs, so any side effects it has are kept; writing m_leader
                 // directly would skip them.
-                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_set_Leader_Public_set_Void_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_set_Leader_Public_set_Void_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -358,11 +358,11 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         public unsafe void InitValues(Player.PlayerAgent agent)
         {
             System.IntPtr exception;
-            System.IntPtr* intPtr2 = stackalloc System.IntPtr[1];
-            *intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(agent);
+            System.IntPtr* args = stackalloc System.IntPtr[1];
+            *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(agent);
             // Forwards the agent to native code; null becomes a null pointer with no managed
             // check.
-            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_InitValues_Public_Void_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_InitValues_Public_Void_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

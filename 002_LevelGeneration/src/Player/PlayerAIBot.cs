@@ -248,12 +248,12 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     {
         System.IntPtr exception;
         // Two argument slots, filled in the native parameter order: agent first, then rootAction.
-        System.IntPtr* intPtr2 = stackalloc System.IntPtr[2];
-        *intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(agent);
+        System.IntPtr* args = stackalloc System.IntPtr[2];
+        *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(agent);
         // A null rootAction is passed through as a null pointer; only this bot itself is required
         // to be non-null.
-        intPtr2[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(rootAction);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_Setup_Public_Void_PlayerAgent_Descriptor_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(rootAction);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_Setup_Public_Void_PlayerAgent_Descriptor_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -308,9 +308,9 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         System.IntPtr exception;
         // Reference-type arguments are passed as their native object pointers, one slot per
         // parameter.
-        System.IntPtr* intPtr2 = stackalloc System.IntPtr[1];
-        *intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(desc);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_RemoveCollidingActions_Private_Void_Descriptor_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = stackalloc System.IntPtr[1];
+        *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(desc);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_RemoveCollidingActions_Private_Void_Descriptor_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -322,9 +322,9 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe bool IsActionAllowed(PlayerBotActionBase.Descriptor desc)
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = stackalloc System.IntPtr[1];
-        *intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(desc);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_IsActionAllowed_Public_Boolean_Descriptor_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = stackalloc System.IntPtr[1];
+        *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(desc);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_IsActionAllowed_Public_Boolean_Descriptor_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native call returns a boxed bool; unboxing reads it straight from native memory, so
         // the result must be unboxed before it is collected.
@@ -339,9 +339,9 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe bool IsActionForbidden(PlayerBotActionBase.Descriptor desc)
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = stackalloc System.IntPtr[1];
-        *intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(desc);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_IsActionForbidden_Public_Boolean_Descriptor_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = stackalloc System.IntPtr[1];
+        *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(desc);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_IsActionForbidden_Public_Boolean_Descriptor_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
@@ -354,11 +354,11 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe bool RequestAction(PlayerBotActionBase.Descriptor desc)
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = stackalloc System.IntPtr[1];
-        *intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(desc);
+        System.IntPtr* args = stackalloc System.IntPtr[1];
+        *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(desc);
         // Returns whatever the native side decides; the managed wrapper adds no check of its own
         // on the descriptor.
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_RequestAction_Public_Boolean_Descriptor_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_RequestAction_Public_Boolean_Descriptor_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
@@ -371,9 +371,9 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe void StartAction(PlayerBotActionBase.Descriptor desc)
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = stackalloc System.IntPtr[1];
-        *intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(desc);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_StartAction_Public_Void_Descriptor_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = stackalloc System.IntPtr[1];
+        *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(desc);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_StartAction_Public_Void_Descriptor_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -385,9 +385,9 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe void StopAction(PlayerBotActionBase.Descriptor desc)
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = stackalloc System.IntPtr[1];
-        *intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(desc);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_StopAction_Public_Void_Descriptor_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = stackalloc System.IntPtr[1];
+        *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(desc);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_StopAction_Public_Void_Descriptor_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -469,9 +469,9 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     {
         System.IntPtr exception;
         // A null item becomes a null native pointer and is passed on without checking here.
-        System.IntPtr* intPtr2 = stackalloc System.IntPtr[1];
-        *intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(item);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_AddDeployedItem_Public_Void_ItemEquippable_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = stackalloc System.IntPtr[1];
+        *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(item);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_AddDeployedItem_Public_Void_ItemEquippable_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -587,9 +587,9 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe bool TestFailureRetry(PlayerBotActionBase.Descriptor descBase)
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = stackalloc System.IntPtr[1];
-        *intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(descBase);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_TestFailureRetry_Public_Boolean_Descriptor_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = stackalloc System.IntPtr[1];
+        *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(descBase);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_TestFailureRetry_Public_Boolean_Descriptor_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
@@ -602,9 +602,9 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe void ReportFailure(PlayerBotActionBase.FailEntry entry)
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = stackalloc System.IntPtr[1];
-        *intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(entry);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_ReportFailure_Public_Void_FailEntry_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = stackalloc System.IntPtr[1];
+        *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(entry);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_ReportFailure_Public_Void_FailEntry_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -618,9 +618,9 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         System.IntPtr exception;
         // The struct is boxed before the call, so native writes go to the boxed copy; the caller's
         // ref variable is not updated by this wrapper.
-        System.IntPtr* intPtr2 = stackalloc System.IntPtr[1];
-        *intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_Capture_Public_Void_byref_pBotCaptureData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = stackalloc System.IntPtr[1];
+        *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_Capture_Public_Void_byref_pBotCaptureData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -633,9 +633,9 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     {
         System.IntPtr exception;
         // Same boxing as Capture: the native side reads a copy of data.
-        System.IntPtr* intPtr2 = stackalloc System.IntPtr[1];
-        *intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_OnSpawned_Public_Void_byref_pBotCaptureData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = stackalloc System.IntPtr[1];
+        *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_OnSpawned_Public_Void_byref_pBotCaptureData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

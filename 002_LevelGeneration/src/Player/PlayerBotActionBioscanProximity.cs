@@ -17,11 +17,11 @@ public class PlayerBotActionBioscanProximity : PlayerBotActionBase
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerBotActionBioscanProximity>.NativeClassPtr))
 	{
 		IntPtr exception = default(IntPtr);
-		IntPtr* intPtr2 = stackalloc IntPtr[1];
-		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(desc);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(desc);
 		// The single argument slot holds the descriptor's native pointer; a null descriptor is
 		// passed as a zero pointer and left for native code to handle.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		// Any managed exception thrown on the native side comes back through the out pointer and
 		// is rethrown here, so failures are not silently dropped.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -193,11 +193,11 @@ public class PlayerBotActionBioscanProximity : PlayerBotActionBase
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IntPtr* intPtr2 = stackalloc IntPtr[1];
-				*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 				// The setter runs native code, which may do more than write the field, unlike the
 				// raw m_bioscan setter.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Bioscan_Public_set_Void_CP_Bioscan_Core_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Bioscan_Public_set_Void_CP_Bioscan_Core_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -241,9 +241,9 @@ public class PlayerBotActionBioscanProximity : PlayerBotActionBase
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerBotActionBioscanProximity.Descriptor>.NativeClassPtr))
 		{
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr2 = stackalloc IntPtr[1];
-			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(bot);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(bot);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

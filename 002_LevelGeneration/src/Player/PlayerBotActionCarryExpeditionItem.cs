@@ -28,11 +28,11 @@ namespace Player
 			IntPtr exception;
 			// Argument block with one pointer slot per native parameter. A null desc is passed as
 			// a zero pointer rather than rejected here.
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(desc);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(desc);
 			// The native call reports failure through the out pointer instead of throwing. The
 			// next line must always follow it, or a native exception is silently dropped.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			// Turns a non-zero exception pointer from the native call into a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -195,9 +195,9 @@ namespace Player
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(descBase);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_OnCollectActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(descBase);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_OnCollectActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -207,9 +207,9 @@ namespace Player
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(descBase);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_OnHoldActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(descBase);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_OnHoldActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -499,9 +499,9 @@ namespace Player
 			public unsafe Descriptor(PlayerAIBot bot) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerBotActionCarryExpeditionItem.Descriptor>.NativeClassPtr))
 			{
 				IntPtr exception;
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(bot);
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.Descriptor.NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = IL2CPP.Il2CppObjectBaseToPtr(bot);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.Descriptor.NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 

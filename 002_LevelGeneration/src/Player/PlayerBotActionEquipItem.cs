@@ -80,11 +80,11 @@ public class PlayerBotActionEquipItem : PlayerBotActionBase
         public unsafe Descriptor(PlayerAIBot bot)
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Descriptor>.NativeClassPtr))
         {
-            IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(bot);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(bot);
             // The native constructor runs on the freshly allocated object; the bot pointer is its
             // single argument, and a null bot is passed through as zero.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
             // A managed exception is raised here if the native constructor threw, so a failed
             // construction never returns normally.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -236,11 +236,11 @@ public class PlayerBotActionEquipItem : PlayerBotActionBase
     public unsafe PlayerBotActionEquipItem(Descriptor desc)
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerBotActionEquipItem>.NativeClassPtr))
     {
-        IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(desc);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(desc);
         // Runs the native constructor taking the descriptor; the descriptor pointer goes in as the
         // only argument.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -73,9 +73,9 @@ public partial class PlayerBotActionGatherDeployables : PlayerBotActionBase
                 IntPtr exc = default(IntPtr);
                 // One-slot argument array holding the new item pointer; null clears the target on
                 // the native side.
-                void* obj = stackalloc void*[1];
-                *(IntPtr*)obj = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TargetItem_Public_set_Void_ItemEquippable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+                void* args = stackalloc void*[1];
+                *(IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(value);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TargetItem_Public_set_Void_ItemEquippable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -171,10 +171,10 @@ public partial class PlayerBotActionGatherDeployables : PlayerBotActionBase
         {
             // The bot's native pointer is passed as the only argument; a null bot is passed as
             // zero.
-            void* obj = stackalloc void*[1];
-            *(IntPtr*)obj = IL2CPP.Il2CppObjectBaseToPtr(bot);
+            void* args = stackalloc void*[1];
+            *(IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(bot);
             IntPtr exc = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -229,12 +229,12 @@ public partial class PlayerBotActionGatherDeployables : PlayerBotActionBase
 	{
 		// One-slot argument array holding the descriptor's native pointer; a null descriptor is
 		// passed as a zero pointer.
-		void* ptr = stackalloc void*[1];
-		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(desc);
+		void* args = stackalloc void*[1];
+		*(IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(desc);
 		IntPtr exception = default(IntPtr);
 		// The managed base constructor has already allocated the native object; this call runs the
 		// native constructor on it.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 		// A native exception is rethrown here as a managed one, so a failed native constructor
 		// surfaces to the caller.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -408,10 +408,10 @@ public partial class PlayerBotActionGatherDeployables : PlayerBotActionBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		// One-slot argument array for the event's descriptor; null is passed as a zero pointer.
-		void* ptr = stackalloc void*[1];
-		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(descBase);
+		void* args = stackalloc void*[1];
+		*(IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(descBase);
 		// Non-virtual call straight to this class's native handler.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTravelActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTravelActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

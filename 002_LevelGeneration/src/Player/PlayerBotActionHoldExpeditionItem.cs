@@ -29,11 +29,11 @@ namespace Player
             IntPtr exception;
             // Native invoke takes an array of argument pointers; one slot here because the
             // constructor has one parameter.
-            IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(desc);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(desc);
             // A null descriptor is passed on as a zero pointer rather than rejected, so any check
             // on it happens in native code.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionHoldExpeditionItem.NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionHoldExpeditionItem.NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // Turns a native exception into a managed one, so a failed call never returns as if it
             // had succeeded.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -193,9 +193,9 @@ namespace Player
             public unsafe Descriptor(PlayerAIBot bot) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerBotActionHoldExpeditionItem.Descriptor>.NativeClassPtr))
             {
                 IntPtr exception;
-                IntPtr* ptr = stackalloc IntPtr[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr(bot);
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionHoldExpeditionItem.Descriptor.NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = IL2CPP.Il2CppObjectBaseToPtr(bot);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionHoldExpeditionItem.Descriptor.NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -260,10 +260,10 @@ namespace Player
             public static unsafe bool Evaluate(PlayerAIBot bot, CarryItemPickup_Core Item)
             {
                 IntPtr exception;
-                IntPtr* ptr = stackalloc IntPtr[2];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr(bot);
-                *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(Item);
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionHoldExpeditionItem.Descriptor.NativeMethodInfoPtr_Evaluate_Public_Static_Boolean_PlayerAIBot_CarryItemPickup_Core_0, IntPtr.Zero, (void**)ptr, out exception);
+                IntPtr* args = stackalloc IntPtr[2];
+                *args = IL2CPP.Il2CppObjectBaseToPtr(bot);
+                *(args + 1) = IL2CPP.Il2CppObjectBaseToPtr(Item);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionHoldExpeditionItem.Descriptor.NativeMethodInfoPtr_Evaluate_Public_Static_Boolean_PlayerAIBot_CarryItemPickup_Core_0, IntPtr.Zero, (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }

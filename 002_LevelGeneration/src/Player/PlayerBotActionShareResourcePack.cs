@@ -197,8 +197,8 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
         IntPtr exc;
         // The native call takes its arguments as an array of pointers. This one slot holds the
         // descriptor's native object pointer.
-        void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(desc) };
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+        void** args = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(desc) };
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
         // Any exception thrown inside the native call comes back through exc and is raised here as
         // a managed exception. Nothing after this line runs when it does.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -363,8 +363,8 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
         IntPtr exc;
         // The argument is typed as the base descriptor. The native side receives it as-is, without
         // conversion to this class's Descriptor.
-        void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(descBase) };
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTravelActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+        void** args = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(descBase) };
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTravelActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -373,8 +373,8 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
     public unsafe void OnEquipActionEvent(PlayerBotActionBase.Descriptor descBase)
     {
         IntPtr exc;
-        void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(descBase) };
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEquipActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+        void** args = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(descBase) };
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEquipActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -383,8 +383,8 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
     public unsafe void OnLookActionEvent(PlayerBotActionBase.Descriptor descBase)
     {
         IntPtr exc;
-        void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(descBase) };
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLookActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+        void** args = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(descBase) };
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLookActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -496,8 +496,8 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(value) };
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Receiver_Public_set_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+                void** args = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(value) };
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Receiver_Public_set_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -508,8 +508,8 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Descriptor>.NativeClassPtr))
         {
             IntPtr exc;
-            void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(bot) };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+            void** args = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(bot) };
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -629,9 +629,9 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(descBase) };
+            void** args = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(descBase) };
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Test_Public_Virtual_Boolean_Descriptor_0),
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(result) != 0;
         }

@@ -251,10 +251,10 @@ public class PlayerBotActionTravel : PlayerBotActionBase
 			IntPtr exc = default(IntPtr);
 			// One argument slot, holding the bot pointer. A null bot is passed as a zero pointer
 			// and is not checked here.
-			void** ptr = stackalloc void*[1];
-			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(bot);
+			void** args = stackalloc void*[1];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(bot);
 			// The native constructor is called by its exact method pointer, not by virtual lookup.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			// A native exception is caught in exc and rethrown here as a managed exception.
 			// Callers see the failure only after the native call has returned.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -394,9 +394,9 @@ public class PlayerBotActionTravel : PlayerBotActionBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** ptr = stackalloc void*[1];
-			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(bot);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_Destroy_Public_Abstract_Virtual_New_Void_PlayerAIBot_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+			void** args = stackalloc void*[1];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(bot);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_Destroy_Public_Abstract_Virtual_New_Void_PlayerAIBot_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -511,9 +511,9 @@ public class PlayerBotActionTravel : PlayerBotActionBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** ptr = stackalloc void*[1];
-			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(bot);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_Destroy_Public_Virtual_Void_PlayerAIBot_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+			void** args = stackalloc void*[1];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(bot);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_Destroy_Public_Virtual_Void_PlayerAIBot_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -624,9 +624,9 @@ public class PlayerBotActionTravel : PlayerBotActionBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** ptr = stackalloc void*[1];
-			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(bot);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_Destroy_Public_Virtual_Void_PlayerAIBot_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+			void** args = stackalloc void*[1];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(bot);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_Destroy_Public_Virtual_Void_PlayerAIBot_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -849,9 +849,9 @@ public class PlayerBotActionTravel : PlayerBotActionBase
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerBotActionTravel>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(desc);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+		void** args = stackalloc void*[1];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(desc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -931,9 +931,9 @@ public class PlayerBotActionTravel : PlayerBotActionBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(corners);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateJourney_Private_Boolean_Il2CppStructArray_1_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+		void** args = stackalloc void*[1];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(corners);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateJourney_Private_Boolean_Il2CppStructArray_1_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -997,9 +997,9 @@ public class PlayerBotActionTravel : PlayerBotActionBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(descBase);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+		void** args = stackalloc void*[1];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(descBase);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -140,9 +140,9 @@ public class PlayerBotActionUseBioscan : PlayerBotActionBase
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Descriptor>.NativeClassPtr))
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(bot);
-			IL2CPP.il2cpp_runtime_invoke(Descriptor.NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(bot);
+			IL2CPP.il2cpp_runtime_invoke(Descriptor.NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exc);
 			// A native exception raised inside the constructor is rethrown here, leaving the
 			// allocated native object only partly set up.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -412,9 +412,9 @@ public class PlayerBotActionUseBioscan : PlayerBotActionBase
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerBotActionUseBioscan>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(desc);
-		IL2CPP.il2cpp_runtime_invoke(PlayerBotActionUseBioscan.NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(desc);
+		IL2CPP.il2cpp_runtime_invoke(PlayerBotActionUseBioscan.NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -522,9 +522,9 @@ public class PlayerBotActionUseBioscan : PlayerBotActionBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exc = default(IntPtr);
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(descBase);
-		IL2CPP.il2cpp_runtime_invoke(PlayerBotActionUseBioscan.NativeMethodInfoPtr_OnTravelActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(descBase);
+		IL2CPP.il2cpp_runtime_invoke(PlayerBotActionUseBioscan.NativeMethodInfoPtr_OnTravelActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

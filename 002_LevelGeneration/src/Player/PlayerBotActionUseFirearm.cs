@@ -176,9 +176,9 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		{
 			// Native arguments are passed as an array of pointers; one slot holds the bot's native
 			// pointer, or zero when bot is null.
-			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(bot);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(bot);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			// Any exception thrown inside the native constructor is rethrown here as a managed
 			// exception, after the native object was already allocated.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -529,11 +529,11 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 	{
 		// The descriptor is passed to the native constructor as the single argument; a null
 		// descriptor is sent as a zero pointer.
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(desc);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(desc);
 		// Runs the native constructor on the newly allocated object; any native exception is
 		// rethrown on the next line.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -654,11 +654,11 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 	{
 		// Confirms the wrapper has a native object before the argument array is built.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(descBase);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(descBase);
 		// Non-virtual native call; any exception it throws is rethrown as managed on the next
 		// line.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLookActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLookActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -667,9 +667,9 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 	public unsafe void OnReloadActionEvent(PlayerBotActionBase.Descriptor descBase)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(descBase);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnReloadActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(descBase);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnReloadActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -678,9 +678,9 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 	public unsafe void OnEquipActionEvent(PlayerBotActionBase.Descriptor descBase)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(descBase);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEquipActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(descBase);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEquipActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

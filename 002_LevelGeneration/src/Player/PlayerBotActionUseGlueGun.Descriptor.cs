@@ -116,9 +116,9 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Descriptor>.NativeClassPtr))
 		{
 			IntPtr value = default(IntPtr);
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)bot);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)bot);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 
@@ -139,9 +139,9 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 		public unsafe static bool Evaluate(PlayerAIBot bot)
 		{
 			IntPtr value = default(IntPtr);
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)bot);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Evaluate_Public_Static_Boolean_PlayerAIBot_0, IntPtr.Zero, (void**)ptr, ref value);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)bot);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Evaluate_Public_Static_Boolean_PlayerAIBot_0, IntPtr.Zero, (void**)args, ref value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}

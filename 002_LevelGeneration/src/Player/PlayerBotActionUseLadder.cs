@@ -30,12 +30,12 @@ public class PlayerBotActionUseLadder : PlayerBotActionBase
     {
       // One-slot argument array holding the descriptor pointer, as the native constructor takes
       // exactly one argument.
-      IntPtr* intPtrPtr1 = stackalloc IntPtr[1];
-      *intPtrPtr1 = IL2CPP.Il2CppObjectBaseToPtr(desc);
+      IntPtr* args = stackalloc IntPtr[1];
+      *args = IL2CPP.Il2CppObjectBaseToPtr(desc);
       IntPtr exc;
       // The native object is allocated by the chained constructor first; this call then runs the
       // game's own constructor on it with the descriptor.
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionUseLadder.NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr1, out exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionUseLadder.NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
       // Any managed exception thrown on the native side is rethrown here, so a failed construction
       // never returns silently.
       Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -235,10 +235,10 @@ public class PlayerBotActionUseLadder : PlayerBotActionBase
       public unsafe Descriptor(PlayerAIBot bot) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerBotActionUseLadder.Descriptor>.NativeClassPtr))
       {
         // One-slot argument array holding the bot pointer for the native descriptor constructor.
-        IntPtr* intPtrPtr1 = stackalloc IntPtr[1];
-        *intPtrPtr1 = IL2CPP.Il2CppObjectBaseToPtr(bot);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(bot);
         IntPtr exc;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionUseLadder.Descriptor.NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr1, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionUseLadder.Descriptor.NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
       }
 

@@ -59,12 +59,12 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 	public unsafe PlayerBotActionWalk(Player.PlayerBotActionWalk.Descriptor desc)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Player.PlayerBotActionWalk>.NativeClassPtr))
 	{
-		IntPtr* intPtrPtr = stackalloc IntPtr[1];
-		(*intPtrPtr) = IL2CPP.Il2CppObjectBaseToPtr(desc);
+		IntPtr* args = stackalloc IntPtr[1];
+		(*args) = IL2CPP.Il2CppObjectBaseToPtr(desc);
 		// The native constructor runs on memory already allocated by the chained pointer
 		// constructor. Any native exception comes back through exc and is rethrown on the next
 		// line, so a failed constructor leaves a wrapper around a half-built object.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -158,11 +158,11 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 	public unsafe void OnLookActionEvent(Player.PlayerBotActionBase.Descriptor descBase)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* intPtrPtr = stackalloc IntPtr[1];
-		(*intPtrPtr) = IL2CPP.Il2CppObjectBaseToPtr(descBase);
+		IntPtr* args = stackalloc IntPtr[1];
+		(*args) = IL2CPP.Il2CppObjectBaseToPtr(descBase);
 		// The argument is the base descriptor type, so any action's descriptor can be passed.
 		// Which events matter is decided natively.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLookActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLookActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -370,9 +370,9 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 		public unsafe Descriptor(PlayerAIBot bot)
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Player.PlayerBotActionWalk.Descriptor>.NativeClassPtr))
 		{
-			IntPtr* intPtrPtr = stackalloc IntPtr[1];
-			(*intPtrPtr) = IL2CPP.Il2CppObjectBaseToPtr(bot);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out var exc);
+			IntPtr* args = stackalloc IntPtr[1];
+			(*args) = IL2CPP.Il2CppObjectBaseToPtr(bot);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -76,9 +76,9 @@ namespace Player
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
             // One-slot argument array on the stack, matching the single parameter.
-            IntPtr* intPtrPtr = stackalloc IntPtr[1];
-            *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr(player);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerClosestNodeManager.NativeMethodInfoPtr_UpdatePlayer_Private_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out exception);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(player);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerClosestNodeManager.NativeMethodInfoPtr_UpdatePlayer_Private_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>

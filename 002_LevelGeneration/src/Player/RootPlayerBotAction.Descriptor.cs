@@ -24,9 +24,9 @@ public partial class RootPlayerBotAction
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RootPlayerBotAction.Descriptor>.NativeClassPtr))
 		{
 			nint exc;
-			nint* intPtr = stackalloc nint[1];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(bot);
-			nint result = IL2CPP.il2cpp_runtime_invoke(RootPlayerBotAction.Descriptor.NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+			nint* args = stackalloc nint[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(bot);
+			nint result = IL2CPP.il2cpp_runtime_invoke(RootPlayerBotAction.Descriptor.NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

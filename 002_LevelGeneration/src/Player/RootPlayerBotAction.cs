@@ -753,9 +753,9 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		// Arguments are passed as an array of pointers, and for a reference argument each slot is
 		// the object's native pointer. A null desc passes a zero pointer rather than throwing
 		// here.
-		nint* intPtr = stackalloc nint[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(desc);
-		nint result = IL2CPP.il2cpp_runtime_invoke(RootPlayerBotAction.NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		nint* args = stackalloc nint[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(desc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(RootPlayerBotAction.NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		// A native exception comes back through exc and is rethrown here as a managed exception,
 		// so a failed constructor never returns normally.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -799,13 +799,13 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	public static unsafe bool CompareActionPrios(PlayerBotActionBase.Descriptor newCandidate, PlayerBotActionBase.Descriptor currentBest)
 	{
 		nint exc;
-		nint* intPtr = stackalloc nint[2];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(newCandidate);
+		nint* args = stackalloc nint[2];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(newCandidate);
 		// The second argument slot holds currentBest. The order must match the native signature:
 		// newCandidate first, then currentBest.
-		ref nint reference = ref intPtr[1];
+		ref nint reference = ref args[1];
 		reference = IL2CPP.Il2CppObjectBaseToPtr(currentBest);
-		nint result = IL2CPP.il2cpp_runtime_invoke(RootPlayerBotAction.NativeMethodInfoPtr_CompareActionPrios_Protected_Static_Boolean_Descriptor_Descriptor_0, nint.Zero, (void**)intPtr, out exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(RootPlayerBotAction.NativeMethodInfoPtr_CompareActionPrios_Protected_Static_Boolean_Descriptor_Descriptor_0, nint.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The boxed bool result is unboxed. The outcome of the priority comparison is decided
 		// natively.
@@ -817,9 +817,9 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	public unsafe void StartAction(PlayerBotActionBase.Descriptor actionDesc)
 	{
 		nint exc;
-		nint* intPtr = stackalloc nint[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(actionDesc);
-		nint result = IL2CPP.il2cpp_runtime_invoke(RootPlayerBotAction.NativeMethodInfoPtr_StartAction_Protected_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		nint* args = stackalloc nint[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(actionDesc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(RootPlayerBotAction.NativeMethodInfoPtr_StartAction_Protected_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -884,9 +884,9 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	public unsafe void OnUseEnemyScannerActionEvent(PlayerBotActionBase.Descriptor descBase)
 	{
 		nint exc;
-		nint* intPtr = stackalloc nint[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(descBase);
-		nint result = IL2CPP.il2cpp_runtime_invoke(RootPlayerBotAction.NativeMethodInfoPtr_OnUseEnemyScannerActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		nint* args = stackalloc nint[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(descBase);
+		nint result = IL2CPP.il2cpp_runtime_invoke(RootPlayerBotAction.NativeMethodInfoPtr_OnUseEnemyScannerActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -895,9 +895,9 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	public unsafe void OnUnlockActionEvent(PlayerBotActionBase.Descriptor descBase)
 	{
 		nint exc;
-		nint* intPtr = stackalloc nint[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(descBase);
-		nint result = IL2CPP.il2cpp_runtime_invoke(RootPlayerBotAction.NativeMethodInfoPtr_OnUnlockActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		nint* args = stackalloc nint[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(descBase);
+		nint result = IL2CPP.il2cpp_runtime_invoke(RootPlayerBotAction.NativeMethodInfoPtr_OnUnlockActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

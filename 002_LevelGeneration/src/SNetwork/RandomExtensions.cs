@@ -32,11 +32,11 @@ public static class RandomExtensions
 	public unsafe static uint NextSubSeed(this Il2CppSystem.Random random)
 	{
 		System.IntPtr exc;
-		System.IntPtr* ptr = stackalloc System.IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(random);
+		System.IntPtr* args = stackalloc System.IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(random);
 		// A static method is invoked with a zero instance; the single argument slot holds the
 		// random source's native pointer, which is zero when it is null.
-		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NextSubSeed_Public_Static_UInt32_Random_0, System.IntPtr.Zero, (void**)ptr, out exc);
+		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NextSubSeed_Public_Static_UInt32_Random_0, System.IntPtr.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The result comes back boxed and is unboxed to read the raw value.
 		return *(uint*)IL2CPP.il2cpp_object_unbox(result);
@@ -47,9 +47,9 @@ public static class RandomExtensions
 	public unsafe static float NextFloat(this Il2CppSystem.Random random)
 	{
 		System.IntPtr exc;
-		System.IntPtr* ptr = stackalloc System.IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(random);
-		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NextFloat_Public_Static_Single_Random_0, System.IntPtr.Zero, (void**)ptr, out exc);
+		System.IntPtr* args = stackalloc System.IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(random);
+		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NextFloat_Public_Static_Single_Random_0, System.IntPtr.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(float*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -60,12 +60,12 @@ public static class RandomExtensions
 	{
 		System.IntPtr exc;
 		// Two slots, in the native parameter order: random source first, then the array.
-		System.IntPtr* ptr = stackalloc System.IntPtr[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(random);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(array);
+		System.IntPtr* args = stackalloc System.IntPtr[2];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(random);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(array);
 		// Uses the per-T pointer from the generic store; this store's Pointer is never assigned
 		// here, so it keeps its default value.
-		IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ShuffleArray_Public_Static_Void_Random_Il2CppArrayBase_1_T_0<T>.Pointer, System.IntPtr.Zero, (void**)ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ShuffleArray_Public_Static_Void_Random_Il2CppArrayBase_1_T_0<T>.Pointer, System.IntPtr.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

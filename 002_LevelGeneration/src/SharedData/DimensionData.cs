@@ -461,11 +461,11 @@ public partial class DimensionData : Il2CppSystem.Object
 			// the single value argument. A string is a reference type, so the slot holds the
 			// native string object itself rather than the address of a value. Stack memory stays
 			// valid until this setter returns, which covers the synchronous invoke.
-			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.ManagedStringToIl2Cpp(value);
 			// The return value is ignored because the setter returns void. Only the exception slot
 			// carries information back.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DimensionGeomorph_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DimensionGeomorph_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			// A native exception is rethrown here as a managed one. The assignment then counts as
 			// failed, even though the native string was already created.
 			Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -117,9 +117,9 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
         nint exception;
         // One slot per native argument. A null obj becomes a zero pointer, and what happens then
         // is decided by the native method.
-        nint* intPtr = stackalloc nint[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(obj);
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveObject_Public_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        nint* args = stackalloc nint[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(obj);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveObject_Public_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -129,9 +129,9 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception;
-        nint* intPtr = stackalloc nint[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(obj);
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveStaticObject_Public_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        nint* args = stackalloc nint[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(obj);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveStaticObject_Public_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -141,9 +141,9 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception;
-        nint* intPtr = stackalloc nint[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(obj);
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveDynamicObject_Public_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        nint* args = stackalloc nint[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(obj);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveDynamicObject_Public_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -154,9 +154,9 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
         nint exception;
         // Static native method: the instance pointer passed below is zero and the cell is the only
         // argument.
-        nint* intPtr = stackalloc nint[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(cell);
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProximityTypeMaskFromCellObjects_Private_Static_UInt32_Cell_0, (nint)0, (void**)intPtr, out exception);
+        nint* args = stackalloc nint[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(cell);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProximityTypeMaskFromCellObjects_Private_Static_UInt32_Cell_0, (nint)0, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The mask comes back boxed as a uint and is unboxed before it is returned.
         return *(uint*)IL2CPP.il2cpp_object_unbox(result);
@@ -167,9 +167,9 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
     public unsafe static void LogInfo(string text)
     {
         nint exception;
-        nint* intPtr = stackalloc nint[1];
-        *intPtr = IL2CPP.ManagedStringToIl2Cpp(text);
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogInfo_Private_Static_Void_String_0, (nint)0, (void**)intPtr, out exception);
+        nint* args = stackalloc nint[1];
+        *args = IL2CPP.ManagedStringToIl2Cpp(text);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogInfo_Private_Static_Void_String_0, (nint)0, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -178,9 +178,9 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
     public unsafe static void LogError(string text)
     {
         nint exception;
-        nint* intPtr = stackalloc nint[1];
-        *intPtr = IL2CPP.ManagedStringToIl2Cpp(text);
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogError_Private_Static_Void_String_0, (nint)0, (void**)intPtr, out exception);
+        nint* args = stackalloc nint[1];
+        *args = IL2CPP.ManagedStringToIl2Cpp(text);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogError_Private_Static_Void_String_0, (nint)0, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -68,9 +68,9 @@ public class PlayerRevived : Il2CppSystem.Object, global::GameEvent.iGameEventLi
 			IntPtr exc;
 			// GameEventData is passed by unboxing it. The native call expects a pointer to the
 			// value's data, not to the boxed object.
-			IntPtr* intPtr2 = stackalloc IntPtr[1];
-			*intPtr2= IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GameEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exc);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args= IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GameEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			// Any exception thrown on the native side is rethrown here as a managed exception, so
 			// a failed native constructor does not pass silently.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -123,11 +123,11 @@ public class PlayerRevived : Il2CppSystem.Object, global::GameEvent.iGameEventLi
 		// Calling this first makes a released wrapper fail before any argument is prepared.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
 		// The call goes to the native method, so the native implementation handles the event, not
 		// any managed override.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGameEvent_Public_Virtual_Final_New_Void_GameEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGameEvent_Public_Virtual_Final_New_Void_GameEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

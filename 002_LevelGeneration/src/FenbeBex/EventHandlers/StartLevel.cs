@@ -118,9 +118,9 @@ public class StartLevel : Il2CppSystem.Object, global::GameEvent.iGameEventListe
 			IntPtr exc;
 			// One slot is enough because the native constructor takes a single argument, the
 			// unboxed GameEventData.
-			IntPtr* intPtr2 = stackalloc IntPtr[1];
-			*intPtr2= IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GameEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exc);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args= IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GameEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			// A native exception raised during construction surfaces here. The wrapper object has
 			// already been allocated by then.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -177,9 +177,9 @@ public class StartLevel : Il2CppSystem.Object, global::GameEvent.iGameEventListe
 		// unboxed.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGameEvent_Public_Virtual_Final_New_Void_GameEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGameEvent_Public_Virtual_Final_New_Void_GameEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		// An exception thrown by the native event handler is rethrown here, so callers see handler
 		// failures.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
