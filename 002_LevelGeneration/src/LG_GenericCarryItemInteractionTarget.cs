@@ -55,7 +55,7 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
             // Every native call reports a thrown native exception through exception instead of throwing.
             // The next line turns that into a managed exception, so it must stay straight after
             // the invoke.
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_set_OnInteractionSelected_Public_Virtual_Final_New_set_Void_Action_1_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_set_OnInteractionSelected_Public_Virtual_Final_New_set_Void_Action_1_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(3)]
@@ -142,7 +142,7 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
             IntPtr exception;
             IntPtr* args = stackalloc IntPtr[1];
             *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_set_AttemptCarryItemInsert_Public_Virtual_Final_New_set_Void_Action_2_SNet_Player_Item_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_set_AttemptCarryItemInsert_Public_Virtual_Final_New_set_Void_Action_2_SNet_Player_Item_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(9)]
@@ -177,7 +177,7 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
             IntPtr exception;
             IntPtr* args = stackalloc IntPtr[1];
             *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_set_AttemptCarryItemRemove_Public_Virtual_Final_New_set_Void_Action_2_SNet_Player_Item_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_set_AttemptCarryItemRemove_Public_Virtual_Final_New_set_Void_Action_2_SNet_Player_Item_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(6)]

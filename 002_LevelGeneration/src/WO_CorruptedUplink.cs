@@ -87,7 +87,7 @@ public class WO_CorruptedUplink : WardenObjective
 			// one reference argument.
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WO_CorruptedUplink.NativeMethodInfoPtr_set_SourceTerminal_Private_set_Void_LG_ComputerTerminal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WO_CorruptedUplink.NativeMethodInfoPtr_set_SourceTerminal_Private_set_Void_LG_ComputerTerminal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}

@@ -93,11 +93,11 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
     get
     {
       IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TooltipInfo_Public_Virtual_Final_New_get_TooltipInfo_0, intPtr, null, out var exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TooltipInfo_Public_Virtual_Final_New_get_TooltipInfo_0, intPtr, null, out var exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The result is wrapped directly without a null check or unboxing, so it refers to the
       // object the runtime returned.
-      return new TooltipInfo(obj);
+      return new TooltipInfo(result);
     }
     set
     {

@@ -342,7 +342,7 @@ namespace GameData
 				IntPtr exception = IntPtr.Zero;
 				void** args = stackalloc void*[1];
 				*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_Conditions_Public_set_Void_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_Conditions_Public_set_Void_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -377,7 +377,7 @@ namespace GameData
 				*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 				// The native setter receives a pointer to the list; the list is not copied, so
 				// later edits to it through any wrapper are seen by this block.
-				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_RandomConditions_Public_set_Void_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_RandomConditions_Public_set_Void_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -410,7 +410,7 @@ namespace GameData
 				IntPtr exception = IntPtr.Zero;
 				void** args = stackalloc void*[1];
 				*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_Effects_Public_set_Void_List_1_BoosterImplantEffectInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_Effects_Public_set_Void_List_1_BoosterImplantEffectInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -446,7 +446,7 @@ namespace GameData
 				IntPtr exception = IntPtr.Zero;
 				void** args = stackalloc void*[1];
 				*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_RandomEffects_Public_set_Void_List_1_List_1_BoosterImplantEffectInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_set_RandomEffects_Public_set_Void_List_1_List_1_BoosterImplantEffectInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}

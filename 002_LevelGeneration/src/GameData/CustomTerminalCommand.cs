@@ -89,7 +89,7 @@ namespace GameData
                 IntPtr exception;
                 IntPtr* args = stackalloc IntPtr[(int)(uint)1];
                 *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_set_PostCommandOutputs_Public_set_Void_List_1_TerminalOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_set_PostCommandOutputs_Public_set_Void_List_1_TerminalOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -127,7 +127,7 @@ namespace GameData
                 IntPtr exception;
                 IntPtr* args = stackalloc IntPtr[(int)(uint)1];
                 *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_set_CommandEvents_Public_set_Void_List_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_set_CommandEvents_Public_set_Void_List_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 

@@ -76,7 +76,7 @@ public class GameDataBlockWrapperStripped<T> : Il2CppSystem.Object where T : Gam
 			// pointer.
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Headers_Public_set_Void_List_1_GameDataBlockListHeader_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ppObjectHandle);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Headers_Public_set_Void_List_1_GameDataBlockListHeader_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ppObjectHandle);
 			// A native exception thrown by the setter is rethrown here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(ppObjectHandle);
 		}
@@ -115,7 +115,7 @@ public class GameDataBlockWrapperStripped<T> : Il2CppSystem.Object where T : Gam
 			IntPtr ppObjectHandle;
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OrderOfBlocks_Public_set_Void_List_1_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ppObjectHandle);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OrderOfBlocks_Public_set_Void_List_1_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ppObjectHandle);
 			Il2CppException.RaiseExceptionIfNecessary(ppObjectHandle);
 		}
 	}

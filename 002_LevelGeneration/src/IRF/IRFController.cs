@@ -117,7 +117,7 @@ public class IRFController : Il2CppSystem.Object
             IntPtr exc;
             nint* args = stackalloc nint[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-            nint r = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Material_Private_set_Void_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Material_Private_set_Void_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -159,7 +159,7 @@ public class IRFController : Il2CppSystem.Object
             IntPtr exc;
             nint* args = stackalloc nint[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-            nint r = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Materials_Private_set_Void_Il2CppReferenceArray_1_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Materials_Private_set_Void_Il2CppReferenceArray_1_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }

@@ -275,7 +275,7 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
                 // native setter allows it.
                 System.IntPtr* args = stackalloc System.IntPtr[1];
                 *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_set_Ladder_Public_set_Void_LG_Ladder_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_set_Ladder_Public_set_Void_LG_Ladder_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -345,7 +345,7 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
                 *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
                 // The native setter runs, so any side effects it has are kept; writing m_leader
                 // directly would skip them.
-                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_set_Leader_Public_set_Void_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_set_Leader_Public_set_Void_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }

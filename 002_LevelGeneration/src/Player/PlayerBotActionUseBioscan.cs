@@ -111,9 +111,9 @@ public class PlayerBotActionUseBioscan : PlayerBotActionBase
 				IntPtr exc = default(IntPtr);
 				// The single argument slot lives on the stack and holds the native pointer of the
 				// value; a null value is passed as a zero pointer rather than rejected here.
-				IntPtr* intPtr = stackalloc IntPtr[1];
-				*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(Descriptor.NativeMethodInfoPtr_set_Bioscan_Public_set_Void_CP_Bioscan_Core_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out exc);
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IL2CPP.il2cpp_runtime_invoke(Descriptor.NativeMethodInfoPtr_set_Bioscan_Public_set_Void_CP_Bioscan_Core_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
