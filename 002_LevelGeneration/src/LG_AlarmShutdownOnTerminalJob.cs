@@ -43,13 +43,13 @@ public class LG_AlarmShutdownOnTerminalJob : LG_FactoryJob
 		IntPtr exc;
 		// The native invoke takes an array of argument pointers in parameter order: door, layer,
 		// then zone selection data.
-		void** ptr = stackalloc void*[3];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(securityDoor);
-		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(layer);
-		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(terminalZoneSelectionData);
+		void** args = stackalloc void*[3];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(securityDoor);
+		args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(layer);
+		args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(terminalZoneSelectionData);
 		// The native object is allocated by the chained constructor first, and only then is the
 		// native constructor run on it.
-		IL2CPP.il2cpp_runtime_invoke(LG_AlarmShutdownOnTerminalJob.NativeMethodInfoPtr__ctor_Public_Void_LG_SecurityDoor_LG_Layer_TerminalZoneSelectionData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(LG_AlarmShutdownOnTerminalJob.NativeMethodInfoPtr__ctor_Public_Void_LG_SecurityDoor_LG_Layer_TerminalZoneSelectionData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		// A native exception comes back through exc and is rethrown here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -113,8 +113,8 @@ public class LG_AlarmShutdownOnTerminalJob : LG_FactoryJob
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// The method is resolved virtually on the live object, so a native subclass override of
 		// Build runs instead of this class's method.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_AlarmShutdownOnTerminalJob.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_AlarmShutdownOnTerminalJob.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native bool comes back boxed and has to be unboxed before it is read.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -188,8 +188,8 @@ public class LG_AlarmShutdownOnTerminalJob : LG_FactoryJob
 		public unsafe void _Build_b__0()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_runtime_invoke(LG_AlarmShutdownOnTerminalJob.__c__DisplayClass4_0.NativeMethodInfoPtr__Build_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(LG_AlarmShutdownOnTerminalJob.__c__DisplayClass4_0.NativeMethodInfoPtr__Build_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeFieldInfoPtr_terminal;
@@ -207,10 +207,10 @@ public class LG_AlarmShutdownOnTerminalJob : LG_FactoryJob
 	{
 		IntPtr exc;
 		// Arguments in order: terminal, then source zone.
-		void** ptr = stackalloc void*[2];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(terminal);
-		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(sourceZone);
-		IL2CPP.il2cpp_runtime_invoke(LG_AlarmShutdownOnTerminalJob.NativeMethodInfoPtr_AddDeactivateAlarmCommand_Private_Static_Void_LG_ComputerTerminal_LG_Zone_0, IntPtr.Zero, ptr, out exc);
+		void** args = stackalloc void*[2];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(terminal);
+		args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(sourceZone);
+		IL2CPP.il2cpp_runtime_invoke(LG_AlarmShutdownOnTerminalJob.NativeMethodInfoPtr_AddDeactivateAlarmCommand_Private_Static_Void_LG_ComputerTerminal_LG_Zone_0, IntPtr.Zero, args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -26,11 +26,11 @@ public class PlayerEnemyCollision : MonoBehaviour
             // or its native object is gone, so the call below never receives a null instance.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MoveSpeedModifier_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MoveSpeedModifier_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native getter returns a boxed float, so the result has to be unboxed and read
             // through a float pointer.
-            return *(float*)IL2CPP.il2cpp_object_unbox(num);
+            return *(float*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -39,10 +39,10 @@ public class PlayerEnemyCollision : MonoBehaviour
     public unsafe void Setup(PlayerAgent owner)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(owner);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(owner);
         IntPtr exception;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
         // Any managed exception raised on the native side is rethrown here, so a failing native
         // call never returns silently.
         Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -258,12 +258,12 @@ public class XRayRenderer : MonoBehaviour
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XRayRenderer.NativeMethodInfoPtr_get_bounds_Public_get_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(XRayRenderer.NativeMethodInfoPtr_get_bounds_Public_get_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native getter returns a boxed Bounds. The exception check runs first, so the
             // unbox never happens on a failed call.
-            return *(Bounds*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(Bounds*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -839,12 +839,12 @@ public class XRayRenderer : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The argument array has one slot per parameter. A reference argument is passed as its
         // native object pointer.
-        IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(camera);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(camera);
         IntPtr exc;
         // The slot array is passed as void** in parameter order. Adding a parameter to the native
         // method means adding a slot here.
-        IL2CPP.il2cpp_runtime_invoke(XRayRenderer.NativeMethodInfoPtr_Cull_Public_Void_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(XRayRenderer.NativeMethodInfoPtr_Cull_Public_Void_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -997,9 +997,9 @@ public class XRayRenderer : MonoBehaviour
             [CachedScanResults(RefRangeStart = 53621, RefRangeEnd = 53622, XrefRangeStart = 53621, XrefRangeEnd = 53622, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                IntPtr intPtr;
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(XRayRenderer.DataStruct.NativeMethodInfoPtr_get_stride_Public_Static_get_Int32_0, IntPtr.Zero, null, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr exception;
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(XRayRenderer.DataStruct.NativeMethodInfoPtr_get_stride_Public_Static_get_Int32_0, IntPtr.Zero, null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The call returns a boxed int, and unboxing gives a pointer to its payload, which
                 // is read here.
                 return *(int*)((void*)IL2CPP.il2cpp_object_unbox(value));

@@ -109,19 +109,19 @@ namespace BoosterImplants
 				// pointer is gone fails here, before anything is passed to the runtime. The same
 				// pattern repeats in every instance member below.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
+				IntPtr exception;
 				// Getters take no arguments, so the argument array is null. The out pointer
 				// receives any native exception and must be checked before the result is used.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_Player_Public_get_SNet_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_Player_Public_get_SNet_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				// Turns a pending native exception into a managed throw. This must run before the
 				// returned pointer is touched, because on failure that pointer does not hold a
 				// valid object.
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				SNetwork.SNet_Player snet_Player;
 				// A zero pointer becomes a managed null instead of a wrapper around address zero.
 				// Callers must therefore handle a null player, for example before the state is
 				// bound to one.
-				if (intPtr2 == IntPtr.Zero)
+				if (result == IntPtr.Zero)
 				{
 					snet_Player = null;
 				}
@@ -130,7 +130,7 @@ namespace BoosterImplants
 					// A new wrapper is created on every read, so two reads give two distinct
 					// managed objects that point at the same native player. Compare them by their
 					// native pointer, not by reference.
-					snet_Player = new SNetwork.SNet_Player(intPtr2);
+					snet_Player = new SNetwork.SNet_Player(result);
 				}
 				return snet_Player;
 			}
@@ -147,17 +147,17 @@ namespace BoosterImplants
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_PlayerAgent_Public_get_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_PlayerAgent_Public_get_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Player.PlayerAgent playerAgent;
-				if (intPtr2 == IntPtr.Zero)
+				if (result == IntPtr.Zero)
 				{
 					playerAgent = null;
 				}
 				else
 				{
-					playerAgent = new Player.PlayerAgent(intPtr2);
+					playerAgent = new Player.PlayerAgent(result);
 				}
 				return playerAgent;
 			}
@@ -173,17 +173,17 @@ namespace BoosterImplants
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_ConditionMap_Public_get_Dictionary_2_BoosterCondition_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_ConditionMap_Public_get_Dictionary_2_BoosterCondition_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Collections.Generic.Dictionary<BoosterCondition, bool> dictionary;
-				if (intPtr2 == IntPtr.Zero)
+				if (result == IntPtr.Zero)
 				{
 					dictionary = null;
 				}
 				else
 				{
-					dictionary = new Il2CppSystem.Collections.Generic.Dictionary<BoosterCondition, bool>(intPtr2);
+					dictionary = new Il2CppSystem.Collections.Generic.Dictionary<BoosterCondition, bool>(result);
 				}
 				return dictionary;
 			}
@@ -200,17 +200,17 @@ namespace BoosterImplants
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_BoosterImplantDatas_Public_get_Il2CppReferenceArray_1_pBoosterImplantData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_BoosterImplantDatas_Public_get_Il2CppReferenceArray_1_pBoosterImplantData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppReferenceArray<pBoosterImplantData> il2CppReferenceArray;
-				if (intPtr2 == IntPtr.Zero)
+				if (result == IntPtr.Zero)
 				{
 					il2CppReferenceArray = null;
 				}
 				else
 				{
-					il2CppReferenceArray = new Il2CppReferenceArray<pBoosterImplantData>(intPtr2);
+					il2CppReferenceArray = new Il2CppReferenceArray<pBoosterImplantData>(result);
 				}
 				return il2CppReferenceArray;
 			}
@@ -227,17 +227,17 @@ namespace BoosterImplants
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_BoosterImplants_Public_get_Il2CppReferenceArray_1_BoosterImplantInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_BoosterImplants_Public_get_Il2CppReferenceArray_1_BoosterImplantInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppReferenceArray<BoosterImplantInstance> il2CppReferenceArray;
-				if (intPtr2 == IntPtr.Zero)
+				if (result == IntPtr.Zero)
 				{
 					il2CppReferenceArray = null;
 				}
 				else
 				{
-					il2CppReferenceArray = new Il2CppReferenceArray<BoosterImplantInstance>(intPtr2);
+					il2CppReferenceArray = new Il2CppReferenceArray<BoosterImplantInstance>(result);
 				}
 				return il2CppReferenceArray;
 			}
@@ -255,12 +255,12 @@ namespace BoosterImplants
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_SlotIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_SlotIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Reads exactly four bytes from the unboxed payload. Changing the target type here
 				// without matching the native return type would read the wrong number of bytes.
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -274,11 +274,11 @@ namespace BoosterImplants
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_IsEnabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_get_IsEnabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A bool is unboxed as a single byte. Any nonzero byte reads as true.
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -291,9 +291,9 @@ namespace BoosterImplants
 		public unsafe void Update()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -305,9 +305,9 @@ namespace BoosterImplants
 		public unsafe void ClearAllImplantModifiers()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_ClearAllImplantModifiers_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_ClearAllImplantModifiers_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -364,13 +364,13 @@ namespace BoosterImplants
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Single-slot argument block on the stack. The slot order must match the native
 			// parameter list, which here has one entry.
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(implants);
-			IntPtr intPtr;
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(implants);
+			IntPtr exception;
 			// Instance call: this object's pointer goes in as the receiver, and the argument block
 			// holds the array pointer.
-			IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_SetBoosterImplants_Public_Void_Il2CppReferenceArray_1_BoosterImplantInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_SetBoosterImplants_Public_Void_Il2CppReferenceArray_1_BoosterImplantInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(2)]
@@ -383,23 +383,23 @@ namespace BoosterImplants
 			{
 				implantDatas = new Il2CppReferenceArray<pBoosterImplantData>(0L);
 			}
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(implantDatas);
-			IntPtr intPtr;
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(implantDatas);
+			IntPtr exception;
 			// Static call: the receiver is IntPtr.Zero. Passing an object pointer here would not
 			// make it an instance call.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_CreateBoosterImplantInstances_Public_Static_Il2CppReferenceArray_1_BoosterImplantInstance_Il2CppReferenceArray_1_pBoosterImplantData_0, IntPtr.Zero, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_CreateBoosterImplantInstances_Public_Static_Il2CppReferenceArray_1_BoosterImplantInstance_Il2CppReferenceArray_1_pBoosterImplantData_0, IntPtr.Zero, (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			Il2CppReferenceArray<BoosterImplantInstance> il2CppReferenceArray;
 			// The factory's result can still be null if the native side returns zero, even though
 			// the input was never null.
-			if (intPtr2 == IntPtr.Zero)
+			if (result == IntPtr.Zero)
 			{
 				il2CppReferenceArray = null;
 			}
 			else
 			{
-				il2CppReferenceArray = new Il2CppReferenceArray<BoosterImplantInstance>(intPtr2);
+				il2CppReferenceArray = new Il2CppReferenceArray<BoosterImplantInstance>(result);
 			}
 			return il2CppReferenceArray;
 		}
@@ -414,26 +414,26 @@ namespace BoosterImplants
 				implantDatas = new Il2CppReferenceArray<pBoosterImplantData>(0L);
 			}
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(implantDatas);
-			IntPtr intPtr;
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(implantDatas);
+			IntPtr exception;
 			// Forwards the data array to the native setter. Whether native code keeps or copies it
 			// is decided there.
-			IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_SetBoosterImplantDatas_Public_Void_Il2CppReferenceArray_1_pBoosterImplantData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_SetBoosterImplantDatas_Public_Void_Il2CppReferenceArray_1_pBoosterImplantData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(2)]
 		[CachedScanResults(RefRangeStart = 842252, RefRangeEnd = 842254, XrefRangeStart = 842243, XrefRangeEnd = 842252, MetadataInitTokenRva = 42002692L, MetadataInitFlagRva = 52848698L)]
 		public static unsafe Il2CppStructArray<BoosterCondition> GetAllConditions()
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			// Static call with no arguments. The receiver and the argument block are both zero or
 			// null.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_GetAllConditions_Public_Static_Il2CppStructArray_1_BoosterCondition_0, IntPtr.Zero, (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_GetAllConditions_Public_Static_Il2CppStructArray_1_BoosterCondition_0, IntPtr.Zero, (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			Il2CppStructArray<BoosterCondition> il2CppStructArray;
-			if (intPtr2 == IntPtr.Zero)
+			if (result == IntPtr.Zero)
 			{
 				il2CppStructArray = null;
 			}
@@ -441,7 +441,7 @@ namespace BoosterImplants
 			{
 				// The struct array wrapper views native memory. Its elements are value copies when
 				// read, so editing one element that was read out does not write back.
-				il2CppStructArray = new Il2CppStructArray<BoosterCondition>(intPtr2);
+				il2CppStructArray = new Il2CppStructArray<BoosterCondition>(result);
 			}
 			return il2CppStructArray;
 		}
@@ -450,18 +450,18 @@ namespace BoosterImplants
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 842254, XrefRangeEnd = 842263, MetadataInitTokenRva = 42002724L, MetadataInitFlagRva = 52848699L)]
 		public static unsafe Il2CppStructArray<AgentModifier> GetAllEffects()
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			// Same static no-argument pattern as GetAllConditions.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_GetAllEffects_Public_Static_Il2CppStructArray_1_AgentModifier_0, IntPtr.Zero, (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_GetAllEffects_Public_Static_Il2CppStructArray_1_AgentModifier_0, IntPtr.Zero, (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			Il2CppStructArray<AgentModifier> il2CppStructArray;
-			if (intPtr2 == IntPtr.Zero)
+			if (result == IntPtr.Zero)
 			{
 				il2CppStructArray = null;
 			}
 			else
 			{
-				il2CppStructArray = new Il2CppStructArray<AgentModifier>(intPtr2);
+				il2CppStructArray = new Il2CppStructArray<AgentModifier>(result);
 			}
 			return il2CppStructArray;
 		}
@@ -474,14 +474,14 @@ namespace BoosterImplants
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 842266, XrefRangeEnd = 842271, MetadataInitTokenRva = 42002916L, MetadataInitFlagRva = 52848701L)]
 		public static unsafe bool IsInBioScan(Player.PlayerAgent owner)
 		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(owner);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_IsInBioScan_Private_Static_Boolean_PlayerAgent_0, IntPtr.Zero, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(owner);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_IsInBioScan_Private_Static_Boolean_PlayerAgent_0, IntPtr.Zero, (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A boolean result is unboxed from the returned object. No zero check is made on that
 			// object before the dereference.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -492,12 +492,12 @@ namespace BoosterImplants
 		[CachedScanResults(RefRangeStart = 842334, RefRangeEnd = 842335, XrefRangeStart = 842306, XrefRangeEnd = 842334, MetadataInitTokenRva = 42002964L, MetadataInitFlagRva = 52848705L)]
 		public static unsafe bool IsLastManStanding(Player.PlayerAgent owner)
 		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(owner);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_IsLastManStanding_Private_Static_Boolean_PlayerAgent_0, IntPtr.Zero, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(owner);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_IsLastManStanding_Private_Static_Boolean_PlayerAgent_0, IntPtr.Zero, (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -507,12 +507,12 @@ namespace BoosterImplants
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 842360, XrefRangeEnd = 842364, MetadataInitTokenRva = 42002736L, MetadataInitFlagRva = 52848707L)]
 		public static unsafe bool HasFlashlightOn(Player.PlayerAgent owner)
 		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(owner);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_HasFlashlightOn_Private_Static_Boolean_PlayerAgent_0, IntPtr.Zero, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(owner);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_HasFlashlightOn_Private_Static_Boolean_PlayerAgent_0, IntPtr.Zero, (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -522,12 +522,12 @@ namespace BoosterImplants
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 842368, XrefRangeEnd = 842373, MetadataInitTokenRva = 42002788L, MetadataInitFlagRva = 52848709L)]
 		public static unsafe bool HasFullHealth(Player.PlayerAgent owner)
 		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(owner);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_HasFullHealth_Private_Static_Boolean_PlayerAgent_0, IntPtr.Zero, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(owner);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr_HasFullHealth_Private_Static_Boolean_PlayerAgent_0, IntPtr.Zero, (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -539,10 +539,10 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_1()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_1_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_1_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -553,10 +553,10 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_2()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_2_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_2_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -567,10 +567,10 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_3()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_3_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_3_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -581,10 +581,10 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_4()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_4_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_4_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -595,10 +595,10 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_5()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_5_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_5_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -609,10 +609,10 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_6()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_6_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_6_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -623,10 +623,10 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_7()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_7_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_7_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -637,10 +637,10 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_8()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_8_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_8_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -651,10 +651,10 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_9()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_9_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_9_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -665,10 +665,10 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_10()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_10_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_10_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -679,10 +679,10 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_11()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_11_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_11_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -693,10 +693,10 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_12()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_12_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_12_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -707,10 +707,10 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_13()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_13_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_13_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -721,10 +721,10 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_14()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_14_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_14_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -735,10 +735,10 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_15()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_15_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_15_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -749,10 +749,10 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_16()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_16_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_16_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -763,10 +763,10 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_17()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_17_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_17_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -777,10 +777,10 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_18()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_18_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_18_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -791,10 +791,10 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_19()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_19_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_19_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -805,10 +805,10 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_20()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_20_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_20_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -819,10 +819,10 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_21()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_21_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_21_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -833,10 +833,10 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_22()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_22_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_22_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -847,10 +847,10 @@ namespace BoosterImplants
 		public unsafe bool __ctor_b__27_23()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_23_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.NativeMethodInfoPtr___ctor_b__27_23_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -1281,11 +1281,11 @@ namespace BoosterImplants
 			[CachedScanResults(RefRangeStart = 11806, RefRangeEnd = 14198, XrefRangeStart = 11806, XrefRangeEnd = 14198, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerBoosterImplantState.__c>.NativeClassPtr))
 			{
-				IntPtr intPtr;
+				IntPtr exception;
 				// Only the native constructor runs here; allocation already happened in the
 				// chained constructor call.
-				IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			/// <summary>
@@ -1297,10 +1297,10 @@ namespace BoosterImplants
 			public unsafe bool __ctor_b__27_0()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.__c.NativeMethodInfoPtr___ctor_b__27_0_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				IntPtr exception;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.__c.NativeMethodInfoPtr___ctor_b__27_0_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			/// <summary>
@@ -1311,10 +1311,10 @@ namespace BoosterImplants
 			public unsafe bool __ctor_b__27_24()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.__c.NativeMethodInfoPtr___ctor_b__27_24_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				IntPtr exception;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.__c.NativeMethodInfoPtr___ctor_b__27_24_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			/// <summary>
@@ -1325,10 +1325,10 @@ namespace BoosterImplants
 			public unsafe bool __ctor_b__27_25()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.__c.NativeMethodInfoPtr___ctor_b__27_25_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				IntPtr exception;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.__c.NativeMethodInfoPtr___ctor_b__27_25_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			/// <summary>
@@ -1339,10 +1339,10 @@ namespace BoosterImplants
 			public unsafe bool __ctor_b__27_26()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.__c.NativeMethodInfoPtr___ctor_b__27_26_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				IntPtr exception;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBoosterImplantState.__c.NativeMethodInfoPtr___ctor_b__27_26_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			static __c()

@@ -54,16 +54,16 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = (IntPtr)0;
+			IntPtr exception = (IntPtr)0;
 			void** ptr2 = null;
 			// A getter takes no arguments, so a null argument array is passed.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Condition_Public_get_BoosterCondition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
-			// A native exception is stored in ptr rather than thrown, and is raised here as a
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Condition_Public_get_BoosterCondition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			// A native exception is stored in exception rather than thrown, and is raised here as a
 			// managed exception.
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native getter returns the enum boxed, so the value is read out of the unboxed
 			// data.
-			return *(BoosterCondition*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(BoosterCondition*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -73,24 +73,24 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = (IntPtr)0;
+			IntPtr exception = (IntPtr)0;
 			void** ptr2 = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PublicShortName_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PublicShortName_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Wraps the boxed LocalizedText the native getter returned; the wrapper refers to that
 			// box, not to the field.
-			return new LocalizedText(intPtr);
+			return new LocalizedText(result);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = (IntPtr)0;
-			void** ptr2 = stackalloc void*[1];
-			*ptr2 = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PublicShortName_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr exception = (IntPtr)0;
+			void** args = stackalloc void*[1];
+			*args = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PublicShortName_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 
@@ -100,22 +100,22 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = (IntPtr)0;
+			IntPtr exception = (IntPtr)0;
 			void** ptr2 = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PublicName_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
-			return new LocalizedText(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PublicName_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return new LocalizedText(result);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 767327, XrefRangeEnd = 767328, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = (IntPtr)0;
-			void** ptr2 = stackalloc void*[1];
-			*ptr2 = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PublicName_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr exception = (IntPtr)0;
+			void** args = stackalloc void*[1];
+			*args = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PublicName_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 
@@ -125,22 +125,22 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = (IntPtr)0;
+			IntPtr exception = (IntPtr)0;
 			void** ptr2 = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Description_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
-			return new LocalizedText(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Description_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return new LocalizedText(result);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 767328, XrefRangeEnd = 767329, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = (IntPtr)0;
-			void** ptr2 = stackalloc void*[1];
-			*ptr2 = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Description_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr exception = (IntPtr)0;
+			void** args = stackalloc void*[1];
+			*args = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Description_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 
@@ -151,23 +151,23 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = (IntPtr)0;
+			IntPtr exception = (IntPtr)0;
 			void** ptr2 = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IconPath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IconPath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A null native string converts to null.
-			return IL2CPP.Il2CppStringToManaged(intPtr);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = (IntPtr)0;
-			void** ptr2 = stackalloc void*[1];
-			*ptr2 = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IconPath_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr exception = (IntPtr)0;
+			void** args = stackalloc void*[1];
+			*args = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IconPath_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 
@@ -176,21 +176,21 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 	public unsafe BoosterImplantConditionDataBlock()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BoosterImplantConditionDataBlock>.NativeClassPtr))
 	{
-		IntPtr ptr = (IntPtr)0;
+		IntPtr exception = (IntPtr)0;
 		void** ptr2 = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 767334, XrefRangeEnd = 767346, MetadataInitTokenRva = 41964068L, MetadataInitFlagRva = 52847849L)]
 	public unsafe static void Setup()
 	{
-		IntPtr ptr = (IntPtr)0;
+		IntPtr exception = (IntPtr)0;
 		void** ptr2 = null;
 		// Setup is static, so no instance pointer is passed.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Static_Void_0, (IntPtr)0, ptr2, ref ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Static_Void_0, (IntPtr)0, ptr2, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static BoosterImplantConditionDataBlock()

@@ -24,29 +24,29 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 	/// </summary>
 	public unsafe LG_MergeStaticMeshes(LG_Area area) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_MergeStaticMeshes>.NativeClassPtr))
 	{
-		IntPtr obj;
+		IntPtr exception;
 		// One-slot argument array, because the native constructor takes a single LG_Area; a null
 		// area is passed as a zero pointer.
-		void** ptr = stackalloc void*[(int)(1 * IntPtr.Size)];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(area);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_MergeStaticMeshes.NativeMethodInfoPtr__ctor_Public_Void_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out obj);
+		void** args = stackalloc void*[(int)(1 * IntPtr.Size)];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(area);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_MergeStaticMeshes.NativeMethodInfoPtr__ctor_Public_Void_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		// A native exception comes back through the out pointer and is rethrown here as a managed
 		// exception.
-		Il2CppException.RaiseExceptionIfNecessary(obj);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	public unsafe override string GetName()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr exception;
 		// Resolved through the object's virtual table, so an override in a native subclass is the
 		// one that runs.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
-			IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_MergeStaticMeshes.NativeMethodInfoPtr_GetName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(
+			IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_MergeStaticMeshes.NativeMethodInfoPtr_GetName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Converts the returned native string into a managed string.
-		return IL2CPP.Il2CppStringToManaged(intPtr2);
+		return IL2CPP.Il2CppStringToManaged(result);
 	}
 
 	/// <summary>
@@ -56,15 +56,15 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 	public unsafe bool IsRendererExemptFromMerging(MeshRenderer renderer)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		void** ptr = stackalloc void*[(int)(1 * IntPtr.Size)];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(renderer);
-		IntPtr obj;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(
-			NativeMethodInfoPtr_IsRendererExemptFromMerging_Private_Boolean_MeshRenderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out obj);
-		Il2CppException.RaiseExceptionIfNecessary(obj);
+		void** args = stackalloc void*[(int)(1 * IntPtr.Size)];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(renderer);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(
+			NativeMethodInfoPtr_IsRendererExemptFromMerging_Private_Boolean_MeshRenderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native call returns a boxed bool, and unboxing yields a pointer to its value;
 		// reading it before the exception check would touch an invalid result.
-		return *(bool*)(void*)(IL2CPP.il2cpp_object_unbox(intPtr));
+		return *(bool*)(void*)(IL2CPP.il2cpp_object_unbox(result));
 	}
 
 	/// <summary>
@@ -74,12 +74,12 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 	public unsafe override bool Build()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
-			IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_MergeStaticMeshes.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(
+			IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_MergeStaticMeshes.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return *(bool*)(void*)(IL2CPP.il2cpp_object_unbox(intPtr2));
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return *(bool*)(void*)(IL2CPP.il2cpp_object_unbox(result));
 	}
 
 	/// <summary>
@@ -184,10 +184,10 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 	{
 		public unsafe MergeGroup() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_MergeStaticMeshes.MergeGroup>.NativeClassPtr))
 		{
-			IntPtr obj;
+			IntPtr exception;
 			void** value = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_MergeStaticMeshes.MergeGroup.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, out obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_MergeStaticMeshes.MergeGroup.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		static MergeGroup()

@@ -22,22 +22,22 @@ public class LG_SetupAreaInstancing : LG_FactoryJob
     /// </summary>
     public unsafe LG_SetupAreaInstancing(LG_Area area) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_SetupAreaInstancing>.NativeClassPtr))
 	{
-		IntPtr obj;
-		void** ptr = stackalloc void*[(int)(1 * IntPtr.Size)];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(area);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_SetupAreaInstancing.NativeMethodInfoPtr__ctor_Public_Void_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out obj);
-		Il2CppException.RaiseExceptionIfNecessary(obj);
+		IntPtr exception;
+		void** args = stackalloc void*[(int)(1 * IntPtr.Size)];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(area);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_SetupAreaInstancing.NativeMethodInfoPtr__ctor_Public_Void_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	public unsafe override string GetName()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
-			IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_SetupAreaInstancing.NativeMethodInfoPtr_GetName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(
+			IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_SetupAreaInstancing.NativeMethodInfoPtr_GetName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return IL2CPP.Il2CppStringToManaged(intPtr2);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return IL2CPP.Il2CppStringToManaged(result);
 	}
 
 	/// <summary>
@@ -47,12 +47,12 @@ public class LG_SetupAreaInstancing : LG_FactoryJob
 	public unsafe override bool Build()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
-			IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_SetupAreaInstancing.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		IntPtr exception;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(
+			IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_SetupAreaInstancing.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return *(bool*)(void*)(IL2CPP.il2cpp_object_unbox(intPtr2));
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return *(bool*)(void*)(IL2CPP.il2cpp_object_unbox(result));
 	}
 
 	/// <summary>

@@ -197,8 +197,8 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
         IntPtr exc;
         // The native call takes its arguments as an array of pointers. This one slot holds the
         // descriptor's native object pointer.
-        void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(desc) };
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+        void** args = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(desc) };
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
         // Any exception thrown inside the native call comes back through exc and is raised here as
         // a managed exception. Nothing after this line runs when it does.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -214,12 +214,12 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
         IntPtr exc;
         // The method is resolved through the object's own vtable, so a native subclass override of
         // Update runs instead of this class's body.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0),
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0),
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The runtime returns the bool boxed. Unboxing gives a pointer to its single byte, and any
         // nonzero byte counts as true.
-        return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
+        return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(result) != 0;
     }
 
     [CallerCount(0)]
@@ -267,11 +267,11 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindDestinationPosition_Private_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindDestinationPosition_Private_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The Vector3 is copied out of the boxed result. Changing the returned value does not
         // touch native state.
-        return *(Vector3*)IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     [CallerCount(1)]
@@ -280,9 +280,9 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerifyReceiver_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerifyReceiver_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
+        return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(result) != 0;
     }
 
     [CallerCount(0)]
@@ -300,9 +300,9 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateEquipAction_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateEquipAction_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
+        return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(result) != 0;
     }
 
     [CallerCount(0)]
@@ -329,9 +329,9 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerifyDestinationPosition_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerifyDestinationPosition_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
+        return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(result) != 0;
     }
 
     [CallerCount(0)]
@@ -340,9 +340,9 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerifyCurrentPosition_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerifyCurrentPosition_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
+        return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(result) != 0;
     }
 
     [CallerCount(0)]
@@ -351,9 +351,9 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerifyItem_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerifyItem_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
+        return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(result) != 0;
     }
 
     [CallerCount(0)]
@@ -363,8 +363,8 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
         IntPtr exc;
         // The argument is typed as the base descriptor. The native side receives it as-is, without
         // conversion to this class's Descriptor.
-        void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(descBase) };
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTravelActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+        void** args = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(descBase) };
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTravelActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -373,8 +373,8 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
     public unsafe void OnEquipActionEvent(PlayerBotActionBase.Descriptor descBase)
     {
         IntPtr exc;
-        void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(descBase) };
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEquipActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+        void** args = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(descBase) };
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEquipActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -383,8 +383,8 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
     public unsafe void OnLookActionEvent(PlayerBotActionBase.Descriptor descBase)
     {
         IntPtr exc;
-        void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(descBase) };
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLookActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+        void** args = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(descBase) };
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLookActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -496,8 +496,8 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(value) };
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Receiver_Public_set_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+                void** args = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(value) };
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Receiver_Public_set_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -508,8 +508,8 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Descriptor>.NativeClassPtr))
         {
             IntPtr exc;
-            void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(bot) };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+            void** args = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(bot) };
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -629,11 +629,11 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(descBase) };
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Test_Public_Virtual_Boolean_Descriptor_0),
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+            void** args = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(descBase) };
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Test_Public_Virtual_Boolean_Descriptor_0),
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
+            return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(result) != 0;
         }
 
         static FailEntry()
