@@ -21,12 +21,12 @@ public class Dam_EnemyDamageLimb_Custom : Dam_EnemyDamageLimb
             // Throws on a null native pointer before the virtual lookup, which uses the
             // non-checking variant.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint result;
+            nint exception;
             nint* args = null;
             // Resolves the override through the object's own vtable, so a subclass in native code
             // still gets its own implementation.
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_DestructionType_Public_Virtual_get_eLimbDestructionType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out result);
-            Il2CppException.RaiseExceptionIfNecessary(result);
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_DestructionType_Public_Virtual_get_eLimbDestructionType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The invoke returns a boxed enum; unboxing yields a pointer to the raw value, read
             // here as the enum type.
             return *(eLimbDestructionType*)IL2CPP.il2cpp_object_unbox(ret);
@@ -73,10 +73,10 @@ public class Dam_EnemyDamageLimb_Custom : Dam_EnemyDamageLimb
     public unsafe Dam_EnemyDamageLimb_Custom()
       : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Dam_EnemyDamageLimb_Custom>.NativeClassPtr))
     {
-        nint result;
+        nint exception;
         nint* args = null;
-        IL2CPP.il2cpp_runtime_invoke(Dam_EnemyDamageLimb_Custom.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out result);
-        Il2CppException.RaiseExceptionIfNecessary(result);
+        IL2CPP.il2cpp_runtime_invoke(Dam_EnemyDamageLimb_Custom.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     static Dam_EnemyDamageLimb_Custom()

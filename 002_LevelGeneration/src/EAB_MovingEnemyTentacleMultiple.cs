@@ -73,10 +73,10 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 			// The method is resolved against the object's runtime class before invoking. A native
 			// subclass that overrides this getter therefore has its override run. Invoking the
 			// base method pointer directly would skip it.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EAB_MovingEnemyTentacleMultiple.NativeMethodInfoPtr_get_IsAttachedToEnemy_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EAB_MovingEnemyTentacleMultiple.NativeMethodInfoPtr_get_IsAttachedToEnemy_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
 			// This must come before the unbox. When the native call throws, the exception is
 			// raised here as a managed exception, and the result pointer is not read.
-			Il2CppException.RaiseExceptionIfNecessary(ret);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native invoke hands back the bool boxed. Unboxing yields a pointer to the raw
 			// value, which is then copied out.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -94,8 +94,8 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// The instance pointer is fetched twice, once to find the virtual slot and once as the
 		// call target. Both must be the same object for the dispatch to be correct.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EAB_MovingEnemyTentacleMultiple.NativeMethodInfoPtr_OnSetupFromGenerator_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
-		Il2CppException.RaiseExceptionIfNecessary(ret);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EAB_MovingEnemyTentacleMultiple.NativeMethodInfoPtr_OnSetupFromGenerator_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -107,8 +107,8 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 	public unsafe override bool AbilityIsDone()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EAB_MovingEnemyTentacleMultiple.NativeMethodInfoPtr_AbilityIsDone_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
-		Il2CppException.RaiseExceptionIfNecessary(ret);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EAB_MovingEnemyTentacleMultiple.NativeMethodInfoPtr_AbilityIsDone_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
@@ -121,8 +121,8 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 	public unsafe override void LateSetup()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EAB_MovingEnemyTentacleMultiple.NativeMethodInfoPtr_LateSetup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
-		Il2CppException.RaiseExceptionIfNecessary(ret);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EAB_MovingEnemyTentacleMultiple.NativeMethodInfoPtr_LateSetup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -134,8 +134,8 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 	public unsafe override bool IsReady()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EAB_MovingEnemyTentacleMultiple.NativeMethodInfoPtr_IsReady_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
-		Il2CppException.RaiseExceptionIfNecessary(ret);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EAB_MovingEnemyTentacleMultiple.NativeMethodInfoPtr_IsReady_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
@@ -148,8 +148,8 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 	public unsafe override bool Trigger()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EAB_MovingEnemyTentacleMultiple.NativeMethodInfoPtr_Trigger_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
-		Il2CppException.RaiseExceptionIfNecessary(ret);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EAB_MovingEnemyTentacleMultiple.NativeMethodInfoPtr_Trigger_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
@@ -162,8 +162,8 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 	public unsafe override void OnChestDestroyed()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EAB_MovingEnemyTentacleMultiple.NativeMethodInfoPtr_OnChestDestroyed_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
-		Il2CppException.RaiseExceptionIfNecessary(ret);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EAB_MovingEnemyTentacleMultiple.NativeMethodInfoPtr_OnChestDestroyed_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -174,8 +174,8 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 	protected unsafe override void DoTriggerLocomotionState()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EAB_MovingEnemyTentacleMultiple.NativeMethodInfoPtr_DoTriggerLocomotionState_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
-		Il2CppException.RaiseExceptionIfNecessary(ret);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EAB_MovingEnemyTentacleMultiple.NativeMethodInfoPtr_DoTriggerLocomotionState_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -187,8 +187,8 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 	public unsafe override void Release()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EAB_MovingEnemyTentacleMultiple.NativeMethodInfoPtr_Release_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
-		Il2CppException.RaiseExceptionIfNecessary(ret);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EAB_MovingEnemyTentacleMultiple.NativeMethodInfoPtr_Release_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -199,8 +199,8 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 	public unsafe override void OnHitreact()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EAB_MovingEnemyTentacleMultiple.NativeMethodInfoPtr_OnHitreact_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
-		Il2CppException.RaiseExceptionIfNecessary(ret);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EAB_MovingEnemyTentacleMultiple.NativeMethodInfoPtr_OnHitreact_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -211,8 +211,8 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 	public unsafe override void OnKnockdown()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EAB_MovingEnemyTentacleMultiple.NativeMethodInfoPtr_OnKnockdown_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
-		Il2CppException.RaiseExceptionIfNecessary(ret);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EAB_MovingEnemyTentacleMultiple.NativeMethodInfoPtr_OnKnockdown_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -223,8 +223,8 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 	public unsafe override void OnDead()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EAB_MovingEnemyTentacleMultiple.NativeMethodInfoPtr_OnDead_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
-		Il2CppException.RaiseExceptionIfNecessary(ret);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EAB_MovingEnemyTentacleMultiple.NativeMethodInfoPtr_OnDead_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -235,8 +235,8 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 	public unsafe override void OnHeadDestroyed()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EAB_MovingEnemyTentacleMultiple.NativeMethodInfoPtr_OnHeadDestroyed_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
-		Il2CppException.RaiseExceptionIfNecessary(ret);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EAB_MovingEnemyTentacleMultiple.NativeMethodInfoPtr_OnHeadDestroyed_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -249,8 +249,8 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Direct invoke of the stored pointer. Unlike the overrides above, a subclass's version
 		// would not be picked up here.
-		IL2CPP.il2cpp_runtime_invoke(EAB_MovingEnemyTentacleMultiple.NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
-		Il2CppException.RaiseExceptionIfNecessary(ret);
+		IL2CPP.il2cpp_runtime_invoke(EAB_MovingEnemyTentacleMultiple.NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -264,8 +264,8 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 	{
 		// Runs the native constructor on the freshly allocated object. Skipping this would leave
 		// native fields at their zeroed defaults.
-		IL2CPP.il2cpp_runtime_invoke(EAB_MovingEnemyTentacleMultiple.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
-		Il2CppException.RaiseExceptionIfNecessary(ret);
+		IL2CPP.il2cpp_runtime_invoke(EAB_MovingEnemyTentacleMultiple.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -745,8 +745,8 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Direct invoke of the stored method pointer, with no virtual lookup, because the
             // native method is final.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -754,8 +754,8 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
         public unsafe bool MoveNext()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
 
@@ -770,8 +770,8 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
-                Il2CppException.RaiseExceptionIfNecessary(ret);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero return becomes null, which is what a coroutine yields when it only waits
                 // one frame.
                 return (result != 0) ? new global::Il2CppSystem.Object(result) : null;
@@ -787,8 +787,8 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
         public unsafe void System_Collections_IEnumerator_Reset()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -802,8 +802,8 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
-                Il2CppException.RaiseExceptionIfNecessary(ret);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return (result != 0) ? new global::Il2CppSystem.Object(result) : null;
             }
         }

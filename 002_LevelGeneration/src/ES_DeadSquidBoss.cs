@@ -41,16 +41,16 @@ public class ES_DeadSquidBoss : ES_DeadBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// A private, non-virtual native method, so its method pointer is invoked directly without
 		// a vtable lookup.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ES_DeadSquidBoss.NativeMethodInfoPtr_SendBossDeathEvent_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ES_DeadSquidBoss.NativeMethodInfoPtr_SendBossDeathEvent_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 614848, RefRangeEnd = 614849, XrefRangeStart = 614845, XrefRangeEnd = 614848, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe ES_DeadSquidBoss() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ES_DeadSquidBoss>.NativeClassPtr))
 	{
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ES_DeadSquidBoss.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ES_DeadSquidBoss.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static ES_DeadSquidBoss()

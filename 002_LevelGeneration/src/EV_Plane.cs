@@ -19,9 +19,9 @@ public class EV_Plane : EffectVolume
 	public unsafe EV_Plane() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EV_Plane>.NativeClassPtr))
 	{
 		// Native object is allocated before the native constructor is invoked on it.
-		IntPtr value;
-		IL2CPP.il2cpp_runtime_invoke(EV_Plane.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(EV_Plane.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static EV_Plane()

@@ -18,9 +18,9 @@ public class EV_Sphere : EffectVolume
 	[CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeEnd = 699693, RefRangeStart = 699691, XrefRangeEnd = 699693, XrefRangeStart = 699691)]
 	public unsafe EV_Sphere() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EV_Sphere>.NativeClassPtr))
 	{
-		IntPtr value;
-		IL2CPP.il2cpp_runtime_invoke(EV_Sphere.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(EV_Sphere.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static EV_Sphere()

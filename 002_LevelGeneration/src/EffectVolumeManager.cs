@@ -18,24 +18,24 @@ public abstract class EffectVolumeManager : Il2CppSystem.Object
 	public unsafe static void RegisterTarget(IEffectVolumeTarget target)
 	{
 		// Receives any managed exception the native call raised; it is rethrown on the next line.
-		IntPtr value;
+		IntPtr exception;
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)target);
 		// Static native method, so the instance pointer is zero and the single argument is passed
 		// through the one-slot array.
-		IL2CPP.il2cpp_runtime_invoke(EffectVolumeManager.NativeMethodInfoPtr_RegisterTarget_Public_Static_Void_IEffectVolumeTarget_0, IntPtr.Zero, args, out value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IL2CPP.il2cpp_runtime_invoke(EffectVolumeManager.NativeMethodInfoPtr_RegisterTarget_Public_Static_Void_IEffectVolumeTarget_0, IntPtr.Zero, args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(2)]
 	[CachedScanResults(MetadataInitTokenRva = 42066944L, MetadataInitFlagRva = 52844704L, RefRangeEnd = 699714, RefRangeStart = 699712, XrefRangeEnd = 699712, XrefRangeStart = 699705)]
 	public unsafe static void UnregisterTarget(IEffectVolumeTarget target)
 	{
-		IntPtr value;
+		IntPtr exception;
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)target);
-		IL2CPP.il2cpp_runtime_invoke(EffectVolumeManager.NativeMethodInfoPtr_UnregisterTarget_Public_Static_Void_IEffectVolumeTarget_0, IntPtr.Zero, args, out value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IL2CPP.il2cpp_runtime_invoke(EffectVolumeManager.NativeMethodInfoPtr_UnregisterTarget_Public_Static_Void_IEffectVolumeTarget_0, IntPtr.Zero, args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(5)]
@@ -43,22 +43,22 @@ public abstract class EffectVolumeManager : Il2CppSystem.Object
 	public unsafe static void RegisterVolume(EffectVolume volume)
 	{
 		// Same invoke pattern as RegisterTarget, with the volume as the only argument.
-		IntPtr value;
+		IntPtr exception;
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(volume);
-		IL2CPP.il2cpp_runtime_invoke(EffectVolumeManager.NativeMethodInfoPtr_RegisterVolume_Public_Static_Void_EffectVolume_0, IntPtr.Zero, args, out value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IL2CPP.il2cpp_runtime_invoke(EffectVolumeManager.NativeMethodInfoPtr_RegisterVolume_Public_Static_Void_EffectVolume_0, IntPtr.Zero, args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(3)]
 	[CachedScanResults(MetadataInitTokenRva = 42066972L, MetadataInitFlagRva = 52844706L, RefRangeEnd = 699761, RefRangeStart = 699758, XrefRangeEnd = 699758, XrefRangeStart = 699751)]
 	public unsafe static void UnregisterVolume(EffectVolume volume)
 	{
-		IntPtr value;
+		IntPtr exception;
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(volume);
-		IL2CPP.il2cpp_runtime_invoke(EffectVolumeManager.NativeMethodInfoPtr_UnregisterVolume_Public_Static_Void_EffectVolume_0, IntPtr.Zero, args, out value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IL2CPP.il2cpp_runtime_invoke(EffectVolumeManager.NativeMethodInfoPtr_UnregisterVolume_Public_Static_Void_EffectVolume_0, IntPtr.Zero, args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(1)]
@@ -66,9 +66,9 @@ public abstract class EffectVolumeManager : Il2CppSystem.Object
 	public unsafe static void Update()
 	{
 		// Takes no arguments, so a null argument array is passed.
-		IntPtr value;
-		IL2CPP.il2cpp_runtime_invoke(EffectVolumeManager.NativeMethodInfoPtr_Update_Public_Static_Void_0, IntPtr.Zero, null, out value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(EffectVolumeManager.NativeMethodInfoPtr_Update_Public_Static_Void_0, IntPtr.Zero, null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(1)]
@@ -76,9 +76,9 @@ public abstract class EffectVolumeManager : Il2CppSystem.Object
 	public unsafe static void Reset()
 	{
 		// Takes no arguments, so a null argument array is passed, as in Update.
-		IntPtr value;
-		IL2CPP.il2cpp_runtime_invoke(EffectVolumeManager.NativeMethodInfoPtr_Reset_Public_Static_Void_0, IntPtr.Zero, null, out value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(EffectVolumeManager.NativeMethodInfoPtr_Reset_Public_Static_Void_0, IntPtr.Zero, null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -216,9 +216,9 @@ public abstract class EffectVolumeManager : Il2CppSystem.Object
 		[CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeEnd = 14198, RefRangeStart = 11806, XrefRangeEnd = 14198, XrefRangeStart = 11806)]
 		public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EffectVolumeManager.__c>.NativeClassPtr))
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_runtime_invoke(EffectVolumeManager.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(EffectVolumeManager.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -228,12 +228,12 @@ public abstract class EffectVolumeManager : Il2CppSystem.Object
 		public unsafe int _RegisterVolume_b__5_0(EffectVolume x)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value;
+			IntPtr exception;
 			void** args = stackalloc void*[1];
 			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(x);
 			// Native return value is a boxed int; it is read only after the exception check below.
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(EffectVolumeManager.__c.NativeMethodInfoPtr__RegisterVolume_b__5_0_Internal_Int32_EffectVolume_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(EffectVolumeManager.__c.NativeMethodInfoPtr__RegisterVolume_b__5_0_Internal_Int32_EffectVolume_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(value2));
 		}
 

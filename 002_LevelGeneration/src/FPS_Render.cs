@@ -13,10 +13,10 @@ public class FPS_Render : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Calls the native method on the wrapped object; any managed exception thrown natively
         // comes back through the out parameter instead of unwinding here.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr value);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
         // Rethrows that native exception as a managed one, so a failing native call is never
         // silently ignored.
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -24,8 +24,8 @@ public class FPS_Render : MonoBehaviour
     public unsafe void Start()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -34,8 +34,8 @@ public class FPS_Render : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Lets callers refresh the matrices outside the normal camera callback order.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForceMatrixUpdate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForceMatrixUpdate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -45,8 +45,8 @@ public class FPS_Render : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Forwarded to the native per-camera callback that runs before culling, where the matrices
         // are expected to be refreshed.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPreCull_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPreCull_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -54,8 +54,8 @@ public class FPS_Render : MonoBehaviour
     public unsafe void OnPostRender()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPostRender_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPostRender_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -69,8 +69,8 @@ public class FPS_Render : MonoBehaviour
     {
         // The native constructor runs only after the object has been allocated by the chained
         // constructor, so it always receives a valid pointer.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     static FPS_Render()

@@ -50,12 +50,12 @@ public class ScreenLiquidSettingsObject(IntPtr pointer) : ScriptableObject(point
 	public unsafe ScreenLiquidSettingsObject()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ScreenLiquidSettingsObject>.NativeClassPtr))
 	{
-		nint result;
+		nint exception;
 		nint* args = null;
 		// Runs the native parameterless constructor on the freshly allocated object; without it
 		// the native fields stay at their zero defaults.
-		IL2CPP.il2cpp_runtime_invoke(ScreenLiquidSettingsObject.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IL2CPP.il2cpp_runtime_invoke(ScreenLiquidSettingsObject.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static ScreenLiquidSettingsObject()

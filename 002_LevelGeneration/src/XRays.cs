@@ -275,8 +275,8 @@ public class XRays : MonoBehaviour
 	{
 		// Invokes the native private method through the runtime so the game's own logic runs; any
 		// native exception is rethrown as a managed one on the next line.
-		IL2CPP.il2cpp_runtime_invoke(XRays.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IL2CPP.il2cpp_runtime_invoke(XRays.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -285,16 +285,16 @@ public class XRays : MonoBehaviour
 	{
 		// Same call pattern as Awake: no arguments, and a native exception surfaces as a managed
 		// exception instead of being lost.
-		IL2CPP.il2cpp_runtime_invoke(XRays.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IL2CPP.il2cpp_runtime_invoke(XRays.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 739692, XrefRangeEnd = 739693, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe XRays() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<XRays>.NativeClassPtr))
 	{
-		IL2CPP.il2cpp_runtime_invoke(XRays.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IL2CPP.il2cpp_runtime_invoke(XRays.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static XRays()

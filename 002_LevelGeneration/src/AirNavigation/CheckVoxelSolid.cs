@@ -23,14 +23,14 @@ public sealed class CheckVoxelSolid : Il2CppSystem.MulticastDelegate
 	{
 		// Throws on a wrapper with no native object before any arguments are built.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint result2;
+		nint exception;
 		// One argument slot; a null result is passed to the native call as a null pointer.
 		nint** param = stackalloc nint*[1]
 		{
 			(nint*)IL2CPP.Il2CppObjectBaseToPtr(result)
 		};
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out result2);
-		Il2CppException.RaiseExceptionIfNecessary(result2);
+		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native bool comes back boxed and must be unboxed before reading.
 		return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 	}

@@ -73,12 +73,12 @@ public sealed class SimplePathJob : Il2CppSystem.ValueType
 	[CachedScanResults(RefRangeStart = 844773, RefRangeEnd = 844774, XrefRangeStart = 844766, XrefRangeEnd = 844773, MetadataInitTokenRva = 42069224L, MetadataInitFlagRva = 52855874L)]
 	public unsafe void Execute()
 	{
-		nint result;
+		nint exception;
 		nint** param = null;
 		// The native method receives the unboxed struct data, not the boxed object, so the job
 		// runs against the field values held in this box.
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static SimplePathJob()

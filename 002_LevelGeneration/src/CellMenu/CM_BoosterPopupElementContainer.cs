@@ -59,13 +59,13 @@ public class CM_BoosterPopupElementContainer : CM_PopupElementContainer
 		// Called only for its side effect: it throws if this wrapper holds no native object,
 		// before any invoke is attempted.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint result = 0;
+		nint exception = 0;
 		void** parameters = null;
 		// The method is resolved on the object's runtime class, so a native subclass override runs
 		// instead of this class's body.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref result);
-		// A native exception comes back in result and is rethrown here as a managed exception.
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref exception);
+		// A native exception comes back in exception and is rethrown here as a managed exception.
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(9908)]
@@ -73,13 +73,13 @@ public class CM_BoosterPopupElementContainer : CM_PopupElementContainer
 	public unsafe override void OnShowMessage(PopupMessage message)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint result = 0;
+		nint exception = 0;
 		nint* parameters = stackalloc nint[1];
 		// PopupMessage is passed unboxed, so the native side receives a pointer to the value's
 		// data, not to its boxed object; a null message throws before the call.
 		parameters[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(message));
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnShowMessage_Public_Virtual_Void_PopupMessage_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnShowMessage_Public_Virtual_Void_PopupMessage_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(9908)]
@@ -87,10 +87,10 @@ public class CM_BoosterPopupElementContainer : CM_PopupElementContainer
 	public unsafe override void OnClose()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint result = 0;
+		nint exception = 0;
 		void** parameters = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnClose_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnClose_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(90)]
@@ -98,10 +98,10 @@ public class CM_BoosterPopupElementContainer : CM_PopupElementContainer
 	public unsafe CM_BoosterPopupElementContainer()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CM_BoosterPopupElementContainer>.NativeClassPtr))
 	{
-		nint result = 0;
+		nint exception = 0;
 		void** parameters = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static CM_BoosterPopupElementContainer()
@@ -247,10 +247,10 @@ public class CM_BoosterPopupElementContainer : CM_PopupElementContainer
 		public unsafe __c()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{
-			nint result = 0;
+			nint exception = 0;
 			void** parameters = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref result);
-			Il2CppException.RaiseExceptionIfNecessary(result);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -258,14 +258,14 @@ public class CM_BoosterPopupElementContainer : CM_PopupElementContainer
 		public unsafe int _ShowBoosters_b__3_0(BoosterImplant booster1, BoosterImplant booster2)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint result = 0;
+			nint exception = 0;
 			nint* parameters = stackalloc nint[2];
 			// Boosters are passed as object pointers without unboxing; a null booster is sent as
 			// zero, not rejected here.
 			parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(booster1);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(booster2);
-			nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ShowBoosters_b__3_0_Internal_Int32_BoosterImplant_BoosterImplant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref result);
-			Il2CppException.RaiseExceptionIfNecessary(result);
+			nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ShowBoosters_b__3_0_Internal_Int32_BoosterImplant_BoosterImplant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The int comes back boxed and is read from the unboxed data.
 			return *(int*)IL2CPP.il2cpp_object_unbox(returned);
 		}

@@ -22,45 +22,45 @@ public class CM_PopupElementContainer : MonoBehaviour
 	public unsafe CM_PopupElementContainer()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CM_PopupElementContainer>.NativeClassPtr))
 	{
-		nint result = 0;
+		nint exception = 0;
 		void** parameters = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	public unsafe virtual void Setup()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint result = 0;
+		nint exception = 0;
 		void** parameters = null;
 		// Virtual lookup is required: the native method is abstract, so invoking the base handle
 		// directly would have no body to run.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	public unsafe virtual void OnShowMessage(PopupMessage message)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint result = 0;
+		nint exception = 0;
 		nint* parameters = stackalloc nint[1];
 		// Same unboxing rule as in the subclass: the native side takes the message's value data,
 		// and a null message throws first.
 		parameters[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(message));
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnShowMessage_Public_Abstract_Virtual_New_Void_PopupMessage_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnShowMessage_Public_Abstract_Virtual_New_Void_PopupMessage_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	public unsafe virtual void OnClose()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint result = 0;
+		nint exception = 0;
 		void** parameters = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnClose_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnClose_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static CM_PopupElementContainer()

@@ -54,11 +54,11 @@ public class EB_InCombatFlyer_GeomorphTraversal : EB_InCombatFlyer
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			Unsafe.SkipInit(out IntPtr value);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentData_Private_get_AirGraphTraversalData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
+			Unsafe.SkipInit(out IntPtr exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentData_Private_get_AirGraphTraversalData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// Native exceptions come back through the out value and are rethrown here as managed
 			// exceptions; the result is only read after this check.
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns a boxed struct; unboxing and dereferencing copies the value,
 			// so changes to the returned data do not reach the native state.
 			return *(AirGraphTraversalData*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -69,11 +69,11 @@ public class EB_InCombatFlyer_GeomorphTraversal : EB_InCombatFlyer
 	public override unsafe void Enter()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		Unsafe.SkipInit(out IntPtr value);
+		Unsafe.SkipInit(out IntPtr exception);
 		// Dispatch goes through the native virtual table, so an override in a native subclass runs
 		// instead of this class's own body.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -81,9 +81,9 @@ public class EB_InCombatFlyer_GeomorphTraversal : EB_InCombatFlyer
 	public override unsafe void Exit()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		Unsafe.SkipInit(out IntPtr value);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Exit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		Unsafe.SkipInit(out IntPtr exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Exit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(9908)]
@@ -91,9 +91,9 @@ public class EB_InCombatFlyer_GeomorphTraversal : EB_InCombatFlyer
 	public override unsafe void UpdateBehaviour()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		Unsafe.SkipInit(out IntPtr value);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateBehaviour_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		Unsafe.SkipInit(out IntPtr exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateBehaviour_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -101,9 +101,9 @@ public class EB_InCombatFlyer_GeomorphTraversal : EB_InCombatFlyer
 	public override unsafe void Update()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		Unsafe.SkipInit(out IntPtr value);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		Unsafe.SkipInit(out IntPtr exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(1)]
@@ -111,10 +111,10 @@ public class EB_InCombatFlyer_GeomorphTraversal : EB_InCombatFlyer
 	public unsafe void TryStartTraversal()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		Unsafe.SkipInit(out IntPtr value);
+		Unsafe.SkipInit(out IntPtr exception);
 		// Private native method called directly by handle, without virtual lookup.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryStartTraversal_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryStartTraversal_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(1)]
@@ -122,9 +122,9 @@ public class EB_InCombatFlyer_GeomorphTraversal : EB_InCombatFlyer
 	public unsafe void ValidateMovement()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		Unsafe.SkipInit(out IntPtr value);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateMovement_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		Unsafe.SkipInit(out IntPtr exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateMovement_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(1)]
@@ -132,9 +132,9 @@ public class EB_InCombatFlyer_GeomorphTraversal : EB_InCombatFlyer
 	public unsafe void UpdateCulling()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		Unsafe.SkipInit(out IntPtr value);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateCulling_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		Unsafe.SkipInit(out IntPtr exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateCulling_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(2)]
@@ -142,11 +142,11 @@ public class EB_InCombatFlyer_GeomorphTraversal : EB_InCombatFlyer
 	public unsafe bool IsStateShouldBeFinished()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		Unsafe.SkipInit(out IntPtr value);
+		Unsafe.SkipInit(out IntPtr exception);
 		// A null or failed result is never unboxed, because the exception check runs first and
 		// throws.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsStateShouldBeFinished_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsStateShouldBeFinished_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Reads the boxed native bool; its single byte maps to a managed bool.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -156,9 +156,9 @@ public class EB_InCombatFlyer_GeomorphTraversal : EB_InCombatFlyer
 	public unsafe void FinalizeTraversing()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		Unsafe.SkipInit(out IntPtr value);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinalizeTraversing_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		Unsafe.SkipInit(out IntPtr exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinalizeTraversing_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(5)]
@@ -166,9 +166,9 @@ public class EB_InCombatFlyer_GeomorphTraversal : EB_InCombatFlyer
 	public unsafe EB_InCombatFlyer_GeomorphTraversal()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EB_InCombatFlyer_GeomorphTraversal>.NativeClassPtr))
 	{
-		Unsafe.SkipInit(out IntPtr value);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		Unsafe.SkipInit(out IntPtr exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>

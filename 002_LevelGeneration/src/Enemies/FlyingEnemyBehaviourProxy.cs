@@ -22,13 +22,13 @@ public class FlyingEnemyBehaviourProxy : Il2CppSystem.Object
 	public unsafe bool TryCheckPortalTraversal(EnemyAI targetAI)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		Unsafe.SkipInit(out IntPtr value);
+		Unsafe.SkipInit(out IntPtr exception);
 		// One-slot argument array on the stack; the native call reads arguments as pointers to
 		// their values.
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(targetAI);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryCheckPortalTraversal_Public_Boolean_EnemyAI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryCheckPortalTraversal_Public_Boolean_EnemyAI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The unbox only runs after the exception check, so a native failure throws rather than
 		// returning false.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -39,9 +39,9 @@ public class FlyingEnemyBehaviourProxy : Il2CppSystem.Object
 	public unsafe FlyingEnemyBehaviourProxy()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlyingEnemyBehaviourProxy>.NativeClassPtr))
 	{
-		Unsafe.SkipInit(out IntPtr value);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		Unsafe.SkipInit(out IntPtr exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static FlyingEnemyBehaviourProxy()

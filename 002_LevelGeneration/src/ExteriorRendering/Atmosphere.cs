@@ -249,15 +249,15 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		{
 			// Unsafe.SkipInit avoids zeroing the exception slot, since the native call always
 			// writes it.
-			Unsafe.SkipInit(out nint result);
+			Unsafe.SkipInit(out nint exception);
 			IntPtr* intPtr = null;
 			// A value-type result comes back boxed, so the returned pointer is an object that must
 			// be unboxed. The argument array is null because the getter takes no parameters, and
 			// the instance is Zero because the method is static.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TRANSMITTANCE_SIZE_Private_Static_get_Vector2Int_0, global::System.IntPtr.Zero, (void**)intPtr, out result);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TRANSMITTANCE_SIZE_Private_Static_get_Vector2Int_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
 			// This must run before the unbox below. When the native call throws, the returned
 			// pointer is not a valid box, and dereferencing it would read invalid memory.
-			Il2CppException.RaiseExceptionIfNecessary(result);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Unboxing yields a pointer into the boxed object's data. Dereferencing it copies the
 			// struct out, so the caller gets its own copy and later native changes do not show up
 			// in it.
@@ -274,10 +274,10 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 782084, XrefRangeEnd = 782085, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			Unsafe.SkipInit(out nint result);
+			Unsafe.SkipInit(out nint exception);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MS_SIZE_Private_Static_get_Vector2Int_0, global::System.IntPtr.Zero, (void**)intPtr, out result);
-			Il2CppException.RaiseExceptionIfNecessary(result);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MS_SIZE_Private_Static_get_Vector2Int_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(UnityEngine.Vector2Int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
@@ -291,10 +291,10 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 782085, XrefRangeEnd = 782086, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			Unsafe.SkipInit(out nint result);
+			Unsafe.SkipInit(out nint exception);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SKYVIEW_SIZE_Private_Static_get_Vector2Int_0, global::System.IntPtr.Zero, (void**)intPtr, out result);
-			Il2CppException.RaiseExceptionIfNecessary(result);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SKYVIEW_SIZE_Private_Static_get_Vector2Int_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(UnityEngine.Vector2Int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
@@ -309,10 +309,10 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 782086, XrefRangeEnd = 782087, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			Unsafe.SkipInit(out nint result);
+			Unsafe.SkipInit(out nint exception);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AERIAL_SIZE_Private_Static_get_Vector3Int_0, global::System.IntPtr.Zero, (void**)intPtr, out result);
-			Il2CppException.RaiseExceptionIfNecessary(result);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AERIAL_SIZE_Private_Static_get_Vector3Int_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(UnityEngine.Vector3Int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
@@ -326,10 +326,10 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 782087, XrefRangeEnd = 782088, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			Unsafe.SkipInit(out nint result);
+			Unsafe.SkipInit(out nint exception);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GODRAYS_SIZE_Private_Static_get_Vector2Int_0, global::System.IntPtr.Zero, (void**)intPtr, out result);
-			Il2CppException.RaiseExceptionIfNecessary(result);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GODRAYS_SIZE_Private_Static_get_Vector2Int_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(UnityEngine.Vector2Int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
@@ -344,10 +344,10 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 782088, XrefRangeEnd = 782097, MetadataInitTokenRva = 41926048L, MetadataInitFlagRva = 52842153L)]
 		get
 		{
-			Unsafe.SkipInit(out nint result);
+			Unsafe.SkipInit(out nint exception);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_transmittanceDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out result);
-			Il2CppException.RaiseExceptionIfNecessary(result);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_transmittanceDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(UnityEngine.RenderTextureDescriptor*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
@@ -362,10 +362,10 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 782097, XrefRangeEnd = 782106, MetadataInitTokenRva = 41925928L, MetadataInitFlagRva = 52842154L)]
 		get
 		{
-			Unsafe.SkipInit(out nint result);
+			Unsafe.SkipInit(out nint exception);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_msDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out result);
-			Il2CppException.RaiseExceptionIfNecessary(result);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_msDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(UnityEngine.RenderTextureDescriptor*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
@@ -380,10 +380,10 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 782115, RefRangeEnd = 782117, XrefRangeStart = 782106, XrefRangeEnd = 782115, MetadataInitTokenRva = 41925960L, MetadataInitFlagRva = 52842155L)]
 		get
 		{
-			Unsafe.SkipInit(out nint result);
+			Unsafe.SkipInit(out nint exception);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_skyViewDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out result);
-			Il2CppException.RaiseExceptionIfNecessary(result);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_skyViewDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(UnityEngine.RenderTextureDescriptor*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
@@ -397,10 +397,10 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 782117, XrefRangeEnd = 782126, MetadataInitTokenRva = 41926024L, MetadataInitFlagRva = 52842156L)]
 		get
 		{
-			Unsafe.SkipInit(out nint result);
+			Unsafe.SkipInit(out nint exception);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_skyViewTDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out result);
-			Il2CppException.RaiseExceptionIfNecessary(result);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_skyViewTDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(UnityEngine.RenderTextureDescriptor*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
@@ -415,10 +415,10 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 782137, RefRangeEnd = 782139, XrefRangeStart = 782126, XrefRangeEnd = 782137, MetadataInitTokenRva = 41925816L, MetadataInitFlagRva = 52842157L)]
 		get
 		{
-			Unsafe.SkipInit(out nint result);
+			Unsafe.SkipInit(out nint exception);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_aerialDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out result);
-			Il2CppException.RaiseExceptionIfNecessary(result);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_aerialDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(UnityEngine.RenderTextureDescriptor*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
@@ -432,10 +432,10 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 782139, XrefRangeEnd = 782150, MetadataInitTokenRva = 41925880L, MetadataInitFlagRva = 52842158L)]
 		get
 		{
-			Unsafe.SkipInit(out nint result);
+			Unsafe.SkipInit(out nint exception);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_aerialTDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out result);
-			Il2CppException.RaiseExceptionIfNecessary(result);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_aerialTDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(UnityEngine.RenderTextureDescriptor*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
@@ -449,10 +449,10 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 782150, XrefRangeEnd = 782161, MetadataInitTokenRva = 41925904L, MetadataInitFlagRva = 52842159L)]
 		get
 		{
-			Unsafe.SkipInit(out nint result);
+			Unsafe.SkipInit(out nint exception);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_godraysDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out result);
-			Il2CppException.RaiseExceptionIfNecessary(result);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_godraysDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(UnityEngine.RenderTextureDescriptor*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
@@ -467,10 +467,10 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 782161, XrefRangeEnd = 782166, MetadataInitTokenRva = 41925800L, MetadataInitFlagRva = 52842160L)]
 		get
 		{
-			Unsafe.SkipInit(out nint result);
+			Unsafe.SkipInit(out nint exception);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlanetCenter_Public_Static_get_Vector3_0, global::System.IntPtr.Zero, (void**)intPtr, out result);
-			Il2CppException.RaiseExceptionIfNecessary(result);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlanetCenter_Public_Static_get_Vector3_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
@@ -483,11 +483,11 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 782271, RefRangeEnd = 782274, XrefRangeStart = 782166, XrefRangeEnd = 782271, MetadataInitTokenRva = 41353384L, MetadataInitFlagRva = 52842161L)]
 	public static void EnsureInitialized()
 	{
-		Unsafe.SkipInit(out nint result);
+		Unsafe.SkipInit(out nint exception);
 		IntPtr* intPtr = null;
 		// The argument pointer is null because the method takes no parameters.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnsureInitialized_Public_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnsureInitialized_Public_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -498,10 +498,10 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 782302, RefRangeEnd = 782306, XrefRangeStart = 782296, XrefRangeEnd = 782302, MetadataInitTokenRva = 41353352L, MetadataInitFlagRva = 52842163L)]
 	public static void ClearCommands()
 	{
-		Unsafe.SkipInit(out nint result);
+		Unsafe.SkipInit(out nint exception);
 		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearCommands_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearCommands_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -512,10 +512,10 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 782313, RefRangeEnd = 782318, XrefRangeStart = 782306, XrefRangeEnd = 782313, MetadataInitTokenRva = 41353420L, MetadataInitFlagRva = 52842164L)]
 	public static void ExecuteCommands()
 	{
-		Unsafe.SkipInit(out nint result);
+		Unsafe.SkipInit(out nint exception);
 		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteCommands_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteCommands_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -526,10 +526,10 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 782356, RefRangeEnd = 782358, XrefRangeStart = 782318, XrefRangeEnd = 782356, MetadataInitTokenRva = 41925612L, MetadataInitFlagRva = 52842165L)]
 	public static void UpdateModel()
 	{
-		Unsafe.SkipInit(out nint result);
+		Unsafe.SkipInit(out nint exception);
 		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateModel_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateModel_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -539,10 +539,10 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 782358, XrefRangeEnd = 782371, MetadataInitTokenRva = 41925572L, MetadataInitFlagRva = 52842166L)]
 	public static void UpdateLight()
 	{
-		Unsafe.SkipInit(out nint result);
+		Unsafe.SkipInit(out nint exception);
 		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateLight_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateLight_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -552,13 +552,13 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 782420, RefRangeEnd = 782422, XrefRangeStart = 782371, XrefRangeEnd = 782420, MetadataInitTokenRva = 41353540L, MetadataInitFlagRva = 52842167L)]
 	public static void UpdateCamera(ExteriorCamera ec)
 	{
-		Unsafe.SkipInit(out nint result);
+		Unsafe.SkipInit(out nint exception);
 		// A single stack slot holds the one reference argument. The slot lives only for this call,
 		// which is enough because runtime_invoke reads it synchronously.
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(ec);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateCamera_Private_Static_Void_ExteriorCamera_0, global::System.IntPtr.Zero, (void**)args, out result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateCamera_Private_Static_Void_ExteriorCamera_0, global::System.IntPtr.Zero, (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -569,10 +569,10 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 782440, RefRangeEnd = 782442, XrefRangeStart = 782422, XrefRangeEnd = 782440, MetadataInitTokenRva = 41925712L, MetadataInitFlagRva = 52842168L)]
 	public static void UpdateTransmittance()
 	{
-		Unsafe.SkipInit(out nint result);
+		Unsafe.SkipInit(out nint exception);
 		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTransmittance_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTransmittance_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -583,10 +583,10 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 782462, RefRangeEnd = 782464, XrefRangeStart = 782442, XrefRangeEnd = 782462, MetadataInitTokenRva = 41925656L, MetadataInitFlagRva = 52842169L)]
 	public static void UpdateMultipleScattering()
 	{
-		Unsafe.SkipInit(out nint result);
+		Unsafe.SkipInit(out nint exception);
 		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateMultipleScattering_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateMultipleScattering_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -596,10 +596,10 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 782492, RefRangeEnd = 782494, XrefRangeStart = 782464, XrefRangeEnd = 782492, MetadataInitTokenRva = 41925680L, MetadataInitFlagRva = 52842170L)]
 	public static void UpdateSkyView()
 	{
-		Unsafe.SkipInit(out nint result);
+		Unsafe.SkipInit(out nint exception);
 		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateSkyView_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateSkyView_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -609,10 +609,10 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 782535, RefRangeEnd = 782537, XrefRangeStart = 782494, XrefRangeEnd = 782535, MetadataInitTokenRva = 41353524L, MetadataInitFlagRva = 52842171L)]
 	public static void UpdateAerialPerspective()
 	{
-		Unsafe.SkipInit(out nint result);
+		Unsafe.SkipInit(out nint exception);
 		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateAerialPerspective_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateAerialPerspective_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -623,12 +623,12 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 782587, RefRangeEnd = 782589, XrefRangeStart = 782537, XrefRangeEnd = 782587, MetadataInitTokenRva = 41353612L, MetadataInitFlagRva = 52842172L)]
 	public static void UpdateGodrays(ExteriorCamera ec)
 	{
-		Unsafe.SkipInit(out nint result);
+		Unsafe.SkipInit(out nint exception);
 		// A one-slot argument array for the camera pointer, used the same way as in UpdateCamera.
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(ec);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateGodrays_Private_Static_Void_ExteriorCamera_0, global::System.IntPtr.Zero, (void**)args, out result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateGodrays_Private_Static_Void_ExteriorCamera_0, global::System.IntPtr.Zero, (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -639,10 +639,10 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 782589, XrefRangeEnd = 782605, MetadataInitTokenRva = 41353432L, MetadataInitFlagRva = 52842173L)]
 	public static void Reset()
 	{
-		Unsafe.SkipInit(out nint result);
+		Unsafe.SkipInit(out nint exception);
 		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -652,12 +652,12 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 782605, XrefRangeEnd = 782630, MetadataInitTokenRva = 41353572L, MetadataInitFlagRva = 52842174L)]
 	public static void UpdateEnabled(ExteriorCamera ec)
 	{
-		Unsafe.SkipInit(out nint result);
+		Unsafe.SkipInit(out nint exception);
 		// A one-slot argument array for the camera pointer. A null camera becomes a zero pointer.
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(ec);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateEnabled_Public_Static_Void_ExteriorCamera_0, global::System.IntPtr.Zero, (void**)args, out result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateEnabled_Public_Static_Void_ExteriorCamera_0, global::System.IntPtr.Zero, (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>

@@ -25,12 +25,12 @@ namespace GameData
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr result;
+				IntPtr exception;
 				// Invokes the native getter rather than reading the backing field, so any logic in
-				// the native getter runs; a native exception comes back through result instead of
+				// the native getter runs; a native exception comes back through exception instead of
 				// being thrown here.
-				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(ExpeditionIndex.NativeMethodInfoPtr_get_Tier_Public_get_eRundownTier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
-				Il2CppException.RaiseExceptionIfNecessary(result);
+				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(ExpeditionIndex.NativeMethodInfoPtr_get_Tier_Public_get_eRundownTier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The runtime returns the enum boxed, so it must be unboxed and read at its native
 				// size; a null return would be dereferenced here.
 				return *(eRundownTier*)IL2CPP.il2cpp_object_unbox(returnValue);
@@ -43,11 +43,11 @@ namespace GameData
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr result;
-				// Same pattern as Tier: native getter call, exception surfaced through result,
+				IntPtr exception;
+				// Same pattern as Tier: native getter call, exception surfaced through exception,
 				// boxed enum unboxed below.
-				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(ExpeditionIndex.NativeMethodInfoPtr_get_Exp_Public_get_eBuildAutoExpeditionNumber_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
-				Il2CppException.RaiseExceptionIfNecessary(result);
+				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(ExpeditionIndex.NativeMethodInfoPtr_get_Exp_Public_get_eBuildAutoExpeditionNumber_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(eBuildAutoExpeditionNumber*)IL2CPP.il2cpp_object_unbox(returnValue);
 			}
 		}
@@ -57,12 +57,12 @@ namespace GameData
 		public unsafe ExpeditionIndex()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExpeditionIndex>.NativeClassPtr))
 		{
-			IntPtr result;
+			IntPtr exception;
 			// The native object is allocated by the chained constructor first, and only then is
 			// its native constructor run on it; skipping this call leaves an allocated but
 			// uninitialised object.
-			IL2CPP.il2cpp_runtime_invoke(ExpeditionIndex.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
-			Il2CppException.RaiseExceptionIfNecessary(result);
+			IL2CPP.il2cpp_runtime_invoke(ExpeditionIndex.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 778269, XrefRangeEnd = 778286, MetadataInitTokenRva = 41935020L, MetadataInitFlagRva = 52852867L)]

@@ -98,13 +98,13 @@ public class GD_PropertyFilterInvertedAttribute : Il2CppSystem.Attribute
 		IntPtr* args = stackalloc IntPtr[2];
 		*args = IL2CPP.ManagedStringToIl2Cpp(propertyName);
 		args[1] = Il2CppObjectBaseToPtr(filterValue);
-		IntPtr ppObjectHandle;
+		IntPtr exception;
 		// The this(...) chain has already allocated the native object. This call runs the native
 		// constructor body on it.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Object_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ppObjectHandle);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Object_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		// A native exception is rethrown here as a managed exception, so a failed constructor
 		// never returns silently.
-		Il2CppException.RaiseExceptionIfNecessary(ppObjectHandle);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -118,9 +118,9 @@ public class GD_PropertyFilterInvertedAttribute : Il2CppSystem.Attribute
 		args[1] = Il2CppObjectBaseToPtr(filterValue);
 		args[2] = IL2CPP.ManagedStringToIl2Cpp(propertyName2);
 		args[3] = Il2CppObjectBaseToPtr(filterValue2);
-		IntPtr ppObjectHandle;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Object_String_Object_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ppObjectHandle);
-		Il2CppException.RaiseExceptionIfNecessary(ppObjectHandle);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Object_String_Object_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -136,9 +136,9 @@ public class GD_PropertyFilterInvertedAttribute : Il2CppSystem.Attribute
 		args[3] = Il2CppObjectBaseToPtr(filterValue2);
 		args[4] = IL2CPP.ManagedStringToIl2Cpp(propertyName3);
 		args[5] = Il2CppObjectBaseToPtr(filterValue3);
-		IntPtr ppObjectHandle;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Object_String_Object_String_Object_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ppObjectHandle);
-		Il2CppException.RaiseExceptionIfNecessary(ppObjectHandle);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Object_String_Object_String_Object_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -159,9 +159,9 @@ public class GD_PropertyFilterInvertedAttribute : Il2CppSystem.Attribute
 		IntPtr* args = stackalloc IntPtr[2];
 		*args = IL2CPP.ManagedStringToIl2Cpp(propertyName);
 		args[1] = Il2CppObjectBaseToPtr(filterValues);
-		IntPtr ppObjectHandle;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Il2CppReferenceArray_1_Object_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ppObjectHandle);
-		Il2CppException.RaiseExceptionIfNecessary(ppObjectHandle);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Il2CppReferenceArray_1_Object_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>

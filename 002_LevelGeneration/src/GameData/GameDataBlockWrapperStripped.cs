@@ -47,11 +47,11 @@ public class GameDataBlockWrapperStripped<T> : Il2CppSystem.Object where T : Gam
 			// Resolves the native pointer once up front. This throws early if the object has no
 			// native counterpart.
 			Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ppObjectHandle;
+			IntPtr exception;
 			// Calls the native getter instead of reading the backing field, so any logic in the
 			// native accessor still runs.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Headers_Public_get_List_1_GameDataBlockListHeader_0, Il2CppObjectBaseToPtrNotNull(this), null, out ppObjectHandle);
-			Il2CppException.RaiseExceptionIfNecessary(ppObjectHandle);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Headers_Public_get_List_1_GameDataBlockListHeader_0, Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			Il2CppSystem.Collections.Generic.List<GameDataBlockListHeader> result;
 			// A zero return means the native list is null, and this returns null instead of
 			// wrapping it.
@@ -71,14 +71,14 @@ public class GameDataBlockWrapperStripped<T> : Il2CppSystem.Object where T : Gam
 		set
 		{
 			Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ppObjectHandle;
+			IntPtr exception;
 			// The one-slot argument array holds the list pointer. A null value is passed as a zero
 			// pointer.
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = Il2CppObjectBaseToPtr(value);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Headers_Public_set_Void_List_1_GameDataBlockListHeader_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ppObjectHandle);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Headers_Public_set_Void_List_1_GameDataBlockListHeader_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			// A native exception thrown by the setter is rethrown here as a managed exception.
-			Il2CppException.RaiseExceptionIfNecessary(ppObjectHandle);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 
@@ -89,11 +89,11 @@ public class GameDataBlockWrapperStripped<T> : Il2CppSystem.Object where T : Gam
 		get
 		{
 			Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ppObjectHandle;
+			IntPtr exception;
 			// The native getter returns the list by reference, so changes made through the wrapper
 			// affect the stored order.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OrderOfBlocks_Public_get_List_1_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), null, out ppObjectHandle);
-			Il2CppException.RaiseExceptionIfNecessary(ppObjectHandle);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OrderOfBlocks_Public_get_List_1_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			Il2CppSystem.Collections.Generic.List<uint> result;
 			// A null native list is returned as null, not as an empty list.
 			if (!(intPtr == IntPtr.Zero))
@@ -112,11 +112,11 @@ public class GameDataBlockWrapperStripped<T> : Il2CppSystem.Object where T : Gam
 		set
 		{
 			Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ppObjectHandle;
+			IntPtr exception;
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = Il2CppObjectBaseToPtr(value);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OrderOfBlocks_Public_set_Void_List_1_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ppObjectHandle);
-			Il2CppException.RaiseExceptionIfNecessary(ppObjectHandle);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OrderOfBlocks_Public_set_Void_List_1_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 
@@ -127,11 +127,11 @@ public class GameDataBlockWrapperStripped<T> : Il2CppSystem.Object where T : Gam
 		get
 		{
 			Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ppObjectHandle;
+			IntPtr exception;
 			// The runtime hands back value-type results boxed, so the uint is read out of the box
 			// below.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LastPersistentID_Public_get_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), null, out ppObjectHandle);
-			Il2CppException.RaiseExceptionIfNecessary(ppObjectHandle);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LastPersistentID_Public_get_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Reads the raw 32-bit value from the unboxed data. No conversion is needed because
 			// the native field is also a uint.
 			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -143,11 +143,11 @@ public class GameDataBlockWrapperStripped<T> : Il2CppSystem.Object where T : Gam
 	public unsafe GameDataBlockWrapperStripped()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameDataBlockWrapperStripped<T>>.NativeClassPtr))
 	{
-		IntPtr ppObjectHandle;
+		IntPtr exception;
 		// The this(...) chain allocates the object; this call runs the native parameterless
 		// constructor on it.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, out ppObjectHandle);
-		Il2CppException.RaiseExceptionIfNecessary(ppObjectHandle);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static GameDataBlockWrapperStripped()

@@ -34,8 +34,8 @@ public partial class IEnemyWaveData : Il2CppObjectBase
 		{
 			// The getter is looked up on the object's runtime class each call, so the native
 			// override of the abstract member is the one invoked.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_get_WaveSettings_Public_Abstract_Virtual_New_get_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out var ret);
-			Il2CppException.RaiseExceptionIfNecessary(ret);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_get_WaveSettings_Public_Abstract_Virtual_New_get_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The runtime boxes value-type returns, so the unsigned value is read by unboxing; a
 			// null box would fault here.
 			return *(uint*)IL2CPP.il2cpp_object_unbox(result);
@@ -47,8 +47,8 @@ public partial class IEnemyWaveData : Il2CppObjectBase
 		[CallerCount(0)]
 		get
 		{
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_get_WavePopulation_Public_Abstract_Virtual_New_get_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out var ret);
-			Il2CppException.RaiseExceptionIfNecessary(ret);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_get_WavePopulation_Public_Abstract_Virtual_New_get_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(uint*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
@@ -61,8 +61,8 @@ public partial class IEnemyWaveData : Il2CppObjectBase
 		[CallerCount(0)]
 		get
 		{
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_get_AreaDistance_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out var ret);
-			Il2CppException.RaiseExceptionIfNecessary(ret);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_get_AreaDistance_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}

@@ -48,17 +48,17 @@ namespace GameData
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr arg;
+				IntPtr exception;
 				// The single argument is the native pointer of the value. Unlike the NotNull call
 				// used for this, a null value is passed on as a zero pointer and not rejected
 				// here.
 				IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(value) };
 				// The native call reports an exception through the out argument. It does not throw
 				// across the boundary.
-				var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ZonesWithBulkheadEntrance_Public_set_Void_List_1_eLocalZoneIndex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
+				var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ZonesWithBulkheadEntrance_Public_set_Void_List_1_eLocalZoneIndex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				// If the out argument holds a native exception, it is rethrown on the managed side
 				// here. Without this line a failure inside the game's setter would pass unseen.
-				Il2CppException.RaiseExceptionIfNecessary(arg);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 
 			}
 			[CallerCount(7)]
@@ -68,10 +68,10 @@ namespace GameData
 				// Fails early on a wrapper whose native pointer is gone. The call only checks the
 				// pointer and discards the result.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr arg;
+				IntPtr exception;
 				IntPtr* args = null;
-				var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ZonesWithBulkheadEntrance_Public_get_List_1_eLocalZoneIndex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
-				Il2CppException.RaiseExceptionIfNecessary(arg);
+				var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ZonesWithBulkheadEntrance_Public_get_List_1_eLocalZoneIndex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 
 				var __result = ___methodPtr;
 				// A zero result means the native getter returned null. Otherwise a new wrapper is
@@ -88,10 +88,10 @@ namespace GameData
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr arg;
+				IntPtr exception;
 				IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(value) };
-				var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BulkheadDoorControllerPlacements_Public_set_Void_List_1_BulkheadDoorPlacementData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
-				Il2CppException.RaiseExceptionIfNecessary(arg);
+				var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BulkheadDoorControllerPlacements_Public_set_Void_List_1_BulkheadDoorPlacementData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 
 			}
 			[CallerCount(8)]
@@ -99,10 +99,10 @@ namespace GameData
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr arg;
+				IntPtr exception;
 				IntPtr* args = null;
-				var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BulkheadDoorControllerPlacements_Public_get_List_1_BulkheadDoorPlacementData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
-				Il2CppException.RaiseExceptionIfNecessary(arg);
+				var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BulkheadDoorControllerPlacements_Public_get_List_1_BulkheadDoorPlacementData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 
 				var __result = ___methodPtr;
 				return __result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<BulkheadDoorPlacementData>(__result);
@@ -120,10 +120,10 @@ namespace GameData
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr arg;
+				IntPtr exception;
 				IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(value) };
-				var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BulkheadKeyPlacements_Public_set_Void_List_1_List_1_ZonePlacementData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
-				Il2CppException.RaiseExceptionIfNecessary(arg);
+				var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BulkheadKeyPlacements_Public_set_Void_List_1_List_1_ZonePlacementData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 
 			}
 			[CallerCount(1)]
@@ -131,10 +131,10 @@ namespace GameData
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr arg;
+				IntPtr exception;
 				IntPtr* args = null;
-				var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BulkheadKeyPlacements_Public_get_List_1_List_1_ZonePlacementData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
-				Il2CppException.RaiseExceptionIfNecessary(arg);
+				var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BulkheadKeyPlacements_Public_get_List_1_List_1_ZonePlacementData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 
 				var __result = ___methodPtr;
 				return __result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<ZonePlacementData>>(__result);
@@ -151,10 +151,10 @@ namespace GameData
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr arg;
+				IntPtr exception;
 				IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(value) };
-				var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ObjectiveData_Public_set_Void_WardenObjectiveLayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
-				Il2CppException.RaiseExceptionIfNecessary(arg);
+				var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ObjectiveData_Public_set_Void_WardenObjectiveLayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 
 			}
 			[CallerCount(3)]
@@ -162,10 +162,10 @@ namespace GameData
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr arg;
+				IntPtr exception;
 				IntPtr* args = null;
-				var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ObjectiveData_Public_get_WardenObjectiveLayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
-				Il2CppException.RaiseExceptionIfNecessary(arg);
+				var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ObjectiveData_Public_get_WardenObjectiveLayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 
 				var __result = ___methodPtr;
 				return __result == IntPtr.Zero ? null : new WardenObjectiveLayerData(__result);
@@ -179,10 +179,10 @@ namespace GameData
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr arg;
+				IntPtr exception;
 				IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(value) };
-				var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ChainedObjectiveData_Public_set_Void_List_1_WardenObjectiveLayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
-				Il2CppException.RaiseExceptionIfNecessary(arg);
+				var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ChainedObjectiveData_Public_set_Void_List_1_WardenObjectiveLayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 
 			}
 			[CallerCount(9)]
@@ -190,10 +190,10 @@ namespace GameData
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr arg;
+				IntPtr exception;
 				IntPtr* args = null;
-				var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChainedObjectiveData_Public_get_List_1_WardenObjectiveLayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
-				Il2CppException.RaiseExceptionIfNecessary(arg);
+				var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChainedObjectiveData_Public_get_List_1_WardenObjectiveLayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 
 				var __result = ___methodPtr;
 				return __result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<WardenObjectiveLayerData>(__result);
@@ -207,10 +207,10 @@ namespace GameData
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr arg;
+				IntPtr exception;
 				IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(value) };
-				var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ArtifactData_Public_set_Void_ArtifactLayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
-				Il2CppException.RaiseExceptionIfNecessary(arg);
+				var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ArtifactData_Public_set_Void_ArtifactLayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 
 			}
 			[CallerCount(6)]
@@ -218,10 +218,10 @@ namespace GameData
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr arg;
+				IntPtr exception;
 				IntPtr* args = null;
-				var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ArtifactData_Public_get_ArtifactLayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
-				Il2CppException.RaiseExceptionIfNecessary(arg);
+				var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ArtifactData_Public_get_ArtifactLayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 
 				var __result = ___methodPtr;
 				return __result == IntPtr.Zero ? null : new ArtifactLayerData(__result);
@@ -236,12 +236,12 @@ namespace GameData
 		[CachedScanResults(RefRangeStart = 778237, RefRangeEnd = 778242, XrefRangeStart = 778207, XrefRangeEnd = 778237, MetadataInitTokenRva = 42000124, MetadataInitFlagRva = 52850446)]
 		public unsafe LayerData() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LayerData>.NativeClassPtr))
 		{
-			IntPtr arg;
+			IntPtr exception;
 			IntPtr* args = null;
-			var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
+			var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			// Any exception thrown by the native constructor is rethrown here, after the native
 			// object has been allocated.
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 
 		}
 		/// <summary>

@@ -400,15 +400,15 @@ namespace GameData
                     // Called once up front only to throw early on a destroyed or null wrapper
                     // before the invoke is set up.
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr value;
+                    IntPtr exception;
                     // No arguments are passed, so the argument array is null; the out value
                     // receives any native exception object.
                     IntPtr result = IL2CPP.il2cpp_runtime_invoke(
                         MeleeAnimationSetDataBlock.AnimHash.NativeMethodInfoPtr_get_Name_Public_get_String_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out value);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                     // Native exceptions are turned into managed ones here; the return value is
                     // ignored if one was raised.
-                    Il2CppException.RaiseExceptionIfNecessary(value);
+                    Il2CppException.RaiseExceptionIfNecessary(exception);
                     // The native string is copied into a new managed string, so later native
                     // changes to the name do not show in the returned value.
                     return IL2CPP.Il2CppStringToManaged(result);
@@ -419,16 +419,16 @@ namespace GameData
                 set
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr value2;
+                    IntPtr exception;
                     // One-slot argument array on the stack holding the native copy of the new
                     // name; it lives only for this call.
                     IntPtr* args = stackalloc IntPtr[1];
                     *args = IL2CPP.ManagedStringToIl2Cpp(value);
                     IntPtr value3 = IL2CPP.il2cpp_runtime_invoke(
                         MeleeAnimationSetDataBlock.AnimHash.NativeMethodInfoPtr_set_Name_Public_set_Void_String_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value2);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                     // A setter returns nothing useful, so only the exception slot is checked.
-                    Il2CppException.RaiseExceptionIfNecessary(value2);
+                    Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
             }
 
@@ -436,11 +436,11 @@ namespace GameData
             public unsafe Int32 GetHash()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr value;
+                IntPtr exception;
                 IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(
                     MeleeAnimationSetDataBlock.AnimHash.NativeMethodInfoPtr_GetHash_Public_Int32_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out value);
-                Il2CppException.RaiseExceptionIfNecessary(value);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native int result comes back boxed; it is unboxed and read as a 32-bit
                 // value, so the pointer must refer to a boxed Int32.
                 return *(int*)IL2CPP.il2cpp_object_unbox(value2);

@@ -25,11 +25,11 @@ namespace GameData
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr result;
-				// Calls the native getter; a native exception is returned through result and
+				IntPtr exception;
+				// Calls the native getter; a native exception is returned through exception and
 				// raised as a managed exception on the next line.
-				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(RundownTierProgressionData.NativeMethodInfoPtr_get_MainSectors_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
-				Il2CppException.RaiseExceptionIfNecessary(result);
+				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(RundownTierProgressionData.NativeMethodInfoPtr_get_MainSectors_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The int is returned boxed and is unboxed here; the count is whatever the native
 				// side holds, with no range check on this side.
 				return *(int*)IL2CPP.il2cpp_object_unbox(returnValue);
@@ -42,9 +42,9 @@ namespace GameData
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr result;
-				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(RundownTierProgressionData.NativeMethodInfoPtr_get_SecondarySectors_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
-				Il2CppException.RaiseExceptionIfNecessary(result);
+				IntPtr exception;
+				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(RundownTierProgressionData.NativeMethodInfoPtr_get_SecondarySectors_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(returnValue);
 			}
 		}
@@ -55,9 +55,9 @@ namespace GameData
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr result;
-				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(RundownTierProgressionData.NativeMethodInfoPtr_get_ThirdSectors_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
-				Il2CppException.RaiseExceptionIfNecessary(result);
+				IntPtr exception;
+				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(RundownTierProgressionData.NativeMethodInfoPtr_get_ThirdSectors_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(returnValue);
 			}
 		}
@@ -68,9 +68,9 @@ namespace GameData
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr result;
-				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(RundownTierProgressionData.NativeMethodInfoPtr_get_AllClearedSectors_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
-				Il2CppException.RaiseExceptionIfNecessary(result);
+				IntPtr exception;
+				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(RundownTierProgressionData.NativeMethodInfoPtr_get_AllClearedSectors_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(returnValue);
 			}
 		}
@@ -80,11 +80,11 @@ namespace GameData
 		public unsafe RundownTierProgressionData()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RundownTierProgressionData>.NativeClassPtr))
 		{
-			IntPtr result;
+			IntPtr exception;
 			// Allocation happens in the chained constructor; this call runs the native constructor
 			// on that fresh object.
-			IL2CPP.il2cpp_runtime_invoke(RundownTierProgressionData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
-			Il2CppException.RaiseExceptionIfNecessary(result);
+			IL2CPP.il2cpp_runtime_invoke(RundownTierProgressionData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		static RundownTierProgressionData()

@@ -15,11 +15,11 @@ public partial class iLG_WeakLockHolder : Il2CppObjectBase
 	public unsafe virtual void OnWeakLockLocked()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr returnValue;
+		IntPtr exception;
 		IntPtr* ptr = null;
 		 // A null argument array is passed because the native method takes no parameters.
-		 IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnWeakLockLocked_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out returnValue);
-		Il2CppException.RaiseExceptionIfNecessary(returnValue);
+		 IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnWeakLockLocked_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>

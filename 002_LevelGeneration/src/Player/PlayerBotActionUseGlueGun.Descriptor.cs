@@ -115,11 +115,11 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 		public unsafe Descriptor(PlayerAIBot bot)
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Descriptor>.NativeClassPtr))
 		{
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)bot);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -127,10 +127,10 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 		public unsafe override PlayerBotActionBase CreateAction()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** argsPtr = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), argsPtr, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), argsPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return (result == IntPtr.Zero) ? null : new PlayerBotActionBase(result);
 		}
 
@@ -138,11 +138,11 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 793683, XrefRangeEnd = 793684, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe static bool Evaluate(PlayerAIBot bot)
 		{
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)bot);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Evaluate_Public_Static_Boolean_PlayerAIBot_0, IntPtr.Zero, (void**)args, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Evaluate_Public_Static_Boolean_PlayerAIBot_0, IntPtr.Zero, (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 

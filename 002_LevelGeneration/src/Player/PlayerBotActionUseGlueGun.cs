@@ -258,14 +258,14 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 	public unsafe PlayerBotActionUseGlueGun(Descriptor desc)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerBotActionUseGlueGun>.NativeClassPtr))
 	{
-		IntPtr value = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)desc);
-		// Native exceptions are returned through 'value' rather than thrown.
+		// Native exceptions are returned through 'exception' rather than thrown.
 		// RaiseExceptionIfNecessary rethrows them as managed exceptions, so it must follow every
 		// invoke.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -277,10 +277,10 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 	public unsafe override bool Update()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr value = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		void** argsPtr = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), argsPtr, ref value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), argsPtr, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native call returns a boxed bool, and unboxing gives a pointer to its payload. A
 		// null return here would fault.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -294,10 +294,10 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 	public unsafe override void Stop()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr value = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		void** argsPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Stop_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), argsPtr, ref value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Stop_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), argsPtr, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -308,10 +308,10 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 	public unsafe bool VerfyTarget()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr value = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		void** args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerfyTarget_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerfyTarget_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
@@ -322,10 +322,10 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 	public unsafe Vector3 FindDestinationPosition()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr value = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		void** args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindDestinationPosition_Private_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindDestinationPosition_Private_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
@@ -334,10 +334,10 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 	public unsafe void UpdateStateIdle()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr value = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		void** argsPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateStateIdle_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), argsPtr, ref value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateStateIdle_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), argsPtr, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -345,10 +345,10 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 	public unsafe void UpdateStateMove()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr value = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		void** argsPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateStateMove_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), argsPtr, ref value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateStateMove_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), argsPtr, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -356,10 +356,10 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 	public unsafe void UpdateStateCharge()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr value = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		void** argsPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateStateCharge_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), argsPtr, ref value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateStateCharge_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), argsPtr, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -367,10 +367,10 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 	public unsafe void UpdateStateFire()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr value = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		void** argsPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateStateFire_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), argsPtr, ref value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateStateFire_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), argsPtr, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -382,10 +382,10 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 	public unsafe void SampleTargetObjectVelocity()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr value = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		void** argsPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SampleTargetObjectVelocity_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), argsPtr, ref value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SampleTargetObjectVelocity_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), argsPtr, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -397,10 +397,10 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 	public unsafe bool UpdateEquipAction()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr value = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		void** args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateEquipAction_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateEquipAction_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
@@ -409,10 +409,10 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 	public unsafe bool UpdateLookAction()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr value = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		void** args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateLookAction_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateLookAction_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
@@ -421,10 +421,10 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 	public unsafe Vector3 GetAimAtPosition()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr value = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		void** args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAimAtPosition_Private_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAimAtPosition_Private_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
@@ -433,10 +433,10 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 	public unsafe void MoveOut()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr value = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		void** argsPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveOut_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), argsPtr, ref value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveOut_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), argsPtr, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(2)]
@@ -444,10 +444,10 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 	public unsafe bool VerifyCurrentPosition()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr value = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		void** args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerifyCurrentPosition_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerifyCurrentPosition_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
@@ -456,11 +456,11 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 	public unsafe void OnTravelActionEvent(PlayerBotActionBase.Descriptor descBase)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr value = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)descBase);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTravelActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTravelActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -468,11 +468,11 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 	public unsafe void OnEquipActionEvent(PlayerBotActionBase.Descriptor descBase)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr value = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)descBase);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEquipActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEquipActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -480,11 +480,11 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 	public unsafe void OnLookActionEvent(PlayerBotActionBase.Descriptor descBase)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr value = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)descBase);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLookActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLookActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
