@@ -30,14 +30,14 @@ public class RenderPipeConfig : ScriptableObject
             // No arguments are passed (null), so the native method receives only the instance. Its
             // result comes back boxed, and a thrown native exception comes back through exc2
             // instead.
-            IntPtr exc = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeferredLighting_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc2);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeferredLighting_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc2);
             // Must run before unboxing. On a native exception the returned object is not a valid
             // boxed bool, and dereferencing it would read invalid memory instead of surfacing the
             // error.
             Il2CppException.RaiseExceptionIfNecessary(exc2);
             // Unboxing yields a pointer to the value inside the box, and reading it as bool takes
             // one byte. The read width must match the native return type.
-            return *(bool*)IL2CPP.il2cpp_object_unbox(exc);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -54,9 +54,9 @@ public class RenderPipeConfig : ScriptableObject
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Native exceptions come back through exc2 and are rethrown on the next line before
             // the box is read.
-            IntPtr exc = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FrostingBuffer_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc2);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FrostingBuffer_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc2);
             Il2CppException.RaiseExceptionIfNecessary(exc2);
-            return *(bool*)IL2CPP.il2cpp_object_unbox(exc);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -71,9 +71,9 @@ public class RenderPipeConfig : ScriptableObject
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exc = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContactShadows_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc2);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContactShadows_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc2);
             Il2CppException.RaiseExceptionIfNecessary(exc2);
-            return *(bool*)IL2CPP.il2cpp_object_unbox(exc);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -88,9 +88,9 @@ public class RenderPipeConfig : ScriptableObject
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exc = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SSR_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc2);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SSR_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc2);
             Il2CppException.RaiseExceptionIfNecessary(exc2);
-            return *(bool*)IL2CPP.il2cpp_object_unbox(exc);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -104,9 +104,9 @@ public class RenderPipeConfig : ScriptableObject
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exc = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SSS_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc2);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SSS_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc2);
             Il2CppException.RaiseExceptionIfNecessary(exc2);
-            return *(bool*)IL2CPP.il2cpp_object_unbox(exc);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -120,9 +120,9 @@ public class RenderPipeConfig : ScriptableObject
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exc = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TemporalShadows_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc2);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TemporalShadows_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc2);
             Il2CppException.RaiseExceptionIfNecessary(exc2);
-            return *(bool*)IL2CPP.il2cpp_object_unbox(exc);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -137,9 +137,9 @@ public class RenderPipeConfig : ScriptableObject
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exc = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_JitterShadows_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc2);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_JitterShadows_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc2);
             Il2CppException.RaiseExceptionIfNecessary(exc2);
-            return *(bool*)IL2CPP.il2cpp_object_unbox(exc);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
     

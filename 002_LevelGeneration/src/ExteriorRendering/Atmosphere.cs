@@ -254,14 +254,14 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 			// A value-type result comes back boxed, so the returned pointer is an object that must
 			// be unboxed. The argument array is null because the getter takes no parameters, and
 			// the instance is Zero because the method is static.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TRANSMITTANCE_SIZE_Private_Static_get_Vector2Int_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TRANSMITTANCE_SIZE_Private_Static_get_Vector2Int_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
 			// This must run before the unbox below. When the native call throws, the returned
 			// pointer is not a valid box, and dereferencing it would read invalid memory.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Unboxing yields a pointer into the boxed object's data. Dereferencing it copies the
 			// struct out, so the caller gets its own copy and later native changes do not show up
 			// in it.
-			return *(UnityEngine.Vector2Int*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(UnityEngine.Vector2Int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -276,9 +276,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		{
 			Unsafe.SkipInit(out nint exception);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MS_SIZE_Private_Static_get_Vector2Int_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MS_SIZE_Private_Static_get_Vector2Int_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(UnityEngine.Vector2Int*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(UnityEngine.Vector2Int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -293,9 +293,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		{
 			Unsafe.SkipInit(out nint exception);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SKYVIEW_SIZE_Private_Static_get_Vector2Int_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SKYVIEW_SIZE_Private_Static_get_Vector2Int_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(UnityEngine.Vector2Int*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(UnityEngine.Vector2Int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -311,9 +311,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		{
 			Unsafe.SkipInit(out nint exception);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AERIAL_SIZE_Private_Static_get_Vector3Int_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AERIAL_SIZE_Private_Static_get_Vector3Int_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(UnityEngine.Vector3Int*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(UnityEngine.Vector3Int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -328,9 +328,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		{
 			Unsafe.SkipInit(out nint exception);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GODRAYS_SIZE_Private_Static_get_Vector2Int_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GODRAYS_SIZE_Private_Static_get_Vector2Int_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(UnityEngine.Vector2Int*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(UnityEngine.Vector2Int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -346,9 +346,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		{
 			Unsafe.SkipInit(out nint exception);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_transmittanceDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_transmittanceDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(UnityEngine.RenderTextureDescriptor*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(UnityEngine.RenderTextureDescriptor*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -364,9 +364,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		{
 			Unsafe.SkipInit(out nint exception);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_msDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_msDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(UnityEngine.RenderTextureDescriptor*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(UnityEngine.RenderTextureDescriptor*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -382,9 +382,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		{
 			Unsafe.SkipInit(out nint exception);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_skyViewDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_skyViewDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(UnityEngine.RenderTextureDescriptor*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(UnityEngine.RenderTextureDescriptor*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -399,9 +399,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		{
 			Unsafe.SkipInit(out nint exception);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_skyViewTDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_skyViewTDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(UnityEngine.RenderTextureDescriptor*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(UnityEngine.RenderTextureDescriptor*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -417,9 +417,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		{
 			Unsafe.SkipInit(out nint exception);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_aerialDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_aerialDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(UnityEngine.RenderTextureDescriptor*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(UnityEngine.RenderTextureDescriptor*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -434,9 +434,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		{
 			Unsafe.SkipInit(out nint exception);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_aerialTDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_aerialTDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(UnityEngine.RenderTextureDescriptor*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(UnityEngine.RenderTextureDescriptor*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -451,9 +451,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		{
 			Unsafe.SkipInit(out nint exception);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_godraysDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_godraysDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(UnityEngine.RenderTextureDescriptor*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(UnityEngine.RenderTextureDescriptor*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -469,9 +469,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		{
 			Unsafe.SkipInit(out nint exception);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlanetCenter_Public_Static_get_Vector3_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlanetCenter_Public_Static_get_Vector3_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -486,7 +486,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		Unsafe.SkipInit(out nint exception);
 		IntPtr* intPtr = null;
 		// The argument pointer is null because the method takes no parameters.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnsureInitialized_Public_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnsureInitialized_Public_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -500,7 +500,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		Unsafe.SkipInit(out nint exception);
 		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearCommands_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearCommands_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -514,7 +514,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		Unsafe.SkipInit(out nint exception);
 		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteCommands_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteCommands_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -528,7 +528,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		Unsafe.SkipInit(out nint exception);
 		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateModel_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateModel_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -541,7 +541,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		Unsafe.SkipInit(out nint exception);
 		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateLight_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateLight_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -557,7 +557,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		// which is enough because runtime_invoke reads it synchronously.
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(ec);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateCamera_Private_Static_Void_ExteriorCamera_0, global::System.IntPtr.Zero, (void**)args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateCamera_Private_Static_Void_ExteriorCamera_0, global::System.IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -571,7 +571,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		Unsafe.SkipInit(out nint exception);
 		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTransmittance_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTransmittance_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -585,7 +585,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		Unsafe.SkipInit(out nint exception);
 		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateMultipleScattering_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateMultipleScattering_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -598,7 +598,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		Unsafe.SkipInit(out nint exception);
 		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateSkyView_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateSkyView_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -611,7 +611,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		Unsafe.SkipInit(out nint exception);
 		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateAerialPerspective_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateAerialPerspective_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -627,7 +627,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		// A one-slot argument array for the camera pointer, used the same way as in UpdateCamera.
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(ec);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateGodrays_Private_Static_Void_ExteriorCamera_0, global::System.IntPtr.Zero, (void**)args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateGodrays_Private_Static_Void_ExteriorCamera_0, global::System.IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -641,7 +641,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		Unsafe.SkipInit(out nint exception);
 		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -656,7 +656,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		// A one-slot argument array for the camera pointer. A null camera becomes a zero pointer.
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(ec);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateEnabled_Public_Static_Void_ExteriorCamera_0, global::System.IntPtr.Zero, (void**)args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateEnabled_Public_Static_Void_ExteriorCamera_0, global::System.IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

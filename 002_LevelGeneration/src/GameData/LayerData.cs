@@ -55,7 +55,7 @@ namespace GameData
 				IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(value) };
 				// The native call reports an exception through the out argument. It does not throw
 				// across the boundary.
-				var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ZonesWithBulkheadEntrance_Public_set_Void_List_1_eLocalZoneIndex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ZonesWithBulkheadEntrance_Public_set_Void_List_1_eLocalZoneIndex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				// If the out argument holds a native exception, it is rethrown on the managed side
 				// here. Without this line a failure inside the game's setter would pass unseen.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -70,10 +70,10 @@ namespace GameData
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
 				IntPtr* args = null;
-				var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ZonesWithBulkheadEntrance_Public_get_List_1_eLocalZoneIndex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ZonesWithBulkheadEntrance_Public_get_List_1_eLocalZoneIndex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 
-				var __result = ___methodPtr;
+				var __result = result;
 				// A zero result means the native getter returned null. Otherwise a new wrapper is
 				// made on each call, so two reads give different managed objects over the same
 				// native list.
@@ -90,7 +90,7 @@ namespace GameData
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
 				IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(value) };
-				var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BulkheadDoorControllerPlacements_Public_set_Void_List_1_BulkheadDoorPlacementData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BulkheadDoorControllerPlacements_Public_set_Void_List_1_BulkheadDoorPlacementData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 
 			}
@@ -101,10 +101,10 @@ namespace GameData
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
 				IntPtr* args = null;
-				var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BulkheadDoorControllerPlacements_Public_get_List_1_BulkheadDoorPlacementData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BulkheadDoorControllerPlacements_Public_get_List_1_BulkheadDoorPlacementData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 
-				var __result = ___methodPtr;
+				var __result = result;
 				return __result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<BulkheadDoorPlacementData>(__result);
 			}
 		}
@@ -122,7 +122,7 @@ namespace GameData
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
 				IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(value) };
-				var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BulkheadKeyPlacements_Public_set_Void_List_1_List_1_ZonePlacementData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BulkheadKeyPlacements_Public_set_Void_List_1_List_1_ZonePlacementData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 
 			}
@@ -133,10 +133,10 @@ namespace GameData
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
 				IntPtr* args = null;
-				var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BulkheadKeyPlacements_Public_get_List_1_List_1_ZonePlacementData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BulkheadKeyPlacements_Public_get_List_1_List_1_ZonePlacementData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 
-				var __result = ___methodPtr;
+				var __result = result;
 				return __result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<ZonePlacementData>>(__result);
 			}
 		}
@@ -153,7 +153,7 @@ namespace GameData
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
 				IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(value) };
-				var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ObjectiveData_Public_set_Void_WardenObjectiveLayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ObjectiveData_Public_set_Void_WardenObjectiveLayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 
 			}
@@ -164,10 +164,10 @@ namespace GameData
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
 				IntPtr* args = null;
-				var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ObjectiveData_Public_get_WardenObjectiveLayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ObjectiveData_Public_get_WardenObjectiveLayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 
-				var __result = ___methodPtr;
+				var __result = result;
 				return __result == IntPtr.Zero ? null : new WardenObjectiveLayerData(__result);
 			}
 		}
@@ -181,7 +181,7 @@ namespace GameData
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
 				IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(value) };
-				var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ChainedObjectiveData_Public_set_Void_List_1_WardenObjectiveLayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ChainedObjectiveData_Public_set_Void_List_1_WardenObjectiveLayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 
 			}
@@ -192,10 +192,10 @@ namespace GameData
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
 				IntPtr* args = null;
-				var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChainedObjectiveData_Public_get_List_1_WardenObjectiveLayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChainedObjectiveData_Public_get_List_1_WardenObjectiveLayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 
-				var __result = ___methodPtr;
+				var __result = result;
 				return __result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<WardenObjectiveLayerData>(__result);
 			}
 		}
@@ -209,7 +209,7 @@ namespace GameData
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
 				IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(value) };
-				var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ArtifactData_Public_set_Void_ArtifactLayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ArtifactData_Public_set_Void_ArtifactLayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 
 			}
@@ -220,10 +220,10 @@ namespace GameData
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
 				IntPtr* args = null;
-				var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ArtifactData_Public_get_ArtifactLayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ArtifactData_Public_get_ArtifactLayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 
-				var __result = ___methodPtr;
+				var __result = result;
 				return __result == IntPtr.Zero ? null : new ArtifactLayerData(__result);
 			}
 		}
@@ -238,7 +238,7 @@ namespace GameData
 		{
 			IntPtr exception;
 			IntPtr* args = null;
-			var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			// Any exception thrown by the native constructor is rethrown here, after the native
 			// object has been allocated.
 			Il2CppException.RaiseExceptionIfNecessary(exception);

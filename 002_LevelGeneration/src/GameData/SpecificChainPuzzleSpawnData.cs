@@ -110,7 +110,7 @@ public class SpecificChainPuzzleSpawnData : Il2CppSystem.Object
 		IntPtr exc;
 		// The native constructor runs on the freshly allocated object so its default field values
 		// are set before use.
-		IntPtr returnedException2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -48,13 +48,13 @@ namespace LevelGeneration
                 var exception = new IntPtr();
                 // The method takes no arguments, so a null argument array is passed.
                 var param_0 = (IntPtr*) null;
-                var methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldEventDatas_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param_0, out exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldEventDatas_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param_0, out exception);
                 // Any exception raised on the native side is rethrown here as a managed exception
                 // before the result is used.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero return means the native array is null, and null is returned instead of a
                 // wrapper around a zero pointer.
-                return methodPtr == IntPtr.Zero ? (Il2CppReferenceArray<GameData.WardenObjectiveEventData>) null : new Il2CppReferenceArray<GameData.WardenObjectiveEventData>(methodPtr);
+                return result == IntPtr.Zero ? (Il2CppReferenceArray<GameData.WardenObjectiveEventData>) null : new Il2CppReferenceArray<GameData.WardenObjectiveEventData>(result);
             }
 
         }
@@ -104,11 +104,11 @@ namespace LevelGeneration
             IntPtr* args = stackalloc IntPtr[2];
             *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) source);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) itemInInventory);
-            var methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_Public_Virtual_Final_New_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_Public_Virtual_Final_New_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns a boxed bool, so the result is unboxed and dereferenced;
             // this assumes the native method always returns a non-null box.
-            return *(bool*) IL2CPP.il2cpp_object_unbox(methodPtr);
+            return *(bool*) IL2CPP.il2cpp_object_unbox(result);
         }
 
         [CallerCount(0)]
@@ -120,9 +120,9 @@ namespace LevelGeneration
             IntPtr* args = stackalloc IntPtr[2];
             *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) source);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) itemInInventory);
-            var methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetTrigger_Public_Virtual_Final_New_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetTrigger_Public_Virtual_Final_New_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(bool*) IL2CPP.il2cpp_object_unbox(methodPtr);
+            return *(bool*) IL2CPP.il2cpp_object_unbox(result);
         }
 
         [CallerCount(0)]
@@ -134,9 +134,9 @@ namespace LevelGeneration
             IntPtr* args = stackalloc IntPtr[2];
             *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) source);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) itemInInventory);
-            var methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InternalTrigger_Private_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InternalTrigger_Private_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(bool*) IL2CPP.il2cpp_object_unbox(methodPtr);
+            return *(bool*) IL2CPP.il2cpp_object_unbox(result);
         }
 
         [CallerCount(0)]
@@ -198,9 +198,9 @@ namespace LevelGeneration
                 // Unlike the other members, this getter resolves the method through the object's
                 // virtual table first, so an override in a native subclass is the one that runs
                 // and reports the hover distance.
-                var methodPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), NativeMethodInfoPtr_get_GetCamHoverMaxDistance_Public_Virtual_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param_0, out exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), NativeMethodInfoPtr_get_GetCamHoverMaxDistance_Public_Virtual_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param_0, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(float*) IL2CPP.il2cpp_object_unbox(methodPtr);
+                return *(float*) IL2CPP.il2cpp_object_unbox(result);
             }
 
         }
@@ -214,9 +214,9 @@ namespace LevelGeneration
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
                 var exception = new IntPtr();
                 var param_0 = (IntPtr*) null;
-                var methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CamHoverHideEquipped_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param_0, out exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CamHoverHideEquipped_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param_0, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(bool*) IL2CPP.il2cpp_object_unbox(methodPtr);
+                return *(bool*) IL2CPP.il2cpp_object_unbox(result);
             }
 
         }
@@ -241,11 +241,11 @@ namespace LevelGeneration
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             var exception = new IntPtr();
             var param_0 = (IntPtr*) null;
-            var methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ICameraRayInteractor_get_gameObject_Private_Virtual_Final_New_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param_0, out exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ICameraRayInteractor_get_gameObject_Private_Virtual_Final_New_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param_0, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Returns null when native code reports no game object, otherwise a new wrapper over
             // the returned pointer.
-            return methodPtr == IntPtr.Zero ? (GameObject) null : new GameObject(methodPtr);
+            return result == IntPtr.Zero ? (GameObject) null : new GameObject(result);
         }
 
         static LG_LookatWorldEventTrigger()
