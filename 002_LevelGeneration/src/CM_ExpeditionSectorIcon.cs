@@ -443,11 +443,11 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 		IntPtr exception;
 		// One-slot argument array on the stack, holding the native string pointer passed as the
 		// single parameter.
-		IntPtr* value = stackalloc IntPtr[1];
+		IntPtr* args = stackalloc IntPtr[1];
 		// The managed string is converted to a native string before the call; the native method
 		// receives that copy, not the managed instance.
-		value[0] = IL2CPP.ManagedStringToIl2Cpp(text);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetRightSideText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+		args[0] = IL2CPP.ManagedStringToIl2Cpp(text);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetRightSideText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -467,9 +467,9 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
-		IntPtr* value = stackalloc IntPtr[1];
-		value[0] = IL2CPP.ManagedStringToIl2Cpp(text);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetText_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.ManagedStringToIl2Cpp(text);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetText_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -424,9 +424,9 @@ public class FogRepeller_Sphere : MonoBehaviour
 			IntPtr exception;
 			// Native arguments are passed as an array of pointers, one slot per parameter, and the
 			// string is converted to a native string first.
-			IntPtr* value2 = stackalloc IntPtr[1];
-			*value2 = IL2CPP.ManagedStringToIl2Cpp(value);
-			var value3 = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_set_DebugName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) value2, out exception);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.ManagedStringToIl2Cpp(value);
+			var value3 = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_set_DebugName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -837,9 +837,9 @@ public class FogRepeller_Sphere : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
-		IntPtr* value2 = stackalloc IntPtr[1];
-		*value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-		var value3 = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_add_OnCurrentStateChanged_Public_add_Void_Action_1_eFogRepellerSphereState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) value2, out exception);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+		var value3 = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_add_OnCurrentStateChanged_Public_add_Void_Action_1_eFogRepellerSphereState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -850,9 +850,9 @@ public class FogRepeller_Sphere : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
-		IntPtr* value2 = stackalloc IntPtr[1];
-		*value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-		var value3 = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_remove_OnCurrentStateChanged_Public_rem_Void_Action_1_eFogRepellerSphereState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) value2, out exception);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+		var value3 = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_remove_OnCurrentStateChanged_Public_rem_Void_Action_1_eFogRepellerSphereState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -863,9 +863,9 @@ public class FogRepeller_Sphere : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
-		IntPtr* value2 = stackalloc IntPtr[1];
-		*value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-		var value3 = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_add_OnDecativationDone_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) value2, out exception);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+		var value3 = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_add_OnDecativationDone_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -876,9 +876,9 @@ public class FogRepeller_Sphere : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
-		IntPtr* value2 = stackalloc IntPtr[1];
-		*value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-		var value3 = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_remove_OnDecativationDone_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) value2, out exception);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+		var value3 = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_remove_OnDecativationDone_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -959,9 +959,9 @@ public class FogRepeller_Sphere : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
-		IntPtr* value = stackalloc IntPtr[1];
-		*value = IL2CPP.Il2CppObjectBaseToPtr(col);
-		var value2 = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_OnParentCollisionEnter_Public_Void_Collision_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) value, out exception);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(col);
+		var value2 = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_OnParentCollisionEnter_Public_Void_Collision_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -34,9 +34,9 @@ public partial class IBoosterImplantInventoryService : Il2CppObjectBase
 		nint exception;
 		// Holds the single argument pointer for the native call and lives only for this method
 		// call.
-		IntPtr* value2 = stackalloc IntPtr[1];
-		*value2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(transaction));
-		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IBoosterImplantInventoryService.NativeMethodInfoPtr_DoBoosterImplantTransaction_Public_Abstract_Virtual_New_Task_1_BoosterImplantPlayerData_BoosterImplantTransaction_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out exception);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(transaction));
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IBoosterImplantInventoryService.NativeMethodInfoPtr_DoBoosterImplantTransaction_Public_Abstract_Virtual_New_Task_1_BoosterImplantPlayerData_BoosterImplantTransaction_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		nint ptr2 = result;
 		// Same rule as the getter: a zero pointer becomes null, not an empty task.

@@ -219,10 +219,10 @@ public class ProgressionObjective : Il2CppSystem.Object
 		{
 			IntPtr intPtr  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// One stack slot is enough for the single argument, and it lives only for this call.
-			IntPtr* param = stackalloc IntPtr[1];
-			*param = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
 			IntPtr exc;
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_set_Header_Protected_set_Void_LocalizedText_0, intPtr, (void**)param, out exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_set_Header_Protected_set_Void_LocalizedText_0, intPtr, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -245,10 +245,10 @@ public class ProgressionObjective : Il2CppSystem.Object
 		set
 		{
 			IntPtr intPtr  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* param = stackalloc IntPtr[1];
-			*param = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
 			IntPtr exc;
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_set_OverrideTag_Public_set_Void_LocalizedText_0, intPtr, (void**)param, out exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_set_OverrideTag_Public_set_Void_LocalizedText_0, intPtr, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -295,10 +295,10 @@ public class ProgressionObjective : Il2CppSystem.Object
 		set
 		{
 			IntPtr intPtr  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* param = stackalloc IntPtr[1];
-			*param = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr exc;
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_set_ObjectiveUpdates_Protected_set_Void_List_1_LocalizedText_0, intPtr, (void**)param, out exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_set_ObjectiveUpdates_Protected_set_Void_List_1_LocalizedText_0, intPtr, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}

@@ -25,11 +25,11 @@ public sealed class CheckVoxelSolid : Il2CppSystem.MulticastDelegate
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception;
 		// One argument slot; a null result is passed to the native call as a null pointer.
-		nint** param = stackalloc nint*[1]
+		nint** args = stackalloc nint*[1]
 		{
 			(nint*)IL2CPP.Il2CppObjectBaseToPtr(result)
 		};
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
+		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native bool comes back boxed and must be unboxed before reading.
 		return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);

@@ -237,11 +237,11 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 			// One stack slot holds the single argument. It is valid only for the duration of this
 			// call, which is enough because the native setter receives the converted string
 			// pointer, not the slot.
-			void** param = stackalloc void*[1];
-			*param = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
+			void** args = stackalloc void*[1];
+			*args = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
 			// The result is ignored because the native setter returns void. Only the exception
 			// pointer matters.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PublicName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PublicName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			// Rethrows a native exception from the setter as a managed one. Without this check, a
 			// failed set would go unnoticed.
 			Il2CppException.RaiseExceptionIfNecessary(exc);

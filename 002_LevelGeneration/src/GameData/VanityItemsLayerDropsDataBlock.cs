@@ -42,9 +42,9 @@ namespace GameData
 				IntPtr exception;
 				// The buffer holds exactly one pointer-sized slot, the single argument the native
 				// setter takes; the size expression works out to 8 / 8 = 1 on a 64-bit process.
-				IntPtr* value2 = stackalloc IntPtr[(int)((UIntPtr)sizeof(IntPtr)) / sizeof(IntPtr)];
-				*value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.NativeMethodInfoPtr_set_LayerDrops_Public_set_Void_List_1_LayerDropData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out exception);
+				IntPtr* args = stackalloc IntPtr[(int)((UIntPtr)sizeof(IntPtr)) / sizeof(IntPtr)];
+				*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.NativeMethodInfoPtr_set_LayerDrops_Public_set_Void_List_1_LayerDropData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -200,9 +200,9 @@ namespace GameData
 					IntPtr exception;
 					// One pointer-sized argument slot for the list being passed to the native
 					// setter.
-					IntPtr* value2 = stackalloc IntPtr[(int)((UIntPtr)sizeof(IntPtr)) / sizeof(IntPtr)];
-					*value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-					IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_set_Groups_Public_set_Void_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out exception);
+					IntPtr* args = stackalloc IntPtr[(int)((UIntPtr)sizeof(IntPtr)) / sizeof(IntPtr)];
+					*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_set_Groups_Public_set_Void_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 				}
 			}

@@ -73,11 +73,11 @@ namespace LevelGeneration
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
             // One stack slot carries the area pointer for the duration of the invoke.
-            IntPtr *param = stackalloc IntPtr[1];
+            IntPtr *args = stackalloc IntPtr[1];
             // A null area is passed to native code as a zero pointer; the native method decides
             // how it handles that.
-            if (parentArea == null) param[0] = IntPtr.Zero; else param[0] = IL2CPP.Il2CppObjectBaseToPtr(parentArea);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Abstract_Virtual_New_Void_LG_Area_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param, out exception);
+            if (parentArea == null) args[0] = IntPtr.Zero; else args[0] = IL2CPP.Il2CppObjectBaseToPtr(parentArea);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Abstract_Virtual_New_Void_LG_Area_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         

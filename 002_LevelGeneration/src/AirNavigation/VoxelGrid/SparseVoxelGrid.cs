@@ -129,9 +129,9 @@ namespace AirNavigation.VoxelGrid
 		public unsafe SparseVoxelGrid(DenseVoxelGrid denseVoxelGrid) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SparseVoxelGrid>.NativeClassPtr))
 		{
 			IntPtr exception;
-			IntPtr* param = stackalloc IntPtr[1];
-			*param = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(denseVoxelGrid));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SparseVoxelGrid.NativeMethodInfoPtr__ctor_Public_Void_DenseVoxelGrid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(denseVoxelGrid));
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SparseVoxelGrid.NativeMethodInfoPtr__ctor_Public_Void_DenseVoxelGrid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			// Rethrows any exception raised inside the native constructor as a managed exception,
 			// instead of leaving a half-built grid unnoticed.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
