@@ -151,6 +151,6 @@ public class CellJSON
         }
 
         // Returns default(T) for the literal null.
-        return (T)JsonConvert.DeserializeObject<T>(json, settings);
+        return JsonConvert.DeserializeObject<T>(json, settings);
     }
 }

@@ -275,7 +275,7 @@ public class GasThrowerBase : MonoBehaviour
                 float lerpPerc = i / (float)activeMax;
                 // Near spheres follow the muzzle fast and far ones lag, giving a trailing stream;
                 // the 0.04 floor keeps the tips moving.
-                targetLerpSpeed = (float)System.Math.Max((1 - lerpPerc) * 0.5f, 0.04f);
+                targetLerpSpeed = System.Math.Max((1 - lerpPerc) * 0.5f, 0.04f);
             }
 
             sphere.radius = Mathf.Lerp(m_radiusStart, sphere.targetRadius, perc);

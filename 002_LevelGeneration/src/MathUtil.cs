@@ -172,7 +172,7 @@ public static class MathUtil
       
             // Angles use the global index i, not the index within the ring, so outer rings start
             // at a rotated phase.
-            float anglePerIndex = ((float)Mathf.PI * 2.0f) / fitCount;
+            float anglePerIndex = (Mathf.PI * 2.0f) / fitCount;
 
             for (int i = startIndex; i < startIndex + fitCount; i++)
             {

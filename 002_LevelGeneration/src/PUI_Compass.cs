@@ -144,7 +144,7 @@ public class PUI_Compass : GuiLayerComp
     {
         // useRoot chooses whether the object scrolls with the heading strip (m_root) or stays
         // fixed on the layer.
-        GameObject gameObject = GOUtil.SpawnChild(prefab, (!useRoot) ? ((Transform)base.transform) : ((Transform)m_root), false);
+        GameObject gameObject = GOUtil.SpawnChild(prefab, (!useRoot) ? base.transform : m_root, false);
         gameObject.transform.localPosition = new Vector3(offsetX, offsetY, 0f);
         gameObject.transform.localScale = Vector3.one;
         return gameObject;

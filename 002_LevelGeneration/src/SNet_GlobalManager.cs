@@ -290,7 +290,7 @@ public class SNet_GlobalManager : GlobalManager
                     // In modes whose bit is not set in MASK_DOESNT_NEEDS_RECALL, an agent spawned
                     // in the elevator is held back: the local one stops syncing and a remote one
                     // is hidden.
-                    if(((PlayerAgent)player.PlayerAgent).Locomotion.m_currentStateEnum == PlayerLocomotion.PLOC_State.InElevator && !SNet.Sync.IsBitSet(SNet.Sync.MASK_DOESNT_NEEDS_RECALL, (int)SNet.Master.Session.mode))
+                    if(((PlayerAgent)player.PlayerAgent).Locomotion.m_currentStateEnum == PlayerLocomotion.PLOC_State.InElevator && !SNet.Sync.IsBitSet(SNet.Sync.MASK_DOESNT_NEEDS_RECALL, SNet.Master.Session.mode))
                     {
                         if(player.IsLocal)
                         {

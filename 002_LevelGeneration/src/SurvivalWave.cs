@@ -675,9 +675,9 @@ public class SurvivalWave : MastermindEvent, IDynamicReplicatorSupplier<pSurviva
         // get nice spawn points
         if (Player.PlayerManager.TryGetClosestAlivePlayerAgent(m_courseNode, out var agent))
         {
-            if (((PlayerAgent)agent).CourseNode != null && ((PlayerAgent)agent).CourseNode.IsValid)
+            if (agent.CourseNode != null && agent.CourseNode.IsValid)
             {
-                currentCourseNode = ((PlayerAgent)agent).CourseNode;
+                currentCourseNode = agent.CourseNode;
             }
             else
             {

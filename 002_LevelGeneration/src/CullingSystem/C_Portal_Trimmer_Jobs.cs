@@ -227,7 +227,7 @@ namespace CullingSystem
             }
             // One byte is reserved per batch, with 16 per pair. Each pair's slots start at
             // pairIndex * 16.
-            m_visibility = new NativeArray<byte>(m_jobPairs.Count * (int)ScanForVisibility.BATCH_SIZE, Allocator.TempJob, NativeArrayOptions.ClearMemory); //Make enough space for it.
+            m_visibility = new NativeArray<byte>(m_jobPairs.Count * ScanForVisibility.BATCH_SIZE, Allocator.TempJob, NativeArrayOptions.ClearMemory); //Make enough space for it.
         }
         private NativeArray<byte> m_visibility; //Allocate 1 byte per scan batch + make cleared before calling
 
@@ -282,9 +282,9 @@ namespace CullingSystem
                     {
                         raycasts = raycastJob.raycasts,
                         results = spairResults,
-                        indexOffset = k * (int)ScanForVisibility.BATCH_SIZE,
+                        indexOffset = k * ScanForVisibility.BATCH_SIZE,
                         visible = m_visibility
-                    }.Schedule((int)ScanForVisibility.BATCH_SIZE, 1, raycastDependancy);
+                    }.Schedule(ScanForVisibility.BATCH_SIZE, 1, raycastDependancy);
 
                     m_raycastsDep = JobHandle.CombineDependencies(m_raycastsDep, scanJobDependency);
                 }
@@ -310,7 +310,7 @@ namespace CullingSystem
         {
             for (int i = 0; i < m_jobPairs.Count; i++)
             {
-                var indexOffset = i * (int)ScanForVisibility.BATCH_SIZE;
+                var indexOffset = i * ScanForVisibility.BATCH_SIZE;
 
                 //Go through all batches
                 for (int j = indexOffset; j < indexOffset + ScanForVisibility.BATCH_SIZE; j++)

@@ -287,7 +287,7 @@ namespace Enemies
             Data.goalCourseNode.TryGet(out AIG_CourseNode courseNode);
             GoalCourseNode = courseNode;
 
-            m_stateMachine.ChangeState((EGS)Data.currentState);
+            m_stateMachine.ChangeState(Data.currentState);
         }
 
         public void SetFilter(List<eEnemyType> filters, eEnemyFilterType filterType)

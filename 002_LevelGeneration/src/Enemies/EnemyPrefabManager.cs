@@ -199,7 +199,7 @@ namespace Enemies
                 {
                     // Slave models are parented under the main model, not the root. Without a main
                     // model file, modelGO is null and this throws.
-                    enemyAgent.LinkedSlaveBodies = new EnemyLinkedSlaveBody[(int)data.LinkedSlaveModels.Count];
+                    enemyAgent.LinkedSlaveBodies = new EnemyLinkedSlaveBody[data.LinkedSlaveModels.Count];
                     for (int j = 0; j < data.LinkedSlaveModels.Count; j++)
                     {
                         BuidlModelGO(data.LinkedSlaveModels[j], modelGO, out GameObject slaveBuildGO);
@@ -244,7 +244,7 @@ namespace Enemies
                         {
                             if (data.AI_Abilities[j].Enabled)
                             {
-                                GameObject abilityGO = (GameObject)GameObject.Instantiate(AssetShardManager.GetLoadedAsset<GameObject>(data.AI_Abilities[j].AbilityPrefab, false));
+                                GameObject abilityGO = GameObject.Instantiate(AssetShardManager.GetLoadedAsset<GameObject>(data.AI_Abilities[j].AbilityPrefab, false));
                                 EnemyAbility ability = abilityGO.GetComponent<EnemyAbility>();
 
                                 if (ability != null)

@@ -430,7 +430,7 @@ namespace GameData
 				for( int i = 0; i < blocksPerGroup[groupID].Count; ++i )
 				{
 
-					retIDs.Add( (uint)blocksPerGroup[groupID][i].GetPersistentID() );
+					retIDs.Add( blocksPerGroup[groupID][i].GetPersistentID() );
 					retNames.Add( blocksPerGroup[groupID][i].GetName() );
 				}
 			}

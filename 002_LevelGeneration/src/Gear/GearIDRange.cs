@@ -167,7 +167,7 @@ namespace Gear
             SetCompID(eGearComponent.Category, comp.General.m_category);
             // Category zero means no category, so no data block lookup is made and the reference
             // slot stays zero.
-            SetCompID(eGearComponent.BaseItem, (comp.General.m_category > 0) ? (uint)GameDataBlockBase<GearCategoryDataBlock>.GetBlock(comp.General.m_category).BaseItem : 0);
+            SetCompID(eGearComponent.BaseItem, (comp.General.m_category > 0) ? GameDataBlockBase<GearCategoryDataBlock>.GetBlock(comp.General.m_category).BaseItem : 0);
             SetCompID(eGearComponent.ItemFPSSettings, comp.General.m_itemFPSSettings);
             SetCompID(eGearComponent.AudioSetting, comp.General.m_audio);
             SetCompID(eGearComponent.MuzzleFlash, comp.General.m_muzzleFlash);

@@ -20,7 +20,7 @@ namespace ItemSetup
             CleanUpTempModel();
             if (Prefab != null)
             {
-                var tempObj = (GameObject)Instantiate(Prefab, transform.position, transform.rotation);
+                var tempObj = Instantiate(Prefab, transform.position, transform.rotation);
 
                 tempObj.transform.SetParent(transform, true);
                 return tempObj;

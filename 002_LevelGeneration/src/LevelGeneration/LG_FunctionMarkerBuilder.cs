@@ -435,10 +435,10 @@ namespace LevelGeneration
             {
                 LG_Zone lg_Zone = this.m_floor.m_zones[i];
                 ExpeditionZoneData zoneData = lg_Zone.m_settings.m_zoneData;
-                LG_Factory.InjectJob(new LG_Distribute_ResourcePacksPerZone(lg_Zone, eResourceContainerSpawnType.Health, (float)RundownManager.ActiveExpeditionBalanceData.HealthPerZone * zoneData.HealthMulti, zoneData.HealthPlacement), LG_Factory.BatchName.Distribution);
-                LG_Factory.InjectJob(new LG_Distribute_ResourcePacksPerZone(lg_Zone, eResourceContainerSpawnType.AmmoWeapon, (float)RundownManager.ActiveExpeditionBalanceData.WeaponAmmoPerZone * zoneData.WeaponAmmoMulti, zoneData.WeaponAmmoPlacement), LG_Factory.BatchName.Distribution);
+                LG_Factory.InjectJob(new LG_Distribute_ResourcePacksPerZone(lg_Zone, eResourceContainerSpawnType.Health, RundownManager.ActiveExpeditionBalanceData.HealthPerZone * zoneData.HealthMulti, zoneData.HealthPlacement), LG_Factory.BatchName.Distribution);
+                LG_Factory.InjectJob(new LG_Distribute_ResourcePacksPerZone(lg_Zone, eResourceContainerSpawnType.AmmoWeapon, RundownManager.ActiveExpeditionBalanceData.WeaponAmmoPerZone * zoneData.WeaponAmmoMulti, zoneData.WeaponAmmoPlacement), LG_Factory.BatchName.Distribution);
                 // Tool ammo reuses the weapon ammo placement setting.
-                LG_Factory.InjectJob(new LG_Distribute_ResourcePacksPerZone(lg_Zone, eResourceContainerSpawnType.AmmoTool, (float)RundownManager.ActiveExpeditionBalanceData.ToolAmmoPerZone * zoneData.ToolAmmoMulti, zoneData.WeaponAmmoPlacement), LG_Factory.BatchName.Distribution);
+                LG_Factory.InjectJob(new LG_Distribute_ResourcePacksPerZone(lg_Zone, eResourceContainerSpawnType.AmmoTool, RundownManager.ActiveExpeditionBalanceData.ToolAmmoPerZone * zoneData.ToolAmmoMulti, zoneData.WeaponAmmoPlacement), LG_Factory.BatchName.Distribution);
                 LG_Factory.InjectJob(new LG_Distribute_PickupItemsPerZone(lg_Zone, RundownManager.ActiveExpeditionBalanceData.CommodityValuePerZone, ePickupItemType.Commoditiy, 1), LG_Factory.BatchName.Distribution);
                 // A ConsumableDistributionInZone of 0 means the zone has no consumables. A block
                 // with zero SpawnsPerZone also queues nothing.
