@@ -429,9 +429,8 @@ namespace LevelGeneration
             Color debugLineColor = Color.red;
 
             Vector3 revDir = slamDir * -1;
-            float maxDis = dis;
 
-            if (Physics.Raycast(testPos, slamDir, out s_hit, maxDis, LayerManager.MASK_LEVELGEN))
+            if (Physics.Raycast(testPos, slamDir, out s_hit, dis, LayerManager.MASK_LEVELGEN))
             {
                 if (Vector3.Dot(s_hit.normal, revDir) > 0.9f)
                 {

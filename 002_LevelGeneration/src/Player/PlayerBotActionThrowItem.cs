@@ -172,10 +172,9 @@ public Vector3 GetAimDirection(Vector3 to, out float releaseAngle, out bool need
 
             // The returned direction starts as the raw target vector, so callers should not assume
             // it is normalized.
-            Vector3 toDir = to;
          
 
-            return toDir;
+            return to;
         }
 
 private bool FindPositionWithView(Vector3 targetPos, Vector3 posHint, out Vector3 position)
