@@ -18,17 +18,17 @@ public class AIDangerZone : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The offset is looked up from the field handle on every access instead of being
             // cached. A layout change in the native class is then picked up, as long as the field
             // name still resolves.
-            IntPtr intPtr2 = intPtr + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.NativeFieldInfoPtr_m_characterFilter);
+            IntPtr intPtr2 = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.NativeFieldInfoPtr_m_characterFilter);
             return *(AIDangerZone.CharacterFilterEnum*)((void*)intPtr2);
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = intPtr + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.NativeFieldInfoPtr_m_characterFilter);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.NativeFieldInfoPtr_m_characterFilter);
             *(AIDangerZone.CharacterFilterEnum*)ptr = value;
         }
     }
@@ -37,8 +37,8 @@ public class AIDangerZone : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr2 = intPtr + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.NativeFieldInfoPtr_m_areas);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr2 = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.NativeFieldInfoPtr_m_areas);
             IntPtr intPtr3 = *(IntPtr*)((void*)intPtr2);
             Il2CppSystem.Collections.Generic.List<AIDangerZone.AreaBase> result;
             // A zero native pointer maps to null rather than to a wrapper around nothing. Every
@@ -56,12 +56,12 @@ public class AIDangerZone : Il2CppSystem.Object
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr2 = intPtr + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.NativeFieldInfoPtr_m_areas);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr2 = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.NativeFieldInfoPtr_m_areas);
             // Reference fields go through the GC write barrier, not a plain pointer store, so the
             // native collector sees the new reference. Value fields such as m_characterFilter are
             // written directly because they hold no object reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr2, IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, intPtr2, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -69,8 +69,8 @@ public class AIDangerZone : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr2 = intPtr + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.NativeFieldInfoPtr_m_ownerGO);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr2 = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.NativeFieldInfoPtr_m_ownerGO);
             IntPtr intPtr3 = *(IntPtr*)((void*)intPtr2);
             GameObject result;
             if (intPtr3 == IntPtr.Zero)
@@ -87,11 +87,11 @@ public class AIDangerZone : Il2CppSystem.Object
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr2 = intPtr + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.NativeFieldInfoPtr_m_ownerGO);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr2 = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.NativeFieldInfoPtr_m_ownerGO);
             // The same write-barrier rule applies here as for m_areas, because the owner is a
             // reference field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr2, IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, intPtr2, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -175,14 +175,14 @@ public class AIDangerZone : Il2CppSystem.Object
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr2 = intPtr + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaBase.NativeFieldInfoPtr_m_severity);
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr2 = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaBase.NativeFieldInfoPtr_m_severity);
                 return *(AIDangerZone.SeverityEnum*)((void*)intPtr2);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr = intPtr + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaBase.NativeFieldInfoPtr_m_severity);
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr ptr = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaBase.NativeFieldInfoPtr_m_severity);
                 *(AIDangerZone.SeverityEnum*)ptr = value;
             }
         }
@@ -235,14 +235,14 @@ public class AIDangerZone : Il2CppSystem.Object
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr2 = intPtr + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaCone.NativeFieldInfoPtr_m_tip);
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr2 = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaCone.NativeFieldInfoPtr_m_tip);
                 return *(Vector3*)((void*)intPtr2);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr = intPtr + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaCone.NativeFieldInfoPtr_m_tip);
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr ptr = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaCone.NativeFieldInfoPtr_m_tip);
                 *(Vector3*)ptr = value;
             }
         }
@@ -255,14 +255,14 @@ public class AIDangerZone : Il2CppSystem.Object
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr2 = intPtr + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaCone.NativeFieldInfoPtr_m_direction);
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr2 = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaCone.NativeFieldInfoPtr_m_direction);
                 return *(Vector3*)((void*)intPtr2);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr = intPtr + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaCone.NativeFieldInfoPtr_m_direction);
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr ptr = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaCone.NativeFieldInfoPtr_m_direction);
                 *(Vector3*)ptr = value;
             }
         }
@@ -274,14 +274,14 @@ public class AIDangerZone : Il2CppSystem.Object
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr2 = intPtr + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaCone.NativeFieldInfoPtr_m_height);
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr2 = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaCone.NativeFieldInfoPtr_m_height);
                 return *(float*)((void*)intPtr2);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr = intPtr + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaCone.NativeFieldInfoPtr_m_height);
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr ptr = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaCone.NativeFieldInfoPtr_m_height);
                 *(float*)ptr = value;
             }
         }
@@ -296,14 +296,14 @@ public class AIDangerZone : Il2CppSystem.Object
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr2 = intPtr + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaCone.NativeFieldInfoPtr_m_cosHalfAngle);
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr2 = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaCone.NativeFieldInfoPtr_m_cosHalfAngle);
                 return *(float*)((void*)intPtr2);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr = intPtr + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaCone.NativeFieldInfoPtr_m_cosHalfAngle);
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr ptr = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaCone.NativeFieldInfoPtr_m_cosHalfAngle);
                 *(float*)ptr = value;
             }
         }

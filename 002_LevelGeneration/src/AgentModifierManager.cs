@@ -62,11 +62,11 @@ public class AgentModifierManager : GlobalManager
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference fields must be written through the GC write barrier so the native
             // collector tracks the new reference; a raw pointer store could leave the referenced
             // object collectable while still in use.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AgentModifierManager.NativeFieldInfoPtr_m_agentToModifiers)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(AgentModifierManager.NativeFieldInfoPtr_m_agentToModifiers)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -92,8 +92,8 @@ public class AgentModifierManager : GlobalManager
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AgentModifierManager.NativeFieldInfoPtr_m_modificationIDToAgent)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(AgentModifierManager.NativeFieldInfoPtr_m_modificationIDToAgent)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -119,8 +119,8 @@ public class AgentModifierManager : GlobalManager
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AgentModifierManager.NativeFieldInfoPtr_m_allModifierInstanceIDs)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(AgentModifierManager.NativeFieldInfoPtr_m_allModifierInstanceIDs)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -161,8 +161,8 @@ public class AgentModifierManager : GlobalManager
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AgentModifierManager.NativeFieldInfoPtr_m_modificationPacket)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(AgentModifierManager.NativeFieldInfoPtr_m_modificationPacket)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -188,8 +188,8 @@ public class AgentModifierManager : GlobalManager
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AgentModifierManager.NativeFieldInfoPtr_m_modificationClearPacket)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(AgentModifierManager.NativeFieldInfoPtr_m_modificationClearPacket)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -144,10 +144,10 @@ public class ArtifactPickup_Core : ItemInLevel
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields go through the GC write barrier so the native collector sees the
 			// new reference; a null value stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_interactComp)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((IntPtr)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_interactComp)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	public unsafe Component m_syncComp
@@ -169,8 +169,8 @@ public class ArtifactPickup_Core : ItemInLevel
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_syncComp)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((IntPtr)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_syncComp)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	public unsafe iInteractPickup m_interact
@@ -192,8 +192,8 @@ public class ArtifactPickup_Core : ItemInLevel
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_interact)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((IntPtr)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_interact)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	public unsafe iPickupItemSync m_sync
@@ -215,8 +215,8 @@ public class ArtifactPickup_Core : ItemInLevel
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_sync)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((IntPtr)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_sync)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	public unsafe ArtifactCategory m_artifactCategory
@@ -252,8 +252,8 @@ public class ArtifactPickup_Core : ItemInLevel
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_sound)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((IntPtr)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_sound)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	/// <summary>

@@ -150,11 +150,11 @@ public class BoosterImplant : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Field offsets come from the runtime rather than constants, so the wrapper keeps
 			// working if the native layout places InstanceId elsewhere. The offset is from the
 			// object start, header included.
-			nint num2 = num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InstanceId);
+			nint num2 = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InstanceId);
 			// Value-type fields are read straight from object memory with no barrier or boxing;
 			// the setter writes the same way, which is only valid because uint holds no
 			// references.
@@ -162,8 +162,8 @@ public class BoosterImplant : Il2CppSystem.Object
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num2 = num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InstanceId);
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint num2 = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InstanceId);
 			*(uint*)num2 = value;
 		}
 	}
@@ -172,19 +172,19 @@ public class BoosterImplant : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// A zero pointer means the native field is empty, so the getter returns null instead
 			// of wrapping address zero.
-			nint ptr = *(nint*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Template));
+			nint ptr = *(nint*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Template));
 			return (ptr == (IntPtr)0) ? null : new BoosterImplantTemplateDataBlock(ptr);
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields must be written through the GC write barrier so the collector sees
 			// the new reference; a plain pointer store could let the referenced object be
 			// collected or missed. A null value stores a null reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Template)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Template)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -192,14 +192,14 @@ public class BoosterImplant : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint ptr = *(nint*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Effects));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint ptr = *(nint*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Effects));
 			return (ptr == (IntPtr)0) ? null : new Il2CppStructArray<Effect>(ptr);
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Effects)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Effects)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -207,14 +207,14 @@ public class BoosterImplant : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint ptr = *(nint*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Conditions));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint ptr = *(nint*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Conditions));
 			return (ptr == (IntPtr)0) ? null : new Il2CppStructArray<uint>(ptr);
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Conditions)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Conditions)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -222,14 +222,14 @@ public class BoosterImplant : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num2 = num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Uses);
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint num2 = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Uses);
 			return *(int*)num2;
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num2 = num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Uses);
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint num2 = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Uses);
 			*(int*)num2 = value;
 		}
 	}

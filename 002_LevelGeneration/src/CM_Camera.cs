@@ -205,10 +205,10 @@ public class CM_Camera : MonoBehaviour
         }
         set
         {
-            IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference fields are written through the GC write barrier. A plain pointer store
             // would hide the new reference from the collector, which could then free or move it.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(CM_Camera.NativeFieldInfoPtr_m_camera)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(CM_Camera.NativeFieldInfoPtr_m_camera)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -226,8 +226,8 @@ public class CM_Camera : MonoBehaviour
         }
         set
         {
-            IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(CM_Camera.NativeFieldInfoPtr_m_pp)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(CM_Camera.NativeFieldInfoPtr_m_pp)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -245,8 +245,8 @@ public class CM_Camera : MonoBehaviour
         }
         set
         {
-            IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(CM_Camera.NativeFieldInfoPtr_m_ssao)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(CM_Camera.NativeFieldInfoPtr_m_ssao)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -16,22 +16,22 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 	{
 		get
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The offset is looked up from the field handle on every access instead of being
 			// hard-coded, so the wrapper follows the native class layout as loaded at runtime.
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconMainSkull);
 			// The slot holds a raw native object pointer; a zero pointer maps to null so callers
 			// never get a wrapper around address zero.
-			IntPtr intPtr = *(IntPtr*)(void*)(pointer + fieldOffset);
+			IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
 			return (intPtr == IntPtr.Zero) ? null : new SpriteRenderer(intPtr);
 		}
 		set
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconMainSkull);
 			// Reference fields are written through the GC write barrier rather than a raw store,
 			// so the native collector sees the new reference; a null value stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + fieldOffset, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + fieldOffset, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -39,16 +39,16 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 	{
 		get
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconMainBG);
-			IntPtr intPtr = *(IntPtr*)(void*)(pointer + fieldOffset);
+			IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
 			return (intPtr == IntPtr.Zero) ? null : new SpriteRenderer(intPtr);
 		}
 		set
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconMainBG);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + fieldOffset, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + fieldOffset, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -56,16 +56,16 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 	{
 		get
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconSecondarySkull);
-			IntPtr intPtr = *(IntPtr*)(void*)(pointer + fieldOffset);
+			IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
 			return (intPtr == IntPtr.Zero) ? null : new SpriteRenderer(intPtr);
 		}
 		set
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconSecondarySkull);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + fieldOffset, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + fieldOffset, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -73,16 +73,16 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 	{
 		get
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconSecondaryBG);
-			IntPtr intPtr = *(IntPtr*)(void*)(pointer + fieldOffset);
+			IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
 			return (intPtr == IntPtr.Zero) ? null : new SpriteRenderer(intPtr);
 		}
 		set
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconSecondaryBG);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + fieldOffset, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + fieldOffset, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -90,16 +90,16 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 	{
 		get
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconThirdSkull);
-			IntPtr intPtr = *(IntPtr*)(void*)(pointer + fieldOffset);
+			IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
 			return (intPtr == IntPtr.Zero) ? null : new SpriteRenderer(intPtr);
 		}
 		set
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconThirdSkull);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + fieldOffset, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + fieldOffset, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -107,16 +107,16 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 	{
 		get
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconThirdBG);
-			IntPtr intPtr = *(IntPtr*)(void*)(pointer + fieldOffset);
+			IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
 			return (intPtr == IntPtr.Zero) ? null : new SpriteRenderer(intPtr);
 		}
 		set
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconThirdBG);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + fieldOffset, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + fieldOffset, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -124,16 +124,16 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 	{
 		get
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconFinishedAllSkull);
-			IntPtr intPtr = *(IntPtr*)(void*)(pointer + fieldOffset);
+			IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
 			return (intPtr == IntPtr.Zero) ? null : new SpriteRenderer(intPtr);
 		}
 		set
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconFinishedAllSkull);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + fieldOffset, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + fieldOffset, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -141,16 +141,16 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 	{
 		get
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconFinishedAllBG);
-			IntPtr intPtr = *(IntPtr*)(void*)(pointer + fieldOffset);
+			IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
 			return (intPtr == IntPtr.Zero) ? null : new SpriteRenderer(intPtr);
 		}
 		set
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconFinishedAllBG);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + fieldOffset, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + fieldOffset, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -158,16 +158,16 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 	{
 		get
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cross);
-			IntPtr intPtr = *(IntPtr*)(void*)(pointer + fieldOffset);
+			IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
 			return (intPtr == IntPtr.Zero) ? null : new SpriteRenderer(intPtr);
 		}
 		set
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cross);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + fieldOffset, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + fieldOffset, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -175,16 +175,16 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 	{
 		get
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_title);
-			IntPtr intPtr = *(IntPtr*)(void*)(pointer + fieldOffset);
+			IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
 			return (intPtr == IntPtr.Zero) ? null : new TextMeshPro(intPtr);
 		}
 		set
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_title);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + fieldOffset, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + fieldOffset, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -192,16 +192,16 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 	{
 		get
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rightSideText);
-			IntPtr intPtr = *(IntPtr*)(void*)(pointer + fieldOffset);
+			IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
 			return (intPtr == IntPtr.Zero) ? null : new TextMeshPro(intPtr);
 		}
 		set
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rightSideText);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + fieldOffset, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + fieldOffset, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -209,16 +209,16 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 	{
 		get
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bgHolder);
-			IntPtr intPtr = *(IntPtr*)(void*)(pointer + fieldOffset);
+			IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
 			return (intPtr == IntPtr.Zero) ? null : new GameObject(intPtr);
 		}
 		set
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bgHolder);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + fieldOffset, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + fieldOffset, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -226,16 +226,16 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 	{
 		get
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_skullHolder);
-			IntPtr intPtr = *(IntPtr*)(void*)(pointer + fieldOffset);
+			IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
 			return (intPtr == IntPtr.Zero) ? null : new GameObject(intPtr);
 		}
 		set
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_skullHolder);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + fieldOffset, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + fieldOffset, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -243,17 +243,17 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 	{
 		get
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isCleared);
 			// Value-type fields are read and written in place at the native offset; no barrier is
 			// needed because no object reference is stored.
-			return *(bool*)(void*)(pointer + fieldOffset);
+			return *(bool*)(void*)(instance + fieldOffset);
 		}
 		set
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isCleared);
-			*(bool*)(void*)(pointer + fieldOffset) = value;
+			*(bool*)(void*)(instance + fieldOffset) = value;
 		}
 	}
 
@@ -261,15 +261,15 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 	{
 		get
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_titleVisible);
-			return *(bool*)(void*)(pointer + fieldOffset);
+			return *(bool*)(void*)(instance + fieldOffset);
 		}
 		set
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_titleVisible);
-			*(bool*)(void*)(pointer + fieldOffset) = value;
+			*(bool*)(void*)(instance + fieldOffset) = value;
 		}
 	}
 
@@ -277,17 +277,17 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 	{
 		get
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_type);
 			// The layer type is stored inline as the enum's native value, so LG_LayerType must
 			// keep the same size and underlying type as on the native side.
-			return *(LG_LayerType*)(void*)(pointer + fieldOffset);
+			return *(LG_LayerType*)(void*)(instance + fieldOffset);
 		}
 		set
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_type);
-			*(LG_LayerType*)(void*)(pointer + fieldOffset) = value;
+			*(LG_LayerType*)(void*)(instance + fieldOffset) = value;
 		}
 	}
 
@@ -295,15 +295,15 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 	{
 		get
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isFinishedAll);
-			return *(bool*)(void*)(pointer + fieldOffset);
+			return *(bool*)(void*)(instance + fieldOffset);
 		}
 		set
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isFinishedAll);
-			*(bool*)(void*)(pointer + fieldOffset) = value;
+			*(bool*)(void*)(instance + fieldOffset) = value;
 		}
 	}
 
@@ -311,16 +311,16 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 	{
 		get
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_root);
-			IntPtr intPtr = *(IntPtr*)(void*)(pointer + fieldOffset);
+			IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
 			return (intPtr == IntPtr.Zero) ? null : new Transform(intPtr);
 		}
 		set
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_root);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + fieldOffset, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + fieldOffset, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -328,16 +328,16 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 	{
 		get
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_blinkBG);
-			IntPtr intPtr = *(IntPtr*)(void*)(pointer + fieldOffset);
+			IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
 			return (intPtr == IntPtr.Zero) ? null : new Coroutine(intPtr);
 		}
 		set
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_blinkBG);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + fieldOffset, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + fieldOffset, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -345,16 +345,16 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 	{
 		get
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_blinkSkull);
-			IntPtr intPtr = *(IntPtr*)(void*)(pointer + fieldOffset);
+			IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
 			return (intPtr == IntPtr.Zero) ? null : new Coroutine(intPtr);
 		}
 		set
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_blinkSkull);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + fieldOffset, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + fieldOffset, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -362,16 +362,16 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 	{
 		get
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_blinkTitle);
-			IntPtr intPtr = *(IntPtr*)(void*)(pointer + fieldOffset);
+			IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
 			return (intPtr == IntPtr.Zero) ? null : new Coroutine(intPtr);
 		}
 		set
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_blinkTitle);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + fieldOffset, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + fieldOffset, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -379,16 +379,16 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 	{
 		get
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_blinkCross);
-			IntPtr intPtr = *(IntPtr*)(void*)(pointer + fieldOffset);
+			IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
 			return (intPtr == IntPtr.Zero) ? null : new Coroutine(intPtr);
 		}
 		set
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_blinkCross);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + fieldOffset, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + fieldOffset, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -396,16 +396,16 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 	{
 		get
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_blinkSounds);
-			IntPtr intPtr = *(IntPtr*)(void*)(pointer + fieldOffset);
+			IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
 			return (intPtr == IntPtr.Zero) ? null : new Coroutine(intPtr);
 		}
 		set
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_blinkSounds);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + fieldOffset, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + fieldOffset, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -706,15 +706,15 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-				return *(int*)(void*)(pointer + fieldOffset);
+				return *(int*)(void*)(instance + fieldOffset);
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-				*(int*)(void*)(pointer + fieldOffset) = value;
+				*(int*)(void*)(instance + fieldOffset) = value;
 			}
 		}
 
@@ -722,19 +722,19 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-				IntPtr intPtr = *(IntPtr*)(void*)(pointer + fieldOffset);
+				IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
 				return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
 				// Upcast so a null value can be tested and stored as a zero pointer before the
 				// barrier write.
 				Il2CppObjectBase value2 = value;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + fieldOffset, (value2 != null) ? value2.Pointer : IntPtr.Zero);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + fieldOffset, (value2 != null) ? value2.Pointer : IntPtr.Zero);
 			}
 		}
 
@@ -746,15 +746,15 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_delay);
-				return *(float*)(void*)(pointer + fieldOffset);
+				return *(float*)(void*)(instance + fieldOffset);
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_delay);
-				*(float*)(void*)(pointer + fieldOffset) = value;
+				*(float*)(void*)(instance + fieldOffset) = value;
 			}
 		}
 
@@ -766,17 +766,17 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-				IntPtr intPtr = *(IntPtr*)(void*)(pointer + fieldOffset);
+				IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
 				return (intPtr == IntPtr.Zero) ? null : new CM_ExpeditionSectorIcon(intPtr);
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
 				Il2CppObjectBase value2 = value;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + fieldOffset, (value2 != null) ? value2.Pointer : IntPtr.Zero);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + fieldOffset, (value2 != null) ? value2.Pointer : IntPtr.Zero);
 			}
 		}
 

@@ -376,11 +376,11 @@ public class CM_ExtraCamera : MonoBehaviour
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields are stored through the GC write barrier so the collector learns of
 			// the new reference. A plain pointer store here could let the referenced object be
 			// collected or moved while still held.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(CM_ExtraCamera.NativeFieldInfoPtr_m_camera)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (ulong)IL2CPP.il2cpp_field_get_offset(CM_ExtraCamera.NativeFieldInfoPtr_m_camera)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -413,8 +413,8 @@ public class CM_ExtraCamera : MonoBehaviour
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(CM_ExtraCamera.NativeFieldInfoPtr_m_focusRenderers)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (ulong)IL2CPP.il2cpp_field_get_offset(CM_ExtraCamera.NativeFieldInfoPtr_m_focusRenderers)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -427,8 +427,8 @@ public class CM_ExtraCamera : MonoBehaviour
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(CM_ExtraCamera.NativeFieldInfoPtr_m_pp)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (ulong)IL2CPP.il2cpp_field_get_offset(CM_ExtraCamera.NativeFieldInfoPtr_m_pp)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -441,8 +441,8 @@ public class CM_ExtraCamera : MonoBehaviour
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(CM_ExtraCamera.NativeFieldInfoPtr_m_ssao)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (ulong)IL2CPP.il2cpp_field_get_offset(CM_ExtraCamera.NativeFieldInfoPtr_m_ssao)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -494,8 +494,8 @@ public class CM_ExtraCamera : MonoBehaviour
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(CM_ExtraCamera.NativeFieldInfoPtr_m_extraLight)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (ulong)IL2CPP.il2cpp_field_get_offset(CM_ExtraCamera.NativeFieldInfoPtr_m_extraLight)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

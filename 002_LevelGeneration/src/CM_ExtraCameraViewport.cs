@@ -115,11 +115,11 @@ public class CM_ExtraCameraViewport : CellMenu.CM_Item
             return ptr == IntPtr.Zero ? null : new MaterialPropertyBlock(ptr);
         }
         set {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             // The write goes through the GC write barrier rather than a plain pointer store, so
             // the native garbage collector sees the new reference. A null value clears the field
             // instead of throwing.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((void*)((IntPtr)ptr + (int)IL2CPP.il2cpp_field_get_offset(CM_ExtraCameraViewport.NativeFieldInfoPtr_m_properties))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)((IntPtr)instance + (int)IL2CPP.il2cpp_field_get_offset(CM_ExtraCameraViewport.NativeFieldInfoPtr_m_properties))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
         }
     }
 

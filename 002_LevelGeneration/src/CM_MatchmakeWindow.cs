@@ -32,10 +32,10 @@ public class CM_MatchmakeWindow : MonoBehaviour
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The store goes through the GC write barrier rather than a raw pointer write, so the
             // native collector sees the new reference; a null value stores zero.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(CM_MatchmakeWindow.NativeFieldInfoPtr_m_matchmakeButton), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(CM_MatchmakeWindow.NativeFieldInfoPtr_m_matchmakeButton), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -49,8 +49,8 @@ public class CM_MatchmakeWindow : MonoBehaviour
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(CM_MatchmakeWindow.NativeFieldInfoPtr_m_crossButton), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(CM_MatchmakeWindow.NativeFieldInfoPtr_m_crossButton), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -965,10 +965,10 @@ public class CarryItemPickup_Core : ItemInLevel
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Same write-barrier rule as the outer class's reference fields: plain stores
 				// would be missed by the collector.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, IntPtr.Add(pointer, (int)IL2CPP.il2cpp_field_get_offset(CarryItemPickup_Core.__c__DisplayClass30_0.NativeFieldInfoPtr_data)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, IntPtr.Add(instance, (int)IL2CPP.il2cpp_field_get_offset(CarryItemPickup_Core.__c__DisplayClass30_0.NativeFieldInfoPtr_data)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -982,8 +982,8 @@ public class CarryItemPickup_Core : ItemInLevel
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, IntPtr.Add(pointer, (int)IL2CPP.il2cpp_field_get_offset(CarryItemPickup_Core.__c__DisplayClass30_0.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, IntPtr.Add(instance, (int)IL2CPP.il2cpp_field_get_offset(CarryItemPickup_Core.__c__DisplayClass30_0.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

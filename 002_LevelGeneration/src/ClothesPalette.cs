@@ -26,8 +26,8 @@ public class ClothesPalette : MonoBehaviour
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr pointer = *(IntPtr*)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_texture));
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr pointer = *(IntPtr*)((long)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_texture));
                 // A zero pointer in the native field maps to a managed null; otherwise a fresh
                 // wrapper is made on each read, so two reads give distinct wrapper objects over
                 // the same native texture.
@@ -35,11 +35,11 @@ public class ClothesPalette : MonoBehaviour
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reference fields are stored through the runtime's write barrier so the native
                 // garbage collector learns of the new reference; a raw pointer store here could
                 // let the texture be collected while still in use.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_texture)), Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((long)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_texture)), Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -388,16 +388,16 @@ public class ClothesPalette : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr pointer = *(IntPtr*)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_primaryTone));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr pointer = *(IntPtr*)((long)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_primaryTone));
             return (pointer == IntPtr.Zero) ? null : new Tone(pointer);
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Assigning a Tone stores only a reference, so two palettes given the same Tone share
             // it and a change to one shows in both.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_primaryTone)), Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((long)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_primaryTone)), Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -405,14 +405,14 @@ public class ClothesPalette : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr pointer = *(IntPtr*)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_secondaryTone));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr pointer = *(IntPtr*)((long)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_secondaryTone));
             return (pointer == IntPtr.Zero) ? null : new Tone(pointer);
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_secondaryTone)), Il2CppObjectBaseToPtr(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((long)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_secondaryTone)), Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -420,14 +420,14 @@ public class ClothesPalette : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr pointer = *(IntPtr*)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tertiaryTone));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr pointer = *(IntPtr*)((long)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tertiaryTone));
             return (pointer == IntPtr.Zero) ? null : new Tone(pointer);
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tertiaryTone)), Il2CppObjectBaseToPtr(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((long)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tertiaryTone)), Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -435,14 +435,14 @@ public class ClothesPalette : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr pointer = *(IntPtr*)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_quaternaryTone));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr pointer = *(IntPtr*)((long)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_quaternaryTone));
             return (pointer == IntPtr.Zero) ? null : new Tone(pointer);
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_quaternaryTone)), Il2CppObjectBaseToPtr(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((long)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_quaternaryTone)), Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -450,14 +450,14 @@ public class ClothesPalette : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr pointer = *(IntPtr*)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_quinaryTone));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr pointer = *(IntPtr*)((long)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_quinaryTone));
             return (pointer == IntPtr.Zero) ? null : new Tone(pointer);
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_quinaryTone)), Il2CppObjectBaseToPtr(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((long)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_quinaryTone)), Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -479,15 +479,15 @@ public class ClothesPalette : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr pointer = *(IntPtr*)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_properties));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr pointer = *(IntPtr*)((long)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_properties));
             return (pointer == IntPtr.Zero) ? null : new MaterialPropertyBlock(pointer);
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Goes through the write barrier for the same reason as the tone setters.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_properties)), Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((long)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_properties)), Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -43,10 +43,10 @@ public class CollisionHierarchyFlattener : MonoBehaviour
 		}
 		set
 		{
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference stores go through the GC write barrier so the native collector sees the
 			// new array; a plain pointer write would skip it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(CollisionHierarchyFlattener.NativeFieldInfoPtr_colliders), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(CollisionHierarchyFlattener.NativeFieldInfoPtr_colliders), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

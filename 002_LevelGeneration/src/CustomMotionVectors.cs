@@ -152,11 +152,11 @@ public class CustomMotionVectors : MonoBehaviour
         }
         set
         {
-            IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference writes go through the garbage-collector write barrier so the native
             // collector tracks the new reference. A plain pointer store here would skip that. A
             // null value stores zero.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (nint)intPtr2 + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_renderer), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_renderer), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -173,8 +173,8 @@ public class CustomMotionVectors : MonoBehaviour
         }
         set
         {
-            IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (nint)intPtr2 + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_material), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_material), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -205,8 +205,8 @@ public class CustomMotionVectors : MonoBehaviour
         }
         set
         {
-            IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (nint)intPtr2 + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_properties), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_properties), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

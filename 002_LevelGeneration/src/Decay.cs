@@ -598,12 +598,12 @@ public class Decay : MonoBehaviour
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDecayStart);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDecayStart);
             // Reference fields are stored through the garbage collector's write barrier. A plain
             // pointer store could leave the collector unaware of the new reference, and the
             // handler might be freed while still referenced.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
         }
     }
 
@@ -617,9 +617,9 @@ public class Decay : MonoBehaviour
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDecayRendererHidden);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDecayRendererHidden);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
         }
     }
 
@@ -633,9 +633,9 @@ public class Decay : MonoBehaviour
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDecaySafeToDespawnRenderer);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDecaySafeToDespawnRenderer);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
         }
     }
 
@@ -649,9 +649,9 @@ public class Decay : MonoBehaviour
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDecayFinished);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDecayFinished);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
         }
     }
 
@@ -707,9 +707,9 @@ public class Decay : MonoBehaviour
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_decayMaterial);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_decayMaterial);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
         }
     }
 
@@ -743,9 +743,9 @@ public class Decay : MonoBehaviour
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_slideRate);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_slideRate);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
         }
     }
 
@@ -791,9 +791,9 @@ public class Decay : MonoBehaviour
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_targetRenderer);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_targetRenderer);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
         }
     }
 
@@ -807,9 +807,9 @@ public class Decay : MonoBehaviour
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_decayRenderer);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_decayRenderer);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
         }
     }
 
@@ -823,9 +823,9 @@ public class Decay : MonoBehaviour
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_decayPropertyBlock);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_decayPropertyBlock);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
         }
     }
 
@@ -839,9 +839,9 @@ public class Decay : MonoBehaviour
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_particles);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_particles);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
         }
     }
 
@@ -881,9 +881,9 @@ public class Decay : MonoBehaviour
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_particleRenderers);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_particleRenderers);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
         }
     }
 
@@ -979,9 +979,9 @@ public class Decay : MonoBehaviour
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_collisionEvents);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_collisionEvents);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
         }
     }
 
@@ -998,9 +998,9 @@ public class Decay : MonoBehaviour
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_irfs);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_irfs);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
         }
     }
 }

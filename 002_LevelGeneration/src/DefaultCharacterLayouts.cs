@@ -65,9 +65,9 @@ public class DefaultCharacterLayouts : ScriptableObject
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stored through the write barrier so the collector tracks the new array.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(DefaultCharacterLayouts.NativeFieldInfoPtr_m_layout), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(DefaultCharacterLayouts.NativeFieldInfoPtr_m_layout), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -157,8 +157,8 @@ public class DefaultCharacterLayouts : ScriptableObject
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(DefaultCharacterLayouts.Layout.NativeFieldInfoPtr_Face), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(DefaultCharacterLayouts.Layout.NativeFieldInfoPtr_Face), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

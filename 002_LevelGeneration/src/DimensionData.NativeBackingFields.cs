@@ -49,11 +49,11 @@ public partial class DimensionData : Il2CppSystem.Object
         {
             // The object base is taken once here because the write barrier needs both the owning
             // object and the field address.
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference fields are written through the GC write barrier, not by a raw store. A
             // plain pointer store could leave the collector unaware of the new reference, so the
             // string might be freed while the field still points to it.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__DimensionGeomorph_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__DimensionGeomorph_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
     public unsafe float _VerticalExtentsUp_k__BackingField
@@ -335,10 +335,10 @@ public partial class DimensionData : Il2CppSystem.Object
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The string is converted to a native string before the barriered store. Each set
             // allocates a new native string.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticAliasPrefixOverride_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticAliasPrefixOverride_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
     public unsafe string _StaticAliasPrefixShortOverride_k__BackingField
@@ -350,9 +350,9 @@ public partial class DimensionData : Il2CppSystem.Object
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same conversion and write barrier as the other string setters.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticAliasPrefixShortOverride_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticAliasPrefixShortOverride_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
     /// <summary>
@@ -372,11 +372,11 @@ public partial class DimensionData : Il2CppSystem.Object
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stores the native pointer of the given list through the write barrier. The list
             // itself is shared with the caller, not copied, so later changes through either
             // wrapper are seen by both.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticEnemySpawningInZone_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticEnemySpawningInZone_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     public unsafe bool _StaticAllowResourceContainerAllocation_k__BackingField
@@ -533,10 +533,10 @@ public partial class DimensionData : Il2CppSystem.Object
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Uses the write barrier for the same reason as the other reference setters; a raw
             // store could hide the reference from the collector.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticTerminalPlacements_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticTerminalPlacements_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

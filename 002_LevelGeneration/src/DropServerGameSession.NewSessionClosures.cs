@@ -25,10 +25,10 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 		}
 		set
 		{
-			nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Storing the raw pointer without the barrier could let the collector miss the new
 			// task. A null value stores zero.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)(ptr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_BackgroundTask)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)(instance + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_BackgroundTask)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -46,8 +46,8 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 		}
 		set
 		{
-			nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)(ptr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Queue)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)(instance + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Queue)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -64,10 +64,10 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 		}
 		set
 		{
-			nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The converted native string is a heap reference, so it is stored through the write
 			// barrier like any other object field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)(ptr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sessionBlob)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)(instance + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sessionBlob)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -217,8 +217,8 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 				}
 				set
 				{
-					nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)(ptr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)(instance + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -262,8 +262,8 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 			}
 			set
 			{
-				nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)(ptr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boosterIds)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)(instance + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boosterIds)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -281,8 +281,8 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 			}
 			set
 			{
-				nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)(ptr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)(instance + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -295,8 +295,8 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 			}
 			set
 			{
-				nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)(ptr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sessionId)), IL2CPP.ManagedStringToIl2Cpp(value));
+				nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)(instance + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sessionId)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -309,8 +309,8 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 			}
 			set
 			{
-				nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)(ptr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rundown)), IL2CPP.ManagedStringToIl2Cpp(value));
+				nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)(instance + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rundown)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -323,8 +323,8 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 			}
 			set
 			{
-				nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)(ptr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_expedition)), IL2CPP.ManagedStringToIl2Cpp(value));
+				nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)(instance + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_expedition)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 

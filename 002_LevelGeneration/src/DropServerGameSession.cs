@@ -294,11 +294,11 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The store goes through the GC write barrier so the collector records the new
 			// reference. Writing the raw pointer at the offset directly would hide it from the GC.
 			// Null is allowed and clears the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(DropServerGameSession.NativeFieldInfoPtr_m_dropServerManager)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (uint)IL2CPP.il2cpp_field_get_offset(DropServerGameSession.NativeFieldInfoPtr_m_dropServerManager)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -311,8 +311,8 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(DropServerGameSession.NativeFieldInfoPtr_m_MyCancellationTokenSource)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (uint)IL2CPP.il2cpp_field_get_offset(DropServerGameSession.NativeFieldInfoPtr_m_MyCancellationTokenSource)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -325,8 +325,8 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(DropServerGameSession.NativeFieldInfoPtr_m_MyAndExternalCombinedCancellationTokenSource)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (uint)IL2CPP.il2cpp_field_get_offset(DropServerGameSession.NativeFieldInfoPtr_m_MyAndExternalCombinedCancellationTokenSource)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

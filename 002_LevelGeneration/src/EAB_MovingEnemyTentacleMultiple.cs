@@ -348,8 +348,8 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_tentacles));
+			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_tentacles));
 			IntPtr intPtr3 = *(IntPtr*)(void*)intPtr2;
 			// A zero native pointer is mapped to null, so an unassigned array reads as null rather
 			// than as an empty array.
@@ -357,11 +357,11 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields are written through the GC write barrier so the collector notices
 			// the new reference. A plain pointer store here could let the referenced object be
 			// collected while still in use. Assigning null stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_tentacles)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_tentacles)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 		}
 	}
 
@@ -373,14 +373,14 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_MaxDistanceToHitTargetBehind));
+			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_MaxDistanceToHitTargetBehind));
 			return *(float*)(void*)intPtr2;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_MaxDistanceToHitTargetBehind));
+			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_MaxDistanceToHitTargetBehind));
 			*(float*)(void*)intPtr2 = value;
 		}
 	}
@@ -393,15 +393,15 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_tankAttackPacket));
+			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_tankAttackPacket));
 			IntPtr intPtr3 = *(IntPtr*)(void*)intPtr2;
 			return (intPtr3 != 0) ? new SNet_Packet<pEAB_MovingEnemyTentacleMultipleData>(intPtr3) : null;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_tankAttackPacket)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_tankAttackPacket)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 		}
 	}
 
@@ -413,14 +413,14 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_triggerTime));
+			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_triggerTime));
 			return *(float*)(void*)intPtr2;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_triggerTime));
+			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_triggerTime));
 			*(float*)(void*)intPtr2 = value;
 		}
 	}
@@ -432,14 +432,14 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_lastDamageTimer));
+			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_lastDamageTimer));
 			return *(float*)(void*)intPtr2;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_lastDamageTimer));
+			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_lastDamageTimer));
 			*(float*)(void*)intPtr2 = value;
 		}
 	}
@@ -453,15 +453,15 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_targetTimers));
+			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_targetTimers));
 			IntPtr intPtr3 = *(IntPtr*)(void*)intPtr2;
 			return (intPtr3 != 0) ? new Dictionary<int, float>(intPtr3) : null;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_targetTimers)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_targetTimers)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 		}
 	}
 
@@ -474,14 +474,14 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_timeBetweenTargetAttacks));
+			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_timeBetweenTargetAttacks));
 			return *(Vector2*)(void*)intPtr2;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_timeBetweenTargetAttacks));
+			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_timeBetweenTargetAttacks));
 			*(Vector2*)(void*)intPtr2 = value;
 		}
 	}
@@ -494,14 +494,14 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackPauseTimer));
+			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackPauseTimer));
 			return *(float*)(void*)intPtr2;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackPauseTimer));
+			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackPauseTimer));
 			*(float*)(void*)intPtr2 = value;
 		}
 	}
@@ -513,14 +513,14 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackPauseIncrease));
+			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackPauseIncrease));
 			return *(float*)(void*)intPtr2;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackPauseIncrease));
+			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackPauseIncrease));
 			*(float*)(void*)intPtr2 = value;
 		}
 	}
@@ -532,14 +532,14 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackPauseLimit));
+			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackPauseLimit));
 			return *(float*)(void*)intPtr2;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackPauseLimit));
+			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackPauseLimit));
 			*(float*)(void*)intPtr2 = value;
 		}
 	}
@@ -552,14 +552,14 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowLocationStart));
+			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowLocationStart));
 			return *(Vector4*)(void*)intPtr2;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowLocationStart));
+			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowLocationStart));
 			*(Vector4*)(void*)intPtr2 = value;
 		}
 	}
@@ -571,14 +571,14 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowLocationEnd_Center));
+			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowLocationEnd_Center));
 			return *(Vector4*)(void*)intPtr2;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowLocationEnd_Center));
+			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowLocationEnd_Center));
 			*(Vector4*)(void*)intPtr2 = value;
 		}
 	}
@@ -590,14 +590,14 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowLocationEnd_Right));
+			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowLocationEnd_Right));
 			return *(Vector4*)(void*)intPtr2;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowLocationEnd_Right));
+			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowLocationEnd_Right));
 			*(Vector4*)(void*)intPtr2 = value;
 		}
 	}
@@ -609,14 +609,14 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowLocationEnd_Left));
+			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowLocationEnd_Left));
 			return *(Vector4*)(void*)intPtr2;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowLocationEnd_Left));
+			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowLocationEnd_Left));
 			*(Vector4*)(void*)intPtr2 = value;
 		}
 	}
@@ -629,14 +629,14 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowColor));
+			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowColor));
 			return *(Vector4*)(void*)intPtr2;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowColor));
+			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowColor));
 			*(Vector4*)(void*)intPtr2 = value;
 		}
 	}
@@ -648,14 +648,14 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_glowAnimDuration));
+			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_glowAnimDuration));
 			return *(float*)(void*)intPtr2;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_glowAnimDuration));
+			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_glowAnimDuration));
 			*(float*)(void*)intPtr2 = value;
 		}
 	}
@@ -667,14 +667,14 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_pauseBeforeGlowReset));
+			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_pauseBeforeGlowReset));
 			return *(float*)(void*)intPtr2;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_pauseBeforeGlowReset));
+			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_pauseBeforeGlowReset));
 			*(float*)(void*)intPtr2 = value;
 		}
 	}
@@ -686,14 +686,14 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_glowResetAnimDuration));
+			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_glowResetAnimDuration));
 			return *(float*)(void*)intPtr2;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_glowResetAnimDuration));
+			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_glowResetAnimDuration));
 			*(float*)(void*)intPtr2 = value;
 		}
 	}
@@ -706,17 +706,17 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_resetRoutine));
+			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_resetRoutine));
 			IntPtr intPtr3 = *(IntPtr*)(void*)intPtr2;
 			return (intPtr3 != 0) ? new Coroutine(intPtr3) : null;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// A Unity Coroutine is a managed reference on the native side, so the write barrier is
 			// required here as well.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_resetRoutine)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_resetRoutine)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 		}
 	}
 
@@ -846,14 +846,14 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
         {
             get
             {
-                IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple._ResetGlow_d__31.NativeFieldInfoPtr___1__state));
+                IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple._ResetGlow_d__31.NativeFieldInfoPtr___1__state));
                 return *(int*)(void*)intPtr2;
             }
             set
             {
-                IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple._ResetGlow_d__31.NativeFieldInfoPtr___1__state));
+                IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple._ResetGlow_d__31.NativeFieldInfoPtr___1__state));
                 *(int*)(void*)intPtr2 = value;
             }
         }
@@ -866,15 +866,15 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
         {
             get
             {
-                IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple._ResetGlow_d__31.NativeFieldInfoPtr___2__current));
+                IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple._ResetGlow_d__31.NativeFieldInfoPtr___2__current));
                 IntPtr intPtr3 = *(IntPtr*)(void*)intPtr2;
                 return (intPtr3 != 0) ? new global::Il2CppSystem.Object(intPtr3) : null;
             }
             set
             {
-                IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple._ResetGlow_d__31.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple._ResetGlow_d__31.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
             }
         }
 
@@ -886,14 +886,14 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
         {
             get
             {
-                IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple._ResetGlow_d__31.NativeFieldInfoPtr_delay));
+                IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple._ResetGlow_d__31.NativeFieldInfoPtr_delay));
                 return *(float*)(void*)intPtr2;
             }
             set
             {
-                IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple._ResetGlow_d__31.NativeFieldInfoPtr_delay));
+                IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple._ResetGlow_d__31.NativeFieldInfoPtr_delay));
                 *(float*)(void*)intPtr2 = value;
             }
         }
@@ -906,17 +906,17 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
         {
             get
             {
-                IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple._ResetGlow_d__31.NativeFieldInfoPtr___4__this));
+                IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple._ResetGlow_d__31.NativeFieldInfoPtr___4__this));
                 IntPtr intPtr3 = *(IntPtr*)(void*)intPtr2;
                 return (intPtr3 != 0) ? new EAB_MovingEnemyTentacleMultiple(intPtr3) : null;
             }
             set
             {
-                IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Write-barriered like the other reference fields. Assigning null stores a zero
                 // pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple._ResetGlow_d__31.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple._ResetGlow_d__31.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

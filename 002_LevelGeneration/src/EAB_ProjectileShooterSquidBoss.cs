@@ -427,8 +427,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 		{
 			// Reference stores go through the GC write barrier so the collector sees the new
 			// reference. A raw pointer write would skip that barrier.
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_fireAlign)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_fireAlign)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -453,8 +453,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_targetRef)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_targetRef)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -894,8 +894,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_packet)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_packet)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -923,8 +923,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_projectileMuzzle)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_projectileMuzzle)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -953,8 +953,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_burstShotDelays)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_burstShotDelays)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1095,8 +1095,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 			}
 			set
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss._TriggerRoutine_d__40.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss._TriggerRoutine_d__40.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -1124,8 +1124,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 			}
 			set
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss._TriggerRoutine_d__40.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss._TriggerRoutine_d__40.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -45,11 +45,11 @@ public class EAB_SpawnChildrenWave : EnemyAbility
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write goes through the GC write barrier so the native collector sees the new
 			// reference; a plain pointer store could let the list be collected while still
 			// referenced. Assigning null stores zero.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EAB_SpawnChildrenWave.NativeFieldInfoPtr_waveData)), (value != null) ? value.Pointer : IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(EAB_SpawnChildrenWave.NativeFieldInfoPtr_waveData)), (value != null) ? value.Pointer : IntPtr.Zero);
 		}
 	}
 

@@ -66,12 +66,12 @@ public class ES_PathMoveFlyer : ES_PathMoveBase
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields are written through the GC write barrier rather than a raw store,
 			// so the native collector sees the new reference; a plain pointer write here could let
 			// the referenced object be collected or leave the heap inconsistent. A null value is
 			// turned into a zero pointer and clears the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ES_PathMoveFlyer.NativeFieldInfoPtr_m_transformSync)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(ES_PathMoveFlyer.NativeFieldInfoPtr_m_transformSync)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -128,8 +128,8 @@ public class ES_PathMoveFlyer : ES_PathMoveBase
 		{
 			// As with m_transformSync, the store must go through the write barrier because the
 			// field holds an object reference.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ES_PathMoveFlyer.NativeFieldInfoPtr_m_vfx)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(ES_PathMoveFlyer.NativeFieldInfoPtr_m_vfx)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -159,11 +159,11 @@ public class FPS_Render : MonoBehaviour
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Object references must be stored through the write barrier so the native garbage
             // collector tracks the new reference; a raw pointer write could let the camera be
             // collected while still referenced.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fpsReferenceCamera)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fpsReferenceCamera)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -180,8 +180,8 @@ public class FPS_Render : MonoBehaviour
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fpsCamera)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fpsCamera)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -45,15 +45,15 @@ public class FX_Follow : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The field offset is looked up on each access instead of being cached; the result is
 			// the raw stored int, which may fall outside the three named values.
-			return *(FX_Follow.FollowMode*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Mode));
+			return *(FX_Follow.FollowMode*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Mode));
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(FX_Follow.FollowMode*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Mode)) = value;
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(FX_Follow.FollowMode*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Mode)) = value;
 		}
 	}
 
@@ -61,19 +61,19 @@ public class FX_Follow : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Target));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = *(IntPtr*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Target));
 			// A zero native pointer maps to null; otherwise a new wrapper is built on each read,
 			// so two reads give different managed objects for the same transform.
 			return (intPtr2 == IntPtr.Zero) ? null : new Transform(intPtr2);
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields are written through the GC write barrier so the native collector
 			// sees the new reference; a plain pointer store would skip that. Passing null clears
 			// the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Target)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Target)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -81,15 +81,15 @@ public class FX_Follow : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Read as a one-byte bool; the setter writes exactly 0 or 1 so that this read never
 			// sees any other byte value.
-			return *(bool*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FollowPosition));
+			return *(bool*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FollowPosition));
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(byte*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FollowPosition)) = (value ? ((byte)1) : ((byte)0));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(byte*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FollowPosition)) = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 
@@ -97,13 +97,13 @@ public class FX_Follow : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(bool*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FollowRotation));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			return *(bool*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FollowRotation));
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(byte*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FollowRotation)) = (value ? ((byte)1) : ((byte)0));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(byte*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FollowRotation)) = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 
@@ -111,13 +111,13 @@ public class FX_Follow : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(bool*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FollowScale));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			return *(bool*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FollowScale));
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(byte*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FollowScale)) = (value ? ((byte)1) : ((byte)0));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(byte*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FollowScale)) = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 
@@ -125,14 +125,14 @@ public class FX_Follow : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedTransform));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = *(IntPtr*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedTransform));
 			return (intPtr2 == IntPtr.Zero) ? null : new Transform(intPtr2);
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedTransform)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedTransform)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -144,8 +144,8 @@ public class FX_Follow : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 633979, XrefRangeEnd = 633981, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Awake()
 	{
-		nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, intPtr, null, out var exc);
+		nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, instance, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -153,8 +153,8 @@ public class FX_Follow : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 633981, XrefRangeEnd = 633998, MetadataInitTokenRva = 41960040L, MetadataInitFlagRva = 52854168L)]
 	public unsafe void Update()
 	{
-		nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, intPtr, null, out var exc);
+		nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, instance, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

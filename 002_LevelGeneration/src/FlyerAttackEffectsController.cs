@@ -47,11 +47,11 @@ public class FlyerAttackEffectsController : MonoBehaviour
 			}
 			set
 			{
-				nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Object references are stored through the GC write barrier instead of a raw
 				// pointer write, so the collector sees the new reference; a plain store could let
 				// the target be collected or left untracked.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpawnPosition)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpawnPosition)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 			}
 		}
 
@@ -65,8 +65,8 @@ public class FlyerAttackEffectsController : MonoBehaviour
 			}
 			set
 			{
-				nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EffectPrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EffectPrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 			}
 		}
 
@@ -201,8 +201,8 @@ public class FlyerAttackEffectsController : MonoBehaviour
 			}
 			set
 			{
-				nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 			}
 		}
 
@@ -220,8 +220,8 @@ public class FlyerAttackEffectsController : MonoBehaviour
 			}
 			set
 			{
-				nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -369,8 +369,8 @@ public class FlyerAttackEffectsController : MonoBehaviour
 		}
 		set
 		{
-			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChargeUpEffectPrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChargeUpEffectPrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 		}
 	}
 
@@ -384,8 +384,8 @@ public class FlyerAttackEffectsController : MonoBehaviour
 		}
 		set
 		{
-			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AttackEffectPrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AttackEffectPrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 		}
 	}
 
@@ -399,8 +399,8 @@ public class FlyerAttackEffectsController : MonoBehaviour
 		}
 		set
 		{
-			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CooldownEffectPrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CooldownEffectPrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 		}
 	}
 
@@ -418,8 +418,8 @@ public class FlyerAttackEffectsController : MonoBehaviour
 		}
 		set
 		{
-			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CooldownEndEffectPrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CooldownEndEffectPrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 		}
 	}
 

@@ -71,11 +71,11 @@ public class FogRepeller_Sphere : MonoBehaviour
 			}
 			set
 			{
-				var value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference stores go through the GC write barrier instead of a raw pointer write,
 				// so the native collector tracks the new reference. Assigning null stores a zero
 				// pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr) ((byte*) value2 + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere._LightColorUpdate_d__65.NativeFieldInfoPtr___2__current)), (value != null) ? ((Il2CppObjectBase) value).Pointer : IntPtr.Zero);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere._LightColorUpdate_d__65.NativeFieldInfoPtr___2__current)), (value != null) ? ((Il2CppObjectBase) value).Pointer : IntPtr.Zero);
 			}
 		}
 
@@ -89,10 +89,10 @@ public class FogRepeller_Sphere : MonoBehaviour
 			}
 			set
 			{
-				var value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Uses the same write-barrier rule as __2__current. A plain memory write here
 				// would hide the reference from the collector.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr) ((byte*) value2 + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere._LightColorUpdate_d__65.NativeFieldInfoPtr___4__this)), (value != null) ? ((Il2CppObjectBase) value).Pointer : IntPtr.Zero);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere._LightColorUpdate_d__65.NativeFieldInfoPtr___4__this)), (value != null) ? ((Il2CppObjectBase) value).Pointer : IntPtr.Zero);
 			}
 		}
 
@@ -559,10 +559,10 @@ public class FogRepeller_Sphere : MonoBehaviour
 
 		set
 		{
-			var value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The managed string is converted to a native string and stored through the write
 			// barrier, so the collector keeps it alive.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr) ((byte*) value2 + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr__DebugName_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr__DebugName_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -636,10 +636,10 @@ public class FogRepeller_Sphere : MonoBehaviour
 
 		set
 		{
-			var value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// An assigned delegate must wrap a native delegate pointer, because only its Pointer
 			// is stored.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr) ((byte*) value2 + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_OnCurrentStateChanged)), (value != null) ? ((Il2CppObjectBase) value).Pointer : IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_OnCurrentStateChanged)), (value != null) ? ((Il2CppObjectBase) value).Pointer : IntPtr.Zero);
 		}
 	}
 
@@ -657,8 +657,8 @@ public class FogRepeller_Sphere : MonoBehaviour
 
 		set
 		{
-			var value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr) ((byte*) value2 + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_OnDecativationDone)), (value != null) ? ((Il2CppObjectBase) value).Pointer : IntPtr.Zero);
+			var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_OnDecativationDone)), (value != null) ? ((Il2CppObjectBase) value).Pointer : IntPtr.Zero);
 		}
 	}
 
@@ -682,8 +682,8 @@ public class FogRepeller_Sphere : MonoBehaviour
 
 		set
 		{
-			var value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr) ((byte*) value2 + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_light)), (value != null) ? ((Il2CppObjectBase) value).Pointer : IntPtr.Zero);
+			var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_light)), (value != null) ? ((Il2CppObjectBase) value).Pointer : IntPtr.Zero);
 		}
 	}
 
@@ -707,8 +707,8 @@ public class FogRepeller_Sphere : MonoBehaviour
 
 		set
 		{
-			var value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr) ((byte*) value2 + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_sphereAllocator)), (value != null) ? ((Il2CppObjectBase) value).Pointer : IntPtr.Zero);
+			var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_sphereAllocator)), (value != null) ? ((Il2CppObjectBase) value).Pointer : IntPtr.Zero);
 		}
 	}
 
@@ -742,8 +742,8 @@ public class FogRepeller_Sphere : MonoBehaviour
 
 		set
 		{
-			var value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr) ((byte*) value2 + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_lightPosRoutine)), (value != null) ? ((Il2CppObjectBase) value).Pointer : IntPtr.Zero);
+			var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_lightPosRoutine)), (value != null) ? ((Il2CppObjectBase) value).Pointer : IntPtr.Zero);
 		}
 	}
 
@@ -757,8 +757,8 @@ public class FogRepeller_Sphere : MonoBehaviour
 
 		set
 		{
-			var value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr) ((byte*) value2 + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_lightColorRoutine)), (value != null) ? ((Il2CppObjectBase) value).Pointer : IntPtr.Zero);
+			var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_lightColorRoutine)), (value != null) ? ((Il2CppObjectBase) value).Pointer : IntPtr.Zero);
 		}
 	}
 
@@ -772,8 +772,8 @@ public class FogRepeller_Sphere : MonoBehaviour
 
 		set
 		{
-			var value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr) ((byte*) value2 + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_sound)), (value != null) ? ((Il2CppObjectBase) value).Pointer : IntPtr.Zero);
+			var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_sound)), (value != null) ? ((Il2CppObjectBase) value).Pointer : IntPtr.Zero);
 		}
 	}
 
@@ -787,8 +787,8 @@ public class FogRepeller_Sphere : MonoBehaviour
 
 		set
 		{
-			var value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr) ((byte*) value2 + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_infectionShield)), (value != null) ? ((Il2CppObjectBase) value).Pointer : IntPtr.Zero);
+			var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_infectionShield)), (value != null) ? ((Il2CppObjectBase) value).Pointer : IntPtr.Zero);
 		}
 	}
 
@@ -812,8 +812,8 @@ public class FogRepeller_Sphere : MonoBehaviour
 
 		set
 		{
-			var value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr) ((byte*) value2 + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_windAffector)), (value != null) ? ((Il2CppObjectBase) value).Pointer : IntPtr.Zero);
+			var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_windAffector)), (value != null) ? ((Il2CppObjectBase) value).Pointer : IntPtr.Zero);
 		}
 	}
 

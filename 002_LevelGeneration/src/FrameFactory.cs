@@ -123,11 +123,11 @@ public class FrameFactory : GlobalManager
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields are written through the garbage collector's write barrier rather
 			// than a raw pointer store, so the native collector sees the new reference; a plain
 			// store could let the array be collected while still in use.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(FrameFactory.NativeFieldInfoPtr_frameBatches)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(FrameFactory.NativeFieldInfoPtr_frameBatches)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	
@@ -151,10 +151,10 @@ public class FrameFactory : GlobalManager
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Same write barrier rule as frameBatches: a raw store here could leave the native
 			// collector unaware of the new array.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(FrameFactory.NativeFieldInfoPtr_fixedFrameBatches)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(FrameFactory.NativeFieldInfoPtr_fixedFrameBatches)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

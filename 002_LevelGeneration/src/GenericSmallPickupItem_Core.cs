@@ -40,16 +40,16 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 			{
 				// Throws if this proxy no longer wraps a native object, instead of reading through
 				// a null base.
-				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				// The offset comes from the runtime's field info, so the read follows the native
 				// layout and does not depend on the managed declaration order.
-				void* num2 = (void*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_genderId));
+				void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_genderId));
 				return *(uint*)num2;
 			}
 			set
 			{
-				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-				void* num2 = (void*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_genderId));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_genderId));
 				*(uint*)num2 = value;
 			}
 		}
@@ -58,19 +58,19 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		{
 			get
 			{
-				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-				IntPtr intPtr = *(IntPtr*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelLastName));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IntPtr intPtr = *(IntPtr*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelLastName));
 				// A null native string comes back as a null managed string, and each read makes a
 				// new managed copy.
 				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
 			set
 			{
-				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				// Reference fields are written through the runtime's write barrier so the native
 				// garbage collector sees the new string. A plain pointer store here could let the
 				// string be collected while still in use.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelLastName)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelLastName)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -78,14 +78,14 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		{
 			get
 			{
-				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-				IntPtr intPtr = *(IntPtr*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelFirstName));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IntPtr intPtr = *(IntPtr*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelFirstName));
 				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
 			set
 			{
-				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelFirstName)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelFirstName)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -98,12 +98,12 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		public unsafe __c__DisplayClass22_0()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass22_0>.NativeClassPtr))
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr exception;
 			void** intPtr = null;
 			// The runtime reports a thrown native exception through the out pointer, not by
 			// unwinding, so the next line has to rethrow it on the managed side.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, num, intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, instance, intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -116,13 +116,13 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 670622, XrefRangeEnd = 670657, MetadataInitTokenRva = 42048268L, MetadataInitFlagRva = 52843856L)]
 		public unsafe Il2CppSystem.Collections.Generic.List<string> _SetupPersonnelId_b__0(Il2CppSystem.Collections.Generic.List<string> defaultDetails)
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr exception;
 			// Native invoke takes an array of argument pointers; one slot on the stack suffices
 			// for the single reference argument.
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)defaultDetails);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetupPersonnelId_b__0_Internal_List_1_String_List_1_String_0, num, (void**)args, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetupPersonnelId_b__0_Internal_List_1_String_List_1_String_0, instance, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr3 = result;
 			return (Il2CppSystem.Collections.Generic.List<string>)((intPtr3 != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppSystem.Collections.Generic.List<string>(intPtr3)) : null);
@@ -228,15 +228,15 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactComp));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactComp));
 			IntPtr intPtr = *(IntPtr*)num2;
 			return (Component)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new Component(intPtr)) : null);
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactComp)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactComp)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -244,15 +244,15 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_syncComp));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_syncComp));
 			IntPtr intPtr = *(IntPtr*)num2;
 			return (Component)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new Component(intPtr)) : null);
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_syncComp)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_syncComp)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -260,15 +260,15 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItemComp));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItemComp));
 			IntPtr intPtr = *(IntPtr*)num2;
 			return (Component)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new Component(intPtr)) : null);
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItemComp)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItemComp)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -279,14 +279,14 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_type));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_type));
 			return *(eSmallGenericPickupType*)num2;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_type));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_type));
 			*(eSmallGenericPickupType*)num2 = value;
 		}
 	}
@@ -295,15 +295,15 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItem));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItem));
 			IntPtr intPtr = *(IntPtr*)num2;
 			return (iTerminalItem)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppObjectBase(intPtr).Cast<iTerminalItem>()) : null);
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItem)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItem)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -311,15 +311,15 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interact));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interact));
 			IntPtr intPtr = *(IntPtr*)num2;
 			return (iInteractPickup)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppObjectBase(intPtr).Cast<iInteractPickup>()) : null);
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interact)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interact)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -327,15 +327,15 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sync));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sync));
 			IntPtr intPtr = *(IntPtr*)num2;
 			return (iPickupItemSync)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppObjectBase(intPtr).Cast<iPickupItemSync>()) : null);
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sync)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sync)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -343,15 +343,15 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemCuller));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemCuller));
 			IntPtr intPtr = *(IntPtr*)num2;
 			return (ItemCuller)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new ItemCuller(intPtr)) : null);
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemCuller)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemCuller)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -359,14 +359,14 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serialNumber1));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serialNumber1));
 			return *(int*)num2;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serialNumber1));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serialNumber1));
 			*(int*)num2 = value;
 		}
 	}
@@ -375,14 +375,14 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serialNumber2));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serialNumber2));
 			return *(int*)num2;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serialNumber2));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serialNumber2));
 			*(int*)num2 = value;
 		}
 	}
@@ -395,14 +395,14 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelIsFemale));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelIsFemale));
 			return *(byte*)num2 != 0;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelIsFemale));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelIsFemale));
 			*(byte*)num2 = (value ? ((byte)1) : ((byte)0));
 		}
 	}
@@ -411,14 +411,14 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelAge));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelAge));
 			return *(int*)num2;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelAge));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelAge));
 			*(int*)num2 = value;
 		}
 	}
@@ -427,14 +427,14 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IntPtr intPtr = *(IntPtr*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemKey));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr intPtr = *(IntPtr*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemKey));
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemKey)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemKey)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -442,15 +442,15 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graphics));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graphics));
 			IntPtr intPtr = *(IntPtr*)num2;
 			return (PersonnelId_Graphics)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new PersonnelId_Graphics(intPtr)) : null);
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graphics)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graphics)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -458,14 +458,14 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isWardenObjective));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isWardenObjective));
 			return *(byte*)num2 != 0;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isWardenObjective));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isWardenObjective));
 			*(byte*)num2 = (value ? ((byte)1) : ((byte)0));
 		}
 	}
@@ -474,14 +474,14 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IntPtr intPtr = *(IntPtr*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelFirstName));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr intPtr = *(IntPtr*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelFirstName));
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelFirstName)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelFirstName)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -489,14 +489,14 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IntPtr intPtr = *(IntPtr*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelLastName));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr intPtr = *(IntPtr*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelLastName));
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelLastName)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelLastName)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -504,15 +504,15 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_separators));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_separators));
 			IntPtr intPtr = *(IntPtr*)num2;
 			return (Il2CppStringArray)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppStringArray(intPtr)) : null);
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_separators)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_separators)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -520,15 +520,15 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_marker));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_marker));
 			IntPtr intPtr = *(IntPtr*)num2;
 			return (NavMarker)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new NavMarker(intPtr)) : null);
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_marker)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_marker)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -540,15 +540,15 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SpawnNode_k__BackingField));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SpawnNode_k__BackingField));
 			IntPtr intPtr = *(IntPtr*)num2;
 			return (AIG_CourseNode)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new AIG_CourseNode(intPtr)) : null);
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SpawnNode_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SpawnNode_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -556,10 +556,10 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 670657, XrefRangeEnd = 670676, MetadataInitTokenRva = 42030988L, MetadataInitFlagRva = 52843844L)]
 	public virtual unsafe void DebugDraw()
 	{
-		IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
 		void** intPtr = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugDraw_Public_Virtual_Final_New_Void_0, num, intPtr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugDraw_Public_Virtual_Final_New_Void_0, instance, intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -567,13 +567,13 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 670676, XrefRangeEnd = 670682, MetadataInitTokenRva = 42031048L, MetadataInitFlagRva = 52843845L)]
 	public virtual unsafe void OnFactoryCullingSetupDone(C_Node cullNode)
 	{
-		IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
 		IntPtr* args = stackalloc IntPtr[1];
 		// A null cull node is passed as a zero pointer; what the native side does with it is up to
 		// the native code.
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)cullNode);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnFactoryCullingSetupDone_Public_Virtual_Final_New_Void_C_Node_0, num, (void**)args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnFactoryCullingSetupDone_Public_Virtual_Final_New_Void_C_Node_0, instance, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -581,13 +581,13 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 670682, XrefRangeEnd = 670719, MetadataInitTokenRva = 42031260L, MetadataInitFlagRva = 52843846L)]
 	public override unsafe void Setup(ItemDataBlock data)
 	{
-		IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)data);
 		// Setup is virtual in the runtime, so the slot is resolved against the live object first;
 		// a subclass override on the native side runs instead of this class's own body.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_ItemDataBlock_0), num, (void**)args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_ItemDataBlock_0), instance, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -595,12 +595,12 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 670873, XrefRangeEnd = 670881, MetadataInitTokenRva = 42031032L, MetadataInitFlagRva = 52843850L)]
 	public override unsafe pItemData Get_pItemData()
 	{
-		IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
 		void** intPtr = null;
 		// The call goes through the object's virtual table, so a native subclass's override of
 		// Get_pItemData is what runs here.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Get_pItemData_Public_Virtual_pItemData_0), num, intPtr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Get_pItemData_Public_Virtual_pItemData_0), instance, intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// pItemData is a value type, so the runtime returns it boxed; it is unboxed and copied
 		// out, and later edits to the returned struct do not reach the item.
@@ -611,10 +611,10 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	[CachedScanResults(RefRangeStart = 670891, RefRangeEnd = 670896, XrefRangeStart = 670883, XrefRangeEnd = 670891, MetadataInitTokenRva = 42031308L, MetadataInitFlagRva = 52843851L)]
 	public unsafe void UpdatePickupName()
 	{
-		IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
 		void** intPtr = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdatePickupName_Private_Void_0, num, intPtr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdatePickupName_Private_Void_0, instance, intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -628,20 +628,20 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr exception;
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SpawnNode_Public_set_Void_AIG_CourseNode_0, num, (void**)args, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SpawnNode_Public_set_Void_AIG_CourseNode_0, instance, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		[CallerCount(0)]
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr exception;
 			void** intPtr = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpawnNode_Public_get_AIG_CourseNode_0, num, intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpawnNode_Public_get_AIG_CourseNode_0, instance, intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr3 = result;
 			return (AIG_CourseNode)((intPtr3 != IntPtr.Zero) ? ((Il2CppObjectBase)new AIG_CourseNode(intPtr3)) : null);
@@ -652,11 +652,11 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 670929, XrefRangeEnd = 670933, MetadataInitTokenRva = 42031100L, MetadataInitFlagRva = 52843853L)]
 	public unsafe void OnInteractionPickUp(PlayerAgent player)
 	{
-		IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)player);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnInteractionPickUp_Private_Void_PlayerAgent_0, num, (void**)args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnInteractionPickUp_Private_Void_PlayerAgent_0, instance, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -665,10 +665,10 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	public unsafe GenericSmallPickupItem_Core()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GenericSmallPickupItem_Core>.NativeClassPtr))
 	{
-		IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
 		void** intPtr = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, num, intPtr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, instance, intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -685,11 +685,11 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 670963, XrefRangeEnd = 670979, MetadataInitTokenRva = 42031292L, MetadataInitFlagRva = 52843855L)]
 	public unsafe Il2CppSystem.Collections.Generic.List<string> _SetupGeneric_b__23_0(Il2CppSystem.Collections.Generic.List<string> defaultDetails)
 	{
-		IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)defaultDetails);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetupGeneric_b__23_0_Private_List_1_String_List_1_String_0, num, (void**)args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetupGeneric_b__23_0_Private_List_1_String_List_1_String_0, instance, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IntPtr intPtr3 = result;
 		return (Il2CppSystem.Collections.Generic.List<string>)((intPtr3 != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppSystem.Collections.Generic.List<string>(intPtr3)) : null);
@@ -698,10 +698,10 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	[CallerCount(0)]
 	public unsafe string _UpdatePickupName_b__26_0()
 	{
-		IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
 		void** intPtr = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdatePickupName_b__26_0_Private_String_0, num, intPtr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdatePickupName_b__26_0_Private_String_0, instance, intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native string is copied into a managed string; a zero result becomes null.
 		return IL2CPP.Il2CppStringToManaged(result);

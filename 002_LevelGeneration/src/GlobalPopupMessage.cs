@@ -25,10 +25,10 @@ public class GlobalPopupMessage : RectTransformComp
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The store goes through the GC write barrier so the native collector sees the new
             // reference; a null value stores zero.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(GlobalPopupMessage.NativeFieldInfoPtr_m_mainText), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(GlobalPopupMessage.NativeFieldInfoPtr_m_mainText), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
         }
     }
 

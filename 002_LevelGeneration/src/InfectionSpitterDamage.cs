@@ -549,11 +549,11 @@ public class InfectionSpitterDamage : MonoBehaviour
         set
         {
             // Throws if this wrapper has no native object, before any address is computed.
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference fields are written through the garbage collector write barrier, not by a
             // plain pointer store, so the collector sees the new reference; assigning null stores
             // a zero pointer.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance
                 + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_spitter)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -571,8 +571,8 @@ public class InfectionSpitterDamage : MonoBehaviour
         {
             // Value-type fields such as this Vector3 are written with a plain store and need no
             // write barrier, because they hold no managed reference.
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(Vector3*)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DamageTargetPos_k__BackingField)) = value;
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            *(Vector3*)(void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DamageTargetPos_k__BackingField)) = value;
         }
     }
 
@@ -587,10 +587,10 @@ public class InfectionSpitterDamage : MonoBehaviour
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // A new native string is created from the managed value and stored through the write
             // barrier, since the field holds a reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance
                 + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DebugName_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
@@ -605,8 +605,8 @@ public class InfectionSpitterDamage : MonoBehaviour
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(uint*)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TempSearchID_k__BackingField)) = value;
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            *(uint*)(void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TempSearchID_k__BackingField)) = value;
         }
     }
 
@@ -620,8 +620,8 @@ public class InfectionSpitterDamage : MonoBehaviour
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(int*)(void*)(intPtr
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            *(int*)(void*)(instance
                 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__GlueTargetSubIndex_k__BackingField)) = value;
         }
     }
@@ -638,8 +638,8 @@ public class InfectionSpitterDamage : MonoBehaviour
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(bool*)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__JustAddGlueVolumeAndRemoveProjectile_k__BackingField)) = value;
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            *(bool*)(void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__JustAddGlueVolumeAndRemoveProjectile_k__BackingField)) = value;
         }
     }
 
@@ -656,8 +656,8 @@ public class InfectionSpitterDamage : MonoBehaviour
         {
             // The whole struct is overwritten with a plain store and no write barrier, so this
             // assumes the struct layout matches the native one exactly.
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(pStateReplicatorProvider*)(void*)(intPtr
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            *(pStateReplicatorProvider*)(void*)(instance
                 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__GlueTargetDoorSyncStruct_k__BackingField)) = value;
         }
     }

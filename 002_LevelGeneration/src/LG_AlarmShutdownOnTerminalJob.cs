@@ -68,10 +68,10 @@ public class LG_AlarmShutdownOnTerminalJob : LG_FactoryJob
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference stores go through the GC write barrier; a plain pointer write could let
 			// the collector miss the new reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)((ulong)IL2CPP.il2cpp_field_get_offset(LG_AlarmShutdownOnTerminalJob.NativeFieldInfoPtr_m_securityDoor))), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)((ulong)IL2CPP.il2cpp_field_get_offset(LG_AlarmShutdownOnTerminalJob.NativeFieldInfoPtr_m_securityDoor))), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -85,8 +85,8 @@ public class LG_AlarmShutdownOnTerminalJob : LG_FactoryJob
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)((ulong)IL2CPP.il2cpp_field_get_offset(LG_AlarmShutdownOnTerminalJob.NativeFieldInfoPtr_m_layer))), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)((ulong)IL2CPP.il2cpp_field_get_offset(LG_AlarmShutdownOnTerminalJob.NativeFieldInfoPtr_m_layer))), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -100,8 +100,8 @@ public class LG_AlarmShutdownOnTerminalJob : LG_FactoryJob
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)((ulong)IL2CPP.il2cpp_field_get_offset(LG_AlarmShutdownOnTerminalJob.NativeFieldInfoPtr_m_terminalZoneSelectionData))), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)((ulong)IL2CPP.il2cpp_field_get_offset(LG_AlarmShutdownOnTerminalJob.NativeFieldInfoPtr_m_terminalZoneSelectionData))), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -151,8 +151,8 @@ public class LG_AlarmShutdownOnTerminalJob : LG_FactoryJob
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)((ulong)IL2CPP.il2cpp_field_get_offset(LG_AlarmShutdownOnTerminalJob.__c__DisplayClass4_0.NativeFieldInfoPtr_terminal))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)((ulong)IL2CPP.il2cpp_field_get_offset(LG_AlarmShutdownOnTerminalJob.__c__DisplayClass4_0.NativeFieldInfoPtr_terminal))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -169,8 +169,8 @@ public class LG_AlarmShutdownOnTerminalJob : LG_FactoryJob
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)((ulong)IL2CPP.il2cpp_field_get_offset(LG_AlarmShutdownOnTerminalJob.__c__DisplayClass4_0.NativeFieldInfoPtr___4__this))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)((ulong)IL2CPP.il2cpp_field_get_offset(LG_AlarmShutdownOnTerminalJob.__c__DisplayClass4_0.NativeFieldInfoPtr___4__this))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

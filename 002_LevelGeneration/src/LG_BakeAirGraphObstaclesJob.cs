@@ -29,10 +29,10 @@ public class LG_BakeAirGraphObstaclesJob : LG_FactoryJob
 		{
 			// The NotNull variant is used because a setter on a wrapper whose native object is
 			// gone has nothing to write into.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The store goes through the GC write barrier so the native collector sees the new
 			// reference; a null value is stored as a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_geomorph)), value?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_geomorph)), value?.Pointer ?? IntPtr.Zero);
 		}
 	}
 

@@ -51,8 +51,8 @@ public class LG_BuildAirGraphJob : LG_FactoryJob
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)((ulong)IL2CPP.il2cpp_field_get_offset(LG_BuildAirGraphJob.NativeFieldInfoPtr_m_geomorph))), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)((ulong)IL2CPP.il2cpp_field_get_offset(LG_BuildAirGraphJob.NativeFieldInfoPtr_m_geomorph))), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -206,10 +206,10 @@ public class LG_Dimension : MonoBehaviour
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The write goes through the GC write barrier so the native collector sees the new
             // reference. A raw pointer store would bypass it. Setting null stores zero.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(nint)ptr + (int)IL2CPP.il2cpp_field_get_offset(LG_Dimension.NativeFieldInfoPtr_m_spawnPoints)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(nint)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_Dimension.NativeFieldInfoPtr_m_spawnPoints)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -225,10 +225,10 @@ public class LG_Dimension : MonoBehaviour
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // As with m_spawnPoints, the reference is stored through the write barrier rather than
             // by direct assignment.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(nint)ptr + (int)IL2CPP.il2cpp_field_get_offset(LG_Dimension.NativeFieldInfoPtr_m_dimensionBounds)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(nint)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_Dimension.NativeFieldInfoPtr_m_dimensionBounds)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -300,11 +300,11 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
             return result;
         }
         set {
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stores the reference through the runtime's GC write barrier instead of a raw pointer
             // write, so the native garbage collector sees the new reference. A null value stores a
             // zero pointer and clears the slot.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(nint)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_GenericCarryItemInteractionTarget.NativeFieldInfoPtr_m_powerCellAlign)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(nint)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_GenericCarryItemInteractionTarget.NativeFieldInfoPtr_m_powerCellAlign)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -348,8 +348,8 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
             return result;
         }
         set {
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(nint)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_GenericCarryItemInteractionTarget.NativeFieldInfoPtr__OnInteractionSelected_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(nint)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_GenericCarryItemInteractionTarget.NativeFieldInfoPtr__OnInteractionSelected_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -372,8 +372,8 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
             return result;
         }
         set {
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(nint)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_GenericCarryItemInteractionTarget.NativeFieldInfoPtr__AttemptCarryItemInsert_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(nint)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_GenericCarryItemInteractionTarget.NativeFieldInfoPtr__AttemptCarryItemInsert_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -396,8 +396,8 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
             return result;
         }
         set {
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(nint)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_GenericCarryItemInteractionTarget.NativeFieldInfoPtr__AttemptCarryItemRemove_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(nint)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_GenericCarryItemInteractionTarget.NativeFieldInfoPtr__AttemptCarryItemRemove_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -88,20 +88,20 @@ public class LG_LabDisplay : UnityEngine.MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
             // The field is read at its runtime offset from the object's base address.
-            void* ptr = (void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(LG_LabDisplay.NativeFieldInfoPtr_m_Text));
+            void* ptr = (void*)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_LabDisplay.NativeFieldInfoPtr_m_Text));
             zero = *(IntPtr*)ptr;
             // A zero pointer maps to null instead of a wrapper around address zero.
             return zero == IntPtr.Zero ? (TMPro.TextMeshPro)null : new TMPro.TextMeshPro(zero);
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             // Object references are stored through the GC write barrier so the collector sees the
             // new reference; a raw pointer write would bypass it.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(LG_LabDisplay.NativeFieldInfoPtr_m_Text)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_LabDisplay.NativeFieldInfoPtr_m_Text)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
         }
     }
 

@@ -30,10 +30,10 @@ public class LG_TerminalCorruptedUplinkLinkerJob : LG_FactoryJob
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Written through the GC write barrier so the native collector tracks the new
             // reference; null is stored as zero.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte *)(void *) ptr + (int) IL2CPP.il2cpp_field_get_offset(LG_TerminalCorruptedUplinkLinkerJob.NativeFieldInfoPtr_m_uplinkTerminal)), ((Il2CppObjectBase) value != null ? value.Pointer : IntPtr.Zero));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte *)(void *) instance + (int) IL2CPP.il2cpp_field_get_offset(LG_TerminalCorruptedUplinkLinkerJob.NativeFieldInfoPtr_m_uplinkTerminal)), ((Il2CppObjectBase) value != null ? value.Pointer : IntPtr.Zero));
         }
     }
 
@@ -55,10 +55,10 @@ public class LG_TerminalCorruptedUplinkLinkerJob : LG_FactoryJob
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // A null zone is stored as a zero pointer, and the write goes through the GC write
             // barrier.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte *)(void *) ptr + (int) IL2CPP.il2cpp_field_get_offset(LG_TerminalCorruptedUplinkLinkerJob.NativeFieldInfoPtr_m_zone)), ((Il2CppObjectBase) value != null ? value.Pointer : IntPtr.Zero));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte *)(void *) instance + (int) IL2CPP.il2cpp_field_get_offset(LG_TerminalCorruptedUplinkLinkerJob.NativeFieldInfoPtr_m_zone)), ((Il2CppObjectBase) value != null ? value.Pointer : IntPtr.Zero));
         }
     }
 

@@ -246,10 +246,10 @@ public class LockMelterFirstPerson : ItemEquippable
 		}
 		set
 		{
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields are written through the GC write barrier so the native collector
 			// tracks the new reference; a plain pointer store would skip that.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(LockMelterFirstPerson.NativeFieldInfoPtr_m_interactApplyResource), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(LockMelterFirstPerson.NativeFieldInfoPtr_m_interactApplyResource), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -317,8 +317,8 @@ public class LockMelterFirstPerson : ItemEquippable
 		}
 		set
 		{
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(LockMelterFirstPerson.NativeFieldInfoPtr_m_currentTarget), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(LockMelterFirstPerson.NativeFieldInfoPtr_m_currentTarget), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -371,8 +371,8 @@ public class NanoswarmVFXInstance : MonoBehaviour
     		// Reference fields must be written through the GC write barrier rather than a raw
     		// pointer store, or the native collector can miss the new reference and free the child
     		// effect while it is still in use.
-    		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    		IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SpawnedChildEffect_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+    		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+    		IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SpawnedChildEffect_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
     	}
     }
 }

@@ -38,11 +38,11 @@ public partial class PUI_CommunicationMenu : RectTransformComp
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The store goes through the IL2CPP write barrier so the native garbage collector sees
             // the new reference; writing the pointer directly could let the collector miss it. A
             // null value stores a zero pointer.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PUI_CommunicationMenu.NativeFieldInfoPtr_m_botCmdUseGlue), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(PUI_CommunicationMenu.NativeFieldInfoPtr_m_botCmdUseGlue), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -67,8 +67,8 @@ public partial class PUI_CommunicationMenu : RectTransformComp
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PUI_CommunicationMenu.NativeFieldInfoPtr_m_botCmdAttackWithGlue), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(PUI_CommunicationMenu.NativeFieldInfoPtr_m_botCmdAttackWithGlue), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -95,8 +95,8 @@ public partial class PUI_CommunicationMenu : RectTransformComp
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PUI_CommunicationMenu.NativeFieldInfoPtr_m_botCmdUseFogRepeller), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(PUI_CommunicationMenu.NativeFieldInfoPtr_m_botCmdUseFogRepeller), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -123,8 +123,8 @@ public partial class PUI_CommunicationMenu : RectTransformComp
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PUI_CommunicationMenu.NativeFieldInfoPtr_m_botCmdScanEnemies), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(PUI_CommunicationMenu.NativeFieldInfoPtr_m_botCmdScanEnemies), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -357,8 +357,8 @@ public partial class PUI_CommunicationMenu : RectTransformComp
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PUI_CommunicationMenu.__c__DisplayClass51_0.NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(PUI_CommunicationMenu.__c__DisplayClass51_0.NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }
@@ -430,8 +430,8 @@ public partial class PUI_CommunicationMenu : RectTransformComp
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PUI_CommunicationMenu.__c__DisplayClass82_0.NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(PUI_CommunicationMenu.__c__DisplayClass82_0.NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -458,10 +458,10 @@ public partial class PUI_CommunicationMenu : RectTransformComp
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Stored through the write barrier so the native collector keeps the captured
                 // agent alive.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PUI_CommunicationMenu.__c__DisplayClass82_0.NativeFieldInfoPtr_targetAgent), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(PUI_CommunicationMenu.__c__DisplayClass82_0.NativeFieldInfoPtr_targetAgent), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

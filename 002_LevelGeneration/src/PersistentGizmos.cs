@@ -279,10 +279,10 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reference fields are written through the GC write barrier so the native
                 // collector tracks the new reference; a plain pointer store could let it be freed.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeMaterial)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeMaterial)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -317,8 +317,8 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeInstanceData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeInstanceData)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -332,8 +332,8 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeColorData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeColorData)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -350,8 +350,8 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeInstances)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeInstances)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -365,8 +365,8 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeColor)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeColor)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

@@ -57,11 +57,11 @@ public class PlayerVisibilityManager : Globals.GlobalManager
     {
         // Throws if this wrapper has no native object behind it, before any native call is
         // attempted.
-        nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = default(IntPtr);
         // Any exception raised inside the native method comes back through the out pointer rather
         // than being thrown here.
-        IL2CPP.il2cpp_runtime_invoke(PlayerVisibilityManager.NativeMethodInfoPtr_Awake_Private_Void_0, value, null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(PlayerVisibilityManager.NativeMethodInfoPtr_Awake_Private_Void_0, instance, null, out exception);
         // Turns a non-zero native exception pointer into a managed exception; skipping this would
         // let native failures pass silently.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -71,11 +71,11 @@ public class PlayerVisibilityManager : Globals.GlobalManager
     [CachedScanResults(RefRangeStart = 24, RefRangeEnd = 9932, XrefRangeStart = 24, XrefRangeEnd = 9932, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void Setup()
     {
-        nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = default(IntPtr);
         // Setup is virtual, so the method handle is first resolved against the object's actual
         // native class, letting a native override run instead of this class's version.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerVisibilityManager.NativeMethodInfoPtr_Setup_Public_Virtual_Void_0), value, null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerVisibilityManager.NativeMethodInfoPtr_Setup_Public_Virtual_Void_0), instance, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -83,13 +83,13 @@ public class PlayerVisibilityManager : Globals.GlobalManager
     [CachedScanResults(RefRangeStart = 708990, RefRangeEnd = 708991, XrefRangeStart = 708961, XrefRangeEnd = 708990, MetadataInitTokenRva = 42034136L, MetadataInitFlagRva = 52850911L)]
     public unsafe void GatherEnemies(AIGraph.AIG_CourseNode courseNode)
     {
-        nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = default(IntPtr);
         // One argument slot on the stack holds the course node pointer, which is the argument
         // array the native call expects.
         void** args = stackalloc void*[(int)1];
         *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(courseNode);
-        IL2CPP.il2cpp_runtime_invoke(PlayerVisibilityManager.NativeMethodInfoPtr_GatherEnemies_Private_Void_AIG_CourseNode_0, value, args, out exception);
+        IL2CPP.il2cpp_runtime_invoke(PlayerVisibilityManager.NativeMethodInfoPtr_GatherEnemies_Private_Void_AIG_CourseNode_0, instance, args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -97,9 +97,9 @@ public class PlayerVisibilityManager : Globals.GlobalManager
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 708991, XrefRangeEnd = 708996, MetadataInitTokenRva = 42034084L, MetadataInitFlagRva = 52850912L)]
     public unsafe void CalculateWantedChunksSize()
     {
-        nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(PlayerVisibilityManager.NativeMethodInfoPtr_CalculateWantedChunksSize_Private_Void_0, value, null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(PlayerVisibilityManager.NativeMethodInfoPtr_CalculateWantedChunksSize_Private_Void_0, instance, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -107,11 +107,11 @@ public class PlayerVisibilityManager : Globals.GlobalManager
     [CachedScanResults(RefRangeStart = 709001, RefRangeEnd = 709003, XrefRangeStart = 708996, XrefRangeEnd = 709001, MetadataInitTokenRva = 42034176L, MetadataInitFlagRva = 52850913L)]
     public unsafe int GetNextChunkSize()
     {
-        nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = default(IntPtr);
         // The int result comes back boxed as a native object and must be unboxed before it can be
         // read.
-        nint result = IL2CPP.il2cpp_runtime_invoke(PlayerVisibilityManager.NativeMethodInfoPtr_GetNextChunkSize_Private_Int32_0, value, null, out exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(PlayerVisibilityManager.NativeMethodInfoPtr_GetNextChunkSize_Private_Int32_0, instance, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // Reads the raw int out of the boxed object; this is only valid while the method's native
         // return type stays Int32.
@@ -122,9 +122,9 @@ public class PlayerVisibilityManager : Globals.GlobalManager
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 709003, XrefRangeEnd = 709030, MetadataInitTokenRva = 42034120L, MetadataInitFlagRva = 52850914L)]
     public unsafe void FixedUpdate()
     {
-        nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(PlayerVisibilityManager.NativeMethodInfoPtr_FixedUpdate_Public_Void_0, value, null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(PlayerVisibilityManager.NativeMethodInfoPtr_FixedUpdate_Public_Void_0, instance, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -133,9 +133,9 @@ public class PlayerVisibilityManager : Globals.GlobalManager
     public unsafe PlayerVisibilityManager()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerVisibilityManager>.NativeClassPtr))
     {
-        nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(PlayerVisibilityManager.NativeMethodInfoPtr__ctor_Public_Void_0, value, null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(PlayerVisibilityManager.NativeMethodInfoPtr__ctor_Public_Void_0, instance, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -345,10 +345,10 @@ public class PlayerVisibilityManager : Globals.GlobalManager
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Object references are written through the GC write barrier so the native collector
             // sees the new reference; a plain pointer store would skip that.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisibilityManager.NativeFieldInfoPtr_m_enemiesToRaycast), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisibilityManager.NativeFieldInfoPtr_m_enemiesToRaycast), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -395,10 +395,10 @@ public class PlayerVisibilityManager : Globals.GlobalManager
             }
             set
             {
-                nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Node is an object reference, so it also goes through the write barrier; Steps is
                 // a plain int and is written directly.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisibilityManager.ProcessNode.NativeFieldInfoPtr_Node), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisibilityManager.ProcessNode.NativeFieldInfoPtr_Node), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

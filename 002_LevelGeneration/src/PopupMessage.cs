@@ -246,11 +246,11 @@ public sealed class PopupMessage : Il2CppSystem.ValueType
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference fields are stored through the GC write barrier so the native collector
             // sees the new string. A plain pointer store could let the string be collected while
             // the popup still refers to it.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(PopupMessage.NativeFieldInfoPtr__Header_k__BackingField))), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (long)((ulong)IL2CPP.il2cpp_field_get_offset(PopupMessage.NativeFieldInfoPtr__Header_k__BackingField))), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -263,10 +263,10 @@ public sealed class PopupMessage : Il2CppSystem.ValueType
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same barrier rule as for the header: the new string must be recorded with the
             // collector.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(PopupMessage.NativeFieldInfoPtr__UpperText_k__BackingField))), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (long)((ulong)IL2CPP.il2cpp_field_get_offset(PopupMessage.NativeFieldInfoPtr__UpperText_k__BackingField))), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -279,10 +279,10 @@ public sealed class PopupMessage : Il2CppSystem.ValueType
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same barrier rule as for the header: the new string must be recorded with the
             // collector.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(PopupMessage.NativeFieldInfoPtr__LowerText_k__BackingField))), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (long)((ulong)IL2CPP.il2cpp_field_get_offset(PopupMessage.NativeFieldInfoPtr__LowerText_k__BackingField))), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -306,10 +306,10 @@ public sealed class PopupMessage : Il2CppSystem.ValueType
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The barrier keeps the delegate reachable from the native side. A null value stores a
             // zero pointer and clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(PopupMessage.NativeFieldInfoPtr__OnCloseCallback_k__BackingField))), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (long)((ulong)IL2CPP.il2cpp_field_get_offset(PopupMessage.NativeFieldInfoPtr__OnCloseCallback_k__BackingField))), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -283,10 +283,10 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference stores must go through the GC write barrier. Writing the pointer directly
 			// could let the native collector miss the new reference. A null value stores zero.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppBehavior)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppBehavior)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -312,8 +312,8 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_antialiasing)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_antialiasing)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -337,8 +337,8 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dofModel)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dofModel)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -362,8 +362,8 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_motionBlurModel)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_motionBlurModel)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -387,8 +387,8 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bloomModel)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bloomModel)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -412,8 +412,8 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppVolume)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppVolume)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -437,8 +437,8 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppLayer)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppLayer)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -466,8 +466,8 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dof)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dof)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -491,8 +491,8 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_motionBlur)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_motionBlur)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -516,8 +516,8 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bloom)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bloom)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -541,8 +541,8 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_autoExposure)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_autoExposure)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -566,8 +566,8 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_vignette)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_vignette)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -59,9 +59,9 @@ public class PouncerModelRefs : MonoBehaviour
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Uses the GC write barrier so the collector tracks the new array; null stores zero.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PouncerModelRefs.NativeFieldInfoPtr_ChestOpenEffects)), (value != null) ? value.Pointer : IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(PouncerModelRefs.NativeFieldInfoPtr_ChestOpenEffects)), (value != null) ? value.Pointer : IntPtr.Zero);
 		}
 	}
 
@@ -86,8 +86,8 @@ public class PouncerModelRefs : MonoBehaviour
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PouncerModelRefs.NativeFieldInfoPtr_SpitOutEffects)), (value != null) ? value.Pointer : IntPtr.Zero);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(PouncerModelRefs.NativeFieldInfoPtr_SpitOutEffects)), (value != null) ? value.Pointer : IntPtr.Zero);
 		}
 	}
 

@@ -95,12 +95,12 @@ public class PouncerScreenFX : MonoBehaviour
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stores of reference fields go through the GC write barrier, while value fields like
             // the floats above are written directly. Writing the pointer straight into memory here
             // could let the collector miss the new reference. Passing null stores a zero pointer,
             // which clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_cubemap)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)(instance + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_cubemap)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -167,10 +167,10 @@ public class PouncerScreenFX : MonoBehaviour
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same write-barrier rule as the cubemap setter. Assigning null clears the native
             // reference to the overlay object.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_fxObject)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)(instance + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_fxObject)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -193,8 +193,8 @@ public class PouncerScreenFX : MonoBehaviour
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_fxObject2)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)(instance + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_fxObject2)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -217,8 +217,8 @@ public class PouncerScreenFX : MonoBehaviour
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_animator)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)(instance + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_animator)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -241,8 +241,8 @@ public class PouncerScreenFX : MonoBehaviour
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_animator2)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)(instance + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_animator2)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -328,8 +328,8 @@ public class PouncerScreenFX : MonoBehaviour
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_delayedPlayCoroutine)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)(instance + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_delayedPlayCoroutine)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -431,8 +431,8 @@ public class PouncerScreenFX : MonoBehaviour
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)(instance + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -475,8 +475,8 @@ public class PouncerScreenFX : MonoBehaviour
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)(instance + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

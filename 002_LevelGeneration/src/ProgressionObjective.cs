@@ -49,12 +49,12 @@ public class ProgressionObjective : Il2CppSystem.Object
 		
 		set
 		{
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The reference is stored through il2cpp_gc_wbarrier_set_field rather than a plain
 			// pointer write, so the native garbage collector sees the new reference. A plain write
 			// could let the list be collected while this field still points at it. A null value
 			// stores zero.
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*)intPtr + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__ObjectiveUpdates_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*)instance + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__ObjectiveUpdates_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -201,11 +201,11 @@ public class ProgressionObjective : Il2CppSystem.Object
 		[CallerCount(0)]
 		get
 		{
-			IntPtr intPtr  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// A null argument array is used because the getter takes no parameters.
 			IntPtr* param = null;
 			IntPtr exc;
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_Header_Public_Virtual_Final_New_get_LocalizedText_0, intPtr, (void**)param, out exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_Header_Public_Virtual_Final_New_get_LocalizedText_0, instance, (void**)param, out exc);
 			// A native exception reported through exc is turned into a managed throw here, before
 			// the return value is used. This check comes right after each invoke in this file.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -217,12 +217,12 @@ public class ProgressionObjective : Il2CppSystem.Object
 		[CallerCount(0)]
 		set
 		{
-			IntPtr intPtr  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// One stack slot is enough for the single argument, and it lives only for this call.
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
 			IntPtr exc;
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_set_Header_Protected_set_Void_LocalizedText_0, intPtr, (void**)args, out exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_set_Header_Protected_set_Void_LocalizedText_0, instance, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -233,10 +233,10 @@ public class ProgressionObjective : Il2CppSystem.Object
 		[CallerCount(0)]
 		get
 		{
-			IntPtr intPtr  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* param = null;
 			IntPtr exc;
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_OverrideTag_Public_Virtual_Final_New_get_LocalizedText_0, intPtr, (void**)param, out exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_OverrideTag_Public_Virtual_Final_New_get_LocalizedText_0, instance, (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return new LocalizedText(ret);
 		}
@@ -244,11 +244,11 @@ public class ProgressionObjective : Il2CppSystem.Object
 		[CallerCount(0)]
 		set
 		{
-			IntPtr intPtr  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
 			IntPtr exc;
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_set_OverrideTag_Public_set_Void_LocalizedText_0, intPtr, (void**)args, out exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_set_OverrideTag_Public_set_Void_LocalizedText_0, instance, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -281,10 +281,10 @@ public class ProgressionObjective : Il2CppSystem.Object
 		[CallerCount(1)]
 		get
 		{
-			IntPtr intPtr  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* param = null;
 			IntPtr exc;
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_ObjectiveUpdates_Public_Virtual_Final_New_get_List_1_LocalizedText_0, intPtr, (void**)param, out exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_ObjectiveUpdates_Public_Virtual_Final_New_get_List_1_LocalizedText_0, instance, (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero return means the native list is null, and this returns null rather than a
 			// wrapper.
@@ -294,11 +294,11 @@ public class ProgressionObjective : Il2CppSystem.Object
 		[CallerCount(0)]
 		set
 		{
-			IntPtr intPtr  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr exc;
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_set_ObjectiveUpdates_Protected_set_Void_List_1_LocalizedText_0, intPtr, (void**)args, out exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_set_ObjectiveUpdates_Protected_set_Void_List_1_LocalizedText_0, instance, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -309,10 +309,10 @@ public class ProgressionObjective : Il2CppSystem.Object
 		[CallerCount(0)]
 		get
 		{
-			IntPtr intPtr  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* param = null;
 			IntPtr exc;
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_CurrentStateIndex_Public_Virtual_Final_New_get_UInt32_0, intPtr, (void**)param, out exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_CurrentStateIndex_Public_Virtual_Final_New_get_UInt32_0, instance, (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Value-type results come back boxed from il2cpp_runtime_invoke, so the uint is read
 			// from the unboxed data pointer. The same pattern is used by every bool, int and
@@ -327,10 +327,10 @@ public class ProgressionObjective : Il2CppSystem.Object
 		[CallerCount(0)]
 		get
 		{
-			IntPtr intPtr  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* param = null;
 			IntPtr exc;
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_IsStarted_Public_Virtual_Final_New_get_Boolean_0, intPtr, (void**)param, out exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_IsStarted_Public_Virtual_Final_New_get_Boolean_0, instance, (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
 		}
@@ -342,10 +342,10 @@ public class ProgressionObjective : Il2CppSystem.Object
 		[CallerCount(0)]
 		get
 		{
-			IntPtr intPtr  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* param = null;
 			IntPtr exc;
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_IsFinished_Public_Virtual_Final_New_get_Boolean_0, intPtr, (void**)param, out exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_IsFinished_Public_Virtual_Final_New_get_Boolean_0, instance, (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
 		}
@@ -357,10 +357,10 @@ public class ProgressionObjective : Il2CppSystem.Object
 		[CallerCount(0)]
 		get
 		{
-			IntPtr intPtr  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* param = null;
 			IntPtr exc;
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_IsDormant_Public_Virtual_Final_New_get_Boolean_0, intPtr, (void**)param, out exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_IsDormant_Public_Virtual_Final_New_get_Boolean_0, instance, (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
 		}
@@ -372,10 +372,10 @@ public class ProgressionObjective : Il2CppSystem.Object
 		[CallerCount(0)]
 		get
 		{
-			IntPtr intPtr  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* param = null;
 			IntPtr exc;
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_IsLayerIndependent_Public_Virtual_Final_New_get_Boolean_0, intPtr, (void**)param, out exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_IsLayerIndependent_Public_Virtual_Final_New_get_Boolean_0, instance, (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
 		}
@@ -387,10 +387,10 @@ public class ProgressionObjective : Il2CppSystem.Object
 		[CallerCount(0)]
 		get
 		{
-			IntPtr intPtr  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* param = null;
 			IntPtr exc;
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_IsHidden_Public_Virtual_Final_New_get_Boolean_0, intPtr, (void**)param, out exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_IsHidden_Public_Virtual_Final_New_get_Boolean_0, instance, (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
 		}
@@ -402,10 +402,10 @@ public class ProgressionObjective : Il2CppSystem.Object
 		[CallerCount(0)]
 		get
 		{
-			IntPtr intPtr  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* param = null;
 			IntPtr exc;
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_IsWaitingForStateSet_Public_Virtual_Final_New_get_Boolean_0, intPtr, (void**)param, out exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_IsWaitingForStateSet_Public_Virtual_Final_New_get_Boolean_0, instance, (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
 		}
@@ -417,10 +417,10 @@ public class ProgressionObjective : Il2CppSystem.Object
 		[CallerCount(1)]
 		get
 		{
-			IntPtr intPtr  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* param = null;
 			IntPtr exc;
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_SyncID_Public_Virtual_Final_New_get_Int32_0, intPtr, (void**)param, out exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_SyncID_Public_Virtual_Final_New_get_Int32_0, instance, (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)IL2CPP.il2cpp_object_unbox(ret);
 		}
@@ -431,10 +431,10 @@ public class ProgressionObjective : Il2CppSystem.Object
 		[CallerCount(0)]
 		get
 		{
-			IntPtr intPtr  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* param = null;
 			IntPtr exc;
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_OwnerZone_Public_Virtual_Final_New_get_GlobalZoneIndex_0, intPtr, (void**)param, out exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_OwnerZone_Public_Virtual_Final_New_get_GlobalZoneIndex_0, instance, (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// GlobalZoneIndex is copied out by value from the unboxed result, so later changes to
 			// the returned copy do not reach the objective.
@@ -449,10 +449,10 @@ public class ProgressionObjective : Il2CppSystem.Object
 	[CallerCount(0)]
 	public virtual unsafe void ResetActiveStatus()
 	{
-		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* param = null;
 		IntPtr exc;
-		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_ResetActiveStatus_Public_Virtual_Final_New_Void_0, intPtr, (void**)param, out exc);
+		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_ResetActiveStatus_Public_Virtual_Final_New_Void_0, instance, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -460,10 +460,10 @@ public class ProgressionObjective : Il2CppSystem.Object
 	[CallerCount(0)]
 	public virtual unsafe LocalizedText GetCurrentStateText()
 	{
-		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* param = null;
 		IntPtr exc;
-		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_GetCurrentStateText_Public_Virtual_Final_New_LocalizedText_0, intPtr, (void**)param, out exc);
+		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_GetCurrentStateText_Public_Virtual_Final_New_LocalizedText_0, instance, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new LocalizedText(ret);
 	}
@@ -475,14 +475,14 @@ public class ProgressionObjective : Il2CppSystem.Object
 		// fails here, before the vtable lookup. The result is discarded, and the pointer is read
 		// again on the next line.
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this);
+		IntPtr instance  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this);
 		IntPtr* param = null;
 		IntPtr exc;
 		// The method is looked up in the object's own vtable through
 		// il2cpp_object_get_virtual_method because the native method is abstract. Invoking the
 		// base method info directly would have no body to run, so the lookup is what reaches the
 		// concrete subclass override.
-		IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(intPtr, ProgressionObjective.NativeMethodInfoPtr_OnLevelCleanup_Public_Abstract_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+		IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(instance, ProgressionObjective.NativeMethodInfoPtr_OnLevelCleanup_Public_Abstract_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -492,12 +492,12 @@ public class ProgressionObjective : Il2CppSystem.Object
 		// This call only checks that the native object still exists; the pointer it returns is not
 		// used.
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this);
+		IntPtr instance  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this);
 		IntPtr* param = null;
 		IntPtr exc;
 		// The native method is abstract, so this uses the same vtable dispatch as OnLevelCleanup.
 		// It runs the runtime type's own level-ready handler.
-		IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(intPtr, ProgressionObjective.NativeMethodInfoPtr_OnLevelGenDone_Public_Abstract_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+		IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(instance, ProgressionObjective.NativeMethodInfoPtr_OnLevelGenDone_Public_Abstract_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -267,11 +267,11 @@ public unsafe class RenderPipe : MonoBehaviour
 			}
 			set
 			{
-				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference fields are written through the GC write barrier so the native
 				// collector sees the new reference. A plain pointer store here could let the
 				// referenced object be collected while still in use. A null value stores zero.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint)((byte*)(nint)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_camera)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_camera)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -295,8 +295,8 @@ public unsafe class RenderPipe : MonoBehaviour
 			}
 			set
 			{
-				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint)((byte*)(nint)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_postProcessing)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_postProcessing)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -332,8 +332,8 @@ public unsafe class RenderPipe : MonoBehaviour
 			}
 			set
 			{
-				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint)((byte*)(nint)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_frustumRays)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_frustumRays)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -367,8 +367,8 @@ public unsafe class RenderPipe : MonoBehaviour
 			}
 			set
 			{
-				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint)((byte*)(nint)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_frostingBuffer)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_frostingBuffer)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -41,10 +41,10 @@ public class SoundAnimationEvent : MonoBehaviour
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Writes go through the garbage collector's write barrier so the native collector sees
             // the new reference; storing the pointer directly could let it free the array.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(SoundAnimationEvent.NativeFieldInfoPtr_m_SoundEvents), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(SoundAnimationEvent.NativeFieldInfoPtr_m_SoundEvents), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -119,10 +119,10 @@ public class SoundAnimationEvent : MonoBehaviour
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The managed string is copied into a new native string before being stored with
                 // the write barrier.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(SoundAnimationEvent.SoundEventByName.NativeFieldInfoPtr_Name), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(SoundAnimationEvent.SoundEventByName.NativeFieldInfoPtr_Name), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -146,8 +146,8 @@ public class SoundAnimationEvent : MonoBehaviour
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(SoundAnimationEvent.SoundEventByName.NativeFieldInfoPtr_Event), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(SoundAnimationEvent.SoundEventByName.NativeFieldInfoPtr_Event), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

@@ -96,11 +96,11 @@ public class StaticEnemyDamage : MonoBehaviour
     }
     set
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       // The reference is stored through the runtime's write barrier, not by a plain pointer write.
       // The native garbage collector must learn about the new reference, or it could reclaim or
       // move the receiver while this component still points at it.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr_m_damageReceiver)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr_m_damageReceiver)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
     }
   }
 
@@ -191,11 +191,11 @@ public class StaticEnemyDamage : MonoBehaviour
     }
     set
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       // A string is a native object reference, so the managed value is first turned into a native
       // string and then stored through the write barrier, for the same reason as the
       // m_damageReceiver setter.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__DebugName_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__DebugName_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
     }
   }
 

@@ -117,11 +117,11 @@ public class StringTransform : Il2CppSystem.Object
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference fields are written through the GC write barrier rather than a raw
 				// pointer store, so the collector sees the new string reference; a plain store
 				// could let the string be collected while still referenced.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) (void*) intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Text)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) (void*) instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Text)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 		
@@ -318,8 +318,8 @@ public class StringTransform : Il2CppSystem.Object
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) (void*) intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_s)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) (void*) instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_s)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 		public unsafe string __3__s
@@ -331,8 +331,8 @@ public class StringTransform : Il2CppSystem.Object
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) (void*) intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__s)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) (void*) instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__s)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 		public unsafe int _at_5__2

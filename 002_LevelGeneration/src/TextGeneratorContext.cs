@@ -98,11 +98,11 @@ public sealed class TextGeneratorContext : Il2CppSystem.ValueType
         }
         set
         {
-            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // A reference field must be stored through the write barrier so the native garbage
             // collector sees the new reference. A plain pointer store could let the buffer be
             // collected while this field still points at it. Passing null stores zero.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CharBuffer_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CharBuffer_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -124,10 +124,10 @@ public sealed class TextGeneratorContext : Il2CppSystem.ValueType
         }
         set
         {
-            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same write-barrier rule as the CharBuffer field: the Random reference must be stored
             // through the barrier, not by a raw pointer write.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Random_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Random_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

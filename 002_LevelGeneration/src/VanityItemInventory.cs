@@ -161,11 +161,11 @@ public class VanityItemInventory : Il2CppSystem.Object
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stores go through the write barrier so the native garbage collector sees the new
             // reference; a plain pointer write could let it miss the list. A null value clears the
             // field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(VanityItemInventory.NativeFieldInfoPtr_m_backednItems), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(VanityItemInventory.NativeFieldInfoPtr_m_backednItems), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -188,8 +188,8 @@ public class VanityItemInventory : Il2CppSystem.Object
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(VanityItemInventory.NativeFieldInfoPtr_m_newItems), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(VanityItemInventory.NativeFieldInfoPtr_m_newItems), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -212,8 +212,8 @@ public class VanityItemInventory : Il2CppSystem.Object
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(VanityItemInventory.NativeFieldInfoPtr_m_allItems), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(VanityItemInventory.NativeFieldInfoPtr_m_allItems), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -208,11 +208,11 @@ public class WO_ActivateSmallHSU : WardenObjective
         }
         set
         {
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The store goes through the IL2CPP write barrier so the native garbage collector sees
             // the new reference; writing the pointer directly into the field would bypass it. A
             // null value stores a zero pointer.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(WO_ActivateSmallHSU.NativeFieldInfoPtr_m_hsuActivatorCore)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(WO_ActivateSmallHSU.NativeFieldInfoPtr_m_hsuActivatorCore)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

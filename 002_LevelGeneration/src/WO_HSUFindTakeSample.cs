@@ -48,21 +48,21 @@ public class WO_HSUFindTakeSample : WardenObjective
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Adds the field offset to the object's base address and reads the pointer stored
 			// there. The NotNull conversion throws on a null wrapper before any memory is read.
-			IntPtr intPtr2 = *(IntPtr*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hsu));
+			IntPtr intPtr2 = *(IntPtr*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hsu));
 			// A zero pointer becomes null, so callers must check for null rather than expect an
 			// empty wrapper.
 			return (intPtr2 == IntPtr.Zero) ? null : new LG_HSU(intPtr2);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The store goes through the GC write barrier, not a raw pointer write, so the
 			// collector sees the new reference. A raw write could let the referenced object be
 			// freed while still stored. Assigning null stores zero.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hsu)));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(value: IL2CPP.Il2CppObjectBaseToPtr(value), obj: instance, targetAddress: (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hsu)));
 		}
 	}
 

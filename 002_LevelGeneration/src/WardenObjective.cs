@@ -118,11 +118,11 @@ public class WardenObjective : Il2CppSystem.Object
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // A reference stored into a native heap object has to go through the GC write barrier
             // so the collector sees the new reference. A plain pointer write here could let the
             // collector miss or free the target. A null value stores a zero pointer.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WardenObjectiveContext_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WardenObjectiveContext_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -144,8 +144,8 @@ public class WardenObjective : Il2CppSystem.Object
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WardenObjectiveData_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WardenObjectiveData_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -290,12 +290,12 @@ public class XRayRenderer : MonoBehaviour
         }
         set
         {
-            IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr value3 = IL2CPP.Il2CppObjectBaseToPtr(value);
             // A reference stored into a native object goes through the GC write barrier so the
             // collector sees the new reference. A plain pointer write here could let the target be
             // collected while still in use.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((void*)(value2 + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_instanceBuffer))), value3);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_instanceBuffer))), value3);
         }
     }
 
@@ -318,9 +318,9 @@ public class XRayRenderer : MonoBehaviour
         }
         set
         {
-            IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr value3 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((void*)(value2 + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_visibilityBuffer))), value3);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_visibilityBuffer))), value3);
         }
     }
 
@@ -343,9 +343,9 @@ public class XRayRenderer : MonoBehaviour
         }
         set
         {
-            IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr value3 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((void*)(value2 + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_boundsDataBuffer))), value3);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_boundsDataBuffer))), value3);
         }
     }
 
@@ -368,9 +368,9 @@ public class XRayRenderer : MonoBehaviour
         }
         set
         {
-            IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr value3 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((void*)(value2 + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_args))), value3);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_args))), value3);
         }
     }
 
@@ -408,9 +408,9 @@ public class XRayRenderer : MonoBehaviour
         }
         set
         {
-            IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr value3 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((void*)(value2 + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_material))), value3);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_material))), value3);
         }
     }
 
@@ -433,9 +433,9 @@ public class XRayRenderer : MonoBehaviour
         }
         set
         {
-            IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr value3 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((void*)(value2 + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_mesh))), value3);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_mesh))), value3);
         }
     }
 
@@ -664,9 +664,9 @@ public class XRayRenderer : MonoBehaviour
         }
         set
         {
-            IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr value3 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((void*)(value2 + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_argsData))), value3);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_argsData))), value3);
         }
     }
 
@@ -689,9 +689,9 @@ public class XRayRenderer : MonoBehaviour
         }
         set
         {
-            IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr value3 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((void*)(value2 + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_properties))), value3);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_properties))), value3);
         }
     }
 
@@ -718,9 +718,9 @@ public class XRayRenderer : MonoBehaviour
         }
         set
         {
-            IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr value3 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((void*)(value2 + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_emissionData))), value3);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_emissionData))), value3);
         }
     }
 
@@ -775,9 +775,9 @@ public class XRayRenderer : MonoBehaviour
         }
         set
         {
-            IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr value3 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((void*)(value2 + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_nullBoundsData))), value3);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_nullBoundsData))), value3);
         }
     }
 

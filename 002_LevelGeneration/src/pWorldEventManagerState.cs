@@ -78,10 +78,10 @@ public sealed class pWorldEventManagerState : Il2CppSystem.ValueType
         }
         set
         {
-            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // A write barrier is needed so the native garbage collector tracks the new array
             // reference; a raw pointer store could let the array be collected.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(pWorldEventManagerState.NativeFieldInfoPtr_WorldEventConditions)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(pWorldEventManagerState.NativeFieldInfoPtr_WorldEventConditions)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -18,10 +18,10 @@ public class BuildPrefabSpawners : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 890331, XrefRangeEnd = 890336, MetadataInitTokenRva = 41970072L, MetadataInitFlagRva = 52856860L)]
 	public unsafe void Start()
 	{
-		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		// Each direct call runs the native Start again, separate from Unity's own call.
-		IL2CPP.il2cpp_runtime_invoke(BuildPrefabSpawners.NativeMethodInfoPtr_Start_Private_Void_0, ptr, (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(BuildPrefabSpawners.NativeMethodInfoPtr_Start_Private_Void_0, instance, (void**)null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -21,11 +21,11 @@ public class ElevatorTest : MonoBehaviour
 	{
 		// The NotNull form stops here if this wrapper has no native object, so a zero instance
 		// never reaches the invoke.
-		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		// Update takes no arguments, so the argument array is null. A native exception is returned
 		// through exception rather than thrown.
-		IL2CPP.il2cpp_runtime_invoke(ElevatorTest.NativeMethodInfoPtr_Update_Public_Void_0, ptr, (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(ElevatorTest.NativeMethodInfoPtr_Update_Public_Void_0, instance, (void**)null, ref exception);
 		// A nonzero exception pointer becomes a managed throw, so native failures reach the
 		// caller.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -95,9 +95,9 @@ public class ElevatorTest : MonoBehaviour
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 890260, XrefRangeEnd = 890277, MetadataInitTokenRva = 42044640L, MetadataInitFlagRva = 52856872L)]
 		public unsafe void _Update_b__0_0()
 		{
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(ElevatorTest.__c.NativeMethodInfoPtr__Update_b__0_0_Internal_Void_0, ptr, (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(ElevatorTest.__c.NativeMethodInfoPtr__Update_b__0_0_Internal_Void_0, instance, (void**)null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -23,10 +23,10 @@ public class GuiTest : MonoBehaviour
 		}
 		set
 		{
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The store goes through the GC write barrier so the collector sees the new reference.
 			// A null value stores zero.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(GuiTest.NativeFieldInfoPtr_m_localPlayerStatus), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(GuiTest.NativeFieldInfoPtr_m_localPlayerStatus), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -89,11 +89,11 @@ public class GuiTest : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 890301, XrefRangeEnd = 890313, MetadataInitTokenRva = 42063832L, MetadataInitFlagRva = 52856873L)]
 	public unsafe void Awake()
 	{
-		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		// Awake is private in the native class, but the method pointer lets it be invoked here
 		// like any public method.
-		IL2CPP.il2cpp_runtime_invoke(GuiTest.NativeMethodInfoPtr_Awake_Private_Void_0, ptr, (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(GuiTest.NativeMethodInfoPtr_Awake_Private_Void_0, instance, (void**)null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -101,9 +101,9 @@ public class GuiTest : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 890313, XrefRangeEnd = 890328, MetadataInitTokenRva = 42063844L, MetadataInitFlagRva = 52856874L)]
 	public unsafe void Update()
 	{
-		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(GuiTest.NativeMethodInfoPtr_Update_Private_Void_0, ptr, (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(GuiTest.NativeMethodInfoPtr_Update_Private_Void_0, instance, (void**)null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -22,10 +22,10 @@ public class GuiTestCamera : MonoBehaviour
 		}
 		set
 		{
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Writes through the GC write barrier so the collector tracks the reference. Assigning
 			// null clears the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(GuiTestCamera.NativeFieldInfoPtr_m_UICameraHUD), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(GuiTestCamera.NativeFieldInfoPtr_m_UICameraHUD), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -39,9 +39,9 @@ public class GuiTestCamera : MonoBehaviour
 		}
 		set
 		{
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Same barrier rule as the HUD setter applies here.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(GuiTestCamera.NativeFieldInfoPtr_m_UICameraWorld), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(GuiTestCamera.NativeFieldInfoPtr_m_UICameraWorld), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -57,11 +57,11 @@ public class GuiTestCamera : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 890328, XrefRangeEnd = 890331, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void OnPreCull()
 	{
-		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		// Runs the native OnPreCull handler at the moment of the call, in addition to whenever
 		// Unity invokes it before culling.
-		IL2CPP.il2cpp_runtime_invoke(GuiTestCamera.NativeMethodInfoPtr_OnPreCull_Private_Void_0, ptr, (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(GuiTestCamera.NativeMethodInfoPtr_OnPreCull_Private_Void_0, instance, (void**)null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

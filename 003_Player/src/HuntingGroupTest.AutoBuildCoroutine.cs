@@ -179,11 +179,11 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference fields must be written through the GC write barrier so the native
             // collector sees the new reference; a plain pointer store could let the object be
             // collected while still referenced. Assigning null stores zero.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_hsuActivator2)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_hsuActivator2)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -197,8 +197,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_hsuActivator3)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_hsuActivator3)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -212,8 +212,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_generatorCluster)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_generatorCluster)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -228,10 +228,10 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Each write allocates a new native string from the managed value; the native object
             // then holds its own copy.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_logFileName)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_logFileName)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -244,8 +244,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_logFileContent)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_logFileContent)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -307,8 +307,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_effectPlane)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_effectPlane)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -322,8 +322,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_pathTarget)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_pathTarget)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -397,8 +397,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_survivalWave)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_survivalWave)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

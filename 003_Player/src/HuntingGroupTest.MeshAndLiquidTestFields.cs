@@ -88,11 +88,11 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields are written through il2cpp_gc_wbarrier_set_field rather than a raw
 			// pointer store, so the native garbage collector records the new reference; a plain
 			// store could let it free an array still held here.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_meshesToAdd)), value == null ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_meshesToAdd)), value == null ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -106,9 +106,9 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Null clears the field to a zero pointer, which the getter then reports as null.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_meshFilterTargets)), value == null ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_meshFilterTargets)), value == null ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -154,8 +154,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_chainedPuzzleInstance)), value == null ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_chainedPuzzleInstance)), value == null ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -245,8 +245,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lightCollection)), value == null ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lightCollection)), value == null ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -342,8 +342,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_debugPopulation)), value == null ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_debugPopulation)), value == null ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -357,8 +357,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminal)), value == null ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminal)), value == null ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -376,8 +376,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_miniTerminal)), value == null ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_miniTerminal)), value == null ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -394,8 +394,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_resourceContainerA)), value == null ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_resourceContainerA)), value == null ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -409,8 +409,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_resourceContainerB)), value == null ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_resourceContainerB)), value == null ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -424,8 +424,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_disinfectionStation)), value == null ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_disinfectionStation)), value == null ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

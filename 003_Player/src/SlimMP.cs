@@ -58,11 +58,11 @@ public class SlimMP : MonoBehaviourExtended
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The array reference is stored through the GC write barrier so the native collector
 			// tracks it. The owning object itself must exist, which the NotNull conversion of this
 			// enforces.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(SlimMP.NativeFieldInfoPtr_m_doorsToTest)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(nint)instance + (int)IL2CPP.il2cpp_field_get_offset(SlimMP.NativeFieldInfoPtr_m_doorsToTest)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

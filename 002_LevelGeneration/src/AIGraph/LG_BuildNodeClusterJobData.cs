@@ -23,10 +23,10 @@ namespace AIGraph
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The store goes through the write barrier so the native garbage collector sees
 				// the new reference. A null value stores a zero pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(LG_BuildNodeClusterJobData.NativeFieldInfoPtr_m_scanData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_BuildNodeClusterJobData.NativeFieldInfoPtr_m_scanData)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -376,11 +376,11 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write goes through the GC write barrier so the collector sees the new reference;
 			// a plain pointer store would skip it. The value may be null, since it is converted
 			// with the non-throwing Il2CppObjectBaseToPtr.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint)((byte*)(nint)obj + (int)IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_jobHandles)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(nint)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_jobHandles)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -397,9 +397,9 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Same barrier rule as the jobHandles setter; null is allowed and clears the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint)((byte*)(nint)obj + (int)IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_nmQuerys)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(nint)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_nmQuerys)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -416,9 +416,9 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Same barrier rule as the jobHandles setter; null is allowed and clears the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint)((byte*)(nint)obj + (int)IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_vnv)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(nint)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_vnv)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

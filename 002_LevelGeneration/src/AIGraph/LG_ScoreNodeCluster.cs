@@ -23,10 +23,10 @@ namespace AIGraph
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Goes through the write barrier so the collector sees the reference. Passing null
 				// stores a zero pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(LG_ScoreNodeCluster.NativeFieldInfoPtr_m_courseNode)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_ScoreNodeCluster.NativeFieldInfoPtr_m_courseNode)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

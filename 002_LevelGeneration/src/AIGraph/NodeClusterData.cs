@@ -42,10 +42,10 @@ namespace AIGraph
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The write barrier is needed so the collector tracks the new list reference.
 				// Assigning null clears the field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NodeClusterData.NativeFieldInfoPtr_NodeVolumeJobDatas)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NodeClusterData.NativeFieldInfoPtr_NodeVolumeJobDatas)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -61,8 +61,8 @@ namespace AIGraph
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NodeClusterData.NativeFieldInfoPtr_m_nodeVolumeJobDatasCleanup)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NodeClusterData.NativeFieldInfoPtr_m_nodeVolumeJobDatasCleanup)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -78,8 +78,8 @@ namespace AIGraph
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NodeClusterData.NativeFieldInfoPtr_m_nodeClusterJobDatas)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NodeClusterData.NativeFieldInfoPtr_m_nodeClusterJobDatas)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

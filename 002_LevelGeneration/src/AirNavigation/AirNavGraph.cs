@@ -397,11 +397,11 @@ public class AirNavGraph : MonoBehaviour
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields are written through the GC write barrier, not a plain pointer
 			// store, so the collector sees the new reference. A null value stores a zero pointer
 			// and clears the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_debugColors)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_debugColors)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -421,8 +421,8 @@ public class AirNavGraph : MonoBehaviour
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JobScheduler)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JobScheduler)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -486,8 +486,8 @@ public class AirNavGraph : MonoBehaviour
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pathfinder)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pathfinder)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -511,8 +511,8 @@ public class AirNavGraph : MonoBehaviour
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_changeGraphRequests)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_changeGraphRequests)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -532,8 +532,8 @@ public class AirNavGraph : MonoBehaviour
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gizmoGroup)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gizmoGroup)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -113,11 +113,11 @@ public class Path : Il2CppSystem.Object
         }
         set
         {
-            IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The store goes through the GC write barrier so the collector sees the new reference;
             // a raw pointer write could let the list be collected or moved unnoticed. Null writes
             // a zero pointer.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)((IntPtr)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nodes)), (value != null) ? value.Pointer : IntPtr.Zero);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((IntPtr)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nodes)), (value != null) ? value.Pointer : IntPtr.Zero);
         }
     }
 }

@@ -972,11 +972,11 @@ namespace BoosterImplants
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference stores go through the GC write barrier, so the native collector sees
 				// the new reference. A plain pointer write here could let the referenced object be
 				// collected or moved unnoticed.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_player)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_player)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -1002,8 +1002,8 @@ namespace BoosterImplants
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_playerAgent)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_playerAgent)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -1049,8 +1049,8 @@ namespace BoosterImplants
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_boosterImplantDatas)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_boosterImplantDatas)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -1076,8 +1076,8 @@ namespace BoosterImplants
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_boosterImplants)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_boosterImplants)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -1104,8 +1104,8 @@ namespace BoosterImplants
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_allActiveConditions)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_allActiveConditions)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -1132,8 +1132,8 @@ namespace BoosterImplants
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_allActiveEffects)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_allActiveEffects)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -1176,8 +1176,8 @@ namespace BoosterImplants
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_conditionUpdateTimerMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_conditionUpdateTimerMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -1204,8 +1204,8 @@ namespace BoosterImplants
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_conditionMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_conditionMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -1248,8 +1248,8 @@ namespace BoosterImplants
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_proximityResults)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_proximityResults)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

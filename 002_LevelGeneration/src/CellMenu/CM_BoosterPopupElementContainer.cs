@@ -45,10 +45,10 @@ public class CM_BoosterPopupElementContainer : CM_PopupElementContainer
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write goes through the GC write barrier so the native collector sees the new
 			// reference; a null value stores zero and clears the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterIconTextPairs), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterIconTextPairs), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -149,8 +149,8 @@ public class CM_BoosterPopupElementContainer : CM_PopupElementContainer
 			}
 			set
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BoosterIcon), IL2CPP.Il2CppObjectBaseToPtr(value));
+				nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BoosterIcon), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -168,8 +168,8 @@ public class CM_BoosterPopupElementContainer : CM_PopupElementContainer
 			}
 			set
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Text), IL2CPP.Il2CppObjectBaseToPtr(value));
+				nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Text), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

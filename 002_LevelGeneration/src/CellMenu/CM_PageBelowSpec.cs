@@ -86,11 +86,11 @@ namespace CellMenu
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The write goes through the GC write barrier so the native collector sees the new
 				// reference. A raw pointer store here could let the object be collected while
 				// still referenced.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CM_PageBelowSpec.NativeFieldInfoPtr_m_text)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(CM_PageBelowSpec.NativeFieldInfoPtr_m_text)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -113,8 +113,8 @@ namespace CellMenu
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CM_PageBelowSpec.NativeFieldInfoPtr_m_buttonContinue)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(CM_PageBelowSpec.NativeFieldInfoPtr_m_buttonContinue)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

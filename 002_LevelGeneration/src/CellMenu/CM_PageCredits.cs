@@ -119,11 +119,11 @@ namespace CellMenu
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Stores through the IL2CPP write barrier instead of writing the pointer directly,
                 // so the native garbage collector sees the new reference; assigning null stores a
                 // zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(CM_PageCredits.NativeFieldInfoPtr_m_backButtonPrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + IL2CPP.il2cpp_field_get_offset(CM_PageCredits.NativeFieldInfoPtr_m_backButtonPrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
             }
         }
 
@@ -137,9 +137,9 @@ namespace CellMenu
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Same write-barrier rule as the other setters applies to the rect reference.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(CM_PageCredits.NativeFieldInfoPtr_m_backButtonRect)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + IL2CPP.il2cpp_field_get_offset(CM_PageCredits.NativeFieldInfoPtr_m_backButtonRect)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
             }
         }
 
@@ -153,9 +153,9 @@ namespace CellMenu
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Same write-barrier rule applies to the back button reference.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(CM_PageCredits.NativeFieldInfoPtr_m_backButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + IL2CPP.il2cpp_field_get_offset(CM_PageCredits.NativeFieldInfoPtr_m_backButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

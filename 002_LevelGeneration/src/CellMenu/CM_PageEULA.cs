@@ -300,11 +300,11 @@ public class CM_PageEULA : CM_PageBase
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields are written through the GC write barrier so the collector tracks
 			// the new reference. Writing the pointer directly could let the referenced object be
 			// collected or missed.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_eulaLinkButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_eulaLinkButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -327,8 +327,8 @@ public class CM_PageEULA : CM_PageBase
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_privacyLinkButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_privacyLinkButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -351,8 +351,8 @@ public class CM_PageEULA : CM_PageBase
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_eulaLinkText)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_eulaLinkText)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -375,8 +375,8 @@ public class CM_PageEULA : CM_PageBase
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_eulaLinkTextUnderline)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_eulaLinkTextUnderline)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -399,8 +399,8 @@ public class CM_PageEULA : CM_PageBase
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_privacyLinkText)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_privacyLinkText)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -423,8 +423,8 @@ public class CM_PageEULA : CM_PageBase
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_privacyLinkTextUnderline)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_privacyLinkTextUnderline)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -447,8 +447,8 @@ public class CM_PageEULA : CM_PageBase
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_acceptButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_acceptButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -471,8 +471,8 @@ public class CM_PageEULA : CM_PageBase
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_quitButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_quitButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -495,8 +495,8 @@ public class CM_PageEULA : CM_PageBase
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_EULAToggle)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_EULAToggle)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -519,8 +519,8 @@ public class CM_PageEULA : CM_PageBase
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_PrivacyToggle)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_PrivacyToggle)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -90,12 +90,12 @@ public class CM_PageMatchmaking : CM_PageBase
 			}
 			set
 			{
-				IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = Il2CppObjectBaseToPtrNotNull(this);
 				// A reference stored into a native object must go through the GC write barrier so
 				// the collector sees the new string. A raw pointer write here could let the string
 				// be collected while the field still points at it. A new native string is
 				// allocated on every set.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShortName)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShortName)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -311,11 +311,11 @@ public class CM_PageMatchmaking : CM_PageBase
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields are written through the GC write barrier so the native collector
 			// tracks the stored object. Il2CppObjectBaseToPtr turns a null value into a zero
 			// pointer, which clears the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_header)), Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_header)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -329,8 +329,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rundownHeader)), Il2CppObjectBaseToPtr(value));
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rundownHeader)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -344,8 +344,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_warning1)), Il2CppObjectBaseToPtr(value));
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_warning1)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -359,8 +359,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_warning2)), Il2CppObjectBaseToPtr(value));
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_warning2)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -374,8 +374,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_warning3)), Il2CppObjectBaseToPtr(value));
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_warning3)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -389,8 +389,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dropdowns)), Il2CppObjectBaseToPtr(value));
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dropdowns)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -404,8 +404,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_buttonLayer)), Il2CppObjectBaseToPtr(value));
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_buttonLayer)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -419,8 +419,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_expeditionsDropDown)), Il2CppObjectBaseToPtr(value));
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_expeditionsDropDown)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -434,8 +434,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_primaryLanguageDropDown)), Il2CppObjectBaseToPtr(value));
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_primaryLanguageDropDown)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -449,8 +449,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_secondaryLanguageDropDown)), Il2CppObjectBaseToPtr(value));
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_secondaryLanguageDropDown)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -464,8 +464,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_voiceChatDropDown)), Il2CppObjectBaseToPtr(value));
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_voiceChatDropDown)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -479,8 +479,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dropDownPopupWindowPrefab)), Il2CppObjectBaseToPtr(value));
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dropDownPopupWindowPrefab)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -494,8 +494,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchmakeButtonPrefab)), Il2CppObjectBaseToPtr(value));
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchmakeButtonPrefab)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -509,8 +509,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchmakeButtonRect)), Il2CppObjectBaseToPtr(value));
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchmakeButtonRect)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -524,8 +524,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchmakeButton)), Il2CppObjectBaseToPtr(value));
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchmakeButton)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -539,8 +539,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_backButtonPrefab)), Il2CppObjectBaseToPtr(value));
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_backButtonPrefab)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -554,8 +554,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_backButtonRect)), Il2CppObjectBaseToPtr(value));
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_backButtonRect)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -569,8 +569,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_backButton)), Il2CppObjectBaseToPtr(value));
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_backButton)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -599,8 +599,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_discordButton)), Il2CppObjectBaseToPtr(value));
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_discordButton)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -614,8 +614,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_voiceDisabledWarning)), Il2CppObjectBaseToPtr(value));
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_voiceDisabledWarning)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -708,8 +708,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_expeditionDict)), Il2CppObjectBaseToPtr(value));
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_expeditionDict)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -723,8 +723,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_root)), Il2CppObjectBaseToPtr(value));
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_root)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -752,8 +752,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dropDownPopupWindow)), Il2CppObjectBaseToPtr(value));
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dropDownPopupWindow)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -771,8 +771,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_inputItems)), Il2CppObjectBaseToPtr(value));
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_inputItems)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -385,11 +385,11 @@ namespace CellMenu
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference fields are stored through the write barrier so the native garbage
 				// collector sees the new reference. A plain pointer write here could let the
 				// referenced object be collected while this field still points at it.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.NativeFieldInfoPtr_m_currentValue)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.NativeFieldInfoPtr_m_currentValue)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -402,8 +402,8 @@ namespace CellMenu
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.NativeFieldInfoPtr_m_popupItemPrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.NativeFieldInfoPtr_m_popupItemPrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -416,8 +416,8 @@ namespace CellMenu
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.NativeFieldInfoPtr_m_popupWindowAlign)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.NativeFieldInfoPtr_m_popupWindowAlign)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -430,8 +430,8 @@ namespace CellMenu
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.NativeFieldInfoPtr_m_basePage)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.NativeFieldInfoPtr_m_basePage)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -458,8 +458,8 @@ namespace CellMenu
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.NativeFieldInfoPtr_m_popupWindow)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.NativeFieldInfoPtr_m_popupWindow)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -496,8 +496,8 @@ namespace CellMenu
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.NativeFieldInfoPtr_m_receiver)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.NativeFieldInfoPtr_m_receiver)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -526,8 +526,8 @@ namespace CellMenu
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.NativeFieldInfoPtr_m_parentCMItem)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.NativeFieldInfoPtr_m_parentCMItem)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -543,8 +543,8 @@ namespace CellMenu
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.NativeFieldInfoPtr_m_displayValues)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.NativeFieldInfoPtr_m_displayValues)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -560,8 +560,8 @@ namespace CellMenu
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.NativeFieldInfoPtr_m_values)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.NativeFieldInfoPtr_m_values)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -665,10 +665,10 @@ namespace CellMenu
 				}
 				set
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// Each write converts the managed string into a new native string before it is
 					// stored through the write barrier.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.__c__DisplayClass19_0.NativeFieldInfoPtr_val)), IL2CPP.ManagedStringToIl2Cpp(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.__c__DisplayClass19_0.NativeFieldInfoPtr_val)), IL2CPP.ManagedStringToIl2Cpp(value));
 				}
 			}
 
@@ -685,8 +685,8 @@ namespace CellMenu
 				}
 				set
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.__c__DisplayClass19_0.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.__c__DisplayClass19_0.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 		}

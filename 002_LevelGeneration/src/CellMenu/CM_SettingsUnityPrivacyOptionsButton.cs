@@ -15,11 +15,11 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
   {
     get
     {
-      IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // The native call reports failures through exc instead of throwing, so the following line
       // must run before the result is used. Without it a native exception would go unnoticed and
       // the result would be garbage.
-      IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ParentCMItem_Public_get_iCellMenuCursorItem_0, intPtr, null, out var exc);
+      IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ParentCMItem_Public_get_iCellMenuCursorItem_0, instance, null, out var exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // A zero pointer means the native property holds no item, and it maps to null instead of a
       // wrapper around address zero.
@@ -28,22 +28,22 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
     }
     set
     {
-      IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr* args = stackalloc IntPtr[1];
       *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
       IntPtr exc;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ParentCMItem_Public_set_Void_iCellMenuCursorItem_0, intPtr, (void**)args, out exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ParentCMItem_Public_set_Void_iCellMenuCursorItem_0, instance, (void**)args, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
   }
 
   public void Awake()
   {
-    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+    IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exc;
     // Calling this by hand runs the native Awake logic again in addition to the engine's own
     // lifecycle call.
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, intPtr, null, out exc);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, instance, null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -51,8 +51,8 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
   {
     get
     {
-      var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      var result1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ID_Public_Virtual_Final_New_get_Int32_0, intPtr, null, out var exc);
+      var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      var result1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ID_Public_Virtual_Final_New_get_Int32_0, instance, null, out var exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // Value-type results come back boxed, so the int is read from the unboxed data. Without the
       // unbox the pointer would point at the object header instead of the number.
@@ -65,8 +65,8 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
   {
     get
     {
-      var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      var result1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HitByRaycast_Public_Virtual_Final_New_get_Boolean_0, intPtr, null, out var exc);
+      var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      var result1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HitByRaycast_Public_Virtual_Final_New_get_Boolean_0, instance, null, out var exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // Same unboxing as ID, but the data is read as a single-byte bool.
       var result2 = (bool*)IL2CPP.il2cpp_object_unbox(result1);
@@ -78,8 +78,8 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
   {
     get
     {
-      IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HitDepth_Public_Virtual_Final_New_get_Int32_0, intPtr, null, out var exc);
+      IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HitDepth_Public_Virtual_Final_New_get_Int32_0, instance, null, out var exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // Same unboxing rule as ID: the boxed int result is dereferenced after the native exception
       // check, so a thrown native error never reaches this read.
@@ -92,8 +92,8 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
   {
     get
     {
-      IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TooltipInfo_Public_Virtual_Final_New_get_TooltipInfo_0, intPtr, null, out var exc);
+      IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TooltipInfo_Public_Virtual_Final_New_get_TooltipInfo_0, instance, null, out var exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The result is wrapped directly without a null check or unboxing, so it refers to the
       // object the runtime returned.
@@ -101,11 +101,11 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
     }
     set
     {
-      IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr* args = stackalloc IntPtr[1];
       *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
       IntPtr exc;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TooltipInfo_Public_set_Void_TooltipInfo_0, intPtr, (void**)args, out exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TooltipInfo_Public_set_Void_TooltipInfo_0, instance, (void**)args, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
   }
@@ -114,8 +114,8 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
   {
     get
     {
-      IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0, intPtr, null, out var exc);
+      IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0, instance, null, out var exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // Converts the native string to a managed string, and a zero pointer becomes null.
       return IL2CPP.Il2CppStringToManaged(result);
@@ -124,37 +124,37 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
 
   public virtual void OnBtnPress(iCellMenuInputHandler inputHandler)
   {
-    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+    IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr* args = stackalloc IntPtr[1];
     *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)inputHandler);
     IntPtr exc;
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBtnPress_Public_Virtual_Final_New_Void_iCellMenuInputHandler_0, intPtr, (void**)args, out exc);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBtnPress_Public_Virtual_Final_New_Void_iCellMenuInputHandler_0, instance, (void**)args, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
   public virtual void OnHoverUpdate(iCellMenuInputHandler inputHandler)
   {
-    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+    IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr* args = stackalloc IntPtr[1];
     *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)inputHandler);
     IntPtr exc;
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnHoverUpdate_Public_Virtual_Final_New_Void_iCellMenuInputHandler_0, intPtr, (void**)args, out exc);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnHoverUpdate_Public_Virtual_Final_New_Void_iCellMenuInputHandler_0, instance, (void**)args, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
   public virtual void OnHoverOut()
   {
-    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+    IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exc;
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnHoverOut_Public_Virtual_Final_New_Void_0, intPtr, null, out exc);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnHoverOut_Public_Virtual_Final_New_Void_0, instance, null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
   public virtual void SetupCMItem()
   {
-    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+    IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exc;
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupCMItem_Public_Virtual_Final_New_Void_0, intPtr, null, out exc);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupCMItem_Public_Virtual_Final_New_Void_0, instance, null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -170,27 +170,27 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
 
   public void OnURLReceived(string url)
   {
-    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+    IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr* args = stackalloc IntPtr[1];
     *args = IL2CPP.ManagedStringToIl2Cpp(url);
     IntPtr exc;
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnURLReceived_Private_Void_String_0, intPtr, (void**)args, out exc);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnURLReceived_Private_Void_String_0, instance, (void**)args, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
   public void OpenDataURL()
   {
-    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+    IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exc;
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenDataURL_Public_Void_0, intPtr, null, out exc);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenDataURL_Public_Void_0, instance, null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
   public virtual void UpdateText()
   {
-    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+    IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exc;
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateText_Public_Virtual_Final_New_Void_0, intPtr, null, out exc);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateText_Public_Virtual_Final_New_Void_0, instance, null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -200,9 +200,9 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
   /// </summary>
   public unsafe CM_SettingsUnityPrivacyOptionsButton() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CM_SettingsUnityPrivacyOptionsButton>.NativeClassPtr))
   {
-    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+    IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exc;
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, null, out exc);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, instance, null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -267,11 +267,11 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
     }
     set
     {
-      IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr obj = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
       // Reference fields are written through the GC write barrier rather than a raw store, so the
       // native collector sees the new reference. A null value stores zero.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_text)), obj);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_text)), obj);
     }
   }
 
@@ -279,8 +279,8 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
   {
     get
     {
-      IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      byte* ptr = (byte*)(void*)intPtr;
+      IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      byte* ptr = (byte*)(void*)instance;
       nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hasParentCMItem);
       // The bool is read as one byte at the field offset. Any nonzero byte reads as true, and the
       // setter only ever writes 0 or 1.
@@ -288,8 +288,8 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
     }
     set
     {
-      IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      byte* ptr = (byte*)(void*)intPtr;
+      IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      byte* ptr = (byte*)(void*)instance;
       nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hasParentCMItem);
       *(sbyte*)(ptr + num) = (sbyte)(value ? 1 : 0);
     }
@@ -305,11 +305,11 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
     }
     set
     {
-      IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr obj = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
       // Same write-barrier rule as m_text: a plain pointer store here could let the collector miss
       // the new reference.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_parentCMItem)), obj);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_parentCMItem)), obj);
     }
   }
 
@@ -317,8 +317,8 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
   {
     get
     {
-      IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      byte* ptr = (byte*)(void*)intPtr;
+      IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      byte* ptr = (byte*)(void*)instance;
       nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ID_k__BackingField);
       // Value-type fields are read and written in place at their offset with no boxing, so they
       // need no write barrier.
@@ -326,8 +326,8 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
     }
     set
     {
-      IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      byte* ptr = (byte*)(void*)intPtr;
+      IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      byte* ptr = (byte*)(void*)instance;
       nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ID_k__BackingField);
       *(int*)(ptr + num) = value;
     }
@@ -337,15 +337,15 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
   {
     get
     {
-      IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      byte* ptr = (byte*)(void*)intPtr;
+      IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      byte* ptr = (byte*)(void*)instance;
       nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__HitByRaycast_k__BackingField);
       return *(bool*)(ptr + num);
     }
     set
     {
-      IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      byte* ptr = (byte*)(void*)intPtr;
+      IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      byte* ptr = (byte*)(void*)instance;
       nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__HitByRaycast_k__BackingField);
       *(sbyte*)(ptr + num) = (sbyte)(value ? 1 : 0);
     }
@@ -355,15 +355,15 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
   {
     get
     {
-      IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      byte* ptr = (byte*)(void*)intPtr;
+      IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      byte* ptr = (byte*)(void*)instance;
       nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__HitDepth_k__BackingField);
       return *(int*)(ptr + num);
     }
     set
     {
-      IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      byte* ptr = (byte*)(void*)intPtr;
+      IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      byte* ptr = (byte*)(void*)instance;
       nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__HitDepth_k__BackingField);
       *(int*)(ptr + num) = value;
     }
@@ -373,8 +373,8 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
   {
     get
     {
-      var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      var ptr = (byte*)(void*)intPtr;
+      var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      var ptr = (byte*)(void*)instance;
       var num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TooltipInfo_k__BackingField);
       // This boxes the struct found at the field's address into a new native object, so the
       // returned TooltipInfo is a copy. Changing it does not change the field; use the TooltipInfo

@@ -34,11 +34,11 @@ namespace CellMenu
 			{
 				// This throws if the wrapper has no native object; a null value is allowed and
 				// clears the field.
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The write goes through the garbage collector's write barrier so the native
 				// collector sees the new reference; a plain pointer store could let it miss the
 				// object.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(CM_VanityPopupElementContainer.NativeFieldInfoPtr_m_vanityItemIcon), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(CM_VanityPopupElementContainer.NativeFieldInfoPtr_m_vanityItemIcon), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -61,8 +61,8 @@ namespace CellMenu
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(CM_VanityPopupElementContainer.NativeFieldInfoPtr_m_paletteIcon), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(CM_VanityPopupElementContainer.NativeFieldInfoPtr_m_paletteIcon), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -76,11 +76,11 @@ public sealed class TooltipInfo : Il2CppSystem.ValueType
         }
         set
         {
-            IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference fields are stored through the GC write barrier so the native collector
             // sees the new string; a plain pointer write could let it be freed while still
             // referenced.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TooltipHeader)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TooltipHeader)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -93,8 +93,8 @@ public sealed class TooltipInfo : Il2CppSystem.ValueType
         }
         set
         {
-            IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TooltipText)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TooltipText)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 }

@@ -64,10 +64,10 @@ namespace Enemies {
                 return (objectPointer == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.HashSet<int>(objectPointer);
             }
             set {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Stores go through the GC write barrier so the collector sees the new reference;
                 // assigning null stores a zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_visitedNodesCache)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_visitedNodesCache)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

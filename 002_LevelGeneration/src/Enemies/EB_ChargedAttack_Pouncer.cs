@@ -34,11 +34,11 @@ public class EB_ChargedAttack_Pouncer : InCombat_ChargedAttack
         }
         set
         {
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Goes through the GC write barrier because the field holds a managed reference; a
             // plain pointer store could let the collector miss the new reference. Passing null
             // clears the field.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EB_ChargedAttack_Pouncer.NativeFieldInfoPtr_m_pouncerBehaviour)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EB_ChargedAttack_Pouncer.NativeFieldInfoPtr_m_pouncerBehaviour)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -36,15 +36,15 @@ namespace Enemies
 
             set
             {
-                var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Unlike the NotNull variant used for this, a null value is allowed here and
                 // clears the native field.
                 var value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // The store goes through the runtime's write barrier so the native garbage
                 // collector sees the new reference; a raw pointer write here could leave the
                 // stored object unrooted.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr,
-                    (IntPtr)((byte*)(ptr) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackVisualsPacket)),
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance,
+                    (IntPtr)((byte*)(instance) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackVisualsPacket)),
                     value2);
             }
         }
@@ -64,11 +64,11 @@ namespace Enemies
 
             set
             {
-                var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // Write barrier needed for the same reason as the packet setter.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr,
-                    (IntPtr)((byte*)(ptr) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_animator)),
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance,
+                    (IntPtr)((byte*)(instance) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_animator)),
                     value2);
             }
         }

@@ -288,12 +288,12 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
     }
     set
     {
-      IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       // The write goes through the runtime's write barrier rather than a raw pointer store so the
       // native garbage collector sees the new reference; a plain store here could let the
       // referenced object be collected while still linked. Passing null stores a zero pointer,
       // which the getter then returns as null.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(EB_PlayerHeld_Pouncer_Base.NativeFieldInfoPtr_m_courseNodeTreeLookup)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + IL2CPP.il2cpp_field_get_offset(EB_PlayerHeld_Pouncer_Base.NativeFieldInfoPtr_m_courseNodeTreeLookup)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
     }
   }
 
@@ -322,10 +322,10 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
     }
     set
     {
-      IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       // Same write-barrier rule as the route lookup setter: this field holds a managed reference
       // in the native heap, so it must never be written with a plain pointer store.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + IL2CPP.il2cpp_field_get_offset(EB_PlayerHeld_Pouncer_Base.NativeFieldInfoPtr__PouncerBehaviour_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + IL2CPP.il2cpp_field_get_offset(EB_PlayerHeld_Pouncer_Base.NativeFieldInfoPtr__PouncerBehaviour_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
     }
   }
 }

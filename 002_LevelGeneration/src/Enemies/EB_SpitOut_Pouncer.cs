@@ -78,10 +78,10 @@ namespace Enemies
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// A reference field, so the write goes through the GC write barrier rather than a
 				// raw pointer store.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pouncerBehaviour)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pouncerBehaviour)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -101,11 +101,11 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			// Reference fields are written through the write barrier so the native collector sees
 			// the new reference. Writing the raw pointer directly could let the referenced object
 			// be collected or moved unnoticed. A null value stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tankAttackPacket)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tankAttackPacket)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -196,10 +196,10 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			// Passing null clears the slot by storing a zero pointer. The matching m_hasTarget
 			// flag is a separate field and is not changed here.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTarget1)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTarget1)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -212,8 +212,8 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTarget2)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTarget2)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -226,8 +226,8 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTarget3)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTarget3)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -356,8 +356,8 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tentacleTimingSeeds)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tentacleTimingSeeds)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -370,8 +370,8 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_triggeringAbility)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_triggeringAbility)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -386,8 +386,8 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_glowRoutine)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_glowRoutine)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 

@@ -44,10 +44,10 @@ public class EnemyGroupPatrolData : Il2CppSystem.Object
 		}
 		set
 		{
-			nint num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write goes through the GC write barrier so the collector sees the new reference;
 			// a plain pointer store could let the list be collected while still referenced.
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)(int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnemyGroupPatrolData.NativeFieldInfoPtr_visitedNodes)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (nint)(int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnemyGroupPatrolData.NativeFieldInfoPtr_visitedNodes)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -50,10 +50,10 @@ namespace FX_EffectSystem
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Uses the null-tolerant pointer conversion, so assigning null clears the field;
 				// the store goes through the write barrier because it is a reference.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(FX_EffectBundle.NativeFieldInfoPtr_m_effects))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((long)instance + (long)((ulong)IL2CPP.il2cpp_field_get_offset(FX_EffectBundle.NativeFieldInfoPtr_m_effects))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

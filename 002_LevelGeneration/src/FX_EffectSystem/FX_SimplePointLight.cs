@@ -206,10 +206,10 @@ namespace FX_EffectSystem
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference store through the write barrier; null is accepted and clears the
 				// light.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(FX_SimplePointLight.NativeFieldInfoPtr_m_light))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((long)instance + (long)((ulong)IL2CPP.il2cpp_field_get_offset(FX_SimplePointLight.NativeFieldInfoPtr_m_light))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

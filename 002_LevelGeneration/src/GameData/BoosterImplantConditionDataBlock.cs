@@ -286,11 +286,11 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Storing a reference field goes through the GC write barrier so the collector sees
 			// the new string; a plain pointer write here could let the string be collected while
 			// still referenced.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IconPath_k__BackingField), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IconPath_k__BackingField), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 }

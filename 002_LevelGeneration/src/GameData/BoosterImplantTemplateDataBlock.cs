@@ -127,11 +127,11 @@ namespace GameData
 			{
 				// The object pointer is taken once and reused as both the owner argument and the
 				// base for the field address.
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference stores go through the GC write barrier so the collector notices the
 				// new reference. A plain pointer write here could let the list be collected while
 				// the object still points at it.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr__Conditions_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)((void*)instance) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr__Conditions_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -145,8 +145,8 @@ namespace GameData
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr__RandomConditions_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)((void*)instance) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr__RandomConditions_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -160,8 +160,8 @@ namespace GameData
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr__Effects_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)((void*)instance) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr__Effects_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -175,8 +175,8 @@ namespace GameData
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr__RandomEffects_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)((void*)instance) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr__RandomEffects_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -113,11 +113,11 @@ public class ChainedPuzzleTypeDataBlock : GameDataBlockBase<ChainedPuzzleTypeDat
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores through the native GC write barrier so the collector sees the new string
 			// reference; a plain pointer write here could let the string be collected or moved
 			// unseen.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Prefab_k__BackingField), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Prefab_k__BackingField), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 }

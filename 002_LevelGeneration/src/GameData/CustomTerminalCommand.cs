@@ -230,11 +230,11 @@ namespace GameData
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                 // Reference fields are written through the GC write barrier so the native
                 // collector sees the new string; a plain pointer store here could let the string
                 // be collected while still referenced.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (nint)IL2CPP.il2cpp_field_get_offset(CustomTerminalCommand.NativeFieldInfoPtr__Command_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)((void*)instance) + (nint)IL2CPP.il2cpp_field_get_offset(CustomTerminalCommand.NativeFieldInfoPtr__Command_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -270,11 +270,11 @@ namespace GameData
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                 // Il2CppObjectBaseToPtr accepts null, so assigning null clears the field rather
                 // than throwing; the write barrier keeps the list reachable for the native
                 // collector.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (nint)IL2CPP.il2cpp_field_get_offset(CustomTerminalCommand.NativeFieldInfoPtr__PostCommandOutputs_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)((void*)instance) + (nint)IL2CPP.il2cpp_field_get_offset(CustomTerminalCommand.NativeFieldInfoPtr__PostCommandOutputs_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
             }
         }
 
@@ -298,10 +298,10 @@ namespace GameData
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                 // Same as the outputs field: null clears the list, and the store goes through the
                 // write barrier.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (nint)IL2CPP.il2cpp_field_get_offset(CustomTerminalCommand.NativeFieldInfoPtr__CommandEvents_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)((void*)instance) + (nint)IL2CPP.il2cpp_field_get_offset(CustomTerminalCommand.NativeFieldInfoPtr__CommandEvents_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
             }
         }
 

@@ -66,10 +66,10 @@ public class DimensionDataBlock : GameDataBlockBase<DimensionDataBlock>
         }
         set
         {
-            System.IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference stores go through the GC write barrier; a plain pointer write could let
             // the native collector miss the new reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DimensionData_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DimensionData_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

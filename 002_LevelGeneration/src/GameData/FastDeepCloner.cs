@@ -48,10 +48,10 @@ public class FastDeepCloner : Il2CppSystem.Object
         }
         set
         {
-            System.IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference store through the GC write barrier so the native collector sees the new
             // value.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__primaryType)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__primaryType)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -65,8 +65,8 @@ public class FastDeepCloner : Il2CppSystem.Object
         }
         set
         {
-            System.IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__desireObjectToBeCloned)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            System.IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__desireObjectToBeCloned)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

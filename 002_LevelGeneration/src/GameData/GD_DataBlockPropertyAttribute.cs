@@ -17,8 +17,8 @@ public class GD_DataBlockPropertyAttribute : Il2CppSystem.Attribute
         }
         set
         {
-            System.IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DataBlockType)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            System.IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DataBlockType)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

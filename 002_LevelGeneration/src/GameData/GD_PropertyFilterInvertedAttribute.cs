@@ -53,11 +53,11 @@ public class GD_PropertyFilterInvertedAttribute : Il2CppSystem.Attribute
 		}
 		set
 		{
-			nint intPtr = Il2CppObjectBaseToPtrNotNull(this);
+			nint instance = Il2CppObjectBaseToPtrNotNull(this);
 			// Stores the reference through the GC write barrier so the native collector tracks the
 			// new array. A plain pointer write could let it go unseen. A null value stores a zero
 			// pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PropertyNames)), Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PropertyNames)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -82,9 +82,9 @@ public class GD_PropertyFilterInvertedAttribute : Il2CppSystem.Attribute
 		}
 		set
 		{
-			nint intPtr = Il2CppObjectBaseToPtrNotNull(this);
+			nint instance = Il2CppObjectBaseToPtrNotNull(this);
 			// Goes through the write barrier for the same reason as PropertyNames.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FilterValues)), Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FilterValues)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 

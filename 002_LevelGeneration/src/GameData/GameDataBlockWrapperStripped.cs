@@ -203,9 +203,9 @@ public class GameDataBlockWrapperStripped<T> : Il2CppSystem.Object where T : Gam
 		}
 		set
 		{
-			nint intPtr = Il2CppObjectBaseToPtrNotNull(this);
+			nint instance = Il2CppObjectBaseToPtrNotNull(this);
 			// Goes through the write barrier because the field holds a managed reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Headers_k__BackingField)), Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Headers_k__BackingField)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -229,9 +229,9 @@ public class GameDataBlockWrapperStripped<T> : Il2CppSystem.Object where T : Gam
 		}
 		set
 		{
-			nint intPtr = Il2CppObjectBaseToPtrNotNull(this);
+			nint instance = Il2CppObjectBaseToPtrNotNull(this);
 			// Uses the write barrier for the same reason as the Headers backing field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OrderOfBlocks_k__BackingField)), Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OrderOfBlocks_k__BackingField)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 

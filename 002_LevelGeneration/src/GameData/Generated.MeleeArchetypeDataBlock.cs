@@ -888,19 +888,19 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		{
 			// Fails if the wrapper has no native object, before any pointer arithmetic is done on
 			// it.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The field offset is looked up at runtime on every access and added to the object's
 			// base address. The string pointer stored there is then copied into a new managed
 			// string.
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PublicName_k__BackingField)));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PublicName_k__BackingField)));
 		}
 		set
 		{
 			// Fails if the wrapper has no native object before the write.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields are stored through the garbage-collector write barrier so that the
 			// collector sees the new string. A plain pointer store would bypass it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PublicName_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PublicName_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -914,15 +914,15 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		{
 			// Checks the native object exists. The enum is then read in place, since value fields
 			// are stored inline and need no unboxing.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(DamageNoiseLevel*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NoiseLevel_k__BackingField));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			return *(DamageNoiseLevel*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NoiseLevel_k__BackingField));
 		}
 		set
 		{
 			// Value-type fields hold no references, so a plain memory store is used with no write
 			// barrier.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(DamageNoiseLevel*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NoiseLevel_k__BackingField)) = value;
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(DamageNoiseLevel*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NoiseLevel_k__BackingField)) = value;
 		}
 	}
 
@@ -935,14 +935,14 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		get
 		{
 			// Reads the float stored at the field's offset within the native object.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(float*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChargedAttackDamage_k__BackingField));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			return *(float*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChargedAttackDamage_k__BackingField));
 		}
 		set
 		{
 			// Checks the object before the direct four-byte store.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(float*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChargedAttackDamage_k__BackingField)) = value;
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(float*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChargedAttackDamage_k__BackingField)) = value;
 		}
 	}
 
@@ -954,14 +954,14 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		get
 		{
 			// Reads the float at the field's offset.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(float*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LightAttackDamage_k__BackingField));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			return *(float*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LightAttackDamage_k__BackingField));
 		}
 		set
 		{
 			// Checks the object before the store.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(float*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LightAttackDamage_k__BackingField)) = value;
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(float*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LightAttackDamage_k__BackingField)) = value;
 		}
 	}
 
@@ -973,14 +973,14 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		get
 		{
 			// Reads the float at the field's offset.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(float*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LightStaggerMulti_k__BackingField));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			return *(float*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LightStaggerMulti_k__BackingField));
 		}
 		set
 		{
 			// Checks the object before the store.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(float*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LightStaggerMulti_k__BackingField)) = value;
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(float*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LightStaggerMulti_k__BackingField)) = value;
 		}
 	}
 
@@ -992,14 +992,14 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		get
 		{
 			// Reads the float at the field's offset.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(float*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChargedStaggerMulti_k__BackingField));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			return *(float*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChargedStaggerMulti_k__BackingField));
 		}
 		set
 		{
 			// Checks the object before the store.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(float*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChargedStaggerMulti_k__BackingField)) = value;
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(float*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChargedStaggerMulti_k__BackingField)) = value;
 		}
 	}
 
@@ -1011,14 +1011,14 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		get
 		{
 			// Reads the float at the field's offset.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(float*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LightPrecisionMulti_k__BackingField));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			return *(float*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LightPrecisionMulti_k__BackingField));
 		}
 		set
 		{
 			// Checks the object before the store.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(float*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LightPrecisionMulti_k__BackingField)) = value;
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(float*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LightPrecisionMulti_k__BackingField)) = value;
 		}
 	}
 
@@ -1030,14 +1030,14 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		get
 		{
 			// Reads the float at the field's offset.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(float*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChargedPrecisionMulti_k__BackingField));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			return *(float*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChargedPrecisionMulti_k__BackingField));
 		}
 		set
 		{
 			// Checks the object before the store.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(float*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChargedPrecisionMulti_k__BackingField)) = value;
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(float*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChargedPrecisionMulti_k__BackingField)) = value;
 		}
 	}
 
@@ -1049,14 +1049,14 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		get
 		{
 			// Reads the float at the field's offset.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(float*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LightEnvironmentMulti_k__BackingField));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			return *(float*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LightEnvironmentMulti_k__BackingField));
 		}
 		set
 		{
 			// Checks the object before the store.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(float*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LightEnvironmentMulti_k__BackingField)) = value;
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(float*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LightEnvironmentMulti_k__BackingField)) = value;
 		}
 	}
 
@@ -1068,14 +1068,14 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		get
 		{
 			// Reads the float at the field's offset.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(float*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChargedEnvironmentMulti_k__BackingField));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			return *(float*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChargedEnvironmentMulti_k__BackingField));
 		}
 		set
 		{
 			// Checks the object before the store.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(float*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChargedEnvironmentMulti_k__BackingField)) = value;
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(float*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChargedEnvironmentMulti_k__BackingField)) = value;
 		}
 	}
 
@@ -1087,14 +1087,14 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		get
 		{
 			// Reads the float at the field's offset.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(float*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LightBackstabberMulti_k__BackingField));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			return *(float*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LightBackstabberMulti_k__BackingField));
 		}
 		set
 		{
 			// Checks the object before the store.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(float*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LightBackstabberMulti_k__BackingField)) = value;
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(float*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LightBackstabberMulti_k__BackingField)) = value;
 		}
 	}
 
@@ -1106,14 +1106,14 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		get
 		{
 			// Reads the float at the field's offset.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(float*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChargedBackstabberMulti_k__BackingField));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			return *(float*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChargedBackstabberMulti_k__BackingField));
 		}
 		set
 		{
 			// Checks the object before the store.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(float*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChargedBackstabberMulti_k__BackingField)) = value;
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(float*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChargedBackstabberMulti_k__BackingField)) = value;
 		}
 	}
 
@@ -1125,14 +1125,14 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		get
 		{
 			// Reads the float at the field's offset.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(float*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LightSleeperMulti_k__BackingField));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			return *(float*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LightSleeperMulti_k__BackingField));
 		}
 		set
 		{
 			// Checks the object before the store.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(float*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LightSleeperMulti_k__BackingField)) = value;
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(float*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LightSleeperMulti_k__BackingField)) = value;
 		}
 	}
 
@@ -1144,14 +1144,14 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		get
 		{
 			// Reads the float at the field's offset.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(float*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChargedSleeperMulti_k__BackingField));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			return *(float*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChargedSleeperMulti_k__BackingField));
 		}
 		set
 		{
 			// Checks the object before the store.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(float*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChargedSleeperMulti_k__BackingField)) = value;
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(float*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChargedSleeperMulti_k__BackingField)) = value;
 		}
 	}
 
@@ -1163,14 +1163,14 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		get
 		{
 			// Any nonzero byte at this offset reads as true.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(bool*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SkipLimbDestruction_k__BackingField));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			return *(bool*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SkipLimbDestruction_k__BackingField));
 		}
 		set
 		{
 			// Checks the object before the one-byte store.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(bool*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SkipLimbDestruction_k__BackingField)) = value;
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(bool*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SkipLimbDestruction_k__BackingField)) = value;
 		}
 	}
 
@@ -1182,14 +1182,14 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		get
 		{
 			// Reads the float at the field's offset.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(float*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CameraDamageRayLength_k__BackingField));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			return *(float*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CameraDamageRayLength_k__BackingField));
 		}
 		set
 		{
 			// Checks the object before the store.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(float*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CameraDamageRayLength_k__BackingField)) = value;
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(float*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CameraDamageRayLength_k__BackingField)) = value;
 		}
 	}
 
@@ -1201,14 +1201,14 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		get
 		{
 			// Reads the float at the field's offset.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(float*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AttackSphereRadius_k__BackingField));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			return *(float*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AttackSphereRadius_k__BackingField));
 		}
 		set
 		{
 			// Checks the object before the store.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(float*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AttackSphereRadius_k__BackingField)) = value;
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(float*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AttackSphereRadius_k__BackingField)) = value;
 		}
 	}
 
@@ -1220,14 +1220,14 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		get
 		{
 			// Reads the float at the field's offset.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(float*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PushDamageSphereRadius_k__BackingField));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			return *(float*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PushDamageSphereRadius_k__BackingField));
 		}
 		set
 		{
 			// Checks the object before the store.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(float*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PushDamageSphereRadius_k__BackingField)) = value;
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(float*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PushDamageSphereRadius_k__BackingField)) = value;
 		}
 	}
 
@@ -1239,14 +1239,14 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		get
 		{
 			// Reads the flag in place.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(bool*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CanHitMultipleEnemies_k__BackingField));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			return *(bool*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CanHitMultipleEnemies_k__BackingField));
 		}
 		set
 		{
 			// Checks the object before the store.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(bool*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CanHitMultipleEnemies_k__BackingField)) = value;
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(bool*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CanHitMultipleEnemies_k__BackingField)) = value;
 		}
 	}
 
@@ -1258,14 +1258,14 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		get
 		{
 			// Reads the flag in place.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(bool*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EvaluateHoldBeforeAttack_k__BackingField));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			return *(bool*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EvaluateHoldBeforeAttack_k__BackingField));
 		}
 		set
 		{
 			// Checks the object before the store.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(bool*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EvaluateHoldBeforeAttack_k__BackingField)) = value;
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(bool*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EvaluateHoldBeforeAttack_k__BackingField)) = value;
 		}
 	}
 
@@ -1277,14 +1277,14 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		get
 		{
 			// Reads the flag in place.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(bool*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlayImpactEffect_k__BackingField));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			return *(bool*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlayImpactEffect_k__BackingField));
 		}
 		set
 		{
 			// Checks the object before the store.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(bool*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlayImpactEffect_k__BackingField)) = value;
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(bool*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlayImpactEffect_k__BackingField)) = value;
 		}
 	}
 
@@ -1296,14 +1296,14 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		get
 		{
 			// Reads the flag in place.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(bool*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AllowRunningWhenCharging_k__BackingField));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			return *(bool*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AllowRunningWhenCharging_k__BackingField));
 		}
 		set
 		{
 			// Checks the object before the store.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(bool*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AllowRunningWhenCharging_k__BackingField)) = value;
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(bool*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AllowRunningWhenCharging_k__BackingField)) = value;
 		}
 	}
 
@@ -1315,14 +1315,14 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		get
 		{
 			// Reads the float at the field's offset.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(float*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlayerRunSpeedMultiWhileCharging_k__BackingField));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			return *(float*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlayerRunSpeedMultiWhileCharging_k__BackingField));
 		}
 		set
 		{
 			// Checks the object before the store.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(float*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlayerRunSpeedMultiWhileCharging_k__BackingField)) = value;
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(float*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlayerRunSpeedMultiWhileCharging_k__BackingField)) = value;
 		}
 	}
 
@@ -1334,14 +1334,14 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		get
 		{
 			// Reads the value in place.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(uint*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MeleeAnimationSet_k__BackingField));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			return *(uint*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MeleeAnimationSet_k__BackingField));
 		}
 		set
 		{
 			// Checks the object before the store.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(uint*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MeleeAnimationSet_k__BackingField)) = value;
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(uint*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MeleeAnimationSet_k__BackingField)) = value;
 		}
 	}
 
@@ -1353,14 +1353,14 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		get
 		{
 			// Reads the value in place.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(uint*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MeleeSFXSet_k__BackingField));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			return *(uint*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MeleeSFXSet_k__BackingField));
 		}
 		set
 		{
 			// Checks the object before the store.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(uint*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MeleeSFXSet_k__BackingField)) = value;
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(uint*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MeleeSFXSet_k__BackingField)) = value;
 		}
 	}
 
@@ -1374,14 +1374,14 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		{
 			// Copies the struct from the field's offset. Its size and layout must match the native
 			// type.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(PlayerStamina.ActionCost*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChargedAttackStaminaCost_k__BackingField));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			return *(PlayerStamina.ActionCost*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChargedAttackStaminaCost_k__BackingField));
 		}
 		set
 		{
 			// Checks the object, then overwrites the whole struct in place.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(PlayerStamina.ActionCost*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChargedAttackStaminaCost_k__BackingField)) = value;
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(PlayerStamina.ActionCost*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChargedAttackStaminaCost_k__BackingField)) = value;
 		}
 	}
 
@@ -1393,14 +1393,14 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		get
 		{
 			// Copies the struct from the field's offset.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(PlayerStamina.ActionCost*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LightAttackStaminaCost_k__BackingField));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			return *(PlayerStamina.ActionCost*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LightAttackStaminaCost_k__BackingField));
 		}
 		set
 		{
 			// Checks the object before the whole-struct store.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(PlayerStamina.ActionCost*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LightAttackStaminaCost_k__BackingField)) = value;
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(PlayerStamina.ActionCost*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LightAttackStaminaCost_k__BackingField)) = value;
 		}
 	}
 
@@ -1412,14 +1412,14 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		get
 		{
 			// Copies the struct from the field's offset.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(PlayerStamina.ActionCost*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PushStaminaCost_k__BackingField));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			return *(PlayerStamina.ActionCost*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PushStaminaCost_k__BackingField));
 		}
 		set
 		{
 			// Checks the object before the whole-struct store.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(PlayerStamina.ActionCost*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PushStaminaCost_k__BackingField)) = value;
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(PlayerStamina.ActionCost*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PushStaminaCost_k__BackingField)) = value;
 		}
 	}
 }

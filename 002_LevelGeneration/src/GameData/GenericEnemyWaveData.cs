@@ -152,11 +152,11 @@ public class GenericEnemyWaveData : Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// A reference field must be stored through the GC write barrier, not a raw pointer
 			// write, so the native collector tracks the new string; a plain store could leave it
 			// collectable while still referenced.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(GenericEnemyWaveData.NativeFieldInfoPtr__WorldEventObjectFilterSpawnPoint_k__BackingField), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(GenericEnemyWaveData.NativeFieldInfoPtr__WorldEventObjectFilterSpawnPoint_k__BackingField), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 

@@ -302,12 +302,12 @@ public class ItemMovementAnimationDataBlock : GameDataBlockBase<ItemMovementAnim
 		}
 		set
 		{
-			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The reference is stored through the runtime's write barrier instead of a plain
 			// pointer write so the native garbage collector sees the new reference; a raw store
 			// could leave the curve collectable while still referenced. A null value clears the
 			// field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(ItemMovementAnimationDataBlock.NativeFieldInfoPtr__ItemPosition_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(ItemMovementAnimationDataBlock.NativeFieldInfoPtr__ItemPosition_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -322,8 +322,8 @@ public class ItemMovementAnimationDataBlock : GameDataBlockBase<ItemMovementAnim
 		}
 		set
 		{
-			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(ItemMovementAnimationDataBlock.NativeFieldInfoPtr__ItemRotation_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(ItemMovementAnimationDataBlock.NativeFieldInfoPtr__ItemRotation_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -338,8 +338,8 @@ public class ItemMovementAnimationDataBlock : GameDataBlockBase<ItemMovementAnim
 		}
 		set
 		{
-			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(ItemMovementAnimationDataBlock.NativeFieldInfoPtr__CameraPosition_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(ItemMovementAnimationDataBlock.NativeFieldInfoPtr__CameraPosition_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -354,8 +354,8 @@ public class ItemMovementAnimationDataBlock : GameDataBlockBase<ItemMovementAnim
 		}
 		set
 		{
-			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(ItemMovementAnimationDataBlock.NativeFieldInfoPtr__CameraRotation_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(ItemMovementAnimationDataBlock.NativeFieldInfoPtr__CameraRotation_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

@@ -38,11 +38,11 @@ public partial class MeleeAnimationSetDataBlock : GameDataBlockBase<MeleeAnimati
 		{
 			// Il2CppObjectBaseToPtrNotNull throws if this wrapper has no native object, while the
 			// value is converted with Il2CppObjectBaseToPtr, so a null value clears the field.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores go through the runtime's GC write barrier rather than a raw pointer write so
 			// the collector sees the new reference; writing the slot directly could let the
 			// referenced object be collected or moved.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.NativeFieldInfoPtr__TPAnimHashAttackLeft_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.NativeFieldInfoPtr__TPAnimHashAttackLeft_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -64,8 +64,8 @@ public partial class MeleeAnimationSetDataBlock : GameDataBlockBase<MeleeAnimati
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.NativeFieldInfoPtr__TPAnimHashAttackLeftCrouch_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.NativeFieldInfoPtr__TPAnimHashAttackLeftCrouch_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -87,8 +87,8 @@ public partial class MeleeAnimationSetDataBlock : GameDataBlockBase<MeleeAnimati
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.NativeFieldInfoPtr__TPAnimHashAttackLeftCharge_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.NativeFieldInfoPtr__TPAnimHashAttackLeftCharge_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -110,8 +110,8 @@ public partial class MeleeAnimationSetDataBlock : GameDataBlockBase<MeleeAnimati
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.NativeFieldInfoPtr__TPAnimHashAttackLeftChargeCrouch_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.NativeFieldInfoPtr__TPAnimHashAttackLeftChargeCrouch_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -133,8 +133,8 @@ public partial class MeleeAnimationSetDataBlock : GameDataBlockBase<MeleeAnimati
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.NativeFieldInfoPtr__TPAnimHashAttackLeftRelease_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.NativeFieldInfoPtr__TPAnimHashAttackLeftRelease_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -156,8 +156,8 @@ public partial class MeleeAnimationSetDataBlock : GameDataBlockBase<MeleeAnimati
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.NativeFieldInfoPtr__TPAnimHashAttackLeftReleaseCrouch_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.NativeFieldInfoPtr__TPAnimHashAttackLeftReleaseCrouch_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

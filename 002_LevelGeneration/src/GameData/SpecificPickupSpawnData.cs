@@ -125,10 +125,10 @@ public class SpecificPickupSpawnData : Il2CppSystem.Object
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Strings are reference objects, so the store goes through the GC write barrier like
 			// other reference fields.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WorldEventObjectFilter_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WorldEventObjectFilter_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 }

@@ -106,11 +106,11 @@ namespace GameData
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference fields are written through the runtime's write barrier so the native
 				// garbage collector sees the new list; a plain pointer store would skip that
 				// notification.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(VanityItemsLayerDropsDataBlock.NativeFieldInfoPtr__LayerDrops_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(VanityItemsLayerDropsDataBlock.NativeFieldInfoPtr__LayerDrops_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -296,10 +296,10 @@ namespace GameData
 				}
 				set
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// The group list is a reference, so the store goes through the write barrier
 					// like the outer list field.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(VanityItemsLayerDropsDataBlock.LayerDropData.NativeFieldInfoPtr__Groups_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(VanityItemsLayerDropsDataBlock.LayerDropData.NativeFieldInfoPtr__Groups_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 

@@ -23,10 +23,10 @@ namespace GameData
 			{
 				// Throws if this wrapper no longer refers to a native object. Calls never reach
 				// the runtime with a null instance.
-				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
 				// No arguments are passed, so the argument array is null.
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_get_X_Public_get_AnimationCurve_0, intPtr, null, out exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_get_X_Public_get_AnimationCurve_0, instance, null, out exception);
 				// Turns any exception thrown inside the native getter into a managed exception. It
 				// must run before the return value is used, because the result is not meaningful
 				// when exception is set.
@@ -41,14 +41,14 @@ namespace GameData
 			[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 11627, RefRangeEnd = 11655, XrefRangeStart = 11627, XrefRangeEnd = 11655, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			set
 			{
-				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
 				// il2cpp_runtime_invoke takes an array of argument pointers. For a reference-type
 				// argument the slot holds the object pointer itself, so one stack slot is enough.
 				// It lives only for this call.
 				IntPtr* args = stackalloc IntPtr[1];
 				*args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_set_X_Public_set_Void_AnimationCurve_0, intPtr, (void**)args, out exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_set_X_Public_set_Void_AnimationCurve_0, instance, (void**)args, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -59,9 +59,9 @@ namespace GameData
 			[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 11610, RefRangeEnd = 11618, XrefRangeStart = 11610, XrefRangeEnd = 11618, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_get_Y_Public_get_AnimationCurve_0, intPtr, null, out exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_get_Y_Public_get_AnimationCurve_0, instance, null, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return (result != IntPtr.Zero) ? new UnityEngine.AnimationCurve(result) : null;
 			}
@@ -69,13 +69,13 @@ namespace GameData
 			[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			set
 			{
-				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
 				IntPtr* args = stackalloc IntPtr[1];
 				*args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 				// Same pattern as the X setter: one stack slot holding the curve pointer, then the
 				// exception check.
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_set_Y_Public_set_Void_AnimationCurve_0, intPtr, (void**)args, out exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_set_Y_Public_set_Void_AnimationCurve_0, instance, (void**)args, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -86,9 +86,9 @@ namespace GameData
 			[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 11760, RefRangeEnd = 11761, XrefRangeStart = 11760, XrefRangeEnd = 11761, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_get_Z_Public_get_AnimationCurve_0, intPtr, null, out exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_get_Z_Public_get_AnimationCurve_0, instance, null, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return (result != IntPtr.Zero) ? new UnityEngine.AnimationCurve(result) : null;
 			}
@@ -96,11 +96,11 @@ namespace GameData
 			[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			set
 			{
-				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
 				IntPtr* args = stackalloc IntPtr[1];
 				*args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_set_Z_Public_set_Void_AnimationCurve_0, intPtr, (void**)args, out exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_set_Z_Public_set_Void_AnimationCurve_0, instance, (void**)args, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -115,9 +115,9 @@ namespace GameData
 			[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 284294, RefRangeEnd = 284296, XrefRangeStart = 284294, XrefRangeEnd = 284296, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_get_VarianceX_Public_get_Vector2_0, intPtr, null, out exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_get_VarianceX_Public_get_Vector2_0, instance, null, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native call returns the Vector2 boxed. Unboxing yields a pointer into that
 				// box, and dereferencing copies the two floats out. Changing the returned struct
@@ -131,9 +131,9 @@ namespace GameData
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
 			get
 			{
-				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_get_VarianceY_Public_get_Vector2_0, intPtr, null, out exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_get_VarianceY_Public_get_Vector2_0, instance, null, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(UnityEngine.Vector2*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -144,9 +144,9 @@ namespace GameData
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
 			get
 			{
-				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_get_VarianceZ_Public_get_Vector2_0, intPtr, null, out exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_get_VarianceZ_Public_get_Vector2_0, instance, null, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(UnityEngine.Vector2*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -157,11 +157,11 @@ namespace GameData
 		public unsafe void ReseedVariance()
 		{
 			// ReseedVariance needs a live native instance, and this throws first if there is none.
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
 			// Calls the native ReseedVariance with no arguments. The method returns nothing, so
 			// only the exception check follows.
-			IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_ReseedVariance_Public_Void_0, intPtr, null, out exception);
+			IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GameData.Vector3AnimationCurve.NativeMethodInfoPtr_ReseedVariance_Public_Void_0, instance, null, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -237,21 +237,21 @@ namespace GameData
 		{
 			get
 			{
-				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reads the native field at its runtime-reported offset and never calls the native
 				// getter. Any logic the property getter runs is therefore skipped. The offset is
 				// looked up on every access, not cached.
-				IntPtr intPtr2 = *(nint*)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameData.Vector3AnimationCurve.NativeFieldInfoPtr__X_k__BackingField));
+				IntPtr intPtr2 = *(nint*)((byte*)(void*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameData.Vector3AnimationCurve.NativeFieldInfoPtr__X_k__BackingField));
 				return (intPtr2 != IntPtr.Zero) ? new UnityEngine.AnimationCurve(intPtr2) : null;
 			}
 			set
 			{
-				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference stores must go through the GC write barrier rather than a plain
 				// pointer write. Otherwise the native collector may not learn of the new reference
 				// and could free or move the curve while this object still points at it. Passing
 				// null stores a zero pointer.
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameData.Vector3AnimationCurve.NativeFieldInfoPtr__X_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameData.Vector3AnimationCurve.NativeFieldInfoPtr__X_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -259,14 +259,14 @@ namespace GameData
 		{
 			get
 			{
-				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr2 = *(nint*)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameData.Vector3AnimationCurve.NativeFieldInfoPtr__Y_k__BackingField));
+				IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr intPtr2 = *(nint*)((byte*)(void*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameData.Vector3AnimationCurve.NativeFieldInfoPtr__Y_k__BackingField));
 				return (intPtr2 != IntPtr.Zero) ? new UnityEngine.AnimationCurve(intPtr2) : null;
 			}
 			set
 			{
-				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameData.Vector3AnimationCurve.NativeFieldInfoPtr__Y_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameData.Vector3AnimationCurve.NativeFieldInfoPtr__Y_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -274,14 +274,14 @@ namespace GameData
 		{
 			get
 			{
-				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr2 = *(nint*)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameData.Vector3AnimationCurve.NativeFieldInfoPtr__Z_k__BackingField));
+				IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr intPtr2 = *(nint*)((byte*)(void*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameData.Vector3AnimationCurve.NativeFieldInfoPtr__Z_k__BackingField));
 				return (intPtr2 != IntPtr.Zero) ? new UnityEngine.AnimationCurve(intPtr2) : null;
 			}
 			set
 			{
-				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameData.Vector3AnimationCurve.NativeFieldInfoPtr__Z_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameData.Vector3AnimationCurve.NativeFieldInfoPtr__Z_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -94,10 +94,10 @@ namespace GameData
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference fields are stored through the garbage collector write barrier; a plain
 				// pointer write could let the collector miss the new string.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(WorldEventFromSourceData.NativeFieldInfoPtr__WorldEventTriggerObjectFilter_k__BackingField))), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((long)instance + (long)((ulong)IL2CPP.il2cpp_field_get_offset(WorldEventFromSourceData.NativeFieldInfoPtr__WorldEventTriggerObjectFilter_k__BackingField))), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 

@@ -51,10 +51,10 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The field offset is looked up from the cached field info on every access, then the
 			// object reference is read directly from native memory at that offset.
-			IntPtr intPtr2 = *(IntPtr*)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactDropItem));
+			IntPtr intPtr2 = *(IntPtr*)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactDropItem));
 			// A zero pointer means the native field holds no object, so the wrapper reports null
 			// instead of wrapping an empty pointer.
 			if (intPtr2 == (IntPtr)0)
@@ -67,11 +67,11 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 		}
 		set
 		{
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields are written through the garbage collector write barrier so the
 			// native collector sees the new reference; a raw pointer store here could let the
 			// referenced object be collected or moved unnoticed.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((nint)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactDropItem)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactDropItem)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -79,8 +79,8 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactInsertItem));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = *(IntPtr*)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactInsertItem));
 			if (intPtr2 == (IntPtr)0)
 			{
 				return null;
@@ -89,8 +89,8 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 		}
 		set
 		{
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((nint)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactInsertItem)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactInsertItem)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -98,15 +98,15 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Value-type fields are copied in and out by direct memory access at the field offset,
 			// with no write barrier, since they hold no object references.
-			return *(eCarryItemInsertTargetType*)(void*)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_insertCheckType));
+			return *(eCarryItemInsertTargetType*)(void*)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_insertCheckType));
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(eCarryItemInsertTargetType*)(void*)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_insertCheckType)) = value;
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(eCarryItemInsertTargetType*)(void*)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_insertCheckType)) = value;
 		}
 	}
 
@@ -114,13 +114,13 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(uint*)(void*)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_soundEventOnWield));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			return *(uint*)(void*)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_soundEventOnWield));
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(uint*)(void*)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_soundEventOnWield)) = value;
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(uint*)(void*)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_soundEventOnWield)) = value;
 		}
 	}
 
@@ -128,13 +128,13 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(uint*)(void*)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_soundEventOnUnWield));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			return *(uint*)(void*)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_soundEventOnUnWield));
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(uint*)(void*)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_soundEventOnUnWield)) = value;
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(uint*)(void*)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_soundEventOnUnWield)) = value;
 		}
 	}
 
@@ -142,8 +142,8 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactionTarget));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = *(IntPtr*)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactionTarget));
 			if (intPtr2 == (IntPtr)0)
 			{
 				return null;
@@ -152,10 +152,10 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 		}
 		set
 		{
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The interface-typed value is cast through object to the interop base type so its
 			// native pointer can be taken; null stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((nint)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactionTarget)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?)(object?)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactionTarget)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?)(object?)value));
 		}
 	}
 
@@ -163,8 +163,8 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastInteractionTarget));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = *(IntPtr*)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastInteractionTarget));
 			if (intPtr2 == (IntPtr)0)
 			{
 				return null;
@@ -173,8 +173,8 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 		}
 		set
 		{
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((nint)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastInteractionTarget)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?)(object?)value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastInteractionTarget)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?)(object?)value));
 		}
 	}
 
@@ -182,15 +182,15 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// RaycastHit is read as a struct copy, so changing the returned value does not change
 			// the native field; assign the whole struct back through the setter to update it.
-			return *(RaycastHit*)(void*)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rayHit));
+			return *(RaycastHit*)(void*)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rayHit));
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(RaycastHit*)(void*)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rayHit)) = value;
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(RaycastHit*)(void*)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rayHit)) = value;
 		}
 	}
 
@@ -290,8 +290,8 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 		{
 			get
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr2 = *(IntPtr*)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr intPtr2 = *(IntPtr*)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data));
 				if (intPtr2 == (IntPtr)0)
 				{
 					return null;
@@ -300,8 +300,8 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 			}
 			set
 			{
-				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((nint)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

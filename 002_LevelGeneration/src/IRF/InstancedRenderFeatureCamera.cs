@@ -52,11 +52,11 @@ namespace IRF
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Stores go through the GC write barrier so the native collector sees the new
 				// reference. A plain pointer write here could let the referenced object be
 				// collected or moved unnoticed.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(InstancedRenderFeatureCamera.NativeFieldInfoPtr_m_camera), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(InstancedRenderFeatureCamera.NativeFieldInfoPtr_m_camera), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -72,8 +72,8 @@ namespace IRF
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(InstancedRenderFeatureCamera.NativeFieldInfoPtr_m_frustumPlanes), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(InstancedRenderFeatureCamera.NativeFieldInfoPtr_m_frustumPlanes), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -87,8 +87,8 @@ namespace IRF
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(InstancedRenderFeatureCamera.NativeFieldInfoPtr_m_frustumPlanesData), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(InstancedRenderFeatureCamera.NativeFieldInfoPtr_m_frustumPlanesData), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -73,9 +73,9 @@ public class InstancedRenderFeatureDescriptor : ScriptableObject
 		{
 			// Reference fields are written through the garbage collector write barrier, not by a
 			// plain store, so the collector sees the new reference.
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Passing null stores a zero pointer, which the getter above reads back as null.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Mesh), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Mesh), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -91,8 +91,8 @@ public class InstancedRenderFeatureDescriptor : ScriptableObject
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShadowMesh), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShadowMesh), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -108,10 +108,10 @@ public class InstancedRenderFeatureDescriptor : ScriptableObject
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Assigning replaces the whole array reference; null clears it and the getter then
 			// returns null.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Materials), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Materials), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -34,9 +34,9 @@ public class DistributeItemQueueWrapper<T> : Il2CppSystem.Object where T : LG_Di
         }
         set
         {
-            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Setting the queue goes through the GC write barrier since it stores a reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemQueue)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemQueue)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

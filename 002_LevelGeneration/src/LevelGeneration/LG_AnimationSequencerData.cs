@@ -76,10 +76,10 @@ namespace LevelGeneration
 			
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The managed string is copied into a new native string and stored through the
 				// write barrier, since the field holds a reference.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(LG_AnimationSequencerData.NativeFieldInfoPtr_Animation)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_AnimationSequencerData.NativeFieldInfoPtr_Animation)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 			
 		}
@@ -104,8 +104,8 @@ namespace LevelGeneration
 			
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(LG_AnimationSequencerData.NativeFieldInfoPtr_AnimationSequence)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_AnimationSequencerData.NativeFieldInfoPtr_AnimationSequence)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 			
 		}
@@ -120,10 +120,10 @@ namespace LevelGeneration
 			
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Same copy-and-barrier rule as Animation; a null value is passed to the native
 				// conversion unchanged.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(LG_AnimationSequencerData.NativeFieldInfoPtr_SoundEvent)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_AnimationSequencerData.NativeFieldInfoPtr_SoundEvent)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 			
 		}
@@ -150,8 +150,8 @@ namespace LevelGeneration
 			
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(LG_AnimationSequencerData.NativeFieldInfoPtr_ActivationGO)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_AnimationSequencerData.NativeFieldInfoPtr_ActivationGO)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 			
 		}

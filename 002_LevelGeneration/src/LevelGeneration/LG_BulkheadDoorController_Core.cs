@@ -409,11 +409,11 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     }
     set
     {
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // Reference stores go through the runtime's write barrier so the native garbage collector
       // sees the new reference. A raw pointer write here could let the assigned object be
       // collected or moved while the field still points at it.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItemComp)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItemComp)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
     }
   }
 
@@ -426,8 +426,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     }
     set
     {
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serial)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serial)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
     }
   }
 
@@ -440,8 +440,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     }
     set
     {
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_intUseKeyItem)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_intUseKeyItem)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
     }
   }
 
@@ -454,8 +454,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     }
     set
     {
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_splinePrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_splinePrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
     }
   }
 
@@ -476,8 +476,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     }
     set
     {
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixMainActive)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixMainActive)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
     }
   }
 
@@ -490,8 +490,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     }
     set
     {
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixSecondaryActive)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixSecondaryActive)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
     }
   }
 
@@ -504,8 +504,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     }
     set
     {
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixThirdActive)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixThirdActive)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
     }
   }
 
@@ -518,8 +518,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     }
     set
     {
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixMainNotActive)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixMainNotActive)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
     }
   }
 
@@ -532,8 +532,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     }
     set
     {
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixSecondaryNotActive)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixSecondaryNotActive)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
     }
   }
 
@@ -546,8 +546,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     }
     set
     {
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixThirdNotActive)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixThirdNotActive)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
     }
   }
 
@@ -562,8 +562,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     }
     set
     {
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_connectedBulkheadDoors)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_connectedBulkheadDoors)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
     }
   }
 
@@ -578,8 +578,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     }
     set
     {
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bulkheadScans)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bulkheadScans)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
     }
   }
 
@@ -592,8 +592,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     }
     set
     {
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bulkheadDoorSplines)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bulkheadDoorSplines)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
     }
   }
 
@@ -606,8 +606,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     }
     set
     {
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItem)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItem)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
     }
   }
 
@@ -625,11 +625,11 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     get => IL2CPP.Il2CppStringToManaged(*(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemKey)));
     set
     {
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // Assigning allocates a new native string from the managed value and stores it through the
       // write barrier. The native string that was there before is no longer referenced by this
       // field.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemKey)), IL2CPP.ManagedStringToIl2Cpp(value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemKey)), IL2CPP.ManagedStringToIl2Cpp(value));
     }
   }
 
@@ -642,8 +642,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     }
     set
     {
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mainLayerScanHolder)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mainLayerScanHolder)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
     }
   }
 
@@ -656,8 +656,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     }
     set
     {
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_secondaryLayerScanHolder)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_secondaryLayerScanHolder)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
     }
   }
 
@@ -670,8 +670,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     }
     set
     {
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_thirdLayerScanHolder)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_thirdLayerScanHolder)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
     }
   }
 
@@ -684,8 +684,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     }
     set
     {
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sound)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sound)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
     }
   }
 
@@ -698,8 +698,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     }
     set
     {
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_thisLayer)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_thisLayer)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
     }
   }
 
@@ -714,8 +714,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     }
     set
     {
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateReplicator)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateReplicator)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
     }
   }
 
@@ -731,8 +731,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     }
     set
     {
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnStateChangeCallback)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnStateChangeCallback)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
     }
   }
 
@@ -745,8 +745,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     }
     set
     {
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnScanDoneCallback)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnScanDoneCallback)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
     }
   }
 
@@ -759,8 +759,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     }
     set
     {
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mainPuzzleGraphics)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mainPuzzleGraphics)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
     }
   }
 
@@ -773,8 +773,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     }
     set
     {
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_secondaryPuzzleGraphics)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_secondaryPuzzleGraphics)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
     }
   }
 
@@ -787,8 +787,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     }
     set
     {
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_overloadPuzzleGraphics)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_overloadPuzzleGraphics)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
     }
   }
 
@@ -938,11 +938,11 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     {
       get
       {
-        nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The field is a struct stored inline, so this boxes a copy of its bytes at the field's
         // offset. Changes made through the returned wrapper never reach the field, and with no
         // setter there is no way to write it back from here.
-        return new Il2CppSystem.Collections.Generic.KeyValuePair<LG_LayerType, LG_SecurityDoor>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.KeyValuePair<LG_LayerType, LG_SecurityDoor>>.NativeClassPtr, (nint) ((byte*) value + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kvp))));
+        return new Il2CppSystem.Collections.Generic.KeyValuePair<LG_LayerType, LG_SecurityDoor>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.KeyValuePair<LG_LayerType, LG_SecurityDoor>>.NativeClassPtr, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kvp))));
       }
     }
 
@@ -957,8 +957,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
       }
       set
       {
-        nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
       }
     }
   }

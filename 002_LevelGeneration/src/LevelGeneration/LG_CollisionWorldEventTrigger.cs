@@ -92,7 +92,7 @@ namespace LevelGeneration
 		[CachedScanResults(RefRangeStart = 879758, RefRangeEnd = 879759, XrefRangeStart = 879750, XrefRangeEnd = 879758, MetadataInitTokenRva = 41950304L, MetadataInitFlagRva = 52841087L)]
 		public unsafe virtual bool Trigger(SNet_Player source, Item itemInInventory)
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = stackalloc IntPtr[2];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(source);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(itemInInventory);
@@ -115,7 +115,7 @@ namespace LevelGeneration
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 879759, XrefRangeEnd = 879767, MetadataInitTokenRva = 41950244L, MetadataInitFlagRva = 52841088L)]
 		public unsafe virtual bool ResetTrigger(SNet_Player source, Item itemInInventory)
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = stackalloc IntPtr[2];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(source);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(itemInInventory);
@@ -133,7 +133,7 @@ namespace LevelGeneration
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 879767, XrefRangeEnd = 879776, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe bool InternalTrigger(SNet_Player source, Item itemInInventory)
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = stackalloc IntPtr[2];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(source);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(itemInInventory);
@@ -233,11 +233,11 @@ namespace LevelGeneration
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference stores go through the GC write barrier so the collector sees the new
 				// reference. Writing the pointer directly could let the native object be collected
 				// while still referenced.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(LG_CollisionWorldEventTrigger.NativeFieldInfoPtr_m_worldEventTriggerSync)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_CollisionWorldEventTrigger.NativeFieldInfoPtr_m_worldEventTriggerSync)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -263,10 +263,10 @@ namespace LevelGeneration
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Uses the same write-barrier rule as the other reference fields. Assigning null
 				// stores a zero pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(LG_CollisionWorldEventTrigger.NativeFieldInfoPtr_m_worldEventDatasListToFlush)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_CollisionWorldEventTrigger.NativeFieldInfoPtr_m_worldEventDatasListToFlush)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -291,8 +291,8 @@ namespace LevelGeneration
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(LG_CollisionWorldEventTrigger.NativeFieldInfoPtr_m_collider)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_CollisionWorldEventTrigger.NativeFieldInfoPtr_m_collider)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

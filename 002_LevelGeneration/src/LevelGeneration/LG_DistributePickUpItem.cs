@@ -48,8 +48,8 @@ public class LG_DistributePickUpItem : LG_DistributeItem
         {
             // Writes go directly into native memory with no write barrier, which holds only
             // because the field is a plain value, not a reference.
-            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(ePickupItemType*)((nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_type)) = value;
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            *(ePickupItemType*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_type)) = value;
         }
     }
 
@@ -62,8 +62,8 @@ public class LG_DistributePickUpItem : LG_DistributeItem
         }
         set
         {
-            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(GameData.eCommodityType*)((nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_comType)) = value;
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            *(GameData.eCommodityType*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_comType)) = value;
         }
     }
 
@@ -76,8 +76,8 @@ public class LG_DistributePickUpItem : LG_DistributeItem
         }
         set
         {
-            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(GameData.ArtifactCategory*)((nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_artifactCategory)) = value;
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            *(GameData.ArtifactCategory*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_artifactCategory)) = value;
         }
     }
 
@@ -90,8 +90,8 @@ public class LG_DistributePickUpItem : LG_DistributeItem
         }
         set
         {
-            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(GameData.eCommodityPackSize*)((nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_comSize)) = value;
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            *(GameData.eCommodityPackSize*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_comSize)) = value;
         }
     }
 
@@ -108,8 +108,8 @@ public class LG_DistributePickUpItem : LG_DistributeItem
         }
         set
         {
-            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(int*)((nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_randomSeed)) = value;
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            *(int*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_randomSeed)) = value;
         }
     }
 
@@ -127,10 +127,10 @@ public class LG_DistributePickUpItem : LG_DistributeItem
         }
         set
         {
-            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference fields must be stored through the GC write barrier so the native collector
             // sees the new reference; a null value is turned into a zero pointer.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_consumableData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_consumableData)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -144,10 +144,10 @@ public class LG_DistributePickUpItem : LG_DistributeItem
         }
         set
         {
-            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same barrier rule as the consumable data setter; a raw pointer write here could let
             // the collector miss the reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bigPickupData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bigPickupData)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -160,8 +160,8 @@ public class LG_DistributePickUpItem : LG_DistributeItem
         }
         set
         {
-            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(uint*)((nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_genericItemId)) = value;
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            *(uint*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_genericItemId)) = value;
         }
     }
 

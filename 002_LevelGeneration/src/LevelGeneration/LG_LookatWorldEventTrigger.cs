@@ -339,11 +339,11 @@ namespace LevelGeneration
             }
             set
             {
-                var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+                var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
                 // Reference fields are written through the garbage collector's write barrier so
                 // the collector sees the new reference; a plain pointer store here could let the
                 // referenced object be collected while still in use.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_worldEventTriggerSync)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_worldEventTriggerSync)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
             }
         }
 
@@ -363,8 +363,8 @@ namespace LevelGeneration
             }
             set
             {
-                var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_worldEventDatasListToFlush)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_worldEventDatasListToFlush)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
             }
         }
 

@@ -47,10 +47,10 @@ public class LG_PlaceStaticEnemyInNode : LG_FactoryJob
 	{
 		get
 		{
-			IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reads the raw reference stored in the field. Zero means no node is set, and the
 			// getter then returns null instead of wrapping address zero.
-			long num2 = *(long*)((byte*)(void*)num + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_m_node));
+			long num2 = *(long*)((byte*)(void*)instance + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_m_node));
 			AIGraph.AIG_CourseNode result;
 			if (num2 == 0L)
 			{
@@ -66,11 +66,11 @@ public class LG_PlaceStaticEnemyInNode : LG_FactoryJob
 		}
 		set
 		{
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields are written through the garbage collector's write barrier so the
 			// native collector sees the new reference. A plain pointer store would bypass it.
 			// Assigning null stores zero.
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_m_node)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_m_node)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -108,9 +108,9 @@ public class LG_PlaceStaticEnemyInNode : LG_FactoryJob
 	{
 		get
 		{
-			IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Zero maps to null here as it does for every reference field in this class.
-			long num2 = *(long*)((byte*)(void*)num + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_m_prefab));
+			long num2 = *(long*)((byte*)(void*)instance + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_m_prefab));
 			UnityEngine.GameObject result;
 			if (num2 == 0L)
 			{
@@ -124,9 +124,9 @@ public class LG_PlaceStaticEnemyInNode : LG_FactoryJob
 		}
 		set
 		{
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Goes through the write barrier like the other reference setters.
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_m_prefab)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_m_prefab)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -134,9 +134,9 @@ public class LG_PlaceStaticEnemyInNode : LG_FactoryJob
 	{
 		get
 		{
-			IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Kept in a separate native field from m_prefab, with the same null handling.
-			long num2 = *(long*)((byte*)(void*)num + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_m_prefabOnNode));
+			long num2 = *(long*)((byte*)(void*)instance + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_m_prefabOnNode));
 			UnityEngine.GameObject result;
 			if (num2 == 0L)
 			{
@@ -150,8 +150,8 @@ public class LG_PlaceStaticEnemyInNode : LG_FactoryJob
 		}
 		set
 		{
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_m_prefabOnNode)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_m_prefabOnNode)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -159,9 +159,9 @@ public class LG_PlaceStaticEnemyInNode : LG_FactoryJob
 	{
 		get
 		{
-			IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Zero reads as null, so callers must handle a missing data block.
-			long num2 = *(long*)((byte*)(void*)num + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_m_dataBlock));
+			long num2 = *(long*)((byte*)(void*)instance + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_m_dataBlock));
 			GameData.StaticSpawnDataBlock result;
 			if (num2 == 0L)
 			{
@@ -175,8 +175,8 @@ public class LG_PlaceStaticEnemyInNode : LG_FactoryJob
 		}
 		set
 		{
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_m_dataBlock)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_m_dataBlock)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -184,10 +184,10 @@ public class LG_PlaceStaticEnemyInNode : LG_FactoryJob
 	{
 		get
 		{
-			IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The list is a native collection. The wrapper exposes that list itself, not a managed
 			// copy, so changes made through it reach the native job.
-			long num2 = *(long*)((byte*)(void*)num + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_scoredNodes));
+			long num2 = *(long*)((byte*)(void*)instance + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_scoredNodes));
 			Il2CppSystem.Collections.Generic.List<AIGraph.AIG_INode> result;
 			if (num2 == 0L)
 			{
@@ -201,10 +201,10 @@ public class LG_PlaceStaticEnemyInNode : LG_FactoryJob
 		}
 		set
 		{
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Replacing the list swaps the native reference through the write barrier. The old
 			// list's contents are left as they are.
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_scoredNodes)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_scoredNodes)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

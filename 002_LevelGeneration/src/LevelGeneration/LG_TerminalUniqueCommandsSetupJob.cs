@@ -97,10 +97,10 @@ public class LG_TerminalUniqueCommandsSetupJob : LG_FactoryJob
         }
         set
         {
-            System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stores through the GC write barrier so the native collector tracks the new
             // reference; a plain pointer write could let the referenced object be collected.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(LG_TerminalUniqueCommandsSetupJob.NativeFieldInfoPtr_m_terminal)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (System.IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(LG_TerminalUniqueCommandsSetupJob.NativeFieldInfoPtr_m_terminal)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -115,8 +115,8 @@ public class LG_TerminalUniqueCommandsSetupJob : LG_FactoryJob
         }
         set
         {
-            System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(LG_TerminalUniqueCommandsSetupJob.NativeFieldInfoPtr_m_terminalPlacementData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            System.IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (System.IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(LG_TerminalUniqueCommandsSetupJob.NativeFieldInfoPtr_m_terminalPlacementData)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -82,8 +82,8 @@ public class LG_VisualizeMeshDensity : LG_FactoryJob
         }
         set
         {
-            System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(LG_VisualizeMeshDensity.NativeFieldInfoPtr_m_floor)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            System.IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (System.IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(LG_VisualizeMeshDensity.NativeFieldInfoPtr_m_floor)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -262,11 +262,11 @@ public class LG_WeakLockDamage : MonoBehaviour
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write goes through the runtime's write barrier rather than a plain pointer store
 			// so the garbage collector learns of the new reference; a raw store could let it miss
 			// or free the referenced lock.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lock)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lock)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -162,10 +162,10 @@ public class LG_WorldEventChainPuzzle : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Field offset is queried at runtime rather than fixed, so the read follows the native
 			// layout of the loaded assembly.
-			IntPtr num2 = *(IntPtr*)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(LG_WorldEventChainPuzzle.NativeFieldInfoPtr_m_syncTrigger));
+			IntPtr num2 = *(IntPtr*)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_WorldEventChainPuzzle.NativeFieldInfoPtr_m_syncTrigger));
 			SyncTrigger result;
 			// A zero native reference maps to null instead of a wrapper around a null pointer.
 			if (num2 != IntPtr.Zero)
@@ -180,10 +180,10 @@ public class LG_WorldEventChainPuzzle : MonoBehaviour
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Writes through the GC write barrier so the native collector sees the new reference;
 			// a plain pointer store could leave it untracked.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(LG_WorldEventChainPuzzle.NativeFieldInfoPtr_m_syncTrigger)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_WorldEventChainPuzzle.NativeFieldInfoPtr_m_syncTrigger)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -191,8 +191,8 @@ public class LG_WorldEventChainPuzzle : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num2 = *(IntPtr*)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(LG_WorldEventChainPuzzle.NativeFieldInfoPtr_m_chainedPuzzleInstance));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr num2 = *(IntPtr*)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_WorldEventChainPuzzle.NativeFieldInfoPtr_m_chainedPuzzleInstance));
 			ChainedPuzzleInstance result;
 			if (num2 != IntPtr.Zero)
 			{
@@ -206,8 +206,8 @@ public class LG_WorldEventChainPuzzle : MonoBehaviour
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(LG_WorldEventChainPuzzle.NativeFieldInfoPtr_m_chainedPuzzleInstance)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_WorldEventChainPuzzle.NativeFieldInfoPtr_m_chainedPuzzleInstance)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

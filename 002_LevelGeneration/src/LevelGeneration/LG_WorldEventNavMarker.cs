@@ -141,10 +141,10 @@ public class LG_WorldEventNavMarker : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The offset comes from the runtime, so the read matches whatever layout the native
 			// class has.
-			IntPtr num2 = *(IntPtr*)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(LG_WorldEventNavMarker.NativeFieldInfoPtr_m_placeNavMarkerOnGo));
+			IntPtr num2 = *(IntPtr*)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_WorldEventNavMarker.NativeFieldInfoPtr_m_placeNavMarkerOnGo));
 			PlaceNavMarkerOnGO result;
 			// A zero reference yields null rather than a wrapper over a null pointer.
 			if (num2 != IntPtr.Zero)
@@ -159,10 +159,10 @@ public class LG_WorldEventNavMarker : MonoBehaviour
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores through the GC write barrier so the native collector keeps tracking the
 			// referenced object.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(LG_WorldEventNavMarker.NativeFieldInfoPtr_m_placeNavMarkerOnGo)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_WorldEventNavMarker.NativeFieldInfoPtr_m_placeNavMarkerOnGo)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -170,8 +170,8 @@ public class LG_WorldEventNavMarker : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num2 = *(IntPtr*)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(LG_WorldEventNavMarker.NativeFieldInfoPtr_m_syncTrigger));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr num2 = *(IntPtr*)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_WorldEventNavMarker.NativeFieldInfoPtr_m_syncTrigger));
 			SyncTrigger result;
 			if (num2 != IntPtr.Zero)
 			{
@@ -185,9 +185,9 @@ public class LG_WorldEventNavMarker : MonoBehaviour
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Same write-barrier store as above; a null value is written as a zero reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(LG_WorldEventNavMarker.NativeFieldInfoPtr_m_syncTrigger)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_WorldEventNavMarker.NativeFieldInfoPtr_m_syncTrigger)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

@@ -187,10 +187,10 @@ namespace LevelGeneration
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Writes go through the garbage collector write barrier so the native collector
 				// sees the new reference; a plain pointer store could let it be collected.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(LG_WorldEventObject.NativeFieldInfoPtr__WorldEventComponents_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_WorldEventObject.NativeFieldInfoPtr__WorldEventComponents_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -212,8 +212,8 @@ namespace LevelGeneration
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(LG_WorldEventObject.NativeFieldInfoPtr__ParentArea_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_WorldEventObject.NativeFieldInfoPtr__ParentArea_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -30,10 +30,10 @@ namespace LevelGeneration
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Write barrier keeps the stored transform reference visible to the native
 				// collector.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(LinkBeforeBuild.NativeFieldInfoPtr_child)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(LinkBeforeBuild.NativeFieldInfoPtr_child)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -55,8 +55,8 @@ namespace LevelGeneration
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(LinkBeforeBuild.NativeFieldInfoPtr_parent)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(LinkBeforeBuild.NativeFieldInfoPtr_parent)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

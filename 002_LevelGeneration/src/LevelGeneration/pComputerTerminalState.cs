@@ -131,10 +131,10 @@ public sealed class pComputerTerminalState : Il2CppSystem.ValueType
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Replaces the whole array reference through the write barrier. The shown code does
             // not check the new length against MAX_USED_COMMAND_COUNT.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UsedCommands)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UsedCommands)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -148,10 +148,10 @@ public sealed class pComputerTerminalState : Il2CppSystem.ValueType
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same write-barrier store as UsedCommands. It is not checked against
             // MAX_REMOVED_COMMAND_COUNT.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RemovedCommands)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RemovedCommands)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -165,9 +165,9 @@ public sealed class pComputerTerminalState : Il2CppSystem.ValueType
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same write-barrier store. Entries must keep the pTerminalCommandRule layout.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CommandRules)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CommandRules)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -138,11 +138,11 @@ public class Array : global::Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference stores must go through the GC write barrier so the native collector sees
 			// the new reference. A plain memory write could let the texture be collected while
 			// still referenced. Assigning null clears the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.Array.NativeFieldInfoPtr_Albedo), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.Array.NativeFieldInfoPtr_Albedo), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -165,8 +165,8 @@ public class Array : global::Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.Array.NativeFieldInfoPtr_Normal), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.Array.NativeFieldInfoPtr_Normal), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -189,8 +189,8 @@ public class Array : global::Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.Array.NativeFieldInfoPtr_Height), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.Array.NativeFieldInfoPtr_Height), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -213,8 +213,8 @@ public class Array : global::Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.Array.NativeFieldInfoPtr_Detail), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.Array.NativeFieldInfoPtr_Detail), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -241,8 +241,8 @@ public class Array : global::Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.Array.NativeFieldInfoPtr_BlendType), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.Array.NativeFieldInfoPtr_BlendType), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

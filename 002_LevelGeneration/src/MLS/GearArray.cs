@@ -120,10 +120,10 @@ public class GearArray : global::Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Goes through the GC write barrier so the collector tracks the stored texture. Null
 			// clears the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.GearArray.NativeFieldInfoPtr_Normal), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.GearArray.NativeFieldInfoPtr_Normal), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -146,8 +146,8 @@ public class GearArray : global::Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.GearArray.NativeFieldInfoPtr_Masks), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.GearArray.NativeFieldInfoPtr_Masks), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -174,8 +174,8 @@ public class GearArray : global::Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.GearArray.NativeFieldInfoPtr_ShadingType), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.GearArray.NativeFieldInfoPtr_ShadingType), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -73,11 +73,11 @@ namespace MLS
 			}
 			set
 			{
-				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference stores go through the GC write barrier so the native collector sees
 				// the new reference; a raw pointer write could let the referenced object be
 				// collected while still in use.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(MLSGearArrayDescriptor.NativeFieldInfoPtr_m_layers)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(MLSGearArrayDescriptor.NativeFieldInfoPtr_m_layers)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -91,8 +91,8 @@ namespace MLS
 			}
 			set
 			{
-				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(MLSGearArrayDescriptor.NativeFieldInfoPtr_m_dirtTexture)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(MLSGearArrayDescriptor.NativeFieldInfoPtr_m_dirtTexture)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -106,8 +106,8 @@ namespace MLS
 			}
 			set
 			{
-				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(MLSGearArrayDescriptor.NativeFieldInfoPtr_m_dirtNormal)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(MLSGearArrayDescriptor.NativeFieldInfoPtr_m_dirtNormal)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -124,10 +124,10 @@ namespace MLS
 			}
 			set
 			{
-				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The managed string is converted to a new native string before storing, so later
 				// managed edits cannot reach the stored field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(MLSGearArrayDescriptor.NativeFieldInfoPtr_DirtTexturePath)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(MLSGearArrayDescriptor.NativeFieldInfoPtr_DirtTexturePath)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -140,8 +140,8 @@ namespace MLS
 			}
 			set
 			{
-				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(MLSGearArrayDescriptor.NativeFieldInfoPtr_DirtNormalPath)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(MLSGearArrayDescriptor.NativeFieldInfoPtr_DirtNormalPath)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -274,8 +274,8 @@ namespace MLS
 				}
 				set
 				{
-					IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(Layer.NativeFieldInfoPtr_Name)), IL2CPP.ManagedStringToIl2Cpp(value));
+					IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(Layer.NativeFieldInfoPtr_Name)), IL2CPP.ManagedStringToIl2Cpp(value));
 				}
 			}
 
@@ -289,8 +289,8 @@ namespace MLS
 				}
 				set
 				{
-					IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(Layer.NativeFieldInfoPtr_Normal)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(Layer.NativeFieldInfoPtr_Normal)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -304,8 +304,8 @@ namespace MLS
 				}
 				set
 				{
-					IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(Layer.NativeFieldInfoPtr_Masks)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(Layer.NativeFieldInfoPtr_Masks)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -318,8 +318,8 @@ namespace MLS
 				}
 				set
 				{
-					IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(Layer.NativeFieldInfoPtr_NormalPath)), IL2CPP.ManagedStringToIl2Cpp(value));
+					IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(Layer.NativeFieldInfoPtr_NormalPath)), IL2CPP.ManagedStringToIl2Cpp(value));
 				}
 			}
 
@@ -332,8 +332,8 @@ namespace MLS
 				}
 				set
 				{
-					IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(Layer.NativeFieldInfoPtr_MasksPath)), IL2CPP.ManagedStringToIl2Cpp(value));
+					IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(Layer.NativeFieldInfoPtr_MasksPath)), IL2CPP.ManagedStringToIl2Cpp(value));
 				}
 			}
 

@@ -47,8 +47,8 @@ public class GlossaryTranslation : Il2CppSystem.Object
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_translatedText)), IL2CPP.ManagedStringToIl2Cpp(value));
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_translatedText)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -63,9 +63,9 @@ public class GlossaryTranslation : Il2CppSystem.Object
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The reference is stored through the write barrier; setting null clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_glossaryConfig)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_glossaryConfig)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -98,12 +98,12 @@ namespace MachineTranslation
             }
             set
             {
-                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The write goes through il2cpp_gc_wbarrier_set_field rather than a raw pointer
                 // store so the IL2CPP garbage collector sees the new string reference; a plain
                 // store could leave the managed string unreachable to the collector and freed
                 // while still referenced.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GoogleCloudTranslator.NativeFieldInfoPtr_m_authKey)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GoogleCloudTranslator.NativeFieldInfoPtr_m_authKey)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -193,10 +193,10 @@ namespace MachineTranslation
                 }
                 set
                 {
-                    IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Il2CppObjectBaseToPtr, not the NotNull variant, is used for the value so
                     // assigning null clears the field.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, IntPtr.Add(intPtr, (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GoogleCloudTranslator.__c__DisplayClass5_0.NativeFieldInfoPtr_callback)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, IntPtr.Add(instance, (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GoogleCloudTranslator.__c__DisplayClass5_0.NativeFieldInfoPtr_callback)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -259,8 +259,8 @@ namespace MachineTranslation
                 }
                 set
                 {
-                    IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, IntPtr.Add(intPtr, (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GoogleCloudTranslator.__c__DisplayClass6_0.NativeFieldInfoPtr_callback)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, IntPtr.Add(instance, (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GoogleCloudTranslator.__c__DisplayClass6_0.NativeFieldInfoPtr_callback)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -346,8 +346,8 @@ namespace MachineTranslation
                 }
                 set
                 {
-                    IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, IntPtr.Add(intPtr, (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GoogleCloudTranslator.__c__DisplayClass6_1.NativeFieldInfoPtr_webRequest)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, IntPtr.Add(instance, (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GoogleCloudTranslator.__c__DisplayClass6_1.NativeFieldInfoPtr_webRequest)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -370,8 +370,8 @@ namespace MachineTranslation
                 }
                 set
                 {
-                    IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, IntPtr.Add(intPtr, (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GoogleCloudTranslator.__c__DisplayClass6_1.NativeFieldInfoPtr_field_Public___c__DisplayClass6_0_0)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, IntPtr.Add(instance, (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GoogleCloudTranslator.__c__DisplayClass6_1.NativeFieldInfoPtr_field_Public___c__DisplayClass6_0_0)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 

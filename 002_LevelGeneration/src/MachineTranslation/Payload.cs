@@ -63,11 +63,11 @@ public class Payload : Il2CppSystem.Object
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stores go through the GC write barrier so the collector sees the new reference; a
             // plain pointer write could let the array be collected while still referenced. A null
             // value stores zero.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_contents)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_contents)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -81,10 +81,10 @@ public class Payload : Il2CppSystem.Object
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // A new native string is created from the managed value on each set and stored through
             // the write barrier.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mimeType)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mimeType)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -96,8 +96,8 @@ public class Payload : Il2CppSystem.Object
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_model)), IL2CPP.ManagedStringToIl2Cpp(value));
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_model)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -109,8 +109,8 @@ public class Payload : Il2CppSystem.Object
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sourceLanguageCode)), IL2CPP.ManagedStringToIl2Cpp(value));
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sourceLanguageCode)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -122,8 +122,8 @@ public class Payload : Il2CppSystem.Object
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetLanguageCode)), IL2CPP.ManagedStringToIl2Cpp(value));
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetLanguageCode)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -136,10 +136,10 @@ public class Payload : Il2CppSystem.Object
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stores the wrapped object's pointer, so both proxies then refer to the same native
             // config; later changes through either one are seen by the payload.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_glossaryConfig)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_glossaryConfig)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -129,11 +129,11 @@ public class AnimationCurves : ScriptableObject
         }
         set
         {
-            var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference stores go through the GC write barrier; a plain pointer write could let
             // the collector miss the new array.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
-                (IntPtr) ((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lightningStrikes)),
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance,
+                (IntPtr) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lightningStrikes)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }

@@ -91,11 +91,11 @@ public class BossEnvTestController : MonoBehaviour
         }
         set
         {
-            var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Replacing the whole array needs the write barrier because the field holds a
             // reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
-                (IntPtr) ((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_directions)),
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance,
+                (IntPtr) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_directions)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -115,9 +115,9 @@ public class BossEnvTestController : MonoBehaviour
         }
         set
         {
-            var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
-                (IntPtr) ((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_phases)),
+            var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance,
+                (IntPtr) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_phases)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -137,9 +137,9 @@ public class BossEnvTestController : MonoBehaviour
         }
         set
         {
-            var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
-                (IntPtr) ((byte*) intPtr +
+            var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance,
+                (IntPtr) ((byte*) instance +
                           (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lightningAnimations)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }

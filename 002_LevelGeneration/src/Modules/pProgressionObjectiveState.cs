@@ -83,11 +83,11 @@ namespace Modules
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // A write barrier is required when storing an object reference into a managed-heap
                 // object, otherwise the collector may miss the new array. Assigning null stores a
                 // zero reference.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, new IntPtr((void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(pProgressionObjectiveState.NativeFieldInfoPtr_ProgressionObjectiveStates))), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, new IntPtr((void*)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(pProgressionObjectiveState.NativeFieldInfoPtr_ProgressionObjectiveStates))), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

@@ -191,10 +191,10 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference fields are written through the GC write barrier so the collector sees the
             // new reference. A plain pointer store here could let the collector miss the object.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InteractionStarted)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(long)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InteractionStarted)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -212,8 +212,8 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InteractionFinished)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(long)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InteractionFinished)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -235,8 +235,8 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ownerAgent)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(long)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ownerAgent)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -257,8 +257,8 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactionPacket)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(long)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactionPacket)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -276,8 +276,8 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sourceAgent)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(long)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sourceAgent)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -205,11 +205,11 @@ public class CommunicationNode : Il2CppSystem.Object
         }
         set
         {
-            var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference fields are written through the GC write barrier rather than a plain
             // pointer store, so the native collector tracks the new reference; a raw store could
             // let the referenced Sprite be collected or moved unnoticed.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr +
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance +
                                                                (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Icon)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -225,10 +225,10 @@ public class CommunicationNode : Il2CppSystem.Object
         }
         set
         {
-            var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same rule as Icon: the child list reference must go through the write barrier.
             // Passing null stores a zero pointer and clears the list reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr +
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance +
                                                                (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ChildNodes)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }

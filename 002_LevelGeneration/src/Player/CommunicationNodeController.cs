@@ -160,10 +160,10 @@ public class CommunicationNodeController : Il2CppSystem.Object
         }
         set
         {
-            var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The root node reference is stored through the write barrier so the collector keeps
             // the assigned node alive.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr +
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance +
                                                                (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rootNode)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -179,10 +179,10 @@ public class CommunicationNodeController : Il2CppSystem.Object
         }
         set
         {
-            var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Writing the backing field directly goes through the GC write barrier but skips the
             // native setter, unlike the CurrentNode property.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr +
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance +
                                                                (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentNode_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }

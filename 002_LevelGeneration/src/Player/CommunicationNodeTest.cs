@@ -22,10 +22,10 @@ public class CommunicationNodeTest : Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Goes through the GC write barrier instead of a raw store so the native collector
 			// sees the new reference; a null value stores zero.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)(nuint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_CommunicationMenuData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)(nuint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_CommunicationMenuData)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -518,9 +518,9 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             }
             set
             {
-                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reference stores always go through the GC write barrier.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)(intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.SyncTable.NativeFieldInfoPtr_m_ladder)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (System.IntPtr)(instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.SyncTable.NativeFieldInfoPtr_m_ladder)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -562,10 +562,10 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             }
             set
             {
-                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // A direct write to m_leader does not change IsLeaderDirty; set that separately if
                 // the change must be sent.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)(intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.SyncTable.NativeFieldInfoPtr_m_leader)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (System.IntPtr)(instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.SyncTable.NativeFieldInfoPtr_m_leader)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

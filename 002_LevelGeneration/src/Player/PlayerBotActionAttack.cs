@@ -446,11 +446,11 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 
 		set
 		{
-			var intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields are stored through the runtime write barrier so the native garbage
 			// collector tracks the new reference. A raw pointer write here could leave the
 			// referenced object unrooted.
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((long)intPtr + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.NativeFieldInfoPtr_m_desc)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (System.IntPtr)((long)instance + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.NativeFieldInfoPtr_m_desc)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -476,8 +476,8 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 
 		set
 		{
-			var intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((long)intPtr + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.NativeFieldInfoPtr_m_fireAction)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			var instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (System.IntPtr)((long)instance + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.NativeFieldInfoPtr_m_fireAction)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -503,8 +503,8 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 
 		set
 		{
-			var intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((long)intPtr + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.NativeFieldInfoPtr_m_meleeAction)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			var instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (System.IntPtr)((long)instance + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.NativeFieldInfoPtr_m_meleeAction)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -530,8 +530,8 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 
 		set
 		{
-			var intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((long)intPtr + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.NativeFieldInfoPtr_m_travelAction)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			var instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (System.IntPtr)((long)instance + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.NativeFieldInfoPtr_m_travelAction)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -557,8 +557,8 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 
 		set
 		{
-			var intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((long)intPtr + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.NativeFieldInfoPtr_m_useNanoswarmAction)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			var instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (System.IntPtr)((long)instance + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.NativeFieldInfoPtr_m_useNanoswarmAction)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -587,8 +587,8 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 
 		set
 		{
-			var intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((long)intPtr + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.NativeFieldInfoPtr_m_currentAttackOption)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			var instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (System.IntPtr)((long)instance + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.NativeFieldInfoPtr_m_currentAttackOption)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -764,8 +764,8 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 
 			set
 			{
-				var intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((long)intPtr + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.Descriptor.NativeFieldInfoPtr_TargetAgent)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				var instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (System.IntPtr)((long)instance + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.Descriptor.NativeFieldInfoPtr_TargetAgent)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -926,8 +926,8 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 
 			set
 			{
-				var intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((long)intPtr + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.AttackOption.NativeFieldInfoPtr_TargetAgent)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				var instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (System.IntPtr)((long)instance + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.AttackOption.NativeFieldInfoPtr_TargetAgent)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -971,8 +971,8 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 
 			set
 			{
-				var intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((long)intPtr + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.AttackOption.NativeFieldInfoPtr_ItemToUse)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				var instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (System.IntPtr)((long)instance + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.AttackOption.NativeFieldInfoPtr_ItemToUse)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -1113,8 +1113,8 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 
 			set
 			{
-				var intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((long)intPtr + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.__c__DisplayClass27_0.NativeFieldInfoPtr_equippedItem)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				var instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (System.IntPtr)((long)instance + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.__c__DisplayClass27_0.NativeFieldInfoPtr_equippedItem)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -1173,8 +1173,8 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 
 			set
 			{
-				var intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((long)intPtr + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.__c__DisplayClass27_0.NativeFieldInfoPtr___4__this)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				var instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (System.IntPtr)((long)instance + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.__c__DisplayClass27_0.NativeFieldInfoPtr___4__this)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

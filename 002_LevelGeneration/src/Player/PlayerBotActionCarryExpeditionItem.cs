@@ -234,11 +234,11 @@ namespace Player
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference fields are stored through the write barrier so the native garbage
 				// collector sees the new reference. A raw pointer write here could let the
 				// referenced object be collected while still in use.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.NativeFieldInfoPtr_m_desc), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.NativeFieldInfoPtr_m_desc), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -276,8 +276,8 @@ namespace Player
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.NativeFieldInfoPtr_m_collectAction), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.NativeFieldInfoPtr_m_collectAction), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -300,8 +300,8 @@ namespace Player
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.NativeFieldInfoPtr_m_holdAction), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.NativeFieldInfoPtr_m_holdAction), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -553,8 +553,8 @@ namespace Player
 				}
 				set
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.Descriptor.NativeFieldInfoPtr_TargetItem), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.Descriptor.NativeFieldInfoPtr_TargetItem), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -620,8 +620,8 @@ namespace Player
 				}
 				set
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.Descriptor.NativeFieldInfoPtr_m_objReservation), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.Descriptor.NativeFieldInfoPtr_m_objReservation), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 

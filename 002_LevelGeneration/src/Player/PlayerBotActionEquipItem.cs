@@ -38,10 +38,10 @@ public class PlayerBotActionEquipItem : PlayerBotActionBase
         {
             get
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The field offset is looked up on every access and added to the object's native
                 // address; the field holds a pointer to the native item.
-                nint intPtr = *(nint*)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Item));
+                nint intPtr = *(nint*)((byte*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Item));
                 // A zero pointer means the native field is null, so no wrapper is created.
                 if (intPtr != 0)
                 {
@@ -51,11 +51,11 @@ public class PlayerBotActionEquipItem : PlayerBotActionBase
             }
             set
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reference fields are written through the GC write barrier so the native
                 // collector sees the new reference; a raw pointer store could let the item be
                 // collected while still referenced. Assigning null clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Item)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Item)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -63,15 +63,15 @@ public class PlayerBotActionEquipItem : PlayerBotActionBase
         {
             get
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Value-type fields are read and written directly in native memory; no barrier is
                 // needed because no reference is stored.
-                return *(float*)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Haste));
+                return *(float*)((byte*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Haste));
             }
             set
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(float*)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Haste)) = value;
+                nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                *(float*)((byte*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Haste)) = value;
             }
         }
 
@@ -168,8 +168,8 @@ public class PlayerBotActionEquipItem : PlayerBotActionBase
     {
         get
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint intPtr = *(nint*)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc));
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint intPtr = *(nint*)((byte*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc));
             if (intPtr != 0)
             {
                 return new Descriptor(intPtr);
@@ -178,8 +178,8 @@ public class PlayerBotActionEquipItem : PlayerBotActionBase
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -191,13 +191,13 @@ public class PlayerBotActionEquipItem : PlayerBotActionBase
     {
         get
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            return *(float*)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_StartTime));
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            return *(float*)((byte*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_StartTime));
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(float*)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_StartTime)) = value;
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            *(float*)((byte*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_StartTime)) = value;
         }
     }
 
@@ -205,13 +205,13 @@ public class PlayerBotActionEquipItem : PlayerBotActionBase
     {
         get
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            return *(float*)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_duration));
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            return *(float*)((byte*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_duration));
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(float*)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_duration)) = value;
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            *(float*)((byte*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_duration)) = value;
         }
     }
 
@@ -219,15 +219,15 @@ public class PlayerBotActionEquipItem : PlayerBotActionBase
     {
         get
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The raw integer is reinterpreted as StateEnum; a native value outside Idle and
             // Equipping still comes back unchanged as an unnamed enum value.
-            return *(StateEnum*)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_state));
+            return *(StateEnum*)((byte*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_state));
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(StateEnum*)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_state)) = value;
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            *(StateEnum*)((byte*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_state)) = value;
         }
     }
 

@@ -158,11 +158,11 @@ namespace Player
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Writes through the native GC write barrier so the collector notices the new
                 // reference; a plain pointer store could let the referenced object be collected or
                 // moved unnoticed. Null stores a zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionHoldExpeditionItem.NativeFieldInfoPtr_m_desc)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionHoldExpeditionItem.NativeFieldInfoPtr_m_desc)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -327,8 +327,8 @@ namespace Player
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionHoldExpeditionItem.Descriptor.NativeFieldInfoPtr_TargetItem)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionHoldExpeditionItem.Descriptor.NativeFieldInfoPtr_TargetItem)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -355,8 +355,8 @@ namespace Player
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionHoldExpeditionItem.Descriptor.NativeFieldInfoPtr_m_objReservation)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionHoldExpeditionItem.Descriptor.NativeFieldInfoPtr_m_objReservation)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 

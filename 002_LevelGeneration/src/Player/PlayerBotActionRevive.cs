@@ -398,10 +398,10 @@ namespace Player {
                 return result;
             }
             set {
-                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reference fields are written through the GC write barrier so the native
                 // collector sees the new reference; a raw pointer store would skip that.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.NativeFieldInfoPtr_m_desc)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.NativeFieldInfoPtr_m_desc)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -436,8 +436,8 @@ namespace Player {
                 return result;
             }
             set {
-                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.NativeFieldInfoPtr_m_travelAction)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.NativeFieldInfoPtr_m_travelAction)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -454,8 +454,8 @@ namespace Player {
                 return result;
             }
             set {
-                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.NativeFieldInfoPtr_m_lookAction)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.NativeFieldInfoPtr_m_lookAction)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -472,8 +472,8 @@ namespace Player {
                 return result;
             }
             set {
-                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.NativeFieldInfoPtr_m_useNanoswarmAction)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.NativeFieldInfoPtr_m_useNanoswarmAction)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -618,8 +618,8 @@ namespace Player {
                     return result;
                 }
                 set {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.Descriptor.NativeFieldInfoPtr_Client)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.Descriptor.NativeFieldInfoPtr_Client)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -650,8 +650,8 @@ namespace Player {
                     return result;
                 }
                 set {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.Descriptor.NativeFieldInfoPtr_m_objReservation)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.Descriptor.NativeFieldInfoPtr_m_objReservation)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }
@@ -714,8 +714,8 @@ namespace Player {
                     return result;
                 }
                 set {
-                    IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.FailEntry.NativeFieldInfoPtr_Client)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.FailEntry.NativeFieldInfoPtr_Client)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }

@@ -175,11 +175,11 @@ public class PlayerBotActionUseLadder : PlayerBotActionBase
       }
       set
       {
-        IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Reference fields are written through the GC write barrier so the native collector sees
         // the new reference; a raw pointer store could let the descriptor be collected while still
         // in use.
-        IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, IntPtr.Add(ptr, (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionUseLadder.NativeFieldInfoPtr_m_desc)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(instance, IntPtr.Add(instance, (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionUseLadder.NativeFieldInfoPtr_m_desc)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -310,10 +310,10 @@ public class PlayerBotActionUseLadder : PlayerBotActionBase
         }
         set
         {
-          IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+          IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           // Same write-barrier rule as m_desc: the ladder reference must be stored through the
           // barrier.
-          IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, IntPtr.Add(ptr, (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionUseLadder.Descriptor.NativeFieldInfoPtr_Ladder)), IL2CPP.Il2CppObjectBaseToPtr(value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(instance, IntPtr.Add(instance, (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionUseLadder.Descriptor.NativeFieldInfoPtr_Ladder)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 

@@ -273,13 +273,13 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc));
 			IntPtr data = IL2CPP.Il2CppObjectBaseToPtr(value);
 			// Reference fields are written through the GC write barrier so the collector sees the
 			// new reference. A plain pointer store could let the target be freed while still in
 			// use.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr2, data);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, intPtr2, data);
 		}
 	}
 
@@ -320,10 +320,10 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookAction));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookAction));
 			IntPtr data = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr2, data);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, intPtr2, data);
 		}
 	}
 
@@ -465,10 +465,10 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Path));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Path));
 				IntPtr data = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr2, data);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, intPtr2, data);
 			}
 		}
 
@@ -523,10 +523,10 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DestinationPosReservation));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DestinationPosReservation));
 				IntPtr data = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr2, data);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, intPtr2, data);
 			}
 		}
 

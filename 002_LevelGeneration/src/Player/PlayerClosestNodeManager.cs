@@ -272,10 +272,10 @@ namespace Player
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reference stores go through the garbage collector write barrier so the native
                 // collector tracks the new array; a null value stores zero.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(PlayerClosestNodeManager.NativeFieldInfoPtr_nodesToProcess)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(PlayerClosestNodeManager.NativeFieldInfoPtr_nodesToProcess)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         /// <summary>
@@ -301,8 +301,8 @@ namespace Player
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(PlayerClosestNodeManager.NativeFieldInfoPtr_weights)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(PlayerClosestNodeManager.NativeFieldInfoPtr_weights)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         /// <summary>

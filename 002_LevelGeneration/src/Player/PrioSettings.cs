@@ -186,8 +186,8 @@ public partial class RootPlayerBotAction
 			}
 			set
 			{
-				nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_AttackInSelfDefense), IL2CPP.Il2CppObjectBaseToPtr(value));
+				nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_AttackInSelfDefense), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -201,8 +201,8 @@ public partial class RootPlayerBotAction
 			}
 			set
 			{
-				nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_TagEnemies), IL2CPP.Il2CppObjectBaseToPtr(value));
+				nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_TagEnemies), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -229,8 +229,8 @@ public partial class RootPlayerBotAction
 			}
 			set
 			{
-				nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_AttackInDefense), IL2CPP.Il2CppObjectBaseToPtr(value));
+				nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_AttackInDefense), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -244,8 +244,8 @@ public partial class RootPlayerBotAction
 			}
 			set
 			{
-				nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_AttackToEngage), IL2CPP.Il2CppObjectBaseToPtr(value));
+				nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_AttackToEngage), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -473,11 +473,11 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		}
 		set
 		{
-			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference writes go through il2cpp_gc_wbarrier_set_field so the native garbage
 			// collector records the new reference. A plain pointer store here could let the target
 			// be collected while still in use.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_desc), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_desc), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -491,8 +491,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		}
 		set
 		{
-			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_gearAvailability), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_gearAvailability), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -566,8 +566,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		}
 		set
 		{
-			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_idleAction), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_idleAction), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -581,8 +581,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		}
 		set
 		{
-			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_followLeaderAction), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_followLeaderAction), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -596,8 +596,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		}
 		set
 		{
-			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_useBioscanAction), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_useBioscanAction), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -611,8 +611,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		}
 		set
 		{
-			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_attackAction), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_attackAction), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -626,8 +626,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		}
 		set
 		{
-			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_reviveAction), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_reviveAction), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -641,8 +641,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		}
 		set
 		{
-			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_highlightAction), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_highlightAction), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -656,8 +656,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		}
 		set
 		{
-			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_useEnemyScannerAction), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_useEnemyScannerAction), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -675,8 +675,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		}
 		set
 		{
-			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_tagEnemiesAction), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_tagEnemiesAction), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -690,8 +690,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		}
 		set
 		{
-			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_collectItemAction), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_collectItemAction), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -705,8 +705,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		}
 		set
 		{
-			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_shareResourceAction), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_shareResourceAction), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -720,8 +720,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		}
 		set
 		{
-			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_evadeAction), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_evadeAction), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -735,8 +735,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		}
 		set
 		{
-			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_unlockAction), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_unlockAction), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

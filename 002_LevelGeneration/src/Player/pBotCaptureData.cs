@@ -79,8 +79,8 @@ namespace Player
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(pBotCaptureData.NativeFieldInfoPtr_DeployedTools)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(pBotCaptureData.NativeFieldInfoPtr_DeployedTools)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

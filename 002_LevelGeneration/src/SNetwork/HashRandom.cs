@@ -101,10 +101,10 @@ public sealed class HashRandom : Il2CppSystem.ValueType
 		}
 		set
 		{
-			System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			System.IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The reference is stored through the GC write barrier so the collector sees the new
 			// reference; a plain pointer write would skip it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_random)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (System.IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_random)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -68,8 +68,8 @@ namespace AirNavigation.VoxelGrid
 				// The store goes through the GC write barrier so the collector sees the new
 				// reference. A plain pointer write could leave the list unseen and free it while
 				// it is still in use.
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(SparseVoxelGrid.NativeFieldInfoPtr_m_chunkToBitsIndices))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(SparseVoxelGrid.NativeFieldInfoPtr_m_chunkToBitsIndices))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -93,8 +93,8 @@ namespace AirNavigation.VoxelGrid
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(SparseVoxelGrid.NativeFieldInfoPtr_m_bits))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(SparseVoxelGrid.NativeFieldInfoPtr_m_bits))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -299,10 +299,10 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference fields must be stored through the write barrier so the native GC sees the
             // new reference. Assigning null stores a zero pointer.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_staticObjects)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_staticObjects)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -325,8 +325,8 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dynamicObjects)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dynamicObjects)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -349,8 +349,8 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cells)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cells)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -373,8 +373,8 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cellsWithDynamicObjects)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cellsWithDynamicObjects)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -464,8 +464,8 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
             }
             set
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Cell)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Cell)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -557,8 +557,8 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
             }
             set
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Object)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Object)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }
@@ -653,8 +653,8 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
             }
             set
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Object)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Object)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -677,8 +677,8 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
             }
             set
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Transform)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Transform)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }
@@ -807,8 +807,8 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
             }
             set
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StaticObjects)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StaticObjects)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -831,8 +831,8 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
             }
             set
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DynamicObjects)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DynamicObjects)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

@@ -136,12 +136,12 @@ namespace FenbeBex.EventHandlers
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Reference fields are written through the garbage collector's write barrier,
                     // so the collector sees the new reference. A plain pointer store here could
                     // let the referenced object be collected. A null value stores a null
                     // reference.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerHeartbeat.Payload.NativeFieldInfoPtr_Position), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(PlayerHeartbeat.Payload.NativeFieldInfoPtr_Position), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -156,10 +156,10 @@ namespace FenbeBex.EventHandlers
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // The managed string is converted to a new native string on every set, and the
                     // native object keeps a reference to that copy.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerHeartbeat.Payload.NativeFieldInfoPtr_LobbyID), IL2CPP.ManagedStringToIl2Cpp(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(PlayerHeartbeat.Payload.NativeFieldInfoPtr_LobbyID), IL2CPP.ManagedStringToIl2Cpp(value));
                 }
             }
 
@@ -172,8 +172,8 @@ namespace FenbeBex.EventHandlers
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerHeartbeat.Payload.NativeFieldInfoPtr_Level), IL2CPP.ManagedStringToIl2Cpp(value));
+                    IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(PlayerHeartbeat.Payload.NativeFieldInfoPtr_Level), IL2CPP.ManagedStringToIl2Cpp(value));
                 }
             }
 
@@ -186,8 +186,8 @@ namespace FenbeBex.EventHandlers
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerHeartbeat.Payload.NativeFieldInfoPtr_PlayerName), IL2CPP.ManagedStringToIl2Cpp(value));
+                    IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(PlayerHeartbeat.Payload.NativeFieldInfoPtr_PlayerName), IL2CPP.ManagedStringToIl2Cpp(value));
                 }
             }
 
@@ -281,10 +281,10 @@ namespace FenbeBex.EventHandlers
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // The current value is a reference, so this write also goes through the write
                     // barrier.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerHeartbeat._Start_d__3.NativeFieldInfoPtr___2__current), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(PlayerHeartbeat._Start_d__3.NativeFieldInfoPtr___2__current), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 

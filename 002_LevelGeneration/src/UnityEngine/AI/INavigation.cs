@@ -24,11 +24,11 @@ public partial class INavigation : Il2CppObjectBase
             // against the object's runtime class picks the concrete override. Invoking the stored
             // pointer directly would target the abstract declaration.
             IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_enabled_Public_Abstract_Virtual_New_get_Boolean_0);
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
             // The getter takes no arguments, so the argument array is null. The returned value
             // comes back boxed as a managed object pointer.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, intPtr, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
             // This must run before the unbox below. When the native call throws, the exception is
             // raised here and the possibly null result is never dereferenced.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -47,9 +47,9 @@ public partial class INavigation : Il2CppObjectBase
 			// Resolved on every access rather than cached, so a derived class that overrides the
 			// getter is always honoured.
 			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_isOnNavMesh_Public_Abstract_Virtual_New_get_Boolean_0);
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, intPtr, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -64,9 +64,9 @@ public partial class INavigation : Il2CppObjectBase
 			// invoke with no arguments, raise any native exception, then unbox.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_isOnOffMeshLink_Public_Abstract_Virtual_New_get_Boolean_0);
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, intPtr, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -79,9 +79,9 @@ public partial class INavigation : Il2CppObjectBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_updatePosition_Public_Abstract_Virtual_New_get_Boolean_0);
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, intPtr, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -94,9 +94,9 @@ public partial class INavigation : Il2CppObjectBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_updateRotation_Public_Abstract_Virtual_New_get_Boolean_0);
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, intPtr, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -109,9 +109,9 @@ public partial class INavigation : Il2CppObjectBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_isStopped_Public_Abstract_Virtual_New_get_Boolean_0);
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, intPtr, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -124,9 +124,9 @@ public partial class INavigation : Il2CppObjectBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_isPathValid_Public_Abstract_Virtual_New_get_Boolean_0);
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, intPtr, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -139,9 +139,9 @@ public partial class INavigation : Il2CppObjectBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_pathingNodeMargin_Public_Abstract_Virtual_New_get_Int32_0);
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, intPtr, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The int is read straight from the box payload. This needs the native getter to
 			// return a 32-bit integer, as its method name indicates.
@@ -156,9 +156,9 @@ public partial class INavigation : Il2CppObjectBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_avoidancePriority_Public_Abstract_Virtual_New_get_Int32_0);
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, intPtr, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The int is read straight from the box payload. This needs the native getter to
 			// return a 32-bit integer, as its method name indicates.
@@ -173,9 +173,9 @@ public partial class INavigation : Il2CppObjectBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_speed_Public_Abstract_Virtual_New_get_Single_0);
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, intPtr, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The float is read from the box as a 32-bit single. Any NaN or infinity produced
 			// natively is passed through unchanged.
@@ -190,9 +190,9 @@ public partial class INavigation : Il2CppObjectBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_remainingDistance_Public_Abstract_Virtual_New_get_Single_0);
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, intPtr, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The float is read from the box as a 32-bit single. No range check is made here, so
 			// callers see whatever value the native side produced.
@@ -207,9 +207,9 @@ public partial class INavigation : Il2CppObjectBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_acceleration_Public_Abstract_Virtual_New_get_Single_0);
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, intPtr, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -222,9 +222,9 @@ public partial class INavigation : Il2CppObjectBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_deceleration_Public_Abstract_Virtual_New_get_Single_0);
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, intPtr, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -237,9 +237,9 @@ public partial class INavigation : Il2CppObjectBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_stoppingDistance_Public_Abstract_Virtual_New_get_Single_0);
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, intPtr, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The float is read from the box as a 32-bit single. No range check is made here, so
 			// callers see whatever value the native side produced.
@@ -254,9 +254,9 @@ public partial class INavigation : Il2CppObjectBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_destination_Public_Abstract_Virtual_New_get_Vector3_0);
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, intPtr, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The whole struct is copied out of the box. The managed Vector3 layout of three
 			// consecutive floats must match the native one, or the components are read from the
@@ -272,9 +272,9 @@ public partial class INavigation : Il2CppObjectBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_pathEndPosition_Public_Abstract_Virtual_New_get_Vector3_0);
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, intPtr, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The struct is copied by value, so changing the returned vector does not move
 			// anything natively.
@@ -289,9 +289,9 @@ public partial class INavigation : Il2CppObjectBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_velocity_Public_Abstract_Virtual_New_get_Vector3_0);
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, intPtr, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The struct is copied by value, so changing the returned vector does not move
 			// anything natively.
@@ -306,9 +306,9 @@ public partial class INavigation : Il2CppObjectBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_relativeVelocity_Public_Abstract_Virtual_New_get_Vector3_0);
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, intPtr, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -321,9 +321,9 @@ public partial class INavigation : Il2CppObjectBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_nextPosition_Public_Abstract_Virtual_New_get_Vector3_0);
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, intPtr, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -336,9 +336,9 @@ public partial class INavigation : Il2CppObjectBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_steeringTarget_Public_Abstract_Virtual_New_get_Vector3_0);
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, intPtr, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -351,9 +351,9 @@ public partial class INavigation : Il2CppObjectBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_obstacleAvoidanceType_Public_Abstract_Virtual_New_get_ObstacleAvoidanceType_0);
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, intPtr, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The enum is read through its managed underlying type. The native enum must use the
 			// same underlying size, or adjacent bytes are read into the value.
@@ -368,9 +368,9 @@ public partial class INavigation : Il2CppObjectBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_currentOffMeshLinkData_Public_Abstract_Virtual_New_get_OffMeshLinkData_0);
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, intPtr, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The full struct is copied out of the box. The managed OffMeshLinkData layout,
 			// including any padding, must match the native struct field for field.
@@ -385,9 +385,9 @@ public partial class INavigation : Il2CppObjectBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_nextOffMeshLinkData_Public_Abstract_Virtual_New_get_OffMeshLinkData_0);
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, intPtr, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The struct is copied by value like the current link data, so this is a snapshot
 			// taken at the time of the call.
@@ -404,11 +404,11 @@ public partial class INavigation : Il2CppObjectBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_CompleteOffMeshLink_Public_Abstract_Virtual_New_Void_0);
-        IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         // The return value of a void method is discarded. Only the exception out-parameter matters
         // here.
-        IL2CPP.il2cpp_runtime_invoke(num, intPtr, (void**)null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
         // A native exception is rethrown here as a managed one. Without this call, a failure
         // inside the native method would pass silently.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -419,11 +419,11 @@ public partial class INavigation : Il2CppObjectBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_ResetPath_Public_Abstract_Virtual_New_Void_0);
-        IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         // The return value of a void method is discarded. Only the exception out-parameter matters
         // here.
-        IL2CPP.il2cpp_runtime_invoke(num, intPtr, (void**)null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -432,11 +432,11 @@ public partial class INavigation : Il2CppObjectBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_ResetState_Public_Abstract_Virtual_New_Void_0);
-        IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         // The return value of a void method is discarded. Only the exception out-parameter matters
         // here.
-        IL2CPP.il2cpp_runtime_invoke(num, intPtr, (void**)null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -447,11 +447,11 @@ public partial class INavigation : Il2CppObjectBase
 		// pointer throws here instead of passing null to the runtime lookup.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_IsOnGraph_Public_Abstract_Virtual_New_Boolean_0);
-        IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         // This method takes no parameters, so the argument array is null, just as it is for the
         // property getters.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, intPtr, (void**)null, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The bool is read as a single byte from the box payload, matching the managed bool size.
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -464,9 +464,9 @@ public partial class INavigation : Il2CppObjectBase
         // The override is resolved on the runtime class, so whichever concrete navigation type
         // backs this object answers the question.
         IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_HasOffMeshLinksOnTheWay_Public_Abstract_Virtual_New_Boolean_0);
-        IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, intPtr, (void**)null, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // This method returns a value, so unlike the void methods its result is unboxed. That is
         // only done after the exception check has passed.
