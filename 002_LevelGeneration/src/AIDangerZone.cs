@@ -22,14 +22,14 @@ public class AIDangerZone : Il2CppSystem.Object
             // The offset is looked up from the field handle on every access instead of being
             // cached. A layout change in the native class is then picked up, as long as the field
             // name still resolves.
-            IntPtr intPtr2 = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.NativeFieldInfoPtr_m_characterFilter);
-            return *(AIDangerZone.CharacterFilterEnum*)((void*)intPtr2);
+            IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.NativeFieldInfoPtr_m_characterFilter);
+            return *(AIDangerZone.CharacterFilterEnum*)((void*)fieldAddress);
         }
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.NativeFieldInfoPtr_m_characterFilter);
-            *(AIDangerZone.CharacterFilterEnum*)ptr = value;
+            IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.NativeFieldInfoPtr_m_characterFilter);
+            *(AIDangerZone.CharacterFilterEnum*)fieldAddress = value;
         }
     }
 
@@ -38,8 +38,8 @@ public class AIDangerZone : Il2CppSystem.Object
         get
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr2 = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.NativeFieldInfoPtr_m_areas);
-            IntPtr intPtr3 = *(IntPtr*)((void*)intPtr2);
+            IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.NativeFieldInfoPtr_m_areas);
+            IntPtr intPtr3 = *(IntPtr*)((void*)fieldAddress);
             Il2CppSystem.Collections.Generic.List<AIDangerZone.AreaBase> result;
             // A zero native pointer maps to null rather than to a wrapper around nothing. Every
             // other read builds a new wrapper, so two reads give different managed objects for the
@@ -57,11 +57,11 @@ public class AIDangerZone : Il2CppSystem.Object
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr2 = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.NativeFieldInfoPtr_m_areas);
+            IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.NativeFieldInfoPtr_m_areas);
             // Reference fields go through the GC write barrier, not a plain pointer store, so the
             // native collector sees the new reference. Value fields such as m_characterFilter are
             // written directly because they hold no object reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, intPtr2, IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -70,8 +70,8 @@ public class AIDangerZone : Il2CppSystem.Object
         get
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr2 = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.NativeFieldInfoPtr_m_ownerGO);
-            IntPtr intPtr3 = *(IntPtr*)((void*)intPtr2);
+            IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.NativeFieldInfoPtr_m_ownerGO);
+            IntPtr intPtr3 = *(IntPtr*)((void*)fieldAddress);
             GameObject result;
             if (intPtr3 == IntPtr.Zero)
             {
@@ -88,10 +88,10 @@ public class AIDangerZone : Il2CppSystem.Object
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr2 = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.NativeFieldInfoPtr_m_ownerGO);
+            IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.NativeFieldInfoPtr_m_ownerGO);
             // The same write-barrier rule applies here as for m_areas, because the owner is a
             // reference field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, intPtr2, IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -176,14 +176,14 @@ public class AIDangerZone : Il2CppSystem.Object
             get
             {
                 IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr2 = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaBase.NativeFieldInfoPtr_m_severity);
-                return *(AIDangerZone.SeverityEnum*)((void*)intPtr2);
+                IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaBase.NativeFieldInfoPtr_m_severity);
+                return *(AIDangerZone.SeverityEnum*)((void*)fieldAddress);
             }
             set
             {
                 IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaBase.NativeFieldInfoPtr_m_severity);
-                *(AIDangerZone.SeverityEnum*)ptr = value;
+                IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaBase.NativeFieldInfoPtr_m_severity);
+                *(AIDangerZone.SeverityEnum*)fieldAddress = value;
             }
         }
 
@@ -236,14 +236,14 @@ public class AIDangerZone : Il2CppSystem.Object
             get
             {
                 IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr2 = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaCone.NativeFieldInfoPtr_m_tip);
-                return *(Vector3*)((void*)intPtr2);
+                IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaCone.NativeFieldInfoPtr_m_tip);
+                return *(Vector3*)((void*)fieldAddress);
             }
             set
             {
                 IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaCone.NativeFieldInfoPtr_m_tip);
-                *(Vector3*)ptr = value;
+                IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaCone.NativeFieldInfoPtr_m_tip);
+                *(Vector3*)fieldAddress = value;
             }
         }
 
@@ -256,14 +256,14 @@ public class AIDangerZone : Il2CppSystem.Object
             get
             {
                 IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr2 = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaCone.NativeFieldInfoPtr_m_direction);
-                return *(Vector3*)((void*)intPtr2);
+                IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaCone.NativeFieldInfoPtr_m_direction);
+                return *(Vector3*)((void*)fieldAddress);
             }
             set
             {
                 IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaCone.NativeFieldInfoPtr_m_direction);
-                *(Vector3*)ptr = value;
+                IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaCone.NativeFieldInfoPtr_m_direction);
+                *(Vector3*)fieldAddress = value;
             }
         }
 
@@ -275,14 +275,14 @@ public class AIDangerZone : Il2CppSystem.Object
             get
             {
                 IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr2 = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaCone.NativeFieldInfoPtr_m_height);
-                return *(float*)((void*)intPtr2);
+                IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaCone.NativeFieldInfoPtr_m_height);
+                return *(float*)((void*)fieldAddress);
             }
             set
             {
                 IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaCone.NativeFieldInfoPtr_m_height);
-                *(float*)ptr = value;
+                IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaCone.NativeFieldInfoPtr_m_height);
+                *(float*)fieldAddress = value;
             }
         }
 
@@ -297,14 +297,14 @@ public class AIDangerZone : Il2CppSystem.Object
             get
             {
                 IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr2 = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaCone.NativeFieldInfoPtr_m_cosHalfAngle);
-                return *(float*)((void*)intPtr2);
+                IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaCone.NativeFieldInfoPtr_m_cosHalfAngle);
+                return *(float*)((void*)fieldAddress);
             }
             set
             {
                 IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaCone.NativeFieldInfoPtr_m_cosHalfAngle);
-                *(float*)ptr = value;
+                IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.AreaCone.NativeFieldInfoPtr_m_cosHalfAngle);
+                *(float*)fieldAddress = value;
             }
         }
 

@@ -47,8 +47,8 @@ public class AgentModifierManager : GlobalManager
         {
             // Instance fields sit at a runtime-reported offset from the object's base address; the
             // offset is asked for on each access rather than cached.
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AgentModifierManager.NativeFieldInfoPtr_m_agentToModifiers));
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AgentModifierManager.NativeFieldInfoPtr_m_agentToModifiers));
+            IntPtr intPtr2 = *(IntPtr*)fieldAddress;
             Il2CppSystem.Collections.Generic.Dictionary<int, ModifierInstance> result;
             if (intPtr2 == (IntPtr)0)
             {
@@ -77,8 +77,8 @@ public class AgentModifierManager : GlobalManager
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AgentModifierManager.NativeFieldInfoPtr_m_modificationIDToAgent));
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AgentModifierManager.NativeFieldInfoPtr_m_modificationIDToAgent));
+            IntPtr intPtr2 = *(IntPtr*)fieldAddress;
             Il2CppSystem.Collections.Generic.Dictionary<uint, int> result;
             if (intPtr2 == (IntPtr)0)
             {
@@ -104,8 +104,8 @@ public class AgentModifierManager : GlobalManager
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AgentModifierManager.NativeFieldInfoPtr_m_allModifierInstanceIDs));
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AgentModifierManager.NativeFieldInfoPtr_m_allModifierInstanceIDs));
+            IntPtr intPtr2 = *(IntPtr*)fieldAddress;
             Il2CppSystem.Collections.Generic.List<uint> result;
             if (intPtr2 == (IntPtr)0)
             {
@@ -128,10 +128,10 @@ public class AgentModifierManager : GlobalManager
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AgentModifierManager.NativeFieldInfoPtr_ModifierDebugEnabled));
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AgentModifierManager.NativeFieldInfoPtr_ModifierDebugEnabled));
             // A value field is read and written in place at its offset. No write barrier is needed
             // because it holds no reference.
-            return *(bool*)intPtr;
+            return *(bool*)fieldAddress;
         }
         set
         {
@@ -146,8 +146,8 @@ public class AgentModifierManager : GlobalManager
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AgentModifierManager.NativeFieldInfoPtr_m_modificationPacket));
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AgentModifierManager.NativeFieldInfoPtr_m_modificationPacket));
+            IntPtr intPtr2 = *(IntPtr*)fieldAddress;
             SNet_Packet<pModificationInstance> result;
             if (intPtr2 == (IntPtr)0)
             {
@@ -173,8 +173,8 @@ public class AgentModifierManager : GlobalManager
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AgentModifierManager.NativeFieldInfoPtr_m_modificationClearPacket));
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AgentModifierManager.NativeFieldInfoPtr_m_modificationClearPacket));
+            IntPtr intPtr2 = *(IntPtr*)fieldAddress;
             SNet_Packet<uint> result;
             if (intPtr2 == (IntPtr)0)
             {

@@ -129,8 +129,8 @@ public class ArtifactPickup_Core : ItemInLevel
 		{
 			// Field address is the object base plus the native field offset; the stored value is
 			// itself an object pointer.
-			IntPtr intPtr = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_interactComp)));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_interactComp)));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			Component result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -154,8 +154,8 @@ public class ArtifactPickup_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_syncComp)));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_syncComp)));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			Component result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -177,8 +177,8 @@ public class ArtifactPickup_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_interact)));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_interact)));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			iInteractPickup result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -200,8 +200,8 @@ public class ArtifactPickup_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_sync)));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_sync)));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			iPickupItemSync result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -223,10 +223,10 @@ public class ArtifactPickup_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_artifactCategory)));
+			IntPtr fieldAddress = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_artifactCategory)));
 			// Enum stored inline in the object, so it is read and written by value with no
 			// barrier.
-			return *(ArtifactCategory*)(void*)intPtr;
+			return *(ArtifactCategory*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -237,8 +237,8 @@ public class ArtifactPickup_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_sound)));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_sound)));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			CellSoundPlayer result;
 			if (intPtr2 == IntPtr.Zero)
 			{

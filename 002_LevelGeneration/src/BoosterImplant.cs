@@ -154,17 +154,17 @@ public class BoosterImplant : Il2CppSystem.Object
 			// Field offsets come from the runtime rather than constants, so the wrapper keeps
 			// working if the native layout places InstanceId elsewhere. The offset is from the
 			// object start, header included.
-			nint num2 = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InstanceId);
+			nint fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InstanceId);
 			// Value-type fields are read straight from object memory with no barrier or boxing;
 			// the setter writes the same way, which is only valid because uint holds no
 			// references.
-			return *(uint*)num2;
+			return *(uint*)fieldAddress;
 		}
 		set
 		{
 			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num2 = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InstanceId);
-			*(uint*)num2 = value;
+			nint fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InstanceId);
+			*(uint*)fieldAddress = value;
 		}
 	}
 
@@ -223,14 +223,14 @@ public class BoosterImplant : Il2CppSystem.Object
 		get
 		{
 			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num2 = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Uses);
-			return *(int*)num2;
+			nint fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Uses);
+			return *(int*)fieldAddress;
 		}
 		set
 		{
 			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num2 = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Uses);
-			*(int*)num2 = value;
+			nint fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Uses);
+			*(int*)fieldAddress = value;
 		}
 	}
 

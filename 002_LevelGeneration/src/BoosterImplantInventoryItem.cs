@@ -17,14 +17,14 @@ public class BoosterImplantInventoryItem : global::Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantInventoryItem.NativeFieldInfoPtr_Touched);
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantInventoryItem.NativeFieldInfoPtr_Touched);
 			// The native field is one byte wide; any nonzero byte reads as true, not only 1.
-			return *(byte*)(void*)intPtr != 0;
+			return *(byte*)(void*)fieldAddress != 0;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantInventoryItem.NativeFieldInfoPtr_Touched);
-			*(bool*)(void*)intPtr = value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantInventoryItem.NativeFieldInfoPtr_Touched);
+			*(bool*)(void*)fieldAddress = value;
 		}
 	}
 
@@ -32,13 +32,13 @@ public class BoosterImplantInventoryItem : global::Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantInventoryItem.NativeFieldInfoPtr_Prepared);
-			return *(byte*)(void*)intPtr != 0;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantInventoryItem.NativeFieldInfoPtr_Prepared);
+			return *(byte*)(void*)fieldAddress != 0;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantInventoryItem.NativeFieldInfoPtr_Prepared);
-			*(bool*)(void*)intPtr = value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantInventoryItem.NativeFieldInfoPtr_Prepared);
+			*(bool*)(void*)fieldAddress = value;
 		}
 	}
 
@@ -49,8 +49,8 @@ public class BoosterImplantInventoryItem : global::Il2CppSystem.Object
 			// Field offsets come from the runtime at each access, so the wrapper keeps working if
 			// the native layout shifts, as long as the field name still resolves in the static
 			// constructor.
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantInventoryItem.NativeFieldInfoPtr_Implant);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantInventoryItem.NativeFieldInfoPtr_Implant);
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			BoosterImplant result;
 			// A null native reference yields null rather than a wrapper around address zero.
 			if (intPtr2 == IntPtr.Zero)

@@ -73,8 +73,8 @@ public class BoosterImplantInventoryModel : Il2CppSystem.Object
 			{
 				// Field address is the object pointer plus the offset reported by the runtime; the
 				// offset is fetched on every access rather than hardcoded.
-				IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Inventory));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Inventory));
+				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 				// A null native reference yields null; otherwise a new wrapper is created on each
 				// read, so two reads are not the same managed instance.
 				return (intPtr2 == IntPtr.Zero) ? null : new List<BoosterImplantInventoryItem>(intPtr2);
@@ -93,10 +93,10 @@ public class BoosterImplantInventoryModel : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Currency));
+				IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Currency));
 				// Read as a 32-bit int straight from native memory; writes go to the native object
 				// too.
-				return *(int*)(void*)intPtr;
+				return *(int*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -108,8 +108,8 @@ public class BoosterImplantInventoryModel : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Missed));
-				return *(int*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Missed));
+				return *(int*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -121,8 +121,8 @@ public class BoosterImplantInventoryModel : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MissedAcknowledged));
-				return *(int*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MissedAcknowledged));
+				return *(int*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -150,8 +150,8 @@ public class BoosterImplantInventoryModel : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Categories));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Categories));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			// The array wrapper is rebuilt on each read and shares the native storage, so element
 			// changes affect the game object.
 			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<Category>(intPtr2);
@@ -170,8 +170,8 @@ public class BoosterImplantInventoryModel : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_New));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_New));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr2 == IntPtr.Zero) ? null : new List<uint>(intPtr2);
 		}
 		set

@@ -179,10 +179,10 @@ public class CM_Camera : MonoBehaviour
     {
         get
         {
-            IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_Camera.NativeFieldInfoPtr_SSAORadius));
+            IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_Camera.NativeFieldInfoPtr_SSAORadius));
             // Reads four bytes at the field's offset. This is only valid while the field stays a
             // float.
-            return *(float*)((void*)value);
+            return *(float*)((void*)fieldAddress);
         }
         set
         {
@@ -198,9 +198,9 @@ public class CM_Camera : MonoBehaviour
     {
         get
         {
-            IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_Camera.NativeFieldInfoPtr_m_camera));
+            IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_Camera.NativeFieldInfoPtr_m_camera));
             // Dereferences the stored object reference. Zero means unassigned and maps to null.
-            IntPtr fieldPtr = *(IntPtr*)((void*)value);
+            IntPtr fieldPtr = *(IntPtr*)((void*)fieldAddress);
             return fieldPtr == IntPtr.Zero ? null : new UnityEngine.Camera(fieldPtr);
         }
         set
@@ -220,8 +220,8 @@ public class CM_Camera : MonoBehaviour
     {
         get
         {
-            IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_Camera.NativeFieldInfoPtr_m_pp));
-            IntPtr fieldPtr = *(IntPtr*)((void*)value);
+            IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_Camera.NativeFieldInfoPtr_m_pp));
+            IntPtr fieldPtr = *(IntPtr*)((void*)fieldAddress);
             return fieldPtr == IntPtr.Zero ? null : new PostProcessLayer(fieldPtr);
         }
         set
@@ -239,8 +239,8 @@ public class CM_Camera : MonoBehaviour
     {
         get
         {
-            IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_Camera.NativeFieldInfoPtr_m_ssao));
-            IntPtr fieldPtr = *(IntPtr*)((void*)value);
+            IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_Camera.NativeFieldInfoPtr_m_ssao));
+            IntPtr fieldPtr = *(IntPtr*)((void*)fieldAddress);
             return fieldPtr == IntPtr.Zero ? null : new AmplifyOcclusionEffect(fieldPtr);
         }
         set

@@ -110,8 +110,8 @@ public class CM_ExtraCameraViewport : CellMenu.CM_Item
         {
             // The field offset is looked up on every read, and the slot at this object's address
             // plus that offset holds the raw reference to the native MaterialPropertyBlock.
-            nint intPtr = (IntPtr)((void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CM_ExtraCameraViewport.NativeFieldInfoPtr_m_properties)));
-            IntPtr ptr = *(IntPtr*)(void*)intPtr;
+            nint fieldAddress = (IntPtr)((void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CM_ExtraCameraViewport.NativeFieldInfoPtr_m_properties)));
+            IntPtr ptr = *(IntPtr*)(void*)fieldAddress;
             return ptr == IntPtr.Zero ? null : new MaterialPropertyBlock(ptr);
         }
         set {

@@ -24,8 +24,8 @@ public class CM_MatchmakeWindow : MonoBehaviour
         {
             // The field offset is looked up from native metadata at each access, so the wrapper
             // keeps working if the native layout differs from any managed assumption.
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_MatchmakeWindow.NativeFieldInfoPtr_m_matchmakeButton);
-            IntPtr objectPtr = *(IntPtr*)(void*)ptr;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_MatchmakeWindow.NativeFieldInfoPtr_m_matchmakeButton);
+            IntPtr objectPtr = *(IntPtr*)(void*)fieldAddress;
             // A zero native reference maps to null; otherwise a fresh wrapper is built on each
             // read, so two reads need not return the same managed object.
             return objectPtr == IntPtr.Zero ? null : new CellMenu.CM_Item(objectPtr);
@@ -43,8 +43,8 @@ public class CM_MatchmakeWindow : MonoBehaviour
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_MatchmakeWindow.NativeFieldInfoPtr_m_crossButton);
-            IntPtr objectPtr = *(IntPtr*)(void*)ptr;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_MatchmakeWindow.NativeFieldInfoPtr_m_crossButton);
+            IntPtr objectPtr = *(IntPtr*)(void*)fieldAddress;
             return objectPtr == IntPtr.Zero ? null : new CellMenu.CM_Item(objectPtr);
         }
         set

@@ -42,15 +42,15 @@ public class CM_PopupSoundIdentifier : MonoBehaviour
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PopupSoundIdentifier.NativeFieldInfoPtr_m_popupSoundType);
-            return *(PopupSoundType*)(void*)ptr;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PopupSoundIdentifier.NativeFieldInfoPtr_m_popupSoundType);
+            return *(PopupSoundType*)(void*)fieldAddress;
         }
         set
         {
             // A value type needs no write barrier, so a direct memory write is enough here, unlike
             // the reference fields in the other wrappers.
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PopupSoundIdentifier.NativeFieldInfoPtr_m_popupSoundType);
-            *(PopupSoundType*)(void*)ptr = value;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PopupSoundIdentifier.NativeFieldInfoPtr_m_popupSoundType);
+            *(PopupSoundType*)(void*)fieldAddress = value;
         }
     }
 

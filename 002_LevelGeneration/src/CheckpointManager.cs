@@ -248,10 +248,10 @@ public class CheckpointManager : Globals.GlobalManager
         {
             // Field address is the object's base pointer plus the field offset reported by the
             // runtime; the offset is fetched on each access.
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CheckpointManager.NativeFieldInfoPtr_m_stateReplicator));
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CheckpointManager.NativeFieldInfoPtr_m_stateReplicator));
             // Dereferences the slot to get the referenced object's pointer, which is zero when no
             // replicator is assigned.
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
+            IntPtr intPtr2 = *(IntPtr*)fieldAddress;
             return (intPtr2 == (IntPtr)0) ? null : new SNetwork.SNet_StateReplicator<pCheckpointState, pCheckpointInteraction>(intPtr2);
         }
         set

@@ -36,8 +36,8 @@ public class CollisionHierarchyFlattener : MonoBehaviour
 		{
 			// The field offset is added to the object's base address; this throws if the wrapper
 			// no longer points at a native object.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CollisionHierarchyFlattener.NativeFieldInfoPtr_colliders);
-			IntPtr intPtr2 = *(IntPtr*)intPtr.ToPointer();
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CollisionHierarchyFlattener.NativeFieldInfoPtr_colliders);
+			IntPtr intPtr2 = *(IntPtr*)fieldAddress.ToPointer();
 			// An unset array field reads back as null.
 			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<Collider>(intPtr2);
 		}

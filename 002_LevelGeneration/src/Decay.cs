@@ -592,18 +592,18 @@ public class Decay : MonoBehaviour
             // The field address is the object pointer plus the runtime's offset for this field.
             // The stored reference is read raw, and a zero value becomes null rather than an empty
             // wrapper.
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDecayStart);
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDecayStart);
+            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
             return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Action(intPtr2);
         }
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDecayStart);
+            IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDecayStart);
             // Reference fields are stored through the garbage collector's write barrier. A plain
             // pointer store could leave the collector unaware of the new reference, and the
             // handler might be freed while still referenced.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
         }
     }
 
@@ -611,15 +611,15 @@ public class Decay : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDecayRendererHidden);
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDecayRendererHidden);
+            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
             return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Action(intPtr2);
         }
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDecayRendererHidden);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDecayRendererHidden);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
         }
     }
 
@@ -627,15 +627,15 @@ public class Decay : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDecaySafeToDespawnRenderer);
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDecaySafeToDespawnRenderer);
+            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
             return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Action(intPtr2);
         }
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDecaySafeToDespawnRenderer);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDecaySafeToDespawnRenderer);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
         }
     }
 
@@ -643,15 +643,15 @@ public class Decay : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDecayFinished);
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDecayFinished);
+            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
             return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Action(intPtr2);
         }
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDecayFinished);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDecayFinished);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
         }
     }
 
@@ -701,15 +701,15 @@ public class Decay : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_decayMaterial);
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_decayMaterial);
+            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
             return (intPtr2 == IntPtr.Zero) ? null : new Material(intPtr2);
         }
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_decayMaterial);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_decayMaterial);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
         }
     }
 
@@ -717,15 +717,15 @@ public class Decay : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_defaultDuration);
-            return *(float*)(void*)intPtr;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_defaultDuration);
+            return *(float*)(void*)fieldAddress;
         }
         set
         {
             // This is a plain float, so it is written straight into the field. No write barrier is
             // needed because no object reference is stored.
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_defaultDuration);
-            *(float*)(void*)intPtr = value;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_defaultDuration);
+            *(float*)(void*)fieldAddress = value;
         }
     }
 
@@ -737,15 +737,15 @@ public class Decay : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_slideRate);
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_slideRate);
+            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
             return (intPtr2 == IntPtr.Zero) ? null : new AnimationCurve(intPtr2);
         }
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_slideRate);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_slideRate);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
         }
     }
 
@@ -753,15 +753,15 @@ public class Decay : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stopAction);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stopAction);
             // The enum is read as its raw underlying value. The managed StopAction values must
             // keep the same order and numbering as the native enum.
-            return *(StopAction*)(void*)intPtr;
+            return *(StopAction*)(void*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stopAction);
-            *(StopAction*)(void*)intPtr = value;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stopAction);
+            *(StopAction*)(void*)fieldAddress = value;
         }
     }
 
@@ -769,15 +769,15 @@ public class Decay : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_autoCleanup);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_autoCleanup);
             // The native bool takes one byte. Any nonzero byte reads as true, and writes store
             // exactly 0 or 1.
-            return *(byte*)(void*)intPtr != 0;
+            return *(byte*)(void*)fieldAddress != 0;
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_autoCleanup);
-            *(byte*)(void*)intPtr = (value ? ((byte)1) : ((byte)0));
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_autoCleanup);
+            *(byte*)(void*)fieldAddress = (value ? ((byte)1) : ((byte)0));
         }
     }
 
@@ -785,15 +785,15 @@ public class Decay : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_targetRenderer);
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_targetRenderer);
+            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
             return (intPtr2 == IntPtr.Zero) ? null : new Renderer(intPtr2);
         }
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_targetRenderer);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_targetRenderer);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
         }
     }
 
@@ -801,15 +801,15 @@ public class Decay : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_decayRenderer);
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_decayRenderer);
+            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
             return (intPtr2 == IntPtr.Zero) ? null : new Renderer(intPtr2);
         }
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_decayRenderer);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_decayRenderer);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
         }
     }
 
@@ -817,15 +817,15 @@ public class Decay : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_decayPropertyBlock);
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_decayPropertyBlock);
+            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
             return (intPtr2 == IntPtr.Zero) ? null : new MaterialPropertyBlock(intPtr2);
         }
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_decayPropertyBlock);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_decayPropertyBlock);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
         }
     }
 
@@ -833,15 +833,15 @@ public class Decay : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_particles);
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_particles);
+            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
             return (intPtr2 == IntPtr.Zero) ? null : new ParticleSystem(intPtr2);
         }
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_particles);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_particles);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
         }
     }
 
@@ -849,11 +849,11 @@ public class Decay : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_particlesMain);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_particlesMain);
             // The module struct lives inline in the native object. It is boxed from the field
             // address so a managed wrapper can be built around it, and no setter is offered for
             // it.
-            return new ParticleSystem.MainModule(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ParticleSystem.MainModule>.NativeClassPtr, intPtr));
+            return new ParticleSystem.MainModule(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ParticleSystem.MainModule>.NativeClassPtr, fieldAddress));
         }
     }
 
@@ -861,9 +861,9 @@ public class Decay : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_particlesShape);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_particlesShape);
             // Built the same way as the main module: boxed from the inline field, read only.
-            return new ParticleSystem.ShapeModule(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ParticleSystem.ShapeModule>.NativeClassPtr, intPtr));
+            return new ParticleSystem.ShapeModule(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ParticleSystem.ShapeModule>.NativeClassPtr, fieldAddress));
         }
     }
 
@@ -875,15 +875,15 @@ public class Decay : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_particleRenderers);
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_particleRenderers);
+            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
             return (intPtr2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<Renderer>(intPtr2);
         }
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_particleRenderers);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_particleRenderers);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
         }
     }
 
@@ -894,13 +894,13 @@ public class Decay : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_playing);
-            return *(byte*)(void*)intPtr != 0;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_playing);
+            return *(byte*)(void*)fieldAddress != 0;
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_playing);
-            *(byte*)(void*)intPtr = (value ? ((byte)1) : ((byte)0));
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_playing);
+            *(byte*)(void*)fieldAddress = (value ? ((byte)1) : ((byte)0));
         }
     }
 
@@ -908,13 +908,13 @@ public class Decay : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_duration);
-            return *(float*)(void*)intPtr;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_duration);
+            return *(float*)(void*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_duration);
-            *(float*)(void*)intPtr = value;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_duration);
+            *(float*)(void*)fieldAddress = value;
         }
     }
 
@@ -925,13 +925,13 @@ public class Decay : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_time);
-            return *(float*)(void*)intPtr;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_time);
+            return *(float*)(void*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_time);
-            *(float*)(void*)intPtr = value;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_time);
+            *(float*)(void*)fieldAddress = value;
         }
     }
 
@@ -939,13 +939,13 @@ public class Decay : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_slideTime);
-            return *(float*)(void*)intPtr;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_slideTime);
+            return *(float*)(void*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_slideTime);
-            *(float*)(void*)intPtr = value;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_slideTime);
+            *(float*)(void*)fieldAddress = value;
         }
     }
 
@@ -953,15 +953,15 @@ public class Decay : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rendererState);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rendererState);
             // Reads the raw enum value. A value outside the declared members is returned
             // unchanged, not rejected.
-            return *(RendererState*)(void*)intPtr;
+            return *(RendererState*)(void*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rendererState);
-            *(RendererState*)(void*)intPtr = value;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rendererState);
+            *(RendererState*)(void*)fieldAddress = value;
         }
     }
 
@@ -973,15 +973,15 @@ public class Decay : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_collisionEvents);
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_collisionEvents);
+            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
             return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<ParticleCollisionEvent>(intPtr2);
         }
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_collisionEvents);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_collisionEvents);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
         }
     }
 
@@ -992,15 +992,15 @@ public class Decay : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_irfs);
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_irfs);
+            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
             return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<IRF.InstancedRenderFeature>(intPtr2);
         }
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_irfs);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ptr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_irfs);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
         }
     }
 }

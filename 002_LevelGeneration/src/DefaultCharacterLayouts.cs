@@ -49,8 +49,8 @@ public class DefaultCharacterLayouts : ScriptableObject
         {
             // Instance field read at its native offset; throws if this wrapper has no native
             // object.
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DefaultCharacterLayouts.NativeFieldInfoPtr_m_layout);
-            IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DefaultCharacterLayouts.NativeFieldInfoPtr_m_layout);
+            IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
             Il2CppReferenceArray<DefaultCharacterLayouts.Layout> result;
             // A null native array yields null, not an empty array.
             if (intPtr2 == IntPtr.Zero)
@@ -142,8 +142,8 @@ public class DefaultCharacterLayouts : ScriptableObject
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DefaultCharacterLayouts.Layout.NativeFieldInfoPtr_Face);
-                IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DefaultCharacterLayouts.Layout.NativeFieldInfoPtr_Face);
+                IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
                 GameObject result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -171,8 +171,8 @@ public class DefaultCharacterLayouts : ScriptableObject
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DefaultCharacterLayouts.Layout.NativeFieldInfoPtr_HelmetUID);
-                return *(uint*)((void*)intPtr);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DefaultCharacterLayouts.Layout.NativeFieldInfoPtr_HelmetUID);
+                return *(uint*)((void*)fieldAddress);
             }
             set
             {
@@ -185,8 +185,8 @@ public class DefaultCharacterLayouts : ScriptableObject
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DefaultCharacterLayouts.Layout.NativeFieldInfoPtr_TorsoUID);
-                return *(uint*)((void*)intPtr);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DefaultCharacterLayouts.Layout.NativeFieldInfoPtr_TorsoUID);
+                return *(uint*)((void*)fieldAddress);
             }
             set
             {
@@ -199,8 +199,8 @@ public class DefaultCharacterLayouts : ScriptableObject
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DefaultCharacterLayouts.Layout.NativeFieldInfoPtr_LegsUID);
-                return *(uint*)((void*)intPtr);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DefaultCharacterLayouts.Layout.NativeFieldInfoPtr_LegsUID);
+                return *(uint*)((void*)fieldAddress);
             }
             set
             {
@@ -213,8 +213,8 @@ public class DefaultCharacterLayouts : ScriptableObject
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DefaultCharacterLayouts.Layout.NativeFieldInfoPtr_BackpackUID);
-                return *(uint*)((void*)intPtr);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DefaultCharacterLayouts.Layout.NativeFieldInfoPtr_BackpackUID);
+                return *(uint*)((void*)fieldAddress);
             }
             set
             {
@@ -230,8 +230,8 @@ public class DefaultCharacterLayouts : ScriptableObject
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DefaultCharacterLayouts.Layout.NativeFieldInfoPtr_PalettUID);
-                return *(uint*)((void*)intPtr);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DefaultCharacterLayouts.Layout.NativeFieldInfoPtr_PalettUID);
+                return *(uint*)((void*)fieldAddress);
             }
             set
             {

@@ -19,17 +19,17 @@ public partial class DimensionData : Il2CppSystem.Object
             // Every access asks the runtime for the field offset and adds it to the object base.
             // Il2CppObjectBaseToPtrNotNull throws instead of returning zero, so a dead wrapper
             // fails here and never dereferences address 0 plus the offset.
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__LevelLayoutData_k__BackingField));
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__LevelLayoutData_k__BackingField));
             // The read width comes from the C# type, four bytes for uint. This type has to match
             // the native field's type or neighbouring fields get read.
-            return *(uint*)intPtr;
+            return *(uint*)fieldAddress;
         }
         set
         {
             // Value-type fields hold no object reference, so a direct store is enough here and no
             // write barrier is needed.
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__LevelLayoutData_k__BackingField));
-            *(uint*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__LevelLayoutData_k__BackingField));
+            *(uint*)fieldAddress = value;
         }
     }
     /// <summary>
@@ -40,10 +40,10 @@ public partial class DimensionData : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__DimensionGeomorph_k__BackingField));
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__DimensionGeomorph_k__BackingField));
             // The native string is converted into a new managed string on every read. Editing the
             // returned value does not change the native field; only the setter writes back.
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
         }
         set
         {
@@ -60,198 +60,198 @@ public partial class DimensionData : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__VerticalExtentsUp_k__BackingField));
-            return *(float*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__VerticalExtentsUp_k__BackingField));
+            return *(float*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__VerticalExtentsUp_k__BackingField));
-            *(float*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__VerticalExtentsUp_k__BackingField));
+            *(float*)fieldAddress = value;
         }
     }
     public unsafe float _VerticalExtentsDown_k__BackingField
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__VerticalExtentsDown_k__BackingField));
-            return *(float*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__VerticalExtentsDown_k__BackingField));
+            return *(float*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__VerticalExtentsDown_k__BackingField));
-            *(float*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__VerticalExtentsDown_k__BackingField));
+            *(float*)fieldAddress = value;
         }
     }
     public unsafe uint _DimensionResourceSetID_k__BackingField
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__DimensionResourceSetID_k__BackingField));
-            return *(uint*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__DimensionResourceSetID_k__BackingField));
+            return *(uint*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__DimensionResourceSetID_k__BackingField));
-            *(uint*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__DimensionResourceSetID_k__BackingField));
+            *(uint*)fieldAddress = value;
         }
     }
     public unsafe uint _DimensionFogData_k__BackingField
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__DimensionFogData_k__BackingField));
-            return *(uint*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__DimensionFogData_k__BackingField));
+            return *(uint*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__DimensionFogData_k__BackingField));
-            *(uint*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__DimensionFogData_k__BackingField));
+            *(uint*)fieldAddress = value;
         }
     }
     public unsafe float _EnvironmentWetness_k__BackingField
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__EnvironmentWetness_k__BackingField));
-            return *(float*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__EnvironmentWetness_k__BackingField));
+            return *(float*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__EnvironmentWetness_k__BackingField));
-            *(float*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__EnvironmentWetness_k__BackingField));
+            *(float*)fieldAddress = value;
         }
     }
     public unsafe Color _DustColor_k__BackingField
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__DustColor_k__BackingField));
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__DustColor_k__BackingField));
             // Reads the whole Color struct in one copy. This relies on the managed Color layout,
             // four floats, matching the native one exactly.
-            return *(Color*)intPtr;
+            return *(Color*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__DustColor_k__BackingField));
-            *(Color*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__DustColor_k__BackingField));
+            *(Color*)fieldAddress = value;
         }
     }
     public unsafe float _DustAlphaBoost_k__BackingField
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__DustAlphaBoost_k__BackingField));
-            return *(float*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__DustAlphaBoost_k__BackingField));
+            return *(float*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__DustAlphaBoost_k__BackingField));
-            *(float*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__DustAlphaBoost_k__BackingField));
+            *(float*)fieldAddress = value;
         }
     }
     public unsafe float _DustTurbulence_k__BackingField
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__DustTurbulence_k__BackingField));
-            return *(float*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__DustTurbulence_k__BackingField));
+            return *(float*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__DustTurbulence_k__BackingField));
-            *(float*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__DustTurbulence_k__BackingField));
+            *(float*)fieldAddress = value;
         }
     }
     public unsafe uint _SoundEventOnWarpTo_k__BackingField
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__SoundEventOnWarpTo_k__BackingField));
-            return *(uint*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__SoundEventOnWarpTo_k__BackingField));
+            return *(uint*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__SoundEventOnWarpTo_k__BackingField));
-            *(uint*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__SoundEventOnWarpTo_k__BackingField));
+            *(uint*)fieldAddress = value;
         }
     }
     public unsafe bool _DisableVFXEventOnWarp_k__BackingField
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__DisableVFXEventOnWarp_k__BackingField));
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__DisableVFXEventOnWarp_k__BackingField));
             // bool is read as a single byte. Any non-zero byte in the native field reads as true.
-            return *(bool*)intPtr;
+            return *(bool*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__DisableVFXEventOnWarp_k__BackingField));
-            *(bool*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__DisableVFXEventOnWarp_k__BackingField));
+            *(bool*)fieldAddress = value;
         }
     }
     public unsafe bool _UseLocalDimensionSeeds_k__BackingField
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__UseLocalDimensionSeeds_k__BackingField));
-            return *(bool*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__UseLocalDimensionSeeds_k__BackingField));
+            return *(bool*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__UseLocalDimensionSeeds_k__BackingField));
-            *(bool*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__UseLocalDimensionSeeds_k__BackingField));
+            *(bool*)fieldAddress = value;
         }
     }
     public unsafe bool _ForbidWaveSpawning_k__BackingField
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__ForbidWaveSpawning_k__BackingField));
-            return *(bool*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__ForbidWaveSpawning_k__BackingField));
+            return *(bool*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__ForbidWaveSpawning_k__BackingField));
-            *(bool*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__ForbidWaveSpawning_k__BackingField));
+            *(bool*)fieldAddress = value;
         }
     }
     public unsafe bool _ForbidCarryItemWarps_k__BackingField
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__ForbidCarryItemWarps_k__BackingField));
-            return *(bool*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__ForbidCarryItemWarps_k__BackingField));
+            return *(bool*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__ForbidCarryItemWarps_k__BackingField));
-            *(bool*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__ForbidCarryItemWarps_k__BackingField));
+            *(bool*)fieldAddress = value;
         }
     }
     public unsafe bool _LeaveDeployablesOnWarp_k__BackingField
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__LeaveDeployablesOnWarp_k__BackingField));
-            return *(bool*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__LeaveDeployablesOnWarp_k__BackingField));
+            return *(bool*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__LeaveDeployablesOnWarp_k__BackingField));
-            *(bool*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__LeaveDeployablesOnWarp_k__BackingField));
+            *(bool*)fieldAddress = value;
         }
     }
     public unsafe bool _IsStaticDimension_k__BackingField
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__IsStaticDimension_k__BackingField));
-            return *(bool*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__IsStaticDimension_k__BackingField));
+            return *(bool*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__IsStaticDimension_k__BackingField));
-            *(bool*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__IsStaticDimension_k__BackingField));
+            *(bool*)fieldAddress = value;
         }
     }
     /// <summary>
@@ -261,52 +261,52 @@ public partial class DimensionData : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticZoneSeed_k__BackingField));
-            return *(int*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticZoneSeed_k__BackingField));
+            return *(int*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticZoneSeed_k__BackingField));
-            *(int*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticZoneSeed_k__BackingField));
+            *(int*)fieldAddress = value;
         }
     }
     public unsafe int _StaticMarkerSeed_k__BackingField
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticMarkerSeed_k__BackingField));
-            return *(int*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticMarkerSeed_k__BackingField));
+            return *(int*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticMarkerSeed_k__BackingField));
-            *(int*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticMarkerSeed_k__BackingField));
+            *(int*)fieldAddress = value;
         }
     }
     public unsafe int _StaticLightSeed_k__BackingField
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticLightSeed_k__BackingField));
-            return *(int*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticLightSeed_k__BackingField));
+            return *(int*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticLightSeed_k__BackingField));
-            *(int*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticLightSeed_k__BackingField));
+            *(int*)fieldAddress = value;
         }
     }
     public unsafe uint _StaticLightSettings_k__BackingField
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticLightSettings_k__BackingField));
-            return *(uint*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticLightSettings_k__BackingField));
+            return *(uint*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticLightSettings_k__BackingField));
-            *(uint*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticLightSettings_k__BackingField));
+            *(uint*)fieldAddress = value;
         }
     }
     /// <summary>
@@ -316,22 +316,22 @@ public partial class DimensionData : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticAliasOverride_k__BackingField));
-            return *(int*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticAliasOverride_k__BackingField));
+            return *(int*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticAliasOverride_k__BackingField));
-            *(int*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticAliasOverride_k__BackingField));
+            *(int*)fieldAddress = value;
         }
     }
     public unsafe string _StaticAliasPrefixOverride_k__BackingField
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticAliasPrefixOverride_k__BackingField));
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticAliasPrefixOverride_k__BackingField));
             // The result is a copy, the same as for the geomorph string.
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
         }
         set
         {
@@ -345,8 +345,8 @@ public partial class DimensionData : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticAliasPrefixShortOverride_k__BackingField));
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticAliasPrefixShortOverride_k__BackingField));
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
         }
         set
         {
@@ -362,10 +362,10 @@ public partial class DimensionData : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticEnemySpawningInZone_k__BackingField));
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticEnemySpawningInZone_k__BackingField));
             // Reads the raw object reference stored in the field. The List wrapper is only built
             // when this reference is non-zero.
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
+            IntPtr intPtr2 = *(IntPtr*)fieldAddress;
             // A zero pointer in the field comes back as null rather than as a wrapper around
             // nothing. Callers must null-check before touching the list.
             return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<GameData.EnemySpawningData>(intPtr2);
@@ -383,80 +383,80 @@ public partial class DimensionData : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticAllowResourceContainerAllocation_k__BackingField));
-            return *(bool*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticAllowResourceContainerAllocation_k__BackingField));
+            return *(bool*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticAllowResourceContainerAllocation_k__BackingField));
-            *(bool*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticAllowResourceContainerAllocation_k__BackingField));
+            *(bool*)fieldAddress = value;
         }
     }
     public unsafe bool _StaticAllowSmallPickupsAllocation_k__BackingField
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticAllowSmallPickupsAllocation_k__BackingField));
-            return *(bool*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticAllowSmallPickupsAllocation_k__BackingField));
+            return *(bool*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticAllowSmallPickupsAllocation_k__BackingField));
-            *(bool*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticAllowSmallPickupsAllocation_k__BackingField));
+            *(bool*)fieldAddress = value;
         }
     }
     public unsafe bool _StaticForceBigPickupsAllocation_k__BackingField
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticForceBigPickupsAllocation_k__BackingField));
-            return *(bool*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticForceBigPickupsAllocation_k__BackingField));
+            return *(bool*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticForceBigPickupsAllocation_k__BackingField));
-            *(bool*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticForceBigPickupsAllocation_k__BackingField));
+            *(bool*)fieldAddress = value;
         }
     }
     public unsafe uint _StaticConsumableDistributionInZone_k__BackingField
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticConsumableDistributionInZone_k__BackingField));
-            return *(uint*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticConsumableDistributionInZone_k__BackingField));
+            return *(uint*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticConsumableDistributionInZone_k__BackingField));
-            *(uint*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticConsumableDistributionInZone_k__BackingField));
+            *(uint*)fieldAddress = value;
         }
     }
     public unsafe uint _StaticBigPickupDistributionInZone_k__BackingField
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticBigPickupDistributionInZone_k__BackingField));
-            return *(uint*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticBigPickupDistributionInZone_k__BackingField));
+            return *(uint*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticBigPickupDistributionInZone_k__BackingField));
-            *(uint*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticBigPickupDistributionInZone_k__BackingField));
+            *(uint*)fieldAddress = value;
         }
     }
     public unsafe GameData.eZoneDistributionAmount _StaticGroundSpawnersInZone_k__BackingField
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticGroundSpawnersInZone_k__BackingField));
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticGroundSpawnersInZone_k__BackingField));
             // The enum is read at the width of its underlying type. That width has to match the
             // native field.
-            return *(GameData.eZoneDistributionAmount*)intPtr;
+            return *(GameData.eZoneDistributionAmount*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticGroundSpawnersInZone_k__BackingField));
-            *(GameData.eZoneDistributionAmount*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticGroundSpawnersInZone_k__BackingField));
+            *(GameData.eZoneDistributionAmount*)fieldAddress = value;
         }
     }
     /// <summary>
@@ -467,52 +467,52 @@ public partial class DimensionData : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticHealthMulti_k__BackingField));
-            return *(float*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticHealthMulti_k__BackingField));
+            return *(float*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticHealthMulti_k__BackingField));
-            *(float*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticHealthMulti_k__BackingField));
+            *(float*)fieldAddress = value;
         }
     }
     public unsafe float _StaticToolAmmoMulti_k__BackingField
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticToolAmmoMulti_k__BackingField));
-            return *(float*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticToolAmmoMulti_k__BackingField));
+            return *(float*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticToolAmmoMulti_k__BackingField));
-            *(float*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticToolAmmoMulti_k__BackingField));
+            *(float*)fieldAddress = value;
         }
     }
     public unsafe float _StaticWeaponAmmoMulti_k__BackingField
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticWeaponAmmoMulti_k__BackingField));
-            return *(float*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticWeaponAmmoMulti_k__BackingField));
+            return *(float*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticWeaponAmmoMulti_k__BackingField));
-            *(float*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticWeaponAmmoMulti_k__BackingField));
+            *(float*)fieldAddress = value;
         }
     }
     public unsafe float _StaticDisinfectionMulti_k__BackingField
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticDisinfectionMulti_k__BackingField));
-            return *(float*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticDisinfectionMulti_k__BackingField));
+            return *(float*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticDisinfectionMulti_k__BackingField));
-            *(float*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticDisinfectionMulti_k__BackingField));
+            *(float*)fieldAddress = value;
         }
     }
     /// <summary>
@@ -523,10 +523,10 @@ public partial class DimensionData : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticTerminalPlacements_k__BackingField));
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticTerminalPlacements_k__BackingField));
             // Same null rule as the enemy spawning list: a zero reference yields null, never an
             // empty list.
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
+            IntPtr intPtr2 = *(IntPtr*)fieldAddress;
             // Each get builds a fresh wrapper around the same native list. Two reads compare
             // unequal as references but see the same contents.
             return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<GameData.TerminalPlacementData>(intPtr2);

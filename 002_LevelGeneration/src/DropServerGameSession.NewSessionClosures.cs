@@ -19,8 +19,8 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 	{
 		get
 		{
-			nint ptr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_BackgroundTask));
-			nint ptr2 = *(nint*)ptr;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_BackgroundTask));
+			nint ptr2 = *(nint*)fieldAddress;
 			return (ptr2 != 0) ? new Il2CppSystem.Threading.Tasks.Task(ptr2) : null;
 		}
 		set
@@ -40,8 +40,8 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 	{
 		get
 		{
-			nint ptr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Queue));
-			nint ptr2 = *(nint*)ptr;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Queue));
+			nint ptr2 = *(nint*)fieldAddress;
 			return (ptr2 != 0) ? new AsyncQueue<Il2CppSystem.Func<Il2CppSystem.Threading.CancellationToken, Il2CppSystem.Threading.Tasks.Task>>(ptr2) : null;
 		}
 		set
@@ -59,8 +59,8 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 	{
 		get
 		{
-			nint ptr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sessionBlob));
-			return IL2CPP.Il2CppStringToManaged(*(nint*)ptr);
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sessionBlob));
+			return IL2CPP.Il2CppStringToManaged(*(nint*)fieldAddress);
 		}
 		set
 		{
@@ -79,13 +79,13 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 	{
 		get
 		{
-			nint ptr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Ending));
-			return *(bool*)ptr;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Ending));
+			return *(bool*)fieldAddress;
 		}
 		set
 		{
-			nint ptr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Ending));
-			*(bool*)ptr = value;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Ending));
+			*(bool*)fieldAddress = value;
 		}
 	}
 
@@ -184,13 +184,13 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 			{
 				get
 				{
-					nint ptr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-					return *(int*)ptr;
+					nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+					return *(int*)fieldAddress;
 				}
 				set
 				{
-					nint ptr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-					*(int*)ptr = value;
+					nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+					*(int*)fieldAddress = value;
 				}
 			}
 
@@ -202,8 +202,8 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 			{
 				get
 				{
-					nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
-					return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder>.NativeClassPtr, num));
+					nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+					return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder>.NativeClassPtr, fieldAddress));
 				}
 			}
 
@@ -211,8 +211,8 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 			{
 				get
 				{
-					nint ptr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-					nint ptr2 = *(nint*)ptr;
+					nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+					nint ptr2 = *(nint*)fieldAddress;
 					return (ptr2 != 0) ? new DropServerGameSession.__c__DisplayClass2_0(ptr2) : null;
 				}
 				set
@@ -229,8 +229,8 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 			{
 				get
 				{
-					nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancellationToken));
-					return new Il2CppSystem.Threading.CancellationToken(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Threading.CancellationToken>.NativeClassPtr, num));
+					nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancellationToken));
+					return new Il2CppSystem.Threading.CancellationToken(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Threading.CancellationToken>.NativeClassPtr, fieldAddress));
 				}
 			}
 
@@ -242,8 +242,8 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 			{
 				get
 				{
-					nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
-					return new Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<NewSessionResult>.ConfiguredTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<NewSessionResult>.ConfiguredTaskAwaiter>.NativeClassPtr, num));
+					nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+					return new Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<NewSessionResult>.ConfiguredTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<NewSessionResult>.ConfiguredTaskAwaiter>.NativeClassPtr, fieldAddress));
 				}
 			}
 		}
@@ -256,8 +256,8 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 		{
 			get
 			{
-				nint ptr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boosterIds));
-				nint ptr2 = *(nint*)ptr;
+				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boosterIds));
+				nint ptr2 = *(nint*)fieldAddress;
 				return (ptr2 != 0) ? new Il2CppStructArray<uint>(ptr2) : null;
 			}
 			set
@@ -275,8 +275,8 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 		{
 			get
 			{
-				nint ptr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				nint ptr2 = *(nint*)ptr;
+				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				nint ptr2 = *(nint*)fieldAddress;
 				return (ptr2 != 0) ? new DropServerGameSession(ptr2) : null;
 			}
 			set
@@ -290,8 +290,8 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 		{
 			get
 			{
-				nint ptr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sessionId));
-				return IL2CPP.Il2CppStringToManaged(*(nint*)ptr);
+				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sessionId));
+				return IL2CPP.Il2CppStringToManaged(*(nint*)fieldAddress);
 			}
 			set
 			{
@@ -304,8 +304,8 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 		{
 			get
 			{
-				nint ptr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rundown));
-				return IL2CPP.Il2CppStringToManaged(*(nint*)ptr);
+				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rundown));
+				return IL2CPP.Il2CppStringToManaged(*(nint*)fieldAddress);
 			}
 			set
 			{
@@ -318,8 +318,8 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 		{
 			get
 			{
-				nint ptr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_expedition));
-				return IL2CPP.Il2CppStringToManaged(*(nint*)ptr);
+				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_expedition));
+				return IL2CPP.Il2CppStringToManaged(*(nint*)fieldAddress);
 			}
 			set
 			{

@@ -29,8 +29,8 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 			{
 				// Field address is the object's native base plus the runtime-reported offset of
 				// the field, which is asked for on every access.
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::DropServerGameSession.__c__DisplayClass3_0.NativeFieldInfoPtr___4__this));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::DropServerGameSession.__c__DisplayClass3_0.NativeFieldInfoPtr___4__this));
+				IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
 				global::DropServerGameSession dropServerGameSession;
 				// A zero native reference maps to a managed null instead of a wrapper around a
 				// zero pointer.
@@ -57,10 +57,10 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::DropServerGameSession.__c__DisplayClass3_0.NativeFieldInfoPtr_layer));
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::DropServerGameSession.__c__DisplayClass3_0.NativeFieldInfoPtr_layer));
 				// The field is copied straight out of the object's memory with no boxing, so the
 				// result is a detached value.
-				return *(global::DropServer.ExpeditionLayers*)((void*)intPtr);
+				return *(global::DropServer.ExpeditionLayers*)((void*)fieldAddress);
 			}
 			set
 			{
@@ -72,8 +72,8 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::DropServerGameSession.__c__DisplayClass3_0.NativeFieldInfoPtr_progressionState));
-				return *(global::DropServer.LayerProgressionState*)((void*)intPtr);
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::DropServerGameSession.__c__DisplayClass3_0.NativeFieldInfoPtr_progressionState));
+				return *(global::DropServer.LayerProgressionState*)((void*)fieldAddress);
 			}
 			set
 			{
@@ -154,8 +154,8 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::DropServerGameSession.__c__DisplayClass3_0.__ReportLayerProgression_b__0_d.NativeFieldInfoPtr___1__state));
-					return *(int*)((void*)intPtr);
+					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::DropServerGameSession.__c__DisplayClass3_0.__ReportLayerProgression_b__0_d.NativeFieldInfoPtr___1__state));
+					return *(int*)((void*)fieldAddress);
 				}
 				set
 				{
@@ -167,11 +167,11 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::DropServerGameSession.__c__DisplayClass3_0.__ReportLayerProgression_b__0_d.NativeFieldInfoPtr___t__builder));
+					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::DropServerGameSession.__c__DisplayClass3_0.__ReportLayerProgression_b__0_d.NativeFieldInfoPtr___t__builder));
 					// il2cpp_value_box copies the builder into a new boxed object, so changes made
 					// through the returned wrapper do not reach this field. For that reason there
 					// is no setter.
-					return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder>.NativeClassPtr, intPtr));
+					return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder>.NativeClassPtr, fieldAddress));
 				}
 			}
 
@@ -181,8 +181,8 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 				{
 					// Same base-plus-offset addressing as the other fields, applied to the boxed
 					// struct's object pointer.
-					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::DropServerGameSession.__c__DisplayClass3_0.__ReportLayerProgression_b__0_d.NativeFieldInfoPtr___4__this));
-					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::DropServerGameSession.__c__DisplayClass3_0.__ReportLayerProgression_b__0_d.NativeFieldInfoPtr___4__this));
+					IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
 					global::DropServerGameSession.__c__DisplayClass3_0 displayClass;
 					// Zero means no closure is attached yet, and null is returned.
 					if (intPtr2 == 0)
@@ -208,10 +208,10 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::DropServerGameSession.__c__DisplayClass3_0.__ReportLayerProgression_b__0_d.NativeFieldInfoPtr_cancellationToken));
+					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::DropServerGameSession.__c__DisplayClass3_0.__ReportLayerProgression_b__0_d.NativeFieldInfoPtr_cancellationToken));
 					// Returns a boxed copy of the token; the native field keeps its own value
 					// whatever is done with the result.
-					return new Il2CppSystem.Threading.CancellationToken(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Threading.CancellationToken>.NativeClassPtr, intPtr));
+					return new Il2CppSystem.Threading.CancellationToken(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Threading.CancellationToken>.NativeClassPtr, fieldAddress));
 				}
 			}
 
@@ -219,10 +219,10 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::DropServerGameSession.__c__DisplayClass3_0.__ReportLayerProgression_b__0_d.NativeFieldInfoPtr___u__1));
+					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::DropServerGameSession.__c__DisplayClass3_0.__ReportLayerProgression_b__0_d.NativeFieldInfoPtr___u__1));
 					// The awaiter is copied out by boxing, so reading it here cannot advance or
 					// change the pending await.
-					return new Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<global::DropServer.LayerProgressionResult>.ConfiguredTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<global::DropServer.LayerProgressionResult>.ConfiguredTaskAwaiter>.NativeClassPtr, intPtr));
+					return new Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<global::DropServer.LayerProgressionResult>.ConfiguredTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<global::DropServer.LayerProgressionResult>.ConfiguredTaskAwaiter>.NativeClassPtr, fieldAddress));
 				}
 			}
 		}
@@ -243,9 +243,9 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::DropServerGameSession.__c__DisplayClass3_1.NativeFieldInfoPtr_cancellationToken));
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::DropServerGameSession.__c__DisplayClass3_1.NativeFieldInfoPtr_cancellationToken));
 				// Boxed copy of the stored token, as with the state machine's token.
-				return new Il2CppSystem.Threading.CancellationToken(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Threading.CancellationToken>.NativeClassPtr, intPtr));
+				return new Il2CppSystem.Threading.CancellationToken(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Threading.CancellationToken>.NativeClassPtr, fieldAddress));
 			}
 		}
 
@@ -257,8 +257,8 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::DropServerGameSession.__c__DisplayClass3_1.NativeFieldInfoPtr_field_Public___c__DisplayClass3_0_0));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::DropServerGameSession.__c__DisplayClass3_1.NativeFieldInfoPtr_field_Public___c__DisplayClass3_0_0));
+				IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
 				global::DropServerGameSession.__c__DisplayClass3_0 displayClass;
 				if (intPtr2 == 0)
 				{

@@ -63,15 +63,15 @@ public partial class DropServerGameSession : Il2CppSystem.Object{
 			{
 				// Field address is the object's base pointer plus the offset reported by the
 				// native runtime, so the layout is never assumed on the managed side.
-				byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DropServerGameSession.__ConsumeBoosters_b__4_0_d.NativeFieldInfoPtr___1__state);
+				byte* fieldAddress = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DropServerGameSession.__ConsumeBoosters_b__4_0_d.NativeFieldInfoPtr___1__state);
 				// The state is read and written as a raw 32-bit int directly in native memory; no
 				// boxing is involved, so setting it changes the live state machine.
-				return *(int*)ptr;
+				return *(int*)fieldAddress;
 			}
 			set
 			{
-				byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DropServerGameSession.__ConsumeBoosters_b__4_0_d.NativeFieldInfoPtr___1__state);
-				*(int*)ptr = value;
+				byte* fieldAddress = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DropServerGameSession.__ConsumeBoosters_b__4_0_d.NativeFieldInfoPtr___1__state);
+				*(int*)fieldAddress = value;
 			}
 		}
 
@@ -79,10 +79,10 @@ public partial class DropServerGameSession : Il2CppSystem.Object{
 		{
 			get
 			{
-				byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DropServerGameSession.__ConsumeBoosters_b__4_0_d.NativeFieldInfoPtr___t__builder);
+				byte* fieldAddress = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DropServerGameSession.__ConsumeBoosters_b__4_0_d.NativeFieldInfoPtr___t__builder);
 				// The builder is a struct copied out through boxing, so the returned value is a
 				// snapshot and has no setter.
-				return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder>.NativeClassPtr, (IntPtr)ptr));
+				return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder>.NativeClassPtr, (IntPtr)fieldAddress));
 			}
 		}
 
@@ -90,8 +90,8 @@ public partial class DropServerGameSession : Il2CppSystem.Object{
 		{
 			get
 			{
-				byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DropServerGameSession.__ConsumeBoosters_b__4_0_d.NativeFieldInfoPtr___4__this);
-				IntPtr intPtr = *(IntPtr*)ptr;
+				byte* fieldAddress = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DropServerGameSession.__ConsumeBoosters_b__4_0_d.NativeFieldInfoPtr___4__this);
+				IntPtr intPtr = *(IntPtr*)fieldAddress;
 				DropServerGameSession result;
 				// A zero pointer in the field means no session is attached, which is reported as
 				// null instead of wrapping an invalid pointer.
@@ -119,10 +119,10 @@ public partial class DropServerGameSession : Il2CppSystem.Object{
 		{
 			get
 			{
-				byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DropServerGameSession.__ConsumeBoosters_b__4_0_d.NativeFieldInfoPtr_cancellationToken);
+				byte* fieldAddress = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DropServerGameSession.__ConsumeBoosters_b__4_0_d.NativeFieldInfoPtr_cancellationToken);
 				// The token is returned as a boxed copy, so cancelling through it still works but
 				// replacing it is not possible from here.
-				return new Il2CppSystem.Threading.CancellationToken(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Threading.CancellationToken>.NativeClassPtr, (IntPtr)ptr));
+				return new Il2CppSystem.Threading.CancellationToken(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Threading.CancellationToken>.NativeClassPtr, (IntPtr)fieldAddress));
 			}
 		}
 
@@ -130,8 +130,8 @@ public partial class DropServerGameSession : Il2CppSystem.Object{
 		{
 			get
 			{
-				byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DropServerGameSession.__ConsumeBoosters_b__4_0_d.NativeFieldInfoPtr___u__1);
-				return new Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<DropServer.ConsumeBoostersResult>.ConfiguredTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<DropServer.ConsumeBoostersResult>.ConfiguredTaskAwaiter>.NativeClassPtr, (IntPtr)ptr));
+				byte* fieldAddress = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DropServerGameSession.__ConsumeBoosters_b__4_0_d.NativeFieldInfoPtr___u__1);
+				return new Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<DropServer.ConsumeBoostersResult>.ConfiguredTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<DropServer.ConsumeBoostersResult>.ConfiguredTaskAwaiter>.NativeClassPtr, (IntPtr)fieldAddress));
 			}
 		}
 

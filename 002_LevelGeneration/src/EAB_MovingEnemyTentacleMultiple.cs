@@ -349,8 +349,8 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 		get
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_tentacles));
-			IntPtr intPtr3 = *(IntPtr*)(void*)intPtr2;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_tentacles));
+			IntPtr intPtr3 = *(IntPtr*)(void*)fieldAddress;
 			// A zero native pointer is mapped to null, so an unassigned array reads as null rather
 			// than as an empty array.
 			return (intPtr3 != 0) ? new Il2CppReferenceArray<MovingEnemyTentacleBase>(intPtr3) : null;
@@ -374,14 +374,14 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 		get
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_MaxDistanceToHitTargetBehind));
-			return *(float*)(void*)intPtr2;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_MaxDistanceToHitTargetBehind));
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_MaxDistanceToHitTargetBehind));
-			*(float*)(void*)intPtr2 = value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_MaxDistanceToHitTargetBehind));
+			*(float*)(void*)fieldAddress = value;
 		}
 	}
 
@@ -394,8 +394,8 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 		get
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_tankAttackPacket));
-			IntPtr intPtr3 = *(IntPtr*)(void*)intPtr2;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_tankAttackPacket));
+			IntPtr intPtr3 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr3 != 0) ? new SNet_Packet<pEAB_MovingEnemyTentacleMultipleData>(intPtr3) : null;
 		}
 		set
@@ -414,14 +414,14 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 		get
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_triggerTime));
-			return *(float*)(void*)intPtr2;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_triggerTime));
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_triggerTime));
-			*(float*)(void*)intPtr2 = value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_triggerTime));
+			*(float*)(void*)fieldAddress = value;
 		}
 	}
 
@@ -433,14 +433,14 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 		get
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_lastDamageTimer));
-			return *(float*)(void*)intPtr2;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_lastDamageTimer));
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_lastDamageTimer));
-			*(float*)(void*)intPtr2 = value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_lastDamageTimer));
+			*(float*)(void*)fieldAddress = value;
 		}
 	}
 
@@ -454,8 +454,8 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 		get
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_targetTimers));
-			IntPtr intPtr3 = *(IntPtr*)(void*)intPtr2;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_targetTimers));
+			IntPtr intPtr3 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr3 != 0) ? new Dictionary<int, float>(intPtr3) : null;
 		}
 		set
@@ -475,14 +475,14 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 		get
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_timeBetweenTargetAttacks));
-			return *(Vector2*)(void*)intPtr2;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_timeBetweenTargetAttacks));
+			return *(Vector2*)(void*)fieldAddress;
 		}
 		set
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_timeBetweenTargetAttacks));
-			*(Vector2*)(void*)intPtr2 = value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_timeBetweenTargetAttacks));
+			*(Vector2*)(void*)fieldAddress = value;
 		}
 	}
 
@@ -495,14 +495,14 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 		get
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackPauseTimer));
-			return *(float*)(void*)intPtr2;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackPauseTimer));
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackPauseTimer));
-			*(float*)(void*)intPtr2 = value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackPauseTimer));
+			*(float*)(void*)fieldAddress = value;
 		}
 	}
 
@@ -514,14 +514,14 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 		get
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackPauseIncrease));
-			return *(float*)(void*)intPtr2;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackPauseIncrease));
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackPauseIncrease));
-			*(float*)(void*)intPtr2 = value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackPauseIncrease));
+			*(float*)(void*)fieldAddress = value;
 		}
 	}
 
@@ -533,14 +533,14 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 		get
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackPauseLimit));
-			return *(float*)(void*)intPtr2;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackPauseLimit));
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackPauseLimit));
-			*(float*)(void*)intPtr2 = value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackPauseLimit));
+			*(float*)(void*)fieldAddress = value;
 		}
 	}
 
@@ -553,14 +553,14 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 		get
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowLocationStart));
-			return *(Vector4*)(void*)intPtr2;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowLocationStart));
+			return *(Vector4*)(void*)fieldAddress;
 		}
 		set
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowLocationStart));
-			*(Vector4*)(void*)intPtr2 = value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowLocationStart));
+			*(Vector4*)(void*)fieldAddress = value;
 		}
 	}
 
@@ -572,14 +572,14 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 		get
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowLocationEnd_Center));
-			return *(Vector4*)(void*)intPtr2;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowLocationEnd_Center));
+			return *(Vector4*)(void*)fieldAddress;
 		}
 		set
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowLocationEnd_Center));
-			*(Vector4*)(void*)intPtr2 = value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowLocationEnd_Center));
+			*(Vector4*)(void*)fieldAddress = value;
 		}
 	}
 
@@ -591,14 +591,14 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 		get
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowLocationEnd_Right));
-			return *(Vector4*)(void*)intPtr2;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowLocationEnd_Right));
+			return *(Vector4*)(void*)fieldAddress;
 		}
 		set
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowLocationEnd_Right));
-			*(Vector4*)(void*)intPtr2 = value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowLocationEnd_Right));
+			*(Vector4*)(void*)fieldAddress = value;
 		}
 	}
 
@@ -610,14 +610,14 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 		get
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowLocationEnd_Left));
-			return *(Vector4*)(void*)intPtr2;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowLocationEnd_Left));
+			return *(Vector4*)(void*)fieldAddress;
 		}
 		set
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowLocationEnd_Left));
-			*(Vector4*)(void*)intPtr2 = value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowLocationEnd_Left));
+			*(Vector4*)(void*)fieldAddress = value;
 		}
 	}
 
@@ -630,14 +630,14 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 		get
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowColor));
-			return *(Vector4*)(void*)intPtr2;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowColor));
+			return *(Vector4*)(void*)fieldAddress;
 		}
 		set
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowColor));
-			*(Vector4*)(void*)intPtr2 = value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_attackGlowColor));
+			*(Vector4*)(void*)fieldAddress = value;
 		}
 	}
 
@@ -649,14 +649,14 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 		get
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_glowAnimDuration));
-			return *(float*)(void*)intPtr2;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_glowAnimDuration));
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_glowAnimDuration));
-			*(float*)(void*)intPtr2 = value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_glowAnimDuration));
+			*(float*)(void*)fieldAddress = value;
 		}
 	}
 
@@ -668,14 +668,14 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 		get
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_pauseBeforeGlowReset));
-			return *(float*)(void*)intPtr2;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_pauseBeforeGlowReset));
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_pauseBeforeGlowReset));
-			*(float*)(void*)intPtr2 = value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_pauseBeforeGlowReset));
+			*(float*)(void*)fieldAddress = value;
 		}
 	}
 
@@ -687,14 +687,14 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 		get
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_glowResetAnimDuration));
-			return *(float*)(void*)intPtr2;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_glowResetAnimDuration));
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_glowResetAnimDuration));
-			*(float*)(void*)intPtr2 = value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_glowResetAnimDuration));
+			*(float*)(void*)fieldAddress = value;
 		}
 	}
 
@@ -707,8 +707,8 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 		get
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_resetRoutine));
-			IntPtr intPtr3 = *(IntPtr*)(void*)intPtr2;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_resetRoutine));
+			IntPtr intPtr3 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr3 != 0) ? new Coroutine(intPtr3) : null;
 		}
 		set
@@ -847,14 +847,14 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
             get
             {
                 IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple._ResetGlow_d__31.NativeFieldInfoPtr___1__state));
-                return *(int*)(void*)intPtr2;
+                IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple._ResetGlow_d__31.NativeFieldInfoPtr___1__state));
+                return *(int*)(void*)fieldAddress;
             }
             set
             {
                 IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple._ResetGlow_d__31.NativeFieldInfoPtr___1__state));
-                *(int*)(void*)intPtr2 = value;
+                IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple._ResetGlow_d__31.NativeFieldInfoPtr___1__state));
+                *(int*)(void*)fieldAddress = value;
             }
         }
 
@@ -867,8 +867,8 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
             get
             {
                 IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple._ResetGlow_d__31.NativeFieldInfoPtr___2__current));
-                IntPtr intPtr3 = *(IntPtr*)(void*)intPtr2;
+                IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple._ResetGlow_d__31.NativeFieldInfoPtr___2__current));
+                IntPtr intPtr3 = *(IntPtr*)(void*)fieldAddress;
                 return (intPtr3 != 0) ? new global::Il2CppSystem.Object(intPtr3) : null;
             }
             set
@@ -887,14 +887,14 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
             get
             {
                 IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple._ResetGlow_d__31.NativeFieldInfoPtr_delay));
-                return *(float*)(void*)intPtr2;
+                IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple._ResetGlow_d__31.NativeFieldInfoPtr_delay));
+                return *(float*)(void*)fieldAddress;
             }
             set
             {
                 IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple._ResetGlow_d__31.NativeFieldInfoPtr_delay));
-                *(float*)(void*)intPtr2 = value;
+                IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple._ResetGlow_d__31.NativeFieldInfoPtr_delay));
+                *(float*)(void*)fieldAddress = value;
             }
         }
 
@@ -907,8 +907,8 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
             get
             {
                 IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple._ResetGlow_d__31.NativeFieldInfoPtr___4__this));
-                IntPtr intPtr3 = *(IntPtr*)(void*)intPtr2;
+                IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple._ResetGlow_d__31.NativeFieldInfoPtr___4__this));
+                IntPtr intPtr3 = *(IntPtr*)(void*)fieldAddress;
                 return (intPtr3 != 0) ? new EAB_MovingEnemyTentacleMultiple(intPtr3) : null;
             }
             set

@@ -343,8 +343,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_chargeDuration);
-			return *(float*)num;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_chargeDuration);
+			return *(float*)fieldAddress;
 		}
 		set
 		{
@@ -358,8 +358,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_holdDuration);
-			return *(float*)num;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_holdDuration);
+			return *(float*)fieldAddress;
 		}
 		set
 		{
@@ -373,8 +373,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_decayDuration);
-			return *(float*)num;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_decayDuration);
+			return *(float*)fieldAddress;
 		}
 		set
 		{
@@ -392,8 +392,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_bossHeadVisuals);
-			return *(EAB_ProjectileShooterSquidBoss.Visuals*)num;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_bossHeadVisuals);
+			return *(EAB_ProjectileShooterSquidBoss.Visuals*)fieldAddress;
 		}
 		set
 		{
@@ -410,8 +410,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_fireAlign);
-			nint intPtr = *(nint*)num;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_fireAlign);
+			nint intPtr = *(nint*)fieldAddress;
 			Transform result;
 			if (intPtr == 0)
 			{
@@ -438,8 +438,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_targetRef);
-			nint intPtr = *(nint*)num;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_targetRef);
+			nint intPtr = *(nint*)fieldAddress;
 			Transform result;
 			if (intPtr == 0)
 			{
@@ -467,8 +467,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_burstTimer);
-			return *(float*)num;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_burstTimer);
+			return *(float*)fieldAddress;
 		}
 		set
 		{
@@ -482,8 +482,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_shotTimer);
-			return *(float*)num;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_shotTimer);
+			return *(float*)fieldAddress;
 		}
 		set
 		{
@@ -561,8 +561,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_burstCount);
-			return *(int*)num;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_burstCount);
+			return *(int*)fieldAddress;
 		}
 		set
 		{
@@ -576,8 +576,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_burstDelay);
-			return *(float*)num;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_burstDelay);
+			return *(float*)fieldAddress;
 		}
 		set
 		{
@@ -591,8 +591,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_shotDelayMin);
-			return *(float*)num;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_shotDelayMin);
+			return *(float*)fieldAddress;
 		}
 		set
 		{
@@ -606,8 +606,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_shotDelayMax);
-			return *(float*)num;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_shotDelayMax);
+			return *(float*)fieldAddress;
 		}
 		set
 		{
@@ -621,8 +621,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_initialFireDelay);
-			return *(float*)num;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_initialFireDelay);
+			return *(float*)fieldAddress;
 		}
 		set
 		{
@@ -636,8 +636,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_bigChaosOnHeadExplode);
-			return *(bool*)num;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_bigChaosOnHeadExplode);
+			return *(bool*)fieldAddress;
 		}
 		set
 		{
@@ -651,8 +651,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_smallChaosOnHeadExplode);
-			return *(bool*)num;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_smallChaosOnHeadExplode);
+			return *(bool*)fieldAddress;
 		}
 		set
 		{
@@ -670,8 +670,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_shotSpreadX);
-			return *(Vector2*)num;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_shotSpreadX);
+			return *(Vector2*)fieldAddress;
 		}
 		set
 		{
@@ -688,8 +688,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_shotSpreadY);
-			return *(Vector2*)num;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_shotSpreadY);
+			return *(Vector2*)fieldAddress;
 		}
 		set
 		{
@@ -703,8 +703,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_firing);
-			return *(bool*)num;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_firing);
+			return *(bool*)fieldAddress;
 		}
 		set
 		{
@@ -718,8 +718,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_burstCounter);
-			return *(int*)num;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_burstCounter);
+			return *(int*)fieldAddress;
 		}
 		set
 		{
@@ -737,8 +737,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_type);
-			return *(ProjectileType*)num;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_type);
+			return *(ProjectileType*)fieldAddress;
 		}
 		set
 		{
@@ -752,8 +752,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_fireChaos);
-			return *(bool*)num;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_fireChaos);
+			return *(bool*)fieldAddress;
 		}
 		set
 		{
@@ -767,8 +767,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_fireAlignIndex);
-			return *(int*)num;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_fireAlignIndex);
+			return *(int*)fieldAddress;
 		}
 		set
 		{
@@ -782,8 +782,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_fireMultiTarget);
-			return *(bool*)num;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_fireMultiTarget);
+			return *(bool*)fieldAddress;
 		}
 		set
 		{
@@ -797,8 +797,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_useFireAlignDirection);
-			return *(bool*)num;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_useFireAlignDirection);
+			return *(bool*)fieldAddress;
 		}
 		set
 		{
@@ -812,8 +812,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_requiresFireAlignLineOfSight);
-			return *(bool*)num;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_requiresFireAlignLineOfSight);
+			return *(bool*)fieldAddress;
 		}
 		set
 		{
@@ -827,8 +827,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_drawDebugLineOfSight);
-			return *(bool*)num;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_drawDebugLineOfSight);
+			return *(bool*)fieldAddress;
 		}
 		set
 		{
@@ -842,8 +842,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_ignoreLocomotion);
-			return *(bool*)num;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_ignoreLocomotion);
+			return *(bool*)fieldAddress;
 		}
 		set
 		{
@@ -860,8 +860,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_firstShotSoundEvent);
-			return *(uint*)num;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_firstShotSoundEvent);
+			return *(uint*)fieldAddress;
 		}
 		set
 		{
@@ -879,8 +879,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_packet);
-			nint intPtr = *(nint*)num;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_packet);
+			nint intPtr = *(nint*)fieldAddress;
 			SNet_Packet<EAB_ProjectileShooterSquidBoss.pProjectileShooterSquidBoss> result;
 			if (intPtr == 0)
 			{
@@ -908,8 +908,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_projectileMuzzle);
-			nint intPtr = *(nint*)num;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_projectileMuzzle);
+			nint intPtr = *(nint*)fieldAddress;
 			FeedbackPlayer result;
 			if (intPtr == 0)
 			{
@@ -938,8 +938,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_burstShotDelays);
-			nint intPtr = *(nint*)num;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_burstShotDelays);
+			nint intPtr = *(nint*)fieldAddress;
 			Il2CppStructArray<float> result;
 			if (intPtr == 0)
 			{
@@ -968,8 +968,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_chaosSpredFactor);
-			return *(float*)num;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_chaosSpredFactor);
+			return *(float*)fieldAddress;
 		}
 		set
 		{
@@ -1061,8 +1061,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 		{
 			get
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss._TriggerRoutine_d__40.NativeFieldInfoPtr___1__state);
-				return *(int*)num;
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss._TriggerRoutine_d__40.NativeFieldInfoPtr___1__state);
+				return *(int*)fieldAddress;
 			}
 			set
 			{
@@ -1080,8 +1080,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 		{
 			get
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss._TriggerRoutine_d__40.NativeFieldInfoPtr___2__current);
-				nint intPtr = *(nint*)num;
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss._TriggerRoutine_d__40.NativeFieldInfoPtr___2__current);
+				nint intPtr = *(nint*)fieldAddress;
 				Il2CppSystem.Object result;
 				if (intPtr == 0)
 				{
@@ -1109,8 +1109,8 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 		{
 			get
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss._TriggerRoutine_d__40.NativeFieldInfoPtr___4__this);
-				nint intPtr = *(nint*)num;
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss._TriggerRoutine_d__40.NativeFieldInfoPtr___4__this);
+				nint intPtr = *(nint*)fieldAddress;
 				EAB_ProjectileShooterSquidBoss result;
 				if (intPtr == 0)
 				{

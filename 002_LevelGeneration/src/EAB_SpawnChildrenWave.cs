@@ -26,8 +26,8 @@ public class EAB_SpawnChildrenWave : EnemyAbility
 		{
 			// The field offset is looked up from the runtime rather than fixed, so the read stays
 			// correct as long as the native class still has a field named "waveData".
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_SpawnChildrenWave.NativeFieldInfoPtr_waveData));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_SpawnChildrenWave.NativeFieldInfoPtr_waveData));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			Il2CppSystem.Collections.Generic.List<EAB_SpawnChildrenWave.GenericEnemyWaveData> result;
 			// A zero native pointer means the native list was never assigned; this returns null
 			// instead of wrapping address zero.
@@ -137,9 +137,9 @@ public class EAB_SpawnChildrenWave : EnemyAbility
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_SpawnChildrenWave.GenericEnemyWaveData.NativeFieldInfoPtr_WaveSettings));
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_SpawnChildrenWave.GenericEnemyWaveData.NativeFieldInfoPtr_WaveSettings));
 				// Reads the raw 32-bit unsigned field in place, with no range check.
-				return *(uint*)(void*)intPtr;
+				return *(uint*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -151,8 +151,8 @@ public class EAB_SpawnChildrenWave : EnemyAbility
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_SpawnChildrenWave.GenericEnemyWaveData.NativeFieldInfoPtr_WavePopulation));
-				return *(uint*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_SpawnChildrenWave.GenericEnemyWaveData.NativeFieldInfoPtr_WavePopulation));
+				return *(uint*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -164,9 +164,9 @@ public class EAB_SpawnChildrenWave : EnemyAbility
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_SpawnChildrenWave.GenericEnemyWaveData.NativeFieldInfoPtr_SpawnDelay));
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_SpawnChildrenWave.GenericEnemyWaveData.NativeFieldInfoPtr_SpawnDelay));
 				// Raw float read; no validation of negative or non-finite values happens here.
-				return *(float*)(void*)intPtr;
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -178,9 +178,9 @@ public class EAB_SpawnChildrenWave : EnemyAbility
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_SpawnChildrenWave.GenericEnemyWaveData.NativeFieldInfoPtr_TriggerAlarm));
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_SpawnChildrenWave.GenericEnemyWaveData.NativeFieldInfoPtr_TriggerAlarm));
 				// Reads one byte as bool, matching the native field's bool layout.
-				return *(bool*)(void*)intPtr;
+				return *(bool*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -192,10 +192,10 @@ public class EAB_SpawnChildrenWave : EnemyAbility
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_SpawnChildrenWave.GenericEnemyWaveData.NativeFieldInfoPtr_IntelMessage));
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_SpawnChildrenWave.GenericEnemyWaveData.NativeFieldInfoPtr_IntelMessage));
 				// Boxes a copy of the embedded struct, so changes made through the returned value
 				// do not write back into this field. There is no setter.
-				return new LocalizedText(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<LocalizedText>.NativeClassPtr, intPtr));
+				return new LocalizedText(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<LocalizedText>.NativeClassPtr, fieldAddress));
 			}
 		}
 

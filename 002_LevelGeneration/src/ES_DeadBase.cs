@@ -43,9 +43,9 @@ public class ES_DeadBase : ES_Base
 			{
 				// The field offset is looked up on every access. It relies on the static
 				// constructor having resolved the field handle first.
-				void* intPtr = (void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_didHide));
+				void* fieldAddress = (void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_didHide));
 				// The native flag takes one byte: any nonzero value reads as true.
-				return *(byte*)intPtr != 0;
+				return *(byte*)fieldAddress != 0;
 			}
 		}
 		// The setter writes exactly 1 or 0, so a later read always gets a clean true or false.
@@ -64,8 +64,8 @@ public class ES_DeadBase : ES_Base
 		{
 			unsafe
 			{
-				void* intPtr = (void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_allowDespawn));
-				return *(byte*)intPtr != 0;
+				void* fieldAddress = (void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_allowDespawn));
+				return *(byte*)fieldAddress != 0;
 			}
 		}
 		set

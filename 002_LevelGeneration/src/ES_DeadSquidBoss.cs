@@ -106,8 +106,8 @@ public class ES_DeadSquidBoss : ES_DeadBase
 		{
 			// Field offsets are resolved on every access, and the value is copied out, so changing
 			// a component of the returned Vector3 does not alter the native field.
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ES_DeadSquidBoss.NativeFieldInfoPtr_RotationDegr));
-			return *(Vector3*)((void*)intPtr);
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ES_DeadSquidBoss.NativeFieldInfoPtr_RotationDegr));
+			return *(Vector3*)((void*)fieldAddress);
 		}
 		set
 		{
@@ -119,8 +119,8 @@ public class ES_DeadSquidBoss : ES_DeadBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ES_DeadSquidBoss.NativeFieldInfoPtr_Translation));
-			return *(Vector3*)((void*)intPtr);
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ES_DeadSquidBoss.NativeFieldInfoPtr_Translation));
+			return *(Vector3*)((void*)fieldAddress);
 		}
 		set
 		{
@@ -136,8 +136,8 @@ public class ES_DeadSquidBoss : ES_DeadBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ES_DeadSquidBoss.NativeFieldInfoPtr_m_stateEnterTime));
-			return *(float*)((void*)intPtr);
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ES_DeadSquidBoss.NativeFieldInfoPtr_m_stateEnterTime));
+			return *(float*)((void*)fieldAddress);
 		}
 		set
 		{
@@ -149,8 +149,8 @@ public class ES_DeadSquidBoss : ES_DeadBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ES_DeadSquidBoss.NativeFieldInfoPtr_m_startPos));
-			return *(Vector3*)((void*)intPtr);
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ES_DeadSquidBoss.NativeFieldInfoPtr_m_startPos));
+			return *(Vector3*)((void*)fieldAddress);
 		}
 		set
 		{
@@ -162,8 +162,8 @@ public class ES_DeadSquidBoss : ES_DeadBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ES_DeadSquidBoss.NativeFieldInfoPtr_m_endPos));
-			return *(Vector3*)((void*)intPtr);
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ES_DeadSquidBoss.NativeFieldInfoPtr_m_endPos));
+			return *(Vector3*)((void*)fieldAddress);
 		}
 		set
 		{
@@ -175,8 +175,8 @@ public class ES_DeadSquidBoss : ES_DeadBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ES_DeadSquidBoss.NativeFieldInfoPtr_m_startRot));
-			return *(Quaternion*)((void*)intPtr);
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ES_DeadSquidBoss.NativeFieldInfoPtr_m_startRot));
+			return *(Quaternion*)((void*)fieldAddress);
 		}
 		set
 		{
@@ -188,8 +188,8 @@ public class ES_DeadSquidBoss : ES_DeadBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ES_DeadSquidBoss.NativeFieldInfoPtr_m_endRot));
-			return *(Quaternion*)((void*)intPtr);
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ES_DeadSquidBoss.NativeFieldInfoPtr_m_endRot));
+			return *(Quaternion*)((void*)fieldAddress);
 		}
 		set
 		{
@@ -205,8 +205,8 @@ public class ES_DeadSquidBoss : ES_DeadBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ES_DeadSquidBoss.NativeFieldInfoPtr_m_sentBossDeathEvent));
-			return *(bool*)((void*)intPtr);
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ES_DeadSquidBoss.NativeFieldInfoPtr_m_sentBossDeathEvent));
+			return *(bool*)((void*)fieldAddress);
 		}
 		set
 		{

@@ -46,8 +46,8 @@ public class ES_PathMoveFlyer : ES_PathMoveBase
 		{
 			// This is the address of the reference slot, not the referenced object; the next line
 			// loads the object pointer stored there.
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ES_PathMoveFlyer.NativeFieldInfoPtr_m_transformSync));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ES_PathMoveFlyer.NativeFieldInfoPtr_m_transformSync));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			EnemyTransformSync result;
 			// A zero slot means the native field holds no object, so null is returned rather than
 			// a wrapper around a zero pointer.
@@ -111,8 +111,8 @@ public class ES_PathMoveFlyer : ES_PathMoveBase
 		{
 			// Same slot-then-object load as m_transformSync; the field is typed as an interface,
 			// so the wrapper is the interface type rather than the concrete native class.
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ES_PathMoveFlyer.NativeFieldInfoPtr_m_vfx));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ES_PathMoveFlyer.NativeFieldInfoPtr_m_vfx));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			IVFXAnimationsProvider result;
 			if (intPtr2 == (IntPtr)0)
 			{

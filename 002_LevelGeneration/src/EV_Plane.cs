@@ -48,8 +48,8 @@ public class EV_Plane : EffectVolume
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EV_Plane.NativeFieldInfoPtr_highestAltitude)));
-			return *(float*)((void*)value);
+			IntPtr fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EV_Plane.NativeFieldInfoPtr_highestAltitude)));
+			return *(float*)((void*)fieldAddress);
 		}
 		set
 		{
@@ -61,8 +61,8 @@ public class EV_Plane : EffectVolume
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EV_Plane.NativeFieldInfoPtr_lowestAltitude)));
-			return *(float*)((void*)value);
+			IntPtr fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EV_Plane.NativeFieldInfoPtr_lowestAltitude)));
+			return *(float*)((void*)fieldAddress);
 		}
 		set
 		{

@@ -48,8 +48,8 @@ public class EV_Sphere : EffectVolume
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EV_Sphere.NativeFieldInfoPtr_position)));
-			return *(Vector3*)((void*)value);
+			IntPtr fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EV_Sphere.NativeFieldInfoPtr_position)));
+			return *(Vector3*)((void*)fieldAddress);
 		}
 		set
 		{
@@ -64,8 +64,8 @@ public class EV_Sphere : EffectVolume
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EV_Sphere.NativeFieldInfoPtr_minRadius)));
-			return *(float*)((void*)value);
+			IntPtr fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EV_Sphere.NativeFieldInfoPtr_minRadius)));
+			return *(float*)((void*)fieldAddress);
 		}
 		set
 		{
@@ -77,8 +77,8 @@ public class EV_Sphere : EffectVolume
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EV_Sphere.NativeFieldInfoPtr_maxRadius)));
-			return *(float*)((void*)value);
+			IntPtr fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EV_Sphere.NativeFieldInfoPtr_maxRadius)));
+			return *(float*)((void*)fieldAddress);
 		}
 		set
 		{

@@ -78,8 +78,8 @@ public class EffectVolume : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_modificationScale));
-            return *(float*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_modificationScale));
+            return *(float*)(void*)fieldAddress;
         }
         set
         {
@@ -94,9 +94,9 @@ public class EffectVolume : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_invert));
+            IntPtr fieldAddress = (IntPtr)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_invert));
             // Testing against zero, not one, keeps any nonzero byte true.
-            return *(byte*)(void*)intPtr != 0;
+            return *(byte*)(void*)fieldAddress != 0;
         }
         set
         {
@@ -112,8 +112,8 @@ public class EffectVolume : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_contents));
-            return *(eEffectVolumeContents*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_contents));
+            return *(eEffectVolumeContents*)(void*)fieldAddress;
         }
         set
         {
@@ -125,8 +125,8 @@ public class EffectVolume : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_modification));
-            return *(eEffectVolumeModification*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_modification));
+            return *(eEffectVolumeModification*)(void*)fieldAddress;
         }
         set
         {
@@ -141,8 +141,8 @@ public class EffectVolume : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_effectOrder));
-            return *(int*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_effectOrder));
+            return *(int*)(void*)fieldAddress;
         }
         set
         {

@@ -14,14 +14,14 @@ public class ElevatorLighting : MonoBehaviour
 		{
 			// Color is a value type stored inline, so it is read straight from the field's memory
 			// and comes back as a copy.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ElevatorLighting.NativeFieldInfoPtr_LightColor);
-			return *(Color*)intPtr.ToPointer();
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ElevatorLighting.NativeFieldInfoPtr_LightColor);
+			return *(Color*)fieldAddress.ToPointer();
 		}
 		set
 		{
 			// Writes the struct in place; value-type fields need no GC write barrier.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ElevatorLighting.NativeFieldInfoPtr_LightColor);
-			*(Color*)intPtr.ToPointer() = value;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ElevatorLighting.NativeFieldInfoPtr_LightColor);
+			*(Color*)fieldAddress.ToPointer() = value;
 		}
 	}
 
@@ -30,14 +30,14 @@ public class ElevatorLighting : MonoBehaviour
 		get
 		{
 			// Same inline read as LightColor, using this field's own offset.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ElevatorLighting.NativeFieldInfoPtr_LightningColor);
-			return *(Color*)intPtr.ToPointer();
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ElevatorLighting.NativeFieldInfoPtr_LightningColor);
+			return *(Color*)fieldAddress.ToPointer();
 		}
 		set
 		{
 			// Same in-place struct write as LightColor, with no write barrier.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ElevatorLighting.NativeFieldInfoPtr_LightningColor);
-			*(Color*)intPtr.ToPointer() = value;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ElevatorLighting.NativeFieldInfoPtr_LightningColor);
+			*(Color*)fieldAddress.ToPointer() = value;
 		}
 	}
 
@@ -46,15 +46,15 @@ public class ElevatorLighting : MonoBehaviour
 		get
 		{
 			// The float is read directly from its offset inside the native object.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ElevatorLighting.NativeFieldInfoPtr_m_nextTime);
-			return *(float*)intPtr.ToPointer();
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ElevatorLighting.NativeFieldInfoPtr_m_nextTime);
+			return *(float*)fieldAddress.ToPointer();
 		}
 		set
 		{
 			// Writing here changes the native timer at once, with no notification to the native
 			// code.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ElevatorLighting.NativeFieldInfoPtr_m_nextTime);
-			*(float*)intPtr.ToPointer() = value;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ElevatorLighting.NativeFieldInfoPtr_m_nextTime);
+			*(float*)fieldAddress.ToPointer() = value;
 		}
 	}
 

@@ -56,10 +56,10 @@ public class EnemyRagdollLimb : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(EnemyRagdollLimb.NativeFieldInfoPtr_RagdollRef);
+            IntPtr fieldAddress = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(EnemyRagdollLimb.NativeFieldInfoPtr_RagdollRef);
             // The field holds a reference, so the stored value is a pointer to another native
             // object.
-            IntPtr num = *(IntPtr*)(void*)intPtr;
+            IntPtr num = *(IntPtr*)(void*)fieldAddress;
             EnemyRagdollRef result;
             // A zero pointer means no reference and maps to null instead of a wrapper around
             // nothing.

@@ -75,8 +75,8 @@ public class FX_MeshFlipbook : MonoBehaviour
 			// Field access is the object's native address plus the field offset the runtime
 			// reports. The native object owns the storage, so this read always sees its current
 			// value.
-			nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Frames);
-			IntPtr intPtr = *(IntPtr*)(void*)value;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Frames);
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			// A zero native reference comes back as null. Otherwise a fresh wrapper is built on
 			// every get, so two reads are not reference-equal even when they point at the same
 			// array.
@@ -96,8 +96,8 @@ public class FX_MeshFlipbook : MonoBehaviour
 	{
 		get
 		{
-			nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Material);
-			IntPtr intPtr = *(IntPtr*)(void*)value;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Material);
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr == IntPtr.Zero) ? null : new Material(intPtr);
 		}
 		set
@@ -111,10 +111,10 @@ public class FX_MeshFlipbook : MonoBehaviour
 	{
 		get
 		{
-			nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MotionVectorPass);
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MotionVectorPass);
 			// The native bool takes one byte. Any nonzero byte reads as true, and the setter only
 			// ever writes 0 or 1.
-			return *(byte*)(void*)value != 0;
+			return *(byte*)(void*)fieldAddress != 0;
 		}
 		set
 		{
@@ -126,8 +126,8 @@ public class FX_MeshFlipbook : MonoBehaviour
 	{
 		get
 		{
-			nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AutoPlay);
-			return *(byte*)(void*)value != 0;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AutoPlay);
+			return *(byte*)(void*)fieldAddress != 0;
 		}
 		set
 		{
@@ -139,8 +139,8 @@ public class FX_MeshFlipbook : MonoBehaviour
 	{
 		get
 		{
-			nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPlaying);
-			return *(byte*)(void*)value != 0;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPlaying);
+			return *(byte*)(void*)fieldAddress != 0;
 		}
 		set
 		{
@@ -152,8 +152,8 @@ public class FX_MeshFlipbook : MonoBehaviour
 	{
 		get
 		{
-			nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Loop);
-			return *(byte*)(void*)value != 0;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Loop);
+			return *(byte*)(void*)fieldAddress != 0;
 		}
 		set
 		{
@@ -165,8 +165,8 @@ public class FX_MeshFlipbook : MonoBehaviour
 	{
 		get
 		{
-			nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Duration);
-			return *(float*)(void*)value;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Duration);
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -178,8 +178,8 @@ public class FX_MeshFlipbook : MonoBehaviour
 	{
 		get
 		{
-			nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NormalizedTime);
-			return *(float*)(void*)value;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NormalizedTime);
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -191,8 +191,8 @@ public class FX_MeshFlipbook : MonoBehaviour
 	{
 		get
 		{
-			nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TimeRemapping);
-			IntPtr intPtr = *(IntPtr*)(void*)value;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TimeRemapping);
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr == IntPtr.Zero) ? null : new AnimationCurve(intPtr);
 		}
 		set
@@ -206,10 +206,10 @@ public class FX_MeshFlipbook : MonoBehaviour
 	{
 		get
 		{
-			nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VelocityHandedness);
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VelocityHandedness);
 			// The value is read straight from memory without being checked against the enum. A
 			// stored value other than 1 or -1 comes back as an unnamed Handedness.
-			return *(Handedness*)(void*)value;
+			return *(Handedness*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -221,8 +221,8 @@ public class FX_MeshFlipbook : MonoBehaviour
 	{
 		get
 		{
-			nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VelocityScale);
-			return *(float*)(void*)value;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VelocityScale);
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -234,8 +234,8 @@ public class FX_MeshFlipbook : MonoBehaviour
 	{
 		get
 		{
-			nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_properties);
-			IntPtr intPtr = *(IntPtr*)(void*)value;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_properties);
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr == IntPtr.Zero) ? null : new MaterialPropertyBlock(intPtr);
 		}
 		set
@@ -249,10 +249,10 @@ public class FX_MeshFlipbook : MonoBehaviour
 	{
 		get
 		{
-			nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_prevLocalToWorld);
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_prevLocalToWorld);
 			// The whole 4x4 matrix is copied out by value, so changes to the returned struct never
 			// reach the native field until it is assigned back.
-			return *(Matrix4x4*)(void*)value;
+			return *(Matrix4x4*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -264,8 +264,8 @@ public class FX_MeshFlipbook : MonoBehaviour
 	{
 		get
 		{
-			nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_prevNormalizedTime);
-			return *(float*)(void*)value;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_prevNormalizedTime);
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -281,8 +281,8 @@ public class FX_MeshFlipbook : MonoBehaviour
 	{
 		get
 		{
-			nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_currentFrame);
-			return *(int*)(void*)value;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_currentFrame);
+			return *(int*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -298,8 +298,8 @@ public class FX_MeshFlipbook : MonoBehaviour
 	{
 		get
 		{
-			nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_motionVectorPass);
-			return *(int*)(void*)value;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_motionVectorPass);
+			return *(int*)(void*)fieldAddress;
 		}
 		set
 		{

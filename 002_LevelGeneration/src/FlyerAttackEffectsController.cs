@@ -26,8 +26,8 @@ public class FlyerAttackEffectsController : MonoBehaviour
 			{
 				// Field offsets are looked up from the native field info on every access, not
 				// cached, so the getter always matches the loaded class layout.
-				nint pointer = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FollowMode));
-				return *(FX_Follow.FollowMode*)pointer;
+				nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FollowMode));
+				return *(FX_Follow.FollowMode*)fieldAddress;
 			}
 			set
 			{
@@ -39,8 +39,8 @@ public class FlyerAttackEffectsController : MonoBehaviour
 		{
 			get
 			{
-				nint pointer = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpawnPosition));
-				nint value = *(nint*)pointer;
+				nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpawnPosition));
+				nint value = *(nint*)fieldAddress;
 				// A zero native pointer maps to null; any other value gets a fresh managed wrapper
 				// on each read, so two reads of the same field are different wrapper instances.
 				return (value == 0) ? null : new Transform(value);
@@ -59,8 +59,8 @@ public class FlyerAttackEffectsController : MonoBehaviour
 		{
 			get
 			{
-				nint pointer = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EffectPrefab));
-				nint value = *(nint*)pointer;
+				nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EffectPrefab));
+				nint value = *(nint*)fieldAddress;
 				return (value == 0) ? null : new GameObject(value);
 			}
 			set
@@ -74,8 +74,8 @@ public class FlyerAttackEffectsController : MonoBehaviour
 		{
 			get
 			{
-				nint pointer = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FollowPosition));
-				return *(bool*)pointer;
+				nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FollowPosition));
+				return *(bool*)fieldAddress;
 			}
 			set
 			{
@@ -87,8 +87,8 @@ public class FlyerAttackEffectsController : MonoBehaviour
 		{
 			get
 			{
-				nint pointer = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FollowRotation));
-				return *(bool*)pointer;
+				nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FollowRotation));
+				return *(bool*)fieldAddress;
 			}
 			set
 			{
@@ -100,8 +100,8 @@ public class FlyerAttackEffectsController : MonoBehaviour
 		{
 			get
 			{
-				nint pointer = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FollowScale));
-				return *(bool*)pointer;
+				nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FollowScale));
+				return *(bool*)fieldAddress;
 			}
 			set
 			{
@@ -182,8 +182,8 @@ public class FlyerAttackEffectsController : MonoBehaviour
 		{
 			get
 			{
-				nint pointer = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-				return *(int*)pointer;
+				nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)fieldAddress;
 			}
 			set
 			{
@@ -195,8 +195,8 @@ public class FlyerAttackEffectsController : MonoBehaviour
 		{
 			get
 			{
-				nint pointer = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-				nint num = *(nint*)pointer;
+				nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				nint num = *(nint*)fieldAddress;
 				return (num == 0) ? null : new Il2CppSystem.Object(num);
 			}
 			set
@@ -214,8 +214,8 @@ public class FlyerAttackEffectsController : MonoBehaviour
 		{
 			get
 			{
-				nint pointer = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				nint num = *(nint*)pointer;
+				nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				nint num = *(nint*)fieldAddress;
 				return (num == 0) ? null : new FlyerAttackEffectsController(num);
 			}
 			set
@@ -229,8 +229,8 @@ public class FlyerAttackEffectsController : MonoBehaviour
 		{
 			get
 			{
-				nint pointer = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_chargeDuration));
-				return *(float*)pointer;
+				nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_chargeDuration));
+				return *(float*)fieldAddress;
 			}
 			set
 			{
@@ -242,8 +242,8 @@ public class FlyerAttackEffectsController : MonoBehaviour
 		{
 			get
 			{
-				nint pointer = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackDuration));
-				return *(float*)pointer;
+				nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackDuration));
+				return *(float*)fieldAddress;
 			}
 			set
 			{
@@ -255,8 +255,8 @@ public class FlyerAttackEffectsController : MonoBehaviour
 		{
 			get
 			{
-				nint pointer = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cooldownDuration));
-				return *(float*)pointer;
+				nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cooldownDuration));
+				return *(float*)fieldAddress;
 			}
 			set
 			{
@@ -363,8 +363,8 @@ public class FlyerAttackEffectsController : MonoBehaviour
 	{
 		get
 		{
-			nint pointer = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChargeUpEffectPrefab));
-			nint value = *(nint*)pointer;
+			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChargeUpEffectPrefab));
+			nint value = *(nint*)fieldAddress;
 			return (value == 0) ? null : new Il2CppSystem.Collections.Generic.List<EffectConfig>(value);
 		}
 		set
@@ -378,8 +378,8 @@ public class FlyerAttackEffectsController : MonoBehaviour
 	{
 		get
 		{
-			nint pointer = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AttackEffectPrefab));
-			nint value = *(nint*)pointer;
+			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AttackEffectPrefab));
+			nint value = *(nint*)fieldAddress;
 			return (value == 0) ? null : new Il2CppSystem.Collections.Generic.List<EffectConfig>(value);
 		}
 		set
@@ -393,8 +393,8 @@ public class FlyerAttackEffectsController : MonoBehaviour
 	{
 		get
 		{
-			nint pointer = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CooldownEffectPrefab));
-			nint value = *(nint*)pointer;
+			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CooldownEffectPrefab));
+			nint value = *(nint*)fieldAddress;
 			return (value == 0) ? null : new Il2CppSystem.Collections.Generic.List<EffectConfig>(value);
 		}
 		set
@@ -412,8 +412,8 @@ public class FlyerAttackEffectsController : MonoBehaviour
 	{
 		get
 		{
-			nint pointer = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CooldownEndEffectPrefab));
-			nint value = *(nint*)pointer;
+			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CooldownEndEffectPrefab));
+			nint value = *(nint*)fieldAddress;
 			return (value == 0) ? null : new Il2CppSystem.Collections.Generic.List<EffectConfig>(value);
 		}
 		set

@@ -82,8 +82,8 @@ public class FrameFactory : GlobalManager
 		get{
 			// Instance fields are read at the native field offset from this object's pointer; the
 			// offset is looked up again on every access.
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FrameFactory.NativeFieldInfoPtr_frameBatchCount));
-			return *(int*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FrameFactory.NativeFieldInfoPtr_frameBatchCount));
+			return *(int*)fieldAddress;
 		}
 		set
 		{
@@ -95,8 +95,8 @@ public class FrameFactory : GlobalManager
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FrameFactory.NativeFieldInfoPtr_fixedFrameBatchCount));
-			return *(int*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FrameFactory.NativeFieldInfoPtr_fixedFrameBatchCount));
+			return *(int*)fieldAddress;
 		}
 		set
 		{
@@ -106,8 +106,8 @@ public class FrameFactory : GlobalManager
 	public unsafe Il2CppReferenceArray<Il2CppSystem.Collections.Generic.List<iUpdate_Frame>> frameBatches
 	{
 		get{
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FrameFactory.NativeFieldInfoPtr_frameBatches));
-			IntPtr intPtr2 = *(IntPtr*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FrameFactory.NativeFieldInfoPtr_frameBatches));
+			IntPtr intPtr2 = *(IntPtr*)fieldAddress;
 			Il2CppReferenceArray<Il2CppSystem.Collections.Generic.List<iUpdate_Frame>> result;
 			// An unset native array comes back as null, not as an empty array, so callers must
 			// check before indexing.
@@ -135,8 +135,8 @@ public class FrameFactory : GlobalManager
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FrameFactory.NativeFieldInfoPtr_fixedFrameBatches));
-			IntPtr intPtr2 = *(IntPtr*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FrameFactory.NativeFieldInfoPtr_fixedFrameBatches));
+			IntPtr intPtr2 = *(IntPtr*)fieldAddress;
 			Il2CppReferenceArray<Il2CppSystem.Collections.Generic.List<iUpdate_Fixed>> result;
 			// As with frameBatches, null here means the native array has not been assigned.
 			if (intPtr2 == IntPtr.Zero)
@@ -178,8 +178,8 @@ public class FrameFactory : GlobalManager
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FrameFactory.NativeFieldInfoPtr_verboseProfilingRef));
-			return *(FrameFactoryProfilingType*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FrameFactory.NativeFieldInfoPtr_verboseProfilingRef));
+			return *(FrameFactoryProfilingType*)fieldAddress;
 		}
 		set
 		{

@@ -56,8 +56,8 @@ public class FrustumLight : LightBase
             // Fields are read in place at this object's base address plus the runtime field
             // offset. No call is made, so no native getter logic or validation runs. A disposed or
             // null wrapper throws in the NotNull conversion before any memory is touched.
-            IntPtr num = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FieldOfView));
-            return *(float*)(void*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FieldOfView));
+            return *(float*)(void*)fieldAddress;
         }
         set
         {
@@ -70,8 +70,8 @@ public class FrustumLight : LightBase
         get
         {
             // The native field is read as a one-byte C# bool. Any nonzero byte is treated as true.
-            IntPtr num = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UniformAspect));
-            return *(bool*)(void*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UniformAspect));
+            return *(bool*)(void*)fieldAddress;
         }
         set
         {
@@ -83,8 +83,8 @@ public class FrustumLight : LightBase
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Width));
-            return *(float*)(void*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Width));
+            return *(float*)(void*)fieldAddress;
         }
         set
         {
@@ -96,8 +96,8 @@ public class FrustumLight : LightBase
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Height));
-            return *(float*)(void*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Height));
+            return *(float*)(void*)fieldAddress;
         }
         set
         {

@@ -43,14 +43,14 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				// The offset comes from the runtime's field info, so the read follows the native
 				// layout and does not depend on the managed declaration order.
-				void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_genderId));
-				return *(uint*)num2;
+				void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_genderId));
+				return *(uint*)fieldAddress;
 			}
 			set
 			{
 				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-				void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_genderId));
-				*(uint*)num2 = value;
+				void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_genderId));
+				*(uint*)fieldAddress = value;
 			}
 		}
 
@@ -229,8 +229,8 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactComp));
-			IntPtr intPtr = *(IntPtr*)num2;
+			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactComp));
+			IntPtr intPtr = *(IntPtr*)fieldAddress;
 			return (Component)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new Component(intPtr)) : null);
 		}
 		set
@@ -245,8 +245,8 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_syncComp));
-			IntPtr intPtr = *(IntPtr*)num2;
+			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_syncComp));
+			IntPtr intPtr = *(IntPtr*)fieldAddress;
 			return (Component)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new Component(intPtr)) : null);
 		}
 		set
@@ -261,8 +261,8 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItemComp));
-			IntPtr intPtr = *(IntPtr*)num2;
+			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItemComp));
+			IntPtr intPtr = *(IntPtr*)fieldAddress;
 			return (Component)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new Component(intPtr)) : null);
 		}
 		set
@@ -280,14 +280,14 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_type));
-			return *(eSmallGenericPickupType*)num2;
+			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_type));
+			return *(eSmallGenericPickupType*)fieldAddress;
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_type));
-			*(eSmallGenericPickupType*)num2 = value;
+			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_type));
+			*(eSmallGenericPickupType*)fieldAddress = value;
 		}
 	}
 
@@ -296,8 +296,8 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItem));
-			IntPtr intPtr = *(IntPtr*)num2;
+			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItem));
+			IntPtr intPtr = *(IntPtr*)fieldAddress;
 			return (iTerminalItem)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppObjectBase(intPtr).Cast<iTerminalItem>()) : null);
 		}
 		set
@@ -312,8 +312,8 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interact));
-			IntPtr intPtr = *(IntPtr*)num2;
+			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interact));
+			IntPtr intPtr = *(IntPtr*)fieldAddress;
 			return (iInteractPickup)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppObjectBase(intPtr).Cast<iInteractPickup>()) : null);
 		}
 		set
@@ -328,8 +328,8 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sync));
-			IntPtr intPtr = *(IntPtr*)num2;
+			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sync));
+			IntPtr intPtr = *(IntPtr*)fieldAddress;
 			return (iPickupItemSync)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppObjectBase(intPtr).Cast<iPickupItemSync>()) : null);
 		}
 		set
@@ -344,8 +344,8 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemCuller));
-			IntPtr intPtr = *(IntPtr*)num2;
+			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemCuller));
+			IntPtr intPtr = *(IntPtr*)fieldAddress;
 			return (ItemCuller)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new ItemCuller(intPtr)) : null);
 		}
 		set
@@ -360,14 +360,14 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serialNumber1));
-			return *(int*)num2;
+			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serialNumber1));
+			return *(int*)fieldAddress;
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serialNumber1));
-			*(int*)num2 = value;
+			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serialNumber1));
+			*(int*)fieldAddress = value;
 		}
 	}
 
@@ -376,14 +376,14 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serialNumber2));
-			return *(int*)num2;
+			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serialNumber2));
+			return *(int*)fieldAddress;
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serialNumber2));
-			*(int*)num2 = value;
+			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serialNumber2));
+			*(int*)fieldAddress = value;
 		}
 	}
 
@@ -396,14 +396,14 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelIsFemale));
-			return *(byte*)num2 != 0;
+			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelIsFemale));
+			return *(byte*)fieldAddress != 0;
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelIsFemale));
-			*(byte*)num2 = (value ? ((byte)1) : ((byte)0));
+			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelIsFemale));
+			*(byte*)fieldAddress = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 
@@ -412,14 +412,14 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelAge));
-			return *(int*)num2;
+			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelAge));
+			return *(int*)fieldAddress;
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelAge));
-			*(int*)num2 = value;
+			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelAge));
+			*(int*)fieldAddress = value;
 		}
 	}
 
@@ -443,8 +443,8 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graphics));
-			IntPtr intPtr = *(IntPtr*)num2;
+			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graphics));
+			IntPtr intPtr = *(IntPtr*)fieldAddress;
 			return (PersonnelId_Graphics)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new PersonnelId_Graphics(intPtr)) : null);
 		}
 		set
@@ -459,14 +459,14 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isWardenObjective));
-			return *(byte*)num2 != 0;
+			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isWardenObjective));
+			return *(byte*)fieldAddress != 0;
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isWardenObjective));
-			*(byte*)num2 = (value ? ((byte)1) : ((byte)0));
+			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isWardenObjective));
+			*(byte*)fieldAddress = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 
@@ -505,8 +505,8 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_separators));
-			IntPtr intPtr = *(IntPtr*)num2;
+			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_separators));
+			IntPtr intPtr = *(IntPtr*)fieldAddress;
 			return (Il2CppStringArray)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppStringArray(intPtr)) : null);
 		}
 		set
@@ -521,8 +521,8 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_marker));
-			IntPtr intPtr = *(IntPtr*)num2;
+			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_marker));
+			IntPtr intPtr = *(IntPtr*)fieldAddress;
 			return (NavMarker)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new NavMarker(intPtr)) : null);
 		}
 		set
@@ -541,8 +541,8 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* num2 = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SpawnNode_k__BackingField));
-			IntPtr intPtr = *(IntPtr*)num2;
+			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SpawnNode_k__BackingField));
+			IntPtr intPtr = *(IntPtr*)fieldAddress;
 			return (AIG_CourseNode)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new AIG_CourseNode(intPtr)) : null);
 		}
 		set

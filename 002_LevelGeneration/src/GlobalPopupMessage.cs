@@ -17,8 +17,8 @@ public class GlobalPopupMessage : RectTransformComp
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GlobalPopupMessage.NativeFieldInfoPtr_m_mainText);
-            IntPtr objectPtr = *(IntPtr*)(void*)ptr;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GlobalPopupMessage.NativeFieldInfoPtr_m_mainText);
+            IntPtr objectPtr = *(IntPtr*)(void*)fieldAddress;
             // A zero native reference maps to null; otherwise a new TextMeshPro wrapper is made on
             // each read.
             return objectPtr == IntPtr.Zero ? null : new TMPro.TextMeshPro(objectPtr);

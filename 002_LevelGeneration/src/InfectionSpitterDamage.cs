@@ -532,10 +532,10 @@ public class InfectionSpitterDamage : MonoBehaviour
             // The field address is the native object pointer plus the offset the runtime reports
             // for m_spitter, so the read goes straight to the object's memory with no native call
             // and no exception check.
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_spitter);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_spitter);
             // A zero pointer in the field means no spitter is stored; that case returns null
             // instead of wrapping a zero pointer in an InfectionSpitter.
-            IntPtr intPtr = *(IntPtr*)(void*)ptr;
+            IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
             InfectionSpitter result;
             if (!(intPtr == IntPtr.Zero))
             {
@@ -562,10 +562,10 @@ public class InfectionSpitterDamage : MonoBehaviour
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DamageTargetPos_k__BackingField);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DamageTargetPos_k__BackingField);
             // Reads the Vector3 by value straight out of native memory; changing the returned copy
             // does not change the stored field.
-            return *(Vector3*)(void*)ptr;
+            return *(Vector3*)(void*)fieldAddress;
         }
         set
         {
@@ -580,10 +580,10 @@ public class InfectionSpitterDamage : MonoBehaviour
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DebugName_k__BackingField);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DebugName_k__BackingField);
             // The stored native string pointer is converted to a managed string on every read, so
             // each call allocates a new managed string.
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)ptr);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
         }
         set
         {
@@ -599,9 +599,9 @@ public class InfectionSpitterDamage : MonoBehaviour
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TempSearchID_k__BackingField);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TempSearchID_k__BackingField);
             // Raw read of the unsigned backing field; it bypasses the native TempSearchID getter.
-            return *(uint*)(void*)ptr;
+            return *(uint*)(void*)fieldAddress;
         }
         set
         {
@@ -614,9 +614,9 @@ public class InfectionSpitterDamage : MonoBehaviour
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__GlueTargetSubIndex_k__BackingField);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__GlueTargetSubIndex_k__BackingField);
             // Raw read of the backing field; it bypasses the native GlueTargetSubIndex getter.
-            return *(int*)(void*)ptr;
+            return *(int*)(void*)fieldAddress;
         }
         set
         {
@@ -630,11 +630,11 @@ public class InfectionSpitterDamage : MonoBehaviour
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__JustAddGlueVolumeAndRemoveProjectile_k__BackingField);
             // Reads one byte of native memory as a C# bool, relying on the native field having the
             // same one-byte layout.
-            return *(bool*)(void*)ptr;
+            return *(bool*)(void*)fieldAddress;
         }
         set
         {
@@ -647,10 +647,10 @@ public class InfectionSpitterDamage : MonoBehaviour
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__GlueTargetDoorSyncStruct_k__BackingField);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__GlueTargetDoorSyncStruct_k__BackingField);
             // The struct is copied out whole by value; writes must go through the setter to reach
             // the object.
-            return *(pStateReplicatorProvider*)(void*)ptr;
+            return *(pStateReplicatorProvider*)(void*)fieldAddress;
         }
         set
         {

@@ -271,8 +271,8 @@ public class Interact_DisinfectionStation : Interact_Base
         {
             // The field address is the object base plus the runtime offset resolved in the static
             // constructor; the offset comes from the runtime, not from a managed layout.
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_station));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_station));
+            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
             LevelGeneration.LG_DisinfectionStation result;
             // A zero pointer maps to null instead of a wrapper around address zero.
             if (intPtr2 == IntPtr.Zero)
@@ -302,8 +302,8 @@ public class Interact_DisinfectionStation : Interact_Base
         {
             // Reads the delegate field directly, which bypasses the add/remove accessors; the
             // result holds the whole combined delegate, not a single handler.
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnProximityEnterCallback));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnProximityEnterCallback));
+            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
             Il2CppSystem.Action<Player.PlayerAgent> result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -329,8 +329,8 @@ public class Interact_DisinfectionStation : Interact_Base
         get
         {
             // Same offset-based read as the enter callback; zero maps to null.
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnProximityExitCallback));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnProximityExitCallback));
+            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
             Il2CppSystem.Action<Player.PlayerAgent> result;
             if (intPtr2 == IntPtr.Zero)
             {

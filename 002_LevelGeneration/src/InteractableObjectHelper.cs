@@ -88,15 +88,15 @@ public sealed class InteractableObjectHelper<T> : Il2CppSystem.ValueType
         get
         {
             // The field offset from the runtime is taken as is and added to this.Pointer.
-            IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(InteractableObjectHelper<T>.NativeFieldInfoPtr_CooldownDuration);
-            return *(float*)(void*)intPtr;
+            IntPtr fieldAddress = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(InteractableObjectHelper<T>.NativeFieldInfoPtr_CooldownDuration);
+            return *(float*)(void*)fieldAddress;
         }
         set
         {
             // Writes straight into the boxed object's memory; a plain float needs no write
             // barrier.
-            IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(InteractableObjectHelper<T>.NativeFieldInfoPtr_CooldownDuration);
-            *(float*)(void*)intPtr = value;
+            IntPtr fieldAddress = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(InteractableObjectHelper<T>.NativeFieldInfoPtr_CooldownDuration);
+            *(float*)(void*)fieldAddress = value;
         }
     }
 
@@ -104,13 +104,13 @@ public sealed class InteractableObjectHelper<T> : Il2CppSystem.ValueType
     {
         get
         {
-            IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(InteractableObjectHelper<T>.NativeFieldInfoPtr_m_cooldownStartTime);
-            return *(float*)(void*)intPtr;
+            IntPtr fieldAddress = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(InteractableObjectHelper<T>.NativeFieldInfoPtr_m_cooldownStartTime);
+            return *(float*)(void*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(InteractableObjectHelper<T>.NativeFieldInfoPtr_m_cooldownStartTime);
-            *(float*)(void*)intPtr = value;
+            IntPtr fieldAddress = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(InteractableObjectHelper<T>.NativeFieldInfoPtr_m_cooldownStartTime);
+            *(float*)(void*)fieldAddress = value;
         }
     }
 }

@@ -286,8 +286,8 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
             // Reads the native object's memory directly at the field offset the runtime reports,
             // so no managed code runs and no exception check follows. A zero pointer in the slot
             // comes back as null rather than as a wrapper around address zero.
-            IntPtr num = (IntPtr)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_GenericCarryItemInteractionTarget.NativeFieldInfoPtr_m_powerCellAlign));
-            IntPtr intPtr = *(nint*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_GenericCarryItemInteractionTarget.NativeFieldInfoPtr_m_powerCellAlign));
+            IntPtr intPtr = *(nint*)fieldAddress;
             UnityEngine.Transform result;
             if (intPtr == IntPtr.Zero)
             {
@@ -334,8 +334,8 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
     /// </summary>
     public unsafe Il2CppSystem.Action<Player.PlayerAgent> _OnInteractionSelected_k__BackingField {
         get {
-            IntPtr num = (IntPtr)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_GenericCarryItemInteractionTarget.NativeFieldInfoPtr__OnInteractionSelected_k__BackingField));
-            IntPtr intPtr = *(nint*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_GenericCarryItemInteractionTarget.NativeFieldInfoPtr__OnInteractionSelected_k__BackingField));
+            IntPtr intPtr = *(nint*)fieldAddress;
             Il2CppSystem.Action<Player.PlayerAgent> result;
             if (intPtr == IntPtr.Zero)
             {
@@ -358,8 +358,8 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
     /// </summary>
     public unsafe Il2CppSystem.Action<SNetwork.SNet_Player, Item> _AttemptCarryItemInsert_k__BackingField {
         get {
-            IntPtr num = (IntPtr)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_GenericCarryItemInteractionTarget.NativeFieldInfoPtr__AttemptCarryItemInsert_k__BackingField));
-            IntPtr intPtr = *(nint*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_GenericCarryItemInteractionTarget.NativeFieldInfoPtr__AttemptCarryItemInsert_k__BackingField));
+            IntPtr intPtr = *(nint*)fieldAddress;
             Il2CppSystem.Action<SNetwork.SNet_Player, Item> result;
             if (intPtr == IntPtr.Zero)
             {
@@ -382,8 +382,8 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
     /// </summary>
     public unsafe Il2CppSystem.Action<SNetwork.SNet_Player, Item> _AttemptCarryItemRemove_k__BackingField {
         get {
-            IntPtr num = (IntPtr)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_GenericCarryItemInteractionTarget.NativeFieldInfoPtr__AttemptCarryItemRemove_k__BackingField));
-            IntPtr intPtr = *(nint*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_GenericCarryItemInteractionTarget.NativeFieldInfoPtr__AttemptCarryItemRemove_k__BackingField));
+            IntPtr intPtr = *(nint*)fieldAddress;
             Il2CppSystem.Action<SNetwork.SNet_Player, Item> result;
             if (intPtr == IntPtr.Zero)
             {

@@ -91,8 +91,8 @@ public class LG_LabDisplay : UnityEngine.MonoBehaviour
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
             // The field is read at its runtime offset from the object's base address.
-            void* ptr = (void*)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_LabDisplay.NativeFieldInfoPtr_m_Text));
-            zero = *(IntPtr*)ptr;
+            void* fieldAddress = (void*)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_LabDisplay.NativeFieldInfoPtr_m_Text));
+            zero = *(IntPtr*)fieldAddress;
             // A zero pointer maps to null instead of a wrapper around address zero.
             return zero == IntPtr.Zero ? (TMPro.TextMeshPro)null : new TMPro.TextMeshPro(zero);
         }

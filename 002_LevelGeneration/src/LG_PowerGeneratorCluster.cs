@@ -571,8 +571,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		get
 		{
 			// Field address is the object's base address plus the runtime offset of the field.
-			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_terminalItemComp));
-			IntPtr intPtr = *(IntPtr*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_terminalItemComp));
+			IntPtr intPtr = *(IntPtr*)fieldAddress;
 			// Reads the stored reference. Zero maps to null.
 			return (intPtr == (IntPtr)0) ? null : new Component(intPtr);
 		}
@@ -592,8 +592,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_generatorPrefab));
-			IntPtr intPtr = *(IntPtr*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_generatorPrefab));
+			IntPtr intPtr = *(IntPtr*)fieldAddress;
 			return (intPtr == (IntPtr)0) ? null : new GameObject(intPtr);
 		}
 		set
@@ -611,8 +611,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_generatorAligns));
-			IntPtr intPtr = *(IntPtr*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_generatorAligns));
+			IntPtr intPtr = *(IntPtr*)fieldAddress;
 			// Null when no array is assigned. An empty array still gets a wrapper.
 			return (intPtr == (IntPtr)0) ? null : new Il2CppReferenceArray<Transform>(intPtr);
 		}
@@ -627,8 +627,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_chainedPuzzleAlignMidObjective));
-			IntPtr intPtr = *(IntPtr*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_chainedPuzzleAlignMidObjective));
+			IntPtr intPtr = *(IntPtr*)fieldAddress;
 			return (intPtr == (IntPtr)0) ? null : new Transform(intPtr);
 		}
 		set
@@ -642,8 +642,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_chainedPuzzleMidObjective));
-			IntPtr intPtr = *(IntPtr*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_chainedPuzzleMidObjective));
+			IntPtr intPtr = *(IntPtr*)fieldAddress;
 			return (intPtr == (IntPtr)0) ? null : new ChainedPuzzleInstance(intPtr);
 		}
 		set
@@ -657,8 +657,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_terminalItem));
-			IntPtr intPtr = *(IntPtr*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_terminalItem));
+			IntPtr intPtr = *(IntPtr*)fieldAddress;
 			return (intPtr == (IntPtr)0) ? null : new Il2CppObjectBase(intPtr).Cast<LevelGeneration.iTerminalItem>();
 		}
 		set
@@ -672,8 +672,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_lightCollection));
-			IntPtr intPtr = *(IntPtr*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_lightCollection));
+			IntPtr intPtr = *(IntPtr*)fieldAddress;
 			return (intPtr == (IntPtr)0) ? null : new LG_LightCollection(intPtr);
 		}
 		set
@@ -691,8 +691,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_fogDataSteps));
-			IntPtr intPtr = *(IntPtr*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_fogDataSteps));
+			IntPtr intPtr = *(IntPtr*)fieldAddress;
 			return (intPtr == (IntPtr)0) ? null : new Il2CppReferenceArray<FogDataStep>(intPtr);
 		}
 		set
@@ -706,8 +706,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_fogDataStepsFromObjective));
-			IntPtr intPtr = *(IntPtr*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_fogDataStepsFromObjective));
+			IntPtr intPtr = *(IntPtr*)fieldAddress;
 			return (intPtr == (IntPtr)0) ? null : new Il2CppReferenceArray<GeneralFogDataStep>(intPtr);
 		}
 		set
@@ -724,8 +724,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_generators));
-			IntPtr intPtr = *(IntPtr*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_generators));
+			IntPtr intPtr = *(IntPtr*)fieldAddress;
 			return (intPtr == (IntPtr)0) ? null : new Il2CppReferenceArray<LG_PowerGenerator_Core>(intPtr);
 		}
 		set
@@ -742,8 +742,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_itemKey));
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_itemKey));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
 		}
 		set
 		{
@@ -762,8 +762,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_serialNumber));
-			return *(int*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_serialNumber));
+			return *(int*)fieldAddress;
 		}
 		set
 		{
@@ -775,8 +775,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_sound));
-			IntPtr intPtr = *(IntPtr*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_sound));
+			IntPtr intPtr = *(IntPtr*)fieldAddress;
 			return (intPtr == (IntPtr)0) ? null : new CellSoundPlayer(intPtr);
 		}
 		set
@@ -793,8 +793,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_endSequenceTriggered));
-			return *(bool*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_endSequenceTriggered));
+			return *(bool*)fieldAddress;
 		}
 		set
 		{
@@ -809,8 +809,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_stateReplicator));
-			IntPtr intPtr = *(IntPtr*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_stateReplicator));
+			IntPtr intPtr = *(IntPtr*)fieldAddress;
 			return (intPtr == (IntPtr)0) ? null : new SNet_StateReplicator<pPowerGeneratorClusterState>(intPtr);
 		}
 		set
@@ -827,8 +827,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_currentFogStepIndex));
-			return *(int*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_currentFogStepIndex));
+			return *(int*)fieldAddress;
 		}
 		set
 		{
@@ -843,8 +843,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr__SpawnNode_k__BackingField));
-			IntPtr intPtr = *(IntPtr*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr__SpawnNode_k__BackingField));
+			IntPtr intPtr = *(IntPtr*)fieldAddress;
 			return (intPtr == (IntPtr)0) ? null : new AIG_CourseNode(intPtr);
 		}
 		set
@@ -861,8 +861,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr__PublicName_k__BackingField));
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr__PublicName_k__BackingField));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
 		}
 		set
 		{
@@ -879,8 +879,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr__ObjectiveItemSolved_k__BackingField));
-			return *(bool*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr__ObjectiveItemSolved_k__BackingField));
+			return *(bool*)fieldAddress;
 		}
 		set
 		{
@@ -895,8 +895,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr__ObjectiveItemSolvedHasBeenHandled_k__BackingField));
-			return *(bool*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr__ObjectiveItemSolvedHasBeenHandled_k__BackingField));
+			return *(bool*)fieldAddress;
 		}
 		set
 		{
@@ -912,8 +912,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr__PickupItemStatus_k__BackingField));
-			return *(LevelGeneration.ePickupItemStatus*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr__PickupItemStatus_k__BackingField));
+			return *(LevelGeneration.ePickupItemStatus*)fieldAddress;
 		}
 		set
 		{
@@ -928,8 +928,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr__PickedUpByPlayer_k__BackingField));
-			IntPtr intPtr = *(IntPtr*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr__PickedUpByPlayer_k__BackingField));
+			IntPtr intPtr = *(IntPtr*)fieldAddress;
 			return (intPtr == (IntPtr)0) ? null : new PlayerAgent(intPtr);
 		}
 		set
@@ -946,8 +946,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr__WardenObjectiveChainIndex_k__BackingField));
-			return *(int*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr__WardenObjectiveChainIndex_k__BackingField));
+			return *(int*)fieldAddress;
 		}
 		set
 		{
@@ -962,8 +962,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr__IsRegistered_k__BackingField));
-			return *(bool*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr__IsRegistered_k__BackingField));
+			return *(bool*)fieldAddress;
 		}
 		set
 		{
@@ -1114,8 +1114,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster._ObjectiveEndSequence_d__16.NativeFieldInfoPtr___1__state));
-				return *(int*)ptr;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster._ObjectiveEndSequence_d__16.NativeFieldInfoPtr___1__state));
+				return *(int*)fieldAddress;
 			}
 			set
 			{
@@ -1130,8 +1130,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster._ObjectiveEndSequence_d__16.NativeFieldInfoPtr___2__current));
-				IntPtr intPtr = *(IntPtr*)ptr;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster._ObjectiveEndSequence_d__16.NativeFieldInfoPtr___2__current));
+				IntPtr intPtr = *(IntPtr*)fieldAddress;
 				return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Object(intPtr);
 			}
 			set
@@ -1149,8 +1149,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster._ObjectiveEndSequence_d__16.NativeFieldInfoPtr___4__this));
-				IntPtr intPtr = *(IntPtr*)ptr;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster._ObjectiveEndSequence_d__16.NativeFieldInfoPtr___4__this));
+				IntPtr intPtr = *(IntPtr*)fieldAddress;
 				return (intPtr == (IntPtr)0) ? null : new LG_PowerGeneratorCluster(intPtr);
 			}
 			set
@@ -1167,8 +1167,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster._ObjectiveEndSequence_d__16.NativeFieldInfoPtr__g_5__2));
-				return *(int*)ptr;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster._ObjectiveEndSequence_d__16.NativeFieldInfoPtr__g_5__2));
+				return *(int*)fieldAddress;
 			}
 			set
 			{

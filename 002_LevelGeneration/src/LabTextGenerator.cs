@@ -142,10 +142,10 @@ public sealed class LabTextGenerator : Il2CppSystem.ValueType
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             // Address of the embedded context inside this struct's native storage.
-            void* ptr = (void*)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(LabTextGenerator.NativeFieldInfoPtr_m_context));
+            void* fieldAddress = (void*)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(LabTextGenerator.NativeFieldInfoPtr_m_context));
             // The embedded struct is boxed into a new native object, so the wrapper returned holds
             // a copy and edits to it do not reach this field; there is no setter.
-            return new TextGeneratorContext(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TextGeneratorContext>.NativeClassPtr, (IntPtr)ptr));
+            return new TextGeneratorContext(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TextGeneratorContext>.NativeClassPtr, (IntPtr)fieldAddress));
         }
     }
 

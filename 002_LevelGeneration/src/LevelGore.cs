@@ -566,14 +566,14 @@ public class LevelGore : MonoBehaviour
 		{
 			// Throws if this wrapper has no native object, rather than reading from a zero
 			// address.
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_instanceCount));
-			return *(int*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_instanceCount));
+			return *(int*)fieldAddress;
 		}
 		set
 		{
 			// Value-type field, so a plain write is enough and no GC write barrier is needed.
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_instanceCount));
-			*(int*)intPtr = value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_instanceCount));
+			*(int*)fieldAddress = value;
 		}
 	}
 
@@ -583,12 +583,12 @@ public class LevelGore : MonoBehaviour
 		{
 			// The field holds a reference, so the stored pointer is read and checked for zero
 			// before a wrapper is made.
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_material));
-			IntPtr intPtr2 = *(IntPtr*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_material));
+			IntPtr intPtr2 = *(IntPtr*)fieldAddress;
 			Material result;
 			// A zero slot means the native field is null; this returns null instead of wrapping a
 			// zero pointer.
-			if (*(long*)intPtr == 0)
+			if (*(long*)fieldAddress == 0)
 			{
 				result = null;
 			}
@@ -612,10 +612,10 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mesh));
-			IntPtr intPtr2 = *(IntPtr*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mesh));
+			IntPtr intPtr2 = *(IntPtr*)fieldAddress;
 			Mesh result;
-			if (*(long*)intPtr == 0)
+			if (*(long*)fieldAddress == 0)
 			{
 				result = null;
 			}
@@ -639,13 +639,13 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_castShadows));
-			return *(byte*)intPtr != 0;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_castShadows));
+			return *(byte*)fieldAddress != 0;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_castShadows));
-			*(byte*)intPtr = (value ? ((byte)1) : ((byte)0));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_castShadows));
+			*(byte*)fieldAddress = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 
@@ -653,13 +653,13 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_updateBounds));
-			return *(byte*)intPtr != 0;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_updateBounds));
+			return *(byte*)fieldAddress != 0;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_updateBounds));
-			*(byte*)intPtr = (value ? ((byte)1) : ((byte)0));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_updateBounds));
+			*(byte*)fieldAddress = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 
@@ -667,13 +667,13 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_simulateInPlayer));
-			return *(byte*)intPtr != 0;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_simulateInPlayer));
+			return *(byte*)fieldAddress != 0;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_simulateInPlayer));
-			*(byte*)intPtr = (value ? ((byte)1) : ((byte)0));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_simulateInPlayer));
+			*(byte*)fieldAddress = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 
@@ -681,13 +681,13 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_simulateInEditor));
-			return *(byte*)intPtr != 0;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_simulateInEditor));
+			return *(byte*)fieldAddress != 0;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_simulateInEditor));
-			*(byte*)intPtr = (value ? ((byte)1) : ((byte)0));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_simulateInEditor));
+			*(byte*)fieldAddress = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 
@@ -699,13 +699,13 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bounds));
-			return *(Bounds*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bounds));
+			return *(Bounds*)fieldAddress;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bounds));
-			*(Bounds*)intPtr = value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bounds));
+			*(Bounds*)fieldAddress = value;
 		}
 	}
 
@@ -717,10 +717,10 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_argsData));
-			IntPtr intPtr2 = *(IntPtr*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_argsData));
+			IntPtr intPtr2 = *(IntPtr*)fieldAddress;
 			Il2CppStructArray<uint> result;
-			if (*(long*)intPtr == 0)
+			if (*(long*)fieldAddress == 0)
 			{
 				result = null;
 			}
@@ -741,10 +741,10 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_properties));
-			IntPtr intPtr2 = *(IntPtr*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_properties));
+			IntPtr intPtr2 = *(IntPtr*)fieldAddress;
 			MaterialPropertyBlock result;
-			if (*(long*)intPtr == 0)
+			if (*(long*)fieldAddress == 0)
 			{
 				result = null;
 			}
@@ -769,10 +769,10 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_emissionData));
-			IntPtr intPtr2 = *(IntPtr*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_emissionData));
+			IntPtr intPtr2 = *(IntPtr*)fieldAddress;
 			List<DataStruct> result;
-			if (*(long*)intPtr == 0)
+			if (*(long*)fieldAddress == 0)
 			{
 				result = null;
 			}
@@ -797,13 +797,13 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ringIndex));
-			return *(int*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ringIndex));
+			return *(int*)fieldAddress;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ringIndex));
-			*(int*)intPtr = value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ringIndex));
+			*(int*)fieldAddress = value;
 		}
 	}
 
@@ -814,13 +814,13 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_updatingBounds));
-			return *(byte*)intPtr != 0;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_updatingBounds));
+			return *(byte*)fieldAddress != 0;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_updatingBounds));
-			*(byte*)intPtr = (value ? ((byte)1) : ((byte)0));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_updatingBounds));
+			*(byte*)fieldAddress = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 
@@ -828,10 +828,10 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_nullBoundsData));
-			IntPtr intPtr2 = *(IntPtr*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_nullBoundsData));
+			IntPtr intPtr2 = *(IntPtr*)fieldAddress;
 			Il2CppStructArray<int> result;
-			if (*(long*)intPtr == 0)
+			if (*(long*)fieldAddress == 0)
 			{
 				result = null;
 			}
@@ -856,10 +856,10 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cmd));
-			IntPtr intPtr2 = *(IntPtr*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cmd));
+			IntPtr intPtr2 = *(IntPtr*)fieldAddress;
 			CommandBuffer result;
-			if (*(long*)intPtr == 0)
+			if (*(long*)fieldAddress == 0)
 			{
 				result = null;
 			}
@@ -880,10 +880,10 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cmdHDR));
-			IntPtr intPtr2 = *(IntPtr*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cmdHDR));
+			IntPtr intPtr2 = *(IntPtr*)fieldAddress;
 			CommandBuffer result;
-			if (*(long*)intPtr == 0)
+			if (*(long*)fieldAddress == 0)
 			{
 				result = null;
 			}
@@ -904,10 +904,10 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mrt));
-			IntPtr intPtr2 = *(IntPtr*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mrt));
+			IntPtr intPtr2 = *(IntPtr*)fieldAddress;
 			Il2CppStructArray<RenderTargetIdentifier> result;
-			if (*(long*)intPtr == 0)
+			if (*(long*)fieldAddress == 0)
 			{
 				result = null;
 			}
@@ -928,10 +928,10 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mrtHDR));
-			IntPtr intPtr2 = *(IntPtr*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mrtHDR));
+			IntPtr intPtr2 = *(IntPtr*)fieldAddress;
 			Il2CppStructArray<RenderTargetIdentifier> result;
-			if (*(long*)intPtr == 0)
+			if (*(long*)fieldAddress == 0)
 			{
 				result = null;
 			}
@@ -955,13 +955,13 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraCallbacksRegistered));
-			return *(byte*)intPtr != 0;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraCallbacksRegistered));
+			return *(byte*)fieldAddress != 0;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraCallbacksRegistered));
-			*(byte*)intPtr = (value ? ((byte)1) : ((byte)0));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraCallbacksRegistered));
+			*(byte*)fieldAddress = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 
@@ -1019,10 +1019,10 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_channelNoise));
-			IntPtr intPtr2 = *(IntPtr*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_channelNoise));
+			IntPtr intPtr2 = *(IntPtr*)fieldAddress;
 			RenderTexture result;
-			if (*(long*)intPtr == 0)
+			if (*(long*)fieldAddress == 0)
 			{
 				result = null;
 			}

@@ -228,8 +228,8 @@ public class LockMelterFirstPerson : ItemEquippable
 		{
 			// The field offset is asked for on every access rather than cached; the value read is
 			// a raw object pointer.
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LockMelterFirstPerson.NativeFieldInfoPtr_m_interactApplyResource);
-			IntPtr fieldValue = *(IntPtr*)(void*)ptr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LockMelterFirstPerson.NativeFieldInfoPtr_m_interactApplyResource);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			Interact_ManualTimedWithCallback result;
 			// A zero pointer maps to null so callers never get a wrapper around no object.
 			if (fieldValue == (IntPtr)0)
@@ -257,10 +257,10 @@ public class LockMelterFirstPerson : ItemEquippable
 	{
 		get
 		{
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LockMelterFirstPerson.NativeFieldInfoPtr_m_interactionDuration);
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LockMelterFirstPerson.NativeFieldInfoPtr_m_interactionDuration);
 			// Value fields are read and written in place with no barrier, since a float holds no
 			// reference.
-			return *(float*)(void*)ptr;
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -272,8 +272,8 @@ public class LockMelterFirstPerson : ItemEquippable
 	{
 		get
 		{
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LockMelterFirstPerson.NativeFieldInfoPtr_m_interactTimer);
-			return *(float*)(void*)ptr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LockMelterFirstPerson.NativeFieldInfoPtr_m_interactTimer);
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -285,8 +285,8 @@ public class LockMelterFirstPerson : ItemEquippable
 	{
 		get
 		{
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LockMelterFirstPerson.NativeFieldInfoPtr_m_resetTimer);
-			return *(float*)(void*)ptr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LockMelterFirstPerson.NativeFieldInfoPtr_m_resetTimer);
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -302,8 +302,8 @@ public class LockMelterFirstPerson : ItemEquippable
 	{
 		get
 		{
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LockMelterFirstPerson.NativeFieldInfoPtr_m_currentTarget);
-			IntPtr fieldValue = *(IntPtr*)(void*)ptr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LockMelterFirstPerson.NativeFieldInfoPtr_m_currentTarget);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			LG_LockMelterTarget result;
 			if (fieldValue == (IntPtr)0)
 			{

@@ -60,10 +60,10 @@ public unsafe class ModifierInstance : Il2CppSystem.Object
     {
         get
         {
-            IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_modifierValues);
+            IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_modifierValues);
             // Reads the raw object reference stored at the field's offset inside the native
             // object.
-            IntPtr intPtr = *(IntPtr*) (void*) num;
+            IntPtr intPtr = *(IntPtr*) (void*) fieldAddress;
             Il2CppSystem.Collections.Generic.Dictionary<AgentModifier, float> dictionary;
             // A zero pointer means the native field is unset. In that case null is returned
             // instead of wrapping address zero, so callers must null-check before use.
@@ -95,8 +95,8 @@ public unsafe class ModifierInstance : Il2CppSystem.Object
     {
         get
         {
-            IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_modifierLimits);
-            IntPtr intPtr = *(IntPtr*) (void*) num;
+            IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_modifierLimits);
+            IntPtr intPtr = *(IntPtr*) (void*) fieldAddress;
             Il2CppSystem.Collections.Generic.Dictionary<AgentModifier, Vector2> dictionary;
             if (intPtr == IntPtr.Zero)
             {
@@ -124,8 +124,8 @@ public unsafe class ModifierInstance : Il2CppSystem.Object
     {
         get
         {
-            IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_idToModificationInstanceValue);
-            IntPtr intPtr = *(IntPtr*) (void*) num;
+            IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_idToModificationInstanceValue);
+            IntPtr intPtr = *(IntPtr*) (void*) fieldAddress;
             Il2CppSystem.Collections.Generic.Dictionary<uint, ValueModification> dictionary;
             if (intPtr == IntPtr.Zero)
             {
@@ -153,8 +153,8 @@ public unsafe class ModifierInstance : Il2CppSystem.Object
     {
         get
         {
-            IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_modificationsToRemove);
-            IntPtr intPtr = *(IntPtr*) (void*) num;
+            IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_modificationsToRemove);
+            IntPtr intPtr = *(IntPtr*) (void*) fieldAddress;
             Il2CppSystem.Collections.Generic.List<uint> list;
             if (intPtr == IntPtr.Zero)
             {
@@ -181,8 +181,8 @@ public unsafe class ModifierInstance : Il2CppSystem.Object
     {
         get
         {
-            IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_modificationsToAdd);
-            IntPtr intPtr = *(IntPtr*) (void*) num;
+            IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_modificationsToAdd);
+            IntPtr intPtr = *(IntPtr*) (void*) fieldAddress;
             Il2CppSystem.Collections.Generic.List<ValueModificationIDPair> list;
             if (intPtr == IntPtr.Zero)
             {

@@ -20,8 +20,8 @@ public sealed class NM_ListenData : Il2CppSystem.ValueType
 		{
 			// Throws if this wrapper holds no native pointer; the field offset is looked up on
 			// each access, not cached.
-			nint num = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_listeningPosition));
-			return *(Vector3*)num;
+			nint fieldAddress = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_listeningPosition));
+			return *(Vector3*)fieldAddress;
 		}
 		set
 		{
@@ -33,10 +33,10 @@ public sealed class NM_ListenData : Il2CppSystem.ValueType
 	{
 		get
 		{
-			nint num = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_node));
+			nint fieldAddress = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_node));
 			// The field holds a native object reference; zero maps to null, otherwise a new
 			// managed wrapper is made around the same native object on each read.
-			nint num2 = *(nint*)(void*)num;
+			nint num2 = *(nint*)(void*)fieldAddress;
 			global::AIGraph.AIG_CourseNode result;
 			if (num2 != 0)
 			{

@@ -125,8 +125,8 @@ public sealed class NM_NoiseData : Il2CppSystem.ValueType
 		{
 			// Throws if this wrapper has no native pointer; a zero field reads as null rather than
 			// throwing.
-			nint num = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_noiseMaker));
-			nint num2 = *(nint*)(void*)num;
+			nint fieldAddress = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_noiseMaker));
+			nint num2 = *(nint*)(void*)fieldAddress;
 			INM_NoiseMaker result;
 			if (num2 != 0)
 			{
@@ -153,8 +153,8 @@ public sealed class NM_NoiseData : Il2CppSystem.ValueType
 		{
 			// Same pattern as noiseMaker: zero means no node, and each read builds a fresh wrapper
 			// around the same native node.
-			nint num = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_node));
-			nint num2 = *(nint*)(void*)num;
+			nint fieldAddress = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_node));
+			nint num2 = *(nint*)(void*)fieldAddress;
 			global::AIGraph.AIG_CourseNode result;
 			if (num2 != 0)
 			{
@@ -180,8 +180,8 @@ public sealed class NM_NoiseData : Il2CppSystem.ValueType
 		{
 			// Value fields are copied in and out directly with no write barrier, since they hold
 			// no references.
-			nint num = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_position));
-			return *(Vector3*)num;
+			nint fieldAddress = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_position));
+			return *(Vector3*)fieldAddress;
 		}
 		set
 		{
@@ -193,8 +193,8 @@ public sealed class NM_NoiseData : Il2CppSystem.ValueType
 	{
 		get
 		{
-			nint num = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_radiusMin));
-			return *(float*)num;
+			nint fieldAddress = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_radiusMin));
+			return *(float*)fieldAddress;
 		}
 		set
 		{
@@ -206,8 +206,8 @@ public sealed class NM_NoiseData : Il2CppSystem.ValueType
 	{
 		get
 		{
-			nint num = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_radiusMax));
-			return *(float*)num;
+			nint fieldAddress = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_radiusMax));
+			return *(float*)fieldAddress;
 		}
 		set
 		{
@@ -219,8 +219,8 @@ public sealed class NM_NoiseData : Il2CppSystem.ValueType
 	{
 		get
 		{
-			nint num = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yScale));
-			return *(float*)num;
+			nint fieldAddress = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yScale));
+			return *(float*)fieldAddress;
 		}
 		set
 		{
@@ -232,10 +232,10 @@ public sealed class NM_NoiseData : Il2CppSystem.ValueType
 	{
 		get
 		{
-			nint num = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type));
+			nint fieldAddress = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type));
 			// The enum is read at the native field width, so NM_NoiseType must keep the same
 			// underlying size as the native enum.
-			return *(NM_NoiseType*)num;
+			return *(NM_NoiseType*)fieldAddress;
 		}
 		set
 		{
@@ -247,9 +247,9 @@ public sealed class NM_NoiseData : Il2CppSystem.ValueType
 	{
 		get
 		{
-			nint num = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_includeToNeightbourAreas));
+			nint fieldAddress = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_includeToNeightbourAreas));
 			// Reads a single byte; any nonzero byte is treated as true by the cast.
-			return *(bool*)num;
+			return *(bool*)fieldAddress;
 		}
 		set
 		{
@@ -261,8 +261,8 @@ public sealed class NM_NoiseData : Il2CppSystem.ValueType
 	{
 		get
 		{
-			nint num = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_raycastFirstNode));
-			return *(bool*)num;
+			nint fieldAddress = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_raycastFirstNode));
+			return *(bool*)fieldAddress;
 		}
 		set
 		{

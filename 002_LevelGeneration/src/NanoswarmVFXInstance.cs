@@ -239,8 +239,8 @@ public class NanoswarmVFXInstance : MonoBehaviour
     		// The field is a value type stored inline, so the address is the object pointer plus
     		// the field offset; it is boxed to hand the proxy its own copy, and changes to the
     		// result do not reach this object.
-    		IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_beamShieldPrefab));
-    		return new NanoswarmEffectPrefabData(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NanoswarmEffectPrefabData>.NativeClassPtr, value));
+    		IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_beamShieldPrefab));
+    		return new NanoswarmEffectPrefabData(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NanoswarmEffectPrefabData>.NativeClassPtr, fieldAddress));
     	}
     }
 
@@ -248,8 +248,8 @@ public class NanoswarmVFXInstance : MonoBehaviour
     {
     	get
     	{
-    		IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_beamRevivePrefab));
-    		return new NanoswarmEffectPrefabData(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NanoswarmEffectPrefabData>.NativeClassPtr, value));
+    		IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_beamRevivePrefab));
+    		return new NanoswarmEffectPrefabData(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NanoswarmEffectPrefabData>.NativeClassPtr, fieldAddress));
     	}
     }
 
@@ -257,8 +257,8 @@ public class NanoswarmVFXInstance : MonoBehaviour
     {
     	get
     	{
-    		IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_beamWeakenPrefab));
-    		return new NanoswarmEffectPrefabData(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NanoswarmEffectPrefabData>.NativeClassPtr, value));
+    		IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_beamWeakenPrefab));
+    		return new NanoswarmEffectPrefabData(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NanoswarmEffectPrefabData>.NativeClassPtr, fieldAddress));
     	}
     }
 
@@ -266,8 +266,8 @@ public class NanoswarmVFXInstance : MonoBehaviour
     {
     	get
     	{
-    		IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_impactShieldPrefab));
-    		return new NanoswarmEffectPrefabData(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NanoswarmEffectPrefabData>.NativeClassPtr, value));
+    		IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_impactShieldPrefab));
+    		return new NanoswarmEffectPrefabData(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NanoswarmEffectPrefabData>.NativeClassPtr, fieldAddress));
     	}
     }
 
@@ -275,8 +275,8 @@ public class NanoswarmVFXInstance : MonoBehaviour
     {
     	get
     	{
-    		IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_impactWeakenPrefab));
-    		return new NanoswarmEffectPrefabData(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NanoswarmEffectPrefabData>.NativeClassPtr, value));
+    		IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_impactWeakenPrefab));
+    		return new NanoswarmEffectPrefabData(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NanoswarmEffectPrefabData>.NativeClassPtr, fieldAddress));
     	}
     }
 
@@ -287,8 +287,8 @@ public class NanoswarmVFXInstance : MonoBehaviour
     {
     	get
     	{
-    		IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_decayTime));
-    		return *(float*)value;
+    		IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_decayTime));
+    		return *(float*)fieldAddress;
     	}
     	set
     	{
@@ -304,8 +304,8 @@ public class NanoswarmVFXInstance : MonoBehaviour
     {
     	get
     	{
-    		IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsDecaying_k__BackingField));
-    		return *(bool*)value;
+    		IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsDecaying_k__BackingField));
+    		return *(bool*)fieldAddress;
     	}
     	set
     	{
@@ -317,8 +317,8 @@ public class NanoswarmVFXInstance : MonoBehaviour
     {
     	get
     	{
-    		IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DecayTimer_k__BackingField));
-    		return *(float*)value;
+    		IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DecayTimer_k__BackingField));
+    		return *(float*)fieldAddress;
     	}
     	set
     	{
@@ -334,8 +334,8 @@ public class NanoswarmVFXInstance : MonoBehaviour
     {
     	get
     	{
-    		IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MuzzleForward_k__BackingField));
-    		return *(Vector3*)value;
+    		IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MuzzleForward_k__BackingField));
+    		return *(Vector3*)fieldAddress;
     	}
     	set
     	{
@@ -347,8 +347,8 @@ public class NanoswarmVFXInstance : MonoBehaviour
     {
     	get
     	{
-    		IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MuzzleUp_k__BackingField));
-    		return *(Vector3*)value;
+    		IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MuzzleUp_k__BackingField));
+    		return *(Vector3*)fieldAddress;
     	}
     	set
     	{
@@ -360,10 +360,10 @@ public class NanoswarmVFXInstance : MonoBehaviour
     {
     	get
     	{
-    		IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SpawnedChildEffect_k__BackingField));
+    		IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SpawnedChildEffect_k__BackingField));
     		// The field holds a native object pointer; zero means no child effect and maps to null
     		// instead of a proxy around a null pointer.
-    		IntPtr intPtr = *(IntPtr*)(void*)pointer;
+    		IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
     		return (intPtr != IntPtr.Zero) ? new GameObject(intPtr) : null;
     	}
     	set

@@ -133,8 +133,8 @@ public abstract class ObjectPooler : Il2CppSystem.Object
             {
                 // The field's byte offset is looked up per access and added to the native object
                 // address; the slot holds a raw object pointer, so zero maps to null.
-                var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_originalObject));
-                IntPtr __result = *(IntPtr*)ptr;
+                var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_originalObject));
+                IntPtr __result = *(IntPtr*)fieldAddress;
                 return __result == IntPtr.Zero ? null : new UnityEngine.GameObject(__result);
             }
             set
@@ -151,8 +151,8 @@ public abstract class ObjectPooler : Il2CppSystem.Object
         {
             get
             {
-                var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_freeInstances));
-                IntPtr __result = *(IntPtr*)ptr;
+                var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_freeInstances));
+                IntPtr __result = *(IntPtr*)fieldAddress;
                 return __result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.LinkedList<UnityEngine.GameObject>(__result);
             }
             set
@@ -167,8 +167,8 @@ public abstract class ObjectPooler : Il2CppSystem.Object
         {
             get
             {
-                var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_usedInstances));
-                IntPtr __result = *(IntPtr*)ptr;
+                var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_usedInstances));
+                IntPtr __result = *(IntPtr*)fieldAddress;
                 return __result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.LinkedList<UnityEngine.GameObject>(__result);
             }
             set
@@ -202,14 +202,14 @@ public abstract class ObjectPooler : Il2CppSystem.Object
         {
             get
             {
-                var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_minCount));
+                var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_minCount));
                 // Value fields are read in place at the offset with no wrapper and no null check.
-                return *(int*)ptr;
+                return *(int*)fieldAddress;
             }
             set
             {
-                var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_minCount));
-                *(int*)ptr = value;
+                var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_minCount));
+                *(int*)fieldAddress = value;
             }
         }
         
@@ -248,14 +248,14 @@ public abstract class ObjectPooler : Il2CppSystem.Object
         {
             get
             {
-                var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dynamic));
+                var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dynamic));
                 // Read as a one-byte bool, matching the native field's width.
-                return *(bool*)ptr;
+                return *(bool*)fieldAddress;
             }
             set
             {
-                var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dynamic));
-                *(bool*)ptr = value;
+                var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dynamic));
+                *(bool*)fieldAddress = value;
             }
         }
         
@@ -264,13 +264,13 @@ public abstract class ObjectPooler : Il2CppSystem.Object
         {
             get
             {
-                var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_allowStealing));
-                return *(bool*)ptr;
+                var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_allowStealing));
+                return *(bool*)fieldAddress;
             }
             set
             {
-                var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_allowStealing));
-                *(bool*)ptr = value;
+                var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_allowStealing));
+                *(bool*)fieldAddress = value;
             }
         }
         

@@ -26,8 +26,8 @@ public class PUI_BoosterIconActiveDisplay : RectTransformComp
 			// The field offset is looked up from native metadata on each access, so the native
 			// layout is always used as it is at run time. This throws when the wrapper has no
 			// native object.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterIcons);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterIcons);
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			Il2CppReferenceArray<CM_BoosterIcon> val;
 			// A zero native pointer maps to null instead of a wrapper around nothing, so callers
 			// must null-check the result.
@@ -55,8 +55,8 @@ public class PUI_BoosterIconActiveDisplay : RectTransformComp
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_background);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_background);
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			GameObject result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -80,8 +80,8 @@ public class PUI_BoosterIconActiveDisplay : RectTransformComp
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterImplantInstances);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterImplantInstances);
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			Il2CppReferenceArray<BoosterImplants.BoosterImplantInstance> val;
 			if (intPtr2 == IntPtr.Zero)
 			{

@@ -29,10 +29,10 @@ public partial class PUI_CommunicationMenu : RectTransformComp
 			{
 				// The field offset is asked of the runtime on every access rather than cached, so
 				// the address always follows the runtime's own layout for this class.
-				IntPtr intPtr = ((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				IntPtr fieldAddress = ((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				// The field holds a raw native object pointer; zero means the field is unset, and
 				// the getter maps that to null instead of wrapping a zero pointer.
-				IntPtr intPtr2 = *(IntPtr*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)fieldAddress;
 				// Each read builds a new managed wrapper around the same native object, so two
 				// reads give wrappers that are not reference-equal even when they point to one
 				// object.
@@ -52,8 +52,8 @@ public partial class PUI_CommunicationMenu : RectTransformComp
 		{
 			get
 			{
-				IntPtr intPtr = ((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetAgent));
-				IntPtr intPtr2 = *(IntPtr*)intPtr;
+				IntPtr fieldAddress = ((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetAgent));
+				IntPtr intPtr2 = *(IntPtr*)fieldAddress;
 				return (intPtr2 == (IntPtr)0) ? null : new(intPtr2);
 			}
 			set
@@ -104,8 +104,8 @@ public partial class PUI_CommunicationMenu : RectTransformComp
 		{
 			get
 			{
-				IntPtr intPtr = ((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				IntPtr intPtr2 = *(IntPtr*)intPtr;
+				IntPtr fieldAddress = ((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				IntPtr intPtr2 = *(IntPtr*)fieldAddress;
 				return (intPtr2 == (IntPtr)0) ? null : new(intPtr2);
 			}
 			set
@@ -119,8 +119,8 @@ public partial class PUI_CommunicationMenu : RectTransformComp
 		{
 			get
 			{
-				IntPtr intPtr = ((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sourceAgent));
-				IntPtr intPtr2 = *(IntPtr*)intPtr;
+				IntPtr fieldAddress = ((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sourceAgent));
+				IntPtr intPtr2 = *(IntPtr*)fieldAddress;
 				return (intPtr2 == (IntPtr)0) ? null : new(intPtr2);
 			}
 			set
@@ -134,8 +134,8 @@ public partial class PUI_CommunicationMenu : RectTransformComp
 		{
 			get
 			{
-				IntPtr intPtr = ((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bot));
-				IntPtr intPtr2 = *(IntPtr*)intPtr;
+				IntPtr fieldAddress = ((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bot));
+				IntPtr intPtr2 = *(IntPtr*)fieldAddress;
 				return (intPtr2 == (IntPtr)0) ? null : new(intPtr2);
 			}
 			set
@@ -207,8 +207,8 @@ public partial class PUI_CommunicationMenu : RectTransformComp
 		{
 			get
 			{
-				IntPtr intPtr = ((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bot));
-				IntPtr intPtr2 = *(IntPtr*)intPtr;
+				IntPtr fieldAddress = ((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bot));
+				IntPtr intPtr2 = *(IntPtr*)fieldAddress;
 				return (intPtr2 == (IntPtr)0) ? null : new(intPtr2);
 			}
 			set
@@ -222,8 +222,8 @@ public partial class PUI_CommunicationMenu : RectTransformComp
 		{
 			get
 			{
-				IntPtr intPtr = ((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				IntPtr intPtr2 = *(IntPtr*)intPtr;
+				IntPtr fieldAddress = ((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				IntPtr intPtr2 = *(IntPtr*)fieldAddress;
 				return (intPtr2 == (IntPtr)0) ? null : new(intPtr2);
 			}
 			set
@@ -293,8 +293,8 @@ public partial class PUI_CommunicationMenu : RectTransformComp
 		{
 			get
 			{
-				IntPtr intPtr = ((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				IntPtr intPtr2 = *(IntPtr*)intPtr;
+				IntPtr fieldAddress = ((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				IntPtr intPtr2 = *(IntPtr*)fieldAddress;
 				return (intPtr2 == (IntPtr)0) ? null : new(intPtr2);
 			}
 			set
@@ -308,8 +308,8 @@ public partial class PUI_CommunicationMenu : RectTransformComp
 		{
 			get
 			{
-				IntPtr intPtr = ((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bot));
-				IntPtr intPtr2 = *(IntPtr*)intPtr;
+				IntPtr fieldAddress = ((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bot));
+				IntPtr intPtr2 = *(IntPtr*)fieldAddress;
 				return (intPtr2 == (IntPtr)0) ? null : new(intPtr2);
 			}
 			set

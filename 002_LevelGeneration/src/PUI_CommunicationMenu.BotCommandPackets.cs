@@ -17,10 +17,10 @@ public partial class PUI_CommunicationMenu : RectTransformComp
             // The native field offset is looked up at run time rather than fixed, so the wrapper
             // follows whatever layout the loaded IL2CPP class has; only the field info pointer
             // from the static initializer must be valid.
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PUI_CommunicationMenu.NativeFieldInfoPtr_m_botCmdUseGlue);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PUI_CommunicationMenu.NativeFieldInfoPtr_m_botCmdUseGlue);
             // Reads the raw object reference stored in the native field; a zero pointer means the
             // native field holds null.
-            IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+            IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
             SNet_AuthorativeAction<PUI_CommunicationMenu.pCmdPacket2> result;
             // A null native reference yields a managed null instead of a wrapper around address
             // zero, so callers must check the result before use.
@@ -52,8 +52,8 @@ public partial class PUI_CommunicationMenu : RectTransformComp
         {
             // Same pattern as the glue command, but the action carries pCmdPacket5, which holds an
             // enemy target instead of a position.
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PUI_CommunicationMenu.NativeFieldInfoPtr_m_botCmdAttackWithGlue);
-            IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PUI_CommunicationMenu.NativeFieldInfoPtr_m_botCmdAttackWithGlue);
+            IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
             SNet_AuthorativeAction<PUI_CommunicationMenu.pCmdPacket5> result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -80,8 +80,8 @@ public partial class PUI_CommunicationMenu : RectTransformComp
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PUI_CommunicationMenu.NativeFieldInfoPtr_m_botCmdUseFogRepeller);
-            IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PUI_CommunicationMenu.NativeFieldInfoPtr_m_botCmdUseFogRepeller);
+            IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
             SNet_AuthorativeAction<PUI_CommunicationMenu.pCmdPacket2> result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -108,8 +108,8 @@ public partial class PUI_CommunicationMenu : RectTransformComp
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PUI_CommunicationMenu.NativeFieldInfoPtr_m_botCmdScanEnemies);
-            IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PUI_CommunicationMenu.NativeFieldInfoPtr_m_botCmdScanEnemies);
+            IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
             SNet_AuthorativeAction<PUI_CommunicationMenu.pCmdPacket2> result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -340,8 +340,8 @@ public partial class PUI_CommunicationMenu : RectTransformComp
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PUI_CommunicationMenu.__c__DisplayClass51_0.NativeFieldInfoPtr___4__this);
-                IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PUI_CommunicationMenu.__c__DisplayClass51_0.NativeFieldInfoPtr___4__this);
+                IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
                 PUI_CommunicationMenu result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -415,8 +415,8 @@ public partial class PUI_CommunicationMenu : RectTransformComp
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PUI_CommunicationMenu.__c__DisplayClass82_0.NativeFieldInfoPtr___4__this);
-                IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PUI_CommunicationMenu.__c__DisplayClass82_0.NativeFieldInfoPtr___4__this);
+                IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
                 PUI_CommunicationMenu result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -443,8 +443,8 @@ public partial class PUI_CommunicationMenu : RectTransformComp
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PUI_CommunicationMenu.__c__DisplayClass82_0.NativeFieldInfoPtr_targetAgent);
-                IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PUI_CommunicationMenu.__c__DisplayClass82_0.NativeFieldInfoPtr_targetAgent);
+                IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
                 PlayerAgent result;
                 if (intPtr2 == IntPtr.Zero)
                 {

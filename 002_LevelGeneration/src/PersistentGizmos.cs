@@ -258,10 +258,10 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
             get
             {
                 // Value fields are read in place at the native field offset, with no runtime call.
-                IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_draw));
+                IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_draw));
                 // The native bool is one byte; any non-zero byte reads as true and writes always
                 // store 0 or 1.
-                return *(sbyte*)intPtr != 0;
+                return *(sbyte*)fieldAddress != 0;
             }
             set
             {
@@ -273,8 +273,8 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeMaterial));
-                IntPtr intPtr2 = *(IntPtr*)intPtr;
+                IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeMaterial));
+                IntPtr intPtr2 = *(IntPtr*)fieldAddress;
                 return (intPtr2 == IntPtr.Zero) ? null : new Material(intPtr2);
             }
             set
@@ -294,8 +294,8 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_dirty));
-                return *(sbyte*)intPtr != 0;
+                IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_dirty));
+                return *(sbyte*)fieldAddress != 0;
             }
             set
             {
@@ -311,8 +311,8 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeInstanceData));
-                IntPtr intPtr2 = *(IntPtr*)intPtr;
+                IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeInstanceData));
+                IntPtr intPtr2 = *(IntPtr*)fieldAddress;
                 return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<Matrix4x4>(intPtr2);
             }
             set
@@ -326,8 +326,8 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeColorData));
-                IntPtr intPtr2 = *(IntPtr*)intPtr;
+                IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeColorData));
+                IntPtr intPtr2 = *(IntPtr*)fieldAddress;
                 return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<Color>(intPtr2);
             }
             set
@@ -344,8 +344,8 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeInstances));
-                IntPtr intPtr2 = *(IntPtr*)intPtr;
+                IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeInstances));
+                IntPtr intPtr2 = *(IntPtr*)fieldAddress;
                 return (intPtr2 == IntPtr.Zero) ? null : new ComputeBuffer(intPtr2);
             }
             set
@@ -359,8 +359,8 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeColor));
-                IntPtr intPtr2 = *(IntPtr*)intPtr;
+                IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeColor));
+                IntPtr intPtr2 = *(IntPtr*)fieldAddress;
                 return (intPtr2 == IntPtr.Zero) ? null : new ComputeBuffer(intPtr2);
             }
             set

@@ -96,8 +96,8 @@ public class PlayerEnemyCollision : MonoBehaviour
         {
             // Field offsets are queried at each access rather than cached; the pointer arithmetic
             // assumes the field holds an object reference.
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_owner);
-            IntPtr value = *(IntPtr*)intPtr;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_owner);
+            IntPtr value = *(IntPtr*)fieldAddress;
             // A zero pointer maps to null; otherwise a new wrapper is created on every read, so
             // two reads are not the same managed instance.
             return value == IntPtr.Zero ? null : new PlayerAgent(value);
@@ -115,15 +115,15 @@ public class PlayerEnemyCollision : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_moveSpeedModifier);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_moveSpeedModifier);
             // The float is stored inline in the object, so it is read and written directly without
             // a barrier.
-            return *(float*)intPtr;
+            return *(float*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_moveSpeedModifier);
-            *(float*)intPtr = value;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_moveSpeedModifier);
+            *(float*)fieldAddress = value;
         }
     }
 
@@ -131,8 +131,8 @@ public class PlayerEnemyCollision : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enemies);
-            IntPtr value = *(IntPtr*)intPtr;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enemies);
+            IntPtr value = *(IntPtr*)fieldAddress;
             return value == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<EnemyAgent>(value);
         }
         set

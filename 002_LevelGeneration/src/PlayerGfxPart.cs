@@ -22,8 +22,8 @@ public class PlayerGfxPart : UnityEngine.MonoBehaviour
         {
             // The field is read at the object's native address plus the runtime-reported offset; a
             // null native pointer throws rather than dereferencing.
-            var intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_type));
-            return *(PlayerGFXType*)(void*)intPtr;
+            var fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_type));
+            return *(PlayerGFXType*)(void*)fieldAddress;
         }
         set
         {

@@ -223,9 +223,9 @@ public class PlayerVisibilityManager : Globals.GlobalManager
         {
             // Instance fields sit at the object's base address plus the field offset reported by
             // the runtime, not at a fixed managed layout.
-            nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisibilityManager.NativeFieldInfoPtr_AwakeEnemyInVisiblity);
+            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisibilityManager.NativeFieldInfoPtr_AwakeEnemyInVisiblity);
             // Native bools are one byte; any non-zero byte counts as true.
-            return *(byte*)value > 0;
+            return *(byte*)fieldAddress > 0;
         }
         set
         {
@@ -237,8 +237,8 @@ public class PlayerVisibilityManager : Globals.GlobalManager
     {
         get
         {
-            nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisibilityManager.NativeFieldInfoPtr_m_maxDistance);
-            return *(float*)value;
+            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisibilityManager.NativeFieldInfoPtr_m_maxDistance);
+            return *(float*)fieldAddress;
         }
         set
         {
@@ -250,8 +250,8 @@ public class PlayerVisibilityManager : Globals.GlobalManager
     {
         get
         {
-            nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisibilityManager.NativeFieldInfoPtr_m_skipViewCheckDistance);
-            return *(float*)value;
+            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisibilityManager.NativeFieldInfoPtr_m_skipViewCheckDistance);
+            return *(float*)fieldAddress;
         }
         set
         {
@@ -263,8 +263,8 @@ public class PlayerVisibilityManager : Globals.GlobalManager
     {
         get
         {
-            nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisibilityManager.NativeFieldInfoPtr_m_maxCourseNodeDistance);
-            return *(int*)value;
+            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisibilityManager.NativeFieldInfoPtr_m_maxCourseNodeDistance);
+            return *(int*)fieldAddress;
         }
         set
         {
@@ -276,8 +276,8 @@ public class PlayerVisibilityManager : Globals.GlobalManager
     {
         get
         {
-            nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisibilityManager.NativeFieldInfoPtr_m_processEnemyInVisiblity);
-            return *(byte*)value > 0;
+            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisibilityManager.NativeFieldInfoPtr_m_processEnemyInVisiblity);
+            return *(byte*)fieldAddress > 0;
         }
         set
         {
@@ -289,8 +289,8 @@ public class PlayerVisibilityManager : Globals.GlobalManager
     {
         get
         {
-            nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisibilityManager.NativeFieldInfoPtr_m_processIsDone);
-            return *(byte*)value > 0;
+            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisibilityManager.NativeFieldInfoPtr_m_processIsDone);
+            return *(byte*)fieldAddress > 0;
         }
         set
         {
@@ -302,8 +302,8 @@ public class PlayerVisibilityManager : Globals.GlobalManager
     {
         get
         {
-            nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisibilityManager.NativeFieldInfoPtr_m_wantedChunkSize);
-            return *(int*)value;
+            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisibilityManager.NativeFieldInfoPtr_m_wantedChunkSize);
+            return *(int*)fieldAddress;
         }
         set
         {
@@ -315,8 +315,8 @@ public class PlayerVisibilityManager : Globals.GlobalManager
     {
         get
         {
-            nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisibilityManager.NativeFieldInfoPtr_m_lastIndex);
-            return *(int*)value;
+            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisibilityManager.NativeFieldInfoPtr_m_lastIndex);
+            return *(int*)fieldAddress;
         }
         set
         {
@@ -330,8 +330,8 @@ public class PlayerVisibilityManager : Globals.GlobalManager
         {
             // Object fields hold a pointer to another native object, so the stored value must be
             // dereferenced before it is wrapped.
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisibilityManager.NativeFieldInfoPtr_m_enemiesToRaycast);
-            nint intPtr = *(IntPtr*)num;
+            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisibilityManager.NativeFieldInfoPtr_m_enemiesToRaycast);
+            nint intPtr = *(IntPtr*)fieldAddress;
             Il2CppSystem.Collections.Generic.List<Enemies.EnemyAgent> Instance_With_Pointer;
             if (intPtr == 0)
             {
@@ -380,8 +380,8 @@ public class PlayerVisibilityManager : Globals.GlobalManager
         {
             get
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisibilityManager.ProcessNode.NativeFieldInfoPtr_Node);
-                nint intPtr = *(IntPtr*)num;
+                nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisibilityManager.ProcessNode.NativeFieldInfoPtr_Node);
+                nint intPtr = *(IntPtr*)fieldAddress;
                 AIGraph.AIG_CourseNode Instance_With_Pointer;
                 if (intPtr == 0)
                 {
@@ -406,8 +406,8 @@ public class PlayerVisibilityManager : Globals.GlobalManager
         {
             get
             {
-                nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisibilityManager.ProcessNode.NativeFieldInfoPtr_Steps);
-                return *(int*)value;
+                nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisibilityManager.ProcessNode.NativeFieldInfoPtr_Steps);
+                return *(int*)fieldAddress;
             }
             set
             {

@@ -241,8 +241,8 @@ public sealed class PopupMessage : Il2CppSystem.ValueType
         {
             // The field's offset is looked up at run time and added to the wrapped pointer, so the
             // layout never has to be fixed in managed code.
-            IntPtr* ptr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(PopupMessage.NativeFieldInfoPtr__Header_k__BackingField)));
-            return IL2CPP.Il2CppStringToManaged(*ptr);
+            IntPtr* fieldAddress = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(PopupMessage.NativeFieldInfoPtr__Header_k__BackingField)));
+            return IL2CPP.Il2CppStringToManaged(*fieldAddress);
         }
         set
         {
@@ -258,8 +258,8 @@ public sealed class PopupMessage : Il2CppSystem.ValueType
     {
         get
         {
-            IntPtr* ptr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(PopupMessage.NativeFieldInfoPtr__UpperText_k__BackingField)));
-            return IL2CPP.Il2CppStringToManaged(*ptr);
+            IntPtr* fieldAddress = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(PopupMessage.NativeFieldInfoPtr__UpperText_k__BackingField)));
+            return IL2CPP.Il2CppStringToManaged(*fieldAddress);
         }
         set
         {
@@ -274,8 +274,8 @@ public sealed class PopupMessage : Il2CppSystem.ValueType
     {
         get
         {
-            IntPtr* ptr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(PopupMessage.NativeFieldInfoPtr__LowerText_k__BackingField)));
-            return IL2CPP.Il2CppStringToManaged(*ptr);
+            IntPtr* fieldAddress = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(PopupMessage.NativeFieldInfoPtr__LowerText_k__BackingField)));
+            return IL2CPP.Il2CppStringToManaged(*fieldAddress);
         }
         set
         {
@@ -290,8 +290,8 @@ public sealed class PopupMessage : Il2CppSystem.ValueType
     {
         get
         {
-            IntPtr* ptr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(PopupMessage.NativeFieldInfoPtr__OnCloseCallback_k__BackingField)));
-            IntPtr intPtr = *ptr;
+            IntPtr* fieldAddress = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(PopupMessage.NativeFieldInfoPtr__OnCloseCallback_k__BackingField)));
+            IntPtr intPtr = *fieldAddress;
             Il2CppSystem.Action action;
             // A zero field value maps to null, matching the OnCloseCallback property getter.
             if (intPtr == global::System.IntPtr.Zero)
@@ -317,9 +317,9 @@ public sealed class PopupMessage : Il2CppSystem.ValueType
     {
         get
         {
-            IntPtr* ptr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(PopupMessage.NativeFieldInfoPtr__BlinkInContent_k__BackingField)));
+            IntPtr* fieldAddress = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(PopupMessage.NativeFieldInfoPtr__BlinkInContent_k__BackingField)));
             // Only the single byte is read, and any nonzero value counts as true.
-            return *(sbyte*)ptr != 0;
+            return *(sbyte*)fieldAddress != 0;
         }
         // A plain store is enough here because a bool holds no reference, so no write barrier is
         // needed.

@@ -265,8 +265,8 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		{
 			// Reads the raw reference stored at the field's offset inside the native object,
 			// without going through any property logic.
-			nint* value = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppBehavior));
-			nint num = *value;
+			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppBehavior));
+			nint num = *fieldAddress;
 			PostProcessingBehaviour result;
 			// A zero pointer maps to null. Otherwise a new wrapper is created on every read, so
 			// two reads can return different managed objects over the same native one.
@@ -296,8 +296,8 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		{
 			// The same raw-read and null-mapping pattern as m_ppBehavior applies to every
 			// reference field below.
-			nint* value = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_antialiasing));
-			nint num = *value;
+			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_antialiasing));
+			nint num = *fieldAddress;
 			AntialiasingModel result;
 			if (num == 0)
 			{
@@ -321,8 +321,8 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint* value = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dofModel));
-			nint num = *value;
+			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dofModel));
+			nint num = *fieldAddress;
 			DepthOfFieldModel result;
 			if (num == 0)
 			{
@@ -346,8 +346,8 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint* value = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_motionBlurModel));
-			nint num = *value;
+			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_motionBlurModel));
+			nint num = *fieldAddress;
 			MotionBlurModel result;
 			if (num == 0)
 			{
@@ -371,8 +371,8 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint* value = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bloomModel));
-			nint num = *value;
+			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bloomModel));
+			nint num = *fieldAddress;
 			BloomModel result;
 			if (num == 0)
 			{
@@ -396,8 +396,8 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint* value = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppVolume));
-			nint num = *value;
+			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppVolume));
+			nint num = *fieldAddress;
 			PostProcessVolume result;
 			if (num == 0)
 			{
@@ -421,8 +421,8 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint* value = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppLayer));
-			nint num = *value;
+			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppLayer));
+			nint num = *fieldAddress;
 			PostProcessLayer result;
 			if (num == 0)
 			{
@@ -450,8 +450,8 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 			// newer volume and layer fields (m_ppVolume, m_ppLayer, m_dof, m_motionBlur and the
 			// others) sit side by side. The accessors never consult m_useOldStack, so either group
 			// may be null.
-			nint* value = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dof));
-			nint num = *value;
+			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dof));
+			nint num = *fieldAddress;
 			DepthOfField result;
 			if (num == 0)
 			{
@@ -475,8 +475,8 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint* value = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_motionBlur));
-			nint num = *value;
+			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_motionBlur));
+			nint num = *fieldAddress;
 			MotionBlur result;
 			if (num == 0)
 			{
@@ -500,8 +500,8 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint* value = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bloom));
-			nint num = *value;
+			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bloom));
+			nint num = *fieldAddress;
 			Bloom result;
 			if (num == 0)
 			{
@@ -525,8 +525,8 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint* value = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_autoExposure));
-			nint num = *value;
+			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_autoExposure));
+			nint num = *fieldAddress;
 			AutoExposure result;
 			if (num == 0)
 			{
@@ -550,8 +550,8 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint* value = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_vignette));
-			nint num = *value;
+			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_vignette));
+			nint num = *fieldAddress;
 			Vignette result;
 			if (num == 0)
 			{
@@ -575,10 +575,10 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint value = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_useOldStack));
+			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_useOldStack));
 			// Raw one-byte bool read at the field offset, with no native getter and no write
 			// barrier, since this is a value type.
-			return *(bool*)(void*)value;
+			return *(bool*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -590,8 +590,8 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint value = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enabled));
-			return *(bool*)(void*)value;
+			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enabled));
+			return *(bool*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -603,8 +603,8 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint value = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outdoorRendering));
-			return *(bool*)(void*)value;
+			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outdoorRendering));
+			return *(bool*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -616,10 +616,10 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint value = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_motionBlurAmount));
+			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_motionBlurAmount));
 			// Raw Int32 read at the offset. Unlike the motionBlurAmount property, this bypasses
 			// any native getter logic.
-			return *(int*)(void*)value;
+			return *(int*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -631,10 +631,10 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint value = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_antiAliasing));
+			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_antiAliasing));
 			// The enum is read and written at its own underlying size. Out-of-range values are not
 			// rejected on either path.
-			return *(eAntialiasing*)(void*)value;
+			return *(eAntialiasing*)(void*)fieldAddress;
 		}
 		set
 		{

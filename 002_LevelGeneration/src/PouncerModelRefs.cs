@@ -41,8 +41,8 @@ public class PouncerModelRefs : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerModelRefs.NativeFieldInfoPtr_ChestOpenEffects));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerModelRefs.NativeFieldInfoPtr_ChestOpenEffects));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			Il2CppReferenceArray<ParticleSystem> result;
 			// A field never assigned natively reads as null, not as an empty array.
 			if (intPtr2 == 0)
@@ -69,8 +69,8 @@ public class PouncerModelRefs : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerModelRefs.NativeFieldInfoPtr_SpitOutEffects));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerModelRefs.NativeFieldInfoPtr_SpitOutEffects));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			Il2CppReferenceArray<ParticleSystem> result;
 			if (intPtr2 == 0)
 			{

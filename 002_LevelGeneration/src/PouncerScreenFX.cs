@@ -33,10 +33,10 @@ public class PouncerScreenFX : MonoBehaviour
             // The property therefore reads whatever layout the native class reports at run time.
             // Il2CppObjectBaseToPtrNotNull throws if this wrapper has no live native object behind
             // it.
-            IntPtr intPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_covered));
+            IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_covered));
             // A native bool occupies one byte, and it is read in place. A value assigned here
             // becomes visible to native code straight away, with no copy in between.
-            return *(bool*)(void*)intPtr;
+            return *(bool*)(void*)fieldAddress;
         }
         set
         {
@@ -48,8 +48,8 @@ public class PouncerScreenFX : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_fadeDuration));
-            return *(float*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_fadeDuration));
+            return *(float*)(void*)fieldAddress;
         }
         set
         {
@@ -61,8 +61,8 @@ public class PouncerScreenFX : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_exitDuration));
-            return *(float*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_exitDuration));
+            return *(float*)(void*)fieldAddress;
         }
         set
         {
@@ -74,9 +74,9 @@ public class PouncerScreenFX : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_cubemap));
+            IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_cubemap));
             // A reference field holds a raw object pointer. Zero means the native field is null.
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
             Cubemap result;
             // A zero pointer becomes null, not a wrapper around nothing. Callers must therefore
             // check for null before using cubemap.
@@ -108,8 +108,8 @@ public class PouncerScreenFX : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_ambientIntensity));
-            return *(float*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_ambientIntensity));
+            return *(float*)(void*)fieldAddress;
         }
         set
         {
@@ -121,8 +121,8 @@ public class PouncerScreenFX : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_reflectionsIntensity));
-            return *(float*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_reflectionsIntensity));
+            return *(float*)(void*)fieldAddress;
         }
         set
         {
@@ -137,10 +137,10 @@ public class PouncerScreenFX : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_lightColor));
+            IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_lightColor));
             // The Color is copied out byte for byte. This relies on the managed Color having the
             // same layout as the native one, four floats in r, g, b, a order.
-            return *(Color*)(void*)intPtr;
+            return *(Color*)(void*)fieldAddress;
         }
         set
         {
@@ -152,8 +152,8 @@ public class PouncerScreenFX : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_fxObject));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_fxObject));
+            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
             GameObject result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -178,8 +178,8 @@ public class PouncerScreenFX : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_fxObject2));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_fxObject2));
+            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
             GameObject result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -202,8 +202,8 @@ public class PouncerScreenFX : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_animator));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_animator));
+            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
             Animator result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -226,8 +226,8 @@ public class PouncerScreenFX : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_animator2));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_animator2));
+            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
             Animator result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -250,8 +250,8 @@ public class PouncerScreenFX : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_exitTime));
-            return *(float*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_exitTime));
+            return *(float*)(void*)fieldAddress;
         }
         set
         {
@@ -266,8 +266,8 @@ public class PouncerScreenFX : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_coveredID));
-            return *(int*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_coveredID));
+            return *(int*)(void*)fieldAddress;
         }
         set
         {
@@ -283,8 +283,8 @@ public class PouncerScreenFX : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_weight));
-            return *(float*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_weight));
+            return *(float*)(void*)fieldAddress;
         }
         set
         {
@@ -296,8 +296,8 @@ public class PouncerScreenFX : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_runtimeCoverDelay));
-            return *(float*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_runtimeCoverDelay));
+            return *(float*)(void*)fieldAddress;
         }
         set
         {
@@ -313,8 +313,8 @@ public class PouncerScreenFX : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_delayedPlayCoroutine));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_delayedPlayCoroutine));
+            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
             Coroutine result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -402,8 +402,8 @@ public class PouncerScreenFX : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeFieldInfoPtr___1__state));
-				return *(int*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeFieldInfoPtr___1__state));
+				return *(int*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -416,8 +416,8 @@ public class PouncerScreenFX : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeFieldInfoPtr___2__current));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeFieldInfoPtr___2__current));
+				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 				Il2CppSystem.Object result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -443,8 +443,8 @@ public class PouncerScreenFX : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeFieldInfoPtr_delay));
-				return *(float*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeFieldInfoPtr_delay));
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -460,8 +460,8 @@ public class PouncerScreenFX : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeFieldInfoPtr___4__this));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeFieldInfoPtr___4__this));
+				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 				PouncerScreenFX result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -488,8 +488,8 @@ public class PouncerScreenFX : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeFieldInfoPtr_value));
-				return *(bool*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeFieldInfoPtr_value));
+				return *(bool*)(void*)fieldAddress;
 			}
 			set
 			{

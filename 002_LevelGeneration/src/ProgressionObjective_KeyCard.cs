@@ -390,8 +390,8 @@ public class ProgressionObjective_KeyCard : ProgressionObjective
 		{
 			// Reads the backing field directly at its native offset, bypassing the native getter,
 			// so any logic in that getter does not run here.
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__KeyItem_k__BackingField));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__KeyItem_k__BackingField));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			if (intPtr2 != IntPtr.Zero)
 			{
 				return new GateKeyItem(intPtr2);
@@ -412,8 +412,8 @@ public class ProgressionObjective_KeyCard : ProgressionObjective
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TargetZone_k__BackingField));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TargetZone_k__BackingField));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			if (intPtr2 != IntPtr.Zero)
 			{
 				return new LG_Zone(intPtr2);
@@ -431,8 +431,8 @@ public class ProgressionObjective_KeyCard : ProgressionObjective
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__KeyZone_k__BackingField));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__KeyZone_k__BackingField));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			if (intPtr2 != IntPtr.Zero)
 			{
 				return new LG_Zone(intPtr2);

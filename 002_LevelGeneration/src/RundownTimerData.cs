@@ -34,9 +34,9 @@ public class RundownTimerData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShowScrambledTimer));
+			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShowScrambledTimer));
 			// The native bool is one byte; any nonzero byte reads as true.
-			return *(byte*)(void*)intPtr != 0;
+			return *(byte*)(void*)fieldAddress != 0;
 		}
 		set
 		{
@@ -48,8 +48,8 @@ public class RundownTimerData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShowCountdownTimer));
-			return *(byte*)(void*)intPtr != 0;
+			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShowCountdownTimer));
+			return *(byte*)(void*)fieldAddress != 0;
 		}
 		set
 		{
@@ -65,8 +65,8 @@ public class RundownTimerData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UTC_Target_Year));
-			return *(int*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UTC_Target_Year));
+			return *(int*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -78,8 +78,8 @@ public class RundownTimerData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UTC_Target_Month));
-			return *(int*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UTC_Target_Month));
+			return *(int*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -91,8 +91,8 @@ public class RundownTimerData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UTC_Target_Day));
-			return *(int*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UTC_Target_Day));
+			return *(int*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -104,8 +104,8 @@ public class RundownTimerData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UTC_Target_Hour));
-			return *(int*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UTC_Target_Hour));
+			return *(int*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -117,8 +117,8 @@ public class RundownTimerData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UTC_Target_Minute));
-			return *(int*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UTC_Target_Minute));
+			return *(int*)(void*)fieldAddress;
 		}
 		set
 		{

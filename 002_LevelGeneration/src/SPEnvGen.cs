@@ -192,9 +192,9 @@ public class SPEnvGen : MonoBehaviour
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraLocked);
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraLocked);
 			// The byte at the field offset is read as a C# bool.
-			return *(bool*)(void*)value;
+			return *(bool*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -210,8 +210,8 @@ public class SPEnvGen : MonoBehaviour
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraLockPosition);
-			return *(Vector3*)(void*)value;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraLockPosition);
+			return *(Vector3*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -227,8 +227,8 @@ public class SPEnvGen : MonoBehaviour
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraLockRotation);
-			return *(Quaternion*)(void*)value;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraLockRotation);
+			return *(Quaternion*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -244,8 +244,8 @@ public class SPEnvGen : MonoBehaviour
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraLockFieldOfView);
-			return *(float*)(void*)value;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraLockFieldOfView);
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -321,8 +321,8 @@ public class SPEnvGen : MonoBehaviour
 		{
 			get
 			{
-				IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-				return *(int*)(void*)value;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+				return *(int*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -399,8 +399,8 @@ public class SPEnvGen : MonoBehaviour
 		{
 			get
 			{
-				IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__originalPos_5__2);
-				return *(Vector3*)(void*)value;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__originalPos_5__2);
+				return *(Vector3*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -412,8 +412,8 @@ public class SPEnvGen : MonoBehaviour
 		{
 			get
 			{
-				IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__originalRot_5__3);
-				return *(Quaternion*)(void*)value;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__originalRot_5__3);
+				return *(Quaternion*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -425,8 +425,8 @@ public class SPEnvGen : MonoBehaviour
 		{
 			get
 			{
-				IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__originalFov_5__4);
-				return *(float*)(void*)value;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__originalFov_5__4);
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -510,8 +510,8 @@ public class SPEnvGen : MonoBehaviour
 		{
 			get
 			{
-				IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__timeScale_5__9);
-				return *(float*)(void*)value;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__timeScale_5__9);
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -554,8 +554,8 @@ public class SPEnvGen : MonoBehaviour
 		{
 			get
 			{
-				IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__12);
-				return *(int*)(void*)value;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__12);
+				return *(int*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -570,8 +570,8 @@ public class SPEnvGen : MonoBehaviour
 		{
 			get
 			{
-				IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__face_5__13);
-				return *(CubemapFace*)(void*)value;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__face_5__13);
+				return *(CubemapFace*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -583,8 +583,8 @@ public class SPEnvGen : MonoBehaviour
 		{
 			get
 			{
-				IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__u_5__14);
-				return *(int*)(void*)value;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__u_5__14);
+				return *(int*)(void*)fieldAddress;
 			}
 			set
 			{

@@ -23,8 +23,8 @@ public class SoundAnimationEvent : MonoBehaviour
         {
             // The field's byte offset is added to the object's base address; the NotNull variant
             // throws if this wrapper has no native object behind it.
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SoundAnimationEvent.NativeFieldInfoPtr_m_SoundEvents);
-            IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SoundAnimationEvent.NativeFieldInfoPtr_m_SoundEvents);
+            IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
             Il2CppReferenceArray<SoundAnimationEvent.SoundEventByName> result;
             // A null native array becomes null here, so callers must check before indexing.
             if (intPtr2 == IntPtr.Zero)
@@ -112,10 +112,10 @@ public class SoundAnimationEvent : MonoBehaviour
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SoundAnimationEvent.SoundEventByName.NativeFieldInfoPtr_Name);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SoundAnimationEvent.SoundEventByName.NativeFieldInfoPtr_Name);
                 // Reads the native string pointer and converts it to a managed string on each
                 // access.
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)fieldAddress));
             }
             set
             {
@@ -131,8 +131,8 @@ public class SoundAnimationEvent : MonoBehaviour
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SoundAnimationEvent.SoundEventByName.NativeFieldInfoPtr_Event);
-                IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SoundAnimationEvent.SoundEventByName.NativeFieldInfoPtr_Event);
+                IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
                 AK.Wwise.Event result;
                 if (intPtr2 == IntPtr.Zero)
                 {

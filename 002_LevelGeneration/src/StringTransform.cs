@@ -88,8 +88,8 @@ public class StringTransform : Il2CppSystem.Object
 			{
 				// The field offset is added to the boxed object's address, so each read goes
 				// straight to native memory and reflects changes made on the native side.
-				IntPtr @ref = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Beg));
-				return *(int*) @ref;
+				IntPtr fieldAddress = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Beg));
+				return *(int*) fieldAddress;
 			}
 			set
 			{
@@ -100,8 +100,8 @@ public class StringTransform : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr @ref = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_End));
-				return *(int*) @ref;
+				IntPtr fieldAddress = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_End));
+				return *(int*) fieldAddress;
 			}
 			set
 			{
@@ -112,8 +112,8 @@ public class StringTransform : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr @ref = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Text));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*) (void*) @ref);
+				IntPtr fieldAddress = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Text));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*) (void*) fieldAddress);
 			}
 			set
 			{
@@ -278,8 +278,8 @@ public class StringTransform : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr @ref = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-				return *(int*) @ref;
+				IntPtr fieldAddress = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*) fieldAddress;
 			}
 			set
 			{
@@ -290,19 +290,19 @@ public class StringTransform : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr @ref = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				IntPtr fieldAddress = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
 				// The struct field is boxed into a fresh native object, so the returned Token is a
 				// copy; setting m_Beg, m_End or m_Text on it does not change the enumerator's
 				// current value.
-				return new StringTransform.Token(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<StringTransform.Token>.NativeClassPtr, @ref));
+				return new StringTransform.Token(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<StringTransform.Token>.NativeClassPtr, fieldAddress));
 			}
 		}
 		public unsafe int __l__initialThreadId
 		{
 			get
 			{
-				IntPtr @ref = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId));
-				return *(int*) @ref;
+				IntPtr fieldAddress = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId));
+				return *(int*) fieldAddress;
 			}
 			set
 			{
@@ -313,8 +313,8 @@ public class StringTransform : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr @ref = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_s));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*) (void*) @ref);
+				IntPtr fieldAddress = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_s));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*) (void*) fieldAddress);
 			}
 			set
 			{
@@ -326,8 +326,8 @@ public class StringTransform : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr @ref = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__s));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*) (void*) @ref);
+				IntPtr fieldAddress = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__s));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*) (void*) fieldAddress);
 			}
 			set
 			{
@@ -339,8 +339,8 @@ public class StringTransform : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr @ref = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__at_5__2));
-				return *(int*) @ref;
+				IntPtr fieldAddress = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__at_5__2));
+				return *(int*) fieldAddress;
 			}
 			set
 			{

@@ -135,8 +135,8 @@ public sealed class VanityItem : global::Il2CppSystem.ValueType
 		{
 			// The offset is added to the box pointer directly; for a boxed value type the runtime
 			// offset is taken to already account for the object header.
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(VanityItem.NativeFieldInfoPtr__publicName_k__BackingField);
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(VanityItem.NativeFieldInfoPtr__publicName_k__BackingField);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
 		}
 		set
 		{
@@ -153,15 +153,15 @@ public sealed class VanityItem : global::Il2CppSystem.ValueType
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(VanityItem.NativeFieldInfoPtr__type_k__BackingField);
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(VanityItem.NativeFieldInfoPtr__type_k__BackingField);
 			// Value fields are read and written in place with no barrier, since they hold no
 			// references.
-			return *(ClothesType*)(void*)intPtr;
+			return *(ClothesType*)(void*)fieldAddress;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(VanityItem.NativeFieldInfoPtr__type_k__BackingField);
-			*(ClothesType*)(void*)intPtr = value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(VanityItem.NativeFieldInfoPtr__type_k__BackingField);
+			*(ClothesType*)(void*)fieldAddress = value;
 		}
 	}
 
@@ -169,10 +169,10 @@ public sealed class VanityItem : global::Il2CppSystem.ValueType
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(VanityItem.NativeFieldInfoPtr__prefab_k__BackingField);
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(VanityItem.NativeFieldInfoPtr__prefab_k__BackingField);
 			// A null native string is passed to the converter as is; what comes back for it
 			// depends on that helper.
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
 		}
 		set
 		{
@@ -187,13 +187,13 @@ public sealed class VanityItem : global::Il2CppSystem.ValueType
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(VanityItem.NativeFieldInfoPtr__flags_k__BackingField);
-			return *(VanityItemFlags*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(VanityItem.NativeFieldInfoPtr__flags_k__BackingField);
+			return *(VanityItemFlags*)(void*)fieldAddress;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(VanityItem.NativeFieldInfoPtr__flags_k__BackingField);
-			*(VanityItemFlags*)(void*)intPtr = value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(VanityItem.NativeFieldInfoPtr__flags_k__BackingField);
+			*(VanityItemFlags*)(void*)fieldAddress = value;
 		}
 	}
 
@@ -201,13 +201,13 @@ public sealed class VanityItem : global::Il2CppSystem.ValueType
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(VanityItem.NativeFieldInfoPtr__id_k__BackingField);
-			return *(uint*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(VanityItem.NativeFieldInfoPtr__id_k__BackingField);
+			return *(uint*)(void*)fieldAddress;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(VanityItem.NativeFieldInfoPtr__id_k__BackingField);
-			*(uint*)(void*)intPtr = value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(VanityItem.NativeFieldInfoPtr__id_k__BackingField);
+			*(uint*)(void*)fieldAddress = value;
 		}
 	}
 

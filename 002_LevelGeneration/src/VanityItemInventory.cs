@@ -142,12 +142,12 @@ public class VanityItemInventory : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VanityItemInventory.NativeFieldInfoPtr_m_backednItems);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VanityItemInventory.NativeFieldInfoPtr_m_backednItems);
             IntPtr intPtr2;
             Il2CppSystem.Collections.Generic.List<VanityItem> result;
             // A null native field maps to a null managed list instead of a wrapper around a zero
             // pointer.
-            if (*(IntPtr*)(void*)intPtr == IntPtr.Zero)
+            if (*(IntPtr*)(void*)fieldAddress == IntPtr.Zero)
             {
                 result = null;
             }
@@ -155,7 +155,7 @@ public class VanityItemInventory : Il2CppSystem.Object
             {
                 // Each read makes a new wrapper over the same native list, so two reads give
                 // distinct managed objects for one list.
-                result = new Il2CppSystem.Collections.Generic.List<VanityItem>(intPtr2 = *(IntPtr*)(void*)intPtr);
+                result = new Il2CppSystem.Collections.Generic.List<VanityItem>(intPtr2 = *(IntPtr*)(void*)fieldAddress);
             }
             return result;
         }
@@ -173,16 +173,16 @@ public class VanityItemInventory : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VanityItemInventory.NativeFieldInfoPtr_m_newItems);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VanityItemInventory.NativeFieldInfoPtr_m_newItems);
             IntPtr intPtr2;
             Il2CppSystem.Collections.Generic.List<VanityItem> result;
-            if (*(IntPtr*)(void*)intPtr == IntPtr.Zero)
+            if (*(IntPtr*)(void*)fieldAddress == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new Il2CppSystem.Collections.Generic.List<VanityItem>(intPtr2 = *(IntPtr*)(void*)intPtr);
+                result = new Il2CppSystem.Collections.Generic.List<VanityItem>(intPtr2 = *(IntPtr*)(void*)fieldAddress);
             }
             return result;
         }
@@ -197,16 +197,16 @@ public class VanityItemInventory : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VanityItemInventory.NativeFieldInfoPtr_m_allItems);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VanityItemInventory.NativeFieldInfoPtr_m_allItems);
             IntPtr intPtr2;
             Il2CppSystem.Collections.Generic.List<VanityItem> result;
-            if (*(IntPtr*)(void*)intPtr == IntPtr.Zero)
+            if (*(IntPtr*)(void*)fieldAddress == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new Il2CppSystem.Collections.Generic.List<VanityItem>(intPtr2 = *(IntPtr*)(void*)intPtr);
+                result = new Il2CppSystem.Collections.Generic.List<VanityItem>(intPtr2 = *(IntPtr*)(void*)fieldAddress);
             }
             return result;
         }

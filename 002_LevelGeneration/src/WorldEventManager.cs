@@ -31,8 +31,8 @@ public class WorldEventManager : GlobalManager
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eData));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eData));
+				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 				// A zero pointer maps to null. Otherwise every read wraps the pointer in a new
 				// managed object, so two reads of the same field are never the same reference.
 				return (intPtr2 != IntPtr.Zero) ? new WardenObjectiveEventData(intPtr2) : null;
@@ -171,8 +171,8 @@ public class WorldEventManager : GlobalManager
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-				return *(int*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -188,8 +188,8 @@ public class WorldEventManager : GlobalManager
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 				return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Object(intPtr2) : null;
 			}
 			set
@@ -203,8 +203,8 @@ public class WorldEventManager : GlobalManager
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eData));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eData));
+				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 				return (intPtr2 != IntPtr.Zero) ? new WardenObjectiveEventData(intPtr2) : null;
 			}
 			set
@@ -218,8 +218,8 @@ public class WorldEventManager : GlobalManager
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentDuration));
-				return *(float*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentDuration));
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -235,8 +235,8 @@ public class WorldEventManager : GlobalManager
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___8__1));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___8__1));
+				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 				return (intPtr2 != IntPtr.Zero) ? new __c__DisplayClass36_0(intPtr2) : null;
 			}
 			set
@@ -253,8 +253,8 @@ public class WorldEventManager : GlobalManager
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__localWorldEventSeed_5__2));
-				return *(uint*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__localWorldEventSeed_5__2));
+				return *(uint*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -266,8 +266,8 @@ public class WorldEventManager : GlobalManager
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__delay_5__3));
-				return *(float*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__delay_5__3));
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -279,8 +279,8 @@ public class WorldEventManager : GlobalManager
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__localPlayer_5__4));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__localPlayer_5__4));
+				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 				return (intPtr2 != IntPtr.Zero) ? new PlayerAgent(intPtr2) : null;
 			}
 			set
@@ -294,10 +294,10 @@ public class WorldEventManager : GlobalManager
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__success_5__5));
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__success_5__5));
 				// The bool is stored as one byte, where zero means false and anything else means
 				// true.
-				return *(byte*)(void*)intPtr != 0;
+				return *(byte*)(void*)fieldAddress != 0;
 			}
 			set
 			{
@@ -309,8 +309,8 @@ public class WorldEventManager : GlobalManager
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__flashFromDimensionIndex_5__6));
-				return *(eDimensionIndex*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__flashFromDimensionIndex_5__6));
+				return *(eDimensionIndex*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -322,8 +322,8 @@ public class WorldEventManager : GlobalManager
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__flashToDimension_5__7));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__flashToDimension_5__7));
+				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 				return (intPtr2 != IntPtr.Zero) ? new Dimension(intPtr2) : null;
 			}
 			set
@@ -337,8 +337,8 @@ public class WorldEventManager : GlobalManager
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__flashFromDimension_5__8));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__flashFromDimension_5__8));
+				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 				return (intPtr2 != IntPtr.Zero) ? new Dimension(intPtr2) : null;
 			}
 			set
@@ -848,8 +848,8 @@ public class WorldEventManager : GlobalManager
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_worldEventObjects));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_worldEventObjects));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.List<LG_WorldEventObject>(intPtr2) : null;
 		}
 		set
@@ -867,8 +867,8 @@ public class WorldEventManager : GlobalManager
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_uniqueWorldEventObjectMap));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_uniqueWorldEventObjectMap));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.Dictionary<string, LG_WorldEventObject>(intPtr2) : null;
 		}
 		set
@@ -886,8 +886,8 @@ public class WorldEventManager : GlobalManager
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateReplicator));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateReplicator));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr2 != IntPtr.Zero) ? new SNet_StateReplicator<pWorldEventManagerState, pWorldEventManagerInteraction>(intPtr2) : null;
 		}
 		set
@@ -905,8 +905,8 @@ public class WorldEventManager : GlobalManager
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_worldEventObjectResults));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_worldEventObjectResults));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr2 != IntPtr.Zero) ? new Il2CppReferenceArray<LG_WorldEventObject>(intPtr2) : null;
 		}
 		set
@@ -920,8 +920,8 @@ public class WorldEventManager : GlobalManager
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sound));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sound));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr2 != IntPtr.Zero) ? new CellSoundPlayer(intPtr2) : null;
 		}
 		set

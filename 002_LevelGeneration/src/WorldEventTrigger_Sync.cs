@@ -30,10 +30,10 @@ public partial class WorldEventTrigger_Sync : SyncTrigger
 	{
 		get
 		{
-			IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WorldEventDatas_k__BackingField));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WorldEventDatas_k__BackingField));
 			// The field holds a raw native pointer; zero means no array is assigned, so null is
 			// returned rather than wrapping a null handle.
-			IntPtr intPtr = *(IntPtr*)(void*)num;
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			if (intPtr == IntPtr.Zero)
 			{
 				return null;
@@ -80,10 +80,10 @@ public partial class WorldEventTrigger_Sync : SyncTrigger
 	{
 		get
 		{
-			IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TriggerEventsOnReset));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TriggerEventsOnReset));
 			// The native bool occupies one byte; reading treats any nonzero value as true, and
 			// writing stores exactly 1 or 0.
-			return *(byte*)(void*)num != 0;
+			return *(byte*)(void*)fieldAddress != 0;
 		}
 		set
 		{

@@ -273,8 +273,8 @@ public class XRayRenderer : MonoBehaviour
         {
             // The field offset is looked up again on every access, then the pointer stored in that
             // slot is read directly.
-            IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_instanceBuffer);
-            IntPtr value2 = *(IntPtr*)((void*)value);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_instanceBuffer);
+            IntPtr value2 = *(IntPtr*)((void*)fieldAddress);
             ComputeBuffer result;
             // A zero slot becomes null. Any other value gets a new wrapper on every read, so two
             // reads may not return the same wrapper object.
@@ -303,8 +303,8 @@ public class XRayRenderer : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_visibilityBuffer);
-            IntPtr value2 = *(IntPtr*)((void*)value);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_visibilityBuffer);
+            IntPtr value2 = *(IntPtr*)((void*)fieldAddress);
             ComputeBuffer result;
             if (value2 == IntPtr.Zero)
             {
@@ -328,8 +328,8 @@ public class XRayRenderer : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_boundsDataBuffer);
-            IntPtr value2 = *(IntPtr*)((void*)value);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_boundsDataBuffer);
+            IntPtr value2 = *(IntPtr*)((void*)fieldAddress);
             ComputeBuffer result;
             if (value2 == IntPtr.Zero)
             {
@@ -353,8 +353,8 @@ public class XRayRenderer : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_args);
-            IntPtr value2 = *(IntPtr*)((void*)value);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_args);
+            IntPtr value2 = *(IntPtr*)((void*)fieldAddress);
             ComputeBuffer result;
             if (value2 == IntPtr.Zero)
             {
@@ -378,10 +378,10 @@ public class XRayRenderer : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_instanceCount);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_instanceCount);
             // Value-type fields are read and written in place at their offset. They hold no
             // references, so no write barrier is needed.
-            return *(int*)((void*)value);
+            return *(int*)((void*)fieldAddress);
         }
         set
         {
@@ -393,8 +393,8 @@ public class XRayRenderer : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_material);
-            IntPtr value2 = *(IntPtr*)((void*)value);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_material);
+            IntPtr value2 = *(IntPtr*)((void*)fieldAddress);
             Material result;
             if (value2 == IntPtr.Zero)
             {
@@ -418,8 +418,8 @@ public class XRayRenderer : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_mesh);
-            IntPtr value2 = *(IntPtr*)((void*)value);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_mesh);
+            IntPtr value2 = *(IntPtr*)((void*)fieldAddress);
             Mesh result;
             if (value2 == IntPtr.Zero)
             {
@@ -443,10 +443,10 @@ public class XRayRenderer : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_castShadows);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_castShadows);
             // Booleans are stored as a single byte. Any nonzero byte reads as true, and the setter
             // always writes exactly 1 or 0.
-            return *(sbyte*)((void*)value) != 0;
+            return *(sbyte*)((void*)fieldAddress) != 0;
         }
         set
         {
@@ -458,8 +458,8 @@ public class XRayRenderer : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_updateBounds);
-            return *(sbyte*)((void*)value) != 0;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_updateBounds);
+            return *(sbyte*)((void*)fieldAddress) != 0;
         }
         set
         {
@@ -471,8 +471,8 @@ public class XRayRenderer : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_alignToView);
-            return *(sbyte*)((void*)value) != 0;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_alignToView);
+            return *(sbyte*)((void*)fieldAddress) != 0;
         }
         set
         {
@@ -484,8 +484,8 @@ public class XRayRenderer : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_alignToVelocity);
-            return *(sbyte*)((void*)value) != 0;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_alignToVelocity);
+            return *(sbyte*)((void*)fieldAddress) != 0;
         }
         set
         {
@@ -497,8 +497,8 @@ public class XRayRenderer : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_range);
-            return *(float*)((void*)value);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_range);
+            return *(float*)((void*)fieldAddress);
         }
         set
         {
@@ -510,8 +510,8 @@ public class XRayRenderer : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_mode);
-            return *(int*)((void*)value);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_mode);
+            return *(int*)((void*)fieldAddress);
         }
         set
         {
@@ -523,8 +523,8 @@ public class XRayRenderer : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_time);
-            return *(float*)((void*)value);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_time);
+            return *(float*)((void*)fieldAddress);
         }
         set
         {
@@ -536,8 +536,8 @@ public class XRayRenderer : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_duration);
-            return *(float*)((void*)value);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_duration);
+            return *(float*)((void*)fieldAddress);
         }
         set
         {
@@ -549,8 +549,8 @@ public class XRayRenderer : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_timescale);
-            return *(float*)((void*)value);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_timescale);
+            return *(float*)((void*)fieldAddress);
         }
         set
         {
@@ -562,8 +562,8 @@ public class XRayRenderer : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_playOnAwake);
-            return *(sbyte*)((void*)value) != 0;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_playOnAwake);
+            return *(sbyte*)((void*)fieldAddress) != 0;
         }
         set
         {
@@ -575,8 +575,8 @@ public class XRayRenderer : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_loop);
-            return *(sbyte*)((void*)value) != 0;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_loop);
+            return *(sbyte*)((void*)fieldAddress) != 0;
         }
         set
         {
@@ -588,8 +588,8 @@ public class XRayRenderer : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_isPlaying);
-            return *(sbyte*)((void*)value) != 0;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_isPlaying);
+            return *(sbyte*)((void*)fieldAddress) != 0;
         }
         set
         {
@@ -617,8 +617,8 @@ public class XRayRenderer : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_simulateInPlayer);
-            return *(sbyte*)((void*)value) != 0;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_simulateInPlayer);
+            return *(sbyte*)((void*)fieldAddress) != 0;
         }
         set
         {
@@ -630,10 +630,10 @@ public class XRayRenderer : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_bounds);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_bounds);
             // Bounds is copied out by value, so changing the returned struct does not change the
             // field. Assign it back through the setter instead.
-            return *(Bounds*)((void*)value);
+            return *(Bounds*)((void*)fieldAddress);
         }
         set
         {
@@ -649,8 +649,8 @@ public class XRayRenderer : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_argsData);
-            IntPtr value2 = *(IntPtr*)((void*)value);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_argsData);
+            IntPtr value2 = *(IntPtr*)((void*)fieldAddress);
             Il2CppStructArray<uint> result;
             if (value2 == IntPtr.Zero)
             {
@@ -674,8 +674,8 @@ public class XRayRenderer : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_properties);
-            IntPtr value2 = *(IntPtr*)((void*)value);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_properties);
+            IntPtr value2 = *(IntPtr*)((void*)fieldAddress);
             MaterialPropertyBlock result;
             if (value2 == IntPtr.Zero)
             {
@@ -703,8 +703,8 @@ public class XRayRenderer : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_emissionData);
-            IntPtr value2 = *(IntPtr*)((void*)value);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_emissionData);
+            IntPtr value2 = *(IntPtr*)((void*)fieldAddress);
             Il2CppSystem.Collections.Generic.List<XRayRenderer.DataStruct> result;
             if (value2 == IntPtr.Zero)
             {
@@ -731,8 +731,8 @@ public class XRayRenderer : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_ringIndex);
-            return *(int*)((void*)value);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_ringIndex);
+            return *(int*)((void*)fieldAddress);
         }
         set
         {
@@ -744,8 +744,8 @@ public class XRayRenderer : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_updatingBounds);
-            return *(sbyte*)((void*)value) != 0;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_updatingBounds);
+            return *(sbyte*)((void*)fieldAddress) != 0;
         }
         set
         {
@@ -760,8 +760,8 @@ public class XRayRenderer : MonoBehaviour
     {
         get
         {
-            IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_nullBoundsData);
-            IntPtr value2 = *(IntPtr*)((void*)value);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_nullBoundsData);
+            IntPtr value2 = *(IntPtr*)((void*)fieldAddress);
             Il2CppStructArray<int> result;
             if (value2 == IntPtr.Zero)
             {

@@ -25,15 +25,15 @@ public class XRays : MonoBehaviour
 			// Field access adds the runtime field offset to the object's native address and reads
 			// in place; the enum must keep the same underlying size as the native field or
 			// neighbouring fields would be read or overwritten.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_scanMode);
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_scanMode);
 			// Values written here change the native component directly, with no validation; the
 			// native Update sees them on its next frame.
-			return *(XRays.ScanMode*)intPtr;
+			return *(XRays.ScanMode*)fieldAddress;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_scanMode);
-			*(XRays.ScanMode*)intPtr = value;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_scanMode);
+			*(XRays.ScanMode*)fieldAddress = value;
 		}
 	}
 
@@ -41,13 +41,13 @@ public class XRays : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_scanDirection);
-			return *(XRays.ScanDirection*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_scanDirection);
+			return *(XRays.ScanDirection*)fieldAddress;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_scanDirection);
-			*(XRays.ScanDirection*)intPtr = value;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_scanDirection);
+			*(XRays.ScanDirection*)fieldAddress = value;
 		}
 	}
 
@@ -55,13 +55,13 @@ public class XRays : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_swipeSpeed);
-			return *(float*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_swipeSpeed);
+			return *(float*)fieldAddress;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_swipeSpeed);
-			*(float*)intPtr = value;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_swipeSpeed);
+			*(float*)fieldAddress = value;
 		}
 	}
 
@@ -69,13 +69,13 @@ public class XRays : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_raysPerSecond);
-			return *(int*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_raysPerSecond);
+			return *(int*)fieldAddress;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_raysPerSecond);
-			*(int*)intPtr = value;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_raysPerSecond);
+			*(int*)fieldAddress = value;
 		}
 	}
 
@@ -83,13 +83,13 @@ public class XRays : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_fieldOfView);
-			return *(float*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_fieldOfView);
+			return *(float*)fieldAddress;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_fieldOfView);
-			*(float*)intPtr = value;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_fieldOfView);
+			*(float*)fieldAddress = value;
 		}
 	}
 
@@ -97,13 +97,13 @@ public class XRays : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_fieldOfViewFocused);
-			return *(float*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_fieldOfViewFocused);
+			return *(float*)fieldAddress;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_fieldOfViewFocused);
-			*(float*)intPtr = value;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_fieldOfViewFocused);
+			*(float*)fieldAddress = value;
 		}
 	}
 
@@ -111,13 +111,13 @@ public class XRays : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_square);
-			return *(float*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_square);
+			return *(float*)fieldAddress;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_square);
-			*(float*)intPtr = value;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_square);
+			*(float*)fieldAddress = value;
 		}
 	}
 
@@ -125,13 +125,13 @@ public class XRays : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_maxDistance);
-			return *(float*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_maxDistance);
+			return *(float*)fieldAddress;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_maxDistance);
-			*(float*)intPtr = value;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_maxDistance);
+			*(float*)fieldAddress = value;
 		}
 	}
 
@@ -139,13 +139,13 @@ public class XRays : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_forwardStepSize);
-			return *(float*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_forwardStepSize);
+			return *(float*)fieldAddress;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_forwardStepSize);
-			*(float*)intPtr = value;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_forwardStepSize);
+			*(float*)fieldAddress = value;
 		}
 	}
 
@@ -157,13 +157,13 @@ public class XRays : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_defaultColor);
-			return *(Color*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_defaultColor);
+			return *(Color*)fieldAddress;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_defaultColor);
-			*(Color*)intPtr = value;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_defaultColor);
+			*(Color*)fieldAddress = value;
 		}
 	}
 
@@ -171,13 +171,13 @@ public class XRays : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_defaultSize);
-			return *(float*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_defaultSize);
+			return *(float*)fieldAddress;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_defaultSize);
-			*(float*)intPtr = value;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_defaultSize);
+			*(float*)fieldAddress = value;
 		}
 	}
 
@@ -185,13 +185,13 @@ public class XRays : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_enemyColor);
-			return *(Color*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_enemyColor);
+			return *(Color*)fieldAddress;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_enemyColor);
-			*(Color*)intPtr = value;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_enemyColor);
+			*(Color*)fieldAddress = value;
 		}
 	}
 
@@ -199,13 +199,13 @@ public class XRays : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_enemySize);
-			return *(float*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_enemySize);
+			return *(float*)fieldAddress;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_enemySize);
-			*(float*)intPtr = value;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_enemySize);
+			*(float*)fieldAddress = value;
 		}
 	}
 
@@ -213,13 +213,13 @@ public class XRays : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_interactionColor);
-			return *(Color*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_interactionColor);
+			return *(Color*)fieldAddress;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_interactionColor);
-			*(Color*)intPtr = value;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_interactionColor);
+			*(Color*)fieldAddress = value;
 		}
 	}
 
@@ -227,13 +227,13 @@ public class XRays : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_interactionSize);
-			return *(float*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_interactionSize);
+			return *(float*)fieldAddress;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_interactionSize);
-			*(float*)intPtr = value;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_interactionSize);
+			*(float*)fieldAddress = value;
 		}
 	}
 

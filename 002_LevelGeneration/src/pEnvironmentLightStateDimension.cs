@@ -61,8 +61,8 @@ private static readonly IntPtr NativeMethodInfoPtr_GetLightState_Public_Boolean_
 		get
 		{
 			// Same offset-plus-base read as the other array fields; a zero reference yields null.
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LayerLightState);
-			IntPtr intPtr = *(IntPtr*)((void*)value);
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LayerLightState);
+			IntPtr intPtr = *(IntPtr*)((void*)fieldAddress);
 			Il2CppReferenceArray<pEnvironmentLightStateLayer> result;
 			if (intPtr == 0)
 			{

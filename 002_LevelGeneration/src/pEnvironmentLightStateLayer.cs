@@ -72,8 +72,8 @@ private static readonly IntPtr NativeMethodInfoPtr_GetLightState_Public_Boolean_
 		{
 			// Reads the array reference stored in the field; zero means unallocated and gives
 			// null.
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZoneLightsState);
-			IntPtr intPtr = *(IntPtr*)((void*)value);
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZoneLightsState);
+			IntPtr intPtr = *(IntPtr*)((void*)fieldAddress);
 			Il2CppStructArray<byte> result;
 			if (intPtr == 0)
 			{

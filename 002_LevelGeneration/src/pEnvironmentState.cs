@@ -72,8 +72,8 @@ private static readonly IntPtr NativeMethodInfoPtr_GetLightState_Public_Boolean_
 		{
 			// Field address is the object pointer plus the offset reported at runtime, so this
 			// keeps working if the native layout moves the field.
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DimensionLightState);
-			IntPtr intPtr = *(IntPtr*)((void*)value);
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DimensionLightState);
+			IntPtr intPtr = *(IntPtr*)((void*)fieldAddress);
 			Il2CppReferenceArray<pEnvironmentLightStateDimension> result;
 			// A zero reference means the native array was never allocated, and null is returned
 			// instead of a wrapper around an invalid pointer.
@@ -103,8 +103,8 @@ private static readonly IntPtr NativeMethodInfoPtr_GetLightState_Public_Boolean_
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FogStates);
-			IntPtr intPtr = *(IntPtr*)((void*)value);
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FogStates);
+			IntPtr intPtr = *(IntPtr*)((void*)fieldAddress);
 			Il2CppStructArray<FogState> result;
 			if (intPtr == 0)
 			{
@@ -127,10 +127,10 @@ private static readonly IntPtr NativeMethodInfoPtr_GetLightState_Public_Boolean_
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LatestLightSequenceInteraction);
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LatestLightSequenceInteraction);
 			// Returns a copy; changing the returned struct does not touch native state, assign
 			// through the setter instead.
-			return *(pLightSequenceData*)((void*)value);
+			return *(pLightSequenceData*)((void*)fieldAddress);
 		}
 		set
 		{

@@ -15,8 +15,8 @@ public class GuiTestCamera : MonoBehaviour
 		get
 		{
 			// Reads the object pointer stored at the field offset.
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GuiTestCamera.NativeFieldInfoPtr_m_UICameraHUD);
-			IntPtr intPtr = *(IntPtr*)ptr.ToPointer();
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GuiTestCamera.NativeFieldInfoPtr_m_UICameraHUD);
+			IntPtr intPtr = *(IntPtr*)fieldAddress.ToPointer();
 			// Zero reads as null. Otherwise a new Camera wrapper is created on each read.
 			return (intPtr == IntPtr.Zero) ? null : new Camera(intPtr);
 		}
@@ -33,8 +33,8 @@ public class GuiTestCamera : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GuiTestCamera.NativeFieldInfoPtr_m_UICameraWorld);
-			IntPtr intPtr = *(IntPtr*)ptr.ToPointer();
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GuiTestCamera.NativeFieldInfoPtr_m_UICameraWorld);
+			IntPtr intPtr = *(IntPtr*)fieldAddress.ToPointer();
 			return (intPtr == IntPtr.Zero) ? null : new Camera(intPtr);
 		}
 		set

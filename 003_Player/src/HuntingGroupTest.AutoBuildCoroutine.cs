@@ -132,13 +132,13 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
             {
                 // Field offsets are asked from the runtime on each access rather than cached, so
                 // the layout always follows the loaded native class.
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_AutoBuild_d__4.NativeFieldInfoPtr___1__state));
-                return *(int*)(void*)intPtr;
+                IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_AutoBuild_d__4.NativeFieldInfoPtr___1__state));
+                return *(int*)(void*)fieldAddress;
             }
             set
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_AutoBuild_d__4.NativeFieldInfoPtr___1__state));
-                *(int*)(void*)intPtr = value;
+                IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_AutoBuild_d__4.NativeFieldInfoPtr___1__state));
+                *(int*)(void*)fieldAddress = value;
             }
         }
 
@@ -173,8 +173,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_hsuActivator2));
-            IntPtr NativeFieldInfoPtr_m_hsuActivator = *(IntPtr*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_hsuActivator2));
+            IntPtr NativeFieldInfoPtr_m_hsuActivator = *(IntPtr*)(void*)fieldAddress;
             return (NativeFieldInfoPtr_m_hsuActivator == IntPtr.Zero) ? null : new LevelGeneration.LG_HSUActivator_Core(NativeFieldInfoPtr_m_hsuActivator);
         }
         set
@@ -191,8 +191,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_hsuActivator3));
-            IntPtr NativeFieldInfoPtr_m_hsuActivator = *(IntPtr*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_hsuActivator3));
+            IntPtr NativeFieldInfoPtr_m_hsuActivator = *(IntPtr*)(void*)fieldAddress;
             return (NativeFieldInfoPtr_m_hsuActivator == IntPtr.Zero) ? null : new LevelGeneration.LG_HSUActivator_Core(NativeFieldInfoPtr_m_hsuActivator);
         }
         set
@@ -206,8 +206,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_generatorCluster));
-            IntPtr NativeFieldInfoPtr_m_generatorCluster = *(IntPtr*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_generatorCluster));
+            IntPtr NativeFieldInfoPtr_m_generatorCluster = *(IntPtr*)(void*)fieldAddress;
             return (NativeFieldInfoPtr_m_generatorCluster == IntPtr.Zero) ? null : new LG_PowerGeneratorCluster(NativeFieldInfoPtr_m_generatorCluster);
         }
         set
@@ -221,10 +221,10 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_logFileName));
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_logFileName));
             // Each read converts the native string into a new managed string, so edits to the
             // result do not reach the native field.
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
         }
         set
         {
@@ -239,8 +239,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_logFileContent));
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_logFileContent));
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
         }
         set
         {
@@ -258,13 +258,13 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
         {
             // Read as a raw 32-bit unsigned value; the interpretation of the ID is up to the
             // native code that consumes it.
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_logAttachedAudio));
-            return *(uint*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_logAttachedAudio));
+            return *(uint*)(void*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_logAttachedAudio));
-            *(uint*)(void*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_logAttachedAudio));
+            *(uint*)(void*)fieldAddress = value;
         }
     }
 
@@ -272,13 +272,13 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_logDialogToTrigger));
-            return *(uint*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_logDialogToTrigger));
+            return *(uint*)(void*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_logDialogToTrigger));
-            *(uint*)(void*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_logDialogToTrigger));
+            *(uint*)(void*)fieldAddress = value;
         }
     }
 
@@ -286,14 +286,14 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_registerEVPlane));
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_registerEVPlane));
             // The bool is read as one byte at the field offset, matching the native layout.
-            return *(bool*)(void*)intPtr;
+            return *(bool*)(void*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_registerEVPlane));
-            *(bool*)(void*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_registerEVPlane));
+            *(bool*)(void*)fieldAddress = value;
         }
     }
 
@@ -301,8 +301,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_effectPlane));
-            IntPtr NativeFieldInfoPtr_effectPlane = *(IntPtr*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_effectPlane));
+            IntPtr NativeFieldInfoPtr_effectPlane = *(IntPtr*)(void*)fieldAddress;
             return (NativeFieldInfoPtr_effectPlane == IntPtr.Zero) ? null : new EV_Plane(NativeFieldInfoPtr_effectPlane);
         }
         set
@@ -316,8 +316,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_pathTarget));
-            IntPtr NativeFieldInfoPtr_m_pathTarget = *(IntPtr*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_pathTarget));
+            IntPtr NativeFieldInfoPtr_m_pathTarget = *(IntPtr*)(void*)fieldAddress;
             return (NativeFieldInfoPtr_m_pathTarget == IntPtr.Zero) ? null : new UnityEngine.Transform(NativeFieldInfoPtr_m_pathTarget);
         }
         set
@@ -331,13 +331,13 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_networkSetup));
-            return *(bool*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_networkSetup));
+            return *(bool*)(void*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_networkSetup));
-            *(bool*)(void*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_networkSetup));
+            *(bool*)(void*)fieldAddress = value;
         }
     }
 
@@ -345,13 +345,13 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_lobbyJoined));
-            return *(bool*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_lobbyJoined));
+            return *(bool*)(void*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_lobbyJoined));
-            *(bool*)(void*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_lobbyJoined));
+            *(bool*)(void*)fieldAddress = value;
         }
     }
 
@@ -359,13 +359,13 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_autoLobbyJoined));
-            return *(bool*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_autoLobbyJoined));
+            return *(bool*)(void*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_autoLobbyJoined));
-            *(bool*)(void*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_autoLobbyJoined));
+            *(bool*)(void*)fieldAddress = value;
         }
     }
 
@@ -377,13 +377,13 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_autoBuildOnPlayerJoinDone));
-            return *(bool*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_autoBuildOnPlayerJoinDone));
+            return *(bool*)(void*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_autoBuildOnPlayerJoinDone));
-            *(bool*)(void*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_autoBuildOnPlayerJoinDone));
+            *(bool*)(void*)fieldAddress = value;
         }
     }
 
@@ -391,8 +391,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_survivalWave));
-            IntPtr NativeFieldInfoPtr_m_survivalWave = *(IntPtr*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_survivalWave));
+            IntPtr NativeFieldInfoPtr_m_survivalWave = *(IntPtr*)(void*)fieldAddress;
             return (NativeFieldInfoPtr_m_survivalWave == IntPtr.Zero) ? null : new SurvivalWave(NativeFieldInfoPtr_m_survivalWave);
         }
         set
@@ -409,13 +409,13 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_enemySpawnIndex));
-            return *(int*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_enemySpawnIndex));
+            return *(int*)(void*)fieldAddress;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_enemySpawnIndex));
-            *(int*)(void*)intPtr = value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest.NativeFieldInfoPtr_m_enemySpawnIndex));
+            *(int*)(void*)fieldAddress = value;
         }
     }
 }

@@ -80,8 +80,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 			// Instance fields live at this object's native address plus the field offset the
 			// runtime reports; Il2CppObjectBaseToPtrNotNull fails on a collected or detached
 			// wrapper instead of reading from address zero.
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_meshesToAdd));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_meshesToAdd));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			// The getter wraps the native array without copying it; changing an element through
 			// the wrapper changes the component's own array.
 			return (!(intPtr2 == IntPtr.Zero)) ? new Il2CppReferenceArray<Mesh>(intPtr2) : null;
@@ -100,8 +100,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_meshFilterTargets));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_meshFilterTargets));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			return (!(intPtr2 == IntPtr.Zero)) ? new Il2CppReferenceArray<GameObject>(intPtr2) : null;
 		}
 		set
@@ -146,8 +146,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_chainedPuzzleInstance));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_chainedPuzzleInstance));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			// Same null mapping as the array fields, with the comparison written the other way
 			// round.
 			return (intPtr2 == IntPtr.Zero) ? null : new ChainedPuzzles.ChainedPuzzleInstance(intPtr2);
@@ -239,8 +239,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lightCollection));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lightCollection));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr2 == IntPtr.Zero) ? null : new LevelGeneration.LG_LightCollection(intPtr2);
 		}
 		set
@@ -334,8 +334,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_debugPopulation));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_debugPopulation));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			// A zero pointer means no array at all, which differs from an empty array of length
 			// zero.
 			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppStructArray<DebugPopulation>(intPtr2);
@@ -351,8 +351,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminal));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminal));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr2 == IntPtr.Zero) ? null : new LevelGeneration.LG_ComputerTerminal(intPtr2);
 		}
 		set
@@ -370,8 +370,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_miniTerminal));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_miniTerminal));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr2 == IntPtr.Zero) ? null : new LevelGeneration.LG_ComputerTerminal(intPtr2);
 		}
 		set
@@ -388,8 +388,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_resourceContainerA));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_resourceContainerA));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr2 == IntPtr.Zero) ? null : new LevelGeneration.LG_WeakResourceContainer(intPtr2);
 		}
 		set
@@ -403,8 +403,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_resourceContainerB));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_resourceContainerB));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr2 == IntPtr.Zero) ? null : new LevelGeneration.LG_WeakResourceContainer(intPtr2);
 		}
 		set
@@ -418,8 +418,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_disinfectionStation));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_disinfectionStation));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr2 == IntPtr.Zero) ? null : new LevelGeneration.LG_DisinfectionStation(intPtr2);
 		}
 		set

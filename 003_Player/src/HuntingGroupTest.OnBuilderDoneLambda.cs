@@ -124,8 +124,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 			{
 				// The field offset is fetched on every access and added to the native address of
 				// this object.
-				IntPtr val = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest._AutoBuild_d__4.NativeFieldInfoPtr___2__current));
-				IntPtr intPtr = *(IntPtr*)(void*)val;
+				IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest._AutoBuild_d__4.NativeFieldInfoPtr___2__current));
+				IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 				Il2CppSystem.Object val2;
 				if (!(intPtr == default(IntPtr)))
 				{
@@ -150,8 +150,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 		{
 			get
 			{
-				IntPtr val = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest._AutoBuild_d__4.NativeFieldInfoPtr___4__this));
-				IntPtr intPtr = *(IntPtr*)(void*)val;
+				IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest._AutoBuild_d__4.NativeFieldInfoPtr___4__this));
+				IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 				HuntingGroupTest val2;
 				if (!(intPtr == default(IntPtr)))
 				{

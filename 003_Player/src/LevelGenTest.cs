@@ -99,8 +99,8 @@ public class LevelGenTest : MonoBehaviourExtended
 		{
 			// The offset is looked up on every access and added to the object's base address. For
 			// example, a base of 0x1000 and an offset of 0x18 give the address 0x1018.
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_localRundownOverrideID));
-			return *(uint*)num;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_localRundownOverrideID));
+			return *(uint*)fieldAddress;
 		}
 		set
 		{
@@ -112,8 +112,8 @@ public class LevelGenTest : MonoBehaviourExtended
 	{
 		get
 		{
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tier));
-			return *(eRundownTier*)num;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tier));
+			return *(eRundownTier*)fieldAddress;
 		}
 		set
 		{
@@ -125,8 +125,8 @@ public class LevelGenTest : MonoBehaviourExtended
 	{
 		get
 		{
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_expeditionIndex));
-			return *(int*)num;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_expeditionIndex));
+			return *(int*)fieldAddress;
 		}
 		set
 		{
@@ -138,10 +138,10 @@ public class LevelGenTest : MonoBehaviourExtended
 	{
 		get
 		{
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_buildOnStart));
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_buildOnStart));
 			// A native bool takes one byte. Any nonzero byte reads as true, and the setter only
 			// ever writes 0 or 1.
-			return *(sbyte*)num != 0;
+			return *(sbyte*)fieldAddress != 0;
 		}
 		set
 		{
@@ -153,8 +153,8 @@ public class LevelGenTest : MonoBehaviourExtended
 	{
 		get
 		{
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cullingEnabled));
-			return *(sbyte*)num != 0;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cullingEnabled));
+			return *(sbyte*)fieldAddress != 0;
 		}
 		set
 		{
@@ -166,8 +166,8 @@ public class LevelGenTest : MonoBehaviourExtended
 	{
 		get
 		{
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_useStaticSeed));
-			return *(sbyte*)num != 0;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_useStaticSeed));
+			return *(sbyte*)fieldAddress != 0;
 		}
 		set
 		{
@@ -179,8 +179,8 @@ public class LevelGenTest : MonoBehaviourExtended
 	{
 		get
 		{
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_staticSeed));
-			return *(int*)num;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_staticSeed));
+			return *(int*)fieldAddress;
 		}
 		set
 		{
@@ -192,8 +192,8 @@ public class LevelGenTest : MonoBehaviourExtended
 	{
 		get
 		{
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_staticFunctionMarkerOffset));
-			return *(int*)num;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_staticFunctionMarkerOffset));
+			return *(int*)fieldAddress;
 		}
 		set
 		{
@@ -205,8 +205,8 @@ public class LevelGenTest : MonoBehaviourExtended
 	{
 		get
 		{
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_staticStandardMarkerOffset));
-			return *(int*)num;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_staticStandardMarkerOffset));
+			return *(int*)fieldAddress;
 		}
 		set
 		{
@@ -218,8 +218,8 @@ public class LevelGenTest : MonoBehaviourExtended
 	{
 		get
 		{
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_staticLightJobOffset));
-			return *(int*)num;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_staticLightJobOffset));
+			return *(int*)fieldAddress;
 		}
 		set
 		{
@@ -297,8 +297,8 @@ public class ChainedPuzzleSpawn : Il2CppSystem.Object
 		{
 			// The field holds a native object reference, not inline data, so the pointer stored
 			// there is read first.
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_align));
-			nint num2 = *(nint*)num;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_align));
+			nint num2 = *(nint*)fieldAddress;
 			// A zero pointer comes back as null. Otherwise each read builds a new managed wrapper
 			// around the same native object.
 			Transform result = ((num2 != 0) ? new Transform(num2) : null);
@@ -318,8 +318,8 @@ public class ChainedPuzzleSpawn : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prefab));
-			nint num2 = *(nint*)num;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prefab));
+			nint num2 = *(nint*)fieldAddress;
 			GameObject result = ((num2 != 0) ? new GameObject(num2) : null);
 			return result;
 		}

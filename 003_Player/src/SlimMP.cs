@@ -40,9 +40,9 @@ public class SlimMP : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr val = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SlimMP.NativeFieldInfoPtr_m_doorsToTest));
+			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SlimMP.NativeFieldInfoPtr_m_doorsToTest));
 			// The raw array reference is read straight from the field slot.
-			IntPtr intPtr = *(IntPtr*)(void*)val;
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			Il2CppReferenceArray<GameObject> val2;
 			// A zero slot yields null, so callers must check for null before indexing. Each read
 			// builds a new wrapper around the same native array.

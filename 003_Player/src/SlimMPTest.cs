@@ -207,8 +207,8 @@ public class SlimMPTest : MonoBehaviour
 			// The field's byte offset is added to the instance pointer, and the stored object
 			// pointer is read raw. A zero pointer becomes null. Every read builds a new wrapper,
 			// so two reads of the same field are not the same managed reference.
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_segmentModTestButton);
-			IntPtr intPtr = *(IntPtr*)(void*)ptr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_segmentModTestButton);
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr != IntPtr.Zero) ? new LG_GenericButton(intPtr) : null;
 		}
 		set
@@ -225,8 +225,8 @@ public class SlimMPTest : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_securityDoorForTerminals);
-			IntPtr intPtr = *(IntPtr*)(void*)ptr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_securityDoorForTerminals);
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr != IntPtr.Zero) ? new LG_SecurityDoor(intPtr) : null;
 		}
 		set
@@ -244,8 +244,8 @@ public class SlimMPTest : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalsForCodes);
-			IntPtr intPtr = *(IntPtr*)(void*)ptr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalsForCodes);
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr != IntPtr.Zero) ? new Il2CppReferenceArray<LG_ComputerTerminal>(intPtr) : null;
 		}
 		set
@@ -259,8 +259,8 @@ public class SlimMPTest : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_navTestA);
-			IntPtr intPtr = *(IntPtr*)(void*)ptr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_navTestA);
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr != IntPtr.Zero) ? new Transform(intPtr) : null;
 		}
 		set
@@ -274,8 +274,8 @@ public class SlimMPTest : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_navTestB);
-			IntPtr intPtr = *(IntPtr*)(void*)ptr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_navTestB);
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr != IntPtr.Zero) ? new Transform(intPtr) : null;
 		}
 		set
@@ -293,8 +293,8 @@ public class SlimMPTest : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_doorsToTest);
-			IntPtr intPtr = *(IntPtr*)(void*)ptr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_doorsToTest);
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr != IntPtr.Zero) ? new Il2CppReferenceArray<GameObject>(intPtr) : null;
 		}
 		set
@@ -312,8 +312,8 @@ public class SlimMPTest : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_resourceContainersToTest);
-			IntPtr intPtr = *(IntPtr*)(void*)ptr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_resourceContainersToTest);
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr != IntPtr.Zero) ? new Il2CppReferenceArray<iLG_ResourceContainer_Core>(intPtr) : null;
 		}
 		set
@@ -327,8 +327,8 @@ public class SlimMPTest : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pickupItemA);
-			IntPtr intPtr = *(IntPtr*)(void*)ptr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pickupItemA);
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr != IntPtr.Zero) ? new LG_PickupItem(intPtr) : null;
 		}
 		set
@@ -342,8 +342,8 @@ public class SlimMPTest : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pickupItemB);
-			IntPtr intPtr = *(IntPtr*)(void*)ptr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pickupItemB);
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr != IntPtr.Zero) ? new LG_PickupItem(intPtr) : null;
 		}
 		set
@@ -357,8 +357,8 @@ public class SlimMPTest : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pickupItemC);
-			IntPtr intPtr = *(IntPtr*)(void*)ptr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pickupItemC);
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr != IntPtr.Zero) ? new LG_PickupItem(intPtr) : null;
 		}
 		set
@@ -372,8 +372,8 @@ public class SlimMPTest : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pickupItemD);
-			IntPtr intPtr = *(IntPtr*)(void*)ptr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pickupItemD);
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr != IntPtr.Zero) ? new LG_PickupItem(intPtr) : null;
 		}
 		set
@@ -387,8 +387,8 @@ public class SlimMPTest : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pickupItemE);
-			IntPtr intPtr = *(IntPtr*)(void*)ptr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pickupItemE);
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr != IntPtr.Zero) ? new LG_PickupItem(intPtr) : null;
 		}
 		set
@@ -402,8 +402,8 @@ public class SlimMPTest : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pickupItemF);
-			IntPtr intPtr = *(IntPtr*)(void*)ptr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pickupItemF);
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr != IntPtr.Zero) ? new LG_PickupItem(intPtr) : null;
 		}
 		set
@@ -421,8 +421,8 @@ public class SlimMPTest : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_startSlimMP);
-			IntPtr intPtr = *(IntPtr*)(void*)ptr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_startSlimMP);
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr != IntPtr.Zero) ? new SNet_BroadcastAction<pStartSlimMP>(intPtr) : null;
 		}
 		set
@@ -454,8 +454,8 @@ public class SlimMPTest : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_path);
-			IntPtr intPtr = *(IntPtr*)(void*)ptr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_path);
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr != IntPtr.Zero) ? new NavMeshPath(intPtr) : null;
 		}
 		set

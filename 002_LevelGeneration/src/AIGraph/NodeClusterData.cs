@@ -36,8 +36,8 @@ namespace AIGraph
 			{
 				// A zero pointer means the list is unset and gives null. Each read wraps the same
 				// native list again, so changes made through any wrapper are seen by all of them.
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NodeClusterData.NativeFieldInfoPtr_NodeVolumeJobDatas));
-				IntPtr value = *(IntPtr*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NodeClusterData.NativeFieldInfoPtr_NodeVolumeJobDatas));
+				IntPtr value = *(IntPtr*)fieldAddress;
 				return (value == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<LG_BuildNodeVolumeJobData>(value);
 			}
 			set
@@ -55,8 +55,8 @@ namespace AIGraph
 			{
 				// This is the same pattern as the list above. It uses its own field offset, so the
 				// two lists are stored and read separately.
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NodeClusterData.NativeFieldInfoPtr_m_nodeVolumeJobDatasCleanup));
-				IntPtr value = *(IntPtr*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NodeClusterData.NativeFieldInfoPtr_m_nodeVolumeJobDatasCleanup));
+				IntPtr value = *(IntPtr*)fieldAddress;
 				return (value == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<LG_BuildNodeVolumeJobData>(value);
 			}
 			set
@@ -72,8 +72,8 @@ namespace AIGraph
 			{
 				// Returns null when no cluster job list has been assigned. Callers must check for
 				// null before iterating.
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NodeClusterData.NativeFieldInfoPtr_m_nodeClusterJobDatas));
-				IntPtr value = *(IntPtr*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NodeClusterData.NativeFieldInfoPtr_m_nodeClusterJobDatas));
+				IntPtr value = *(IntPtr*)fieldAddress;
 				return (value == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<LG_BuildNodeClusterJobData>(value);
 			}
 			set

@@ -465,8 +465,8 @@ public class AirNavGraph : MonoBehaviour
 			// m_tree is a value-type field stored inline in the object, so this reads its address
 			// and boxes a copy. Changes made through the returned wrapper never reach this
 			// component, and there is no setter for the same reason.
-			nint value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tree));
-			return new AirNavigation.VoxelGrid.DenseVoxelGrid(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AirNavigation.VoxelGrid.DenseVoxelGrid>.NativeClassPtr, value));
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tree));
+			return new AirNavigation.VoxelGrid.DenseVoxelGrid(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AirNavigation.VoxelGrid.DenseVoxelGrid>.NativeClassPtr, fieldAddress));
 		}
 	}
 

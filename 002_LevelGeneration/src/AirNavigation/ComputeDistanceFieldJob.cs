@@ -25,10 +25,10 @@ public sealed class ComputeDistanceFieldJob : Il2CppSystem.ValueType
 		{
 			// The field address is the object pointer plus the runtime offset looked up once in
 			// the static constructor.
-			nint pointer = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_grid));
+			nint fieldAddress = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_grid));
 			// Boxing copies the grid struct at that address into a new object, so changes to the
 			// returned wrapper do not reach this job.
-			return new global::AirNavigation.VoxelGrid.DenseVoxelGrid(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::AirNavigation.VoxelGrid.DenseVoxelGrid>.NativeClassPtr, pointer));
+			return new global::AirNavigation.VoxelGrid.DenseVoxelGrid(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::AirNavigation.VoxelGrid.DenseVoxelGrid>.NativeClassPtr, fieldAddress));
 		}
 	}
 

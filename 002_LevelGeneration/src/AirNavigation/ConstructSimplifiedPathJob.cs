@@ -31,10 +31,10 @@ public sealed class ConstructSimplifiedPathJob : Il2CppSystem.ValueType
 	{
 		get
 		{
-			nint pointer = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_inputPath));
+			nint fieldAddress = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_inputPath));
 			// The list struct is boxed as a copy, so the returned wrapper is not the job's own
 			// field storage.
-			return new global::Unity.Collections.NativeList<global::Unity.Mathematics.float3>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Unity.Collections.NativeList<global::Unity.Mathematics.float3>>.NativeClassPtr, pointer));
+			return new global::Unity.Collections.NativeList<global::Unity.Mathematics.float3>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Unity.Collections.NativeList<global::Unity.Mathematics.float3>>.NativeClassPtr, fieldAddress));
 		}
 	}
 
@@ -42,10 +42,10 @@ public sealed class ConstructSimplifiedPathJob : Il2CppSystem.ValueType
 	{
 		get
 		{
-			nint pointer = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outputPath));
+			nint fieldAddress = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outputPath));
 			// Same copy rule as the input list: replacing the returned value does not change the
 			// job's output field.
-			return new global::Unity.Collections.NativeList<global::Unity.Mathematics.float3>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Unity.Collections.NativeList<global::Unity.Mathematics.float3>>.NativeClassPtr, pointer));
+			return new global::Unity.Collections.NativeList<global::Unity.Mathematics.float3>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Unity.Collections.NativeList<global::Unity.Mathematics.float3>>.NativeClassPtr, fieldAddress));
 		}
 	}
 
@@ -53,10 +53,10 @@ public sealed class ConstructSimplifiedPathJob : Il2CppSystem.ValueType
 	{
 		get
 		{
-			nint pointer = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_endPosition));
+			nint fieldAddress = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_endPosition));
 			// float3 is read straight from the field address with no boxing, so the getter and
 			// setter work on the job's own memory.
-			return *(global::Unity.Mathematics.float3*)pointer;
+			return *(global::Unity.Mathematics.float3*)fieldAddress;
 		}
 		set
 		{
@@ -68,10 +68,10 @@ public sealed class ConstructSimplifiedPathJob : Il2CppSystem.ValueType
 	{
 		get
 		{
-			nint pointer = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graph));
+			nint fieldAddress = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graph));
 			// The field holds an object reference; zero becomes null rather than a wrapper around
 			// a null pointer.
-			nint num = *(nint*)pointer;
+			nint num = *(nint*)fieldAddress;
 			global::AirNavigation.IAirGraph result;
 			if (num == 0)
 			{

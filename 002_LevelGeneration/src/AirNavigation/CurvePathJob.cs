@@ -33,10 +33,10 @@ public sealed class CurvePathJob : Il2CppSystem.ValueType
 	{
 		get
 		{
-			nint pointer = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_inputPath));
+			nint fieldAddress = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_inputPath));
 			// Boxing copies the list struct, so the returned wrapper is detached from this job's
 			// field.
-			return new global::Unity.Collections.NativeList<global::Unity.Mathematics.float3>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Unity.Collections.NativeList<global::Unity.Mathematics.float3>>.NativeClassPtr, pointer));
+			return new global::Unity.Collections.NativeList<global::Unity.Mathematics.float3>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Unity.Collections.NativeList<global::Unity.Mathematics.float3>>.NativeClassPtr, fieldAddress));
 		}
 	}
 
@@ -44,9 +44,9 @@ public sealed class CurvePathJob : Il2CppSystem.ValueType
 	{
 		get
 		{
-			nint pointer = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outputPath));
+			nint fieldAddress = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outputPath));
 			// As with the input list, the returned output list is a copy of the field value.
-			return new global::Unity.Collections.NativeList<global::Unity.Mathematics.float3>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Unity.Collections.NativeList<global::Unity.Mathematics.float3>>.NativeClassPtr, pointer));
+			return new global::Unity.Collections.NativeList<global::Unity.Mathematics.float3>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Unity.Collections.NativeList<global::Unity.Mathematics.float3>>.NativeClassPtr, fieldAddress));
 		}
 	}
 

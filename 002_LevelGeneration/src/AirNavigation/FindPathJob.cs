@@ -124,10 +124,10 @@ public sealed class FindPathJob : Il2CppSystem.ValueType
 		{
 			// The field offset counts from the start of the boxed object, header included, so it
 			// is added to the object pointer and not to the unboxed data.
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graph));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graph));
 			// il2cpp_value_box copies the bytes at the field into a new box, so the returned grid
 			// is a snapshot. Changing it does not write back into this job.
-			return new DenseVoxelGrid(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<DenseVoxelGrid>.NativeClassPtr, intPtr));
+			return new DenseVoxelGrid(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<DenseVoxelGrid>.NativeClassPtr, fieldAddress));
 		}
 	}
 
@@ -135,8 +135,8 @@ public sealed class FindPathJob : Il2CppSystem.ValueType
 	{
 		get
 		{
-			IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_startPosition));
-			return *(float3*)pointer.ToPointer();
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_startPosition));
+			return *(float3*)fieldAddress.ToPointer();
 		}
 		set
 		{
@@ -148,8 +148,8 @@ public sealed class FindPathJob : Il2CppSystem.ValueType
 	{
 		get
 		{
-			IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_targetPosition));
-			return *(float3*)pointer.ToPointer();
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_targetPosition));
+			return *(float3*)fieldAddress.ToPointer();
 		}
 		set
 		{
@@ -161,8 +161,8 @@ public sealed class FindPathJob : Il2CppSystem.ValueType
 	{
 		get
 		{
-			IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_margin));
-			return *(int*)pointer.ToPointer();
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_margin));
+			return *(int*)fieldAddress.ToPointer();
 		}
 		set
 		{
@@ -174,10 +174,10 @@ public sealed class FindPathJob : Il2CppSystem.ValueType
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_path));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_path));
 			// The path list is boxed as a copy of the list struct. Both copies still refer to the
 			// same native storage, so the points read through it are the job's output.
-			return new NativeList<float3>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeList<float3>>.NativeClassPtr, intPtr));
+			return new NativeList<float3>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeList<float3>>.NativeClassPtr, fieldAddress));
 		}
 	}
 
@@ -185,8 +185,8 @@ public sealed class FindPathJob : Il2CppSystem.ValueType
 	{
 		get
 		{
-			IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_targetNodeIndex));
-			return *(int*)pointer.ToPointer();
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_targetNodeIndex));
+			return *(int*)fieldAddress.ToPointer();
 		}
 		set
 		{
@@ -210,8 +210,8 @@ public sealed class FindPathJob : Il2CppSystem.ValueType
 	{
 		get
 		{
-			IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iterationCount));
-			return *(int*)pointer.ToPointer();
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iterationCount));
+			return *(int*)fieldAddress.ToPointer();
 		}
 		set
 		{
@@ -223,10 +223,10 @@ public sealed class FindPathJob : Il2CppSystem.ValueType
 	{
 		get
 		{
-			IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_foundPath));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_foundPath));
 			// The native bool takes one byte, so it is read through a bool pointer and never as an
 			// int.
-			return *(bool*)pointer.ToPointer();
+			return *(bool*)fieldAddress.ToPointer();
 		}
 		set
 		{

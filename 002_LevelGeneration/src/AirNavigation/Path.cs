@@ -94,8 +94,8 @@ public class Path : Il2CppSystem.Object
         {
             // The field offset comes from the runtime, so the address is object base plus that
             // offset and stays right if the native layout moves.
-            IntPtr value = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nodes);
-            IntPtr intPtr = *(IntPtr*)(void*)value;
+            IntPtr fieldAddress = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nodes);
+            IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
             Il2CppSystem.Collections.Generic.List<float3> result;
             // A zero pointer means the native field holds no list, so null is returned rather than
             // wrapping an empty handle.

@@ -295,10 +295,10 @@ public class PathFinder : global::Il2CppSystem.Object {
 
 	public unsafe global::Il2CppSystem.Collections.Generic.List<global::Unity.Mathematics.float3> m_pathList {
 		get {
-			var ptr = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PathFinder.NativeFieldInfoPtr_m_pathList));
+			var fieldAddress = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PathFinder.NativeFieldInfoPtr_m_pathList));
 			// The field holds a reference, so the value at the offset is itself an object pointer.
 			// Zero means the field is empty.
-			var ptr2 = *(nint*)ptr;
+			var ptr2 = *(nint*)fieldAddress;
 			global::Il2CppSystem.Collections.Generic.List<global::Unity.Mathematics.float3> result;
 			if ((long)ptr2 == 0) {
 				result = (global::Il2CppSystem.Collections.Generic.List<global::Unity.Mathematics.float3>)null!;
@@ -321,8 +321,8 @@ public class PathFinder : global::Il2CppSystem.Object {
 
 	public unsafe global::AirNavigation.Path m_rawPath {
 		get {
-			var ptr = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PathFinder.NativeFieldInfoPtr_m_rawPath));
-			var ptr2 = *(nint*)ptr;
+			var fieldAddress = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PathFinder.NativeFieldInfoPtr_m_rawPath));
+			var ptr2 = *(nint*)fieldAddress;
 			global::AirNavigation.Path result;
 			if ((long)ptr2 == 0) {
 				result = (global::AirNavigation.Path)null!;
@@ -343,8 +343,8 @@ public class PathFinder : global::Il2CppSystem.Object {
 
 	public unsafe global::Il2CppSystem.Collections.Generic.List<global::Unity.Mathematics.float3> m_simplePathList {
 		get {
-			var ptr = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PathFinder.NativeFieldInfoPtr_m_simplePathList));
-			var ptr2 = *(nint*)ptr;
+			var fieldAddress = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PathFinder.NativeFieldInfoPtr_m_simplePathList));
+			var ptr2 = *(nint*)fieldAddress;
 			global::Il2CppSystem.Collections.Generic.List<global::Unity.Mathematics.float3> result;
 			if ((long)ptr2 == 0) {
 				result = (global::Il2CppSystem.Collections.Generic.List<global::Unity.Mathematics.float3>)null!;
@@ -365,8 +365,8 @@ public class PathFinder : global::Il2CppSystem.Object {
 
 	public unsafe global::AirNavigation.Path m_simplePath {
 		get {
-			var ptr = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PathFinder.NativeFieldInfoPtr_m_simplePath));
-			var ptr2 = *(nint*)ptr;
+			var fieldAddress = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PathFinder.NativeFieldInfoPtr_m_simplePath));
+			var ptr2 = *(nint*)fieldAddress;
 			global::AirNavigation.Path result;
 			if ((long)ptr2 == 0) {
 				result = (global::AirNavigation.Path)null!;
@@ -387,8 +387,8 @@ public class PathFinder : global::Il2CppSystem.Object {
 
 	public unsafe global::Il2CppSystem.Collections.Generic.List<global::Unity.Mathematics.float3> m_curvePathList {
 		get {
-			var ptr = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PathFinder.NativeFieldInfoPtr_m_curvePathList));
-			var ptr2 = *(nint*)ptr;
+			var fieldAddress = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PathFinder.NativeFieldInfoPtr_m_curvePathList));
+			var ptr2 = *(nint*)fieldAddress;
 			global::Il2CppSystem.Collections.Generic.List<global::Unity.Mathematics.float3> result;
 			if ((long)ptr2 == 0) {
 				result = (global::Il2CppSystem.Collections.Generic.List<global::Unity.Mathematics.float3>)null!;
@@ -409,8 +409,8 @@ public class PathFinder : global::Il2CppSystem.Object {
 
 	public unsafe global::AirNavigation.Path m_curvePath {
 		get {
-			var ptr = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PathFinder.NativeFieldInfoPtr_m_curvePath));
-			var ptr2 = *(nint*)ptr;
+			var fieldAddress = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PathFinder.NativeFieldInfoPtr_m_curvePath));
+			var ptr2 = *(nint*)fieldAddress;
 			global::AirNavigation.Path result;
 			if ((long)ptr2 == 0) {
 				result = (global::AirNavigation.Path)null!;
@@ -431,30 +431,30 @@ public class PathFinder : global::Il2CppSystem.Object {
 
 	public unsafe global::AirNavigation.FindPathJob m_findPathJob {
 		get {
-			var ptr = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PathFinder.NativeFieldInfoPtr_m_findPathJob));
+			var fieldAddress = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PathFinder.NativeFieldInfoPtr_m_findPathJob));
 			// Boxes the struct stored at this field's address into a new runtime object, so the
 			// wrapper holds a copy. Changes made through the returned wrapper do not reach
 			// m_findPathJob on this PathFinder. There is no setter, so this field cannot be
 			// replaced from managed code.
-			return new global::AirNavigation.FindPathJob(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::AirNavigation.FindPathJob>.NativeClassPtr, ptr));
+			return new global::AirNavigation.FindPathJob(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::AirNavigation.FindPathJob>.NativeClassPtr, fieldAddress));
 		}
 	}
 
 	public unsafe global::AirNavigation.SimplePathJob m_simplePathJob {
 		get {
-			var ptr = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PathFinder.NativeFieldInfoPtr_m_simplePathJob));
+			var fieldAddress = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PathFinder.NativeFieldInfoPtr_m_simplePathJob));
 			// Like m_findPathJob, this returns a boxed copy of the SimplePathJob struct. Editing
 			// the result leaves the field on this object unchanged.
-			return new global::AirNavigation.SimplePathJob(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::AirNavigation.SimplePathJob>.NativeClassPtr, ptr));
+			return new global::AirNavigation.SimplePathJob(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::AirNavigation.SimplePathJob>.NativeClassPtr, fieldAddress));
 		}
 	}
 
 	public unsafe global::AirNavigation.CurvePathJob m_curvePathJob {
 		get {
-			var ptr = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PathFinder.NativeFieldInfoPtr_m_curvePathJob));
+			var fieldAddress = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PathFinder.NativeFieldInfoPtr_m_curvePathJob));
 			// Like the other job getters, this returns a boxed copy of the CurvePathJob struct.
 			// Editing it does not write back into this PathFinder.
-			return new global::AirNavigation.CurvePathJob(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::AirNavigation.CurvePathJob>.NativeClassPtr, ptr));
+			return new global::AirNavigation.CurvePathJob(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::AirNavigation.CurvePathJob>.NativeClassPtr, fieldAddress));
 		}
 	}
 

@@ -21,8 +21,8 @@ public class PathJobScheduler : Il2CppSystem.Object
 				// The field is embedded by value, so its address is this object's base plus the
 				// field offset, and il2cpp_value_box copies those bytes into a new boxed object.
 				// Changes made through the returned wrapper do not reach this PendingJob.
-				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PathJob);
-				return new FindPathJob(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<FindPathJob>.NativeClassPtr, num));
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PathJob);
+				return new FindPathJob(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<FindPathJob>.NativeClassPtr, fieldAddress));
 			}
 		}
 
@@ -30,8 +30,8 @@ public class PathJobScheduler : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SimplePathJob);
-				return new SimplePathJob(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<SimplePathJob>.NativeClassPtr, num));
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SimplePathJob);
+				return new SimplePathJob(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<SimplePathJob>.NativeClassPtr, fieldAddress));
 			}
 		}
 
@@ -39,8 +39,8 @@ public class PathJobScheduler : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurvePathJob);
-				return new CurvePathJob(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<CurvePathJob>.NativeClassPtr, num));
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurvePathJob);
+				return new CurvePathJob(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<CurvePathJob>.NativeClassPtr, fieldAddress));
 			}
 		}
 
@@ -127,8 +127,8 @@ public class PathJobScheduler : Il2CppSystem.Object
 				// Context is a PendingJob stored by value inside Job, so it is boxed into a
 				// separate copy; there is no setter, and editing the copy leaves the Job
 				// unchanged.
-				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Context);
-				return new PendingJob(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<PendingJob>.NativeClassPtr, num));
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Context);
+				return new PendingJob(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<PendingJob>.NativeClassPtr, fieldAddress));
 			}
 		}
 

@@ -27,10 +27,10 @@ public sealed class SimplePathJob : Il2CppSystem.ValueType
 		{
 			// Field address is the boxed object's base pointer plus the native field offset; the
 			// offset already accounts for the object header.
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graph));
+			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graph));
 			// Boxing copies the struct at that address, so changes made through the returned
 			// wrapper do not reach this job's field.
-			return new VoxelGrid.DenseVoxelGrid(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<VoxelGrid.DenseVoxelGrid>.NativeClassPtr, num));
+			return new VoxelGrid.DenseVoxelGrid(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<VoxelGrid.DenseVoxelGrid>.NativeClassPtr, fieldAddress));
 		}
 	}
 
@@ -38,10 +38,10 @@ public sealed class SimplePathJob : Il2CppSystem.ValueType
 	{
 		get
 		{
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_inputPath));
+			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_inputPath));
 			// Boxes a copy of the list struct; the copy's internal pointer still refers to the
 			// same underlying native list buffer.
-			return new NativeList<float3>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeList<float3>>.NativeClassPtr, num));
+			return new NativeList<float3>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeList<float3>>.NativeClassPtr, fieldAddress));
 		}
 	}
 
@@ -49,8 +49,8 @@ public sealed class SimplePathJob : Il2CppSystem.ValueType
 	{
 		get
 		{
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outputPath));
-			return new NativeList<float3>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeList<float3>>.NativeClassPtr, num));
+			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outputPath));
+			return new NativeList<float3>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeList<float3>>.NativeClassPtr, fieldAddress));
 		}
 	}
 
@@ -58,10 +58,10 @@ public sealed class SimplePathJob : Il2CppSystem.ValueType
 	{
 		get
 		{
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_startPosition));
+			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_startPosition));
 			// Reads the three floats in place; the setter below writes straight into this job's
 			// own field.
-			return *(float3*)num;
+			return *(float3*)fieldAddress;
 		}
 		set
 		{

@@ -956,8 +956,8 @@ namespace BoosterImplants
 			{
 				// The offset is fetched on every access rather than cached. Pointer arithmetic is
 				// done in bytes.
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_player));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_player));
+				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 				SNetwork.SNet_Player snet_Player;
 				// A zero slot means the field is unset and maps to a managed null.
 				if (intPtr2 == IntPtr.Zero)
@@ -987,8 +987,8 @@ namespace BoosterImplants
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_playerAgent));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_playerAgent));
+				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 				Player.PlayerAgent playerAgent;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -1015,8 +1015,8 @@ namespace BoosterImplants
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_slotIndex));
-				return *(int*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_slotIndex));
+				return *(int*)(void*)fieldAddress;
 			}
 			// Writing this changes the field that SlotIndex reports, without any native logic
 			// running.
@@ -1034,8 +1034,8 @@ namespace BoosterImplants
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_boosterImplantDatas));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_boosterImplantDatas));
+				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 				Il2CppReferenceArray<pBoosterImplantData> il2CppReferenceArray;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -1061,8 +1061,8 @@ namespace BoosterImplants
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_boosterImplants));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_boosterImplants));
+				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 				Il2CppReferenceArray<BoosterImplantInstance> il2CppReferenceArray;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -1089,8 +1089,8 @@ namespace BoosterImplants
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_allActiveConditions));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_allActiveConditions));
+				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 				Il2CppStructArray<BoosterCondition> il2CppStructArray;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -1117,8 +1117,8 @@ namespace BoosterImplants
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_allActiveEffects));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_allActiveEffects));
+				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 				Il2CppSystem.Collections.Generic.HashSet<AgentModifier> hashSet;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -1144,8 +1144,8 @@ namespace BoosterImplants
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_implantCheckIndex));
-				return *(int*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_implantCheckIndex));
+				return *(int*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -1161,8 +1161,8 @@ namespace BoosterImplants
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_conditionUpdateTimerMap));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_conditionUpdateTimerMap));
+				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 				Il2CppSystem.Collections.Generic.Dictionary<BoosterCondition, Il2CppSystem.ValueTuple<float, float, Il2CppSystem.Func<bool>>> dictionary;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -1189,8 +1189,8 @@ namespace BoosterImplants
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_conditionMap));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_conditionMap));
+				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 				Il2CppSystem.Collections.Generic.Dictionary<BoosterCondition, bool> dictionary;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -1216,8 +1216,8 @@ namespace BoosterImplants
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr__IsEnabled_k__BackingField));
-				return *(bool*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr__IsEnabled_k__BackingField));
+				return *(bool*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -1233,8 +1233,8 @@ namespace BoosterImplants
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_proximityResults));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_proximityResults));
+				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 				Il2CppSystem.Collections.Generic.List<EllaFen.Spatial.SparseHorizontalSpatialGrid.EnumeratedObject> list;
 				if (intPtr2 == IntPtr.Zero)
 				{

@@ -67,8 +67,8 @@ namespace CellMenu
 			{
 				// The field offset is read from the native field info on every access, so it
 				// follows the native layout and is not fixed at compile time.
-				IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PageBelowSpec.NativeFieldInfoPtr_m_text));
-				IntPtr intPtr = *(IntPtr*)num;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PageBelowSpec.NativeFieldInfoPtr_m_text));
+				IntPtr intPtr = *(IntPtr*)fieldAddress;
 				TMP_Text result;
 				// A zero native pointer becomes null, so an unassigned field never yields a
 				// wrapper around address zero.
@@ -98,8 +98,8 @@ namespace CellMenu
 		{
 			get
 			{
-				IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PageBelowSpec.NativeFieldInfoPtr_m_buttonContinue));
-				IntPtr intPtr = *(IntPtr*)num;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PageBelowSpec.NativeFieldInfoPtr_m_buttonContinue));
+				IntPtr intPtr = *(IntPtr*)fieldAddress;
 				CM_Item result;
 				if (intPtr == IntPtr.Zero)
 				{

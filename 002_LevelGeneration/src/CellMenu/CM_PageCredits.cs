@@ -110,11 +110,11 @@ namespace CellMenu
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(CM_PageCredits.NativeFieldInfoPtr_m_backButtonPrefab));
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(CM_PageCredits.NativeFieldInfoPtr_m_backButtonPrefab));
                 // Reads the raw object pointer stored at the field's offset inside the native
                 // instance; a zero pointer means the field is unset and the getter returns null
                 // rather than wrapping it.
-                IntPtr intPtr2 = *(IntPtr*)intPtr;
+                IntPtr intPtr2 = *(IntPtr*)fieldAddress;
                 return (intPtr2 != IntPtr.Zero) ? new GameObject(intPtr2) : null;
             }
             set
@@ -131,8 +131,8 @@ namespace CellMenu
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(CM_PageCredits.NativeFieldInfoPtr_m_backButtonRect));
-                IntPtr intPtr2 = *(IntPtr*)intPtr;
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(CM_PageCredits.NativeFieldInfoPtr_m_backButtonRect));
+                IntPtr intPtr2 = *(IntPtr*)fieldAddress;
                 return (intPtr2 != IntPtr.Zero) ? new RectTransform(intPtr2) : null;
             }
             set
@@ -147,8 +147,8 @@ namespace CellMenu
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(CM_PageCredits.NativeFieldInfoPtr_m_backButton));
-                IntPtr intPtr2 = *(IntPtr*)intPtr;
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(CM_PageCredits.NativeFieldInfoPtr_m_backButton));
+                IntPtr intPtr2 = *(IntPtr*)fieldAddress;
                 return (intPtr2 != IntPtr.Zero) ? new CM_TimedButton(intPtr2) : null;
             }
             set

@@ -283,8 +283,8 @@ public class CM_PageEULA : CM_PageBase
 		{
 			// The field address is the object base plus the offset the runtime reports for this
 			// field.
-			nint num = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_eulaLinkButton);
-			nint num2 = *(nint*)(void*)num;
+			nint fieldAddress = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_eulaLinkButton);
+			nint num2 = *(nint*)(void*)fieldAddress;
 			CM_Item result;
 			// A zero slot means the native field is unset, and it is reported as null rather than
 			// wrapped.
@@ -312,8 +312,8 @@ public class CM_PageEULA : CM_PageBase
 	{
 		get
 		{
-			nint num = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_privacyLinkButton);
-			nint num2 = *(nint*)(void*)num;
+			nint fieldAddress = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_privacyLinkButton);
+			nint num2 = *(nint*)(void*)fieldAddress;
 			CM_Item result;
 			if (num2 == 0)
 			{
@@ -336,8 +336,8 @@ public class CM_PageEULA : CM_PageBase
 	{
 		get
 		{
-			nint num = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_eulaLinkText);
-			nint num2 = *(nint*)(void*)num;
+			nint fieldAddress = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_eulaLinkText);
+			nint num2 = *(nint*)(void*)fieldAddress;
 			TMP_Text result;
 			if (num2 == 0)
 			{
@@ -360,8 +360,8 @@ public class CM_PageEULA : CM_PageBase
 	{
 		get
 		{
-			nint num = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_eulaLinkTextUnderline);
-			nint num2 = *(nint*)(void*)num;
+			nint fieldAddress = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_eulaLinkTextUnderline);
+			nint num2 = *(nint*)(void*)fieldAddress;
 			TMP_Text result;
 			if (num2 == 0)
 			{
@@ -384,8 +384,8 @@ public class CM_PageEULA : CM_PageBase
 	{
 		get
 		{
-			nint num = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_privacyLinkText);
-			nint num2 = *(nint*)(void*)num;
+			nint fieldAddress = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_privacyLinkText);
+			nint num2 = *(nint*)(void*)fieldAddress;
 			TMP_Text result;
 			if (num2 == 0)
 			{
@@ -408,8 +408,8 @@ public class CM_PageEULA : CM_PageBase
 	{
 		get
 		{
-			nint num = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_privacyLinkTextUnderline);
-			nint num2 = *(nint*)(void*)num;
+			nint fieldAddress = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_privacyLinkTextUnderline);
+			nint num2 = *(nint*)(void*)fieldAddress;
 			TMP_Text result;
 			if (num2 == 0)
 			{
@@ -432,8 +432,8 @@ public class CM_PageEULA : CM_PageBase
 	{
 		get
 		{
-			nint num = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_acceptButton);
-			nint num2 = *(nint*)(void*)num;
+			nint fieldAddress = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_acceptButton);
+			nint num2 = *(nint*)(void*)fieldAddress;
 			CM_TimedButton result;
 			if (num2 == 0)
 			{
@@ -456,8 +456,8 @@ public class CM_PageEULA : CM_PageBase
 	{
 		get
 		{
-			nint num = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_quitButton);
-			nint num2 = *(nint*)(void*)num;
+			nint fieldAddress = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_quitButton);
+			nint num2 = *(nint*)(void*)fieldAddress;
 			CM_TimedButton result;
 			if (num2 == 0)
 			{
@@ -480,8 +480,8 @@ public class CM_PageEULA : CM_PageBase
 	{
 		get
 		{
-			nint num = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_EULAToggle);
-			nint num2 = *(nint*)(void*)num;
+			nint fieldAddress = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_EULAToggle);
+			nint num2 = *(nint*)(void*)fieldAddress;
 			CM_ToggleButton result;
 			if (num2 == 0)
 			{
@@ -504,8 +504,8 @@ public class CM_PageEULA : CM_PageBase
 	{
 		get
 		{
-			nint num = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_PrivacyToggle);
-			nint num2 = *(nint*)(void*)num;
+			nint fieldAddress = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_PrivacyToggle);
+			nint num2 = *(nint*)(void*)fieldAddress;
 			CM_ToggleButton result;
 			if (num2 == 0)
 			{
@@ -531,8 +531,8 @@ public class CM_PageEULA : CM_PageBase
 	{
 		get
 		{
-			nint num = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_eulaCheck);
-			return *(bool*)(void*)num;
+			nint fieldAddress = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_eulaCheck);
+			return *(bool*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -544,8 +544,8 @@ public class CM_PageEULA : CM_PageBase
 	{
 		get
 		{
-			nint num = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_privacyCheck);
-			return *(bool*)(void*)num;
+			nint fieldAddress = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_privacyCheck);
+			return *(bool*)(void*)fieldAddress;
 		}
 		set
 		{

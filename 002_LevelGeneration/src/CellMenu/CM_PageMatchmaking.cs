@@ -55,8 +55,8 @@ public class CM_PageMatchmaking : CM_PageBase
 				// The field address is the object's base address plus the offset the runtime
 				// reports. Il2CppObjectBaseToPtrNotNull throws if this wrapper holds no object, so
 				// an empty wrapper never dereferences address zero plus the offset.
-				IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tier));
-				return *(eRundownTier*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tier));
+				return *(eRundownTier*)(void*)fieldAddress;
 			}
 			// Plain value fields such as this enum need no write barrier. The bytes are written
 			// straight at the field offset.
@@ -70,8 +70,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
-				return *(int*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
+				return *(int*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -83,10 +83,10 @@ public class CM_PageMatchmaking : CM_PageBase
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShortName));
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShortName));
 				// The field holds a native string pointer. It is converted to a new managed string
 				// on every read, so repeated reads allocate each time.
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
 			}
 			set
 			{
@@ -103,8 +103,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UseCustomMatchmakingTier));
-				return *(bool*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UseCustomMatchmakingTier));
+				return *(bool*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -116,8 +116,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CustomMatchmakingTier));
-				return *(eRundownTier*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CustomMatchmakingTier));
+				return *(eRundownTier*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -303,8 +303,8 @@ public class CM_PageMatchmaking : CM_PageBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_header));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_header));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			// A zero field maps to null. Otherwise a new wrapper is created on every read, so two
 			// reads of the same field give wrappers that are not reference-equal.
 			return (intPtr2 == IntPtr.Zero) ? null : new TextMeshPro(intPtr2);
@@ -323,8 +323,8 @@ public class CM_PageMatchmaking : CM_PageBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rundownHeader));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rundownHeader));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr2 == IntPtr.Zero) ? null : new TextMeshPro(intPtr2);
 		}
 		set
@@ -338,8 +338,8 @@ public class CM_PageMatchmaking : CM_PageBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_warning1));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_warning1));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr2 == IntPtr.Zero) ? null : new TextMeshPro(intPtr2);
 		}
 		set
@@ -353,8 +353,8 @@ public class CM_PageMatchmaking : CM_PageBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_warning2));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_warning2));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr2 == IntPtr.Zero) ? null : new TextMeshPro(intPtr2);
 		}
 		set
@@ -368,8 +368,8 @@ public class CM_PageMatchmaking : CM_PageBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_warning3));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_warning3));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr2 == IntPtr.Zero) ? null : new TextMeshPro(intPtr2);
 		}
 		set
@@ -383,8 +383,8 @@ public class CM_PageMatchmaking : CM_PageBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dropdowns));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dropdowns));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr2 == IntPtr.Zero) ? null : new GameObject(intPtr2);
 		}
 		set
@@ -398,8 +398,8 @@ public class CM_PageMatchmaking : CM_PageBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_buttonLayer));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_buttonLayer));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr2 == IntPtr.Zero) ? null : new Transform(intPtr2);
 		}
 		set
@@ -413,8 +413,8 @@ public class CM_PageMatchmaking : CM_PageBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_expeditionsDropDown));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_expeditionsDropDown));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr2 == IntPtr.Zero) ? null : new CM_DropdownButton_StringArray(intPtr2);
 		}
 		set
@@ -428,8 +428,8 @@ public class CM_PageMatchmaking : CM_PageBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_primaryLanguageDropDown));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_primaryLanguageDropDown));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr2 == IntPtr.Zero) ? null : new CM_DropdownButton_StringArray(intPtr2);
 		}
 		set
@@ -443,8 +443,8 @@ public class CM_PageMatchmaking : CM_PageBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_secondaryLanguageDropDown));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_secondaryLanguageDropDown));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr2 == IntPtr.Zero) ? null : new CM_DropdownButton_StringArray(intPtr2);
 		}
 		set
@@ -458,8 +458,8 @@ public class CM_PageMatchmaking : CM_PageBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_voiceChatDropDown));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_voiceChatDropDown));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr2 == IntPtr.Zero) ? null : new CM_DropdownButton_StringArray(intPtr2);
 		}
 		set
@@ -473,8 +473,8 @@ public class CM_PageMatchmaking : CM_PageBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dropDownPopupWindowPrefab));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dropDownPopupWindowPrefab));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr2 == IntPtr.Zero) ? null : new GameObject(intPtr2);
 		}
 		set
@@ -488,8 +488,8 @@ public class CM_PageMatchmaking : CM_PageBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchmakeButtonPrefab));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchmakeButtonPrefab));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr2 == IntPtr.Zero) ? null : new GameObject(intPtr2);
 		}
 		set
@@ -503,8 +503,8 @@ public class CM_PageMatchmaking : CM_PageBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchmakeButtonRect));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchmakeButtonRect));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr2 == IntPtr.Zero) ? null : new RectTransform(intPtr2);
 		}
 		set
@@ -518,8 +518,8 @@ public class CM_PageMatchmaking : CM_PageBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchmakeButton));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchmakeButton));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr2 == IntPtr.Zero) ? null : new CM_TimedButton(intPtr2);
 		}
 		set
@@ -533,8 +533,8 @@ public class CM_PageMatchmaking : CM_PageBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_backButtonPrefab));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_backButtonPrefab));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr2 == IntPtr.Zero) ? null : new GameObject(intPtr2);
 		}
 		set
@@ -548,8 +548,8 @@ public class CM_PageMatchmaking : CM_PageBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_backButtonRect));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_backButtonRect));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr2 == IntPtr.Zero) ? null : new RectTransform(intPtr2);
 		}
 		set
@@ -563,8 +563,8 @@ public class CM_PageMatchmaking : CM_PageBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_backButton));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_backButton));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr2 == IntPtr.Zero) ? null : new CM_TimedButton(intPtr2);
 		}
 		set
@@ -582,10 +582,10 @@ public class CM_PageMatchmaking : CM_PageBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SelectedExpedition_k__BackingField));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SelectedExpedition_k__BackingField));
 			// il2cpp_value_box copies the struct stored at the field address into a new boxed
 			// object. Changing the returned Nullable does not change the page's field.
-			return new Il2CppSystem.Nullable<PlayfabMatchmakingManager.Expedition>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<PlayfabMatchmakingManager.Expedition>>.NativeClassPtr, intPtr));
+			return new Il2CppSystem.Nullable<PlayfabMatchmakingManager.Expedition>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<PlayfabMatchmakingManager.Expedition>>.NativeClassPtr, fieldAddress));
 		}
 	}
 
@@ -593,8 +593,8 @@ public class CM_PageMatchmaking : CM_PageBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_discordButton));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_discordButton));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr2 == IntPtr.Zero) ? null : new CM_Item(intPtr2);
 		}
 		set
@@ -608,8 +608,8 @@ public class CM_PageMatchmaking : CM_PageBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_voiceDisabledWarning));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_voiceDisabledWarning));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr2 == IntPtr.Zero) ? null : new TextMeshPro(intPtr2);
 		}
 		set
@@ -702,8 +702,8 @@ public class CM_PageMatchmaking : CM_PageBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_expeditionDict));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_expeditionDict));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<int, Il2CppSystem.Collections.Generic.List<PlayfabMatchmakingManager.Expedition>>(intPtr2);
 		}
 		set
@@ -717,8 +717,8 @@ public class CM_PageMatchmaking : CM_PageBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_root));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_root));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr2 == IntPtr.Zero) ? null : new Transform(intPtr2);
 		}
 		set
@@ -746,8 +746,8 @@ public class CM_PageMatchmaking : CM_PageBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dropDownPopupWindow));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dropDownPopupWindow));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr2 == IntPtr.Zero) ? null : new CM_ScrollWindow(intPtr2);
 		}
 		set
@@ -765,8 +765,8 @@ public class CM_PageMatchmaking : CM_PageBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_inputItems));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_inputItems));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<CM_Item>(intPtr2);
 		}
 		set

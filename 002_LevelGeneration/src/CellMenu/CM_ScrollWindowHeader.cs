@@ -39,8 +39,8 @@ public class CM_ScrollWindowHeader : CM_Item
 		{
 			// The field address is the object's base pointer plus the runtime-reported offset; the
 			// object pointer must not be null or this read faults.
-			nint value = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_background));
-			nint num = *(nint*)(void*)value;
+			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_background));
+			nint num = *(nint*)(void*)fieldAddress;
 			// A zero native reference becomes a managed null instead of a wrapper around address
 			// zero.
 			return (num != 0) ? new GameObject(num) : null;
@@ -59,10 +59,10 @@ public class CM_ScrollWindowHeader : CM_Item
 	{
 		get
 		{
-			nint value = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_selectedColor));
+			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_selectedColor));
 			// Color is a plain value type, so it is copied straight out of native memory with no
 			// wrapper and no write barrier.
-			return *(Color*)(void*)value;
+			return *(Color*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -74,8 +74,8 @@ public class CM_ScrollWindowHeader : CM_Item
 	{
 		get
 		{
-			nint value = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hoverColor));
-			return *(Color*)(void*)value;
+			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hoverColor));
+			return *(Color*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -87,8 +87,8 @@ public class CM_ScrollWindowHeader : CM_Item
 	{
 		get
 		{
-			nint value = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_defaultColor));
-			return *(Color*)(void*)value;
+			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_defaultColor));
+			return *(Color*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -100,9 +100,9 @@ public class CM_ScrollWindowHeader : CM_Item
 	{
 		get
 		{
-			nint value = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isSelected));
+			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isSelected));
 			// The native bool takes one byte; any nonzero byte reads as true.
-			return *(byte*)(void*)value != 0;
+			return *(byte*)(void*)fieldAddress != 0;
 		}
 		set
 		{

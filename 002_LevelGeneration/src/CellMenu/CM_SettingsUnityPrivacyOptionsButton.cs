@@ -260,8 +260,8 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
     {
       // Field offsets are looked up on every access. The result is the object's base address plus
       // the byte offset of the field within the native layout.
-      IntPtr* ptr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_text));
-      IntPtr intPtr = *ptr;
+      IntPtr* fieldAddress = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_text));
+      IntPtr intPtr = *fieldAddress;
       // An empty native field comes back as null, not as a wrapper around address zero.
       return (intPtr == IntPtr.Zero) ? null : new TMPro.TextMeshPro(intPtr);
     }
@@ -299,8 +299,8 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
   {
     get
     {
-      IntPtr* ptr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_parentCMItem));
-      IntPtr intPtr = *ptr;
+      IntPtr* fieldAddress = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_parentCMItem));
+      IntPtr intPtr = *fieldAddress;
       return (intPtr == IntPtr.Zero) ? null : Il2CppInterop.Runtime.NativeHost.Wrap<iCellMenuCursorItem>(intPtr);
     }
     set

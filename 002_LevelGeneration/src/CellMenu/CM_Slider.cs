@@ -20,10 +20,10 @@ public class CM_Slider : MonoBehaviour
             // The field offset is read from the native runtime each time rather than fixed, so
             // this keeps working if the native class layout moves the field. The sum is the
             // address of the slot inside the native object, not the referenced object.
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_handle);
+            IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_handle);
             // A zero slot means the native field holds no object; it is mapped to null so callers
             // never get a proxy around a null pointer.
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
+            IntPtr intPtr2 = *(IntPtr*)fieldAddress;
             CM_ScrollBarHandle result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -51,8 +51,8 @@ public class CM_Slider : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_progress);
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
+            IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_progress);
+            IntPtr intPtr2 = *(IntPtr*)fieldAddress;
             TMPro.TextMeshPro result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -79,8 +79,8 @@ public class CM_Slider : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_handleLocalXPosMinMax);
-            return *(UnityEngine.Vector2*)intPtr;
+            IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_handleLocalXPosMinMax);
+            return *(UnityEngine.Vector2*)fieldAddress;
         }
         set
         {
@@ -96,8 +96,8 @@ public class CM_Slider : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_value);
-            return *(float*)intPtr;
+            IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_value);
+            return *(float*)fieldAddress;
         }
         set
         {
@@ -112,8 +112,8 @@ public class CM_Slider : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_min);
-            return *(float*)intPtr;
+            IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_min);
+            return *(float*)fieldAddress;
         }
         set
         {
@@ -124,8 +124,8 @@ public class CM_Slider : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_max);
-            return *(float*)intPtr;
+            IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_max);
+            return *(float*)fieldAddress;
         }
         set
         {
@@ -140,8 +140,8 @@ public class CM_Slider : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnValueChanged);
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
+            IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnValueChanged);
+            IntPtr intPtr2 = *(IntPtr*)fieldAddress;
             Il2CppSystem.Action<float> result;
             if (intPtr2 == IntPtr.Zero)
             {

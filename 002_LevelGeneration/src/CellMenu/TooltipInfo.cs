@@ -41,13 +41,13 @@ public sealed class TooltipInfo : Il2CppSystem.ValueType
         {
             // The NotNull conversion throws for a wrapper with no native object instead of
             // dereferencing address zero.
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UseTooptip);
-            return *(bool*)(void*)ptr;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UseTooptip);
+            return *(bool*)(void*)fieldAddress;
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UseTooptip);
-            *(bool*)(void*)ptr = value;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UseTooptip);
+            *(bool*)(void*)fieldAddress = value;
         }
     }
 
@@ -55,13 +55,13 @@ public sealed class TooltipInfo : Il2CppSystem.ValueType
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PositionType);
-            return *(TooltipPositionType*)(void*)ptr;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PositionType);
+            return *(TooltipPositionType*)(void*)fieldAddress;
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PositionType);
-            *(TooltipPositionType*)(void*)ptr = value;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PositionType);
+            *(TooltipPositionType*)(void*)fieldAddress = value;
         }
     }
 
@@ -69,10 +69,10 @@ public sealed class TooltipInfo : Il2CppSystem.ValueType
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TooltipHeader);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TooltipHeader);
             // Converts a copy of the native string, so edits to the returned string do not reach
             // the game.
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)ptr);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
         }
         set
         {
@@ -88,8 +88,8 @@ public sealed class TooltipInfo : Il2CppSystem.ValueType
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TooltipText);
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)ptr);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TooltipText);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
         }
         set
         {

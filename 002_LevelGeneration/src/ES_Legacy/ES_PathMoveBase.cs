@@ -18,10 +18,10 @@ namespace ES_Legacy
 			{
 				// Field address is the object base plus the offset the runtime reports for the
 				// field; the offset is read on every access, never cached per instance.
-				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sendTime));
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sendTime));
 				// Reads straight from native memory, so the value reflects whatever the game last
 				// wrote, with no copy kept on the managed side.
-				return *(float*)ptr;
+				return *(float*)fieldAddress;
 			}
 			set
 			{
@@ -35,8 +35,8 @@ namespace ES_Legacy
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sendTimeDelay));
-				return *(float*)ptr;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sendTimeDelay));
+				return *(float*)fieldAddress;
 			}
 			set
 			{
@@ -51,8 +51,8 @@ namespace ES_Legacy
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_master_lastSyncedMoveTarget));
-				return *(Vector3*)ptr;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_master_lastSyncedMoveTarget));
+				return *(Vector3*)fieldAddress;
 			}
 			set
 			{
@@ -63,8 +63,8 @@ namespace ES_Legacy
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookDir));
-				return *(Vector3*)ptr;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookDir));
+				return *(Vector3*)fieldAddress;
 			}
 			set
 			{
@@ -90,8 +90,8 @@ namespace ES_Legacy
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rotationDir));
-				return *(Vector3*)ptr;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rotationDir));
+				return *(Vector3*)fieldAddress;
 			}
 			set
 			{
@@ -114,8 +114,8 @@ namespace ES_Legacy
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastPosition));
-				return *(Vector3*)ptr;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastPosition));
+				return *(Vector3*)fieldAddress;
 			}
 			set
 			{
@@ -126,8 +126,8 @@ namespace ES_Legacy
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastMoveDir));
-				return *(Vector3*)ptr;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastMoveDir));
+				return *(Vector3*)fieldAddress;
 			}
 			set
 			{
@@ -138,8 +138,8 @@ namespace ES_Legacy
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_syncedPosition));
-				return *(Vector3*)ptr;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_syncedPosition));
+				return *(Vector3*)fieldAddress;
 			}
 			set
 			{
@@ -150,8 +150,8 @@ namespace ES_Legacy
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_originalPosition));
-				return *(Vector3*)ptr;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_originalPosition));
+				return *(Vector3*)fieldAddress;
 			}
 			set
 			{
@@ -162,8 +162,8 @@ namespace ES_Legacy
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_futurePosition));
-				return *(Vector3*)ptr;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_futurePosition));
+				return *(Vector3*)fieldAddress;
 			}
 			set
 			{
@@ -174,8 +174,8 @@ namespace ES_Legacy
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_newPosition));
-				return *(Vector3*)ptr;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_newPosition));
+				return *(Vector3*)fieldAddress;
 			}
 			set
 			{
@@ -190,8 +190,8 @@ namespace ES_Legacy
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_timePassed));
-				return *(float*)ptr;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_timePassed));
+				return *(float*)fieldAddress;
 			}
 			set
 			{
@@ -202,8 +202,8 @@ namespace ES_Legacy
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_estimatedTime));
-				return *(float*)ptr;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_estimatedTime));
+				return *(float*)fieldAddress;
 			}
 			set
 			{
@@ -218,8 +218,8 @@ namespace ES_Legacy
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_blend));
-				return *(float*)ptr;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_blend));
+				return *(float*)fieldAddress;
 			}
 			set
 			{

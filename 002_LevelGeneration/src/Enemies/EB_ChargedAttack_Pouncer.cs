@@ -15,8 +15,8 @@ public class EB_ChargedAttack_Pouncer : InCombat_ChargedAttack
         {
             // The field offset is read from native metadata on each access rather than fixed here,
             // so the layout can come from the loaded assembly.
-            IntPtr intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EB_ChargedAttack_Pouncer.NativeFieldInfoPtr_m_pouncerBehaviour));
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EB_ChargedAttack_Pouncer.NativeFieldInfoPtr_m_pouncerBehaviour));
+            IntPtr intPtr2 = *(IntPtr*)fieldAddress;
             PouncerBehaviour result;
             // A zero reference means the native field is unset; it maps to null rather than to a
             // wrapper around address zero.

@@ -16,10 +16,10 @@ namespace Enemies
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(EB_InCombatFlyer.NativeFieldInfoPtr_m_flyingAgentProxy));
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(EB_InCombatFlyer.NativeFieldInfoPtr_m_flyingAgentProxy));
 				// The field holds a native object reference; reading it directly avoids a managed
 				// call. A zero reference gives null rather than a wrapper around nothing.
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
 				FlyingEnemyBehaviourProxy result;
 				if (intPtr2 == (IntPtr)0)
 				{
@@ -45,8 +45,8 @@ namespace Enemies
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(EB_InCombatFlyer.NativeFieldInfoPtr_m_outOfBossFlyBehaviour));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(EB_InCombatFlyer.NativeFieldInfoPtr_m_outOfBossFlyBehaviour));
+				IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
 				EB_InCombatFlyer_FlyOutOfBoss result;
 				if (intPtr2 == (IntPtr)0)
 				{

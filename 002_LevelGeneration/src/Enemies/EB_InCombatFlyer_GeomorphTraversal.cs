@@ -247,8 +247,8 @@ public class EB_InCombatFlyer_GeomorphTraversal : EB_InCombatFlyer
 		{
 			// Instance fields are reached by adding the runtime-reported offset to the object's
 			// native address; the offset is queried on every access.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_traversingStarted);
-			return *(bool*)(void*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_traversingStarted);
+			return *(bool*)(void*)fieldAddress;
 		}
 		// Writes exactly one byte, 1 or 0, to match the native bool layout.
 		set
@@ -265,8 +265,8 @@ public class EB_InCombatFlyer_GeomorphTraversal : EB_InCombatFlyer
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_nextValidationEventTime);
-			return *(float*)(void*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_nextValidationEventTime);
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{

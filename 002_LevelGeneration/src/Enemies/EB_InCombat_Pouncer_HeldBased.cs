@@ -179,8 +179,8 @@ namespace Enemies
             {
                 // The field is read in place: object address plus the native field offset, e.g.
                 // base 0x1000 with offset 0x48 reads the float at 0x1048.
-                nint num = (nint)((byte*)(ulong)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Enemies.EB_InCombat_Pouncer_HeldBased.NativeFieldInfoPtr_m_nextPossibleDashTime));
-                return *(float*)num;
+                nint fieldAddress = (nint)((byte*)(ulong)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Enemies.EB_InCombat_Pouncer_HeldBased.NativeFieldInfoPtr_m_nextPossibleDashTime));
+                return *(float*)fieldAddress;
             }
             // Writes straight into native memory, skipping any logic the native game runs when it
             // sets this field itself.
@@ -194,8 +194,8 @@ namespace Enemies
         {
             get
             {
-                nint num = (nint)((byte*)(ulong)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Enemies.EB_InCombat_Pouncer_HeldBased.NativeFieldInfoPtr_m_doorBrakeRetryTimer));
-                return *(float*)num;
+                nint fieldAddress = (nint)((byte*)(ulong)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Enemies.EB_InCombat_Pouncer_HeldBased.NativeFieldInfoPtr_m_doorBrakeRetryTimer));
+                return *(float*)fieldAddress;
             }
             set
             {

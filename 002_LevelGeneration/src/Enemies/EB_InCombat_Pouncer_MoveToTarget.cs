@@ -66,8 +66,8 @@ namespace Enemies
 			{
 				// Reads the float in place at the object address plus the field offset taken from
 				// the cached handle.
-				nint num = (nint)((byte*)(ulong)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Enemies.EB_InCombat_Pouncer_MoveToTarget.NativeFieldInfoPtr_m_distanceKeepFailTimeout));
-				return *(float*)num;
+				nint fieldAddress = (nint)((byte*)(ulong)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Enemies.EB_InCombat_Pouncer_MoveToTarget.NativeFieldInfoPtr_m_distanceKeepFailTimeout));
+				return *(float*)fieldAddress;
 			}
 			// The new value goes directly into the native object and is seen by the game's next
 			// read.

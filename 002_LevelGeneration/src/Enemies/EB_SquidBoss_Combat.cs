@@ -38,10 +38,10 @@ public class EB_SquidBoss_Combat : EB_SquidBossStateBase
 		{
 			// The offset is fetched from the field handle on every access, so the handle must be
 			// resolved before any read.
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateEnterTime));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateEnterTime));
 			// Reinterprets the four bytes at the field offset as a float. This is correct only
 			// while the native field stays a float.
-			return *(float*)(void*)intPtr;
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -57,8 +57,8 @@ public class EB_SquidBoss_Combat : EB_SquidBossStateBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_loopEnterTime));
-			return *(float*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_loopEnterTime));
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -74,8 +74,8 @@ public class EB_SquidBoss_Combat : EB_SquidBossStateBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastSeenPlayerTime));
-			return *(float*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastSeenPlayerTime));
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{

@@ -30,15 +30,15 @@ namespace Enemies
 				// Field offset is looked up on every access, so the address stays correct for
 				// whatever layout the loaded native class has; the NotNull call throws if this
 				// wrapper has no native object.
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateEnterTime);
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateEnterTime);
 				// Reads raw memory as a float; the native field must really be a 4-byte float or
 				// the value is garbage.
-				return *(float*)(void*)num;
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateEnterTime);
-				*(float*)(void*)num = value;
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateEnterTime);
+				*(float*)(void*)fieldAddress = value;
 			}
 		}
 
@@ -46,14 +46,14 @@ namespace Enemies
 		{
 			get
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playedSound);
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playedSound);
 				// Native bool is read as one byte; any nonzero byte counts as true.
-				return *(bool*)(void*)num;
+				return *(bool*)(void*)fieldAddress;
 			}
 			set
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playedSound);
-				*(bool*)(void*)num = value;
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playedSound);
+				*(bool*)(void*)fieldAddress = value;
 			}
 		}
 
@@ -61,13 +61,13 @@ namespace Enemies
 		{
 			get
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_changedFog);
-				return *(bool*)(void*)num;
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_changedFog);
+				return *(bool*)(void*)fieldAddress;
 			}
 			set
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_changedFog);
-				*(bool*)(void*)num = value;
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_changedFog);
+				*(bool*)(void*)fieldAddress = value;
 			}
 		}
 

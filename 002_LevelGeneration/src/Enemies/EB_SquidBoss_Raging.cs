@@ -27,15 +27,15 @@ namespace Enemies
 			{
 				// Offset is fetched per access from the runtime, and the NotNull call throws for a
 				// wrapper without a native object.
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateEnterTime);
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateEnterTime);
 				// Interprets the native field as a 4-byte float; a type mismatch would yield
 				// garbage, not an error.
-				return *(float*)(void*)num;
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateEnterTime);
-				*(float*)(void*)num = value;
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateEnterTime);
+				*(float*)(void*)fieldAddress = value;
 			}
 		}
 

@@ -34,8 +34,8 @@ public class EB_SquidBoss_Spawning : EB_SquidBossStateBase
             // The field offset is read from the runtime on each access rather than cached, so the
             // address always follows the native object's layout; a null native object throws
             // before any read.
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateEnterTime);
-            return *(float*)(void*)intPtr;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateEnterTime);
+            return *(float*)(void*)fieldAddress;
         }
         set
         {
@@ -50,8 +50,8 @@ public class EB_SquidBoss_Spawning : EB_SquidBossStateBase
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_loopEnterTime);
-            return *(float*)(void*)intPtr;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_loopEnterTime);
+            return *(float*)(void*)fieldAddress;
         }
         set
         {

@@ -63,8 +63,8 @@ public class EnemyTransformSync : MonoBehaviour
 				// The field offset is fetched from the runtime on every access rather than fixed,
 				// so the wrapper follows the native layout. Il2CppObjectBaseToPtrNotNull throws if
 				// this wrapper has no native object behind it.
-				IntPtr intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnemyTransformSync.NativeFieldInfoPtr_m_positionInterpolationSpeed));
-				return *(float*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnemyTransformSync.NativeFieldInfoPtr_m_positionInterpolationSpeed));
+				return *(float*)fieldAddress;
 			}
 			set
 			{
@@ -76,8 +76,8 @@ public class EnemyTransformSync : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnemyTransformSync.NativeFieldInfoPtr_m_rotationInterpolationSpeed));
-				return *(float*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnemyTransformSync.NativeFieldInfoPtr_m_rotationInterpolationSpeed));
+				return *(float*)fieldAddress;
 			}
 			set
 			{
@@ -91,8 +91,8 @@ public class EnemyTransformSync : MonoBehaviour
 			{
 				// A zero native reference comes back as null. Otherwise a new wrapper is made on
 				// each read, so two reads do not give the same managed instance.
-				IntPtr intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnemyTransformSync.NativeFieldInfoPtr_DataReceived));
-				IntPtr intPtr2 = *(IntPtr*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnemyTransformSync.NativeFieldInfoPtr_DataReceived));
+				IntPtr intPtr2 = *(IntPtr*)fieldAddress;
 				Il2CppSystem.Action<pEnemyTransformData> @object;
 				if (intPtr2 == (IntPtr)0)
 				{
@@ -120,8 +120,8 @@ public class EnemyTransformSync : MonoBehaviour
 			{
 				// Same pattern as DataReceived: null for a zero reference, otherwise a fresh
 				// wrapper per read.
-				IntPtr intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnemyTransformSync.NativeFieldInfoPtr_m_packet));
-				IntPtr intPtr2 = *(IntPtr*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnemyTransformSync.NativeFieldInfoPtr_m_packet));
+				IntPtr intPtr2 = *(IntPtr*)fieldAddress;
 				SNet_Packet<pEnemyTransformData> @object;
 				if (intPtr2 == (IntPtr)0)
 				{
@@ -146,8 +146,8 @@ public class EnemyTransformSync : MonoBehaviour
 			{
 				// The whole 36-byte struct is copied out. Changing a member of the returned value
 				// does not touch the component until it is assigned back.
-				IntPtr intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnemyTransformSync.NativeFieldInfoPtr_m_Data));
-				return *(pEnemyTransformData*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnemyTransformSync.NativeFieldInfoPtr_m_Data));
+				return *(pEnemyTransformData*)fieldAddress;
 			}
 			set
 			{
@@ -160,8 +160,8 @@ public class EnemyTransformSync : MonoBehaviour
 			get
 			{
 				// Null when no agent is stored, otherwise a fresh wrapper around the native agent.
-				IntPtr intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnemyTransformSync.NativeFieldInfoPtr_m_enemyAgent));
-				IntPtr intPtr2 = *(IntPtr*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnemyTransformSync.NativeFieldInfoPtr_m_enemyAgent));
+				IntPtr intPtr2 = *(IntPtr*)fieldAddress;
 				EnemyAgent @object;
 				if (intPtr2 == (IntPtr)0)
 				{
@@ -184,8 +184,8 @@ public class EnemyTransformSync : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnemyTransformSync.NativeFieldInfoPtr_m_syncRate));
-				return *(float*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnemyTransformSync.NativeFieldInfoPtr_m_syncRate));
+				return *(float*)fieldAddress;
 			}
 			set
 			{
@@ -197,8 +197,8 @@ public class EnemyTransformSync : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnemyTransformSync.NativeFieldInfoPtr_m_nextSyncTime));
-				return *(float*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnemyTransformSync.NativeFieldInfoPtr_m_nextSyncTime));
+				return *(float*)fieldAddress;
 			}
 			set
 			{

@@ -367,8 +367,8 @@ public class InCombat_ChargedAttack : EB_InCombat_Base
             // The field offset is fetched from the runtime on every access rather than cached, so
             // reads stay correct for whatever layout the loaded class has. The value is read in
             // place from native memory, with no copy kept on the managed side.
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_CharageDuration));
-            return *(float*)num;
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_CharageDuration));
+            return *(float*)fieldAddress;
         }
         // Writes go straight into the native object; no native setter or validation runs, so any
         // value, including negative or zero durations, is stored as given.
@@ -382,8 +382,8 @@ public class InCombat_ChargedAttack : EB_InCombat_Base
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_AttackDuration));
-            return *(float*)num;
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_AttackDuration));
+            return *(float*)fieldAddress;
         }
         set
         {
@@ -395,8 +395,8 @@ public class InCombat_ChargedAttack : EB_InCombat_Base
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_CooldownDuration));
-            return *(float*)num;
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_CooldownDuration));
+            return *(float*)fieldAddress;
         }
         set
         {
@@ -412,8 +412,8 @@ public class InCombat_ChargedAttack : EB_InCombat_Base
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TotalStateDuration_k__BackingField));
-            return *(float*)num;
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TotalStateDuration_k__BackingField));
+            return *(float*)fieldAddress;
         }
         set
         {
@@ -429,8 +429,8 @@ public class InCombat_ChargedAttack : EB_InCombat_Base
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentStateTime_k__BackingField));
-            return *(float*)num;
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentStateTime_k__BackingField));
+            return *(float*)fieldAddress;
         }
         set
         {

@@ -758,8 +758,8 @@ namespace Enemies
             {
                 // The field address is the object's base pointer plus the offset the runtime
                 // reports for this field; both are recomputed on every access.
-                nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CapturedPlayer_k__BackingField);
-                nint num = *(nint*)ptr;
+                nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CapturedPlayer_k__BackingField);
+                nint num = *(nint*)fieldAddress;
                 // A zero slot means no captured player and yields null.
                 return (num != 0) ? new PlayerAgent(num) : null;
             }
@@ -782,8 +782,8 @@ namespace Enemies
         {
             get
             {
-                nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastPotentialTarget);
-                nint num = *(nint*)ptr;
+                nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastPotentialTarget);
+                nint num = *(nint*)fieldAddress;
                 return (num != 0) ? new PlayerAgent(num) : null;
             }
 
@@ -801,8 +801,8 @@ namespace Enemies
         {
             get
             {
-                nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_data);
-                nint num = *(nint*)ptr;
+                nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_data);
+                nint num = *(nint*)fieldAddress;
                 return (num != 0) ? new PouncerDataContainer(num) : null;
             }
 
@@ -820,8 +820,8 @@ namespace Enemies
         {
             get
             {
-                nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Comabat_k__BackingField);
-                nint num = *(nint*)ptr;
+                nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Comabat_k__BackingField);
+                nint num = *(nint*)fieldAddress;
                 return (num != 0) ? new EB_InCombat_Pouncer_HeldBased(num) : null;
             }
 
@@ -836,8 +836,8 @@ namespace Enemies
         {
             get
             {
-                nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Dash_k__BackingField);
-                nint num = *(nint*)ptr;
+                nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Dash_k__BackingField);
+                nint num = *(nint*)fieldAddress;
                 return (num != 0) ? new EB_Dash_Pouncer(num) : null;
             }
 
@@ -852,8 +852,8 @@ namespace Enemies
         {
             get
             {
-                nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Charge_k__BackingField);
-                nint num = *(nint*)ptr;
+                nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Charge_k__BackingField);
+                nint num = *(nint*)fieldAddress;
                 return (num != 0) ? new EB_ChargedAttack_Pouncer(num) : null;
             }
 
@@ -868,8 +868,8 @@ namespace Enemies
         {
             get
             {
-                nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Consume_k__BackingField);
-                nint num = *(nint*)ptr;
+                nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Consume_k__BackingField);
+                nint num = *(nint*)fieldAddress;
                 return (num != 0) ? new EB_Consume_Pouncer(num) : null;
             }
 
@@ -884,8 +884,8 @@ namespace Enemies
         {
             get
             {
-                nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Held_k__BackingField);
-                nint num = *(nint*)ptr;
+                nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Held_k__BackingField);
+                nint num = *(nint*)fieldAddress;
                 return (num != 0) ? new EB_PlayerHeld_Pouncer(num) : null;
             }
 
@@ -900,8 +900,8 @@ namespace Enemies
         {
             get
             {
-                nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SpitOut_k__BackingField);
-                nint num = *(nint*)ptr;
+                nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SpitOut_k__BackingField);
+                nint num = *(nint*)fieldAddress;
                 return (num != 0) ? new EB_SpitOut_Pouncer(num) : null;
             }
 
@@ -916,8 +916,8 @@ namespace Enemies
         {
             get
             {
-                nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AfterHeld_k__BackingField);
-                nint num = *(nint*)ptr;
+                nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AfterHeld_k__BackingField);
+                nint num = *(nint*)fieldAddress;
                 return (num != 0) ? new EB_AfterPlayerHeld_Pouncer(num) : null;
             }
 
@@ -932,8 +932,8 @@ namespace Enemies
         {
             get
             {
-                nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Stagger_k__BackingField);
-                nint num = *(nint*)ptr;
+                nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Stagger_k__BackingField);
+                nint num = *(nint*)fieldAddress;
                 return (num != 0) ? new EB_Stagger_Pouncer(num) : null;
             }
 
@@ -952,8 +952,8 @@ namespace Enemies
         {
             get
             {
-                nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_audioListerner);
-                nint num = *(nint*)ptr;
+                nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_audioListerner);
+                nint num = *(nint*)fieldAddress;
                 return (num != 0) ? new AkAudioListener(num) : null;
             }
 
@@ -968,8 +968,8 @@ namespace Enemies
         {
             get
             {
-                nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_grabVFX);
-                nint num = *(nint*)ptr;
+                nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_grabVFX);
+                nint num = *(nint*)fieldAddress;
                 return (num != 0) ? new PouncerGrabVFX(num) : null;
             }
 
@@ -984,8 +984,8 @@ namespace Enemies
         {
             get
             {
-                nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_modelRefs);
-                nint num = *(nint*)ptr;
+                nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_modelRefs);
+                nint num = *(nint*)fieldAddress;
                 return (num != 0) ? new PouncerModelRefs(num) : null;
             }
 
@@ -1003,8 +1003,8 @@ namespace Enemies
         {
             get
             {
-                nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_heldRequest);
-                nint num = *(nint*)ptr;
+                nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_heldRequest);
+                nint num = *(nint*)fieldAddress;
                 return (num != 0) ? new SNet_Packet<pEB_PouncerTargetInfoPacket>(num) : null;
             }
 
@@ -1022,8 +1022,8 @@ namespace Enemies
         {
             get
             {
-                nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_consumeRequest);
-                nint num = *(nint*)ptr;
+                nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_consumeRequest);
+                nint num = *(nint*)fieldAddress;
                 return (num != 0) ? new SNet_Packet<pEB_PouncerTargetInfoPacket>(num) : null;
             }
 
@@ -1041,8 +1041,8 @@ namespace Enemies
         {
             get
             {
-                nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_spitOutRequest);
-                nint num = *(nint*)ptr;
+                nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_spitOutRequest);
+                nint num = *(nint*)fieldAddress;
                 return (num != 0) ? new SNet_Packet<pEB_SpitOutRequestPacket>(num) : null;
             }
 
@@ -1060,8 +1060,8 @@ namespace Enemies
         {
             get
             {
-                nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_animationStateChangePacket);
-                nint num = *(nint*)ptr;
+                nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_animationStateChangePacket);
+                nint num = *(nint*)fieldAddress;
                 return (num != 0) ? new SNet_Packet<pEB_AnimationStateChanagePacket>(num) : null;
             }
 
@@ -1079,8 +1079,8 @@ namespace Enemies
         {
             get
             {
-                nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_soundChangePacket);
-                nint num = *(nint*)ptr;
+                nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_soundChangePacket);
+                nint num = *(nint*)fieldAddress;
                 return (num != 0) ? new SNet_Packet<pEB_SoundChanagePacket>(num) : null;
             }
 
@@ -1229,8 +1229,8 @@ namespace Enemies
             {
                 get
                 {
-                    nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                    return *(int*)ptr;
+                    nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                    return *(int*)fieldAddress;
                 }
 
                 // A direct int store changes where MoveNext resumes, with no validation of the
@@ -1245,8 +1245,8 @@ namespace Enemies
             {
                 get
                 {
-                    nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-                    nint num = *(nint*)ptr;
+                    nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+                    nint num = *(nint*)fieldAddress;
                     return (num != 0) ? new Il2CppSystem.Object(num) : null;
                 }
 
@@ -1265,8 +1265,8 @@ namespace Enemies
             {
                 get
                 {
-                    nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_duration);
-                    return *(float*)ptr;
+                    nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_duration);
+                    return *(float*)fieldAddress;
                 }
 
                 set
@@ -1282,8 +1282,8 @@ namespace Enemies
             {
                 get
                 {
-                    nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                    nint num = *(nint*)ptr;
+                    nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                    nint num = *(nint*)fieldAddress;
                     return (num != 0) ? new PouncerBehaviour(num) : null;
                 }
 
@@ -1302,8 +1302,8 @@ namespace Enemies
             {
                 get
                 {
-                    nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target);
-                    nint num = *(nint*)ptr;
+                    nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target);
+                    nint num = *(nint*)fieldAddress;
                     return (num != 0) ? new PlayerAgent(num) : null;
                 }
 
@@ -1321,8 +1321,8 @@ namespace Enemies
             {
                 get
                 {
-                    nint ptr = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__endTime_5__2);
-                    return *(float*)ptr;
+                    nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__endTime_5__2);
+                    return *(float*)fieldAddress;
                 }
 
                 set

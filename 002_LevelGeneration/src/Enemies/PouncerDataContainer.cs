@@ -80,10 +80,10 @@ public class PouncerDataContainer : ScriptableObject
             // Address of the field is object base plus the field offset reported by the runtime.
             // The null check throws before any pointer is formed, so a wrapper without a native
             // object never dereferences address zero plus an offset.
-            IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_m_DashCooldown));
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_m_DashCooldown));
             // Raw read of eight bytes. The managed Vector2 layout must match the native one for
             // this to be correct.
-            return *(Vector2*)(void*)intPtr;
+            return *(Vector2*)(void*)fieldAddress;
         }
         // The setter writes straight into native memory. No change notification, validation or
         // clamping happens here.
@@ -97,8 +97,8 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DashMaxTime));
-            return *(float*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DashMaxTime));
+            return *(float*)(void*)fieldAddress;
         }
         set
         {
@@ -110,8 +110,8 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_ChargeDuration));
-            return *(float*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_ChargeDuration));
+            return *(float*)(void*)fieldAddress;
         }
         set
         {
@@ -123,8 +123,8 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_ConsumeDuration));
-            return *(float*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_ConsumeDuration));
+            return *(float*)(void*)fieldAddress;
         }
         set
         {
@@ -136,8 +136,8 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DashEndPhaseDistance));
-            return *(float*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DashEndPhaseDistance));
+            return *(float*)(void*)fieldAddress;
         }
         set
         {
@@ -149,8 +149,8 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DashEndAnimationLength));
-            return *(float*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DashEndAnimationLength));
+            return *(float*)(void*)fieldAddress;
         }
         set
         {
@@ -162,8 +162,8 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_ChargeStaggerDamageThreshold));
-            return *(float*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_ChargeStaggerDamageThreshold));
+            return *(float*)(void*)fieldAddress;
         }
         set
         {
@@ -175,8 +175,8 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DashStaggerDamageThreshold));
-            return *(float*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DashStaggerDamageThreshold));
+            return *(float*)(void*)fieldAddress;
         }
         set
         {
@@ -188,8 +188,8 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_StaggerDuration));
-            return *(float*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_StaggerDuration));
+            return *(float*)(void*)fieldAddress;
         }
         set
         {
@@ -201,8 +201,8 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_FaceToTargetDuringProwlingDistance));
-            return *(float*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_FaceToTargetDuringProwlingDistance));
+            return *(float*)(void*)fieldAddress;
         }
         set
         {
@@ -217,8 +217,8 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_StaggerLeadsToAfterHeld));
-            return *(bool*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_StaggerLeadsToAfterHeld));
+            return *(bool*)(void*)fieldAddress;
         }
         set
         {
@@ -230,8 +230,8 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_EnableOffMeshLinkDash));
-            return *(bool*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_EnableOffMeshLinkDash));
+            return *(bool*)(void*)fieldAddress;
         }
         set
         {
@@ -243,8 +243,8 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_LOSRequiredForDash));
-            return *(bool*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_LOSRequiredForDash));
+            return *(bool*)(void*)fieldAddress;
         }
         set
         {
@@ -256,8 +256,8 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DashStaggerUsesHeavyHitreaction));
-            return *(bool*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DashStaggerUsesHeavyHitreaction));
+            return *(bool*)(void*)fieldAddress;
         }
         set
         {
@@ -275,11 +275,11 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DashMovementModifier));
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DashMovementModifier));
             // Reads sizeof(MovementModificationData) bytes, which is 8, from the field. The
             // struct's explicit offsets must match the native layout exactly, or neighbouring
             // fields get read or overwritten.
-            return *(PouncerDataContainer.Blocks.MovementModificationData*)(void*)intPtr;
+            return *(PouncerDataContainer.Blocks.MovementModificationData*)(void*)fieldAddress;
         }
         set
         {
@@ -291,10 +291,10 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_HeldStateData));
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_HeldStateData));
             // Copies the whole 48-byte block. That is six floats at 0 to 20, the bool at 24 and
             // the 20-byte HeldPathingData at 28.
-            return *(PouncerDataContainer.Blocks.HeldStateData*)(void*)intPtr;
+            return *(PouncerDataContainer.Blocks.HeldStateData*)(void*)fieldAddress;
         }
         set
         {
@@ -306,8 +306,8 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DamageShapeData));
-            return *(PouncerDataContainer.Blocks.DamageShapeData*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DamageShapeData));
+            return *(PouncerDataContainer.Blocks.DamageShapeData*)(void*)fieldAddress;
         }
         set
         {
@@ -322,8 +322,8 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_PouncerSoundData));
-            return *(PouncerDataContainer.Blocks.PouncerSoundData*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_PouncerSoundData));
+            return *(PouncerDataContainer.Blocks.PouncerSoundData*)(void*)fieldAddress;
         }
         set
         {
@@ -339,8 +339,8 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_CombatStatePathingData));
-            return *(PouncerDataContainer.Blocks.HeldPathingData*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_CombatStatePathingData));
+            return *(PouncerDataContainer.Blocks.HeldPathingData*)(void*)fieldAddress;
         }
         set
         {
@@ -352,8 +352,8 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_Enable1PConsumeVFX));
-            return *(bool*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_Enable1PConsumeVFX));
+            return *(bool*)(void*)fieldAddress;
         }
         set
         {
@@ -365,8 +365,8 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_Enable3PConsumeVFX));
-            return *(bool*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_Enable3PConsumeVFX));
+            return *(bool*)(void*)fieldAddress;
         }
         set
         {

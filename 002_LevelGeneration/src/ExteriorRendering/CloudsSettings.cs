@@ -172,8 +172,8 @@ namespace ExteriorRendering
 			{
 				// The field offset is fetched at each access and added to the object's base
 				// address. The stored value is a native object pointer, with zero mapping to null.
-				IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CloudsSettings.NativeFieldInfoPtr_CoverageTexture));
-				IntPtr intPtr = *(IntPtr*)(void*)value;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CloudsSettings.NativeFieldInfoPtr_CoverageTexture));
+				IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 				Texture2D result;
 				if (intPtr != IntPtr.Zero)
 				{
@@ -203,8 +203,8 @@ namespace ExteriorRendering
 				// Plain float fields are read and written in place at their offset. No GC barrier
 				// is needed because no reference is stored. No range check applies, so any float,
 				// including NaN, is stored as given.
-				IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CloudsSettings.NativeFieldInfoPtr_CoverageSize));
-				return *(float*)(void*)value;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CloudsSettings.NativeFieldInfoPtr_CoverageSize));
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -216,8 +216,8 @@ namespace ExteriorRendering
 		{
 			get
 			{
-				IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CloudsSettings.NativeFieldInfoPtr_NoiseTexture));
-				IntPtr intPtr = *(IntPtr*)(void*)value;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CloudsSettings.NativeFieldInfoPtr_NoiseTexture));
+				IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 				Texture3D result;
 				if (intPtr != IntPtr.Zero)
 				{
@@ -242,8 +242,8 @@ namespace ExteriorRendering
 		{
 			get
 			{
-				IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CloudsSettings.NativeFieldInfoPtr_Timescale));
-				return *(float*)(void*)value;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CloudsSettings.NativeFieldInfoPtr_Timescale));
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -255,8 +255,8 @@ namespace ExteriorRendering
 		{
 			get
 			{
-				IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CloudsSettings.NativeFieldInfoPtr_Coverage));
-				return *(float*)(void*)value;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CloudsSettings.NativeFieldInfoPtr_Coverage));
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -268,8 +268,8 @@ namespace ExteriorRendering
 		{
 			get
 			{
-				IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CloudsSettings.NativeFieldInfoPtr_Density));
-				return *(float*)(void*)value;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CloudsSettings.NativeFieldInfoPtr_Density));
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -281,8 +281,8 @@ namespace ExteriorRendering
 		{
 			get
 			{
-				IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CloudsSettings.NativeFieldInfoPtr_Altitude));
-				return *(float*)(void*)value;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CloudsSettings.NativeFieldInfoPtr_Altitude));
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -294,8 +294,8 @@ namespace ExteriorRendering
 		{
 			get
 			{
-				IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CloudsSettings.NativeFieldInfoPtr_Height));
-				return *(float*)(void*)value;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CloudsSettings.NativeFieldInfoPtr_Height));
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -307,8 +307,8 @@ namespace ExteriorRendering
 		{
 			get
 			{
-				IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CloudsSettings.NativeFieldInfoPtr_Center));
-				return *(float*)(void*)value;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CloudsSettings.NativeFieldInfoPtr_Center));
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -320,8 +320,8 @@ namespace ExteriorRendering
 		{
 			get
 			{
-				IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CloudsSettings.NativeFieldInfoPtr_Belly));
-				return *(float*)(void*)value;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CloudsSettings.NativeFieldInfoPtr_Belly));
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -333,8 +333,8 @@ namespace ExteriorRendering
 		{
 			get
 			{
-				IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CloudsSettings.NativeFieldInfoPtr_Crown));
-				return *(float*)(void*)value;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CloudsSettings.NativeFieldInfoPtr_Crown));
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -346,8 +346,8 @@ namespace ExteriorRendering
 		{
 			get
 			{
-				IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CloudsSettings.NativeFieldInfoPtr_Softness));
-				return *(float*)(void*)value;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CloudsSettings.NativeFieldInfoPtr_Softness));
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -359,8 +359,8 @@ namespace ExteriorRendering
 		{
 			get
 			{
-				IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CloudsSettings.NativeFieldInfoPtr_AmbientOcclusion));
-				return *(float*)(void*)value;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CloudsSettings.NativeFieldInfoPtr_AmbientOcclusion));
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{

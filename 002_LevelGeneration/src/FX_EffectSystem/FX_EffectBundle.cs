@@ -31,8 +31,8 @@ namespace FX_EffectSystem
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(FX_EffectBundle.NativeFieldInfoPtr_m_effects)));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(FX_EffectBundle.NativeFieldInfoPtr_m_effects)));
+				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 				Il2CppReferenceArray<GameObject> il2CppReferenceArray;
 				// A null native array maps to null rather than an empty array, so callers must
 				// check before indexing.

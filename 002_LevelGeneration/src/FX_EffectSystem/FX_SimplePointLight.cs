@@ -123,8 +123,8 @@ namespace FX_EffectSystem
 			{
 				// Value-type fields are read and written in place at their offset; no write
 				// barrier is needed since no object reference is stored.
-				IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(FX_SimplePointLight.NativeFieldInfoPtr_Range)));
-				return *(float*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(FX_SimplePointLight.NativeFieldInfoPtr_Range)));
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -136,9 +136,9 @@ namespace FX_EffectSystem
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(FX_SimplePointLight.NativeFieldInfoPtr_Color)));
+				IntPtr fieldAddress = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(FX_SimplePointLight.NativeFieldInfoPtr_Color)));
 				// Reinterprets the native bytes as Unity's Color, so the two layouts must match.
-				return *(Color*)(void*)intPtr;
+				return *(Color*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -150,8 +150,8 @@ namespace FX_EffectSystem
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(FX_SimplePointLight.NativeFieldInfoPtr_Intensity)));
-				return *(float*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(FX_SimplePointLight.NativeFieldInfoPtr_Intensity)));
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -163,8 +163,8 @@ namespace FX_EffectSystem
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(FX_SimplePointLight.NativeFieldInfoPtr_Physical)));
-				return *(float*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(FX_SimplePointLight.NativeFieldInfoPtr_Physical)));
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -176,10 +176,10 @@ namespace FX_EffectSystem
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(FX_SimplePointLight.NativeFieldInfoPtr_AnimationType)));
+				IntPtr fieldAddress = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(FX_SimplePointLight.NativeFieldInfoPtr_AnimationType)));
 				// The enum is read as raw memory, so its underlying size and member order must
 				// match the native enum.
-				return *(FX_SimplePointLight.eAnimationType*)(void*)intPtr;
+				return *(FX_SimplePointLight.eAnimationType*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -191,8 +191,8 @@ namespace FX_EffectSystem
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(FX_SimplePointLight.NativeFieldInfoPtr_m_light)));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(FX_SimplePointLight.NativeFieldInfoPtr_m_light)));
+				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 				EffectLight effectLight;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -217,8 +217,8 @@ namespace FX_EffectSystem
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(FX_SimplePointLight.NativeFieldInfoPtr_m_animationOffset)));
-				return *(float*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(FX_SimplePointLight.NativeFieldInfoPtr_m_animationOffset)));
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{

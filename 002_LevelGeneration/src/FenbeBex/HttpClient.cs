@@ -126,8 +126,8 @@ public abstract class HttpClient : Il2CppSystem.Object
 				// Field offsets are looked up at run time from the native field handle rather than
 				// fixed, so this stays correct if the native layout shifts; the value is read
 				// directly as a 32-bit integer with no barrier, since it holds no reference.
-				IntPtr value = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-				return *(int*)(void*)value;
+				IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+				return *(int*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -139,8 +139,8 @@ public abstract class HttpClient : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr value = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-				IntPtr target = *(IntPtr*)(void*)value;
+				IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+				IntPtr target = *(IntPtr*)(void*)fieldAddress;
 				return target != IntPtr.Zero ? new Il2CppSystem.Object(target) : null;
 			}
 			set
@@ -157,8 +157,8 @@ public abstract class HttpClient : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr value = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uri);
-				return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)value);
+				IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uri);
+				return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
 			}
 			set
 			{
@@ -173,8 +173,8 @@ public abstract class HttpClient : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr value = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_payload);
-				IntPtr target = *(IntPtr*)(void*)value;
+				IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_payload);
+				IntPtr target = *(IntPtr*)(void*)fieldAddress;
 				return target != IntPtr.Zero ? new Il2CppSystem.Object(target) : null;
 			}
 			set
@@ -190,8 +190,8 @@ public abstract class HttpClient : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr value = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_method);
-				return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)value);
+				IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_method);
+				return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
 			}
 			set
 			{

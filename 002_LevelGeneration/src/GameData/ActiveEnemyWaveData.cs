@@ -152,8 +152,8 @@ public class ActiveEnemyWaveData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__HasActiveEnemyWave_k__BackingField));
-			return *(bool*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__HasActiveEnemyWave_k__BackingField));
+			return *(bool*)fieldAddress;
 		}
 		set
 		{
@@ -165,8 +165,8 @@ public class ActiveEnemyWaveData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EnemyGroupInfrontOfDoor_k__BackingField));
-			return *(uint*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EnemyGroupInfrontOfDoor_k__BackingField));
+			return *(uint*)fieldAddress;
 		}
 		set
 		{
@@ -178,8 +178,8 @@ public class ActiveEnemyWaveData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EnemyGroupInArea_k__BackingField));
-			return *(uint*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EnemyGroupInArea_k__BackingField));
+			return *(uint*)fieldAddress;
 		}
 		set
 		{
@@ -195,8 +195,8 @@ public class ActiveEnemyWaveData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EnemyGroupsInArea_k__BackingField));
-			return *(int*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EnemyGroupsInArea_k__BackingField));
+			return *(int*)fieldAddress;
 		}
 		set
 		{

@@ -105,8 +105,8 @@ public class ArtifactLayerData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ArtifactAmountMulti_k__BackingField));
-			return *(float*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ArtifactAmountMulti_k__BackingField));
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -118,8 +118,8 @@ public class ArtifactLayerData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ArtifactLayerDistributionDataID_k__BackingField));
-			return *(uint*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ArtifactLayerDistributionDataID_k__BackingField));
+			return *(uint*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -131,8 +131,8 @@ public class ArtifactLayerData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ArtifactZoneDistributions_k__BackingField));
-			IntPtr value = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ArtifactZoneDistributions_k__BackingField));
+			IntPtr value = *(IntPtr*)(void*)fieldAddress;
 			return (value == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<ArtifactZoneDistribution>(value);
 		}
 		set

@@ -113,8 +113,8 @@ public class AtmosphereDataBlock : GameDataBlockBase<AtmosphereDataBlock>
 		{
 			// Raw field access: the object address plus the runtime-reported field offset,
 			// bypassing the native getter and setter.
-			IntPtr value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LightColor_k__BackingField));
-			return *(Color*)(void*)value;
+			IntPtr fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LightColor_k__BackingField));
+			return *(Color*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -126,8 +126,8 @@ public class AtmosphereDataBlock : GameDataBlockBase<AtmosphereDataBlock>
 	{
 		get
 		{
-			IntPtr value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlanetAlbedo_k__BackingField));
-			return *(Color*)(void*)value;
+			IntPtr fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlanetAlbedo_k__BackingField));
+			return *(Color*)(void*)fieldAddress;
 		}
 		set
 		{

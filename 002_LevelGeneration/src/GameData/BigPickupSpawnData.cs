@@ -97,8 +97,8 @@ public class BigPickupSpawnData : Il2CppSystem.Object
 		{
 			// Reads the backing field straight from native memory at its runtime offset, without
 			// going through the getter.
-			IntPtr value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ItemID_k__BackingField));
-			return *(uint*)(void*)value;
+			IntPtr fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ItemID_k__BackingField));
+			return *(uint*)(void*)fieldAddress;
 		}
 		// Writes the field directly, so no logic in the native setter runs.
 		set
@@ -111,8 +111,8 @@ public class BigPickupSpawnData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Weight_k__BackingField));
-			return *(float*)(void*)value;
+			IntPtr fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Weight_k__BackingField));
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{

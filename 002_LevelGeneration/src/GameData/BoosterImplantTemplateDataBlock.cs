@@ -54,8 +54,8 @@ namespace GameData
 				// The field offset is read at run time from the native field info, so this access
 				// follows the native layout and does not depend on any fixed offset. It throws if
 				// the wrapper has no native object.
-				IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr__Deprecated_k__BackingField));
-				return *(bool*)((void*)intPtr);
+				IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr__Deprecated_k__BackingField));
+				return *(bool*)((void*)fieldAddress);
 			}
 			set
 			{
@@ -67,11 +67,11 @@ namespace GameData
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr__PublicName_k__BackingField));
+				IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr__PublicName_k__BackingField));
 				// Boxing copies the struct at the field's address into a new native object. The
 				// returned LocalizedText is a copy, so changing it does not write back into this
 				// block.
-				return new LocalizedText(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Localization.LocalizedText>.NativeClassPtr, intPtr));
+				return new LocalizedText(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Localization.LocalizedText>.NativeClassPtr, fieldAddress));
 			}
 		}
 
@@ -79,8 +79,8 @@ namespace GameData
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr__Description_k__BackingField));
-				return new LocalizedText(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Localization.LocalizedText>.NativeClassPtr, intPtr));
+				IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr__Description_k__BackingField));
+				return new LocalizedText(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Localization.LocalizedText>.NativeClassPtr, fieldAddress));
 			}
 		}
 
@@ -88,9 +88,9 @@ namespace GameData
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr__DurationRange_k__BackingField));
+				IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr__DurationRange_k__BackingField));
 				// The Vector2 is read straight from the field memory and returned by value.
-				return *(Vector2*)((void*)intPtr);
+				return *(Vector2*)((void*)fieldAddress);
 			}
 			set
 			{
@@ -102,10 +102,10 @@ namespace GameData
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr__DropWeight_k__BackingField));
+				IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr__DropWeight_k__BackingField));
 				// Reads the float directly from field memory. The native getter does not run, so
 				// any logic in that getter is bypassed.
-				return *(float*)((void*)intPtr);
+				return *(float*)((void*)fieldAddress);
 			}
 			set
 			{
@@ -117,10 +117,10 @@ namespace GameData
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr__Conditions_k__BackingField));
+				IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr__Conditions_k__BackingField));
 				// The field holds an object reference. A zero pointer means no list is assigned,
 				// and it is returned as null rather than wrapped.
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
 				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<uint>(intPtr2);
 			}
 			set
@@ -139,8 +139,8 @@ namespace GameData
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr__RandomConditions_k__BackingField));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr__RandomConditions_k__BackingField));
+				IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
 				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<uint>(intPtr2);
 			}
 			set
@@ -154,8 +154,8 @@ namespace GameData
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr__Effects_k__BackingField));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr__Effects_k__BackingField));
+				IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
 				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<BoosterImplantEffectInstance>(intPtr2);
 			}
 			set
@@ -169,8 +169,8 @@ namespace GameData
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr__RandomEffects_k__BackingField));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr__RandomEffects_k__BackingField));
+				IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
 				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<BoosterImplantEffectInstance>>(intPtr2);
 			}
 			set
@@ -184,10 +184,10 @@ namespace GameData
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr__ImplantCategory_k__BackingField));
+				IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr__ImplantCategory_k__BackingField));
 				// Reads the raw enum value. Values that have no named member still come through
 				// unchanged.
-				return *(BoosterImplantCategory*)((void*)intPtr);
+				return *(BoosterImplantCategory*)((void*)fieldAddress);
 			}
 			set
 			{
@@ -199,10 +199,10 @@ namespace GameData
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr__MainEffectType_k__BackingField));
+				IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr__MainEffectType_k__BackingField));
 				// Same as ImplantCategory: raw enum bits are read without going through the native
 				// getter.
-				return *(BoosterEffectCategory*)((void*)intPtr);
+				return *(BoosterEffectCategory*)((void*)fieldAddress);
 			}
 			set
 			{

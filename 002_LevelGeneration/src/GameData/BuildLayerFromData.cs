@@ -67,8 +67,8 @@ public class BuildLayerFromData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LayerType_k__BackingField));
-			return *(LG_LayerType*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LayerType_k__BackingField));
+			return *(LG_LayerType*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -84,8 +84,8 @@ public class BuildLayerFromData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Zone_k__BackingField));
-			return *(eLocalZoneIndex*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Zone_k__BackingField));
+			return *(eLocalZoneIndex*)(void*)fieldAddress;
 		}
 		set
 		{

@@ -76,10 +76,10 @@ public class BulkheadDoorPlacementData : FunctionPlacementData
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ZoneIndex_k__BackingField));
+			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ZoneIndex_k__BackingField));
 			// A raw read at the field offset. Any value is returned, including ones outside the
 			// defined enum members.
-			return *(eLocalZoneIndex*)(void*)intPtr;
+			return *(eLocalZoneIndex*)(void*)fieldAddress;
 		}
 		set
 		{

@@ -618,8 +618,8 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 		{
 			// The field offset is asked for on every access rather than stored. The field pointer
 			// must already have been resolved by the static constructor.
-			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CoverageTexture_k__BackingField));
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CoverageTexture_k__BackingField));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
 		}
 		set
 		{
@@ -639,8 +639,8 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 	{
 		get
 		{
-			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CoverageSize_k__BackingField));
-			return *(float*)(void*)intPtr;
+			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CoverageSize_k__BackingField));
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -652,8 +652,8 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 	{
 		get
 		{
-			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Altitude_k__BackingField));
-			return *(float*)(void*)intPtr;
+			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Altitude_k__BackingField));
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -665,8 +665,8 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 	{
 		get
 		{
-			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Height_k__BackingField));
-			return *(float*)(void*)intPtr;
+			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Height_k__BackingField));
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -678,8 +678,8 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 	{
 		get
 		{
-			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Center_k__BackingField));
-			return *(float*)(void*)intPtr;
+			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Center_k__BackingField));
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -691,8 +691,8 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 	{
 		get
 		{
-			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Belly_k__BackingField));
-			return *(float*)(void*)intPtr;
+			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Belly_k__BackingField));
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -704,8 +704,8 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 	{
 		get
 		{
-			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Crown_k__BackingField));
-			return *(float*)(void*)intPtr;
+			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Crown_k__BackingField));
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -717,8 +717,8 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 	{
 		get
 		{
-			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Anvil_k__BackingField));
-			return *(float*)(void*)intPtr;
+			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Anvil_k__BackingField));
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -730,8 +730,8 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 	{
 		get
 		{
-			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Softness_k__BackingField));
-			return *(float*)(void*)intPtr;
+			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Softness_k__BackingField));
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -747,8 +747,8 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 	{
 		get
 		{
-			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NoiseTexture_k__BackingField));
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NoiseTexture_k__BackingField));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
 		}
 		set
 		{
@@ -763,8 +763,8 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 	{
 		get
 		{
-			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NoiseScale1_k__BackingField));
-			return *(float*)(void*)intPtr;
+			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NoiseScale1_k__BackingField));
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -776,8 +776,8 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 	{
 		get
 		{
-			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NoiseIntensity1_k__BackingField));
-			return *(float*)(void*)intPtr;
+			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NoiseIntensity1_k__BackingField));
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -789,8 +789,8 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 	{
 		get
 		{
-			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NoiseScale2_k__BackingField));
-			return *(float*)(void*)intPtr;
+			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NoiseScale2_k__BackingField));
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -802,8 +802,8 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 	{
 		get
 		{
-			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NoiseIntensity2_k__BackingField));
-			return *(float*)(void*)intPtr;
+			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NoiseIntensity2_k__BackingField));
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -815,8 +815,8 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 	{
 		get
 		{
-			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AmbientOcclusion_k__BackingField));
-			return *(float*)(void*)intPtr;
+			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AmbientOcclusion_k__BackingField));
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -832,8 +832,8 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 	{
 		get
 		{
-			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__startupShard_k__BackingField));
-			return *(AssetBundleShard*)(void*)intPtr;
+			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__startupShard_k__BackingField));
+			return *(AssetBundleShard*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -849,8 +849,8 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 	{
 		get
 		{
-			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedCoverageTexturePath));
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedCoverageTexturePath));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
 		}
 		set
 		{
@@ -867,8 +867,8 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 	{
 		get
 		{
-			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedCoverageTexture));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedCoverageTexture));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			Texture2D result;
 			if (!(intPtr2 == IntPtr.Zero))
 			{
@@ -896,8 +896,8 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 	{
 		get
 		{
-			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedNoiseTexturePath));
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedNoiseTexturePath));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
 		}
 		set
 		{
@@ -914,8 +914,8 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 	{
 		get
 		{
-			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedNoiseTexture));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedNoiseTexture));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			Texture3D result;
 			if (!(intPtr2 == IntPtr.Zero))
 			{

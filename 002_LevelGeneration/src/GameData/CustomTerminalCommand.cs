@@ -225,8 +225,8 @@ namespace GameData
             {
                 // Field access adds the native field offset to the object address and reads memory
                 // directly, skipping the native property getter.
-                IntPtr ptr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)) + (nint)IL2CPP.il2cpp_field_get_offset(CustomTerminalCommand.NativeFieldInfoPtr__Command_k__BackingField));
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
+                IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)) + (nint)IL2CPP.il2cpp_field_get_offset(CustomTerminalCommand.NativeFieldInfoPtr__Command_k__BackingField));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
             }
             set
             {
@@ -254,8 +254,8 @@ namespace GameData
         {
             get
             {
-                IntPtr ptr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)) + (nint)IL2CPP.il2cpp_field_get_offset(CustomTerminalCommand.NativeFieldInfoPtr__PostCommandOutputs_k__BackingField));
-                IntPtr ptr2 = *(IntPtr*)ptr;
+                IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)) + (nint)IL2CPP.il2cpp_field_get_offset(CustomTerminalCommand.NativeFieldInfoPtr__PostCommandOutputs_k__BackingField));
+                IntPtr ptr2 = *(IntPtr*)fieldAddress;
                 List<TerminalOutput> result;
                 // Same null rule as the property getter, applied to the raw field value.
                 if (ptr2 == IntPtr.Zero)
@@ -282,8 +282,8 @@ namespace GameData
         {
             get
             {
-                IntPtr ptr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)) + (nint)IL2CPP.il2cpp_field_get_offset(CustomTerminalCommand.NativeFieldInfoPtr__CommandEvents_k__BackingField));
-                IntPtr ptr2 = *(IntPtr*)ptr;
+                IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)) + (nint)IL2CPP.il2cpp_field_get_offset(CustomTerminalCommand.NativeFieldInfoPtr__CommandEvents_k__BackingField));
+                IntPtr ptr2 = *(IntPtr*)fieldAddress;
                 List<WardenObjectiveEventData> result;
                 // Same null rule as the property getter, applied to the raw field value.
                 if (ptr2 == IntPtr.Zero)
@@ -309,9 +309,9 @@ namespace GameData
         {
             get
             {
-                IntPtr ptr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)) + (nint)IL2CPP.il2cpp_field_get_offset(CustomTerminalCommand.NativeFieldInfoPtr__SpecialCommandRule_k__BackingField));
+                IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)) + (nint)IL2CPP.il2cpp_field_get_offset(CustomTerminalCommand.NativeFieldInfoPtr__SpecialCommandRule_k__BackingField));
                 // Returns a copy of the inline struct.
-                return *(LevelGeneration.TERM_CommandRule*)ptr;
+                return *(LevelGeneration.TERM_CommandRule*)fieldAddress;
             }
             set
             {

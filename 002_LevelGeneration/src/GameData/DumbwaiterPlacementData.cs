@@ -161,8 +161,8 @@ public class DumbwaiterPlacementData : Il2CppSystem.Object
 		{
 			// Reads the field directly at its runtime offset from the object base. This bypasses
 			// the native getter.
-			IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlacementWeights_k__BackingField));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlacementWeights_k__BackingField));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			ZonePlacementWeights result;
 			if (!(intPtr2 != IntPtr.Zero))
 			{
@@ -188,8 +188,8 @@ public class DumbwaiterPlacementData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AreaSeedOffset_k__BackingField));
-			return *(int*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AreaSeedOffset_k__BackingField));
+			return *(int*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -201,8 +201,8 @@ public class DumbwaiterPlacementData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MarkerSeedOffset_k__BackingField));
-			return *(int*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MarkerSeedOffset_k__BackingField));
+			return *(int*)(void*)fieldAddress;
 		}
 		set
 		{

@@ -27,10 +27,10 @@ public class FunctionPlacementData : Il2CppSystem.Object
 	{
 		get
 		{
-			nint pointer = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(FunctionPlacementData.NativeFieldInfoPtr__PlacementWeights_k__BackingField));
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(FunctionPlacementData.NativeFieldInfoPtr__PlacementWeights_k__BackingField));
 			// Reads the raw object reference stored in the field; a zero pointer means the native
 			// field is null.
-			nint val = *(nint*)(void*)pointer;
+			nint val = *(nint*)(void*)fieldAddress;
             ZonePlacementWeights result;
             if ((IntPtr)val == IntPtr.Zero)
             {
@@ -58,9 +58,9 @@ public class FunctionPlacementData : Il2CppSystem.Object
 	{
 		get
 		{
-			nint pointer = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(FunctionPlacementData.NativeFieldInfoPtr__AreaSeedOffset_k__BackingField));
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(FunctionPlacementData.NativeFieldInfoPtr__AreaSeedOffset_k__BackingField));
 			// Reads the int directly from the native field, bypassing the native getter.
-			return *(int*)(void*)pointer;
+			return *(int*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -72,8 +72,8 @@ public class FunctionPlacementData : Il2CppSystem.Object
 	{
 		get
 		{
-			nint pointer = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(FunctionPlacementData.NativeFieldInfoPtr__MarkerSeedOffset_k__BackingField));
-			return *(int*)(void*)pointer;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(FunctionPlacementData.NativeFieldInfoPtr__MarkerSeedOffset_k__BackingField));
+			return *(int*)(void*)fieldAddress;
 		}
 		set
 		{

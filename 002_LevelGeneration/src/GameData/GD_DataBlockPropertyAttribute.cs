@@ -11,8 +11,8 @@ public class GD_DataBlockPropertyAttribute : Il2CppSystem.Attribute
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DataBlockType));
-            System.IntPtr intPtr2 = *(System.IntPtr*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DataBlockType));
+            System.IntPtr intPtr2 = *(System.IntPtr*)(void*)fieldAddress;
             return (!(intPtr2 == global::System.IntPtr.Zero)) ? new Il2CppSystem.Type(intPtr2) : null;
         }
         set
@@ -26,9 +26,9 @@ public class GD_DataBlockPropertyAttribute : Il2CppSystem.Attribute
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HideButton));
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HideButton));
             // The native bool is read as one byte at the field offset.
-            return *(bool*)(void*)intPtr;
+            return *(bool*)(void*)fieldAddress;
         }
         set
         {
@@ -40,8 +40,8 @@ public class GD_DataBlockPropertyAttribute : Il2CppSystem.Attribute
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ManualWidth));
-            return *(float*)(void*)intPtr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ManualWidth));
+            return *(float*)(void*)fieldAddress;
         }
         set
         {

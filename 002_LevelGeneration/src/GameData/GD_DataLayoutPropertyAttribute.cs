@@ -10,10 +10,10 @@ public class GD_DataLayoutPropertyAttribute : Il2CppSystem.Attribute
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DataLayout));
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DataLayout));
             // The enum is read directly at its native offset, so the managed enum must match the
             // native one in size.
-            return *(DataLayoutType*)(void*)intPtr;
+            return *(DataLayoutType*)(void*)fieldAddress;
         }
         set
         {

@@ -35,8 +35,8 @@ public class GD_PropertyFilterInvertedAttribute : Il2CppSystem.Attribute
 		{
 			// The field offset is looked up at run time from the handle resolved in the static
 			// constructor, so the position does not need to be fixed in this code.
-			nint num = Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PropertyNames);
-			IntPtr intPtr = *(IntPtr*)(void*)num;
+			nint fieldAddress = Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PropertyNames);
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			Il2CppStringArray result;
 			// A zero pointer means the native field is unset. It maps to null rather than to an
 			// empty wrapper array.
@@ -65,8 +65,8 @@ public class GD_PropertyFilterInvertedAttribute : Il2CppSystem.Attribute
 	{
 		get
 		{
-			nint num = Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FilterValues);
-			IntPtr intPtr = *(IntPtr*)(void*)num;
+			nint fieldAddress = Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FilterValues);
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			Il2CppReferenceArray<Il2CppSystem.Object> result;
 			// An unset native array comes back as null, never as an empty array.
 			if (!(intPtr == IntPtr.Zero))

@@ -187,8 +187,8 @@ public class GameDataBlockWrapperStripped<T> : Il2CppSystem.Object where T : Gam
 	{
 		get
 		{
-			nint num = Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Headers_k__BackingField);
-			IntPtr intPtr = *(IntPtr*)(void*)num;
+			nint fieldAddress = Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Headers_k__BackingField);
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			Il2CppSystem.Collections.Generic.List<GameDataBlockListHeader> result;
 			if (!(intPtr == IntPtr.Zero))
 			{
@@ -213,8 +213,8 @@ public class GameDataBlockWrapperStripped<T> : Il2CppSystem.Object where T : Gam
 	{
 		get
 		{
-			nint num = Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OrderOfBlocks_k__BackingField);
-			IntPtr intPtr = *(IntPtr*)(void*)num;
+			nint fieldAddress = Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OrderOfBlocks_k__BackingField);
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			Il2CppSystem.Collections.Generic.List<uint> result;
 			if (!(intPtr == IntPtr.Zero))
 			{
@@ -242,9 +242,9 @@ public class GameDataBlockWrapperStripped<T> : Il2CppSystem.Object where T : Gam
 	{
 		get
 		{
-			nint num = Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LastPersistentID_k__BackingField);
+			nint fieldAddress = Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LastPersistentID_k__BackingField);
 			// Reads 4 bytes at the field offset as an unsigned value.
-			return *(uint*)(void*)num;
+			return *(uint*)(void*)fieldAddress;
 		}
 		set
 		{

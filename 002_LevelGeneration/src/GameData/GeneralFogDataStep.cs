@@ -110,14 +110,14 @@ public class GeneralFogDataStep : Il2CppSystem.Object
 		{
 			// Reads the field at its runtime offset and skips the getter, so logic in the getter
 			// is not run.
-			IntPtr ptr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__m_fogDataId_k__BackingField);
-			return *(uint*)(void*)ptr;
+			IntPtr fieldAddress = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__m_fogDataId_k__BackingField);
+			return *(uint*)(void*)fieldAddress;
 		}
 		set
 		{
 			// Writes memory directly. No setter runs, so the game is not told of the change.
-			IntPtr ptr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__m_fogDataId_k__BackingField);
-			*(uint*)(void*)ptr = value;
+			IntPtr fieldAddress = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__m_fogDataId_k__BackingField);
+			*(uint*)(void*)fieldAddress = value;
 		}
 	}
 
@@ -125,13 +125,13 @@ public class GeneralFogDataStep : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__m_transitionToTime_k__BackingField);
-			return *(float*)(void*)ptr;
+			IntPtr fieldAddress = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__m_transitionToTime_k__BackingField);
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
-			IntPtr ptr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__m_transitionToTime_k__BackingField);
-			*(float*)(void*)ptr = value;
+			IntPtr fieldAddress = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__m_transitionToTime_k__BackingField);
+			*(float*)(void*)fieldAddress = value;
 		}
 	}
 }

@@ -201,8 +201,8 @@ public class LevelEventData : Il2CppSystem.Object
 		{
 			// Address is object base plus the field offset from the runtime; the offset is looked
 			// up again on every access.
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Delay_k__BackingField));
-			return *(float*)num;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Delay_k__BackingField));
+			return *(float*)fieldAddress;
 		}
 		set
 		{
@@ -214,8 +214,8 @@ public class LevelEventData : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Noise_k__BackingField));
-			nint num2 = *(nint*)num;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Noise_k__BackingField));
+			nint num2 = *(nint*)fieldAddress;
 			return (num2 == 0) ? null : new LevelEventNoiseData(num2);
 		}
 		set
@@ -232,8 +232,8 @@ public class LevelEventData : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Intel_k__BackingField));
-			nint num2 = *(nint*)num;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Intel_k__BackingField));
+			nint num2 = *(nint*)fieldAddress;
 			return (num2 == 0) ? null : new LevelEventWardenIntelData(num2);
 		}
 		set
@@ -247,8 +247,8 @@ public class LevelEventData : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Sound_k__BackingField));
-			nint num2 = *(nint*)num;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Sound_k__BackingField));
+			nint num2 = *(nint*)fieldAddress;
 			return (num2 == 0) ? null : new LevelEventSoundData(num2);
 		}
 		set

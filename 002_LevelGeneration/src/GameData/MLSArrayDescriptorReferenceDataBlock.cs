@@ -96,8 +96,8 @@ public class MLSArrayDescriptorReferenceDataBlock : GameDataBlockBase<MLSArrayDe
 		{
 			// Field address is the object pointer plus the runtime-reported offset, read fresh on
 			// every access.
-			IntPtr num = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Path_k__BackingField));
-			return IL2CPP.Il2CppStringToManaged(*(nint*)num);
+			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Path_k__BackingField));
+			return IL2CPP.Il2CppStringToManaged(*(nint*)fieldAddress);
 		}
 		set
 		{

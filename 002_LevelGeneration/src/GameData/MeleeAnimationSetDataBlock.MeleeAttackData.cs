@@ -141,8 +141,8 @@ namespace GameData
                 {
                     // Throws on a managed wrapper whose native pointer is zero instead of
                     // dereferencing a null base address.
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.MeleeAttackData.NativeFieldInfoPtr__Side_k__BackingField));
-                    return *(Gear.eMeleeAttackSide*)(void*)intPtr;
+                    IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.MeleeAttackData.NativeFieldInfoPtr__Side_k__BackingField));
+                    return *(Gear.eMeleeAttackSide*)(void*)fieldAddress;
                 }
 
                 set
@@ -159,8 +159,8 @@ namespace GameData
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.MeleeAttackData.NativeFieldInfoPtr__Anim_k__BackingField));
-                    IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                    IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.MeleeAttackData.NativeFieldInfoPtr__Anim_k__BackingField));
+                    IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
                     MeleeAnimationSetDataBlock.AnimHash result;
                     // A zero slot maps to null rather than to a wrapper around a null pointer, so
                     // callers must check the result before use.
@@ -192,8 +192,8 @@ namespace GameData
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.MeleeAttackData.NativeFieldInfoPtr__AnimBlendIn_k__BackingField));
-                    return *(float*)(void*)intPtr;
+                    IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.MeleeAttackData.NativeFieldInfoPtr__AnimBlendIn_k__BackingField));
+                    return *(float*)(void*)fieldAddress;
                 }
                 set
                 {
@@ -210,8 +210,8 @@ namespace GameData
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.MeleeAttackData.NativeFieldInfoPtr_AttackLengthTime));
-                    return *(float*)(void*)intPtr;
+                    IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.MeleeAttackData.NativeFieldInfoPtr_AttackLengthTime));
+                    return *(float*)(void*)fieldAddress;
                 }
                 set
                 {
@@ -223,8 +223,8 @@ namespace GameData
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.MeleeAttackData.NativeFieldInfoPtr_AttackHitTime));
-                    return *(float*)(void*)intPtr;
+                    IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.MeleeAttackData.NativeFieldInfoPtr_AttackHitTime));
+                    return *(float*)(void*)fieldAddress;
                 }
                 set
                 {
@@ -236,8 +236,8 @@ namespace GameData
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.MeleeAttackData.NativeFieldInfoPtr_DamageStartTime));
-                    return *(float*)(void*)intPtr;
+                    IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.MeleeAttackData.NativeFieldInfoPtr_DamageStartTime));
+                    return *(float*)(void*)fieldAddress;
                 }
                 set
                 {
@@ -249,8 +249,8 @@ namespace GameData
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.MeleeAttackData.NativeFieldInfoPtr_DamageEndTime));
-                    return *(float*)(void*)intPtr;
+                    IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.MeleeAttackData.NativeFieldInfoPtr_DamageEndTime));
+                    return *(float*)(void*)fieldAddress;
                 }
                 set
                 {
@@ -262,8 +262,8 @@ namespace GameData
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.MeleeAttackData.NativeFieldInfoPtr_AttackCamFwdHitTime));
-                    return *(float*)(void*)intPtr;
+                    IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.MeleeAttackData.NativeFieldInfoPtr_AttackCamFwdHitTime));
+                    return *(float*)(void*)fieldAddress;
                 }
                 set
                 {
@@ -275,8 +275,8 @@ namespace GameData
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.MeleeAttackData.NativeFieldInfoPtr_ComboEarlyTime));
-                    return *(float*)(void*)intPtr;
+                    IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.MeleeAttackData.NativeFieldInfoPtr_ComboEarlyTime));
+                    return *(float*)(void*)fieldAddress;
                 }
                 set
                 {
@@ -292,8 +292,8 @@ namespace GameData
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.MeleeAttackData.NativeFieldInfoPtr_m_attackLengthFrameTime));
-                    return *(float*)(void*)intPtr;
+                    IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.MeleeAttackData.NativeFieldInfoPtr_m_attackLengthFrameTime));
+                    return *(float*)(void*)fieldAddress;
                 }
                 set
                 {
@@ -305,8 +305,8 @@ namespace GameData
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.MeleeAttackData.NativeFieldInfoPtr_m_attackHitFrameTime));
-                    return *(float*)(void*)intPtr;
+                    IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.MeleeAttackData.NativeFieldInfoPtr_m_attackHitFrameTime));
+                    return *(float*)(void*)fieldAddress;
                 }
                 set
                 {
@@ -318,8 +318,8 @@ namespace GameData
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.MeleeAttackData.NativeFieldInfoPtr_m_damageStartFrameTime));
-                    return *(float*)(void*)intPtr;
+                    IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.MeleeAttackData.NativeFieldInfoPtr_m_damageStartFrameTime));
+                    return *(float*)(void*)fieldAddress;
                 }
                 set
                 {
@@ -331,8 +331,8 @@ namespace GameData
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.MeleeAttackData.NativeFieldInfoPtr_m_damageEndFrameTime));
-                    return *(float*)(void*)intPtr;
+                    IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.MeleeAttackData.NativeFieldInfoPtr_m_damageEndFrameTime));
+                    return *(float*)(void*)fieldAddress;
                 }
                 set
                 {
@@ -344,8 +344,8 @@ namespace GameData
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.MeleeAttackData.NativeFieldInfoPtr_m_attackCamFwdHitFrameTime));
-                    return *(float*)(void*)intPtr;
+                    IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.MeleeAttackData.NativeFieldInfoPtr_m_attackCamFwdHitFrameTime));
+                    return *(float*)(void*)fieldAddress;
                 }
                 set
                 {
@@ -357,8 +357,8 @@ namespace GameData
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.MeleeAttackData.NativeFieldInfoPtr_m_comboEarlyFrameTime));
-                    return *(float*)(void*)intPtr;
+                    IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.MeleeAttackData.NativeFieldInfoPtr_m_comboEarlyFrameTime));
+                    return *(float*)(void*)fieldAddress;
                 }
                 set
                 {

@@ -370,8 +370,8 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 			// Reads the field in place: the object base address plus the field offset reported by
 			// the runtime. No native method runs, so native getter logic is bypassed and writes
 			// take effect immediately on the shared object.
-			IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FeedbackMeleeHitNormal_k__BackingField));
-			return *(uint*)(void*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FeedbackMeleeHitNormal_k__BackingField));
+			return *(uint*)(void*)fieldAddress;
 		}
 		// The setter writes straight into native memory with no validation or notification; any
 		// value is stored as given.
@@ -386,8 +386,8 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FeedbackMeleeHitHard_k__BackingField));
-			return *(uint*)(void*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FeedbackMeleeHitHard_k__BackingField));
+			return *(uint*)(void*)fieldAddress;
 		}
 		[param: In]
 		set
@@ -400,8 +400,8 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__InitialFoley_k__BackingField));
-			return *(uint*)(void*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__InitialFoley_k__BackingField));
+			return *(uint*)(void*)fieldAddress;
 		}
 		[param: In]
 		set
@@ -414,8 +414,8 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SwishRegularLeft_k__BackingField));
-			return *(uint*)(void*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SwishRegularLeft_k__BackingField));
+			return *(uint*)(void*)fieldAddress;
 		}
 		[param: In]
 		set
@@ -428,8 +428,8 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SwishRegularRight_k__BackingField));
-			return *(uint*)(void*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SwishRegularRight_k__BackingField));
+			return *(uint*)(void*)fieldAddress;
 		}
 		[param: In]
 		set
@@ -444,8 +444,8 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 		{
 			// This field is a float, so the cast here must stay float; reading it as uint would
 			// reinterpret the bits rather than convert the value.
-			IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SwishRegularDelay_k__BackingField));
-			return *(float*)(void*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SwishRegularDelay_k__BackingField));
+			return *(float*)(void*)fieldAddress;
 		}
 		[param: In]
 		set
@@ -458,8 +458,8 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SwishHeavy_k__BackingField));
-			return *(uint*)(void*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SwishHeavy_k__BackingField));
+			return *(uint*)(void*)fieldAddress;
 		}
 		[param: In]
 		set
@@ -472,8 +472,8 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ShoveHit_k__BackingField));
-			return *(uint*)(void*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ShoveHit_k__BackingField));
+			return *(uint*)(void*)fieldAddress;
 		}
 		[param: In]
 		set
@@ -486,8 +486,8 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Charge_k__BackingField));
-			return *(uint*)(void*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Charge_k__BackingField));
+			return *(uint*)(void*)fieldAddress;
 		}
 		[param: In]
 		set
@@ -500,8 +500,8 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Charged_k__BackingField));
-			return *(uint*)(void*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Charged_k__BackingField));
+			return *(uint*)(void*)fieldAddress;
 		}
 		[param: In]
 		set
@@ -514,8 +514,8 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChargedCancelWarning_k__BackingField));
-			return *(uint*)(void*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChargedCancelWarning_k__BackingField));
+			return *(uint*)(void*)fieldAddress;
 		}
 		[param: In]
 		set
@@ -528,8 +528,8 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlayerCancelCharge_k__BackingField));
-			return *(uint*)(void*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlayerCancelCharge_k__BackingField));
+			return *(uint*)(void*)fieldAddress;
 		}
 		[param: In]
 		set

@@ -107,8 +107,8 @@ public class SpecificPickupSpawnData : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PickupToSpawn_k__BackingField));
-			return *(uint*)num;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PickupToSpawn_k__BackingField));
+			return *(uint*)fieldAddress;
 		}
 		set
 		{
@@ -120,8 +120,8 @@ public class SpecificPickupSpawnData : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WorldEventObjectFilter_k__BackingField));
-			return IL2CPP.Il2CppStringToManaged(*(nint*)num);
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WorldEventObjectFilter_k__BackingField));
+			return IL2CPP.Il2CppStringToManaged(*(nint*)fieldAddress);
 		}
 		set
 		{

@@ -327,18 +327,18 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LocalLogFiles_k__BackingField));
-			IntPtr intPtr = *(IntPtr*)num;
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LocalLogFiles_k__BackingField));
+			IntPtr intPtr = *(IntPtr*)fieldAddress;
 			// A zero field value returns null; otherwise a fresh wrapper over the stored native
 			// list.
 			return (!(intPtr == IntPtr.Zero)) ? new List<TerminalLogFileData>(intPtr) : null;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LocalLogFiles_k__BackingField));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LocalLogFiles_k__BackingField));
 			// Written through the write barrier for the same reason as the string field; a null
 			// value stores a zero pointer and clears the list.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -346,16 +346,16 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UniqueCommands_k__BackingField));
-			IntPtr intPtr = *(IntPtr*)num;
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UniqueCommands_k__BackingField));
+			IntPtr intPtr = *(IntPtr*)fieldAddress;
 			// Same null rule as the log file list.
 			return (!(intPtr == IntPtr.Zero)) ? new List<CustomTerminalCommand>(intPtr) : null;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UniqueCommands_k__BackingField));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UniqueCommands_k__BackingField));
 			// Write-barrier store as for LocalLogFiles; passing null clears the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -363,16 +363,16 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__StartingStateData_k__BackingField));
-			IntPtr intPtr = *(IntPtr*)num;
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__StartingStateData_k__BackingField));
+			IntPtr intPtr = *(IntPtr*)fieldAddress;
 			// Same null rule: a zero field value returns null.
 			return (!(intPtr == IntPtr.Zero)) ? new TerminalStartStateData(intPtr) : null;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__StartingStateData_k__BackingField));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__StartingStateData_k__BackingField));
 			// Write-barrier store as for the other reference fields; null clears the start state.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

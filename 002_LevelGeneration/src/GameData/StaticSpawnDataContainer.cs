@@ -226,16 +226,16 @@ namespace GameData
                 // runtime. Nothing is cached and no method is called, so this reads the raw stored
                 // value with no getter logic and without raising a managed exception from the
                 // runtime.
-                IntPtr ptr = (IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(StaticSpawnDataContainer.NativeFieldInfoPtr__Count_k__BackingField);
-                return *(int*)(void*)ptr;
+                IntPtr fieldAddress = (IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(StaticSpawnDataContainer.NativeFieldInfoPtr__Count_k__BackingField);
+                return *(int*)(void*)fieldAddress;
             }
             set
             {
                 // The write goes straight into the native object's memory. No setter runs and no
                 // validation happens, so any int can be stored here, including zero or a negative
                 // value.
-                IntPtr ptr = (IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(StaticSpawnDataContainer.NativeFieldInfoPtr__Count_k__BackingField);
-                *(int*)(void*)ptr = value;
+                IntPtr fieldAddress = (IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(StaticSpawnDataContainer.NativeFieldInfoPtr__Count_k__BackingField);
+                *(int*)(void*)fieldAddress = value;
             }
         }
 
@@ -243,15 +243,15 @@ namespace GameData
         {
             get
             {
-                IntPtr ptr = (IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(StaticSpawnDataContainer.NativeFieldInfoPtr__DistributionWeightType_k__BackingField);
-                return *(global::LevelGeneration.LG_StaticDistributionWeightType*)(void*)ptr;
+                IntPtr fieldAddress = (IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(StaticSpawnDataContainer.NativeFieldInfoPtr__DistributionWeightType_k__BackingField);
+                return *(global::LevelGeneration.LG_StaticDistributionWeightType*)(void*)fieldAddress;
             }
             set
             {
                 // The enum is written at its native width. Any value of the underlying type is
                 // stored as it is, even one that is not a defined member of the enum.
-                IntPtr ptr = (IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(StaticSpawnDataContainer.NativeFieldInfoPtr__DistributionWeightType_k__BackingField);
-                *(global::LevelGeneration.LG_StaticDistributionWeightType*)(void*)ptr = value;
+                IntPtr fieldAddress = (IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(StaticSpawnDataContainer.NativeFieldInfoPtr__DistributionWeightType_k__BackingField);
+                *(global::LevelGeneration.LG_StaticDistributionWeightType*)(void*)fieldAddress = value;
             }
         }
 
@@ -259,13 +259,13 @@ namespace GameData
         {
             get
             {
-                IntPtr ptr = (IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(StaticSpawnDataContainer.NativeFieldInfoPtr__DistributionWeight_k__BackingField);
-                return *(float*)(void*)ptr;
+                IntPtr fieldAddress = (IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(StaticSpawnDataContainer.NativeFieldInfoPtr__DistributionWeight_k__BackingField);
+                return *(float*)(void*)fieldAddress;
             }
             set
             {
-                IntPtr ptr = (IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(StaticSpawnDataContainer.NativeFieldInfoPtr__DistributionWeight_k__BackingField);
-                *(float*)(void*)ptr = value;
+                IntPtr fieldAddress = (IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(StaticSpawnDataContainer.NativeFieldInfoPtr__DistributionWeight_k__BackingField);
+                *(float*)(void*)fieldAddress = value;
             }
         }
 
@@ -273,13 +273,13 @@ namespace GameData
         {
             get
             {
-                IntPtr ptr = (IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(StaticSpawnDataContainer.NativeFieldInfoPtr__DistributionRandomBlend_k__BackingField);
-                return *(float*)(void*)ptr;
+                IntPtr fieldAddress = (IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(StaticSpawnDataContainer.NativeFieldInfoPtr__DistributionRandomBlend_k__BackingField);
+                return *(float*)(void*)fieldAddress;
             }
             set
             {
-                IntPtr ptr = (IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(StaticSpawnDataContainer.NativeFieldInfoPtr__DistributionRandomBlend_k__BackingField);
-                *(float*)(void*)ptr = value;
+                IntPtr fieldAddress = (IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(StaticSpawnDataContainer.NativeFieldInfoPtr__DistributionRandomBlend_k__BackingField);
+                *(float*)(void*)fieldAddress = value;
             }
         }
 
@@ -287,13 +287,13 @@ namespace GameData
         {
             get
             {
-                IntPtr ptr = (IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(StaticSpawnDataContainer.NativeFieldInfoPtr__DistributionResultPow_k__BackingField);
-                return *(float*)(void*)ptr;
+                IntPtr fieldAddress = (IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(StaticSpawnDataContainer.NativeFieldInfoPtr__DistributionResultPow_k__BackingField);
+                return *(float*)(void*)fieldAddress;
             }
             set
             {
-                IntPtr ptr = (IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(StaticSpawnDataContainer.NativeFieldInfoPtr__DistributionResultPow_k__BackingField);
-                *(float*)(void*)ptr = value;
+                IntPtr fieldAddress = (IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(StaticSpawnDataContainer.NativeFieldInfoPtr__DistributionResultPow_k__BackingField);
+                *(float*)(void*)fieldAddress = value;
             }
         }
 
@@ -301,13 +301,13 @@ namespace GameData
         {
             get
             {
-                IntPtr ptr = (IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(StaticSpawnDataContainer.NativeFieldInfoPtr__StaticSpawnDataId_k__BackingField);
-                return *(uint*)(void*)ptr;
+                IntPtr fieldAddress = (IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(StaticSpawnDataContainer.NativeFieldInfoPtr__StaticSpawnDataId_k__BackingField);
+                return *(uint*)(void*)fieldAddress;
             }
             set
             {
-                IntPtr ptr = (IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(StaticSpawnDataContainer.NativeFieldInfoPtr__StaticSpawnDataId_k__BackingField);
-                *(uint*)(void*)ptr = value;
+                IntPtr fieldAddress = (IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(StaticSpawnDataContainer.NativeFieldInfoPtr__StaticSpawnDataId_k__BackingField);
+                *(uint*)(void*)fieldAddress = value;
             }
         }
 
@@ -315,13 +315,13 @@ namespace GameData
         {
             get
             {
-                IntPtr ptr = (IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(StaticSpawnDataContainer.NativeFieldInfoPtr__FixedSeed_k__BackingField);
-                return *(int*)(void*)ptr;
+                IntPtr fieldAddress = (IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(StaticSpawnDataContainer.NativeFieldInfoPtr__FixedSeed_k__BackingField);
+                return *(int*)(void*)fieldAddress;
             }
             set
             {
-                IntPtr ptr = (IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(StaticSpawnDataContainer.NativeFieldInfoPtr__FixedSeed_k__BackingField);
-                *(int*)(void*)ptr = value;
+                IntPtr fieldAddress = (IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(StaticSpawnDataContainer.NativeFieldInfoPtr__FixedSeed_k__BackingField);
+                *(int*)(void*)fieldAddress = value;
             }
         }
     }

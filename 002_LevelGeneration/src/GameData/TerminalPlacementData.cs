@@ -287,8 +287,8 @@ public class TerminalPlacementData : Il2CppSystem.Object
 		get
 		{
 			// Field address is object base plus the runtime-reported offset of the field.
-			nint value = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlacementWeights_k__BackingField));
-			IntPtr pointer = *(IntPtr*)(void*)value;
+			nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlacementWeights_k__BackingField));
+			IntPtr pointer = *(IntPtr*)(void*)fieldAddress;
 			// A zero slot means the field holds null.
 			return (pointer != IntPtr.Zero) ? new ZonePlacementWeights(pointer) : null;
 		}
@@ -308,8 +308,8 @@ public class TerminalPlacementData : Il2CppSystem.Object
 		{
 			// Value-type field: the int is read straight from the object at the field offset, with
 			// no boxing.
-			nint value = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AreaSeedOffset_k__BackingField));
-			return *(int*)(void*)value;
+			nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AreaSeedOffset_k__BackingField));
+			return *(int*)(void*)fieldAddress;
 		}
 		// A plain write is enough for an int, since no reference is stored and no write barrier is
 		// needed.
@@ -323,8 +323,8 @@ public class TerminalPlacementData : Il2CppSystem.Object
 	{
 		get
 		{
-			nint value = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MarkerSeedOffset_k__BackingField));
-			return *(int*)(void*)value;
+			nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MarkerSeedOffset_k__BackingField));
+			return *(int*)(void*)fieldAddress;
 		}
 		// Same direct int write as the area offset; this is the only write path for the marker
 		// seed offset in this class.
@@ -338,8 +338,8 @@ public class TerminalPlacementData : Il2CppSystem.Object
 	{
 		get
 		{
-			nint value = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LocalLogFiles_k__BackingField));
-			IntPtr pointer = *(IntPtr*)(void*)value;
+			nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LocalLogFiles_k__BackingField));
+			IntPtr pointer = *(IntPtr*)(void*)fieldAddress;
 			return (pointer != IntPtr.Zero) ? new global::Il2CppSystem.Collections.Generic.List<TerminalLogFileData>(pointer) : null;
 		}
 		// Storing null writes a zero address, leaving the native field without a list.
@@ -354,8 +354,8 @@ public class TerminalPlacementData : Il2CppSystem.Object
 	{
 		get
 		{
-			nint value = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UniqueCommands_k__BackingField));
-			IntPtr pointer = *(IntPtr*)(void*)value;
+			nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UniqueCommands_k__BackingField));
+			IntPtr pointer = *(IntPtr*)(void*)fieldAddress;
 			return (pointer != IntPtr.Zero) ? new global::Il2CppSystem.Collections.Generic.List<CustomTerminalCommand>(pointer) : null;
 		}
 		// The write barrier is needed here as for any reference field.
@@ -370,8 +370,8 @@ public class TerminalPlacementData : Il2CppSystem.Object
 	{
 		get
 		{
-			nint value = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__StartingStateData_k__BackingField));
-			IntPtr pointer = *(IntPtr*)(void*)value;
+			nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__StartingStateData_k__BackingField));
+			IntPtr pointer = *(IntPtr*)(void*)fieldAddress;
 			return (pointer != IntPtr.Zero) ? new TerminalStartStateData(pointer) : null;
 		}
 		// Replaces the reference held by the native object; the previous start state is no longer

@@ -458,8 +458,8 @@ public class TerminalStartStateData : Il2CppSystem.Object
 			// This reads the native field directly at its runtime offset and skips the property
 			// getter. Any logic in the native getter is bypassed, and the object pointer must be
 			// valid, which the not-null check enforces.
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__StartingState_k__BackingField));
-			return *(LevelGeneration.TERM_State*)(void*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__StartingState_k__BackingField));
+			return *(LevelGeneration.TERM_State*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -471,8 +471,8 @@ public class TerminalStartStateData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UseCustomInfoText_k__BackingField));
-			return *(bool*)(void*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UseCustomInfoText_k__BackingField));
+			return *(bool*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -488,11 +488,11 @@ public class TerminalStartStateData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CustomInfoText_k__BackingField));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CustomInfoText_k__BackingField));
 			// The field holds the value inline, so it is boxed into a new native object before
 			// wrapping. The wrapper therefore holds a copy, and changing it does not change this
 			// object's field. That is why this accessor has no setter.
-			return new Localization.LocalizedText(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Localization.LocalizedText>.NativeClassPtr, ptr));
+			return new Localization.LocalizedText(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Localization.LocalizedText>.NativeClassPtr, fieldAddress));
 		}
 	}
 
@@ -500,8 +500,8 @@ public class TerminalStartStateData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__KeepShowingLocalLogCount_k__BackingField));
-			return *(bool*)(void*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__KeepShowingLocalLogCount_k__BackingField));
+			return *(bool*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -514,8 +514,8 @@ public class TerminalStartStateData : Il2CppSystem.Object
 		get
 		{
 			// Audio event values are raw 32-bit unsigned identifiers, copied without conversion.
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AudioEventEnter_k__BackingField));
-			return *(uint*)(void*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AudioEventEnter_k__BackingField));
+			return *(uint*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -527,8 +527,8 @@ public class TerminalStartStateData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AudioEventExit_k__BackingField));
-			return *(uint*)(void*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AudioEventExit_k__BackingField));
+			return *(uint*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -540,8 +540,8 @@ public class TerminalStartStateData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PasswordProtected_k__BackingField));
-			return *(bool*)(void*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PasswordProtected_k__BackingField));
+			return *(bool*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -557,10 +557,10 @@ public class TerminalStartStateData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Password_k__BackingField));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Password_k__BackingField));
 			// The field slot holds a pointer to a native string. A zero slot should come back as
 			// null from the string conversion.
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)ptr);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
 		}
 		set
 		{
@@ -576,8 +576,8 @@ public class TerminalStartStateData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PasswordHintText_k__BackingField));
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)ptr);
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PasswordHintText_k__BackingField));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
 		}
 		set
 		{
@@ -592,8 +592,8 @@ public class TerminalStartStateData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__GeneratePassword_k__BackingField));
-			return *(bool*)(void*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__GeneratePassword_k__BackingField));
+			return *(bool*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -609,8 +609,8 @@ public class TerminalStartStateData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PasswordPartCount_k__BackingField));
-			return *(int*)(void*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PasswordPartCount_k__BackingField));
+			return *(int*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -622,8 +622,8 @@ public class TerminalStartStateData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ShowPasswordLength_k__BackingField));
-			return *(bool*)(void*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ShowPasswordLength_k__BackingField));
+			return *(bool*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -635,8 +635,8 @@ public class TerminalStartStateData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ShowPasswordPartPositions_k__BackingField));
-			return *(bool*)(void*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ShowPasswordPartPositions_k__BackingField));
+			return *(bool*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -652,8 +652,8 @@ public class TerminalStartStateData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TerminalZoneSelectionDatas_k__BackingField));
-			IntPtr intPtr = *(IntPtr*)(void*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TerminalZoneSelectionDatas_k__BackingField));
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			// A zero field slot yields null rather than a wrapper, matching the property getter
 			// above; an unset list reads as null, not as an empty list.
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<TerminalZoneSelectionData>>(intPtr);

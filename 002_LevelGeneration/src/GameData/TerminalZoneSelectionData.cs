@@ -177,8 +177,8 @@ public class TerminalZoneSelectionData : Il2CppSystem.Object
 		{
 			// The offset is queried on every access rather than cached. A value of 0 would only
 			// come from an unresolved field handle.
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LocalIndex_k__BackingField));
-			return *(eLocalZoneIndex*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LocalIndex_k__BackingField));
+			return *(eLocalZoneIndex*)fieldAddress;
 		}
 		set
 		{
@@ -190,8 +190,8 @@ public class TerminalZoneSelectionData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SeedType_k__BackingField));
-			return *(eSeedType*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SeedType_k__BackingField));
+			return *(eSeedType*)fieldAddress;
 		}
 		set
 		{
@@ -203,8 +203,8 @@ public class TerminalZoneSelectionData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TerminalIndex_k__BackingField));
-			return *(int*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TerminalIndex_k__BackingField));
+			return *(int*)fieldAddress;
 		}
 		set
 		{
@@ -216,8 +216,8 @@ public class TerminalZoneSelectionData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__StaticSeed_k__BackingField));
-			return *(int*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__StaticSeed_k__BackingField));
+			return *(int*)fieldAddress;
 		}
 		set
 		{

@@ -99,8 +99,8 @@ namespace GameData
 			{
 				// The field offset is looked up from the runtime field handle on every access, so
 				// this reads the live native object memory directly and skips the property getter.
-				IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VanityItemsLayerDropsDataBlock.NativeFieldInfoPtr__LayerDrops_k__BackingField));
-				IntPtr intPtr = *(IntPtr*)(void*)value;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VanityItemsLayerDropsDataBlock.NativeFieldInfoPtr__LayerDrops_k__BackingField));
+				IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 				// A zero pointer in the field becomes null, the same as in the public getter.
 				return (intPtr == (IntPtr)0) ? null : new List<VanityItemsLayerDropsDataBlock.LayerDropData>(intPtr);
 			}
@@ -251,8 +251,8 @@ namespace GameData
 			{
 				get
 				{
-					IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VanityItemsLayerDropsDataBlock.LayerDropData.NativeFieldInfoPtr__Layer_k__BackingField));
-					return *(ExpeditionLayers*)(void*)value;
+					IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VanityItemsLayerDropsDataBlock.LayerDropData.NativeFieldInfoPtr__Layer_k__BackingField));
+					return *(ExpeditionLayers*)(void*)fieldAddress;
 				}
 				set
 				{
@@ -264,8 +264,8 @@ namespace GameData
 			{
 				get
 				{
-					IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VanityItemsLayerDropsDataBlock.LayerDropData.NativeFieldInfoPtr__Count_k__BackingField));
-					return *(int*)(void*)value;
+					IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VanityItemsLayerDropsDataBlock.LayerDropData.NativeFieldInfoPtr__Count_k__BackingField));
+					return *(int*)(void*)fieldAddress;
 				}
 				set
 				{
@@ -277,8 +277,8 @@ namespace GameData
 			{
 				get
 				{
-					IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VanityItemsLayerDropsDataBlock.LayerDropData.NativeFieldInfoPtr__IsAll_k__BackingField));
-					return *(bool*)(void*)value;
+					IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VanityItemsLayerDropsDataBlock.LayerDropData.NativeFieldInfoPtr__IsAll_k__BackingField));
+					return *(bool*)(void*)fieldAddress;
 				}
 				set
 				{
@@ -290,8 +290,8 @@ namespace GameData
 			{
 				get
 				{
-					IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VanityItemsLayerDropsDataBlock.LayerDropData.NativeFieldInfoPtr__Groups_k__BackingField));
-					IntPtr intPtr = *(IntPtr*)(void*)value;
+					IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VanityItemsLayerDropsDataBlock.LayerDropData.NativeFieldInfoPtr__Groups_k__BackingField));
+					IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 					return (intPtr == (IntPtr)0) ? null : new List<uint>(intPtr);
 				}
 				set

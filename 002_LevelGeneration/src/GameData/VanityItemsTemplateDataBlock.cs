@@ -193,8 +193,8 @@ namespace GameData
 			{
 				// Reads the backing field at its native offset, bypassing the property getter and
 				// any logic it has.
-				IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__publicName_k__BackingField);
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+				IntPtr fieldAddress = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__publicName_k__BackingField);
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
 			}
 			set
 			{
@@ -209,8 +209,8 @@ namespace GameData
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__type_k__BackingField);
-				return *(ClothesType*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__type_k__BackingField);
+				return *(ClothesType*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -221,8 +221,8 @@ namespace GameData
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__prefab_k__BackingField);
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+				IntPtr fieldAddress = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__prefab_k__BackingField);
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
 			}
 			set
 			{
@@ -234,8 +234,8 @@ namespace GameData
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DropWeight_k__BackingField);
-				return *(float*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DropWeight_k__BackingField);
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -246,8 +246,8 @@ namespace GameData
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__icon_k__BackingField);
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+				IntPtr fieldAddress = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__icon_k__BackingField);
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
 			}
 			set
 			{

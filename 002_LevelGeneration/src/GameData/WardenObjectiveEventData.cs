@@ -671,8 +671,8 @@ namespace GameData
 			{
 				// Backing field accessors read the object's memory directly at the field's offset,
 				// skipping the native getter and any logic it has.
-				nint value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Type_k__BackingField));
-				return *(eWardenObjectiveEventType*)value;
+				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Type_k__BackingField));
+				return *(eWardenObjectiveEventType*)fieldAddress;
 			}
 			
 			set
@@ -684,8 +684,8 @@ namespace GameData
 		{
 			get
 			{
-				nint value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Condition_k__BackingField));
-				IntPtr intPtr = *(IntPtr*)(void*)value;
+				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Condition_k__BackingField));
+				IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 				// A zero field value maps to null, matching the property getter.
 				return (intPtr != IntPtr.Zero) ? new WorldEventConditionPair(intPtr) : null;
 			}
@@ -703,8 +703,8 @@ namespace GameData
 		{
 			get
 			{
-				nint value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Trigger_k__BackingField));
-				return *(eWardenObjectiveEventTrigger*)value;
+				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Trigger_k__BackingField));
+				return *(eWardenObjectiveEventTrigger*)fieldAddress;
 			}
 			
 			set
@@ -716,8 +716,8 @@ namespace GameData
 		{
 			get
 			{
-				nint value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChainPuzzle_k__BackingField));
-				return *(uint*)value;
+				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChainPuzzle_k__BackingField));
+				return *(uint*)fieldAddress;
 			}
 			
 			set
@@ -729,8 +729,8 @@ namespace GameData
 		{
 			get
 			{
-				nint value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UseStaticBioscanPoints_k__BackingField));
-				return *(bool*)value;
+				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UseStaticBioscanPoints_k__BackingField));
+				return *(bool*)fieldAddress;
 			}
 			
 			set
@@ -742,8 +742,8 @@ namespace GameData
 		{
 			get
 			{
-				nint value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Layer_k__BackingField));
-				return *(LevelGeneration.LG_LayerType*)value;
+				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Layer_k__BackingField));
+				return *(LevelGeneration.LG_LayerType*)fieldAddress;
 			}
 			
 			set
@@ -755,8 +755,8 @@ namespace GameData
 		{
 			get
 			{
-				nint value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DimensionIndex_k__BackingField));
-				return *(eDimensionIndex*)value;
+				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DimensionIndex_k__BackingField));
+				return *(eDimensionIndex*)fieldAddress;
 			}
 			
 			set
@@ -768,8 +768,8 @@ namespace GameData
 		{
 			get
 			{
-				nint value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LocalIndex_k__BackingField));
-				return *(eLocalZoneIndex*)value;
+				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LocalIndex_k__BackingField));
+				return *(eLocalZoneIndex*)fieldAddress;
 			}
 			
 			set
@@ -781,8 +781,8 @@ namespace GameData
 		{
 			get
 			{
-				nint value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Delay_k__BackingField));
-				return *(float*)value;
+				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Delay_k__BackingField));
+				return *(float*)fieldAddress;
 			}
 			
 			set
@@ -794,8 +794,8 @@ namespace GameData
 		{
 			get
 			{
-				nint value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Duration_k__BackingField));
-				return *(float*)value;
+				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Duration_k__BackingField));
+				return *(float*)fieldAddress;
 			}
 			
 			set
@@ -807,8 +807,8 @@ namespace GameData
 		{
 			get
 			{
-				nint value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ClearDimension_k__BackingField));
-				return *(bool*)value;
+				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ClearDimension_k__BackingField));
+				return *(bool*)fieldAddress;
 			}
 			
 			set
@@ -820,39 +820,39 @@ namespace GameData
 		{
 			get
 			{
-				nint value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WardenIntel_k__BackingField));
+				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WardenIntel_k__BackingField));
 				// The field holds the text inline as a value, so it is boxed into a new native
 				// object before wrapping; the result is a copy, and changing it does not change
 				// this record.
-				return new Localization.LocalizedText(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Localization.LocalizedText>.NativeClassPtr, value));
+				return new Localization.LocalizedText(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Localization.LocalizedText>.NativeClassPtr, fieldAddress));
 			}
 		}
 		public unsafe Localization.LocalizedText _CustomSubObjectiveHeader_k__BackingField
 		{
 			get
 			{
-				nint value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CustomSubObjectiveHeader_k__BackingField));
+				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CustomSubObjectiveHeader_k__BackingField));
 				// Boxed copy of the inline value, as with the warden intel field; edits to the
 				// returned object stay off this record.
-				return new Localization.LocalizedText(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Localization.LocalizedText>.NativeClassPtr, value));
+				return new Localization.LocalizedText(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Localization.LocalizedText>.NativeClassPtr, fieldAddress));
 			}
 		}
 		public unsafe Localization.LocalizedText _CustomSubObjective_k__BackingField
 		{
 			get
 			{
-				nint value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CustomSubObjective_k__BackingField));
+				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CustomSubObjective_k__BackingField));
 				// Boxed copy of the inline value; edits to the returned object stay off this
 				// record.
-				return new Localization.LocalizedText(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Localization.LocalizedText>.NativeClassPtr, value));
+				return new Localization.LocalizedText(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Localization.LocalizedText>.NativeClassPtr, fieldAddress));
 			}
 		}
 		public unsafe uint _SoundID_k__BackingField
 		{
 			get
 			{
-				nint value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SoundID_k__BackingField));
-				return *(uint*)value;
+				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SoundID_k__BackingField));
+				return *(uint*)fieldAddress;
 			}
 			
 			set
@@ -864,18 +864,18 @@ namespace GameData
 		{
 			get
 			{
-				nint value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SoundSubtitle_k__BackingField));
+				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SoundSubtitle_k__BackingField));
 				// Boxed copy of the inline value; edits to the returned object stay off this
 				// record.
-				return new Localization.LocalizedText(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Localization.LocalizedText>.NativeClassPtr, value));
+				return new Localization.LocalizedText(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Localization.LocalizedText>.NativeClassPtr, fieldAddress));
 			}
 		}
 		public unsafe uint _DialogueID_k__BackingField
 		{
 			get
 			{
-				nint value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DialogueID_k__BackingField));
-				return *(uint*)value;
+				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DialogueID_k__BackingField));
+				return *(uint*)fieldAddress;
 			}
 			
 			set
@@ -887,8 +887,8 @@ namespace GameData
 		{
 			get
 			{
-				nint value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FogSetting_k__BackingField));
-				return *(uint*)value;
+				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FogSetting_k__BackingField));
+				return *(uint*)fieldAddress;
 			}
 			
 			set
@@ -900,8 +900,8 @@ namespace GameData
 		{
 			get
 			{
-				nint value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FogTransitionDuration_k__BackingField));
-				return *(float*)value;
+				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FogTransitionDuration_k__BackingField));
+				return *(float*)fieldAddress;
 			}
 			
 			set
@@ -913,8 +913,8 @@ namespace GameData
 		{
 			get
 			{
-				nint value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EnemyWaveData_k__BackingField));
-				IntPtr intPtr = *(IntPtr*)(void*)value;
+				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EnemyWaveData_k__BackingField));
+				IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 				// A zero field value maps to null.
 				return (intPtr != IntPtr.Zero) ? new GenericEnemyWaveData(intPtr) : null;
 			}
@@ -931,8 +931,8 @@ namespace GameData
 		{
 			get
 			{
-				nint value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EnemyID_k__BackingField));
-				return *(uint*)value;
+				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EnemyID_k__BackingField));
+				return *(uint*)fieldAddress;
 			}
 			
 			set
@@ -944,8 +944,8 @@ namespace GameData
 		{
 			get
 			{
-				nint value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Position_k__BackingField));
-				return *(Vector3*)value;
+				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Position_k__BackingField));
+				return *(Vector3*)fieldAddress;
 			}
 			
 			set
@@ -957,8 +957,8 @@ namespace GameData
 		{
 			get
 			{
-				nint value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Count_k__BackingField));
-				return *(int*)value;
+				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Count_k__BackingField));
+				return *(int*)fieldAddress;
 			}
 			
 			set
@@ -970,8 +970,8 @@ namespace GameData
 		{
 			get
 			{
-				nint value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Enabled_k__BackingField));
-				return *(bool*)value;
+				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Enabled_k__BackingField));
+				return *(bool*)fieldAddress;
 			}
 			
 			set
@@ -983,8 +983,8 @@ namespace GameData
 		{
 			get
 			{
-				nint value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TerminalCommand_k__BackingField));
-				return *(LevelGeneration.TERM_Command*)value;
+				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TerminalCommand_k__BackingField));
+				return *(LevelGeneration.TERM_Command*)fieldAddress;
 			}
 			
 			set
@@ -996,8 +996,8 @@ namespace GameData
 		{
 			get
 			{
-				nint value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TerminalCommandRule_k__BackingField));
-				return *(LevelGeneration.TERM_CommandRule*)value;
+				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TerminalCommandRule_k__BackingField));
+				return *(LevelGeneration.TERM_CommandRule*)fieldAddress;
 			}
 			
 			set
@@ -1009,10 +1009,10 @@ namespace GameData
 		{
 			get
 			{
-				nint value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WorldEventObjectFilter_k__BackingField));
+				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WorldEventObjectFilter_k__BackingField));
 				// The field holds a pointer to a native string, which is read and converted to a
 				// managed copy.
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)value);
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
 			}
 			
 			set

@@ -103,13 +103,13 @@ public class WorldEventConditionPair : Il2CppSystem.Object
 		get
 		{
 			// Reads the backing field at its runtime offset and bypasses the property getter.
-			IntPtr ptr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ConditionIndex_k__BackingField);
-			return *(int*)(void*)ptr;
+			IntPtr fieldAddress = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ConditionIndex_k__BackingField);
+			return *(int*)(void*)fieldAddress;
 		}
 		set
 		{
-			IntPtr ptr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ConditionIndex_k__BackingField);
-			*(int*)(void*)ptr = value;
+			IntPtr fieldAddress = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ConditionIndex_k__BackingField);
+			*(int*)(void*)fieldAddress = value;
 		}
 	}
 
@@ -117,15 +117,15 @@ public class WorldEventConditionPair : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsTrue_k__BackingField);
+			IntPtr fieldAddress = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsTrue_k__BackingField);
 			// Reads a boolean stored in the object's native field layout.
-			return *(bool*)(void*)ptr;
+			return *(bool*)(void*)fieldAddress;
 		}
 		set
 		{
 			// A direct write, so no setter logic in the game runs.
-			IntPtr ptr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsTrue_k__BackingField);
-			*(bool*)(void*)ptr = value;
+			IntPtr fieldAddress = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsTrue_k__BackingField);
+			*(bool*)(void*)fieldAddress = value;
 		}
 	}
 }

@@ -89,8 +89,8 @@ namespace GameData
 			{
 				// Reads the compiler-generated backing field directly at its runtime offset,
 				// bypassing the native getter.
-				IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(WorldEventFromSourceData.NativeFieldInfoPtr__WorldEventTriggerObjectFilter_k__BackingField)));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+				IntPtr fieldAddress = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(WorldEventFromSourceData.NativeFieldInfoPtr__WorldEventTriggerObjectFilter_k__BackingField)));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
 			}
 			set
 			{

@@ -65,8 +65,8 @@ public class BotFavoritesData : Il2CppSystem.Object
         {
             // Reads the native slot directly at the field's offset inside the native object; no
             // managed copy of the array is kept, so every get sees the current native value.
-            nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastEquipped_Melee));
-            nint value = *(nint*)num;
+            nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastEquipped_Melee));
+            nint value = *(nint*)fieldAddress;
             // A zero slot means the native field holds no array, and the property returns null
             // rather than a wrapper around address zero.
             return (value == 0) ? null : new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray(value);
@@ -85,8 +85,8 @@ public class BotFavoritesData : Il2CppSystem.Object
     {
         get
         {
-            nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastEquipped_Standard));
-            nint value = *(nint*)num;
+            nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastEquipped_Standard));
+            nint value = *(nint*)fieldAddress;
             return (value == 0) ? null : new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray(value);
         }
         set
@@ -100,8 +100,8 @@ public class BotFavoritesData : Il2CppSystem.Object
     {
         get
         {
-            nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastEquipped_Special));
-            nint value = *(nint*)num;
+            nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastEquipped_Special));
+            nint value = *(nint*)fieldAddress;
             return (value == 0) ? null : new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray(value);
         }
         set
@@ -115,8 +115,8 @@ public class BotFavoritesData : Il2CppSystem.Object
     {
         get
         {
-            nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastEquipped_Class));
-            nint value = *(nint*)num;
+            nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastEquipped_Class));
+            nint value = *(nint*)fieldAddress;
             return (value == 0) ? null : new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray(value);
         }
         set
@@ -130,8 +130,8 @@ public class BotFavoritesData : Il2CppSystem.Object
     {
         get
         {
-            nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastEquipped_HackingTool));
-            nint value = *(nint*)num;
+            nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastEquipped_HackingTool));
+            nint value = *(nint*)fieldAddress;
             return (value == 0) ? null : new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray(value);
         }
         set

@@ -483,8 +483,8 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 			// Field offsets are resolved at run time from the native field info, so this stays
 			// correct if the native layout shifts; the slot holds a native object pointer, and a
 			// zero pointer is returned as null rather than wrapped.
-			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateReplicator));
-			IntPtr intPtr = *(IntPtr*)(void*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateReplicator));
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			if (!(IntPtr.Zero == intPtr))
 			{
 				return new SNet_StateReplicator<pNanoswarmToolState, pNanoswarmToolInteraction>(intPtr);
@@ -519,8 +519,8 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_nanoswarmParticles));
-			IntPtr intPtr = *(IntPtr*)(void*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_nanoswarmParticles));
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			if (!(IntPtr.Zero == intPtr))
 			{
 				return new NanoswarmParticles(intPtr);
@@ -538,10 +538,10 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastNanoswarmMode));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastNanoswarmMode));
 			// Value-typed fields are read and written directly at the field offset; no write
 			// barrier is needed because no managed reference is stored.
-			return *(NanoswarmMode*)(void*)value;
+			return *(NanoswarmMode*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -553,8 +553,8 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_reviveTime));
-			return *(float*)(void*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_reviveTime));
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -566,8 +566,8 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_nanoSwarmNoDecayTime));
-			return *(float*)(void*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_nanoSwarmNoDecayTime));
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -579,8 +579,8 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_swarmApplyPerSec));
-			return *(float*)(void*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_swarmApplyPerSec));
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -592,8 +592,8 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_shieldAmmoPercentagePerSecond));
-			return *(float*)(void*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_shieldAmmoPercentagePerSecond));
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -605,8 +605,8 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_weakenAmmoPercentagePerSecond));
-			return *(float*)(void*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_weakenAmmoPercentagePerSecond));
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -618,8 +618,8 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_reviveAmmoPercentageCost));
-			return *(float*)(void*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_reviveAmmoPercentageCost));
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -631,8 +631,8 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hasRevived));
-			return *(bool*)(void*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hasRevived));
+			return *(bool*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -644,8 +644,8 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_targetTime));
-			return *(float*)(void*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_targetTime));
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -657,8 +657,8 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastApplyTime));
-			return *(float*)(void*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastApplyTime));
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -670,8 +670,8 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_inModeTime));
-			return *(float*)(void*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_inModeTime));
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -708,8 +708,8 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_vfxInstance));
-			IntPtr intPtr = *(IntPtr*)(void*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_vfxInstance));
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			if (!(IntPtr.Zero == intPtr))
 			{
 				return new NanoswarmVFXInstance(intPtr);
@@ -773,8 +773,8 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Owner_k__BackingField));
-			IntPtr intPtr = *(IntPtr*)(void*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Owner_k__BackingField));
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			if (!(IntPtr.Zero == intPtr))
 			{
 				return new Player.PlayerAgent(intPtr);
@@ -792,8 +792,8 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OwnerBackpack_k__BackingField));
-			IntPtr intPtr = *(IntPtr*)(void*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OwnerBackpack_k__BackingField));
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			if (!(IntPtr.Zero == intPtr))
 			{
 				return new PlayerBackpack(intPtr);
@@ -811,8 +811,8 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__gameObject_k__BackingField));
-			IntPtr intPtr = *(IntPtr*)(void*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__gameObject_k__BackingField));
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			if (!(IntPtr.Zero == intPtr))
 			{
 				return new GameObject(intPtr);

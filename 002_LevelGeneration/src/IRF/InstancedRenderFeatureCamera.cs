@@ -46,8 +46,8 @@ namespace IRF
 				// The field is read straight from the native object's memory at the
 				// runtime-reported offset. A zero pointer means the field is unset and yields null
 				// rather than a wrapper around nothing.
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InstancedRenderFeatureCamera.NativeFieldInfoPtr_m_camera);
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InstancedRenderFeatureCamera.NativeFieldInfoPtr_m_camera);
+				IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
 				return (intPtr2 == IntPtr.Zero) ? null : new global::UnityEngine.Camera(intPtr2);
 			}
 			set
@@ -64,8 +64,8 @@ namespace IRF
 		{
 			get
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InstancedRenderFeatureCamera.NativeFieldInfoPtr_m_frustumPlanes);
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InstancedRenderFeatureCamera.NativeFieldInfoPtr_m_frustumPlanes);
+				IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
 				// Null when the native array field has not been assigned; otherwise a wrapper over
 				// the same native array, not a copy.
 				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppStructArray<Plane>(intPtr2);
@@ -81,8 +81,8 @@ namespace IRF
 		{
 			get
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InstancedRenderFeatureCamera.NativeFieldInfoPtr_m_frustumPlanesData);
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InstancedRenderFeatureCamera.NativeFieldInfoPtr_m_frustumPlanesData);
+				IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
 				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppStructArray<Vector4>(intPtr2);
 			}
 			set

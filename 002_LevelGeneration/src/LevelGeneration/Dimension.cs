@@ -516,10 +516,10 @@ public class Dimension : Il2CppSystem.Object
 		{
 			// The field offset is read from the runtime on each access instead of being stored as
 			// a constant, so reads follow the native object layout.
-			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Grid));
+			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Grid));
 			// Reads the stored object reference directly from the object's memory. Zero here means
 			// the native field holds null.
-			IntPtr ptr = *(IntPtr*)(void*)intPtr;
+			IntPtr ptr = *(IntPtr*)(void*)fieldAddress;
 			return (ptr != IntPtr.Zero) ? new LG_Grid(ptr) : null;
 		}
 		set
@@ -536,8 +536,8 @@ public class Dimension : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tiles));
-			IntPtr ptr = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tiles));
+			IntPtr ptr = *(IntPtr*)(void*)fieldAddress;
 			return (ptr != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.List<LG_Tile>(ptr) : null;
 		}
 		set
@@ -569,8 +569,8 @@ public class Dimension : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DimensionData_k__BackingField));
-			IntPtr ptr = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DimensionData_k__BackingField));
+			IntPtr ptr = *(IntPtr*)(void*)fieldAddress;
 			return (ptr != IntPtr.Zero) ? new DimensionData(ptr) : null;
 		}
 		set
@@ -584,8 +584,8 @@ public class Dimension : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ResourceData_k__BackingField));
-			IntPtr ptr = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ResourceData_k__BackingField));
+			IntPtr ptr = *(IntPtr*)(void*)fieldAddress;
 			return (ptr != IntPtr.Zero) ? new GameData.ComplexResourceSetDataBlock(ptr) : null;
 		}
 		set
@@ -663,8 +663,8 @@ public class Dimension : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DimensionRootTemp_k__BackingField));
-			IntPtr ptr = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DimensionRootTemp_k__BackingField));
+			IntPtr ptr = *(IntPtr*)(void*)fieldAddress;
 			return (ptr != IntPtr.Zero) ? new LG_DimensionRoot(ptr) : null;
 		}
 		set
@@ -678,8 +678,8 @@ public class Dimension : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CourseGraph));
-			IntPtr ptr = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CourseGraph));
+			IntPtr ptr = *(IntPtr*)(void*)fieldAddress;
 			return (ptr != IntPtr.Zero) ? new AIGraph.AIG_CourseGraph(ptr) : null;
 		}
 		set
@@ -708,8 +708,8 @@ public class Dimension : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NavmeshOperation));
-			IntPtr ptr = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NavmeshOperation));
+			IntPtr ptr = *(IntPtr*)(void*)fieldAddress;
 			return (ptr != IntPtr.Zero) ? new UnityEngine.AsyncOperation(ptr) : null;
 		}
 		set
@@ -723,8 +723,8 @@ public class Dimension : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NavmeshData));
-			IntPtr ptr = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NavmeshData));
+			IntPtr ptr = *(IntPtr*)(void*)fieldAddress;
 			return (ptr != IntPtr.Zero) ? new UnityEngine.AI.NavMeshData(ptr) : null;
 		}
 		set
@@ -738,8 +738,8 @@ public class Dimension : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StaticLevel));
-			IntPtr ptr = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StaticLevel));
+			IntPtr ptr = *(IntPtr*)(void*)fieldAddress;
 			return (ptr != IntPtr.Zero) ? new LG_Geomorph(ptr) : null;
 		}
 		set
@@ -753,8 +753,8 @@ public class Dimension : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DimensionLevel));
-			IntPtr ptr = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DimensionLevel));
+			IntPtr ptr = *(IntPtr*)(void*)fieldAddress;
 			return (ptr != IntPtr.Zero) ? new LG_Dimension(ptr) : null;
 		}
 		set
@@ -768,8 +768,8 @@ public class Dimension : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Layers));
-			IntPtr ptr = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Layers));
+			IntPtr ptr = *(IntPtr*)(void*)fieldAddress;
 			return (ptr != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.List<LG_Layer>(ptr) : null;
 		}
 		set
@@ -783,8 +783,8 @@ public class Dimension : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_startTransition));
-			IntPtr ptr = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_startTransition));
+			IntPtr ptr = *(IntPtr*)(void*)fieldAddress;
 			return (ptr != IntPtr.Zero) ? new LG_FloorTransition(ptr) : null;
 		}
 		set
@@ -798,8 +798,8 @@ public class Dimension : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_startTile));
-			IntPtr ptr = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_startTile));
+			IntPtr ptr = *(IntPtr*)(void*)fieldAddress;
 			return (ptr != IntPtr.Zero) ? new LG_Tile(ptr) : null;
 		}
 		set
@@ -813,8 +813,8 @@ public class Dimension : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_exitPlugArea));
-			IntPtr ptr = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_exitPlugArea));
+			IntPtr ptr = *(IntPtr*)(void*)fieldAddress;
 			return (ptr != IntPtr.Zero) ? new LG_Area(ptr) : null;
 		}
 		set
@@ -828,8 +828,8 @@ public class Dimension : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_exitPlugGO));
-			IntPtr ptr = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_exitPlugGO));
+			IntPtr ptr = *(IntPtr*)(void*)fieldAddress;
 			return (ptr != IntPtr.Zero) ? new UnityEngine.GameObject(ptr) : null;
 		}
 		set

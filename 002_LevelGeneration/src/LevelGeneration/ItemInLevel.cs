@@ -63,8 +63,8 @@ namespace LevelGeneration
             {
                 // The field offset is looked up at run time from the field handle, so the read
                 // follows the native layout rather than a fixed offset.
-                nint pointer = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_internalSync);
-                nint num = *(nint*)pointer;
+                nint fieldAddress = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_internalSync);
+                nint num = *(nint*)fieldAddress;
                 // A zero pointer means the native field is empty and is returned as null. Any
                 // other value gets a new wrapper, so two reads of the same field give two distinct
                 // wrapper objects.
@@ -84,8 +84,8 @@ namespace LevelGeneration
         {
             get
             {
-                nint pointer = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_courseNode);
-                nint num = *(nint*)pointer;
+                nint fieldAddress = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_courseNode);
+                nint num = *(nint*)fieldAddress;
                 return (num == 0) ? null : new AIG_CourseNode(num);
             }
             set
@@ -99,8 +99,8 @@ namespace LevelGeneration
         {
             get
             {
-                nint pointer = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_container);
-                nint num = *(nint*)pointer;
+                nint fieldAddress = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_container);
+                nint num = *(nint*)fieldAddress;
                 return (num == 0) ? null : new LG_ResourceContainer_Storage(num);
             }
             set
@@ -114,16 +114,16 @@ namespace LevelGeneration
         {
             get
             {
-                nint pointer = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CanWarp_k__BackingField);
-                return *(bool*)pointer;
+                nint fieldAddress = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CanWarp_k__BackingField);
+                return *(bool*)fieldAddress;
             }
             set
             {
                 // The backing field is written as a single byte, 1 for true and 0 for false,
                 // straight into native memory. This skips the native setter, so any logic that
                 // setter runs does not happen here.
-                byte* ptr = (byte*)(void*)(base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CanWarp_k__BackingField));
-                *(sbyte*)ptr = (sbyte)(value ? 1 : 0);
+                byte* fieldAddress = (byte*)(void*)(base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CanWarp_k__BackingField));
+                *(sbyte*)fieldAddress = (sbyte)(value ? 1 : 0);
             }
         }
 
@@ -330,8 +330,8 @@ namespace LevelGeneration
             {
                 get
                 {
-                    nint pointer = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                    nint num = *(nint*)pointer;
+                    nint fieldAddress = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                    nint num = *(nint*)fieldAddress;
                     // A zero pointer gives null; otherwise the result is a new outer wrapper
                     // around the same native object.
                     return (num == 0) ? null : new ItemInLevel(num);
@@ -347,8 +347,8 @@ namespace LevelGeneration
             {
                 get
                 {
-                    nint pointer = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toNode);
-                    nint num = *(nint*)pointer;
+                    nint fieldAddress = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toNode);
+                    nint num = *(nint*)fieldAddress;
                     return (num == 0) ? null : new Il2CppObjectBase(num).Cast<AIG_INode>();
                 }
                 set
@@ -364,8 +364,8 @@ namespace LevelGeneration
             {
                 get
                 {
-                    nint pointer = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toCourseNode);
-                    nint num = *(nint*)pointer;
+                    nint fieldAddress = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toCourseNode);
+                    nint num = *(nint*)fieldAddress;
                     return (num == 0) ? null : new AIG_CourseNode(num);
                 }
                 set

@@ -52,15 +52,15 @@ namespace LevelGeneration
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_AnimationSequencerData.NativeFieldInfoPtr_TriggerTime));
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_AnimationSequencerData.NativeFieldInfoPtr_TriggerTime));
 				// Value fields are read and written directly at the field offset; no write barrier
 				// is needed because no reference is stored.
-				return *(float*)intPtr;
+				return *(float*)fieldAddress;
 			}
 			set
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_AnimationSequencerData.NativeFieldInfoPtr_TriggerTime));
-				*(float*)ptr = value;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_AnimationSequencerData.NativeFieldInfoPtr_TriggerTime));
+				*(float*)fieldAddress = value;
 			}
 		}
 
@@ -68,10 +68,10 @@ namespace LevelGeneration
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_AnimationSequencerData.NativeFieldInfoPtr_Animation));
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_AnimationSequencerData.NativeFieldInfoPtr_Animation));
 				// Each read converts the native string to a new managed string, so repeated reads
 				// allocate.
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
 			}
 			
 			set
@@ -88,8 +88,8 @@ namespace LevelGeneration
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_AnimationSequencerData.NativeFieldInfoPtr_AnimationSequence));
-				IntPtr intPtr2 = *(IntPtr*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_AnimationSequencerData.NativeFieldInfoPtr_AnimationSequence));
+				IntPtr intPtr2 = *(IntPtr*)fieldAddress;
 				LG_AnimationSequencer result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -114,8 +114,8 @@ namespace LevelGeneration
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_AnimationSequencerData.NativeFieldInfoPtr_SoundEvent));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_AnimationSequencerData.NativeFieldInfoPtr_SoundEvent));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
 			}
 			
 			set
@@ -132,8 +132,8 @@ namespace LevelGeneration
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_AnimationSequencerData.NativeFieldInfoPtr_ActivationGO));
-				IntPtr intPtr2 = *(IntPtr*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_AnimationSequencerData.NativeFieldInfoPtr_ActivationGO));
+				IntPtr intPtr2 = *(IntPtr*)fieldAddress;
 				GameObject result;
 				// A zero reference comes back as null rather than a wrapper around a destroyed or
 				// absent GameObject.
@@ -160,15 +160,15 @@ namespace LevelGeneration
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_AnimationSequencerData.NativeFieldInfoPtr_ActivationMode));
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_AnimationSequencerData.NativeFieldInfoPtr_ActivationMode));
 				// Read as a single byte bool at the field offset, matching the native field's
 				// layout.
-				return *(bool*)intPtr;
+				return *(bool*)fieldAddress;
 			}
 			set
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_AnimationSequencerData.NativeFieldInfoPtr_ActivationMode));
-				*(bool*)ptr = value;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_AnimationSequencerData.NativeFieldInfoPtr_ActivationMode));
+				*(bool*)fieldAddress = value;
 			}
 		}
 

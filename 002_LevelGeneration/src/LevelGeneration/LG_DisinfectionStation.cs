@@ -312,10 +312,10 @@ public class LG_DisinfectionStation : UnityEngine.MonoBehaviour
 		{
 			// The field offset is read from the runtime on every access, so the address stays
 			// correct if the native layout differs from the one this wrapper was built against.
-			nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItemComp);
+			nint fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItemComp);
 			// A zero slot means the native field holds null, and the getter returns null instead
 			// of wrapping address zero.
-			nint intPtr2 = *(nint*)intPtr;
+			nint intPtr2 = *(nint*)fieldAddress;
 
 			UnityEngine.Component result = ((intPtr2 != 0) ? new UnityEngine.Component(intPtr2) : ((UnityEngine.Component)null));
 			return result;
@@ -334,8 +334,8 @@ public class LG_DisinfectionStation : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interact);
-			nint intPtr2 = *(nint*)intPtr;
+			nint fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interact);
+			nint intPtr2 = *(nint*)fieldAddress;
 
 			Interact_DisinfectionStation result = ((intPtr2 != 0) ? new Interact_DisinfectionStation(intPtr2) : ((Interact_DisinfectionStation)null));
 			return result;
@@ -351,10 +351,10 @@ public class LG_DisinfectionStation : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_disinfectSpeed);
+			nint fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_disinfectSpeed);
 			// Reads the float directly from the object's memory at the field offset; no native
 			// call is made.
-			return *(float*)intPtr;
+			return *(float*)fieldAddress;
 		}
 		set
 		{
@@ -366,8 +366,8 @@ public class LG_DisinfectionStation : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItem);
-			nint intPtr2 = *(nint*)intPtr;
+			nint fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItem);
+			nint intPtr2 = *(nint*)fieldAddress;
 
 			iTerminalItem result = ((intPtr2 != 0) ? new Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(intPtr2).Cast<iTerminalItem>() : ((iTerminalItem)null));
 			return result;
@@ -383,8 +383,8 @@ public class LG_DisinfectionStation : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serial);
-			nint intPtr2 = *(nint*)intPtr;
+			nint fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serial);
+			nint intPtr2 = *(nint*)fieldAddress;
 
 			TMPro.TextMeshPro result = ((intPtr2 != 0) ? new TMPro.TextMeshPro(intPtr2) : ((TMPro.TextMeshPro)null));
 			return result;
@@ -400,10 +400,10 @@ public class LG_DisinfectionStation : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serialNumber);
+			nint fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serialNumber);
 			// Reads the int directly at the field offset; writes to it are not announced to any
 			// other component by this wrapper.
-			return *(int*)intPtr;
+			return *(int*)fieldAddress;
 		}
 		set
 		{
@@ -415,10 +415,10 @@ public class LG_DisinfectionStation : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isWardenObjective);
+			nint fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isWardenObjective);
 			// The native bool occupies one byte, matching the size of a C# bool read through a
 			// pointer.
-			return *(bool*)intPtr;
+			return *(bool*)fieldAddress;
 		}
 		set
 		{
@@ -430,10 +430,10 @@ public class LG_DisinfectionStation : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemKey);
+			nint fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemKey);
 			// The native string is converted to a new managed string on every read, so changes to
 			// the result do not reach the field; assign the property to write back.
-			return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(nint*)intPtr);
+			return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(nint*)fieldAddress);
 		}
 		set
 		{
@@ -448,8 +448,8 @@ public class LG_DisinfectionStation : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sound);
-			nint intPtr2 = *(nint*)intPtr;
+			nint fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sound);
+			nint intPtr2 = *(nint*)fieldAddress;
 
 			CellSoundPlayer result = ((intPtr2 != 0) ? new CellSoundPlayer(intPtr2) : ((CellSoundPlayer)null));
 			return result;
@@ -465,8 +465,8 @@ public class LG_DisinfectionStation : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactingPlayer);
-			nint intPtr2 = *(nint*)intPtr;
+			nint fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactingPlayer);
+			nint intPtr2 = *(nint*)fieldAddress;
 
 			Player.PlayerAgent result = ((intPtr2 != 0) ? new Player.PlayerAgent(intPtr2) : ((Player.PlayerAgent)null));
 			return result;
@@ -482,9 +482,9 @@ public class LG_DisinfectionStation : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateReplicator);
+			nint fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateReplicator);
 			// A zero slot means no replicator is assigned and null is returned.
-			nint intPtr2 = *(nint*)intPtr;
+			nint intPtr2 = *(nint*)fieldAddress;
 
 			SNetwork.SNet_StateReplicator<pDisinfectionStationState, pDisinfectionStationInteraction> result = ((intPtr2 != 0) ? new SNetwork.SNet_StateReplicator<pDisinfectionStationState, pDisinfectionStationInteraction>(intPtr2) : ((SNetwork.SNet_StateReplicator<pDisinfectionStationState, pDisinfectionStationInteraction>)null));
 			return result;
@@ -500,8 +500,8 @@ public class LG_DisinfectionStation : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sprayLoopPlaying);
-			return *(bool*)intPtr;
+			nint fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sprayLoopPlaying);
+			return *(bool*)fieldAddress;
 		}
 		set
 		{
@@ -513,8 +513,8 @@ public class LG_DisinfectionStation : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_visorLoopPlaying);
-			return *(bool*)intPtr;
+			nint fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_visorLoopPlaying);
+			return *(bool*)fieldAddress;
 		}
 		set
 		{
@@ -526,10 +526,10 @@ public class LG_DisinfectionStation : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_localDisinfectionActive);
+			nint fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_localDisinfectionActive);
 			// Read and written directly; changing this flag does not start or stop disinfection,
 			// which only the wrapped methods do.
-			return *(bool*)intPtr;
+			return *(bool*)fieldAddress;
 		}
 		set
 		{
@@ -541,10 +541,10 @@ public class LG_DisinfectionStation : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stopTimer);
+			nint fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stopTimer);
 			// Timer values are raw floats read straight from memory; this wrapper applies no range
 			// check on read or write.
-			return *(float*)intPtr;
+			return *(float*)fieldAddress;
 		}
 		set
 		{
@@ -556,8 +556,8 @@ public class LG_DisinfectionStation : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sprayTimer);
-			return *(float*)intPtr;
+			nint fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sprayTimer);
+			return *(float*)fieldAddress;
 		}
 		set
 		{

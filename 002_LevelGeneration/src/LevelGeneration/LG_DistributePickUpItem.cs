@@ -41,8 +41,8 @@ public class LG_DistributePickUpItem : LG_DistributeItem
         {
             // Value-type fields are read straight from the native object at base address plus
             // field offset; the enum type here must match the native field's size.
-            nint intPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_type));
-            return *(ePickupItemType*)intPtr;
+            nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_type));
+            return *(ePickupItemType*)fieldAddress;
         }
         set
         {
@@ -57,8 +57,8 @@ public class LG_DistributePickUpItem : LG_DistributeItem
     {
         get
         {
-            nint intPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_comType));
-            return *(GameData.eCommodityType*)intPtr;
+            nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_comType));
+            return *(GameData.eCommodityType*)fieldAddress;
         }
         set
         {
@@ -71,8 +71,8 @@ public class LG_DistributePickUpItem : LG_DistributeItem
     {
         get
         {
-            nint intPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_artifactCategory));
-            return *(GameData.ArtifactCategory*)intPtr;
+            nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_artifactCategory));
+            return *(GameData.ArtifactCategory*)fieldAddress;
         }
         set
         {
@@ -85,8 +85,8 @@ public class LG_DistributePickUpItem : LG_DistributeItem
     {
         get
         {
-            nint intPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_comSize));
-            return *(GameData.eCommodityPackSize*)intPtr;
+            nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_comSize));
+            return *(GameData.eCommodityPackSize*)fieldAddress;
         }
         set
         {
@@ -103,8 +103,8 @@ public class LG_DistributePickUpItem : LG_DistributeItem
     {
         get
         {
-            nint intPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_randomSeed));
-            return *(int*)intPtr;
+            nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_randomSeed));
+            return *(int*)fieldAddress;
         }
         set
         {
@@ -117,10 +117,10 @@ public class LG_DistributePickUpItem : LG_DistributeItem
     {
         get
         {
-            nint intPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_consumableData));
+            nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_consumableData));
             // A zero pointer in the native field means no object, so null is returned instead of a
             // wrapper over address zero.
-            nint intPtr2 = *(nint*)intPtr;
+            nint intPtr2 = *(nint*)fieldAddress;
             // Each read builds a new wrapper around the same native pointer, so two reads are not
             // reference-equal even when they point at one object.
             return (intPtr2 == 0) ? null : new GameData.ConsumableDistributionDataBlock(intPtr2);
@@ -138,8 +138,8 @@ public class LG_DistributePickUpItem : LG_DistributeItem
     {
         get
         {
-            nint intPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bigPickupData));
-            nint intPtr2 = *(nint*)intPtr;
+            nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bigPickupData));
+            nint intPtr2 = *(nint*)fieldAddress;
             return (intPtr2 == 0) ? null : new GameData.BigPickupDistributionDataBlock(intPtr2);
         }
         set
@@ -155,8 +155,8 @@ public class LG_DistributePickUpItem : LG_DistributeItem
     {
         get
         {
-            nint intPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_genericItemId));
-            return *(uint*)intPtr;
+            nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_genericItemId));
+            return *(uint*)fieldAddress;
         }
         set
         {

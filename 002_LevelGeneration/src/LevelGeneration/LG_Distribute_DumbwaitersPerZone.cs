@@ -63,11 +63,11 @@ namespace LevelGeneration
 			{
 				// HashRandom lives inline in the job, so this takes the field's address rather
 				// than reading a pointer from it.
-				IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LG_Distribute_DumbwaitersPerZone.NativeFieldInfoPtr_m_rnd)));
+				IntPtr fieldAddress = (IntPtr)((void*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LG_Distribute_DumbwaitersPerZone.NativeFieldInfoPtr_m_rnd)));
 				// The field is boxed into a new native object, so the wrapper is a snapshot copy
 				// of it. Changes made through it do not reach the job's field, and there is no
 				// setter.
-				return new HashRandom(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<HashRandom>.NativeClassPtr, intPtr));
+				return new HashRandom(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<HashRandom>.NativeClassPtr, fieldAddress));
 			}
 		}
 

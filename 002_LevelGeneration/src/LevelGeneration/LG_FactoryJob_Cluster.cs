@@ -86,8 +86,8 @@ namespace LevelGeneration
 			{
 				// The field address is the object base plus the runtime-reported offset, so layout
 				// is never hard-coded here.
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_SpecificChainedPuzzleSpawningJob.NativeFieldInfoPtr_m_zone));
-				IntPtr intPtr2 = *(IntPtr*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_SpecificChainedPuzzleSpawningJob.NativeFieldInfoPtr_m_zone));
+				IntPtr intPtr2 = *(IntPtr*)fieldAddress;
 				LG_Zone result;
 				// A zero native reference maps to null instead of a wrapper around a null pointer.
 				if (intPtr2 == IntPtr.Zero)
@@ -115,11 +115,11 @@ namespace LevelGeneration
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_SpecificChainedPuzzleSpawningJob.NativeFieldInfoPtr_m_rnd));
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_SpecificChainedPuzzleSpawningJob.NativeFieldInfoPtr_m_rnd));
 				// The random state is a value type, so the getter boxes a copy; changes to the
 				// returned value never reach the job's own field, which is also why no setter
 				// exists.
-				return new HashRandom(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<HashRandom>.NativeClassPtr, ptr));
+				return new HashRandom(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<HashRandom>.NativeClassPtr, fieldAddress));
 			}
 			
 		}
@@ -179,8 +179,8 @@ namespace LevelGeneration
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_SpecificChainedPuzzleSpawningJob.__c__DisplayClass3_0.NativeFieldInfoPtr_specificChainedPuzzleSpawnData));
-					IntPtr intPtr2 = *(IntPtr*)intPtr;
+					IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_SpecificChainedPuzzleSpawningJob.__c__DisplayClass3_0.NativeFieldInfoPtr_specificChainedPuzzleSpawnData));
+					IntPtr intPtr2 = *(IntPtr*)fieldAddress;
 					SpecificChainPuzzleSpawnData result;
 					if (intPtr2 == IntPtr.Zero)
 					{
@@ -209,8 +209,8 @@ namespace LevelGeneration
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_SpecificChainedPuzzleSpawningJob.__c__DisplayClass3_0.NativeFieldInfoPtr___9__0));
-					IntPtr intPtr2 = *(IntPtr*)intPtr;
+					IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_SpecificChainedPuzzleSpawningJob.__c__DisplayClass3_0.NativeFieldInfoPtr___9__0));
+					IntPtr intPtr2 = *(IntPtr*)fieldAddress;
 					Il2CppSystem.Action result;
 					if (intPtr2 == IntPtr.Zero)
 					{
@@ -290,8 +290,8 @@ namespace LevelGeneration
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_SpecificTerminalSpawningJob.NativeFieldInfoPtr_m_zone));
-				IntPtr intPtr2 = *(IntPtr*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_SpecificTerminalSpawningJob.NativeFieldInfoPtr_m_zone));
+				IntPtr intPtr2 = *(IntPtr*)fieldAddress;
 				LG_Zone result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -316,9 +316,9 @@ namespace LevelGeneration
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_SpecificTerminalSpawningJob.NativeFieldInfoPtr_m_rnd));
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_SpecificTerminalSpawningJob.NativeFieldInfoPtr_m_rnd));
 				// Returns a boxed copy of the random state, not a live view of the job's field.
-				return new HashRandom(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<HashRandom>.NativeClassPtr, ptr));
+				return new HashRandom(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<HashRandom>.NativeClassPtr, fieldAddress));
 			}
 			
 		}

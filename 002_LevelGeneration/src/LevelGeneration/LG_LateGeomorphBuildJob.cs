@@ -77,8 +77,8 @@ public class LG_LateGeomorphBuildJob : LG_FactoryJob
 		{
 			// The field's offset is taken from the runtime each time and added to the object's
 			// native address, so this read follows the game's own layout.
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_geomorph));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_geomorph));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			// A zero pointer in the field comes back as null instead of a wrapper around nothing.
 			return (!(intPtr2 == IntPtr.Zero)) ? new LG_Geomorph(intPtr2) : null;
 		}
@@ -95,10 +95,10 @@ public class LG_LateGeomorphBuildJob : LG_FactoryJob
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_subComplex));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_subComplex));
 			// SubComplex is read and written by value straight at the field offset, so no write
 			// barrier is used; a changed copy is not stored back until the setter runs.
-			return *(SubComplex*)(void*)intPtr;
+			return *(SubComplex*)(void*)fieldAddress;
 		}
 		set
 		{

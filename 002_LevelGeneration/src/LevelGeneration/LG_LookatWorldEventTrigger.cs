@@ -297,8 +297,8 @@ namespace LevelGeneration
                 // The field lives inside the native object at an offset fetched at runtime, so the
                 // address is the object pointer plus that offset; the float is read directly with
                 // no call into native code.
-                IntPtr ptr = (IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_lookatMaxDistance));
-                return *(float*) ptr;
+                IntPtr fieldAddress = (IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_lookatMaxDistance));
+                return *(float*) fieldAddress;
             }
             set
             {
@@ -314,8 +314,8 @@ namespace LevelGeneration
         {
             get
             {
-                IntPtr ptr = (IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_isToggle));
-                return *(bool*) ptr;
+                IntPtr fieldAddress = (IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_isToggle));
+                return *(bool*) fieldAddress;
             }
             set
             {
@@ -330,11 +330,11 @@ namespace LevelGeneration
         {
             get
             {
-                IntPtr ptr = (IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_worldEventTriggerSync));
+                IntPtr fieldAddress = (IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_worldEventTriggerSync));
                 // A zero pointer in the native field maps to null here; otherwise a fresh wrapper
                 // is created on each read, so two reads give distinct wrapper objects for the same
                 // native object.
-                IntPtr objectPtr = *(IntPtr*) ptr;
+                IntPtr objectPtr = *(IntPtr*) fieldAddress;
                 return objectPtr == IntPtr.Zero ? (WorldEventTrigger_Sync) null : new WorldEventTrigger_Sync(objectPtr);
             }
             set
@@ -355,8 +355,8 @@ namespace LevelGeneration
         {
             get
             {
-                IntPtr ptr = (IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_worldEventDatasListToFlush));
-                IntPtr objectPtr = *(IntPtr*) ptr;
+                IntPtr fieldAddress = (IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_worldEventDatasListToFlush));
+                IntPtr objectPtr = *(IntPtr*) fieldAddress;
                 // Returns null when the native list is unset; callers must check before adding to
                 // or reading from it.
                 return objectPtr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<GameData.WardenObjectiveEventData>) null : new Il2CppSystem.Collections.Generic.List<GameData.WardenObjectiveEventData>(objectPtr);

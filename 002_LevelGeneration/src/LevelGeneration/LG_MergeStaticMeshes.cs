@@ -140,8 +140,8 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_MergeStaticMeshes.NativeFieldInfoPtr_m_area);
-			IntPtr intPtr = *(IntPtr*)((void*)value);
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_MergeStaticMeshes.NativeFieldInfoPtr_m_area);
+			IntPtr intPtr = *(IntPtr*)((void*)fieldAddress);
 			LG_Area result;
 			if ((IntPtr)intPtr == IntPtr.Zero)
 			{
@@ -216,8 +216,8 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 		{
 			get
 			{
-				IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_MergeStaticMeshes.MergeGroup.NativeFieldInfoPtr_transforms);
-				IntPtr intPtr = *(IntPtr*)((void*)value);
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_MergeStaticMeshes.MergeGroup.NativeFieldInfoPtr_transforms);
+				IntPtr intPtr = *(IntPtr*)((void*)fieldAddress);
 				Il2CppSystem.Collections.Generic.List<Matrix4x4> result;
 				if ((IntPtr)intPtr == IntPtr.Zero)
 				{
@@ -240,8 +240,8 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 		{
 			get
 			{
-				IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_MergeStaticMeshes.MergeGroup.NativeFieldInfoPtr_meshes);
-				IntPtr intPtr = *(IntPtr*)((void*)value);
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_MergeStaticMeshes.MergeGroup.NativeFieldInfoPtr_meshes);
+				IntPtr intPtr = *(IntPtr*)((void*)fieldAddress);
 				Il2CppSystem.Collections.Generic.List<Mesh> result;
 				if ((IntPtr)intPtr == IntPtr.Zero)
 				{
@@ -264,8 +264,8 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 		{
 			get
 			{
-				IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_MergeStaticMeshes.MergeGroup.NativeFieldInfoPtr_meshFilters);
-				IntPtr intPtr = *(IntPtr*)((void*)value);
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_MergeStaticMeshes.MergeGroup.NativeFieldInfoPtr_meshFilters);
+				IntPtr intPtr = *(IntPtr*)((void*)fieldAddress);
 				Il2CppSystem.Collections.Generic.List<MeshFilter> result;
 				if ((IntPtr)intPtr == IntPtr.Zero)
 				{
@@ -288,8 +288,8 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 		{
 			get
 			{
-				IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_MergeStaticMeshes.MergeGroup.NativeFieldInfoPtr_renderers);
-				IntPtr intPtr = *(IntPtr*)((void*)value);
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_MergeStaticMeshes.MergeGroup.NativeFieldInfoPtr_renderers);
+				IntPtr intPtr = *(IntPtr*)((void*)fieldAddress);
 				Il2CppSystem.Collections.Generic.List<MeshRenderer> result;
 				if ((IntPtr)intPtr == IntPtr.Zero)
 				{
@@ -315,8 +315,8 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 		{
 			get
 			{
-				IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_MergeStaticMeshes.MergeGroup.NativeFieldInfoPtr_totalVertexCount);
-				return *(int*)((void*)value);
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_MergeStaticMeshes.MergeGroup.NativeFieldInfoPtr_totalVertexCount);
+				return *(int*)((void*)fieldAddress);
 			}
 			set
 			{

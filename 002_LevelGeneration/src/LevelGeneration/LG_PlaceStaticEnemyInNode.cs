@@ -78,10 +78,10 @@ public class LG_PlaceStaticEnemyInNode : LG_FactoryJob
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_m_fixedSeed));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_m_fixedSeed));
 			// Value fields are read in place at the field offset with no barrier, because they
 			// hold no references.
-			return *(int*)(void*)value;
+			return *(int*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -93,10 +93,10 @@ public class LG_PlaceStaticEnemyInNode : LG_FactoryJob
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_m_wantedCount));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_m_wantedCount));
 			// Read as a 32-bit int. A value written here replaces the native count directly, with
 			// no range check in this wrapper.
-			return *(int*)(void*)value;
+			return *(int*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -212,9 +212,9 @@ public class LG_PlaceStaticEnemyInNode : LG_FactoryJob
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_isSetup));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_isSetup));
 			// The native bool occupies one byte and is read from that byte.
-			return *(bool*)(void*)value;
+			return *(bool*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -226,10 +226,10 @@ public class LG_PlaceStaticEnemyInNode : LG_FactoryJob
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_placed));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_placed));
 			// Progress counters are plain native ints. Because the job keeps them between calls,
 			// editing them changes where a later Build continues.
-			return *(int*)(void*)value;
+			return *(int*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -241,8 +241,8 @@ public class LG_PlaceStaticEnemyInNode : LG_FactoryJob
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_retries));
-			return *(int*)(void*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_retries));
+			return *(int*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -255,8 +255,8 @@ public class LG_PlaceStaticEnemyInNode : LG_FactoryJob
 		get
 		{
 			// Stored on the native object, so it survives across repeated Build calls.
-			IntPtr value = (IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_cycles));
-			return *(int*)(void*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_cycles));
+			return *(int*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -269,8 +269,8 @@ public class LG_PlaceStaticEnemyInNode : LG_FactoryJob
 		get
 		{
 			// Stored separately from m_fixedSeed. Writing one does not change the other.
-			IntPtr value = (IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_rndSeed));
-			return *(int*)(void*)value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_rndSeed));
+			return *(int*)(void*)fieldAddress;
 		}
 		set
 		{

@@ -81,8 +81,8 @@ public class LG_SetupAreaInstancing : LG_FactoryJob
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_SetupAreaInstancing.NativeFieldInfoPtr_m_area);
-			IntPtr intPtr = *(IntPtr*)((void*)value);
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_SetupAreaInstancing.NativeFieldInfoPtr_m_area);
+			IntPtr intPtr = *(IntPtr*)((void*)fieldAddress);
 			LG_Area result;
 			if ((IntPtr)intPtr == IntPtr.Zero)
 			{

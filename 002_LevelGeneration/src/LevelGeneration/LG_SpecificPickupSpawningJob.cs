@@ -26,8 +26,8 @@ public class LG_SpecificPickupSpawningJob : LG_FactoryJob
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_zone);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_zone);
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			// A zero pointer maps to null.
 			return (intPtr2 == IntPtr.Zero) ? null : new LG_Zone(intPtr2);
 		}
@@ -47,10 +47,10 @@ public class LG_SpecificPickupSpawningJob : LG_FactoryJob
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rnd);
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rnd);
 			// The value is boxed from the field's current bytes; the returned object is a
 			// snapshot, and changing it does not write back into the job.
-			return new HashRandom(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<HashRandom>.NativeClassPtr, intPtr));
+			return new HashRandom(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<HashRandom>.NativeClassPtr, fieldAddress));
 		}
 	}
 

@@ -28,8 +28,8 @@ namespace LevelGeneration
 				// The field offset is looked up from native metadata on every access, so the
 				// layout is never hard-coded here; the object must be live, since the NotNull
 				// conversion throws for a null or collected proxy.
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_TERM_AskToPlayLogFileAudio.NativeFieldInfoPtr_m_inputTimer));
-				return *(float*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_TERM_AskToPlayLogFileAudio.NativeFieldInfoPtr_m_inputTimer));
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{

@@ -36,8 +36,8 @@ namespace LevelGeneration
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_TERM_AudioLoopError.NativeFieldInfoPtr_m_inputTimer));
-				return *(float*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_TERM_AudioLoopError.NativeFieldInfoPtr_m_inputTimer));
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -51,8 +51,8 @@ namespace LevelGeneration
 			{
 				// Read straight from native memory at a runtime-resolved offset, so the value
 				// always reflects what native Update and Exit last wrote.
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_TERM_AudioLoopError.NativeFieldInfoPtr_m_exiting));
-				return *(bool*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_TERM_AudioLoopError.NativeFieldInfoPtr_m_exiting));
+				return *(bool*)(void*)fieldAddress;
 			}
 			set
 			{

@@ -88,8 +88,8 @@ public class LG_TerminalUniqueCommandsSetupJob : LG_FactoryJob
         {
             // Fields are reached at the runtime-reported offset from the object's base, never
             // through a managed layout.
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(LG_TerminalUniqueCommandsSetupJob.NativeFieldInfoPtr_m_terminal));
-            System.IntPtr value = *(System.IntPtr*)(void*)intPtr;
+            System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(LG_TerminalUniqueCommandsSetupJob.NativeFieldInfoPtr_m_terminal));
+            System.IntPtr value = *(System.IntPtr*)(void*)fieldAddress;
             // A zero pointer maps to null; any other value gets a new wrapper on each read, so
             // wrappers for the same object are not reference-equal.
             LG_ComputerTerminal result = ((value != System.IntPtr.Zero) ? new LG_ComputerTerminal(value) : null);
@@ -108,8 +108,8 @@ public class LG_TerminalUniqueCommandsSetupJob : LG_FactoryJob
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(LG_TerminalUniqueCommandsSetupJob.NativeFieldInfoPtr_m_terminalPlacementData));
-            System.IntPtr value = *(System.IntPtr*)(void*)intPtr;
+            System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(LG_TerminalUniqueCommandsSetupJob.NativeFieldInfoPtr_m_terminalPlacementData));
+            System.IntPtr value = *(System.IntPtr*)(void*)fieldAddress;
             GameData.TerminalPlacementData result = ((value != System.IntPtr.Zero) ? new GameData.TerminalPlacementData(value) : null);
             return result;
         }

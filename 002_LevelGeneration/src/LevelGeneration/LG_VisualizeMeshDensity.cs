@@ -75,8 +75,8 @@ public class LG_VisualizeMeshDensity : LG_FactoryJob
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(LG_VisualizeMeshDensity.NativeFieldInfoPtr_m_floor));
-            System.IntPtr value = *(System.IntPtr*)(void*)intPtr;
+            System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(LG_VisualizeMeshDensity.NativeFieldInfoPtr_m_floor));
+            System.IntPtr value = *(System.IntPtr*)(void*)fieldAddress;
             LG_Floor result = ((value != System.IntPtr.Zero) ? new LG_Floor(value) : null);
             return result;
         }

@@ -31,8 +31,8 @@ public class LG_WorldEventObjectAssignmentJob : LG_FactoryJob
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_zone);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_zone);
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			return (intPtr2 == IntPtr.Zero) ? null : new LG_Zone(intPtr2);
 		}
 		set

@@ -36,15 +36,15 @@ public class LayerBuildData : Il2CppSystem.Object
             // The field offset is looked up at runtime from the field handle rather than fixed
             // here. A change in native field layout is therefore picked up without editing this
             // file.
-            byte* ptr = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_type);
+            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_type);
             // Reads the enum straight from native memory, so any underlying value comes back even
             // if it has no named member.
-            return *(LG_LayerType*)ptr;
+            return *(LG_LayerType*)fieldAddress;
         }
         set
         {
-            byte* ptr = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_type);
-            *(LG_LayerType*)ptr = value;
+            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_type);
+            *(LG_LayerType*)fieldAddress = value;
         }
     }
 
@@ -52,13 +52,13 @@ public class LayerBuildData : Il2CppSystem.Object
     {
         get
         {
-            byte* ptr = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_buildFromLayer);
-            return *(LG_LayerType*)ptr;
+            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_buildFromLayer);
+            return *(LG_LayerType*)fieldAddress;
         }
         set
         {
-            byte* ptr = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_buildFromLayer);
-            *(LG_LayerType*)ptr = value;
+            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_buildFromLayer);
+            *(LG_LayerType*)fieldAddress = value;
         }
     }
 
@@ -66,13 +66,13 @@ public class LayerBuildData : Il2CppSystem.Object
     {
         get
         {
-            byte* ptr = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_buildFromZone);
-            return *(GameData.eLocalZoneIndex*)ptr;
+            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_buildFromZone);
+            return *(GameData.eLocalZoneIndex*)fieldAddress;
         }
         set
         {
-            byte* ptr = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_buildFromZone);
-            *(GameData.eLocalZoneIndex*)ptr = value;
+            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_buildFromZone);
+            *(GameData.eLocalZoneIndex*)fieldAddress = value;
         }
     }
 
@@ -84,8 +84,8 @@ public class LayerBuildData : Il2CppSystem.Object
     {
         get
         {
-            byte* ptr = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_zoneBuildDatas);
-            IntPtr intPtr = *(IntPtr*)ptr;
+            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_zoneBuildDatas);
+            IntPtr intPtr = *(IntPtr*)fieldAddress;
             return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<GameData.ExpeditionZoneData>(intPtr);
         }
         set
@@ -102,8 +102,8 @@ public class LayerBuildData : Il2CppSystem.Object
     {
         get
         {
-            byte* ptr = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_layerGameData);
-            IntPtr intPtr = *(IntPtr*)ptr;
+            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_layerGameData);
+            IntPtr intPtr = *(IntPtr*)fieldAddress;
             return (intPtr == IntPtr.Zero) ? null : new GameData.LayerData(intPtr);
         }
         set
@@ -119,13 +119,13 @@ public class LayerBuildData : Il2CppSystem.Object
     {
         get
         {
-            byte* ptr = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZoneAliasStart);
-            return *(int*)ptr;
+            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZoneAliasStart);
+            return *(int*)fieldAddress;
         }
         set
         {
-            byte* ptr = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZoneAliasStart);
-            *(int*)ptr = value;
+            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZoneAliasStart);
+            *(int*)fieldAddress = value;
         }
     }
 

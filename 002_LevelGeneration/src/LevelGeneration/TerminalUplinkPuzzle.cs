@@ -337,8 +337,8 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 			// The offset is asked from the runtime on every access rather than cached, and value
 			// fields are read and written in place without a barrier since they hold no
 			// references.
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Connected_k__BackingField));
-			return *(bool*)num;
+			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Connected_k__BackingField));
+			return *(bool*)fieldAddress;
 		}
 		set
 		{
@@ -350,8 +350,8 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Solved_k__BackingField));
-			return *(bool*)num;
+			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Solved_k__BackingField));
+			return *(bool*)fieldAddress;
 		}
 		set
 		{
@@ -363,8 +363,8 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsCorrupted_k__BackingField));
-			return *(bool*)num;
+			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsCorrupted_k__BackingField));
+			return *(bool*)fieldAddress;
 		}
 		set
 		{
@@ -376,8 +376,8 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TerminalUplinkIP_k__BackingField));
-			return IL2CPP.Il2CppStringToManaged(*(nint*)num);
+			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TerminalUplinkIP_k__BackingField));
+			return IL2CPP.Il2CppStringToManaged(*(nint*)fieldAddress);
 		}
 		set
 		{
@@ -393,10 +393,10 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnPuzzleSolved));
+			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnPuzzleSolved));
 			// A zero pointer means no handler is attached, which is returned as null; invoking the
 			// result without a null check would throw.
-			nint num3 = *(nint*)num;
+			nint num3 = *(nint*)fieldAddress;
 			Il2CppSystem.Action result;
 			if (num3 == 0)
 			{
@@ -422,10 +422,10 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rounds));
+			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rounds));
 			// The list wrapper shares the native list, so adding or removing rounds through it
 			// changes the puzzle's own rounds.
-			nint num3 = *(nint*)num;
+			nint num3 = *(nint*)fieldAddress;
 			Il2CppSystem.Collections.Generic.List<TerminalUplinkPuzzleRound> result;
 			if (num3 == 0)
 			{
@@ -449,10 +449,10 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_roundIndex));
+			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_roundIndex));
 			// Written directly with no bounds check against m_rounds; a value outside the list's
 			// range is stored as is.
-			return *(int*)num;
+			return *(int*)fieldAddress;
 		}
 		set
 		{
@@ -464,8 +464,8 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guiVisible));
-			return *(bool*)num;
+			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guiVisible));
+			return *(bool*)fieldAddress;
 		}
 		set
 		{
@@ -477,10 +477,10 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_position));
+			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_position));
 			// Reads the three floats as one value copy; changing the returned vector does not
 			// change the field until it is assigned back.
-			return *(Vector3*)num;
+			return *(Vector3*)fieldAddress;
 		}
 		set
 		{
@@ -493,8 +493,8 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 		get
 		{
 			// Null until the native setup has assigned a terminal.
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminal));
-			nint num3 = *(nint*)num;
+			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminal));
+			nint num3 = *(nint*)fieldAddress;
 			LG_ComputerTerminal result;
 			if (num3 == 0)
 			{
@@ -518,11 +518,11 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rnd));
+			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rnd));
 			// The struct is boxed from the field's current bytes, so the returned object is a
 			// copy; changing it never alters the puzzle's generator, and there is no setter to
 			// write it back.
-			return new HashRandom(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<HashRandom>.NativeClassPtr, num));
+			return new HashRandom(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<HashRandom>.NativeClassPtr, fieldAddress));
 		}
 	}
 
@@ -530,10 +530,10 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastRoundIndexToUpdateGui));
+			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastRoundIndexToUpdateGui));
 			// Read and written as a raw int with no link to m_roundIndex; keeping the two
 			// consistent is up to the caller.
-			return *(int*)num;
+			return *(int*)fieldAddress;
 		}
 		set
 		{

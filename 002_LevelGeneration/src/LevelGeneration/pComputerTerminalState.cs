@@ -125,8 +125,8 @@ public sealed class pComputerTerminalState : Il2CppSystem.ValueType
     {
         get
         {
-            byte* ptr = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UsedCommands);
-            IntPtr intPtr = *(IntPtr*)ptr;
+            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UsedCommands);
+            IntPtr intPtr = *(IntPtr*)fieldAddress;
             return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<TERM_Command>(intPtr);
         }
         set
@@ -142,8 +142,8 @@ public sealed class pComputerTerminalState : Il2CppSystem.ValueType
     {
         get
         {
-            byte* ptr = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RemovedCommands);
-            IntPtr intPtr = *(IntPtr*)ptr;
+            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RemovedCommands);
+            IntPtr intPtr = *(IntPtr*)fieldAddress;
             return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<TERM_Command>(intPtr);
         }
         set
@@ -159,8 +159,8 @@ public sealed class pComputerTerminalState : Il2CppSystem.ValueType
     {
         get
         {
-            byte* ptr = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CommandRules);
-            IntPtr intPtr = *(IntPtr*)ptr;
+            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CommandRules);
+            IntPtr intPtr = *(IntPtr*)fieldAddress;
             return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<pTerminalCommandRule>(intPtr);
         }
         set
@@ -175,14 +175,14 @@ public sealed class pComputerTerminalState : Il2CppSystem.ValueType
     {
         get
         {
-            byte* ptr = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPasswordProtected);
+            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPasswordProtected);
             // The native bool takes one byte, so any nonzero byte reads as true.
-            return *(byte*)ptr != 0;
+            return *(byte*)fieldAddress != 0;
         }
         set
         {
-            byte* ptr = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPasswordProtected);
-            *ptr = (value ? ((byte)1) : ((byte)0));
+            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPasswordProtected);
+            *fieldAddress = (value ? ((byte)1) : ((byte)0));
         }
     }
 
@@ -190,14 +190,14 @@ public sealed class pComputerTerminalState : Il2CppSystem.ValueType
     {
         get
         {
-            byte* ptr = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PuzzleComplete);
+            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PuzzleComplete);
             // Same one-byte bool rule as IsPasswordProtected.
-            return *(byte*)ptr != 0;
+            return *(byte*)fieldAddress != 0;
         }
         set
         {
-            byte* ptr = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PuzzleComplete);
-            *ptr = (value ? ((byte)1) : ((byte)0));
+            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PuzzleComplete);
+            *fieldAddress = (value ? ((byte)1) : ((byte)0));
         }
     }
 
@@ -205,14 +205,14 @@ public sealed class pComputerTerminalState : Il2CppSystem.ValueType
     {
         get
         {
-            byte* ptr = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PuzzleSeed);
+            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PuzzleSeed);
             // Unsigned, so seeds above int.MaxValue round-trip unchanged, for example 3000000000.
-            return *(uint*)ptr;
+            return *(uint*)fieldAddress;
         }
         set
         {
-            byte* ptr = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PuzzleSeed);
-            *(uint*)ptr = value;
+            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PuzzleSeed);
+            *(uint*)fieldAddress = value;
         }
     }
 
@@ -220,14 +220,14 @@ public sealed class pComputerTerminalState : Il2CppSystem.ValueType
     {
         get
         {
-            byte* ptr = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PuzzleRoundIndex);
+            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PuzzleRoundIndex);
             // Plain int store with no range check, so negative values pass through unchanged.
-            return *(int*)ptr;
+            return *(int*)fieldAddress;
         }
         set
         {
-            byte* ptr = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PuzzleRoundIndex);
-            *(int*)ptr = value;
+            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PuzzleRoundIndex);
+            *(int*)fieldAddress = value;
         }
     }
 

@@ -121,8 +121,8 @@ public class Array : global::Il2CppSystem.Object
 		{
 			// Fields are read directly from object memory at the offset the runtime reports. No
 			// getter is called, so this reflects exactly what is stored.
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.Array.NativeFieldInfoPtr_Albedo);
-			IntPtr intPtr = *(IntPtr*)(void*)value;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.Array.NativeFieldInfoPtr_Albedo);
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			global::UnityEngine.Texture2DArray result;
 			// An empty native slot maps to null. Any other value gets a new wrapper on each read,
 			// so two reads may return different managed objects for the same texture.
@@ -150,8 +150,8 @@ public class Array : global::Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.Array.NativeFieldInfoPtr_Normal);
-			IntPtr intPtr = *(IntPtr*)(void*)value;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.Array.NativeFieldInfoPtr_Normal);
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			global::UnityEngine.Texture2DArray result;
 			if (intPtr == (IntPtr)0)
 			{
@@ -174,8 +174,8 @@ public class Array : global::Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.Array.NativeFieldInfoPtr_Height);
-			IntPtr intPtr = *(IntPtr*)(void*)value;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.Array.NativeFieldInfoPtr_Height);
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			global::UnityEngine.Texture2DArray result;
 			if (intPtr == (IntPtr)0)
 			{
@@ -198,8 +198,8 @@ public class Array : global::Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.Array.NativeFieldInfoPtr_Detail);
-			IntPtr intPtr = *(IntPtr*)(void*)value;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.Array.NativeFieldInfoPtr_Detail);
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			global::UnityEngine.Texture2DArray result;
 			if (intPtr == (IntPtr)0)
 			{
@@ -226,8 +226,8 @@ public class Array : global::Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.Array.NativeFieldInfoPtr_BlendType);
-			IntPtr intPtr = *(IntPtr*)(void*)value;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.Array.NativeFieldInfoPtr_BlendType);
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			Il2CppStructArray<float> result;
 			if (intPtr == (IntPtr)0)
 			{

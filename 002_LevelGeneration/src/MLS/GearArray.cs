@@ -104,8 +104,8 @@ public class GearArray : global::Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.GearArray.NativeFieldInfoPtr_Normal);
-			IntPtr intPtr = *(IntPtr*)(void*)value;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.GearArray.NativeFieldInfoPtr_Normal);
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			global::UnityEngine.Texture2DArray result;
 			// A zero pointer reads as null, and any other value gets a new wrapper on each read.
 			if (intPtr == (IntPtr)0)
@@ -131,8 +131,8 @@ public class GearArray : global::Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.GearArray.NativeFieldInfoPtr_Masks);
-			IntPtr intPtr = *(IntPtr*)(void*)value;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.GearArray.NativeFieldInfoPtr_Masks);
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			global::UnityEngine.Texture2DArray result;
 			if (intPtr == (IntPtr)0)
 			{
@@ -159,8 +159,8 @@ public class GearArray : global::Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.GearArray.NativeFieldInfoPtr_ShadingType);
-			IntPtr intPtr = *(IntPtr*)(void*)value;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.GearArray.NativeFieldInfoPtr_ShadingType);
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
 			Il2CppStructArray<float> result;
 			if (intPtr == (IntPtr)0)
 			{

@@ -65,8 +65,8 @@ namespace MLS
 			{
 				// Field reads compute the native address as object base plus the runtime field
 				// offset, so they always reflect the current native state and never a cached copy.
-				byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MLSGearArrayDescriptor.NativeFieldInfoPtr_m_layers);
-				IntPtr value = *(IntPtr*)ptr;
+				byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MLSGearArrayDescriptor.NativeFieldInfoPtr_m_layers);
+				IntPtr value = *(IntPtr*)fieldAddress;
 				// A zero pointer maps to null; any other value gets a fresh wrapper, so two reads
 				// of the same list yield different managed objects over one native list.
 				return value == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<MLSGearArrayDescriptor.Layer>(value);
@@ -85,8 +85,8 @@ namespace MLS
 		{
 			get
 			{
-				byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MLSGearArrayDescriptor.NativeFieldInfoPtr_m_dirtTexture);
-				IntPtr value = *(IntPtr*)ptr;
+				byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MLSGearArrayDescriptor.NativeFieldInfoPtr_m_dirtTexture);
+				IntPtr value = *(IntPtr*)fieldAddress;
 				return value == IntPtr.Zero ? null : new Texture2D(value);
 			}
 			set
@@ -100,8 +100,8 @@ namespace MLS
 		{
 			get
 			{
-				byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MLSGearArrayDescriptor.NativeFieldInfoPtr_m_dirtNormal);
-				IntPtr value = *(IntPtr*)ptr;
+				byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MLSGearArrayDescriptor.NativeFieldInfoPtr_m_dirtNormal);
+				IntPtr value = *(IntPtr*)fieldAddress;
 				return value == IntPtr.Zero ? null : new Texture2D(value);
 			}
 			set
@@ -119,8 +119,8 @@ namespace MLS
 		{
 			get
 			{
-				byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MLSGearArrayDescriptor.NativeFieldInfoPtr_DirtTexturePath);
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
+				byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MLSGearArrayDescriptor.NativeFieldInfoPtr_DirtTexturePath);
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
 			}
 			set
 			{
@@ -135,8 +135,8 @@ namespace MLS
 		{
 			get
 			{
-				byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MLSGearArrayDescriptor.NativeFieldInfoPtr_DirtNormalPath);
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
+				byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MLSGearArrayDescriptor.NativeFieldInfoPtr_DirtNormalPath);
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
 			}
 			set
 			{
@@ -269,8 +269,8 @@ namespace MLS
 			{
 				get
 				{
-					byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Layer.NativeFieldInfoPtr_Name);
-					return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
+					byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Layer.NativeFieldInfoPtr_Name);
+					return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
 				}
 				set
 				{
@@ -283,8 +283,8 @@ namespace MLS
 			{
 				get
 				{
-					byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Layer.NativeFieldInfoPtr_Normal);
-					IntPtr value = *(IntPtr*)ptr;
+					byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Layer.NativeFieldInfoPtr_Normal);
+					IntPtr value = *(IntPtr*)fieldAddress;
 					return value == IntPtr.Zero ? null : new Texture2D(value);
 				}
 				set
@@ -298,8 +298,8 @@ namespace MLS
 			{
 				get
 				{
-					byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Layer.NativeFieldInfoPtr_Masks);
-					IntPtr value = *(IntPtr*)ptr;
+					byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Layer.NativeFieldInfoPtr_Masks);
+					IntPtr value = *(IntPtr*)fieldAddress;
 					return value == IntPtr.Zero ? null : new Texture2D(value);
 				}
 				set
@@ -313,8 +313,8 @@ namespace MLS
 			{
 				get
 				{
-					byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Layer.NativeFieldInfoPtr_NormalPath);
-					return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
+					byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Layer.NativeFieldInfoPtr_NormalPath);
+					return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
 				}
 				set
 				{
@@ -327,8 +327,8 @@ namespace MLS
 			{
 				get
 				{
-					byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Layer.NativeFieldInfoPtr_MasksPath);
-					return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
+					byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Layer.NativeFieldInfoPtr_MasksPath);
+					return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
 				}
 				set
 				{
@@ -341,17 +341,17 @@ namespace MLS
 			{
 				get
 				{
-					byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Layer.NativeFieldInfoPtr_ShadingType);
+					byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Layer.NativeFieldInfoPtr_ShadingType);
 					// Reads assume the native enum has the same size as the managed ShadingType;
 					// values outside Standard, Velvet and Metal pass through unchanged.
-					return *(MLSGearArrayDescriptor.ShadingType*)ptr;
+					return *(MLSGearArrayDescriptor.ShadingType*)fieldAddress;
 				}
 				set
 				{
 					// ShadingType is stored inline as an enum value, so it is written in place
 					// without a write barrier, unlike the reference fields.
-					byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Layer.NativeFieldInfoPtr_ShadingType);
-					*(MLSGearArrayDescriptor.ShadingType*)ptr = value;
+					byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Layer.NativeFieldInfoPtr_ShadingType);
+					*(MLSGearArrayDescriptor.ShadingType*)fieldAddress = value;
 				}
 			}
 

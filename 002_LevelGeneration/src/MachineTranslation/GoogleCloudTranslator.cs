@@ -93,8 +93,8 @@ namespace MachineTranslation
                 // Instance fields are read at the runtime-reported offset from the native object
                 // pointer, so the layout always comes from the loaded metadata and never from a
                 // hard-coded offset.
-                IntPtr ptr = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GoogleCloudTranslator.NativeFieldInfoPtr_m_authKey));
-                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
+                IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GoogleCloudTranslator.NativeFieldInfoPtr_m_authKey));
+                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
             }
             set
             {
@@ -176,8 +176,8 @@ namespace MachineTranslation
             {
                 get
                 {
-                    IntPtr ptr = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GoogleCloudTranslator.__c__DisplayClass5_0.NativeFieldInfoPtr_callback));
-                    IntPtr value = *(IntPtr*)ptr;
+                    IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GoogleCloudTranslator.__c__DisplayClass5_0.NativeFieldInfoPtr_callback));
+                    IntPtr value = *(IntPtr*)fieldAddress;
                     Il2CppSystem.Action<Localization.Language, string> result;
                     // A zero field means no delegate was captured; null is returned instead of
                     // wrapping a zero pointer in a delegate object.
@@ -244,8 +244,8 @@ namespace MachineTranslation
             {
                 get
                 {
-                    IntPtr ptr = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GoogleCloudTranslator.__c__DisplayClass6_0.NativeFieldInfoPtr_callback));
-                    IntPtr value = *(IntPtr*)ptr;
+                    IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GoogleCloudTranslator.__c__DisplayClass6_0.NativeFieldInfoPtr_callback));
+                    IntPtr value = *(IntPtr*)fieldAddress;
                     Il2CppSystem.Action<Localization.Language, GoogleTranslateResponse> result;
                     if (value == IntPtr.Zero)
                     {
@@ -272,10 +272,10 @@ namespace MachineTranslation
             {
                 get
                 {
-                    IntPtr ptr = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GoogleCloudTranslator.__c__DisplayClass6_0.NativeFieldInfoPtr_targetLanguage));
+                    IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GoogleCloudTranslator.__c__DisplayClass6_0.NativeFieldInfoPtr_targetLanguage));
                     // Language is a value type stored inline in the closure, so it is read and
                     // written directly at the field offset without a write barrier.
-                    return *(Language*)ptr;
+                    return *(Language*)fieldAddress;
                 }
                 set
                 {
@@ -329,8 +329,8 @@ namespace MachineTranslation
             {
                 get
                 {
-                    IntPtr ptr = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GoogleCloudTranslator.__c__DisplayClass6_1.NativeFieldInfoPtr_webRequest));
-                    IntPtr value = *(IntPtr*)ptr;
+                    IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GoogleCloudTranslator.__c__DisplayClass6_1.NativeFieldInfoPtr_webRequest));
+                    IntPtr value = *(IntPtr*)fieldAddress;
                     UnityEngine.Networking.UnityWebRequest result;
                     if (value == IntPtr.Zero)
                     {
@@ -355,8 +355,8 @@ namespace MachineTranslation
             {
                 get
                 {
-                    IntPtr ptr = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GoogleCloudTranslator.__c__DisplayClass6_1.NativeFieldInfoPtr_field_Public___c__DisplayClass6_0_0));
-                    IntPtr value = *(IntPtr*)ptr;
+                    IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GoogleCloudTranslator.__c__DisplayClass6_1.NativeFieldInfoPtr_field_Public___c__DisplayClass6_0_0));
+                    IntPtr value = *(IntPtr*)fieldAddress;
                     GoogleCloudTranslator.__c__DisplayClass6_0 result;
                     if (value == IntPtr.Zero)
                     {

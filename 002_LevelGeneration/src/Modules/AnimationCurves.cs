@@ -118,10 +118,10 @@ public class AnimationCurves : ScriptableObject
         {
             // Field offsets come from the runtime, not a fixed layout, so they follow the loaded
             // assembly.
-            var intPtr =
+            var fieldAddress =
                 (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lightningStrikes));
-            var value = *(IntPtr*) (void*) intPtr;
+            var value = *(IntPtr*) (void*) fieldAddress;
             Il2CppReferenceArray<AnimationCurve> result;
             if (value == IntPtr.Zero) result = null;
             else result = new Il2CppReferenceArray<AnimationCurve>(value);

@@ -80,10 +80,10 @@ public class BossEnvTestController : MonoBehaviour
     {
         get
         {
-            var intPtr =
+            var fieldAddress =
                 (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_directions));
-            var value = *(IntPtr*) (void*) intPtr;
+            var value = *(IntPtr*) (void*) fieldAddress;
             Il2CppStructArray<LightningDirection> result;
             if (value == IntPtr.Zero) result = null;
             else result = new Il2CppStructArray<LightningDirection>(value);
@@ -104,10 +104,10 @@ public class BossEnvTestController : MonoBehaviour
     {
         get
         {
-            var intPtr =
+            var fieldAddress =
                 (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_phases));
-            var value = *(IntPtr*) (void*) intPtr;
+            var value = *(IntPtr*) (void*) fieldAddress;
             Il2CppStructArray<Phase> result;
             if (value == IntPtr.Zero) result = null;
             else result = new Il2CppStructArray<Phase>(value);
@@ -126,10 +126,10 @@ public class BossEnvTestController : MonoBehaviour
     {
         get
         {
-            var intPtr =
+            var fieldAddress =
                 (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lightningAnimations));
-            var value = *(IntPtr*) (void*) intPtr;
+            var value = *(IntPtr*) (void*) fieldAddress;
             Il2CppReferenceArray<AnimationCurve> result;
             if (value == IntPtr.Zero) result = null;
             else result = new Il2CppReferenceArray<AnimationCurve>(value);
@@ -152,11 +152,11 @@ public class BossEnvTestController : MonoBehaviour
     {
         get
         {
-            var intPtr =
+            var fieldAddress =
                 (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentPhase));
             // Reads four bytes straight from native memory; the value is not validated.
-            return *(int*) (void*) intPtr;
+            return *(int*) (void*) fieldAddress;
         }
         set => *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                         (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentPhase)) = value;
@@ -166,10 +166,10 @@ public class BossEnvTestController : MonoBehaviour
     {
         get
         {
-            var intPtr =
+            var fieldAddress =
                 (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lightningTime));
-            return *(float*) (void*) intPtr;
+            return *(float*) (void*) fieldAddress;
         }
         // Times are raw floats written with no check on their order or sign.
         set => *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
@@ -180,10 +180,10 @@ public class BossEnvTestController : MonoBehaviour
     {
         get
         {
-            var intPtr =
+            var fieldAddress =
                 (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_nextLightningTime));
-            return *(float*) (void*) intPtr;
+            return *(float*) (void*) fieldAddress;
         }
         set => *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_nextLightningTime)) = value;

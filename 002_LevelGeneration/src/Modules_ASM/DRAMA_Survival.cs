@@ -103,8 +103,8 @@ public class DRAMA_Survival : DRAMA_Base
             // Locates the field by adding the runtime-reported offset to the native object's
             // address, so a layout change in the native build is picked up without recompiling
             // this wrapper.
-            IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_accumulatedDamage));
-            return *(float*)(void*)value;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_accumulatedDamage));
+            return *(float*)(void*)fieldAddress;
         }
         set
         {

@@ -116,11 +116,11 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
             get
             {
                 // Points into the object's own storage, not at a separate boxed value.
-                IntPtr ptr = (IntPtr)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_data));
-                // isFieldPointer is true because ptr addresses the field in place. For a
+                IntPtr fieldAddress = (IntPtr)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_data));
+                // isFieldPointer is true because fieldAddress addresses the field in place. For a
                 // reference-type TData the stored reference is read, and for a value-type TData
                 // the bytes are read.
-                return IL2CPP.PointerToValueGeneric<TData>(ptr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
+                return IL2CPP.PointerToValueGeneric<TData>(fieldAddress, isFieldPointer: true, valueTypeWouldBeBoxed: false);
             }
         }
 
@@ -179,8 +179,8 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
         get
         {
             // The field holds a reference, so it is read as a pointer-sized value at its offset.
-            IntPtr ptr = (IntPtr)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InteractionStarted));
-            IntPtr intPtr = *(IntPtr*)ptr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InteractionStarted));
+            IntPtr intPtr = *(IntPtr*)fieldAddress;
             // A zero pointer means no delegate is stored, and it is surfaced as null rather than
             // as a wrapper around zero.
             if (intPtr == IntPtr.Zero)
@@ -202,8 +202,8 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InteractionFinished));
-            IntPtr intPtr = *(IntPtr*)ptr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InteractionFinished));
+            IntPtr intPtr = *(IntPtr*)fieldAddress;
             if (intPtr == IntPtr.Zero)
             {
                 return null;
@@ -225,8 +225,8 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ownerAgent));
-            IntPtr intPtr = *(IntPtr*)ptr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ownerAgent));
+            IntPtr intPtr = *(IntPtr*)fieldAddress;
             if (intPtr == IntPtr.Zero)
             {
                 return null;
@@ -247,8 +247,8 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactionPacket));
-            IntPtr intPtr = *(IntPtr*)ptr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactionPacket));
+            IntPtr intPtr = *(IntPtr*)fieldAddress;
             if (intPtr == IntPtr.Zero)
             {
                 return null;
@@ -266,8 +266,8 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sourceAgent));
-            IntPtr intPtr = *(IntPtr*)ptr;
+            IntPtr fieldAddress = (IntPtr)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sourceAgent));
+            IntPtr intPtr = *(IntPtr*)fieldAddress;
             if (intPtr == IntPtr.Zero)
             {
                 return null;
@@ -379,10 +379,10 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outgoingData));
+            IntPtr fieldAddress = (IntPtr)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outgoingData));
             // The closed generic class pointer must exist here, which happens when
             // DirtyableData<InteractionSyncPacketData>'s static constructor runs.
-            return new DirtyableData<InteractionSyncPacketData>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<DirtyableData<InteractionSyncPacketData>>.NativeClassPtr, ptr));
+            return new DirtyableData<InteractionSyncPacketData>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<DirtyableData<InteractionSyncPacketData>>.NativeClassPtr, fieldAddress));
         }
     }
 
@@ -390,8 +390,8 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_incomingData));
-            return new DirtyableData<InteractionSyncPacketData>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<DirtyableData<InteractionSyncPacketData>>.NativeClassPtr, ptr));
+            IntPtr fieldAddress = (IntPtr)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_incomingData));
+            return new DirtyableData<InteractionSyncPacketData>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<DirtyableData<InteractionSyncPacketData>>.NativeClassPtr, fieldAddress));
         }
     }
 

@@ -176,8 +176,8 @@ namespace Player
 			{
 				// A value-type field is read and written directly in native memory. No write
 				// barrier is needed because no reference is stored.
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enabled);
-				return *(bool*)(void*)intPtr;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enabled);
+				return *(bool*)(void*)fieldAddress;
 			}
 			[param: In]
 			set
@@ -192,8 +192,8 @@ namespace Player
 			{
 				// The field offset is added to the object's base address on each access. Nothing
 				// is cached, so the address always follows the current native object.
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_categories);
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_categories);
+				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<Category>(intPtr2);
 			}
 			[param: In]
@@ -271,8 +271,8 @@ namespace Player
 			{
 				get
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Title);
-					return *(uint*)(void*)intPtr;
+					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Title);
+					return *(uint*)(void*)fieldAddress;
 				}
 				[param: In]
 				set
@@ -285,8 +285,8 @@ namespace Player
 			{
 				get
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Dialogs);
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Dialogs);
+					IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 					// A null field gives null rather than an empty array, so callers must check
 					// for null before iterating.
 					return (intPtr2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<Dialog>(intPtr2);
@@ -303,8 +303,8 @@ namespace Player
 			{
 				get
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Icon);
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Icon);
+					IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 					// An unset icon reads as null.
 					return (intPtr2 == IntPtr.Zero) ? null : new Sprite(intPtr2);
 				}
@@ -380,8 +380,8 @@ namespace Player
 			{
 				get
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Title);
-					return *(uint*)(void*)intPtr;
+					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Title);
+					return *(uint*)(void*)fieldAddress;
 				}
 				[param: In]
 				set
@@ -394,8 +394,8 @@ namespace Player
 			{
 				get
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DialogUID);
-					return *(uint*)(void*)intPtr;
+					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DialogUID);
+					return *(uint*)(void*)fieldAddress;
 				}
 				[param: In]
 				set
@@ -408,10 +408,10 @@ namespace Player
 			{
 				get
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Script);
+					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Script);
 					// The enum is read at its declared underlying size straight from the field.
 					// Its layout must match the native enum or neighbouring bytes will be misread.
-					return *(CommunicationNode.ScriptType*)(void*)intPtr;
+					return *(CommunicationNode.ScriptType*)(void*)fieldAddress;
 				}
 				[param: In]
 				set

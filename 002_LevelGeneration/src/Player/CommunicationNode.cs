@@ -124,16 +124,16 @@ public class CommunicationNode : Il2CppSystem.Object
             // Value fields are read directly at the object address plus the field offset reported
             // by the runtime, with no native call; the offset is looked up on every access instead
             // of being cached.
-            nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                               (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TextId));
-            return *(uint*)num;
+            return *(uint*)fieldAddress;
         }
 
         set
         {
-            nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                               (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TextId));
-            *(uint*)num = value;
+            *(uint*)fieldAddress = value;
         }
     }
 
@@ -141,18 +141,18 @@ public class CommunicationNode : Il2CppSystem.Object
     {
         get
         {
-            nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                               (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsLastNode));
             // The field is read as a one-byte C# bool, matching the native bool layout at this
             // offset.
-            return *(bool*)num;
+            return *(bool*)fieldAddress;
         }
 
         set
         {
-            nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                               (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsLastNode));
-            *(bool*)num = value;
+            *(bool*)fieldAddress = value;
         }
     }
 
@@ -160,16 +160,16 @@ public class CommunicationNode : Il2CppSystem.Object
     {
         get
         {
-            nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                               (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DialogID));
-            return *(uint*)num;
+            return *(uint*)fieldAddress;
         }
 
         set
         {
-            nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                               (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DialogID));
-            *(uint*)num = value;
+            *(uint*)fieldAddress = value;
         }
     }
 
@@ -177,18 +177,18 @@ public class CommunicationNode : Il2CppSystem.Object
     {
         get
         {
-            nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                               (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Script));
             // The enum is read straight from memory, so a native value outside None through
             // CarryMissionObject comes back as an unnamed ScriptType value rather than failing.
-            return *(ScriptType*)num;
+            return *(ScriptType*)fieldAddress;
         }
 
         set
         {
-            nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                               (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Script));
-            *(ScriptType*)num = value;
+            *(ScriptType*)fieldAddress = value;
         }
     }
 
@@ -196,9 +196,9 @@ public class CommunicationNode : Il2CppSystem.Object
     {
         get
         {
-            nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                               (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Icon));
-            nint intPtr = *(nint*)num;
+            nint intPtr = *(nint*)fieldAddress;
             // A zero pointer in the field maps to null, so a node without an icon reads as null
             // rather than a wrapper around address zero.
             return intPtr != 0 ? new(intPtr) : null;
@@ -218,9 +218,9 @@ public class CommunicationNode : Il2CppSystem.Object
     {
         get
         {
-            nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                               (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ChildNodes));
-            nint intPtr = *(nint*)num;
+            nint intPtr = *(nint*)fieldAddress;
             return intPtr != 0 ? new(intPtr) : null;
         }
         set

@@ -153,9 +153,9 @@ public class CommunicationNodeController : Il2CppSystem.Object
     {
         get
         {
-            nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                               (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rootNode));
-            nint intPtr = *(nint*)num;
+            nint intPtr = *(nint*)fieldAddress;
             return intPtr != 0 ? new(intPtr) : null;
         }
         set
@@ -172,9 +172,9 @@ public class CommunicationNodeController : Il2CppSystem.Object
     {
         get
         {
-            nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                               (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentNode_k__BackingField));
-            nint intPtr = *(nint*)num;
+            nint intPtr = *(nint*)fieldAddress;
             return intPtr != 0 ? new(intPtr) : null;
         }
         set

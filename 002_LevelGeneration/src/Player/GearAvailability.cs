@@ -47,10 +47,10 @@ public partial class RootPlayerBotAction
 		{
 			get
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.GearAvailability.NativeFieldInfoPtr_Flags);
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.GearAvailability.NativeFieldInfoPtr_Flags);
 				// The enum has uint as its base type, so it matches the four-byte native field and
 				// can be read and written in place.
-				return *(GearFlags*)(void*)intPtr;
+				return *(GearFlags*)(void*)fieldAddress;
 			}
 			set
 			{

@@ -373,10 +373,10 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         {
             get
             {
-                System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.SyncTable.NativeFieldInfoPtr_isLocomotionDirty));
+                System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.SyncTable.NativeFieldInfoPtr_isLocomotionDirty));
                 // Direct flag access bypasses the getter; clearing a flag here changes what the
                 // native sync code sees as pending.
-                return *(bool*)(void*)intPtr;
+                return *(bool*)(void*)fieldAddress;
             }
             set
             {
@@ -391,8 +391,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         {
             get
             {
-                System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.SyncTable.NativeFieldInfoPtr_isLadderDirty));
-                return *(bool*)(void*)intPtr;
+                System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.SyncTable.NativeFieldInfoPtr_isLadderDirty));
+                return *(bool*)(void*)fieldAddress;
             }
             set
             {
@@ -407,8 +407,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         {
             get
             {
-                System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.SyncTable.NativeFieldInfoPtr_isFireDirty));
-                return *(bool*)(void*)intPtr;
+                System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.SyncTable.NativeFieldInfoPtr_isFireDirty));
+                return *(bool*)(void*)fieldAddress;
             }
             set
             {
@@ -423,8 +423,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         {
             get
             {
-                System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.SyncTable.NativeFieldInfoPtr_m_locState));
-                return *(PlayerLocomotion.PLOC_State*)(void*)intPtr;
+                System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.SyncTable.NativeFieldInfoPtr_m_locState));
+                return *(PlayerLocomotion.PLOC_State*)(void*)fieldAddress;
             }
             set
             {
@@ -439,8 +439,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         {
             get
             {
-                System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.SyncTable.NativeFieldInfoPtr_m_position));
-                return *(UnityEngine.Vector3*)(void*)intPtr;
+                System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.SyncTable.NativeFieldInfoPtr_m_position));
+                return *(UnityEngine.Vector3*)(void*)fieldAddress;
             }
             set
             {
@@ -455,8 +455,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         {
             get
             {
-                System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.SyncTable.NativeFieldInfoPtr_m_forward));
-                return *(UnityEngine.Vector3*)(void*)intPtr;
+                System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.SyncTable.NativeFieldInfoPtr_m_forward));
+                return *(UnityEngine.Vector3*)(void*)fieldAddress;
             }
             set
             {
@@ -471,8 +471,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         {
             get
             {
-                System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.SyncTable.NativeFieldInfoPtr_m_lookDirection));
-                return *(UnityEngine.Vector3*)(void*)intPtr;
+                System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.SyncTable.NativeFieldInfoPtr_m_lookDirection));
+                return *(UnityEngine.Vector3*)(void*)fieldAddress;
             }
             set
             {
@@ -487,8 +487,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         {
             get
             {
-                System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.SyncTable.NativeFieldInfoPtr_m_ladderRelPosition));
-                return *(float*)(void*)intPtr;
+                System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.SyncTable.NativeFieldInfoPtr_m_ladderRelPosition));
+                return *(float*)(void*)fieldAddress;
             }
             set
             {
@@ -503,8 +503,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         {
             get
             {
-                System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.SyncTable.NativeFieldInfoPtr_m_ladder));
-                System.IntPtr intPtr2 = *(nint*)(void*)intPtr;
+                System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.SyncTable.NativeFieldInfoPtr_m_ladder));
+                System.IntPtr intPtr2 = *(nint*)(void*)fieldAddress;
                 LG_Ladder result;
                 if (intPtr2 != System.IntPtr.Zero)
                 {
@@ -531,8 +531,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         {
             get
             {
-                System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.SyncTable.NativeFieldInfoPtr_m_exitLadder));
-                return *(bool*)(void*)intPtr;
+                System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.SyncTable.NativeFieldInfoPtr_m_exitLadder));
+                return *(bool*)(void*)fieldAddress;
             }
             set
             {
@@ -547,8 +547,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         {
             get
             {
-                System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.SyncTable.NativeFieldInfoPtr_m_leader));
-                System.IntPtr intPtr2 = *(nint*)(void*)intPtr;
+                System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.SyncTable.NativeFieldInfoPtr_m_leader));
+                System.IntPtr intPtr2 = *(nint*)(void*)fieldAddress;
                 Player.PlayerAgent result;
                 if (intPtr2 != System.IntPtr.Zero)
                 {
@@ -576,8 +576,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         {
             get
             {
-                System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.SyncTable.NativeFieldInfoPtr_IsLeaderDirty));
-                return *(bool*)(void*)intPtr;
+                System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.SyncTable.NativeFieldInfoPtr_IsLeaderDirty));
+                return *(bool*)(void*)fieldAddress;
             }
             set
             {

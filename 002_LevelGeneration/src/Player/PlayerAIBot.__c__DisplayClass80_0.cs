@@ -69,8 +69,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         {
             get
             {
-                System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.__c__DisplayClass80_0.NativeFieldInfoPtr_func));
-                System.IntPtr intPtr2 = *(nint*)(void*)intPtr;
+                System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.__c__DisplayClass80_0.NativeFieldInfoPtr_func));
+                System.IntPtr intPtr2 = *(nint*)(void*)fieldAddress;
                 Player.PlayerAIBot.ChatterDelegateFunc result;
                 if (intPtr2 != System.IntPtr.Zero)
                 {
@@ -98,8 +98,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         {
             get
             {
-                System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.__c__DisplayClass80_0.NativeFieldInfoPtr___4__this));
-                System.IntPtr intPtr2 = *(nint*)(void*)intPtr;
+                System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.__c__DisplayClass80_0.NativeFieldInfoPtr___4__this));
+                System.IntPtr intPtr2 = *(nint*)(void*)fieldAddress;
                 Player.PlayerAIBot result;
                 if (intPtr2 != System.IntPtr.Zero)
                 {
@@ -125,9 +125,9 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         {
             get
             {
-                System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.__c__DisplayClass80_0.NativeFieldInfoPtr_chatterType));
+                System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.__c__DisplayClass80_0.NativeFieldInfoPtr_chatterType));
                 // The enum is read directly as its int value at the field offset.
-                return *(Player.PlayerAIBot.ChatterEnum*)(void*)intPtr;
+                return *(Player.PlayerAIBot.ChatterEnum*)(void*)fieldAddress;
             }
             set
             {

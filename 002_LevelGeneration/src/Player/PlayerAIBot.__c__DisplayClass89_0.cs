@@ -52,10 +52,10 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         {
             get
             {
-                System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.__c__DisplayClass89_0.NativeFieldInfoPtr_tmpPos));
+                System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.__c__DisplayClass89_0.NativeFieldInfoPtr_tmpPos));
                 // Captured values are plain fields, so they can be read or changed between calls
                 // of the lambda.
-                return *(UnityEngine.Vector3*)(void*)intPtr;
+                return *(UnityEngine.Vector3*)(void*)fieldAddress;
             }
             set
             {
@@ -70,10 +70,10 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         {
             get
             {
-                System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.__c__DisplayClass89_0.NativeFieldInfoPtr_resultPrio));
+                System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.__c__DisplayClass89_0.NativeFieldInfoPtr_resultPrio));
                 // Presumably the best priority found so far by the lambda; resultPos holds the
                 // matching position.
-                return *(float*)(void*)intPtr;
+                return *(float*)(void*)fieldAddress;
             }
             set
             {
@@ -88,8 +88,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         {
             get
             {
-                System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.__c__DisplayClass89_0.NativeFieldInfoPtr_resultPos));
-                return *(UnityEngine.Vector3*)(void*)intPtr;
+                System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.__c__DisplayClass89_0.NativeFieldInfoPtr_resultPos));
+                return *(UnityEngine.Vector3*)(void*)fieldAddress;
             }
             set
             {

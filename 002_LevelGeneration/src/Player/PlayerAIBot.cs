@@ -818,9 +818,9 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         {
             // Field address = object base + native field offset; the offset comes from the
             // runtime, so it follows the live layout.
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_leaderPacket));
+            System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_leaderPacket));
             // Reads the stored object reference; zero means the field is unset.
-            System.IntPtr intPtr2 = *(nint*)(void*)intPtr;
+            System.IntPtr intPtr2 = *(nint*)(void*)fieldAddress;
             SNetwork.SNet_Packet<Player.PlayerAIBot.pLeaderStruct> result;
             if (intPtr2 != System.IntPtr.Zero)
             {
@@ -848,8 +848,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_deployedItemPacket));
-            System.IntPtr intPtr2 = *(nint*)(void*)intPtr;
+            System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_deployedItemPacket));
+            System.IntPtr intPtr2 = *(nint*)(void*)fieldAddress;
             SNetwork.SNet_Packet<Player.PlayerAIBot.pDeployedItemStruct> result;
             if (intPtr2 != System.IntPtr.Zero)
             {
@@ -921,10 +921,10 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         get
         {
             // Points at the struct stored inline in the object; no pointer is dereferenced.
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_captureData));
+            System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_captureData));
             // Boxes a copy of the inline struct, so the returned value is a snapshot and edits to
             // it do not write back.
-            return new pBotCaptureData(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<pBotCaptureData>.NativeClassPtr, intPtr));
+            return new pBotCaptureData(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<pBotCaptureData>.NativeClassPtr, fieldAddress));
         }
     }
 
@@ -935,10 +935,10 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_hasCaptureData));
+            System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_hasCaptureData));
             // Value-type fields are read and written directly at the offset, with no write barrier
             // because they hold no references.
-            return *(bool*)(void*)intPtr;
+            return *(bool*)(void*)fieldAddress;
         }
         set
         {
@@ -1225,8 +1225,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_backpack));
-            System.IntPtr intPtr2 = *(nint*)(void*)intPtr;
+            System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_backpack));
+            System.IntPtr intPtr2 = *(nint*)(void*)fieldAddress;
             Player.PlayerBackpack result;
             if (intPtr2 != System.IntPtr.Zero)
             {
@@ -1252,8 +1252,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_inventory));
-            System.IntPtr intPtr2 = *(nint*)(void*)intPtr;
+            System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_inventory));
+            System.IntPtr intPtr2 = *(nint*)(void*)fieldAddress;
             global::PlayerInventorySynced result;
             if (intPtr2 != System.IntPtr.Zero)
             {
@@ -1279,8 +1279,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_actions));
-            System.IntPtr intPtr2 = *(nint*)(void*)intPtr;
+            System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_actions));
+            System.IntPtr intPtr2 = *(nint*)(void*)fieldAddress;
             Il2CppSystem.Collections.Generic.List<PlayerBotActionBase> result;
             if (intPtr2 != System.IntPtr.Zero)
             {
@@ -1306,8 +1306,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_queuedActions));
-            System.IntPtr intPtr2 = *(nint*)(void*)intPtr;
+            System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_queuedActions));
+            System.IntPtr intPtr2 = *(nint*)(void*)fieldAddress;
             Il2CppSystem.Collections.Generic.List<PlayerBotActionBase.Descriptor> result;
             if (intPtr2 != System.IntPtr.Zero)
             {
@@ -1333,8 +1333,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_playerAgent));
-            System.IntPtr intPtr2 = *(nint*)(void*)intPtr;
+            System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_playerAgent));
+            System.IntPtr intPtr2 = *(nint*)(void*)fieldAddress;
             Player.PlayerAgent result;
             if (intPtr2 != System.IntPtr.Zero)
             {
@@ -1360,8 +1360,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_rootAction));
-            System.IntPtr intPtr2 = *(nint*)(void*)intPtr;
+            System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_rootAction));
+            System.IntPtr intPtr2 = *(nint*)(void*)fieldAddress;
             PlayerBotActionBase.Descriptor result;
             if (intPtr2 != System.IntPtr.Zero)
             {
@@ -1387,8 +1387,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_syncValues));
-            System.IntPtr intPtr2 = *(nint*)(void*)intPtr;
+            System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_syncValues));
+            System.IntPtr intPtr2 = *(nint*)(void*)fieldAddress;
             Player.PlayerAIBot.SyncTable result;
             if (intPtr2 != System.IntPtr.Zero)
             {
@@ -1414,10 +1414,10 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_lastSyncedPosition));
+            System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_lastSyncedPosition));
             // Vector3 is read as raw bytes, which relies on the managed and native layouts
             // matching exactly.
-            return *(UnityEngine.Vector3*)(void*)intPtr;
+            return *(UnityEngine.Vector3*)(void*)fieldAddress;
         }
         set
         {
@@ -1459,8 +1459,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_AimFromAlign));
-            System.IntPtr intPtr2 = *(nint*)(void*)intPtr;
+            System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_AimFromAlign));
+            System.IntPtr intPtr2 = *(nint*)(void*)fieldAddress;
             UnityEngine.Transform result;
             if (intPtr2 != System.IntPtr.Zero)
             {
@@ -1486,8 +1486,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_deployedItems));
-            System.IntPtr intPtr2 = *(nint*)(void*)intPtr;
+            System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_deployedItems));
+            System.IntPtr intPtr2 = *(nint*)(void*)fieldAddress;
             Il2CppSystem.Collections.Generic.List<ItemEquippable> result;
             if (intPtr2 != System.IntPtr.Zero)
             {
@@ -1513,8 +1513,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_lastSleeperCheckPosition));
-            return *(UnityEngine.Vector3*)(void*)intPtr;
+            System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_lastSleeperCheckPosition));
+            return *(UnityEngine.Vector3*)(void*)fieldAddress;
         }
         set
         {
@@ -1529,8 +1529,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_nextSleeperCheckTime));
-            return *(float*)(void*)intPtr;
+            System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_nextSleeperCheckTime));
+            return *(float*)(void*)fieldAddress;
         }
         set
         {
@@ -1545,8 +1545,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_hasSleeperNearby));
-            return *(bool*)(void*)intPtr;
+            System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_hasSleeperNearby));
+            return *(bool*)(void*)fieldAddress;
         }
         set
         {
@@ -1561,8 +1561,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_hasTwitcherNearby));
-            return *(bool*)(void*)intPtr;
+            System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_hasTwitcherNearby));
+            return *(bool*)(void*)fieldAddress;
         }
         set
         {
@@ -1577,10 +1577,10 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_interactionCounter));
+            System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_interactionCounter));
             // Raw field access skips any native logic that usually changes this counter, such as
             // OnInteractionStarted and OnInteractionFinished.
-            return *(int*)(void*)intPtr;
+            return *(int*)(void*)fieldAddress;
         }
         set
         {
@@ -1597,8 +1597,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         {
             // The dictionary maps action types to their lists of failure entries; the wrapper
             // exposes the live native dictionary.
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_failEntries));
-            System.IntPtr intPtr2 = *(nint*)(void*)intPtr;
+            System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_failEntries));
+            System.IntPtr intPtr2 = *(nint*)(void*)fieldAddress;
             Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Type, Il2CppSystem.Collections.Generic.List<PlayerBotActionBase.FailEntry>> result;
             if (intPtr2 != System.IntPtr.Zero)
             {
@@ -1624,8 +1624,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_nextActionFailureRegistryUpdateTime));
-            return *(float*)(void*)intPtr;
+            System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_nextActionFailureRegistryUpdateTime));
+            return *(float*)(void*)fieldAddress;
         }
         set
         {
@@ -1640,8 +1640,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_idleChatterCheckList));
-            System.IntPtr intPtr2 = *(nint*)(void*)intPtr;
+            System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_idleChatterCheckList));
+            System.IntPtr intPtr2 = *(nint*)(void*)fieldAddress;
             Il2CppSystem.Collections.Generic.List<bool> result;
             if (intPtr2 != System.IntPtr.Zero)
             {

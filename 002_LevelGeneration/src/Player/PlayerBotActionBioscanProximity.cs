@@ -114,8 +114,8 @@ public class PlayerBotActionBioscanProximity : PlayerBotActionBase
 		{
 			// The native field holds a raw object pointer at a runtime-computed offset; a zero
 			// pointer maps to null instead of a wrapper around address zero.
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc));
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			PlayerBotActionBioscanProximity.Descriptor descriptor;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -300,8 +300,8 @@ public class PlayerBotActionBioscanProximity : PlayerBotActionBase
 			{
 				// Raw field access skips the native property and its logic; writes through these
 				// accessors take effect without any native validation.
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_radius));
-				return *(float*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_radius));
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -313,8 +313,8 @@ public class PlayerBotActionBioscanProximity : PlayerBotActionBase
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_radiusMul));
-				return *(float*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_radiusMul));
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -326,8 +326,8 @@ public class PlayerBotActionBioscanProximity : PlayerBotActionBase
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bioscan));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bioscan));
+				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 				ChainedPuzzles.CP_Bioscan_Core cp_Bioscan_Core;
 				if (intPtr2 == IntPtr.Zero)
 				{

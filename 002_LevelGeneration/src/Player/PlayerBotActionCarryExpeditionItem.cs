@@ -217,8 +217,8 @@ namespace Player
 		{
 			get
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.NativeFieldInfoPtr_m_desc);
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.NativeFieldInfoPtr_m_desc);
+				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 				PlayerBotActionCarryExpeditionItem.Descriptor result;
 				// A zero native reference maps to null. Otherwise every read builds a new wrapper,
 				// so two reads of the same field are not the same managed object.
@@ -246,10 +246,10 @@ namespace Player
 		{
 			get
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.NativeFieldInfoPtr_m_state);
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.NativeFieldInfoPtr_m_state);
 				// The enum is read straight from native memory, so State must keep the same
 				// underlying type and member values as the native enum.
-				return *(PlayerBotActionCarryExpeditionItem.State*)intPtr;
+				return *(PlayerBotActionCarryExpeditionItem.State*)fieldAddress;
 			}
 			set
 			{
@@ -261,8 +261,8 @@ namespace Player
 		{
 			get
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.NativeFieldInfoPtr_m_collectAction);
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.NativeFieldInfoPtr_m_collectAction);
+				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 				PlayerBotActionCollectItem.Descriptor result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -285,8 +285,8 @@ namespace Player
 		{
 			get
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.NativeFieldInfoPtr_m_holdAction);
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.NativeFieldInfoPtr_m_holdAction);
+				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 				PlayerBotActionHoldExpeditionItem.Descriptor result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -309,8 +309,8 @@ namespace Player
 		{
 			get
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.NativeFieldInfoPtr_m_leaderProximityEnterTime);
-				return *(float*)intPtr;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.NativeFieldInfoPtr_m_leaderProximityEnterTime);
+				return *(float*)fieldAddress;
 			}
 			set
 			{
@@ -322,10 +322,10 @@ namespace Player
 		{
 			get
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.NativeFieldInfoPtr_m_lastLeaderPosition);
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.NativeFieldInfoPtr_m_lastLeaderPosition);
 				// Vector3 is copied by value from native memory. Changing the returned value does
 				// not update the field unless it is assigned back.
-				return *(Vector3*)intPtr;
+				return *(Vector3*)fieldAddress;
 			}
 			set
 			{
@@ -337,8 +337,8 @@ namespace Player
 		{
 			get
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.NativeFieldInfoPtr_m_lastLeaderSampleTime);
-				return *(float*)intPtr;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.NativeFieldInfoPtr_m_lastLeaderSampleTime);
+				return *(float*)fieldAddress;
 			}
 			set
 			{
@@ -350,8 +350,8 @@ namespace Player
 		{
 			get
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.NativeFieldInfoPtr_m_leaderIsRunningAway);
-				return *(bool*)intPtr;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.NativeFieldInfoPtr_m_leaderIsRunningAway);
+				return *(bool*)fieldAddress;
 			}
 			set
 			{
@@ -363,8 +363,8 @@ namespace Player
 		{
 			get
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.NativeFieldInfoPtr_m_isCarrying);
-				return *(bool*)intPtr;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.NativeFieldInfoPtr_m_isCarrying);
+				return *(bool*)fieldAddress;
 			}
 			set
 			{
@@ -538,8 +538,8 @@ namespace Player
 			{
 				get
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.Descriptor.NativeFieldInfoPtr_TargetItem);
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.Descriptor.NativeFieldInfoPtr_TargetItem);
+					IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 					CarryItemPickup_Core result;
 					if (intPtr2 == IntPtr.Zero)
 					{
@@ -562,8 +562,8 @@ namespace Player
 			{
 				get
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.Descriptor.NativeFieldInfoPtr_HoldPrio);
-					return *(float*)intPtr;
+					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.Descriptor.NativeFieldInfoPtr_HoldPrio);
+					return *(float*)fieldAddress;
 				}
 				set
 				{
@@ -575,8 +575,8 @@ namespace Player
 			{
 				get
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.Descriptor.NativeFieldInfoPtr_MaxLeaderDistance);
-					return *(float*)intPtr;
+					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.Descriptor.NativeFieldInfoPtr_MaxLeaderDistance);
+					return *(float*)fieldAddress;
 				}
 				set
 				{
@@ -588,8 +588,8 @@ namespace Player
 			{
 				get
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.Descriptor.NativeFieldInfoPtr_AllowIdleDrop);
-					return *(bool*)intPtr;
+					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.Descriptor.NativeFieldInfoPtr_AllowIdleDrop);
+					return *(bool*)fieldAddress;
 				}
 				set
 				{
@@ -605,8 +605,8 @@ namespace Player
 			{
 				get
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.Descriptor.NativeFieldInfoPtr_m_objReservation);
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.Descriptor.NativeFieldInfoPtr_m_objReservation);
+					IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 					PlayerManager.ObjectReservation result;
 					if (intPtr2 == IntPtr.Zero)
 					{

@@ -46,8 +46,8 @@ public class PlayerBotActionFollow : PlayerBotActionBase
 		{
 			get
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Radius);
-				return *(float*)(void*)intPtr;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Radius);
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -59,8 +59,8 @@ public class PlayerBotActionFollow : PlayerBotActionBase
 		{
 			get
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LineOfSight);
-				return *(bool*)(void*)intPtr;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LineOfSight);
+				return *(bool*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -72,8 +72,8 @@ public class PlayerBotActionFollow : PlayerBotActionBase
 		{
 			get
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FormationPrio);
-				return *(float*)(void*)intPtr;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FormationPrio);
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -89,8 +89,8 @@ public class PlayerBotActionFollow : PlayerBotActionBase
 		{
 			get
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_maxDistance);
-				return *(float*)(void*)intPtr;
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_maxDistance);
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -136,10 +136,10 @@ public class PlayerBotActionFollow : PlayerBotActionBase
 		{
 			get
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_client);
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_client);
 				// Reads the raw native reference stored in the field; a zero pointer maps to null
 				// so callers never get a wrapper around nothing.
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 				PlayerAgent result;
 				// Each read builds a fresh managed wrapper, so two reads of the same field give
 				// different wrapper objects for one native agent; compare native pointers, not
@@ -374,8 +374,8 @@ public class PlayerBotActionFollow : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc);
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			Descriptor result;
 			if (!(intPtr2 == IntPtr.Zero))
 			{
@@ -401,10 +401,10 @@ public class PlayerBotActionFollow : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_state);
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_state);
 			// Reinterprets the native field as State; a raw value outside Idle or Move is returned
 			// as an unnamed enum value rather than rejected.
-			return *(State*)(void*)intPtr;
+			return *(State*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -416,8 +416,8 @@ public class PlayerBotActionFollow : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_travelAction);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_travelAction);
+			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 			PlayerBotActionTravel.Descriptor result;
 			if (!(intPtr2 == IntPtr.Zero))
 			{
@@ -442,8 +442,8 @@ public class PlayerBotActionFollow : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_currentPositionFitness);
-			return *(float*)(void*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_currentPositionFitness);
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{

@@ -134,8 +134,8 @@ public partial class PlayerBotActionGatherDeployables : PlayerBotActionBase
         {
             get
             {
-                IntPtr pointer = Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_targetItem);
-                IntPtr intPtr = Marshal.ReadIntPtr(pointer);
+                IntPtr fieldAddress = Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_targetItem);
+                IntPtr intPtr = Marshal.ReadIntPtr(fieldAddress);
                 if (!(intPtr == IntPtr.Zero))
                 {
                     return new ItemEquippable(intPtr);

@@ -101,8 +101,8 @@ public partial class PlayerBotActionGatherDeployables : PlayerBotActionBase
 		{
 			// The field offset is looked up per access and added to this object's native address;
 			// the slot holds a reference, not the object itself.
-			IntPtr pointer = Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc);
-			IntPtr intPtr = Marshal.ReadIntPtr(pointer);
+			IntPtr fieldAddress = Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc);
+			IntPtr intPtr = Marshal.ReadIntPtr(fieldAddress);
 			// A zero slot means no descriptor is stored, and null is returned instead of a wrapper
 			// around a zero address.
 			if (!(intPtr == IntPtr.Zero))
@@ -147,8 +147,8 @@ public partial class PlayerBotActionGatherDeployables : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr pointer = Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_targetItem);
-			IntPtr intPtr = Marshal.ReadIntPtr(pointer);
+			IntPtr fieldAddress = Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_targetItem);
+			IntPtr intPtr = Marshal.ReadIntPtr(fieldAddress);
 			if (!(intPtr == IntPtr.Zero))
 			{
 				return new ItemEquippable(intPtr);
@@ -170,8 +170,8 @@ public partial class PlayerBotActionGatherDeployables : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr pointer = Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_travelAction);
-			IntPtr intPtr = Marshal.ReadIntPtr(pointer);
+			IntPtr fieldAddress = Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_travelAction);
+			IntPtr intPtr = Marshal.ReadIntPtr(fieldAddress);
 			if (!(intPtr == IntPtr.Zero))
 			{
 				return new PlayerBotActionTravel.Descriptor(intPtr);
@@ -192,8 +192,8 @@ public partial class PlayerBotActionGatherDeployables : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr pointer = Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookAction);
-			IntPtr intPtr = Marshal.ReadIntPtr(pointer);
+			IntPtr fieldAddress = Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookAction);
+			IntPtr intPtr = Marshal.ReadIntPtr(fieldAddress);
 			if (!(intPtr == IntPtr.Zero))
 			{
 				return new PlayerBotActionLook.Descriptor(intPtr);

@@ -142,8 +142,8 @@ namespace Player
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionHoldExpeditionItem.NativeFieldInfoPtr_m_desc));
-                IntPtr intPtr2 = *(IntPtr*)intPtr;
+                IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionHoldExpeditionItem.NativeFieldInfoPtr_m_desc));
+                IntPtr intPtr2 = *(IntPtr*)fieldAddress;
                 PlayerBotActionHoldExpeditionItem.Descriptor descriptor;
                 // A zero field value maps to null instead of a wrapper around a zero pointer.
                 if (intPtr2 == default(IntPtr))
@@ -312,8 +312,8 @@ namespace Player
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionHoldExpeditionItem.Descriptor.NativeFieldInfoPtr_TargetItem));
-                    IntPtr intPtr2 = *(IntPtr*)intPtr;
+                    IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionHoldExpeditionItem.Descriptor.NativeFieldInfoPtr_TargetItem));
+                    IntPtr intPtr2 = *(IntPtr*)fieldAddress;
                     CarryItemPickup_Core carryItemPickup_Core;
                     if (intPtr2 == default(IntPtr))
                     {
@@ -340,8 +340,8 @@ namespace Player
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionHoldExpeditionItem.Descriptor.NativeFieldInfoPtr_m_objReservation));
-                    IntPtr intPtr2 = *(IntPtr*)intPtr;
+                    IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionHoldExpeditionItem.Descriptor.NativeFieldInfoPtr_m_objReservation));
+                    IntPtr intPtr2 = *(IntPtr*)fieldAddress;
                     PlayerManager.ObjectReservation objectReservation;
                     if (intPtr2 == default(IntPtr))
                     {

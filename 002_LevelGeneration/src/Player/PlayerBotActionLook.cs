@@ -49,8 +49,8 @@ public class PlayerBotActionLook : PlayerBotActionBase
 			{
 				get
 				{
-					IntPtr pointer = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AngleTolerance);
-					IntPtr value = *(nint*)pointer;
+					IntPtr fieldAddress = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AngleTolerance);
+					IntPtr value = *(nint*)fieldAddress;
 					// A zero native pointer reads as null; each read builds a fresh wrapper over
 					// the same native array, so wrappers are not reference-equal between reads.
 					return (value == 0) ? null : new Il2CppStructArray<float>(value);
@@ -69,8 +69,8 @@ public class PlayerBotActionLook : PlayerBotActionBase
 			{
 				get
 				{
-					IntPtr pointer = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AngleToleranceSoft);
-					IntPtr value = *(nint*)pointer;
+					IntPtr fieldAddress = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AngleToleranceSoft);
+					IntPtr value = *(nint*)fieldAddress;
 					return (value == 0) ? null : new Il2CppStructArray<float>(value);
 				}
 				set
@@ -220,8 +220,8 @@ public class PlayerBotActionLook : PlayerBotActionBase
 		{
 			get
 			{
-				IntPtr pointer = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetObj);
-				IntPtr value = *(nint*)pointer;
+				IntPtr fieldAddress = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetObj);
+				IntPtr value = *(nint*)fieldAddress;
 				// A destroyed or unset target reads as null only when the native pointer is zero.
 				return (value == 0) ? null : new Transform(value);
 			}
@@ -248,8 +248,8 @@ public class PlayerBotActionLook : PlayerBotActionBase
 		{
 			get
 			{
-				IntPtr pointer = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Turn);
-				IntPtr value = *(nint*)pointer;
+				IntPtr fieldAddress = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Turn);
+				IntPtr value = *(nint*)fieldAddress;
 				return (value == 0) ? null : new TurnInfo(value);
 			}
 			set
@@ -361,8 +361,8 @@ public class PlayerBotActionLook : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr pointer = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc);
-			IntPtr value = *(nint*)pointer;
+			IntPtr fieldAddress = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc);
+			IntPtr value = *(nint*)fieldAddress;
 			return (value == 0) ? null : new Descriptor(value);
 		}
 		set
@@ -376,8 +376,8 @@ public class PlayerBotActionLook : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr pointer = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_turnAction);
-			IntPtr value = *(nint*)pointer;
+			IntPtr fieldAddress = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_turnAction);
+			IntPtr value = *(nint*)fieldAddress;
 			return (value == 0) ? null : new PlayerBotActionTurn.Descriptor(value);
 		}
 		set

@@ -385,8 +385,8 @@ namespace Player {
             get {
                 // Instance fields are read at the native offset on each access, so values always
                 // reflect the current native state.
-                IntPtr num = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.NativeFieldInfoPtr_m_desc));
-                IntPtr num2 = *(IntPtr*)(void*)num;
+                IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.NativeFieldInfoPtr_m_desc));
+                IntPtr num2 = *(IntPtr*)(void*)fieldAddress;
                 PlayerBotActionRevive.Descriptor result;
                 // A zero native pointer maps to null; otherwise a new wrapper is created on every
                 // read, so two reads are never reference-equal.
@@ -411,8 +411,8 @@ namespace Player {
         /// </summary>
         public unsafe PlayerBotActionRevive.State m_state {
             get {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.NativeFieldInfoPtr_m_state));
-                return *(PlayerBotActionRevive.State*)(void*)intPtr;
+                IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.NativeFieldInfoPtr_m_state));
+                return *(PlayerBotActionRevive.State*)(void*)fieldAddress;
             }
             set {
                 *(PlayerBotActionRevive.State*)(void*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.NativeFieldInfoPtr_m_state)) = value;
@@ -425,8 +425,8 @@ namespace Player {
         /// </summary>
         public unsafe PlayerBotActionTravel.Descriptor m_travelAction {
             get {
-                IntPtr num = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.NativeFieldInfoPtr_m_travelAction));
-                IntPtr num2 = *(IntPtr*)(void*)num;
+                IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.NativeFieldInfoPtr_m_travelAction));
+                IntPtr num2 = *(IntPtr*)(void*)fieldAddress;
                 PlayerBotActionTravel.Descriptor result;
                 if (num2 == 0) {
                     result = null;
@@ -443,8 +443,8 @@ namespace Player {
 
         public unsafe PlayerBotActionLook.Descriptor m_lookAction {
             get {
-                IntPtr num = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.NativeFieldInfoPtr_m_lookAction));
-                IntPtr num2 = *(IntPtr*)(void*)num;
+                IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.NativeFieldInfoPtr_m_lookAction));
+                IntPtr num2 = *(IntPtr*)(void*)fieldAddress;
                 PlayerBotActionLook.Descriptor result;
                 if (num2 == 0) {
                     result = null;
@@ -461,8 +461,8 @@ namespace Player {
 
         public unsafe PlayerBotActionUseNanoSwarm.Descriptor m_useNanoswarmAction {
             get {
-                IntPtr num = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.NativeFieldInfoPtr_m_useNanoswarmAction));
-                IntPtr num2 = *(IntPtr*)(void*)num;
+                IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.NativeFieldInfoPtr_m_useNanoswarmAction));
+                IntPtr num2 = *(IntPtr*)(void*)fieldAddress;
                 PlayerBotActionUseNanoSwarm.Descriptor result;
                 if (num2 == 0) {
                     result = null;
@@ -483,8 +483,8 @@ namespace Player {
         /// </summary>
         public unsafe UnityEngine.Vector3 m_targetTravelPosition {
             get {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.NativeFieldInfoPtr_m_targetTravelPosition));
-                return *(UnityEngine.Vector3*)(void*)intPtr;
+                IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.NativeFieldInfoPtr_m_targetTravelPosition));
+                return *(UnityEngine.Vector3*)(void*)fieldAddress;
             }
             set {
                 *(UnityEngine.Vector3*)(void*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.NativeFieldInfoPtr_m_targetTravelPosition)) = value;
@@ -493,8 +493,8 @@ namespace Player {
 
         public unsafe bool m_hasInteracted {
             get {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.NativeFieldInfoPtr_m_hasInteracted));
-                return *(bool*)(void*)intPtr;
+                IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.NativeFieldInfoPtr_m_hasInteracted));
+                return *(bool*)(void*)fieldAddress;
             }
             set {
                 *(bool*)(void*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.NativeFieldInfoPtr_m_hasInteracted)) = value;
@@ -607,8 +607,8 @@ namespace Player {
             /// </summary>
             public unsafe PlayerAgent Client {
                 get {
-                    IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.Descriptor.NativeFieldInfoPtr_Client));
-                    IntPtr num2 = *(IntPtr*)(void*)num;
+                    IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.Descriptor.NativeFieldInfoPtr_Client));
+                    IntPtr num2 = *(IntPtr*)(void*)fieldAddress;
                     PlayerAgent result;
                     if (num2 == 0) {
                         result = null;
@@ -629,8 +629,8 @@ namespace Player {
             /// </summary>
             public unsafe bool AllowNanoSwarm {
                 get {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.Descriptor.NativeFieldInfoPtr_AllowNanoSwarm));
-                    return *(bool*)(void*)intPtr;
+                    IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.Descriptor.NativeFieldInfoPtr_AllowNanoSwarm));
+                    return *(bool*)(void*)fieldAddress;
                 }
                 set {
                     *(bool*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.Descriptor.NativeFieldInfoPtr_AllowNanoSwarm)) = value;
@@ -639,8 +639,8 @@ namespace Player {
 
             public unsafe PlayerManager.ObjectReservation m_objReservation {
                 get {
-                    IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.Descriptor.NativeFieldInfoPtr_m_objReservation));
-                    IntPtr num2 = *(IntPtr*)(void*)num;
+                    IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.Descriptor.NativeFieldInfoPtr_m_objReservation));
+                    IntPtr num2 = *(IntPtr*)(void*)fieldAddress;
                     PlayerManager.ObjectReservation result;
                     if (num2 == 0) {
                         result = null;
@@ -703,8 +703,8 @@ namespace Player {
 
             public unsafe PlayerAgent Client {
                 get {
-                    IntPtr num = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.FailEntry.NativeFieldInfoPtr_Client));
-                    IntPtr num2 = *(IntPtr*)(void*)num;
+                    IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.FailEntry.NativeFieldInfoPtr_Client));
+                    IntPtr num2 = *(IntPtr*)(void*)fieldAddress;
                     PlayerAgent result;
                     if (num2 == 0) {
                         result = null;

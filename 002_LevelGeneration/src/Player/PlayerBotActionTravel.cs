@@ -90,8 +90,8 @@ public class PlayerBotActionTravel : PlayerBotActionBase
 			{
 				// Il2CppObjectBaseToPtrNotNull throws if this wrapper has no native object, so the
 				// offset is never added to a zero base.
-				IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Haste));
-				return *(float*)(void*)pointer;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Haste));
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -103,8 +103,8 @@ public class PlayerBotActionTravel : PlayerBotActionBase
 		{
 			get
 			{
-				IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WalkPosture));
-				return *(PlayerBotActionWalk.Descriptor.PostureEnum*)(void*)pointer;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WalkPosture));
+				return *(PlayerBotActionWalk.Descriptor.PostureEnum*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -119,8 +119,8 @@ public class PlayerBotActionTravel : PlayerBotActionBase
 		{
 			get
 			{
-				IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Radius));
-				return *(float*)(void*)pointer;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Radius));
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -132,8 +132,8 @@ public class PlayerBotActionTravel : PlayerBotActionBase
 		{
 			get
 			{
-				IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RadiusHeightTolerance));
-				return *(float*)(void*)pointer;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RadiusHeightTolerance));
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -145,8 +145,8 @@ public class PlayerBotActionTravel : PlayerBotActionBase
 		{
 			get
 			{
-				IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DestinationType));
-				return *(DestinationEnum*)(void*)pointer;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DestinationType));
+				return *(DestinationEnum*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -158,8 +158,8 @@ public class PlayerBotActionTravel : PlayerBotActionBase
 		{
 			get
 			{
-				IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DestinationPos));
-				return *(Vector3*)(void*)pointer;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DestinationPos));
+				return *(Vector3*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -186,10 +186,10 @@ public class PlayerBotActionTravel : PlayerBotActionBase
 				// reference. A plain pointer store could let the target be collected or moved
 				// without this field being updated.
 				IntPtr requiredObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = (IntPtr)((byte*)(void*)requiredObjectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DestinationObject));
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)requiredObjectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DestinationObject));
 				// Il2CppObjectBaseToPtr turns a null value into a zero pointer, so assigning null
 				// clears the field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(requiredObjectPointer, intPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(requiredObjectPointer, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -197,8 +197,8 @@ public class PlayerBotActionTravel : PlayerBotActionBase
 		{
 			get
 			{
-				IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Persistent));
-				return *(bool*)(void*)pointer;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Persistent));
+				return *(bool*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -210,8 +210,8 @@ public class PlayerBotActionTravel : PlayerBotActionBase
 		{
 			get
 			{
-				IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Bulletproof));
-				return *(BulletproofEnum*)(void*)pointer;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Bulletproof));
+				return *(BulletproofEnum*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -234,8 +234,8 @@ public class PlayerBotActionTravel : PlayerBotActionBase
 			set
 			{
 				IntPtr requiredObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = (IntPtr)((byte*)(void*)requiredObjectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_destinationPosReservation));
-				IL2CPP.il2cpp_gc_wbarrier_set_field(requiredObjectPointer, intPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)requiredObjectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_destinationPosReservation));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(requiredObjectPointer, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -376,8 +376,8 @@ public class PlayerBotActionTravel : PlayerBotActionBase
 		{
 			get
 			{
-				IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Type));
-				return *(TypeEnum*)(void*)pointer;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Type));
+				return *(TypeEnum*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -469,8 +469,8 @@ public class PlayerBotActionTravel : PlayerBotActionBase
 			set
 			{
 				IntPtr requiredObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = (IntPtr)((byte*)(void*)requiredObjectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Corners));
-				IL2CPP.il2cpp_gc_wbarrier_set_field(requiredObjectPointer, intPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)requiredObjectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Corners));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(requiredObjectPointer, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -485,8 +485,8 @@ public class PlayerBotActionTravel : PlayerBotActionBase
 			set
 			{
 				IntPtr requiredObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = (IntPtr)((byte*)(void*)requiredObjectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Action));
-				IL2CPP.il2cpp_gc_wbarrier_set_field(requiredObjectPointer, intPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)requiredObjectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Action));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(requiredObjectPointer, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -570,8 +570,8 @@ public class PlayerBotActionTravel : PlayerBotActionBase
 			set
 			{
 				IntPtr requiredObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = (IntPtr)((byte*)(void*)requiredObjectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Segment));
-				IL2CPP.il2cpp_gc_wbarrier_set_field(requiredObjectPointer, intPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)requiredObjectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Segment));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(requiredObjectPointer, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -586,8 +586,8 @@ public class PlayerBotActionTravel : PlayerBotActionBase
 			set
 			{
 				IntPtr requiredObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = (IntPtr)((byte*)(void*)requiredObjectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Ladder));
-				IL2CPP.il2cpp_gc_wbarrier_set_field(requiredObjectPointer, intPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)requiredObjectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Ladder));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(requiredObjectPointer, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -602,8 +602,8 @@ public class PlayerBotActionTravel : PlayerBotActionBase
 			set
 			{
 				IntPtr requiredObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = (IntPtr)((byte*)(void*)requiredObjectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Action));
-				IL2CPP.il2cpp_gc_wbarrier_set_field(requiredObjectPointer, intPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)requiredObjectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Action));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(requiredObjectPointer, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -797,8 +797,8 @@ public class PlayerBotActionTravel : PlayerBotActionBase
 		set
 		{
 			IntPtr requiredObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)requiredObjectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc));
-			IL2CPP.il2cpp_gc_wbarrier_set_field(requiredObjectPointer, intPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)requiredObjectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(requiredObjectPointer, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -810,8 +810,8 @@ public class PlayerBotActionTravel : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_state));
-			return *(State*)(void*)pointer;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_state));
+			return *(State*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -834,8 +834,8 @@ public class PlayerBotActionTravel : PlayerBotActionBase
 		set
 		{
 			IntPtr requiredObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)requiredObjectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_journey));
-			IL2CPP.il2cpp_gc_wbarrier_set_field(requiredObjectPointer, intPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)requiredObjectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_journey));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(requiredObjectPointer, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -71,8 +71,8 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 		get
 		{
 			// Reads the raw object pointer stored at the field's native offset inside this object.
-			nint value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc));
-			nint value2 = *(IntPtr*)value;
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc));
+			nint value2 = *(IntPtr*)fieldAddress;
 			// A zero pointer means the native field is null, so null is returned instead of a
 			// wrapper around address zero.
 			if (value2 == (IntPtr)0)
@@ -100,10 +100,10 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 	{
 		get
 		{
-			nint value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_state));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_state));
 			// State is a value type stored inline, so it is read straight from memory and needs no
 			// write barrier. The enum's size and values must match the native field.
-			return *(PlayerBotActionUseEnemyScanner.State*)value;
+			return *(PlayerBotActionUseEnemyScanner.State*)fieldAddress;
 		}
 		set
 		{
@@ -116,8 +116,8 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 	{
 		get
 		{
-			nint value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tool));
-			nint value2 = *(IntPtr*)value;
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tool));
+			nint value2 = *(IntPtr*)fieldAddress;
 			if (value2 == (IntPtr)0)
 			{
 				return null;
@@ -136,8 +136,8 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 	{
 		get
 		{
-			nint value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_travelAction));
-			nint value2 = *(IntPtr*)value;
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_travelAction));
+			nint value2 = *(IntPtr*)fieldAddress;
 			if (value2 == (IntPtr)0)
 			{
 				return null;
@@ -156,8 +156,8 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 	{
 		get
 		{
-			nint value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookAction));
-			nint value2 = *(IntPtr*)value;
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookAction));
+			nint value2 = *(IntPtr*)fieldAddress;
 			if (value2 == (IntPtr)0)
 			{
 				return null;
@@ -176,8 +176,8 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 	{
 		get
 		{
-			nint value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_equipAction));
-			nint value2 = *(IntPtr*)value;
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_equipAction));
+			nint value2 = *(IntPtr*)fieldAddress;
 			if (value2 == (IntPtr)0)
 			{
 				return null;
@@ -196,8 +196,8 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 	{
 		get
 		{
-			nint value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_scanStartTime));
-			return *(float*)value;
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_scanStartTime));
+			return *(float*)fieldAddress;
 		}
 		set
 		{
@@ -210,8 +210,8 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 	{
 		get
 		{
-			nint value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_scanAngleIndex));
-			return *(int*)value;
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_scanAngleIndex));
+			return *(int*)fieldAddress;
 		}
 		set
 		{
@@ -224,10 +224,10 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 	{
 		get
 		{
-			nint value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_initialFwd));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_initialFwd));
 			// Copies the Vector2 bytes directly, which relies on Unity's Vector2 having the same
 			// layout on both sides.
-			return *(Vector2*)value;
+			return *(Vector2*)fieldAddress;
 		}
 		set
 		{
@@ -240,8 +240,8 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 	{
 		get
 		{
-			nint value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_turnDirection));
-			return *(float*)value;
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_turnDirection));
+			return *(float*)fieldAddress;
 		}
 		set
 		{
@@ -254,8 +254,8 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 	{
 		get
 		{
-			nint value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_foundEnemies));
-			nint value2 = *(IntPtr*)value;
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_foundEnemies));
+			nint value2 = *(IntPtr*)fieldAddress;
 			if (value2 == (IntPtr)0)
 			{
 				return null;
@@ -626,10 +626,10 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 		{
 			get
 			{
-				nint value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Mode));
+				nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Mode));
 				// Reads the mode as a raw enum from the native field, so a value outside the four
 				// members is returned unchanged.
-				return *(ModeEnum*)value;
+				return *(ModeEnum*)fieldAddress;
 			}
 			set
 			{
@@ -642,8 +642,8 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 		{
 			get
 			{
-				nint value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetGate));
-				nint value2 = *(IntPtr*)value;
+				nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetGate));
+				nint value2 = *(IntPtr*)fieldAddress;
 				if (value2 == (IntPtr)0)
 				{
 					return null;
@@ -664,8 +664,8 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 		{
 			get
 			{
-				nint value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FromCourseNode));
-				nint value2 = *(IntPtr*)value;
+				nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FromCourseNode));
+				nint value2 = *(IntPtr*)fieldAddress;
 				if (value2 == (IntPtr)0)
 				{
 					return null;
@@ -684,10 +684,10 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 		{
 			get
 			{
-				nint value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetPosition));
+				nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetPosition));
 				// Copied by value. Assigning to a component of the returned vector does not write
 				// it back; the whole vector has to be set.
-				return *(Vector3*)value;
+				return *(Vector3*)fieldAddress;
 			}
 			set
 			{
@@ -700,8 +700,8 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 		{
 			get
 			{
-				nint value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScanResult));
-				nint value2 = *(IntPtr*)value;
+				nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScanResult));
+				nint value2 = *(IntPtr*)fieldAddress;
 				if (value2 == (IntPtr)0)
 				{
 					return null;
@@ -722,8 +722,8 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 		{
 			get
 			{
-				nint value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_posReservation));
-				nint value2 = *(IntPtr*)value;
+				nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_posReservation));
+				nint value2 = *(IntPtr*)fieldAddress;
 				if (value2 == (IntPtr)0)
 				{
 					return null;
@@ -744,8 +744,8 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 		{
 			get
 			{
-				nint value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objReservation));
-				nint value2 = *(IntPtr*)value;
+				nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objReservation));
+				nint value2 = *(IntPtr*)fieldAddress;
 				if (value2 == (IntPtr)0)
 				{
 					return null;

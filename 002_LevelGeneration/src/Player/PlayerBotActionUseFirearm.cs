@@ -403,10 +403,10 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc));
 			// Each read builds a new wrapper around the stored pointer, so compare the underlying
 			// pointers rather than wrapper identity; a zero pointer reads as null.
-			return (!(*(IntPtr*)(void*)intPtr == IntPtr.Zero)) ? new Descriptor(*(IntPtr*)(void*)intPtr) : null;
+			return (!(*(IntPtr*)(void*)fieldAddress == IntPtr.Zero)) ? new Descriptor(*(IntPtr*)(void*)fieldAddress) : null;
 		}
 		set
 		{
@@ -421,8 +421,8 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookAction));
-			return (!(*(IntPtr*)(void*)intPtr == IntPtr.Zero)) ? new PlayerBotActionLook.Descriptor(*(IntPtr*)(void*)intPtr) : null;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookAction));
+			return (!(*(IntPtr*)(void*)fieldAddress == IntPtr.Zero)) ? new PlayerBotActionLook.Descriptor(*(IntPtr*)(void*)fieldAddress) : null;
 		}
 		set
 		{
@@ -435,8 +435,8 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_reloadAction));
-			return (!(*(IntPtr*)(void*)intPtr == IntPtr.Zero)) ? new PlayerBotActionReloadWeapon.Descriptor(*(IntPtr*)(void*)intPtr) : null;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_reloadAction));
+			return (!(*(IntPtr*)(void*)fieldAddress == IntPtr.Zero)) ? new PlayerBotActionReloadWeapon.Descriptor(*(IntPtr*)(void*)fieldAddress) : null;
 		}
 		set
 		{
@@ -449,8 +449,8 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_equipAction));
-			return (!(*(IntPtr*)(void*)intPtr == IntPtr.Zero)) ? new PlayerBotActionEquipItem.Descriptor(*(IntPtr*)(void*)intPtr) : null;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_equipAction));
+			return (!(*(IntPtr*)(void*)fieldAddress == IntPtr.Zero)) ? new PlayerBotActionEquipItem.Descriptor(*(IntPtr*)(void*)fieldAddress) : null;
 		}
 		set
 		{
@@ -463,8 +463,8 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bulletWeapon));
-			return (!(*(IntPtr*)(void*)intPtr == IntPtr.Zero)) ? new BulletWeaponSynced(*(IntPtr*)(void*)intPtr) : null;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bulletWeapon));
+			return (!(*(IntPtr*)(void*)fieldAddress == IntPtr.Zero)) ? new BulletWeaponSynced(*(IntPtr*)(void*)fieldAddress) : null;
 		}
 		set
 		{
@@ -480,8 +480,8 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_shotPauseDelay));
-			return *(float*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_shotPauseDelay));
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -494,8 +494,8 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_inAutoFire));
-			return *(bool*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_inAutoFire));
+			return *(bool*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -512,8 +512,8 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_autoFireBulletsLeft));
-			return *(int*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_autoFireBulletsLeft));
+			return *(int*)(void*)fieldAddress;
 		}
 		set
 		{

@@ -50,8 +50,8 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetType));
-				return *(TargetTypeEnum*)(void*)ptr;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetType));
+				return *(TargetTypeEnum*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -97,8 +97,8 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Haste));
-				return *(float*)(void*)ptr;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Haste));
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{

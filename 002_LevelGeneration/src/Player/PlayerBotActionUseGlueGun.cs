@@ -128,8 +128,8 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 			// Value-type fields are read and written in place at their offset with no barrier. The
 			// managed type must match the native field's size and layout, or neighbouring fields
 			// get corrupted.
-			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_state));
-			return *(State*)(void*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_state));
+			return *(State*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -201,8 +201,8 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_chargeStartTime));
-			return *(float*)(void*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_chargeStartTime));
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -214,8 +214,8 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fireStartTime));
-			return *(float*)(void*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fireStartTime));
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -227,8 +227,8 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_targetLastPos));
-			return *(Vector3*)(void*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_targetLastPos));
+			return *(Vector3*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -240,8 +240,8 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_targetVelocity));
-			return *(Vector3*)(void*)ptr;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_targetVelocity));
+			return *(Vector3*)(void*)fieldAddress;
 		}
 		set
 		{

@@ -263,8 +263,8 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 		{
 			// Instance fields are reached at the object address plus the field offset reported by
 			// the runtime, so they remain correct if the native layout moves.
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc));
-			IntPtr intPtr2 = *(IntPtr*)intPtr.ToPointer();
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc));
+			IntPtr intPtr2 = *(IntPtr*)fieldAddress.ToPointer();
 			if (intPtr2 != IntPtr.Zero)
 			{
 				return new Player.PlayerBotActionWalk.Descriptor(intPtr2);
@@ -274,12 +274,12 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc));
 			IntPtr data = IL2CPP.Il2CppObjectBaseToPtr(value);
 			// Reference fields are written through the GC write barrier so the collector sees the
 			// new reference. A plain pointer store could let the target be freed while still in
 			// use.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, intPtr2, data);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, data);
 		}
 	}
 
@@ -291,15 +291,15 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastMoveVec));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastMoveVec));
 			// The getter returns a copy. Changing the returned vector does not change the field
 			// until it is assigned back.
-			return *(Vector2*)(nint)intPtr.ToPointer();
+			return *(Vector2*)(nint)fieldAddress.ToPointer();
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastMoveVec));
-			*(Vector2*)(nint)intPtr.ToPointer() = value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastMoveVec));
+			*(Vector2*)(nint)fieldAddress.ToPointer() = value;
 		}
 	}
 
@@ -310,8 +310,8 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookAction));
-			IntPtr intPtr2 = *(IntPtr*)intPtr.ToPointer();
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookAction));
+			IntPtr intPtr2 = *(IntPtr*)fieldAddress.ToPointer();
 			if (intPtr2 != IntPtr.Zero)
 			{
 				return new PlayerBotActionLook.Descriptor(intPtr2);
@@ -321,9 +321,9 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookAction));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookAction));
 			IntPtr data = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, intPtr2, data);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, data);
 		}
 	}
 
@@ -331,13 +331,13 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_last_pos));
-			return *(Vector3*)(nint)intPtr.ToPointer();
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_last_pos));
+			return *(Vector3*)(nint)fieldAddress.ToPointer();
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_last_pos));
-			*(Vector3*)(nint)intPtr.ToPointer() = value;
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_last_pos));
+			*(Vector3*)(nint)fieldAddress.ToPointer() = value;
 		}
 	}
 
@@ -455,8 +455,8 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Path));
-				IntPtr intPtr2 = *(IntPtr*)intPtr.ToPointer();
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Path));
+				IntPtr intPtr2 = *(IntPtr*)fieldAddress.ToPointer();
 				if (intPtr2 != IntPtr.Zero)
 				{
 					return new LinkedList<Vector3>(intPtr2);
@@ -466,9 +466,9 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 			set
 			{
 				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Path));
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Path));
 				IntPtr data = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, intPtr2, data);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, data);
 			}
 		}
 
@@ -476,15 +476,15 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Posture));
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Posture));
 				// The enum is read straight from native memory. Its layout must match the native
 				// enum's underlying type, or the read takes the wrong number of bytes.
-				return *(PostureEnum*)(nint)intPtr.ToPointer();
+				return *(PostureEnum*)(nint)fieldAddress.ToPointer();
 			}
 			set
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Posture));
-				*(PostureEnum*)(nint)intPtr.ToPointer() = value;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Posture));
+				*(PostureEnum*)(nint)fieldAddress.ToPointer() = value;
 			}
 		}
 
@@ -495,13 +495,13 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Haste));
-				return *(float*)intPtr.ToPointer();
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Haste));
+				return *(float*)fieldAddress.ToPointer();
 			}
 			set
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Haste));
-				*(float*)intPtr.ToPointer() = value;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Haste));
+				*(float*)fieldAddress.ToPointer() = value;
 			}
 		}
 
@@ -513,8 +513,8 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DestinationPosReservation));
-				IntPtr intPtr2 = *(IntPtr*)intPtr.ToPointer();
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DestinationPosReservation));
+				IntPtr intPtr2 = *(IntPtr*)fieldAddress.ToPointer();
 				if (intPtr2 != IntPtr.Zero)
 				{
 					return new PlayerManager.PositionReservation(intPtr2);
@@ -524,9 +524,9 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 			set
 			{
 				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr2 = (IntPtr)((byte*)(void*)instance + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DestinationPosReservation));
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DestinationPosReservation));
 				IntPtr data = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, intPtr2, data);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, data);
 			}
 		}
 

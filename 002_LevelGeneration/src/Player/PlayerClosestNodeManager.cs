@@ -138,8 +138,8 @@ namespace Player
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(PlayerClosestNodeManager.NativeFieldInfoPtr_maxSize));
-                return *(int*)((void*)intPtr);
+                IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(PlayerClosestNodeManager.NativeFieldInfoPtr_maxSize));
+                return *(int*)((void*)fieldAddress);
             }
             set
             {
@@ -150,8 +150,8 @@ namespace Player
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(PlayerClosestNodeManager.NativeFieldInfoPtr_playerStep));
-                return *(int*)((void*)intPtr);
+                IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(PlayerClosestNodeManager.NativeFieldInfoPtr_playerStep));
+                return *(int*)((void*)fieldAddress);
             }
             set
             {
@@ -205,8 +205,8 @@ namespace Player
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(PlayerClosestNodeManager.NativeFieldInfoPtr_startX));
-                return *(int*)((void*)intPtr);
+                IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(PlayerClosestNodeManager.NativeFieldInfoPtr_startX));
+                return *(int*)((void*)fieldAddress);
             }
             set
             {
@@ -217,8 +217,8 @@ namespace Player
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(PlayerClosestNodeManager.NativeFieldInfoPtr_startZ));
-                return *(int*)((void*)intPtr);
+                IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(PlayerClosestNodeManager.NativeFieldInfoPtr_startZ));
+                return *(int*)((void*)fieldAddress);
             }
             set
             {
@@ -229,8 +229,8 @@ namespace Player
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(PlayerClosestNodeManager.NativeFieldInfoPtr_endX));
-                return *(int*)((void*)intPtr);
+                IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(PlayerClosestNodeManager.NativeFieldInfoPtr_endX));
+                return *(int*)((void*)fieldAddress);
             }
             set
             {
@@ -241,8 +241,8 @@ namespace Player
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(PlayerClosestNodeManager.NativeFieldInfoPtr_endZ));
-                return *(int*)((void*)intPtr);
+                IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(PlayerClosestNodeManager.NativeFieldInfoPtr_endZ));
+                return *(int*)((void*)fieldAddress);
             }
             set
             {
@@ -257,8 +257,8 @@ namespace Player
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(PlayerClosestNodeManager.NativeFieldInfoPtr_nodesToProcess));
-                IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+                IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(PlayerClosestNodeManager.NativeFieldInfoPtr_nodesToProcess));
+                IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
                 Il2CppReferenceArray<AIGraph.AIG_VoxelNode> il2CppReferenceArray;
                 if (intPtr2 == 0)
                 {
@@ -286,8 +286,8 @@ namespace Player
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(PlayerClosestNodeManager.NativeFieldInfoPtr_weights));
-                IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+                IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(PlayerClosestNodeManager.NativeFieldInfoPtr_weights));
+                IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
                 Il2CppStructArray<float> il2CppStructArray;
                 if (intPtr2 == 0)
                 {
@@ -312,8 +312,8 @@ namespace Player
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(PlayerClosestNodeManager.NativeFieldInfoPtr_nodesToProcessCount));
-                return *(int*)((void*)intPtr);
+                IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(PlayerClosestNodeManager.NativeFieldInfoPtr_nodesToProcessCount));
+                return *(int*)((void*)fieldAddress);
             }
             set
             {

@@ -70,8 +70,8 @@ public partial class RootPlayerBotAction
 		{
 			get
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_Downed);
-				return *(float*)(void*)intPtr;
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_Downed);
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -83,8 +83,8 @@ public partial class RootPlayerBotAction
 		{
 			get
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_FollowLeaderRadius);
-				return *(float*)(void*)intPtr;
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_FollowLeaderRadius);
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -96,8 +96,8 @@ public partial class RootPlayerBotAction
 		{
 			get
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_IdleFreezeForTwitcher);
-				return *(float*)(void*)intPtr;
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_IdleFreezeForTwitcher);
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -109,8 +109,8 @@ public partial class RootPlayerBotAction
 		{
 			get
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_IdleFreezeForInteraction);
-				return *(float*)(void*)intPtr;
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_IdleFreezeForInteraction);
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -122,8 +122,8 @@ public partial class RootPlayerBotAction
 		{
 			get
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_Revive);
-				return *(float*)(void*)intPtr;
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_Revive);
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -135,8 +135,8 @@ public partial class RootPlayerBotAction
 		{
 			get
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_EvadeProjectileSelfDefense);
-				return *(float*)(void*)intPtr;
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_EvadeProjectileSelfDefense);
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -148,8 +148,8 @@ public partial class RootPlayerBotAction
 		{
 			get
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_ShareResource);
-				return *(float*)(void*)intPtr;
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_ShareResource);
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -161,8 +161,8 @@ public partial class RootPlayerBotAction
 		{
 			get
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_UseBioscan);
-				return *(float*)(void*)intPtr;
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_UseBioscan);
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -178,8 +178,8 @@ public partial class RootPlayerBotAction
 		{
 			get
 			{
-				nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_AttackInSelfDefense);
-				nint intPtr = *(nint*)(void*)value;
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_AttackInSelfDefense);
+				nint intPtr = *(nint*)(void*)fieldAddress;
 				// Each read creates a new wrapper over the same native array, so element writes
 				// reach the native weights directly.
 				return (intPtr != 0) ? new Il2CppStructArray<float>(intPtr) : null;
@@ -195,8 +195,8 @@ public partial class RootPlayerBotAction
 		{
 			get
 			{
-				nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_TagEnemies);
-				nint intPtr = *(nint*)(void*)value;
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_TagEnemies);
+				nint intPtr = *(nint*)(void*)fieldAddress;
 				return (intPtr != 0) ? new Il2CppStructArray<float>(intPtr) : null;
 			}
 			set
@@ -210,8 +210,8 @@ public partial class RootPlayerBotAction
 		{
 			get
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_EvadeProjectilePrecaution);
-				return *(float*)(void*)intPtr;
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_EvadeProjectilePrecaution);
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -223,8 +223,8 @@ public partial class RootPlayerBotAction
 		{
 			get
 			{
-				nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_AttackInDefense);
-				nint intPtr = *(nint*)(void*)value;
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_AttackInDefense);
+				nint intPtr = *(nint*)(void*)fieldAddress;
 				return (intPtr != 0) ? new Il2CppStructArray<float>(intPtr) : null;
 			}
 			set
@@ -238,8 +238,8 @@ public partial class RootPlayerBotAction
 		{
 			get
 			{
-				nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_AttackToEngage);
-				nint intPtr = *(nint*)(void*)value;
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_AttackToEngage);
+				nint intPtr = *(nint*)(void*)fieldAddress;
 				return (intPtr != 0) ? new Il2CppStructArray<float>(intPtr) : null;
 			}
 			set
@@ -253,8 +253,8 @@ public partial class RootPlayerBotAction
 		{
 			get
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_AttackFormation);
-				return *(float*)(void*)intPtr;
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_AttackFormation);
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -266,8 +266,8 @@ public partial class RootPlayerBotAction
 		{
 			get
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_EvadeProjectileLook);
-				return *(float*)(void*)intPtr;
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_EvadeProjectileLook);
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -279,8 +279,8 @@ public partial class RootPlayerBotAction
 		{
 			get
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_Highlight);
-				return *(float*)(void*)intPtr;
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_Highlight);
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -292,8 +292,8 @@ public partial class RootPlayerBotAction
 		{
 			get
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_CollectItem);
-				return *(float*)(void*)intPtr;
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_CollectItem);
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -305,8 +305,8 @@ public partial class RootPlayerBotAction
 		{
 			get
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_IdlePrepare);
-				return *(float*)(void*)intPtr;
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_IdlePrepare);
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -318,8 +318,8 @@ public partial class RootPlayerBotAction
 		{
 			get
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_UseEnemyScanner);
-				return *(float*)(void*)intPtr;
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_UseEnemyScanner);
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -331,8 +331,8 @@ public partial class RootPlayerBotAction
 		{
 			get
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_Unlock);
-				return *(float*)(void*)intPtr;
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_Unlock);
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -344,8 +344,8 @@ public partial class RootPlayerBotAction
 		{
 			get
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_FollowLeaderFormation);
-				return *(float*)(void*)intPtr;
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_FollowLeaderFormation);
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
@@ -357,8 +357,8 @@ public partial class RootPlayerBotAction
 		{
 			get
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_IdleLook);
-				return *(float*)(void*)intPtr;
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_IdleLook);
+				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{

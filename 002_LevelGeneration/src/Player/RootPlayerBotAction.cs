@@ -465,10 +465,10 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		{
 			// The field address is this object's native pointer plus the field offset.
 			// Il2CppObjectBaseToPtrNotNull throws if the wrapper has no native object behind it.
-			nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_desc);
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_desc);
 			// The slot holds a reference, so it is dereferenced once to get the object pointer. A
 			// zero pointer is returned as null instead of an empty wrapper.
-			nint intPtr = *(nint*)(void*)value;
+			nint intPtr = *(nint*)(void*)fieldAddress;
 			return (intPtr != 0) ? new Descriptor(intPtr) : null;
 		}
 		set
@@ -485,8 +485,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_gearAvailability);
-			nint intPtr = *(nint*)(void*)value;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_gearAvailability);
+			nint intPtr = *(nint*)(void*)fieldAddress;
 			return (intPtr != 0) ? new GearAvailability(intPtr) : null;
 		}
 		set
@@ -504,8 +504,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_lastEnemiesTagTime);
-			return *(float*)(void*)intPtr;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_lastEnemiesTagTime);
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -517,8 +517,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_flashlightOffTime);
-			return *(float*)(void*)intPtr;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_flashlightOffTime);
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -530,8 +530,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_unlockHackTimeoutTime);
-			return *(float*)(void*)intPtr;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_unlockHackTimeoutTime);
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -543,8 +543,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_unlockTimeoutTime);
-			return *(float*)(void*)intPtr;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_unlockTimeoutTime);
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
@@ -560,8 +560,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_idleAction);
-			nint intPtr = *(nint*)(void*)value;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_idleAction);
+			nint intPtr = *(nint*)(void*)fieldAddress;
 			return (intPtr != 0) ? new PlayerBotActionIdle.Descriptor(intPtr) : null;
 		}
 		set
@@ -575,8 +575,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_followLeaderAction);
-			nint intPtr = *(nint*)(void*)value;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_followLeaderAction);
+			nint intPtr = *(nint*)(void*)fieldAddress;
 			return (intPtr != 0) ? new PlayerBotActionFollow.Descriptor(intPtr) : null;
 		}
 		set
@@ -590,8 +590,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_useBioscanAction);
-			nint intPtr = *(nint*)(void*)value;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_useBioscanAction);
+			nint intPtr = *(nint*)(void*)fieldAddress;
 			return (intPtr != 0) ? new PlayerBotActionUseBioscan.Descriptor(intPtr) : null;
 		}
 		set
@@ -605,8 +605,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_attackAction);
-			nint intPtr = *(nint*)(void*)value;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_attackAction);
+			nint intPtr = *(nint*)(void*)fieldAddress;
 			return (intPtr != 0) ? new PlayerBotActionAttack.Descriptor(intPtr) : null;
 		}
 		set
@@ -620,8 +620,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_reviveAction);
-			nint intPtr = *(nint*)(void*)value;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_reviveAction);
+			nint intPtr = *(nint*)(void*)fieldAddress;
 			return (intPtr != 0) ? new PlayerBotActionRevive.Descriptor(intPtr) : null;
 		}
 		set
@@ -635,8 +635,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_highlightAction);
-			nint intPtr = *(nint*)(void*)value;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_highlightAction);
+			nint intPtr = *(nint*)(void*)fieldAddress;
 			return (intPtr != 0) ? new PlayerBotActionHighlight.Descriptor(intPtr) : null;
 		}
 		set
@@ -650,8 +650,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_useEnemyScannerAction);
-			nint intPtr = *(nint*)(void*)value;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_useEnemyScannerAction);
+			nint intPtr = *(nint*)(void*)fieldAddress;
 			return (intPtr != 0) ? new PlayerBotActionUseEnemyScanner.Descriptor(intPtr) : null;
 		}
 		set
@@ -669,8 +669,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_tagEnemiesAction);
-			nint intPtr = *(nint*)(void*)value;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_tagEnemiesAction);
+			nint intPtr = *(nint*)(void*)fieldAddress;
 			return (intPtr != 0) ? new PlayerBotActionUseEnemyScanner.Descriptor(intPtr) : null;
 		}
 		set
@@ -684,8 +684,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_collectItemAction);
-			nint intPtr = *(nint*)(void*)value;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_collectItemAction);
+			nint intPtr = *(nint*)(void*)fieldAddress;
 			return (intPtr != 0) ? new PlayerBotActionCollectItem.Descriptor(intPtr) : null;
 		}
 		set
@@ -699,8 +699,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_shareResourceAction);
-			nint intPtr = *(nint*)(void*)value;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_shareResourceAction);
+			nint intPtr = *(nint*)(void*)fieldAddress;
 			return (intPtr != 0) ? new PlayerBotActionShareResourcePack.Descriptor(intPtr) : null;
 		}
 		set
@@ -714,8 +714,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_evadeAction);
-			nint intPtr = *(nint*)(void*)value;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_evadeAction);
+			nint intPtr = *(nint*)(void*)fieldAddress;
 			return (intPtr != 0) ? new PlayerBotActionEvadeProjectile.Descriptor(intPtr) : null;
 		}
 		set
@@ -729,8 +729,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_unlockAction);
-			nint intPtr = *(nint*)(void*)value;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_unlockAction);
+			nint intPtr = *(nint*)(void*)fieldAddress;
 			return (intPtr != 0) ? new PlayerBotActionUnlock.Descriptor(intPtr) : null;
 		}
 		set

@@ -48,8 +48,8 @@ namespace Player
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(pBotCaptureData.NativeFieldInfoPtr_Leader));
-                return *(pPlayerAgent*)((void*)intPtr);
+                IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(pBotCaptureData.NativeFieldInfoPtr_Leader));
+                return *(pPlayerAgent*)((void*)fieldAddress);
             }
             set
             {
@@ -64,8 +64,8 @@ namespace Player
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(pBotCaptureData.NativeFieldInfoPtr_DeployedTools));
-                IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+                IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(pBotCaptureData.NativeFieldInfoPtr_DeployedTools));
+                IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
                 Il2CppStructArray<pItemData> il2CppStructArray;
                 if (intPtr2 == 0)
                 {

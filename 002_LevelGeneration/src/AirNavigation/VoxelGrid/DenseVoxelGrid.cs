@@ -317,10 +317,10 @@ public sealed class DenseVoxelGrid : Il2CppSystem.ValueType
     {
         get
         {
-            var ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_position));
+            var fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_position));
             // Reads the float3 in place; the result is a copy, so changing it does not alter the
             // grid.
-            return *(Unity.Mathematics.float3*)ptr;
+            return *(Unity.Mathematics.float3*)fieldAddress;
         }
         // Writes directly into the native instance; the native grid sees the new value on its next
         // call.
@@ -331,8 +331,8 @@ public sealed class DenseVoxelGrid : Il2CppSystem.ValueType
     {
         get
         {
-            var ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_resolution));
-            return *(Unity.Mathematics.float3*)ptr;
+            var fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_resolution));
+            return *(Unity.Mathematics.float3*)fieldAddress;
         }
         set { *(Unity.Mathematics.float3*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_resolution)) = value; }
     }
@@ -341,8 +341,8 @@ public sealed class DenseVoxelGrid : Il2CppSystem.ValueType
     {
         get
         {
-            var ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bounds));
-            return *(Unity.Mathematics.float3*)ptr;
+            var fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bounds));
+            return *(Unity.Mathematics.float3*)fieldAddress;
         }
         set { *(Unity.Mathematics.float3*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bounds)) = value; }
     }
@@ -351,8 +351,8 @@ public sealed class DenseVoxelGrid : Il2CppSystem.ValueType
     {
         get
         {
-            var ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_min));
-            return *(Unity.Mathematics.float3*)ptr;
+            var fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_min));
+            return *(Unity.Mathematics.float3*)fieldAddress;
         }
         set { *(Unity.Mathematics.float3*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_min)) = value; }
     }
@@ -361,8 +361,8 @@ public sealed class DenseVoxelGrid : Il2CppSystem.ValueType
     {
         get
         {
-            var ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_nodeBounds));
-            return *(Unity.Mathematics.float3*)ptr;
+            var fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_nodeBounds));
+            return *(Unity.Mathematics.float3*)fieldAddress;
         }
         set { *(Unity.Mathematics.float3*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_nodeBounds)) = value; }
     }
@@ -374,11 +374,11 @@ public sealed class DenseVoxelGrid : Il2CppSystem.ValueType
     {
         get
         {
-            var ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bits));
+            var fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bits));
             // Builds a boxed NativeList from the field's address and wraps it. The wrapper holds
             // that box, not the grid, and the list handle is valid only until Dispose releases the
             // native storage.
-            return new Unity.Collections.NativeList<uint>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeList<uint>>.NativeClassPtr, ptr));
+            return new Unity.Collections.NativeList<uint>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeList<uint>>.NativeClassPtr, fieldAddress));
         }
     }
 
@@ -390,8 +390,8 @@ public sealed class DenseVoxelGrid : Il2CppSystem.ValueType
     {
         get
         {
-            var ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_size));
-            return *(UnityEngine.Vector3Int*)ptr;
+            var fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_size));
+            return *(UnityEngine.Vector3Int*)fieldAddress;
         }
         set { *(UnityEngine.Vector3Int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_size)) = value; }
     }
@@ -404,8 +404,8 @@ public sealed class DenseVoxelGrid : Il2CppSystem.ValueType
     {
         get
         {
-            var ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_chunkResolution));
-            return *(UnityEngine.Vector3Int*)ptr;
+            var fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_chunkResolution));
+            return *(UnityEngine.Vector3Int*)fieldAddress;
         }
         set { *(UnityEngine.Vector3Int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_chunkResolution)) = value; }
     }

@@ -47,8 +47,8 @@ namespace AirNavigation.VoxelGrid
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SparseVoxelGrid.NativeFieldInfoPtr_m_chunkToBitsIndices)));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SparseVoxelGrid.NativeFieldInfoPtr_m_chunkToBitsIndices)));
+				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 				// A null native reference comes back as null instead of a wrapper around address
 				// zero.
 				bool flag = intPtr2 == (IntPtr)0;
@@ -77,8 +77,8 @@ namespace AirNavigation.VoxelGrid
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SparseVoxelGrid.NativeFieldInfoPtr_m_bits)));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SparseVoxelGrid.NativeFieldInfoPtr_m_bits)));
+				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
 				bool flag = intPtr2 == (IntPtr)0;
 				Il2CppSystem.Collections.Generic.List<ulong> result;
 				if (flag)

@@ -268,8 +268,8 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
         {
             // The field offset is looked up from the field handle on every access, so the wrapper
             // follows the native layout rather than fixed offsets.
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_invCellSize);
-            return *(float*)num;
+            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_invCellSize);
+            return *(float*)fieldAddress;
         }
         set
         {
@@ -281,8 +281,8 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
     {
         get
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_staticObjects);
-            nint num2 = *(nint*)num;
+            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_staticObjects);
+            nint num2 = *(nint*)fieldAddress;
             Il2CppSystem.Collections.Generic.Dictionary<int, ObjectEntry> result;
             // A zero field stays null instead of becoming a wrapper around nothing.
             if (num2 == 0)
@@ -310,8 +310,8 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
     {
         get
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dynamicObjects);
-            nint num2 = *(nint*)num;
+            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dynamicObjects);
+            nint num2 = *(nint*)fieldAddress;
             Il2CppSystem.Collections.Generic.Dictionary<int, ObjectEntry> result;
             if (num2 == 0)
             {
@@ -334,8 +334,8 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
     {
         get
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cells);
-            nint num2 = *(nint*)num;
+            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cells);
+            nint num2 = *(nint*)fieldAddress;
             Il2CppSystem.Collections.Generic.Dictionary<Vector2Int, Cell> result;
             if (num2 == 0)
             {
@@ -358,8 +358,8 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
     {
         get
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cellsWithDynamicObjects);
-            nint num2 = *(nint*)num;
+            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cellsWithDynamicObjects);
+            nint num2 = *(nint*)fieldAddress;
             Il2CppSystem.Collections.Generic.List<Cell> result;
             if (num2 == 0)
             {
@@ -382,10 +382,10 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
     {
         get
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_incrementalUpdateState);
+            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_incrementalUpdateState);
             // Returns a copy of the struct. Changing CellIndex or ObjectIndex on the result does
             // nothing until it is assigned back through the setter.
-            return *(IncrementalUpdateState*)num;
+            return *(IncrementalUpdateState*)fieldAddress;
         }
         set
         {
@@ -449,8 +449,8 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
         {
             get
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Cell);
-                nint num2 = *(nint*)num;
+                nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Cell);
+                nint num2 = *(nint*)fieldAddress;
                 Cell result;
                 if (num2 == 0)
                 {
@@ -473,8 +473,8 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
         {
             get
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index);
-                return *(int*)num;
+                nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index);
+                return *(int*)fieldAddress;
             }
             set
             {
@@ -513,8 +513,8 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
         {
             get
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position);
-                return *(Vector3*)num;
+                nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position);
+                return *(Vector3*)fieldAddress;
             }
             set
             {
@@ -529,8 +529,8 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
         {
             get
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags);
-                return *(uint*)num;
+                nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags);
+                return *(uint*)fieldAddress;
             }
             set
             {
@@ -542,8 +542,8 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
         {
             get
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Object);
-                nint num2 = *(nint*)num;
+                nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Object);
+                nint num2 = *(nint*)fieldAddress;
                 Object result;
                 if (num2 == 0)
                 {
@@ -599,8 +599,8 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
         {
             get
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position);
-                return *(Vector3*)num;
+                nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position);
+                return *(Vector3*)fieldAddress;
             }
             set
             {
@@ -612,8 +612,8 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
         {
             get
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags);
-                return *(uint*)num;
+                nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags);
+                return *(uint*)fieldAddress;
             }
             set
             {
@@ -625,8 +625,8 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
         {
             get
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ObjectInstanceId);
-                return *(int*)num;
+                nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ObjectInstanceId);
+                return *(int*)fieldAddress;
             }
             set
             {
@@ -638,8 +638,8 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
         {
             get
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Object);
-                nint num2 = *(nint*)num;
+                nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Object);
+                nint num2 = *(nint*)fieldAddress;
                 Object result;
                 if (num2 == 0)
                 {
@@ -662,8 +662,8 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
         {
             get
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Transform);
-                nint num2 = *(nint*)num;
+                nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Transform);
+                nint num2 = *(nint*)fieldAddress;
                 Transform result;
                 if (num2 == 0)
                 {
@@ -760,10 +760,10 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
         {
             get
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Address);
+                nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Address);
                 // Vector2Int is copied out by value, so editing the returned value does not move
                 // the cell.
-                return *(Vector2Int*)num;
+                return *(Vector2Int*)fieldAddress;
             }
             set
             {
@@ -779,8 +779,8 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
         {
             get
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ObjectFlagsInThisCell);
-                return *(uint*)num;
+                nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ObjectFlagsInThisCell);
+                return *(uint*)fieldAddress;
             }
             set
             {
@@ -792,8 +792,8 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
         {
             get
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StaticObjects);
-                nint num2 = *(nint*)num;
+                nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StaticObjects);
+                nint num2 = *(nint*)fieldAddress;
                 Il2CppSystem.Collections.Generic.List<ObjectData> result;
                 if (num2 == 0)
                 {
@@ -816,8 +816,8 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
         {
             get
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DynamicObjects);
-                nint num2 = *(nint*)num;
+                nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DynamicObjects);
+                nint num2 = *(nint*)fieldAddress;
                 Il2CppSystem.Collections.Generic.List<ObjectData> result;
                 if (num2 == 0)
                 {
@@ -844,8 +844,8 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
         {
             get
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InListOfCellsWithDynamicObjects);
-                return *(bool*)num;
+                nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InListOfCellsWithDynamicObjects);
+                return *(bool*)fieldAddress;
             }
             set
             {

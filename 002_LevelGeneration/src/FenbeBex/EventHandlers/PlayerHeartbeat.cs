@@ -129,8 +129,8 @@ namespace FenbeBex.EventHandlers
                     // Instance fields are reached by adding the field's native offset to the
                     // object's address. The object pointer must not be null, which the NotNull
                     // conversion enforces.
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerHeartbeat.Payload.NativeFieldInfoPtr_Position);
-                    IntPtr intPtr2 = *(IntPtr*)((long)((ulong)intPtr));
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerHeartbeat.Payload.NativeFieldInfoPtr_Position);
+                    IntPtr intPtr2 = *(IntPtr*)((long)((ulong)fieldAddress));
                     // A null native reference is returned as null rather than wrapped.
                     return (intPtr2 == IntPtr.Zero) ? null : new Position(intPtr2);
                 }
@@ -149,10 +149,10 @@ namespace FenbeBex.EventHandlers
             {
                 get
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerHeartbeat.Payload.NativeFieldInfoPtr_LobbyID);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerHeartbeat.Payload.NativeFieldInfoPtr_LobbyID);
                     // The stored native pointer is converted on every read, so each get returns a
                     // fresh managed string.
-                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((long)((ulong)intPtr)));
+                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((long)((ulong)fieldAddress)));
                 }
                 set
                 {
@@ -167,8 +167,8 @@ namespace FenbeBex.EventHandlers
             {
                 get
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerHeartbeat.Payload.NativeFieldInfoPtr_Level);
-                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((long)((ulong)intPtr)));
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerHeartbeat.Payload.NativeFieldInfoPtr_Level);
+                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((long)((ulong)fieldAddress)));
                 }
                 set
                 {
@@ -181,8 +181,8 @@ namespace FenbeBex.EventHandlers
             {
                 get
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerHeartbeat.Payload.NativeFieldInfoPtr_PlayerName);
-                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((long)((ulong)intPtr)));
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerHeartbeat.Payload.NativeFieldInfoPtr_PlayerName);
+                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((long)((ulong)fieldAddress)));
                 }
                 set
                 {
@@ -260,10 +260,10 @@ namespace FenbeBex.EventHandlers
             {
                 get
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerHeartbeat._Start_d__3.NativeFieldInfoPtr___1__state);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerHeartbeat._Start_d__3.NativeFieldInfoPtr___1__state);
                     // The state field is a plain int, so it is read and written in place without a
                     // barrier. Setting it from outside changes where MoveNext resumes.
-                    return *(int*)intPtr;
+                    return *(int*)fieldAddress;
                 }
                 set
                 {
@@ -275,8 +275,8 @@ namespace FenbeBex.EventHandlers
             {
                 get
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerHeartbeat._Start_d__3.NativeFieldInfoPtr___2__current);
-                    IntPtr intPtr2 = *(IntPtr*)((long)((ulong)intPtr));
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerHeartbeat._Start_d__3.NativeFieldInfoPtr___2__current);
+                    IntPtr intPtr2 = *(IntPtr*)((long)((ulong)fieldAddress));
                     return (intPtr2 == IntPtr.Zero) ? null : new Object(intPtr2);
                 }
                 set
