@@ -39,18 +39,18 @@ public class AIDangerZone : Il2CppSystem.Object
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.NativeFieldInfoPtr_m_areas);
-            IntPtr intPtr3 = *(IntPtr*)((void*)fieldAddress);
+            IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
             Il2CppSystem.Collections.Generic.List<AIDangerZone.AreaBase> result;
             // A zero native pointer maps to null rather than to a wrapper around nothing. Every
             // other read builds a new wrapper, so two reads give different managed objects for the
             // same native list.
-            if (intPtr3 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new Il2CppSystem.Collections.Generic.List<AIDangerZone.AreaBase>(intPtr3);
+                result = new Il2CppSystem.Collections.Generic.List<AIDangerZone.AreaBase>(fieldValue);
             }
             return result;
         }
@@ -71,9 +71,9 @@ public class AIDangerZone : Il2CppSystem.Object
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(AIDangerZone.NativeFieldInfoPtr_m_ownerGO);
-            IntPtr intPtr3 = *(IntPtr*)((void*)fieldAddress);
+            IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
             GameObject result;
-            if (intPtr3 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
@@ -81,7 +81,7 @@ public class AIDangerZone : Il2CppSystem.Object
             {
                 // A fresh wrapper is made on each read, so compare owners through their native
                 // pointers rather than by managed reference.
-                result = new GameObject(intPtr3);
+                result = new GameObject(fieldValue);
             }
             return result;
         }

@@ -48,15 +48,15 @@ public class AgentModifierManager : GlobalManager
             // Instance fields sit at a runtime-reported offset from the object's base address; the
             // offset is asked for on each access rather than cached.
             IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AgentModifierManager.NativeFieldInfoPtr_m_agentToModifiers));
-            IntPtr intPtr2 = *(IntPtr*)fieldAddress;
+            IntPtr fieldValue = *(IntPtr*)fieldAddress;
             Il2CppSystem.Collections.Generic.Dictionary<int, ModifierInstance> result;
-            if (intPtr2 == (IntPtr)0)
+            if (fieldValue == (IntPtr)0)
             {
                 result = null;
             }
             else
             {
-                result = new Il2CppSystem.Collections.Generic.Dictionary<int, ModifierInstance>(intPtr2);
+                result = new Il2CppSystem.Collections.Generic.Dictionary<int, ModifierInstance>(fieldValue);
             }
             return result;
         }
@@ -78,15 +78,15 @@ public class AgentModifierManager : GlobalManager
         get
         {
             IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AgentModifierManager.NativeFieldInfoPtr_m_modificationIDToAgent));
-            IntPtr intPtr2 = *(IntPtr*)fieldAddress;
+            IntPtr fieldValue = *(IntPtr*)fieldAddress;
             Il2CppSystem.Collections.Generic.Dictionary<uint, int> result;
-            if (intPtr2 == (IntPtr)0)
+            if (fieldValue == (IntPtr)0)
             {
                 result = null;
             }
             else
             {
-                result = new Il2CppSystem.Collections.Generic.Dictionary<uint, int>(intPtr2);
+                result = new Il2CppSystem.Collections.Generic.Dictionary<uint, int>(fieldValue);
             }
             return result;
         }
@@ -105,15 +105,15 @@ public class AgentModifierManager : GlobalManager
         get
         {
             IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AgentModifierManager.NativeFieldInfoPtr_m_allModifierInstanceIDs));
-            IntPtr intPtr2 = *(IntPtr*)fieldAddress;
+            IntPtr fieldValue = *(IntPtr*)fieldAddress;
             Il2CppSystem.Collections.Generic.List<uint> result;
-            if (intPtr2 == (IntPtr)0)
+            if (fieldValue == (IntPtr)0)
             {
                 result = null;
             }
             else
             {
-                result = new Il2CppSystem.Collections.Generic.List<uint>(intPtr2);
+                result = new Il2CppSystem.Collections.Generic.List<uint>(fieldValue);
             }
             return result;
         }
@@ -147,15 +147,15 @@ public class AgentModifierManager : GlobalManager
         get
         {
             IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AgentModifierManager.NativeFieldInfoPtr_m_modificationPacket));
-            IntPtr intPtr2 = *(IntPtr*)fieldAddress;
+            IntPtr fieldValue = *(IntPtr*)fieldAddress;
             SNet_Packet<pModificationInstance> result;
-            if (intPtr2 == (IntPtr)0)
+            if (fieldValue == (IntPtr)0)
             {
                 result = null;
             }
             else
             {
-                result = new SNet_Packet<pModificationInstance>(intPtr2);
+                result = new SNet_Packet<pModificationInstance>(fieldValue);
             }
             return result;
         }
@@ -174,15 +174,15 @@ public class AgentModifierManager : GlobalManager
         get
         {
             IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AgentModifierManager.NativeFieldInfoPtr_m_modificationClearPacket));
-            IntPtr intPtr2 = *(IntPtr*)fieldAddress;
+            IntPtr fieldValue = *(IntPtr*)fieldAddress;
             SNet_Packet<uint> result;
-            if (intPtr2 == (IntPtr)0)
+            if (fieldValue == (IntPtr)0)
             {
                 result = null;
             }
             else
             {
-                result = new SNet_Packet<uint>(intPtr2);
+                result = new SNet_Packet<uint>(fieldValue);
             }
             return result;
         }
@@ -201,9 +201,9 @@ public class AgentModifierManager : GlobalManager
     {
         get
         {
-            IntPtr intPtr;
-            IL2CPP.il2cpp_field_static_get_value(AgentModifierManager.NativeFieldInfoPtr_ModifierInversionSet, (void*)(&intPtr));
-            IntPtr intPtr2 = intPtr;
+            IntPtr fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(AgentModifierManager.NativeFieldInfoPtr_ModifierInversionSet, (void*)(&fieldValue));
+            IntPtr intPtr2 = fieldValue;
             Il2CppSystem.Collections.Generic.HashSet<AgentModifier> result;
             if (intPtr2 == IntPtr.Zero)
             {

@@ -268,11 +268,11 @@ public class Anemone : MonoBehaviour
 
     private static unsafe T GetStatic<T>(IntPtr field) where T : unmanaged
     {
-        T value;
+        T fieldValue;
         // The static value is copied into a local. Changing the returned value does not change the
         // native static.
-        IL2CPP.il2cpp_field_static_get_value(field, &value);
-        return value;
+        IL2CPP.il2cpp_field_static_get_value(field, &fieldValue);
+        return fieldValue;
     }
 
     public StaticEnemyDamage m_damage

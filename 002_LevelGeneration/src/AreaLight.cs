@@ -120,9 +120,9 @@ public class AreaLight : LightBase
     {
         get
         {
-            IntPtr value = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_instances, &value);
-            IntPtr intPtr = value;
+            IntPtr fieldValue = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_instances, &fieldValue);
+            IntPtr intPtr = fieldValue;
             if (!(intPtr == IntPtr.Zero))
             {
                 return new Il2CppSystem.Collections.Generic.HashSet<LightBase>(intPtr);

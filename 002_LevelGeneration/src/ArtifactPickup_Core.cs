@@ -130,15 +130,15 @@ public class ArtifactPickup_Core : ItemInLevel
 			// Field address is the object base plus the native field offset; the stored value is
 			// itself an object pointer.
 			IntPtr fieldAddress = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_interactComp)));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			Component result;
-			if (intPtr2 == IntPtr.Zero)
+			if (fieldValue == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new Component(intPtr2);
+				result = new Component(fieldValue);
 			}
 			return result;
 		}
@@ -155,15 +155,15 @@ public class ArtifactPickup_Core : ItemInLevel
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_syncComp)));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			Component result;
-			if (intPtr2 == IntPtr.Zero)
+			if (fieldValue == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new Component(intPtr2);
+				result = new Component(fieldValue);
 			}
 			return result;
 		}
@@ -178,15 +178,15 @@ public class ArtifactPickup_Core : ItemInLevel
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_interact)));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			iInteractPickup result;
-			if (intPtr2 == IntPtr.Zero)
+			if (fieldValue == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(intPtr2).Cast<iInteractPickup>();
+				result = new Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(fieldValue).Cast<iInteractPickup>();
 			}
 			return result;
 		}
@@ -201,15 +201,15 @@ public class ArtifactPickup_Core : ItemInLevel
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_sync)));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			iPickupItemSync result;
-			if (intPtr2 == IntPtr.Zero)
+			if (fieldValue == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(intPtr2).Cast<iPickupItemSync>();
+				result = new Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(fieldValue).Cast<iPickupItemSync>();
 			}
 			return result;
 		}
@@ -238,15 +238,15 @@ public class ArtifactPickup_Core : ItemInLevel
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_sound)));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			CellSoundPlayer result;
-			if (intPtr2 == IntPtr.Zero)
+			if (fieldValue == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new CellSoundPlayer(intPtr2);
+				result = new CellSoundPlayer(fieldValue);
 			}
 			return result;
 		}

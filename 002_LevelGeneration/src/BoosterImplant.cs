@@ -56,11 +56,11 @@ public class BoosterImplant : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr value;
+				IntPtr fieldValue;
 				// Static field reads copy the stored reference into a local; a zero result means
 				// the cached instance has not been created and is reported as null.
-				IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9, (void*)(&value));
-				IntPtr intPtr = value;
+				IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9, (void*)(&fieldValue));
+				IntPtr intPtr = fieldValue;
 				return (intPtr == (IntPtr)0) ? null : new __c(intPtr);
 			}
 			set
@@ -73,9 +73,9 @@ public class BoosterImplant : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr value;
-				IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__0_0, (void*)(&value));
-				IntPtr intPtr = value;
+				IntPtr fieldValue;
+				IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__0_0, (void*)(&fieldValue));
+				IntPtr intPtr = fieldValue;
 				return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Func<DropServer.BoosterImplants.BoosterImplantEffect, BoosterImplant.Effect>(intPtr);
 			}
 			set
@@ -175,8 +175,8 @@ public class BoosterImplant : Il2CppSystem.Object
 			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// A zero pointer means the native field is empty, so the getter returns null instead
 			// of wrapping address zero.
-			nint ptr = *(nint*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Template));
-			return (ptr == (IntPtr)0) ? null : new BoosterImplantTemplateDataBlock(ptr);
+			nint fieldValue = *(nint*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Template));
+			return (fieldValue == (IntPtr)0) ? null : new BoosterImplantTemplateDataBlock(fieldValue);
 		}
 		set
 		{
@@ -193,8 +193,8 @@ public class BoosterImplant : Il2CppSystem.Object
 		get
 		{
 			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint ptr = *(nint*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Effects));
-			return (ptr == (IntPtr)0) ? null : new Il2CppStructArray<Effect>(ptr);
+			nint fieldValue = *(nint*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Effects));
+			return (fieldValue == (IntPtr)0) ? null : new Il2CppStructArray<Effect>(fieldValue);
 		}
 		set
 		{
@@ -208,8 +208,8 @@ public class BoosterImplant : Il2CppSystem.Object
 		get
 		{
 			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint ptr = *(nint*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Conditions));
-			return (ptr == (IntPtr)0) ? null : new Il2CppStructArray<uint>(ptr);
+			nint fieldValue = *(nint*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Conditions));
+			return (fieldValue == (IntPtr)0) ? null : new Il2CppStructArray<uint>(fieldValue);
 		}
 		set
 		{
@@ -238,11 +238,11 @@ public class BoosterImplant : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TraitPositiveColor, (void*)(&value));
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TraitPositiveColor, (void*)(&fieldValue));
 			// Native strings are converted to a managed copy on each read, so edits to the
 			// returned string do not reach the game; assign the property to change it.
-			return IL2CPP.Il2CppStringToManaged(value);
+			return IL2CPP.Il2CppStringToManaged(fieldValue);
 		}
 		set
 		{
@@ -256,9 +256,9 @@ public class BoosterImplant : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TraitNegativeColor, (void*)(&value));
-			return IL2CPP.Il2CppStringToManaged(value);
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TraitNegativeColor, (void*)(&fieldValue));
+			return IL2CPP.Il2CppStringToManaged(fieldValue);
 		}
 		set
 		{
@@ -270,9 +270,9 @@ public class BoosterImplant : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TraitConditionColor, (void*)(&value));
-			return IL2CPP.Il2CppStringToManaged(value);
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TraitConditionColor, (void*)(&fieldValue));
+			return IL2CPP.Il2CppStringToManaged(fieldValue);
 		}
 		set
 		{

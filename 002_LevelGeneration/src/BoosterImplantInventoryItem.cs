@@ -50,10 +50,10 @@ public class BoosterImplantInventoryItem : global::Il2CppSystem.Object
 			// the native layout shifts, as long as the field name still resolves in the static
 			// constructor.
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantInventoryItem.NativeFieldInfoPtr_Implant);
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			BoosterImplant result;
 			// A null native reference yields null rather than a wrapper around address zero.
-			if (intPtr2 == IntPtr.Zero)
+			if (fieldValue == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -61,7 +61,7 @@ public class BoosterImplantInventoryItem : global::Il2CppSystem.Object
 			{
 				// Each read builds a fresh wrapper, so two reads of the same implant give distinct
 				// managed objects that share one native object.
-				result = new BoosterImplant(intPtr2);
+				result = new BoosterImplant(fieldValue);
 			}
 			return result;
 		}

@@ -74,10 +74,10 @@ public class BoosterImplantInventoryModel : Il2CppSystem.Object
 				// Field address is the object pointer plus the offset reported by the runtime; the
 				// offset is fetched on every access rather than hardcoded.
 				IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Inventory));
-				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 				// A null native reference yields null; otherwise a new wrapper is created on each
 				// read, so two reads are not the same managed instance.
-				return (intPtr2 == IntPtr.Zero) ? null : new List<BoosterImplantInventoryItem>(intPtr2);
+				return (fieldValue == IntPtr.Zero) ? null : new List<BoosterImplantInventoryItem>(fieldValue);
 			}
 			set
 			{
@@ -151,10 +151,10 @@ public class BoosterImplantInventoryModel : Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Categories));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			// The array wrapper is rebuilt on each read and shares the native storage, so element
 			// changes affect the game object.
-			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<Category>(intPtr2);
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppReferenceArray<Category>(fieldValue);
 		}
 		set
 		{
@@ -171,8 +171,8 @@ public class BoosterImplantInventoryModel : Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_New));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 == IntPtr.Zero) ? null : new List<uint>(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new List<uint>(fieldValue);
 		}
 		set
 		{

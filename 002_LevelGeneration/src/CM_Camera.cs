@@ -158,11 +158,11 @@ public class CM_Camera : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr;
+            IntPtr fieldValue;
             // The static field is copied into a local pointer. Zero becomes null, and otherwise a
             // new wrapper is made.
-            IL2CPP.il2cpp_field_static_get_value(CM_Camera.NativeFieldInfoPtr__Current_k__BackingField, &intPtr);
-            return intPtr == IntPtr.Zero ? null : new CM_Camera(intPtr);
+            IL2CPP.il2cpp_field_static_get_value(CM_Camera.NativeFieldInfoPtr__Current_k__BackingField, &fieldValue);
+            return fieldValue == IntPtr.Zero ? null : new CM_Camera(fieldValue);
         }
         set
         {

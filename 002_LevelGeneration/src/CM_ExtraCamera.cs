@@ -249,9 +249,9 @@ public class CM_ExtraCamera : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr;
-			IL2CPP.il2cpp_field_static_get_value(CM_ExtraCamera.NativeFieldInfoPtr__Current_k__BackingField, &intPtr);
-			return (intPtr == IntPtr.Zero) ? null : new CM_ExtraCamera(intPtr);
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(CM_ExtraCamera.NativeFieldInfoPtr__Current_k__BackingField, &fieldValue);
+			return (fieldValue == IntPtr.Zero) ? null : new CM_ExtraCamera(fieldValue);
 		}
 		set
 		{
@@ -276,9 +276,9 @@ public class CM_ExtraCamera : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr;
-			IL2CPP.il2cpp_field_static_get_value(CM_ExtraCamera.NativeFieldInfoPtr_FocusRoot, &intPtr);
-			return (intPtr == IntPtr.Zero) ? null : new GameObject(intPtr);
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(CM_ExtraCamera.NativeFieldInfoPtr_FocusRoot, &fieldValue);
+			return (fieldValue == IntPtr.Zero) ? null : new GameObject(fieldValue);
 		}
 		set
 		{
@@ -371,8 +371,8 @@ public class CM_ExtraCamera : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CM_ExtraCamera.NativeFieldInfoPtr_m_camera));
-			return (intPtr == IntPtr.Zero) ? null : new Camera(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CM_ExtraCamera.NativeFieldInfoPtr_m_camera));
+			return (fieldValue == IntPtr.Zero) ? null : new Camera(fieldValue);
 		}
 		set
 		{
@@ -408,8 +408,8 @@ public class CM_ExtraCamera : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CM_ExtraCamera.NativeFieldInfoPtr_m_focusRenderers));
-			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<Renderer>(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CM_ExtraCamera.NativeFieldInfoPtr_m_focusRenderers));
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<Renderer>(fieldValue);
 		}
 		set
 		{
@@ -422,8 +422,8 @@ public class CM_ExtraCamera : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CM_ExtraCamera.NativeFieldInfoPtr_m_pp));
-			return (intPtr == IntPtr.Zero) ? null : new PostProcessLayer(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CM_ExtraCamera.NativeFieldInfoPtr_m_pp));
+			return (fieldValue == IntPtr.Zero) ? null : new PostProcessLayer(fieldValue);
 		}
 		set
 		{
@@ -436,8 +436,8 @@ public class CM_ExtraCamera : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CM_ExtraCamera.NativeFieldInfoPtr_m_ssao));
-			return (intPtr == IntPtr.Zero) ? null : new AmplifyOcclusionEffect(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CM_ExtraCamera.NativeFieldInfoPtr_m_ssao));
+			return (fieldValue == IntPtr.Zero) ? null : new AmplifyOcclusionEffect(fieldValue);
 		}
 		set
 		{
@@ -489,8 +489,8 @@ public class CM_ExtraCamera : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CM_ExtraCamera.NativeFieldInfoPtr_m_extraLight));
-			return (intPtr == IntPtr.Zero) ? null : new Light(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CM_ExtraCamera.NativeFieldInfoPtr_m_extraLight));
+			return (fieldValue == IntPtr.Zero) ? null : new Light(fieldValue);
 		}
 		set
 		{
@@ -506,9 +506,9 @@ public class CM_ExtraCamera : MonoBehaviour
 	{
 		get
 		{
-			int num;
-			IL2CPP.il2cpp_field_static_get_value(CM_ExtraCamera.NativeFieldInfoPtr_s_resetAnimationTicks, &num);
-			return num;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(CM_ExtraCamera.NativeFieldInfoPtr_s_resetAnimationTicks, &fieldValue);
+			return fieldValue;
 		}
 	}
 

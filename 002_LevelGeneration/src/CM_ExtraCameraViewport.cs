@@ -82,11 +82,11 @@ public class CM_ExtraCameraViewport : CellMenu.CM_Item
     {
         get
         {
-            nint value;
+            nint fieldValue;
             // Reads the static field straight from native memory. Null is returned when it holds
             // no instance.
-            IL2CPP.il2cpp_field_static_get_value(CM_ExtraCameraViewport.NativeFieldInfoPtr_Current, (void*)(&value));
-            return value == IntPtr.Zero ? null : new CM_ExtraCameraViewport(value);
+            IL2CPP.il2cpp_field_static_get_value(CM_ExtraCameraViewport.NativeFieldInfoPtr_Current, (void*)(&fieldValue));
+            return fieldValue == IntPtr.Zero ? null : new CM_ExtraCameraViewport(fieldValue);
         }
         // Setting null stores a zero pointer, which clears the field.
         set => IL2CPP.il2cpp_field_static_set_value(CM_ExtraCameraViewport.NativeFieldInfoPtr_Current, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -96,9 +96,9 @@ public class CM_ExtraCameraViewport : CellMenu.CM_Item
     {
         get
         {
-            nint value;
-            IL2CPP.il2cpp_field_static_get_value(CM_ExtraCameraViewport.NativeFieldInfoPtr_s_target, (void*)(&value));
-            return value == IntPtr.Zero ? null : new UnityEngine.RenderTexture(value);
+            nint fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(CM_ExtraCameraViewport.NativeFieldInfoPtr_s_target, (void*)(&fieldValue));
+            return fieldValue == IntPtr.Zero ? null : new UnityEngine.RenderTexture(fieldValue);
         }
         // Setting null stores a zero pointer, which clears the shared target.
         set => IL2CPP.il2cpp_field_static_set_value(CM_ExtraCameraViewport.NativeFieldInfoPtr_s_target, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
@@ -111,8 +111,8 @@ public class CM_ExtraCameraViewport : CellMenu.CM_Item
             // The field offset is looked up on every read, and the slot at this object's address
             // plus that offset holds the raw reference to the native MaterialPropertyBlock.
             nint fieldAddress = (IntPtr)((void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CM_ExtraCameraViewport.NativeFieldInfoPtr_m_properties)));
-            IntPtr ptr = *(IntPtr*)(void*)fieldAddress;
-            return ptr == IntPtr.Zero ? null : new MaterialPropertyBlock(ptr);
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+            return fieldValue == IntPtr.Zero ? null : new MaterialPropertyBlock(fieldValue);
         }
         set {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);

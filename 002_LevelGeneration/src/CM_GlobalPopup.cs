@@ -618,10 +618,10 @@ public class CM_GlobalPopup : RectTransformComp
 		{
 			get
 			{
-				IntPtr value2;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &value2);
+				IntPtr fieldValue;
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &fieldValue);
 				// A zero pointer in the static field yields null rather than a wrapper.
-				return (value2 == IntPtr.Zero) ? null : new CM_GlobalPopup.__c(value2);
+				return (fieldValue == IntPtr.Zero) ? null : new CM_GlobalPopup.__c(fieldValue);
 			}
 			set
 			{
@@ -635,9 +635,9 @@ public class CM_GlobalPopup : RectTransformComp
 		{
 			get
 			{
-				IntPtr value2;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__26_0, &value2);
-				return (value2 == IntPtr.Zero) ? null : new Il2CppSystem.Action(value2);
+				IntPtr fieldValue;
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__26_0, &fieldValue);
+				return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Action(fieldValue);
 			}
 			set
 			{

@@ -211,11 +211,11 @@ public class CM_PageLoadoutLighting : MonoBehaviour
 	{
 		get
 		{
-			IntPtr value;
+			IntPtr fieldValue;
 			// A static field has no owning object, so its value is copied into a local through the
 			// runtime. A zero pointer gives null.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Current_k__BackingField, &value);
-			IntPtr intPtr = value;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Current_k__BackingField, &fieldValue);
+			IntPtr intPtr = fieldValue;
 			return (intPtr == IntPtr.Zero) ? null : new CM_PageLoadoutLighting(intPtr);
 		}
 		set
@@ -232,8 +232,8 @@ public class CM_PageLoadoutLighting : MonoBehaviour
 			// The field offset is looked up on every access rather than cached. The value is read
 			// straight from the object's memory at that offset, and a zero pointer is returned as
 			// null.
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MainLight));
-			return (intPtr == IntPtr.Zero) ? null : new Light(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MainLight));
+			return (fieldValue == IntPtr.Zero) ? null : new Light(fieldValue);
 		}
 		set
 		{
@@ -249,8 +249,8 @@ public class CM_PageLoadoutLighting : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RimLight));
-			return (intPtr == IntPtr.Zero) ? null : new Light(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RimLight));
+			return (fieldValue == IntPtr.Zero) ? null : new Light(fieldValue);
 		}
 		set
 		{
@@ -263,8 +263,8 @@ public class CM_PageLoadoutLighting : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FillLight));
-			return (intPtr == IntPtr.Zero) ? null : new Light(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FillLight));
+			return (fieldValue == IntPtr.Zero) ? null : new Light(fieldValue);
 		}
 		set
 		{
@@ -291,8 +291,8 @@ public class CM_PageLoadoutLighting : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Cubemap));
-			return (intPtr == IntPtr.Zero) ? null : new Cubemap(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Cubemap));
+			return (fieldValue == IntPtr.Zero) ? null : new Cubemap(fieldValue);
 		}
 		set
 		{
@@ -365,8 +365,8 @@ public class CM_PageLoadoutLighting : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lobbyDeferredShader));
-			return (intPtr == IntPtr.Zero) ? null : new Shader(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lobbyDeferredShader));
+			return (fieldValue == IntPtr.Zero) ? null : new Shader(fieldValue);
 		}
 		set
 		{
@@ -379,8 +379,8 @@ public class CM_PageLoadoutLighting : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gameDeferredShader));
-			return (intPtr == IntPtr.Zero) ? null : new Shader(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gameDeferredShader));
+			return (fieldValue == IntPtr.Zero) ? null : new Shader(fieldValue);
 		}
 		set
 		{
@@ -393,8 +393,8 @@ public class CM_PageLoadoutLighting : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lobbyScreenSpaceShadowShader));
-			return (intPtr == IntPtr.Zero) ? null : new Shader(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lobbyScreenSpaceShadowShader));
+			return (fieldValue == IntPtr.Zero) ? null : new Shader(fieldValue);
 		}
 		set
 		{
@@ -407,8 +407,8 @@ public class CM_PageLoadoutLighting : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gameScreenSpaceShadowShader));
-			return (intPtr == IntPtr.Zero) ? null : new Shader(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gameScreenSpaceShadowShader));
+			return (fieldValue == IntPtr.Zero) ? null : new Shader(fieldValue);
 		}
 		set
 		{
@@ -424,11 +424,11 @@ public class CM_PageLoadoutLighting : MonoBehaviour
 	{
 		get
 		{
-			int value;
+			int fieldValue;
 			// The runtime copies the value into this local, so the local must match the field's
 			// native size.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_cachedShadowCascades, &value);
-			return value;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_cachedShadowCascades, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -436,9 +436,9 @@ public class CM_PageLoadoutLighting : MonoBehaviour
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_cachedShadowDistance, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_cachedShadowDistance, &fieldValue);
+			return fieldValue;
 		}
 	}
 }

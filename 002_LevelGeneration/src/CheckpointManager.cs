@@ -214,13 +214,13 @@ public class CheckpointManager : Globals.GlobalManager
     {
         get
         {
-            IntPtr intPtr;
+            IntPtr fieldValue;
             // Copies the static field's raw pointer into the local; a zero pointer yields null
             // rather than a wrapper around nothing.
-            IL2CPP.il2cpp_field_static_get_value(CheckpointManager.NativeFieldInfoPtr_Current, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_static_get_value(CheckpointManager.NativeFieldInfoPtr_Current, (void*)(&fieldValue));
             // Each read creates a new wrapper, so two reads compare equal only by native pointer,
             // not by reference.
-            return (intPtr == (IntPtr)0) ? null : new CheckpointManager(intPtr);
+            return (fieldValue == (IntPtr)0) ? null : new CheckpointManager(fieldValue);
         }
         set
         {
@@ -251,8 +251,8 @@ public class CheckpointManager : Globals.GlobalManager
             IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CheckpointManager.NativeFieldInfoPtr_m_stateReplicator));
             // Dereferences the slot to get the referenced object's pointer, which is zero when no
             // replicator is assigned.
-            IntPtr intPtr2 = *(IntPtr*)fieldAddress;
-            return (intPtr2 == (IntPtr)0) ? null : new SNetwork.SNet_StateReplicator<pCheckpointState, pCheckpointInteraction>(intPtr2);
+            IntPtr fieldValue = *(IntPtr*)fieldAddress;
+            return (fieldValue == (IntPtr)0) ? null : new SNetwork.SNet_StateReplicator<pCheckpointState, pCheckpointInteraction>(fieldValue);
         }
         set
         {

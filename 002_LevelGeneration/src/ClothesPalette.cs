@@ -27,11 +27,11 @@ public class ClothesPalette : MonoBehaviour
             get
             {
                 IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr pointer = *(IntPtr*)((long)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_texture));
+                IntPtr fieldValue = *(IntPtr*)((long)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_texture));
                 // A zero pointer in the native field maps to a managed null; otherwise a fresh
                 // wrapper is made on each read, so two reads give distinct wrapper objects over
                 // the same native texture.
-                return (pointer == IntPtr.Zero) ? null : new Texture2D(pointer);
+                return (fieldValue == IntPtr.Zero) ? null : new Texture2D(fieldValue);
             }
             set
             {
@@ -361,11 +361,11 @@ public class ClothesPalette : MonoBehaviour
     {
         get
         {
-            IntPtr value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_compatibleShaderNames, &value);
+            IntPtr fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_compatibleShaderNames, &fieldValue);
             // A null native array maps to null; otherwise the wrapper views the native string
             // array and does not copy it.
-            return value == IntPtr.Zero ? null : new Il2CppStringArray(value);
+            return fieldValue == IntPtr.Zero ? null : new Il2CppStringArray(fieldValue);
         }
         // Setting null stores a zero pointer, clearing the native static field.
         set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_compatibleShaderNames, (void*)Il2CppObjectBaseToPtr(value));
@@ -375,9 +375,9 @@ public class ClothesPalette : MonoBehaviour
     {
         get
         {
-            IntPtr value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_compatibleShaders, &value);
-            return value == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<Shader>(value);
+            IntPtr fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_compatibleShaders, &fieldValue);
+            return fieldValue == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<Shader>(fieldValue);
         }
         // Replacing this list swaps the reference seen by all instances, since the field is
         // static.
@@ -389,8 +389,8 @@ public class ClothesPalette : MonoBehaviour
         get
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr pointer = *(IntPtr*)((long)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_primaryTone));
-            return (pointer == IntPtr.Zero) ? null : new Tone(pointer);
+            IntPtr fieldValue = *(IntPtr*)((long)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_primaryTone));
+            return (fieldValue == IntPtr.Zero) ? null : new Tone(fieldValue);
         }
         set
         {
@@ -406,8 +406,8 @@ public class ClothesPalette : MonoBehaviour
         get
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr pointer = *(IntPtr*)((long)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_secondaryTone));
-            return (pointer == IntPtr.Zero) ? null : new Tone(pointer);
+            IntPtr fieldValue = *(IntPtr*)((long)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_secondaryTone));
+            return (fieldValue == IntPtr.Zero) ? null : new Tone(fieldValue);
         }
         set
         {
@@ -421,8 +421,8 @@ public class ClothesPalette : MonoBehaviour
         get
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr pointer = *(IntPtr*)((long)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tertiaryTone));
-            return (pointer == IntPtr.Zero) ? null : new Tone(pointer);
+            IntPtr fieldValue = *(IntPtr*)((long)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tertiaryTone));
+            return (fieldValue == IntPtr.Zero) ? null : new Tone(fieldValue);
         }
         set
         {
@@ -436,8 +436,8 @@ public class ClothesPalette : MonoBehaviour
         get
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr pointer = *(IntPtr*)((long)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_quaternaryTone));
-            return (pointer == IntPtr.Zero) ? null : new Tone(pointer);
+            IntPtr fieldValue = *(IntPtr*)((long)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_quaternaryTone));
+            return (fieldValue == IntPtr.Zero) ? null : new Tone(fieldValue);
         }
         set
         {
@@ -451,8 +451,8 @@ public class ClothesPalette : MonoBehaviour
         get
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr pointer = *(IntPtr*)((long)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_quinaryTone));
-            return (pointer == IntPtr.Zero) ? null : new Tone(pointer);
+            IntPtr fieldValue = *(IntPtr*)((long)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_quinaryTone));
+            return (fieldValue == IntPtr.Zero) ? null : new Tone(fieldValue);
         }
         set
         {
@@ -480,8 +480,8 @@ public class ClothesPalette : MonoBehaviour
         get
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr pointer = *(IntPtr*)((long)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_properties));
-            return (pointer == IntPtr.Zero) ? null : new MaterialPropertyBlock(pointer);
+            IntPtr fieldValue = *(IntPtr*)((long)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_properties));
+            return (fieldValue == IntPtr.Zero) ? null : new MaterialPropertyBlock(fieldValue);
         }
         set
         {

@@ -58,10 +58,10 @@ public class ClothesPaletteTester : MonoBehaviour
             // Field offsets come from the runtime, not from a managed layout, so this works only
             // while the native field exists.
             nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_palette);
-            nint pointer = *(nint*)fieldAddress;
+            nint fieldValue = *(nint*)fieldAddress;
             // A zero pointer means the native field is null; each non-null read builds a new
             // wrapper.
-            return pointer == 0 ? null : new ClothesPalette(pointer);
+            return fieldValue == 0 ? null : new ClothesPalette(fieldValue);
         }
         set
         {

@@ -130,9 +130,9 @@ public class CustomMotionVectors : MonoBehaviour
     {
         get
         {
-            int value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__PreviousM, &value);
-            return value;
+            int fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__PreviousM, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -143,10 +143,10 @@ public class CustomMotionVectors : MonoBehaviour
             // Object fields hold raw native pointers. A zero pointer maps to null, and any other
             // value gets a new wrapper on each read, so two reads give two distinct managed
             // objects.
-            IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_renderer));
-            if (!(intPtr == IntPtr.Zero))
+            IntPtr fieldValue = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_renderer));
+            if (!(fieldValue == IntPtr.Zero))
             {
-                return new Renderer(intPtr);
+                return new Renderer(fieldValue);
             }
             return null;
         }
@@ -164,10 +164,10 @@ public class CustomMotionVectors : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_material));
-            if (!(intPtr == IntPtr.Zero))
+            IntPtr fieldValue = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_material));
+            if (!(fieldValue == IntPtr.Zero))
             {
-                return new Material(intPtr);
+                return new Material(fieldValue);
             }
             return null;
         }
@@ -196,10 +196,10 @@ public class CustomMotionVectors : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_properties));
-            if (!(intPtr == IntPtr.Zero))
+            IntPtr fieldValue = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_properties));
+            if (!(fieldValue == IntPtr.Zero))
             {
-                return new MaterialPropertyBlock(intPtr);
+                return new MaterialPropertyBlock(fieldValue);
             }
             return null;
         }

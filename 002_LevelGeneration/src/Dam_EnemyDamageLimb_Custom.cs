@@ -39,8 +39,8 @@ public class Dam_EnemyDamageLimb_Custom : Dam_EnemyDamageLimb
         {
             nint address = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_effectOnDestroy));
             // A zero pointer means the native field holds null, so no wrapper is created.
-            nint num = *(nint*)address;
-            return (num != 0) ? new CD_TriggerEffect(num) : null;
+            nint fieldValue = *(nint*)address;
+            return (fieldValue != 0) ? new CD_TriggerEffect(fieldValue) : null;
         }
         set
         {

@@ -81,11 +81,11 @@ public abstract class DataCenterTextGenerator : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ms_generators, &value);
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ms_generators, &fieldValue);
 			// A zero pointer means the static field is unset, and the getter returns null instead
 			// of wrapping an empty handle.
-			return value == IntPtr.Zero ? null : new Il2CppReferenceArray<GeneratorDelegate>(value);
+			return fieldValue == IntPtr.Zero ? null : new Il2CppReferenceArray<GeneratorDelegate>(fieldValue);
 		}
 		// The setter stores whatever pointer the wrapper holds; assigning null clears the native
 		// field.
@@ -95,11 +95,11 @@ public abstract class DataCenterTextGenerator : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_BIO_ERROR_CHARS, &value);
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_BIO_ERROR_CHARS, &fieldValue);
 			// Unlike the array getters, strings go through the string converter, which handles the
 			// null field itself.
-			return IL2CPP.Il2CppStringToManaged(value);
+			return IL2CPP.Il2CppStringToManaged(fieldValue);
 		}
 		// The managed string is copied into a new native string on every set, so later changes to
 		// the managed value do not reach the field.
@@ -109,9 +109,9 @@ public abstract class DataCenterTextGenerator : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SERVICECONTROL_TEXTS, &value);
-			return value == IntPtr.Zero ? null : new Il2CppStringArray(value);
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SERVICECONTROL_TEXTS, &fieldValue);
+			return fieldValue == IntPtr.Zero ? null : new Il2CppStringArray(fieldValue);
 		}
 		set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_SERVICECONTROL_TEXTS, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 	}
@@ -119,9 +119,9 @@ public abstract class DataCenterTextGenerator : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_softWareNamePart1, &value);
-			return value == IntPtr.Zero ? null : new Il2CppStringArray(value);
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_softWareNamePart1, &fieldValue);
+			return fieldValue == IntPtr.Zero ? null : new Il2CppStringArray(fieldValue);
 		}
 		set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_softWareNamePart1, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 	}
@@ -129,9 +129,9 @@ public abstract class DataCenterTextGenerator : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_softWareNamePart2, &value);
-			return value == IntPtr.Zero ? null : new Il2CppStringArray(value);
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_softWareNamePart2, &fieldValue);
+			return fieldValue == IntPtr.Zero ? null : new Il2CppStringArray(fieldValue);
 		}
 		set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_softWareNamePart2, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 	}
@@ -143,9 +143,9 @@ public abstract class DataCenterTextGenerator : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ReportMessage, &value);
-			return value == IntPtr.Zero ? null : new Il2CppStructArray<char>(value);
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ReportMessage, &fieldValue);
+			return fieldValue == IntPtr.Zero ? null : new Il2CppStructArray<char>(fieldValue);
 		}
 		set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ReportMessage, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 	}
@@ -153,9 +153,9 @@ public abstract class DataCenterTextGenerator : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ReportErrorChars, &value);
-			return IL2CPP.Il2CppStringToManaged(value);
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ReportErrorChars, &fieldValue);
+			return IL2CPP.Il2CppStringToManaged(fieldValue);
 		}
 		set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ReportErrorChars, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 	}

@@ -534,9 +534,9 @@ public class Decay : MonoBehaviour
     {
         get
         {
-            IntPtr value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_prefab, &value);
-            IntPtr intPtr = value;
+            IntPtr fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_prefab, &fieldValue);
+            IntPtr intPtr = fieldValue;
             return (intPtr == IntPtr.Zero) ? null : new GameObject(intPtr);
         }
         set
@@ -554,9 +554,9 @@ public class Decay : MonoBehaviour
     {
         get
         {
-            IntPtr value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_poolHandle, &value);
-            IntPtr intPtr = value;
+            IntPtr fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_poolHandle, &fieldValue);
+            IntPtr intPtr = fieldValue;
             return (intPtr == IntPtr.Zero) ? null : new ObjectPooler.Pool(intPtr);
         }
         set
@@ -573,9 +573,9 @@ public class Decay : MonoBehaviour
     {
         get
         {
-            IntPtr value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_soundPlayer, &value);
-            IntPtr intPtr = value;
+            IntPtr fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_soundPlayer, &fieldValue);
+            IntPtr intPtr = fieldValue;
             return (intPtr == IntPtr.Zero) ? null : new CellSoundPlayer(intPtr);
         }
         set
@@ -593,8 +593,8 @@ public class Decay : MonoBehaviour
             // The stored reference is read raw, and a zero value becomes null rather than an empty
             // wrapper.
             IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDecayStart);
-            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-            return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Action(intPtr2);
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+            return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Action(fieldValue);
         }
         set
         {
@@ -612,8 +612,8 @@ public class Decay : MonoBehaviour
         get
         {
             IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDecayRendererHidden);
-            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-            return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Action(intPtr2);
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+            return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Action(fieldValue);
         }
         set
         {
@@ -628,8 +628,8 @@ public class Decay : MonoBehaviour
         get
         {
             IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDecaySafeToDespawnRenderer);
-            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-            return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Action(intPtr2);
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+            return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Action(fieldValue);
         }
         set
         {
@@ -644,8 +644,8 @@ public class Decay : MonoBehaviour
         get
         {
             IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDecayFinished);
-            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-            return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Action(intPtr2);
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+            return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Action(fieldValue);
         }
         set
         {
@@ -662,9 +662,9 @@ public class Decay : MonoBehaviour
     {
         get
         {
-            int value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_decayTime_propID, &value);
-            return value;
+            int fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_decayTime_propID, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -675,9 +675,9 @@ public class Decay : MonoBehaviour
     {
         get
         {
-            int value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_slideTime_propID, &value);
-            return value;
+            int fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_slideTime_propID, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -688,9 +688,9 @@ public class Decay : MonoBehaviour
     {
         get
         {
-            bool value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_hasProperyIDs, &value);
-            return value;
+            bool fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_hasProperyIDs, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -702,8 +702,8 @@ public class Decay : MonoBehaviour
         get
         {
             IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_decayMaterial);
-            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-            return (intPtr2 == IntPtr.Zero) ? null : new Material(intPtr2);
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+            return (fieldValue == IntPtr.Zero) ? null : new Material(fieldValue);
         }
         set
         {
@@ -738,8 +738,8 @@ public class Decay : MonoBehaviour
         get
         {
             IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_slideRate);
-            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-            return (intPtr2 == IntPtr.Zero) ? null : new AnimationCurve(intPtr2);
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+            return (fieldValue == IntPtr.Zero) ? null : new AnimationCurve(fieldValue);
         }
         set
         {
@@ -786,8 +786,8 @@ public class Decay : MonoBehaviour
         get
         {
             IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_targetRenderer);
-            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-            return (intPtr2 == IntPtr.Zero) ? null : new Renderer(intPtr2);
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+            return (fieldValue == IntPtr.Zero) ? null : new Renderer(fieldValue);
         }
         set
         {
@@ -802,8 +802,8 @@ public class Decay : MonoBehaviour
         get
         {
             IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_decayRenderer);
-            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-            return (intPtr2 == IntPtr.Zero) ? null : new Renderer(intPtr2);
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+            return (fieldValue == IntPtr.Zero) ? null : new Renderer(fieldValue);
         }
         set
         {
@@ -818,8 +818,8 @@ public class Decay : MonoBehaviour
         get
         {
             IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_decayPropertyBlock);
-            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-            return (intPtr2 == IntPtr.Zero) ? null : new MaterialPropertyBlock(intPtr2);
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+            return (fieldValue == IntPtr.Zero) ? null : new MaterialPropertyBlock(fieldValue);
         }
         set
         {
@@ -834,8 +834,8 @@ public class Decay : MonoBehaviour
         get
         {
             IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_particles);
-            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-            return (intPtr2 == IntPtr.Zero) ? null : new ParticleSystem(intPtr2);
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+            return (fieldValue == IntPtr.Zero) ? null : new ParticleSystem(fieldValue);
         }
         set
         {
@@ -876,8 +876,8 @@ public class Decay : MonoBehaviour
         get
         {
             IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_particleRenderers);
-            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-            return (intPtr2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<Renderer>(intPtr2);
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+            return (fieldValue == IntPtr.Zero) ? null : new Il2CppReferenceArray<Renderer>(fieldValue);
         }
         set
         {
@@ -974,8 +974,8 @@ public class Decay : MonoBehaviour
         get
         {
             IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_collisionEvents);
-            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-            return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<ParticleCollisionEvent>(intPtr2);
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+            return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<ParticleCollisionEvent>(fieldValue);
         }
         set
         {
@@ -993,8 +993,8 @@ public class Decay : MonoBehaviour
         get
         {
             IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_irfs);
-            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-            return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<IRF.InstancedRenderFeature>(intPtr2);
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+            return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<IRF.InstancedRenderFeature>(fieldValue);
         }
         set
         {

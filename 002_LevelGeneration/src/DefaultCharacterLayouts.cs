@@ -19,10 +19,10 @@ public class DefaultCharacterLayouts : ScriptableObject
     {
         get
         {
-            IntPtr intPtr;
+            IntPtr fieldValue;
             // The native value is copied into a local pointer before it is wrapped.
-            IL2CPP.il2cpp_field_static_get_value(DefaultCharacterLayouts.NativeFieldInfoPtr_m_instance, (void*)(&intPtr));
-            IntPtr intPtr2 = intPtr;
+            IL2CPP.il2cpp_field_static_get_value(DefaultCharacterLayouts.NativeFieldInfoPtr_m_instance, (void*)(&fieldValue));
+            IntPtr intPtr2 = fieldValue;
             DefaultCharacterLayouts result;
             // Null when the native static has not been assigned yet.
             if (intPtr2 == IntPtr.Zero)
@@ -50,16 +50,16 @@ public class DefaultCharacterLayouts : ScriptableObject
             // Instance field read at its native offset; throws if this wrapper has no native
             // object.
             IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DefaultCharacterLayouts.NativeFieldInfoPtr_m_layout);
-            IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
+            IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
             Il2CppReferenceArray<DefaultCharacterLayouts.Layout> result;
             // A null native array yields null, not an empty array.
-            if (intPtr2 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new Il2CppReferenceArray<DefaultCharacterLayouts.Layout>(intPtr2);
+                result = new Il2CppReferenceArray<DefaultCharacterLayouts.Layout>(fieldValue);
             }
             return result;
         }
@@ -143,15 +143,15 @@ public class DefaultCharacterLayouts : ScriptableObject
             get
             {
                 IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DefaultCharacterLayouts.Layout.NativeFieldInfoPtr_Face);
-                IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
+                IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
                 GameObject result;
-                if (intPtr2 == IntPtr.Zero)
+                if (fieldValue == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new GameObject(intPtr2);
+                    result = new GameObject(fieldValue);
                 }
                 return result;
             }

@@ -365,10 +365,10 @@ public partial class DimensionData : Il2CppSystem.Object
             IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticEnemySpawningInZone_k__BackingField));
             // Reads the raw object reference stored in the field. The List wrapper is only built
             // when this reference is non-zero.
-            IntPtr intPtr2 = *(IntPtr*)fieldAddress;
+            IntPtr fieldValue = *(IntPtr*)fieldAddress;
             // A zero pointer in the field comes back as null rather than as a wrapper around
             // nothing. Callers must null-check before touching the list.
-            return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<GameData.EnemySpawningData>(intPtr2);
+            return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<GameData.EnemySpawningData>(fieldValue);
         }
         set
         {
@@ -526,10 +526,10 @@ public partial class DimensionData : Il2CppSystem.Object
             IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DimensionData.NativeFieldInfoPtr__StaticTerminalPlacements_k__BackingField));
             // Same null rule as the enemy spawning list: a zero reference yields null, never an
             // empty list.
-            IntPtr intPtr2 = *(IntPtr*)fieldAddress;
+            IntPtr fieldValue = *(IntPtr*)fieldAddress;
             // Each get builds a fresh wrapper around the same native list. Two reads compare
             // unequal as references but see the same contents.
-            return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<GameData.TerminalPlacementData>(intPtr2);
+            return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<GameData.TerminalPlacementData>(fieldValue);
         }
         set
         {

@@ -22,11 +22,11 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 					IntPtr fieldPtr = (IntPtr)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DropServerGameSession.__c__DisplayClass4_0.__ConsumeBoosters_b__1_d.NativeFieldInfoPtr___4__this));
 					// A zero pointer means the native field holds null; it is mapped to a managed
 					// null instead of a wrapper around address zero.
-					IntPtr intPtr = *(IntPtr*)(void*)fieldPtr;
+					IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
 					global::DropServerGameSession.__c__DisplayClass4_0 result;
-					if (intPtr != 0)
+					if (fieldValue != 0)
 					{
-						result = new global::DropServerGameSession.__c__DisplayClass4_0(intPtr);
+						result = new global::DropServerGameSession.__c__DisplayClass4_0(fieldValue);
 					}
 					else
 					{
@@ -49,11 +49,11 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 				get
 				{
 					IntPtr fieldPtr = (IntPtr)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DropServerGameSession.__c__DisplayClass4_0.__ConsumeBoosters_b__1_d.NativeFieldInfoPtr___7__wrap1));
-					IntPtr intPtr = *(IntPtr*)(void*)fieldPtr;
+					IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
 					global::DropServer.IDropServerClientAPI result;
-					if (intPtr != 0)
+					if (fieldValue != 0)
 					{
-						result = new global::DropServer.IDropServerClientAPI(intPtr);
+						result = new global::DropServer.IDropServerClientAPI(fieldValue);
 					}
 					else
 					{
@@ -73,11 +73,11 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 				get
 				{
 					IntPtr fieldPtr = (IntPtr)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DropServerGameSession.__c__DisplayClass4_0.__ConsumeBoosters_b__1_d.NativeFieldInfoPtr___7__wrap2));
-					IntPtr intPtr = *(IntPtr*)(void*)fieldPtr;
+					IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
 					global::DropServer.ConsumeBoostersRequest result;
-					if (intPtr != 0)
+					if (fieldValue != 0)
 					{
-						result = new global::DropServer.ConsumeBoostersRequest(intPtr);
+						result = new global::DropServer.ConsumeBoostersRequest(fieldValue);
 					}
 					else
 					{
@@ -231,11 +231,11 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 				get
 				{
 					IntPtr fieldPtr = (IntPtr)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DropServerGameSession.__c__DisplayClass5_0.__ReportSessionResult_b__0_d.NativeFieldInfoPtr___4__this));
-					IntPtr intPtr = *(IntPtr*)(void*)fieldPtr;
+					IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
 					global::DropServerGameSession.__c__DisplayClass5_0 result;
-					if (intPtr != 0)
+					if (fieldValue != 0)
 					{
-						result = new global::DropServerGameSession.__c__DisplayClass5_0(intPtr);
+						result = new global::DropServerGameSession.__c__DisplayClass5_0(fieldValue);
 					}
 					else
 					{
@@ -346,11 +346,11 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 			get
 			{
 				IntPtr fieldPtr = (IntPtr)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DropServerGameSession.__c__DisplayClass5_0.NativeFieldInfoPtr___4__this));
-				IntPtr intPtr = *(IntPtr*)(void*)fieldPtr;
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
 				global::DropServerGameSession result;
-				if (intPtr != 0)
+				if (fieldValue != 0)
 				{
-					result = new global::DropServerGameSession(intPtr);
+					result = new global::DropServerGameSession(fieldValue);
 				}
 				else
 				{

@@ -20,8 +20,8 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 		get
 		{
 			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_BackgroundTask));
-			nint ptr2 = *(nint*)fieldAddress;
-			return (ptr2 != 0) ? new Il2CppSystem.Threading.Tasks.Task(ptr2) : null;
+			nint fieldValue = *(nint*)fieldAddress;
+			return (fieldValue != 0) ? new Il2CppSystem.Threading.Tasks.Task(fieldValue) : null;
 		}
 		set
 		{
@@ -41,8 +41,8 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 		get
 		{
 			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Queue));
-			nint ptr2 = *(nint*)fieldAddress;
-			return (ptr2 != 0) ? new AsyncQueue<Il2CppSystem.Func<Il2CppSystem.Threading.CancellationToken, Il2CppSystem.Threading.Tasks.Task>>(ptr2) : null;
+			nint fieldValue = *(nint*)fieldAddress;
+			return (fieldValue != 0) ? new AsyncQueue<Il2CppSystem.Func<Il2CppSystem.Threading.CancellationToken, Il2CppSystem.Threading.Tasks.Task>>(fieldValue) : null;
 		}
 		set
 		{
@@ -212,8 +212,8 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 				get
 				{
 					nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-					nint ptr2 = *(nint*)fieldAddress;
-					return (ptr2 != 0) ? new DropServerGameSession.__c__DisplayClass2_0(ptr2) : null;
+					nint fieldValue = *(nint*)fieldAddress;
+					return (fieldValue != 0) ? new DropServerGameSession.__c__DisplayClass2_0(fieldValue) : null;
 				}
 				set
 				{
@@ -257,8 +257,8 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 			get
 			{
 				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boosterIds));
-				nint ptr2 = *(nint*)fieldAddress;
-				return (ptr2 != 0) ? new Il2CppStructArray<uint>(ptr2) : null;
+				nint fieldValue = *(nint*)fieldAddress;
+				return (fieldValue != 0) ? new Il2CppStructArray<uint>(fieldValue) : null;
 			}
 			set
 			{
@@ -276,8 +276,8 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 			get
 			{
 				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				nint ptr2 = *(nint*)fieldAddress;
-				return (ptr2 != 0) ? new DropServerGameSession(ptr2) : null;
+				nint fieldValue = *(nint*)fieldAddress;
+				return (fieldValue != 0) ? new DropServerGameSession(fieldValue) : null;
 			}
 			set
 			{

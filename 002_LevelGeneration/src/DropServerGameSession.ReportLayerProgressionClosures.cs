@@ -30,17 +30,17 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 				// Field address is the object's native base plus the runtime-reported offset of
 				// the field, which is asked for on every access.
 				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::DropServerGameSession.__c__DisplayClass3_0.NativeFieldInfoPtr___4__this));
-				IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
+				IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
 				global::DropServerGameSession dropServerGameSession;
 				// A zero native reference maps to a managed null instead of a wrapper around a
 				// zero pointer.
-				if (intPtr2 == 0)
+				if (fieldValue == 0)
 				{
 					dropServerGameSession = null;
 				}
 				else
 				{
-					dropServerGameSession = new global::DropServerGameSession(intPtr2);
+					dropServerGameSession = new global::DropServerGameSession(fieldValue);
 				}
 				return dropServerGameSession;
 			}
@@ -182,16 +182,16 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 					// Same base-plus-offset addressing as the other fields, applied to the boxed
 					// struct's object pointer.
 					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::DropServerGameSession.__c__DisplayClass3_0.__ReportLayerProgression_b__0_d.NativeFieldInfoPtr___4__this));
-					IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
+					IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
 					global::DropServerGameSession.__c__DisplayClass3_0 displayClass;
 					// Zero means no closure is attached yet, and null is returned.
-					if (intPtr2 == 0)
+					if (fieldValue == 0)
 					{
 						displayClass = null;
 					}
 					else
 					{
-						displayClass = new global::DropServerGameSession.__c__DisplayClass3_0(intPtr2);
+						displayClass = new global::DropServerGameSession.__c__DisplayClass3_0(fieldValue);
 					}
 					return displayClass;
 				}
@@ -258,15 +258,15 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::DropServerGameSession.__c__DisplayClass3_1.NativeFieldInfoPtr_field_Public___c__DisplayClass3_0_0));
-				IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
+				IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
 				global::DropServerGameSession.__c__DisplayClass3_0 displayClass;
-				if (intPtr2 == 0)
+				if (fieldValue == 0)
 				{
 					displayClass = null;
 				}
 				else
 				{
-					displayClass = new global::DropServerGameSession.__c__DisplayClass3_0(intPtr2);
+					displayClass = new global::DropServerGameSession.__c__DisplayClass3_0(fieldValue);
 				}
 				return displayClass;
 			}

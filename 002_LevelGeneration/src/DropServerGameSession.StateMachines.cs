@@ -91,17 +91,17 @@ public partial class DropServerGameSession : Il2CppSystem.Object{
 			get
 			{
 				byte* fieldAddress = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DropServerGameSession.__ConsumeBoosters_b__4_0_d.NativeFieldInfoPtr___4__this);
-				IntPtr intPtr = *(IntPtr*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)fieldAddress;
 				DropServerGameSession result;
 				// A zero pointer in the field means no session is attached, which is reported as
 				// null instead of wrapping an invalid pointer.
-				if (intPtr == (IntPtr)0)
+				if (fieldValue == (IntPtr)0)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new DropServerGameSession(intPtr);
+					result = new DropServerGameSession(fieldValue);
 				}
 				return result;
 			}

@@ -289,8 +289,8 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 		{
 			// Reads the raw object pointer stored at the field's native offset. A zero pointer
 			// yields null, and anything else gets a fresh wrapper over the same native object.
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(DropServerGameSession.NativeFieldInfoPtr_m_dropServerManager));
-			return (intPtr != IntPtr.Zero) ? new DropServerManager(intPtr) : null;
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(DropServerGameSession.NativeFieldInfoPtr_m_dropServerManager));
+			return (fieldValue != IntPtr.Zero) ? new DropServerManager(fieldValue) : null;
 		}
 		set
 		{
@@ -306,8 +306,8 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(DropServerGameSession.NativeFieldInfoPtr_m_MyCancellationTokenSource));
-			return (intPtr != IntPtr.Zero) ? new CancellationTokenSource(intPtr) : null;
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(DropServerGameSession.NativeFieldInfoPtr_m_MyCancellationTokenSource));
+			return (fieldValue != IntPtr.Zero) ? new CancellationTokenSource(fieldValue) : null;
 		}
 		set
 		{
@@ -320,8 +320,8 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(DropServerGameSession.NativeFieldInfoPtr_m_MyAndExternalCombinedCancellationTokenSource));
-			return (intPtr != IntPtr.Zero) ? new CancellationTokenSource(intPtr) : null;
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(DropServerGameSession.NativeFieldInfoPtr_m_MyAndExternalCombinedCancellationTokenSource));
+			return (fieldValue != IntPtr.Zero) ? new CancellationTokenSource(fieldValue) : null;
 		}
 		set
 		{

@@ -350,10 +350,10 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_tentacles));
-			IntPtr intPtr3 = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			// A zero native pointer is mapped to null, so an unassigned array reads as null rather
 			// than as an empty array.
-			return (intPtr3 != 0) ? new Il2CppReferenceArray<MovingEnemyTentacleBase>(intPtr3) : null;
+			return (fieldValue != 0) ? new Il2CppReferenceArray<MovingEnemyTentacleBase>(fieldValue) : null;
 		}
 		set
 		{
@@ -395,8 +395,8 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_tankAttackPacket));
-			IntPtr intPtr3 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr3 != 0) ? new SNet_Packet<pEAB_MovingEnemyTentacleMultipleData>(intPtr3) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != 0) ? new SNet_Packet<pEAB_MovingEnemyTentacleMultipleData>(fieldValue) : null;
 		}
 		set
 		{
@@ -455,8 +455,8 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_targetTimers));
-			IntPtr intPtr3 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr3 != 0) ? new Dictionary<int, float>(intPtr3) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != 0) ? new Dictionary<int, float>(fieldValue) : null;
 		}
 		set
 		{
@@ -708,8 +708,8 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_resetRoutine));
-			IntPtr intPtr3 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr3 != 0) ? new Coroutine(intPtr3) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != 0) ? new Coroutine(fieldValue) : null;
 		}
 		set
 		{
@@ -868,8 +868,8 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
             {
                 IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple._ResetGlow_d__31.NativeFieldInfoPtr___2__current));
-                IntPtr intPtr3 = *(IntPtr*)(void*)fieldAddress;
-                return (intPtr3 != 0) ? new global::Il2CppSystem.Object(intPtr3) : null;
+                IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+                return (fieldValue != 0) ? new global::Il2CppSystem.Object(fieldValue) : null;
             }
             set
             {
@@ -908,8 +908,8 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
             {
                 IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr fieldAddress = (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple._ResetGlow_d__31.NativeFieldInfoPtr___4__this));
-                IntPtr intPtr3 = *(IntPtr*)(void*)fieldAddress;
-                return (intPtr3 != 0) ? new EAB_MovingEnemyTentacleMultiple(intPtr3) : null;
+                IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+                return (fieldValue != 0) ? new EAB_MovingEnemyTentacleMultiple(fieldValue) : null;
             }
             set
             {

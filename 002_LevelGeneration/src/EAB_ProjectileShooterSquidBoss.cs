@@ -411,15 +411,15 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 		get
 		{
 			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_fireAlign);
-			nint intPtr = *(nint*)fieldAddress;
+			nint fieldValue = *(nint*)fieldAddress;
 			Transform result;
-			if (intPtr == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new Transform(intPtr);
+				result = new Transform(fieldValue);
 			}
 			return result;
 		}
@@ -439,15 +439,15 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 		get
 		{
 			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_targetRef);
-			nint intPtr = *(nint*)fieldAddress;
+			nint fieldValue = *(nint*)fieldAddress;
 			Transform result;
-			if (intPtr == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new Transform(intPtr);
+				result = new Transform(fieldValue);
 			}
 			return result;
 		}
@@ -501,11 +501,11 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		get
 		{
-			nint num;
-			// The native value is copied into num, so the wrapper created below refers to the
+			nint fieldValue;
+			// The native value is copied into fieldValue, so the wrapper created below refers to the
 			// object that was current at the time of reading.
-			IL2CPP.il2cpp_field_static_get_value(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_s_tempGO, (void*)(&num));
-			nint intPtr = num;
+			IL2CPP.il2cpp_field_static_get_value(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_s_tempGO, (void*)(&fieldValue));
+			nint intPtr = fieldValue;
 			GameObject result;
 			if (intPtr == 0)
 			{
@@ -532,9 +532,9 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		get
 		{
-			nint num;
-			IL2CPP.il2cpp_field_static_get_value(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_s_tempIP, (void*)(&num));
-			nint intPtr = num;
+			nint fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_s_tempIP, (void*)(&fieldValue));
+			nint intPtr = fieldValue;
 			IProjectile result;
 			if (intPtr == 0)
 			{
@@ -880,15 +880,15 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 		get
 		{
 			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_packet);
-			nint intPtr = *(nint*)fieldAddress;
+			nint fieldValue = *(nint*)fieldAddress;
 			SNet_Packet<EAB_ProjectileShooterSquidBoss.pProjectileShooterSquidBoss> result;
-			if (intPtr == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new SNet_Packet<EAB_ProjectileShooterSquidBoss.pProjectileShooterSquidBoss>(intPtr);
+				result = new SNet_Packet<EAB_ProjectileShooterSquidBoss.pProjectileShooterSquidBoss>(fieldValue);
 			}
 			return result;
 		}
@@ -909,15 +909,15 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 		get
 		{
 			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_projectileMuzzle);
-			nint intPtr = *(nint*)fieldAddress;
+			nint fieldValue = *(nint*)fieldAddress;
 			FeedbackPlayer result;
-			if (intPtr == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new FeedbackPlayer(intPtr);
+				result = new FeedbackPlayer(fieldValue);
 			}
 			return result;
 		}
@@ -939,15 +939,15 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 		get
 		{
 			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_m_burstShotDelays);
-			nint intPtr = *(nint*)fieldAddress;
+			nint fieldValue = *(nint*)fieldAddress;
 			Il2CppStructArray<float> result;
-			if (intPtr == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new Il2CppStructArray<float>(intPtr);
+				result = new Il2CppStructArray<float>(fieldValue);
 			}
 			return result;
 		}
@@ -1081,15 +1081,15 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 			get
 			{
 				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss._TriggerRoutine_d__40.NativeFieldInfoPtr___2__current);
-				nint intPtr = *(nint*)fieldAddress;
+				nint fieldValue = *(nint*)fieldAddress;
 				Il2CppSystem.Object result;
-				if (intPtr == 0)
+				if (fieldValue == 0)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppSystem.Object(intPtr);
+					result = new Il2CppSystem.Object(fieldValue);
 				}
 				return result;
 			}
@@ -1110,15 +1110,15 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 			get
 			{
 				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_ProjectileShooterSquidBoss._TriggerRoutine_d__40.NativeFieldInfoPtr___4__this);
-				nint intPtr = *(nint*)fieldAddress;
+				nint fieldValue = *(nint*)fieldAddress;
 				EAB_ProjectileShooterSquidBoss result;
-				if (intPtr == 0)
+				if (fieldValue == 0)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new EAB_ProjectileShooterSquidBoss(intPtr);
+					result = new EAB_ProjectileShooterSquidBoss(fieldValue);
 				}
 				return result;
 			}

@@ -27,11 +27,11 @@ public class EAB_SpawnChildrenWave : EnemyAbility
 			// The field offset is looked up from the runtime rather than fixed, so the read stays
 			// correct as long as the native class still has a field named "waveData".
 			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EAB_SpawnChildrenWave.NativeFieldInfoPtr_waveData));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			Il2CppSystem.Collections.Generic.List<EAB_SpawnChildrenWave.GenericEnemyWaveData> result;
 			// A zero native pointer means the native list was never assigned; this returns null
 			// instead of wrapping address zero.
-			if (intPtr2 == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
@@ -39,7 +39,7 @@ public class EAB_SpawnChildrenWave : EnemyAbility
 			{
 				// Each read builds a new wrapper over the same native list, so two reads are not
 				// reference-equal but edits through either reach the same list.
-				result = new Il2CppSystem.Collections.Generic.List<EAB_SpawnChildrenWave.GenericEnemyWaveData>(intPtr2);
+				result = new Il2CppSystem.Collections.Generic.List<EAB_SpawnChildrenWave.GenericEnemyWaveData>(fieldValue);
 			}
 			return result;
 		}

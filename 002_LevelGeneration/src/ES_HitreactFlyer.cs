@@ -116,11 +116,11 @@ public class ES_HitreactFlyer : ES_HitreactBase
 	{
 		get
 		{
-			float value;
+			float fieldValue;
 			// Static constants live in class storage rather than on an instance, so they are read
 			// through the static field API and need no object pointer.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_STATE_DURATION, &value);
-			return value;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_STATE_DURATION, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -128,9 +128,9 @@ public class ES_HitreactFlyer : ES_HitreactBase
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_RETRIGGER_DELAY, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_RETRIGGER_DELAY, &fieldValue);
+			return fieldValue;
 		}
 	}
 

@@ -47,11 +47,11 @@ public class ES_PathMoveFlyer : ES_PathMoveBase
 			// This is the address of the reference slot, not the referenced object; the next line
 			// loads the object pointer stored there.
 			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ES_PathMoveFlyer.NativeFieldInfoPtr_m_transformSync));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			EnemyTransformSync result;
 			// A zero slot means the native field holds no object, so null is returned rather than
 			// a wrapper around a zero pointer.
-			if (intPtr2 == (IntPtr)0)
+			if (fieldValue == (IntPtr)0)
 			{
 				result = null;
 			}
@@ -60,7 +60,7 @@ public class ES_PathMoveFlyer : ES_PathMoveBase
 				// A new wrapper is built on every read, so two reads give different managed
 				// objects for the same native object; compare the native pointers, not the
 				// wrappers, for identity.
-				result = new EnemyTransformSync(intPtr2);
+				result = new EnemyTransformSync(fieldValue);
 			}
 			return result;
 		}
@@ -112,15 +112,15 @@ public class ES_PathMoveFlyer : ES_PathMoveBase
 			// Same slot-then-object load as m_transformSync; the field is typed as an interface,
 			// so the wrapper is the interface type rather than the concrete native class.
 			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ES_PathMoveFlyer.NativeFieldInfoPtr_m_vfx));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			IVFXAnimationsProvider result;
-			if (intPtr2 == (IntPtr)0)
+			if (fieldValue == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new IVFXAnimationsProvider(intPtr2);
+				result = new IVFXAnimationsProvider(fieldValue);
 			}
 			return result;
 		}

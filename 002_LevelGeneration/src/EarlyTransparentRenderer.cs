@@ -205,15 +205,15 @@ public class EarlyTransparentRenderer : MonoBehaviour
 		{
 			// Reads the raw pointer at the field's offset inside the native object, bypassing the
 			// property getter.
-			IntPtr value = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Renderer_k__BackingField));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Renderer_k__BackingField));
 			Renderer result;
-			if (value == IntPtr.Zero)
+			if (fieldValue == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new Renderer(value);
+				result = new Renderer(fieldValue);
 			}
 			return result;
 		}

@@ -119,9 +119,9 @@ public abstract class EffectVolumeManager : Il2CppSystem.Object
 	{
         get
         {
-            IntPtr ptr;
-            IL2CPP.il2cpp_field_static_get_value(EffectVolumeManager.NativeFieldInfoPtr_volumes, (void*)(&ptr));
-            IntPtr value = ptr;
+            IntPtr fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(EffectVolumeManager.NativeFieldInfoPtr_volumes, (void*)(&fieldValue));
+            IntPtr value = fieldValue;
             Il2CppSystem.Collections.Generic.List<EffectVolume> result;
             if (value == IntPtr.Zero)
             {
@@ -148,9 +148,9 @@ public abstract class EffectVolumeManager : Il2CppSystem.Object
 	{
         get
         {
-            IntPtr ptr;
-            IL2CPP.il2cpp_field_static_get_value(EffectVolumeManager.NativeFieldInfoPtr_targets, (void*)(&ptr));
-            IntPtr value = ptr;
+            IntPtr fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(EffectVolumeManager.NativeFieldInfoPtr_targets, (void*)(&fieldValue));
+            IntPtr value = fieldValue;
             Il2CppSystem.Collections.Generic.List<IEffectVolumeTarget> result;
             if (value == IntPtr.Zero)
             {
@@ -260,9 +260,9 @@ public abstract class EffectVolumeManager : Il2CppSystem.Object
 		{
             get
             {
-                IntPtr ptr;
-                IL2CPP.il2cpp_field_static_get_value(EffectVolumeManager.__c.NativeFieldInfoPtr___9, (void*)(&ptr));
-                IntPtr value = ptr;
+                IntPtr fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(EffectVolumeManager.__c.NativeFieldInfoPtr___9, (void*)(&fieldValue));
+                IntPtr value = fieldValue;
                 EffectVolumeManager.__c result;
                 if (value == IntPtr.Zero)
                 {
@@ -287,9 +287,9 @@ public abstract class EffectVolumeManager : Il2CppSystem.Object
 		{
             get
             {
-                IntPtr ptr;
-                IL2CPP.il2cpp_field_static_get_value(EffectVolumeManager.__c.NativeFieldInfoPtr___9__5_0, (void*)(&ptr));
-                IntPtr value = ptr;
+                IntPtr fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(EffectVolumeManager.__c.NativeFieldInfoPtr___9__5_0, (void*)(&fieldValue));
+                IntPtr value = fieldValue;
                 Il2CppSystem.Func<EffectVolume, int> result;
                 if (value == IntPtr.Zero)
                 {

@@ -59,17 +59,17 @@ public class EnemyRagdollLimb : MonoBehaviour
             IntPtr fieldAddress = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(EnemyRagdollLimb.NativeFieldInfoPtr_RagdollRef);
             // The field holds a reference, so the stored value is a pointer to another native
             // object.
-            IntPtr num = *(IntPtr*)(void*)fieldAddress;
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
             EnemyRagdollRef result;
             // A zero pointer means no reference and maps to null instead of a wrapper around
             // nothing.
-            if (num == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new EnemyRagdollRef(num);
+                result = new EnemyRagdollRef(fieldValue);
             }
             return result;
         }

@@ -283,11 +283,11 @@ public class ExteriorLight2 : UnityEngine.MonoBehaviour
     {
         get
         {
-            void* value = default(void*);
+            void* fieldValue = default(void*);
             // Reads the static field directly, skipping any getter logic; a zero pointer maps to
             // null.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Current_k__BackingField, &value);
-            nint val = (nint)value;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Current_k__BackingField, &fieldValue);
+            nint val = (nint)fieldValue;
             return (val != 0) ? new ExteriorLight2(val) : null;
         }
         // Writes the static field directly without going through the native setter, so any side
@@ -299,9 +299,9 @@ public class ExteriorLight2 : UnityEngine.MonoBehaviour
     {
         get
         {
-            void* value = default(void*);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_compute, &value);
-            nint val = (nint)value;
+            void* fieldValue = default(void*);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_compute, &fieldValue);
+            nint val = (nint)fieldValue;
             return (val != 0) ? new UnityEngine.ComputeShader(val) : null;
         }
         // A null shader is stored as a zero pointer.
@@ -312,11 +312,11 @@ public class ExteriorLight2 : UnityEngine.MonoBehaviour
     {
         get
         {
-            bool value = default(bool);
+            bool fieldValue = default(bool);
             // The native static bool is copied straight into the local; the field type must stay a
             // bool for this read to be valid.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_enabled, &value);
-            return value;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_enabled, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -324,11 +324,11 @@ public class ExteriorLight2 : UnityEngine.MonoBehaviour
     {
         get
         {
-            UnityEngine.Color value = default(UnityEngine.Color);
+            UnityEngine.Color fieldValue = default(UnityEngine.Color);
             // Static value-type fields are copied out by value, so changing the returned colour
             // does not change the native field.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_color, &value);
-            return value;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_color, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -336,9 +336,9 @@ public class ExteriorLight2 : UnityEngine.MonoBehaviour
     {
         get
         {
-            UnityEngine.Vector3 value = default(UnityEngine.Vector3);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_direction, &value);
-            return value;
+            UnityEngine.Vector3 fieldValue = default(UnityEngine.Vector3);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_direction, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -349,9 +349,9 @@ public class ExteriorLight2 : UnityEngine.MonoBehaviour
     {
         get
         {
-            int value = default(int);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ESM_BLUR_WIDTH, &value);
-            return value;
+            int fieldValue = default(int);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ESM_BLUR_WIDTH, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -362,9 +362,9 @@ public class ExteriorLight2 : UnityEngine.MonoBehaviour
     {
         get
         {
-            float value = default(float);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ESM_THICKNESS, &value);
-            return value;
+            float fieldValue = default(float);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ESM_THICKNESS, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -372,9 +372,9 @@ public class ExteriorLight2 : UnityEngine.MonoBehaviour
     {
         get
         {
-            void* value = default(void*);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_shadowmap, &value);
-            nint val = (nint)value;
+            void* fieldValue = default(void*);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_shadowmap, &fieldValue);
+            nint val = (nint)fieldValue;
             // A zero pointer means no shadow map is currently stored, and null is returned.
             return (val != 0) ? new UnityEngine.RenderTexture(val) : null;
         }
@@ -387,8 +387,8 @@ public class ExteriorLight2 : UnityEngine.MonoBehaviour
         {
             // Instance fields are read at an offset from the object's base address; this throws if
             // the wrapper no longer points to a native object.
-            nint val = *(nint*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_light));
-            return (val != 0) ? new UnityEngine.Light(val) : null;
+            nint fieldValue = *(nint*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_light));
+            return (fieldValue != 0) ? new UnityEngine.Light(fieldValue) : null;
         }
         set
         {
@@ -404,8 +404,8 @@ public class ExteriorLight2 : UnityEngine.MonoBehaviour
         get
         {
             // Same offset read as the light field; a zero slot gives null.
-            nint val = *(nint*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cmd));
-            return (val != 0) ? new UnityEngine.Rendering.CommandBuffer(val) : null;
+            nint fieldValue = *(nint*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cmd));
+            return (fieldValue != 0) ? new UnityEngine.Rendering.CommandBuffer(fieldValue) : null;
         }
         set
         {
@@ -419,11 +419,11 @@ public class ExteriorLight2 : UnityEngine.MonoBehaviour
     {
         get
         {
-            UnityEngine.Vector3 value = default(UnityEngine.Vector3);
+            UnityEngine.Vector3 fieldValue = default(UnityEngine.Vector3);
             // Copied out by value; there is no setter, so lightning direction can only be changed
             // natively.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LightningDirection, &value);
-            return value;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LightningDirection, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -431,9 +431,9 @@ public class ExteriorLight2 : UnityEngine.MonoBehaviour
     {
         get
         {
-            UnityEngine.Color value = default(UnityEngine.Color);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LightningColor, &value);
-            return value;
+            UnityEngine.Color fieldValue = default(UnityEngine.Color);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LightningColor, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -441,10 +441,10 @@ public class ExteriorLight2 : UnityEngine.MonoBehaviour
     {
         get
         {
-            float value = default(float);
+            float fieldValue = default(float);
             // Read-only float copied from the native static field.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LightningDuration, &value);
-            return value;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LightningDuration, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -452,10 +452,10 @@ public class ExteriorLight2 : UnityEngine.MonoBehaviour
     {
         get
         {
-            float value = default(float);
+            float fieldValue = default(float);
             // Read-only float copied from the native static field.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LightningTime, &value);
-            return value;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LightningTime, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -463,9 +463,9 @@ public class ExteriorLight2 : UnityEngine.MonoBehaviour
     {
         get
         {
-            void* value = default(void*);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LightningAnimation, &value);
-            nint val = (nint)value;
+            void* fieldValue = default(void*);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LightningAnimation, &fieldValue);
+            nint val = (nint)fieldValue;
             // A zero pointer means no curve is set and null is returned.
             return (val != 0) ? new UnityEngine.AnimationCurve(val) : null;
         }

@@ -62,10 +62,10 @@ public class FX_Follow : MonoBehaviour
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Target));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Target));
 			// A zero native pointer maps to null; otherwise a new wrapper is built on each read,
 			// so two reads give different managed objects for the same transform.
-			return (intPtr2 == IntPtr.Zero) ? null : new Transform(intPtr2);
+			return (fieldValue == IntPtr.Zero) ? null : new Transform(fieldValue);
 		}
 		set
 		{
@@ -126,8 +126,8 @@ public class FX_Follow : MonoBehaviour
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedTransform));
-			return (intPtr2 == IntPtr.Zero) ? null : new Transform(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedTransform));
+			return (fieldValue == IntPtr.Zero) ? null : new Transform(fieldValue);
 		}
 		set
 		{

@@ -76,11 +76,11 @@ public class FX_MeshFlipbook : MonoBehaviour
 			// reports. The native object owns the storage, so this read always sees its current
 			// value.
 			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Frames);
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			// A zero native reference comes back as null. Otherwise a fresh wrapper is built on
 			// every get, so two reads are not reference-equal even when they point at the same
 			// array.
-			return (intPtr == IntPtr.Zero) ? null : new Il2CppReferenceArray<Mesh>(intPtr);
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppReferenceArray<Mesh>(fieldValue);
 		}
 		set
 		{
@@ -97,8 +97,8 @@ public class FX_MeshFlipbook : MonoBehaviour
 		get
 		{
 			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Material);
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr == IntPtr.Zero) ? null : new Material(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new Material(fieldValue);
 		}
 		set
 		{
@@ -192,8 +192,8 @@ public class FX_MeshFlipbook : MonoBehaviour
 		get
 		{
 			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TimeRemapping);
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr == IntPtr.Zero) ? null : new AnimationCurve(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new AnimationCurve(fieldValue);
 		}
 		set
 		{
@@ -235,8 +235,8 @@ public class FX_MeshFlipbook : MonoBehaviour
 		get
 		{
 			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_properties);
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr == IntPtr.Zero) ? null : new MaterialPropertyBlock(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new MaterialPropertyBlock(fieldValue);
 		}
 		set
 		{

@@ -40,10 +40,10 @@ public class FlyerAttackEffectsController : MonoBehaviour
 			get
 			{
 				nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpawnPosition));
-				nint value = *(nint*)fieldAddress;
+				nint fieldValue = *(nint*)fieldAddress;
 				// A zero native pointer maps to null; any other value gets a fresh managed wrapper
 				// on each read, so two reads of the same field are different wrapper instances.
-				return (value == 0) ? null : new Transform(value);
+				return (fieldValue == 0) ? null : new Transform(fieldValue);
 			}
 			set
 			{
@@ -60,8 +60,8 @@ public class FlyerAttackEffectsController : MonoBehaviour
 			get
 			{
 				nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EffectPrefab));
-				nint value = *(nint*)fieldAddress;
-				return (value == 0) ? null : new GameObject(value);
+				nint fieldValue = *(nint*)fieldAddress;
+				return (fieldValue == 0) ? null : new GameObject(fieldValue);
 			}
 			set
 			{
@@ -196,8 +196,8 @@ public class FlyerAttackEffectsController : MonoBehaviour
 			get
 			{
 				nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-				nint num = *(nint*)fieldAddress;
-				return (num == 0) ? null : new Il2CppSystem.Object(num);
+				nint fieldValue = *(nint*)fieldAddress;
+				return (fieldValue == 0) ? null : new Il2CppSystem.Object(fieldValue);
 			}
 			set
 			{
@@ -215,8 +215,8 @@ public class FlyerAttackEffectsController : MonoBehaviour
 			get
 			{
 				nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				nint num = *(nint*)fieldAddress;
-				return (num == 0) ? null : new FlyerAttackEffectsController(num);
+				nint fieldValue = *(nint*)fieldAddress;
+				return (fieldValue == 0) ? null : new FlyerAttackEffectsController(fieldValue);
 			}
 			set
 			{
@@ -364,8 +364,8 @@ public class FlyerAttackEffectsController : MonoBehaviour
 		get
 		{
 			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChargeUpEffectPrefab));
-			nint value = *(nint*)fieldAddress;
-			return (value == 0) ? null : new Il2CppSystem.Collections.Generic.List<EffectConfig>(value);
+			nint fieldValue = *(nint*)fieldAddress;
+			return (fieldValue == 0) ? null : new Il2CppSystem.Collections.Generic.List<EffectConfig>(fieldValue);
 		}
 		set
 		{
@@ -379,8 +379,8 @@ public class FlyerAttackEffectsController : MonoBehaviour
 		get
 		{
 			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AttackEffectPrefab));
-			nint value = *(nint*)fieldAddress;
-			return (value == 0) ? null : new Il2CppSystem.Collections.Generic.List<EffectConfig>(value);
+			nint fieldValue = *(nint*)fieldAddress;
+			return (fieldValue == 0) ? null : new Il2CppSystem.Collections.Generic.List<EffectConfig>(fieldValue);
 		}
 		set
 		{
@@ -394,8 +394,8 @@ public class FlyerAttackEffectsController : MonoBehaviour
 		get
 		{
 			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CooldownEffectPrefab));
-			nint value = *(nint*)fieldAddress;
-			return (value == 0) ? null : new Il2CppSystem.Collections.Generic.List<EffectConfig>(value);
+			nint fieldValue = *(nint*)fieldAddress;
+			return (fieldValue == 0) ? null : new Il2CppSystem.Collections.Generic.List<EffectConfig>(fieldValue);
 		}
 		set
 		{
@@ -413,8 +413,8 @@ public class FlyerAttackEffectsController : MonoBehaviour
 		get
 		{
 			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CooldownEndEffectPrefab));
-			nint value = *(nint*)fieldAddress;
-			return (value == 0) ? null : new Il2CppSystem.Collections.Generic.List<EffectConfig>(value);
+			nint fieldValue = *(nint*)fieldAddress;
+			return (fieldValue == 0) ? null : new Il2CppSystem.Collections.Generic.List<EffectConfig>(fieldValue);
 		}
 		set
 		{

@@ -31,14 +31,14 @@ public class FlyerWeakspotsController : global::UnityEngine.MonoBehaviour {
             // cached, and the owner must be non-null or the pointer conversion throws before any
             // memory is read.
             IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_weakspotLimbs);
-            IntPtr obj = *(IntPtr*)(void*)fieldPtr;
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
             global::Il2CppSystem.Collections.Generic.List<global::UnityEngine.GameObject> result;
             // A zero pointer means the native field holds no list; it maps to null instead of a
             // wrapper around an empty address. Each read that is not null builds a fresh managed
             // wrapper over the same native list, so wrappers from two reads are different objects
             // that share one list.
-            if (obj != IntPtr.Zero) {
-                result = new global::Il2CppSystem.Collections.Generic.List<global::UnityEngine.GameObject>(obj);
+            if (fieldValue != IntPtr.Zero) {
+                result = new global::Il2CppSystem.Collections.Generic.List<global::UnityEngine.GameObject>(fieldValue);
             } else {
                 result = null;
             }
@@ -104,12 +104,12 @@ public class FlyerWeakspotsController : global::UnityEngine.MonoBehaviour {
     public unsafe Il2CppReferenceArray<Dam_EnemyDamageLimb> m_weakspotLimbsCached {
         get {
             IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_weakspotLimbsCached);
-            IntPtr obj = *(IntPtr*)(void*)fieldPtr;
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
             Il2CppReferenceArray<Dam_EnemyDamageLimb> result;
             // Same null mapping as the limb list: an unset cached array gives null, not an empty
             // array.
-            if (obj != IntPtr.Zero) {
-                result = new Il2CppReferenceArray<Dam_EnemyDamageLimb>(obj);
+            if (fieldValue != IntPtr.Zero) {
+                result = new Il2CppReferenceArray<Dam_EnemyDamageLimb>(fieldValue);
             } else {
                 result = null;
             }
@@ -275,10 +275,10 @@ public class FlyerWeakspotsController : global::UnityEngine.MonoBehaviour {
         public unsafe Il2CppSystem.Object __2__current {
             get {
                 IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-                IntPtr obj = *(IntPtr*)(void*)fieldPtr;
+                IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
                 Il2CppSystem.Object result;
-                if (obj != IntPtr.Zero) {
-                    result = new Il2CppSystem.Object(obj);
+                if (fieldValue != IntPtr.Zero) {
+                    result = new Il2CppSystem.Object(fieldValue);
                 } else {
                     result = null;
                 }
@@ -297,10 +297,10 @@ public class FlyerWeakspotsController : global::UnityEngine.MonoBehaviour {
         public unsafe FlyerWeakspotsController __4__this {
             get {
                 IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                IntPtr obj = *(IntPtr*)(void*)fieldPtr;
+                IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
                 FlyerWeakspotsController result;
-                if (obj != IntPtr.Zero) {
-                    result = new FlyerWeakspotsController(obj);
+                if (fieldValue != IntPtr.Zero) {
+                    result = new FlyerWeakspotsController(fieldValue);
                 } else {
                     result = null;
                 }

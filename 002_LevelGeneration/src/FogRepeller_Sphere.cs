@@ -64,10 +64,10 @@ public class FogRepeller_Sphere : MonoBehaviour
 			{
 				// Reference fields hold a native object pointer. A zero pointer comes back as null
 				// rather than a wrapper around nothing.
-				nint value = *(nint*) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere._LightColorUpdate_d__65.NativeFieldInfoPtr___2__current));
+				nint fieldValue = *(nint*) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere._LightColorUpdate_d__65.NativeFieldInfoPtr___2__current));
 				// A new wrapper is built on every read, so two reads give distinct managed objects
 				// over the same native object.
-				return value == IntPtr.Zero ? null : new Il2CppSystem.Object(value);
+				return fieldValue == IntPtr.Zero ? null : new Il2CppSystem.Object(fieldValue);
 			}
 			set
 			{
@@ -83,9 +83,9 @@ public class FogRepeller_Sphere : MonoBehaviour
 		{
 			get
 			{
-				nint value = *(nint*) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere._LightColorUpdate_d__65.NativeFieldInfoPtr___4__this));
+				nint fieldValue = *(nint*) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere._LightColorUpdate_d__65.NativeFieldInfoPtr___4__this));
 				// Returns the component that owns this iterator, or null if the slot is zero.
-				return value == IntPtr.Zero ? null : new FogRepeller_Sphere(value);
+				return fieldValue == IntPtr.Zero ? null : new FogRepeller_Sphere(fieldValue);
 			}
 			set
 			{
@@ -553,8 +553,8 @@ public class FogRepeller_Sphere : MonoBehaviour
 	{
 		get
 		{
-			nint value = *(nint*) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr__DebugName_k__BackingField));
-			return IL2CPP.Il2CppStringToManaged(value);
+			nint fieldValue = *(nint*) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr__DebugName_k__BackingField));
+			return IL2CPP.Il2CppStringToManaged(fieldValue);
 		}
 
 		set
@@ -630,8 +630,8 @@ public class FogRepeller_Sphere : MonoBehaviour
 	{
 		get
 		{
-			nint value = *(nint*) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_OnCurrentStateChanged));
-			return value == IntPtr.Zero ? null : new Il2CppSystem.Action<eFogRepellerSphereState>(value);
+			nint fieldValue = *(nint*) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_OnCurrentStateChanged));
+			return fieldValue == IntPtr.Zero ? null : new Il2CppSystem.Action<eFogRepellerSphereState>(fieldValue);
 		}
 
 		set
@@ -651,8 +651,8 @@ public class FogRepeller_Sphere : MonoBehaviour
 	{
 		get
 		{
-			nint value = *(nint*) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_OnDecativationDone));
-			return value == IntPtr.Zero ? null : new Il2CppSystem.Action(value);
+			nint fieldValue = *(nint*) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_OnDecativationDone));
+			return fieldValue == IntPtr.Zero ? null : new Il2CppSystem.Action(fieldValue);
 		}
 
 		set
@@ -676,8 +676,8 @@ public class FogRepeller_Sphere : MonoBehaviour
 	{
 		get
 		{
-			nint value = *(nint*) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_light));
-			return value == IntPtr.Zero ? null : new EffectLight(value);
+			nint fieldValue = *(nint*) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_light));
+			return fieldValue == IntPtr.Zero ? null : new EffectLight(fieldValue);
 		}
 
 		set
@@ -701,8 +701,8 @@ public class FogRepeller_Sphere : MonoBehaviour
 	{
 		get
 		{
-			nint value = *(nint*) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_sphereAllocator));
-			return value == IntPtr.Zero ? null : new FogSphereAllocator(value);
+			nint fieldValue = *(nint*) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_sphereAllocator));
+			return fieldValue == IntPtr.Zero ? null : new FogSphereAllocator(fieldValue);
 		}
 
 		set
@@ -736,8 +736,8 @@ public class FogRepeller_Sphere : MonoBehaviour
 	{
 		get
 		{
-			nint value = *(nint*) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_lightPosRoutine));
-			return value == IntPtr.Zero ? null : new Coroutine(value);
+			nint fieldValue = *(nint*) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_lightPosRoutine));
+			return fieldValue == IntPtr.Zero ? null : new Coroutine(fieldValue);
 		}
 
 		set
@@ -751,8 +751,8 @@ public class FogRepeller_Sphere : MonoBehaviour
 	{
 		get
 		{
-			nint value = *(nint*) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_lightColorRoutine));
-			return value == IntPtr.Zero ? null : new Coroutine(value);
+			nint fieldValue = *(nint*) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_lightColorRoutine));
+			return fieldValue == IntPtr.Zero ? null : new Coroutine(fieldValue);
 		}
 
 		set
@@ -766,8 +766,8 @@ public class FogRepeller_Sphere : MonoBehaviour
 	{
 		get
 		{
-			nint value = *(nint*) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_sound));
-			return value == IntPtr.Zero ? null : new CellSoundPlayer(value);
+			nint fieldValue = *(nint*) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_sound));
+			return fieldValue == IntPtr.Zero ? null : new CellSoundPlayer(fieldValue);
 		}
 
 		set
@@ -781,8 +781,8 @@ public class FogRepeller_Sphere : MonoBehaviour
 	{
 		get
 		{
-			nint value = *(nint*) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_infectionShield));
-			return value == IntPtr.Zero ? null : new EV_Sphere(value);
+			nint fieldValue = *(nint*) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_infectionShield));
+			return fieldValue == IntPtr.Zero ? null : new EV_Sphere(fieldValue);
 		}
 
 		set
@@ -806,8 +806,8 @@ public class FogRepeller_Sphere : MonoBehaviour
 	{
 		get
 		{
-			nint value = *(nint*) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_windAffector));
-			return value == IntPtr.Zero ? null : new WindVolume.WindVolumeAffector(value);
+			nint fieldValue = *(nint*) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_windAffector));
+			return fieldValue == IntPtr.Zero ? null : new WindVolume.WindVolumeAffector(fieldValue);
 		}
 
 		set

@@ -52,11 +52,11 @@ public class FrameFactory : GlobalManager
 	{
 		get
 		{
-			IntPtr intPtr;
+			IntPtr fieldValue;
 			// Current is a static field, so it is read through the class rather than at an offset
 			// from an instance pointer.
-			IL2CPP.il2cpp_field_static_get_value(FrameFactory.NativeFieldInfoPtr_Current, (void*)(&intPtr));
-			IntPtr intPtr2 = intPtr;
+			IL2CPP.il2cpp_field_static_get_value(FrameFactory.NativeFieldInfoPtr_Current, (void*)(&fieldValue));
+			IntPtr intPtr2 = fieldValue;
 			FrameFactory result;
 			// A zero pointer means no instance is set; a new wrapper is only built for a nonzero
 			// pointer, so each read may return a different wrapper over the same native object.
@@ -107,17 +107,17 @@ public class FrameFactory : GlobalManager
 	{
 		get{
 			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FrameFactory.NativeFieldInfoPtr_frameBatches));
-			IntPtr intPtr2 = *(IntPtr*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			Il2CppReferenceArray<Il2CppSystem.Collections.Generic.List<iUpdate_Frame>> result;
 			// An unset native array comes back as null, not as an empty array, so callers must
 			// check before indexing.
-			if (intPtr2 == IntPtr.Zero)
+			if (fieldValue == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new Il2CppReferenceArray<Il2CppSystem.Collections.Generic.List<iUpdate_Frame>>(intPtr2);
+				result = new Il2CppReferenceArray<Il2CppSystem.Collections.Generic.List<iUpdate_Frame>>(fieldValue);
 			}
 			return result;
 		}
@@ -136,16 +136,16 @@ public class FrameFactory : GlobalManager
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FrameFactory.NativeFieldInfoPtr_fixedFrameBatches));
-			IntPtr intPtr2 = *(IntPtr*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			Il2CppReferenceArray<Il2CppSystem.Collections.Generic.List<iUpdate_Fixed>> result;
 			// As with frameBatches, null here means the native array has not been assigned.
-			if (intPtr2 == IntPtr.Zero)
+			if (fieldValue == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new Il2CppReferenceArray<Il2CppSystem.Collections.Generic.List<iUpdate_Fixed>>(intPtr2);
+				result = new Il2CppReferenceArray<Il2CppSystem.Collections.Generic.List<iUpdate_Fixed>>(fieldValue);
 			}
 			return result;
 		}

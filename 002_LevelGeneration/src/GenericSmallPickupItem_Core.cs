@@ -59,10 +59,10 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 			get
 			{
 				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-				IntPtr intPtr = *(IntPtr*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelLastName));
+				IntPtr fieldValue = *(IntPtr*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelLastName));
 				// A null native string comes back as a null managed string, and each read makes a
 				// new managed copy.
-				return IL2CPP.Il2CppStringToManaged(intPtr);
+				return IL2CPP.Il2CppStringToManaged(fieldValue);
 			}
 			set
 			{
@@ -79,8 +79,8 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 			get
 			{
 				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-				IntPtr intPtr = *(IntPtr*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelFirstName));
-				return IL2CPP.Il2CppStringToManaged(intPtr);
+				IntPtr fieldValue = *(IntPtr*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelFirstName));
+				return IL2CPP.Il2CppStringToManaged(fieldValue);
 			}
 			set
 			{
@@ -230,8 +230,8 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactComp));
-			IntPtr intPtr = *(IntPtr*)fieldAddress;
-			return (Component)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new Component(intPtr)) : null);
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
+			return (Component)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new Component(fieldValue)) : null);
 		}
 		set
 		{
@@ -246,8 +246,8 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_syncComp));
-			IntPtr intPtr = *(IntPtr*)fieldAddress;
-			return (Component)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new Component(intPtr)) : null);
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
+			return (Component)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new Component(fieldValue)) : null);
 		}
 		set
 		{
@@ -262,8 +262,8 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItemComp));
-			IntPtr intPtr = *(IntPtr*)fieldAddress;
-			return (Component)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new Component(intPtr)) : null);
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
+			return (Component)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new Component(fieldValue)) : null);
 		}
 		set
 		{
@@ -297,8 +297,8 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItem));
-			IntPtr intPtr = *(IntPtr*)fieldAddress;
-			return (iTerminalItem)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppObjectBase(intPtr).Cast<iTerminalItem>()) : null);
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
+			return (iTerminalItem)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppObjectBase(fieldValue).Cast<iTerminalItem>()) : null);
 		}
 		set
 		{
@@ -313,8 +313,8 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interact));
-			IntPtr intPtr = *(IntPtr*)fieldAddress;
-			return (iInteractPickup)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppObjectBase(intPtr).Cast<iInteractPickup>()) : null);
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
+			return (iInteractPickup)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppObjectBase(fieldValue).Cast<iInteractPickup>()) : null);
 		}
 		set
 		{
@@ -329,8 +329,8 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sync));
-			IntPtr intPtr = *(IntPtr*)fieldAddress;
-			return (iPickupItemSync)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppObjectBase(intPtr).Cast<iPickupItemSync>()) : null);
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
+			return (iPickupItemSync)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppObjectBase(fieldValue).Cast<iPickupItemSync>()) : null);
 		}
 		set
 		{
@@ -345,8 +345,8 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemCuller));
-			IntPtr intPtr = *(IntPtr*)fieldAddress;
-			return (ItemCuller)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new ItemCuller(intPtr)) : null);
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
+			return (ItemCuller)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new ItemCuller(fieldValue)) : null);
 		}
 		set
 		{
@@ -428,8 +428,8 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IntPtr intPtr = *(IntPtr*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemKey));
-			return IL2CPP.Il2CppStringToManaged(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemKey));
+			return IL2CPP.Il2CppStringToManaged(fieldValue);
 		}
 		set
 		{
@@ -444,8 +444,8 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graphics));
-			IntPtr intPtr = *(IntPtr*)fieldAddress;
-			return (PersonnelId_Graphics)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new PersonnelId_Graphics(intPtr)) : null);
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
+			return (PersonnelId_Graphics)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new PersonnelId_Graphics(fieldValue)) : null);
 		}
 		set
 		{
@@ -475,8 +475,8 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IntPtr intPtr = *(IntPtr*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelFirstName));
-			return IL2CPP.Il2CppStringToManaged(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelFirstName));
+			return IL2CPP.Il2CppStringToManaged(fieldValue);
 		}
 		set
 		{
@@ -490,8 +490,8 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IntPtr intPtr = *(IntPtr*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelLastName));
-			return IL2CPP.Il2CppStringToManaged(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelLastName));
+			return IL2CPP.Il2CppStringToManaged(fieldValue);
 		}
 		set
 		{
@@ -506,8 +506,8 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_separators));
-			IntPtr intPtr = *(IntPtr*)fieldAddress;
-			return (Il2CppStringArray)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppStringArray(intPtr)) : null);
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
+			return (Il2CppStringArray)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppStringArray(fieldValue)) : null);
 		}
 		set
 		{
@@ -522,8 +522,8 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_marker));
-			IntPtr intPtr = *(IntPtr*)fieldAddress;
-			return (NavMarker)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new NavMarker(intPtr)) : null);
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
+			return (NavMarker)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new NavMarker(fieldValue)) : null);
 		}
 		set
 		{
@@ -542,8 +542,8 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SpawnNode_k__BackingField));
-			IntPtr intPtr = *(IntPtr*)fieldAddress;
-			return (AIG_CourseNode)((intPtr != IntPtr.Zero) ? ((Il2CppObjectBase)new AIG_CourseNode(intPtr)) : null);
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
+			return (AIG_CourseNode)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new AIG_CourseNode(fieldValue)) : null);
 		}
 		set
 		{

@@ -278,8 +278,8 @@ public partial class GlobalPopupMessageGuiLayer : GuiLayer
 		{
 			// The offset is looked up on every access rather than cached.
 			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_popupScreen));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 == IntPtr.Zero) ? null : new CM_GlobalPopup(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new CM_GlobalPopup(fieldValue);
 		}
 		set
 		{
@@ -324,8 +324,8 @@ public partial class GlobalPopupMessageGuiLayer : GuiLayer
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guiCamera));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 == IntPtr.Zero) ? null : new CameraController(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new CameraController(fieldValue);
 		}
 		set
 		{
@@ -343,8 +343,8 @@ public partial class GlobalPopupMessageGuiLayer : GuiLayer
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnPopupClosed));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Action(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Action(fieldValue);
 		}
 		set
 		{
@@ -362,8 +362,8 @@ public partial class GlobalPopupMessageGuiLayer : GuiLayer
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PopupAlign_k__BackingField));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 == IntPtr.Zero) ? null : new Transform(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new Transform(fieldValue);
 		}
 		set
 		{
@@ -377,8 +377,8 @@ public partial class GlobalPopupMessageGuiLayer : GuiLayer
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MovingContentLayer_k__BackingField));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 == IntPtr.Zero) ? null : new CM_MovingContentLayer(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new CM_MovingContentLayer(fieldValue);
 		}
 		set
 		{

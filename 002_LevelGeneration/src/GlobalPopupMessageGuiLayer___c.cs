@@ -66,9 +66,9 @@ public partial class GlobalPopupMessageGuiLayer
 		{
 			get
 			{
-				IntPtr intPtr = default(IntPtr);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)(&intPtr));
-				return (intPtr == IntPtr.Zero) ? null : new __c(intPtr);
+				IntPtr fieldValue = default(IntPtr);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)(&fieldValue));
+				return (fieldValue == IntPtr.Zero) ? null : new __c(fieldValue);
 			}
 			set
 			{
@@ -83,9 +83,9 @@ public partial class GlobalPopupMessageGuiLayer
 		{
 			get
 			{
-				IntPtr intPtr = default(IntPtr);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__29_0, (void*)(&intPtr));
-				return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Action(intPtr);
+				IntPtr fieldValue = default(IntPtr);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__29_0, (void*)(&fieldValue));
+				return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Action(fieldValue);
 			}
 			set
 			{

@@ -228,11 +228,11 @@ public unsafe class GlobalPopupMessageManager : Globals.GlobalManager
     {
         get
         {
-            IntPtr val;
+            IntPtr fieldValue;
             // Static reads copy the field's value into the local through its address instead of
             // computing an offset from an instance.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Current, &val);
-            var result = val == IntPtr.Zero ? null : new GlobalPopupMessageManager(val);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Current, &fieldValue);
+            var result = fieldValue == IntPtr.Zero ? null : new GlobalPopupMessageManager(fieldValue);
             return result;
         }
         set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Current, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -246,8 +246,8 @@ public unsafe class GlobalPopupMessageManager : Globals.GlobalManager
             // address. The NotNull conversion throws if this wrapper no longer has a native
             // object.
             IntPtr fieldPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_onCloseCallback));
-            IntPtr val = *(IntPtr*) fieldPtr;
-            var result = val == IntPtr.Zero ? null : new Il2CppSystem.Action(val);
+            IntPtr fieldValue = *(IntPtr*) fieldPtr;
+            var result = fieldValue == IntPtr.Zero ? null : new Il2CppSystem.Action(fieldValue);
             return result;
         }
         set
@@ -268,9 +268,9 @@ public unsafe class GlobalPopupMessageManager : Globals.GlobalManager
     {
         get
         {
-            IntPtr val;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_m_popupTypeToPrefabPathMap, &val);
-            var result = val == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Dictionary<PopupType, string>(val);
+            IntPtr fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_m_popupTypeToPrefabPathMap, &fieldValue);
+            var result = fieldValue == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Dictionary<PopupType, string>(fieldValue);
             return result;
         }
         set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_m_popupTypeToPrefabPathMap, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -284,9 +284,9 @@ public unsafe class GlobalPopupMessageManager : Globals.GlobalManager
     {
         get
         {
-            IntPtr val;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_m_popupTypeToPrefabMap, &val);
-            var result = val == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Dictionary<PopupType, CM_GlobalPopup>(val);
+            IntPtr fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_m_popupTypeToPrefabMap, &fieldValue);
+            var result = fieldValue == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Dictionary<PopupType, CM_GlobalPopup>(fieldValue);
             return result;
         }
         set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_m_popupTypeToPrefabMap, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -301,8 +301,8 @@ public unsafe class GlobalPopupMessageManager : Globals.GlobalManager
         get
         {
             IntPtr fieldPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_popupQueue));
-            IntPtr val = *(IntPtr*) fieldPtr;
-            var result = val == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Queue<GlobalPopupMessageManager.MessagePopupPair>(val);
+            IntPtr fieldValue = *(IntPtr*) fieldPtr;
+            var result = fieldValue == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Queue<GlobalPopupMessageManager.MessagePopupPair>(fieldValue);
             return result;
         }
         set
@@ -317,8 +317,8 @@ public unsafe class GlobalPopupMessageManager : Globals.GlobalManager
         get
         {
             IntPtr fieldPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_popupSoundPlayer));
-            IntPtr val = *(IntPtr*) fieldPtr;
-            var result = val == IntPtr.Zero ? null : new CellSoundPlayer(val);
+            IntPtr fieldValue = *(IntPtr*) fieldPtr;
+            var result = fieldValue == IntPtr.Zero ? null : new CellSoundPlayer(fieldValue);
             return result;
         }
         set
@@ -396,8 +396,8 @@ public unsafe class GlobalPopupMessageManager : Globals.GlobalManager
                 // Popup is a reference inside the boxed struct, so it is read as a pointer at the
                 // field's offset, and zero maps to null.
                 IntPtr fieldPtr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Popup));
-                IntPtr val = *(IntPtr*) fieldPtr;
-                var result = val == IntPtr.Zero ? null : new CM_GlobalPopup(val);
+                IntPtr fieldValue = *(IntPtr*) fieldPtr;
+                var result = fieldValue == IntPtr.Zero ? null : new CM_GlobalPopup(fieldValue);
                 return result;
             }
             set

@@ -44,10 +44,10 @@ public class HeavyFogRepellerThirdPerson : ItemEquippable
             // The field is read at its runtime offset from the object start, so a layout change in
             // the native class is picked up without rebuilding.
             IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_globalState);
-            IntPtr intPtr = *(IntPtr*)fieldPtr;
+            IntPtr fieldValue = *(IntPtr*)fieldPtr;
             // A zero pointer maps to null; otherwise a fresh wrapper is built on each read, so two
             // reads are not reference-equal.
-            return (intPtr == IntPtr.Zero) ? null : new iCarryItemWithGlobalState(intPtr);
+            return (fieldValue == IntPtr.Zero) ? null : new iCarryItemWithGlobalState(fieldValue);
         }
         set
         {

@@ -144,10 +144,10 @@ public class IndirectBatcherCamera : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(void*)((nint)((byte*)(void*)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_camera)));
+			IntPtr fieldValue = *(IntPtr*)(void*)((nint)((byte*)(void*)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_camera)));
 			// A zero field yields null; otherwise a new wrapper is made on every read, so two
 			// reads never return the same managed object even when the pointer is the same.
-			return (!(intPtr != IntPtr.Zero)) ? null : new Camera(intPtr);
+			return (!(fieldValue != IntPtr.Zero)) ? null : new Camera(fieldValue);
 		}
 		set
 		{
@@ -163,8 +163,8 @@ public class IndirectBatcherCamera : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(void*)((nint)((byte*)(void*)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_culling)));
-			return (!(intPtr != IntPtr.Zero)) ? null : new IndirectBatcherCulling(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(void*)((nint)((byte*)(void*)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_culling)));
+			return (!(fieldValue != IntPtr.Zero)) ? null : new IndirectBatcherCulling(fieldValue);
 		}
 		set
 		{
@@ -181,8 +181,8 @@ public class IndirectBatcherCamera : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(void*)((nint)((byte*)(void*)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_frustumPlanes)));
-			return (!(intPtr != IntPtr.Zero)) ? null : new Il2CppStructArray<Plane>(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(void*)((nint)((byte*)(void*)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_frustumPlanes)));
+			return (!(fieldValue != IntPtr.Zero)) ? null : new Il2CppStructArray<Plane>(fieldValue);
 		}
 		set
 		{
@@ -199,8 +199,8 @@ public class IndirectBatcherCamera : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(void*)((nint)((byte*)(void*)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_frustumPlanesData)));
-			return (!(intPtr != IntPtr.Zero)) ? null : new Il2CppStructArray<Vector4>(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(void*)((nint)((byte*)(void*)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_frustumPlanesData)));
+			return (!(fieldValue != IntPtr.Zero)) ? null : new Il2CppStructArray<Vector4>(fieldValue);
 		}
 		set
 		{

@@ -216,11 +216,11 @@ public class IndirectBatcherCulling : MonoBehaviour
 
     private static unsafe Mesh ReadStaticMesh(IntPtr field)
     {
-        IntPtr pointer = IntPtr.Zero;
+        IntPtr fieldValue = IntPtr.Zero;
         // The static field's value is copied into the local pointer, whose address is passed. Zero
         // means the field is unset and yields null.
-        IL2CPP.il2cpp_field_static_get_value(field, &pointer);
-        return pointer == IntPtr.Zero ? null : new Mesh(pointer);
+        IL2CPP.il2cpp_field_static_get_value(field, &fieldValue);
+        return fieldValue == IntPtr.Zero ? null : new Mesh(fieldValue);
     }
 
     private static unsafe void WriteStaticMesh(IntPtr field, Mesh value)

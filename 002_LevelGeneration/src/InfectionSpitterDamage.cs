@@ -535,11 +535,11 @@ public class InfectionSpitterDamage : MonoBehaviour
             IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_spitter);
             // A zero pointer in the field means no spitter is stored; that case returns null
             // instead of wrapping a zero pointer in an InfectionSpitter.
-            IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
             InfectionSpitter result;
-            if (!(intPtr == IntPtr.Zero))
+            if (!(fieldValue == IntPtr.Zero))
             {
-                result = new InfectionSpitter(intPtr);
+                result = new InfectionSpitter(fieldValue);
                 return result;
             }
 

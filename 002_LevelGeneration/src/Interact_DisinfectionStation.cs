@@ -272,10 +272,10 @@ public class Interact_DisinfectionStation : Interact_Base
             // The field address is the object base plus the runtime offset resolved in the static
             // constructor; the offset comes from the runtime, not from a managed layout.
             IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_station));
-            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
             LevelGeneration.LG_DisinfectionStation result;
             // A zero pointer maps to null instead of a wrapper around address zero.
-            if (intPtr2 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
@@ -283,7 +283,7 @@ public class Interact_DisinfectionStation : Interact_Base
             {
                 // Each read creates a new wrapper, so two reads can give different managed objects
                 // for the same native station.
-                result = new LevelGeneration.LG_DisinfectionStation(intPtr2);
+                result = new LevelGeneration.LG_DisinfectionStation(fieldValue);
             }
             return result;
         }
@@ -303,15 +303,15 @@ public class Interact_DisinfectionStation : Interact_Base
             // Reads the delegate field directly, which bypasses the add/remove accessors; the
             // result holds the whole combined delegate, not a single handler.
             IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnProximityEnterCallback));
-            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
             Il2CppSystem.Action<Player.PlayerAgent> result;
-            if (intPtr2 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new Il2CppSystem.Action<Player.PlayerAgent>(intPtr2);
+                result = new Il2CppSystem.Action<Player.PlayerAgent>(fieldValue);
             }
             return result;
         }
@@ -330,15 +330,15 @@ public class Interact_DisinfectionStation : Interact_Base
         {
             // Same offset-based read as the enter callback; zero maps to null.
             IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnProximityExitCallback));
-            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
             Il2CppSystem.Action<Player.PlayerAgent> result;
-            if (intPtr2 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new Il2CppSystem.Action<Player.PlayerAgent>(intPtr2);
+                result = new Il2CppSystem.Action<Player.PlayerAgent>(fieldValue);
             }
             return result;
         }

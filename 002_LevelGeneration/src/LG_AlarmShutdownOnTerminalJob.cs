@@ -61,10 +61,10 @@ public class LG_AlarmShutdownOnTerminalJob : LG_FactoryJob
 			// The field address is the object base plus the offset the runtime reports, so it
 			// follows the native layout and not any managed declaration order.
 			IntPtr cls = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)((ulong)IL2CPP.il2cpp_field_get_offset(LG_AlarmShutdownOnTerminalJob.NativeFieldInfoPtr_m_securityDoor)));
-			IntPtr intPtr = *(IntPtr*)((void*)cls);
+			IntPtr fieldValue = *(IntPtr*)((void*)cls);
 			// A zero pointer maps to null; otherwise each read builds a new wrapper around the
 			// same native object.
-			return (intPtr == IntPtr.Zero) ? null : new LG_SecurityDoor(intPtr);
+			return (fieldValue == IntPtr.Zero) ? null : new LG_SecurityDoor(fieldValue);
 		}
 		set
 		{
@@ -80,8 +80,8 @@ public class LG_AlarmShutdownOnTerminalJob : LG_FactoryJob
 		get
 		{
 			IntPtr cls = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)((ulong)IL2CPP.il2cpp_field_get_offset(LG_AlarmShutdownOnTerminalJob.NativeFieldInfoPtr_m_layer)));
-			IntPtr intPtr = *(IntPtr*)((void*)cls);
-			return (intPtr == IntPtr.Zero) ? null : new LG_Layer(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((void*)cls);
+			return (fieldValue == IntPtr.Zero) ? null : new LG_Layer(fieldValue);
 		}
 		set
 		{
@@ -95,8 +95,8 @@ public class LG_AlarmShutdownOnTerminalJob : LG_FactoryJob
 		get
 		{
 			IntPtr cls = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)((ulong)IL2CPP.il2cpp_field_get_offset(LG_AlarmShutdownOnTerminalJob.NativeFieldInfoPtr_m_terminalZoneSelectionData)));
-			IntPtr intPtr = *(IntPtr*)((void*)cls);
-			return (intPtr == IntPtr.Zero) ? null : new TerminalZoneSelectionData(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((void*)cls);
+			return (fieldValue == IntPtr.Zero) ? null : new TerminalZoneSelectionData(fieldValue);
 		}
 		set
 		{
@@ -146,8 +146,8 @@ public class LG_AlarmShutdownOnTerminalJob : LG_FactoryJob
 			get
 			{
 				IntPtr cls = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)((ulong)IL2CPP.il2cpp_field_get_offset(LG_AlarmShutdownOnTerminalJob.__c__DisplayClass4_0.NativeFieldInfoPtr_terminal)));
-				IntPtr intPtr = *(IntPtr*)((void*)cls);
-				return (intPtr == IntPtr.Zero) ? null : new LG_ComputerTerminal(intPtr);
+				IntPtr fieldValue = *(IntPtr*)((void*)cls);
+				return (fieldValue == IntPtr.Zero) ? null : new LG_ComputerTerminal(fieldValue);
 			}
 			set
 			{
@@ -164,8 +164,8 @@ public class LG_AlarmShutdownOnTerminalJob : LG_FactoryJob
 			get
 			{
 				IntPtr cls = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)((ulong)IL2CPP.il2cpp_field_get_offset(LG_AlarmShutdownOnTerminalJob.__c__DisplayClass4_0.NativeFieldInfoPtr___4__this)));
-				IntPtr intPtr = *(IntPtr*)((void*)cls);
-				return (intPtr == IntPtr.Zero) ? null : new LG_AlarmShutdownOnTerminalJob(intPtr);
+				IntPtr fieldValue = *(IntPtr*)((void*)cls);
+				return (fieldValue == IntPtr.Zero) ? null : new LG_AlarmShutdownOnTerminalJob(fieldValue);
 			}
 			set
 			{

@@ -12,12 +12,12 @@ public class LG_BakeAirGraphObstaclesJob : LG_FactoryJob
 		{
 			// Reads the raw object reference stored at the field's native offset inside this
 			// object; the offset is looked up on every access rather than cached.
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_geomorph));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_geomorph));
 			LG_Geomorph result;
 			// A zero pointer maps to null so callers never get a wrapper around no object.
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new LG_Geomorph(intPtr);
+				result = new LG_Geomorph(fieldValue);
 			}
 			else
 			{

@@ -46,8 +46,8 @@ public class LG_BuildAirGraphJob : LG_FactoryJob
 		get
 		{
 			IntPtr cls = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)((ulong)IL2CPP.il2cpp_field_get_offset(LG_BuildAirGraphJob.NativeFieldInfoPtr_m_geomorph)));
-			IntPtr intPtr = *(IntPtr*)((void*)cls);
-			return (intPtr == IntPtr.Zero) ? null : new LG_Geomorph(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((void*)cls);
+			return (fieldValue == IntPtr.Zero) ? null : new LG_Geomorph(fieldValue);
 		}
 		set
 		{

@@ -200,9 +200,9 @@ public class LG_Dimension : MonoBehaviour
         get
         {
             IntPtr fieldPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_Dimension.NativeFieldInfoPtr_m_spawnPoints));
-            IntPtr ptr = *(IntPtr*)fieldPtr;
+            IntPtr fieldValue = *(IntPtr*)fieldPtr;
             // A zero field reads back as null, not as an empty list.
-            return (!(ptr == IntPtr.Zero)) ? new List<Transform>(ptr) : null;
+            return (!(fieldValue == IntPtr.Zero)) ? new List<Transform>(fieldValue) : null;
         }
         set
         {
@@ -220,8 +220,8 @@ public class LG_Dimension : MonoBehaviour
             // Reading the bounds gives a new BoxCollider wrapper each time, or null when the field
             // is zero.
             IntPtr fieldPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_Dimension.NativeFieldInfoPtr_m_dimensionBounds));
-            IntPtr ptr = *(IntPtr*)fieldPtr;
-            return (!(ptr == IntPtr.Zero)) ? new BoxCollider(ptr) : null;
+            IntPtr fieldValue = *(IntPtr*)fieldPtr;
+            return (!(fieldValue == IntPtr.Zero)) ? new BoxCollider(fieldValue) : null;
         }
         set
         {

@@ -287,15 +287,15 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
             // so no managed code runs and no exception check follows. A zero pointer in the slot
             // comes back as null rather than as a wrapper around address zero.
             IntPtr fieldAddress = (IntPtr)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_GenericCarryItemInteractionTarget.NativeFieldInfoPtr_m_powerCellAlign));
-            IntPtr intPtr = *(nint*)fieldAddress;
+            IntPtr fieldValue = *(nint*)fieldAddress;
             UnityEngine.Transform result;
-            if (intPtr == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new UnityEngine.Transform(intPtr);
+                result = new UnityEngine.Transform(fieldValue);
             }
             return result;
         }
@@ -335,15 +335,15 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
     public unsafe Il2CppSystem.Action<Player.PlayerAgent> _OnInteractionSelected_k__BackingField {
         get {
             IntPtr fieldAddress = (IntPtr)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_GenericCarryItemInteractionTarget.NativeFieldInfoPtr__OnInteractionSelected_k__BackingField));
-            IntPtr intPtr = *(nint*)fieldAddress;
+            IntPtr fieldValue = *(nint*)fieldAddress;
             Il2CppSystem.Action<Player.PlayerAgent> result;
-            if (intPtr == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new Il2CppSystem.Action<Player.PlayerAgent>(intPtr);
+                result = new Il2CppSystem.Action<Player.PlayerAgent>(fieldValue);
             }
             return result;
         }
@@ -359,15 +359,15 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
     public unsafe Il2CppSystem.Action<SNetwork.SNet_Player, Item> _AttemptCarryItemInsert_k__BackingField {
         get {
             IntPtr fieldAddress = (IntPtr)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_GenericCarryItemInteractionTarget.NativeFieldInfoPtr__AttemptCarryItemInsert_k__BackingField));
-            IntPtr intPtr = *(nint*)fieldAddress;
+            IntPtr fieldValue = *(nint*)fieldAddress;
             Il2CppSystem.Action<SNetwork.SNet_Player, Item> result;
-            if (intPtr == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new Il2CppSystem.Action<SNetwork.SNet_Player, Item>(intPtr);
+                result = new Il2CppSystem.Action<SNetwork.SNet_Player, Item>(fieldValue);
             }
             return result;
         }
@@ -383,15 +383,15 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
     public unsafe Il2CppSystem.Action<SNetwork.SNet_Player, Item> _AttemptCarryItemRemove_k__BackingField {
         get {
             IntPtr fieldAddress = (IntPtr)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_GenericCarryItemInteractionTarget.NativeFieldInfoPtr__AttemptCarryItemRemove_k__BackingField));
-            IntPtr intPtr = *(nint*)fieldAddress;
+            IntPtr fieldValue = *(nint*)fieldAddress;
             Il2CppSystem.Action<SNetwork.SNet_Player, Item> result;
-            if (intPtr == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new Il2CppSystem.Action<SNetwork.SNet_Player, Item>(intPtr);
+                result = new Il2CppSystem.Action<SNetwork.SNet_Player, Item>(fieldValue);
             }
             return result;
         }

@@ -109,11 +109,11 @@ public class LG_LabDisplay : UnityEngine.MonoBehaviour
     {
         get
         {
-            IntPtr zero = IntPtr.Zero;
+            IntPtr fieldValue = IntPtr.Zero;
             // Static fields live outside any instance, so they are copied out through the runtime
             // rather than read at an offset.
-            IL2CPP.il2cpp_field_static_get_value(LG_LabDisplay.NativeFieldInfoPtr_ms_CharBuffer, (void*)&zero);
-            return zero == IntPtr.Zero ? (CharBuffer)null : new CharBuffer(zero);
+            IL2CPP.il2cpp_field_static_get_value(LG_LabDisplay.NativeFieldInfoPtr_ms_CharBuffer, (void*)&fieldValue);
+            return fieldValue == IntPtr.Zero ? (CharBuffer)null : new CharBuffer(fieldValue);
         }
         set => IL2CPP.il2cpp_field_static_set_value(LG_LabDisplay.NativeFieldInfoPtr_ms_CharBuffer, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
     }

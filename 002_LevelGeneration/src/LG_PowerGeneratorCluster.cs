@@ -572,9 +572,9 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		{
 			// Field address is the object's base address plus the runtime offset of the field.
 			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_terminalItemComp));
-			IntPtr intPtr = *(IntPtr*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			// Reads the stored reference. Zero maps to null.
-			return (intPtr == (IntPtr)0) ? null : new Component(intPtr);
+			return (fieldValue == (IntPtr)0) ? null : new Component(fieldValue);
 		}
 		set
 		{
@@ -593,8 +593,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_generatorPrefab));
-			IntPtr intPtr = *(IntPtr*)fieldAddress;
-			return (intPtr == (IntPtr)0) ? null : new GameObject(intPtr);
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
+			return (fieldValue == (IntPtr)0) ? null : new GameObject(fieldValue);
 		}
 		set
 		{
@@ -612,9 +612,9 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_generatorAligns));
-			IntPtr intPtr = *(IntPtr*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			// Null when no array is assigned. An empty array still gets a wrapper.
-			return (intPtr == (IntPtr)0) ? null : new Il2CppReferenceArray<Transform>(intPtr);
+			return (fieldValue == (IntPtr)0) ? null : new Il2CppReferenceArray<Transform>(fieldValue);
 		}
 		set
 		{
@@ -628,8 +628,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_chainedPuzzleAlignMidObjective));
-			IntPtr intPtr = *(IntPtr*)fieldAddress;
-			return (intPtr == (IntPtr)0) ? null : new Transform(intPtr);
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
+			return (fieldValue == (IntPtr)0) ? null : new Transform(fieldValue);
 		}
 		set
 		{
@@ -643,8 +643,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_chainedPuzzleMidObjective));
-			IntPtr intPtr = *(IntPtr*)fieldAddress;
-			return (intPtr == (IntPtr)0) ? null : new ChainedPuzzleInstance(intPtr);
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
+			return (fieldValue == (IntPtr)0) ? null : new ChainedPuzzleInstance(fieldValue);
 		}
 		set
 		{
@@ -658,8 +658,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_terminalItem));
-			IntPtr intPtr = *(IntPtr*)fieldAddress;
-			return (intPtr == (IntPtr)0) ? null : new Il2CppObjectBase(intPtr).Cast<LevelGeneration.iTerminalItem>();
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
+			return (fieldValue == (IntPtr)0) ? null : new Il2CppObjectBase(fieldValue).Cast<LevelGeneration.iTerminalItem>();
 		}
 		set
 		{
@@ -673,8 +673,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_lightCollection));
-			IntPtr intPtr = *(IntPtr*)fieldAddress;
-			return (intPtr == (IntPtr)0) ? null : new LG_LightCollection(intPtr);
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
+			return (fieldValue == (IntPtr)0) ? null : new LG_LightCollection(fieldValue);
 		}
 		set
 		{
@@ -692,8 +692,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_fogDataSteps));
-			IntPtr intPtr = *(IntPtr*)fieldAddress;
-			return (intPtr == (IntPtr)0) ? null : new Il2CppReferenceArray<FogDataStep>(intPtr);
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
+			return (fieldValue == (IntPtr)0) ? null : new Il2CppReferenceArray<FogDataStep>(fieldValue);
 		}
 		set
 		{
@@ -707,8 +707,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_fogDataStepsFromObjective));
-			IntPtr intPtr = *(IntPtr*)fieldAddress;
-			return (intPtr == (IntPtr)0) ? null : new Il2CppReferenceArray<GeneralFogDataStep>(intPtr);
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
+			return (fieldValue == (IntPtr)0) ? null : new Il2CppReferenceArray<GeneralFogDataStep>(fieldValue);
 		}
 		set
 		{
@@ -725,8 +725,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_generators));
-			IntPtr intPtr = *(IntPtr*)fieldAddress;
-			return (intPtr == (IntPtr)0) ? null : new Il2CppReferenceArray<LG_PowerGenerator_Core>(intPtr);
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
+			return (fieldValue == (IntPtr)0) ? null : new Il2CppReferenceArray<LG_PowerGenerator_Core>(fieldValue);
 		}
 		set
 		{
@@ -776,8 +776,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_sound));
-			IntPtr intPtr = *(IntPtr*)fieldAddress;
-			return (intPtr == (IntPtr)0) ? null : new CellSoundPlayer(intPtr);
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
+			return (fieldValue == (IntPtr)0) ? null : new CellSoundPlayer(fieldValue);
 		}
 		set
 		{
@@ -810,8 +810,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr_m_stateReplicator));
-			IntPtr intPtr = *(IntPtr*)fieldAddress;
-			return (intPtr == (IntPtr)0) ? null : new SNet_StateReplicator<pPowerGeneratorClusterState>(intPtr);
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
+			return (fieldValue == (IntPtr)0) ? null : new SNet_StateReplicator<pPowerGeneratorClusterState>(fieldValue);
 		}
 		set
 		{
@@ -844,8 +844,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr__SpawnNode_k__BackingField));
-			IntPtr intPtr = *(IntPtr*)fieldAddress;
-			return (intPtr == (IntPtr)0) ? null : new AIG_CourseNode(intPtr);
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
+			return (fieldValue == (IntPtr)0) ? null : new AIG_CourseNode(fieldValue);
 		}
 		set
 		{
@@ -929,8 +929,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster.NativeFieldInfoPtr__PickedUpByPlayer_k__BackingField));
-			IntPtr intPtr = *(IntPtr*)fieldAddress;
-			return (intPtr == (IntPtr)0) ? null : new PlayerAgent(intPtr);
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
+			return (fieldValue == (IntPtr)0) ? null : new PlayerAgent(fieldValue);
 		}
 		set
 		{
@@ -1131,8 +1131,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster._ObjectiveEndSequence_d__16.NativeFieldInfoPtr___2__current));
-				IntPtr intPtr = *(IntPtr*)fieldAddress;
-				return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Object(intPtr);
+				IntPtr fieldValue = *(IntPtr*)fieldAddress;
+				return (fieldValue == (IntPtr)0) ? null : new Il2CppSystem.Object(fieldValue);
 			}
 			set
 			{
@@ -1150,8 +1150,8 @@ public class LG_PowerGeneratorCluster : MonoBehaviour
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_PowerGeneratorCluster._ObjectiveEndSequence_d__16.NativeFieldInfoPtr___4__this));
-				IntPtr intPtr = *(IntPtr*)fieldAddress;
-				return (intPtr == (IntPtr)0) ? null : new LG_PowerGeneratorCluster(intPtr);
+				IntPtr fieldValue = *(IntPtr*)fieldAddress;
+				return (fieldValue == (IntPtr)0) ? null : new LG_PowerGeneratorCluster(fieldValue);
 			}
 			set
 			{

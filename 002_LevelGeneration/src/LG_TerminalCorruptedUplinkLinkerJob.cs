@@ -20,12 +20,12 @@ public class LG_TerminalCorruptedUplinkLinkerJob : LG_FactoryJob
         {
             // Reads the terminal reference stored at the field's native offset; zero means no
             // terminal is set.
-            IntPtr num = *(nint*) ((byte*)(void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(LG_TerminalCorruptedUplinkLinkerJob.NativeFieldInfoPtr_m_uplinkTerminal));
+            IntPtr fieldValue = *(nint*) ((byte*)(void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(LG_TerminalCorruptedUplinkLinkerJob.NativeFieldInfoPtr_m_uplinkTerminal));
             LG_ComputerTerminal lgComputerTerminal;
-            if (num == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
                 lgComputerTerminal = (LG_ComputerTerminal) null;
             else
-                lgComputerTerminal = new LG_ComputerTerminal(num);
+                lgComputerTerminal = new LG_ComputerTerminal(fieldValue);
             return lgComputerTerminal;
         }
         set
@@ -45,12 +45,12 @@ public class LG_TerminalCorruptedUplinkLinkerJob : LG_FactoryJob
         {
             // Same pattern as the uplink terminal: the zone reference is read at the field's
             // native offset, and zero gives null.
-            IntPtr num = *(nint*) ((byte*)(void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(LG_TerminalCorruptedUplinkLinkerJob.NativeFieldInfoPtr_m_zone));
+            IntPtr fieldValue = *(nint*) ((byte*)(void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(LG_TerminalCorruptedUplinkLinkerJob.NativeFieldInfoPtr_m_zone));
             LG_Zone lgZone;
-            if (num == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
                 lgZone = (LG_Zone) null;
             else
-                lgZone = new LG_Zone(num);
+                lgZone = new LG_Zone(fieldValue);
             return lgZone;
         }
         set
@@ -152,11 +152,11 @@ public class LG_TerminalCorruptedUplinkLinkerJob : LG_FactoryJob
         {
             get
             {
-                IntPtr intPtr;
+                IntPtr fieldValue;
                 // Static fields are read by copying the value into a local pointer instead of
                 // through an object offset.
-                IL2CPP.il2cpp_field_static_get_value(LG_TerminalCorruptedUplinkLinkerJob.__c.NativeFieldInfoPtr___9, (void*)(&intPtr));
-                IntPtr intPtr2 = intPtr;
+                IL2CPP.il2cpp_field_static_get_value(LG_TerminalCorruptedUplinkLinkerJob.__c.NativeFieldInfoPtr___9, (void*)(&fieldValue));
+                IntPtr intPtr2 = fieldValue;
                 LG_TerminalCorruptedUplinkLinkerJob.__c __c;
                 if (intPtr2 == (IntPtr)0)
                     __c = (LG_TerminalCorruptedUplinkLinkerJob.__c) null;
@@ -177,9 +177,9 @@ public class LG_TerminalCorruptedUplinkLinkerJob : LG_FactoryJob
         {
             get
             {
-                IntPtr intPtr;
-                IL2CPP.il2cpp_field_static_get_value(LG_TerminalCorruptedUplinkLinkerJob.__c.NativeFieldInfoPtr___9__4_0, (void*)(&intPtr));
-                IntPtr intPtr2 = intPtr;
+                IntPtr fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(LG_TerminalCorruptedUplinkLinkerJob.__c.NativeFieldInfoPtr___9__4_0, (void*)(&fieldValue));
+                IntPtr intPtr2 = fieldValue;
                 Il2CppSystem.Predicate<LG_ComputerTerminal> predicate;
                 if (intPtr2 == (IntPtr)0)
                     predicate = (Il2CppSystem.Predicate<LG_ComputerTerminal>) null;

@@ -119,10 +119,10 @@ public class LG_WeakLock_Destruction : MonoBehaviour
 			// Field offsets come from the runtime each time, so these accessors follow the native
 			// layout rather than a fixed managed one.
 			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_whole);
-			IntPtr intPtr = *(IntPtr*)(void*)fieldPtr;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
 			// Each read returns a new wrapper over the same native object, so two reads are
 			// separate managed objects and do not compare equal as references.
-			return (intPtr == (IntPtr)0) ? null : new GameObject(intPtr);
+			return (fieldValue == (IntPtr)0) ? null : new GameObject(fieldValue);
 		}
 		set
 		{
@@ -138,8 +138,8 @@ public class LG_WeakLock_Destruction : MonoBehaviour
 		get
 		{
 			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_debrisGraphics);
-			IntPtr intPtr = *(IntPtr*)(void*)fieldPtr;
-			return (intPtr == (IntPtr)0) ? null : new GameObject(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
+			return (fieldValue == (IntPtr)0) ? null : new GameObject(fieldValue);
 		}
 		set
 		{
@@ -153,10 +153,10 @@ public class LG_WeakLock_Destruction : MonoBehaviour
 		get
 		{
 			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_destructionobjects);
-			IntPtr intPtr = *(IntPtr*)(void*)fieldPtr;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
 			// The array is wrapped in place, so element changes go straight to the native array,
 			// while assigning the property replaces the whole array reference.
-			return (intPtr == (IntPtr)0) ? null : new Il2CppReferenceArray<Rigidbody>(intPtr);
+			return (fieldValue == (IntPtr)0) ? null : new Il2CppReferenceArray<Rigidbody>(fieldValue);
 		}
 		set
 		{
@@ -170,8 +170,8 @@ public class LG_WeakLock_Destruction : MonoBehaviour
 		get
 		{
 			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_explosionSource);
-			IntPtr intPtr = *(IntPtr*)(void*)fieldPtr;
-			return (intPtr == (IntPtr)0) ? null : new Transform(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
+			return (fieldValue == (IntPtr)0) ? null : new Transform(fieldValue);
 		}
 		set
 		{
@@ -317,8 +317,8 @@ public class LG_WeakLock_Destruction : MonoBehaviour
 			get
 			{
 				IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-				IntPtr intPtr = *(IntPtr*)(void*)fieldPtr;
-				return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Object(intPtr);
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
+				return (fieldValue == (IntPtr)0) ? null : new Il2CppSystem.Object(fieldValue);
 			}
 			set
 			{
@@ -332,9 +332,9 @@ public class LG_WeakLock_Destruction : MonoBehaviour
 			get
 			{
 				IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-				IntPtr intPtr = *(IntPtr*)(void*)fieldPtr;
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
 				// Back-reference to the component that started HideLock; null if it was never set.
-				return (intPtr == (IntPtr)0) ? null : new LG_WeakLock_Destruction(intPtr);
+				return (fieldValue == (IntPtr)0) ? null : new LG_WeakLock_Destruction(fieldValue);
 			}
 			set
 			{

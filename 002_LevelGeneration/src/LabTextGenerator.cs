@@ -153,10 +153,10 @@ public sealed class LabTextGenerator : Il2CppSystem.ValueType
     {
         get
         {
-            IntPtr zero = IntPtr.Zero;
+            IntPtr fieldValue = IntPtr.Zero;
             // Static dictionary read through the runtime; a zero pointer becomes null below.
-            IL2CPP.il2cpp_field_static_get_value(LabTextGenerator.NativeFieldInfoPtr_m_TextSpec, (void*)&zero);
-            return zero == IntPtr.Zero ? (Dictionary<string, Il2CppStringArray>)null : new Dictionary<string, Il2CppStringArray>(zero);
+            IL2CPP.il2cpp_field_static_get_value(LabTextGenerator.NativeFieldInfoPtr_m_TextSpec, (void*)&fieldValue);
+            return fieldValue == IntPtr.Zero ? (Dictionary<string, Il2CppStringArray>)null : new Dictionary<string, Il2CppStringArray>(fieldValue);
         }
         // Null is stored as a zero pointer, clearing the static field.
         set => IL2CPP.il2cpp_field_static_set_value(LabTextGenerator.NativeFieldInfoPtr_m_TextSpec, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));

@@ -307,11 +307,11 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_Quad, (void*)(&intPtr));
-			IntPtr intPtr2 = intPtr;
+			IntPtr fieldValue = default(IntPtr);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_Quad, (void*)(&fieldValue));
+			IntPtr intPtr2 = fieldValue;
 			Mesh result;
-			if (intPtr == IntPtr.Zero)
+			if (fieldValue == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -336,11 +336,11 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__compute, (void*)(&intPtr));
-			IntPtr intPtr2 = intPtr;
+			IntPtr fieldValue = default(IntPtr);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__compute, (void*)(&fieldValue));
+			IntPtr intPtr2 = fieldValue;
 			ComputeShader result;
-			if (intPtr == IntPtr.Zero)
+			if (fieldValue == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -418,11 +418,11 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_instanceBuffer, (void*)(&intPtr));
-			IntPtr intPtr2 = intPtr;
+			IntPtr fieldValue = default(IntPtr);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_instanceBuffer, (void*)(&fieldValue));
+			IntPtr intPtr2 = fieldValue;
 			ComputeBuffer result;
-			if (intPtr == IntPtr.Zero)
+			if (fieldValue == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -442,11 +442,11 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_visibilityBuffer, (void*)(&intPtr));
-			IntPtr intPtr2 = intPtr;
+			IntPtr fieldValue = default(IntPtr);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_visibilityBuffer, (void*)(&fieldValue));
+			IntPtr intPtr2 = fieldValue;
 			ComputeBuffer result;
-			if (intPtr == IntPtr.Zero)
+			if (fieldValue == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -466,11 +466,11 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_boundsDataBuffer, (void*)(&intPtr));
-			IntPtr intPtr2 = intPtr;
+			IntPtr fieldValue = default(IntPtr);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_boundsDataBuffer, (void*)(&fieldValue));
+			IntPtr intPtr2 = fieldValue;
 			ComputeBuffer result;
-			if (intPtr == IntPtr.Zero)
+			if (fieldValue == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -494,11 +494,11 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_args, (void*)(&intPtr));
-			IntPtr intPtr2 = intPtr;
+			IntPtr fieldValue = default(IntPtr);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_args, (void*)(&fieldValue));
+			IntPtr intPtr2 = fieldValue;
 			ComputeBuffer result;
-			if (intPtr == IntPtr.Zero)
+			if (fieldValue == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -522,11 +522,11 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_instance, (void*)(&intPtr));
-			IntPtr intPtr2 = intPtr;
+			IntPtr fieldValue = default(IntPtr);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_instance, (void*)(&fieldValue));
+			IntPtr intPtr2 = fieldValue;
 			LevelGore result;
-			if (intPtr == IntPtr.Zero)
+			if (fieldValue == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -584,7 +584,7 @@ public class LevelGore : MonoBehaviour
 			// The field holds a reference, so the stored pointer is read and checked for zero
 			// before a wrapper is made.
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_material));
-			IntPtr intPtr2 = *(IntPtr*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			Material result;
 			// A zero slot means the native field is null; this returns null instead of wrapping a
 			// zero pointer.
@@ -594,7 +594,7 @@ public class LevelGore : MonoBehaviour
 			}
 			else
 			{
-				result = new Material(intPtr2);
+				result = new Material(fieldValue);
 			}
 			return result;
 		}
@@ -613,7 +613,7 @@ public class LevelGore : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mesh));
-			IntPtr intPtr2 = *(IntPtr*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			Mesh result;
 			if (*(long*)fieldAddress == 0)
 			{
@@ -621,7 +621,7 @@ public class LevelGore : MonoBehaviour
 			}
 			else
 			{
-				result = new Mesh(intPtr2);
+				result = new Mesh(fieldValue);
 			}
 			return result;
 		}
@@ -718,7 +718,7 @@ public class LevelGore : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_argsData));
-			IntPtr intPtr2 = *(IntPtr*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			Il2CppStructArray<uint> result;
 			if (*(long*)fieldAddress == 0)
 			{
@@ -726,7 +726,7 @@ public class LevelGore : MonoBehaviour
 			}
 			else
 			{
-				result = new Il2CppStructArray<uint>(intPtr2);
+				result = new Il2CppStructArray<uint>(fieldValue);
 			}
 			return result;
 		}
@@ -742,7 +742,7 @@ public class LevelGore : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_properties));
-			IntPtr intPtr2 = *(IntPtr*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			MaterialPropertyBlock result;
 			if (*(long*)fieldAddress == 0)
 			{
@@ -750,7 +750,7 @@ public class LevelGore : MonoBehaviour
 			}
 			else
 			{
-				result = new MaterialPropertyBlock(intPtr2);
+				result = new MaterialPropertyBlock(fieldValue);
 			}
 			return result;
 		}
@@ -770,7 +770,7 @@ public class LevelGore : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_emissionData));
-			IntPtr intPtr2 = *(IntPtr*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			List<DataStruct> result;
 			if (*(long*)fieldAddress == 0)
 			{
@@ -778,7 +778,7 @@ public class LevelGore : MonoBehaviour
 			}
 			else
 			{
-				result = new List<DataStruct>(intPtr2);
+				result = new List<DataStruct>(fieldValue);
 			}
 			return result;
 		}
@@ -829,7 +829,7 @@ public class LevelGore : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_nullBoundsData));
-			IntPtr intPtr2 = *(IntPtr*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			Il2CppStructArray<int> result;
 			if (*(long*)fieldAddress == 0)
 			{
@@ -837,7 +837,7 @@ public class LevelGore : MonoBehaviour
 			}
 			else
 			{
-				result = new Il2CppStructArray<int>(intPtr2);
+				result = new Il2CppStructArray<int>(fieldValue);
 			}
 			return result;
 		}
@@ -857,7 +857,7 @@ public class LevelGore : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cmd));
-			IntPtr intPtr2 = *(IntPtr*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			CommandBuffer result;
 			if (*(long*)fieldAddress == 0)
 			{
@@ -865,7 +865,7 @@ public class LevelGore : MonoBehaviour
 			}
 			else
 			{
-				result = new CommandBuffer(intPtr2);
+				result = new CommandBuffer(fieldValue);
 			}
 			return result;
 		}
@@ -881,7 +881,7 @@ public class LevelGore : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cmdHDR));
-			IntPtr intPtr2 = *(IntPtr*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			CommandBuffer result;
 			if (*(long*)fieldAddress == 0)
 			{
@@ -889,7 +889,7 @@ public class LevelGore : MonoBehaviour
 			}
 			else
 			{
-				result = new CommandBuffer(intPtr2);
+				result = new CommandBuffer(fieldValue);
 			}
 			return result;
 		}
@@ -905,7 +905,7 @@ public class LevelGore : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mrt));
-			IntPtr intPtr2 = *(IntPtr*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			Il2CppStructArray<RenderTargetIdentifier> result;
 			if (*(long*)fieldAddress == 0)
 			{
@@ -913,7 +913,7 @@ public class LevelGore : MonoBehaviour
 			}
 			else
 			{
-				result = new Il2CppStructArray<RenderTargetIdentifier>(intPtr2);
+				result = new Il2CppStructArray<RenderTargetIdentifier>(fieldValue);
 			}
 			return result;
 		}
@@ -929,7 +929,7 @@ public class LevelGore : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mrtHDR));
-			IntPtr intPtr2 = *(IntPtr*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			Il2CppStructArray<RenderTargetIdentifier> result;
 			if (*(long*)fieldAddress == 0)
 			{
@@ -937,7 +937,7 @@ public class LevelGore : MonoBehaviour
 			}
 			else
 			{
-				result = new Il2CppStructArray<RenderTargetIdentifier>(intPtr2);
+				result = new Il2CppStructArray<RenderTargetIdentifier>(fieldValue);
 			}
 			return result;
 		}
@@ -972,11 +972,11 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_soundPlayer, (void*)(&intPtr));
-			IntPtr intPtr2 = intPtr;
+			IntPtr fieldValue = default(IntPtr);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_soundPlayer, (void*)(&fieldValue));
+			IntPtr intPtr2 = fieldValue;
 			CellSoundPlayer result;
-			if (intPtr == IntPtr.Zero)
+			if (fieldValue == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -1020,7 +1020,7 @@ public class LevelGore : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_channelNoise));
-			IntPtr intPtr2 = *(IntPtr*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			RenderTexture result;
 			if (*(long*)fieldAddress == 0)
 			{
@@ -1028,7 +1028,7 @@ public class LevelGore : MonoBehaviour
 			}
 			else
 			{
-				result = new RenderTexture(intPtr2);
+				result = new RenderTexture(fieldValue);
 			}
 			return result;
 		}

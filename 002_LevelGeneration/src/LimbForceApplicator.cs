@@ -15,9 +15,9 @@ public class LimbForceApplicator : UnityEngine.MonoBehaviour
 		{
 			// Reads the raw object reference stored at the field's offset inside the native
 			// instance. A zero pointer means the native field is null, so no wrapper is built.
-			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Forces));
+			IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Forces));
 			Il2CppSystem.Collections.Generic.List<Il2CppSystem.ValueTuple<UnityEngine.Vector3, float, float>> result;
-			if (intPtr == (IntPtr)0)
+			if (fieldValue == (IntPtr)0)
 			{
 				result = null;
 			}
@@ -25,7 +25,7 @@ public class LimbForceApplicator : UnityEngine.MonoBehaviour
 			{
 				// Each read builds a new managed wrapper around the same native list, so two reads
 				// give distinct wrapper objects over one list.
-				result = new Il2CppSystem.Collections.Generic.List<Il2CppSystem.ValueTuple<UnityEngine.Vector3, float, float>>(intPtr);
+				result = new Il2CppSystem.Collections.Generic.List<Il2CppSystem.ValueTuple<UnityEngine.Vector3, float, float>>(fieldValue);
 			}
 			return result;
 		}
@@ -45,15 +45,15 @@ public class LimbForceApplicator : UnityEngine.MonoBehaviour
 		{
 			// The same null rule as Forces: a zero pointer gives null, otherwise a fresh Rigidbody
 			// wrapper over the native pointer.
-			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_body));
+			IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_body));
 			UnityEngine.Rigidbody result;
-			if (intPtr == (IntPtr)0)
+			if (fieldValue == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new UnityEngine.Rigidbody(intPtr);
+				result = new UnityEngine.Rigidbody(fieldValue);
 			}
 			return result;
 		}

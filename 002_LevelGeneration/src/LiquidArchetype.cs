@@ -40,8 +40,8 @@ public class LiquidArchetype : ScriptableObject
 			// Reference fields hold an object pointer at the field offset; a zero pointer maps to
 			// null instead of a wrapper around nothing.
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_material);
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 != IntPtr.Zero) ? new Material(intPtr2) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new Material(fieldValue) : null;
 		}
 		set
 		{
@@ -122,8 +122,8 @@ public class LiquidArchetype : ScriptableObject
 			// Same pattern as material: a zero pointer yields null, otherwise a new managed
 			// wrapper is made on every read.
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ambientNoise);
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 != IntPtr.Zero) ? new Texture2D(intPtr2) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new Texture2D(fieldValue) : null;
 		}
 		set
 		{

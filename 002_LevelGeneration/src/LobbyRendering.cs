@@ -27,10 +27,10 @@ public class LobbyRendering : MonoBehaviour
 			// The field is read at its runtime offset inside the native object, so the field
 			// layout is resolved from the loaded class, not from this wrapper.
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cubemap);
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			// A zero pointer means the native field is unset and maps to null rather than to a
 			// wrapper around nothing.
-			return (intPtr2 != IntPtr.Zero) ? new Cubemap(intPtr2) : null;
+			return (fieldValue != IntPtr.Zero) ? new Cubemap(fieldValue) : null;
 		}
 		set
 		{

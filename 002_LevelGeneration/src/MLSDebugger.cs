@@ -79,9 +79,9 @@ public class MLSDebugger : MonoBehaviour
     {
         get
         {
-            nint pointer;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Current_k__BackingField, &pointer);
-            return pointer == 0 ? null : new MLSDebugger(pointer);
+            nint fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Current_k__BackingField, &fieldValue);
+            return fieldValue == 0 ? null : new MLSDebugger(fieldValue);
         }
         set
         {

@@ -63,17 +63,17 @@ public unsafe class ModifierInstance : Il2CppSystem.Object
             IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_modifierValues);
             // Reads the raw object reference stored at the field's offset inside the native
             // object.
-            IntPtr intPtr = *(IntPtr*) (void*) fieldAddress;
+            IntPtr fieldValue = *(IntPtr*) (void*) fieldAddress;
             Il2CppSystem.Collections.Generic.Dictionary<AgentModifier, float> dictionary;
             // A zero pointer means the native field is unset. In that case null is returned
             // instead of wrapping address zero, so callers must null-check before use.
-            if (intPtr == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 dictionary = (Il2CppSystem.Collections.Generic.Dictionary<AgentModifier, float>) null;
             }
             else
             {
-                dictionary = new Il2CppSystem.Collections.Generic.Dictionary<AgentModifier, float>(intPtr);
+                dictionary = new Il2CppSystem.Collections.Generic.Dictionary<AgentModifier, float>(fieldValue);
             }
 
             return dictionary;
@@ -96,15 +96,15 @@ public unsafe class ModifierInstance : Il2CppSystem.Object
         get
         {
             IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_modifierLimits);
-            IntPtr intPtr = *(IntPtr*) (void*) fieldAddress;
+            IntPtr fieldValue = *(IntPtr*) (void*) fieldAddress;
             Il2CppSystem.Collections.Generic.Dictionary<AgentModifier, Vector2> dictionary;
-            if (intPtr == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 dictionary = (Il2CppSystem.Collections.Generic.Dictionary<AgentModifier, Vector2>) null;
             }
             else
             {
-                dictionary = new Il2CppSystem.Collections.Generic.Dictionary<AgentModifier, Vector2>(intPtr);
+                dictionary = new Il2CppSystem.Collections.Generic.Dictionary<AgentModifier, Vector2>(fieldValue);
             }
 
             return dictionary;
@@ -125,15 +125,15 @@ public unsafe class ModifierInstance : Il2CppSystem.Object
         get
         {
             IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_idToModificationInstanceValue);
-            IntPtr intPtr = *(IntPtr*) (void*) fieldAddress;
+            IntPtr fieldValue = *(IntPtr*) (void*) fieldAddress;
             Il2CppSystem.Collections.Generic.Dictionary<uint, ValueModification> dictionary;
-            if (intPtr == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 dictionary = (Il2CppSystem.Collections.Generic.Dictionary<uint, ValueModification>) null;
             }
             else
             {
-                dictionary = new Il2CppSystem.Collections.Generic.Dictionary<uint, ValueModification>(intPtr);
+                dictionary = new Il2CppSystem.Collections.Generic.Dictionary<uint, ValueModification>(fieldValue);
             }
 
             return dictionary;
@@ -154,15 +154,15 @@ public unsafe class ModifierInstance : Il2CppSystem.Object
         get
         {
             IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_modificationsToRemove);
-            IntPtr intPtr = *(IntPtr*) (void*) fieldAddress;
+            IntPtr fieldValue = *(IntPtr*) (void*) fieldAddress;
             Il2CppSystem.Collections.Generic.List<uint> list;
-            if (intPtr == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 list = (Il2CppSystem.Collections.Generic.List<uint>) null;
             }
             else
             {
-                list = new Il2CppSystem.Collections.Generic.List<uint>(intPtr);
+                list = new Il2CppSystem.Collections.Generic.List<uint>(fieldValue);
             }
 
             return list;
@@ -182,15 +182,15 @@ public unsafe class ModifierInstance : Il2CppSystem.Object
         get
         {
             IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_modificationsToAdd);
-            IntPtr intPtr = *(IntPtr*) (void*) fieldAddress;
+            IntPtr fieldValue = *(IntPtr*) (void*) fieldAddress;
             Il2CppSystem.Collections.Generic.List<ValueModificationIDPair> list;
-            if (intPtr == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 list = (Il2CppSystem.Collections.Generic.List<ValueModificationIDPair>) null;
             }
             else
             {
-                list = new Il2CppSystem.Collections.Generic.List<ValueModificationIDPair>(intPtr);
+                list = new Il2CppSystem.Collections.Generic.List<ValueModificationIDPair>(fieldValue);
             }
 
             return list;

@@ -36,11 +36,11 @@ public sealed class NM_ListenData : Il2CppSystem.ValueType
 			nint fieldAddress = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_node));
 			// The field holds a native object reference; zero maps to null, otherwise a new
 			// managed wrapper is made around the same native object on each read.
-			nint num2 = *(nint*)(void*)fieldAddress;
+			nint fieldValue = *(nint*)(void*)fieldAddress;
 			global::AIGraph.AIG_CourseNode result;
-			if (num2 != 0)
+			if (fieldValue != 0)
 			{
-				result = new global::AIGraph.AIG_CourseNode(num2);
+				result = new global::AIGraph.AIG_CourseNode(fieldValue);
 			}
 			else
 			{

@@ -126,11 +126,11 @@ public sealed class NM_NoiseData : Il2CppSystem.ValueType
 			// Throws if this wrapper has no native pointer; a zero field reads as null rather than
 			// throwing.
 			nint fieldAddress = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_noiseMaker));
-			nint num2 = *(nint*)(void*)fieldAddress;
+			nint fieldValue = *(nint*)(void*)fieldAddress;
 			INM_NoiseMaker result;
-			if (num2 != 0)
+			if (fieldValue != 0)
 			{
-				result = new INM_NoiseMaker(num2);
+				result = new INM_NoiseMaker(fieldValue);
 			}
 			else
 			{
@@ -154,11 +154,11 @@ public sealed class NM_NoiseData : Il2CppSystem.ValueType
 			// Same pattern as noiseMaker: zero means no node, and each read builds a fresh wrapper
 			// around the same native node.
 			nint fieldAddress = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_node));
-			nint num2 = *(nint*)(void*)fieldAddress;
+			nint fieldValue = *(nint*)(void*)fieldAddress;
 			global::AIGraph.AIG_CourseNode result;
-			if (num2 != 0)
+			if (fieldValue != 0)
 			{
-				result = new global::AIGraph.AIG_CourseNode(num2);
+				result = new global::AIGraph.AIG_CourseNode(fieldValue);
 			}
 			else
 			{

@@ -35,12 +35,12 @@ public sealed class NanoswarmEffectPrefabData : Il2CppSystem.ValueType
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NanoswarmEffectPrefabData.NativeFieldInfoPtr_Prefab));
+			IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NanoswarmEffectPrefabData.NativeFieldInfoPtr_Prefab));
 			GameObject result;
 			// A zero native pointer maps to null instead of a wrapper around nothing.
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new GameObject(intPtr);
+				result = new GameObject(fieldValue);
 			}
 			else
 			{

@@ -108,9 +108,9 @@ public class NanoswarmParticles : MonoBehaviour
     {
         get
         {
-            float value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MAX_DT, &value);
-            return value;
+            float fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MAX_DT, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -118,9 +118,9 @@ public class NanoswarmParticles : MonoBehaviour
     {
         get
         {
-            float value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_BOUNDS_PRECISION, &value);
-            return value;
+            float fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_BOUNDS_PRECISION, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -128,10 +128,10 @@ public class NanoswarmParticles : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_Quad, &intPtr);
+            IntPtr fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_Quad, &fieldValue);
             // Zero means the static is null. A new wrapper is built on each read.
-            return (intPtr == (IntPtr)0) ? null : new Mesh(intPtr);
+            return (fieldValue == (IntPtr)0) ? null : new Mesh(fieldValue);
         }
         set
         {
@@ -144,9 +144,9 @@ public class NanoswarmParticles : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__compute, &intPtr);
-            return (intPtr == (IntPtr)0) ? null : new ComputeShader(intPtr);
+            IntPtr fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__compute, &fieldValue);
+            return (fieldValue == (IntPtr)0) ? null : new ComputeShader(fieldValue);
         }
         set
         {
@@ -158,9 +158,9 @@ public class NanoswarmParticles : MonoBehaviour
     {
         get
         {
-            int value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_THREAD_GROUP_SIZE, &value);
-            return value;
+            int fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_THREAD_GROUP_SIZE, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -168,9 +168,9 @@ public class NanoswarmParticles : MonoBehaviour
     {
         get
         {
-            int value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_UPDATE, &value);
-            return value;
+            int fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_UPDATE, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -178,9 +178,9 @@ public class NanoswarmParticles : MonoBehaviour
     {
         get
         {
-            int value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_CULL, &value);
-            return value;
+            int fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_CULL, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -188,9 +188,9 @@ public class NanoswarmParticles : MonoBehaviour
     {
         get
         {
-            int value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_BOUNDS, &value);
-            return value;
+            int fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_BOUNDS, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -198,9 +198,9 @@ public class NanoswarmParticles : MonoBehaviour
     {
         get
         {
-            int value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_CLEAR, &value);
-            return value;
+            int fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_CLEAR, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -212,8 +212,8 @@ public class NanoswarmParticles : MonoBehaviour
             // native field is null and yields null. Otherwise a new proxy is made each time, so
             // two reads are never the same managed reference even when they wrap the same native
             // buffer.
-            IntPtr intPtr = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_instanceBuffer));
-            return (intPtr == (IntPtr)0) ? null : new ComputeBuffer(intPtr);
+            IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_instanceBuffer));
+            return (fieldValue == (IntPtr)0) ? null : new ComputeBuffer(fieldValue);
         }
         set
         {
@@ -230,8 +230,8 @@ public class NanoswarmParticles : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_visibilityBuffer));
-            return (intPtr == (IntPtr)0) ? null : new ComputeBuffer(intPtr);
+            IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_visibilityBuffer));
+            return (fieldValue == (IntPtr)0) ? null : new ComputeBuffer(fieldValue);
         }
         set
         {
@@ -244,8 +244,8 @@ public class NanoswarmParticles : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boundsDataBuffer));
-            return (intPtr == (IntPtr)0) ? null : new ComputeBuffer(intPtr);
+            IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boundsDataBuffer));
+            return (fieldValue == (IntPtr)0) ? null : new ComputeBuffer(fieldValue);
         }
         set
         {
@@ -258,8 +258,8 @@ public class NanoswarmParticles : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_args));
-            return (intPtr == (IntPtr)0) ? null : new ComputeBuffer(intPtr);
+            IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_args));
+            return (fieldValue == (IntPtr)0) ? null : new ComputeBuffer(fieldValue);
         }
         set
         {
@@ -286,8 +286,8 @@ public class NanoswarmParticles : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target));
-            return (intPtr == (IntPtr)0) ? null : new GameObject(intPtr);
+            IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target));
+            return (fieldValue == (IntPtr)0) ? null : new GameObject(fieldValue);
         }
         set
         {
@@ -300,8 +300,8 @@ public class NanoswarmParticles : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_material));
-            return (intPtr == (IntPtr)0) ? null : new Material(intPtr);
+            IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_material));
+            return (fieldValue == (IntPtr)0) ? null : new Material(fieldValue);
         }
         set
         {
@@ -314,8 +314,8 @@ public class NanoswarmParticles : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mesh));
-            return (intPtr == (IntPtr)0) ? null : new Mesh(intPtr);
+            IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mesh));
+            return (fieldValue == (IntPtr)0) ? null : new Mesh(fieldValue);
         }
         set
         {
@@ -535,8 +535,8 @@ public class NanoswarmParticles : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MuzzleOrigin));
-            return (intPtr == (IntPtr)0) ? null : new Transform(intPtr);
+            IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MuzzleOrigin));
+            return (fieldValue == (IntPtr)0) ? null : new Transform(fieldValue);
         }
         set
         {
@@ -569,8 +569,8 @@ public class NanoswarmParticles : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_argsData));
-            return (intPtr == (IntPtr)0) ? null : new Il2CppStructArray<uint>(intPtr);
+            IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_argsData));
+            return (fieldValue == (IntPtr)0) ? null : new Il2CppStructArray<uint>(fieldValue);
         }
         set
         {
@@ -583,8 +583,8 @@ public class NanoswarmParticles : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_properties));
-            return (intPtr == (IntPtr)0) ? null : new MaterialPropertyBlock(intPtr);
+            IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_properties));
+            return (fieldValue == (IntPtr)0) ? null : new MaterialPropertyBlock(fieldValue);
         }
         set
         {
@@ -601,8 +601,8 @@ public class NanoswarmParticles : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_emissionData));
-            return (intPtr == (IntPtr)0) ? null : new List<NanoswarmParticles.Nanoid>(intPtr);
+            IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_emissionData));
+            return (fieldValue == (IntPtr)0) ? null : new List<NanoswarmParticles.Nanoid>(fieldValue);
         }
         set
         {
@@ -639,8 +639,8 @@ public class NanoswarmParticles : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_nullBoundsData));
-            return (intPtr == (IntPtr)0) ? null : new Il2CppStructArray<int>(intPtr);
+            IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_nullBoundsData));
+            return (fieldValue == (IntPtr)0) ? null : new Il2CppStructArray<int>(fieldValue);
         }
         set
         {
@@ -653,8 +653,8 @@ public class NanoswarmParticles : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_randomDirections));
-            return (intPtr == (IntPtr)0) ? null : new Il2CppStructArray<UnityEngine.Vector4>(intPtr);
+            IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_randomDirections));
+            return (fieldValue == (IntPtr)0) ? null : new Il2CppStructArray<UnityEngine.Vector4>(fieldValue);
         }
         set
         {
@@ -667,9 +667,9 @@ public class NanoswarmParticles : MonoBehaviour
     {
         get
         {
-            int value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MAX_CAPSULE_COUNT, &value);
-            return value;
+            int fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MAX_CAPSULE_COUNT, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -677,8 +677,8 @@ public class NanoswarmParticles : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_capsuleParams1));
-            return (intPtr == (IntPtr)0) ? null : new Il2CppStructArray<UnityEngine.Vector4>(intPtr);
+            IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_capsuleParams1));
+            return (fieldValue == (IntPtr)0) ? null : new Il2CppStructArray<UnityEngine.Vector4>(fieldValue);
         }
         set
         {
@@ -691,8 +691,8 @@ public class NanoswarmParticles : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_capsuleParams2));
-            return (intPtr == (IntPtr)0) ? null : new Il2CppStructArray<UnityEngine.Vector4>(intPtr);
+            IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_capsuleParams2));
+            return (fieldValue == (IntPtr)0) ? null : new Il2CppStructArray<UnityEngine.Vector4>(fieldValue);
         }
         set
         {
@@ -732,9 +732,9 @@ public class NanoswarmParticles : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_m_curlNoise, &intPtr);
-            return (intPtr == (IntPtr)0) ? null : new RenderTexture(intPtr);
+            IntPtr fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_m_curlNoise, &fieldValue);
+            return (fieldValue == (IntPtr)0) ? null : new RenderTexture(fieldValue);
         }
         set
         {

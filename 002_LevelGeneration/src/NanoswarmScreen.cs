@@ -16,15 +16,15 @@ public class NanoswarmScreen : MonoBehaviour
 		{
 			// The field offset is looked up on every access rather than cached. A zero pointer
 			// gives null.
-			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_progressBar));
+			IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_progressBar));
 			ProgressBarMeshPanels result;
-			if (intPtr == (IntPtr)0)
+			if (fieldValue == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new ProgressBarMeshPanels(intPtr);
+				result = new ProgressBarMeshPanels(fieldValue);
 			}
 			return result;
 		}
@@ -41,15 +41,15 @@ public class NanoswarmScreen : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixRoot));
+			IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixRoot));
 			GUIX_Root result;
-			if (intPtr == (IntPtr)0)
+			if (fieldValue == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new GUIX_Root(intPtr);
+				result = new GUIX_Root(fieldValue);
 			}
 			return result;
 		}
@@ -64,15 +64,15 @@ public class NanoswarmScreen : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_statusTextCharge));
+			IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_statusTextCharge));
 			TextMeshPro result;
-			if (intPtr == (IntPtr)0)
+			if (fieldValue == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new TextMeshPro(intPtr);
+				result = new TextMeshPro(fieldValue);
 			}
 			return result;
 		}
@@ -87,15 +87,15 @@ public class NanoswarmScreen : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_statusTextTarget));
+			IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_statusTextTarget));
 			TextMeshPro result;
-			if (intPtr == (IntPtr)0)
+			if (fieldValue == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new TextMeshPro(intPtr);
+				result = new TextMeshPro(fieldValue);
 			}
 			return result;
 		}
@@ -110,15 +110,15 @@ public class NanoswarmScreen : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_swarmAmountText));
+			IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_swarmAmountText));
 			TextMeshPro result;
-			if (intPtr == (IntPtr)0)
+			if (fieldValue == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new TextMeshPro(intPtr);
+				result = new TextMeshPro(fieldValue);
 			}
 			return result;
 		}

@@ -132,11 +132,11 @@ public class NanoswarmVFXController : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NanoswarmVFXController.NativeFieldInfoPtr_m_properties));
+			IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NanoswarmVFXController.NativeFieldInfoPtr_m_properties));
 			MaterialPropertyBlock result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new MaterialPropertyBlock(intPtr);
+				result = new MaterialPropertyBlock(fieldValue);
 			}
 			else
 			{

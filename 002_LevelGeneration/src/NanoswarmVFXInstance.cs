@@ -363,8 +363,8 @@ public class NanoswarmVFXInstance : MonoBehaviour
     		IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SpawnedChildEffect_k__BackingField));
     		// The field holds a native object pointer; zero means no child effect and maps to null
     		// instead of a proxy around a null pointer.
-    		IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
-    		return (intPtr != IntPtr.Zero) ? new GameObject(intPtr) : null;
+    		IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+    		return (fieldValue != IntPtr.Zero) ? new GameObject(fieldValue) : null;
     	}
     	set
     	{

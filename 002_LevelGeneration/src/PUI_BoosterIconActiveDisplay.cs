@@ -27,17 +27,17 @@ public class PUI_BoosterIconActiveDisplay : RectTransformComp
 			// layout is always used as it is at run time. This throws when the wrapper has no
 			// native object.
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterIcons);
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			Il2CppReferenceArray<CM_BoosterIcon> val;
 			// A zero native pointer maps to null instead of a wrapper around nothing, so callers
 			// must null-check the result.
-			if (intPtr2 == IntPtr.Zero)
+			if (fieldValue == IntPtr.Zero)
 			{
 				val = null;
 			}
 			else
 			{
-				val = new Il2CppReferenceArray<CM_BoosterIcon>(intPtr2);
+				val = new Il2CppReferenceArray<CM_BoosterIcon>(fieldValue);
 			}
 			return val;
 		}
@@ -56,15 +56,15 @@ public class PUI_BoosterIconActiveDisplay : RectTransformComp
 		get
 		{
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_background);
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			GameObject result;
-			if (intPtr2 == IntPtr.Zero)
+			if (fieldValue == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				GameObject val = new GameObject(intPtr2);
+				GameObject val = new GameObject(fieldValue);
 				result = val;
 			}
 			return result;
@@ -81,15 +81,15 @@ public class PUI_BoosterIconActiveDisplay : RectTransformComp
 		get
 		{
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterImplantInstances);
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			Il2CppReferenceArray<BoosterImplants.BoosterImplantInstance> val;
-			if (intPtr2 == IntPtr.Zero)
+			if (fieldValue == IntPtr.Zero)
 			{
 				val = null;
 			}
 			else
 			{
-				val = new Il2CppReferenceArray<BoosterImplants.BoosterImplantInstance>(intPtr2);
+				val = new Il2CppReferenceArray<BoosterImplants.BoosterImplantInstance>(fieldValue);
 			}
 			return val;
 		}

@@ -32,11 +32,11 @@ public partial class PUI_CommunicationMenu : RectTransformComp
 				IntPtr fieldAddress = ((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				// The field holds a raw native object pointer; zero means the field is unset, and
 				// the getter maps that to null instead of wrapping a zero pointer.
-				IntPtr intPtr2 = *(IntPtr*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)fieldAddress;
 				// Each read builds a new managed wrapper around the same native object, so two
 				// reads give wrappers that are not reference-equal even when they point to one
 				// object.
-				return (intPtr2 == (IntPtr)0) ? null : new(intPtr2);
+				return (fieldValue == (IntPtr)0) ? null : new(fieldValue);
 			}
 			set
 			{
@@ -53,8 +53,8 @@ public partial class PUI_CommunicationMenu : RectTransformComp
 			get
 			{
 				IntPtr fieldAddress = ((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetAgent));
-				IntPtr intPtr2 = *(IntPtr*)fieldAddress;
-				return (intPtr2 == (IntPtr)0) ? null : new(intPtr2);
+				IntPtr fieldValue = *(IntPtr*)fieldAddress;
+				return (fieldValue == (IntPtr)0) ? null : new(fieldValue);
 			}
 			set
 			{
@@ -105,8 +105,8 @@ public partial class PUI_CommunicationMenu : RectTransformComp
 			get
 			{
 				IntPtr fieldAddress = ((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				IntPtr intPtr2 = *(IntPtr*)fieldAddress;
-				return (intPtr2 == (IntPtr)0) ? null : new(intPtr2);
+				IntPtr fieldValue = *(IntPtr*)fieldAddress;
+				return (fieldValue == (IntPtr)0) ? null : new(fieldValue);
 			}
 			set
 			{
@@ -120,8 +120,8 @@ public partial class PUI_CommunicationMenu : RectTransformComp
 			get
 			{
 				IntPtr fieldAddress = ((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sourceAgent));
-				IntPtr intPtr2 = *(IntPtr*)fieldAddress;
-				return (intPtr2 == (IntPtr)0) ? null : new(intPtr2);
+				IntPtr fieldValue = *(IntPtr*)fieldAddress;
+				return (fieldValue == (IntPtr)0) ? null : new(fieldValue);
 			}
 			set
 			{
@@ -135,8 +135,8 @@ public partial class PUI_CommunicationMenu : RectTransformComp
 			get
 			{
 				IntPtr fieldAddress = ((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bot));
-				IntPtr intPtr2 = *(IntPtr*)fieldAddress;
-				return (intPtr2 == (IntPtr)0) ? null : new(intPtr2);
+				IntPtr fieldValue = *(IntPtr*)fieldAddress;
+				return (fieldValue == (IntPtr)0) ? null : new(fieldValue);
 			}
 			set
 			{
@@ -208,8 +208,8 @@ public partial class PUI_CommunicationMenu : RectTransformComp
 			get
 			{
 				IntPtr fieldAddress = ((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bot));
-				IntPtr intPtr2 = *(IntPtr*)fieldAddress;
-				return (intPtr2 == (IntPtr)0) ? null : new(intPtr2);
+				IntPtr fieldValue = *(IntPtr*)fieldAddress;
+				return (fieldValue == (IntPtr)0) ? null : new(fieldValue);
 			}
 			set
 			{
@@ -223,8 +223,8 @@ public partial class PUI_CommunicationMenu : RectTransformComp
 			get
 			{
 				IntPtr fieldAddress = ((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				IntPtr intPtr2 = *(IntPtr*)fieldAddress;
-				return (intPtr2 == (IntPtr)0) ? null : new(intPtr2);
+				IntPtr fieldValue = *(IntPtr*)fieldAddress;
+				return (fieldValue == (IntPtr)0) ? null : new(fieldValue);
 			}
 			set
 			{
@@ -294,8 +294,8 @@ public partial class PUI_CommunicationMenu : RectTransformComp
 			get
 			{
 				IntPtr fieldAddress = ((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				IntPtr intPtr2 = *(IntPtr*)fieldAddress;
-				return (intPtr2 == (IntPtr)0) ? null : new(intPtr2);
+				IntPtr fieldValue = *(IntPtr*)fieldAddress;
+				return (fieldValue == (IntPtr)0) ? null : new(fieldValue);
 			}
 			set
 			{
@@ -309,8 +309,8 @@ public partial class PUI_CommunicationMenu : RectTransformComp
 			get
 			{
 				IntPtr fieldAddress = ((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bot));
-				IntPtr intPtr2 = *(IntPtr*)fieldAddress;
-				return (intPtr2 == (IntPtr)0) ? null : new(intPtr2);
+				IntPtr fieldValue = *(IntPtr*)fieldAddress;
+				return (fieldValue == (IntPtr)0) ? null : new(fieldValue);
 			}
 			set
 			{

@@ -20,11 +20,11 @@ public partial class PUI_CommunicationMenu : RectTransformComp
             IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PUI_CommunicationMenu.NativeFieldInfoPtr_m_botCmdUseGlue);
             // Reads the raw object reference stored in the native field; a zero pointer means the
             // native field holds null.
-            IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
+            IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
             SNet_AuthorativeAction<PUI_CommunicationMenu.pCmdPacket2> result;
             // A null native reference yields a managed null instead of a wrapper around address
             // zero, so callers must check the result before use.
-            if (intPtr2 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
@@ -32,7 +32,7 @@ public partial class PUI_CommunicationMenu : RectTransformComp
             {
                 // Each read builds a new managed wrapper over the same native object, so two reads
                 // give distinct wrappers even when the native field is unchanged.
-                result = new SNet_AuthorativeAction<PUI_CommunicationMenu.pCmdPacket2>(intPtr2);
+                result = new SNet_AuthorativeAction<PUI_CommunicationMenu.pCmdPacket2>(fieldValue);
             }
             return result;
         }
@@ -53,15 +53,15 @@ public partial class PUI_CommunicationMenu : RectTransformComp
             // Same pattern as the glue command, but the action carries pCmdPacket5, which holds an
             // enemy target instead of a position.
             IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PUI_CommunicationMenu.NativeFieldInfoPtr_m_botCmdAttackWithGlue);
-            IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
+            IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
             SNet_AuthorativeAction<PUI_CommunicationMenu.pCmdPacket5> result;
-            if (intPtr2 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new SNet_AuthorativeAction<PUI_CommunicationMenu.pCmdPacket5>(intPtr2);
+                result = new SNet_AuthorativeAction<PUI_CommunicationMenu.pCmdPacket5>(fieldValue);
             }
             return result;
         }
@@ -81,15 +81,15 @@ public partial class PUI_CommunicationMenu : RectTransformComp
         get
         {
             IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PUI_CommunicationMenu.NativeFieldInfoPtr_m_botCmdUseFogRepeller);
-            IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
+            IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
             SNet_AuthorativeAction<PUI_CommunicationMenu.pCmdPacket2> result;
-            if (intPtr2 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new SNet_AuthorativeAction<PUI_CommunicationMenu.pCmdPacket2>(intPtr2);
+                result = new SNet_AuthorativeAction<PUI_CommunicationMenu.pCmdPacket2>(fieldValue);
             }
             return result;
         }
@@ -109,15 +109,15 @@ public partial class PUI_CommunicationMenu : RectTransformComp
         get
         {
             IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PUI_CommunicationMenu.NativeFieldInfoPtr_m_botCmdScanEnemies);
-            IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
+            IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
             SNet_AuthorativeAction<PUI_CommunicationMenu.pCmdPacket2> result;
-            if (intPtr2 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new SNet_AuthorativeAction<PUI_CommunicationMenu.pCmdPacket2>(intPtr2);
+                result = new SNet_AuthorativeAction<PUI_CommunicationMenu.pCmdPacket2>(fieldValue);
             }
             return result;
         }
@@ -341,9 +341,9 @@ public partial class PUI_CommunicationMenu : RectTransformComp
             get
             {
                 IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PUI_CommunicationMenu.__c__DisplayClass51_0.NativeFieldInfoPtr___4__this);
-                IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
+                IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
                 PUI_CommunicationMenu result;
-                if (intPtr2 == IntPtr.Zero)
+                if (fieldValue == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -351,7 +351,7 @@ public partial class PUI_CommunicationMenu : RectTransformComp
                 {
                     // A non-null reference is wrapped as a fresh PUI_CommunicationMenu each time
                     // it is read.
-                    result = new PUI_CommunicationMenu(intPtr2);
+                    result = new PUI_CommunicationMenu(fieldValue);
                 }
                 return result;
             }
@@ -416,15 +416,15 @@ public partial class PUI_CommunicationMenu : RectTransformComp
             get
             {
                 IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PUI_CommunicationMenu.__c__DisplayClass82_0.NativeFieldInfoPtr___4__this);
-                IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
+                IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
                 PUI_CommunicationMenu result;
-                if (intPtr2 == IntPtr.Zero)
+                if (fieldValue == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new PUI_CommunicationMenu(intPtr2);
+                    result = new PUI_CommunicationMenu(fieldValue);
                 }
                 return result;
             }
@@ -444,15 +444,15 @@ public partial class PUI_CommunicationMenu : RectTransformComp
             get
             {
                 IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PUI_CommunicationMenu.__c__DisplayClass82_0.NativeFieldInfoPtr_targetAgent);
-                IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
+                IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
                 PlayerAgent result;
-                if (intPtr2 == IntPtr.Zero)
+                if (fieldValue == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new PlayerAgent(intPtr2);
+                    result = new PlayerAgent(fieldValue);
                 }
                 return result;
             }

@@ -196,8 +196,8 @@ public class PUI_ObjectiveTimer : GuiLayerComp
 		{
 			// Field access reads the object's memory directly at the runtime-reported offset, so
 			// no native getter runs; a zero pointer is mapped to null rather than wrapped.
-			IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_timerText));
-			return (intPtr == IntPtr.Zero) ? null : new TextMeshPro(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_timerText));
+			return (fieldValue == IntPtr.Zero) ? null : new TextMeshPro(fieldValue);
 		}
 		set
 		{
@@ -213,8 +213,8 @@ public class PUI_ObjectiveTimer : GuiLayerComp
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_titleText));
-			return (intPtr == IntPtr.Zero) ? null : new TextMeshPro(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_titleText));
+			return (fieldValue == IntPtr.Zero) ? null : new TextMeshPro(fieldValue);
 		}
 		set
 		{
@@ -227,8 +227,8 @@ public class PUI_ObjectiveTimer : GuiLayerComp
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_backgroundIcon));
-			return (intPtr == IntPtr.Zero) ? null : new SpriteRenderer(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_backgroundIcon));
+			return (fieldValue == IntPtr.Zero) ? null : new SpriteRenderer(fieldValue);
 		}
 		set
 		{
@@ -271,8 +271,8 @@ public class PUI_ObjectiveTimer : GuiLayerComp
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_timerSoundPlayer));
-			return (intPtr == IntPtr.Zero) ? null : new CellSoundPlayer(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_timerSoundPlayer));
+			return (fieldValue == IntPtr.Zero) ? null : new CellSoundPlayer(fieldValue);
 		}
 		set
 		{

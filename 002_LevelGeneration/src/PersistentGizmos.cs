@@ -94,10 +94,10 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr;
-            IL2CPP.il2cpp_field_static_get_value(PersistentGizmos.NativeFieldInfoPtr_cubeMesh, &intPtr);
-            IntPtr intPtr2 = intPtr;
-            return (intPtr == IntPtr.Zero) ? null : new Mesh(intPtr2);
+            IntPtr fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(PersistentGizmos.NativeFieldInfoPtr_cubeMesh, &fieldValue);
+            IntPtr intPtr2 = fieldValue;
+            return (fieldValue == IntPtr.Zero) ? null : new Mesh(intPtr2);
         }
         set
         {
@@ -110,10 +110,10 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr;
-            IL2CPP.il2cpp_field_static_get_value(PersistentGizmos.NativeFieldInfoPtr_cubeTexture, &intPtr);
-            IntPtr intPtr2 = intPtr;
-            return (intPtr == IntPtr.Zero) ? null : new Texture2D(intPtr2);
+            IntPtr fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(PersistentGizmos.NativeFieldInfoPtr_cubeTexture, &fieldValue);
+            IntPtr intPtr2 = fieldValue;
+            return (fieldValue == IntPtr.Zero) ? null : new Texture2D(intPtr2);
         }
         set
         {
@@ -129,10 +129,10 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr;
-            IL2CPP.il2cpp_field_static_get_value(PersistentGizmos.NativeFieldInfoPtr_s_groups, &intPtr);
-            IntPtr intPtr2 = intPtr;
-            return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<PersistentGizmos.Group>(intPtr2);
+            IntPtr fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(PersistentGizmos.NativeFieldInfoPtr_s_groups, &fieldValue);
+            IntPtr intPtr2 = fieldValue;
+            return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<PersistentGizmos.Group>(intPtr2);
         }
         set
         {
@@ -274,8 +274,8 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
             get
             {
                 IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeMaterial));
-                IntPtr intPtr2 = *(IntPtr*)fieldAddress;
-                return (intPtr2 == IntPtr.Zero) ? null : new Material(intPtr2);
+                IntPtr fieldValue = *(IntPtr*)fieldAddress;
+                return (fieldValue == IntPtr.Zero) ? null : new Material(fieldValue);
             }
             set
             {
@@ -312,8 +312,8 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
             get
             {
                 IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeInstanceData));
-                IntPtr intPtr2 = *(IntPtr*)fieldAddress;
-                return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<Matrix4x4>(intPtr2);
+                IntPtr fieldValue = *(IntPtr*)fieldAddress;
+                return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<Matrix4x4>(fieldValue);
             }
             set
             {
@@ -327,8 +327,8 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
             get
             {
                 IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeColorData));
-                IntPtr intPtr2 = *(IntPtr*)fieldAddress;
-                return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<Color>(intPtr2);
+                IntPtr fieldValue = *(IntPtr*)fieldAddress;
+                return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<Color>(fieldValue);
             }
             set
             {
@@ -345,8 +345,8 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
             get
             {
                 IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeInstances));
-                IntPtr intPtr2 = *(IntPtr*)fieldAddress;
-                return (intPtr2 == IntPtr.Zero) ? null : new ComputeBuffer(intPtr2);
+                IntPtr fieldValue = *(IntPtr*)fieldAddress;
+                return (fieldValue == IntPtr.Zero) ? null : new ComputeBuffer(fieldValue);
             }
             set
             {
@@ -360,8 +360,8 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
             get
             {
                 IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeColor));
-                IntPtr intPtr2 = *(IntPtr*)fieldAddress;
-                return (intPtr2 == IntPtr.Zero) ? null : new ComputeBuffer(intPtr2);
+                IntPtr fieldValue = *(IntPtr*)fieldAddress;
+                return (fieldValue == IntPtr.Zero) ? null : new ComputeBuffer(fieldValue);
             }
             set
             {

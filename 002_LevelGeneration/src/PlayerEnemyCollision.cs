@@ -97,10 +97,10 @@ public class PlayerEnemyCollision : MonoBehaviour
             // Field offsets are queried at each access rather than cached; the pointer arithmetic
             // assumes the field holds an object reference.
             IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_owner);
-            IntPtr value = *(IntPtr*)fieldAddress;
+            IntPtr fieldValue = *(IntPtr*)fieldAddress;
             // A zero pointer maps to null; otherwise a new wrapper is created on every read, so
             // two reads are not the same managed instance.
-            return value == IntPtr.Zero ? null : new PlayerAgent(value);
+            return fieldValue == IntPtr.Zero ? null : new PlayerAgent(fieldValue);
         }
         set
         {
@@ -132,8 +132,8 @@ public class PlayerEnemyCollision : MonoBehaviour
         get
         {
             IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enemies);
-            IntPtr value = *(IntPtr*)fieldAddress;
-            return value == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<EnemyAgent>(value);
+            IntPtr fieldValue = *(IntPtr*)fieldAddress;
+            return fieldValue == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<EnemyAgent>(fieldValue);
         }
         set
         {
@@ -146,11 +146,11 @@ public class PlayerEnemyCollision : MonoBehaviour
     {
         get
         {
-            int value;
+            int fieldValue;
             // Static fields live outside any instance, so the value is copied out through the
             // field info instead of by offset.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_maxCourseNodeDistance, &value);
-            return value;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_maxCourseNodeDistance, &fieldValue);
+            return fieldValue;
         }
     }
 }

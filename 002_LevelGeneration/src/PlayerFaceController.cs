@@ -73,8 +73,8 @@ public class PlayerFaceController : MonoBehaviour
             // A zero pointer is returned as null rather than wrapped. Each non-null read builds a
             // fresh Transform wrapper, so two reads of the same field are not reference-equal even
             // though they point at one native object.
-            nint value = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_leftEye));
-            return value == 0 ? null : new Transform(value);
+            nint fieldValue = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_leftEye));
+            return fieldValue == 0 ? null : new Transform(fieldValue);
         }
         set
         {
@@ -90,8 +90,8 @@ public class PlayerFaceController : MonoBehaviour
     {
         get
         {
-            nint value = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rightEye));
-            return value == 0 ? null : new Transform(value);
+            nint fieldValue = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rightEye));
+            return fieldValue == 0 ? null : new Transform(fieldValue);
         }
         set
         {
@@ -104,8 +104,8 @@ public class PlayerFaceController : MonoBehaviour
     {
         get
         {
-            nint value = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_headRenderer));
-            return value == 0 ? null : new SkinnedMeshRenderer(value);
+            nint fieldValue = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_headRenderer));
+            return fieldValue == 0 ? null : new SkinnedMeshRenderer(fieldValue);
         }
         set
         {

@@ -297,11 +297,11 @@ public class PlayerStamina : MonoBehaviour
 	{
 		get
 		{
-			bool value;
+			bool fieldValue;
 			// Static fields have no instance address, so the value is copied out by the runtime
 			// into a local of matching size.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__EnableStaminaDebugGraph_k__BackingField, &value);
-			return value;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__EnableStaminaDebugGraph_k__BackingField, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -309,9 +309,9 @@ public class PlayerStamina : MonoBehaviour
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MaxStamina, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MaxStamina, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -351,12 +351,12 @@ public class PlayerStamina : MonoBehaviour
 	{
 		get
 		{
-			IntPtr pointer;
+			IntPtr fieldValue;
 			// The static slot holds a native object pointer; zero becomes null, otherwise a fresh
 			// wrapper is built each read, so two reads give distinct managed objects for one
 			// native object.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_m_staminaDebugGraphPlot, &pointer);
-			return pointer == IntPtr.Zero ? null : new Plotter(pointer);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_m_staminaDebugGraphPlot, &fieldValue);
+			return fieldValue == IntPtr.Zero ? null : new Plotter(fieldValue);
 		}
 
 		set
@@ -373,8 +373,8 @@ public class PlayerStamina : MonoBehaviour
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_owner);
 			// A zero pointer in the field maps to null; any other value gets a new wrapper on
 			// every read.
-			IntPtr pointer = *(IntPtr*)fieldAddress;
-			return pointer == IntPtr.Zero ? null : new PlayerAgent(pointer);
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
+			return fieldValue == IntPtr.Zero ? null : new PlayerAgent(fieldValue);
 		}
 
 		set

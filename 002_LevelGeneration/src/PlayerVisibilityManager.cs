@@ -181,10 +181,10 @@ public class PlayerVisibilityManager : Globals.GlobalManager
     {
         get
         {
-            int num;
+            int fieldValue;
             // A static native field, read by copying its value into a local int.
-            IL2CPP.il2cpp_field_static_get_value(PlayerVisibilityManager.NativeFieldInfoPtr_WANTED_RAYS_PER_FRAME, &num);
-            return num;
+            IL2CPP.il2cpp_field_static_get_value(PlayerVisibilityManager.NativeFieldInfoPtr_WANTED_RAYS_PER_FRAME, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -192,11 +192,11 @@ public class PlayerVisibilityManager : Globals.GlobalManager
     {
         get
         {
-            nint num;
+            nint fieldValue;
             // Current holds a raw object pointer; a zero pointer maps to null rather than to a
             // wrapper around nothing.
-            IL2CPP.il2cpp_field_static_get_value(PlayerVisibilityManager.NativeFieldInfoPtr_Current, &num);
-            nint intPtr = num;
+            IL2CPP.il2cpp_field_static_get_value(PlayerVisibilityManager.NativeFieldInfoPtr_Current, &fieldValue);
+            nint intPtr = fieldValue;
             PlayerVisibilityManager Instance_With_Pointer;
             if (intPtr == 0)
             {
@@ -331,15 +331,15 @@ public class PlayerVisibilityManager : Globals.GlobalManager
             // Object fields hold a pointer to another native object, so the stored value must be
             // dereferenced before it is wrapped.
             nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisibilityManager.NativeFieldInfoPtr_m_enemiesToRaycast);
-            nint intPtr = *(IntPtr*)fieldAddress;
+            nint fieldValue = *(IntPtr*)fieldAddress;
             Il2CppSystem.Collections.Generic.List<Enemies.EnemyAgent> Instance_With_Pointer;
-            if (intPtr == 0)
+            if (fieldValue == 0)
             {
                 Instance_With_Pointer = null;
             }
             else
             {
-                Instance_With_Pointer = new Il2CppSystem.Collections.Generic.List<Enemies.EnemyAgent>(intPtr);
+                Instance_With_Pointer = new Il2CppSystem.Collections.Generic.List<Enemies.EnemyAgent>(fieldValue);
             }
             return Instance_With_Pointer;
         }
@@ -381,15 +381,15 @@ public class PlayerVisibilityManager : Globals.GlobalManager
             get
             {
                 nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisibilityManager.ProcessNode.NativeFieldInfoPtr_Node);
-                nint intPtr = *(IntPtr*)fieldAddress;
+                nint fieldValue = *(IntPtr*)fieldAddress;
                 AIGraph.AIG_CourseNode Instance_With_Pointer;
-                if (intPtr == 0)
+                if (fieldValue == 0)
                 {
                     Instance_With_Pointer = null;
                 }
                 else
                 {
-                    Instance_With_Pointer = new AIGraph.AIG_CourseNode(intPtr);
+                    Instance_With_Pointer = new AIGraph.AIG_CourseNode(fieldValue);
                 }
                 return Instance_With_Pointer;
             }

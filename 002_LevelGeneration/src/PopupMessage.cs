@@ -291,16 +291,16 @@ public sealed class PopupMessage : Il2CppSystem.ValueType
         get
         {
             IntPtr* fieldAddress = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(PopupMessage.NativeFieldInfoPtr__OnCloseCallback_k__BackingField)));
-            IntPtr intPtr = *fieldAddress;
+            IntPtr fieldValue = *fieldAddress;
             Il2CppSystem.Action action;
             // A zero field value maps to null, matching the OnCloseCallback property getter.
-            if (intPtr == global::System.IntPtr.Zero)
+            if (fieldValue == global::System.IntPtr.Zero)
             {
                 action = null;
             }
             else
             {
-                action = new Il2CppSystem.Action(intPtr);
+                action = new Il2CppSystem.Action(fieldValue);
             }
             return action;
         }

@@ -266,17 +266,17 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 			// Reads the raw reference stored at the field's offset inside the native object,
 			// without going through any property logic.
 			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppBehavior));
-			nint num = *fieldAddress;
+			nint fieldValue = *fieldAddress;
 			PostProcessingBehaviour result;
 			// A zero pointer maps to null. Otherwise a new wrapper is created on every read, so
 			// two reads can return different managed objects over the same native one.
-			if (num == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				PostProcessingBehaviour postProcessingBehaviour = new PostProcessingBehaviour(num);
+				PostProcessingBehaviour postProcessingBehaviour = new PostProcessingBehaviour(fieldValue);
 				result = postProcessingBehaviour;
 			}
 			return result;
@@ -297,15 +297,15 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 			// The same raw-read and null-mapping pattern as m_ppBehavior applies to every
 			// reference field below.
 			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_antialiasing));
-			nint num = *fieldAddress;
+			nint fieldValue = *fieldAddress;
 			AntialiasingModel result;
-			if (num == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				AntialiasingModel antialiasingModel = new AntialiasingModel(num);
+				AntialiasingModel antialiasingModel = new AntialiasingModel(fieldValue);
 				result = antialiasingModel;
 			}
 			return result;
@@ -322,15 +322,15 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		get
 		{
 			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dofModel));
-			nint num = *fieldAddress;
+			nint fieldValue = *fieldAddress;
 			DepthOfFieldModel result;
-			if (num == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				DepthOfFieldModel depthOfFieldModel = new DepthOfFieldModel(num);
+				DepthOfFieldModel depthOfFieldModel = new DepthOfFieldModel(fieldValue);
 				result = depthOfFieldModel;
 			}
 			return result;
@@ -347,15 +347,15 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		get
 		{
 			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_motionBlurModel));
-			nint num = *fieldAddress;
+			nint fieldValue = *fieldAddress;
 			MotionBlurModel result;
-			if (num == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				MotionBlurModel motionBlurModel = new MotionBlurModel(num);
+				MotionBlurModel motionBlurModel = new MotionBlurModel(fieldValue);
 				result = motionBlurModel;
 			}
 			return result;
@@ -372,15 +372,15 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		get
 		{
 			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bloomModel));
-			nint num = *fieldAddress;
+			nint fieldValue = *fieldAddress;
 			BloomModel result;
-			if (num == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				BloomModel bloomModel = new BloomModel(num);
+				BloomModel bloomModel = new BloomModel(fieldValue);
 				result = bloomModel;
 			}
 			return result;
@@ -397,15 +397,15 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		get
 		{
 			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppVolume));
-			nint num = *fieldAddress;
+			nint fieldValue = *fieldAddress;
 			PostProcessVolume result;
-			if (num == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				PostProcessVolume postProcessVolume = new PostProcessVolume(num);
+				PostProcessVolume postProcessVolume = new PostProcessVolume(fieldValue);
 				result = postProcessVolume;
 			}
 			return result;
@@ -422,15 +422,15 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		get
 		{
 			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppLayer));
-			nint num = *fieldAddress;
+			nint fieldValue = *fieldAddress;
 			PostProcessLayer result;
-			if (num == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				PostProcessLayer postProcessLayer = new PostProcessLayer(num);
+				PostProcessLayer postProcessLayer = new PostProcessLayer(fieldValue);
 				result = postProcessLayer;
 			}
 			return result;
@@ -451,15 +451,15 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 			// others) sit side by side. The accessors never consult m_useOldStack, so either group
 			// may be null.
 			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dof));
-			nint num = *fieldAddress;
+			nint fieldValue = *fieldAddress;
 			DepthOfField result;
-			if (num == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				DepthOfField depthOfField = new DepthOfField(num);
+				DepthOfField depthOfField = new DepthOfField(fieldValue);
 				result = depthOfField;
 			}
 			return result;
@@ -476,15 +476,15 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		get
 		{
 			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_motionBlur));
-			nint num = *fieldAddress;
+			nint fieldValue = *fieldAddress;
 			MotionBlur result;
-			if (num == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				MotionBlur motionBlur = new MotionBlur(num);
+				MotionBlur motionBlur = new MotionBlur(fieldValue);
 				result = motionBlur;
 			}
 			return result;
@@ -501,15 +501,15 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		get
 		{
 			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bloom));
-			nint num = *fieldAddress;
+			nint fieldValue = *fieldAddress;
 			Bloom result;
-			if (num == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				Bloom bloom = new Bloom(num);
+				Bloom bloom = new Bloom(fieldValue);
 				result = bloom;
 			}
 			return result;
@@ -526,15 +526,15 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		get
 		{
 			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_autoExposure));
-			nint num = *fieldAddress;
+			nint fieldValue = *fieldAddress;
 			AutoExposure result;
-			if (num == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				AutoExposure autoExposure = new AutoExposure(num);
+				AutoExposure autoExposure = new AutoExposure(fieldValue);
 				result = autoExposure;
 			}
 			return result;
@@ -551,15 +551,15 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		get
 		{
 			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_vignette));
-			nint num = *fieldAddress;
+			nint fieldValue = *fieldAddress;
 			Vignette result;
-			if (num == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				Vignette vignette = new Vignette(num);
+				Vignette vignette = new Vignette(fieldValue);
 				result = vignette;
 			}
 			return result;

@@ -29,10 +29,10 @@ public class PouncerGrabTentacle : MonoBehaviour
 		get
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)objectPointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bones));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)objectPointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bones));
 			// Null when the native field holds no array; otherwise a new array wrapper over the
 			// same native array, so writing elements changes the native bones.
-			return (intPtr == IntPtr.Zero) ? null : new Il2CppReferenceArray<Transform>(intPtr);
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppReferenceArray<Transform>(fieldValue);
 		}
 		set
 		{

@@ -64,11 +64,11 @@ public class PouncerGrabVFX : MonoBehaviour
 				// from the native object pointer. The offset is looked up on every access, so it
 				// stays correct if the native layout moves, provided the field name still
 				// resolves.
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_limb));
+				IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_limb));
 				Transform result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(fieldValue == IntPtr.Zero))
 				{
-					result = new Transform(intPtr);
+					result = new Transform(fieldValue);
 					return result;
 				}
 				result = null;
@@ -215,12 +215,12 @@ public class PouncerGrabVFX : MonoBehaviour
 		{
 			get
 			{
-				IntPtr value = default(IntPtr);
+				IntPtr fieldValue = default(IntPtr);
 				// The static field value is copied into the local through its address. A zero
 				// pointer means the field holds no object yet, and null is returned instead of a
 				// wrapper around address zero.
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &value);
-				IntPtr intPtr = value;
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &fieldValue);
+				IntPtr intPtr = fieldValue;
 				__c result;
 				if (!(intPtr == IntPtr.Zero))
 				{
@@ -246,9 +246,9 @@ public class PouncerGrabVFX : MonoBehaviour
 		{
 			get
 			{
-				IntPtr value = default(IntPtr);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__28_0, &value);
-				IntPtr intPtr = value;
+				IntPtr fieldValue = default(IntPtr);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__28_0, &fieldValue);
+				IntPtr intPtr = fieldValue;
 				Il2CppSystem.Comparison<GrabTarget> result;
 				if (!(intPtr == IntPtr.Zero))
 				{
@@ -268,9 +268,9 @@ public class PouncerGrabVFX : MonoBehaviour
 		{
 			get
 			{
-				IntPtr value = default(IntPtr);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__28_1, &value);
-				IntPtr intPtr = value;
+				IntPtr fieldValue = default(IntPtr);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__28_1, &fieldValue);
+				IntPtr intPtr = fieldValue;
 				Il2CppSystem.Comparison<GrabTarget> result;
 				if (!(intPtr == IntPtr.Zero))
 				{
@@ -423,11 +423,11 @@ public class PouncerGrabVFX : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
 				Il2CppSystem.Object result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(fieldValue == IntPtr.Zero))
 				{
-					result = new Il2CppSystem.Object(intPtr);
+					result = new Il2CppSystem.Object(fieldValue);
 					return result;
 				}
 				result = null;
@@ -448,11 +448,11 @@ public class PouncerGrabVFX : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				PouncerGrabVFX result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(fieldValue == IntPtr.Zero))
 				{
-					result = new PouncerGrabVFX(intPtr);
+					result = new PouncerGrabVFX(fieldValue);
 					return result;
 				}
 				result = null;
@@ -923,9 +923,9 @@ public class PouncerGrabVFX : MonoBehaviour
 	{
 		get
 		{
-			float value = default(float);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_GRAB_MEMORY_DISTANCE_THRESHOLD, &value);
-			return value;
+			float fieldValue = default(float);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_GRAB_MEMORY_DISTANCE_THRESHOLD, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -937,9 +937,9 @@ public class PouncerGrabVFX : MonoBehaviour
 	{
 		get
 		{
-			float value = default(float);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_GRAB_CAMERA_DISTANCE_THRESHOLD, &value);
-			return value;
+			float fieldValue = default(float);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_GRAB_CAMERA_DISTANCE_THRESHOLD, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -950,11 +950,11 @@ public class PouncerGrabVFX : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target));
 			GameObject result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new GameObject(intPtr);
+				result = new GameObject(fieldValue);
 				return result;
 			}
 			result = null;
@@ -977,11 +977,11 @@ public class PouncerGrabVFX : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tentaclePrefabs));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tentaclePrefabs));
 			Il2CppReferenceArray<GameObject> result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new Il2CppReferenceArray<GameObject>(intPtr);
+				result = new Il2CppReferenceArray<GameObject>(fieldValue);
 				return result;
 			}
 			result = null;
@@ -998,11 +998,11 @@ public class PouncerGrabVFX : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pointA));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pointA));
 			Transform result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new Transform(intPtr);
+				result = new Transform(fieldValue);
 				return result;
 			}
 			result = null;
@@ -1019,11 +1019,11 @@ public class PouncerGrabVFX : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pointB));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pointB));
 			Transform result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new Transform(intPtr);
+				result = new Transform(fieldValue);
 				return result;
 			}
 			result = null;
@@ -1158,11 +1158,11 @@ public class PouncerGrabVFX : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_grabTargets));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_grabTargets));
 			Il2CppSystem.Collections.Generic.List<GrabTarget> result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new Il2CppSystem.Collections.Generic.List<GrabTarget>(intPtr);
+				result = new Il2CppSystem.Collections.Generic.List<GrabTarget>(fieldValue);
 				return result;
 			}
 			result = null;
@@ -1182,11 +1182,11 @@ public class PouncerGrabVFX : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_grabPositionMemory));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_grabPositionMemory));
 			Il2CppSystem.Collections.Generic.List<Vector3> result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new Il2CppSystem.Collections.Generic.List<Vector3>(intPtr);
+				result = new Il2CppSystem.Collections.Generic.List<Vector3>(fieldValue);
 				return result;
 			}
 			result = null;
@@ -1207,11 +1207,11 @@ public class PouncerGrabVFX : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_grabTentacles));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_grabTentacles));
 			Il2CppSystem.Collections.Generic.List<PouncerGrabTentacle> result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new Il2CppSystem.Collections.Generic.List<PouncerGrabTentacle>(intPtr);
+				result = new Il2CppSystem.Collections.Generic.List<PouncerGrabTentacle>(fieldValue);
 				return result;
 			}
 			result = null;
@@ -1232,11 +1232,11 @@ public class PouncerGrabVFX : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_properties));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_properties));
 			MaterialPropertyBlock result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new MaterialPropertyBlock(intPtr);
+				result = new MaterialPropertyBlock(fieldValue);
 				return result;
 			}
 			result = null;

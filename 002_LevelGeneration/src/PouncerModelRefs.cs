@@ -42,10 +42,10 @@ public class PouncerModelRefs : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerModelRefs.NativeFieldInfoPtr_ChestOpenEffects));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			Il2CppReferenceArray<ParticleSystem> result;
 			// A field never assigned natively reads as null, not as an empty array.
-			if (intPtr2 == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
@@ -53,7 +53,7 @@ public class PouncerModelRefs : MonoBehaviour
 			{
 				// Wraps the existing native array without copying it, so element writes through
 				// the result change the object's array.
-				result = new Il2CppReferenceArray<ParticleSystem>(intPtr2);
+				result = new Il2CppReferenceArray<ParticleSystem>(fieldValue);
 			}
 			return result;
 		}
@@ -70,9 +70,9 @@ public class PouncerModelRefs : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerModelRefs.NativeFieldInfoPtr_SpitOutEffects));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			Il2CppReferenceArray<ParticleSystem> result;
-			if (intPtr2 == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
@@ -80,7 +80,7 @@ public class PouncerModelRefs : MonoBehaviour
 			{
 				// Same as ChestOpenEffects: a zero pointer gives null, otherwise a wrapper over
 				// the live native array.
-				result = new Il2CppReferenceArray<ParticleSystem>(intPtr2);
+				result = new Il2CppReferenceArray<ParticleSystem>(fieldValue);
 			}
 			return result;
 		}

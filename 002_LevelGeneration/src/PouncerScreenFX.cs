@@ -76,11 +76,11 @@ public class PouncerScreenFX : MonoBehaviour
         {
             IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_cubemap));
             // A reference field holds a raw object pointer. Zero means the native field is null.
-            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
             Cubemap result;
             // A zero pointer becomes null, not a wrapper around nothing. Callers must therefore
             // check for null before using cubemap.
-            if (intPtr2 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
@@ -89,7 +89,7 @@ public class PouncerScreenFX : MonoBehaviour
                 // Each read builds a fresh wrapper around the same native object. Two reads give
                 // two distinct managed instances, so comparing them by reference does not tell
                 // whether they are the same object.
-                result = new Cubemap(intPtr2);
+                result = new Cubemap(fieldValue);
             }
             return result;
         }
@@ -153,15 +153,15 @@ public class PouncerScreenFX : MonoBehaviour
         get
         {
             IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_fxObject));
-            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
             GameObject result;
-            if (intPtr2 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new GameObject(intPtr2);
+                result = new GameObject(fieldValue);
             }
             return result;
         }
@@ -179,15 +179,15 @@ public class PouncerScreenFX : MonoBehaviour
         get
         {
             IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_fxObject2));
-            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
             GameObject result;
-            if (intPtr2 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new GameObject(intPtr2);
+                result = new GameObject(fieldValue);
             }
             return result;
         }
@@ -203,15 +203,15 @@ public class PouncerScreenFX : MonoBehaviour
         get
         {
             IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_animator));
-            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
             Animator result;
-            if (intPtr2 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new Animator(intPtr2);
+                result = new Animator(fieldValue);
             }
             return result;
         }
@@ -227,15 +227,15 @@ public class PouncerScreenFX : MonoBehaviour
         get
         {
             IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_animator2));
-            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
             Animator result;
-            if (intPtr2 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new Animator(intPtr2);
+                result = new Animator(fieldValue);
             }
             return result;
         }
@@ -314,15 +314,15 @@ public class PouncerScreenFX : MonoBehaviour
         get
         {
             IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_delayedPlayCoroutine));
-            IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
             Coroutine result;
-            if (intPtr2 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new Coroutine(intPtr2);
+                result = new Coroutine(fieldValue);
             }
             return result;
         }
@@ -417,15 +417,15 @@ public class PouncerScreenFX : MonoBehaviour
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeFieldInfoPtr___2__current));
-				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 				Il2CppSystem.Object result;
-				if (intPtr2 == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppSystem.Object(intPtr2);
+					result = new Il2CppSystem.Object(fieldValue);
 				}
 				return result;
 			}
@@ -461,15 +461,15 @@ public class PouncerScreenFX : MonoBehaviour
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeFieldInfoPtr___4__this));
-				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 				PouncerScreenFX result;
-				if (intPtr2 == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new PouncerScreenFX(intPtr2);
+					result = new PouncerScreenFX(fieldValue);
 				}
 				return result;
 			}

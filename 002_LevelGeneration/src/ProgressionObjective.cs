@@ -43,8 +43,8 @@ public class ProgressionObjective : Il2CppSystem.Object
 		{
 			// Reads the raw object reference stored in the field. If it is zero, null is returned
 			// instead of a wrapper around an empty pointer.
-			IntPtr intPtr = *(IntPtr*) ((byte*) (IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__ObjectiveUpdates_k__BackingField));
-			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<LocalizedText>(intPtr);
+			IntPtr fieldValue = *(IntPtr*) ((byte*) (IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__ObjectiveUpdates_k__BackingField));
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<LocalizedText>(fieldValue);
 		}
 		
 		set

@@ -391,10 +391,10 @@ public class ProgressionObjective_KeyCard : ProgressionObjective
 			// Reads the backing field directly at its native offset, bypassing the native getter,
 			// so any logic in that getter does not run here.
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__KeyItem_k__BackingField));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			if (intPtr2 != IntPtr.Zero)
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			if (fieldValue != IntPtr.Zero)
 			{
-				return new GateKeyItem(intPtr2);
+				return new GateKeyItem(fieldValue);
 			}
 			return null;
 		}
@@ -413,10 +413,10 @@ public class ProgressionObjective_KeyCard : ProgressionObjective
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TargetZone_k__BackingField));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			if (intPtr2 != IntPtr.Zero)
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			if (fieldValue != IntPtr.Zero)
 			{
-				return new LG_Zone(intPtr2);
+				return new LG_Zone(fieldValue);
 			}
 			return null;
 		}
@@ -432,10 +432,10 @@ public class ProgressionObjective_KeyCard : ProgressionObjective
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__KeyZone_k__BackingField));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			if (intPtr2 != IntPtr.Zero)
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			if (fieldValue != IntPtr.Zero)
 			{
-				return new LG_Zone(intPtr2);
+				return new LG_Zone(fieldValue);
 			}
 			return null;
 		}

@@ -369,11 +369,11 @@ public class ProgressionObjectivesManager : Il2CppSystem.Object
     {
         get
         {
-            uint value;
+            uint fieldValue;
             // The static value is copied straight into a local uint, so the native field must be
             // exactly four bytes wide; no setter is exposed, so it can only be read.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DEFAULT_STATE, &value);
-            return value;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DEFAULT_STATE, &fieldValue);
+            return fieldValue;
         }
     }
 }

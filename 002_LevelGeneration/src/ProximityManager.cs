@@ -163,11 +163,11 @@ public unsafe class ProximityManager : global::Globals.GlobalManager
 
     public static ProximityManager Current {
         get {
-            IntPtr zero;
+            IntPtr fieldValue;
             // Reads the static reference into a local pointer; a zero pointer means no instance is
             // set.
-            IL2CPP.il2cpp_field_static_get_value(ProximityManager.NativeFieldInfoPtr_Current, &zero);
-            IntPtr intPtr = zero;
+            IL2CPP.il2cpp_field_static_get_value(ProximityManager.NativeFieldInfoPtr_Current, &fieldValue);
+            IntPtr intPtr = fieldValue;
             ProximityManager result;
             // A zero pointer maps to null instead of a wrapper around an invalid address.
             if (intPtr == IntPtr.Zero)
@@ -190,9 +190,9 @@ public unsafe class ProximityManager : global::Globals.GlobalManager
 
     public static SparseHorizontalSpatialGrid Grid {
         get {
-            IntPtr zero;
-            IL2CPP.il2cpp_field_static_get_value(ProximityManager.NativeFieldInfoPtr_Grid, &zero);
-            IntPtr intPtr = zero;
+            IntPtr fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(ProximityManager.NativeFieldInfoPtr_Grid, &fieldValue);
+            IntPtr intPtr = fieldValue;
             SparseHorizontalSpatialGrid result;
             // As with Current, an unset native field comes back as null.
             if (intPtr == IntPtr.Zero)

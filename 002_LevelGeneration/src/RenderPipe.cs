@@ -255,11 +255,11 @@ public unsafe class RenderPipe : MonoBehaviour
 				// The field address is the object pointer plus the field's native offset. A zero
 				// pointer means the native field holds no camera, and that case yields null rather
 				// than a wrapper around address zero.
-				IntPtr pointer = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_camera));
+				IntPtr fieldValue = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_camera));
 				Camera result;
-				if (pointer != IntPtr.Zero)
+				if (fieldValue != IntPtr.Zero)
 				{
-					result = new Camera(pointer);
+					result = new Camera(fieldValue);
 					return result;
 				}
 				result = null;
@@ -283,11 +283,11 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			get
 			{
-				IntPtr pointer = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_postProcessing));
+				IntPtr fieldValue = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_postProcessing));
 				PostProcessLayer result;
-				if (pointer != IntPtr.Zero)
+				if (fieldValue != IntPtr.Zero)
 				{
-					result = new PostProcessLayer(pointer);
+					result = new PostProcessLayer(fieldValue);
 					return result;
 				}
 				result = null;
@@ -320,11 +320,11 @@ public unsafe class RenderPipe : MonoBehaviour
 			{
 				// A zero pointer is returned as null. Otherwise the result is a wrapper over the
 				// live native array, and element changes go to native memory.
-				IntPtr pointer = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_frustumRays));
+				IntPtr fieldValue = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_frustumRays));
 				Il2CppStructArray<Vector4> result;
-				if (pointer != IntPtr.Zero)
+				if (fieldValue != IntPtr.Zero)
 				{
-					result = new Il2CppStructArray<Vector4>(pointer);
+					result = new Il2CppStructArray<Vector4>(fieldValue);
 					return result;
 				}
 				result = null;
@@ -355,11 +355,11 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			get
 			{
-				IntPtr pointer = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_frostingBuffer));
+				IntPtr fieldValue = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_frostingBuffer));
 				RenderTexture result;
-				if (pointer != IntPtr.Zero)
+				if (fieldValue != IntPtr.Zero)
 				{
-					result = new RenderTexture(pointer);
+					result = new RenderTexture(fieldValue);
 					return result;
 				}
 				result = null;
@@ -915,11 +915,11 @@ public unsafe class RenderPipe : MonoBehaviour
 	{
 		get
 		{
-			bool value;
+			bool fieldValue;
 			// The static value is copied into a local of matching size. A wrong local type would
 			// read too few or too many bytes.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Initialized_k__BackingField, &value);
-			return value;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Initialized_k__BackingField, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -930,9 +930,9 @@ public unsafe class RenderPipe : MonoBehaviour
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_GlobalWetness, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_GlobalWetness, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -940,9 +940,9 @@ public unsafe class RenderPipe : MonoBehaviour
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EditorLightAzimuth, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EditorLightAzimuth, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -950,9 +950,9 @@ public unsafe class RenderPipe : MonoBehaviour
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EditorLightZenith, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EditorLightZenith, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -960,9 +960,9 @@ public unsafe class RenderPipe : MonoBehaviour
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EditorLightIntensity, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EditorLightIntensity, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -970,9 +970,9 @@ public unsafe class RenderPipe : MonoBehaviour
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EditorAmbientIntensity, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EditorAmbientIntensity, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -980,9 +980,9 @@ public unsafe class RenderPipe : MonoBehaviour
 	{
 		get
 		{
-			bool value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EditorSSREnabled, &value);
-			return value;
+			bool fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EditorSSREnabled, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -990,9 +990,9 @@ public unsafe class RenderPipe : MonoBehaviour
 	{
 		get
 		{
-			bool value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EditorSSSEnabled, &value);
-			return value;
+			bool fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EditorSSSEnabled, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1000,9 +1000,9 @@ public unsafe class RenderPipe : MonoBehaviour
 	{
 		get
 		{
-			bool value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EditorContactShadowsEnabled, &value);
-			return value;
+			bool fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EditorContactShadowsEnabled, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1010,12 +1010,12 @@ public unsafe class RenderPipe : MonoBehaviour
 	{
 		get
 		{
-			IntPtr value;
+			IntPtr fieldValue;
 			// Static reference fields are read into a pointer-sized local. Zero maps to null.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_config, &value);
-			IntPtr pointer = value;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_config, &fieldValue);
+			IntPtr pointer = fieldValue;
 			RenderPipeConfig result;
-			if (value != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
 				result = new RenderPipeConfig(pointer);
 				return result;
@@ -1034,11 +1034,11 @@ public unsafe class RenderPipe : MonoBehaviour
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_bluenoise64, &value);
-			IntPtr pointer = value;
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_bluenoise64, &fieldValue);
+			IntPtr pointer = fieldValue;
 			Texture2D result;
-			if (value != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
 				result = new Texture2D(pointer);
 				return result;
@@ -1056,11 +1056,11 @@ public unsafe class RenderPipe : MonoBehaviour
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_tonemapMaterial, &value);
-			IntPtr pointer = value;
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_tonemapMaterial, &fieldValue);
+			IntPtr pointer = fieldValue;
 			Material result;
-			if (value != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
 				result = new Material(pointer);
 				return result;
@@ -1082,11 +1082,11 @@ public unsafe class RenderPipe : MonoBehaviour
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_deferredLightingCMD, &value);
-			IntPtr pointer = value;
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_deferredLightingCMD, &fieldValue);
+			IntPtr pointer = fieldValue;
 			CommandBuffer result;
-			if (value != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
 				result = new CommandBuffer(pointer);
 				return result;
@@ -1104,11 +1104,11 @@ public unsafe class RenderPipe : MonoBehaviour
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_decalCMD, &value);
-			IntPtr pointer = value;
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_decalCMD, &fieldValue);
+			IntPtr pointer = fieldValue;
 			CommandBuffer result;
-			if (value != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
 				result = new CommandBuffer(pointer);
 				return result;
@@ -1126,11 +1126,11 @@ public unsafe class RenderPipe : MonoBehaviour
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_frostingCMD, &value);
-			IntPtr pointer = value;
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_frostingCMD, &fieldValue);
+			IntPtr pointer = fieldValue;
 			CommandBuffer result;
-			if (value != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
 				result = new CommandBuffer(pointer);
 				return result;
@@ -1148,11 +1148,11 @@ public unsafe class RenderPipe : MonoBehaviour
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_shadingTypeCMD, &value);
-			IntPtr pointer = value;
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_shadingTypeCMD, &fieldValue);
+			IntPtr pointer = fieldValue;
 			CommandBuffer result;
-			if (value != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
 				result = new CommandBuffer(pointer);
 				return result;
@@ -1170,11 +1170,11 @@ public unsafe class RenderPipe : MonoBehaviour
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_shadowEnemyDepthCMD, &value);
-			IntPtr pointer = value;
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_shadowEnemyDepthCMD, &fieldValue);
+			IntPtr pointer = fieldValue;
 			CommandBuffer result;
-			if (value != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
 				result = new CommandBuffer(pointer);
 				return result;
@@ -1192,11 +1192,11 @@ public unsafe class RenderPipe : MonoBehaviour
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_postCMD, &value);
-			IntPtr pointer = value;
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_postCMD, &fieldValue);
+			IntPtr pointer = fieldValue;
 			CommandBuffer result;
-			if (value != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
 				result = new CommandBuffer(pointer);
 				return result;
@@ -1214,11 +1214,11 @@ public unsafe class RenderPipe : MonoBehaviour
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_cleanupCMD, &value);
-			IntPtr pointer = value;
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_cleanupCMD, &fieldValue);
+			IntPtr pointer = fieldValue;
 			CommandBuffer result;
-			if (value != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
 				result = new CommandBuffer(pointer);
 				return result;
@@ -1236,11 +1236,11 @@ public unsafe class RenderPipe : MonoBehaviour
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_deferredLightingMaterial, &value);
-			IntPtr pointer = value;
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_deferredLightingMaterial, &fieldValue);
+			IntPtr pointer = fieldValue;
 			Material result;
-			if (value != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
 				result = new Material(pointer);
 				return result;
@@ -1258,11 +1258,11 @@ public unsafe class RenderPipe : MonoBehaviour
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_shadingTypeExtractMaterial, &value);
-			IntPtr pointer = value;
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_shadingTypeExtractMaterial, &fieldValue);
+			IntPtr pointer = fieldValue;
 			Material result;
-			if (value != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
 				result = new Material(pointer);
 				return result;
@@ -1280,11 +1280,11 @@ public unsafe class RenderPipe : MonoBehaviour
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_shadowEnemyDepthMaterial, &value);
-			IntPtr pointer = value;
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_shadowEnemyDepthMaterial, &fieldValue);
+			IntPtr pointer = fieldValue;
 			Material result;
-			if (value != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
 				result = new Material(pointer);
 				return result;
@@ -1305,11 +1305,11 @@ public unsafe class RenderPipe : MonoBehaviour
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_editorCubemap, &value);
-			IntPtr pointer = value;
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_editorCubemap, &fieldValue);
+			IntPtr pointer = fieldValue;
 			Cubemap result;
-			if (value != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
 				result = new Cubemap(pointer);
 				return result;
@@ -1331,11 +1331,11 @@ public unsafe class RenderPipe : MonoBehaviour
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_decalMRT, &value);
-			IntPtr pointer = value;
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_decalMRT, &fieldValue);
+			IntPtr pointer = fieldValue;
 			Il2CppStructArray<RenderTargetIdentifier> result;
-			if (value != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
 				result = new Il2CppStructArray<RenderTargetIdentifier>(pointer);
 				return result;
@@ -1353,11 +1353,11 @@ public unsafe class RenderPipe : MonoBehaviour
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_deferredMRT, &value);
-			IntPtr pointer = value;
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_deferredMRT, &fieldValue);
+			IntPtr pointer = fieldValue;
 			Il2CppStructArray<RenderTargetIdentifier> result;
-			if (value != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
 				result = new Il2CppStructArray<RenderTargetIdentifier>(pointer);
 				return result;
@@ -1378,9 +1378,9 @@ public unsafe class RenderPipe : MonoBehaviour
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_lastGameViewFrame, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_lastGameViewFrame, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1388,9 +1388,9 @@ public unsafe class RenderPipe : MonoBehaviour
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_lastSceneViewFrame, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_lastSceneViewFrame, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1401,9 +1401,9 @@ public unsafe class RenderPipe : MonoBehaviour
 	{
 		get
 		{
-			bool value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_cullingWasDisabled, &value);
-			return value;
+			bool fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_cullingWasDisabled, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1415,11 +1415,11 @@ public unsafe class RenderPipe : MonoBehaviour
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_cameraData, &value);
-			IntPtr pointer = value;
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_cameraData, &fieldValue);
+			IntPtr pointer = fieldValue;
 			Dictionary<Camera, CameraData> result;
-			if (value != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
 				// Keys are native camera wrappers, so lookups depend on the native dictionary's
 				// comparison of those objects.

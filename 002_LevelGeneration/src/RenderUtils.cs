@@ -80,11 +80,11 @@ public static class RenderUtils
 	{
 		get
 		{
-			IntPtr value = default(IntPtr);
+			IntPtr fieldValue = default(IntPtr);
 			// The static field's value is copied into the local, so the returned wrapper reflects
 			// the field at read time only.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_Quad, &value);
-			return (value != IntPtr.Zero) ? new Mesh(value) : null;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_Quad, &fieldValue);
+			return (fieldValue != IntPtr.Zero) ? new Mesh(fieldValue) : null;
 		}
 		set
 		{
@@ -97,9 +97,9 @@ public static class RenderUtils
 	{
 		get
 		{
-			IntPtr value = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_unitCube, &value);
-			return (value != IntPtr.Zero) ? new Mesh(value) : null;
+			IntPtr fieldValue = default(IntPtr);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_unitCube, &fieldValue);
+			return (fieldValue != IntPtr.Zero) ? new Mesh(fieldValue) : null;
 		}
 		set
 		{
@@ -111,9 +111,9 @@ public static class RenderUtils
 	{
 		get
 		{
-			IntPtr value = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_blurredMipPyramidMaterial, &value);
-			return (value != IntPtr.Zero) ? new Material(value) : null;
+			IntPtr fieldValue = default(IntPtr);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_blurredMipPyramidMaterial, &fieldValue);
+			return (fieldValue != IntPtr.Zero) ? new Material(fieldValue) : null;
 		}
 		set
 		{
@@ -125,9 +125,9 @@ public static class RenderUtils
 	{
 		get
 		{
-			IntPtr value = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__MipUp, &value);
-			return (value != IntPtr.Zero) ? new Il2CppStructArray<int>(value) : null;
+			IntPtr fieldValue = default(IntPtr);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__MipUp, &fieldValue);
+			return (fieldValue != IntPtr.Zero) ? new Il2CppStructArray<int>(fieldValue) : null;
 		}
 		set
 		{
@@ -139,9 +139,9 @@ public static class RenderUtils
 	{
 		get
 		{
-			IntPtr value = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__MipDown, &value);
-			return (value != IntPtr.Zero) ? new Il2CppStructArray<int>(value) : null;
+			IntPtr fieldValue = default(IntPtr);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__MipDown, &fieldValue);
+			return (fieldValue != IntPtr.Zero) ? new Il2CppStructArray<int>(fieldValue) : null;
 		}
 		set
 		{
@@ -156,9 +156,9 @@ public static class RenderUtils
 	{
 		get
 		{
-			int value = default(int);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__MainTexLowMip, &value);
-			return value;
+			int fieldValue = default(int);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__MainTexLowMip, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -166,9 +166,9 @@ public static class RenderUtils
 	{
 		get
 		{
-			int value = default(int);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__SrcTex, &value);
-			return value;
+			int fieldValue = default(int);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__SrcTex, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -176,9 +176,9 @@ public static class RenderUtils
 	{
 		get
 		{
-			IntPtr value = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_blackTexture3D, &value);
-			return (value != IntPtr.Zero) ? new Texture3D(value) : null;
+			IntPtr fieldValue = default(IntPtr);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_blackTexture3D, &fieldValue);
+			return (fieldValue != IntPtr.Zero) ? new Texture3D(fieldValue) : null;
 		}
 		set
 		{
@@ -190,9 +190,9 @@ public static class RenderUtils
 	{
 		get
 		{
-			IntPtr value = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_whiteTexture3D, &value);
-			return (value != IntPtr.Zero) ? new Texture3D(value) : null;
+			IntPtr fieldValue = default(IntPtr);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_whiteTexture3D, &fieldValue);
+			return (fieldValue != IntPtr.Zero) ? new Texture3D(fieldValue) : null;
 		}
 		set
 		{

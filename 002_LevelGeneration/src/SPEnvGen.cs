@@ -26,13 +26,13 @@ public class SPEnvGen : MonoBehaviour
 		{
 			// The field offset is looked up on every access. It is not cached, so offsets stay
 			// right even if field order differs at runtime.
-			IntPtr value = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_camera));
+			IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_camera));
 			Camera result;
 			// A zero pointer means the native field holds no object, and the getter returns null
 			// instead of wrapping address zero.
-			if ((nint)value != IntPtr.Zero)
+			if ((nint)fieldValue != IntPtr.Zero)
 			{
-				Camera camera = new Camera(value);
+				Camera camera = new Camera(fieldValue);
 				result = camera;
 			}
 			else
@@ -59,11 +59,11 @@ public class SPEnvGen : MonoBehaviour
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rt0));
+			IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rt0));
 			RenderTexture result;
-			if ((nint)value != IntPtr.Zero)
+			if ((nint)fieldValue != IntPtr.Zero)
 			{
-				RenderTexture renderTexture = new RenderTexture(value);
+				RenderTexture renderTexture = new RenderTexture(fieldValue);
 				result = renderTexture;
 			}
 			else
@@ -84,11 +84,11 @@ public class SPEnvGen : MonoBehaviour
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rt1));
+			IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rt1));
 			RenderTexture result;
-			if ((nint)value != IntPtr.Zero)
+			if ((nint)fieldValue != IntPtr.Zero)
 			{
-				RenderTexture renderTexture = new RenderTexture(value);
+				RenderTexture renderTexture = new RenderTexture(fieldValue);
 				result = renderTexture;
 			}
 			else
@@ -112,11 +112,11 @@ public class SPEnvGen : MonoBehaviour
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rtcube));
+			IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rtcube));
 			RenderTexture result;
-			if ((nint)value != IntPtr.Zero)
+			if ((nint)fieldValue != IntPtr.Zero)
 			{
-				RenderTexture renderTexture = new RenderTexture(value);
+				RenderTexture renderTexture = new RenderTexture(fieldValue);
 				result = renderTexture;
 			}
 			else
@@ -136,11 +136,11 @@ public class SPEnvGen : MonoBehaviour
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rt2));
+			IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rt2));
 			RenderTexture result;
-			if ((nint)value != IntPtr.Zero)
+			if ((nint)fieldValue != IntPtr.Zero)
 			{
-				RenderTexture renderTexture = new RenderTexture(value);
+				RenderTexture renderTexture = new RenderTexture(fieldValue);
 				result = renderTexture;
 			}
 			else
@@ -164,11 +164,11 @@ public class SPEnvGen : MonoBehaviour
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_material));
+			IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_material));
 			Material result;
-			if ((nint)value != IntPtr.Zero)
+			if ((nint)fieldValue != IntPtr.Zero)
 			{
-				Material material = new Material(value);
+				Material material = new Material(fieldValue);
 				result = material;
 			}
 			else
@@ -334,8 +334,8 @@ public class SPEnvGen : MonoBehaviour
 		{
 			get
 			{
-				IntPtr value = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-				return (!(value == IntPtr.Zero)) ? new Il2CppSystem.Object(value) : null;
+				IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				return (!(fieldValue == IntPtr.Zero)) ? new Il2CppSystem.Object(fieldValue) : null;
 			}
 			set
 			{
@@ -354,8 +354,8 @@ public class SPEnvGen : MonoBehaviour
 		{
 			get
 			{
-				IntPtr value = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toggleAction));
-				return (!(value == IntPtr.Zero)) ? new Il2CppReferenceArray<Il2CppSystem.Action>(value) : null;
+				IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toggleAction));
+				return (!(fieldValue == IntPtr.Zero)) ? new Il2CppReferenceArray<Il2CppSystem.Action>(fieldValue) : null;
 			}
 			set
 			{
@@ -372,11 +372,11 @@ public class SPEnvGen : MonoBehaviour
 		{
 			get
 			{
-				IntPtr value = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				SPEnvGen result;
-				if ((nint)value != IntPtr.Zero)
+				if ((nint)fieldValue != IntPtr.Zero)
 				{
-					SPEnvGen sPEnvGen = new SPEnvGen(value);
+					SPEnvGen sPEnvGen = new SPEnvGen(fieldValue);
 					result = sPEnvGen;
 				}
 				else
@@ -441,11 +441,11 @@ public class SPEnvGen : MonoBehaviour
 		{
 			get
 			{
-				IntPtr value = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__originalTarget_5__5));
+				IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__originalTarget_5__5));
 				RenderTexture result;
-				if ((nint)value != IntPtr.Zero)
+				if ((nint)fieldValue != IntPtr.Zero)
 				{
-					RenderTexture renderTexture = new RenderTexture(value);
+					RenderTexture renderTexture = new RenderTexture(fieldValue);
 					result = renderTexture;
 				}
 				else
@@ -465,8 +465,8 @@ public class SPEnvGen : MonoBehaviour
 		{
 			get
 			{
-				IntPtr value = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__devConsole_5__6));
-				return (!(value == IntPtr.Zero)) ? new SickDev.DevConsole.DevConsole(value) : null;
+				IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__devConsole_5__6));
+				return (!(fieldValue == IntPtr.Zero)) ? new SickDev.DevConsole.DevConsole(fieldValue) : null;
 			}
 			set
 			{
@@ -479,8 +479,8 @@ public class SPEnvGen : MonoBehaviour
 		{
 			get
 			{
-				IntPtr value = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__fpsCamera_5__7));
-				return (!(value == IntPtr.Zero)) ? new FPSCamera(value) : null;
+				IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__fpsCamera_5__7));
+				return (!(fieldValue == IntPtr.Zero)) ? new FPSCamera(fieldValue) : null;
 			}
 			set
 			{
@@ -493,8 +493,8 @@ public class SPEnvGen : MonoBehaviour
 		{
 			get
 			{
-				IntPtr value = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__playerBody_5__8));
-				return (!(value == IntPtr.Zero)) ? new GameObject(value) : null;
+				IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__playerBody_5__8));
+				return (!(fieldValue == IntPtr.Zero)) ? new GameObject(fieldValue) : null;
 			}
 			set
 			{
@@ -523,8 +523,8 @@ public class SPEnvGen : MonoBehaviour
 		{
 			get
 			{
-				IntPtr value = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__pp_5__10));
-				return (!(value == IntPtr.Zero)) ? new PostProcessVolume(value) : null;
+				IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__pp_5__10));
+				return (!(fieldValue == IntPtr.Zero)) ? new PostProcessVolume(fieldValue) : null;
 			}
 			set
 			{
@@ -537,8 +537,8 @@ public class SPEnvGen : MonoBehaviour
 		{
 			get
 			{
-				IntPtr value = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ppProfile_5__11));
-				return (!(value == IntPtr.Zero)) ? new PostProcessProfile(value) : null;
+				IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ppProfile_5__11));
+				return (!(fieldValue == IntPtr.Zero)) ? new PostProcessProfile(fieldValue) : null;
 			}
 			set
 			{

@@ -45,8 +45,8 @@ public class SentryGunTargetingAlign : MonoBehaviour
 		{
 			// Reads the raw object reference stored at the field's native offset inside the
 			// wrapped object; the offset comes from the runtime, so it follows the native layout.
-			IntPtr intPtr = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SentryGunTargetingAlign.NativeFieldInfoPtr_Visor));
-			return (intPtr != IntPtr.Zero) ? new MeshRenderer(intPtr) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SentryGunTargetingAlign.NativeFieldInfoPtr_Visor));
+			return (fieldValue != IntPtr.Zero) ? new MeshRenderer(fieldValue) : null;
 		}
 		set
 		{

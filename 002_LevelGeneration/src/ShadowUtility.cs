@@ -86,12 +86,12 @@ public abstract class ShadowUtility : Il2CppSystem.Object
 
     private unsafe static IntPtr GetStaticField(IntPtr field)
     {
-        IntPtr value;
+        IntPtr fieldValue;
         // il2cpp_field_static_get_value copies the field's raw bytes into the local, so the local
         // must match the field's size; reference-typed fields arrive as an object pointer, which
         // is why IntPtr is used here.
-        IL2CPP.il2cpp_field_static_get_value(field, &value);
-        return value;
+        IL2CPP.il2cpp_field_static_get_value(field, &fieldValue);
+        return fieldValue;
     }
 
     /// <summary>
@@ -100,9 +100,9 @@ public abstract class ShadowUtility : Il2CppSystem.Object
     /// </summary>
     private unsafe static int GetStaticIntField(IntPtr field)
     {
-        int value;
-        IL2CPP.il2cpp_field_static_get_value(field, &value);
-        return value;
+        int fieldValue;
+        IL2CPP.il2cpp_field_static_get_value(field, &fieldValue);
+        return fieldValue;
     }
 
     private unsafe static void SetStaticField(IntPtr field, Il2CppObjectBase value)

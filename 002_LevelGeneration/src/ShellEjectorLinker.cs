@@ -32,10 +32,10 @@ public class ShellEjectorLinker : MonoBehaviour
         get
         {
             IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_next);
-            IntPtr intPtr = *(IntPtr*)fieldPtr;
+            IntPtr fieldValue = *(IntPtr*)fieldPtr;
             // A zero native pointer reads as null, ending a chain of links; any other value gets a
             // new Transform wrapper.
-            return (intPtr == IntPtr.Zero) ? null : new Transform(intPtr);
+            return (fieldValue == IntPtr.Zero) ? null : new Transform(fieldValue);
         }
         set
         {

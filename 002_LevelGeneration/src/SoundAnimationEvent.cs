@@ -24,10 +24,10 @@ public class SoundAnimationEvent : MonoBehaviour
             // The field's byte offset is added to the object's base address; the NotNull variant
             // throws if this wrapper has no native object behind it.
             IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SoundAnimationEvent.NativeFieldInfoPtr_m_SoundEvents);
-            IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
+            IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
             Il2CppReferenceArray<SoundAnimationEvent.SoundEventByName> result;
             // A null native array becomes null here, so callers must check before indexing.
-            if (intPtr2 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
@@ -35,7 +35,7 @@ public class SoundAnimationEvent : MonoBehaviour
             {
                 // A new wrapper is built on every read, so two reads give distinct managed objects
                 // over the same native array.
-                result = new Il2CppReferenceArray<SoundAnimationEvent.SoundEventByName>(intPtr2);
+                result = new Il2CppReferenceArray<SoundAnimationEvent.SoundEventByName>(fieldValue);
             }
             return result;
         }
@@ -132,15 +132,15 @@ public class SoundAnimationEvent : MonoBehaviour
             get
             {
                 IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SoundAnimationEvent.SoundEventByName.NativeFieldInfoPtr_Event);
-                IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
+                IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
                 AK.Wwise.Event result;
-                if (intPtr2 == IntPtr.Zero)
+                if (fieldValue == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new AK.Wwise.Event(intPtr2);
+                    result = new AK.Wwise.Event(fieldValue);
                 }
                 return result;
             }

@@ -88,11 +88,11 @@ public class StaticEnemyDamage : MonoBehaviour
       // runtime reports for m_damageReceiver. Nothing here hard-codes the layout, so a change on
       // the native side moves the offset without breaking this read.
       IntPtr objectPointer = (IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr_m_damageReceiver));
-      IntPtr num = *(IntPtr*) (void*) objectPointer;
+      IntPtr fieldValue = *(IntPtr*) (void*) objectPointer;
       // A zero pointer in the field comes back as null. Any other value gets a new
       // IStaticDamageReceiver wrapper on every read, so two reads of the same field give distinct
       // managed objects and must not be compared by reference.
-      return num == IntPtr.Zero ? (IStaticDamageReceiver) null : new IStaticDamageReceiver(num);
+      return fieldValue == IntPtr.Zero ? (IStaticDamageReceiver) null : new IStaticDamageReceiver(fieldValue);
     }
     set
     {

@@ -93,9 +93,9 @@ public abstract class StaticUpdateManager : Il2CppSystem.Object
 
     private static unsafe T GetStaticValue<T>(nint field) where T : unmanaged
     {
-        T value;
-        IL2CPP.il2cpp_field_static_get_value(field, &value);
-        return value;
+        T fieldValue;
+        IL2CPP.il2cpp_field_static_get_value(field, &fieldValue);
+        return fieldValue;
     }
 
     private static unsafe nint InvokeStatic(nint method, void** args)

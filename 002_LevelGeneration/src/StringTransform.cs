@@ -20,11 +20,11 @@ public class StringTransform : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value;
+			IntPtr fieldValue;
 			// The static field holds a native string reference; it is copied out into a local and
 			// then converted to a managed string.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TOKEN_PREFIX, &value);
-			return IL2CPP.Il2CppStringToManaged(value);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TOKEN_PREFIX, &fieldValue);
+			return IL2CPP.Il2CppStringToManaged(fieldValue);
 		}
 		set
 		{
@@ -38,9 +38,9 @@ public class StringTransform : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TOKEN_SUFFIX, &value);
-			return IL2CPP.Il2CppStringToManaged(value);
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TOKEN_SUFFIX, &fieldValue);
+			return IL2CPP.Il2CppStringToManaged(fieldValue);
 		}
 		set
 		{

@@ -20,18 +20,18 @@ public class SyncTrigger : Il2CppSystem.Object
 			// follows whatever layout the loaded assembly reports. The object pointer must be
 			// non-null or the helper throws before any memory is read.
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SyncTrigger.NativeFieldInfoPtr_m_stateReplicator));
-			IntPtr pointer = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			SNetwork.SNet_StateReplicator<pSyncTriggerState, pSyncTriggerInteraction> stateReplicator;
 			// A zero field means the native reference is unset; the getter returns null instead of
 			// wrapping a zero pointer. Each non-null read builds a new wrapper, so two reads of
 			// the same field are distinct managed objects.
-			if (pointer == IntPtr.Zero)
+			if (fieldValue == IntPtr.Zero)
 			{
 				stateReplicator = null;
 			}
 			else
 			{
-				stateReplicator = new SNetwork.SNet_StateReplicator<pSyncTriggerState, pSyncTriggerInteraction>(pointer);
+				stateReplicator = new SNetwork.SNet_StateReplicator<pSyncTriggerState, pSyncTriggerInteraction>(fieldValue);
 			}
 			return stateReplicator;
 		}
@@ -50,15 +50,15 @@ public class SyncTrigger : Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SyncTrigger.NativeFieldInfoPtr_CallbackOnTrigger));
-			IntPtr pointer = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			Il2CppSystem.Action<SNetwork.SNet_Player, bool, bool> callback;
-			if (pointer == IntPtr.Zero)
+			if (fieldValue == IntPtr.Zero)
 			{
 				callback = null;
 			}
 			else
 			{
-				callback = new Il2CppSystem.Action<SNetwork.SNet_Player, bool, bool>(pointer);
+				callback = new Il2CppSystem.Action<SNetwork.SNet_Player, bool, bool>(fieldValue);
 			}
 			return callback;
 		}
@@ -74,15 +74,15 @@ public class SyncTrigger : Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SyncTrigger.NativeFieldInfoPtr_CallbackOnStateChange));
-			IntPtr pointer = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			Il2CppSystem.Action<pSyncTriggerState, pSyncTriggerState, bool> callback;
-			if (pointer == IntPtr.Zero)
+			if (fieldValue == IntPtr.Zero)
 			{
 				callback = null;
 			}
 			else
 			{
-				callback = new Il2CppSystem.Action<pSyncTriggerState, pSyncTriggerState, bool>(pointer);
+				callback = new Il2CppSystem.Action<pSyncTriggerState, pSyncTriggerState, bool>(fieldValue);
 			}
 			return callback;
 		}
@@ -274,15 +274,15 @@ public class SyncTrigger : Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SyncTrigger.NativeFieldInfoPtr__gameObject_k__BackingField));
-			IntPtr pointer = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			UnityEngine.GameObject backingGameObject;
-			if (pointer == IntPtr.Zero)
+			if (fieldValue == IntPtr.Zero)
 			{
 				backingGameObject = null;
 			}
 			else
 			{
-				backingGameObject = new UnityEngine.GameObject(pointer);
+				backingGameObject = new UnityEngine.GameObject(fieldValue);
 			}
 			return backingGameObject;
 		}

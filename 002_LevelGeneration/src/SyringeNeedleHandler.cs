@@ -16,13 +16,13 @@ public class SyringeNeedleHandler : MonoBehaviour
 			// never fixes the layout; the pointer arithmetic adds it to the native object's
 			// address.
 			IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SyringeNeedleHandler.NativeFieldInfoPtr_m_needleObj));
-			IntPtr intPtr = *(IntPtr*)fieldPtr;
+			IntPtr fieldValue = *(IntPtr*)fieldPtr;
 			// A null native reference maps to null instead of a wrapper around a zero pointer.
-			if (intPtr == IntPtr.Zero)
+			if (fieldValue == IntPtr.Zero)
 			{
 				return null;
 			}
-			return new GameObject(intPtr);
+			return new GameObject(fieldValue);
 		}
 		set
 		{

@@ -84,15 +84,15 @@ public sealed class TextGeneratorContext : Il2CppSystem.ValueType
         {
             // The field holds a native object pointer. Zero means no buffer, and the getter
             // returns null instead of a wrapper around address zero.
-            nint intPtr = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CharBuffer_k__BackingField));
+            nint fieldValue = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CharBuffer_k__BackingField));
             global::EllaFen.Utils.CharBuffer result;
-            if (intPtr == 0)
+            if (fieldValue == 0)
             {
                 result = null;
             }
             else
             {
-                result = new global::EllaFen.Utils.CharBuffer(intPtr);
+                result = new global::EllaFen.Utils.CharBuffer(fieldValue);
             }
             return result;
         }
@@ -110,15 +110,15 @@ public sealed class TextGeneratorContext : Il2CppSystem.ValueType
     {
         get
         {
-            nint intPtr = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Random_k__BackingField));
+            nint fieldValue = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Random_k__BackingField));
             global::Il2CppSystem.Random result;
-            if (intPtr == 0)
+            if (fieldValue == 0)
             {
                 result = null;
             }
             else
             {
-                result = new global::Il2CppSystem.Random(intPtr);
+                result = new global::Il2CppSystem.Random(fieldValue);
             }
             return result;
         }

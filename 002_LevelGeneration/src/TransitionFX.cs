@@ -187,10 +187,10 @@ public class TransitionFX : MonoBehaviour
 	{
 		get
 		{
-			int value;
+			int fieldValue;
 			// Copies the static value into the local; the field is treated as a 4-byte int.
-			IL2CPP.il2cpp_field_static_get_value(TransitionFX.NativeFieldInfoPtr__Reversed, &value);
-			return value;
+			IL2CPP.il2cpp_field_static_get_value(TransitionFX.NativeFieldInfoPtr__Reversed, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -198,9 +198,9 @@ public class TransitionFX : MonoBehaviour
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(TransitionFX.NativeFieldInfoPtr__TransitionTime, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(TransitionFX.NativeFieldInfoPtr__TransitionTime, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -209,15 +209,15 @@ public class TransitionFX : MonoBehaviour
 		get
 		{
 			// Reads the reference stored at this object's address plus the field offset.
-			IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_material));
+			IntPtr fieldValue = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_material));
 			Material result;
 			// A zero pointer means an unset reference and maps to null rather than an empty
 			// wrapper.
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
 				// A new wrapper each read, so two reads give distinct managed objects for one
 				// native object.
-				Material material = new Material(intPtr);
+				Material material = new Material(fieldValue);
 				result = material;
 			}
 			else
@@ -238,9 +238,9 @@ public class TransitionFX : MonoBehaviour
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(TransitionFX.NativeFieldInfoPtr__CameraRays, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(TransitionFX.NativeFieldInfoPtr__CameraRays, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -273,11 +273,11 @@ public class TransitionFX : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_camera));
+			IntPtr fieldValue = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_camera));
 			Camera result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				Camera camera = new Camera(intPtr);
+				Camera camera = new Camera(fieldValue);
 				result = camera;
 			}
 			else
@@ -296,11 +296,11 @@ public class TransitionFX : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_rt));
+			IntPtr fieldValue = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_rt));
 			RenderTexture result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				RenderTexture renderTexture = new RenderTexture(intPtr);
+				RenderTexture renderTexture = new RenderTexture(fieldValue);
 				result = renderTexture;
 			}
 			else
@@ -356,11 +356,11 @@ public class TransitionFX : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_cmd));
+			IntPtr fieldValue = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_cmd));
 			CommandBuffer result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				CommandBuffer commandBuffer = new CommandBuffer(intPtr);
+				CommandBuffer commandBuffer = new CommandBuffer(fieldValue);
 				result = commandBuffer;
 			}
 			else
@@ -383,11 +383,11 @@ public class TransitionFX : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_cameraRays));
+			IntPtr fieldValue = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_cameraRays));
 			Il2CppStructArray<Vector4> result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				Il2CppStructArray<Vector4> il2CppStructArray = new Il2CppStructArray<Vector4>(intPtr);
+				Il2CppStructArray<Vector4> il2CppStructArray = new Il2CppStructArray<Vector4>(fieldValue);
 				result = il2CppStructArray;
 			}
 			else

@@ -99,9 +99,9 @@ public class VotingManager : GlobalManager
     {
         get
         {
-            IntPtr value;
-            IL2CPP.il2cpp_field_static_get_value(VotingManager.NativeFieldInfoPtr_Current, &value);
-            IntPtr intPtr = value;
+            IntPtr fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(VotingManager.NativeFieldInfoPtr_Current, &fieldValue);
+            IntPtr intPtr = fieldValue;
             VotingManager result;
             // A zero native pointer maps to null rather than to a wrapper around nothing.
             if (intPtr == IntPtr.Zero)

@@ -194,15 +194,15 @@ public class WO_ActivateSmallHSU : WardenObjective
             // Reads the field at its native offset; a zero pointer yields null, otherwise a fresh
             // wrapper is built around it on each read, so two reads are not reference-equal.
             IntPtr fieldAddress = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(WO_ActivateSmallHSU.NativeFieldInfoPtr_m_hsuActivatorCore));
-            IntPtr num = *(IntPtr*)fieldAddress;
+            IntPtr fieldValue = *(IntPtr*)fieldAddress;
             LevelGeneration.LG_HSUActivator_Core lG_HSUActivator_Core;
-            if (num == 0)
+            if (fieldValue == 0)
             {
                 lG_HSUActivator_Core = null;
             }
             else
             {
-                lG_HSUActivator_Core = new LevelGeneration.LG_HSUActivator_Core(num);
+                lG_HSUActivator_Core = new LevelGeneration.LG_HSUActivator_Core(fieldValue);
             }
             return lG_HSUActivator_Core;
         }

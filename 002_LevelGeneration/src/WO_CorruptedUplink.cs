@@ -258,12 +258,12 @@ public class WO_CorruptedUplink : WardenObjective
 		{
 			// The field offset is queried from the runtime on every access, not hard-coded, so it
 			// follows the loaded class layout.
-			IntPtr intPtr = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(WO_CorruptedUplink.NativeFieldInfoPtr__SourceTerminal_k__BackingField));
-			if (intPtr == IntPtr.Zero)
+			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(WO_CorruptedUplink.NativeFieldInfoPtr__SourceTerminal_k__BackingField));
+			if (fieldValue == IntPtr.Zero)
 			{
 				return null;
 			}
-			return new LG_ComputerTerminal(intPtr);
+			return new LG_ComputerTerminal(fieldValue);
 		}
 		set
 		{

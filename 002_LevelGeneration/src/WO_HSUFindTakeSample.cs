@@ -51,10 +51,10 @@ public class WO_HSUFindTakeSample : WardenObjective
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Adds the field offset to the object's base address and reads the pointer stored
 			// there. The NotNull conversion throws on a null wrapper before any memory is read.
-			IntPtr intPtr2 = *(IntPtr*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hsu));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hsu));
 			// A zero pointer becomes null, so callers must check for null rather than expect an
 			// empty wrapper.
-			return (intPtr2 == IntPtr.Zero) ? null : new LG_HSU(intPtr2);
+			return (fieldValue == IntPtr.Zero) ? null : new LG_HSU(fieldValue);
 		}
 		set
 		{

@@ -104,15 +104,15 @@ public class WardenObjective : Il2CppSystem.Object
             // skips the native property getter, so no override or side effect runs. Zero maps to
             // null. Otherwise a new wrapper is created on every read, so two reads give distinct
             // managed objects over the same native object.
-            nint num = *(nint*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WardenObjectiveContext_k__BackingField));
+            nint fieldValue = *(nint*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WardenObjectiveContext_k__BackingField));
             IWardenObjectiveContext result;
-            if (num == 0)
+            if (fieldValue == 0)
             {
                 result = null;
             }
             else
             {
-                result = new IWardenObjectiveContext(num);
+                result = new IWardenObjectiveContext(fieldValue);
             }
             return result;
         }
@@ -130,15 +130,15 @@ public class WardenObjective : Il2CppSystem.Object
     {
         get
         {
-            nint num = *(nint*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WardenObjectiveData_k__BackingField));
+            nint fieldValue = *(nint*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WardenObjectiveData_k__BackingField));
             GameData.WardenObjectiveDataBlock result;
-            if (num == 0)
+            if (fieldValue == 0)
             {
                 result = null;
             }
             else
             {
-                result = new GameData.WardenObjectiveDataBlock(num);
+                result = new GameData.WardenObjectiveDataBlock(fieldValue);
             }
             return result;
         }

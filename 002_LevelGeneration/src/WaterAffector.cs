@@ -66,13 +66,13 @@ public class WaterAffector : MonoBehaviour
     {
         get
         {
-            IntPtr value;
+            IntPtr fieldValue;
             // The static field value is a pointer to the native set, copied into the local through
             // its address.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_instances, (void*)&value);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_instances, (void*)&fieldValue);
             // A zero native pointer maps to null, so callers must handle a null set as well as an
             // empty one; otherwise each read wraps the native set in a new managed object.
-            return value == IntPtr.Zero ? null : new HashSet<WaterAffector>(value);
+            return fieldValue == IntPtr.Zero ? null : new HashSet<WaterAffector>(fieldValue);
         }
         set
         {

@@ -32,10 +32,10 @@ public class WorldEventManager : GlobalManager
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eData));
-				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 				// A zero pointer maps to null. Otherwise every read wraps the pointer in a new
 				// managed object, so two reads of the same field are never the same reference.
-				return (intPtr2 != IntPtr.Zero) ? new WardenObjectiveEventData(intPtr2) : null;
+				return (fieldValue != IntPtr.Zero) ? new WardenObjectiveEventData(fieldValue) : null;
 			}
 			set
 			{
@@ -189,8 +189,8 @@ public class WorldEventManager : GlobalManager
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-				return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Object(intPtr2) : null;
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+				return (fieldValue != IntPtr.Zero) ? new Il2CppSystem.Object(fieldValue) : null;
 			}
 			set
 			{
@@ -204,8 +204,8 @@ public class WorldEventManager : GlobalManager
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eData));
-				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-				return (intPtr2 != IntPtr.Zero) ? new WardenObjectiveEventData(intPtr2) : null;
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+				return (fieldValue != IntPtr.Zero) ? new WardenObjectiveEventData(fieldValue) : null;
 			}
 			set
 			{
@@ -236,8 +236,8 @@ public class WorldEventManager : GlobalManager
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___8__1));
-				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-				return (intPtr2 != IntPtr.Zero) ? new __c__DisplayClass36_0(intPtr2) : null;
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+				return (fieldValue != IntPtr.Zero) ? new __c__DisplayClass36_0(fieldValue) : null;
 			}
 			set
 			{
@@ -280,8 +280,8 @@ public class WorldEventManager : GlobalManager
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__localPlayer_5__4));
-				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-				return (intPtr2 != IntPtr.Zero) ? new PlayerAgent(intPtr2) : null;
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+				return (fieldValue != IntPtr.Zero) ? new PlayerAgent(fieldValue) : null;
 			}
 			set
 			{
@@ -323,8 +323,8 @@ public class WorldEventManager : GlobalManager
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__flashToDimension_5__7));
-				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-				return (intPtr2 != IntPtr.Zero) ? new Dimension(intPtr2) : null;
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+				return (fieldValue != IntPtr.Zero) ? new Dimension(fieldValue) : null;
 			}
 			set
 			{
@@ -338,8 +338,8 @@ public class WorldEventManager : GlobalManager
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__flashFromDimension_5__8));
-				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-				return (intPtr2 != IntPtr.Zero) ? new Dimension(intPtr2) : null;
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+				return (fieldValue != IntPtr.Zero) ? new Dimension(fieldValue) : null;
 			}
 			set
 			{
@@ -826,11 +826,11 @@ public class WorldEventManager : GlobalManager
 	{
 		get
 		{
-			IntPtr value;
+			IntPtr fieldValue;
 			// A static field is copied out into a local through the runtime, not read by offset,
 			// since it has no instance.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Current, &value);
-			IntPtr intPtr = value;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Current, &fieldValue);
+			IntPtr intPtr = fieldValue;
 			return (intPtr != IntPtr.Zero) ? new WorldEventManager(intPtr) : null;
 		}
 		set
@@ -849,8 +849,8 @@ public class WorldEventManager : GlobalManager
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_worldEventObjects));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.List<LG_WorldEventObject>(intPtr2) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.List<LG_WorldEventObject>(fieldValue) : null;
 		}
 		set
 		{
@@ -868,8 +868,8 @@ public class WorldEventManager : GlobalManager
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_uniqueWorldEventObjectMap));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.Dictionary<string, LG_WorldEventObject>(intPtr2) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.Dictionary<string, LG_WorldEventObject>(fieldValue) : null;
 		}
 		set
 		{
@@ -887,8 +887,8 @@ public class WorldEventManager : GlobalManager
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateReplicator));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 != IntPtr.Zero) ? new SNet_StateReplicator<pWorldEventManagerState, pWorldEventManagerInteraction>(intPtr2) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new SNet_StateReplicator<pWorldEventManagerState, pWorldEventManagerInteraction>(fieldValue) : null;
 		}
 		set
 		{
@@ -906,8 +906,8 @@ public class WorldEventManager : GlobalManager
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_worldEventObjectResults));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 != IntPtr.Zero) ? new Il2CppReferenceArray<LG_WorldEventObject>(intPtr2) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new Il2CppReferenceArray<LG_WorldEventObject>(fieldValue) : null;
 		}
 		set
 		{
@@ -921,8 +921,8 @@ public class WorldEventManager : GlobalManager
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sound));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 != IntPtr.Zero) ? new CellSoundPlayer(intPtr2) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new CellSoundPlayer(fieldValue) : null;
 		}
 		set
 		{
@@ -938,9 +938,9 @@ public class WorldEventManager : GlobalManager
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_m_worldEventEventCoroutines, &value);
-			IntPtr intPtr = value;
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_m_worldEventEventCoroutines, &fieldValue);
+			IntPtr intPtr = fieldValue;
 			return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.List<Coroutine>(intPtr) : null;
 		}
 		set
@@ -958,9 +958,9 @@ public class WorldEventManager : GlobalManager
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__LatestMatchCount_k__BackingField, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__LatestMatchCount_k__BackingField, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -968,9 +968,9 @@ public class WorldEventManager : GlobalManager
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__CalledWorldEventCount_k__BackingField, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__CalledWorldEventCount_k__BackingField, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -981,9 +981,9 @@ public class WorldEventManager : GlobalManager
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MAX_WORLDEVENTOBJECT_QUERY_RESULTS, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MAX_WORLDEVENTOBJECT_QUERY_RESULTS, &fieldValue);
+			return fieldValue;
 		}
 	}
 

@@ -33,12 +33,12 @@ public partial class WorldEventTrigger_Sync : SyncTrigger
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WorldEventDatas_k__BackingField));
 			// The field holds a raw native pointer; zero means no array is assigned, so null is
 			// returned rather than wrapping a null handle.
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
-			if (intPtr == IntPtr.Zero)
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			if (fieldValue == IntPtr.Zero)
 			{
 				return null;
 			}
-			return new Il2CppReferenceArray<WardenObjectiveEventData>(intPtr);
+			return new Il2CppReferenceArray<WardenObjectiveEventData>(fieldValue);
 		}
 		set
 		{

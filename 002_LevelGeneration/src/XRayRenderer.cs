@@ -154,10 +154,10 @@ public class XRayRenderer : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr;
+            IntPtr fieldValue;
             // The static slot holds an object pointer, which is wrapped unless it is zero.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(XRayRenderer.NativeFieldInfoPtr_s_Quad, &intPtr);
-            IntPtr intPtr2 = intPtr;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(XRayRenderer.NativeFieldInfoPtr_s_Quad, &fieldValue);
+            IntPtr intPtr2 = fieldValue;
             Mesh result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -181,9 +181,9 @@ public class XRayRenderer : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(XRayRenderer.NativeFieldInfoPtr__compute, &intPtr);
-            IntPtr intPtr2 = intPtr;
+            IntPtr fieldValue;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(XRayRenderer.NativeFieldInfoPtr__compute, &fieldValue);
+            IntPtr intPtr2 = fieldValue;
             ComputeShader result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -274,17 +274,17 @@ public class XRayRenderer : MonoBehaviour
             // The field offset is looked up again on every access, then the pointer stored in that
             // slot is read directly.
             IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_instanceBuffer);
-            IntPtr value2 = *(IntPtr*)((void*)fieldAddress);
+            IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
             ComputeBuffer result;
             // A zero slot becomes null. Any other value gets a new wrapper on every read, so two
             // reads may not return the same wrapper object.
-            if (value2 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new ComputeBuffer(value2);
+                result = new ComputeBuffer(fieldValue);
             }
             return result;
         }
@@ -304,15 +304,15 @@ public class XRayRenderer : MonoBehaviour
         get
         {
             IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_visibilityBuffer);
-            IntPtr value2 = *(IntPtr*)((void*)fieldAddress);
+            IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
             ComputeBuffer result;
-            if (value2 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new ComputeBuffer(value2);
+                result = new ComputeBuffer(fieldValue);
             }
             return result;
         }
@@ -329,15 +329,15 @@ public class XRayRenderer : MonoBehaviour
         get
         {
             IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_boundsDataBuffer);
-            IntPtr value2 = *(IntPtr*)((void*)fieldAddress);
+            IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
             ComputeBuffer result;
-            if (value2 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new ComputeBuffer(value2);
+                result = new ComputeBuffer(fieldValue);
             }
             return result;
         }
@@ -354,15 +354,15 @@ public class XRayRenderer : MonoBehaviour
         get
         {
             IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_args);
-            IntPtr value2 = *(IntPtr*)((void*)fieldAddress);
+            IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
             ComputeBuffer result;
-            if (value2 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new ComputeBuffer(value2);
+                result = new ComputeBuffer(fieldValue);
             }
             return result;
         }
@@ -394,15 +394,15 @@ public class XRayRenderer : MonoBehaviour
         get
         {
             IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_material);
-            IntPtr value2 = *(IntPtr*)((void*)fieldAddress);
+            IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
             Material result;
-            if (value2 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new Material(value2);
+                result = new Material(fieldValue);
             }
             return result;
         }
@@ -419,15 +419,15 @@ public class XRayRenderer : MonoBehaviour
         get
         {
             IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_mesh);
-            IntPtr value2 = *(IntPtr*)((void*)fieldAddress);
+            IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
             Mesh result;
-            if (value2 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new Mesh(value2);
+                result = new Mesh(fieldValue);
             }
             return result;
         }
@@ -650,15 +650,15 @@ public class XRayRenderer : MonoBehaviour
         get
         {
             IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_argsData);
-            IntPtr value2 = *(IntPtr*)((void*)fieldAddress);
+            IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
             Il2CppStructArray<uint> result;
-            if (value2 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new Il2CppStructArray<uint>(value2);
+                result = new Il2CppStructArray<uint>(fieldValue);
             }
             return result;
         }
@@ -675,15 +675,15 @@ public class XRayRenderer : MonoBehaviour
         get
         {
             IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_properties);
-            IntPtr value2 = *(IntPtr*)((void*)fieldAddress);
+            IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
             MaterialPropertyBlock result;
-            if (value2 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new MaterialPropertyBlock(value2);
+                result = new MaterialPropertyBlock(fieldValue);
             }
             return result;
         }
@@ -704,15 +704,15 @@ public class XRayRenderer : MonoBehaviour
         get
         {
             IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_emissionData);
-            IntPtr value2 = *(IntPtr*)((void*)fieldAddress);
+            IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
             Il2CppSystem.Collections.Generic.List<XRayRenderer.DataStruct> result;
-            if (value2 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new Il2CppSystem.Collections.Generic.List<XRayRenderer.DataStruct>(value2);
+                result = new Il2CppSystem.Collections.Generic.List<XRayRenderer.DataStruct>(fieldValue);
             }
             return result;
         }
@@ -761,15 +761,15 @@ public class XRayRenderer : MonoBehaviour
         get
         {
             IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_nullBoundsData);
-            IntPtr value2 = *(IntPtr*)((void*)fieldAddress);
+            IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
             Il2CppStructArray<int> result;
-            if (value2 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new Il2CppStructArray<int>(value2);
+                result = new Il2CppStructArray<int>(fieldValue);
             }
             return result;
         }

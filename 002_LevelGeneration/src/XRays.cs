@@ -242,11 +242,11 @@ public class XRays : MonoBehaviour
 		get
 		{
 			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XRays.NativeFieldInfoPtr_m_renderer);
-			IntPtr intPtr = *(IntPtr*)fieldPtr;
+			IntPtr fieldValue = *(IntPtr*)fieldPtr;
 			XRayRenderer result;
 			// A null native reference maps to null rather than a wrapper around a zero pointer, so
 			// callers can test the result with ordinary null checks.
-			bool flag = intPtr == IntPtr.Zero;
+			bool flag = fieldValue == IntPtr.Zero;
 			if (flag)
 			{
 				result = null;
@@ -255,7 +255,7 @@ public class XRays : MonoBehaviour
 			{
 				// Each read builds a fresh wrapper around the same native object, so two reads are
 				// not reference-equal even when they point at the same renderer.
-				result = new XRayRenderer(intPtr);
+				result = new XRayRenderer(fieldValue);
 			}
 			return result;
 		}

@@ -62,15 +62,15 @@ private static readonly IntPtr NativeMethodInfoPtr_GetLightState_Public_Boolean_
 		{
 			// Same offset-plus-base read as the other array fields; a zero reference yields null.
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LayerLightState);
-			IntPtr intPtr = *(IntPtr*)((void*)fieldAddress);
+			IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
 			Il2CppReferenceArray<pEnvironmentLightStateLayer> result;
-			if (intPtr == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new Il2CppReferenceArray<pEnvironmentLightStateLayer>(intPtr);
+				result = new Il2CppReferenceArray<pEnvironmentLightStateLayer>(fieldValue);
 			}
 			return result;
 		}

@@ -73,9 +73,9 @@ private static readonly IntPtr NativeMethodInfoPtr_GetLightState_Public_Boolean_
 			// Reads the array reference stored in the field; zero means unallocated and gives
 			// null.
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZoneLightsState);
-			IntPtr intPtr = *(IntPtr*)((void*)fieldAddress);
+			IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
 			Il2CppStructArray<byte> result;
-			if (intPtr == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
@@ -83,7 +83,7 @@ private static readonly IntPtr NativeMethodInfoPtr_GetLightState_Public_Boolean_
 			{
 				// Wraps the native array without copying, so writes to elements go straight to
 				// native memory.
-				result = new Il2CppStructArray<byte>(intPtr);
+				result = new Il2CppStructArray<byte>(fieldValue);
 			}
 			return result;
 		}

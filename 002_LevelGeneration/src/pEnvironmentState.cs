@@ -73,17 +73,17 @@ private static readonly IntPtr NativeMethodInfoPtr_GetLightState_Public_Boolean_
 			// Field address is the object pointer plus the offset reported at runtime, so this
 			// keeps working if the native layout moves the field.
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DimensionLightState);
-			IntPtr intPtr = *(IntPtr*)((void*)fieldAddress);
+			IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
 			Il2CppReferenceArray<pEnvironmentLightStateDimension> result;
 			// A zero reference means the native array was never allocated, and null is returned
 			// instead of a wrapper around an invalid pointer.
-			if (intPtr == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new Il2CppReferenceArray<pEnvironmentLightStateDimension>(intPtr);
+				result = new Il2CppReferenceArray<pEnvironmentLightStateDimension>(fieldValue);
 			}
 			return result;
 		}
@@ -104,15 +104,15 @@ private static readonly IntPtr NativeMethodInfoPtr_GetLightState_Public_Boolean_
 		get
 		{
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FogStates);
-			IntPtr intPtr = *(IntPtr*)((void*)fieldAddress);
+			IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
 			Il2CppStructArray<FogState> result;
-			if (intPtr == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new Il2CppStructArray<FogState>(intPtr);
+				result = new Il2CppStructArray<FogState>(fieldValue);
 			}
 			return result;
 		}

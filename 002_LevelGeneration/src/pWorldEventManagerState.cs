@@ -63,16 +63,16 @@ public sealed class pWorldEventManagerState : Il2CppSystem.ValueType
             // The field address is the box pointer plus the field offset; the offset is resolved
             // at runtime, so it follows the native layout.
             IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(pWorldEventManagerState.NativeFieldInfoPtr_WorldEventConditions));
-            IntPtr value = *(IntPtr*)(void*)fieldAddress;
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
             Il2CppStructArray<byte> result;
             // A state with no allocated array returns null rather than an empty array.
-            if (value == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new Il2CppStructArray<byte>(value);
+                result = new Il2CppStructArray<byte>(fieldValue);
             }
             return result;
         }

@@ -16,13 +16,13 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr value;
+			IntPtr fieldValue;
 			// Static fields have no owning object, so the value is copied out through the runtime
 			// into a local pointer-sized slot instead of read at an offset.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_tempFilter, (void*)(&value));
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_tempFilter, (void*)(&fieldValue));
 			// A zero pointer maps to null; any other value gets a fresh managed wrapper on every
 			// read, so two reads of the same native mesh filter are different C# objects.
-			return (!(value == IntPtr.Zero)) ? new MeshFilter(value) : null;
+			return (!(fieldValue == IntPtr.Zero)) ? new MeshFilter(fieldValue) : null;
 		}
 		set
 		{
@@ -35,9 +35,9 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_tempMesh, (void*)(&value));
-			return (!(value == IntPtr.Zero)) ? new Mesh(value) : null;
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_tempMesh, (void*)(&fieldValue));
+			return (!(fieldValue == IntPtr.Zero)) ? new Mesh(fieldValue) : null;
 		}
 		set
 		{
@@ -49,9 +49,9 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_tempOldRenderer, (void*)(&value));
-			return (!(value == IntPtr.Zero)) ? new MeshRenderer(value) : null;
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_tempOldRenderer, (void*)(&fieldValue));
+			return (!(fieldValue == IntPtr.Zero)) ? new MeshRenderer(fieldValue) : null;
 		}
 		set
 		{
@@ -63,9 +63,9 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_tempNewRenderer, (void*)(&value));
-			return (!(value == IntPtr.Zero)) ? new MeshRenderer(value) : null;
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_tempNewRenderer, (void*)(&fieldValue));
+			return (!(fieldValue == IntPtr.Zero)) ? new MeshRenderer(fieldValue) : null;
 		}
 		set
 		{
@@ -81,10 +81,10 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 			// runtime reports; Il2CppObjectBaseToPtrNotNull fails on a collected or detached
 			// wrapper instead of reading from address zero.
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_meshesToAdd));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			// The getter wraps the native array without copying it; changing an element through
 			// the wrapper changes the component's own array.
-			return (!(intPtr2 == IntPtr.Zero)) ? new Il2CppReferenceArray<Mesh>(intPtr2) : null;
+			return (!(fieldValue == IntPtr.Zero)) ? new Il2CppReferenceArray<Mesh>(fieldValue) : null;
 		}
 		set
 		{
@@ -101,8 +101,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_meshFilterTargets));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (!(intPtr2 == IntPtr.Zero)) ? new Il2CppReferenceArray<GameObject>(intPtr2) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (!(fieldValue == IntPtr.Zero)) ? new Il2CppReferenceArray<GameObject>(fieldValue) : null;
 		}
 		set
 		{
@@ -147,10 +147,10 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_chainedPuzzleInstance));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			// Same null mapping as the array fields, with the comparison written the other way
 			// round.
-			return (intPtr2 == IntPtr.Zero) ? null : new ChainedPuzzles.ChainedPuzzleInstance(intPtr2);
+			return (fieldValue == IntPtr.Zero) ? null : new ChainedPuzzles.ChainedPuzzleInstance(fieldValue);
 		}
 		set
 		{
@@ -240,8 +240,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lightCollection));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 == IntPtr.Zero) ? null : new LevelGeneration.LG_LightCollection(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new LevelGeneration.LG_LightCollection(fieldValue);
 		}
 		set
 		{
@@ -335,10 +335,10 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_debugPopulation));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			// A zero pointer means no array at all, which differs from an empty array of length
 			// zero.
-			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppStructArray<DebugPopulation>(intPtr2);
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppStructArray<DebugPopulation>(fieldValue);
 		}
 		set
 		{
@@ -352,8 +352,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminal));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 == IntPtr.Zero) ? null : new LevelGeneration.LG_ComputerTerminal(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new LevelGeneration.LG_ComputerTerminal(fieldValue);
 		}
 		set
 		{
@@ -371,8 +371,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_miniTerminal));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 == IntPtr.Zero) ? null : new LevelGeneration.LG_ComputerTerminal(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new LevelGeneration.LG_ComputerTerminal(fieldValue);
 		}
 		set
 		{
@@ -389,8 +389,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_resourceContainerA));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 == IntPtr.Zero) ? null : new LevelGeneration.LG_WeakResourceContainer(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new LevelGeneration.LG_WeakResourceContainer(fieldValue);
 		}
 		set
 		{
@@ -404,8 +404,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_resourceContainerB));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 == IntPtr.Zero) ? null : new LevelGeneration.LG_WeakResourceContainer(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new LevelGeneration.LG_WeakResourceContainer(fieldValue);
 		}
 		set
 		{
@@ -419,8 +419,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_disinfectionStation));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 == IntPtr.Zero) ? null : new LevelGeneration.LG_DisinfectionStation(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new LevelGeneration.LG_DisinfectionStation(fieldValue);
 		}
 		set
 		{

@@ -259,10 +259,10 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr pointer;
+			IntPtr fieldValue;
 			// The runtime copies the field value into the local pointer.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_tempGO, &pointer);
-			return pointer == IntPtr.Zero ? null : new GameObject(pointer);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_tempGO, &fieldValue);
+			return fieldValue == IntPtr.Zero ? null : new GameObject(fieldValue);
 		}
 		set
 		{

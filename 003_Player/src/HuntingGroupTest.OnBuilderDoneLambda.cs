@@ -70,15 +70,15 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 		{
 			get
 			{
-				IntPtr intPtr = default(IntPtr);
-				IL2CPP.il2cpp_field_static_get_value(HuntingGroupTest.__c.NativeFieldInfoPtr___9, (void*)(&intPtr));
+				IntPtr fieldValue = default(IntPtr);
+				IL2CPP.il2cpp_field_static_get_value(HuntingGroupTest.__c.NativeFieldInfoPtr___9, (void*)(&fieldValue));
 				HuntingGroupTest.__c val;
 				// A zero static value yields null rather than a wrapper around a zero pointer.
 				// Each read builds a new wrapper, so two reads give distinct managed objects for
 				// the same native one.
-				if (!(intPtr == default(IntPtr)))
+				if (!(fieldValue == default(IntPtr)))
 				{
-					val = new HuntingGroupTest.__c(intPtr);
+					val = new HuntingGroupTest.__c(fieldValue);
 				}
 				else
 				{
@@ -96,12 +96,12 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 		{
 			get
 			{
-				IntPtr intPtr = default(IntPtr);
-				IL2CPP.il2cpp_field_static_get_value(HuntingGroupTest.__c.NativeFieldInfoPtr___9__103_0, (void*)(&intPtr));
+				IntPtr fieldValue = default(IntPtr);
+				IL2CPP.il2cpp_field_static_get_value(HuntingGroupTest.__c.NativeFieldInfoPtr___9__103_0, (void*)(&fieldValue));
 				Il2CppSystem.Action val;
-				if (!(intPtr == default(IntPtr)))
+				if (!(fieldValue == default(IntPtr)))
 				{
-					val = new Il2CppSystem.Action(intPtr);
+					val = new Il2CppSystem.Action(fieldValue);
 				}
 				else
 				{
@@ -125,11 +125,11 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 				// The field offset is fetched on every access and added to the native address of
 				// this object.
 				IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest._AutoBuild_d__4.NativeFieldInfoPtr___2__current));
-				IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 				Il2CppSystem.Object val2;
-				if (!(intPtr == default(IntPtr)))
+				if (!(fieldValue == default(IntPtr)))
 				{
-					val2 = new Il2CppSystem.Object(intPtr);
+					val2 = new Il2CppSystem.Object(fieldValue);
 				}
 				else
 				{
@@ -151,11 +151,11 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest._AutoBuild_d__4.NativeFieldInfoPtr___4__this));
-				IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 				HuntingGroupTest val2;
-				if (!(intPtr == default(IntPtr)))
+				if (!(fieldValue == default(IntPtr)))
 				{
-					val2 = new HuntingGroupTest(intPtr);
+					val2 = new HuntingGroupTest(fieldValue);
 				}
 				else
 				{

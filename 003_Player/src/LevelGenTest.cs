@@ -298,10 +298,10 @@ public class ChainedPuzzleSpawn : Il2CppSystem.Object
 			// The field holds a native object reference, not inline data, so the pointer stored
 			// there is read first.
 			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_align));
-			nint num2 = *(nint*)fieldAddress;
+			nint fieldValue = *(nint*)fieldAddress;
 			// A zero pointer comes back as null. Otherwise each read builds a new managed wrapper
 			// around the same native object.
-			Transform result = ((num2 != 0) ? new Transform(num2) : null);
+			Transform result = ((fieldValue != 0) ? new Transform(fieldValue) : null);
 			return result;
 		}
 		set
@@ -319,8 +319,8 @@ public class ChainedPuzzleSpawn : Il2CppSystem.Object
 		get
 		{
 			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prefab));
-			nint num2 = *(nint*)fieldAddress;
-			GameObject result = ((num2 != 0) ? new GameObject(num2) : null);
+			nint fieldValue = *(nint*)fieldAddress;
+			GameObject result = ((fieldValue != 0) ? new GameObject(fieldValue) : null);
 			return result;
 		}
 		set

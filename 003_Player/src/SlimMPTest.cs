@@ -208,8 +208,8 @@ public class SlimMPTest : MonoBehaviour
 			// pointer is read raw. A zero pointer becomes null. Every read builds a new wrapper,
 			// so two reads of the same field are not the same managed reference.
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_segmentModTestButton);
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr != IntPtr.Zero) ? new LG_GenericButton(intPtr) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new LG_GenericButton(fieldValue) : null;
 		}
 		set
 		{
@@ -226,8 +226,8 @@ public class SlimMPTest : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_securityDoorForTerminals);
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr != IntPtr.Zero) ? new LG_SecurityDoor(intPtr) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new LG_SecurityDoor(fieldValue) : null;
 		}
 		set
 		{
@@ -245,8 +245,8 @@ public class SlimMPTest : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalsForCodes);
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr != IntPtr.Zero) ? new Il2CppReferenceArray<LG_ComputerTerminal>(intPtr) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new Il2CppReferenceArray<LG_ComputerTerminal>(fieldValue) : null;
 		}
 		set
 		{
@@ -260,8 +260,8 @@ public class SlimMPTest : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_navTestA);
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr != IntPtr.Zero) ? new Transform(intPtr) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new Transform(fieldValue) : null;
 		}
 		set
 		{
@@ -275,8 +275,8 @@ public class SlimMPTest : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_navTestB);
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr != IntPtr.Zero) ? new Transform(intPtr) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new Transform(fieldValue) : null;
 		}
 		set
 		{
@@ -294,8 +294,8 @@ public class SlimMPTest : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_doorsToTest);
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr != IntPtr.Zero) ? new Il2CppReferenceArray<GameObject>(intPtr) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new Il2CppReferenceArray<GameObject>(fieldValue) : null;
 		}
 		set
 		{
@@ -313,8 +313,8 @@ public class SlimMPTest : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_resourceContainersToTest);
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr != IntPtr.Zero) ? new Il2CppReferenceArray<iLG_ResourceContainer_Core>(intPtr) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new Il2CppReferenceArray<iLG_ResourceContainer_Core>(fieldValue) : null;
 		}
 		set
 		{
@@ -328,8 +328,8 @@ public class SlimMPTest : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pickupItemA);
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr != IntPtr.Zero) ? new LG_PickupItem(intPtr) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new LG_PickupItem(fieldValue) : null;
 		}
 		set
 		{
@@ -343,8 +343,8 @@ public class SlimMPTest : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pickupItemB);
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr != IntPtr.Zero) ? new LG_PickupItem(intPtr) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new LG_PickupItem(fieldValue) : null;
 		}
 		set
 		{
@@ -358,8 +358,8 @@ public class SlimMPTest : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pickupItemC);
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr != IntPtr.Zero) ? new LG_PickupItem(intPtr) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new LG_PickupItem(fieldValue) : null;
 		}
 		set
 		{
@@ -373,8 +373,8 @@ public class SlimMPTest : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pickupItemD);
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr != IntPtr.Zero) ? new LG_PickupItem(intPtr) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new LG_PickupItem(fieldValue) : null;
 		}
 		set
 		{
@@ -388,8 +388,8 @@ public class SlimMPTest : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pickupItemE);
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr != IntPtr.Zero) ? new LG_PickupItem(intPtr) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new LG_PickupItem(fieldValue) : null;
 		}
 		set
 		{
@@ -403,8 +403,8 @@ public class SlimMPTest : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pickupItemF);
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr != IntPtr.Zero) ? new LG_PickupItem(intPtr) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new LG_PickupItem(fieldValue) : null;
 		}
 		set
 		{
@@ -422,8 +422,8 @@ public class SlimMPTest : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_startSlimMP);
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr != IntPtr.Zero) ? new SNet_BroadcastAction<pStartSlimMP>(intPtr) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new SNet_BroadcastAction<pStartSlimMP>(fieldValue) : null;
 		}
 		set
 		{
@@ -455,8 +455,8 @@ public class SlimMPTest : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_path);
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr != IntPtr.Zero) ? new NavMeshPath(intPtr) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new NavMeshPath(fieldValue) : null;
 		}
 		set
 		{

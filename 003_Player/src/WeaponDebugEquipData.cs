@@ -57,8 +57,8 @@ public class WeaponDebugEquipData : Il2CppSystem.Object
     {
         get
         {
-            var value = *(uint*)(IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gearID));
-            return value;
+            var fieldValue = *(uint*)(IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gearID));
+            return fieldValue;
         }
         set
         {
@@ -91,8 +91,8 @@ public class WeaponDebugEquipData : Il2CppSystem.Object
         {
             // The read width is KeyCode's underlying enum size, which must match the native
             // field's layout.
-            var value = *(KeyCode*)(IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_keycode));
-            return value;
+            var fieldValue = *(KeyCode*)(IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_keycode));
+            return fieldValue;
         }
         set
         {
@@ -104,8 +104,8 @@ public class WeaponDebugEquipData : Il2CppSystem.Object
     {
         get
         {
-            var value = *(uint*)(IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_persistentID));
-            return value;
+            var fieldValue = *(uint*)(IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_persistentID));
+            return fieldValue;
         }
         set
         {

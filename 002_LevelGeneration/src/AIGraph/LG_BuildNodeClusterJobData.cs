@@ -18,8 +18,8 @@ namespace AIGraph
 				// Reads the reference stored at the field's native offset. A zero pointer becomes
 				// null. Otherwise each read returns a new wrapper around the same native object.
 				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_BuildNodeClusterJobData.NativeFieldInfoPtr_m_scanData));
-				IntPtr value = *(IntPtr*)fieldAddress;
-				return (value == IntPtr.Zero) ? null : new AIG_NodeClusterTools.NodeClusterScanData(value);
+				IntPtr fieldValue = *(IntPtr*)fieldAddress;
+				return (fieldValue == IntPtr.Zero) ? null : new AIG_NodeClusterTools.NodeClusterScanData(fieldValue);
 			}
 			set
 			{

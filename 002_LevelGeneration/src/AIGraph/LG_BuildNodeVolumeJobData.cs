@@ -367,12 +367,12 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 		{
 			// A zero field maps to null instead of a wrapper around a zero pointer. Callers must
 			// null-check before use.
-			IntPtr intPtr = *(IntPtr*)((nint)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_jobHandles));
-			if (intPtr == IntPtr.Zero)
+			IntPtr fieldValue = *(IntPtr*)((nint)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_jobHandles));
+			if (fieldValue == IntPtr.Zero)
 			{
 				return null;
 			}
-			return new Il2CppSystem.Collections.Generic.List<Unity.Jobs.JobHandle>(intPtr);
+			return new Il2CppSystem.Collections.Generic.List<Unity.Jobs.JobHandle>(fieldValue);
 		}
 		set
 		{
@@ -388,12 +388,12 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((nint)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_nmQuerys));
-			if (intPtr == IntPtr.Zero)
+			IntPtr fieldValue = *(IntPtr*)((nint)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_nmQuerys));
+			if (fieldValue == IntPtr.Zero)
 			{
 				return null;
 			}
-			return new Il2CppSystem.Collections.Generic.List<UnityEngine.Experimental.AI.NavMeshQuery>(intPtr);
+			return new Il2CppSystem.Collections.Generic.List<UnityEngine.Experimental.AI.NavMeshQuery>(fieldValue);
 		}
 		set
 		{
@@ -407,12 +407,12 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((nint)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_vnv));
-			if (intPtr == IntPtr.Zero)
+			IntPtr fieldValue = *(IntPtr*)((nint)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_vnv));
+			if (fieldValue == IntPtr.Zero)
 			{
 				return null;
 			}
-			return new AIG_VoxelNodeVolume(intPtr);
+			return new AIG_VoxelNodeVolume(fieldValue);
 		}
 		set
 		{
@@ -476,12 +476,12 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 	{
 		get
 		{
-			int value = default(int);
+			int fieldValue = default(int);
 			// Static fields have no instance address, so the value is copied out through the
 			// runtime into a local. There is no setter, so the batch size is fixed from managed
 			// code.
-			IL2CPP.il2cpp_field_static_get_value(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_pillarsPerBatch, &value);
-			return value;
+			IL2CPP.il2cpp_field_static_get_value(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_pillarsPerBatch, &fieldValue);
+			return fieldValue;
 		}
 	}
 

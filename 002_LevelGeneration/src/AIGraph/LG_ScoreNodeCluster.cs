@@ -18,8 +18,8 @@ namespace AIGraph
 				// A zero pointer gives null. Otherwise a new wrapper is created around the stored
 				// course node.
 				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_ScoreNodeCluster.NativeFieldInfoPtr_m_courseNode));
-				IntPtr value = *(IntPtr*)fieldAddress;
-				return (value == IntPtr.Zero) ? null : new AIG_CourseNode(value);
+				IntPtr fieldValue = *(IntPtr*)fieldAddress;
+				return (fieldValue == IntPtr.Zero) ? null : new AIG_CourseNode(fieldValue);
 			}
 			set
 			{

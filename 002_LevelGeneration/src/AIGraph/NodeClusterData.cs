@@ -37,8 +37,8 @@ namespace AIGraph
 				// A zero pointer means the list is unset and gives null. Each read wraps the same
 				// native list again, so changes made through any wrapper are seen by all of them.
 				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NodeClusterData.NativeFieldInfoPtr_NodeVolumeJobDatas));
-				IntPtr value = *(IntPtr*)fieldAddress;
-				return (value == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<LG_BuildNodeVolumeJobData>(value);
+				IntPtr fieldValue = *(IntPtr*)fieldAddress;
+				return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<LG_BuildNodeVolumeJobData>(fieldValue);
 			}
 			set
 			{
@@ -56,8 +56,8 @@ namespace AIGraph
 				// This is the same pattern as the list above. It uses its own field offset, so the
 				// two lists are stored and read separately.
 				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NodeClusterData.NativeFieldInfoPtr_m_nodeVolumeJobDatasCleanup));
-				IntPtr value = *(IntPtr*)fieldAddress;
-				return (value == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<LG_BuildNodeVolumeJobData>(value);
+				IntPtr fieldValue = *(IntPtr*)fieldAddress;
+				return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<LG_BuildNodeVolumeJobData>(fieldValue);
 			}
 			set
 			{
@@ -73,8 +73,8 @@ namespace AIGraph
 				// Returns null when no cluster job list has been assigned. Callers must check for
 				// null before iterating.
 				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NodeClusterData.NativeFieldInfoPtr_m_nodeClusterJobDatas));
-				IntPtr value = *(IntPtr*)fieldAddress;
-				return (value == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<LG_BuildNodeClusterJobData>(value);
+				IntPtr fieldValue = *(IntPtr*)fieldAddress;
+				return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<LG_BuildNodeClusterJobData>(fieldValue);
 			}
 			set
 			{

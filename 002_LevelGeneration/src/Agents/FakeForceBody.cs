@@ -124,14 +124,14 @@ public class FakeForceBody : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_positionValidator));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_positionValidator));
 			// A zero native pointer means the field holds no validator, so null is returned
 			// instead of wrapping an empty pointer.
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
 				// Each read builds a fresh wrapper around the same native object, so two reads are
 				// not reference-equal even when they point at the same validator.
-				return new IPositionValidator(intPtr);
+				return new IPositionValidator(fieldValue);
 			}
 			return null;
 		}
@@ -282,10 +282,10 @@ public class FakeForceBody : MonoBehaviourExtended
 			get
 			{
 				IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = *(IntPtr*)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				if (!(intPtr == IntPtr.Zero))
+				IntPtr fieldValue = *(IntPtr*)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				if (!(fieldValue == IntPtr.Zero))
 				{
-					return new FakeForceBody(intPtr);
+					return new FakeForceBody(fieldValue);
 				}
 				return null;
 			}
@@ -398,10 +398,10 @@ public class FakeForceBody : MonoBehaviourExtended
 			get
 			{
 				IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = *(IntPtr*)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				if (!(intPtr == IntPtr.Zero))
+				IntPtr fieldValue = *(IntPtr*)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				if (!(fieldValue == IntPtr.Zero))
 				{
-					return new FakeForceBody(intPtr);
+					return new FakeForceBody(fieldValue);
 				}
 				return null;
 			}

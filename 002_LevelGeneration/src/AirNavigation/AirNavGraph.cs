@@ -383,16 +383,16 @@ public class AirNavGraph : MonoBehaviour
 	{
 		get
 		{
-			nint val = *(nint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_debugColors));
+			nint fieldValue = *(nint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_debugColors));
 			Il2CppStructArray<Color> result;
 			// A zero pointer in the field is returned as null rather than as a wrapper around
 			// address zero, which would fail on first use.
-			if (val == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 				return result;
 			}
-			result = new Il2CppStructArray<Color>(val);
+			result = new Il2CppStructArray<Color>(fieldValue);
 			return result;
 		}
 		set
@@ -409,14 +409,14 @@ public class AirNavGraph : MonoBehaviour
 	{
 		get
 		{
-			nint val = *(nint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JobScheduler));
+			nint fieldValue = *(nint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JobScheduler));
 			PathJobScheduler result;
-			if (val == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 				return result;
 			}
-			result = new PathJobScheduler(val);
+			result = new PathJobScheduler(fieldValue);
 			return result;
 		}
 		set
@@ -474,14 +474,14 @@ public class AirNavGraph : MonoBehaviour
 	{
 		get
 		{
-			nint val = *(nint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pathfinder));
+			nint fieldValue = *(nint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pathfinder));
 			PathFinder result;
-			if (val == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 				return result;
 			}
-			result = new PathFinder(val);
+			result = new PathFinder(fieldValue);
 			return result;
 		}
 		set
@@ -499,14 +499,14 @@ public class AirNavGraph : MonoBehaviour
 	{
 		get
 		{
-			nint val = *(nint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_changeGraphRequests));
+			nint fieldValue = *(nint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_changeGraphRequests));
 			Il2CppSystem.Collections.Generic.Queue<AirNavGraph.AirGraphChanageRequest> result;
-			if (val == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 				return result;
 			}
-			result = new Il2CppSystem.Collections.Generic.Queue<AirNavGraph.AirGraphChanageRequest>(val);
+			result = new Il2CppSystem.Collections.Generic.Queue<AirNavGraph.AirGraphChanageRequest>(fieldValue);
 			return result;
 		}
 		set
@@ -520,14 +520,14 @@ public class AirNavGraph : MonoBehaviour
 	{
 		get
 		{
-			nint val = *(nint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gizmoGroup));
+			nint fieldValue = *(nint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gizmoGroup));
 			PersistentGizmos.Group result;
-			if (val == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 				return result;
 			}
-			result = new PersistentGizmos.Group(val);
+			result = new PersistentGizmos.Group(fieldValue);
 			return result;
 		}
 		set

@@ -71,15 +71,15 @@ public sealed class ConstructSimplifiedPathJob : Il2CppSystem.ValueType
 			nint fieldAddress = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graph));
 			// The field holds an object reference; zero becomes null rather than a wrapper around
 			// a null pointer.
-			nint num = *(nint*)fieldAddress;
+			nint fieldValue = *(nint*)fieldAddress;
 			global::AirNavigation.IAirGraph result;
-			if (num == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new global::AirNavigation.IAirGraph(num);
+				result = new global::AirNavigation.IAirGraph(fieldValue);
 			}
 			return result;
 		}

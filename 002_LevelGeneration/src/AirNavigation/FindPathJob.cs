@@ -198,11 +198,11 @@ public sealed class FindPathJob : Il2CppSystem.ValueType
 	{
 		get
 		{
-			int value;
+			int fieldValue;
 			// Static fields have no instance offset, so the value is copied out by the runtime.
 			// There is no setter, so managed code cannot change the iteration cap.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MaxIterations, &value);
-			return value;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MaxIterations, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -238,10 +238,10 @@ public sealed class FindPathJob : Il2CppSystem.ValueType
 	{
 		get
 		{
-			float value;
+			float fieldValue;
 			// Read-only static weight, fetched the same way as MaxIterations.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DistanceEstimationWeight, &value);
-			return value;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DistanceEstimationWeight, &fieldValue);
+			return fieldValue;
 		}
 	}
 

@@ -95,11 +95,11 @@ public class Path : Il2CppSystem.Object
             // The field offset comes from the runtime, so the address is object base plus that
             // offset and stays right if the native layout moves.
             IntPtr fieldAddress = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nodes);
-            IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
             Il2CppSystem.Collections.Generic.List<float3> result;
             // A zero pointer means the native field holds no list, so null is returned rather than
             // wrapping an empty handle.
-            if (intPtr == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
@@ -107,7 +107,7 @@ public class Path : Il2CppSystem.Object
             {
                 // Each read builds a fresh managed wrapper around the same native list, so edits
                 // through it change the path itself.
-                result = new Il2CppSystem.Collections.Generic.List<float3>(intPtr);
+                result = new Il2CppSystem.Collections.Generic.List<float3>(fieldValue);
             }
             return result;
         }

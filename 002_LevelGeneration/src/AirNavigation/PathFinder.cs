@@ -298,12 +298,12 @@ public class PathFinder : global::Il2CppSystem.Object {
 			var fieldAddress = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PathFinder.NativeFieldInfoPtr_m_pathList));
 			// The field holds a reference, so the value at the offset is itself an object pointer.
 			// Zero means the field is empty.
-			var ptr2 = *(nint*)fieldAddress;
+			var fieldValue = *(nint*)fieldAddress;
 			global::Il2CppSystem.Collections.Generic.List<global::Unity.Mathematics.float3> result;
-			if ((long)ptr2 == 0) {
+			if ((long)fieldValue == 0) {
 				result = (global::Il2CppSystem.Collections.Generic.List<global::Unity.Mathematics.float3>)null!;
 			} else {
-				result = new global::Il2CppSystem.Collections.Generic.List<global::Unity.Mathematics.float3>(ptr2);
+				result = new global::Il2CppSystem.Collections.Generic.List<global::Unity.Mathematics.float3>(fieldValue);
 			}
 
 			return result;
@@ -322,12 +322,12 @@ public class PathFinder : global::Il2CppSystem.Object {
 	public unsafe global::AirNavigation.Path m_rawPath {
 		get {
 			var fieldAddress = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PathFinder.NativeFieldInfoPtr_m_rawPath));
-			var ptr2 = *(nint*)fieldAddress;
+			var fieldValue = *(nint*)fieldAddress;
 			global::AirNavigation.Path result;
-			if ((long)ptr2 == 0) {
+			if ((long)fieldValue == 0) {
 				result = (global::AirNavigation.Path)null!;
 			} else {
-				result = new global::AirNavigation.Path(ptr2);
+				result = new global::AirNavigation.Path(fieldValue);
 			}
 
 			return result;
@@ -344,12 +344,12 @@ public class PathFinder : global::Il2CppSystem.Object {
 	public unsafe global::Il2CppSystem.Collections.Generic.List<global::Unity.Mathematics.float3> m_simplePathList {
 		get {
 			var fieldAddress = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PathFinder.NativeFieldInfoPtr_m_simplePathList));
-			var ptr2 = *(nint*)fieldAddress;
+			var fieldValue = *(nint*)fieldAddress;
 			global::Il2CppSystem.Collections.Generic.List<global::Unity.Mathematics.float3> result;
-			if ((long)ptr2 == 0) {
+			if ((long)fieldValue == 0) {
 				result = (global::Il2CppSystem.Collections.Generic.List<global::Unity.Mathematics.float3>)null!;
 			} else {
-				result = new global::Il2CppSystem.Collections.Generic.List<global::Unity.Mathematics.float3>(ptr2);
+				result = new global::Il2CppSystem.Collections.Generic.List<global::Unity.Mathematics.float3>(fieldValue);
 			}
 
 			return result;
@@ -366,12 +366,12 @@ public class PathFinder : global::Il2CppSystem.Object {
 	public unsafe global::AirNavigation.Path m_simplePath {
 		get {
 			var fieldAddress = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PathFinder.NativeFieldInfoPtr_m_simplePath));
-			var ptr2 = *(nint*)fieldAddress;
+			var fieldValue = *(nint*)fieldAddress;
 			global::AirNavigation.Path result;
-			if ((long)ptr2 == 0) {
+			if ((long)fieldValue == 0) {
 				result = (global::AirNavigation.Path)null!;
 			} else {
-				result = new global::AirNavigation.Path(ptr2);
+				result = new global::AirNavigation.Path(fieldValue);
 			}
 
 			return result;
@@ -388,12 +388,12 @@ public class PathFinder : global::Il2CppSystem.Object {
 	public unsafe global::Il2CppSystem.Collections.Generic.List<global::Unity.Mathematics.float3> m_curvePathList {
 		get {
 			var fieldAddress = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PathFinder.NativeFieldInfoPtr_m_curvePathList));
-			var ptr2 = *(nint*)fieldAddress;
+			var fieldValue = *(nint*)fieldAddress;
 			global::Il2CppSystem.Collections.Generic.List<global::Unity.Mathematics.float3> result;
-			if ((long)ptr2 == 0) {
+			if ((long)fieldValue == 0) {
 				result = (global::Il2CppSystem.Collections.Generic.List<global::Unity.Mathematics.float3>)null!;
 			} else {
-				result = new global::Il2CppSystem.Collections.Generic.List<global::Unity.Mathematics.float3>(ptr2);
+				result = new global::Il2CppSystem.Collections.Generic.List<global::Unity.Mathematics.float3>(fieldValue);
 			}
 
 			return result;
@@ -410,12 +410,12 @@ public class PathFinder : global::Il2CppSystem.Object {
 	public unsafe global::AirNavigation.Path m_curvePath {
 		get {
 			var fieldAddress = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PathFinder.NativeFieldInfoPtr_m_curvePath));
-			var ptr2 = *(nint*)fieldAddress;
+			var fieldValue = *(nint*)fieldAddress;
 			global::AirNavigation.Path result;
-			if ((long)ptr2 == 0) {
+			if ((long)fieldValue == 0) {
 				result = (global::AirNavigation.Path)null!;
 			} else {
-				result = new global::AirNavigation.Path(ptr2);
+				result = new global::AirNavigation.Path(fieldValue);
 			}
 
 			return result;

@@ -198,12 +198,12 @@ public class PathJobScheduler : Il2CppSystem.Object
 	{
 		get
 		{
-			int num;
+			int fieldValue;
 			// Static fields have no instance base, so the value is copied by the runtime into the
 			// local; the int must match the native field's size or the copy overruns the stack
 			// slot.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MAX_JOBS, &num);
-			return num;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MAX_JOBS, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -261,8 +261,8 @@ public class PathJobScheduler : Il2CppSystem.Object
 		{
 			// A zero pointer means the native field is null, which is reported as null rather than
 			// as a wrapper around address zero.
-			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pendingJobs));
-			return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Collections.Generic.Queue<PendingJob>(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pendingJobs));
+			return (fieldValue == (IntPtr)0) ? null : new Il2CppSystem.Collections.Generic.Queue<PendingJob>(fieldValue);
 		}
 		set
 		{
@@ -278,8 +278,8 @@ public class PathJobScheduler : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_busyJobs));
-			return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Collections.Generic.List<Job>(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_busyJobs));
+			return (fieldValue == (IntPtr)0) ? null : new Il2CppSystem.Collections.Generic.List<Job>(fieldValue);
 		}
 		set
 		{
@@ -292,8 +292,8 @@ public class PathJobScheduler : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_completedJobs));
-			return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Collections.Generic.List<Job>(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_completedJobs));
+			return (fieldValue == (IntPtr)0) ? null : new Il2CppSystem.Collections.Generic.List<Job>(fieldValue);
 		}
 		set
 		{

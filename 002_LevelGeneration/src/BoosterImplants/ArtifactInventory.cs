@@ -305,15 +305,15 @@ public class ArtifactInventory : Il2CppSystem.Object
 		{
 			// A reference field holds a native object pointer, and zero is returned as null rather
 			// than being wrapped.
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateReplicator));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateReplicator));
 			SNetwork.SNet_StateReplicator<pArtifactInventoryState, pArtifactInventoryInteraction> result;
-			if (intPtr == (IntPtr)0)
+			if (fieldValue == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new SNetwork.SNet_StateReplicator<pArtifactInventoryState, pArtifactInventoryInteraction>(intPtr);
+				result = new SNetwork.SNet_StateReplicator<pArtifactInventoryState, pArtifactInventoryInteraction>(fieldValue);
 			}
 			return result;
 		}
@@ -331,15 +331,15 @@ public class ArtifactInventory : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__gameObject_k__BackingField));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__gameObject_k__BackingField));
 			UnityEngine.GameObject result;
-			if (intPtr == (IntPtr)0)
+			if (fieldValue == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new UnityEngine.GameObject(intPtr);
+				result = new UnityEngine.GameObject(fieldValue);
 			}
 			return result;
 		}

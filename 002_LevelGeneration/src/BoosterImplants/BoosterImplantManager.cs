@@ -148,9 +148,9 @@ public partial class BoosterImplantManager : GlobalManager
 	{
 		get
 		{
-			nint pointer;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Current, &pointer);
-			return pointer == 0 ? null : new BoosterImplantManager(pointer);
+			nint fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Current, &fieldValue);
+			return fieldValue == 0 ? null : new BoosterImplantManager(fieldValue);
 		}
 		set
 		{
@@ -166,8 +166,8 @@ public partial class BoosterImplantManager : GlobalManager
 		{
 			// Reads the raw reference at the field offset inside the native object; the offset is
 			// looked up on every access, so there is no cached layout to go stale.
-			nint pointer = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_localPlayer));
-			return pointer == 0 ? null : new SNet_Player(pointer);
+			nint fieldValue = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_localPlayer));
+			return fieldValue == 0 ? null : new SNet_Player(fieldValue);
 		}
 		set
 		{
@@ -183,9 +183,9 @@ public partial class BoosterImplantManager : GlobalManager
 	{
 		get
 		{
-			nint pointer = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterPlayers));
+			nint fieldValue = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterPlayers));
 			// A zero pointer maps to null, so callers check for null before indexing the array.
-			return pointer == 0 ? null : new Il2CppReferenceArray<PlayerBoosterImplantState>(pointer);
+			return fieldValue == 0 ? null : new Il2CppReferenceArray<PlayerBoosterImplantState>(fieldValue);
 		}
 		set
 		{
@@ -198,10 +198,10 @@ public partial class BoosterImplantManager : GlobalManager
 	{
 		get
 		{
-			nint pointer = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_playerToBoosterPlayerMap));
+			nint fieldValue = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_playerToBoosterPlayerMap));
 			// Keyed by native player objects; the wrapper does not copy the dictionary, so changes
 			// through it alter the native state directly.
-			return pointer == 0 ? null : new Il2CppSystem.Collections.Generic.Dictionary<SNet_Player, PlayerBoosterImplantState>(pointer);
+			return fieldValue == 0 ? null : new Il2CppSystem.Collections.Generic.Dictionary<SNet_Player, PlayerBoosterImplantState>(fieldValue);
 		}
 		set
 		{
@@ -228,8 +228,8 @@ public partial class BoosterImplantManager : GlobalManager
 	{
 		get
 		{
-			nint pointer = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_artifactInventory));
-			return pointer == 0 ? null : new ArtifactInventory(pointer);
+			nint fieldValue = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_artifactInventory));
+			return fieldValue == 0 ? null : new ArtifactInventory(fieldValue);
 		}
 		set
 		{
@@ -242,11 +242,11 @@ public partial class BoosterImplantManager : GlobalManager
 	{
 		get
 		{
-			nint pointer;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OnBoosterImplantsSynced, &pointer);
+			nint fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OnBoosterImplantsSynced, &fieldValue);
 			// Returns the delegate currently stored in the static event field, or null when no
 			// handler is attached.
-			return pointer == 0 ? null : new Il2CppSystem.Action(pointer);
+			return fieldValue == 0 ? null : new Il2CppSystem.Action(fieldValue);
 		}
 		set
 		{
@@ -273,11 +273,11 @@ public partial class BoosterImplantManager : GlobalManager
 	{
 		get
 		{
-			nint pointer;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_boosterLogPrefix, &pointer);
+			nint fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_boosterLogPrefix, &fieldValue);
 			// Converts the native string on each read, so a zero pointer comes back as null and
 			// every read yields a new managed string.
-			return IL2CPP.Il2CppStringToManaged(pointer);
+			return IL2CPP.Il2CppStringToManaged(fieldValue);
 		}
 		set
 		{

@@ -957,16 +957,16 @@ namespace BoosterImplants
 				// The offset is fetched on every access rather than cached. Pointer arithmetic is
 				// done in bytes.
 				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_player));
-				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 				SNetwork.SNet_Player snet_Player;
 				// A zero slot means the field is unset and maps to a managed null.
-				if (intPtr2 == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					snet_Player = null;
 				}
 				else
 				{
-					snet_Player = new SNetwork.SNet_Player(intPtr2);
+					snet_Player = new SNetwork.SNet_Player(fieldValue);
 				}
 				return snet_Player;
 			}
@@ -988,15 +988,15 @@ namespace BoosterImplants
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_playerAgent));
-				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 				Player.PlayerAgent playerAgent;
-				if (intPtr2 == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					playerAgent = null;
 				}
 				else
 				{
-					playerAgent = new Player.PlayerAgent(intPtr2);
+					playerAgent = new Player.PlayerAgent(fieldValue);
 				}
 				return playerAgent;
 			}
@@ -1035,15 +1035,15 @@ namespace BoosterImplants
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_boosterImplantDatas));
-				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 				Il2CppReferenceArray<pBoosterImplantData> il2CppReferenceArray;
-				if (intPtr2 == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					il2CppReferenceArray = null;
 				}
 				else
 				{
-					il2CppReferenceArray = new Il2CppReferenceArray<pBoosterImplantData>(intPtr2);
+					il2CppReferenceArray = new Il2CppReferenceArray<pBoosterImplantData>(fieldValue);
 				}
 				return il2CppReferenceArray;
 			}
@@ -1062,15 +1062,15 @@ namespace BoosterImplants
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_boosterImplants));
-				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 				Il2CppReferenceArray<BoosterImplantInstance> il2CppReferenceArray;
-				if (intPtr2 == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					il2CppReferenceArray = null;
 				}
 				else
 				{
-					il2CppReferenceArray = new Il2CppReferenceArray<BoosterImplantInstance>(intPtr2);
+					il2CppReferenceArray = new Il2CppReferenceArray<BoosterImplantInstance>(fieldValue);
 				}
 				return il2CppReferenceArray;
 			}
@@ -1090,15 +1090,15 @@ namespace BoosterImplants
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_allActiveConditions));
-				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 				Il2CppStructArray<BoosterCondition> il2CppStructArray;
-				if (intPtr2 == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					il2CppStructArray = null;
 				}
 				else
 				{
-					il2CppStructArray = new Il2CppStructArray<BoosterCondition>(intPtr2);
+					il2CppStructArray = new Il2CppStructArray<BoosterCondition>(fieldValue);
 				}
 				return il2CppStructArray;
 			}
@@ -1118,15 +1118,15 @@ namespace BoosterImplants
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_allActiveEffects));
-				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 				Il2CppSystem.Collections.Generic.HashSet<AgentModifier> hashSet;
-				if (intPtr2 == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					hashSet = null;
 				}
 				else
 				{
-					hashSet = new Il2CppSystem.Collections.Generic.HashSet<AgentModifier>(intPtr2);
+					hashSet = new Il2CppSystem.Collections.Generic.HashSet<AgentModifier>(fieldValue);
 				}
 				return hashSet;
 			}
@@ -1162,15 +1162,15 @@ namespace BoosterImplants
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_conditionUpdateTimerMap));
-				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 				Il2CppSystem.Collections.Generic.Dictionary<BoosterCondition, Il2CppSystem.ValueTuple<float, float, Il2CppSystem.Func<bool>>> dictionary;
-				if (intPtr2 == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					dictionary = null;
 				}
 				else
 				{
-					dictionary = new Il2CppSystem.Collections.Generic.Dictionary<BoosterCondition, Il2CppSystem.ValueTuple<float, float, Il2CppSystem.Func<bool>>>(intPtr2);
+					dictionary = new Il2CppSystem.Collections.Generic.Dictionary<BoosterCondition, Il2CppSystem.ValueTuple<float, float, Il2CppSystem.Func<bool>>>(fieldValue);
 				}
 				return dictionary;
 			}
@@ -1190,15 +1190,15 @@ namespace BoosterImplants
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_conditionMap));
-				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 				Il2CppSystem.Collections.Generic.Dictionary<BoosterCondition, bool> dictionary;
-				if (intPtr2 == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					dictionary = null;
 				}
 				else
 				{
-					dictionary = new Il2CppSystem.Collections.Generic.Dictionary<BoosterCondition, bool>(intPtr2);
+					dictionary = new Il2CppSystem.Collections.Generic.Dictionary<BoosterCondition, bool>(fieldValue);
 				}
 				return dictionary;
 			}
@@ -1234,15 +1234,15 @@ namespace BoosterImplants
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBoosterImplantState.NativeFieldInfoPtr_m_proximityResults));
-				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 				Il2CppSystem.Collections.Generic.List<EllaFen.Spatial.SparseHorizontalSpatialGrid.EnumeratedObject> list;
-				if (intPtr2 == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					list = null;
 				}
 				else
 				{
-					list = new Il2CppSystem.Collections.Generic.List<EllaFen.Spatial.SparseHorizontalSpatialGrid.EnumeratedObject>(intPtr2);
+					list = new Il2CppSystem.Collections.Generic.List<EllaFen.Spatial.SparseHorizontalSpatialGrid.EnumeratedObject>(fieldValue);
 				}
 				return list;
 			}
@@ -1382,11 +1382,11 @@ namespace BoosterImplants
 			{
 				get
 				{
-					IntPtr intPtr;
+					IntPtr fieldValue;
 					// The runtime writes the field's value into the local through its address. The
 					// local must be pointer-sized to receive it.
-					IL2CPP.il2cpp_field_static_get_value(PlayerBoosterImplantState.__c.NativeFieldInfoPtr___9, (void*)(&intPtr));
-					IntPtr intPtr2 = intPtr;
+					IL2CPP.il2cpp_field_static_get_value(PlayerBoosterImplantState.__c.NativeFieldInfoPtr___9, (void*)(&fieldValue));
+					IntPtr intPtr2 = fieldValue;
 					PlayerBoosterImplantState.__c instance;
 					if (intPtr2 == IntPtr.Zero)
 					{
@@ -1411,9 +1411,9 @@ namespace BoosterImplants
 			{
 				get
 				{
-					IntPtr intPtr;
-					IL2CPP.il2cpp_field_static_get_value(PlayerBoosterImplantState.__c.NativeFieldInfoPtr___9__27_0, (void*)(&intPtr));
-					IntPtr intPtr2 = intPtr;
+					IntPtr fieldValue;
+					IL2CPP.il2cpp_field_static_get_value(PlayerBoosterImplantState.__c.NativeFieldInfoPtr___9__27_0, (void*)(&fieldValue));
+					IntPtr intPtr2 = fieldValue;
 					Il2CppSystem.Func<bool> func;
 					if (intPtr2 == IntPtr.Zero)
 					{
@@ -1438,9 +1438,9 @@ namespace BoosterImplants
 			{
 				get
 				{
-					IntPtr intPtr;
-					IL2CPP.il2cpp_field_static_get_value(PlayerBoosterImplantState.__c.NativeFieldInfoPtr___9__27_24, (void*)(&intPtr));
-					IntPtr intPtr2 = intPtr;
+					IntPtr fieldValue;
+					IL2CPP.il2cpp_field_static_get_value(PlayerBoosterImplantState.__c.NativeFieldInfoPtr___9__27_24, (void*)(&fieldValue));
+					IntPtr intPtr2 = fieldValue;
 					Il2CppSystem.Func<bool> func;
 					if (intPtr2 == IntPtr.Zero)
 					{
@@ -1465,9 +1465,9 @@ namespace BoosterImplants
 			{
 				get
 				{
-					IntPtr intPtr;
-					IL2CPP.il2cpp_field_static_get_value(PlayerBoosterImplantState.__c.NativeFieldInfoPtr___9__27_25, (void*)(&intPtr));
-					IntPtr intPtr2 = intPtr;
+					IntPtr fieldValue;
+					IL2CPP.il2cpp_field_static_get_value(PlayerBoosterImplantState.__c.NativeFieldInfoPtr___9__27_25, (void*)(&fieldValue));
+					IntPtr intPtr2 = fieldValue;
 					Il2CppSystem.Func<bool> func;
 					if (intPtr2 == IntPtr.Zero)
 					{
@@ -1492,9 +1492,9 @@ namespace BoosterImplants
 			{
 				get
 				{
-					IntPtr intPtr;
-					IL2CPP.il2cpp_field_static_get_value(PlayerBoosterImplantState.__c.NativeFieldInfoPtr___9__27_26, (void*)(&intPtr));
-					IntPtr intPtr2 = intPtr;
+					IntPtr fieldValue;
+					IL2CPP.il2cpp_field_static_get_value(PlayerBoosterImplantState.__c.NativeFieldInfoPtr___9__27_26, (void*)(&fieldValue));
+					IntPtr intPtr2 = fieldValue;
 					Il2CppSystem.Func<bool> func;
 					if (intPtr2 == IntPtr.Zero)
 					{

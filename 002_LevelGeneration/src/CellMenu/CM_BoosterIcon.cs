@@ -485,13 +485,13 @@ namespace CellMenu
             {
                 get
                 {
-                    IntPtr intPtr = *(IntPtr*)(IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BasicSprite));
+                    IntPtr fieldValue = *(IntPtr*)(IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BasicSprite));
                     UnityEngine.Sprite obj;
                     // A zero pointer becomes null instead of a wrapper around nothing. Calling
                     // into a wrapper built on a zero pointer would fault in native code.
-                    if (intPtr != (IntPtr)0)
+                    if (fieldValue != (IntPtr)0)
                     {
-                        obj = new UnityEngine.Sprite(intPtr);
+                        obj = new UnityEngine.Sprite(fieldValue);
                     }
                     else
                     {
@@ -514,11 +514,11 @@ namespace CellMenu
             {
                 get
                 {
-                    IntPtr intPtr = *(IntPtr*)(IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AdvancedSprite));
+                    IntPtr fieldValue = *(IntPtr*)(IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AdvancedSprite));
                     UnityEngine.Sprite obj;
-                    if (intPtr != (IntPtr)0)
+                    if (fieldValue != (IntPtr)0)
                     {
-                        obj = new UnityEngine.Sprite(intPtr);
+                        obj = new UnityEngine.Sprite(fieldValue);
                     }
                     else
                     {
@@ -538,11 +538,11 @@ namespace CellMenu
             {
                 get
                 {
-                    IntPtr intPtr = *(IntPtr*)(IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpecializedSprite));
+                    IntPtr fieldValue = *(IntPtr*)(IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpecializedSprite));
                     UnityEngine.Sprite obj;
-                    if (intPtr != (IntPtr)0)
+                    if (fieldValue != (IntPtr)0)
                     {
-                        obj = new UnityEngine.Sprite(intPtr);
+                        obj = new UnityEngine.Sprite(fieldValue);
                     }
                     else
                     {

@@ -34,12 +34,12 @@ public class CM_BoosterPopupElementContainer : CM_PopupElementContainer
 			// The field offset is looked up at each access and added to the object's base address,
 			// so the read follows the native layout.
 			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterIconTextPairs);
-			nint value = *(nint*)fieldAddress;
+			nint fieldValue = *(nint*)fieldAddress;
 			// A zero pointer means the native field is unset and maps to null; otherwise a new
 			// wrapper is built, so two reads return different managed objects over the same array.
-			if (value != 0)
+			if (fieldValue != 0)
 			{
-				return new Il2CppReferenceArray<CM_BoosterPopupElementContainer.BoosterIconTextPair>(value);
+				return new Il2CppReferenceArray<CM_BoosterPopupElementContainer.BoosterIconTextPair>(fieldValue);
 			}
 			return null;
 		}
@@ -140,10 +140,10 @@ public class CM_BoosterPopupElementContainer : CM_PopupElementContainer
 			get
 			{
 				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BoosterIcon);
-				nint value = *(nint*)fieldAddress;
-				if (value != 0)
+				nint fieldValue = *(nint*)fieldAddress;
+				if (fieldValue != 0)
 				{
-					return new CM_BoosterIcon(value);
+					return new CM_BoosterIcon(fieldValue);
 				}
 				return null;
 			}
@@ -159,10 +159,10 @@ public class CM_BoosterPopupElementContainer : CM_PopupElementContainer
 			get
 			{
 				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Text);
-				nint value = *(nint*)fieldAddress;
-				if (value != 0)
+				nint fieldValue = *(nint*)fieldAddress;
+				if (fieldValue != 0)
 				{
-					return new TextMeshPro(value);
+					return new TextMeshPro(fieldValue);
 				}
 				return null;
 			}
@@ -205,13 +205,13 @@ public class CM_BoosterPopupElementContainer : CM_PopupElementContainer
 		{
 			get
 			{
-				nint value = 0;
+				nint fieldValue = 0;
 				// Static fields are copied out through the runtime into a local, since there is no
 				// instance address to add an offset to.
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &value);
-				if (value != 0)
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &fieldValue);
+				if (fieldValue != 0)
 				{
-					return new __c(value);
+					return new __c(fieldValue);
 				}
 				return null;
 			}
@@ -228,11 +228,11 @@ public class CM_BoosterPopupElementContainer : CM_PopupElementContainer
 		{
 			get
 			{
-				nint value = 0;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__3_0, &value);
-				if (value != 0)
+				nint fieldValue = 0;
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__3_0, &fieldValue);
+				if (fieldValue != 0)
 				{
-					return new Il2CppSystem.Comparison<BoosterImplant>(value);
+					return new Il2CppSystem.Comparison<BoosterImplant>(fieldValue);
 				}
 				return null;
 			}

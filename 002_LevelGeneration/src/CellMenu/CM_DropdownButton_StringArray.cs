@@ -29,15 +29,15 @@ public class CM_DropdownButton_StringArray : CM_Item
             // The field offset is looked up at run time and added to the native object address. A
             // zero pointer becomes null; otherwise every read builds a new wrapper, so two reads
             // of the same field are never reference-equal.
-            IntPtr intPtr = *(IntPtr*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(CM_DropdownButton_StringArray.NativeFieldInfoPtr_m_currentValue));
+            IntPtr fieldValue = *(IntPtr*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(CM_DropdownButton_StringArray.NativeFieldInfoPtr_m_currentValue));
             TextMeshPro result;
-            if (intPtr == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new TextMeshPro(intPtr);
+                result = new TextMeshPro(fieldValue);
             }
             return result;
         }
@@ -54,15 +54,15 @@ public class CM_DropdownButton_StringArray : CM_Item
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(CM_DropdownButton_StringArray.NativeFieldInfoPtr_m_popupItemPrefab));
+            IntPtr fieldValue = *(IntPtr*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(CM_DropdownButton_StringArray.NativeFieldInfoPtr_m_popupItemPrefab));
             GameObject result;
-            if (intPtr == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new GameObject(intPtr);
+                result = new GameObject(fieldValue);
             }
             return result;
         }
@@ -76,15 +76,15 @@ public class CM_DropdownButton_StringArray : CM_Item
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(CM_DropdownButton_StringArray.NativeFieldInfoPtr_m_popupWindowAlign));
+            IntPtr fieldValue = *(IntPtr*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(CM_DropdownButton_StringArray.NativeFieldInfoPtr_m_popupWindowAlign));
             Transform result;
-            if (intPtr == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new Transform(intPtr);
+                result = new Transform(fieldValue);
             }
             return result;
         }
@@ -102,15 +102,15 @@ public class CM_DropdownButton_StringArray : CM_Item
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(CM_DropdownButton_StringArray.NativeFieldInfoPtr_OnSelectionChanged));
+            IntPtr fieldValue = *(IntPtr*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(CM_DropdownButton_StringArray.NativeFieldInfoPtr_OnSelectionChanged));
             Il2CppSystem.Action<int> result;
-            if (intPtr == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new Il2CppSystem.Action<int>(intPtr);
+                result = new Il2CppSystem.Action<int>(fieldValue);
             }
             return result;
         }
@@ -128,15 +128,15 @@ public class CM_DropdownButton_StringArray : CM_Item
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(CM_DropdownButton_StringArray.NativeFieldInfoPtr_m_basePage));
+            IntPtr fieldValue = *(IntPtr*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(CM_DropdownButton_StringArray.NativeFieldInfoPtr_m_basePage));
             CM_PageBase result;
-            if (intPtr == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new CM_PageBase(intPtr);
+                result = new CM_PageBase(fieldValue);
             }
             return result;
         }
@@ -153,15 +153,15 @@ public class CM_DropdownButton_StringArray : CM_Item
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(CM_DropdownButton_StringArray.NativeFieldInfoPtr_m_popupWindow));
+            IntPtr fieldValue = *(IntPtr*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(CM_DropdownButton_StringArray.NativeFieldInfoPtr_m_popupWindow));
             CM_ScrollWindow result;
-            if (intPtr == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new CM_ScrollWindow(intPtr);
+                result = new CM_ScrollWindow(fieldValue);
             }
             return result;
         }
@@ -178,15 +178,15 @@ public class CM_DropdownButton_StringArray : CM_Item
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(CM_DropdownButton_StringArray.NativeFieldInfoPtr_m_stringIds));
+            IntPtr fieldValue = *(IntPtr*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(CM_DropdownButton_StringArray.NativeFieldInfoPtr_m_stringIds));
             Il2CppStructArray<uint> result;
-            if (intPtr == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new Il2CppStructArray<uint>(intPtr);
+                result = new Il2CppStructArray<uint>(fieldValue);
             }
             return result;
         }
@@ -200,15 +200,15 @@ public class CM_DropdownButton_StringArray : CM_Item
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(CM_DropdownButton_StringArray.NativeFieldInfoPtr_m_strings));
+            IntPtr fieldValue = *(IntPtr*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(CM_DropdownButton_StringArray.NativeFieldInfoPtr_m_strings));
             Il2CppStringArray result;
-            if (intPtr == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new Il2CppStringArray(intPtr);
+                result = new Il2CppStringArray(fieldValue);
             }
             return result;
         }

@@ -68,11 +68,11 @@ namespace CellMenu
 				// The field offset is read from the native field info on every access, so it
 				// follows the native layout and is not fixed at compile time.
 				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PageBelowSpec.NativeFieldInfoPtr_m_text));
-				IntPtr intPtr = *(IntPtr*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)fieldAddress;
 				TMP_Text result;
 				// A zero native pointer becomes null, so an unassigned field never yields a
 				// wrapper around address zero.
-				if (intPtr == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -80,7 +80,7 @@ namespace CellMenu
 				{
 					// Each read creates a new wrapper, so two reads of the same field are not
 					// reference-equal even when they point to one native object.
-					result = new TMP_Text(intPtr);
+					result = new TMP_Text(fieldValue);
 				}
 				return result;
 			}
@@ -99,15 +99,15 @@ namespace CellMenu
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PageBelowSpec.NativeFieldInfoPtr_m_buttonContinue));
-				IntPtr intPtr = *(IntPtr*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)fieldAddress;
 				CM_Item result;
-				if (intPtr == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new CM_Item(intPtr);
+					result = new CM_Item(fieldValue);
 				}
 				return result;
 			}
@@ -158,11 +158,11 @@ namespace CellMenu
 			{
 				get
 				{
-					IntPtr intPtr;
+					IntPtr fieldValue;
 					// Static field values live in native storage, so the value is copied out
 					// through the runtime and not read by offset.
-					IL2CPP.il2cpp_field_static_get_value(CM_PageBelowSpec.__c.NativeFieldInfoPtr___9, (void*)(&intPtr));
-					IntPtr intPtr2 = intPtr;
+					IL2CPP.il2cpp_field_static_get_value(CM_PageBelowSpec.__c.NativeFieldInfoPtr___9, (void*)(&fieldValue));
+					IntPtr intPtr2 = fieldValue;
 					CM_PageBelowSpec.__c result;
 					if (intPtr2 == IntPtr.Zero)
 					{
@@ -184,9 +184,9 @@ namespace CellMenu
 			{
 				get
 				{
-					IntPtr intPtr;
-					IL2CPP.il2cpp_field_static_get_value(CM_PageBelowSpec.__c.NativeFieldInfoPtr___9__2_0, (void*)(&intPtr));
-					IntPtr intPtr2 = intPtr;
+					IntPtr fieldValue;
+					IL2CPP.il2cpp_field_static_get_value(CM_PageBelowSpec.__c.NativeFieldInfoPtr___9__2_0, (void*)(&fieldValue));
+					IntPtr intPtr2 = fieldValue;
 					Il2CppSystem.Action<int> result;
 					if (intPtr2 == IntPtr.Zero)
 					{

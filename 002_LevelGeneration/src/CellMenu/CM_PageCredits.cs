@@ -114,8 +114,8 @@ namespace CellMenu
                 // Reads the raw object pointer stored at the field's offset inside the native
                 // instance; a zero pointer means the field is unset and the getter returns null
                 // rather than wrapping it.
-                IntPtr intPtr2 = *(IntPtr*)fieldAddress;
-                return (intPtr2 != IntPtr.Zero) ? new GameObject(intPtr2) : null;
+                IntPtr fieldValue = *(IntPtr*)fieldAddress;
+                return (fieldValue != IntPtr.Zero) ? new GameObject(fieldValue) : null;
             }
             set
             {
@@ -132,8 +132,8 @@ namespace CellMenu
             get
             {
                 IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(CM_PageCredits.NativeFieldInfoPtr_m_backButtonRect));
-                IntPtr intPtr2 = *(IntPtr*)fieldAddress;
-                return (intPtr2 != IntPtr.Zero) ? new RectTransform(intPtr2) : null;
+                IntPtr fieldValue = *(IntPtr*)fieldAddress;
+                return (fieldValue != IntPtr.Zero) ? new RectTransform(fieldValue) : null;
             }
             set
             {
@@ -148,8 +148,8 @@ namespace CellMenu
             get
             {
                 IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(CM_PageCredits.NativeFieldInfoPtr_m_backButton));
-                IntPtr intPtr2 = *(IntPtr*)fieldAddress;
-                return (intPtr2 != IntPtr.Zero) ? new CM_TimedButton(intPtr2) : null;
+                IntPtr fieldValue = *(IntPtr*)fieldAddress;
+                return (fieldValue != IntPtr.Zero) ? new CM_TimedButton(fieldValue) : null;
             }
             set
             {

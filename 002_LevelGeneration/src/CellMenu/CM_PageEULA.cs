@@ -190,9 +190,9 @@ public class CM_PageEULA : CM_PageBase
 	{
 		get
 		{
-			IntPtr value = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EULA_LINK, (void*)(&value));
-			return IL2CPP.Il2CppStringToManaged(value);
+			IntPtr fieldValue = default(IntPtr);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EULA_LINK, (void*)(&fieldValue));
+			return IL2CPP.Il2CppStringToManaged(fieldValue);
 		}
 		set
 		{
@@ -205,9 +205,9 @@ public class CM_PageEULA : CM_PageBase
 	{
 		get
 		{
-			IntPtr value = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EULA_LINK_UNDERLINE, (void*)(&value));
-			return IL2CPP.Il2CppStringToManaged(value);
+			IntPtr fieldValue = default(IntPtr);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EULA_LINK_UNDERLINE, (void*)(&fieldValue));
+			return IL2CPP.Il2CppStringToManaged(fieldValue);
 		}
 		set
 		{
@@ -219,9 +219,9 @@ public class CM_PageEULA : CM_PageBase
 	{
 		get
 		{
-			IntPtr value = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PRIVACY_LINK, (void*)(&value));
-			return IL2CPP.Il2CppStringToManaged(value);
+			IntPtr fieldValue = default(IntPtr);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PRIVACY_LINK, (void*)(&fieldValue));
+			return IL2CPP.Il2CppStringToManaged(fieldValue);
 		}
 		set
 		{
@@ -233,9 +233,9 @@ public class CM_PageEULA : CM_PageBase
 	{
 		get
 		{
-			IntPtr value = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PRIVACY_LINK_UNDERLINE, (void*)(&value));
-			return IL2CPP.Il2CppStringToManaged(value);
+			IntPtr fieldValue = default(IntPtr);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PRIVACY_LINK_UNDERLINE, (void*)(&fieldValue));
+			return IL2CPP.Il2CppStringToManaged(fieldValue);
 		}
 		set
 		{
@@ -250,9 +250,9 @@ public class CM_PageEULA : CM_PageBase
 	{
 		get
 		{
-			IntPtr value = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EULA_VERSION_ACCEPTED_KEY, (void*)(&value));
-			return IL2CPP.Il2CppStringToManaged(value);
+			IntPtr fieldValue = default(IntPtr);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EULA_VERSION_ACCEPTED_KEY, (void*)(&fieldValue));
+			return IL2CPP.Il2CppStringToManaged(fieldValue);
 		}
 		set
 		{
@@ -267,9 +267,9 @@ public class CM_PageEULA : CM_PageBase
 	{
 		get
 		{
-			int value = default(int);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EULA_VERSION, (void*)(&value));
-			return value;
+			int fieldValue = default(int);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EULA_VERSION, (void*)(&fieldValue));
+			return fieldValue;
 		}
 	}
 
@@ -284,17 +284,17 @@ public class CM_PageEULA : CM_PageBase
 			// The field address is the object base plus the offset the runtime reports for this
 			// field.
 			nint fieldAddress = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_eulaLinkButton);
-			nint num2 = *(nint*)(void*)fieldAddress;
+			nint fieldValue = *(nint*)(void*)fieldAddress;
 			CM_Item result;
 			// A zero slot means the native field is unset, and it is reported as null rather than
 			// wrapped.
-			if (num2 == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new CM_Item(num2);
+				result = new CM_Item(fieldValue);
 			}
 			return result;
 		}
@@ -313,15 +313,15 @@ public class CM_PageEULA : CM_PageBase
 		get
 		{
 			nint fieldAddress = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_privacyLinkButton);
-			nint num2 = *(nint*)(void*)fieldAddress;
+			nint fieldValue = *(nint*)(void*)fieldAddress;
 			CM_Item result;
-			if (num2 == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new CM_Item(num2);
+				result = new CM_Item(fieldValue);
 			}
 			return result;
 		}
@@ -337,15 +337,15 @@ public class CM_PageEULA : CM_PageBase
 		get
 		{
 			nint fieldAddress = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_eulaLinkText);
-			nint num2 = *(nint*)(void*)fieldAddress;
+			nint fieldValue = *(nint*)(void*)fieldAddress;
 			TMP_Text result;
-			if (num2 == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new TMP_Text(num2);
+				result = new TMP_Text(fieldValue);
 			}
 			return result;
 		}
@@ -361,15 +361,15 @@ public class CM_PageEULA : CM_PageBase
 		get
 		{
 			nint fieldAddress = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_eulaLinkTextUnderline);
-			nint num2 = *(nint*)(void*)fieldAddress;
+			nint fieldValue = *(nint*)(void*)fieldAddress;
 			TMP_Text result;
-			if (num2 == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new TMP_Text(num2);
+				result = new TMP_Text(fieldValue);
 			}
 			return result;
 		}
@@ -385,15 +385,15 @@ public class CM_PageEULA : CM_PageBase
 		get
 		{
 			nint fieldAddress = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_privacyLinkText);
-			nint num2 = *(nint*)(void*)fieldAddress;
+			nint fieldValue = *(nint*)(void*)fieldAddress;
 			TMP_Text result;
-			if (num2 == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new TMP_Text(num2);
+				result = new TMP_Text(fieldValue);
 			}
 			return result;
 		}
@@ -409,15 +409,15 @@ public class CM_PageEULA : CM_PageBase
 		get
 		{
 			nint fieldAddress = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_privacyLinkTextUnderline);
-			nint num2 = *(nint*)(void*)fieldAddress;
+			nint fieldValue = *(nint*)(void*)fieldAddress;
 			TMP_Text result;
-			if (num2 == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new TMP_Text(num2);
+				result = new TMP_Text(fieldValue);
 			}
 			return result;
 		}
@@ -433,15 +433,15 @@ public class CM_PageEULA : CM_PageBase
 		get
 		{
 			nint fieldAddress = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_acceptButton);
-			nint num2 = *(nint*)(void*)fieldAddress;
+			nint fieldValue = *(nint*)(void*)fieldAddress;
 			CM_TimedButton result;
-			if (num2 == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new CM_TimedButton(num2);
+				result = new CM_TimedButton(fieldValue);
 			}
 			return result;
 		}
@@ -457,15 +457,15 @@ public class CM_PageEULA : CM_PageBase
 		get
 		{
 			nint fieldAddress = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_quitButton);
-			nint num2 = *(nint*)(void*)fieldAddress;
+			nint fieldValue = *(nint*)(void*)fieldAddress;
 			CM_TimedButton result;
-			if (num2 == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new CM_TimedButton(num2);
+				result = new CM_TimedButton(fieldValue);
 			}
 			return result;
 		}
@@ -481,15 +481,15 @@ public class CM_PageEULA : CM_PageBase
 		get
 		{
 			nint fieldAddress = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_EULAToggle);
-			nint num2 = *(nint*)(void*)fieldAddress;
+			nint fieldValue = *(nint*)(void*)fieldAddress;
 			CM_ToggleButton result;
-			if (num2 == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new CM_ToggleButton(num2);
+				result = new CM_ToggleButton(fieldValue);
 			}
 			return result;
 		}
@@ -505,15 +505,15 @@ public class CM_PageEULA : CM_PageBase
 		get
 		{
 			nint fieldAddress = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_PrivacyToggle);
-			nint num2 = *(nint*)(void*)fieldAddress;
+			nint fieldValue = *(nint*)(void*)fieldAddress;
 			CM_ToggleButton result;
-			if (num2 == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new CM_ToggleButton(num2);
+				result = new CM_ToggleButton(fieldValue);
 			}
 			return result;
 		}

@@ -177,10 +177,10 @@ public class CM_PageMatchmaking : CM_PageBase
 		{
 			get
 			{
-				IntPtr value = default(IntPtr);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)(&value));
+				IntPtr fieldValue = default(IntPtr);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)(&fieldValue));
 				// A zero static field maps to null. It is not created on demand here.
-				return (value == IntPtr.Zero) ? null : new __c(value);
+				return (fieldValue == IntPtr.Zero) ? null : new __c(fieldValue);
 			}
 			set
 			{
@@ -194,11 +194,11 @@ public class CM_PageMatchmaking : CM_PageBase
 		{
 			get
 			{
-				IntPtr value = default(IntPtr);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__32_2, (void*)(&value));
+				IntPtr fieldValue = default(IntPtr);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__32_2, (void*)(&fieldValue));
 				// The cached delegate is returned only if the native static already holds one.
 				// Otherwise the result is null.
-				return (value == IntPtr.Zero) ? null : new Il2CppSystem.Action<int>(value);
+				return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Action<int>(fieldValue);
 			}
 			set
 			{
@@ -210,10 +210,10 @@ public class CM_PageMatchmaking : CM_PageBase
 		{
 			get
 			{
-				IntPtr value = default(IntPtr);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__34_0, (void*)(&value));
+				IntPtr fieldValue = default(IntPtr);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__34_0, (void*)(&fieldValue));
 				// This is the cached comparison delegate. It is null until native code stores one.
-				return (value == IntPtr.Zero) ? null : new Il2CppSystem.Comparison<DropdownExpedition>(value);
+				return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Comparison<DropdownExpedition>(fieldValue);
 			}
 			set
 			{
@@ -225,9 +225,9 @@ public class CM_PageMatchmaking : CM_PageBase
 		{
 			get
 			{
-				IntPtr value = default(IntPtr);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__34_1, (void*)(&value));
-				return (value == IntPtr.Zero) ? null : new Il2CppSystem.Comparison<DropdownExpedition>(value);
+				IntPtr fieldValue = default(IntPtr);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__34_1, (void*)(&fieldValue));
+				return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Comparison<DropdownExpedition>(fieldValue);
 			}
 			set
 			{
@@ -304,10 +304,10 @@ public class CM_PageMatchmaking : CM_PageBase
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_header));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			// A zero field maps to null. Otherwise a new wrapper is created on every read, so two
 			// reads of the same field give wrappers that are not reference-equal.
-			return (intPtr2 == IntPtr.Zero) ? null : new TextMeshPro(intPtr2);
+			return (fieldValue == IntPtr.Zero) ? null : new TextMeshPro(fieldValue);
 		}
 		set
 		{
@@ -324,8 +324,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rundownHeader));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 == IntPtr.Zero) ? null : new TextMeshPro(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new TextMeshPro(fieldValue);
 		}
 		set
 		{
@@ -339,8 +339,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_warning1));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 == IntPtr.Zero) ? null : new TextMeshPro(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new TextMeshPro(fieldValue);
 		}
 		set
 		{
@@ -354,8 +354,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_warning2));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 == IntPtr.Zero) ? null : new TextMeshPro(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new TextMeshPro(fieldValue);
 		}
 		set
 		{
@@ -369,8 +369,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_warning3));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 == IntPtr.Zero) ? null : new TextMeshPro(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new TextMeshPro(fieldValue);
 		}
 		set
 		{
@@ -384,8 +384,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dropdowns));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 == IntPtr.Zero) ? null : new GameObject(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new GameObject(fieldValue);
 		}
 		set
 		{
@@ -399,8 +399,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_buttonLayer));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 == IntPtr.Zero) ? null : new Transform(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new Transform(fieldValue);
 		}
 		set
 		{
@@ -414,8 +414,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_expeditionsDropDown));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 == IntPtr.Zero) ? null : new CM_DropdownButton_StringArray(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new CM_DropdownButton_StringArray(fieldValue);
 		}
 		set
 		{
@@ -429,8 +429,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_primaryLanguageDropDown));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 == IntPtr.Zero) ? null : new CM_DropdownButton_StringArray(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new CM_DropdownButton_StringArray(fieldValue);
 		}
 		set
 		{
@@ -444,8 +444,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_secondaryLanguageDropDown));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 == IntPtr.Zero) ? null : new CM_DropdownButton_StringArray(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new CM_DropdownButton_StringArray(fieldValue);
 		}
 		set
 		{
@@ -459,8 +459,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_voiceChatDropDown));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 == IntPtr.Zero) ? null : new CM_DropdownButton_StringArray(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new CM_DropdownButton_StringArray(fieldValue);
 		}
 		set
 		{
@@ -474,8 +474,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dropDownPopupWindowPrefab));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 == IntPtr.Zero) ? null : new GameObject(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new GameObject(fieldValue);
 		}
 		set
 		{
@@ -489,8 +489,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchmakeButtonPrefab));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 == IntPtr.Zero) ? null : new GameObject(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new GameObject(fieldValue);
 		}
 		set
 		{
@@ -504,8 +504,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchmakeButtonRect));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 == IntPtr.Zero) ? null : new RectTransform(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new RectTransform(fieldValue);
 		}
 		set
 		{
@@ -519,8 +519,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchmakeButton));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 == IntPtr.Zero) ? null : new CM_TimedButton(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new CM_TimedButton(fieldValue);
 		}
 		set
 		{
@@ -534,8 +534,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_backButtonPrefab));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 == IntPtr.Zero) ? null : new GameObject(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new GameObject(fieldValue);
 		}
 		set
 		{
@@ -549,8 +549,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_backButtonRect));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 == IntPtr.Zero) ? null : new RectTransform(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new RectTransform(fieldValue);
 		}
 		set
 		{
@@ -564,8 +564,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_backButton));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 == IntPtr.Zero) ? null : new CM_TimedButton(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new CM_TimedButton(fieldValue);
 		}
 		set
 		{
@@ -594,8 +594,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_discordButton));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 == IntPtr.Zero) ? null : new CM_Item(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new CM_Item(fieldValue);
 		}
 		set
 		{
@@ -609,8 +609,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_voiceDisabledWarning));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 == IntPtr.Zero) ? null : new TextMeshPro(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new TextMeshPro(fieldValue);
 		}
 		set
 		{
@@ -625,9 +625,9 @@ public class CM_PageMatchmaking : CM_PageBase
 		{
 			// The static string is read into a local pointer first and then converted. A zero
 			// pointer is passed straight to Il2CppStringToManaged.
-			IntPtr value = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EXPEDITION_INDEX_KEY, (void*)(&value));
-			return IL2CPP.Il2CppStringToManaged(value);
+			IntPtr fieldValue = default(IntPtr);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EXPEDITION_INDEX_KEY, (void*)(&fieldValue));
+			return IL2CPP.Il2CppStringToManaged(fieldValue);
 		}
 		set
 		{
@@ -641,9 +641,9 @@ public class CM_PageMatchmaking : CM_PageBase
 	{
 		get
 		{
-			IntPtr value = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PRIMARY_LANGUGAGE_INDEX_KEY, (void*)(&value));
-			return IL2CPP.Il2CppStringToManaged(value);
+			IntPtr fieldValue = default(IntPtr);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PRIMARY_LANGUGAGE_INDEX_KEY, (void*)(&fieldValue));
+			return IL2CPP.Il2CppStringToManaged(fieldValue);
 		}
 		set
 		{
@@ -657,9 +657,9 @@ public class CM_PageMatchmaking : CM_PageBase
 	{
 		get
 		{
-			IntPtr value = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SECONDARY_LANGUAGE_INDEX_KEY, (void*)(&value));
-			return IL2CPP.Il2CppStringToManaged(value);
+			IntPtr fieldValue = default(IntPtr);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SECONDARY_LANGUAGE_INDEX_KEY, (void*)(&fieldValue));
+			return IL2CPP.Il2CppStringToManaged(fieldValue);
 		}
 		set
 		{
@@ -671,9 +671,9 @@ public class CM_PageMatchmaking : CM_PageBase
 	{
 		get
 		{
-			IntPtr value = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_VOICE_CHAT_INDEX_KEY, (void*)(&value));
-			return IL2CPP.Il2CppStringToManaged(value);
+			IntPtr fieldValue = default(IntPtr);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_VOICE_CHAT_INDEX_KEY, (void*)(&fieldValue));
+			return IL2CPP.Il2CppStringToManaged(fieldValue);
 		}
 		set
 		{
@@ -703,8 +703,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_expeditionDict));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<int, Il2CppSystem.Collections.Generic.List<PlayfabMatchmakingManager.Expedition>>(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<int, Il2CppSystem.Collections.Generic.List<PlayfabMatchmakingManager.Expedition>>(fieldValue);
 		}
 		set
 		{
@@ -718,8 +718,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_root));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 == IntPtr.Zero) ? null : new Transform(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new Transform(fieldValue);
 		}
 		set
 		{
@@ -747,8 +747,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dropDownPopupWindow));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 == IntPtr.Zero) ? null : new CM_ScrollWindow(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new CM_ScrollWindow(fieldValue);
 		}
 		set
 		{
@@ -766,8 +766,8 @@ public class CM_PageMatchmaking : CM_PageBase
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_inputItems));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<CM_Item>(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<CM_Item>(fieldValue);
 		}
 		set
 		{
@@ -782,9 +782,9 @@ public class CM_PageMatchmaking : CM_PageBase
 		{
 			// The static field is read as a raw pointer-sized value before it is wrapped. A zero
 			// value yields null.
-			nint value = default(nint);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_voiceChatIds, &value);
-			IntPtr intPtr = value;
+			nint fieldValue = default(nint);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_voiceChatIds, &fieldValue);
+			IntPtr intPtr = fieldValue;
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<uint>(intPtr);
 		}
 		set
@@ -800,9 +800,9 @@ public class CM_PageMatchmaking : CM_PageBase
 	{
 		get
 		{
-			nint value = default(nint);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_languageIds, &value);
-			IntPtr intPtr = value;
+			nint fieldValue = default(nint);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_languageIds, &fieldValue);
+			IntPtr intPtr = fieldValue;
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<uint>(intPtr);
 		}
 		set

@@ -19,11 +19,11 @@ public class CM_PageObjectives : CM_PageBase
             IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PageObjectives.NativeFieldInfoPtr_m_expeditionName);
             // The field holds a native object pointer; it is read directly from the object's
             // memory without any runtime call.
-            IntPtr intPtr = *(IntPtr*)(void*)fieldPtr;
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
             // A zero native pointer maps to null; any other value gets a fresh wrapper on every
             // read, so two reads never return the same managed instance and reference equality
             // between them cannot be relied on.
-            bool flag = intPtr == IntPtr.Zero; TextMeshPro result; if (flag) { result = null; } else { result = new(intPtr); } return result;
+            bool flag = fieldValue == IntPtr.Zero; TextMeshPro result; if (flag) { result = null; } else { result = new(fieldValue); } return result;
         }
         set
         {
@@ -40,8 +40,8 @@ public class CM_PageObjectives : CM_PageBase
         get
         {
             IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PageObjectives.NativeFieldInfoPtr_m_expeditionTime);
-            IntPtr intPtr = *(IntPtr*)(void*)fieldPtr;
-            bool flag = intPtr == IntPtr.Zero; TextMeshPro result; if (flag) { result = null; } else { result = new(intPtr); } return result;
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
+            bool flag = fieldValue == IntPtr.Zero; TextMeshPro result; if (flag) { result = null; } else { result = new(fieldValue); } return result;
         }
         set
         {
@@ -55,8 +55,8 @@ public class CM_PageObjectives : CM_PageBase
         get
         {
             IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PageObjectives.NativeFieldInfoPtr_m_btnGotoMap);
-            IntPtr intPtr = *(IntPtr*)(void*)fieldPtr;
-            bool flag = intPtr == IntPtr.Zero; CM_Item result; if (flag) { result = null; } else { result = new(intPtr); } return result;
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
+            bool flag = fieldValue == IntPtr.Zero; CM_Item result; if (flag) { result = null; } else { result = new(fieldValue); } return result;
         }
         set
         {
@@ -70,8 +70,8 @@ public class CM_PageObjectives : CM_PageBase
         get
         {
             IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PageObjectives.NativeFieldInfoPtr_m_artifactInventoryDisplay);
-            IntPtr intPtr = *(IntPtr*)(void*)fieldPtr;
-            bool flag = intPtr == IntPtr.Zero; CM_ArtifactInventoryDisplay result; if (flag) { result = null; } else { result = new(intPtr); } return result;
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
+            bool flag = fieldValue == IntPtr.Zero; CM_ArtifactInventoryDisplay result; if (flag) { result = null; } else { result = new(fieldValue); } return result;
         }
         set
         {
@@ -85,8 +85,8 @@ public class CM_PageObjectives : CM_PageBase
         get
         {
             IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PageObjectives.NativeFieldInfoPtr_m_headerTrans);
-            IntPtr intPtr = *(IntPtr*)(void*)fieldPtr;
-            bool flag = intPtr == IntPtr.Zero; RectTransformComp result; if (flag) { result = null; } else { result = new(intPtr); } return result;
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
+            bool flag = fieldValue == IntPtr.Zero; RectTransformComp result; if (flag) { result = null; } else { result = new(fieldValue); } return result;
         }
         set
         {
@@ -100,8 +100,8 @@ public class CM_PageObjectives : CM_PageBase
         get
         {
             IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PageObjectives.NativeFieldInfoPtr_m_sectorIconPrefab);
-            IntPtr intPtr = *(IntPtr*)(void*)fieldPtr;
-            bool flag = intPtr == IntPtr.Zero; GameObject result; if (flag) { result = null; } else { result = new(intPtr); } return result;
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
+            bool flag = fieldValue == IntPtr.Zero; GameObject result; if (flag) { result = null; } else { result = new(fieldValue); } return result;
         }
         set
         {
@@ -115,8 +115,8 @@ public class CM_PageObjectives : CM_PageBase
         get
         {
             IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PageObjectives.NativeFieldInfoPtr_m_objectivePerLayer);
-            IntPtr intPtr = *(IntPtr*)(void*)fieldPtr;
-            bool flag = intPtr == IntPtr.Zero; Il2CppSystem.Collections.Generic.Dictionary<LevelGeneration.LG_LayerType, PUI_GameObjectives> result; if (flag) { result = null; } else { result = new(intPtr); } return result;
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
+            bool flag = fieldValue == IntPtr.Zero; Il2CppSystem.Collections.Generic.Dictionary<LevelGeneration.LG_LayerType, PUI_GameObjectives> result; if (flag) { result = null; } else { result = new(fieldValue); } return result;
         }
         set
         {
@@ -130,8 +130,8 @@ public class CM_PageObjectives : CM_PageBase
         get
         {
             IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PageObjectives.NativeFieldInfoPtr_m_sectorIconPerLayer);
-            IntPtr intPtr = *(IntPtr*)(void*)fieldPtr;
-            bool flag = intPtr == IntPtr.Zero; Il2CppSystem.Collections.Generic.Dictionary<LevelGeneration.LG_LayerType, CM_ExpeditionSectorIcon> result; if (flag) { result = null; } else { result = new(intPtr); } return result;
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
+            bool flag = fieldValue == IntPtr.Zero; Il2CppSystem.Collections.Generic.Dictionary<LevelGeneration.LG_LayerType, CM_ExpeditionSectorIcon> result; if (flag) { result = null; } else { result = new(fieldValue); } return result;
         }
         set
         {
@@ -145,8 +145,8 @@ public class CM_PageObjectives : CM_PageBase
         get
         {
             IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PageObjectives.NativeFieldInfoPtr_m_sound);
-            IntPtr intPtr = *(IntPtr*)(void*)fieldPtr;
-            bool flag = intPtr == IntPtr.Zero; CellSoundPlayer result; if (flag) { result = null; } else { result = new(intPtr); } return result;
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
+            bool flag = fieldValue == IntPtr.Zero; CellSoundPlayer result; if (flag) { result = null; } else { result = new(fieldValue); } return result;
         }
         set
         {
@@ -160,8 +160,8 @@ public class CM_PageObjectives : CM_PageBase
         get
         {
             IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PageObjectives.NativeFieldInfoPtr_m_root);
-            IntPtr intPtr = *(IntPtr*)(void*)fieldPtr;
-            bool flag = intPtr == IntPtr.Zero; Transform result; if (flag) { result = null; } else { result = new(intPtr); } return result;
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
+            bool flag = fieldValue == IntPtr.Zero; Transform result; if (flag) { result = null; } else { result = new(fieldValue); } return result;
         }
         set
         {
@@ -175,8 +175,8 @@ public class CM_PageObjectives : CM_PageBase
         get
         {
             IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PageObjectives.NativeFieldInfoPtr_m_boosterDetails);
-            IntPtr intPtr = *(IntPtr*)(void*)fieldPtr;
-            bool flag = intPtr == IntPtr.Zero; PUI_BoosterDetails result; if (flag) { result = null; } else { result = new(intPtr); } return result;
+            IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
+            bool flag = fieldValue == IntPtr.Zero; PUI_BoosterDetails result; if (flag) { result = null; } else { result = new(fieldValue); } return result;
         }
         set
         {
@@ -189,11 +189,11 @@ public class CM_PageObjectives : CM_PageBase
     {
         get
         {
-            float value;
+            float fieldValue;
             // Static values are copied out through the runtime into a local, so callers get a
             // snapshot; there is no setter, so these values can only be read here.
-            IL2CPP.il2cpp_field_static_get_value(CM_PageObjectives.NativeFieldInfoPtr_INFO_X_POS, (void*)(&value));
-            return value;
+            IL2CPP.il2cpp_field_static_get_value(CM_PageObjectives.NativeFieldInfoPtr_INFO_X_POS, (void*)(&fieldValue));
+            return fieldValue;
         }
     }
 
@@ -201,9 +201,9 @@ public class CM_PageObjectives : CM_PageBase
     {
         get
         {
-            float value;
-            IL2CPP.il2cpp_field_static_get_value(CM_PageObjectives.NativeFieldInfoPtr_INFO_START_Y_POS, (void*)(&value));
-            return value;
+            float fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(CM_PageObjectives.NativeFieldInfoPtr_INFO_START_Y_POS, (void*)(&fieldValue));
+            return fieldValue;
         }
     }
 
@@ -211,9 +211,9 @@ public class CM_PageObjectives : CM_PageBase
     {
         get
         {
-            float value;
-            IL2CPP.il2cpp_field_static_get_value(CM_PageObjectives.NativeFieldInfoPtr_INFO_START_MIN_PADDING, (void*)(&value));
-            return value;
+            float fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(CM_PageObjectives.NativeFieldInfoPtr_INFO_START_MIN_PADDING, (void*)(&fieldValue));
+            return fieldValue;
         }
     }
 

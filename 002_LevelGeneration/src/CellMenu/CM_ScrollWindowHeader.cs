@@ -40,10 +40,10 @@ public class CM_ScrollWindowHeader : CM_Item
 			// The field address is the object's base pointer plus the runtime-reported offset; the
 			// object pointer must not be null or this read faults.
 			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_background));
-			nint num = *(nint*)(void*)fieldAddress;
+			nint fieldValue = *(nint*)(void*)fieldAddress;
 			// A zero native reference becomes a managed null instead of a wrapper around address
 			// zero.
-			return (num != 0) ? new GameObject(num) : null;
+			return (fieldValue != 0) ? new GameObject(fieldValue) : null;
 		}
 		set
 		{

@@ -380,8 +380,8 @@ namespace CellMenu
 			{
 				// The field offset is looked up on every access rather than cached. A zero pointer
 				// in the field comes back as null, not as a wrapper around nothing.
-				IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.NativeFieldInfoPtr_m_currentValue));
-				return (value != IntPtr.Zero) ? new TextMeshPro(value) : null;
+				IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.NativeFieldInfoPtr_m_currentValue));
+				return (fieldValue != IntPtr.Zero) ? new TextMeshPro(fieldValue) : null;
 			}
 			set
 			{
@@ -397,8 +397,8 @@ namespace CellMenu
 		{
 			get
 			{
-				IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.NativeFieldInfoPtr_m_popupItemPrefab));
-				return (value != IntPtr.Zero) ? new GameObject(value) : null;
+				IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.NativeFieldInfoPtr_m_popupItemPrefab));
+				return (fieldValue != IntPtr.Zero) ? new GameObject(fieldValue) : null;
 			}
 			set
 			{
@@ -411,8 +411,8 @@ namespace CellMenu
 		{
 			get
 			{
-				IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.NativeFieldInfoPtr_m_popupWindowAlign));
-				return (value != IntPtr.Zero) ? new Transform(value) : null;
+				IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.NativeFieldInfoPtr_m_popupWindowAlign));
+				return (fieldValue != IntPtr.Zero) ? new Transform(fieldValue) : null;
 			}
 			set
 			{
@@ -425,8 +425,8 @@ namespace CellMenu
 		{
 			get
 			{
-				IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.NativeFieldInfoPtr_m_basePage));
-				return (value != IntPtr.Zero) ? new CM_PageSettings(value) : null;
+				IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.NativeFieldInfoPtr_m_basePage));
+				return (fieldValue != IntPtr.Zero) ? new CM_PageSettings(fieldValue) : null;
 			}
 			set
 			{
@@ -453,8 +453,8 @@ namespace CellMenu
 		{
 			get
 			{
-				IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.NativeFieldInfoPtr_m_popupWindow));
-				return (value != IntPtr.Zero) ? new CM_ScrollWindow(value) : null;
+				IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.NativeFieldInfoPtr_m_popupWindow));
+				return (fieldValue != IntPtr.Zero) ? new CM_ScrollWindow(fieldValue) : null;
 			}
 			set
 			{
@@ -491,8 +491,8 @@ namespace CellMenu
 		{
 			get
 			{
-				IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.NativeFieldInfoPtr_m_receiver));
-				return (value != IntPtr.Zero) ? Il2CppInterop.Runtime.NativeHost.Wrap<iStringInputReceiver>(value) : null;
+				IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.NativeFieldInfoPtr_m_receiver));
+				return (fieldValue != IntPtr.Zero) ? Il2CppInterop.Runtime.NativeHost.Wrap<iStringInputReceiver>(fieldValue) : null;
 			}
 			set
 			{
@@ -521,8 +521,8 @@ namespace CellMenu
 		{
 			get
 			{
-				IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.NativeFieldInfoPtr_m_parentCMItem));
-				return (value != IntPtr.Zero) ? Il2CppInterop.Runtime.NativeHost.Wrap<iCellMenuCursorItem>(value) : null;
+				IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.NativeFieldInfoPtr_m_parentCMItem));
+				return (fieldValue != IntPtr.Zero) ? Il2CppInterop.Runtime.NativeHost.Wrap<iCellMenuCursorItem>(fieldValue) : null;
 			}
 			set
 			{
@@ -538,8 +538,8 @@ namespace CellMenu
 		{
 			get
 			{
-				IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.NativeFieldInfoPtr_m_displayValues));
-				return (value != IntPtr.Zero) ? new Il2CppStringArray(value) : null;
+				IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.NativeFieldInfoPtr_m_displayValues));
+				return (fieldValue != IntPtr.Zero) ? new Il2CppStringArray(fieldValue) : null;
 			}
 			set
 			{
@@ -555,8 +555,8 @@ namespace CellMenu
 		{
 			get
 			{
-				IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.NativeFieldInfoPtr_m_values));
-				return (value != IntPtr.Zero) ? new Il2CppStringArray(value) : null;
+				IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.NativeFieldInfoPtr_m_values));
+				return (fieldValue != IntPtr.Zero) ? new Il2CppStringArray(fieldValue) : null;
 			}
 			set
 			{
@@ -680,8 +680,8 @@ namespace CellMenu
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.__c__DisplayClass19_0.NativeFieldInfoPtr___4__this));
-					return (value != IntPtr.Zero) ? new CM_SettingsStringArrayDropdownButton(value) : null;
+					IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_SettingsStringArrayDropdownButton.__c__DisplayClass19_0.NativeFieldInfoPtr___4__this));
+					return (fieldValue != IntPtr.Zero) ? new CM_SettingsStringArrayDropdownButton(fieldValue) : null;
 				}
 				set
 				{

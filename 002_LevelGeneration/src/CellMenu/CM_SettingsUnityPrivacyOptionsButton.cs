@@ -261,9 +261,9 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
       // Field offsets are looked up on every access. The result is the object's base address plus
       // the byte offset of the field within the native layout.
       IntPtr* fieldAddress = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_text));
-      IntPtr intPtr = *fieldAddress;
+      IntPtr fieldValue = *fieldAddress;
       // An empty native field comes back as null, not as a wrapper around address zero.
-      return (intPtr == IntPtr.Zero) ? null : new TMPro.TextMeshPro(intPtr);
+      return (fieldValue == IntPtr.Zero) ? null : new TMPro.TextMeshPro(fieldValue);
     }
     set
     {
@@ -300,8 +300,8 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
     get
     {
       IntPtr* fieldAddress = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_parentCMItem));
-      IntPtr intPtr = *fieldAddress;
-      return (intPtr == IntPtr.Zero) ? null : Il2CppInterop.Runtime.NativeHost.Wrap<iCellMenuCursorItem>(intPtr);
+      IntPtr fieldValue = *fieldAddress;
+      return (fieldValue == IntPtr.Zero) ? null : Il2CppInterop.Runtime.NativeHost.Wrap<iCellMenuCursorItem>(fieldValue);
     }
     set
     {

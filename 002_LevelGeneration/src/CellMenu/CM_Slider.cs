@@ -23,9 +23,9 @@ public class CM_Slider : MonoBehaviour
             IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_handle);
             // A zero slot means the native field holds no object; it is mapped to null so callers
             // never get a proxy around a null pointer.
-            IntPtr intPtr2 = *(IntPtr*)fieldAddress;
+            IntPtr fieldValue = *(IntPtr*)fieldAddress;
             CM_ScrollBarHandle result;
-            if (intPtr2 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
@@ -34,7 +34,7 @@ public class CM_Slider : MonoBehaviour
                 // Each read builds a new proxy around the same native pointer, so two reads give
                 // separate managed objects that share one native object. Compare them by pointer,
                 // not by reference.
-                result = new CM_ScrollBarHandle(intPtr2);
+                result = new CM_ScrollBarHandle(fieldValue);
             }
             return result;
         }
@@ -52,15 +52,15 @@ public class CM_Slider : MonoBehaviour
         get
         {
             IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_progress);
-            IntPtr intPtr2 = *(IntPtr*)fieldAddress;
+            IntPtr fieldValue = *(IntPtr*)fieldAddress;
             TMPro.TextMeshPro result;
-            if (intPtr2 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new TMPro.TextMeshPro(intPtr2);
+                result = new TMPro.TextMeshPro(fieldValue);
             }
             return result;
         }
@@ -141,15 +141,15 @@ public class CM_Slider : MonoBehaviour
         get
         {
             IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnValueChanged);
-            IntPtr intPtr2 = *(IntPtr*)fieldAddress;
+            IntPtr fieldValue = *(IntPtr*)fieldAddress;
             Il2CppSystem.Action<float> result;
-            if (intPtr2 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new Il2CppSystem.Action<float>(intPtr2);
+                result = new Il2CppSystem.Action<float>(fieldValue);
             }
             return result;
         }

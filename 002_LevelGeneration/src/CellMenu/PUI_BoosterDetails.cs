@@ -227,11 +227,11 @@ namespace CellMenu
                 // come from the runtime, so they hold even if the native layout shifts between
                 // builds.
                 var objPtr = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterInfoPrefab));
-                var ptr = *(System.IntPtr*) objPtr;
+                var fieldValue = *(System.IntPtr*) objPtr;
                 // A zero pointer in the field maps to null; otherwise a new wrapper is created on
                 // every read, so two reads of the same field give distinct managed objects for one
                 // native object.
-                return ptr == System.IntPtr.Zero ? null : new GameObject(ptr);
+                return fieldValue == System.IntPtr.Zero ? null : new GameObject(fieldValue);
             }
             set
             {
@@ -248,8 +248,8 @@ namespace CellMenu
             get
             {
                 var objPtr = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_header));
-                var ptr = *(System.IntPtr*) objPtr;
-                return ptr == System.IntPtr.Zero ? null : new TMPro.TextMeshPro(ptr);
+                var fieldValue = *(System.IntPtr*) objPtr;
+                return fieldValue == System.IntPtr.Zero ? null : new TMPro.TextMeshPro(fieldValue);
             }
             set
             {
@@ -263,8 +263,8 @@ namespace CellMenu
             get
             {
                 var objPtr = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterInfoHolder));
-                var ptr = *(System.IntPtr*) objPtr;
-                return ptr == System.IntPtr.Zero ? null : new RectTransform(ptr);
+                var fieldValue = *(System.IntPtr*) objPtr;
+                return fieldValue == System.IntPtr.Zero ? null : new RectTransform(fieldValue);
             }
             set
             {
@@ -278,8 +278,8 @@ namespace CellMenu
             get
             {
                 var objPtr = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_leftButton));
-                var ptr = *(System.IntPtr*) objPtr;
-                return ptr == System.IntPtr.Zero ? null : new CM_Item(ptr);
+                var fieldValue = *(System.IntPtr*) objPtr;
+                return fieldValue == System.IntPtr.Zero ? null : new CM_Item(fieldValue);
             }
             set
             {
@@ -293,8 +293,8 @@ namespace CellMenu
             get
             {
                 var objPtr = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rightButton));
-                var ptr = *(System.IntPtr*) objPtr;
-                return ptr == System.IntPtr.Zero ? null : new CM_Item(ptr);
+                var fieldValue = *(System.IntPtr*) objPtr;
+                return fieldValue == System.IntPtr.Zero ? null : new CM_Item(fieldValue);
             }
             set
             {
@@ -312,8 +312,8 @@ namespace CellMenu
             get
             {
                 var objPtr = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_spawnedBoosterInfoCard));
-                var ptr = *(System.IntPtr*) objPtr;
-                return ptr == System.IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<PUI_BoosterInfo>(ptr);
+                var fieldValue = *(System.IntPtr*) objPtr;
+                return fieldValue == System.IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<PUI_BoosterInfo>(fieldValue);
             }
             set
             {
@@ -350,11 +350,11 @@ namespace CellMenu
         {
             get
             {
-                float value;
+                float fieldValue;
                 // Copies the 4-byte float straight into the local; the field's type must stay
                 // float for this read to be valid.
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PLAYER_CHECK_INTERVAL, &value);
-                return value;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PLAYER_CHECK_INTERVAL, &fieldValue);
+                return fieldValue;
             }
         }
 
@@ -366,9 +366,9 @@ namespace CellMenu
         {
             get
             {
-                float value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_BOOSTER_DETIAL_SPACING, &value);
-                return value;
+                float fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_BOOSTER_DETIAL_SPACING, &fieldValue);
+                return fieldValue;
             }
         }
 

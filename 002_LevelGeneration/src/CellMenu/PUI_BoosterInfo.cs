@@ -207,9 +207,9 @@ namespace CellMenu
         {
             get
             {
-                float value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TRAIT_SPACING, &value);
-                return value;
+                float fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TRAIT_SPACING, &fieldValue);
+                return fieldValue;
             }
         }
 
@@ -217,9 +217,9 @@ namespace CellMenu
         {
             get
             {
-                float value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_HEADER_SPACING, &value);
-                return value;
+                float fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_HEADER_SPACING, &fieldValue);
+                return fieldValue;
             }
         }
 
@@ -227,9 +227,9 @@ namespace CellMenu
         {
             get
             {
-                float value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_HEADER_SIZE, &value);
-                return value;
+                float fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_HEADER_SIZE, &fieldValue);
+                return fieldValue;
             }
         }
 

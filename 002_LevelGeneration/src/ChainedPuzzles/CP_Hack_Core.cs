@@ -25,8 +25,8 @@ public class CP_Hack_Core : MonoBehaviour
 			// object. A zero pointer maps to null, and any other value gets a new wrapper on every
 			// read, so two reads never return the same managed instance and should be compared by
 			// pointer, not by reference.
-			IntPtr pointer = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnPuzzleDone));
-			return (pointer == IntPtr.Zero) ? null : new Il2CppSystem.Action<int>(pointer);
+			IntPtr fieldValue = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnPuzzleDone));
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Action<int>(fieldValue);
 		}
 		set
 		{
@@ -47,8 +47,8 @@ public class CP_Hack_Core : MonoBehaviour
 	{
 		get
 		{
-			IntPtr pointer = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Master_OnScanStateChanged));
-			return (pointer == IntPtr.Zero) ? null : new Il2CppSystem.Action<float, Il2CppSystem.Collections.Generic.List<Player.PlayerAgent>, int, Il2CppStructArray<bool>>(pointer);
+			IntPtr fieldValue = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Master_OnScanStateChanged));
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Action<float, Il2CppSystem.Collections.Generic.List<Player.PlayerAgent>, int, Il2CppStructArray<bool>>(fieldValue);
 		}
 		set
 		{
@@ -61,8 +61,8 @@ public class CP_Hack_Core : MonoBehaviour
 	{
 		get
 		{
-			IntPtr pointer = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graphicsComp));
-			return (pointer == IntPtr.Zero) ? null : new Component(pointer);
+			IntPtr fieldValue = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graphicsComp));
+			return (fieldValue == IntPtr.Zero) ? null : new Component(fieldValue);
 		}
 		set
 		{
@@ -75,8 +75,8 @@ public class CP_Hack_Core : MonoBehaviour
 	{
 		get
 		{
-			IntPtr pointer = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_splineComp));
-			return (pointer == IntPtr.Zero) ? null : new Component(pointer);
+			IntPtr fieldValue = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_splineComp));
+			return (fieldValue == IntPtr.Zero) ? null : new Component(fieldValue);
 		}
 		set
 		{
@@ -89,8 +89,8 @@ public class CP_Hack_Core : MonoBehaviour
 	{
 		get
 		{
-			IntPtr pointer = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hackableInterfaceComp));
-			return (pointer == IntPtr.Zero) ? null : new Component(pointer);
+			IntPtr fieldValue = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hackableInterfaceComp));
+			return (fieldValue == IntPtr.Zero) ? null : new Component(fieldValue);
 		}
 		set
 		{
@@ -103,8 +103,8 @@ public class CP_Hack_Core : MonoBehaviour
 	{
 		get
 		{
-			IntPtr pointer = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_intHack));
-			return (pointer == IntPtr.Zero) ? null : new Interact_Hack(pointer);
+			IntPtr fieldValue = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_intHack));
+			return (fieldValue == IntPtr.Zero) ? null : new Interact_Hack(fieldValue);
 		}
 		set
 		{
@@ -117,8 +117,8 @@ public class CP_Hack_Core : MonoBehaviour
 	{
 		get
 		{
-			IntPtr pointer = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateSyncObject));
-			return (pointer == IntPtr.Zero) ? null : new Component(pointer);
+			IntPtr fieldValue = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateSyncObject));
+			return (fieldValue == IntPtr.Zero) ? null : new Component(fieldValue);
 		}
 		set
 		{
@@ -131,8 +131,8 @@ public class CP_Hack_Core : MonoBehaviour
 	{
 		get
 		{
-			IntPtr pointer = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_HUDComp));
-			return (pointer == IntPtr.Zero) ? null : new Component(pointer);
+			IntPtr fieldValue = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_HUDComp));
+			return (fieldValue == IntPtr.Zero) ? null : new Component(fieldValue);
 		}
 		set
 		{
@@ -145,8 +145,8 @@ public class CP_Hack_Core : MonoBehaviour
 	{
 		get
 		{
-			IntPtr pointer = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hackable));
-			return (pointer == IntPtr.Zero) ? null : new Il2CppObjectBase(pointer).Cast<LevelGeneration.iHackable>();
+			IntPtr fieldValue = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hackable));
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppObjectBase(fieldValue).Cast<LevelGeneration.iHackable>();
 		}
 		set
 		{
@@ -159,8 +159,8 @@ public class CP_Hack_Core : MonoBehaviour
 	{
 		get
 		{
-			IntPtr pointer = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graphics));
-			return (pointer == IntPtr.Zero) ? null : new Il2CppObjectBase(pointer).Cast<iChainedPuzzleBioscanGraphics>();
+			IntPtr fieldValue = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graphics));
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppObjectBase(fieldValue).Cast<iChainedPuzzleBioscanGraphics>();
 		}
 		set
 		{
@@ -173,8 +173,8 @@ public class CP_Hack_Core : MonoBehaviour
 	{
 		get
 		{
-			IntPtr pointer = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_spline));
-			return (pointer == IntPtr.Zero) ? null : new Il2CppObjectBase(pointer).Cast<iChainedPuzzleHolopathSpline>();
+			IntPtr fieldValue = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_spline));
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppObjectBase(fieldValue).Cast<iChainedPuzzleHolopathSpline>();
 		}
 		set
 		{
@@ -187,8 +187,8 @@ public class CP_Hack_Core : MonoBehaviour
 	{
 		get
 		{
-			IntPtr pointer = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hud));
-			return (pointer == IntPtr.Zero) ? null : new Il2CppObjectBase(pointer).Cast<iChainedPuzzleHUD>();
+			IntPtr fieldValue = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hud));
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppObjectBase(fieldValue).Cast<iChainedPuzzleHUD>();
 		}
 		set
 		{
@@ -201,8 +201,8 @@ public class CP_Hack_Core : MonoBehaviour
 	{
 		get
 		{
-			IntPtr pointer = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateSync));
-			return (pointer == IntPtr.Zero) ? null : new iStateSync(pointer);
+			IntPtr fieldValue = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateSync));
+			return (fieldValue == IntPtr.Zero) ? null : new iStateSync(fieldValue);
 		}
 		set
 		{
@@ -215,8 +215,8 @@ public class CP_Hack_Core : MonoBehaviour
 	{
 		get
 		{
-			IntPtr pointer = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sound));
-			return (pointer == IntPtr.Zero) ? null : new CellSoundPlayer(pointer);
+			IntPtr fieldValue = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sound));
+			return (fieldValue == IntPtr.Zero) ? null : new CellSoundPlayer(fieldValue);
 		}
 		set
 		{

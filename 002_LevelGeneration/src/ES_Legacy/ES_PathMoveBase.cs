@@ -81,9 +81,9 @@ namespace ES_Legacy
 			{
 				// Filled in by the runtime call below; the local is returned by value, so changing
 				// it never touches the native static.
-				Vector3 value;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_tempRotDir, (void*)(&value));
-				return value;
+				Vector3 fieldValue;
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_tempRotDir, (void*)(&fieldValue));
+				return fieldValue;
 			}
 		}
 		public unsafe Vector3 m_rotationDir
@@ -105,9 +105,9 @@ namespace ES_Legacy
 		{
 			get
 			{
-				Quaternion value;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_tempRotation, (void*)(&value));
-				return value;
+				Quaternion fieldValue;
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_tempRotation, (void*)(&fieldValue));
+				return fieldValue;
 			}
 		}
 		public unsafe Vector3 m_lastPosition

@@ -16,11 +16,11 @@ public class EB_ChargedAttack_Pouncer : InCombat_ChargedAttack
             // The field offset is read from native metadata on each access rather than fixed here,
             // so the layout can come from the loaded assembly.
             IntPtr fieldAddress = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EB_ChargedAttack_Pouncer.NativeFieldInfoPtr_m_pouncerBehaviour));
-            IntPtr intPtr2 = *(IntPtr*)fieldAddress;
+            IntPtr fieldValue = *(IntPtr*)fieldAddress;
             PouncerBehaviour result;
             // A zero reference means the native field is unset; it maps to null rather than to a
             // wrapper around address zero.
-            if (intPtr2 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
@@ -28,7 +28,7 @@ public class EB_ChargedAttack_Pouncer : InCombat_ChargedAttack
             {
                 // Each read builds a new wrapper, so two reads give different managed objects for
                 // the same native object; compare the native pointers rather than the wrappers.
-                result = new PouncerBehaviour(intPtr2);
+                result = new PouncerBehaviour(fieldValue);
             }
             return result;
         }

@@ -15,11 +15,11 @@ namespace Enemies
 		{
 			get
 			{
-				float value;
+				float fieldValue;
 				// Static fields are read by copying from the native class storage rather than
 				// through an instance offset.
-				IL2CPP.il2cpp_field_static_get_value(EB_Consume_Pouncer.NativeFieldInfoPtr_WARP_WAIT_TIMEOUT, (void*)(&value));
-				return value;
+				IL2CPP.il2cpp_field_static_get_value(EB_Consume_Pouncer.NativeFieldInfoPtr_WARP_WAIT_TIMEOUT, (void*)(&fieldValue));
+				return fieldValue;
 			}
 		}
 

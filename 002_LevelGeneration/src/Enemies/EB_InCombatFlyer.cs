@@ -19,15 +19,15 @@ namespace Enemies
 				IntPtr fieldAddress = (IntPtr)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(EB_InCombatFlyer.NativeFieldInfoPtr_m_flyingAgentProxy));
 				// The field holds a native object reference; reading it directly avoids a managed
 				// call. A zero reference gives null rather than a wrapper around nothing.
-				IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
+				IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
 				FlyingEnemyBehaviourProxy result;
-				if (intPtr2 == (IntPtr)0)
+				if (fieldValue == (IntPtr)0)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new FlyingEnemyBehaviourProxy(intPtr2);
+					result = new FlyingEnemyBehaviourProxy(fieldValue);
 				}
 				return result;
 			}
@@ -46,15 +46,15 @@ namespace Enemies
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(EB_InCombatFlyer.NativeFieldInfoPtr_m_outOfBossFlyBehaviour));
-				IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
+				IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
 				EB_InCombatFlyer_FlyOutOfBoss result;
-				if (intPtr2 == (IntPtr)0)
+				if (fieldValue == (IntPtr)0)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new EB_InCombatFlyer_FlyOutOfBoss(intPtr2);
+					result = new EB_InCombatFlyer_FlyOutOfBoss(fieldValue);
 				}
 				return result;
 			}

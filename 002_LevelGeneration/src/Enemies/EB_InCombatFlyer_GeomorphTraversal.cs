@@ -213,11 +213,11 @@ public class EB_InCombatFlyer_GeomorphTraversal : EB_InCombatFlyer
 	{
 		get
 		{
-			float value;
+			float fieldValue;
 			// Static fields are copied out through the runtime, because they do not live at an
 			// offset inside the instance.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_WARP_GATE_OFFSET, &value);
-			return value;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_WARP_GATE_OFFSET, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -225,9 +225,9 @@ public class EB_InCombatFlyer_GeomorphTraversal : EB_InCombatFlyer
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_STOPPING_DISTANCE_OFFSET, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_STOPPING_DISTANCE_OFFSET, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -235,9 +235,9 @@ public class EB_InCombatFlyer_GeomorphTraversal : EB_InCombatFlyer
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_VALIDATION_RATE, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_VALIDATION_RATE, &fieldValue);
+			return fieldValue;
 		}
 	}
 

@@ -281,10 +281,10 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
   {
     get
     {
-      IntPtr pointer = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(EB_PlayerHeld_Pouncer_Base.NativeFieldInfoPtr_m_courseNodeTreeLookup));
+      IntPtr fieldValue = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(EB_PlayerHeld_Pouncer_Base.NativeFieldInfoPtr_m_courseNodeTreeLookup));
       // Each read builds a new wrapper around the stored pointer; compare wrappers by their native
       // pointer, not by reference.
-      return pointer == IntPtr.Zero ? (CourseNodeTreeLookup) null : new CourseNodeTreeLookup(pointer);
+      return fieldValue == IntPtr.Zero ? (CourseNodeTreeLookup) null : new CourseNodeTreeLookup(fieldValue);
     }
     set
     {
@@ -315,10 +315,10 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
   {
     get
     {
-      IntPtr pointer = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(EB_PlayerHeld_Pouncer_Base.NativeFieldInfoPtr__PouncerBehaviour_k__BackingField));
+      IntPtr fieldValue = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(EB_PlayerHeld_Pouncer_Base.NativeFieldInfoPtr__PouncerBehaviour_k__BackingField));
       // Reads the backing field directly, skipping the property getter; the result matches the
       // property only while nothing in the native getter adds work.
-      return pointer == IntPtr.Zero ? (PouncerBehaviour) null : new PouncerBehaviour(pointer);
+      return fieldValue == IntPtr.Zero ? (PouncerBehaviour) null : new PouncerBehaviour(fieldValue);
     }
     set
     {

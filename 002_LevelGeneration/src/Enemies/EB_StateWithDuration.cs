@@ -120,8 +120,8 @@ static EB_StateWithDuration()
 public unsafe float _CurrentDuration_k__BackingField { get {
 // Reads the backing field at its native offset and bypasses the getter. The setter below writes
 // the field directly, without calling the native private setter.
-var value = *(float*) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentDuration_k__BackingField));
-return value;
+var fieldValue = *(float*) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentDuration_k__BackingField));
+return fieldValue;
 } set {
 *(float*) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentDuration_k__BackingField)) = value;
 } }

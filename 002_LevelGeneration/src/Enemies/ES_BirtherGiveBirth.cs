@@ -64,10 +64,10 @@ public class ES_BirtherGiveBirth : ES_Base
 			// The field offset is fetched from the runtime on every access, so the address is
 			// always this object's base plus the native offset.
 			IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_giveBirthPacket));
-			IntPtr value = *(IntPtr*)fieldPtr;
+			IntPtr fieldValue = *(IntPtr*)fieldPtr;
 			// A zero native pointer comes back as null. Otherwise each read wraps a new proxy, so
 			// two reads of the same field are not reference-equal.
-			return value == IntPtr.Zero ? null : new SNet_Packet<pES_GiveBirthData>(value);
+			return fieldValue == IntPtr.Zero ? null : new SNet_Packet<pES_GiveBirthData>(fieldValue);
 		}
 		set
 		{
@@ -99,8 +99,8 @@ public class ES_BirtherGiveBirth : ES_Base
 		get
 		{
 			IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_triggeringAbility));
-			IntPtr value = *(IntPtr*)fieldPtr;
-			return value == IntPtr.Zero ? null : new EAB_Birthing(value);
+			IntPtr fieldValue = *(IntPtr*)fieldPtr;
+			return fieldValue == IntPtr.Zero ? null : new EAB_Birthing(fieldValue);
 		}
 		set
 		{

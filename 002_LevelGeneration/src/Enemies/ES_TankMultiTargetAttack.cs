@@ -96,8 +96,8 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 			// the native object. A zero pointer comes back as null; anything else gets a fresh
 			// wrapper on each call, so two reads give two distinct managed objects for the same
 			// native packet.
-			IntPtr intPtr = *(IntPtr*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tankAttackPacket));
-			return (intPtr == IntPtr.Zero) ? null : new SNetwork.SNet_Packet<pES_TankMultiTargetData>(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tankAttackPacket));
+			return (fieldValue == IntPtr.Zero) ? null : new SNetwork.SNet_Packet<pES_TankMultiTargetData>(fieldValue);
 		}
 		set
 		{
@@ -191,8 +191,8 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 		{
 			// Null when the slot holds no agent; check the result before use, because any of the
 			// three targets may be empty.
-			IntPtr intPtr = *(IntPtr*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTarget1));
-			return (intPtr == IntPtr.Zero) ? null : new Agent(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTarget1));
+			return (fieldValue == IntPtr.Zero) ? null : new Agent(fieldValue);
 		}
 		set
 		{
@@ -207,8 +207,8 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTarget2));
-			return (intPtr == IntPtr.Zero) ? null : new Agent(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTarget2));
+			return (fieldValue == IntPtr.Zero) ? null : new Agent(fieldValue);
 		}
 		set
 		{
@@ -221,8 +221,8 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTarget3));
-			return (intPtr == IntPtr.Zero) ? null : new Agent(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTarget3));
+			return (fieldValue == IntPtr.Zero) ? null : new Agent(fieldValue);
 		}
 		set
 		{
@@ -351,8 +351,8 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 		{
 			// Wraps the native int array itself, so element writes through the wrapper reach the
 			// enemy. A zero pointer means no array is allocated and yields null.
-			IntPtr intPtr = *(IntPtr*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tentacleTimingSeeds));
-			return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<int>(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tentacleTimingSeeds));
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppStructArray<int>(fieldValue);
 		}
 		set
 		{
@@ -365,8 +365,8 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_triggeringAbility));
-			return (intPtr == IntPtr.Zero) ? null : new EAB_MovingEnemyTentacleMultiple(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_triggeringAbility));
+			return (fieldValue == IntPtr.Zero) ? null : new EAB_MovingEnemyTentacleMultiple(fieldValue);
 		}
 		set
 		{
@@ -381,8 +381,8 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 		{
 			// Holds the native enumerator object, not a managed coroutine. Null when no glow
 			// routine is stored.
-			IntPtr intPtr = *(IntPtr*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_glowRoutine));
-			return (intPtr == IntPtr.Zero) ? null : new global::Il2CppSystem.Collections.IEnumerator(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_glowRoutine));
+			return (fieldValue == IntPtr.Zero) ? null : new global::Il2CppSystem.Collections.IEnumerator(fieldValue);
 		}
 		set
 		{

@@ -28,17 +28,17 @@ public class EnemyGroupPatrolData : Il2CppSystem.Object
 			// The field sits at a runtime-reported offset from the native object start, so the
 			// address is recomputed on each read rather than cached.
 			nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnemyGroupPatrolData.NativeFieldInfoPtr_visitedNodes));
-			nint num = *(nint*)fieldAddress;
+			nint fieldValue = *(nint*)fieldAddress;
 			Il2CppSystem.Collections.Generic.List<AIGraph.AIG_Node> result;
 			// A null native reference maps to a null managed list; otherwise a fresh wrapper is
 			// built around the same native list, so writes through it reach this object.
-			if (num == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new Il2CppSystem.Collections.Generic.List<AIGraph.AIG_Node>(num);
+				result = new Il2CppSystem.Collections.Generic.List<AIGraph.AIG_Node>(fieldValue);
 			}
 			return result;
 		}

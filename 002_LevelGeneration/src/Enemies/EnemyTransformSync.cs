@@ -92,15 +92,15 @@ public class EnemyTransformSync : MonoBehaviour
 				// A zero native reference comes back as null. Otherwise a new wrapper is made on
 				// each read, so two reads do not give the same managed instance.
 				IntPtr fieldAddress = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnemyTransformSync.NativeFieldInfoPtr_DataReceived));
-				IntPtr intPtr2 = *(IntPtr*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)fieldAddress;
 				Il2CppSystem.Action<pEnemyTransformData> @object;
-				if (intPtr2 == (IntPtr)0)
+				if (fieldValue == (IntPtr)0)
 				{
 					@object = null;
 				}
 				else
 				{
-					@object = new Il2CppSystem.Action<pEnemyTransformData>(intPtr2);
+					@object = new Il2CppSystem.Action<pEnemyTransformData>(fieldValue);
 				}
 				return @object;
 			}
@@ -121,15 +121,15 @@ public class EnemyTransformSync : MonoBehaviour
 				// Same pattern as DataReceived: null for a zero reference, otherwise a fresh
 				// wrapper per read.
 				IntPtr fieldAddress = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnemyTransformSync.NativeFieldInfoPtr_m_packet));
-				IntPtr intPtr2 = *(IntPtr*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)fieldAddress;
 				SNet_Packet<pEnemyTransformData> @object;
-				if (intPtr2 == (IntPtr)0)
+				if (fieldValue == (IntPtr)0)
 				{
 					@object = null;
 				}
 				else
 				{
-					@object = new SNet_Packet<pEnemyTransformData>(intPtr2);
+					@object = new SNet_Packet<pEnemyTransformData>(fieldValue);
 				}
 				return @object;
 			}
@@ -161,15 +161,15 @@ public class EnemyTransformSync : MonoBehaviour
 			{
 				// Null when no agent is stored, otherwise a fresh wrapper around the native agent.
 				IntPtr fieldAddress = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnemyTransformSync.NativeFieldInfoPtr_m_enemyAgent));
-				IntPtr intPtr2 = *(IntPtr*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)fieldAddress;
 				EnemyAgent @object;
-				if (intPtr2 == (IntPtr)0)
+				if (fieldValue == (IntPtr)0)
 				{
 					@object = null;
 				}
 				else
 				{
-					@object = new EnemyAgent(intPtr2);
+					@object = new EnemyAgent(fieldValue);
 				}
 				return @object;
 			}
@@ -417,9 +417,9 @@ public class EnemyTransformSync : MonoBehaviour
 			{
 				get
 				{
-					IntPtr intPtr;
-					Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(EnemyTransformSync.__c.NativeFieldInfoPtr___9, (void*)(&intPtr));
-					IntPtr intPtr2 = intPtr;
+					IntPtr fieldValue;
+					Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(EnemyTransformSync.__c.NativeFieldInfoPtr___9, (void*)(&fieldValue));
+					IntPtr intPtr2 = fieldValue;
 					EnemyTransformSync.__c @object;
 					if (intPtr2 == (IntPtr)0)
 					{
@@ -447,9 +447,9 @@ public class EnemyTransformSync : MonoBehaviour
 			{
 				get
 				{
-					IntPtr intPtr;
-					Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(EnemyTransformSync.__c.NativeFieldInfoPtr___9__16_0, (void*)(&intPtr));
-					IntPtr intPtr2 = intPtr;
+					IntPtr fieldValue;
+					Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(EnemyTransformSync.__c.NativeFieldInfoPtr___9__16_0, (void*)(&fieldValue));
+					IntPtr intPtr2 = fieldValue;
 					Il2CppSystem.Action<pEnemyTransformData> @object;
 					if (intPtr2 == (IntPtr)0)
 					{

@@ -657,11 +657,11 @@ namespace Enemies
         {
             get
             {
-                int value;
+                int fieldValue;
                 // Copies the int into a local through its address; the field handle must already
                 // be resolved by the static constructor.
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MoveOnGround, &value);
-                return value;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MoveOnGround, &fieldValue);
+                return fieldValue;
             }
         }
 
@@ -672,9 +672,9 @@ namespace Enemies
         {
             get
             {
-                int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PO_DashEnd, &value);
-                return value;
+                int fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PO_DashEnd, &fieldValue);
+                return fieldValue;
             }
         }
 
@@ -682,9 +682,9 @@ namespace Enemies
         {
             get
             {
-                int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PO_ConsumeStart, &value);
-                return value;
+                int fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PO_ConsumeStart, &fieldValue);
+                return fieldValue;
             }
         }
 
@@ -692,9 +692,9 @@ namespace Enemies
         {
             get
             {
-                int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PO_ConsumeAttack, &value);
-                return value;
+                int fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PO_ConsumeAttack, &fieldValue);
+                return fieldValue;
             }
         }
 
@@ -702,9 +702,9 @@ namespace Enemies
         {
             get
             {
-                int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PO_ConsumeEnd, &value);
-                return value;
+                int fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PO_ConsumeEnd, &fieldValue);
+                return fieldValue;
             }
         }
 
@@ -712,9 +712,9 @@ namespace Enemies
         {
             get
             {
-                int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PO_ConsumeEndMiss, &value);
-                return value;
+                int fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PO_ConsumeEndMiss, &fieldValue);
+                return fieldValue;
             }
         }
 
@@ -722,9 +722,9 @@ namespace Enemies
         {
             get
             {
-                int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PO_ConsumeStagger, &value);
-                return value;
+                int fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PO_ConsumeStagger, &fieldValue);
+                return fieldValue;
             }
         }
 
@@ -732,9 +732,9 @@ namespace Enemies
         {
             get
             {
-                int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PO_DashStagger, &value);
-                return value;
+                int fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PO_DashStagger, &fieldValue);
+                return fieldValue;
             }
         }
 
@@ -742,9 +742,9 @@ namespace Enemies
         {
             get
             {
-                int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PO_SpitOut, &value);
-                return value;
+                int fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PO_SpitOut, &fieldValue);
+                return fieldValue;
             }
         }
 
@@ -759,9 +759,9 @@ namespace Enemies
                 // The field address is the object's base pointer plus the offset the runtime
                 // reports for this field; both are recomputed on every access.
                 nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CapturedPlayer_k__BackingField);
-                nint num = *(nint*)fieldAddress;
+                nint fieldValue = *(nint*)fieldAddress;
                 // A zero slot means no captured player and yields null.
-                return (num != 0) ? new PlayerAgent(num) : null;
+                return (fieldValue != 0) ? new PlayerAgent(fieldValue) : null;
             }
 
             // Writes the field directly, bypassing the private native setter and any side effects
@@ -783,8 +783,8 @@ namespace Enemies
             get
             {
                 nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastPotentialTarget);
-                nint num = *(nint*)fieldAddress;
-                return (num != 0) ? new PlayerAgent(num) : null;
+                nint fieldValue = *(nint*)fieldAddress;
+                return (fieldValue != 0) ? new PlayerAgent(fieldValue) : null;
             }
 
             set
@@ -802,8 +802,8 @@ namespace Enemies
             get
             {
                 nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_data);
-                nint num = *(nint*)fieldAddress;
-                return (num != 0) ? new PouncerDataContainer(num) : null;
+                nint fieldValue = *(nint*)fieldAddress;
+                return (fieldValue != 0) ? new PouncerDataContainer(fieldValue) : null;
             }
 
             set
@@ -821,8 +821,8 @@ namespace Enemies
             get
             {
                 nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Comabat_k__BackingField);
-                nint num = *(nint*)fieldAddress;
-                return (num != 0) ? new EB_InCombat_Pouncer_HeldBased(num) : null;
+                nint fieldValue = *(nint*)fieldAddress;
+                return (fieldValue != 0) ? new EB_InCombat_Pouncer_HeldBased(fieldValue) : null;
             }
 
             set
@@ -837,8 +837,8 @@ namespace Enemies
             get
             {
                 nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Dash_k__BackingField);
-                nint num = *(nint*)fieldAddress;
-                return (num != 0) ? new EB_Dash_Pouncer(num) : null;
+                nint fieldValue = *(nint*)fieldAddress;
+                return (fieldValue != 0) ? new EB_Dash_Pouncer(fieldValue) : null;
             }
 
             set
@@ -853,8 +853,8 @@ namespace Enemies
             get
             {
                 nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Charge_k__BackingField);
-                nint num = *(nint*)fieldAddress;
-                return (num != 0) ? new EB_ChargedAttack_Pouncer(num) : null;
+                nint fieldValue = *(nint*)fieldAddress;
+                return (fieldValue != 0) ? new EB_ChargedAttack_Pouncer(fieldValue) : null;
             }
 
             set
@@ -869,8 +869,8 @@ namespace Enemies
             get
             {
                 nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Consume_k__BackingField);
-                nint num = *(nint*)fieldAddress;
-                return (num != 0) ? new EB_Consume_Pouncer(num) : null;
+                nint fieldValue = *(nint*)fieldAddress;
+                return (fieldValue != 0) ? new EB_Consume_Pouncer(fieldValue) : null;
             }
 
             set
@@ -885,8 +885,8 @@ namespace Enemies
             get
             {
                 nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Held_k__BackingField);
-                nint num = *(nint*)fieldAddress;
-                return (num != 0) ? new EB_PlayerHeld_Pouncer(num) : null;
+                nint fieldValue = *(nint*)fieldAddress;
+                return (fieldValue != 0) ? new EB_PlayerHeld_Pouncer(fieldValue) : null;
             }
 
             set
@@ -901,8 +901,8 @@ namespace Enemies
             get
             {
                 nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SpitOut_k__BackingField);
-                nint num = *(nint*)fieldAddress;
-                return (num != 0) ? new EB_SpitOut_Pouncer(num) : null;
+                nint fieldValue = *(nint*)fieldAddress;
+                return (fieldValue != 0) ? new EB_SpitOut_Pouncer(fieldValue) : null;
             }
 
             set
@@ -917,8 +917,8 @@ namespace Enemies
             get
             {
                 nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AfterHeld_k__BackingField);
-                nint num = *(nint*)fieldAddress;
-                return (num != 0) ? new EB_AfterPlayerHeld_Pouncer(num) : null;
+                nint fieldValue = *(nint*)fieldAddress;
+                return (fieldValue != 0) ? new EB_AfterPlayerHeld_Pouncer(fieldValue) : null;
             }
 
             set
@@ -933,8 +933,8 @@ namespace Enemies
             get
             {
                 nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Stagger_k__BackingField);
-                nint num = *(nint*)fieldAddress;
-                return (num != 0) ? new EB_Stagger_Pouncer(num) : null;
+                nint fieldValue = *(nint*)fieldAddress;
+                return (fieldValue != 0) ? new EB_Stagger_Pouncer(fieldValue) : null;
             }
 
             set
@@ -953,8 +953,8 @@ namespace Enemies
             get
             {
                 nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_audioListerner);
-                nint num = *(nint*)fieldAddress;
-                return (num != 0) ? new AkAudioListener(num) : null;
+                nint fieldValue = *(nint*)fieldAddress;
+                return (fieldValue != 0) ? new AkAudioListener(fieldValue) : null;
             }
 
             set
@@ -969,8 +969,8 @@ namespace Enemies
             get
             {
                 nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_grabVFX);
-                nint num = *(nint*)fieldAddress;
-                return (num != 0) ? new PouncerGrabVFX(num) : null;
+                nint fieldValue = *(nint*)fieldAddress;
+                return (fieldValue != 0) ? new PouncerGrabVFX(fieldValue) : null;
             }
 
             set
@@ -985,8 +985,8 @@ namespace Enemies
             get
             {
                 nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_modelRefs);
-                nint num = *(nint*)fieldAddress;
-                return (num != 0) ? new PouncerModelRefs(num) : null;
+                nint fieldValue = *(nint*)fieldAddress;
+                return (fieldValue != 0) ? new PouncerModelRefs(fieldValue) : null;
             }
 
             set
@@ -1004,8 +1004,8 @@ namespace Enemies
             get
             {
                 nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_heldRequest);
-                nint num = *(nint*)fieldAddress;
-                return (num != 0) ? new SNet_Packet<pEB_PouncerTargetInfoPacket>(num) : null;
+                nint fieldValue = *(nint*)fieldAddress;
+                return (fieldValue != 0) ? new SNet_Packet<pEB_PouncerTargetInfoPacket>(fieldValue) : null;
             }
 
             set
@@ -1023,8 +1023,8 @@ namespace Enemies
             get
             {
                 nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_consumeRequest);
-                nint num = *(nint*)fieldAddress;
-                return (num != 0) ? new SNet_Packet<pEB_PouncerTargetInfoPacket>(num) : null;
+                nint fieldValue = *(nint*)fieldAddress;
+                return (fieldValue != 0) ? new SNet_Packet<pEB_PouncerTargetInfoPacket>(fieldValue) : null;
             }
 
             set
@@ -1042,8 +1042,8 @@ namespace Enemies
             get
             {
                 nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_spitOutRequest);
-                nint num = *(nint*)fieldAddress;
-                return (num != 0) ? new SNet_Packet<pEB_SpitOutRequestPacket>(num) : null;
+                nint fieldValue = *(nint*)fieldAddress;
+                return (fieldValue != 0) ? new SNet_Packet<pEB_SpitOutRequestPacket>(fieldValue) : null;
             }
 
             set
@@ -1061,8 +1061,8 @@ namespace Enemies
             get
             {
                 nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_animationStateChangePacket);
-                nint num = *(nint*)fieldAddress;
-                return (num != 0) ? new SNet_Packet<pEB_AnimationStateChanagePacket>(num) : null;
+                nint fieldValue = *(nint*)fieldAddress;
+                return (fieldValue != 0) ? new SNet_Packet<pEB_AnimationStateChanagePacket>(fieldValue) : null;
             }
 
             set
@@ -1080,8 +1080,8 @@ namespace Enemies
             get
             {
                 nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_soundChangePacket);
-                nint num = *(nint*)fieldAddress;
-                return (num != 0) ? new SNet_Packet<pEB_SoundChanagePacket>(num) : null;
+                nint fieldValue = *(nint*)fieldAddress;
+                return (fieldValue != 0) ? new SNet_Packet<pEB_SoundChanagePacket>(fieldValue) : null;
             }
 
             set
@@ -1246,8 +1246,8 @@ namespace Enemies
                 get
                 {
                     nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-                    nint num = *(nint*)fieldAddress;
-                    return (num != 0) ? new Il2CppSystem.Object(num) : null;
+                    nint fieldValue = *(nint*)fieldAddress;
+                    return (fieldValue != 0) ? new Il2CppSystem.Object(fieldValue) : null;
                 }
 
                 // Reference field, so the store goes through the GC write barrier.
@@ -1283,8 +1283,8 @@ namespace Enemies
                 get
                 {
                     nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                    nint num = *(nint*)fieldAddress;
-                    return (num != 0) ? new PouncerBehaviour(num) : null;
+                    nint fieldValue = *(nint*)fieldAddress;
+                    return (fieldValue != 0) ? new PouncerBehaviour(fieldValue) : null;
                 }
 
                 // A reference store, so it uses the write barrier like the other object fields.
@@ -1303,8 +1303,8 @@ namespace Enemies
                 get
                 {
                     nint fieldAddress = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target);
-                    nint num = *(nint*)fieldAddress;
-                    return (num != 0) ? new PlayerAgent(num) : null;
+                    nint fieldValue = *(nint*)fieldAddress;
+                    return (fieldValue != 0) ? new PlayerAgent(fieldValue) : null;
                 }
 
                 set

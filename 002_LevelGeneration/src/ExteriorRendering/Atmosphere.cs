@@ -803,9 +803,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			UnityEngine.Vector3 value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_RAYLEIGH_C, &value);
-			return value;
+			UnityEngine.Vector3 fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_RAYLEIGH_C, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -813,9 +813,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			UnityEngine.Vector3 value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MIE_C, &value);
-			return value;
+			UnityEngine.Vector3 fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MIE_C, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -823,9 +823,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			UnityEngine.Vector3 value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OZONE_C, &value);
-			return value;
+			UnityEngine.Vector3 fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OZONE_C, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -836,9 +836,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			UnityEngine.Vector3 value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Rayleigh, &value);
-			return value;
+			UnityEngine.Vector3 fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Rayleigh, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -846,9 +846,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			UnityEngine.Vector3 value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Mie, &value);
-			return value;
+			UnityEngine.Vector3 fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Mie, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -856,9 +856,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			UnityEngine.Vector3 value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Ozone, &value);
-			return value;
+			UnityEngine.Vector3 fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Ozone, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -869,9 +869,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MieG, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MieG, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -882,9 +882,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			UnityEngine.Color value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PlanetAlbedo, &value);
-			return value;
+			UnityEngine.Color fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PlanetAlbedo, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -895,9 +895,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PlanetRadius, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PlanetRadius, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -905,9 +905,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_AtmosphereHeight, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_AtmosphereHeight, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -915,9 +915,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DensityScale, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DensityScale, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -925,9 +925,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_AerialScale, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_AerialScale, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -935,9 +935,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Exposure, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Exposure, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -945,9 +945,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MultipleScattering, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MultipleScattering, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -959,9 +959,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			UnityEngine.Vector3 value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LightDirection, &value);
-			return value;
+			UnityEngine.Vector3 fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LightDirection, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -969,9 +969,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			UnityEngine.Color value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LightColor, &value);
-			return value;
+			UnityEngine.Color fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LightColor, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -979,9 +979,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LightIntensity, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LightIntensity, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -989,9 +989,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_GodrayRange, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_GodrayRange, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -999,9 +999,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_GodrayExponent, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_GodrayExponent, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1013,9 +1013,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_RayleighC, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_RayleighC, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1023,9 +1023,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_MieC, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_MieC, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1033,9 +1033,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_OzoneC, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_OzoneC, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1043,9 +1043,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_MieG, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_MieG, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1053,9 +1053,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_PlanetAlbedo, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_PlanetAlbedo, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1063,9 +1063,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_PlanetRadius, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_PlanetRadius, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1077,9 +1077,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_PlanetCenter, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_PlanetCenter, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1087,9 +1087,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_AtmosphereHeight, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_AtmosphereHeight, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1097,9 +1097,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_DensityScale, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_DensityScale, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1107,9 +1107,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_AerialScale, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_AerialScale, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1117,9 +1117,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_Exposure, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_Exposure, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1130,9 +1130,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_MSAmount, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_MSAmount, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1140,9 +1140,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_LightDirection, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_LightDirection, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1150,9 +1150,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_LightColor, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_LightColor, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1160,9 +1160,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_LightIntensity, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_LightIntensity, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1170,9 +1170,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_CameraPosition, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_CameraPosition, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1180,9 +1180,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_AngleToHorizon, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_AngleToHorizon, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1190,9 +1190,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_CameraProjForward, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_CameraProjForward, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1200,9 +1200,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_RotationMatrix, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_RotationMatrix, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1213,9 +1213,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_Transmittance, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_Transmittance, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1223,9 +1223,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_MultipleScattering, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_MultipleScattering, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1233,9 +1233,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_SkyView, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_SkyView, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1243,9 +1243,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_SkyViewMS, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_SkyViewMS, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1253,9 +1253,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_SkyViewT, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_SkyViewT, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1263,9 +1263,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_Aerial, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_Aerial, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1273,9 +1273,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_AerialMS, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_AerialMS, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1283,9 +1283,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_AerialT, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_AerialT, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1293,9 +1293,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_AerialRes, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_AerialRes, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1303,9 +1303,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_AerialRange, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_AerialRange, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1313,9 +1313,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_Godrays, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Atmosphere_Godrays, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1327,9 +1327,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Output, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Output, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1337,9 +1337,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Output2, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Output2, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1347,9 +1347,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Output3, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Output3, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1357,9 +1357,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Output3D, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Output3D, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1367,9 +1367,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Output3D2, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Output3D2, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1377,9 +1377,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Output3D3, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Output3D3, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1387,9 +1387,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__AerialRange, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__AerialRange, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1397,9 +1397,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__MSDirections, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__MSDirections, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1407,9 +1407,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Input, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Input, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1421,9 +1421,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__PrevVP, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__PrevVP, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1431,9 +1431,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__ReprojectionWeight, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__ReprojectionWeight, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1441,9 +1441,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__GodrayRange, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__GodrayRange, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1451,9 +1451,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__GodrayExponent, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__GodrayExponent, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1465,9 +1465,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_THREAD_GROUP_SIZE, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_THREAD_GROUP_SIZE, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1478,9 +1478,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_TRANSMITTANCE, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_TRANSMITTANCE, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1488,9 +1488,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_MS, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_MS, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1498,9 +1498,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_SKYVIEW, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_SKYVIEW, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1508,9 +1508,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_AERIAL, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_AERIAL, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1518,9 +1518,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_GODRAYS, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_GODRAYS, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1532,9 +1532,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			nint value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_compute, &value);
-			global::System.IntPtr intPtr = value;
+			nint fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_compute, &fieldValue);
+			global::System.IntPtr intPtr = fieldValue;
 			return (intPtr == global::System.IntPtr.Zero) ? null : new UnityEngine.ComputeShader(intPtr);
 		}
 		set
@@ -1551,9 +1551,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			nint value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_transmittance, &value);
-			global::System.IntPtr intPtr = value;
+			nint fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_transmittance, &fieldValue);
+			global::System.IntPtr intPtr = fieldValue;
 			return (intPtr == global::System.IntPtr.Zero) ? null : new UnityEngine.RenderTexture(intPtr);
 		}
 		set
@@ -1567,9 +1567,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			nint value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_ms, &value);
-			global::System.IntPtr intPtr = value;
+			nint fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_ms, &fieldValue);
+			global::System.IntPtr intPtr = fieldValue;
 			return (intPtr == global::System.IntPtr.Zero) ? null : new UnityEngine.RenderTexture(intPtr);
 		}
 		set
@@ -1582,9 +1582,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			nint value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_skyView, &value);
-			global::System.IntPtr intPtr = value;
+			nint fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_skyView, &fieldValue);
+			global::System.IntPtr intPtr = fieldValue;
 			return (intPtr == global::System.IntPtr.Zero) ? null : new UnityEngine.RenderTexture(intPtr);
 		}
 		set
@@ -1597,9 +1597,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			nint value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_skyViewMS, &value);
-			global::System.IntPtr intPtr = value;
+			nint fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_skyViewMS, &fieldValue);
+			global::System.IntPtr intPtr = fieldValue;
 			return (intPtr == global::System.IntPtr.Zero) ? null : new UnityEngine.RenderTexture(intPtr);
 		}
 		set
@@ -1612,9 +1612,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			nint value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_skyViewT, &value);
-			global::System.IntPtr intPtr = value;
+			nint fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_skyViewT, &fieldValue);
+			global::System.IntPtr intPtr = fieldValue;
 			return (intPtr == global::System.IntPtr.Zero) ? null : new UnityEngine.RenderTexture(intPtr);
 		}
 		set
@@ -1627,9 +1627,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			nint value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_aerial, &value);
-			global::System.IntPtr intPtr = value;
+			nint fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_aerial, &fieldValue);
+			global::System.IntPtr intPtr = fieldValue;
 			return (intPtr == global::System.IntPtr.Zero) ? null : new UnityEngine.RenderTexture(intPtr);
 		}
 		set
@@ -1642,9 +1642,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			nint value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_aerialMS, &value);
-			global::System.IntPtr intPtr = value;
+			nint fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_aerialMS, &fieldValue);
+			global::System.IntPtr intPtr = fieldValue;
 			return (intPtr == global::System.IntPtr.Zero) ? null : new UnityEngine.RenderTexture(intPtr);
 		}
 		set
@@ -1657,9 +1657,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			nint value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_aerialT, &value);
-			global::System.IntPtr intPtr = value;
+			nint fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_aerialT, &fieldValue);
+			global::System.IntPtr intPtr = fieldValue;
 			return (intPtr == global::System.IntPtr.Zero) ? null : new UnityEngine.RenderTexture(intPtr);
 		}
 		set
@@ -1672,9 +1672,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			nint value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_godrays, &value);
-			global::System.IntPtr intPtr = value;
+			nint fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_godrays, &fieldValue);
+			global::System.IntPtr intPtr = fieldValue;
 			return (intPtr == global::System.IntPtr.Zero) ? null : new UnityEngine.RenderTexture(intPtr);
 		}
 		set
@@ -1690,9 +1690,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			nint value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_cmd, &value);
-			global::System.IntPtr intPtr = value;
+			nint fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_cmd, &fieldValue);
+			global::System.IntPtr intPtr = fieldValue;
 			return (intPtr == global::System.IntPtr.Zero) ? null : new UnityEngine.Rendering.CommandBuffer(intPtr);
 		}
 		set
@@ -1709,9 +1709,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			nint value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_msDirections, &value);
-			global::System.IntPtr intPtr = value;
+			nint fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_msDirections, &fieldValue);
+			global::System.IntPtr intPtr = fieldValue;
 			return (intPtr == global::System.IntPtr.Zero) ? null : new Il2CppStructArray<UnityEngine.Vector4>(intPtr);
 		}
 		set
@@ -1727,9 +1727,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	{
 		get
 		{
-			bool value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_hasHistory, &value);
-			return value;
+			bool fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_hasHistory, &fieldValue);
+			return fieldValue;
 		}
 	}
 }

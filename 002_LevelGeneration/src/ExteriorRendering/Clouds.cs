@@ -539,9 +539,9 @@ public abstract class Clouds : Il2CppSystem.Object
 		{
 			// The local's type must match the native field's size. A wrong type would read too few
 			// or too many bytes.
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_THREAD_GROUP_SIZE, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_THREAD_GROUP_SIZE, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -553,9 +553,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_LAYERS, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_LAYERS, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -563,9 +563,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_COVERAGE, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_COVERAGE, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -573,9 +573,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_SHADOWMAP, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_SHADOWMAP, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -583,9 +583,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_SCREEN, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_SCREEN, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -597,9 +597,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			bool value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Initialized_k__BackingField, &value);
-			return value;
+			bool fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Initialized_k__BackingField, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -611,9 +611,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			bool value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Enabled, &value);
-			return value;
+			bool fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Enabled, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -625,13 +625,13 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CoverageTexture, &value);
-			if (value == IntPtr.Zero)
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CoverageTexture, &fieldValue);
+			if (fieldValue == IntPtr.Zero)
 			{
 				return null;
 			}
-			return new UnityEngine.Texture2D(value);
+			return new UnityEngine.Texture2D(fieldValue);
 		}
 		// Writes the native pointer of the given texture; assigning null stores a zero pointer.
 		// The game may keep using an earlier texture until something it runs reads this field
@@ -650,9 +650,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CoverageSize, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CoverageSize, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -660,9 +660,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Timescale, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Timescale, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -670,9 +670,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Crawling, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Crawling, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -680,9 +680,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SkyFade, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SkyFade, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -690,9 +690,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Coverage, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Coverage, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -700,9 +700,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Sharpness, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Sharpness, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -710,9 +710,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Density, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Density, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -720,9 +720,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Altitude, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Altitude, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -730,9 +730,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Height, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Height, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -740,9 +740,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Center, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Center, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -750,9 +750,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Belly, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Belly, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -760,9 +760,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Crown, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Crown, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -770,9 +770,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Anvil, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Anvil, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -780,9 +780,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Softness, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Softness, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -793,13 +793,13 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_NoiseTexture, &value);
-			if (value == IntPtr.Zero)
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_NoiseTexture, &fieldValue);
+			if (fieldValue == IntPtr.Zero)
 			{
 				return null;
 			}
-			return new UnityEngine.Texture3D(value);
+			return new UnityEngine.Texture3D(fieldValue);
 		}
 		set
 		{
@@ -811,9 +811,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_NoiseScale1, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_NoiseScale1, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -821,9 +821,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_NoiseIntensity1, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_NoiseIntensity1, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -831,9 +831,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_NoiseScale2, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_NoiseScale2, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -841,9 +841,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_NoiseIntensity2, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_NoiseIntensity2, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -851,9 +851,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ShadowOpacity, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ShadowOpacity, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -861,9 +861,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_AmbientOcclusion, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_AmbientOcclusion, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -875,13 +875,13 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_compute, &value);
-			if (value == IntPtr.Zero)
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_compute, &fieldValue);
+			if (fieldValue == IntPtr.Zero)
 			{
 				return null;
 			}
-			return new UnityEngine.ComputeShader(value);
+			return new UnityEngine.ComputeShader(fieldValue);
 		}
 		set
 		{
@@ -897,13 +897,13 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_layers, &value);
-			if (value == IntPtr.Zero)
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_layers, &fieldValue);
+			if (fieldValue == IntPtr.Zero)
 			{
 				return null;
 			}
-			return new UnityEngine.RenderTexture(value);
+			return new UnityEngine.RenderTexture(fieldValue);
 		}
 		set
 		{
@@ -915,13 +915,13 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_coverage, &value);
-			if (value == IntPtr.Zero)
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_coverage, &fieldValue);
+			if (fieldValue == IntPtr.Zero)
 			{
 				return null;
 			}
-			return new UnityEngine.RenderTexture(value);
+			return new UnityEngine.RenderTexture(fieldValue);
 		}
 		set
 		{
@@ -933,13 +933,13 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_shadowmap, &value);
-			if (value == IntPtr.Zero)
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_shadowmap, &fieldValue);
+			if (fieldValue == IntPtr.Zero)
 			{
 				return null;
 			}
-			return new UnityEngine.RenderTexture(value);
+			return new UnityEngine.RenderTexture(fieldValue);
 		}
 		set
 		{
@@ -951,13 +951,13 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_screen, &value);
-			if (value == IntPtr.Zero)
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_screen, &fieldValue);
+			if (fieldValue == IntPtr.Zero)
 			{
 				return null;
 			}
-			return new UnityEngine.RenderTexture(value);
+			return new UnityEngine.RenderTexture(fieldValue);
 		}
 		set
 		{
@@ -969,13 +969,13 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_screenDepth, &value);
-			if (value == IntPtr.Zero)
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_screenDepth, &fieldValue);
+			if (fieldValue == IntPtr.Zero)
 			{
 				return null;
 			}
-			return new UnityEngine.RenderTexture(value);
+			return new UnityEngine.RenderTexture(fieldValue);
 		}
 		set
 		{
@@ -991,13 +991,13 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_cmd, &value);
-			if (value == IntPtr.Zero)
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_cmd, &fieldValue);
+			if (fieldValue == IntPtr.Zero)
 			{
 				return null;
 			}
-			return new CommandBuffer(value);
+			return new CommandBuffer(fieldValue);
 		}
 		set
 		{
@@ -1013,9 +1013,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			bool value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_hasHistory, &value);
-			return value;
+			bool fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_hasHistory, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1028,9 +1028,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Input, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Input, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1038,9 +1038,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Output, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Output, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1048,9 +1048,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Output2, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Output2, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1058,9 +1058,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Center, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Center, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1068,9 +1068,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Belly, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Belly, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1078,9 +1078,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Crown, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Crown, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1088,9 +1088,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Anvil, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Anvil, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1098,9 +1098,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Softness, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Softness, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1108,9 +1108,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_Layers, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_Layers, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1118,9 +1118,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_Coverage, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_Coverage, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1128,9 +1128,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_Shadowmap, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_Shadowmap, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1138,9 +1138,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_SharpenEdges, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_SharpenEdges, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1148,9 +1148,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_CoverageSize, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_CoverageSize, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1158,9 +1158,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_CoverageAmount, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_CoverageAmount, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1168,9 +1168,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_ShadowOpacity, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_ShadowOpacity, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1178,9 +1178,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_Density, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_Density, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1188,9 +1188,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_VolumeAltitude, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_VolumeAltitude, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1198,9 +1198,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_VolumeHeight, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_VolumeHeight, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1208,9 +1208,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_VolumeTop, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_VolumeTop, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1218,9 +1218,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_Timescale, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_Timescale, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1228,9 +1228,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_Crawling, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_Crawling, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1238,9 +1238,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_AmbientOcclusion, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_AmbientOcclusion, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1248,9 +1248,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_SkyFade, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_SkyFade, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1258,9 +1258,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_Noise, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_Noise, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1268,9 +1268,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_NoiseScale1, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_NoiseScale1, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1278,9 +1278,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_NoiseIntensity1, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_NoiseIntensity1, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1288,9 +1288,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_NoiseScale2, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_NoiseScale2, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1298,9 +1298,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_NoiseIntensity2, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_NoiseIntensity2, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1312,9 +1312,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__PrevVP, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__PrevVP, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1322,9 +1322,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__ReprojectionWeight, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__ReprojectionWeight, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1332,9 +1332,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_Screen, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_Screen, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1342,9 +1342,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_ScreenDepth, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_ScreenDepth, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -1356,9 +1356,9 @@ public abstract class Clouds : Il2CppSystem.Object
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_Enabled, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Clouds_Enabled, &fieldValue);
+			return fieldValue;
 		}
 	}
 }

@@ -144,11 +144,11 @@ namespace ExteriorRendering
 		{
 			get
 			{
-				IntPtr intPtr;
+				IntPtr fieldValue;
 				// The native static field value is copied into the local, which then holds the
 				// object pointer or zero.
-				IL2CPP.il2cpp_field_static_get_value(CloudsSettings.NativeFieldInfoPtr__instance_k__BackingField, (void*)(&intPtr));
-				IntPtr intPtr2 = intPtr;
+				IL2CPP.il2cpp_field_static_get_value(CloudsSettings.NativeFieldInfoPtr__instance_k__BackingField, (void*)(&fieldValue));
+				IntPtr intPtr2 = fieldValue;
 				CloudsSettings cloudsSettings;
 				if (intPtr2 != IntPtr.Zero)
 				{
@@ -173,11 +173,11 @@ namespace ExteriorRendering
 				// The field offset is fetched at each access and added to the object's base
 				// address. The stored value is a native object pointer, with zero mapping to null.
 				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CloudsSettings.NativeFieldInfoPtr_CoverageTexture));
-				IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 				Texture2D result;
-				if (intPtr != IntPtr.Zero)
+				if (fieldValue != IntPtr.Zero)
 				{
-					result = new Texture2D(intPtr);
+					result = new Texture2D(fieldValue);
 				}
 				else
 				{
@@ -217,11 +217,11 @@ namespace ExteriorRendering
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(CloudsSettings.NativeFieldInfoPtr_NoiseTexture));
-				IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 				Texture3D result;
-				if (intPtr != IntPtr.Zero)
+				if (fieldValue != IntPtr.Zero)
 				{
-					result = new Texture3D(intPtr);
+					result = new Texture3D(fieldValue);
 				}
 				else
 				{

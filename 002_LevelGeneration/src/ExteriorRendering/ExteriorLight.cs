@@ -117,13 +117,13 @@ namespace ExteriorRendering
 		{
 			get
 			{
-				IntPtr intPtr;
+				IntPtr fieldValue;
 				// The native field holds an object reference, so only the pointer is read into the
 				// local.
-				IL2CPP.il2cpp_field_static_get_value(ExteriorLight.NativeFieldInfoPtr_s_shadowmap, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(ExteriorLight.NativeFieldInfoPtr_s_shadowmap, (void*)(&fieldValue));
 				// A zero pointer maps to null; otherwise a new wrapper around the same native
 				// texture is returned on each read, so two reads give distinct wrapper objects.
-				return (intPtr == IntPtr.Zero) ? null : new RenderTexture(intPtr);
+				return (fieldValue == IntPtr.Zero) ? null : new RenderTexture(fieldValue);
 			}
 			set
 			{
@@ -137,9 +137,9 @@ namespace ExteriorRendering
 		{
 			get
 			{
-				IntPtr intPtr;
-				IL2CPP.il2cpp_field_static_get_value(ExteriorLight.NativeFieldInfoPtr_s_shadowmapTmp, (void*)(&intPtr));
-				return (intPtr == IntPtr.Zero) ? null : new RenderTexture(intPtr);
+				IntPtr fieldValue;
+				IL2CPP.il2cpp_field_static_get_value(ExteriorLight.NativeFieldInfoPtr_s_shadowmapTmp, (void*)(&fieldValue));
+				return (fieldValue == IntPtr.Zero) ? null : new RenderTexture(fieldValue);
 			}
 			set
 			{
@@ -174,11 +174,11 @@ namespace ExteriorRendering
 		{
 			get
 			{
-				IntPtr intPtr;
-				IL2CPP.il2cpp_field_static_get_value(ExteriorLight.NativeFieldInfoPtr_s_cullables, (void*)(&intPtr));
+				IntPtr fieldValue;
+				IL2CPP.il2cpp_field_static_get_value(ExteriorLight.NativeFieldInfoPtr_s_cullables, (void*)(&fieldValue));
 				// A zero pointer gives null rather than an empty list, so callers must check
 				// before iterating.
-				return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<C_Cullable>(intPtr);
+				return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<C_Cullable>(fieldValue);
 			}
 			set
 			{
@@ -190,11 +190,11 @@ namespace ExteriorRendering
 		{
 			get
 			{
-				IntPtr intPtr;
-				IL2CPP.il2cpp_field_static_get_value(ExteriorLight.NativeFieldInfoPtr_s_cmd, (void*)(&intPtr));
+				IntPtr fieldValue;
+				IL2CPP.il2cpp_field_static_get_value(ExteriorLight.NativeFieldInfoPtr_s_cmd, (void*)(&fieldValue));
 				// Returns the native command buffer that the lighting code itself uses, or null if
 				// it has not been created yet.
-				return (intPtr == IntPtr.Zero) ? null : new CommandBuffer(intPtr);
+				return (fieldValue == IntPtr.Zero) ? null : new CommandBuffer(fieldValue);
 			}
 			set
 			{
@@ -206,11 +206,11 @@ namespace ExteriorRendering
 		{
 			get
 			{
-				IntPtr intPtr;
-				IL2CPP.il2cpp_field_static_get_value(ExteriorLight.NativeFieldInfoPtr_s_cascadedSplitSpheres, (void*)(&intPtr));
+				IntPtr fieldValue;
+				IL2CPP.il2cpp_field_static_get_value(ExteriorLight.NativeFieldInfoPtr_s_cascadedSplitSpheres, (void*)(&fieldValue));
 				// Array wrapper over the native array; a zero pointer yields null rather than an
 				// empty array.
-				return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<Vector4>(intPtr);
+				return (fieldValue == IntPtr.Zero) ? null : new Il2CppStructArray<Vector4>(fieldValue);
 			}
 			set
 			{
@@ -222,9 +222,9 @@ namespace ExteriorRendering
 		{
 			get
 			{
-				IntPtr intPtr;
-				IL2CPP.il2cpp_field_static_get_value(ExteriorLight.NativeFieldInfoPtr_s_cascadeMtxs, (void*)(&intPtr));
-				return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<Matrix4x4>(intPtr);
+				IntPtr fieldValue;
+				IL2CPP.il2cpp_field_static_get_value(ExteriorLight.NativeFieldInfoPtr_s_cascadeMtxs, (void*)(&fieldValue));
+				return (fieldValue == IntPtr.Zero) ? null : new Il2CppStructArray<Matrix4x4>(fieldValue);
 			}
 			set
 			{
@@ -236,9 +236,9 @@ namespace ExteriorRendering
 		{
 			get
 			{
-				IntPtr intPtr;
-				IL2CPP.il2cpp_field_static_get_value(ExteriorLight.NativeFieldInfoPtr_s_cascadeInvNearRange, (void*)(&intPtr));
-				return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<float>(intPtr);
+				IntPtr fieldValue;
+				IL2CPP.il2cpp_field_static_get_value(ExteriorLight.NativeFieldInfoPtr_s_cascadeInvNearRange, (void*)(&fieldValue));
+				return (fieldValue == IntPtr.Zero) ? null : new Il2CppStructArray<float>(fieldValue);
 			}
 			set
 			{
@@ -250,9 +250,9 @@ namespace ExteriorRendering
 		{
 			get
 			{
-				IntPtr intPtr;
-				IL2CPP.il2cpp_field_static_get_value(ExteriorLight.NativeFieldInfoPtr_s_cascadeThickness, (void*)(&intPtr));
-				return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<float>(intPtr);
+				IntPtr fieldValue;
+				IL2CPP.il2cpp_field_static_get_value(ExteriorLight.NativeFieldInfoPtr_s_cascadeThickness, (void*)(&fieldValue));
+				return (fieldValue == IntPtr.Zero) ? null : new Il2CppStructArray<float>(fieldValue);
 			}
 			set
 			{
@@ -306,10 +306,10 @@ namespace ExteriorRendering
 		{
 			get
 			{
-				IntPtr intPtr;
-				IL2CPP.il2cpp_field_static_get_value(ExteriorLight.NativeFieldInfoPtr_LightningAnimation, (void*)(&intPtr));
+				IntPtr fieldValue;
+				IL2CPP.il2cpp_field_static_get_value(ExteriorLight.NativeFieldInfoPtr_LightningAnimation, (void*)(&fieldValue));
 				// A zero pointer gives null when no curve is assigned.
-				return (intPtr == IntPtr.Zero) ? null : new AnimationCurve(intPtr);
+				return (fieldValue == IntPtr.Zero) ? null : new AnimationCurve(fieldValue);
 			}
 			set
 			{
@@ -321,11 +321,11 @@ namespace ExteriorRendering
 		{
 			get
 			{
-				IntPtr intPtr;
-				IL2CPP.il2cpp_field_static_get_value(ExteriorLight.NativeFieldInfoPtr_s_staticShadowCasters, (void*)(&intPtr));
+				IntPtr fieldValue;
+				IL2CPP.il2cpp_field_static_get_value(ExteriorLight.NativeFieldInfoPtr_s_staticShadowCasters, (void*)(&fieldValue));
 				// Each element is a native command buffer reference; a zero field pointer yields
 				// null for the whole array.
-				return (intPtr == IntPtr.Zero) ? null : new Il2CppReferenceArray<CommandBuffer>(intPtr);
+				return (fieldValue == IntPtr.Zero) ? null : new Il2CppReferenceArray<CommandBuffer>(fieldValue);
 			}
 			set
 			{
@@ -337,9 +337,9 @@ namespace ExteriorRendering
 		{
 			get
 			{
-				IntPtr intPtr;
-				IL2CPP.il2cpp_field_static_get_value(ExteriorLight.NativeFieldInfoPtr_s_dynamicShadowCasters, (void*)(&intPtr));
-				return (intPtr == IntPtr.Zero) ? null : new Il2CppReferenceArray<CommandBuffer>(intPtr);
+				IntPtr fieldValue;
+				IL2CPP.il2cpp_field_static_get_value(ExteriorLight.NativeFieldInfoPtr_s_dynamicShadowCasters, (void*)(&fieldValue));
+				return (fieldValue == IntPtr.Zero) ? null : new Il2CppReferenceArray<CommandBuffer>(fieldValue);
 			}
 			set
 			{
@@ -351,10 +351,10 @@ namespace ExteriorRendering
 		{
 			get
 			{
-				IntPtr intPtr;
-				IL2CPP.il2cpp_field_static_get_value(ExteriorLight.NativeFieldInfoPtr_s_currentDimension, (void*)(&intPtr));
+				IntPtr fieldValue;
+				IL2CPP.il2cpp_field_static_get_value(ExteriorLight.NativeFieldInfoPtr_s_currentDimension, (void*)(&fieldValue));
 				// Zero pointer yields null; otherwise the array is wrapped without being rebuilt.
-				return (intPtr == IntPtr.Zero) ? null : new Il2CppReferenceArray<Dimension>(intPtr);
+				return (fieldValue == IntPtr.Zero) ? null : new Il2CppReferenceArray<Dimension>(fieldValue);
 			}
 			set
 			{

@@ -155,33 +155,33 @@ namespace ExteriorRendering
         /// </summary>
         public static int THREAD_GROUP_SIZE {
             get {
-                int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_THREAD_GROUP_SIZE, &value);
-                return value;
+                int fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_THREAD_GROUP_SIZE, &fieldValue);
+                return fieldValue;
             }
         }
         
         public static int KERNEL_AMBIENT {
             get {
-                int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_AMBIENT, &value);
-                return value;
+                int fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_AMBIENT, &fieldValue);
+                return fieldValue;
             }
         }
         
         public static float AmbientIntensity {
             get {
-                float value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_AmbientIntensity, &value);
-                return value;
+                float fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_AmbientIntensity, &fieldValue);
+                return fieldValue;
             }
         }
         
         public static float ReflectionsIntensity {
             get {
-                float value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ReflectionsIntensity, &value);
-                return value;
+                float fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ReflectionsIntensity, &fieldValue);
+                return fieldValue;
             }
         }
         
@@ -191,17 +191,17 @@ namespace ExteriorRendering
         /// </summary>
         public static bool ReflectionsDirty {
             get {
-                bool value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ReflectionsDirty, &value);
-                return value;
+                bool fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ReflectionsDirty, &fieldValue);
+                return fieldValue;
             }
         }
         
         public static int AMBIENT_DIRECTIONS {
             get {
-                int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_AMBIENT_DIRECTIONS, &value);
-                return value;
+                int fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_AMBIENT_DIRECTIONS, &fieldValue);
+                return fieldValue;
             }
         }
         
@@ -211,9 +211,9 @@ namespace ExteriorRendering
         /// </summary>
         public static ComputeShader compute {
             get {
-                nint value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_compute, &value);
-                return value == IntPtr.Zero ? null : new ComputeShader(value);
+                nint fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_compute, &fieldValue);
+                return fieldValue == IntPtr.Zero ? null : new ComputeShader(fieldValue);
             }
             // Stores the native pointer of the given wrapper into the static field; the setters
             // below follow the same pattern.
@@ -228,9 +228,9 @@ namespace ExteriorRendering
         /// </summary>
         public static ComputeBuffer s_ambientSHBuffer {
             get {
-                nint value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_ambientSHBuffer, &value);
-                return value == IntPtr.Zero ? null : new ComputeBuffer(value);
+                nint fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_ambientSHBuffer, &fieldValue);
+                return fieldValue == IntPtr.Zero ? null : new ComputeBuffer(fieldValue);
             }
             set {
                 IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_ambientSHBuffer, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -239,17 +239,17 @@ namespace ExteriorRendering
         
         public static bool s_updatingAmbient {
             get {
-                bool value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_updatingAmbient, &value);
-                return value;
+                bool fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_updatingAmbient, &fieldValue);
+                return fieldValue;
             }
         }
         
         public static bool s_ambientHasHistory {
             get {
-                bool value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_ambientHasHistory, &value);
-                return value;
+                bool fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_ambientHasHistory, &fieldValue);
+                return fieldValue;
             }
         }
         
@@ -259,9 +259,9 @@ namespace ExteriorRendering
         /// </summary>
         public static Il2CppStructArray<SH> s_skylight {
             get {
-                nint value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_skylight, &value);
-                return value == IntPtr.Zero ? null : new Il2CppStructArray<SH>(value);
+                nint fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_skylight, &fieldValue);
+                return fieldValue == IntPtr.Zero ? null : new Il2CppStructArray<SH>(fieldValue);
             }
             set {
                 IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_skylight, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -274,9 +274,9 @@ namespace ExteriorRendering
         /// </summary>
         public static Il2CppStructArray<SH> s_skylightSample {
             get {
-                nint value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_skylightSample, &value);
-                return value == IntPtr.Zero ? null : new Il2CppStructArray<SH>(value);
+                nint fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_skylightSample, &fieldValue);
+                return fieldValue == IntPtr.Zero ? null : new Il2CppStructArray<SH>(fieldValue);
             }
             set {
                 IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_skylightSample, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -288,9 +288,9 @@ namespace ExteriorRendering
         /// </summary>
         public static Il2CppStructArray<Vector4> s_directions {
             get {
-                nint value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_directions, &value);
-                return value == IntPtr.Zero ? null : new Il2CppStructArray<Vector4>(value);
+                nint fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_directions, &fieldValue);
+                return fieldValue == IntPtr.Zero ? null : new Il2CppStructArray<Vector4>(fieldValue);
             }
             set {
                 IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_directions, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -299,17 +299,17 @@ namespace ExteriorRendering
         
         public static bool s_hasHistory {
             get {
-                bool value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_hasHistory, &value);
-                return value;
+                bool fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_hasHistory, &fieldValue);
+                return fieldValue;
             }
         }
         
         public static bool s_hasSample {
             get {
-                bool value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_hasSample, &value);
-                return value;
+                bool fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_hasSample, &fieldValue);
+                return fieldValue;
             }
         }
         
@@ -319,9 +319,9 @@ namespace ExteriorRendering
         /// </summary>
         public static ReflectionProbe s_reflectionRenderer {
             get {
-                nint value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_reflectionRenderer, &value);
-                return value == IntPtr.Zero ? null : new ReflectionProbe(value);
+                nint fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_reflectionRenderer, &fieldValue);
+                return fieldValue == IntPtr.Zero ? null : new ReflectionProbe(fieldValue);
             }
             set {
                 IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_reflectionRenderer, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -334,97 +334,97 @@ namespace ExteriorRendering
         /// </summary>
         public static int _SH {
             get {
-                int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__SH, &value);
-                return value;
+                int fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__SH, &fieldValue);
+                return fieldValue;
             }
         }
         
         public static int _Directions {
             get {
-                int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Directions, &value);
-                return value;
+                int fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Directions, &fieldValue);
+                return fieldValue;
             }
         }
         
         public static int _HasHistory {
             get {
-                int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__HasHistory, &value);
-                return value;
+                int fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__HasHistory, &fieldValue);
+                return fieldValue;
             }
         }
         
         public static int _AmbientSHr {
             get {
-                int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__AmbientSHr, &value);
-                return value;
+                int fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__AmbientSHr, &fieldValue);
+                return fieldValue;
             }
         }
         
         public static int _AmbientSHg {
             get {
-                int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__AmbientSHg, &value);
-                return value;
+                int fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__AmbientSHg, &fieldValue);
+                return fieldValue;
             }
         }
         
         public static int _AmbientSHb {
             get {
-                int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__AmbientSHb, &value);
-                return value;
+                int fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__AmbientSHb, &fieldValue);
+                return fieldValue;
             }
         }
         
         public static int _AmbientCloudlessSHr {
             get {
-                int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__AmbientCloudlessSHr, &value);
-                return value;
+                int fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__AmbientCloudlessSHr, &fieldValue);
+                return fieldValue;
             }
         }
         
         public static int _AmbientCloudlessSHg {
             get {
-                int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__AmbientCloudlessSHg, &value);
-                return value;
+                int fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__AmbientCloudlessSHg, &fieldValue);
+                return fieldValue;
             }
         }
         
         public static int _AmbientCloudlessSHb {
             get {
-                int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__AmbientCloudlessSHb, &value);
-                return value;
+                int fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__AmbientCloudlessSHb, &fieldValue);
+                return fieldValue;
             }
         }
         
         public static int _AmbientIntensity {
             get {
-                int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__AmbientIntensity, &value);
-                return value;
+                int fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__AmbientIntensity, &fieldValue);
+                return fieldValue;
             }
         }
         
         public static int _ReflectionsIntensity {
             get {
-                int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__ReflectionsIntensity, &value);
-                return value;
+                int fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__ReflectionsIntensity, &fieldValue);
+                return fieldValue;
             }
         }
         
         public static int _ExteriorReflection {
             get {
-                int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__ExteriorReflection, &value);
-                return value;
+                int fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__ExteriorReflection, &fieldValue);
+                return fieldValue;
             }
         }
         
@@ -434,9 +434,9 @@ namespace ExteriorRendering
         /// </summary>
         public static int s_reflectionsUpdateCounter {
             get {
-                int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_reflectionsUpdateCounter, &value);
-                return value;
+                int fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_reflectionsUpdateCounter, &fieldValue);
+                return fieldValue;
             }
         }
     }

@@ -23,11 +23,11 @@ namespace ExteriorRendering
 		{
 			get
 			{
-				IntPtr intPtr;
-				// Copies the pointer-sized static field value into intPtr; zero means the native
+				IntPtr fieldValue;
+				// Copies the pointer-sized static field value into fieldValue; zero means the native
 				// field is unset and yields null.
-				IL2CPP.il2cpp_field_static_get_value(Utility.NativeFieldInfoPtr_s_black3DTexture, (void*)(&intPtr));
-				return (intPtr == IntPtr.Zero) ? null : new Texture3D(intPtr);
+				IL2CPP.il2cpp_field_static_get_value(Utility.NativeFieldInfoPtr_s_black3DTexture, (void*)(&fieldValue));
+				return (fieldValue == IntPtr.Zero) ? null : new Texture3D(fieldValue);
 			}
 			set
 			{
@@ -41,9 +41,9 @@ namespace ExteriorRendering
 		{
 			get
 			{
-				IntPtr intPtr;
-				IL2CPP.il2cpp_field_static_get_value(Utility.NativeFieldInfoPtr_s_white3DTexture, (void*)(&intPtr));
-				return (intPtr == IntPtr.Zero) ? null : new Texture3D(intPtr);
+				IntPtr fieldValue;
+				IL2CPP.il2cpp_field_static_get_value(Utility.NativeFieldInfoPtr_s_white3DTexture, (void*)(&fieldValue));
+				return (fieldValue == IntPtr.Zero) ? null : new Texture3D(fieldValue);
 			}
 			set
 			{

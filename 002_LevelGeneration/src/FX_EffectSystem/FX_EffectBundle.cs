@@ -32,11 +32,11 @@ namespace FX_EffectSystem
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(FX_EffectBundle.NativeFieldInfoPtr_m_effects)));
-				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 				Il2CppReferenceArray<GameObject> il2CppReferenceArray;
 				// A null native array maps to null rather than an empty array, so callers must
 				// check before indexing.
-				if (intPtr2 == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					il2CppReferenceArray = null;
 				}
@@ -44,7 +44,7 @@ namespace FX_EffectSystem
 				{
 					// The returned array wraps the native storage, so element changes go straight
 					// to the native object.
-					il2CppReferenceArray = new Il2CppReferenceArray<GameObject>(intPtr2);
+					il2CppReferenceArray = new Il2CppReferenceArray<GameObject>(fieldValue);
 				}
 				return il2CppReferenceArray;
 			}

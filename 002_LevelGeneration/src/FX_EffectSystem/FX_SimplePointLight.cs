@@ -192,15 +192,15 @@ namespace FX_EffectSystem
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(FX_SimplePointLight.NativeFieldInfoPtr_m_light)));
-				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 				EffectLight effectLight;
-				if (intPtr2 == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					effectLight = null;
 				}
 				else
 				{
-					effectLight = new EffectLight(intPtr2);
+					effectLight = new EffectLight(fieldValue);
 				}
 				return effectLight;
 			}

@@ -217,11 +217,11 @@ public abstract class HttpClient : Il2CppSystem.Object
     {
         get
         {
-            IntPtr value;
+            IntPtr fieldValue;
             // Static fields live outside any instance, so the value is copied out through the
             // runtime into a local pointer instead of being read from an object offset.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_BaseUrl, (void*)&value);
-            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_BaseUrl, (void*)&fieldValue);
+            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(fieldValue);
         }
         set
         {
@@ -234,10 +234,10 @@ public abstract class HttpClient : Il2CppSystem.Object
     {
         get
         {
-            IntPtr pointer;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_m_serializerSettings, (void*)&pointer);
+            IntPtr fieldValue;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_m_serializerSettings, (void*)&fieldValue);
             // A zero pointer means the native field is unset and gives null here.
-            return pointer != IntPtr.Zero ? new JsonSerializerSettings() : null;
+            return fieldValue != IntPtr.Zero ? new JsonSerializerSettings() : null;
         }
         set
         {

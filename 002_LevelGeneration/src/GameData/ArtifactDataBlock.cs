@@ -181,8 +181,8 @@ public unsafe class ArtifactDataBlock : GameDataBlockBase<GameData.ArtifactDataB
             var objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // A zero pointer means the native list was never assigned. It maps to null rather than
             // to a wrapper around address zero.
-            var value = *(System.IntPtr*)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PrefabPaths_k__BackingField));
-            return value == default ? default : new Il2CppSystem.Collections.Generic.List<string>(value);
+            var fieldValue = *(System.IntPtr*)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PrefabPaths_k__BackingField));
+            return fieldValue == default ? default : new Il2CppSystem.Collections.Generic.List<string>(fieldValue);
         }
         set
         {

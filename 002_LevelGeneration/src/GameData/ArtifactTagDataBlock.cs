@@ -108,8 +108,8 @@ namespace GameData
 		{
 			get
 			{
-				IntPtr intPtr = *(nint*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Tags_k__BackingField)));
-				return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Collections.Generic.List<ArtifactTags>(intPtr) : null;
+				IntPtr fieldValue = *(nint*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Tags_k__BackingField)));
+				return (!(fieldValue == IntPtr.Zero)) ? new Il2CppSystem.Collections.Generic.List<ArtifactTags>(fieldValue) : null;
 			}
 			set
 			{
@@ -129,10 +129,10 @@ namespace GameData
 		{
 			get
 			{
-				IntPtr intPtr = default(IntPtr);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_m_subcomplexToArtifactTagMap, (void*)(&intPtr));
-				IntPtr intPtr2 = intPtr;
-				return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<Expedition.SubComplex, ArtifactTags>(intPtr2);
+				IntPtr fieldValue = default(IntPtr);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_m_subcomplexToArtifactTagMap, (void*)(&fieldValue));
+				IntPtr intPtr2 = fieldValue;
+				return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<Expedition.SubComplex, ArtifactTags>(intPtr2);
 			}
 			set
 			{

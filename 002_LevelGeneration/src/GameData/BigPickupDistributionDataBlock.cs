@@ -178,8 +178,8 @@ namespace GameData
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SpawnData_k__BackingField));
-				IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
-                return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.List<BigPickupSpawnData>(intPtr) : null;
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+                return (fieldValue != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.List<BigPickupSpawnData>(fieldValue) : null;
             }
             set
 			{

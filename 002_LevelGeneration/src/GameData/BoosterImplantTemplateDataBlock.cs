@@ -31,9 +31,9 @@ namespace GameData
 		{
 			get
 			{
-				IntPtr intPtr = default(IntPtr);
-				IL2CPP.il2cpp_field_static_get_value(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr_s_effectCategoryPrefixLookup, (void*)(&intPtr));
-				IntPtr intPtr2 = intPtr;
+				IntPtr fieldValue = default(IntPtr);
+				IL2CPP.il2cpp_field_static_get_value(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr_s_effectCategoryPrefixLookup, (void*)(&fieldValue));
+				IntPtr intPtr2 = fieldValue;
 				// A zero static value maps to null. Each read creates a new wrapper around the
 				// same native dictionary, so two reads give two different managed instances of one
 				// native object.
@@ -120,8 +120,8 @@ namespace GameData
 				IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr__Conditions_k__BackingField));
 				// The field holds an object reference. A zero pointer means no list is assigned,
 				// and it is returned as null rather than wrapped.
-				IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
-				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<uint>(intPtr2);
+				IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
+				return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<uint>(fieldValue);
 			}
 			set
 			{
@@ -140,8 +140,8 @@ namespace GameData
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr__RandomConditions_k__BackingField));
-				IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
-				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<uint>(intPtr2);
+				IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
+				return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<uint>(fieldValue);
 			}
 			set
 			{
@@ -155,8 +155,8 @@ namespace GameData
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr__Effects_k__BackingField));
-				IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
-				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<BoosterImplantEffectInstance>(intPtr2);
+				IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
+				return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<BoosterImplantEffectInstance>(fieldValue);
 			}
 			set
 			{
@@ -170,8 +170,8 @@ namespace GameData
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr__RandomEffects_k__BackingField));
-				IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
-				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<BoosterImplantEffectInstance>>(intPtr2);
+				IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
+				return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<BoosterImplantEffectInstance>>(fieldValue);
 			}
 			set
 			{
@@ -569,9 +569,9 @@ namespace GameData
 		{
 			get
 			{
-				IntPtr intPtr = default(IntPtr);
-				IL2CPP.il2cpp_field_static_get_value(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr_UNKNOWN_BLOCK, (void*)(&intPtr));
-				IntPtr intPtr2 = intPtr;
+				IntPtr fieldValue = default(IntPtr);
+				IL2CPP.il2cpp_field_static_get_value(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr_UNKNOWN_BLOCK, (void*)(&fieldValue));
+				IntPtr intPtr2 = fieldValue;
 				// A zero pointer means the native static field has not been assigned, and it is
 				// returned as null rather than as an empty block.
 				return (intPtr2 == IntPtr.Zero) ? null : new BoosterImplantTemplateDataBlock(intPtr2);

@@ -868,11 +868,11 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 		get
 		{
 			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedCoverageTexture));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			Texture2D result;
-			if (!(intPtr2 == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new Texture2D(intPtr2);
+				result = new Texture2D(fieldValue);
 				return result;
 			}
 			result = null;
@@ -915,11 +915,11 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 		get
 		{
 			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedNoiseTexture));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			Texture3D result;
-			if (!(intPtr2 == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new Texture3D(intPtr2);
+				result = new Texture3D(fieldValue);
 				return result;
 			}
 			result = null;

@@ -255,16 +255,16 @@ namespace GameData
             get
             {
                 IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)) + (nint)IL2CPP.il2cpp_field_get_offset(CustomTerminalCommand.NativeFieldInfoPtr__PostCommandOutputs_k__BackingField));
-                IntPtr ptr2 = *(IntPtr*)fieldAddress;
+                IntPtr fieldValue = *(IntPtr*)fieldAddress;
                 List<TerminalOutput> result;
                 // Same null rule as the property getter, applied to the raw field value.
-                if (ptr2 == IntPtr.Zero)
+                if (fieldValue == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new List<TerminalOutput>(ptr2);
+                    result = new List<TerminalOutput>(fieldValue);
                 }
                 return result;
             }
@@ -283,16 +283,16 @@ namespace GameData
             get
             {
                 IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)) + (nint)IL2CPP.il2cpp_field_get_offset(CustomTerminalCommand.NativeFieldInfoPtr__CommandEvents_k__BackingField));
-                IntPtr ptr2 = *(IntPtr*)fieldAddress;
+                IntPtr fieldValue = *(IntPtr*)fieldAddress;
                 List<WardenObjectiveEventData> result;
                 // Same null rule as the property getter, applied to the raw field value.
-                if (ptr2 == IntPtr.Zero)
+                if (fieldValue == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new List<WardenObjectiveEventData>(ptr2);
+                    result = new List<WardenObjectiveEventData>(fieldValue);
                 }
                 return result;
             }

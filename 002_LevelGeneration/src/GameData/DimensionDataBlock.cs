@@ -61,8 +61,8 @@ public class DimensionDataBlock : GameDataBlockBase<DimensionDataBlock>
             // The field offset is looked up at run time, so the read stays correct if the native
             // layout shifts.
             IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DimensionData_k__BackingField));
-            System.IntPtr intPtr2 = *(System.IntPtr*)(void*)fieldAddress;
-            return (!(intPtr2 == global::System.IntPtr.Zero)) ? new DimensionData(intPtr2) : null;
+            System.IntPtr fieldValue = *(System.IntPtr*)(void*)fieldAddress;
+            return (!(fieldValue == global::System.IntPtr.Zero)) ? new DimensionData(fieldValue) : null;
         }
         set
         {

@@ -162,15 +162,15 @@ public class DumbwaiterPlacementData : Il2CppSystem.Object
 			// Reads the field directly at its runtime offset from the object base. This bypasses
 			// the native getter.
 			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlacementWeights_k__BackingField));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			ZonePlacementWeights result;
-			if (!(intPtr2 != IntPtr.Zero))
+			if (!(fieldValue != IntPtr.Zero))
 			{
 				result = null;
 			}
 			else
 			{
-				result = new ZonePlacementWeights(intPtr2);
+				result = new ZonePlacementWeights(fieldValue);
 			}
 			return result;
 		}

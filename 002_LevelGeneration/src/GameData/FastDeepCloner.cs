@@ -43,8 +43,8 @@ public class FastDeepCloner : Il2CppSystem.Object
         get
         {
             IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__primaryType));
-            System.IntPtr intPtr2 = *(System.IntPtr*)(void*)fieldAddress;
-            return (!(intPtr2 == global::System.IntPtr.Zero)) ? new Il2CppSystem.Type(intPtr2) : null;
+            System.IntPtr fieldValue = *(System.IntPtr*)(void*)fieldAddress;
+            return (!(fieldValue == global::System.IntPtr.Zero)) ? new Il2CppSystem.Type(fieldValue) : null;
         }
         set
         {
@@ -60,8 +60,8 @@ public class FastDeepCloner : Il2CppSystem.Object
         get
         {
             IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__desireObjectToBeCloned));
-            System.IntPtr intPtr2 = *(System.IntPtr*)(void*)fieldAddress;
-            return (!(intPtr2 == global::System.IntPtr.Zero)) ? new Il2CppSystem.Object(intPtr2) : null;
+            System.IntPtr fieldValue = *(System.IntPtr*)(void*)fieldAddress;
+            return (!(fieldValue == global::System.IntPtr.Zero)) ? new Il2CppSystem.Object(fieldValue) : null;
         }
         set
         {

@@ -30,9 +30,9 @@ public class FunctionPlacementData : Il2CppSystem.Object
 			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(FunctionPlacementData.NativeFieldInfoPtr__PlacementWeights_k__BackingField));
 			// Reads the raw object reference stored in the field; a zero pointer means the native
 			// field is null.
-			nint val = *(nint*)(void*)fieldAddress;
+			nint fieldValue = *(nint*)(void*)fieldAddress;
             ZonePlacementWeights result;
-            if ((IntPtr)val == IntPtr.Zero)
+            if ((IntPtr)fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
@@ -40,7 +40,7 @@ public class FunctionPlacementData : Il2CppSystem.Object
             {
                 // Wraps the native pointer in a new managed wrapper on each read, so two reads
                 // give distinct wrapper objects over the same native object.
-                result = new ZonePlacementWeights(val);
+                result = new ZonePlacementWeights(fieldValue);
             }
             return result;
 		}

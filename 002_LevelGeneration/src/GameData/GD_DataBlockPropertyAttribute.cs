@@ -12,8 +12,8 @@ public class GD_DataBlockPropertyAttribute : Il2CppSystem.Attribute
         get
         {
             IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DataBlockType));
-            System.IntPtr intPtr2 = *(System.IntPtr*)(void*)fieldAddress;
-            return (!(intPtr2 == global::System.IntPtr.Zero)) ? new Il2CppSystem.Type(intPtr2) : null;
+            System.IntPtr fieldValue = *(System.IntPtr*)(void*)fieldAddress;
+            return (!(fieldValue == global::System.IntPtr.Zero)) ? new Il2CppSystem.Type(fieldValue) : null;
         }
         set
         {

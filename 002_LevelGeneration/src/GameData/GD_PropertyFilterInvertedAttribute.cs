@@ -36,13 +36,13 @@ public class GD_PropertyFilterInvertedAttribute : Il2CppSystem.Attribute
 			// The field offset is looked up at run time from the handle resolved in the static
 			// constructor, so the position does not need to be fixed in this code.
 			nint fieldAddress = Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PropertyNames);
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			Il2CppStringArray result;
 			// A zero pointer means the native field is unset. It maps to null rather than to an
 			// empty wrapper array.
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				Il2CppStringArray il2CppStringArray = new Il2CppStringArray(intPtr);
+				Il2CppStringArray il2CppStringArray = new Il2CppStringArray(fieldValue);
 				result = il2CppStringArray;
 			}
 			else
@@ -66,12 +66,12 @@ public class GD_PropertyFilterInvertedAttribute : Il2CppSystem.Attribute
 		get
 		{
 			nint fieldAddress = Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FilterValues);
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			Il2CppReferenceArray<Il2CppSystem.Object> result;
 			// An unset native array comes back as null, never as an empty array.
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				Il2CppReferenceArray<Il2CppSystem.Object> il2CppReferenceArray = new Il2CppReferenceArray<Il2CppSystem.Object>(intPtr);
+				Il2CppReferenceArray<Il2CppSystem.Object> il2CppReferenceArray = new Il2CppReferenceArray<Il2CppSystem.Object>(fieldValue);
 				result = il2CppReferenceArray;
 			}
 			else

@@ -182,16 +182,16 @@ namespace GameData
 		{
 			get
 			{
-				IntPtr pointer = *(IntPtr*)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GameData.ZonePlacementData.NativeFieldInfoPtr__Weights_k__BackingField)));
+				IntPtr fieldValue = *(IntPtr*)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GameData.ZonePlacementData.NativeFieldInfoPtr__Weights_k__BackingField)));
 				ZonePlacementWeights result;
 				// A zero stored reference is returned as null.
-				if (pointer == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new ZonePlacementWeights(pointer);
+					result = new ZonePlacementWeights(fieldValue);
 				}
 				return result;
 			}

@@ -188,11 +188,11 @@ public class GameDataBlockWrapperStripped<T> : Il2CppSystem.Object where T : Gam
 		get
 		{
 			nint fieldAddress = Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Headers_k__BackingField);
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			Il2CppSystem.Collections.Generic.List<GameDataBlockListHeader> result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				Il2CppSystem.Collections.Generic.List<GameDataBlockListHeader> list = new Il2CppSystem.Collections.Generic.List<GameDataBlockListHeader>(intPtr);
+				Il2CppSystem.Collections.Generic.List<GameDataBlockListHeader> list = new Il2CppSystem.Collections.Generic.List<GameDataBlockListHeader>(fieldValue);
 				result = list;
 			}
 			else
@@ -214,11 +214,11 @@ public class GameDataBlockWrapperStripped<T> : Il2CppSystem.Object where T : Gam
 		get
 		{
 			nint fieldAddress = Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OrderOfBlocks_k__BackingField);
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			Il2CppSystem.Collections.Generic.List<uint> result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				Il2CppSystem.Collections.Generic.List<uint> list = new Il2CppSystem.Collections.Generic.List<uint>(intPtr);
+				Il2CppSystem.Collections.Generic.List<uint> list = new Il2CppSystem.Collections.Generic.List<uint>(fieldValue);
 				result = list;
 			}
 			else

@@ -215,8 +215,8 @@ public class LevelEventData : Il2CppSystem.Object
 		get
 		{
 			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Noise_k__BackingField));
-			nint num2 = *(nint*)fieldAddress;
-			return (num2 == 0) ? null : new LevelEventNoiseData(num2);
+			nint fieldValue = *(nint*)fieldAddress;
+			return (fieldValue == 0) ? null : new LevelEventNoiseData(fieldValue);
 		}
 		set
 		{
@@ -233,8 +233,8 @@ public class LevelEventData : Il2CppSystem.Object
 		get
 		{
 			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Intel_k__BackingField));
-			nint num2 = *(nint*)fieldAddress;
-			return (num2 == 0) ? null : new LevelEventWardenIntelData(num2);
+			nint fieldValue = *(nint*)fieldAddress;
+			return (fieldValue == 0) ? null : new LevelEventWardenIntelData(fieldValue);
 		}
 		set
 		{
@@ -248,8 +248,8 @@ public class LevelEventData : Il2CppSystem.Object
 		get
 		{
 			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Sound_k__BackingField));
-			nint num2 = *(nint*)fieldAddress;
-			return (num2 == 0) ? null : new LevelEventSoundData(num2);
+			nint fieldValue = *(nint*)fieldAddress;
+			return (fieldValue == 0) ? null : new LevelEventSoundData(fieldValue);
 		}
 		set
 		{

@@ -160,11 +160,11 @@ namespace GameData
                 get
                 {
                     IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.MeleeAttackData.NativeFieldInfoPtr__Anim_k__BackingField));
-                    IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+                    IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
                     MeleeAnimationSetDataBlock.AnimHash result;
                     // A zero slot maps to null rather than to a wrapper around a null pointer, so
                     // callers must check the result before use.
-                    if (intPtr2 == (IntPtr)0)
+                    if (fieldValue == (IntPtr)0)
                     {
                         result = null;
                     }
@@ -172,7 +172,7 @@ namespace GameData
                     {
                         // Each read builds a fresh wrapper over the same native object, so two
                         // reads give distinct managed objects that share one native instance.
-                        result = new MeleeAnimationSetDataBlock.AnimHash(intPtr2);
+                        result = new MeleeAnimationSetDataBlock.AnimHash(fieldValue);
                     }
                     return result;
                 }

@@ -18,11 +18,11 @@ public partial class MeleeAnimationSetDataBlock : GameDataBlockBase<MeleeAnimati
 			// The field lives in managed-runtime memory, so its address is the object pointer plus
 			// the offset looked up from the field info; the slot holds a pointer to the AnimHash
 			// object, not the value itself.
-			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.NativeFieldInfoPtr__TPAnimHashAttackLeft_k__BackingField));
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.NativeFieldInfoPtr__TPAnimHashAttackLeft_k__BackingField));
 			MeleeAnimationSetDataBlock.AnimHash result;
 			// A zero slot means the native field is unset, so the getter returns null instead of
 			// wrapping a null pointer.
-			if (intPtr == (IntPtr)((UIntPtr)0))
+			if (fieldValue == (IntPtr)((UIntPtr)0))
 			{
 				result = null;
 			}
@@ -30,7 +30,7 @@ public partial class MeleeAnimationSetDataBlock : GameDataBlockBase<MeleeAnimati
 			{
 				// Each read builds a new wrapper around the same native object, so two reads are
 				// not reference-equal even when they point at the same AnimHash.
-				result = new MeleeAnimationSetDataBlock.AnimHash(intPtr);
+				result = new MeleeAnimationSetDataBlock.AnimHash(fieldValue);
 			}
 			return result;
 		}
@@ -50,15 +50,15 @@ public partial class MeleeAnimationSetDataBlock : GameDataBlockBase<MeleeAnimati
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.NativeFieldInfoPtr__TPAnimHashAttackLeftCrouch_k__BackingField));
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.NativeFieldInfoPtr__TPAnimHashAttackLeftCrouch_k__BackingField));
 			MeleeAnimationSetDataBlock.AnimHash result;
-			if (intPtr == (IntPtr)((UIntPtr)0))
+			if (fieldValue == (IntPtr)((UIntPtr)0))
 			{
 				result = null;
 			}
 			else
 			{
-				result = new MeleeAnimationSetDataBlock.AnimHash(intPtr);
+				result = new MeleeAnimationSetDataBlock.AnimHash(fieldValue);
 			}
 			return result;
 		}
@@ -73,15 +73,15 @@ public partial class MeleeAnimationSetDataBlock : GameDataBlockBase<MeleeAnimati
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.NativeFieldInfoPtr__TPAnimHashAttackLeftCharge_k__BackingField));
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.NativeFieldInfoPtr__TPAnimHashAttackLeftCharge_k__BackingField));
 			MeleeAnimationSetDataBlock.AnimHash result;
-			if (intPtr == (IntPtr)((UIntPtr)0))
+			if (fieldValue == (IntPtr)((UIntPtr)0))
 			{
 				result = null;
 			}
 			else
 			{
-				result = new MeleeAnimationSetDataBlock.AnimHash(intPtr);
+				result = new MeleeAnimationSetDataBlock.AnimHash(fieldValue);
 			}
 			return result;
 		}
@@ -96,15 +96,15 @@ public partial class MeleeAnimationSetDataBlock : GameDataBlockBase<MeleeAnimati
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.NativeFieldInfoPtr__TPAnimHashAttackLeftChargeCrouch_k__BackingField));
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.NativeFieldInfoPtr__TPAnimHashAttackLeftChargeCrouch_k__BackingField));
 			MeleeAnimationSetDataBlock.AnimHash result;
-			if (intPtr == (IntPtr)((UIntPtr)0))
+			if (fieldValue == (IntPtr)((UIntPtr)0))
 			{
 				result = null;
 			}
 			else
 			{
-				result = new MeleeAnimationSetDataBlock.AnimHash(intPtr);
+				result = new MeleeAnimationSetDataBlock.AnimHash(fieldValue);
 			}
 			return result;
 		}
@@ -119,15 +119,15 @@ public partial class MeleeAnimationSetDataBlock : GameDataBlockBase<MeleeAnimati
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.NativeFieldInfoPtr__TPAnimHashAttackLeftRelease_k__BackingField));
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.NativeFieldInfoPtr__TPAnimHashAttackLeftRelease_k__BackingField));
 			MeleeAnimationSetDataBlock.AnimHash result;
-			if (intPtr == (IntPtr)((UIntPtr)0))
+			if (fieldValue == (IntPtr)((UIntPtr)0))
 			{
 				result = null;
 			}
 			else
 			{
-				result = new MeleeAnimationSetDataBlock.AnimHash(intPtr);
+				result = new MeleeAnimationSetDataBlock.AnimHash(fieldValue);
 			}
 			return result;
 		}
@@ -142,15 +142,15 @@ public partial class MeleeAnimationSetDataBlock : GameDataBlockBase<MeleeAnimati
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.NativeFieldInfoPtr__TPAnimHashAttackLeftReleaseCrouch_k__BackingField));
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.NativeFieldInfoPtr__TPAnimHashAttackLeftReleaseCrouch_k__BackingField));
 			MeleeAnimationSetDataBlock.AnimHash result;
-			if (intPtr == (IntPtr)((UIntPtr)0))
+			if (fieldValue == (IntPtr)((UIntPtr)0))
 			{
 				result = null;
 			}
 			else
 			{
-				result = new MeleeAnimationSetDataBlock.AnimHash(intPtr);
+				result = new MeleeAnimationSetDataBlock.AnimHash(fieldValue);
 			}
 			return result;
 		}

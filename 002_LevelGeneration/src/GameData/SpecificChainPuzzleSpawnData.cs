@@ -186,8 +186,8 @@ public class SpecificChainPuzzleSpawnData : Il2CppSystem.Object
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EventsOnScanDone_k__BackingField));
 			// A zero pointer in the field means no list is assigned, and the getter returns null
 			// instead of wrapping it.
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 == IntPtr.Zero) ? null : new List<WardenObjectiveEventData>(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new List<WardenObjectiveEventData>(fieldValue);
 		}
 		set
 		{

@@ -328,10 +328,10 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 		get
 		{
 			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LocalLogFiles_k__BackingField));
-			IntPtr intPtr = *(IntPtr*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			// A zero field value returns null; otherwise a fresh wrapper over the stored native
 			// list.
-			return (!(intPtr == IntPtr.Zero)) ? new List<TerminalLogFileData>(intPtr) : null;
+			return (!(fieldValue == IntPtr.Zero)) ? new List<TerminalLogFileData>(fieldValue) : null;
 		}
 		set
 		{
@@ -347,9 +347,9 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 		get
 		{
 			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UniqueCommands_k__BackingField));
-			IntPtr intPtr = *(IntPtr*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			// Same null rule as the log file list.
-			return (!(intPtr == IntPtr.Zero)) ? new List<CustomTerminalCommand>(intPtr) : null;
+			return (!(fieldValue == IntPtr.Zero)) ? new List<CustomTerminalCommand>(fieldValue) : null;
 		}
 		set
 		{
@@ -364,9 +364,9 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 		get
 		{
 			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__StartingStateData_k__BackingField));
-			IntPtr intPtr = *(IntPtr*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			// Same null rule: a zero field value returns null.
-			return (!(intPtr == IntPtr.Zero)) ? new TerminalStartStateData(intPtr) : null;
+			return (!(fieldValue == IntPtr.Zero)) ? new TerminalStartStateData(fieldValue) : null;
 		}
 		set
 		{

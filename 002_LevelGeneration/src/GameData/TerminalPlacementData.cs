@@ -288,9 +288,9 @@ public class TerminalPlacementData : Il2CppSystem.Object
 		{
 			// Field address is object base plus the runtime-reported offset of the field.
 			nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlacementWeights_k__BackingField));
-			IntPtr pointer = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			// A zero slot means the field holds null.
-			return (pointer != IntPtr.Zero) ? new ZonePlacementWeights(pointer) : null;
+			return (fieldValue != IntPtr.Zero) ? new ZonePlacementWeights(fieldValue) : null;
 		}
 		set
 		{
@@ -339,8 +339,8 @@ public class TerminalPlacementData : Il2CppSystem.Object
 		get
 		{
 			nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LocalLogFiles_k__BackingField));
-			IntPtr pointer = *(IntPtr*)(void*)fieldAddress;
-			return (pointer != IntPtr.Zero) ? new global::Il2CppSystem.Collections.Generic.List<TerminalLogFileData>(pointer) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new global::Il2CppSystem.Collections.Generic.List<TerminalLogFileData>(fieldValue) : null;
 		}
 		// Storing null writes a zero address, leaving the native field without a list.
 		set
@@ -355,8 +355,8 @@ public class TerminalPlacementData : Il2CppSystem.Object
 		get
 		{
 			nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UniqueCommands_k__BackingField));
-			IntPtr pointer = *(IntPtr*)(void*)fieldAddress;
-			return (pointer != IntPtr.Zero) ? new global::Il2CppSystem.Collections.Generic.List<CustomTerminalCommand>(pointer) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new global::Il2CppSystem.Collections.Generic.List<CustomTerminalCommand>(fieldValue) : null;
 		}
 		// The write barrier is needed here as for any reference field.
 		set
@@ -371,8 +371,8 @@ public class TerminalPlacementData : Il2CppSystem.Object
 		get
 		{
 			nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__StartingStateData_k__BackingField));
-			IntPtr pointer = *(IntPtr*)(void*)fieldAddress;
-			return (pointer != IntPtr.Zero) ? new TerminalStartStateData(pointer) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new TerminalStartStateData(fieldValue) : null;
 		}
 		// Replaces the reference held by the native object; the previous start state is no longer
 		// referenced by this field.

@@ -653,10 +653,10 @@ public class TerminalStartStateData : Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TerminalZoneSelectionDatas_k__BackingField));
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			// A zero field slot yields null rather than a wrapper, matching the property getter
 			// above; an unset list reads as null, not as an empty list.
-			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<TerminalZoneSelectionData>>(intPtr);
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<TerminalZoneSelectionData>>(fieldValue);
 		}
 		set
 		{

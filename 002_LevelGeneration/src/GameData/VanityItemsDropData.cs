@@ -62,8 +62,8 @@ public class VanityItemsDropData : Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Groups_k__BackingField));
-			IntPtr value = *(IntPtr*)(void*)fieldAddress;
-			return (value == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<uint>(value);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<uint>(fieldValue);
 		}
 		set
 		{

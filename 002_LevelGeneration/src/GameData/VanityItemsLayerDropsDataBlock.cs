@@ -100,9 +100,9 @@ namespace GameData
 				// The field offset is looked up from the runtime field handle on every access, so
 				// this reads the live native object memory directly and skips the property getter.
 				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VanityItemsLayerDropsDataBlock.NativeFieldInfoPtr__LayerDrops_k__BackingField));
-				IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 				// A zero pointer in the field becomes null, the same as in the public getter.
-				return (intPtr == (IntPtr)0) ? null : new List<VanityItemsLayerDropsDataBlock.LayerDropData>(intPtr);
+				return (fieldValue == (IntPtr)0) ? null : new List<VanityItemsLayerDropsDataBlock.LayerDropData>(fieldValue);
 			}
 			set
 			{
@@ -291,8 +291,8 @@ namespace GameData
 				get
 				{
 					IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VanityItemsLayerDropsDataBlock.LayerDropData.NativeFieldInfoPtr__Groups_k__BackingField));
-					IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
-					return (intPtr == (IntPtr)0) ? null : new List<uint>(intPtr);
+					IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+					return (fieldValue == (IntPtr)0) ? null : new List<uint>(fieldValue);
 				}
 				set
 				{

@@ -241,8 +241,8 @@ namespace GameData
 				// Reads the native field at its runtime-reported offset and never calls the native
 				// getter. Any logic the property getter runs is therefore skipped. The offset is
 				// looked up on every access, not cached.
-				IntPtr intPtr2 = *(nint*)((byte*)(void*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameData.Vector3AnimationCurve.NativeFieldInfoPtr__X_k__BackingField));
-				return (intPtr2 != IntPtr.Zero) ? new UnityEngine.AnimationCurve(intPtr2) : null;
+				IntPtr fieldValue = *(nint*)((byte*)(void*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameData.Vector3AnimationCurve.NativeFieldInfoPtr__X_k__BackingField));
+				return (fieldValue != IntPtr.Zero) ? new UnityEngine.AnimationCurve(fieldValue) : null;
 			}
 			set
 			{
@@ -260,8 +260,8 @@ namespace GameData
 			get
 			{
 				IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr2 = *(nint*)((byte*)(void*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameData.Vector3AnimationCurve.NativeFieldInfoPtr__Y_k__BackingField));
-				return (intPtr2 != IntPtr.Zero) ? new UnityEngine.AnimationCurve(intPtr2) : null;
+				IntPtr fieldValue = *(nint*)((byte*)(void*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameData.Vector3AnimationCurve.NativeFieldInfoPtr__Y_k__BackingField));
+				return (fieldValue != IntPtr.Zero) ? new UnityEngine.AnimationCurve(fieldValue) : null;
 			}
 			set
 			{
@@ -275,8 +275,8 @@ namespace GameData
 			get
 			{
 				IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr2 = *(nint*)((byte*)(void*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameData.Vector3AnimationCurve.NativeFieldInfoPtr__Z_k__BackingField));
-				return (intPtr2 != IntPtr.Zero) ? new UnityEngine.AnimationCurve(intPtr2) : null;
+				IntPtr fieldValue = *(nint*)((byte*)(void*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GameData.Vector3AnimationCurve.NativeFieldInfoPtr__Z_k__BackingField));
+				return (fieldValue != IntPtr.Zero) ? new UnityEngine.AnimationCurve(fieldValue) : null;
 			}
 			set
 			{

@@ -685,9 +685,9 @@ namespace GameData
 			get
 			{
 				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Condition_k__BackingField));
-				IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 				// A zero field value maps to null, matching the property getter.
-				return (intPtr != IntPtr.Zero) ? new WorldEventConditionPair(intPtr) : null;
+				return (fieldValue != IntPtr.Zero) ? new WorldEventConditionPair(fieldValue) : null;
 			}
 			
 			set
@@ -914,9 +914,9 @@ namespace GameData
 			get
 			{
 				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EnemyWaveData_k__BackingField));
-				IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 				// A zero field value maps to null.
-				return (intPtr != IntPtr.Zero) ? new GenericEnemyWaveData(intPtr) : null;
+				return (fieldValue != IntPtr.Zero) ? new GenericEnemyWaveData(fieldValue) : null;
 			}
 			
 			set

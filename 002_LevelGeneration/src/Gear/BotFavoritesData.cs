@@ -66,10 +66,10 @@ public class BotFavoritesData : Il2CppSystem.Object
             // Reads the native slot directly at the field's offset inside the native object; no
             // managed copy of the array is kept, so every get sees the current native value.
             nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastEquipped_Melee));
-            nint value = *(nint*)fieldAddress;
+            nint fieldValue = *(nint*)fieldAddress;
             // A zero slot means the native field holds no array, and the property returns null
             // rather than a wrapper around address zero.
-            return (value == 0) ? null : new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray(value);
+            return (fieldValue == 0) ? null : new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray(fieldValue);
         }
         set
         {
@@ -86,8 +86,8 @@ public class BotFavoritesData : Il2CppSystem.Object
         get
         {
             nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastEquipped_Standard));
-            nint value = *(nint*)fieldAddress;
-            return (value == 0) ? null : new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray(value);
+            nint fieldValue = *(nint*)fieldAddress;
+            return (fieldValue == 0) ? null : new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray(fieldValue);
         }
         set
         {
@@ -101,8 +101,8 @@ public class BotFavoritesData : Il2CppSystem.Object
         get
         {
             nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastEquipped_Special));
-            nint value = *(nint*)fieldAddress;
-            return (value == 0) ? null : new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray(value);
+            nint fieldValue = *(nint*)fieldAddress;
+            return (fieldValue == 0) ? null : new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray(fieldValue);
         }
         set
         {
@@ -116,8 +116,8 @@ public class BotFavoritesData : Il2CppSystem.Object
         get
         {
             nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastEquipped_Class));
-            nint value = *(nint*)fieldAddress;
-            return (value == 0) ? null : new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray(value);
+            nint fieldValue = *(nint*)fieldAddress;
+            return (fieldValue == 0) ? null : new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray(fieldValue);
         }
         set
         {
@@ -131,8 +131,8 @@ public class BotFavoritesData : Il2CppSystem.Object
         get
         {
             nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastEquipped_HackingTool));
-            nint value = *(nint*)fieldAddress;
-            return (value == 0) ? null : new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray(value);
+            nint fieldValue = *(nint*)fieldAddress;
+            return (fieldValue == 0) ? null : new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray(fieldValue);
         }
         set
         {

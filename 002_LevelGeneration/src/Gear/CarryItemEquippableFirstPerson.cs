@@ -54,16 +54,16 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The field offset is looked up from the cached field info on every access, then the
 			// object reference is read directly from native memory at that offset.
-			IntPtr intPtr2 = *(IntPtr*)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactDropItem));
+			IntPtr fieldValue = *(IntPtr*)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactDropItem));
 			// A zero pointer means the native field holds no object, so the wrapper reports null
 			// instead of wrapping an empty pointer.
-			if (intPtr2 == (IntPtr)0)
+			if (fieldValue == (IntPtr)0)
 			{
 				return null;
 			}
 			// Each read builds a fresh wrapper around the same native object, so two reads give
 			// distinct managed instances for one underlying object.
-			return new Interact_ManualTimedWithCallback(intPtr2);
+			return new Interact_ManualTimedWithCallback(fieldValue);
 		}
 		set
 		{
@@ -80,12 +80,12 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactInsertItem));
-			if (intPtr2 == (IntPtr)0)
+			IntPtr fieldValue = *(IntPtr*)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactInsertItem));
+			if (fieldValue == (IntPtr)0)
 			{
 				return null;
 			}
-			return new Interact_ManualTimedWithCallback(intPtr2);
+			return new Interact_ManualTimedWithCallback(fieldValue);
 		}
 		set
 		{
@@ -143,12 +143,12 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactionTarget));
-			if (intPtr2 == (IntPtr)0)
+			IntPtr fieldValue = *(IntPtr*)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactionTarget));
+			if (fieldValue == (IntPtr)0)
 			{
 				return null;
 			}
-			return new iCarryItemInteractionTarget(intPtr2);
+			return new iCarryItemInteractionTarget(fieldValue);
 		}
 		set
 		{
@@ -164,12 +164,12 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastInteractionTarget));
-			if (intPtr2 == (IntPtr)0)
+			IntPtr fieldValue = *(IntPtr*)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastInteractionTarget));
+			if (fieldValue == (IntPtr)0)
 			{
 				return null;
 			}
-			return new iCarryItemInteractionTarget(intPtr2);
+			return new iCarryItemInteractionTarget(fieldValue);
 		}
 		set
 		{
@@ -291,12 +291,12 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 			get
 			{
 				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr2 = *(IntPtr*)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data));
-				if (intPtr2 == (IntPtr)0)
+				IntPtr fieldValue = *(IntPtr*)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data));
+				if (fieldValue == (IntPtr)0)
 				{
 					return null;
 				}
-				return new ItemDataBlock(intPtr2);
+				return new ItemDataBlock(fieldValue);
 			}
 			set
 			{

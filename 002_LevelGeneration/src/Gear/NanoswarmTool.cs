@@ -27,11 +27,11 @@ namespace Gear
                     // address. It counts from the start of the native object, so no header size is
                     // added here. Reading through a pointer that is no longer live reads freed
                     // memory.
-                    var ptr = *(IntPtr*)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hologramGraphics));
+                    var fieldValue = *(IntPtr*)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hologramGraphics));
                     // A zero pointer maps to null. Any other value gets a fresh wrapper on every
                     // read, so two reads of the same field give different managed objects; compare
                     // their pointers, not their references.
-                    return ptr == (IntPtr) 0 ? null : new HologramGraphics(ptr);
+                    return fieldValue == (IntPtr) 0 ? null : new HologramGraphics(fieldValue);
                 }
             }
             // The setter uses the native il2cpp function (il2cpp_gc_wbarrier_set_field) to assign the value.
@@ -52,10 +52,10 @@ namespace Gear
              
             get {
                 unsafe {
-                    var ptr = *(IntPtr*)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_scannerObjRoot));
+                    var fieldValue = *(IntPtr*)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_scannerObjRoot));
                     // The same read pattern as the hologram field: zero gives null, anything else
                     // gives a new Transform wrapper over that pointer.
-                    return ptr == (IntPtr) 0 ? null : new UnityEngine.Transform(ptr);
+                    return fieldValue == (IntPtr) 0 ? null : new UnityEngine.Transform(fieldValue);
                 }
             }
             // The setter uses the native il2cpp function (il2cpp_gc_wbarrier_set_field) to assign the value.
@@ -74,10 +74,10 @@ namespace Gear
              
             get {
                 unsafe {
-                    var ptr = *(IntPtr*)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_centerObjPrefab));
+                    var fieldValue = *(IntPtr*)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_centerObjPrefab));
                     // The prefab reference is wrapped fresh on each read; holding the wrapper does
                     // not keep the native object alive.
-                    return ptr == (IntPtr) 0 ? null : new UnityEngine.GameObject(ptr);
+                    return fieldValue == (IntPtr) 0 ? null : new UnityEngine.GameObject(fieldValue);
                 }
             }
             // The setter uses the native il2cpp function (il2cpp_gc_wbarrier_set_field) to assign the value.
@@ -96,8 +96,8 @@ namespace Gear
              
             get {
                 unsafe {
-                    var ptr = *(IntPtr*)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enemyObjPrefab));
-                    return ptr == (IntPtr) 0 ? null : new UnityEngine.GameObject(ptr);
+                    var fieldValue = *(IntPtr*)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enemyObjPrefab));
+                    return fieldValue == (IntPtr) 0 ? null : new UnityEngine.GameObject(fieldValue);
                 }
             }
             // The setter uses the native il2cpp function (il2cpp_gc_wbarrier_set_field) to assign the value.
@@ -114,8 +114,8 @@ namespace Gear
              
             get {
                 unsafe {
-                    var ptr = *(IntPtr*)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pulseObjPrefab));
-                    return ptr == (IntPtr) 0 ? null : new UnityEngine.GameObject(ptr);
+                    var fieldValue = *(IntPtr*)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pulseObjPrefab));
+                    return fieldValue == (IntPtr) 0 ? null : new UnityEngine.GameObject(fieldValue);
                 }
             }
             // The setter uses the native il2cpp function (il2cpp_gc_wbarrier_set_field) to assign the value.
@@ -132,10 +132,10 @@ namespace Gear
              
             get {
                 unsafe {
-                    var ptr = *(IntPtr*)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_progressBar));
+                    var fieldValue = *(IntPtr*)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_progressBar));
                     // Returns null when the field is unset, so callers must check for null before
                     // driving the bar.
-                    return ptr == (IntPtr) 0 ? null : new ProgressBarMeshPanels(ptr);
+                    return fieldValue == (IntPtr) 0 ? null : new ProgressBarMeshPanels(fieldValue);
                 }
             }
             // The setter uses the native il2cpp function (il2cpp_gc_wbarrier_set_field) to assign the value.
@@ -152,10 +152,10 @@ namespace Gear
              
             get {
                 unsafe {
-                    var ptr = *(IntPtr*)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_screen));
+                    var fieldValue = *(IntPtr*)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_screen));
                     // The screen wrapper is rebuilt on each read; cache it locally in tight loops
                     // to avoid an allocation per access.
-                    return ptr == (IntPtr) 0 ? null : new NanoswarmScreen(ptr);
+                    return fieldValue == (IntPtr) 0 ? null : new NanoswarmScreen(fieldValue);
                 }
             }
             // The setter uses the native il2cpp function (il2cpp_gc_wbarrier_set_field) to assign the value.
@@ -172,9 +172,9 @@ namespace Gear
              
             get {
                 unsafe {
-                    var ptr = *(IntPtr*)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graphics));
+                    var fieldValue = *(IntPtr*)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graphics));
                     // The same null-or-new-wrapper rule as the other reference fields.
-                    return ptr == (IntPtr) 0 ? null : new EnemyScannerGraphics(ptr);
+                    return fieldValue == (IntPtr) 0 ? null : new EnemyScannerGraphics(fieldValue);
                 }
             }
             // The setter uses the native il2cpp function (il2cpp_gc_wbarrier_set_field) to assign the value.
@@ -551,11 +551,11 @@ namespace Gear
              
             get {
                 unsafe {
-                    var ptr = *(IntPtr*)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enemiesInNodes));
+                    var fieldValue = *(IntPtr*)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enemiesInNodes));
                     // This wraps the native list in place rather than copying it. Changes made
                     // through the wrapper reach the tool's own list, and the next native update
                     // may change it under the caller.
-                    return ptr == (IntPtr) 0 ? null : new List<EnemyAgent>(ptr);
+                    return fieldValue == (IntPtr) 0 ? null : new List<EnemyAgent>(fieldValue);
                 }
             }
             // The setter uses the native il2cpp function (il2cpp_gc_wbarrier_set_field) to assign the value.
@@ -574,9 +574,9 @@ namespace Gear
              
             get {
                 unsafe {
-                    var ptr = *(IntPtr*)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_agentsInNodes));
+                    var fieldValue = *(IntPtr*)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_agentsInNodes));
                     // This is the same in-place list wrapper as the enemies list, typed to Agent.
-                    return ptr == (IntPtr) 0 ? null : new List<Agent>(ptr);
+                    return fieldValue == (IntPtr) 0 ? null : new List<Agent>(fieldValue);
                 }
             }
             // The setter uses the native il2cpp function (il2cpp_gc_wbarrier_set_field) to assign the value.
@@ -593,10 +593,10 @@ namespace Gear
              
             get {
                 unsafe {
-                    var ptr = *(IntPtr*)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_agentsDetected));
+                    var fieldValue = *(IntPtr*)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_agentsDetected));
                     // The list of detected agents is live native data; take a snapshot before
                     // iterating if native updates can run in between.
-                    return ptr == (IntPtr) 0 ? null : new List<Agent>(ptr);
+                    return fieldValue == (IntPtr) 0 ? null : new List<Agent>(fieldValue);
                 }
             }
             // The setter uses the native il2cpp function (il2cpp_gc_wbarrier_set_field) to assign the value.
@@ -613,10 +613,10 @@ namespace Gear
              
             get {
                 unsafe {
-                    var ptr = *(IntPtr*)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_owner));
+                    var fieldValue = *(IntPtr*)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_owner));
                     // The owner is wrapped as a PlayerAgent regardless of the stored object's
                     // exact native type; the wrapper takes the pointer on trust.
-                    return ptr == (IntPtr) 0 ? null : new Player.PlayerAgent(ptr);
+                    return fieldValue == (IntPtr) 0 ? null : new Player.PlayerAgent(fieldValue);
                 }
             }
             // The setter uses the native il2cpp function (il2cpp_gc_wbarrier_set_field) to assign the value.
@@ -633,10 +633,10 @@ namespace Gear
              
             get {
                 unsafe {
-                    var ptr = *(IntPtr*)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_targetAgent));
+                    var fieldValue = *(IntPtr*)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_targetAgent));
                     // This reads the backing field directly, which skips the TargetAgent getter
                     // and setter and any logic they run.
-                    return ptr == (IntPtr) 0 ? null : new Agents.Agent(ptr);
+                    return fieldValue == (IntPtr) 0 ? null : new Agents.Agent(fieldValue);
                 }
             }
             // The setter uses the native il2cpp function (il2cpp_gc_wbarrier_set_field) to assign the value.
@@ -1132,9 +1132,9 @@ namespace Gear
             public unsafe NanoswarmTool __4__this {
                 get
                 {
-                    var ptr = *(IntPtr*)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                    var fieldValue = *(IntPtr*)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                     // The same null-or-new-wrapper rule as the outer reference fields.
-                    return ptr == (IntPtr) 0 ? null : new NanoswarmTool(ptr);            }
+                    return fieldValue == (IntPtr) 0 ? null : new NanoswarmTool(fieldValue);            }
             
                 set
                 {

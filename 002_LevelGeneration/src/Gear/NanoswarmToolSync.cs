@@ -484,10 +484,10 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 			// correct if the native layout shifts; the slot holds a native object pointer, and a
 			// zero pointer is returned as null rather than wrapped.
 			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateReplicator));
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
-			if (!(IntPtr.Zero == intPtr))
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			if (!(IntPtr.Zero == fieldValue))
 			{
-				return new SNet_StateReplicator<pNanoswarmToolState, pNanoswarmToolInteraction>(intPtr);
+				return new SNet_StateReplicator<pNanoswarmToolState, pNanoswarmToolInteraction>(fieldValue);
 			}
 			return null;
 		}
@@ -520,10 +520,10 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_nanoswarmParticles));
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
-			if (!(IntPtr.Zero == intPtr))
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			if (!(IntPtr.Zero == fieldValue))
 			{
-				return new NanoswarmParticles(intPtr);
+				return new NanoswarmParticles(fieldValue);
 			}
 			return null;
 		}
@@ -687,9 +687,9 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_m_vfxInstancePrefab, &value);
-			IntPtr intPtr = value;
+			IntPtr fieldValue = default(IntPtr);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_m_vfxInstancePrefab, &fieldValue);
+			IntPtr intPtr = fieldValue;
 			if (!(IntPtr.Zero == intPtr))
 			{
 				return new NanoswarmVFXInstance(intPtr);
@@ -709,10 +709,10 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_vfxInstance));
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
-			if (!(IntPtr.Zero == intPtr))
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			if (!(IntPtr.Zero == fieldValue))
 			{
-				return new NanoswarmVFXInstance(intPtr);
+				return new NanoswarmVFXInstance(fieldValue);
 			}
 			return null;
 		}
@@ -774,10 +774,10 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Owner_k__BackingField));
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
-			if (!(IntPtr.Zero == intPtr))
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			if (!(IntPtr.Zero == fieldValue))
 			{
-				return new Player.PlayerAgent(intPtr);
+				return new Player.PlayerAgent(fieldValue);
 			}
 			return null;
 		}
@@ -793,10 +793,10 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OwnerBackpack_k__BackingField));
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
-			if (!(IntPtr.Zero == intPtr))
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			if (!(IntPtr.Zero == fieldValue))
 			{
-				return new PlayerBackpack(intPtr);
+				return new PlayerBackpack(fieldValue);
 			}
 			return null;
 		}
@@ -812,10 +812,10 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__gameObject_k__BackingField));
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
-			if (!(IntPtr.Zero == intPtr))
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			if (!(IntPtr.Zero == fieldValue))
 			{
-				return new GameObject(intPtr);
+				return new GameObject(fieldValue);
 			}
 			return null;
 		}

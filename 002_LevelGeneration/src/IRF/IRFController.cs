@@ -355,9 +355,9 @@ public class IRFController : Il2CppSystem.Object
     {
         get
         {
-            int value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__WaveTime, &value);
-            return value;
+            int fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__WaveTime, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -365,9 +365,9 @@ public class IRFController : Il2CppSystem.Object
     {
         get
         {
-            int value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__WaveFreq, &value);
-            return value;
+            int fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__WaveFreq, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -375,9 +375,9 @@ public class IRFController : Il2CppSystem.Object
     {
         get
         {
-            int value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__WaveSpeed, &value);
-            return value;
+            int fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__WaveSpeed, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -385,9 +385,9 @@ public class IRFController : Il2CppSystem.Object
     {
         get
         {
-            int value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__WaveAmp, &value);
-            return value;
+            int fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__WaveAmp, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -395,9 +395,9 @@ public class IRFController : Il2CppSystem.Object
     {
         get
         {
-            int value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__EA_Time, &value);
-            return value;
+            int fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__EA_Time, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -405,9 +405,9 @@ public class IRFController : Il2CppSystem.Object
     {
         get
         {
-            int value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Compress, &value);
-            return value;
+            int fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Compress, &fieldValue);
+            return fieldValue;
         }
     }
 

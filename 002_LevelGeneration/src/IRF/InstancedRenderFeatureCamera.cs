@@ -47,8 +47,8 @@ namespace IRF
 				// runtime-reported offset. A zero pointer means the field is unset and yields null
 				// rather than a wrapper around nothing.
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InstancedRenderFeatureCamera.NativeFieldInfoPtr_m_camera);
-				IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
-				return (intPtr2 == IntPtr.Zero) ? null : new global::UnityEngine.Camera(intPtr2);
+				IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
+				return (fieldValue == IntPtr.Zero) ? null : new global::UnityEngine.Camera(fieldValue);
 			}
 			set
 			{
@@ -65,10 +65,10 @@ namespace IRF
 			get
 			{
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InstancedRenderFeatureCamera.NativeFieldInfoPtr_m_frustumPlanes);
-				IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
+				IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
 				// Null when the native array field has not been assigned; otherwise a wrapper over
 				// the same native array, not a copy.
-				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppStructArray<Plane>(intPtr2);
+				return (fieldValue == IntPtr.Zero) ? null : new Il2CppStructArray<Plane>(fieldValue);
 			}
 			set
 			{
@@ -82,8 +82,8 @@ namespace IRF
 			get
 			{
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InstancedRenderFeatureCamera.NativeFieldInfoPtr_m_frustumPlanesData);
-				IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
-				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppStructArray<Vector4>(intPtr2);
+				IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
+				return (fieldValue == IntPtr.Zero) ? null : new Il2CppStructArray<Vector4>(fieldValue);
 			}
 			set
 			{

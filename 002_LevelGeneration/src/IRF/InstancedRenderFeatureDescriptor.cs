@@ -64,10 +64,10 @@ public class InstancedRenderFeatureDescriptor : ScriptableObject
 			// Every accessor recomputes the field address as object base plus the runtime field
 			// offset, so the layout is never assumed at compile time.
 			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Mesh);
-			nint num = *(nint*)fieldAddress;
+			nint fieldValue = *(nint*)fieldAddress;
 			// A zero pointer in the field means no mesh is assigned, and the getter returns null
 			// instead of a wrapper around address zero.
-			return (!(num == 0)) ? new Mesh(num) : null;
+			return (!(fieldValue == 0)) ? new Mesh(fieldValue) : null;
 		}
 		set
 		{
@@ -84,10 +84,10 @@ public class InstancedRenderFeatureDescriptor : ScriptableObject
 		get
 		{
 			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShadowMesh);
-			nint num = *(nint*)fieldAddress;
+			nint fieldValue = *(nint*)fieldAddress;
 			// Returns null when no separate shadow mesh is set; each read builds a new wrapper
 			// around the same native object.
-			return (!(num == 0)) ? new Mesh(num) : null;
+			return (!(fieldValue == 0)) ? new Mesh(fieldValue) : null;
 		}
 		set
 		{
@@ -101,10 +101,10 @@ public class InstancedRenderFeatureDescriptor : ScriptableObject
 		get
 		{
 			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Materials);
-			nint num = *(nint*)fieldAddress;
+			nint fieldValue = *(nint*)fieldAddress;
 			// The array is wrapped in place rather than copied, so element changes made through it
 			// reach the asset itself.
-			return (!(num == 0)) ? new Il2CppReferenceArray<Material>(num) : null;
+			return (!(fieldValue == 0)) ? new Il2CppReferenceArray<Material>(fieldValue) : null;
 		}
 		set
 		{

@@ -481,9 +481,9 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     {
         get
         {
-            int value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_THREAD_GROUP_SIZE, &value);
-            return value;
+            int fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_THREAD_GROUP_SIZE, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -495,9 +495,9 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     {
         get
         {
-            int value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_RESET, &value);
-            return value;
+            int fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_RESET, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -505,9 +505,9 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     {
         get
         {
-            int value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_UPDATE, &value);
-            return value;
+            int fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_UPDATE, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -515,9 +515,9 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     {
         get
         {
-            int value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_CULL, &value);
-            return value;
+            int fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_CULL, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -525,9 +525,9 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     {
         get
         {
-            int value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_CULL_AND_UPDATE, &value);
-            return value;
+            int fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_CULL_AND_UPDATE, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -535,9 +535,9 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     {
         get
         {
-            int value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_RESET_CULLING, &value);
-            return value;
+            int fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_RESET_CULLING, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -545,9 +545,9 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     {
         get
         {
-            int value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_BOUNDS, &value);
-            return value;
+            int fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KERNEL_BOUNDS, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -615,9 +615,9 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     {
         get
         {
-            int value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MAX_PARENT_COUNT, &value);
-            return value;
+            int fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MAX_PARENT_COUNT, &fieldValue);
+            return fieldValue;
         }
     }
 

@@ -57,9 +57,9 @@ public abstract class Enum<T> : Il2CppSystem.Object where T : new()
     {
         get
         {
-            IntPtr value;
-            IL2CPP.il2cpp_field_static_get_value(Enum<T>.NativeFieldInfoPtr_m_enumCountCacheMap, &value);
-            var intPtr = value;
+            IntPtr fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(Enum<T>.NativeFieldInfoPtr_m_enumCountCacheMap, &fieldValue);
+            var intPtr = fieldValue;
             Dictionary<Il2CppSystem.Type, int> result;
             // A null native field maps to null here rather than to an empty wrapper.
             if (intPtr == IntPtr.Zero)

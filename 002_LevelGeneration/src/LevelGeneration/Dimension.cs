@@ -519,8 +519,8 @@ public class Dimension : Il2CppSystem.Object
 			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Grid));
 			// Reads the stored object reference directly from the object's memory. Zero here means
 			// the native field holds null.
-			IntPtr ptr = *(IntPtr*)(void*)fieldAddress;
-			return (ptr != IntPtr.Zero) ? new LG_Grid(ptr) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new LG_Grid(fieldValue) : null;
 		}
 		set
 		{
@@ -537,8 +537,8 @@ public class Dimension : Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tiles));
-			IntPtr ptr = *(IntPtr*)(void*)fieldAddress;
-			return (ptr != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.List<LG_Tile>(ptr) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.List<LG_Tile>(fieldValue) : null;
 		}
 		set
 		{
@@ -570,8 +570,8 @@ public class Dimension : Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DimensionData_k__BackingField));
-			IntPtr ptr = *(IntPtr*)(void*)fieldAddress;
-			return (ptr != IntPtr.Zero) ? new DimensionData(ptr) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new DimensionData(fieldValue) : null;
 		}
 		set
 		{
@@ -585,8 +585,8 @@ public class Dimension : Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ResourceData_k__BackingField));
-			IntPtr ptr = *(IntPtr*)(void*)fieldAddress;
-			return (ptr != IntPtr.Zero) ? new GameData.ComplexResourceSetDataBlock(ptr) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new GameData.ComplexResourceSetDataBlock(fieldValue) : null;
 		}
 		set
 		{
@@ -664,8 +664,8 @@ public class Dimension : Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DimensionRootTemp_k__BackingField));
-			IntPtr ptr = *(IntPtr*)(void*)fieldAddress;
-			return (ptr != IntPtr.Zero) ? new LG_DimensionRoot(ptr) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new LG_DimensionRoot(fieldValue) : null;
 		}
 		set
 		{
@@ -679,8 +679,8 @@ public class Dimension : Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CourseGraph));
-			IntPtr ptr = *(IntPtr*)(void*)fieldAddress;
-			return (ptr != IntPtr.Zero) ? new AIGraph.AIG_CourseGraph(ptr) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new AIGraph.AIG_CourseGraph(fieldValue) : null;
 		}
 		set
 		{
@@ -709,8 +709,8 @@ public class Dimension : Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NavmeshOperation));
-			IntPtr ptr = *(IntPtr*)(void*)fieldAddress;
-			return (ptr != IntPtr.Zero) ? new UnityEngine.AsyncOperation(ptr) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new UnityEngine.AsyncOperation(fieldValue) : null;
 		}
 		set
 		{
@@ -724,8 +724,8 @@ public class Dimension : Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NavmeshData));
-			IntPtr ptr = *(IntPtr*)(void*)fieldAddress;
-			return (ptr != IntPtr.Zero) ? new UnityEngine.AI.NavMeshData(ptr) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new UnityEngine.AI.NavMeshData(fieldValue) : null;
 		}
 		set
 		{
@@ -739,8 +739,8 @@ public class Dimension : Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StaticLevel));
-			IntPtr ptr = *(IntPtr*)(void*)fieldAddress;
-			return (ptr != IntPtr.Zero) ? new LG_Geomorph(ptr) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new LG_Geomorph(fieldValue) : null;
 		}
 		set
 		{
@@ -754,8 +754,8 @@ public class Dimension : Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DimensionLevel));
-			IntPtr ptr = *(IntPtr*)(void*)fieldAddress;
-			return (ptr != IntPtr.Zero) ? new LG_Dimension(ptr) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new LG_Dimension(fieldValue) : null;
 		}
 		set
 		{
@@ -769,8 +769,8 @@ public class Dimension : Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Layers));
-			IntPtr ptr = *(IntPtr*)(void*)fieldAddress;
-			return (ptr != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.List<LG_Layer>(ptr) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.List<LG_Layer>(fieldValue) : null;
 		}
 		set
 		{
@@ -784,8 +784,8 @@ public class Dimension : Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_startTransition));
-			IntPtr ptr = *(IntPtr*)(void*)fieldAddress;
-			return (ptr != IntPtr.Zero) ? new LG_FloorTransition(ptr) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new LG_FloorTransition(fieldValue) : null;
 		}
 		set
 		{
@@ -799,8 +799,8 @@ public class Dimension : Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_startTile));
-			IntPtr ptr = *(IntPtr*)(void*)fieldAddress;
-			return (ptr != IntPtr.Zero) ? new LG_Tile(ptr) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new LG_Tile(fieldValue) : null;
 		}
 		set
 		{
@@ -814,8 +814,8 @@ public class Dimension : Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_exitPlugArea));
-			IntPtr ptr = *(IntPtr*)(void*)fieldAddress;
-			return (ptr != IntPtr.Zero) ? new LG_Area(ptr) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new LG_Area(fieldValue) : null;
 		}
 		set
 		{
@@ -829,8 +829,8 @@ public class Dimension : Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_exitPlugGO));
-			IntPtr ptr = *(IntPtr*)(void*)fieldAddress;
-			return (ptr != IntPtr.Zero) ? new UnityEngine.GameObject(ptr) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue != IntPtr.Zero) ? new UnityEngine.GameObject(fieldValue) : null;
 		}
 		set
 		{
@@ -853,9 +853,9 @@ public class Dimension : Il2CppSystem.Object
 		{
 			// The local starts at zero, so zero is what comes back if the runtime copies nothing
 			// into it.
-			int value = default(int);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DIMENSION_GRID_SIZE, &value);
-			return value;
+			int fieldValue = default(int);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DIMENSION_GRID_SIZE, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -863,9 +863,9 @@ public class Dimension : Il2CppSystem.Object
 	{
 		get
 		{
-			int value = default(int);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DIMENSION_CELL_SIZE, &value);
-			return value;
+			int fieldValue = default(int);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DIMENSION_CELL_SIZE, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -873,9 +873,9 @@ public class Dimension : Il2CppSystem.Object
 	{
 		get
 		{
-			float value = default(float);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DIMENSION_REALITY_VERTICAL_EXTENTS_UP, &value);
-			return value;
+			float fieldValue = default(float);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DIMENSION_REALITY_VERTICAL_EXTENTS_UP, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -935,11 +935,11 @@ public class Dimension : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = default(IntPtr);
+			IntPtr fieldValue = default(IntPtr);
 			// A static reference field is read by copying its pointer into a local. Zero means the
 			// list is null.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_WarpableObjects, (void*)(&value));
-			return (value != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.List<IWarpableObject>(value) : null;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_WarpableObjects, (void*)(&fieldValue));
+			return (fieldValue != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.List<IWarpableObject>(fieldValue) : null;
 		}
 		set
 		{

@@ -64,11 +64,11 @@ namespace LevelGeneration
                 // The field offset is looked up at run time from the field handle, so the read
                 // follows the native layout rather than a fixed offset.
                 nint fieldAddress = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_internalSync);
-                nint num = *(nint*)fieldAddress;
+                nint fieldValue = *(nint*)fieldAddress;
                 // A zero pointer means the native field is empty and is returned as null. Any
                 // other value gets a new wrapper, so two reads of the same field give two distinct
                 // wrapper objects.
-                return (num == 0) ? null : new Il2CppObjectBase(num).Cast<iPickupItemSync>();
+                return (fieldValue == 0) ? null : new Il2CppObjectBase(fieldValue).Cast<iPickupItemSync>();
             }
             set
             {
@@ -85,8 +85,8 @@ namespace LevelGeneration
             get
             {
                 nint fieldAddress = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_courseNode);
-                nint num = *(nint*)fieldAddress;
-                return (num == 0) ? null : new AIG_CourseNode(num);
+                nint fieldValue = *(nint*)fieldAddress;
+                return (fieldValue == 0) ? null : new AIG_CourseNode(fieldValue);
             }
             set
             {
@@ -100,8 +100,8 @@ namespace LevelGeneration
             get
             {
                 nint fieldAddress = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_container);
-                nint num = *(nint*)fieldAddress;
-                return (num == 0) ? null : new LG_ResourceContainer_Storage(num);
+                nint fieldValue = *(nint*)fieldAddress;
+                return (fieldValue == 0) ? null : new LG_ResourceContainer_Storage(fieldValue);
             }
             set
             {
@@ -331,10 +331,10 @@ namespace LevelGeneration
                 get
                 {
                     nint fieldAddress = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                    nint num = *(nint*)fieldAddress;
+                    nint fieldValue = *(nint*)fieldAddress;
                     // A zero pointer gives null; otherwise the result is a new outer wrapper
                     // around the same native object.
-                    return (num == 0) ? null : new ItemInLevel(num);
+                    return (fieldValue == 0) ? null : new ItemInLevel(fieldValue);
                 }
                 set
                 {
@@ -348,8 +348,8 @@ namespace LevelGeneration
                 get
                 {
                     nint fieldAddress = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toNode);
-                    nint num = *(nint*)fieldAddress;
-                    return (num == 0) ? null : new Il2CppObjectBase(num).Cast<AIG_INode>();
+                    nint fieldValue = *(nint*)fieldAddress;
+                    return (fieldValue == 0) ? null : new Il2CppObjectBase(fieldValue).Cast<AIG_INode>();
                 }
                 set
                 {
@@ -365,8 +365,8 @@ namespace LevelGeneration
                 get
                 {
                     nint fieldAddress = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toCourseNode);
-                    nint num = *(nint*)fieldAddress;
-                    return (num == 0) ? null : new AIG_CourseNode(num);
+                    nint fieldValue = *(nint*)fieldAddress;
+                    return (fieldValue == 0) ? null : new AIG_CourseNode(fieldValue);
                 }
                 set
                 {

@@ -149,8 +149,8 @@ namespace LevelGeneration
                 nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_animator);
                 // A zero slot means the field is unset and returns null rather than a wrapper
                 // around 0.
-                nint pointer = *(nint*)fieldAddress;
-                return pointer == 0 ? null : new UnityEngine.Animator(pointer);
+                nint fieldValue = *(nint*)fieldAddress;
+                return fieldValue == 0 ? null : new UnityEngine.Animator(fieldValue);
             }
             set
             {
@@ -168,8 +168,8 @@ namespace LevelGeneration
             get
             {
                 nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sequence);
-                nint pointer = *(nint*)fieldAddress;
-                return pointer == 0 ? null : new Il2CppReferenceArray<LG_AnimationSequencerData>(pointer);
+                nint fieldValue = *(nint*)fieldAddress;
+                return fieldValue == 0 ? null : new Il2CppReferenceArray<LG_AnimationSequencerData>(fieldValue);
             }
             set
             {
@@ -186,8 +186,8 @@ namespace LevelGeneration
             get
             {
                 nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OnSequenceDone_k__BackingField);
-                nint pointer = *(nint*)fieldAddress;
-                return pointer == 0 ? null : new Il2CppSystem.Action(pointer);
+                nint fieldValue = *(nint*)fieldAddress;
+                return fieldValue == 0 ? null : new Il2CppSystem.Action(fieldValue);
             }
             set
             {
@@ -204,8 +204,8 @@ namespace LevelGeneration
             get
             {
                 nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_currentCoroutine);
-                nint pointer = *(nint*)fieldAddress;
-                return pointer == 0 ? null : new UnityEngine.Coroutine(pointer);
+                nint fieldValue = *(nint*)fieldAddress;
+                return fieldValue == 0 ? null : new UnityEngine.Coroutine(fieldValue);
             }
             set
             {
@@ -239,8 +239,8 @@ namespace LevelGeneration
             get
             {
                 nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sound);
-                nint pointer = *(nint*)fieldAddress;
-                return pointer == 0 ? null : new CellSoundPlayer(pointer);
+                nint fieldValue = *(nint*)fieldAddress;
+                return fieldValue == 0 ? null : new CellSoundPlayer(fieldValue);
             }
             set
             {
@@ -407,8 +407,8 @@ namespace LevelGeneration
                 get
                 {
                     nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-                    nint pointer = *(nint*)fieldAddress;
-                    return pointer == 0 ? null : new Il2CppSystem.Object(pointer);
+                    nint fieldValue = *(nint*)fieldAddress;
+                    return fieldValue == 0 ? null : new Il2CppSystem.Object(fieldValue);
                 }
                 set
                 {
@@ -425,8 +425,8 @@ namespace LevelGeneration
                 get
                 {
                     nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                    nint pointer = *(nint*)fieldAddress;
-                    return pointer == 0 ? null : new LG_AnimationSequencer(pointer);
+                    nint fieldValue = *(nint*)fieldAddress;
+                    return fieldValue == 0 ? null : new LG_AnimationSequencer(fieldValue);
                 }
                 set
                 {
@@ -442,8 +442,8 @@ namespace LevelGeneration
                 get
                 {
                     nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sequence);
-                    nint pointer = *(nint*)fieldAddress;
-                    return pointer == 0 ? null : new Il2CppReferenceArray<LG_AnimationSequencerData>(pointer);
+                    nint fieldValue = *(nint*)fieldAddress;
+                    return fieldValue == 0 ? null : new Il2CppReferenceArray<LG_AnimationSequencerData>(fieldValue);
                 }
                 set
                 {

@@ -89,15 +89,15 @@ namespace LevelGeneration
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_AnimationSequencerData.NativeFieldInfoPtr_AnimationSequence));
-				IntPtr intPtr2 = *(IntPtr*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)fieldAddress;
 				LG_AnimationSequencer result;
-				if (intPtr2 == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new LG_AnimationSequencer(intPtr2);
+					result = new LG_AnimationSequencer(fieldValue);
 				}
 				return result;
 			}
@@ -133,17 +133,17 @@ namespace LevelGeneration
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_AnimationSequencerData.NativeFieldInfoPtr_ActivationGO));
-				IntPtr intPtr2 = *(IntPtr*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)fieldAddress;
 				GameObject result;
 				// A zero reference comes back as null rather than a wrapper around a destroyed or
 				// absent GameObject.
-				if (intPtr2 == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new GameObject(intPtr2);
+					result = new GameObject(fieldValue);
 				}
 				return result;
 			}

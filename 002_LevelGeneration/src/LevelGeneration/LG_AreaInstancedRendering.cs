@@ -121,9 +121,9 @@ namespace LevelGeneration
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(LG_AreaInstancedRendering.NativeFieldInfoPtr_MIN_BATCH_SIZE, (void*)(&value));
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(LG_AreaInstancedRendering.NativeFieldInfoPtr_MIN_BATCH_SIZE, (void*)(&fieldValue));
+			return fieldValue;
 		}
 	}
 
@@ -131,9 +131,9 @@ namespace LevelGeneration
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(LG_AreaInstancedRendering.NativeFieldInfoPtr_MAX_BATCH_SIZE, (void*)(&value));
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(LG_AreaInstancedRendering.NativeFieldInfoPtr_MAX_BATCH_SIZE, (void*)(&fieldValue));
+			return fieldValue;
 		}
 	}
 

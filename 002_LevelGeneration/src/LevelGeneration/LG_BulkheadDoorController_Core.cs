@@ -404,8 +404,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     {
       // The field offset is fetched from the runtime on each access instead of being cached, and
       // the pointer-sized value at that offset is read as an object reference.
-      nint value = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItemComp));
-      return value == 0 ? default : new Component(value);
+      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItemComp));
+      return fieldValue == 0 ? default : new Component(fieldValue);
     }
     set
     {
@@ -421,8 +421,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint value = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serial));
-      return value == 0 ? default : new TextMeshPro(value);
+      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serial));
+      return fieldValue == 0 ? default : new TextMeshPro(fieldValue);
     }
     set
     {
@@ -435,8 +435,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint value = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_intUseKeyItem));
-      return value == 0 ? default : new Interact_RequireKeyItem(value);
+      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_intUseKeyItem));
+      return fieldValue == 0 ? default : new Interact_RequireKeyItem(fieldValue);
     }
     set
     {
@@ -449,8 +449,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint value = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_splinePrefab));
-      return value == 0 ? default : new GameObject(value);
+      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_splinePrefab));
+      return fieldValue == 0 ? default : new GameObject(fieldValue);
     }
     set
     {
@@ -471,8 +471,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint value = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixMainActive));
-      return value == 0 ? default : new GameObject(value);
+      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixMainActive));
+      return fieldValue == 0 ? default : new GameObject(fieldValue);
     }
     set
     {
@@ -485,8 +485,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint value = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixSecondaryActive));
-      return value == 0 ? default : new GameObject(value);
+      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixSecondaryActive));
+      return fieldValue == 0 ? default : new GameObject(fieldValue);
     }
     set
     {
@@ -499,8 +499,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint value = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixThirdActive));
-      return value == 0 ? default : new GameObject(value);
+      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixThirdActive));
+      return fieldValue == 0 ? default : new GameObject(fieldValue);
     }
     set
     {
@@ -513,8 +513,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint value = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixMainNotActive));
-      return value == 0 ? default : new GameObject(value);
+      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixMainNotActive));
+      return fieldValue == 0 ? default : new GameObject(fieldValue);
     }
     set
     {
@@ -527,8 +527,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint value = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixSecondaryNotActive));
-      return value == 0 ? default : new GameObject(value);
+      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixSecondaryNotActive));
+      return fieldValue == 0 ? default : new GameObject(fieldValue);
     }
     set
     {
@@ -541,8 +541,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint value = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixThirdNotActive));
-      return value == 0 ? default : new GameObject(value);
+      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixThirdNotActive));
+      return fieldValue == 0 ? default : new GameObject(fieldValue);
     }
     set
     {
@@ -555,10 +555,10 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint value = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_connectedBulkheadDoors));
+      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_connectedBulkheadDoors));
       // The dictionary wrapper refers to the same native dictionary object. Adding or removing
       // entries through it changes the controller's own map, keyed by layer type.
-      return value == 0 ? default : new Dictionary<LG_LayerType, LG_SecurityDoor>(value);
+      return fieldValue == 0 ? default : new Dictionary<LG_LayerType, LG_SecurityDoor>(fieldValue);
     }
     set
     {
@@ -571,10 +571,10 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint value = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bulkheadScans));
+      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bulkheadScans));
       // This is the same native map of puzzle instances per layer type that the controller holds,
       // not a snapshot, so edits through the wrapper take effect immediately.
-      return value == 0 ? default : new Dictionary<LG_LayerType, ChainedPuzzleInstance>(value);
+      return fieldValue == 0 ? default : new Dictionary<LG_LayerType, ChainedPuzzleInstance>(fieldValue);
     }
     set
     {
@@ -587,8 +587,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint value = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bulkheadDoorSplines));
-      return value == 0 ? default : new Dictionary<LG_LayerType, iChainedPuzzleHolopathSpline>(value);
+      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bulkheadDoorSplines));
+      return fieldValue == 0 ? default : new Dictionary<LG_LayerType, iChainedPuzzleHolopathSpline>(fieldValue);
     }
     set
     {
@@ -601,8 +601,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint value = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItem));
-      return value == 0 ? default : new Il2CppObjectBase(value).Cast<iTerminalItem>();
+      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItem));
+      return fieldValue == 0 ? default : new Il2CppObjectBase(fieldValue).Cast<iTerminalItem>();
     }
     set
     {
@@ -637,8 +637,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint value = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mainLayerScanHolder));
-      return value == 0 ? default : new Transform(value);
+      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mainLayerScanHolder));
+      return fieldValue == 0 ? default : new Transform(fieldValue);
     }
     set
     {
@@ -651,8 +651,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint value = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_secondaryLayerScanHolder));
-      return value == 0 ? default : new Transform(value);
+      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_secondaryLayerScanHolder));
+      return fieldValue == 0 ? default : new Transform(fieldValue);
     }
     set
     {
@@ -665,8 +665,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint value = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_thirdLayerScanHolder));
-      return value == 0 ? default : new Transform(value);
+      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_thirdLayerScanHolder));
+      return fieldValue == 0 ? default : new Transform(fieldValue);
     }
     set
     {
@@ -679,8 +679,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint value = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sound));
-      return value == 0 ? default : new CellSoundPlayer(value);
+      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sound));
+      return fieldValue == 0 ? default : new CellSoundPlayer(fieldValue);
     }
     set
     {
@@ -693,8 +693,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint value = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_thisLayer));
-      return value == 0 ? default : new LG_Layer(value);
+      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_thisLayer));
+      return fieldValue == 0 ? default : new LG_Layer(fieldValue);
     }
     set
     {
@@ -707,10 +707,10 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint value = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateReplicator));
+      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateReplicator));
       // The replicator is shared state for network sync. Replacing it through the setter swaps the
       // object the controller will use from then on.
-      return value == 0 ? default : new SNet_StateReplicator<pBulkheadDCState, pBulkheadDCInteraction>(value);
+      return fieldValue == 0 ? default : new SNet_StateReplicator<pBulkheadDCState, pBulkheadDCInteraction>(fieldValue);
     }
     set
     {
@@ -723,11 +723,11 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint value = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnStateChangeCallback));
+      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnStateChangeCallback));
       // This reads the multicast delegate stored in the event's field. Assigning through the
       // setter replaces every subscriber at once, unlike the add and remove accessors, which
       // combine with the existing list.
-      return value == 0 ? default : new Il2CppSystem.Action<eBulkheadDCStatus, eBulkheadDCStatus>(value);
+      return fieldValue == 0 ? default : new Il2CppSystem.Action<eBulkheadDCStatus, eBulkheadDCStatus>(fieldValue);
     }
     set
     {
@@ -740,8 +740,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint value = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnScanDoneCallback));
-      return value == 0 ? default : new Il2CppSystem.Action<LG_LayerType>(value);
+      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnScanDoneCallback));
+      return fieldValue == 0 ? default : new Il2CppSystem.Action<LG_LayerType>(fieldValue);
     }
     set
     {
@@ -754,8 +754,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint value = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mainPuzzleGraphics));
-      return value == 0 ? default : new Il2CppObjectBase(value).Cast<iChainedPuzzleBioscanGraphics>();
+      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mainPuzzleGraphics));
+      return fieldValue == 0 ? default : new Il2CppObjectBase(fieldValue).Cast<iChainedPuzzleBioscanGraphics>();
     }
     set
     {
@@ -768,8 +768,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint value = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_secondaryPuzzleGraphics));
-      return value == 0 ? default : new Il2CppObjectBase(value).Cast<iChainedPuzzleBioscanGraphics>();
+      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_secondaryPuzzleGraphics));
+      return fieldValue == 0 ? default : new Il2CppObjectBase(fieldValue).Cast<iChainedPuzzleBioscanGraphics>();
     }
     set
     {
@@ -782,8 +782,8 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint value = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_overloadPuzzleGraphics));
-      return value == 0 ? default : new Il2CppObjectBase(value).Cast<iChainedPuzzleBioscanGraphics>();
+      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_overloadPuzzleGraphics));
+      return fieldValue == 0 ? default : new Il2CppObjectBase(fieldValue).Cast<iChainedPuzzleBioscanGraphics>();
     }
     set
     {
@@ -853,11 +853,11 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     {
       get
       {
-        System.IntPtr ptr;
+        System.IntPtr fieldValue;
         // Static field values are copied out into a local by the runtime, because there is no
         // instance memory to read from.
-        IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &ptr);
-        nint value = ptr;
+        IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &fieldValue);
+        nint value = fieldValue;
         return value == 0 ? default : new __c(value);
       }
       // Writing a static reference field goes through the runtime's setter, not a direct memory
@@ -869,9 +869,9 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     {
       get
       {
-        System.IntPtr ptr;
-        IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__40_0, &ptr);
-        nint value = ptr;
+        System.IntPtr fieldValue;
+        IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__40_0, &fieldValue);
+        nint value = fieldValue;
         // A zero pointer yields null. The cast is only there so the conditional expression has a
         // single type.
         return value == 0 ? (Il2CppSystem.Func<Il2CppSystem.Collections.Generic.List<string>, Il2CppSystem.Collections.Generic.List<string>>) null : new Il2CppSystem.Func<Il2CppSystem.Collections.Generic.List<string>, Il2CppSystem.Collections.Generic.List<string>>(value);
@@ -950,10 +950,10 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     {
       get
       {
-        nint value = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+        nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
         // The back reference is wrapped as a new controller wrapper around the same native object.
         // Comparing wrapper references will not show that two wrappers point at the same object.
-        return value == 0 ? default : new LG_BulkheadDoorController_Core(value);
+        return fieldValue == 0 ? default : new LG_BulkheadDoorController_Core(fieldValue);
       }
       set
       {

@@ -39,15 +39,15 @@ namespace LevelGeneration
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_CollectZoneLightsJob.NativeFieldInfoPtr_m_zone));
+				IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_CollectZoneLightsJob.NativeFieldInfoPtr_m_zone));
 				LG_Zone result;
-				if (intPtr == (IntPtr)0)
+				if (fieldValue == (IntPtr)0)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new LG_Zone(intPtr);
+					result = new LG_Zone(fieldValue);
 				}
 				return result;
 			}

@@ -219,15 +219,15 @@ namespace LevelGeneration
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_CollisionWorldEventTrigger.NativeFieldInfoPtr_m_worldEventTriggerSync));
+				IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_CollisionWorldEventTrigger.NativeFieldInfoPtr_m_worldEventTriggerSync));
 				WorldEventTrigger_Sync result;
-				if (intPtr == (IntPtr)0)
+				if (fieldValue == (IntPtr)0)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new WorldEventTrigger_Sync(intPtr);
+					result = new WorldEventTrigger_Sync(fieldValue);
 				}
 				return result;
 			}
@@ -249,15 +249,15 @@ namespace LevelGeneration
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_CollisionWorldEventTrigger.NativeFieldInfoPtr_m_worldEventDatasListToFlush));
+				IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_CollisionWorldEventTrigger.NativeFieldInfoPtr_m_worldEventDatasListToFlush));
 				List<WardenObjectiveEventData> result;
-				if (intPtr == (IntPtr)0)
+				if (fieldValue == (IntPtr)0)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new List<WardenObjectiveEventData>(intPtr);
+					result = new List<WardenObjectiveEventData>(fieldValue);
 				}
 				return result;
 			}
@@ -277,15 +277,15 @@ namespace LevelGeneration
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_CollisionWorldEventTrigger.NativeFieldInfoPtr_m_collider));
+				IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_CollisionWorldEventTrigger.NativeFieldInfoPtr_m_collider));
 				Collider result;
-				if (intPtr == (IntPtr)0)
+				if (fieldValue == (IntPtr)0)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Collider(intPtr);
+					result = new Collider(fieldValue);
 				}
 				return result;
 			}

@@ -33,10 +33,10 @@ public class LG_DimensionPortalRoom : MonoBehaviour
 			// The field offset is looked up at run time, so the read follows the native layout
 			// even if it differs from this declaration.
 			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_roomArea);
-			IntPtr intPtr = *(IntPtr*)(void*)fieldPtr;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
 			// A zero pointer maps to null; otherwise a fresh wrapper is built on each read, so two
 			// reads give equal native pointers but distinct managed objects.
-			return (intPtr != IntPtr.Zero) ? new LG_Area(intPtr) : null;
+			return (fieldValue != IntPtr.Zero) ? new LG_Area(fieldValue) : null;
 		}
 		set
 		{
@@ -52,8 +52,8 @@ public class LG_DimensionPortalRoom : MonoBehaviour
 		get
 		{
 			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_core);
-			IntPtr intPtr = *(IntPtr*)(void*)fieldPtr;
-			return (intPtr != IntPtr.Zero) ? new LG_DimensionPortal(intPtr) : null;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
+			return (fieldValue != IntPtr.Zero) ? new LG_DimensionPortal(fieldValue) : null;
 		}
 		set
 		{

@@ -315,9 +315,9 @@ public class LG_DisinfectionStation : UnityEngine.MonoBehaviour
 			nint fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItemComp);
 			// A zero slot means the native field holds null, and the getter returns null instead
 			// of wrapping address zero.
-			nint intPtr2 = *(nint*)fieldAddress;
+			nint fieldValue = *(nint*)fieldAddress;
 
-			UnityEngine.Component result = ((intPtr2 != 0) ? new UnityEngine.Component(intPtr2) : ((UnityEngine.Component)null));
+			UnityEngine.Component result = ((fieldValue != 0) ? new UnityEngine.Component(fieldValue) : ((UnityEngine.Component)null));
 			return result;
 		}
 		set
@@ -335,9 +335,9 @@ public class LG_DisinfectionStation : UnityEngine.MonoBehaviour
 		get
 		{
 			nint fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interact);
-			nint intPtr2 = *(nint*)fieldAddress;
+			nint fieldValue = *(nint*)fieldAddress;
 
-			Interact_DisinfectionStation result = ((intPtr2 != 0) ? new Interact_DisinfectionStation(intPtr2) : ((Interact_DisinfectionStation)null));
+			Interact_DisinfectionStation result = ((fieldValue != 0) ? new Interact_DisinfectionStation(fieldValue) : ((Interact_DisinfectionStation)null));
 			return result;
 		}
 		set
@@ -367,9 +367,9 @@ public class LG_DisinfectionStation : UnityEngine.MonoBehaviour
 		get
 		{
 			nint fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItem);
-			nint intPtr2 = *(nint*)fieldAddress;
+			nint fieldValue = *(nint*)fieldAddress;
 
-			iTerminalItem result = ((intPtr2 != 0) ? new Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(intPtr2).Cast<iTerminalItem>() : ((iTerminalItem)null));
+			iTerminalItem result = ((fieldValue != 0) ? new Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(fieldValue).Cast<iTerminalItem>() : ((iTerminalItem)null));
 			return result;
 		}
 		set
@@ -384,9 +384,9 @@ public class LG_DisinfectionStation : UnityEngine.MonoBehaviour
 		get
 		{
 			nint fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serial);
-			nint intPtr2 = *(nint*)fieldAddress;
+			nint fieldValue = *(nint*)fieldAddress;
 
-			TMPro.TextMeshPro result = ((intPtr2 != 0) ? new TMPro.TextMeshPro(intPtr2) : ((TMPro.TextMeshPro)null));
+			TMPro.TextMeshPro result = ((fieldValue != 0) ? new TMPro.TextMeshPro(fieldValue) : ((TMPro.TextMeshPro)null));
 			return result;
 		}
 		set
@@ -449,9 +449,9 @@ public class LG_DisinfectionStation : UnityEngine.MonoBehaviour
 		get
 		{
 			nint fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sound);
-			nint intPtr2 = *(nint*)fieldAddress;
+			nint fieldValue = *(nint*)fieldAddress;
 
-			CellSoundPlayer result = ((intPtr2 != 0) ? new CellSoundPlayer(intPtr2) : ((CellSoundPlayer)null));
+			CellSoundPlayer result = ((fieldValue != 0) ? new CellSoundPlayer(fieldValue) : ((CellSoundPlayer)null));
 			return result;
 		}
 		set
@@ -466,9 +466,9 @@ public class LG_DisinfectionStation : UnityEngine.MonoBehaviour
 		get
 		{
 			nint fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactingPlayer);
-			nint intPtr2 = *(nint*)fieldAddress;
+			nint fieldValue = *(nint*)fieldAddress;
 
-			Player.PlayerAgent result = ((intPtr2 != 0) ? new Player.PlayerAgent(intPtr2) : ((Player.PlayerAgent)null));
+			Player.PlayerAgent result = ((fieldValue != 0) ? new Player.PlayerAgent(fieldValue) : ((Player.PlayerAgent)null));
 			return result;
 		}
 		set
@@ -484,9 +484,9 @@ public class LG_DisinfectionStation : UnityEngine.MonoBehaviour
 		{
 			nint fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateReplicator);
 			// A zero slot means no replicator is assigned and null is returned.
-			nint intPtr2 = *(nint*)fieldAddress;
+			nint fieldValue = *(nint*)fieldAddress;
 
-			SNetwork.SNet_StateReplicator<pDisinfectionStationState, pDisinfectionStationInteraction> result = ((intPtr2 != 0) ? new SNetwork.SNet_StateReplicator<pDisinfectionStationState, pDisinfectionStationInteraction>(intPtr2) : ((SNetwork.SNet_StateReplicator<pDisinfectionStationState, pDisinfectionStationInteraction>)null));
+			SNetwork.SNet_StateReplicator<pDisinfectionStationState, pDisinfectionStationInteraction> result = ((fieldValue != 0) ? new SNetwork.SNet_StateReplicator<pDisinfectionStationState, pDisinfectionStationInteraction>(fieldValue) : ((SNetwork.SNet_StateReplicator<pDisinfectionStationState, pDisinfectionStationInteraction>)null));
 			return result;
 		}
 		set

@@ -120,10 +120,10 @@ public class LG_DistributePickUpItem : LG_DistributeItem
             nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_consumableData));
             // A zero pointer in the native field means no object, so null is returned instead of a
             // wrapper over address zero.
-            nint intPtr2 = *(nint*)fieldAddress;
+            nint fieldValue = *(nint*)fieldAddress;
             // Each read builds a new wrapper around the same native pointer, so two reads are not
             // reference-equal even when they point at one object.
-            return (intPtr2 == 0) ? null : new GameData.ConsumableDistributionDataBlock(intPtr2);
+            return (fieldValue == 0) ? null : new GameData.ConsumableDistributionDataBlock(fieldValue);
         }
         set
         {
@@ -139,8 +139,8 @@ public class LG_DistributePickUpItem : LG_DistributeItem
         get
         {
             nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bigPickupData));
-            nint intPtr2 = *(nint*)fieldAddress;
-            return (intPtr2 == 0) ? null : new GameData.BigPickupDistributionDataBlock(intPtr2);
+            nint fieldValue = *(nint*)fieldAddress;
+            return (fieldValue == 0) ? null : new GameData.BigPickupDistributionDataBlock(fieldValue);
         }
         set
         {

@@ -18,8 +18,8 @@ namespace LevelGeneration
 			{
 				// The field offset is looked up on every access. A zero pointer in the native
 				// field maps to null rather than to a wrapper around nothing.
-				IntPtr intPtr = *(IntPtr*)((void*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LG_Distribute_DetailedPlacedFunctionPerZone.NativeFieldInfoPtr_m_zone)));
-				return (intPtr != IntPtr.Zero) ? new LG_Zone(intPtr) : null;
+				IntPtr fieldValue = *(IntPtr*)((void*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LG_Distribute_DetailedPlacedFunctionPerZone.NativeFieldInfoPtr_m_zone)));
+				return (fieldValue != IntPtr.Zero) ? new LG_Zone(fieldValue) : null;
 			}
 			set
 			{
@@ -47,8 +47,8 @@ namespace LevelGeneration
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((void*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LG_Distribute_DetailedPlacedFunctionPerZone.NativeFieldInfoPtr_m_placementData)));
-				return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.List<FunctionPlacementData>(intPtr) : null;
+				IntPtr fieldValue = *(IntPtr*)((void*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LG_Distribute_DetailedPlacedFunctionPerZone.NativeFieldInfoPtr_m_placementData)));
+				return (fieldValue != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.List<FunctionPlacementData>(fieldValue) : null;
 			}
 			set
 			{

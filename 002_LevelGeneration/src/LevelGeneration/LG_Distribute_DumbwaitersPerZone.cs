@@ -15,8 +15,8 @@ namespace LevelGeneration
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((void*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LG_Distribute_DumbwaitersPerZone.NativeFieldInfoPtr_m_layer)));
-				return (intPtr != IntPtr.Zero) ? new LG_Layer(intPtr) : null;
+				IntPtr fieldValue = *(IntPtr*)((void*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LG_Distribute_DumbwaitersPerZone.NativeFieldInfoPtr_m_layer)));
+				return (fieldValue != IntPtr.Zero) ? new LG_Layer(fieldValue) : null;
 			}
 			set
 			{
@@ -38,8 +38,8 @@ namespace LevelGeneration
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((void*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LG_Distribute_DumbwaitersPerZone.NativeFieldInfoPtr_m_zone)));
-				return (intPtr != IntPtr.Zero) ? new LG_Zone(intPtr) : null;
+				IntPtr fieldValue = *(IntPtr*)((void*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LG_Distribute_DumbwaitersPerZone.NativeFieldInfoPtr_m_zone)));
+				return (fieldValue != IntPtr.Zero) ? new LG_Zone(fieldValue) : null;
 			}
 			set
 			{

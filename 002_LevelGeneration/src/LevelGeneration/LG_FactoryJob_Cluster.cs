@@ -87,16 +87,16 @@ namespace LevelGeneration
 				// The field address is the object base plus the runtime-reported offset, so layout
 				// is never hard-coded here.
 				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_SpecificChainedPuzzleSpawningJob.NativeFieldInfoPtr_m_zone));
-				IntPtr intPtr2 = *(IntPtr*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)fieldAddress;
 				LG_Zone result;
 				// A zero native reference maps to null instead of a wrapper around a null pointer.
-				if (intPtr2 == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new LG_Zone(intPtr2);
+					result = new LG_Zone(fieldValue);
 				}
 				return result;
 			}
@@ -180,15 +180,15 @@ namespace LevelGeneration
 				get
 				{
 					IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_SpecificChainedPuzzleSpawningJob.__c__DisplayClass3_0.NativeFieldInfoPtr_specificChainedPuzzleSpawnData));
-					IntPtr intPtr2 = *(IntPtr*)fieldAddress;
+					IntPtr fieldValue = *(IntPtr*)fieldAddress;
 					SpecificChainPuzzleSpawnData result;
-					if (intPtr2 == IntPtr.Zero)
+					if (fieldValue == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new SpecificChainPuzzleSpawnData(intPtr2);
+						result = new SpecificChainPuzzleSpawnData(fieldValue);
 					}
 					return result;
 				}
@@ -210,15 +210,15 @@ namespace LevelGeneration
 				get
 				{
 					IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_SpecificChainedPuzzleSpawningJob.__c__DisplayClass3_0.NativeFieldInfoPtr___9__0));
-					IntPtr intPtr2 = *(IntPtr*)fieldAddress;
+					IntPtr fieldValue = *(IntPtr*)fieldAddress;
 					Il2CppSystem.Action result;
-					if (intPtr2 == IntPtr.Zero)
+					if (fieldValue == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new Il2CppSystem.Action(intPtr2);
+						result = new Il2CppSystem.Action(fieldValue);
 					}
 					return result;
 				}
@@ -291,15 +291,15 @@ namespace LevelGeneration
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_SpecificTerminalSpawningJob.NativeFieldInfoPtr_m_zone));
-				IntPtr intPtr2 = *(IntPtr*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)fieldAddress;
 				LG_Zone result;
-				if (intPtr2 == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new LG_Zone(intPtr2);
+					result = new LG_Zone(fieldValue);
 				}
 				return result;
 			}

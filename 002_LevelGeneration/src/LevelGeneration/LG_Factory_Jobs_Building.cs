@@ -14,8 +14,8 @@ namespace LevelGeneration
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((void*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LG_BuildBulkheadDoorControllerLogicJob.NativeFieldInfoPtr_m_bulkheadDC)));
-				return (intPtr != IntPtr.Zero) ? new LG_BulkheadDoorController_Core(intPtr) : null;
+				IntPtr fieldValue = *(IntPtr*)((void*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LG_BuildBulkheadDoorControllerLogicJob.NativeFieldInfoPtr_m_bulkheadDC)));
+				return (fieldValue != IntPtr.Zero) ? new LG_BulkheadDoorController_Core(fieldValue) : null;
 			}
 			set
 			{

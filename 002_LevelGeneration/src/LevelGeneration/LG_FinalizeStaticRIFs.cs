@@ -25,8 +25,8 @@ namespace LevelGeneration
             {
                 // The field is read straight from native memory at the offset the runtime reports;
                 // a zero pointer is turned into null rather than wrapped.
-                nint intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_irf));
-                return (intPtr == 0) ? null : new IRF.InstancedRenderFeature(intPtr);
+                nint fieldValue = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_irf));
+                return (fieldValue == 0) ? null : new IRF.InstancedRenderFeature(fieldValue);
             }
             set
             {
@@ -42,8 +42,8 @@ namespace LevelGeneration
         {
             get
             {
-                nint intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_zone));
-                return (intPtr == 0) ? null : new LG_Zone(intPtr);
+                nint fieldValue = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_zone));
+                return (fieldValue == 0) ? null : new LG_Zone(fieldValue);
             }
             set
             {
@@ -56,8 +56,8 @@ namespace LevelGeneration
         {
             get
             {
-                nint intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_area));
-                return (intPtr == 0) ? null : new LG_Area(intPtr);
+                nint fieldValue = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_area));
+                return (fieldValue == 0) ? null : new LG_Area(fieldValue);
             }
             set
             {

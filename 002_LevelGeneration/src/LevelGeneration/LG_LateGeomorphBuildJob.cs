@@ -78,9 +78,9 @@ public class LG_LateGeomorphBuildJob : LG_FactoryJob
 			// The field's offset is taken from the runtime each time and added to the object's
 			// native address, so this read follows the game's own layout.
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_geomorph));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			// A zero pointer in the field comes back as null instead of a wrapper around nothing.
-			return (!(intPtr2 == IntPtr.Zero)) ? new LG_Geomorph(intPtr2) : null;
+			return (!(fieldValue == IntPtr.Zero)) ? new LG_Geomorph(fieldValue) : null;
 		}
 		set
 		{

@@ -50,10 +50,10 @@ public class LG_Layer : Il2CppSystem.Object
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The field address is the object pointer plus the offset the runtime reports for the
 			// field. The slot holds a native reference, not an inline value.
-			nint value = *(IntPtr*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_Layer.NativeFieldInfoPtr_m_buildData));
+			nint fieldValue = *(IntPtr*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_Layer.NativeFieldInfoPtr_m_buildData));
 			// A null native reference maps to a managed null. Otherwise a fresh wrapper is created
 			// on each read, so two reads give different managed objects over the same native one.
-			return (value == IntPtr.Zero) ? ((LayerBuildData)null) : new LayerBuildData(value);
+			return (fieldValue == IntPtr.Zero) ? ((LayerBuildData)null) : new LayerBuildData(fieldValue);
 		}
 		set
 		{
@@ -70,8 +70,8 @@ public class LG_Layer : Il2CppSystem.Object
 		get
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint value = *(IntPtr*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_Layer.NativeFieldInfoPtr_m_dimension));
-			return (value == IntPtr.Zero) ? ((Dimension)null) : new Dimension(value);
+			nint fieldValue = *(IntPtr*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_Layer.NativeFieldInfoPtr_m_dimension));
+			return (fieldValue == IntPtr.Zero) ? ((Dimension)null) : new Dimension(fieldValue);
 		}
 		set
 		{
@@ -106,8 +106,8 @@ public class LG_Layer : Il2CppSystem.Object
 		get
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint value = *(IntPtr*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_Layer.NativeFieldInfoPtr_m_zones));
-			return (value == IntPtr.Zero) ? ((List<LG_Zone>)null) : new List<LG_Zone>(value);
+			nint fieldValue = *(IntPtr*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_Layer.NativeFieldInfoPtr_m_zones));
+			return (fieldValue == IntPtr.Zero) ? ((List<LG_Zone>)null) : new List<LG_Zone>(fieldValue);
 		}
 		set
 		{
@@ -125,8 +125,8 @@ public class LG_Layer : Il2CppSystem.Object
 		get
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint value = *(IntPtr*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_Layer.NativeFieldInfoPtr_m_areaDistWeightsPerZone));
-			return (value == IntPtr.Zero) ? null : new Il2CppReferenceArray<AreaDistributionWeights>(value);
+			nint fieldValue = *(IntPtr*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_Layer.NativeFieldInfoPtr_m_areaDistWeightsPerZone));
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppReferenceArray<AreaDistributionWeights>(fieldValue);
 		}
 		set
 		{
@@ -144,8 +144,8 @@ public class LG_Layer : Il2CppSystem.Object
 		get
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint value = *(IntPtr*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_Layer.NativeFieldInfoPtr_m_zonesByAlias));
-			return (value == IntPtr.Zero) ? ((Il2CppSystem.Collections.Generic.Dictionary<int, LG_Zone>)null) : new Il2CppSystem.Collections.Generic.Dictionary<int, LG_Zone>(value);
+			nint fieldValue = *(IntPtr*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_Layer.NativeFieldInfoPtr_m_zonesByAlias));
+			return (fieldValue == IntPtr.Zero) ? ((Il2CppSystem.Collections.Generic.Dictionary<int, LG_Zone>)null) : new Il2CppSystem.Collections.Generic.Dictionary<int, LG_Zone>(fieldValue);
 		}
 		set
 		{
@@ -163,8 +163,8 @@ public class LG_Layer : Il2CppSystem.Object
 		get
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint value = *(IntPtr*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_Layer.NativeFieldInfoPtr_m_zonesByLocalIndex));
-			return (value == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<GameData.eLocalZoneIndex, LG_Zone>(value);
+			nint fieldValue = *(IntPtr*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_Layer.NativeFieldInfoPtr_m_zonesByLocalIndex));
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<GameData.eLocalZoneIndex, LG_Zone>(fieldValue);
 		}
 		set
 		{

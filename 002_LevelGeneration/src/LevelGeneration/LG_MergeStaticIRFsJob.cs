@@ -132,10 +132,10 @@ public class LG_MergeStaticIRFsJob : LG_FactoryJob
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_area));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			// A zero native pointer becomes null; otherwise a new wrapper is made on each read, so
 			// two reads do not give the same managed object.
-			return (!(intPtr2 == IntPtr.Zero)) ? new LG_Area(intPtr2) : null;
+			return (!(fieldValue == IntPtr.Zero)) ? new LG_Area(fieldValue) : null;
 		}
 		set
 		{
@@ -151,9 +151,9 @@ public class LG_MergeStaticIRFsJob : LG_FactoryJob
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_zone));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			// Zero maps to null; each read makes a fresh wrapper around the same native zone.
-			return (!(intPtr2 == IntPtr.Zero)) ? new LG_Zone(intPtr2) : null;
+			return (!(fieldValue == IntPtr.Zero)) ? new LG_Zone(fieldValue) : null;
 		}
 		set
 		{

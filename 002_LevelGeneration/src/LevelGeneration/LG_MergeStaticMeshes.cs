@@ -141,15 +141,15 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 		get
 		{
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_MergeStaticMeshes.NativeFieldInfoPtr_m_area);
-			IntPtr intPtr = *(IntPtr*)((void*)fieldAddress);
+			IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
 			LG_Area result;
-			if ((IntPtr)intPtr == IntPtr.Zero)
+			if ((IntPtr)fieldValue == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new LG_Area(intPtr);
+				result = new LG_Area(fieldValue);
 			}
 			return result;
 		}
@@ -217,15 +217,15 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 			get
 			{
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_MergeStaticMeshes.MergeGroup.NativeFieldInfoPtr_transforms);
-				IntPtr intPtr = *(IntPtr*)((void*)fieldAddress);
+				IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
 				Il2CppSystem.Collections.Generic.List<Matrix4x4> result;
-				if ((IntPtr)intPtr == IntPtr.Zero)
+				if ((IntPtr)fieldValue == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppSystem.Collections.Generic.List<Matrix4x4>(intPtr);
+					result = new Il2CppSystem.Collections.Generic.List<Matrix4x4>(fieldValue);
 				}
 				return result;
 			}
@@ -241,15 +241,15 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 			get
 			{
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_MergeStaticMeshes.MergeGroup.NativeFieldInfoPtr_meshes);
-				IntPtr intPtr = *(IntPtr*)((void*)fieldAddress);
+				IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
 				Il2CppSystem.Collections.Generic.List<Mesh> result;
-				if ((IntPtr)intPtr == IntPtr.Zero)
+				if ((IntPtr)fieldValue == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppSystem.Collections.Generic.List<Mesh>(intPtr);
+					result = new Il2CppSystem.Collections.Generic.List<Mesh>(fieldValue);
 				}
 				return result;
 			}
@@ -265,15 +265,15 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 			get
 			{
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_MergeStaticMeshes.MergeGroup.NativeFieldInfoPtr_meshFilters);
-				IntPtr intPtr = *(IntPtr*)((void*)fieldAddress);
+				IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
 				Il2CppSystem.Collections.Generic.List<MeshFilter> result;
-				if ((IntPtr)intPtr == IntPtr.Zero)
+				if ((IntPtr)fieldValue == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppSystem.Collections.Generic.List<MeshFilter>(intPtr);
+					result = new Il2CppSystem.Collections.Generic.List<MeshFilter>(fieldValue);
 				}
 				return result;
 			}
@@ -289,15 +289,15 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 			get
 			{
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_MergeStaticMeshes.MergeGroup.NativeFieldInfoPtr_renderers);
-				IntPtr intPtr = *(IntPtr*)((void*)fieldAddress);
+				IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
 				Il2CppSystem.Collections.Generic.List<MeshRenderer> result;
-				if ((IntPtr)intPtr == IntPtr.Zero)
+				if ((IntPtr)fieldValue == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppSystem.Collections.Generic.List<MeshRenderer>(intPtr);
+					result = new Il2CppSystem.Collections.Generic.List<MeshRenderer>(fieldValue);
 				}
 				return result;
 			}

@@ -50,9 +50,9 @@ public class LG_PlaceStaticEnemyInNode : LG_FactoryJob
 			IntPtr instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reads the raw reference stored in the field. Zero means no node is set, and the
 			// getter then returns null instead of wrapping address zero.
-			long num2 = *(long*)((byte*)(void*)instance + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_m_node));
+			long fieldValue = *(long*)((byte*)(void*)instance + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_m_node));
 			AIGraph.AIG_CourseNode result;
-			if (num2 == 0L)
+			if (fieldValue == 0L)
 			{
 				result = null;
 			}
@@ -60,7 +60,7 @@ public class LG_PlaceStaticEnemyInNode : LG_FactoryJob
 			{
 				// Each read builds a fresh wrapper around the same native object, so two reads are
 				// not the same managed instance.
-				result = new global::AIGraph.AIG_CourseNode((IntPtr)(void*)num2);
+				result = new global::AIGraph.AIG_CourseNode((IntPtr)(void*)fieldValue);
 			}
 			return result;
 		}
@@ -110,15 +110,15 @@ public class LG_PlaceStaticEnemyInNode : LG_FactoryJob
 		{
 			IntPtr instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Zero maps to null here as it does for every reference field in this class.
-			long num2 = *(long*)((byte*)(void*)instance + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_m_prefab));
+			long fieldValue = *(long*)((byte*)(void*)instance + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_m_prefab));
 			UnityEngine.GameObject result;
-			if (num2 == 0L)
+			if (fieldValue == 0L)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new global::UnityEngine.GameObject((IntPtr)(void*)num2);
+				result = new global::UnityEngine.GameObject((IntPtr)(void*)fieldValue);
 			}
 			return result;
 		}
@@ -136,15 +136,15 @@ public class LG_PlaceStaticEnemyInNode : LG_FactoryJob
 		{
 			IntPtr instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Kept in a separate native field from m_prefab, with the same null handling.
-			long num2 = *(long*)((byte*)(void*)instance + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_m_prefabOnNode));
+			long fieldValue = *(long*)((byte*)(void*)instance + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_m_prefabOnNode));
 			UnityEngine.GameObject result;
-			if (num2 == 0L)
+			if (fieldValue == 0L)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new global::UnityEngine.GameObject((IntPtr)(void*)num2);
+				result = new global::UnityEngine.GameObject((IntPtr)(void*)fieldValue);
 			}
 			return result;
 		}
@@ -161,15 +161,15 @@ public class LG_PlaceStaticEnemyInNode : LG_FactoryJob
 		{
 			IntPtr instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Zero reads as null, so callers must handle a missing data block.
-			long num2 = *(long*)((byte*)(void*)instance + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_m_dataBlock));
+			long fieldValue = *(long*)((byte*)(void*)instance + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_m_dataBlock));
 			GameData.StaticSpawnDataBlock result;
-			if (num2 == 0L)
+			if (fieldValue == 0L)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new global::GameData.StaticSpawnDataBlock((IntPtr)(void*)num2);
+				result = new global::GameData.StaticSpawnDataBlock((IntPtr)(void*)fieldValue);
 			}
 			return result;
 		}
@@ -187,15 +187,15 @@ public class LG_PlaceStaticEnemyInNode : LG_FactoryJob
 			IntPtr instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The list is a native collection. The wrapper exposes that list itself, not a managed
 			// copy, so changes made through it reach the native job.
-			long num2 = *(long*)((byte*)(void*)instance + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_scoredNodes));
+			long fieldValue = *(long*)((byte*)(void*)instance + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeFieldInfoPtr_scoredNodes));
 			Il2CppSystem.Collections.Generic.List<AIGraph.AIG_INode> result;
-			if (num2 == 0L)
+			if (fieldValue == 0L)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new global::Il2CppSystem.Collections.Generic.List<global::AIGraph.AIG_INode>((IntPtr)(void*)num2);
+				result = new global::Il2CppSystem.Collections.Generic.List<global::AIGraph.AIG_INode>((IntPtr)(void*)fieldValue);
 			}
 			return result;
 		}

@@ -63,10 +63,10 @@ public abstract class LG_SeedDebugPrinter : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr;
+            IntPtr fieldValue;
             // The native call writes the field's reference into the local whose address is passed.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_m_automaticChecksumLog, &intPtr);
-            return IL2CPP.Il2CppStringToManaged(intPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_m_automaticChecksumLog, &fieldValue);
+            return IL2CPP.Il2CppStringToManaged(fieldValue);
         }
         // The value is converted to a native string and its reference stored as the field's new
         // value.

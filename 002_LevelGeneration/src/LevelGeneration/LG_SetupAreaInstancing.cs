@@ -82,15 +82,15 @@ public class LG_SetupAreaInstancing : LG_FactoryJob
 		get
 		{
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_SetupAreaInstancing.NativeFieldInfoPtr_m_area);
-			IntPtr intPtr = *(IntPtr*)((void*)fieldAddress);
+			IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
 			LG_Area result;
-			if ((IntPtr)intPtr == IntPtr.Zero)
+			if ((IntPtr)fieldValue == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new LG_Area(intPtr);
+				result = new LG_Area(fieldValue);
 			}
 			return result;
 		}

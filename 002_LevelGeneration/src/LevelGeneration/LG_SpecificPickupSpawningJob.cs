@@ -27,9 +27,9 @@ public class LG_SpecificPickupSpawningJob : LG_FactoryJob
 		get
 		{
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_zone);
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			// A zero pointer maps to null.
-			return (intPtr2 == IntPtr.Zero) ? null : new LG_Zone(intPtr2);
+			return (fieldValue == IntPtr.Zero) ? null : new LG_Zone(fieldValue);
 		}
 		set
 		{

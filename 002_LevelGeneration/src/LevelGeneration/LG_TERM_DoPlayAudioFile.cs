@@ -54,11 +54,11 @@ public class LG_TERM_DoPlayAudioFile : LG_TERM_Base
     {
         get
         {
-            float value;
+            float fieldValue;
             // Static field read: the native runtime copies the value into the local, so this
             // getter has no setter and needs no instance.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PLAYER_DIALOG_MAX_DIS, &value);
-            return value;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PLAYER_DIALOG_MAX_DIS, &fieldValue);
+            return fieldValue;
         }
     }
 

@@ -86,11 +86,11 @@ public class LG_TERM_Ping : LG_TERM_Base
 	{
 		get
 		{
-			float value;
+			float fieldValue;
 			// Each call copies the current native static value. Nothing is cached, so a change on
 			// the native side shows on the next read.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LINE_SPEED, &value);
-			return value;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LINE_SPEED, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -98,9 +98,9 @@ public class LG_TERM_Ping : LG_TERM_Base
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TIME_OUTS, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TIME_OUTS, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -108,9 +108,9 @@ public class LG_TERM_Ping : LG_TERM_Base
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MIN_ANSWERS, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MIN_ANSWERS, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -118,9 +118,9 @@ public class LG_TERM_Ping : LG_TERM_Base
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MAX_ANSWERS, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MAX_ANSWERS, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -128,9 +128,9 @@ public class LG_TERM_Ping : LG_TERM_Base
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ANSWERS_PER_METER, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ANSWERS_PER_METER, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -156,8 +156,8 @@ public class LG_TERM_Ping : LG_TERM_Base
 			// A zero pointer yields null rather than a wrapper around nothing. Each non-null read
 			// builds a new wrapper, so two reads of m_target are never the same managed reference
 			// even when they point at the same native object.
-			IntPtr pointer = *(IntPtr*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_target));
-			return (pointer == IntPtr.Zero) ? null : new Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(pointer).Cast<iTerminalItem>();
+			IntPtr fieldValue = *(IntPtr*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_target));
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(fieldValue).Cast<iTerminalItem>();
 		}
 		set
 		{
@@ -274,9 +274,9 @@ public class LG_TERM_Ping : LG_TERM_Base
 	{
 		get
 		{
-			IntPtr pointer = *(IntPtr*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_command));
+			IntPtr fieldValue = *(IntPtr*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_command));
 			// Like m_target, a zero pointer gives null and every read wraps the pointer anew.
-			return (pointer == IntPtr.Zero) ? null : new LG_ComputerTerminalCommandInterpreter(pointer);
+			return (fieldValue == IntPtr.Zero) ? null : new LG_ComputerTerminalCommandInterpreter(fieldValue);
 		}
 		set
 		{

@@ -89,10 +89,10 @@ public class LG_TerminalUniqueCommandsSetupJob : LG_FactoryJob
             // Fields are reached at the runtime-reported offset from the object's base, never
             // through a managed layout.
             System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(LG_TerminalUniqueCommandsSetupJob.NativeFieldInfoPtr_m_terminal));
-            System.IntPtr value = *(System.IntPtr*)(void*)fieldAddress;
+            System.IntPtr fieldValue = *(System.IntPtr*)(void*)fieldAddress;
             // A zero pointer maps to null; any other value gets a new wrapper on each read, so
             // wrappers for the same object are not reference-equal.
-            LG_ComputerTerminal result = ((value != System.IntPtr.Zero) ? new LG_ComputerTerminal(value) : null);
+            LG_ComputerTerminal result = ((fieldValue != System.IntPtr.Zero) ? new LG_ComputerTerminal(fieldValue) : null);
             return result;
         }
         set
@@ -109,8 +109,8 @@ public class LG_TerminalUniqueCommandsSetupJob : LG_FactoryJob
         get
         {
             System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(LG_TerminalUniqueCommandsSetupJob.NativeFieldInfoPtr_m_terminalPlacementData));
-            System.IntPtr value = *(System.IntPtr*)(void*)fieldAddress;
-            GameData.TerminalPlacementData result = ((value != System.IntPtr.Zero) ? new GameData.TerminalPlacementData(value) : null);
+            System.IntPtr fieldValue = *(System.IntPtr*)(void*)fieldAddress;
+            GameData.TerminalPlacementData result = ((fieldValue != System.IntPtr.Zero) ? new GameData.TerminalPlacementData(fieldValue) : null);
             return result;
         }
         set

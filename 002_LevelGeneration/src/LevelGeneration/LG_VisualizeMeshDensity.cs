@@ -43,11 +43,11 @@ public class LG_VisualizeMeshDensity : LG_FactoryJob
     {
         get
         {
-            float value;
+            float fieldValue;
             // The native value is copied straight into the local float's address, so the field
             // must be a 4-byte float natively.
-            IL2CPP.il2cpp_field_static_get_value(LG_VisualizeMeshDensity.NativeFieldInfoPtr_THRESHOLD1, &value);
-            return value;
+            IL2CPP.il2cpp_field_static_get_value(LG_VisualizeMeshDensity.NativeFieldInfoPtr_THRESHOLD1, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -55,9 +55,9 @@ public class LG_VisualizeMeshDensity : LG_FactoryJob
     {
         get
         {
-            float value;
-            IL2CPP.il2cpp_field_static_get_value(LG_VisualizeMeshDensity.NativeFieldInfoPtr_THRESHOLD2, &value);
-            return value;
+            float fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(LG_VisualizeMeshDensity.NativeFieldInfoPtr_THRESHOLD2, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -65,9 +65,9 @@ public class LG_VisualizeMeshDensity : LG_FactoryJob
     {
         get
         {
-            float value;
-            IL2CPP.il2cpp_field_static_get_value(LG_VisualizeMeshDensity.NativeFieldInfoPtr_MAX_VALUE, &value);
-            return value;
+            float fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(LG_VisualizeMeshDensity.NativeFieldInfoPtr_MAX_VALUE, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -76,8 +76,8 @@ public class LG_VisualizeMeshDensity : LG_FactoryJob
         get
         {
             System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(LG_VisualizeMeshDensity.NativeFieldInfoPtr_m_floor));
-            System.IntPtr value = *(System.IntPtr*)(void*)fieldAddress;
-            LG_Floor result = ((value != System.IntPtr.Zero) ? new LG_Floor(value) : null);
+            System.IntPtr fieldValue = *(System.IntPtr*)(void*)fieldAddress;
+            LG_Floor result = ((fieldValue != System.IntPtr.Zero) ? new LG_Floor(fieldValue) : null);
             return result;
         }
         set
@@ -94,9 +94,9 @@ public class LG_VisualizeMeshDensity : LG_FactoryJob
     {
         get
         {
-            System.IntPtr value;
-            IL2CPP.il2cpp_field_static_get_value(LG_VisualizeMeshDensity.NativeFieldInfoPtr_s_gradient, &value);
-            return (value != System.IntPtr.Zero) ? new Gradient(value) : null;
+            System.IntPtr fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(LG_VisualizeMeshDensity.NativeFieldInfoPtr_s_gradient, &fieldValue);
+            return (fieldValue != System.IntPtr.Zero) ? new Gradient(fieldValue) : null;
         }
         set
         {
@@ -112,9 +112,9 @@ public class LG_VisualizeMeshDensity : LG_FactoryJob
     {
         get
         {
-            System.IntPtr value;
-            IL2CPP.il2cpp_field_static_get_value(LG_VisualizeMeshDensity.NativeFieldInfoPtr_s_surfaceAreaCache, &value);
-            return (value != System.IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.Dictionary<Mesh, float>(value) : null;
+            System.IntPtr fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(LG_VisualizeMeshDensity.NativeFieldInfoPtr_s_surfaceAreaCache, &fieldValue);
+            return (fieldValue != System.IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.Dictionary<Mesh, float>(fieldValue) : null;
         }
         set
         {

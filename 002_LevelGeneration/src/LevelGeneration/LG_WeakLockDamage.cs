@@ -257,8 +257,8 @@ public class LG_WeakLockDamage : MonoBehaviour
 		{
 			// A zero pointer in the field yields null; otherwise a new wrapper object is made on
 			// every read, so compare wrappers by their native pointer, not by reference.
-			IntPtr intPtr = *(IntPtr*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lock));
-			return (!(intPtr == IntPtr.Zero)) ? new LG_WeakLock(intPtr) : null;
+			IntPtr fieldValue = *(IntPtr*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lock));
+			return (!(fieldValue == IntPtr.Zero)) ? new LG_WeakLock(fieldValue) : null;
 		}
 		set
 		{

@@ -165,12 +165,12 @@ public class LG_WorldEventChainPuzzle : MonoBehaviour
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Field offset is queried at runtime rather than fixed, so the read follows the native
 			// layout of the loaded assembly.
-			IntPtr num2 = *(IntPtr*)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_WorldEventChainPuzzle.NativeFieldInfoPtr_m_syncTrigger));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_WorldEventChainPuzzle.NativeFieldInfoPtr_m_syncTrigger));
 			SyncTrigger result;
 			// A zero native reference maps to null instead of a wrapper around a null pointer.
-			if (num2 != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
-				result = new SyncTrigger(num2);
+				result = new SyncTrigger(fieldValue);
 			}
 			else
 			{
@@ -192,11 +192,11 @@ public class LG_WorldEventChainPuzzle : MonoBehaviour
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num2 = *(IntPtr*)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_WorldEventChainPuzzle.NativeFieldInfoPtr_m_chainedPuzzleInstance));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_WorldEventChainPuzzle.NativeFieldInfoPtr_m_chainedPuzzleInstance));
 			ChainedPuzzleInstance result;
-			if (num2 != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
-				result = new ChainedPuzzleInstance(num2);
+				result = new ChainedPuzzleInstance(fieldValue);
 			}
 			else
 			{

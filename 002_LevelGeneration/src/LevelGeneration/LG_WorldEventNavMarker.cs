@@ -144,12 +144,12 @@ public class LG_WorldEventNavMarker : MonoBehaviour
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The offset comes from the runtime, so the read matches whatever layout the native
 			// class has.
-			IntPtr num2 = *(IntPtr*)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_WorldEventNavMarker.NativeFieldInfoPtr_m_placeNavMarkerOnGo));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_WorldEventNavMarker.NativeFieldInfoPtr_m_placeNavMarkerOnGo));
 			PlaceNavMarkerOnGO result;
 			// A zero reference yields null rather than a wrapper over a null pointer.
-			if (num2 != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
-				result = new PlaceNavMarkerOnGO(num2);
+				result = new PlaceNavMarkerOnGO(fieldValue);
 			}
 			else
 			{
@@ -171,11 +171,11 @@ public class LG_WorldEventNavMarker : MonoBehaviour
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num2 = *(IntPtr*)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_WorldEventNavMarker.NativeFieldInfoPtr_m_syncTrigger));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_WorldEventNavMarker.NativeFieldInfoPtr_m_syncTrigger));
 			SyncTrigger result;
-			if (num2 != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
-				result = new SyncTrigger(num2);
+				result = new SyncTrigger(fieldValue);
 			}
 			else
 			{

@@ -173,15 +173,15 @@ namespace LevelGeneration
 			{
 				// Reads the backing field straight from native memory at its runtime offset,
 				// bypassing the property getter and setter.
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_WorldEventObject.NativeFieldInfoPtr__WorldEventComponents_k__BackingField));
+				IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_WorldEventObject.NativeFieldInfoPtr__WorldEventComponents_k__BackingField));
 				Il2CppReferenceArray<IWorldEventComponent> result;
-				if (intPtr == (IntPtr)0)
+				if (fieldValue == (IntPtr)0)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppReferenceArray<IWorldEventComponent>(intPtr);
+					result = new Il2CppReferenceArray<IWorldEventComponent>(fieldValue);
 				}
 				return result;
 			}
@@ -198,15 +198,15 @@ namespace LevelGeneration
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_WorldEventObject.NativeFieldInfoPtr__ParentArea_k__BackingField));
+				IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_WorldEventObject.NativeFieldInfoPtr__ParentArea_k__BackingField));
 				LG_Area result;
-				if (intPtr == (IntPtr)0)
+				if (fieldValue == (IntPtr)0)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new LG_Area(intPtr);
+					result = new LG_Area(fieldValue);
 				}
 				return result;
 			}

@@ -32,8 +32,8 @@ public class LG_WorldEventObjectAssignmentJob : LG_FactoryJob
 		get
 		{
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_zone);
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 == IntPtr.Zero) ? null : new LG_Zone(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new LG_Zone(fieldValue);
 		}
 		set
 		{
@@ -51,11 +51,11 @@ public class LG_WorldEventObjectAssignmentJob : LG_FactoryJob
 	{
 		get
 		{
-			IntPtr intPtr;
+			IntPtr fieldValue;
 			// Static fields are copied out through the runtime rather than read at an object
 			// offset, since they live outside any instance.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_m_internalWorldEventObjects, (void*)(&intPtr));
-			IntPtr intPtr2 = intPtr;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_m_internalWorldEventObjects, (void*)(&fieldValue));
+			IntPtr intPtr2 = fieldValue;
 			// A zero pointer means the array was never set and yields null.
 			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<LG_WorldEventObject>(intPtr2);
 		}

@@ -28,8 +28,8 @@ public class LG_WorldEventObjectCollectionJob : LG_FactoryJob
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_zone);
 			// The field holds a native object reference; a zero pointer maps to null rather than
 			// to a wrapper around address zero.
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-			return (intPtr2 == IntPtr.Zero) ? null : new LG_Zone(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new LG_Zone(fieldValue);
 		}
 		set
 		{

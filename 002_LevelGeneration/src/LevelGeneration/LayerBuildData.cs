@@ -85,8 +85,8 @@ public class LayerBuildData : Il2CppSystem.Object
         get
         {
             byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_zoneBuildDatas);
-            IntPtr intPtr = *(IntPtr*)fieldAddress;
-            return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<GameData.ExpeditionZoneData>(intPtr);
+            IntPtr fieldValue = *(IntPtr*)fieldAddress;
+            return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<GameData.ExpeditionZoneData>(fieldValue);
         }
         set
         {
@@ -103,8 +103,8 @@ public class LayerBuildData : Il2CppSystem.Object
         get
         {
             byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_layerGameData);
-            IntPtr intPtr = *(IntPtr*)fieldAddress;
-            return (intPtr == IntPtr.Zero) ? null : new GameData.LayerData(intPtr);
+            IntPtr fieldValue = *(IntPtr*)fieldAddress;
+            return (fieldValue == IntPtr.Zero) ? null : new GameData.LayerData(fieldValue);
         }
         set
         {

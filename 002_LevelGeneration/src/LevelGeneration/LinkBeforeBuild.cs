@@ -16,15 +16,15 @@ namespace LevelGeneration
 			{
 				// Field is read at its runtime offset inside the native boxed value, not from a
 				// managed copy.
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LinkBeforeBuild.NativeFieldInfoPtr_child));
+				IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LinkBeforeBuild.NativeFieldInfoPtr_child));
 				Transform result;
-				if (intPtr == (IntPtr)0)
+				if (fieldValue == (IntPtr)0)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Transform(intPtr);
+					result = new Transform(fieldValue);
 				}
 				return result;
 			}
@@ -41,15 +41,15 @@ namespace LevelGeneration
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LinkBeforeBuild.NativeFieldInfoPtr_parent));
+				IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LinkBeforeBuild.NativeFieldInfoPtr_parent));
 				Transform result;
-				if (intPtr == (IntPtr)0)
+				if (fieldValue == (IntPtr)0)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Transform(intPtr);
+					result = new Transform(fieldValue);
 				}
 				return result;
 			}

@@ -396,15 +396,15 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnPuzzleSolved));
 			// A zero pointer means no handler is attached, which is returned as null; invoking the
 			// result without a null check would throw.
-			nint num3 = *(nint*)fieldAddress;
+			nint fieldValue = *(nint*)fieldAddress;
 			Il2CppSystem.Action result;
-			if (num3 == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				Il2CppSystem.Action action = new Il2CppSystem.Action(num3);
+				Il2CppSystem.Action action = new Il2CppSystem.Action(fieldValue);
 				result = action;
 			}
 			return result;
@@ -425,15 +425,15 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rounds));
 			// The list wrapper shares the native list, so adding or removing rounds through it
 			// changes the puzzle's own rounds.
-			nint num3 = *(nint*)fieldAddress;
+			nint fieldValue = *(nint*)fieldAddress;
 			Il2CppSystem.Collections.Generic.List<TerminalUplinkPuzzleRound> result;
-			if (num3 == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				Il2CppSystem.Collections.Generic.List<TerminalUplinkPuzzleRound> list = new Il2CppSystem.Collections.Generic.List<TerminalUplinkPuzzleRound>(num3);
+				Il2CppSystem.Collections.Generic.List<TerminalUplinkPuzzleRound> list = new Il2CppSystem.Collections.Generic.List<TerminalUplinkPuzzleRound>(fieldValue);
 				result = list;
 			}
 			return result;
@@ -494,15 +494,15 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 		{
 			// Null until the native setup has assigned a terminal.
 			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminal));
-			nint num3 = *(nint*)fieldAddress;
+			nint fieldValue = *(nint*)fieldAddress;
 			LG_ComputerTerminal result;
-			if (num3 == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				LG_ComputerTerminal lG_ComputerTerminal = new LG_ComputerTerminal(num3);
+				LG_ComputerTerminal lG_ComputerTerminal = new LG_ComputerTerminal(fieldValue);
 				result = lG_ComputerTerminal;
 			}
 			return result;

@@ -126,8 +126,8 @@ public sealed class pComputerTerminalState : Il2CppSystem.ValueType
         get
         {
             byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UsedCommands);
-            IntPtr intPtr = *(IntPtr*)fieldAddress;
-            return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<TERM_Command>(intPtr);
+            IntPtr fieldValue = *(IntPtr*)fieldAddress;
+            return (fieldValue == IntPtr.Zero) ? null : new Il2CppStructArray<TERM_Command>(fieldValue);
         }
         set
         {
@@ -143,8 +143,8 @@ public sealed class pComputerTerminalState : Il2CppSystem.ValueType
         get
         {
             byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RemovedCommands);
-            IntPtr intPtr = *(IntPtr*)fieldAddress;
-            return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<TERM_Command>(intPtr);
+            IntPtr fieldValue = *(IntPtr*)fieldAddress;
+            return (fieldValue == IntPtr.Zero) ? null : new Il2CppStructArray<TERM_Command>(fieldValue);
         }
         set
         {
@@ -160,8 +160,8 @@ public sealed class pComputerTerminalState : Il2CppSystem.ValueType
         get
         {
             byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CommandRules);
-            IntPtr intPtr = *(IntPtr*)fieldAddress;
-            return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<pTerminalCommandRule>(intPtr);
+            IntPtr fieldValue = *(IntPtr*)fieldAddress;
+            return (fieldValue == IntPtr.Zero) ? null : new Il2CppStructArray<pTerminalCommandRule>(fieldValue);
         }
         set
         {

@@ -71,11 +71,11 @@ public class FallbackFontData : UnityEngine.ScriptableObject
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FILENAME, &value);
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FILENAME, &fieldValue);
 			// The native string is converted into a new managed string on each read, so changes to
 			// the returned value do not reach the native field until it is set again.
-			return IL2CPP.Il2CppStringToManaged(value);
+			return IL2CPP.Il2CppStringToManaged(fieldValue);
 		}
 		set
 		{
@@ -89,11 +89,11 @@ public class FallbackFontData : UnityEngine.ScriptableObject
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_current, &value);
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_current, &fieldValue);
 			// A null static field gives null rather than an empty wrapper, so s_current is null
 			// until the native side assigns it.
-			return (value == IntPtr.Zero) ? null : new FallbackFontData(value);
+			return (fieldValue == IntPtr.Zero) ? null : new FallbackFontData(fieldValue);
 		}
 		set
 		{

@@ -76,9 +76,9 @@ public abstract partial class Text
 		{
 			get
 			{
-				IntPtr value;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &value);
-				return (value != IntPtr.Zero) ? new __c(value) : null;
+				IntPtr fieldValue;
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &fieldValue);
+				return (fieldValue != IntPtr.Zero) ? new __c(fieldValue) : null;
 			}
 			set
 			{
@@ -94,9 +94,9 @@ public abstract partial class Text
 		{
 			get
 			{
-				IntPtr value;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__11_0, &value);
-				return (value != IntPtr.Zero) ? new Il2CppSystem.Predicate<ILocalizedTextUpdater>(value) : null;
+				IntPtr fieldValue;
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__11_0, &fieldValue);
+				return (fieldValue != IntPtr.Zero) ? new Il2CppSystem.Predicate<ILocalizedTextUpdater>(fieldValue) : null;
 			}
 			set
 			{

@@ -182,9 +182,9 @@ public abstract partial class Text : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__TextLocalizationService_k__BackingField, &value);
-			return (value != IntPtr.Zero) ? NativeHost.Wrap<ITextLocalizationService>(value) : null;
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__TextLocalizationService_k__BackingField, &fieldValue);
+			return (fieldValue != IntPtr.Zero) ? NativeHost.Wrap<ITextLocalizationService>(fieldValue) : null;
 		}
 		set
 		{
@@ -201,9 +201,9 @@ public abstract partial class Text : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_m_textSetters, &value);
-			return (value != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.Dictionary<ILocalizedTextSetter, uint>(value) : null;
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_m_textSetters, &fieldValue);
+			return (fieldValue != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.Dictionary<ILocalizedTextSetter, uint>(fieldValue) : null;
 		}
 		set
 		{
@@ -221,9 +221,9 @@ public abstract partial class Text : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_m_textUpdaters, &value);
-			return (value != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.HashSet<ILocalizedTextUpdater>(value) : null;
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_m_textUpdaters, &fieldValue);
+			return (fieldValue != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.HashSet<ILocalizedTextUpdater>(fieldValue) : null;
 		}
 		set
 		{

@@ -109,8 +109,8 @@ public class TextJsonData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Languages));
-			return (value != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.Dictionary<Language, string>(value) : null;
+			IntPtr fieldValue = *(IntPtr*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Languages));
+			return (fieldValue != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.Dictionary<Language, string>(fieldValue) : null;
 		}
 		set
 		{

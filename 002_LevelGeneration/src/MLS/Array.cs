@@ -122,17 +122,17 @@ public class Array : global::Il2CppSystem.Object
 			// Fields are read directly from object memory at the offset the runtime reports. No
 			// getter is called, so this reflects exactly what is stored.
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.Array.NativeFieldInfoPtr_Albedo);
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			global::UnityEngine.Texture2DArray result;
 			// An empty native slot maps to null. Any other value gets a new wrapper on each read,
 			// so two reads may return different managed objects for the same texture.
-			if (intPtr == (IntPtr)0)
+			if (fieldValue == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new(intPtr);
+				result = new(fieldValue);
 			}
 			return result;
 		}
@@ -151,15 +151,15 @@ public class Array : global::Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.Array.NativeFieldInfoPtr_Normal);
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			global::UnityEngine.Texture2DArray result;
-			if (intPtr == (IntPtr)0)
+			if (fieldValue == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new(intPtr);
+				result = new(fieldValue);
 			}
 			return result;
 		}
@@ -175,15 +175,15 @@ public class Array : global::Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.Array.NativeFieldInfoPtr_Height);
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			global::UnityEngine.Texture2DArray result;
-			if (intPtr == (IntPtr)0)
+			if (fieldValue == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new(intPtr);
+				result = new(fieldValue);
 			}
 			return result;
 		}
@@ -199,15 +199,15 @@ public class Array : global::Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.Array.NativeFieldInfoPtr_Detail);
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			global::UnityEngine.Texture2DArray result;
-			if (intPtr == (IntPtr)0)
+			if (fieldValue == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new(intPtr);
+				result = new(fieldValue);
 			}
 			return result;
 		}
@@ -227,15 +227,15 @@ public class Array : global::Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.Array.NativeFieldInfoPtr_BlendType);
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			Il2CppStructArray<float> result;
-			if (intPtr == (IntPtr)0)
+			if (fieldValue == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new(intPtr);
+				result = new(fieldValue);
 			}
 			return result;
 		}

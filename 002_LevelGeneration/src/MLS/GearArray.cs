@@ -105,16 +105,16 @@ public class GearArray : global::Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.GearArray.NativeFieldInfoPtr_Normal);
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			global::UnityEngine.Texture2DArray result;
 			// A zero pointer reads as null, and any other value gets a new wrapper on each read.
-			if (intPtr == (IntPtr)0)
+			if (fieldValue == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new(intPtr);
+				result = new(fieldValue);
 			}
 			return result;
 		}
@@ -132,15 +132,15 @@ public class GearArray : global::Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.GearArray.NativeFieldInfoPtr_Masks);
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			global::UnityEngine.Texture2DArray result;
-			if (intPtr == (IntPtr)0)
+			if (fieldValue == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new(intPtr);
+				result = new(fieldValue);
 			}
 			return result;
 		}
@@ -160,15 +160,15 @@ public class GearArray : global::Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::MLS.GearArray.NativeFieldInfoPtr_ShadingType);
-			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			Il2CppStructArray<float> result;
-			if (intPtr == (IntPtr)0)
+			if (fieldValue == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new(intPtr);
+				result = new(fieldValue);
 			}
 			return result;
 		}

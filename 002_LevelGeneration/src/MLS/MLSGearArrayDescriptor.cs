@@ -15,11 +15,11 @@ namespace MLS
 		{
 			get
 			{
-				int value;
+				int fieldValue;
 				// Static field values are copied out by the runtime into a local; there is no
 				// setter, so the limit can only be read here.
-				IL2CPP.il2cpp_field_static_get_value(MLSGearArrayDescriptor.NativeFieldInfoPtr_MAX_LAYER_COUNT, (void*)(&value));
-				return value;
+				IL2CPP.il2cpp_field_static_get_value(MLSGearArrayDescriptor.NativeFieldInfoPtr_MAX_LAYER_COUNT, (void*)(&fieldValue));
+				return fieldValue;
 			}
 		}
 
@@ -66,10 +66,10 @@ namespace MLS
 				// Field reads compute the native address as object base plus the runtime field
 				// offset, so they always reflect the current native state and never a cached copy.
 				byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MLSGearArrayDescriptor.NativeFieldInfoPtr_m_layers);
-				IntPtr value = *(IntPtr*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)fieldAddress;
 				// A zero pointer maps to null; any other value gets a fresh wrapper, so two reads
 				// of the same list yield different managed objects over one native list.
-				return value == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<MLSGearArrayDescriptor.Layer>(value);
+				return fieldValue == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<MLSGearArrayDescriptor.Layer>(fieldValue);
 			}
 			set
 			{
@@ -86,8 +86,8 @@ namespace MLS
 			get
 			{
 				byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MLSGearArrayDescriptor.NativeFieldInfoPtr_m_dirtTexture);
-				IntPtr value = *(IntPtr*)fieldAddress;
-				return value == IntPtr.Zero ? null : new Texture2D(value);
+				IntPtr fieldValue = *(IntPtr*)fieldAddress;
+				return fieldValue == IntPtr.Zero ? null : new Texture2D(fieldValue);
 			}
 			set
 			{
@@ -101,8 +101,8 @@ namespace MLS
 			get
 			{
 				byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MLSGearArrayDescriptor.NativeFieldInfoPtr_m_dirtNormal);
-				IntPtr value = *(IntPtr*)fieldAddress;
-				return value == IntPtr.Zero ? null : new Texture2D(value);
+				IntPtr fieldValue = *(IntPtr*)fieldAddress;
+				return fieldValue == IntPtr.Zero ? null : new Texture2D(fieldValue);
 			}
 			set
 			{
@@ -284,8 +284,8 @@ namespace MLS
 				get
 				{
 					byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Layer.NativeFieldInfoPtr_Normal);
-					IntPtr value = *(IntPtr*)fieldAddress;
-					return value == IntPtr.Zero ? null : new Texture2D(value);
+					IntPtr fieldValue = *(IntPtr*)fieldAddress;
+					return fieldValue == IntPtr.Zero ? null : new Texture2D(fieldValue);
 				}
 				set
 				{
@@ -299,8 +299,8 @@ namespace MLS
 				get
 				{
 					byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Layer.NativeFieldInfoPtr_Masks);
-					IntPtr value = *(IntPtr*)fieldAddress;
-					return value == IntPtr.Zero ? null : new Texture2D(value);
+					IntPtr fieldValue = *(IntPtr*)fieldAddress;
+					return fieldValue == IntPtr.Zero ? null : new Texture2D(fieldValue);
 				}
 				set
 				{

@@ -56,10 +56,10 @@ public class GlossaryTranslation : Il2CppSystem.Object
     {
         get
         {
-            nint num = *(nint*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_glossaryConfig)));
+            nint fieldValue = *(nint*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_glossaryConfig)));
             // Zero means no config was set; null is returned rather than a proxy over a zero
             // pointer.
-            return (num == 0) ? null : new GlossaryConfig(num);
+            return (fieldValue == 0) ? null : new GlossaryConfig(fieldValue);
         }
         set
         {

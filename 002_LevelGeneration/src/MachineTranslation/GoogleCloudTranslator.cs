@@ -29,12 +29,12 @@ namespace MachineTranslation
         {
             get
             {
-                IntPtr ptr;
+                IntPtr fieldValue;
                 // Static fields have no object base, so the value is copied out through
                 // il2cpp_field_static_get_value into a local pointer and then converted to a
                 // managed string.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(GoogleCloudTranslator.NativeFieldInfoPtr_GOOGLE_APPLICATION_CREDENTIALS_PATH, (void*)(&ptr));
-                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(GoogleCloudTranslator.NativeFieldInfoPtr_GOOGLE_APPLICATION_CREDENTIALS_PATH, (void*)(&fieldValue));
+                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(fieldValue);
             }
             set
             {
@@ -48,9 +48,9 @@ namespace MachineTranslation
         {
             get
             {
-                IntPtr ptr;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(GoogleCloudTranslator.NativeFieldInfoPtr_APIKey, (void*)(&ptr));
-                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr);
+                IntPtr fieldValue;
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(GoogleCloudTranslator.NativeFieldInfoPtr_APIKey, (void*)(&fieldValue));
+                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(fieldValue);
             }
             set
             {
@@ -62,9 +62,9 @@ namespace MachineTranslation
         {
             get
             {
-                IntPtr ptr;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(GoogleCloudTranslator.NativeFieldInfoPtr_GLOSSARY_KEY, (void*)(&ptr));
-                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr);
+                IntPtr fieldValue;
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(GoogleCloudTranslator.NativeFieldInfoPtr_GLOSSARY_KEY, (void*)(&fieldValue));
+                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(fieldValue);
             }
             set
             {
@@ -177,17 +177,17 @@ namespace MachineTranslation
                 get
                 {
                     IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GoogleCloudTranslator.__c__DisplayClass5_0.NativeFieldInfoPtr_callback));
-                    IntPtr value = *(IntPtr*)fieldAddress;
+                    IntPtr fieldValue = *(IntPtr*)fieldAddress;
                     Il2CppSystem.Action<Localization.Language, string> result;
                     // A zero field means no delegate was captured; null is returned instead of
                     // wrapping a zero pointer in a delegate object.
-                    if (value == IntPtr.Zero)
+                    if (fieldValue == IntPtr.Zero)
                     {
                         result = null;
                     }
                     else
                     {
-                        result = new Il2CppSystem.Action<Localization.Language, string>(value);
+                        result = new Il2CppSystem.Action<Localization.Language, string>(fieldValue);
                     }
                     return result;
                 }
@@ -245,15 +245,15 @@ namespace MachineTranslation
                 get
                 {
                     IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GoogleCloudTranslator.__c__DisplayClass6_0.NativeFieldInfoPtr_callback));
-                    IntPtr value = *(IntPtr*)fieldAddress;
+                    IntPtr fieldValue = *(IntPtr*)fieldAddress;
                     Il2CppSystem.Action<Localization.Language, GoogleTranslateResponse> result;
-                    if (value == IntPtr.Zero)
+                    if (fieldValue == IntPtr.Zero)
                     {
                         result = null;
                     }
                     else
                     {
-                        result = new Il2CppSystem.Action<Localization.Language, GoogleTranslateResponse>(value);
+                        result = new Il2CppSystem.Action<Localization.Language, GoogleTranslateResponse>(fieldValue);
                     }
                     return result;
                 }
@@ -330,9 +330,9 @@ namespace MachineTranslation
                 get
                 {
                     IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GoogleCloudTranslator.__c__DisplayClass6_1.NativeFieldInfoPtr_webRequest));
-                    IntPtr value = *(IntPtr*)fieldAddress;
+                    IntPtr fieldValue = *(IntPtr*)fieldAddress;
                     UnityEngine.Networking.UnityWebRequest result;
-                    if (value == IntPtr.Zero)
+                    if (fieldValue == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -340,7 +340,7 @@ namespace MachineTranslation
                     {
                         // A fresh wrapper is created on each read, so two reads give different
                         // managed objects for the same native request.
-                        result = new UnityEngine.Networking.UnityWebRequest(value);
+                        result = new UnityEngine.Networking.UnityWebRequest(fieldValue);
                     }
                     return result;
                 }
@@ -356,15 +356,15 @@ namespace MachineTranslation
                 get
                 {
                     IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(GoogleCloudTranslator.__c__DisplayClass6_1.NativeFieldInfoPtr_field_Public___c__DisplayClass6_0_0));
-                    IntPtr value = *(IntPtr*)fieldAddress;
+                    IntPtr fieldValue = *(IntPtr*)fieldAddress;
                     GoogleCloudTranslator.__c__DisplayClass6_0 result;
-                    if (value == IntPtr.Zero)
+                    if (fieldValue == IntPtr.Zero)
                     {
                         result = null;
                     }
                     else
                     {
-                        result = new GoogleCloudTranslator.__c__DisplayClass6_0(value);
+                        result = new GoogleCloudTranslator.__c__DisplayClass6_0(fieldValue);
                     }
                     return result;
                 }

@@ -41,10 +41,10 @@ public class GoogleTranslateResponse : Il2CppSystem.Object
     {
         get
         {
-            nint num = *(nint*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_glossaryTranslations)));
+            nint fieldValue = *(nint*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_glossaryTranslations)));
             // A zero field means no glossary results, and null is returned. Callers must check for
             // null before reading the length.
-            return (num == 0) ? null : new Il2CppReferenceArray<GlossaryTranslation>(num);
+            return (fieldValue == 0) ? null : new Il2CppReferenceArray<GlossaryTranslation>(fieldValue);
         }
         set
         {
@@ -58,10 +58,10 @@ public class GoogleTranslateResponse : Il2CppSystem.Object
     {
         get
         {
-            nint num = *(nint*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_translations)));
+            nint fieldValue = *(nint*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_translations)));
             // Also null when the native field is zero; each read builds a new wrapper over the
             // same native array.
-            return (num == 0) ? null : new Il2CppReferenceArray<Translation>(num);
+            return (fieldValue == 0) ? null : new Il2CppReferenceArray<Translation>(fieldValue);
         }
         set
         {

@@ -56,10 +56,10 @@ public class Payload : Il2CppSystem.Object
     {
         get
         {
-            nint num = *(nint*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_contents)));
+            nint fieldValue = *(nint*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_contents)));
             // A zero field means the native array is null; wrapping zero would give a proxy that
             // fails on first use, so null is returned instead.
-            return (num == 0) ? null : new Il2CppStringArray(num);
+            return (fieldValue == 0) ? null : new Il2CppStringArray(fieldValue);
         }
         set
         {
@@ -131,8 +131,8 @@ public class Payload : Il2CppSystem.Object
     {
         get
         {
-            nint num = *(nint*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_glossaryConfig)));
-            return (num == 0) ? null : new GlossaryConfig(num);
+            nint fieldValue = *(nint*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_glossaryConfig)));
+            return (fieldValue == 0) ? null : new GlossaryConfig(fieldValue);
         }
         set
         {

@@ -100,9 +100,9 @@ public class AnimationCurves : ScriptableObject
     {
         get
         {
-            IntPtr value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_loaded, &value);
-            var intPtr = value;
+            IntPtr fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_loaded, &fieldValue);
+            var intPtr = fieldValue;
             AnimationCurves result;
             if (intPtr == IntPtr.Zero) result = null;
             else result = new AnimationCurves(intPtr);
@@ -121,10 +121,10 @@ public class AnimationCurves : ScriptableObject
             var fieldAddress =
                 (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lightningStrikes));
-            var value = *(IntPtr*) (void*) fieldAddress;
+            var fieldValue = *(IntPtr*) (void*) fieldAddress;
             Il2CppReferenceArray<AnimationCurve> result;
-            if (value == IntPtr.Zero) result = null;
-            else result = new Il2CppReferenceArray<AnimationCurve>(value);
+            if (fieldValue == IntPtr.Zero) result = null;
+            else result = new Il2CppReferenceArray<AnimationCurve>(fieldValue);
             return result;
         }
         set

@@ -83,10 +83,10 @@ public class BossEnvTestController : MonoBehaviour
             var fieldAddress =
                 (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_directions));
-            var value = *(IntPtr*) (void*) fieldAddress;
+            var fieldValue = *(IntPtr*) (void*) fieldAddress;
             Il2CppStructArray<LightningDirection> result;
-            if (value == IntPtr.Zero) result = null;
-            else result = new Il2CppStructArray<LightningDirection>(value);
+            if (fieldValue == IntPtr.Zero) result = null;
+            else result = new Il2CppStructArray<LightningDirection>(fieldValue);
             return result;
         }
         set
@@ -107,10 +107,10 @@ public class BossEnvTestController : MonoBehaviour
             var fieldAddress =
                 (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_phases));
-            var value = *(IntPtr*) (void*) fieldAddress;
+            var fieldValue = *(IntPtr*) (void*) fieldAddress;
             Il2CppStructArray<Phase> result;
-            if (value == IntPtr.Zero) result = null;
-            else result = new Il2CppStructArray<Phase>(value);
+            if (fieldValue == IntPtr.Zero) result = null;
+            else result = new Il2CppStructArray<Phase>(fieldValue);
             return result;
         }
         set
@@ -129,10 +129,10 @@ public class BossEnvTestController : MonoBehaviour
             var fieldAddress =
                 (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lightningAnimations));
-            var value = *(IntPtr*) (void*) fieldAddress;
+            var fieldValue = *(IntPtr*) (void*) fieldAddress;
             Il2CppReferenceArray<AnimationCurve> result;
-            if (value == IntPtr.Zero) result = null;
-            else result = new Il2CppReferenceArray<AnimationCurve>(value);
+            if (fieldValue == IntPtr.Zero) result = null;
+            else result = new Il2CppReferenceArray<AnimationCurve>(fieldValue);
             return result;
         }
         set

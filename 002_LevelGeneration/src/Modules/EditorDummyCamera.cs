@@ -33,9 +33,9 @@ namespace Modules
         {
             get
             {
-                IntPtr value;
-                IL2CPP.il2cpp_field_static_get_value(EditorDummyCamera.NativeFieldInfoPtr_current, (void*)(&value));
-                IntPtr intPtr = value;
+                IntPtr fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(EditorDummyCamera.NativeFieldInfoPtr_current, (void*)(&fieldValue));
+                IntPtr intPtr = fieldValue;
                 EditorDummyCamera result;
                 if (intPtr == IntPtr.Zero)
                 {

@@ -180,14 +180,14 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
         {
             // The field holds a reference, so it is read as a pointer-sized value at its offset.
             IntPtr fieldAddress = (IntPtr)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InteractionStarted));
-            IntPtr intPtr = *(IntPtr*)fieldAddress;
+            IntPtr fieldValue = *(IntPtr*)fieldAddress;
             // A zero pointer means no delegate is stored, and it is surfaced as null rather than
             // as a wrapper around zero.
-            if (intPtr == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 return null;
             }
-            return new Il2CppSystem.Action<PlayerAgent>(intPtr);
+            return new Il2CppSystem.Action<PlayerAgent>(fieldValue);
         }
         set
         {
@@ -203,12 +203,12 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
         get
         {
             IntPtr fieldAddress = (IntPtr)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InteractionFinished));
-            IntPtr intPtr = *(IntPtr*)fieldAddress;
-            if (intPtr == IntPtr.Zero)
+            IntPtr fieldValue = *(IntPtr*)fieldAddress;
+            if (fieldValue == IntPtr.Zero)
             {
                 return null;
             }
-            return new Il2CppSystem.Action(intPtr);
+            return new Il2CppSystem.Action(fieldValue);
         }
         set
         {
@@ -226,12 +226,12 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
         get
         {
             IntPtr fieldAddress = (IntPtr)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ownerAgent));
-            IntPtr intPtr = *(IntPtr*)fieldAddress;
-            if (intPtr == IntPtr.Zero)
+            IntPtr fieldValue = *(IntPtr*)fieldAddress;
+            if (fieldValue == IntPtr.Zero)
             {
                 return null;
             }
-            return new PlayerAgent(intPtr);
+            return new PlayerAgent(fieldValue);
         }
         set
         {
@@ -248,12 +248,12 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
         get
         {
             IntPtr fieldAddress = (IntPtr)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactionPacket));
-            IntPtr intPtr = *(IntPtr*)fieldAddress;
-            if (intPtr == IntPtr.Zero)
+            IntPtr fieldValue = *(IntPtr*)fieldAddress;
+            if (fieldValue == IntPtr.Zero)
             {
                 return null;
             }
-            return new SNet_Packet<InteractionSyncPacketData>(intPtr);
+            return new SNet_Packet<InteractionSyncPacketData>(fieldValue);
         }
         set
         {
@@ -267,12 +267,12 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
         get
         {
             IntPtr fieldAddress = (IntPtr)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sourceAgent));
-            IntPtr intPtr = *(IntPtr*)fieldAddress;
-            if (intPtr == IntPtr.Zero)
+            IntPtr fieldValue = *(IntPtr*)fieldAddress;
+            if (fieldValue == IntPtr.Zero)
             {
                 return null;
             }
-            return new PlayerAgent(intPtr);
+            return new PlayerAgent(fieldValue);
         }
         set
         {
@@ -402,11 +402,11 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
     {
         get
         {
-            float value;
+            float fieldValue;
             // The value is copied into the local through its address, so the float size must match
             // the native field.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SYNC_TIMEOUT_TOLERACNE, &value);
-            return value;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SYNC_TIMEOUT_TOLERACNE, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -414,9 +414,9 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
     {
         get
         {
-            float value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SYCN_PACKET_RATE, &value);
-            return value;
+            float fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SYCN_PACKET_RATE, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -502,11 +502,11 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
         {
             get
             {
-                IntPtr value;
+                IntPtr fieldValue;
                 // The static field holds a reference that is copied into the local, and zero maps
                 // to null.
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &value);
-                IntPtr intPtr = value;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &fieldValue);
+                IntPtr intPtr = fieldValue;
                 if (!(intPtr == IntPtr.Zero))
                 {
                     return new __c(intPtr);
@@ -524,9 +524,9 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
         {
             get
             {
-                IntPtr value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__21_0, &value);
-                IntPtr intPtr = value;
+                IntPtr fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__21_0, &fieldValue);
+                IntPtr intPtr = fieldValue;
                 if (intPtr == IntPtr.Zero)
                 {
                     return null;
@@ -543,9 +543,9 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
         {
             get
             {
-                IntPtr value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__21_1, &value);
-                IntPtr intPtr = value;
+                IntPtr fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__21_1, &fieldValue);
+                IntPtr intPtr = fieldValue;
                 if (intPtr == IntPtr.Zero)
                 {
                     return null;

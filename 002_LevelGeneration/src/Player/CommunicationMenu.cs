@@ -265,10 +265,10 @@ public class CommunicationMenu : Il2CppSystem.Object
 			// The field is read straight from memory at its native offset without calling any
 			// native getter. The object base plus il2cpp_field_get_offset gives the field's
 			// address.
-			IntPtr value = *(IntPtr*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CommunicationReceived));
+			IntPtr fieldValue = *(IntPtr*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CommunicationReceived));
 			// A zero field means no subscribers. A new wrapper is built on every read, so wrappers
 			// must not be compared by reference.
-			return (value == IntPtr.Zero) ? null : new OnCommunicationReceived(value);
+			return (fieldValue == IntPtr.Zero) ? null : new OnCommunicationReceived(fieldValue);
 		}
 		set
 		{
@@ -286,8 +286,8 @@ public class CommunicationMenu : Il2CppSystem.Object
 		{
 			// This is the same direct offset read used for CommunicationReceived. Zero yields
 			// null.
-			IntPtr value = *(IntPtr*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_controller));
-			return (value == IntPtr.Zero) ? null : new CommunicationNodeController(value);
+			IntPtr fieldValue = *(IntPtr*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_controller));
+			return (fieldValue == IntPtr.Zero) ? null : new CommunicationNodeController(fieldValue);
 		}
 		set
 		{
@@ -303,8 +303,8 @@ public class CommunicationMenu : Il2CppSystem.Object
 		{
 			// The list wrapper refers to the native list, so changes made through it are seen by
 			// native code.
-			IntPtr value = *(IntPtr*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_inputMap));
-			return (value == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<KeyCode>(value);
+			IntPtr fieldValue = *(IntPtr*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_inputMap));
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<KeyCode>(fieldValue);
 		}
 		set
 		{
@@ -318,8 +318,8 @@ public class CommunicationMenu : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sound));
-			return (value == IntPtr.Zero) ? null : new CellSoundPlayer(value);
+			IntPtr fieldValue = *(IntPtr*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sound));
+			return (fieldValue == IntPtr.Zero) ? null : new CellSoundPlayer(fieldValue);
 		}
 		set
 		{
@@ -334,8 +334,8 @@ public class CommunicationMenu : Il2CppSystem.Object
 		{
 			// The broadcast action is read from the object each time, so a reassigned native field
 			// is picked up on the next read.
-			IntPtr value = *(IntPtr*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_message));
-			return (value == IntPtr.Zero) ? null : new SNet_BroadcastAction<pCommunicationMessage>(value);
+			IntPtr fieldValue = *(IntPtr*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_message));
+			return (fieldValue == IntPtr.Zero) ? null : new SNet_BroadcastAction<pCommunicationMessage>(fieldValue);
 		}
 		set
 		{
@@ -350,8 +350,8 @@ public class CommunicationMenu : Il2CppSystem.Object
 		get
 		{
 			// Null is returned when the menu data was never assigned on the native side.
-			IntPtr value = *(IntPtr*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_menuData));
-			return (value == IntPtr.Zero) ? null : new CommunicationMenuData(value);
+			IntPtr fieldValue = *(IntPtr*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_menuData));
+			return (fieldValue == IntPtr.Zero) ? null : new CommunicationMenuData(fieldValue);
 		}
 		set
 		{
@@ -491,11 +491,11 @@ public class CommunicationMenu : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr value = default(IntPtr);
+				IntPtr fieldValue = default(IntPtr);
 				// The static value is copied into a local before it is wrapped, and a zero value
 				// yields null.
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &value);
-				return (value == IntPtr.Zero) ? null : new CommunicationMenu.__c(value);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &fieldValue);
+				return (fieldValue == IntPtr.Zero) ? null : new CommunicationMenu.__c(fieldValue);
 			}
 			set
 			{
@@ -508,10 +508,10 @@ public class CommunicationMenu : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr value = default(IntPtr);
+				IntPtr fieldValue = default(IntPtr);
 				// Null is returned when the native field has not been set yet.
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__14_1, &value);
-				return (value == IntPtr.Zero) ? null : new CommunicationMenu.OnCommunicationReceived(value);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__14_1, &fieldValue);
+				return (fieldValue == IntPtr.Zero) ? null : new CommunicationMenu.OnCommunicationReceived(fieldValue);
 			}
 			set
 			{

@@ -140,9 +140,9 @@ namespace Player
 		{
 			get
 			{
-				IntPtr value;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_filename, &value);
-				return IL2CPP.Il2CppStringToManaged(value);
+				IntPtr fieldValue;
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_filename, &fieldValue);
+				return IL2CPP.Il2CppStringToManaged(fieldValue);
 			}
 			[param: In]
 			set
@@ -156,9 +156,9 @@ namespace Player
 		{
 			get
 			{
-				IntPtr value;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_current, &value);
-				IntPtr intPtr = value;
+				IntPtr fieldValue;
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_current, &fieldValue);
+				IntPtr intPtr = fieldValue;
 				return (intPtr == IntPtr.Zero) ? null : new CommunicationMenuData(intPtr);
 			}
 			[param: In]
@@ -193,8 +193,8 @@ namespace Player
 				// The field offset is added to the object's base address on each access. Nothing
 				// is cached, so the address always follows the current native object.
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_categories);
-				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<Category>(intPtr2);
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+				return (fieldValue == IntPtr.Zero) ? null : new Il2CppReferenceArray<Category>(fieldValue);
 			}
 			[param: In]
 			set
@@ -286,10 +286,10 @@ namespace Player
 				get
 				{
 					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Dialogs);
-					IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+					IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 					// A null field gives null rather than an empty array, so callers must check
 					// for null before iterating.
-					return (intPtr2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<Dialog>(intPtr2);
+					return (fieldValue == IntPtr.Zero) ? null : new Il2CppReferenceArray<Dialog>(fieldValue);
 				}
 				[param: In]
 				set
@@ -304,9 +304,9 @@ namespace Player
 				get
 				{
 					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Icon);
-					IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+					IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 					// An unset icon reads as null.
-					return (intPtr2 == IntPtr.Zero) ? null : new Sprite(intPtr2);
+					return (fieldValue == IntPtr.Zero) ? null : new Sprite(fieldValue);
 				}
 				[param: In]
 				set

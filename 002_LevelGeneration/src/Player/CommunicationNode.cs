@@ -198,10 +198,10 @@ public class CommunicationNode : Il2CppSystem.Object
         {
             nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                               (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Icon));
-            nint intPtr = *(nint*)fieldAddress;
+            nint fieldValue = *(nint*)fieldAddress;
             // A zero pointer in the field maps to null, so a node without an icon reads as null
             // rather than a wrapper around address zero.
-            return intPtr != 0 ? new(intPtr) : null;
+            return fieldValue != 0 ? new(fieldValue) : null;
         }
         set
         {
@@ -220,8 +220,8 @@ public class CommunicationNode : Il2CppSystem.Object
         {
             nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                               (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ChildNodes));
-            nint intPtr = *(nint*)fieldAddress;
-            return intPtr != 0 ? new(intPtr) : null;
+            nint fieldValue = *(nint*)fieldAddress;
+            return fieldValue != 0 ? new(fieldValue) : null;
         }
         set
         {

@@ -155,8 +155,8 @@ public class CommunicationNodeController : Il2CppSystem.Object
         {
             nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                               (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rootNode));
-            nint intPtr = *(nint*)fieldAddress;
-            return intPtr != 0 ? new(intPtr) : null;
+            nint fieldValue = *(nint*)fieldAddress;
+            return fieldValue != 0 ? new(fieldValue) : null;
         }
         set
         {
@@ -174,8 +174,8 @@ public class CommunicationNodeController : Il2CppSystem.Object
         {
             nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                               (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentNode_k__BackingField));
-            nint intPtr = *(nint*)fieldAddress;
-            return intPtr != 0 ? new(intPtr) : null;
+            nint fieldValue = *(nint*)fieldAddress;
+            return fieldValue != 0 ? new(fieldValue) : null;
         }
         set
         {

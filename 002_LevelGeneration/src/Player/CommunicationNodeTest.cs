@@ -17,8 +17,8 @@ public class CommunicationNodeTest : Il2CppSystem.Object
 		{
 			// Reads the reference stored at the field's offset inside the native object; a zero
 			// pointer maps to null rather than a wrapper.
-			IntPtr intPtr = *(IntPtr*)((nint)(nuint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_CommunicationMenuData));
-			return (intPtr == IntPtr.Zero) ? null : new CommunicationMenuData(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((nint)(nuint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_CommunicationMenuData));
+			return (fieldValue == IntPtr.Zero) ? null : new CommunicationMenuData(fieldValue);
 		}
 		set
 		{

@@ -504,11 +504,11 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             get
             {
                 System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.SyncTable.NativeFieldInfoPtr_m_ladder));
-                System.IntPtr intPtr2 = *(nint*)(void*)fieldAddress;
+                System.IntPtr fieldValue = *(nint*)(void*)fieldAddress;
                 LG_Ladder result;
-                if (intPtr2 != System.IntPtr.Zero)
+                if (fieldValue != System.IntPtr.Zero)
                 {
-                    result = new LG_Ladder(intPtr2);
+                    result = new LG_Ladder(fieldValue);
                 }
                 else
                 {
@@ -548,11 +548,11 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             get
             {
                 System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.SyncTable.NativeFieldInfoPtr_m_leader));
-                System.IntPtr intPtr2 = *(nint*)(void*)fieldAddress;
+                System.IntPtr fieldValue = *(nint*)(void*)fieldAddress;
                 Player.PlayerAgent result;
-                if (intPtr2 != System.IntPtr.Zero)
+                if (fieldValue != System.IntPtr.Zero)
                 {
-                    result = new Player.PlayerAgent(intPtr2);
+                    result = new Player.PlayerAgent(fieldValue);
                 }
                 else
                 {

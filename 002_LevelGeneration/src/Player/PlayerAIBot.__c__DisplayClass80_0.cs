@@ -70,11 +70,11 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             get
             {
                 System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.__c__DisplayClass80_0.NativeFieldInfoPtr_func));
-                System.IntPtr intPtr2 = *(nint*)(void*)fieldAddress;
+                System.IntPtr fieldValue = *(nint*)(void*)fieldAddress;
                 Player.PlayerAIBot.ChatterDelegateFunc result;
-                if (intPtr2 != System.IntPtr.Zero)
+                if (fieldValue != System.IntPtr.Zero)
                 {
-                    result = new Player.PlayerAIBot.ChatterDelegateFunc(intPtr2);
+                    result = new Player.PlayerAIBot.ChatterDelegateFunc(fieldValue);
                 }
                 else
                 {
@@ -99,11 +99,11 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             get
             {
                 System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.__c__DisplayClass80_0.NativeFieldInfoPtr___4__this));
-                System.IntPtr intPtr2 = *(nint*)(void*)fieldAddress;
+                System.IntPtr fieldValue = *(nint*)(void*)fieldAddress;
                 Player.PlayerAIBot result;
-                if (intPtr2 != System.IntPtr.Zero)
+                if (fieldValue != System.IntPtr.Zero)
                 {
-                    result = new Player.PlayerAIBot(intPtr2);
+                    result = new Player.PlayerAIBot(fieldValue);
                 }
                 else
                 {

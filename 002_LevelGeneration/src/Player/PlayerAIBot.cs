@@ -820,11 +820,11 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             // runtime, so it follows the live layout.
             System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_leaderPacket));
             // Reads the stored object reference; zero means the field is unset.
-            System.IntPtr intPtr2 = *(nint*)(void*)fieldAddress;
+            System.IntPtr fieldValue = *(nint*)(void*)fieldAddress;
             SNetwork.SNet_Packet<Player.PlayerAIBot.pLeaderStruct> result;
-            if (intPtr2 != System.IntPtr.Zero)
+            if (fieldValue != System.IntPtr.Zero)
             {
-                result = new SNetwork.SNet_Packet<Player.PlayerAIBot.pLeaderStruct>(intPtr2);
+                result = new SNetwork.SNet_Packet<Player.PlayerAIBot.pLeaderStruct>(fieldValue);
             }
             else
             {
@@ -849,11 +849,11 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         get
         {
             System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_deployedItemPacket));
-            System.IntPtr intPtr2 = *(nint*)(void*)fieldAddress;
+            System.IntPtr fieldValue = *(nint*)(void*)fieldAddress;
             SNetwork.SNet_Packet<Player.PlayerAIBot.pDeployedItemStruct> result;
-            if (intPtr2 != System.IntPtr.Zero)
+            if (fieldValue != System.IntPtr.Zero)
             {
-                result = new SNetwork.SNet_Packet<Player.PlayerAIBot.pDeployedItemStruct>(intPtr2);
+                result = new SNetwork.SNet_Packet<Player.PlayerAIBot.pDeployedItemStruct>(fieldValue);
             }
             else
             {
@@ -875,13 +875,13 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     {
         get
         {
-            System.IntPtr intPtr;
+            System.IntPtr fieldValue;
             // Static fields are copied out through the runtime into a local, not read by offset
             // from an instance.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(PlayerAIBot.NativeFieldInfoPtr_s_testPosReservation, (void*)(&intPtr));
-            System.IntPtr intPtr2 = intPtr;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(PlayerAIBot.NativeFieldInfoPtr_s_testPosReservation, (void*)(&fieldValue));
+            System.IntPtr intPtr2 = fieldValue;
             Player.PlayerManager.PositionReservation result;
-            if (intPtr != System.IntPtr.Zero)
+            if (fieldValue != System.IntPtr.Zero)
             {
                 result = new Player.PlayerManager.PositionReservation(intPtr2);
             }
@@ -953,11 +953,11 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     {
         get
         {
-            System.IntPtr intPtr;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(PlayerAIBot.NativeFieldInfoPtr_s_recognisedItemTypes, (void*)(&intPtr));
-            System.IntPtr intPtr2 = intPtr;
+            System.IntPtr fieldValue;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(PlayerAIBot.NativeFieldInfoPtr_s_recognisedItemTypes, (void*)(&fieldValue));
+            System.IntPtr intPtr2 = fieldValue;
             Il2CppSystem.Collections.Generic.List<uint> result;
-            if (intPtr != System.IntPtr.Zero)
+            if (fieldValue != System.IntPtr.Zero)
             {
                 result = new Il2CppSystem.Collections.Generic.List<uint>(intPtr2);
             }
@@ -1115,13 +1115,13 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     {
         get
         {
-            System.IntPtr intPtr;
+            System.IntPtr fieldValue;
             // Array-typed statics are wrapped around the native array, not copied, so element
             // writes reach native memory.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(PlayerAIBot.NativeFieldInfoPtr_s_actionFailRegistryUpdateInterval, (void*)(&intPtr));
-            System.IntPtr intPtr2 = intPtr;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(PlayerAIBot.NativeFieldInfoPtr_s_actionFailRegistryUpdateInterval, (void*)(&fieldValue));
+            System.IntPtr intPtr2 = fieldValue;
             Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float> result;
-            if (intPtr != System.IntPtr.Zero)
+            if (fieldValue != System.IntPtr.Zero)
             {
                 result = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>(intPtr2);
             }
@@ -1170,12 +1170,12 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     {
         get
         {
-            System.IntPtr intPtr;
+            System.IntPtr fieldValue;
             // Shared static scratch arrays; every bot instance uses the same ones.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(PlayerAIBot.NativeFieldInfoPtr_s_tmpActionsCpy, (void*)(&intPtr));
-            System.IntPtr intPtr2 = intPtr;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(PlayerAIBot.NativeFieldInfoPtr_s_tmpActionsCpy, (void*)(&fieldValue));
+            System.IntPtr intPtr2 = fieldValue;
             Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<PlayerBotActionBase> result;
-            if (intPtr != System.IntPtr.Zero)
+            if (fieldValue != System.IntPtr.Zero)
             {
                 result = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<PlayerBotActionBase>(intPtr2);
             }
@@ -1198,11 +1198,11 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     {
         get
         {
-            System.IntPtr intPtr;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(PlayerAIBot.NativeFieldInfoPtr_s_tmpQueuedActionsCpy, (void*)(&intPtr));
-            System.IntPtr intPtr2 = intPtr;
+            System.IntPtr fieldValue;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(PlayerAIBot.NativeFieldInfoPtr_s_tmpQueuedActionsCpy, (void*)(&fieldValue));
+            System.IntPtr intPtr2 = fieldValue;
             Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<PlayerBotActionBase.Descriptor> result;
-            if (intPtr != System.IntPtr.Zero)
+            if (fieldValue != System.IntPtr.Zero)
             {
                 result = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<PlayerBotActionBase.Descriptor>(intPtr2);
             }
@@ -1226,11 +1226,11 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         get
         {
             System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_backpack));
-            System.IntPtr intPtr2 = *(nint*)(void*)fieldAddress;
+            System.IntPtr fieldValue = *(nint*)(void*)fieldAddress;
             Player.PlayerBackpack result;
-            if (intPtr2 != System.IntPtr.Zero)
+            if (fieldValue != System.IntPtr.Zero)
             {
-                result = new Player.PlayerBackpack(intPtr2);
+                result = new Player.PlayerBackpack(fieldValue);
             }
             else
             {
@@ -1253,11 +1253,11 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         get
         {
             System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_inventory));
-            System.IntPtr intPtr2 = *(nint*)(void*)fieldAddress;
+            System.IntPtr fieldValue = *(nint*)(void*)fieldAddress;
             global::PlayerInventorySynced result;
-            if (intPtr2 != System.IntPtr.Zero)
+            if (fieldValue != System.IntPtr.Zero)
             {
-                result = new global::PlayerInventorySynced(intPtr2);
+                result = new global::PlayerInventorySynced(fieldValue);
             }
             else
             {
@@ -1280,11 +1280,11 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         get
         {
             System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_actions));
-            System.IntPtr intPtr2 = *(nint*)(void*)fieldAddress;
+            System.IntPtr fieldValue = *(nint*)(void*)fieldAddress;
             Il2CppSystem.Collections.Generic.List<PlayerBotActionBase> result;
-            if (intPtr2 != System.IntPtr.Zero)
+            if (fieldValue != System.IntPtr.Zero)
             {
-                result = new Il2CppSystem.Collections.Generic.List<PlayerBotActionBase>(intPtr2);
+                result = new Il2CppSystem.Collections.Generic.List<PlayerBotActionBase>(fieldValue);
             }
             else
             {
@@ -1307,11 +1307,11 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         get
         {
             System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_queuedActions));
-            System.IntPtr intPtr2 = *(nint*)(void*)fieldAddress;
+            System.IntPtr fieldValue = *(nint*)(void*)fieldAddress;
             Il2CppSystem.Collections.Generic.List<PlayerBotActionBase.Descriptor> result;
-            if (intPtr2 != System.IntPtr.Zero)
+            if (fieldValue != System.IntPtr.Zero)
             {
-                result = new Il2CppSystem.Collections.Generic.List<PlayerBotActionBase.Descriptor>(intPtr2);
+                result = new Il2CppSystem.Collections.Generic.List<PlayerBotActionBase.Descriptor>(fieldValue);
             }
             else
             {
@@ -1334,11 +1334,11 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         get
         {
             System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_playerAgent));
-            System.IntPtr intPtr2 = *(nint*)(void*)fieldAddress;
+            System.IntPtr fieldValue = *(nint*)(void*)fieldAddress;
             Player.PlayerAgent result;
-            if (intPtr2 != System.IntPtr.Zero)
+            if (fieldValue != System.IntPtr.Zero)
             {
-                result = new Player.PlayerAgent(intPtr2);
+                result = new Player.PlayerAgent(fieldValue);
             }
             else
             {
@@ -1361,11 +1361,11 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         get
         {
             System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_rootAction));
-            System.IntPtr intPtr2 = *(nint*)(void*)fieldAddress;
+            System.IntPtr fieldValue = *(nint*)(void*)fieldAddress;
             PlayerBotActionBase.Descriptor result;
-            if (intPtr2 != System.IntPtr.Zero)
+            if (fieldValue != System.IntPtr.Zero)
             {
-                result = new PlayerBotActionBase.Descriptor(intPtr2);
+                result = new PlayerBotActionBase.Descriptor(fieldValue);
             }
             else
             {
@@ -1388,11 +1388,11 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         get
         {
             System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_syncValues));
-            System.IntPtr intPtr2 = *(nint*)(void*)fieldAddress;
+            System.IntPtr fieldValue = *(nint*)(void*)fieldAddress;
             Player.PlayerAIBot.SyncTable result;
-            if (intPtr2 != System.IntPtr.Zero)
+            if (fieldValue != System.IntPtr.Zero)
             {
-                result = new Player.PlayerAIBot.SyncTable(intPtr2);
+                result = new Player.PlayerAIBot.SyncTable(fieldValue);
             }
             else
             {
@@ -1432,11 +1432,11 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     {
         get
         {
-            System.IntPtr intPtr;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(PlayerAIBot.NativeFieldInfoPtr_s_updatingAction, (void*)(&intPtr));
-            System.IntPtr intPtr2 = intPtr;
+            System.IntPtr fieldValue;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(PlayerAIBot.NativeFieldInfoPtr_s_updatingAction, (void*)(&fieldValue));
+            System.IntPtr intPtr2 = fieldValue;
             PlayerBotActionBase.Descriptor result;
-            if (intPtr != System.IntPtr.Zero)
+            if (fieldValue != System.IntPtr.Zero)
             {
                 result = new PlayerBotActionBase.Descriptor(intPtr2);
             }
@@ -1460,11 +1460,11 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         get
         {
             System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_AimFromAlign));
-            System.IntPtr intPtr2 = *(nint*)(void*)fieldAddress;
+            System.IntPtr fieldValue = *(nint*)(void*)fieldAddress;
             UnityEngine.Transform result;
-            if (intPtr2 != System.IntPtr.Zero)
+            if (fieldValue != System.IntPtr.Zero)
             {
-                result = new UnityEngine.Transform(intPtr2);
+                result = new UnityEngine.Transform(fieldValue);
             }
             else
             {
@@ -1487,11 +1487,11 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         get
         {
             System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_deployedItems));
-            System.IntPtr intPtr2 = *(nint*)(void*)fieldAddress;
+            System.IntPtr fieldValue = *(nint*)(void*)fieldAddress;
             Il2CppSystem.Collections.Generic.List<ItemEquippable> result;
-            if (intPtr2 != System.IntPtr.Zero)
+            if (fieldValue != System.IntPtr.Zero)
             {
-                result = new Il2CppSystem.Collections.Generic.List<ItemEquippable>(intPtr2);
+                result = new Il2CppSystem.Collections.Generic.List<ItemEquippable>(fieldValue);
             }
             else
             {
@@ -1598,11 +1598,11 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             // The dictionary maps action types to their lists of failure entries; the wrapper
             // exposes the live native dictionary.
             System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_failEntries));
-            System.IntPtr intPtr2 = *(nint*)(void*)fieldAddress;
+            System.IntPtr fieldValue = *(nint*)(void*)fieldAddress;
             Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Type, Il2CppSystem.Collections.Generic.List<PlayerBotActionBase.FailEntry>> result;
-            if (intPtr2 != System.IntPtr.Zero)
+            if (fieldValue != System.IntPtr.Zero)
             {
-                result = new Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Type, Il2CppSystem.Collections.Generic.List<PlayerBotActionBase.FailEntry>>(intPtr2);
+                result = new Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Type, Il2CppSystem.Collections.Generic.List<PlayerBotActionBase.FailEntry>>(fieldValue);
             }
             else
             {
@@ -1641,11 +1641,11 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         get
         {
             System.IntPtr fieldAddress = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_idleChatterCheckList));
-            System.IntPtr intPtr2 = *(nint*)(void*)fieldAddress;
+            System.IntPtr fieldValue = *(nint*)(void*)fieldAddress;
             Il2CppSystem.Collections.Generic.List<bool> result;
-            if (intPtr2 != System.IntPtr.Zero)
+            if (fieldValue != System.IntPtr.Zero)
             {
-                result = new Il2CppSystem.Collections.Generic.List<bool>(intPtr2);
+                result = new Il2CppSystem.Collections.Generic.List<bool>(fieldValue);
             }
             else
             {

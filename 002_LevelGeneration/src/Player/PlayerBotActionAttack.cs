@@ -271,9 +271,9 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 	{
 		get
 		{
-			System.IntPtr value;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Player.PlayerBotActionAttack.NativeFieldInfoPtr_s_optimalBulletRange, &value);
-			var intPtr = value;
+			System.IntPtr fieldValue;
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Player.PlayerBotActionAttack.NativeFieldInfoPtr_s_optimalBulletRange, &fieldValue);
+			var intPtr = fieldValue;
 			Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float> value2;
 			// A zero native reference becomes null; otherwise a new wrapper is made on each read,
 			// so two reads are never reference-equal.
@@ -302,9 +302,9 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 	{
 		get
 		{
-			System.IntPtr value;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Player.PlayerBotActionAttack.NativeFieldInfoPtr_s_optimalMeleeRange, &value);
-			var intPtr = value;
+			System.IntPtr fieldValue;
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Player.PlayerBotActionAttack.NativeFieldInfoPtr_s_optimalMeleeRange, &fieldValue);
+			var intPtr = fieldValue;
 			Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float> value2;
 			if (intPtr == System.IntPtr.Zero)
 			{
@@ -334,9 +334,9 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 	{
 		get
 		{
-			float value;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Player.PlayerBotActionAttack.NativeFieldInfoPtr_s_meleeReach, &value);
-			return value;
+			float fieldValue;
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Player.PlayerBotActionAttack.NativeFieldInfoPtr_s_meleeReach, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -346,9 +346,9 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 	{
 		get
 		{
-			float value;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Player.PlayerBotActionAttack.NativeFieldInfoPtr_s_fallbackDistance, &value);
-			return value;
+			float fieldValue;
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Player.PlayerBotActionAttack.NativeFieldInfoPtr_s_fallbackDistance, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -358,9 +358,9 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 	{
 		get
 		{
-			float value;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Player.PlayerBotActionAttack.NativeFieldInfoPtr_s_fallbackRetryDelay, &value);
-			return value;
+			float fieldValue;
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Player.PlayerBotActionAttack.NativeFieldInfoPtr_s_fallbackRetryDelay, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -370,9 +370,9 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 	{
 		get
 		{
-			float value;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Player.PlayerBotActionAttack.NativeFieldInfoPtr_s_targetReselectionDelay, &value);
-			return value;
+			float fieldValue;
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Player.PlayerBotActionAttack.NativeFieldInfoPtr_s_targetReselectionDelay, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -382,9 +382,9 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 	{
 		get
 		{
-			float value;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Player.PlayerBotActionAttack.NativeFieldInfoPtr_s_pushMeleeTimeoutDelay, &value);
-			return value;
+			float fieldValue;
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Player.PlayerBotActionAttack.NativeFieldInfoPtr_s_pushMeleeTimeoutDelay, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -398,9 +398,9 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 	{
 		get
 		{
-			System.IntPtr value;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Player.PlayerBotActionAttack.NativeFieldInfoPtr_s_testPosReservation, &value);
-			var intPtr = value;
+			System.IntPtr fieldValue;
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Player.PlayerBotActionAttack.NativeFieldInfoPtr_s_testPosReservation, &fieldValue);
+			var intPtr = fieldValue;
 			PlayerManager.PositionReservation value2;
 			if (intPtr == System.IntPtr.Zero)
 			{
@@ -430,15 +430,15 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 	{
 		get
 		{
-			var intPtr = (*(System.IntPtr*)((long)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.NativeFieldInfoPtr_m_desc)));
+			var fieldValue = (*(System.IntPtr*)((long)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.NativeFieldInfoPtr_m_desc)));
 			Player.PlayerBotActionAttack.Descriptor value;
-			if (intPtr == System.IntPtr.Zero)
+			if (fieldValue == System.IntPtr.Zero)
 			{
 				value = null;
 			}
 			else
 			{
-				value = new Player.PlayerBotActionAttack.Descriptor(intPtr);
+				value = new Player.PlayerBotActionAttack.Descriptor(fieldValue);
 			}
 
 			return value;
@@ -460,15 +460,15 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 	{
 		get
 		{
-			var intPtr = (*(System.IntPtr*)((long)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.NativeFieldInfoPtr_m_fireAction)));
+			var fieldValue = (*(System.IntPtr*)((long)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.NativeFieldInfoPtr_m_fireAction)));
 			PlayerBotActionUseFirearm.Descriptor value;
-			if (intPtr == System.IntPtr.Zero)
+			if (fieldValue == System.IntPtr.Zero)
 			{
 				value = null;
 			}
 			else
 			{
-				value = new PlayerBotActionUseFirearm.Descriptor(intPtr);
+				value = new PlayerBotActionUseFirearm.Descriptor(fieldValue);
 			}
 
 			return value;
@@ -487,15 +487,15 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 	{
 		get
 		{
-			var intPtr = (*(System.IntPtr*)((long)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.NativeFieldInfoPtr_m_meleeAction)));
+			var fieldValue = (*(System.IntPtr*)((long)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.NativeFieldInfoPtr_m_meleeAction)));
 			PlayerBotActionMelee.Descriptor value;
-			if (intPtr == System.IntPtr.Zero)
+			if (fieldValue == System.IntPtr.Zero)
 			{
 				value = null;
 			}
 			else
 			{
-				value = new PlayerBotActionMelee.Descriptor(intPtr);
+				value = new PlayerBotActionMelee.Descriptor(fieldValue);
 			}
 
 			return value;
@@ -514,15 +514,15 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 	{
 		get
 		{
-			var intPtr = (*(System.IntPtr*)((long)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.NativeFieldInfoPtr_m_travelAction)));
+			var fieldValue = (*(System.IntPtr*)((long)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.NativeFieldInfoPtr_m_travelAction)));
 			PlayerBotActionTravel.Descriptor value;
-			if (intPtr == System.IntPtr.Zero)
+			if (fieldValue == System.IntPtr.Zero)
 			{
 				value = null;
 			}
 			else
 			{
-				value = new PlayerBotActionTravel.Descriptor(intPtr);
+				value = new PlayerBotActionTravel.Descriptor(fieldValue);
 			}
 
 			return value;
@@ -541,15 +541,15 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 	{
 		get
 		{
-			var intPtr = (*(System.IntPtr*)((long)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.NativeFieldInfoPtr_m_useNanoswarmAction)));
+			var fieldValue = (*(System.IntPtr*)((long)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.NativeFieldInfoPtr_m_useNanoswarmAction)));
 			PlayerBotActionUseNanoSwarm.Descriptor value;
-			if (intPtr == System.IntPtr.Zero)
+			if (fieldValue == System.IntPtr.Zero)
 			{
 				value = null;
 			}
 			else
 			{
-				value = new PlayerBotActionUseNanoSwarm.Descriptor(intPtr);
+				value = new PlayerBotActionUseNanoSwarm.Descriptor(fieldValue);
 			}
 
 			return value;
@@ -571,15 +571,15 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 	{
 		get
 		{
-			var intPtr = (*(System.IntPtr*)((long)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.NativeFieldInfoPtr_m_currentAttackOption)));
+			var fieldValue = (*(System.IntPtr*)((long)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.NativeFieldInfoPtr_m_currentAttackOption)));
 			Player.PlayerBotActionAttack.AttackOption value;
-			if (intPtr == System.IntPtr.Zero)
+			if (fieldValue == System.IntPtr.Zero)
 			{
 				value = null;
 			}
 			else
 			{
-				value = new Player.PlayerBotActionAttack.AttackOption(intPtr);
+				value = new Player.PlayerBotActionAttack.AttackOption(fieldValue);
 			}
 
 			return value;
@@ -736,9 +736,9 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 		{
 			get
 			{
-				Player.PlayerBotActionBase.AccessLayers value;
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Player.PlayerBotActionAttack.Descriptor.NativeFieldInfoPtr_s_RequiredLayers, &value);
-				return value;
+				Player.PlayerBotActionBase.AccessLayers fieldValue;
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Player.PlayerBotActionAttack.Descriptor.NativeFieldInfoPtr_s_RequiredLayers, &fieldValue);
+				return fieldValue;
 			}
 		}
 
@@ -748,15 +748,15 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 		{
 			get
 			{
-				var intPtr = (*(System.IntPtr*)((long)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.Descriptor.NativeFieldInfoPtr_TargetAgent)));
+				var fieldValue = (*(System.IntPtr*)((long)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.Descriptor.NativeFieldInfoPtr_TargetAgent)));
 				Agents.Agent value;
-				if (intPtr == System.IntPtr.Zero)
+				if (fieldValue == System.IntPtr.Zero)
 				{
 					value = null;
 				}
 				else
 				{
-					value = new Agents.Agent(intPtr);
+					value = new Agents.Agent(fieldValue);
 				}
 
 				return value;
@@ -910,15 +910,15 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 		{
 			get
 			{
-				var intPtr = (*(System.IntPtr*)((long)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.AttackOption.NativeFieldInfoPtr_TargetAgent)));
+				var fieldValue = (*(System.IntPtr*)((long)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.AttackOption.NativeFieldInfoPtr_TargetAgent)));
 				Agents.Agent value;
-				if (intPtr == System.IntPtr.Zero)
+				if (fieldValue == System.IntPtr.Zero)
 				{
 					value = null;
 				}
 				else
 				{
-					value = new Agents.Agent(intPtr);
+					value = new Agents.Agent(fieldValue);
 				}
 
 				return value;
@@ -955,15 +955,15 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 		{
 			get
 			{
-				var intPtr = (*(System.IntPtr*)((long)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.AttackOption.NativeFieldInfoPtr_ItemToUse)));
+				var fieldValue = (*(System.IntPtr*)((long)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.AttackOption.NativeFieldInfoPtr_ItemToUse)));
 				global::ItemEquippable value;
-				if (intPtr == System.IntPtr.Zero)
+				if (fieldValue == System.IntPtr.Zero)
 				{
 					value = null;
 				}
 				else
 				{
-					value = new global::ItemEquippable(intPtr);
+					value = new global::ItemEquippable(fieldValue);
 				}
 
 				return value;
@@ -1097,15 +1097,15 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 		{
 			get
 			{
-				var intPtr = (*(System.IntPtr*)((long)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.__c__DisplayClass27_0.NativeFieldInfoPtr_equippedItem)));
+				var fieldValue = (*(System.IntPtr*)((long)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.__c__DisplayClass27_0.NativeFieldInfoPtr_equippedItem)));
 				global::ItemEquippable value;
-				if (intPtr == System.IntPtr.Zero)
+				if (fieldValue == System.IntPtr.Zero)
 				{
 					value = null;
 				}
 				else
 				{
-					value = new global::ItemEquippable(intPtr);
+					value = new global::ItemEquippable(fieldValue);
 				}
 
 				return value;
@@ -1157,15 +1157,15 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 		{
 			get
 			{
-				var intPtr = (*(System.IntPtr*)((long)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.__c__DisplayClass27_0.NativeFieldInfoPtr___4__this)));
+				var fieldValue = (*(System.IntPtr*)((long)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.PlayerBotActionAttack.__c__DisplayClass27_0.NativeFieldInfoPtr___4__this)));
 				Player.PlayerBotActionAttack value;
-				if (intPtr == System.IntPtr.Zero)
+				if (fieldValue == System.IntPtr.Zero)
 				{
 					value = null;
 				}
 				else
 				{
-					value = new Player.PlayerBotActionAttack(intPtr);
+					value = new Player.PlayerBotActionAttack(fieldValue);
 				}
 
 				return value;

@@ -115,15 +115,15 @@ public class PlayerBotActionBioscanProximity : PlayerBotActionBase
 			// The native field holds a raw object pointer at a runtime-computed offset; a zero
 			// pointer maps to null instead of a wrapper around address zero.
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc));
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			PlayerBotActionBioscanProximity.Descriptor descriptor;
-			if (intPtr2 == IntPtr.Zero)
+			if (fieldValue == IntPtr.Zero)
 			{
 				descriptor = null;
 			}
 			else
 			{
-				descriptor = new PlayerBotActionBioscanProximity.Descriptor(intPtr2);
+				descriptor = new PlayerBotActionBioscanProximity.Descriptor(fieldValue);
 			}
 			return descriptor;
 		}
@@ -327,15 +327,15 @@ public class PlayerBotActionBioscanProximity : PlayerBotActionBase
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bioscan));
-				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 				ChainedPuzzles.CP_Bioscan_Core cp_Bioscan_Core;
-				if (intPtr2 == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					cp_Bioscan_Core = null;
 				}
 				else
 				{
-					cp_Bioscan_Core = new ChainedPuzzles.CP_Bioscan_Core(intPtr2);
+					cp_Bioscan_Core = new ChainedPuzzles.CP_Bioscan_Core(fieldValue);
 				}
 				return cp_Bioscan_Core;
 			}

@@ -218,17 +218,17 @@ namespace Player
 			get
 			{
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.NativeFieldInfoPtr_m_desc);
-				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 				PlayerBotActionCarryExpeditionItem.Descriptor result;
 				// A zero native reference maps to null. Otherwise every read builds a new wrapper,
 				// so two reads of the same field are not the same managed object.
-				if (intPtr2 == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new PlayerBotActionCarryExpeditionItem.Descriptor(intPtr2);
+					result = new PlayerBotActionCarryExpeditionItem.Descriptor(fieldValue);
 				}
 				return result;
 			}
@@ -262,15 +262,15 @@ namespace Player
 			get
 			{
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.NativeFieldInfoPtr_m_collectAction);
-				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 				PlayerBotActionCollectItem.Descriptor result;
-				if (intPtr2 == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new PlayerBotActionCollectItem.Descriptor(intPtr2);
+					result = new PlayerBotActionCollectItem.Descriptor(fieldValue);
 				}
 				return result;
 			}
@@ -286,15 +286,15 @@ namespace Player
 			get
 			{
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.NativeFieldInfoPtr_m_holdAction);
-				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 				PlayerBotActionHoldExpeditionItem.Descriptor result;
-				if (intPtr2 == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new PlayerBotActionHoldExpeditionItem.Descriptor(intPtr2);
+					result = new PlayerBotActionHoldExpeditionItem.Descriptor(fieldValue);
 				}
 				return result;
 			}
@@ -512,9 +512,9 @@ namespace Player
 			{
 				get
 				{
-					IntPtr intPtr;
-					IL2CPP.il2cpp_field_static_get_value(PlayerBotActionCarryExpeditionItem.Descriptor.NativeFieldInfoPtr_s_tempObjReservation, (void*)(&intPtr));
-					IntPtr intPtr2 = intPtr;
+					IntPtr fieldValue;
+					IL2CPP.il2cpp_field_static_get_value(PlayerBotActionCarryExpeditionItem.Descriptor.NativeFieldInfoPtr_s_tempObjReservation, (void*)(&fieldValue));
+					IntPtr intPtr2 = fieldValue;
 					PlayerManager.ObjectReservation result;
 					if (intPtr2 == IntPtr.Zero)
 					{
@@ -539,15 +539,15 @@ namespace Player
 				get
 				{
 					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.Descriptor.NativeFieldInfoPtr_TargetItem);
-					IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+					IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 					CarryItemPickup_Core result;
-					if (intPtr2 == IntPtr.Zero)
+					if (fieldValue == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new CarryItemPickup_Core(intPtr2);
+						result = new CarryItemPickup_Core(fieldValue);
 					}
 					return result;
 				}
@@ -606,15 +606,15 @@ namespace Player
 				get
 				{
 					IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionCarryExpeditionItem.Descriptor.NativeFieldInfoPtr_m_objReservation);
-					IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+					IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 					PlayerManager.ObjectReservation result;
-					if (intPtr2 == IntPtr.Zero)
+					if (fieldValue == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new PlayerManager.ObjectReservation(intPtr2);
+						result = new PlayerManager.ObjectReservation(fieldValue);
 					}
 					return result;
 				}

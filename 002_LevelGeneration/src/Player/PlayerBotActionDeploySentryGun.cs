@@ -245,8 +245,8 @@ public class PlayerBotActionDeploySentryGun : PlayerBotActionBase
 		{
 			// Each read wraps the native pointer in a new managed object, so two reads are never
 			// the same reference. A zero pointer gives null.
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc));
-			return (intPtr == IntPtr.Zero) ? null : new Descriptor(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc));
+			return (fieldValue == IntPtr.Zero) ? null : new Descriptor(fieldValue);
 		}
 		set
 		{
@@ -276,8 +276,8 @@ public class PlayerBotActionDeploySentryGun : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_travelAction));
-			return (intPtr == IntPtr.Zero) ? null : new PlayerBotActionTravel.Descriptor(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_travelAction));
+			return (fieldValue == IntPtr.Zero) ? null : new PlayerBotActionTravel.Descriptor(fieldValue);
 		}
 		set
 		{
@@ -290,8 +290,8 @@ public class PlayerBotActionDeploySentryGun : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_equipAction));
-			return (intPtr == IntPtr.Zero) ? null : new PlayerBotActionEquipItem.Descriptor(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_equipAction));
+			return (fieldValue == IntPtr.Zero) ? null : new PlayerBotActionEquipItem.Descriptor(fieldValue);
 		}
 		set
 		{
@@ -304,8 +304,8 @@ public class PlayerBotActionDeploySentryGun : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_packAction));
-			return (intPtr == IntPtr.Zero) ? null : new PlayerBotActionGatherDeployables.Descriptor(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_packAction));
+			return (fieldValue == IntPtr.Zero) ? null : new PlayerBotActionGatherDeployables.Descriptor(fieldValue);
 		}
 		set
 		{
@@ -318,8 +318,8 @@ public class PlayerBotActionDeploySentryGun : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookAction));
-			return (intPtr == IntPtr.Zero) ? null : new PlayerBotActionLook.Descriptor(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookAction));
+			return (fieldValue == IntPtr.Zero) ? null : new PlayerBotActionLook.Descriptor(fieldValue);
 		}
 		set
 		{
@@ -348,8 +348,8 @@ public class PlayerBotActionDeploySentryGun : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_backpackItem));
-			return (intPtr == IntPtr.Zero) ? null : new BackpackItem(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_backpackItem));
+			return (fieldValue == IntPtr.Zero) ? null : new BackpackItem(fieldValue);
 		}
 		set
 		{

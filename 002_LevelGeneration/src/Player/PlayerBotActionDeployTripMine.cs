@@ -333,8 +333,8 @@ namespace Player
 		{
 			get
 			{
-				IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionDeployTripMine.NativeFieldInfoPtr_m_desc));
-				return pointer == IntPtr.Zero ? null : new PlayerBotActionDeployTripMine.Descriptor(pointer);
+				IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionDeployTripMine.NativeFieldInfoPtr_m_desc));
+				return fieldValue == IntPtr.Zero ? null : new PlayerBotActionDeployTripMine.Descriptor(fieldValue);
 			}
 			// Reference stores go through the GC write barrier, so the native collector sees the
 			// new reference. A plain pointer write here could leave the stored object unnoticed by
@@ -368,8 +368,8 @@ namespace Player
 		{
 			get
 			{
-				IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionDeployTripMine.NativeFieldInfoPtr_m_travelAction));
-				return pointer == IntPtr.Zero ? null : new PlayerBotActionTravel.Descriptor(pointer);
+				IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionDeployTripMine.NativeFieldInfoPtr_m_travelAction));
+				return fieldValue == IntPtr.Zero ? null : new PlayerBotActionTravel.Descriptor(fieldValue);
 			}
 			set
 			{
@@ -382,8 +382,8 @@ namespace Player
 		{
 			get
 			{
-				IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionDeployTripMine.NativeFieldInfoPtr_m_equipAction));
-				return pointer == IntPtr.Zero ? null : new PlayerBotActionEquipItem.Descriptor(pointer);
+				IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionDeployTripMine.NativeFieldInfoPtr_m_equipAction));
+				return fieldValue == IntPtr.Zero ? null : new PlayerBotActionEquipItem.Descriptor(fieldValue);
 			}
 			set
 			{
@@ -396,8 +396,8 @@ namespace Player
 		{
 			get
 			{
-				IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionDeployTripMine.NativeFieldInfoPtr_m_lookAction));
-				return pointer == IntPtr.Zero ? null : new PlayerBotActionLook.Descriptor(pointer);
+				IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionDeployTripMine.NativeFieldInfoPtr_m_lookAction));
+				return fieldValue == IntPtr.Zero ? null : new PlayerBotActionLook.Descriptor(fieldValue);
 			}
 			set
 			{
@@ -535,8 +535,8 @@ namespace Player
 			{
 				get
 				{
-					IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionDeployTripMine.Descriptor.NativeFieldInfoPtr_BackpackItem));
-					return pointer == IntPtr.Zero ? null : new BackpackItem(pointer);
+					IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionDeployTripMine.Descriptor.NativeFieldInfoPtr_BackpackItem));
+					return fieldValue == IntPtr.Zero ? null : new BackpackItem(fieldValue);
 				}
 				set
 				{

@@ -26,11 +26,11 @@ public class PlayerBotActionEquipItem : PlayerBotActionBase
         {
             get
             {
-                PlayerBotActionBase.AccessLayers value;
+                PlayerBotActionBase.AccessLayers fieldValue;
                 // Static fields have no instance address, so the value is copied out by the
                 // runtime into the local.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_RequiredLayers, (void*)(&value));
-                return value;
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_RequiredLayers, (void*)(&fieldValue));
+                return fieldValue;
             }
         }
 
@@ -41,11 +41,11 @@ public class PlayerBotActionEquipItem : PlayerBotActionBase
                 nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The field offset is looked up on every access and added to the object's native
                 // address; the field holds a pointer to the native item.
-                nint intPtr = *(nint*)((byte*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Item));
+                nint fieldValue = *(nint*)((byte*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Item));
                 // A zero pointer means the native field is null, so no wrapper is created.
-                if (intPtr != 0)
+                if (fieldValue != 0)
                 {
-                    return new ItemEquippable(intPtr);
+                    return new ItemEquippable(fieldValue);
                 }
                 return null;
             }
@@ -169,10 +169,10 @@ public class PlayerBotActionEquipItem : PlayerBotActionBase
         get
         {
             nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint intPtr = *(nint*)((byte*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc));
-            if (intPtr != 0)
+            nint fieldValue = *(nint*)((byte*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc));
+            if (fieldValue != 0)
             {
-                return new Descriptor(intPtr);
+                return new Descriptor(fieldValue);
             }
             return null;
         }

@@ -196,11 +196,11 @@ namespace Player
     {
       get
       {
-        float num;
+        float fieldValue;
         // Static fields are copied out by value into a local, so a returned float never tracks
         // later native changes.
-        IL2CPP.il2cpp_field_static_get_value(PlayerBotActionEvadeProjectile.NativeFieldInfoPtr_s_evasionStartETA, (void*) &num);
-        return num;
+        IL2CPP.il2cpp_field_static_get_value(PlayerBotActionEvadeProjectile.NativeFieldInfoPtr_s_evasionStartETA, (void*) &fieldValue);
+        return fieldValue;
       }
     }
 
@@ -208,9 +208,9 @@ namespace Player
     {
       get
       {
-        float num;
-        IL2CPP.il2cpp_field_static_get_value(PlayerBotActionEvadeProjectile.NativeFieldInfoPtr_s_lookStartETA, (void*) &num);
-        return num;
+        float fieldValue;
+        IL2CPP.il2cpp_field_static_get_value(PlayerBotActionEvadeProjectile.NativeFieldInfoPtr_s_lookStartETA, (void*) &fieldValue);
+        return fieldValue;
       }
     }
 
@@ -218,9 +218,9 @@ namespace Player
     {
       get
       {
-        float num;
-        IL2CPP.il2cpp_field_static_get_value(PlayerBotActionEvadeProjectile.NativeFieldInfoPtr_s_sideStepDistance, (void*) &num);
-        return num;
+        float fieldValue;
+        IL2CPP.il2cpp_field_static_get_value(PlayerBotActionEvadeProjectile.NativeFieldInfoPtr_s_sideStepDistance, (void*) &fieldValue);
+        return fieldValue;
       }
     }
 
@@ -230,8 +230,8 @@ namespace Player
       {
         // The field is read at its native offset on each access; a zero pointer maps to null and
         // any other value gets a fresh wrapper, so two reads are never the same managed instance.
-        IntPtr pointer = *(IntPtr*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionEvadeProjectile.NativeFieldInfoPtr_m_desc));
-        return pointer == IntPtr.Zero ? null : new PlayerBotActionEvadeProjectile.Descriptor(pointer);
+        IntPtr fieldValue = *(IntPtr*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionEvadeProjectile.NativeFieldInfoPtr_m_desc));
+        return fieldValue == IntPtr.Zero ? null : new PlayerBotActionEvadeProjectile.Descriptor(fieldValue);
       }
       set
       {
@@ -247,8 +247,8 @@ namespace Player
     {
       get
       {
-        IntPtr pointer = *(IntPtr*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionEvadeProjectile.NativeFieldInfoPtr_m_walkAction));
-        return pointer == IntPtr.Zero ? null : new PlayerBotActionWalk.Descriptor(pointer);
+        IntPtr fieldValue = *(IntPtr*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionEvadeProjectile.NativeFieldInfoPtr_m_walkAction));
+        return fieldValue == IntPtr.Zero ? null : new PlayerBotActionWalk.Descriptor(fieldValue);
       }
       set
       {
@@ -261,8 +261,8 @@ namespace Player
     {
       get
       {
-        IntPtr pointer = *(IntPtr*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionEvadeProjectile.NativeFieldInfoPtr_m_lookAction));
-        return pointer == IntPtr.Zero ? null : new PlayerBotActionLook.Descriptor(pointer);
+        IntPtr fieldValue = *(IntPtr*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionEvadeProjectile.NativeFieldInfoPtr_m_lookAction));
+        return fieldValue == IntPtr.Zero ? null : new PlayerBotActionLook.Descriptor(fieldValue);
       }
       set
       {
@@ -275,8 +275,8 @@ namespace Player
     {
       get
       {
-        IntPtr pointer = *(IntPtr*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionEvadeProjectile.NativeFieldInfoPtr_m_focusProjectile));
-        return pointer == IntPtr.Zero ? null : new ProjectileTargeting(pointer);
+        IntPtr fieldValue = *(IntPtr*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionEvadeProjectile.NativeFieldInfoPtr_m_focusProjectile));
+        return fieldValue == IntPtr.Zero ? null : new ProjectileTargeting(fieldValue);
       }
       set
       {

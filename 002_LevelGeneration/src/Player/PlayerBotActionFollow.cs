@@ -106,9 +106,9 @@ public class PlayerBotActionFollow : PlayerBotActionBase
 		{
 			get
 			{
-				PlayerBotActionBase.AccessLayers value = default(PlayerBotActionBase.AccessLayers);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_RequiredLayers, &value);
-				return value;
+				PlayerBotActionBase.AccessLayers fieldValue = default(PlayerBotActionBase.AccessLayers);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_RequiredLayers, &fieldValue);
+				return fieldValue;
 			}
 		}
 
@@ -139,14 +139,14 @@ public class PlayerBotActionFollow : PlayerBotActionBase
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_client);
 				// Reads the raw native reference stored in the field; a zero pointer maps to null
 				// so callers never get a wrapper around nothing.
-				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 				PlayerAgent result;
 				// Each read builds a fresh managed wrapper, so two reads of the same field give
 				// different wrapper objects for one native agent; compare native pointers, not
 				// wrapper references.
-				if (!(intPtr2 == IntPtr.Zero))
+				if (!(fieldValue == IntPtr.Zero))
 				{
-					PlayerAgent playerAgent = new PlayerAgent(intPtr2);
+					PlayerAgent playerAgent = new PlayerAgent(fieldValue);
 					result = playerAgent;
 				}
 				else
@@ -327,9 +327,9 @@ public class PlayerBotActionFollow : PlayerBotActionBase
 	{
 		get
 		{
-			float value = default(float);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_SearchRadiusMul, &value);
-			return value;
+			float fieldValue = default(float);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_SearchRadiusMul, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -337,9 +337,9 @@ public class PlayerBotActionFollow : PlayerBotActionBase
 	{
 		get
 		{
-			float value = default(float);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_VerifyRadiusMul, &value);
-			return value;
+			float fieldValue = default(float);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_VerifyRadiusMul, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -347,11 +347,11 @@ public class PlayerBotActionFollow : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr value = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_testPosReservation, &value);
-			IntPtr intPtr = value;
+			IntPtr fieldValue = default(IntPtr);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_testPosReservation, &fieldValue);
+			IntPtr intPtr = fieldValue;
 			PlayerManager.PositionReservation result;
-			if (value == IntPtr.Zero)
+			if (fieldValue == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -375,11 +375,11 @@ public class PlayerBotActionFollow : PlayerBotActionBase
 		get
 		{
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc);
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			Descriptor result;
-			if (!(intPtr2 == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				Descriptor descriptor = new Descriptor(intPtr2);
+				Descriptor descriptor = new Descriptor(fieldValue);
 				result = descriptor;
 			}
 			else
@@ -417,11 +417,11 @@ public class PlayerBotActionFollow : PlayerBotActionBase
 		get
 		{
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_travelAction);
-			IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			PlayerBotActionTravel.Descriptor result;
-			if (!(intPtr2 == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				PlayerBotActionTravel.Descriptor descriptor = new PlayerBotActionTravel.Descriptor(intPtr2);
+				PlayerBotActionTravel.Descriptor descriptor = new PlayerBotActionTravel.Descriptor(fieldValue);
 				result = descriptor;
 			}
 			else

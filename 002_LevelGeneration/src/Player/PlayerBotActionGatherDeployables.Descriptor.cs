@@ -104,9 +104,9 @@ public partial class PlayerBotActionGatherDeployables : PlayerBotActionBase
         {
             get
             {
-                PlayerBotActionBase.AccessLayers value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_RequiredLayers, &value);
-                return value;
+                PlayerBotActionBase.AccessLayers fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_RequiredLayers, &fieldValue);
+                return fieldValue;
             }
         }
 

@@ -69,11 +69,11 @@ public partial class PlayerBotActionGatherDeployables : PlayerBotActionBase
 	{
 		get
 		{
-			float value;
+			float fieldValue;
 			// The static value is fetched on every read, so a change made on the native side shows
 			// up at the next access.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_ApproachRadius, &value);
-			return value;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_ApproachRadius, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -85,9 +85,9 @@ public partial class PlayerBotActionGatherDeployables : PlayerBotActionBase
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_interactionDuration, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_interactionDuration, &fieldValue);
+			return fieldValue;
 		}
 	}
 

@@ -143,16 +143,16 @@ namespace Player
             get
             {
                 IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionHoldExpeditionItem.NativeFieldInfoPtr_m_desc));
-                IntPtr intPtr2 = *(IntPtr*)fieldAddress;
+                IntPtr fieldValue = *(IntPtr*)fieldAddress;
                 PlayerBotActionHoldExpeditionItem.Descriptor descriptor;
                 // A zero field value maps to null instead of a wrapper around a zero pointer.
-                if (intPtr2 == default(IntPtr))
+                if (fieldValue == default(IntPtr))
                 {
                     descriptor = null;
                 }
                 else
                 {
-                    descriptor = new PlayerBotActionHoldExpeditionItem.Descriptor(intPtr2);
+                    descriptor = new PlayerBotActionHoldExpeditionItem.Descriptor(fieldValue);
                 }
                 return descriptor;
             }
@@ -313,15 +313,15 @@ namespace Player
                 get
                 {
                     IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionHoldExpeditionItem.Descriptor.NativeFieldInfoPtr_TargetItem));
-                    IntPtr intPtr2 = *(IntPtr*)fieldAddress;
+                    IntPtr fieldValue = *(IntPtr*)fieldAddress;
                     CarryItemPickup_Core carryItemPickup_Core;
-                    if (intPtr2 == default(IntPtr))
+                    if (fieldValue == default(IntPtr))
                     {
                         carryItemPickup_Core = null;
                     }
                     else
                     {
-                        carryItemPickup_Core = new CarryItemPickup_Core(intPtr2);
+                        carryItemPickup_Core = new CarryItemPickup_Core(fieldValue);
                     }
                     return carryItemPickup_Core;
                 }
@@ -341,15 +341,15 @@ namespace Player
                 get
                 {
                     IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionHoldExpeditionItem.Descriptor.NativeFieldInfoPtr_m_objReservation));
-                    IntPtr intPtr2 = *(IntPtr*)fieldAddress;
+                    IntPtr fieldValue = *(IntPtr*)fieldAddress;
                     PlayerManager.ObjectReservation objectReservation;
-                    if (intPtr2 == default(IntPtr))
+                    if (fieldValue == default(IntPtr))
                     {
                         objectReservation = null;
                     }
                     else
                     {
-                        objectReservation = new PlayerManager.ObjectReservation(intPtr2);
+                        objectReservation = new PlayerManager.ObjectReservation(fieldValue);
                     }
                     return objectReservation;
                 }

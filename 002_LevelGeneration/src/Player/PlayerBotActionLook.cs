@@ -50,10 +50,10 @@ public class PlayerBotActionLook : PlayerBotActionBase
 				get
 				{
 					IntPtr fieldAddress = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AngleTolerance);
-					IntPtr value = *(nint*)fieldAddress;
+					IntPtr fieldValue = *(nint*)fieldAddress;
 					// A zero native pointer reads as null; each read builds a fresh wrapper over
 					// the same native array, so wrappers are not reference-equal between reads.
-					return (value == 0) ? null : new Il2CppStructArray<float>(value);
+					return (fieldValue == 0) ? null : new Il2CppStructArray<float>(fieldValue);
 				}
 				set
 				{
@@ -70,8 +70,8 @@ public class PlayerBotActionLook : PlayerBotActionBase
 				get
 				{
 					IntPtr fieldAddress = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AngleToleranceSoft);
-					IntPtr value = *(nint*)fieldAddress;
-					return (value == 0) ? null : new Il2CppStructArray<float>(value);
+					IntPtr fieldValue = *(nint*)fieldAddress;
+					return (fieldValue == 0) ? null : new Il2CppStructArray<float>(fieldValue);
 				}
 				set
 				{
@@ -170,11 +170,11 @@ public class PlayerBotActionLook : PlayerBotActionBase
 		{
 			get
 			{
-				PlayerBotActionBase.AccessLayers value;
+				PlayerBotActionBase.AccessLayers fieldValue;
 				// Static fields have no instance offset; the value is copied out of native static
 				// storage into the local.
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_RequiredLayers, &value);
-				return value;
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_RequiredLayers, &fieldValue);
+				return fieldValue;
 			}
 		}
 
@@ -221,9 +221,9 @@ public class PlayerBotActionLook : PlayerBotActionBase
 			get
 			{
 				IntPtr fieldAddress = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetObj);
-				IntPtr value = *(nint*)fieldAddress;
+				IntPtr fieldValue = *(nint*)fieldAddress;
 				// A destroyed or unset target reads as null only when the native pointer is zero.
-				return (value == 0) ? null : new Transform(value);
+				return (fieldValue == 0) ? null : new Transform(fieldValue);
 			}
 			set
 			{
@@ -249,8 +249,8 @@ public class PlayerBotActionLook : PlayerBotActionBase
 			get
 			{
 				IntPtr fieldAddress = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Turn);
-				IntPtr value = *(nint*)fieldAddress;
-				return (value == 0) ? null : new TurnInfo(value);
+				IntPtr fieldValue = *(nint*)fieldAddress;
+				return (fieldValue == 0) ? null : new TurnInfo(fieldValue);
 			}
 			set
 			{
@@ -362,8 +362,8 @@ public class PlayerBotActionLook : PlayerBotActionBase
 		get
 		{
 			IntPtr fieldAddress = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc);
-			IntPtr value = *(nint*)fieldAddress;
-			return (value == 0) ? null : new Descriptor(value);
+			IntPtr fieldValue = *(nint*)fieldAddress;
+			return (fieldValue == 0) ? null : new Descriptor(fieldValue);
 		}
 		set
 		{
@@ -377,8 +377,8 @@ public class PlayerBotActionLook : PlayerBotActionBase
 		get
 		{
 			IntPtr fieldAddress = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_turnAction);
-			IntPtr value = *(nint*)fieldAddress;
-			return (value == 0) ? null : new PlayerBotActionTurn.Descriptor(value);
+			IntPtr fieldValue = *(nint*)fieldAddress;
+			return (fieldValue == 0) ? null : new PlayerBotActionTurn.Descriptor(fieldValue);
 		}
 		set
 		{

@@ -386,14 +386,14 @@ namespace Player {
                 // Instance fields are read at the native offset on each access, so values always
                 // reflect the current native state.
                 IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.NativeFieldInfoPtr_m_desc));
-                IntPtr num2 = *(IntPtr*)(void*)fieldAddress;
+                IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
                 PlayerBotActionRevive.Descriptor result;
                 // A zero native pointer maps to null; otherwise a new wrapper is created on every
                 // read, so two reads are never reference-equal.
-                if (num2 == 0) {
+                if (fieldValue == 0) {
                     result = null;
                 } else {
-                    result = new PlayerBotActionRevive.Descriptor(num2);
+                    result = new PlayerBotActionRevive.Descriptor(fieldValue);
                 }
                 return result;
             }
@@ -426,12 +426,12 @@ namespace Player {
         public unsafe PlayerBotActionTravel.Descriptor m_travelAction {
             get {
                 IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.NativeFieldInfoPtr_m_travelAction));
-                IntPtr num2 = *(IntPtr*)(void*)fieldAddress;
+                IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
                 PlayerBotActionTravel.Descriptor result;
-                if (num2 == 0) {
+                if (fieldValue == 0) {
                     result = null;
                 } else {
-                    result = new PlayerBotActionTravel.Descriptor(num2);
+                    result = new PlayerBotActionTravel.Descriptor(fieldValue);
                 }
                 return result;
             }
@@ -444,12 +444,12 @@ namespace Player {
         public unsafe PlayerBotActionLook.Descriptor m_lookAction {
             get {
                 IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.NativeFieldInfoPtr_m_lookAction));
-                IntPtr num2 = *(IntPtr*)(void*)fieldAddress;
+                IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
                 PlayerBotActionLook.Descriptor result;
-                if (num2 == 0) {
+                if (fieldValue == 0) {
                     result = null;
                 } else {
-                    result = new PlayerBotActionLook.Descriptor(num2);
+                    result = new PlayerBotActionLook.Descriptor(fieldValue);
                 }
                 return result;
             }
@@ -462,12 +462,12 @@ namespace Player {
         public unsafe PlayerBotActionUseNanoSwarm.Descriptor m_useNanoswarmAction {
             get {
                 IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.NativeFieldInfoPtr_m_useNanoswarmAction));
-                IntPtr num2 = *(IntPtr*)(void*)fieldAddress;
+                IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
                 PlayerBotActionUseNanoSwarm.Descriptor result;
-                if (num2 == 0) {
+                if (fieldValue == 0) {
                     result = null;
                 } else {
-                    result = new PlayerBotActionUseNanoSwarm.Descriptor(num2);
+                    result = new PlayerBotActionUseNanoSwarm.Descriptor(fieldValue);
                 }
                 return result;
             }
@@ -608,12 +608,12 @@ namespace Player {
             public unsafe PlayerAgent Client {
                 get {
                     IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.Descriptor.NativeFieldInfoPtr_Client));
-                    IntPtr num2 = *(IntPtr*)(void*)fieldAddress;
+                    IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
                     PlayerAgent result;
-                    if (num2 == 0) {
+                    if (fieldValue == 0) {
                         result = null;
                     } else {
-                        result = new PlayerAgent(num2);
+                        result = new PlayerAgent(fieldValue);
                     }
                     return result;
                 }
@@ -640,12 +640,12 @@ namespace Player {
             public unsafe PlayerManager.ObjectReservation m_objReservation {
                 get {
                     IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.Descriptor.NativeFieldInfoPtr_m_objReservation));
-                    IntPtr num2 = *(IntPtr*)(void*)fieldAddress;
+                    IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
                     PlayerManager.ObjectReservation result;
-                    if (num2 == 0) {
+                    if (fieldValue == 0) {
                         result = null;
                     } else {
-                        result = new PlayerManager.ObjectReservation(num2);
+                        result = new PlayerManager.ObjectReservation(fieldValue);
                     }
                     return result;
                 }
@@ -704,12 +704,12 @@ namespace Player {
             public unsafe PlayerAgent Client {
                 get {
                     IntPtr fieldAddress = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionRevive.FailEntry.NativeFieldInfoPtr_Client));
-                    IntPtr num2 = *(IntPtr*)(void*)fieldAddress;
+                    IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
                     PlayerAgent result;
-                    if (num2 == 0) {
+                    if (fieldValue == 0) {
                         result = null;
                     } else {
-                        result = new PlayerAgent(num2);
+                        result = new PlayerAgent(fieldValue);
                     }
                     return result;
                 }

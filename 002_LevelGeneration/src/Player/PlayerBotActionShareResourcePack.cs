@@ -46,10 +46,10 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
         {
             // Instance fields sit at the object's native address plus the offset the runtime
             // reports for the field. A zero pointer in the slot yields null.
-            IntPtr intPtr = *(IntPtr*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc));
+            IntPtr fieldValue = *(IntPtr*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc));
             // Each read builds a new wrapper around the same native object. Compare these by
             // native pointer, not by managed reference.
-            Descriptor result = intPtr == IntPtr.Zero ? null : new Descriptor(intPtr);
+            Descriptor result = fieldValue == IntPtr.Zero ? null : new Descriptor(fieldValue);
             return result;
         }
         set
@@ -78,8 +78,8 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_travelAction));
-            PlayerBotActionTravel.Descriptor result = intPtr == IntPtr.Zero ? null : new PlayerBotActionTravel.Descriptor(intPtr);
+            IntPtr fieldValue = *(IntPtr*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_travelAction));
+            PlayerBotActionTravel.Descriptor result = fieldValue == IntPtr.Zero ? null : new PlayerBotActionTravel.Descriptor(fieldValue);
             return result;
         }
         set
@@ -92,8 +92,8 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_equipAction));
-            PlayerBotActionEquipItem.Descriptor result = intPtr == IntPtr.Zero ? null : new PlayerBotActionEquipItem.Descriptor(intPtr);
+            IntPtr fieldValue = *(IntPtr*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_equipAction));
+            PlayerBotActionEquipItem.Descriptor result = fieldValue == IntPtr.Zero ? null : new PlayerBotActionEquipItem.Descriptor(fieldValue);
             return result;
         }
         set
@@ -106,8 +106,8 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookAction));
-            PlayerBotActionLook.Descriptor result = intPtr == IntPtr.Zero ? null : new PlayerBotActionLook.Descriptor(intPtr);
+            IntPtr fieldValue = *(IntPtr*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookAction));
+            PlayerBotActionLook.Descriptor result = fieldValue == IntPtr.Zero ? null : new PlayerBotActionLook.Descriptor(fieldValue);
             return result;
         }
         set
@@ -561,8 +561,8 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
             {
                 // Read straight from the field offset. A zero slot gives null, otherwise a fresh
                 // wrapper.
-                IntPtr intPtr = *(IntPtr*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Item));
-                ItemEquippable result = intPtr == IntPtr.Zero ? null : new ItemEquippable(intPtr);
+                IntPtr fieldValue = *(IntPtr*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Item));
+                ItemEquippable result = fieldValue == IntPtr.Zero ? null : new ItemEquippable(fieldValue);
                 return result;
             }
             set
@@ -590,8 +590,8 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
         {
             get
             {
-                IntPtr intPtr = *(IntPtr*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_receiver));
-                PlayerAgent result = intPtr == IntPtr.Zero ? null : new PlayerAgent(intPtr);
+                IntPtr fieldValue = *(IntPtr*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_receiver));
+                PlayerAgent result = fieldValue == IntPtr.Zero ? null : new PlayerAgent(fieldValue);
                 return result;
             }
             set
@@ -661,8 +661,8 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
         {
             get
             {
-                IntPtr intPtr = *(IntPtr*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Recepient));
-                PlayerAgent result = intPtr == IntPtr.Zero ? null : new PlayerAgent(intPtr);
+                IntPtr fieldValue = *(IntPtr*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Recepient));
+                PlayerAgent result = fieldValue == IntPtr.Zero ? null : new PlayerAgent(fieldValue);
                 return result;
             }
             set

@@ -101,9 +101,9 @@ public class PlayerBotActionTurn : PlayerBotActionBase
     {
         get
         {
-            IntPtr intPtr;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_angVelLimit, &intPtr);
-            return (intPtr == IntPtr.Zero) ? null : (new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>(intPtr));
+            IntPtr fieldValue;
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_angVelLimit, &fieldValue);
+            return (fieldValue == IntPtr.Zero) ? null : (new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>(fieldValue));
         }
         set
         {
@@ -115,9 +115,9 @@ public class PlayerBotActionTurn : PlayerBotActionBase
     {
         get
         {
-            IntPtr intPtr;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_angAccLimit, &intPtr);
-            return (intPtr == IntPtr.Zero) ? null : (new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>(intPtr));
+            IntPtr fieldValue;
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_angAccLimit, &fieldValue);
+            return (fieldValue == IntPtr.Zero) ? null : (new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>(fieldValue));
         }
         set
         {
@@ -132,8 +132,8 @@ public class PlayerBotActionTurn : PlayerBotActionBase
             // Instance fields are read at the object's address plus the field offset the runtime
             // reports. The offset is never hardcoded, so a change in native layout is picked up as
             // long as the field name still resolves.
-            IntPtr intPtr = *(IntPtr*)((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc));
-            return (intPtr != IntPtr.Zero) ? (new PlayerBotActionTurn.Descriptor(intPtr)) : null;
+            IntPtr fieldValue = *(IntPtr*)((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc));
+            return (fieldValue != IntPtr.Zero) ? (new PlayerBotActionTurn.Descriptor(fieldValue)) : null;
         }
         set
         {

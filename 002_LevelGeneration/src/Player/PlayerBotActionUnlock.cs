@@ -137,9 +137,9 @@ public class PlayerBotActionUnlock : PlayerBotActionBase
 		{
 			get
 			{
-				PlayerBotActionBase.AccessLayers value;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_RequiredLayers, &value);
-				return value;
+				PlayerBotActionBase.AccessLayers fieldValue;
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_RequiredLayers, &fieldValue);
+				return fieldValue;
 			}
 		}
 
@@ -401,9 +401,9 @@ public class PlayerBotActionUnlock : PlayerBotActionBase
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_hackSuccessChance, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_hackSuccessChance, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -411,9 +411,9 @@ public class PlayerBotActionUnlock : PlayerBotActionBase
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_hackMaxNrFaults, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_hackMaxNrFaults, &fieldValue);
+			return fieldValue;
 		}
 	}
 

@@ -269,11 +269,11 @@ public class PlayerBotActionUseBioscan : PlayerBotActionBase
 	{
 		get
 		{
-			float value;
+			float fieldValue;
 			// Static fields are read through the runtime into a local rather than by offset,
 			// because statics live outside any object instance.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_SearchRadiusMul, &value);
-			return value;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_SearchRadiusMul, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -281,9 +281,9 @@ public class PlayerBotActionUseBioscan : PlayerBotActionBase
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_VerifyCurrentPositionRadiusMul, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_VerifyCurrentPositionRadiusMul, &fieldValue);
+			return fieldValue;
 		}
 	}
 

@@ -22,11 +22,11 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 	{
 		get
 		{
-			float value;
+			float fieldValue;
 			// Static fields have no instance offset, so the runtime copies the value into the
 			// local through its address.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_ApproachRadius, &value);
-			return value;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_ApproachRadius, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -35,9 +35,9 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_VerifyRadiusMul, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_VerifyRadiusMul, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -46,9 +46,9 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_scanDurationPerAngle, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_scanDurationPerAngle, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -57,11 +57,11 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 	{
 		get
 		{
-			int value;
+			int fieldValue;
 			// The native field is read as a 4-byte int. Any loop over scan angles uses this count
 			// as it stands; zero or a negative value is not guarded here.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_nrScanAngles, &value);
-			return value;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_nrScanAngles, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -72,17 +72,17 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 		{
 			// Reads the raw object pointer stored at the field's native offset inside this object.
 			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc));
-			nint value2 = *(IntPtr*)fieldAddress;
+			nint fieldValue = *(IntPtr*)fieldAddress;
 			// A zero pointer means the native field is null, so null is returned instead of a
 			// wrapper around address zero.
-			if (value2 == (IntPtr)0)
+			if (fieldValue == (IntPtr)0)
 			{
 				return null;
 			}
 			// Each read builds a new wrapper around the same native object. Two reads are
 			// therefore different C# references, and identity checks must compare native pointers,
 			// not wrappers.
-			return new PlayerBotActionUseEnemyScanner.Descriptor(value2);
+			return new PlayerBotActionUseEnemyScanner.Descriptor(fieldValue);
 		}
 		set
 		{
@@ -117,12 +117,12 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 		get
 		{
 			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tool));
-			nint value2 = *(IntPtr*)fieldAddress;
-			if (value2 == (IntPtr)0)
+			nint fieldValue = *(IntPtr*)fieldAddress;
+			if (fieldValue == (IntPtr)0)
 			{
 				return null;
 			}
-			return new ItemEquippable(value2);
+			return new ItemEquippable(fieldValue);
 		}
 		set
 		{
@@ -137,12 +137,12 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 		get
 		{
 			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_travelAction));
-			nint value2 = *(IntPtr*)fieldAddress;
-			if (value2 == (IntPtr)0)
+			nint fieldValue = *(IntPtr*)fieldAddress;
+			if (fieldValue == (IntPtr)0)
 			{
 				return null;
 			}
-			return new PlayerBotActionTravel.Descriptor(value2);
+			return new PlayerBotActionTravel.Descriptor(fieldValue);
 		}
 		set
 		{
@@ -157,12 +157,12 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 		get
 		{
 			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookAction));
-			nint value2 = *(IntPtr*)fieldAddress;
-			if (value2 == (IntPtr)0)
+			nint fieldValue = *(IntPtr*)fieldAddress;
+			if (fieldValue == (IntPtr)0)
 			{
 				return null;
 			}
-			return new PlayerBotActionLook.Descriptor(value2);
+			return new PlayerBotActionLook.Descriptor(fieldValue);
 		}
 		set
 		{
@@ -177,12 +177,12 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 		get
 		{
 			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_equipAction));
-			nint value2 = *(IntPtr*)fieldAddress;
-			if (value2 == (IntPtr)0)
+			nint fieldValue = *(IntPtr*)fieldAddress;
+			if (fieldValue == (IntPtr)0)
 			{
 				return null;
 			}
-			return new PlayerBotActionEquipItem.Descriptor(value2);
+			return new PlayerBotActionEquipItem.Descriptor(fieldValue);
 		}
 		set
 		{
@@ -255,14 +255,14 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 		get
 		{
 			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_foundEnemies));
-			nint value2 = *(IntPtr*)fieldAddress;
-			if (value2 == (IntPtr)0)
+			nint fieldValue = *(IntPtr*)fieldAddress;
+			if (fieldValue == (IntPtr)0)
 			{
 				return null;
 			}
 			// Wraps the native list without copying it. Changes made through the wrapper change
 			// the list the native action sees.
-			return new Il2CppSystem.Collections.Generic.List<Enemies.EnemyAgent>(value2);
+			return new Il2CppSystem.Collections.Generic.List<Enemies.EnemyAgent>(fieldValue);
 		}
 		set
 		{
@@ -615,9 +615,9 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 			// it here has no effect.
 			get
 			{
-				PlayerBotActionBase.AccessLayers value;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_RequiredLayers, &value);
-				return value;
+				PlayerBotActionBase.AccessLayers fieldValue;
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_RequiredLayers, &fieldValue);
+				return fieldValue;
 			}
 		}
 
@@ -643,14 +643,14 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 			get
 			{
 				nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetGate));
-				nint value2 = *(IntPtr*)fieldAddress;
-				if (value2 == (IntPtr)0)
+				nint fieldValue = *(IntPtr*)fieldAddress;
+				if (fieldValue == (IntPtr)0)
 				{
 					return null;
 				}
 				// A null gate is returned when the native field is empty. Modes that do not target
 				// a doorway may leave it that way.
-				return new LG_Gate(value2);
+				return new LG_Gate(fieldValue);
 			}
 			set
 			{
@@ -665,12 +665,12 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 			get
 			{
 				nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FromCourseNode));
-				nint value2 = *(IntPtr*)fieldAddress;
-				if (value2 == (IntPtr)0)
+				nint fieldValue = *(IntPtr*)fieldAddress;
+				if (fieldValue == (IntPtr)0)
 				{
 					return null;
 				}
-				return new AIG_CourseNode(value2);
+				return new AIG_CourseNode(fieldValue);
 			}
 			set
 			{
@@ -701,14 +701,14 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 			get
 			{
 				nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScanResult));
-				nint value2 = *(IntPtr*)fieldAddress;
-				if (value2 == (IntPtr)0)
+				nint fieldValue = *(IntPtr*)fieldAddress;
+				if (fieldValue == (IntPtr)0)
 				{
 					return null;
 				}
 				// Wraps the native scan result without copying it, so the found enemies it reports
 				// are whatever the native object holds at the time of the read.
-				return new PlayerManager.EnemyScanResult(value2);
+				return new PlayerManager.EnemyScanResult(fieldValue);
 			}
 			set
 			{
@@ -723,14 +723,14 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 			get
 			{
 				nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_posReservation));
-				nint value2 = *(IntPtr*)fieldAddress;
-				if (value2 == (IntPtr)0)
+				nint fieldValue = *(IntPtr*)fieldAddress;
+				if (fieldValue == (IntPtr)0)
 				{
 					return null;
 				}
 				// The reservation objects are owned by the native descriptor. Replacing them here
 				// bypasses any release the native code would perform on them.
-				return new PlayerManager.PositionReservation(value2);
+				return new PlayerManager.PositionReservation(fieldValue);
 			}
 			set
 			{
@@ -745,12 +745,12 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 			get
 			{
 				nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objReservation));
-				nint value2 = *(IntPtr*)fieldAddress;
-				if (value2 == (IntPtr)0)
+				nint fieldValue = *(IntPtr*)fieldAddress;
+				if (fieldValue == (IntPtr)0)
 				{
 					return null;
 				}
-				return new PlayerManager.ObjectReservation(value2);
+				return new PlayerManager.ObjectReservation(fieldValue);
 			}
 			set
 			{

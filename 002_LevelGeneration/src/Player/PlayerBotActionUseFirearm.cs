@@ -52,11 +52,11 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		{
 			get
 			{
-				PlayerBotActionBase.AccessLayers value;
+				PlayerBotActionBase.AccessLayers fieldValue;
 				// Static value-type fields are copied out of native storage into a local rather
 				// than read through an instance offset.
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_RequiredLayers, &value);
-				return value;
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_RequiredLayers, &fieldValue);
+				return fieldValue;
 			}
 		}
 
@@ -78,10 +78,10 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetObj));
+				IntPtr fieldValue = *(IntPtr*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetObj));
 				// A zero native pointer maps to null; otherwise a fresh wrapper is built on every
 				// read, so two reads give distinct wrapper objects over the same native Transform.
-				return (!(intPtr == IntPtr.Zero)) ? new Transform(intPtr) : null;
+				return (!(fieldValue == IntPtr.Zero)) ? new Transform(fieldValue) : null;
 			}
 			set
 			{
@@ -109,8 +109,8 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weapon));
-				return (!(intPtr == IntPtr.Zero)) ? new BulletWeaponSynced(intPtr) : null;
+				IntPtr fieldValue = *(IntPtr*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weapon));
+				return (!(fieldValue == IntPtr.Zero)) ? new BulletWeaponSynced(fieldValue) : null;
 			}
 			set
 			{
@@ -299,11 +299,11 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr value = default(IntPtr);
+			IntPtr fieldValue = default(IntPtr);
 			// The static field holds an array reference; a zero pointer means no array and is
 			// returned as null.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_distanceLimits, &value);
-			return (value == (IntPtr)0) ? null : new Il2CppStructArray<float>(value);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_distanceLimits, &fieldValue);
+			return (fieldValue == (IntPtr)0) ? null : new Il2CppStructArray<float>(fieldValue);
 		}
 		set
 		{
@@ -317,9 +317,9 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr value = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_accuracyRequired, &value);
-			return (value == (IntPtr)0) ? null : new Il2CppStructArray<float>(value);
+			IntPtr fieldValue = default(IntPtr);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_accuracyRequired, &fieldValue);
+			return (fieldValue == (IntPtr)0) ? null : new Il2CppStructArray<float>(fieldValue);
 		}
 		set
 		{
@@ -335,9 +335,9 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_aimTimeMultiplier, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_aimTimeMultiplier, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -345,9 +345,9 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_aimTimeAdjustment, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_aimTimeAdjustment, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -355,9 +355,9 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_friendlyFireMinDis, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_friendlyFireMinDis, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -365,9 +365,9 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_friendlyFireMinDisSQ, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_friendlyFireMinDisSQ, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -375,9 +375,9 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr value = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_autoFireNrBullets, &value);
-			return (value == (IntPtr)0) ? null : new Il2CppStructArray<int>(value);
+			IntPtr fieldValue = default(IntPtr);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_autoFireNrBullets, &fieldValue);
+			return (fieldValue == (IntPtr)0) ? null : new Il2CppStructArray<int>(fieldValue);
 		}
 		set
 		{
@@ -389,9 +389,9 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 	{
 		get
 		{
-			int value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_hugeMagSize, &value);
-			return value;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_hugeMagSize, &fieldValue);
+			return fieldValue;
 		}
 	}
 

@@ -40,9 +40,9 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 		{
 			get
 			{
-				PlayerBotActionBase.AccessLayers value;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_RequiredLayers, &value);
-				return value;
+				PlayerBotActionBase.AccessLayers fieldValue;
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_RequiredLayers, &fieldValue);
+				return fieldValue;
 			}
 		}
 
@@ -83,8 +83,8 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetObject));
-				return (intPtr == IntPtr.Zero) ? null : new Transform(intPtr);
+				IntPtr fieldValue = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetObject));
+				return (fieldValue == IntPtr.Zero) ? null : new Transform(fieldValue);
 			}
 			set
 			{

@@ -80,9 +80,9 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_ApproachRadius, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_ApproachRadius, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -90,9 +90,9 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_VerifyRadiusMul, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_VerifyRadiusMul, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -104,8 +104,8 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc));
-			return (intPtr == IntPtr.Zero) ? null : new Descriptor(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc));
+			return (fieldValue == IntPtr.Zero) ? null : new Descriptor(fieldValue);
 		}
 		set
 		{
@@ -141,8 +141,8 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gun));
-			return (intPtr == IntPtr.Zero) ? null : new GlueGun(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gun));
+			return (fieldValue == IntPtr.Zero) ? null : new GlueGun(fieldValue);
 		}
 		set
 		{
@@ -159,8 +159,8 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_travelAction));
-			return (intPtr == IntPtr.Zero) ? null : new PlayerBotActionTravel.Descriptor(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_travelAction));
+			return (fieldValue == IntPtr.Zero) ? null : new PlayerBotActionTravel.Descriptor(fieldValue);
 		}
 		set
 		{
@@ -173,8 +173,8 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookAction));
-			return (intPtr == IntPtr.Zero) ? null : new PlayerBotActionLook.Descriptor(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookAction));
+			return (fieldValue == IntPtr.Zero) ? null : new PlayerBotActionLook.Descriptor(fieldValue);
 		}
 		set
 		{
@@ -187,8 +187,8 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_equipAction));
-			return (intPtr == IntPtr.Zero) ? null : new PlayerBotActionEquipItem.Descriptor(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_equipAction));
+			return (fieldValue == IntPtr.Zero) ? null : new PlayerBotActionEquipItem.Descriptor(fieldValue);
 		}
 		set
 		{

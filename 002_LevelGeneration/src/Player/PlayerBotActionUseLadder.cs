@@ -153,11 +153,11 @@ public class PlayerBotActionUseLadder : PlayerBotActionBase
     {
       get
       {
-        IntPtr num;
-        IL2CPP.il2cpp_field_static_get_value(PlayerBotActionUseLadder.NativeFieldInfoPtr_s_speed, (void*) &num);
+        IntPtr fieldValue;
+        IL2CPP.il2cpp_field_static_get_value(PlayerBotActionUseLadder.NativeFieldInfoPtr_s_speed, (void*) &fieldValue);
         // A zero static slot means the speed array was never assigned, and null is returned
         // instead of a wrapper.
-        return num != IntPtr.Zero ? new Il2CppStructArray<float>(num) : null;
+        return fieldValue != IntPtr.Zero ? new Il2CppStructArray<float>(fieldValue) : null;
       }
       set
       {
@@ -170,8 +170,8 @@ public class PlayerBotActionUseLadder : PlayerBotActionBase
     {
       get
       {
-        IntPtr num = *(IntPtr*) IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionUseLadder.NativeFieldInfoPtr_m_desc));
-        return num != IntPtr.Zero ? new PlayerBotActionUseLadder.Descriptor(num) : null;
+        IntPtr fieldValue = *(IntPtr*) IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionUseLadder.NativeFieldInfoPtr_m_desc));
+        return fieldValue != IntPtr.Zero ? new PlayerBotActionUseLadder.Descriptor(fieldValue) : null;
       }
       set
       {
@@ -305,8 +305,8 @@ public class PlayerBotActionUseLadder : PlayerBotActionBase
       {
         get
         {
-          IntPtr num = *(IntPtr*) IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionUseLadder.Descriptor.NativeFieldInfoPtr_Ladder));
-          return num != IntPtr.Zero ? new LG_Ladder(num) : null;
+          IntPtr fieldValue = *(IntPtr*) IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionUseLadder.Descriptor.NativeFieldInfoPtr_Ladder));
+          return fieldValue != IntPtr.Zero ? new LG_Ladder(fieldValue) : null;
         }
         set
         {

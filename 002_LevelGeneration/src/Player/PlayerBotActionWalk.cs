@@ -217,9 +217,9 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_velocityMultiplier, &intPtr);
-			IntPtr intPtr2 = intPtr;
+			IntPtr fieldValue = default(IntPtr);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_velocityMultiplier, &fieldValue);
+			IntPtr intPtr2 = fieldValue;
 			if (intPtr2 != IntPtr.Zero)
 			{
 				return new Il2CppStructArray<float>(intPtr2);

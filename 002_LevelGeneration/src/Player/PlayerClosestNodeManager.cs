@@ -165,18 +165,18 @@ namespace Player
         {
             get
             {
-                int num;
-                IL2CPP.il2cpp_field_static_get_value(PlayerClosestNodeManager.NativeFieldInfoPtr_RAD, (void*)(&num));
-                return num;
+                int fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(PlayerClosestNodeManager.NativeFieldInfoPtr_RAD, (void*)(&fieldValue));
+                return fieldValue;
             }
         }
         public static unsafe int RADSUB
         {
             get
             {
-                int num;
-                IL2CPP.il2cpp_field_static_get_value(PlayerClosestNodeManager.NativeFieldInfoPtr_RADSUB, (void*)(&num));
-                return num;
+                int fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(PlayerClosestNodeManager.NativeFieldInfoPtr_RADSUB, (void*)(&fieldValue));
+                return fieldValue;
             }
         }
         /// <summary>
@@ -187,18 +187,18 @@ namespace Player
         {
             get
             {
-                float num;
-                IL2CPP.il2cpp_field_static_get_value(PlayerClosestNodeManager.NativeFieldInfoPtr_REQ, (void*)(&num));
-                return num;
+                float fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(PlayerClosestNodeManager.NativeFieldInfoPtr_REQ, (void*)(&fieldValue));
+                return fieldValue;
             }
         }
         public static unsafe float REQ_SQR
         {
             get
             {
-                float num;
-                IL2CPP.il2cpp_field_static_get_value(PlayerClosestNodeManager.NativeFieldInfoPtr_REQ_SQR, (void*)(&num));
-                return num;
+                float fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(PlayerClosestNodeManager.NativeFieldInfoPtr_REQ_SQR, (void*)(&fieldValue));
+                return fieldValue;
             }
         }
         public unsafe int startX
@@ -258,15 +258,15 @@ namespace Player
             get
             {
                 IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(PlayerClosestNodeManager.NativeFieldInfoPtr_nodesToProcess));
-                IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
+                IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
                 Il2CppReferenceArray<AIGraph.AIG_VoxelNode> il2CppReferenceArray;
-                if (intPtr2 == 0)
+                if (fieldValue == 0)
                 {
                     il2CppReferenceArray = null;
                 }
                 else
                 {
-                    il2CppReferenceArray = new Il2CppReferenceArray<AIGraph.AIG_VoxelNode>(intPtr2);
+                    il2CppReferenceArray = new Il2CppReferenceArray<AIGraph.AIG_VoxelNode>(fieldValue);
                 }
                 return il2CppReferenceArray;
             }
@@ -287,15 +287,15 @@ namespace Player
             get
             {
                 IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(PlayerClosestNodeManager.NativeFieldInfoPtr_weights));
-                IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
+                IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
                 Il2CppStructArray<float> il2CppStructArray;
-                if (intPtr2 == 0)
+                if (fieldValue == 0)
                 {
                     il2CppStructArray = null;
                 }
                 else
                 {
-                    il2CppStructArray = new Il2CppStructArray<float>(intPtr2);
+                    il2CppStructArray = new Il2CppStructArray<float>(fieldValue);
                 }
                 return il2CppStructArray;
             }

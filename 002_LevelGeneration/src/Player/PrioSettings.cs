@@ -179,10 +179,10 @@ public partial class RootPlayerBotAction
 			get
 			{
 				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_AttackInSelfDefense);
-				nint intPtr = *(nint*)(void*)fieldAddress;
+				nint fieldValue = *(nint*)(void*)fieldAddress;
 				// Each read creates a new wrapper over the same native array, so element writes
 				// reach the native weights directly.
-				return (intPtr != 0) ? new Il2CppStructArray<float>(intPtr) : null;
+				return (fieldValue != 0) ? new Il2CppStructArray<float>(fieldValue) : null;
 			}
 			set
 			{
@@ -196,8 +196,8 @@ public partial class RootPlayerBotAction
 			get
 			{
 				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_TagEnemies);
-				nint intPtr = *(nint*)(void*)fieldAddress;
-				return (intPtr != 0) ? new Il2CppStructArray<float>(intPtr) : null;
+				nint fieldValue = *(nint*)(void*)fieldAddress;
+				return (fieldValue != 0) ? new Il2CppStructArray<float>(fieldValue) : null;
 			}
 			set
 			{
@@ -224,8 +224,8 @@ public partial class RootPlayerBotAction
 			get
 			{
 				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_AttackInDefense);
-				nint intPtr = *(nint*)(void*)fieldAddress;
-				return (intPtr != 0) ? new Il2CppStructArray<float>(intPtr) : null;
+				nint fieldValue = *(nint*)(void*)fieldAddress;
+				return (fieldValue != 0) ? new Il2CppStructArray<float>(fieldValue) : null;
 			}
 			set
 			{
@@ -239,8 +239,8 @@ public partial class RootPlayerBotAction
 			get
 			{
 				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.PrioSettings.NativeFieldInfoPtr_AttackToEngage);
-				nint intPtr = *(nint*)(void*)fieldAddress;
-				return (intPtr != 0) ? new Il2CppStructArray<float>(intPtr) : null;
+				nint fieldValue = *(nint*)(void*)fieldAddress;
+				return (fieldValue != 0) ? new Il2CppStructArray<float>(fieldValue) : null;
 			}
 			set
 			{

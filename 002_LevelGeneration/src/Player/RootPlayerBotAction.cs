@@ -180,12 +180,12 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			float value;
+			float fieldValue;
 			// il2cpp_field_static_get_value copies the raw field bytes into the local. The local
 			// must have the exact size of the native field type, which is four bytes for float
 			// here.
-			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_followLeaderRadius, &value);
-			return value;
+			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_followLeaderRadius, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -193,9 +193,9 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_followLeaderMaxDistance, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_followLeaderMaxDistance, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -203,9 +203,9 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_highlightSearchDistance, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_highlightSearchDistance, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -213,9 +213,9 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_highlightStandDistance, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_highlightStandDistance, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -223,9 +223,9 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_gateScanSearchDistance, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_gateScanSearchDistance, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -237,9 +237,9 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			nint value;
-			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_gateScanStandDistance, &value);
-			nint num = value;
+			nint fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_gateScanStandDistance, &fieldValue);
+			nint num = fieldValue;
 			// Each read builds a new wrapper around the same native array. Writing to an element
 			// changes the shared native data, but two wrappers from separate reads are not
 			// reference-equal.
@@ -257,9 +257,9 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_collectItemSearchDistance, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_collectItemSearchDistance, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -267,9 +267,9 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_collectItemStandDistance, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_collectItemStandDistance, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -281,9 +281,9 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			nint value;
-			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_combatDistanceMinMax, &value);
-			nint num = value;
+			nint fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_combatDistanceMinMax, &fieldValue);
+			nint num = fieldValue;
 			return (num != 0) ? new Il2CppStructArray<float>(num) : null;
 		}
 		set
@@ -296,9 +296,9 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_flashlightOnDelay, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_flashlightOnDelay, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -306,9 +306,9 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			nint value;
-			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_enemiesTagDelay, &value);
-			nint num = value;
+			nint fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_enemiesTagDelay, &fieldValue);
+			nint num = fieldValue;
 			return (num != 0) ? new Il2CppStructArray<float>(num) : null;
 		}
 		set
@@ -321,9 +321,9 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_unlockStandDistance, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_unlockStandDistance, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -331,9 +331,9 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_unlockLeaderProximity, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_unlockLeaderProximity, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -345,9 +345,9 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_unlockLeaderProximitySQ, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_unlockLeaderProximitySQ, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -355,9 +355,9 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_unlockMinPlayerDistance, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_unlockMinPlayerDistance, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -365,9 +365,9 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_unlockStartDelay, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_unlockStartDelay, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -375,9 +375,9 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_unlockHackStartDelay, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_unlockHackStartDelay, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -385,9 +385,9 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			float value;
-			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_unlockHackRetryTimeoutDuration, &value);
-			return value;
+			float fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_unlockHackRetryTimeoutDuration, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -399,9 +399,9 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			nint value;
-			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_itemBasePrios, &value);
-			nint num = value;
+			nint fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_itemBasePrios, &fieldValue);
+			nint num = fieldValue;
 			return (num != 0) ? new Dictionary<uint, float>(num) : null;
 		}
 		set
@@ -414,9 +414,9 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			nint value;
-			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_m_prioSettings, &value);
-			nint num = value;
+			nint fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_m_prioSettings, &fieldValue);
+			nint num = fieldValue;
 			return (num != 0) ? new PrioSettings(num) : null;
 		}
 		set
@@ -433,9 +433,9 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			nint value;
-			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_tempPosReservation, &value);
-			nint num = value;
+			nint fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_tempPosReservation, &fieldValue);
+			nint num = fieldValue;
 			return (num != 0) ? new PlayerManager.PositionReservation(num) : null;
 		}
 		set
@@ -448,9 +448,9 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		get
 		{
-			nint value;
-			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_tempObjReservation, &value);
-			nint num = value;
+			nint fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_tempObjReservation, &fieldValue);
+			nint num = fieldValue;
 			return (num != 0) ? new PlayerManager.ObjectReservation(num) : null;
 		}
 		set
@@ -468,8 +468,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_desc);
 			// The slot holds a reference, so it is dereferenced once to get the object pointer. A
 			// zero pointer is returned as null instead of an empty wrapper.
-			nint intPtr = *(nint*)(void*)fieldAddress;
-			return (intPtr != 0) ? new Descriptor(intPtr) : null;
+			nint fieldValue = *(nint*)(void*)fieldAddress;
+			return (fieldValue != 0) ? new Descriptor(fieldValue) : null;
 		}
 		set
 		{
@@ -486,8 +486,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		get
 		{
 			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_gearAvailability);
-			nint intPtr = *(nint*)(void*)fieldAddress;
-			return (intPtr != 0) ? new GearAvailability(intPtr) : null;
+			nint fieldValue = *(nint*)(void*)fieldAddress;
+			return (fieldValue != 0) ? new GearAvailability(fieldValue) : null;
 		}
 		set
 		{
@@ -561,8 +561,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		get
 		{
 			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_idleAction);
-			nint intPtr = *(nint*)(void*)fieldAddress;
-			return (intPtr != 0) ? new PlayerBotActionIdle.Descriptor(intPtr) : null;
+			nint fieldValue = *(nint*)(void*)fieldAddress;
+			return (fieldValue != 0) ? new PlayerBotActionIdle.Descriptor(fieldValue) : null;
 		}
 		set
 		{
@@ -576,8 +576,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		get
 		{
 			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_followLeaderAction);
-			nint intPtr = *(nint*)(void*)fieldAddress;
-			return (intPtr != 0) ? new PlayerBotActionFollow.Descriptor(intPtr) : null;
+			nint fieldValue = *(nint*)(void*)fieldAddress;
+			return (fieldValue != 0) ? new PlayerBotActionFollow.Descriptor(fieldValue) : null;
 		}
 		set
 		{
@@ -591,8 +591,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		get
 		{
 			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_useBioscanAction);
-			nint intPtr = *(nint*)(void*)fieldAddress;
-			return (intPtr != 0) ? new PlayerBotActionUseBioscan.Descriptor(intPtr) : null;
+			nint fieldValue = *(nint*)(void*)fieldAddress;
+			return (fieldValue != 0) ? new PlayerBotActionUseBioscan.Descriptor(fieldValue) : null;
 		}
 		set
 		{
@@ -606,8 +606,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		get
 		{
 			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_attackAction);
-			nint intPtr = *(nint*)(void*)fieldAddress;
-			return (intPtr != 0) ? new PlayerBotActionAttack.Descriptor(intPtr) : null;
+			nint fieldValue = *(nint*)(void*)fieldAddress;
+			return (fieldValue != 0) ? new PlayerBotActionAttack.Descriptor(fieldValue) : null;
 		}
 		set
 		{
@@ -621,8 +621,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		get
 		{
 			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_reviveAction);
-			nint intPtr = *(nint*)(void*)fieldAddress;
-			return (intPtr != 0) ? new PlayerBotActionRevive.Descriptor(intPtr) : null;
+			nint fieldValue = *(nint*)(void*)fieldAddress;
+			return (fieldValue != 0) ? new PlayerBotActionRevive.Descriptor(fieldValue) : null;
 		}
 		set
 		{
@@ -636,8 +636,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		get
 		{
 			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_highlightAction);
-			nint intPtr = *(nint*)(void*)fieldAddress;
-			return (intPtr != 0) ? new PlayerBotActionHighlight.Descriptor(intPtr) : null;
+			nint fieldValue = *(nint*)(void*)fieldAddress;
+			return (fieldValue != 0) ? new PlayerBotActionHighlight.Descriptor(fieldValue) : null;
 		}
 		set
 		{
@@ -651,8 +651,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		get
 		{
 			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_useEnemyScannerAction);
-			nint intPtr = *(nint*)(void*)fieldAddress;
-			return (intPtr != 0) ? new PlayerBotActionUseEnemyScanner.Descriptor(intPtr) : null;
+			nint fieldValue = *(nint*)(void*)fieldAddress;
+			return (fieldValue != 0) ? new PlayerBotActionUseEnemyScanner.Descriptor(fieldValue) : null;
 		}
 		set
 		{
@@ -670,8 +670,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		get
 		{
 			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_tagEnemiesAction);
-			nint intPtr = *(nint*)(void*)fieldAddress;
-			return (intPtr != 0) ? new PlayerBotActionUseEnemyScanner.Descriptor(intPtr) : null;
+			nint fieldValue = *(nint*)(void*)fieldAddress;
+			return (fieldValue != 0) ? new PlayerBotActionUseEnemyScanner.Descriptor(fieldValue) : null;
 		}
 		set
 		{
@@ -685,8 +685,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		get
 		{
 			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_collectItemAction);
-			nint intPtr = *(nint*)(void*)fieldAddress;
-			return (intPtr != 0) ? new PlayerBotActionCollectItem.Descriptor(intPtr) : null;
+			nint fieldValue = *(nint*)(void*)fieldAddress;
+			return (fieldValue != 0) ? new PlayerBotActionCollectItem.Descriptor(fieldValue) : null;
 		}
 		set
 		{
@@ -700,8 +700,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		get
 		{
 			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_shareResourceAction);
-			nint intPtr = *(nint*)(void*)fieldAddress;
-			return (intPtr != 0) ? new PlayerBotActionShareResourcePack.Descriptor(intPtr) : null;
+			nint fieldValue = *(nint*)(void*)fieldAddress;
+			return (fieldValue != 0) ? new PlayerBotActionShareResourcePack.Descriptor(fieldValue) : null;
 		}
 		set
 		{
@@ -715,8 +715,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		get
 		{
 			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_evadeAction);
-			nint intPtr = *(nint*)(void*)fieldAddress;
-			return (intPtr != 0) ? new PlayerBotActionEvadeProjectile.Descriptor(intPtr) : null;
+			nint fieldValue = *(nint*)(void*)fieldAddress;
+			return (fieldValue != 0) ? new PlayerBotActionEvadeProjectile.Descriptor(fieldValue) : null;
 		}
 		set
 		{
@@ -730,8 +730,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		get
 		{
 			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RootPlayerBotAction.NativeFieldInfoPtr_m_unlockAction);
-			nint intPtr = *(nint*)(void*)fieldAddress;
-			return (intPtr != 0) ? new PlayerBotActionUnlock.Descriptor(intPtr) : null;
+			nint fieldValue = *(nint*)(void*)fieldAddress;
+			return (fieldValue != 0) ? new PlayerBotActionUnlock.Descriptor(fieldValue) : null;
 		}
 		set
 		{

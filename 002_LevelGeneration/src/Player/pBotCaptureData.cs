@@ -35,9 +35,9 @@ namespace Player
         {
             get
             {
-                int num;
-                IL2CPP.il2cpp_field_static_get_value(pBotCaptureData.NativeFieldInfoPtr_MAX_NR_DEPLOYED_ITEMS, (void*)(&num));
-                return num;
+                int fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(pBotCaptureData.NativeFieldInfoPtr_MAX_NR_DEPLOYED_ITEMS, (void*)(&fieldValue));
+                return fieldValue;
             }
         }
         /// <summary>
@@ -65,15 +65,15 @@ namespace Player
             get
             {
                 IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(pBotCaptureData.NativeFieldInfoPtr_DeployedTools));
-                IntPtr intPtr2 = *(IntPtr*)((void*)fieldAddress);
+                IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
                 Il2CppStructArray<pItemData> il2CppStructArray;
-                if (intPtr2 == 0)
+                if (fieldValue == 0)
                 {
                     il2CppStructArray = null;
                 }
                 else
                 {
-                    il2CppStructArray = new Il2CppStructArray<pItemData>(intPtr2);
+                    il2CppStructArray = new Il2CppStructArray<pItemData>(fieldValue);
                 }
                 return il2CppStructArray;
             }

@@ -96,8 +96,8 @@ public sealed class HashRandom : Il2CppSystem.ValueType
 		{
 			// Reads the field at its runtime offset from the object start; the offset is queried
 			// on every access rather than assumed.
-			System.IntPtr value = *(System.IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_random));
-			return (value != System.IntPtr.Zero) ? new Il2CppSystem.Random(value) : null;
+			System.IntPtr fieldValue = *(System.IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_random));
+			return (fieldValue != System.IntPtr.Zero) ? new Il2CppSystem.Random(fieldValue) : null;
 		}
 		set
 		{

@@ -339,14 +339,14 @@ public class WindVolumeAffector : MonoBehaviour
 	{
 		get
 		{
-			IntPtr value;
+			IntPtr fieldValue;
 			// Static fields have no instance address, so the value is copied out through the
 			// runtime into a local.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_instances, &value);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_instances, &fieldValue);
 			Il2CppSystem.Collections.Generic.HashSet<WindVolumeAffector> result;
-			if (!(value == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new Il2CppSystem.Collections.Generic.HashSet<WindVolumeAffector>(value);
+				result = new Il2CppSystem.Collections.Generic.HashSet<WindVolumeAffector>(fieldValue);
 			}
 			else
 			{
@@ -565,13 +565,13 @@ public class WindVolumeAffector : MonoBehaviour
 	{
 		get
 		{
-			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_arrowShape, &value);
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_arrowShape, &fieldValue);
 			Il2CppStructArray<Vector3> result;
-			if (!(value == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
 				// The wrapper views the native array and does not copy it.
-				result = new Il2CppStructArray<Vector3>(value);
+				result = new Il2CppStructArray<Vector3>(fieldValue);
 			}
 			else
 			{

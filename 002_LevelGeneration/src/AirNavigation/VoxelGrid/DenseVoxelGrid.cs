@@ -300,11 +300,11 @@ public sealed class DenseVoxelGrid : Il2CppSystem.ValueType
     {
         get
         {
-            byte val;
+            byte fieldValue;
             // The value is written straight into the local byte, so the local must match the
             // native field's one-byte size.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MaxDistanceValue, &val);
-            return val;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MaxDistanceValue, &fieldValue);
+            return fieldValue;
         }
     }
 

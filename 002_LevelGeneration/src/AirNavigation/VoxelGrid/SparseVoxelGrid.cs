@@ -48,10 +48,10 @@ namespace AirNavigation.VoxelGrid
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SparseVoxelGrid.NativeFieldInfoPtr_m_chunkToBitsIndices)));
-				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 				// A null native reference comes back as null instead of a wrapper around address
 				// zero.
-				bool flag = intPtr2 == (IntPtr)0;
+				bool flag = fieldValue == (IntPtr)0;
 				Il2CppSystem.Collections.Generic.List<ushort> result;
 				if (flag)
 				{
@@ -59,7 +59,7 @@ namespace AirNavigation.VoxelGrid
 				}
 				else
 				{
-					result = new Il2CppSystem.Collections.Generic.List<ushort>(intPtr2);
+					result = new Il2CppSystem.Collections.Generic.List<ushort>(fieldValue);
 				}
 				return result;
 			}
@@ -78,8 +78,8 @@ namespace AirNavigation.VoxelGrid
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SparseVoxelGrid.NativeFieldInfoPtr_m_bits)));
-				IntPtr intPtr2 = *(IntPtr*)(void*)fieldAddress;
-				bool flag = intPtr2 == (IntPtr)0;
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+				bool flag = fieldValue == (IntPtr)0;
 				Il2CppSystem.Collections.Generic.List<ulong> result;
 				if (flag)
 				{
@@ -87,7 +87,7 @@ namespace AirNavigation.VoxelGrid
 				}
 				else
 				{
-					result = new Il2CppSystem.Collections.Generic.List<ulong>(intPtr2);
+					result = new Il2CppSystem.Collections.Generic.List<ulong>(fieldValue);
 				}
 				return result;
 			}

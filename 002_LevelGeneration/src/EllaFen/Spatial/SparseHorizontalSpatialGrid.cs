@@ -244,11 +244,11 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
     {
         get
         {
-            bool value;
+            bool fieldValue;
             // Static fields are read straight from the native class storage. There is no setter,
             // so managed code can only read this value.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ENABLE_DEBUG_OUTPUT, &value);
-            return value;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ENABLE_DEBUG_OUTPUT, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -256,9 +256,9 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
     {
         get
         {
-            uint value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_NO_FLAGS, &value);
-            return value;
+            uint fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_NO_FLAGS, &fieldValue);
+            return fieldValue;
         }
     }
 
@@ -282,10 +282,10 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
         get
         {
             nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_staticObjects);
-            nint num2 = *(nint*)fieldAddress;
+            nint fieldValue = *(nint*)fieldAddress;
             Il2CppSystem.Collections.Generic.Dictionary<int, ObjectEntry> result;
             // A zero field stays null instead of becoming a wrapper around nothing.
-            if (num2 == 0)
+            if (fieldValue == 0)
             {
                 result = null;
             }
@@ -293,7 +293,7 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
             {
                 // Each read builds a new wrapper around the same native dictionary, so two reads
                 // are not reference-equal even though they point at the same data.
-                result = new Il2CppSystem.Collections.Generic.Dictionary<int, ObjectEntry>(num2);
+                result = new Il2CppSystem.Collections.Generic.Dictionary<int, ObjectEntry>(fieldValue);
             }
             return result;
         }
@@ -311,15 +311,15 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
         get
         {
             nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dynamicObjects);
-            nint num2 = *(nint*)fieldAddress;
+            nint fieldValue = *(nint*)fieldAddress;
             Il2CppSystem.Collections.Generic.Dictionary<int, ObjectEntry> result;
-            if (num2 == 0)
+            if (fieldValue == 0)
             {
                 result = null;
             }
             else
             {
-                result = new Il2CppSystem.Collections.Generic.Dictionary<int, ObjectEntry>(num2);
+                result = new Il2CppSystem.Collections.Generic.Dictionary<int, ObjectEntry>(fieldValue);
             }
             return result;
         }
@@ -335,15 +335,15 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
         get
         {
             nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cells);
-            nint num2 = *(nint*)fieldAddress;
+            nint fieldValue = *(nint*)fieldAddress;
             Il2CppSystem.Collections.Generic.Dictionary<Vector2Int, Cell> result;
-            if (num2 == 0)
+            if (fieldValue == 0)
             {
                 result = null;
             }
             else
             {
-                result = new Il2CppSystem.Collections.Generic.Dictionary<Vector2Int, Cell>(num2);
+                result = new Il2CppSystem.Collections.Generic.Dictionary<Vector2Int, Cell>(fieldValue);
             }
             return result;
         }
@@ -359,15 +359,15 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
         get
         {
             nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cellsWithDynamicObjects);
-            nint num2 = *(nint*)fieldAddress;
+            nint fieldValue = *(nint*)fieldAddress;
             Il2CppSystem.Collections.Generic.List<Cell> result;
-            if (num2 == 0)
+            if (fieldValue == 0)
             {
                 result = null;
             }
             else
             {
-                result = new Il2CppSystem.Collections.Generic.List<Cell>(num2);
+                result = new Il2CppSystem.Collections.Generic.List<Cell>(fieldValue);
             }
             return result;
         }
@@ -450,15 +450,15 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
             get
             {
                 nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Cell);
-                nint num2 = *(nint*)fieldAddress;
+                nint fieldValue = *(nint*)fieldAddress;
                 Cell result;
-                if (num2 == 0)
+                if (fieldValue == 0)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new Cell(num2);
+                    result = new Cell(fieldValue);
                 }
                 return result;
             }
@@ -543,15 +543,15 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
             get
             {
                 nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Object);
-                nint num2 = *(nint*)fieldAddress;
+                nint fieldValue = *(nint*)fieldAddress;
                 Object result;
-                if (num2 == 0)
+                if (fieldValue == 0)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new Object(num2);
+                    result = new Object(fieldValue);
                 }
                 return result;
             }
@@ -639,15 +639,15 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
             get
             {
                 nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Object);
-                nint num2 = *(nint*)fieldAddress;
+                nint fieldValue = *(nint*)fieldAddress;
                 Object result;
-                if (num2 == 0)
+                if (fieldValue == 0)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new Object(num2);
+                    result = new Object(fieldValue);
                 }
                 return result;
             }
@@ -663,15 +663,15 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
             get
             {
                 nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Transform);
-                nint num2 = *(nint*)fieldAddress;
+                nint fieldValue = *(nint*)fieldAddress;
                 Transform result;
-                if (num2 == 0)
+                if (fieldValue == 0)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new Transform(num2);
+                    result = new Transform(fieldValue);
                 }
                 return result;
             }
@@ -793,15 +793,15 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
             get
             {
                 nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StaticObjects);
-                nint num2 = *(nint*)fieldAddress;
+                nint fieldValue = *(nint*)fieldAddress;
                 Il2CppSystem.Collections.Generic.List<ObjectData> result;
-                if (num2 == 0)
+                if (fieldValue == 0)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new Il2CppSystem.Collections.Generic.List<ObjectData>(num2);
+                    result = new Il2CppSystem.Collections.Generic.List<ObjectData>(fieldValue);
                 }
                 return result;
             }
@@ -817,15 +817,15 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
             get
             {
                 nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DynamicObjects);
-                nint num2 = *(nint*)fieldAddress;
+                nint fieldValue = *(nint*)fieldAddress;
                 Il2CppSystem.Collections.Generic.List<ObjectData> result;
-                if (num2 == 0)
+                if (fieldValue == 0)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new Il2CppSystem.Collections.Generic.List<ObjectData>(num2);
+                    result = new Il2CppSystem.Collections.Generic.List<ObjectData>(fieldValue);
                 }
                 return result;
             }

@@ -30,9 +30,9 @@ namespace FenbeBex.EventHandlers
         {
             get
             {
-                IntPtr value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_endpoint, &value);
-                return IL2CPP.Il2CppStringToManaged(value);
+                IntPtr fieldValue;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_endpoint, &fieldValue);
+                return IL2CPP.Il2CppStringToManaged(fieldValue);
             }
             set
             {

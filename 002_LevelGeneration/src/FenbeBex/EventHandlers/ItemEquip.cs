@@ -72,9 +72,9 @@ namespace FenbeBex.EventHandlers
 		{
 			get
 			{
-				IntPtr value;
-				IL2CPP.il2cpp_field_static_get_value(ItemEquip.NativeFieldInfoPtr_endpoint, (void*)(&value));
-				return IL2CPP.Il2CppStringToManaged(value);
+				IntPtr fieldValue;
+				IL2CPP.il2cpp_field_static_get_value(ItemEquip.NativeFieldInfoPtr_endpoint, (void*)(&fieldValue));
+				return IL2CPP.Il2CppStringToManaged(fieldValue);
 			}
 			set
 			{

@@ -58,9 +58,9 @@ namespace FenbeBex.EventHandlers
 		{
 			get
 			{
-				IntPtr value;
-				IL2CPP.il2cpp_field_static_get_value(MapHide.NativeFieldInfoPtr_endpoint, (void*)(&value));
-				return IL2CPP.Il2CppStringToManaged(value);
+				IntPtr fieldValue;
+				IL2CPP.il2cpp_field_static_get_value(MapHide.NativeFieldInfoPtr_endpoint, (void*)(&fieldValue));
+				return IL2CPP.Il2CppStringToManaged(fieldValue);
 			}
 			set
 			{

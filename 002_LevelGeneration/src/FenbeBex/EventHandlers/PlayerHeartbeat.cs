@@ -15,12 +15,12 @@ namespace FenbeBex.EventHandlers
         {
             get
             {
-                IntPtr intPtr;
+                IntPtr fieldValue;
                 // The static field holds a native string pointer, so the pointer is read into a
                 // local first and then converted. A zero pointer comes back as null rather than an
                 // empty string.
-                IL2CPP.il2cpp_field_static_get_value(PlayerHeartbeat.NativeFieldInfoPtr_endpoint, (void*)(&intPtr));
-                return IL2CPP.Il2CppStringToManaged(intPtr);
+                IL2CPP.il2cpp_field_static_get_value(PlayerHeartbeat.NativeFieldInfoPtr_endpoint, (void*)(&fieldValue));
+                return IL2CPP.Il2CppStringToManaged(fieldValue);
             }
             set
             {
@@ -130,9 +130,9 @@ namespace FenbeBex.EventHandlers
                     // object's address. The object pointer must not be null, which the NotNull
                     // conversion enforces.
                     IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerHeartbeat.Payload.NativeFieldInfoPtr_Position);
-                    IntPtr intPtr2 = *(IntPtr*)((long)((ulong)fieldAddress));
+                    IntPtr fieldValue = *(IntPtr*)((long)((ulong)fieldAddress));
                     // A null native reference is returned as null rather than wrapped.
-                    return (intPtr2 == IntPtr.Zero) ? null : new Position(intPtr2);
+                    return (fieldValue == IntPtr.Zero) ? null : new Position(fieldValue);
                 }
                 set
                 {
@@ -276,8 +276,8 @@ namespace FenbeBex.EventHandlers
                 get
                 {
                     IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerHeartbeat._Start_d__3.NativeFieldInfoPtr___2__current);
-                    IntPtr intPtr2 = *(IntPtr*)((long)((ulong)fieldAddress));
-                    return (intPtr2 == IntPtr.Zero) ? null : new Object(intPtr2);
+                    IntPtr fieldValue = *(IntPtr*)((long)((ulong)fieldAddress));
+                    return (fieldValue == IntPtr.Zero) ? null : new Object(fieldValue);
                 }
                 set
                 {
