@@ -17,17 +17,16 @@ public class AgentModifierManager : GlobalManager
             // Static fields are read through the runtime by field handle, not by offset, because
             // they live in class storage rather than inside an instance.
             IL2CPP.il2cpp_field_static_get_value(AgentModifierManager.NativeFieldInfoPtr_Current, (void*)(&c));
-            IntPtr intPtr = c;
             AgentModifierManager result;
             // A zero native pointer maps to null rather than a wrapper over nothing, so callers
             // must null-check Current before the manager exists.
-            if (intPtr == IntPtr.Zero)
+            if (c == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new AgentModifierManager(intPtr);
+                result = new AgentModifierManager(c);
             }
             return result;
         }
@@ -203,15 +202,14 @@ public class AgentModifierManager : GlobalManager
         {
             IntPtr fieldValue;
             IL2CPP.il2cpp_field_static_get_value(AgentModifierManager.NativeFieldInfoPtr_ModifierInversionSet, (void*)(&fieldValue));
-            IntPtr intPtr2 = fieldValue;
             Il2CppSystem.Collections.Generic.HashSet<AgentModifier> result;
-            if (intPtr2 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new Il2CppSystem.Collections.Generic.HashSet<AgentModifier>(intPtr2);
+                result = new Il2CppSystem.Collections.Generic.HashSet<AgentModifier>(fieldValue);
             }
             return result;
         }

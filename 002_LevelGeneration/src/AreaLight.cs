@@ -122,10 +122,9 @@ public class AreaLight : LightBase
         {
             IntPtr fieldValue = default(IntPtr);
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_instances, &fieldValue);
-            IntPtr intPtr = fieldValue;
-            if (!(intPtr == IntPtr.Zero))
+            if (!(fieldValue == IntPtr.Zero))
             {
-                return new Il2CppSystem.Collections.Generic.HashSet<LightBase>(intPtr);
+                return new Il2CppSystem.Collections.Generic.HashSet<LightBase>(fieldValue);
             }
             return null;
         }

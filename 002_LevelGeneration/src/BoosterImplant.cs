@@ -60,8 +60,7 @@ public class BoosterImplant : Il2CppSystem.Object
 				// Static field reads copy the stored reference into a local; a zero result means
 				// the cached instance has not been created and is reported as null.
 				IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9, (void*)(&fieldValue));
-				IntPtr intPtr = fieldValue;
-				return (intPtr == (IntPtr)0) ? null : new __c(intPtr);
+				return (fieldValue == (IntPtr)0) ? null : new __c(fieldValue);
 			}
 			set
 			{
@@ -75,8 +74,7 @@ public class BoosterImplant : Il2CppSystem.Object
 			{
 				IntPtr fieldValue;
 				IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__0_0, (void*)(&fieldValue));
-				IntPtr intPtr = fieldValue;
-				return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Func<DropServer.BoosterImplants.BoosterImplantEffect, BoosterImplant.Effect>(intPtr);
+				return (fieldValue == (IntPtr)0) ? null : new Il2CppSystem.Func<DropServer.BoosterImplants.BoosterImplantEffect, BoosterImplant.Effect>(fieldValue);
 			}
 			set
 			{

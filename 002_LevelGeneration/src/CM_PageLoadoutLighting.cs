@@ -80,11 +80,10 @@ public class CM_PageLoadoutLighting : MonoBehaviour
 			// rethrows it on the managed side.
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_Static_get_CM_PageLoadoutLighting_0, IntPtr.Zero, null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = result;
 			// A zero native pointer becomes null. Otherwise every read builds a fresh wrapper
 			// around the same native object, so two reads can return different managed instances
 			// for one object.
-			return (intPtr2 == IntPtr.Zero) ? null : new CM_PageLoadoutLighting(intPtr2);
+			return (result == IntPtr.Zero) ? null : new CM_PageLoadoutLighting(result);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 607510, XrefRangeEnd = 607513, MetadataInitTokenRva = 42017552L, MetadataInitFlagRva = 52845866L)]
@@ -215,8 +214,7 @@ public class CM_PageLoadoutLighting : MonoBehaviour
 			// A static field has no owning object, so its value is copied into a local through the
 			// runtime. A zero pointer gives null.
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Current_k__BackingField, &fieldValue);
-			IntPtr intPtr = fieldValue;
-			return (intPtr == IntPtr.Zero) ? null : new CM_PageLoadoutLighting(intPtr);
+			return (fieldValue == IntPtr.Zero) ? null : new CM_PageLoadoutLighting(fieldValue);
 		}
 		set
 		{

@@ -18,10 +18,9 @@ public class CollisionHierarchyFlattener : MonoBehaviour
 			// The static field holds an object reference, so its raw pointer is copied out and
 			// only wrapped when it is not null.
 			IL2CPP.il2cpp_field_static_get_value(CollisionHierarchyFlattener.NativeFieldInfoPtr_singleton, (void*)(&fieldValue));
-			IntPtr intPtr2 = fieldValue;
 			// A null native reference comes back as null rather than as a wrapper around a zero
 			// pointer.
-			return (intPtr2 == IntPtr.Zero) ? null : new CollisionHierarchyFlattener(intPtr2);
+			return (fieldValue == IntPtr.Zero) ? null : new CollisionHierarchyFlattener(fieldValue);
 		}
 		set
 		{

@@ -114,8 +114,7 @@ public class Decay : MonoBehaviour
             // A native exception is rethrown on the managed side before the result is inspected,
             // so a failed call never yields a wrapper.
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr = result;
-            return (intPtr == (IntPtr)0) ? null : new GameObject(intPtr);
+            return (result == (IntPtr)0) ? null : new GameObject(result);
         }
     }
 
@@ -130,8 +129,7 @@ public class Decay : MonoBehaviour
         {
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_pool_Public_Static_get_Pool_0, (IntPtr)0, (void**)null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr = result;
-            return (intPtr == (IntPtr)0) ? null : new ObjectPooler.Pool(intPtr);
+            return (result == (IntPtr)0) ? null : new ObjectPooler.Pool(result);
         }
     }
 
@@ -145,8 +143,7 @@ public class Decay : MonoBehaviour
     {
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_Decay_0, (IntPtr)0, (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr intPtr = result;
-        return (intPtr == (IntPtr)0) ? null : new Decay(intPtr);
+        return (result == (IntPtr)0) ? null : new Decay(result);
     }
 
     [SpecialName]
@@ -255,8 +252,7 @@ public class Decay : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_targetRenderer_Public_get_Renderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr = result;
-            return (intPtr == (IntPtr)0) ? null : new Renderer(intPtr);
+            return (result == (IntPtr)0) ? null : new Renderer(result);
         }
     }
 
@@ -375,8 +371,7 @@ public class Decay : MonoBehaviour
         IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)renderer);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateDecayRenderer_Private_Renderer_Renderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr intPtr = result;
-        return (intPtr == (IntPtr)0) ? null : new Renderer(intPtr);
+        return (result == (IntPtr)0) ? null : new Renderer(result);
     }
 
     [CallerCount(0)]
@@ -536,8 +531,7 @@ public class Decay : MonoBehaviour
         {
             IntPtr fieldValue;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_prefab, &fieldValue);
-            IntPtr intPtr = fieldValue;
-            return (intPtr == IntPtr.Zero) ? null : new GameObject(intPtr);
+            return (fieldValue == IntPtr.Zero) ? null : new GameObject(fieldValue);
         }
         set
         {
@@ -556,8 +550,7 @@ public class Decay : MonoBehaviour
         {
             IntPtr fieldValue;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_poolHandle, &fieldValue);
-            IntPtr intPtr = fieldValue;
-            return (intPtr == IntPtr.Zero) ? null : new ObjectPooler.Pool(intPtr);
+            return (fieldValue == IntPtr.Zero) ? null : new ObjectPooler.Pool(fieldValue);
         }
         set
         {
@@ -575,8 +568,7 @@ public class Decay : MonoBehaviour
         {
             IntPtr fieldValue;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_soundPlayer, &fieldValue);
-            IntPtr intPtr = fieldValue;
-            return (intPtr == IntPtr.Zero) ? null : new CellSoundPlayer(intPtr);
+            return (fieldValue == IntPtr.Zero) ? null : new CellSoundPlayer(fieldValue);
         }
         set
         {

@@ -22,16 +22,15 @@ public class DefaultCharacterLayouts : ScriptableObject
             IntPtr fieldValue;
             // The native value is copied into a local pointer before it is wrapped.
             IL2CPP.il2cpp_field_static_get_value(DefaultCharacterLayouts.NativeFieldInfoPtr_m_instance, (void*)(&fieldValue));
-            IntPtr intPtr2 = fieldValue;
             DefaultCharacterLayouts result;
             // Null when the native static has not been assigned yet.
-            if (intPtr2 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new DefaultCharacterLayouts(intPtr2);
+                result = new DefaultCharacterLayouts(fieldValue);
             }
             return result;
         }

@@ -356,9 +356,8 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
 			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__0_Internal_Task_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
-			nint num2 = result;
 			// A zero result from the native call is returned as null, not as an empty wrapper.
-			return (num2 != 0) ? new Il2CppSystem.Threading.Tasks.Task(num2) : null;
+			return (result != 0) ? new Il2CppSystem.Threading.Tasks.Task(result) : null;
 		}
 
 		static __c__DisplayClass2_0()

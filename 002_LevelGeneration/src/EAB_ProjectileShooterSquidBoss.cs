@@ -505,15 +505,14 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 			// The native value is copied into fieldValue, so the wrapper created below refers to the
 			// object that was current at the time of reading.
 			IL2CPP.il2cpp_field_static_get_value(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_s_tempGO, (void*)(&fieldValue));
-			nint intPtr = fieldValue;
 			GameObject result;
-			if (intPtr == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new GameObject(intPtr);
+				result = new GameObject(fieldValue);
 			}
 			return result;
 		}
@@ -534,15 +533,14 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 		{
 			nint fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(EAB_ProjectileShooterSquidBoss.NativeFieldInfoPtr_s_tempIP, (void*)(&fieldValue));
-			nint intPtr = fieldValue;
 			IProjectile result;
-			if (intPtr == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new Il2CppObjectBase(intPtr).Cast<IProjectile>();
+				result = new Il2CppObjectBase(fieldValue).Cast<IProjectile>();
 			}
 			return result;
 		}

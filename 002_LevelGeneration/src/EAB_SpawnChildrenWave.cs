@@ -278,15 +278,14 @@ public class EAB_SpawnChildrenWave : EnemyAbility
 			{
 				IntPtr result;
 				IL2CPP.il2cpp_field_static_get_value(EAB_SpawnChildrenWave.__c.NativeFieldInfoPtr___9, (void*)(&result));
-				IntPtr intPtr = result;
 				EAB_SpawnChildrenWave.__c result2;
-				if (intPtr == 0)
+				if (result == 0)
 				{
 					result2 = null;
 				}
 				else
 				{
-					result2 = new EAB_SpawnChildrenWave.__c(intPtr);
+					result2 = new EAB_SpawnChildrenWave.__c(result);
 				}
 				return result2;
 			}
@@ -308,15 +307,14 @@ public class EAB_SpawnChildrenWave : EnemyAbility
 			{
 				IntPtr result;
 				IL2CPP.il2cpp_field_static_get_value(EAB_SpawnChildrenWave.__c.NativeFieldInfoPtr___9__3_0, (void*)(&result));
-				IntPtr intPtr = result;
 				Il2CppSystem.Converter<EAB_SpawnChildrenWave.GenericEnemyWaveData, GameData.GenericEnemyWaveData> result2;
-				if (intPtr == 0)
+				if (result == 0)
 				{
 					result2 = null;
 				}
 				else
 				{
-					result2 = new Il2CppSystem.Converter<EAB_SpawnChildrenWave.GenericEnemyWaveData, GameData.GenericEnemyWaveData>(intPtr);
+					result2 = new Il2CppSystem.Converter<EAB_SpawnChildrenWave.GenericEnemyWaveData, GameData.GenericEnemyWaveData>(result);
 				}
 				return result2;
 			}

@@ -52,9 +52,8 @@ public class ES_HitreactFlyer : ES_HitreactBase
 	{
 		get
 		{
-			IntPtr obj = NativeFieldInfoPtr_m_hitreactPacket;
 			IntPtr pointer = base.Pointer;
-			IntPtr intPtr = (nint)IL2CPP.il2cpp_field_get_offset(obj);
+			IntPtr intPtr = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hitreactPacket);
 			// Reference fields hold a native object pointer; a zero pointer is reported as null
 			// instead of being wrapped.
 			IntPtr intPtr2 = *(IntPtr*)(void*)(pointer + (nint)intPtr);
@@ -66,12 +65,11 @@ public class ES_HitreactFlyer : ES_HitreactBase
 		}
 		set
 		{
-			IntPtr obj = NativeFieldInfoPtr_m_hitreactPacket;
 			IntPtr pointer = base.Pointer;
 			// Writes go through the garbage collector's write barrier so the native collector sees
 			// the new reference; a plain pointer store here could let the referenced object be
 			// collected or moved unnoticed.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (nint)IL2CPP.il2cpp_field_get_offset(obj), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hitreactPacket), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -79,18 +77,16 @@ public class ES_HitreactFlyer : ES_HitreactBase
 	{
 		get
 		{
-			IntPtr obj = NativeFieldInfoPtr_m_data;
 			IntPtr pointer = base.Pointer;
 			// m_data is stored inline in the native object, so this returns a copy of the struct;
 			// changing a field of the returned value does not reach the object unless it is
 			// assigned back through the setter.
-			return *(pES_FlyerHitreactData*)(void*)(pointer + (nint)IL2CPP.il2cpp_field_get_offset(obj));
+			return *(pES_FlyerHitreactData*)(void*)(pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_data));
 		}
 		set
 		{
-			IntPtr obj = NativeFieldInfoPtr_m_data;
 			IntPtr pointer = base.Pointer;
-			*(pES_FlyerHitreactData*)(void*)(pointer + (nint)IL2CPP.il2cpp_field_get_offset(obj)) = value;
+			*(pES_FlyerHitreactData*)(void*)(pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_data)) = value;
 		}
 	}
 
@@ -98,17 +94,15 @@ public class ES_HitreactFlyer : ES_HitreactBase
 	{
 		get
 		{
-			IntPtr obj = NativeFieldInfoPtr_m_deathPeformed;
 			IntPtr pointer = base.Pointer;
 			// Value fields are read and written in place at the field's offset from the object
 			// pointer, with no barrier because no reference is stored.
-			return *(bool*)(void*)(pointer + (nint)IL2CPP.il2cpp_field_get_offset(obj));
+			return *(bool*)(void*)(pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_deathPeformed));
 		}
 		set
 		{
-			IntPtr obj = NativeFieldInfoPtr_m_deathPeformed;
 			IntPtr pointer = base.Pointer;
-			*(bool*)(void*)(pointer + (nint)IL2CPP.il2cpp_field_get_offset(obj)) = value;
+			*(bool*)(void*)(pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_deathPeformed)) = value;
 		}
 	}
 
@@ -138,9 +132,8 @@ public class ES_HitreactFlyer : ES_HitreactBase
 	{
 		get
 		{
-			IntPtr obj = NativeFieldInfoPtr_m_forceApplyer;
 			IntPtr pointer = base.Pointer;
-			IntPtr intPtr = (nint)IL2CPP.il2cpp_field_get_offset(obj);
+			IntPtr intPtr = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_forceApplyer);
 			IntPtr intPtr2 = *(IntPtr*)(void*)(pointer + (nint)intPtr);
 			if (!(intPtr2 == IntPtr.Zero))
 			{
@@ -150,9 +143,8 @@ public class ES_HitreactFlyer : ES_HitreactBase
 		}
 		set
 		{
-			IntPtr obj = NativeFieldInfoPtr_m_forceApplyer;
 			IntPtr pointer = base.Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (nint)IL2CPP.il2cpp_field_get_offset(obj), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_forceApplyer), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -160,9 +152,8 @@ public class ES_HitreactFlyer : ES_HitreactBase
 	{
 		get
 		{
-			IntPtr obj = NativeFieldInfoPtr_m_vfx;
 			IntPtr pointer = base.Pointer;
-			IntPtr intPtr = (nint)IL2CPP.il2cpp_field_get_offset(obj);
+			IntPtr intPtr = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_vfx);
 			IntPtr intPtr2 = *(IntPtr*)(void*)(pointer + (nint)intPtr);
 			if (!(intPtr2 == IntPtr.Zero))
 			{
@@ -172,9 +163,8 @@ public class ES_HitreactFlyer : ES_HitreactBase
 		}
 		set
 		{
-			IntPtr obj = NativeFieldInfoPtr_m_vfx;
 			IntPtr pointer = base.Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (nint)IL2CPP.il2cpp_field_get_offset(obj), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_vfx), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

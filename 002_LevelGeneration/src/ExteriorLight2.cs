@@ -80,8 +80,7 @@ public class ExteriorLight2 : UnityEngine.MonoBehaviour
             // Any managed exception thrown inside the native call is rethrown here, so the result
             // is used only when the call completed.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-            nint val = result;
-            return (val != 0) ? new ExteriorLight2(val) : null;
+            return (result != 0) ? new ExteriorLight2(result) : null;
         }
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 633123, XrefRangeEnd = 633128, MetadataInitTokenRva = 41950548, MetadataInitFlagRva = 52842137)]

@@ -187,13 +187,12 @@ public class FlyerWeakspotsController : global::UnityEngine.MonoBehaviour {
                 IntPtr exception;
                 returnedValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                IntPtr obj = returnedValue;
                 Il2CppSystem.Object result;
                 // A null current value, as before the first step or after the end, comes back as
                 // null. A value that is not null is wrapped only as the base object type, so
                 // callers must cast it to the real yielded type themselves.
                 if (returnedValue != IntPtr.Zero) {
-                    result = new Il2CppSystem.Object(obj);
+                    result = new Il2CppSystem.Object(returnedValue);
                 } else {
                     result = null;
                 }
@@ -220,10 +219,9 @@ public class FlyerWeakspotsController : global::UnityEngine.MonoBehaviour {
                 IntPtr exception;
                 returnedValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                IntPtr obj = returnedValue;
                 Il2CppSystem.Object result;
                 if (returnedValue != IntPtr.Zero) {
-                    result = new Il2CppSystem.Object(obj);
+                    result = new Il2CppSystem.Object(returnedValue);
                 } else {
                     result = null;
                 }

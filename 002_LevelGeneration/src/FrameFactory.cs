@@ -56,17 +56,16 @@ public class FrameFactory : GlobalManager
 			// Current is a static field, so it is read through the class rather than at an offset
 			// from an instance pointer.
 			IL2CPP.il2cpp_field_static_get_value(FrameFactory.NativeFieldInfoPtr_Current, (void*)(&fieldValue));
-			IntPtr intPtr2 = fieldValue;
 			FrameFactory result;
 			// A zero pointer means no instance is set; a new wrapper is only built for a nonzero
 			// pointer, so each read may return a different wrapper over the same native object.
-			if (intPtr2 == IntPtr.Zero)
+			if (fieldValue == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new FrameFactory(intPtr2);
+				result = new FrameFactory(fieldValue);
 			}
 			return result;
 		}

@@ -124,8 +124,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)defaultDetails);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetupPersonnelId_b__0_Internal_List_1_String_List_1_String_0, instance, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr intPtr3 = result;
-			return (Il2CppSystem.Collections.Generic.List<string>)((intPtr3 != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppSystem.Collections.Generic.List<string>(intPtr3)) : null);
+			return (Il2CppSystem.Collections.Generic.List<string>)((result != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppSystem.Collections.Generic.List<string>(result)) : null);
 		}
 
 		/// <summary>
@@ -643,8 +642,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 			void** intPtr = null;
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpawnNode_Public_get_AIG_CourseNode_0, instance, intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr intPtr3 = result;
-			return (AIG_CourseNode)((intPtr3 != IntPtr.Zero) ? ((Il2CppObjectBase)new AIG_CourseNode(intPtr3)) : null);
+			return (AIG_CourseNode)((result != IntPtr.Zero) ? ((Il2CppObjectBase)new AIG_CourseNode(result)) : null);
 		}
 	}
 
@@ -691,8 +689,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)defaultDetails);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetupGeneric_b__23_0_Private_List_1_String_List_1_String_0, instance, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		IntPtr intPtr3 = result;
-		return (Il2CppSystem.Collections.Generic.List<string>)((intPtr3 != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppSystem.Collections.Generic.List<string>(intPtr3)) : null);
+		return (Il2CppSystem.Collections.Generic.List<string>)((result != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppSystem.Collections.Generic.List<string>(result)) : null);
 	}
 
 	[CallerCount(0)]

@@ -21,10 +21,9 @@ public partial class IBoosterImplantInventoryService : Il2CppObjectBase
 		IntPtr* args = null;
 		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IBoosterImplantInventoryService.NativeMethodInfoPtr_GetBoosterImplantPlayerData_Public_Abstract_Virtual_New_Task_1_BoosterImplantPlayerData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		nint ptr2 = result;
 		// A null native task gives a managed null, so callers must check before awaiting or
 		// reading the result.
-		return (ptr2 == IntPtr.Zero) ? null : new Task<BoosterImplantPlayerData>(ptr2);
+		return (result == IntPtr.Zero) ? null : new Task<BoosterImplantPlayerData>(result);
 	}
 
 	[CallerCount(0)]
@@ -38,9 +37,8 @@ public partial class IBoosterImplantInventoryService : Il2CppObjectBase
 		*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(transaction));
 		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IBoosterImplantInventoryService.NativeMethodInfoPtr_DoBoosterImplantTransaction_Public_Abstract_Virtual_New_Task_1_BoosterImplantPlayerData_BoosterImplantTransaction_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		nint ptr2 = result;
 		// Same rule as the getter: a zero pointer becomes null, not an empty task.
-		return (ptr2 == IntPtr.Zero) ? null : new Task<BoosterImplantPlayerData>(ptr2);
+		return (result == IntPtr.Zero) ? null : new Task<BoosterImplantPlayerData>(result);
 	}
 
 	/// <summary>

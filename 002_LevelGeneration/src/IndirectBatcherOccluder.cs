@@ -91,10 +91,9 @@ public class IndirectBatcherOccluder : UnityEngine.MonoBehaviour
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_instances, (void*)(&fieldValue));
-			IntPtr intPtr = fieldValue;
 			// A zero native pointer maps to null; each read wraps the same native list in a new
 			// managed object.
-			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<IndirectBatcherOccluder>(intPtr);
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<IndirectBatcherOccluder>(fieldValue);
 		}
 		set
 		{
