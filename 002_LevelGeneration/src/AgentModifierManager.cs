@@ -228,11 +228,11 @@ public class AgentModifierManager : GlobalManager
         // native invoke is attempted.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr* intPtr2 = null;
+        IntPtr* args = null;
         // Awake and Update are private and non-virtual natively, so the stored handle is invoked
         // directly with no virtual lookup. A null argument block is passed because they take no
         // parameters.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(AgentModifierManager.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(AgentModifierManager.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // Converts a managed exception raised inside the native method into a managed exception
         // here; without this call a native failure would pass silently and the result would be
         // read as if valid.
@@ -245,11 +245,11 @@ public class AgentModifierManager : GlobalManager
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr* intPtr2 = null;
+        IntPtr* args = null;
         // Setup and PostSetup are virtual, so the method is re-resolved against the object's
         // actual native class before invoking; a native subclass override therefore runs, not only
         // this class's body.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AgentModifierManager.NativeMethodInfoPtr_Setup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AgentModifierManager.NativeMethodInfoPtr_Setup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -259,8 +259,8 @@ public class AgentModifierManager : GlobalManager
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr* intPtr2 = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AgentModifierManager.NativeMethodInfoPtr_PostSetup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        IntPtr* args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AgentModifierManager.NativeMethodInfoPtr_PostSetup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -270,8 +270,8 @@ public class AgentModifierManager : GlobalManager
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr* intPtr2 = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(AgentModifierManager.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        IntPtr* args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(AgentModifierManager.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -323,8 +323,8 @@ public class AgentModifierManager : GlobalManager
     public unsafe AgentModifierManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AgentModifierManager>.NativeClassPtr))
     {
         IntPtr exception;
-        IntPtr* intPtr2 = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(AgentModifierManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        IntPtr* args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(AgentModifierManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

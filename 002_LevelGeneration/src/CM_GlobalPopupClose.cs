@@ -138,11 +138,11 @@ public class CM_GlobalPopupClose : RectTransformComp {
     IntPtr exception;
     // One-slot argument array on the stack. It only needs to live for the duration of the invoke
     // call.
-    IntPtr* typeptrPtr = stackalloc IntPtr[1];
-    *typeptrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
+    IntPtr* args = stackalloc IntPtr[1];
+    *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
     // Adds to the native OnCloseClicked delegate, so the handler is kept on the native side. Pass
     // the same Action wrapper's native delegate to remove_OnCloseClicked to detach it.
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_add_OnCloseClicked_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) typeptrPtr, out exception);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_add_OnCloseClicked_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
     // A native exception reported through exception is rethrown as a managed exception, so callers see
     // failures here rather than as a silent return.
     Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -154,11 +154,11 @@ public class CM_GlobalPopupClose : RectTransformComp {
   public unsafe void remove_OnCloseClicked(Il2CppSystem.Action value) {
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
     IntPtr exception;
-    IntPtr* typeptrPtr = stackalloc IntPtr[1];
-    *typeptrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
+    IntPtr* args = stackalloc IntPtr[1];
+    *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
     // Removal is done by the native remove accessor, which matches against the delegate already
     // stored in the field.
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_remove_OnCloseClicked_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) typeptrPtr, out exception);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_remove_OnCloseClicked_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -175,9 +175,9 @@ public class CM_GlobalPopupClose : RectTransformComp {
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 636833, XrefRangeEnd = 636834, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0), CallerCount(0)] set {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception;
-      IntPtr* typeptrPtr = stackalloc IntPtr[1];
-      *typeptrPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) value));
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_set_TooltipInfo_Public_set_Void_TooltipInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) typeptrPtr, out exception);
+      IntPtr* args = stackalloc IntPtr[1];
+      *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) value));
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_set_TooltipInfo_Public_set_Void_TooltipInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
   }
@@ -204,9 +204,9 @@ public class CM_GlobalPopupClose : RectTransformComp {
   public unsafe virtual void OnHoverUpdate(CellMenu.iCellMenuInputHandler inputHandler) {
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
     IntPtr exception;
-    IntPtr* typeptrPtr = stackalloc IntPtr[1];
-    *typeptrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) inputHandler);
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_OnHoverUpdate_Public_Virtual_Final_New_Void_iCellMenuInputHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) typeptrPtr, out exception);
+    IntPtr* args = stackalloc IntPtr[1];
+    *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) inputHandler);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_OnHoverUpdate_Public_Virtual_Final_New_Void_iCellMenuInputHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -222,9 +222,9 @@ public class CM_GlobalPopupClose : RectTransformComp {
   public unsafe virtual void OnBtnPress(CellMenu.iCellMenuInputHandler inputHandler) {
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
     IntPtr exception;
-    IntPtr* typeptrPtr = stackalloc IntPtr[1];
-    *typeptrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) inputHandler);
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_OnBtnPress_Public_Virtual_Final_New_Void_iCellMenuInputHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) typeptrPtr, out exception);
+    IntPtr* args = stackalloc IntPtr[1];
+    *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) inputHandler);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_OnBtnPress_Public_Virtual_Final_New_Void_iCellMenuInputHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 

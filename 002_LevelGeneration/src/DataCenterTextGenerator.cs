@@ -165,13 +165,13 @@ public abstract class DataCenterTextGenerator : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 678664, RefRangeEnd = 678666, XrefRangeStart = 678659, XrefRangeEnd = 678664, MetadataInitTokenRva = 41330204, MetadataInitFlagRva = 52847040)]
 	public static unsafe void GenerateText(ref TextGeneratorContext ctx)
 	{
-		IntPtr* __otherParams = stackalloc IntPtr[1];
+		IntPtr* args = stackalloc IntPtr[1];
 		// The context is passed by reference, so the address of its unboxed data is sent; a null
 		// context throws before any native call is made.
-		__otherParams[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx));
+		args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx));
 		// Static method, so the instance pointer is zero; the return value is unused because the
 		// native routine returns void.
-		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateText_Public_Static_Void_byref_TextGeneratorContext_0, (IntPtr)0, (void**)__otherParams, out var exc);
+		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateText_Public_Static_Void_byref_TextGeneratorContext_0, (IntPtr)0, (void**)args, out var exc);
 		// Native exceptions come back through exc, not as a managed throw; this converts them, so
 		// the call must not be treated as done until this line has run.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -184,18 +184,18 @@ public abstract class DataCenterTextGenerator : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 678666, XrefRangeEnd = 678688, MetadataInitTokenRva = 41330064, MetadataInitFlagRva = 52847041)]
 	public static unsafe void BioTracker(ref TextGeneratorContext ctx)
 	{
-		IntPtr* __otherParams = stackalloc IntPtr[1];
-		__otherParams[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx);
-		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BioTracker_Private_Static_Void_byref_TextGeneratorContext_0, (IntPtr)0, (void**)__otherParams, out var exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx);
+		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BioTracker_Private_Static_Void_byref_TextGeneratorContext_0, (IntPtr)0, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	[CallerCount(7)]
 	[CachedScanResults(RefRangeStart = 678694, RefRangeEnd = 678701, XrefRangeStart = 678688, XrefRangeEnd = 678694, MetadataInitTokenRva = 41330160, MetadataInitFlagRva = 52847042)]
 	public static unsafe char ErrorChar(ref TextGeneratorContext ctx)
 	{
-		IntPtr* __otherParams = stackalloc IntPtr[1];
-		__otherParams[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx);
-		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ErrorChar_Private_Static_Char_byref_TextGeneratorContext_0, (IntPtr)0, (void**)__otherParams, out var exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx);
+		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ErrorChar_Private_Static_Char_byref_TextGeneratorContext_0, (IntPtr)0, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns the char boxed; unboxing reads it back, and a null return here
 		// would fault, so a failed call must have thrown on the line before.
@@ -205,54 +205,54 @@ public abstract class DataCenterTextGenerator : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 678756, XrefRangeEnd = 678771, MetadataInitTokenRva = 41330376, MetadataInitFlagRva = 52847045)]
 	public static unsafe void ServiceControl(ref TextGeneratorContext ctx)
 	{
-		IntPtr* __otherParams = stackalloc IntPtr[1];
-		__otherParams[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx);
-		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ServiceControl_Private_Static_Void_byref_TextGeneratorContext_0, (IntPtr)0, (void**)__otherParams, out var exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx);
+		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ServiceControl_Private_Static_Void_byref_TextGeneratorContext_0, (IntPtr)0, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 678793, XrefRangeEnd = 678808, MetadataInitTokenRva = 41330128, MetadataInitFlagRva = 52847047)]
 	public static unsafe void ClientServer(ref TextGeneratorContext ctx)
 	{
-		IntPtr* __otherParams = stackalloc IntPtr[1];
-		__otherParams[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx);
-		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClientServer_Private_Static_Void_byref_TextGeneratorContext_0, (IntPtr)0, (void**)__otherParams, out var exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx);
+		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClientServer_Private_Static_Void_byref_TextGeneratorContext_0, (IntPtr)0, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 678828, RefRangeEnd = 678829, XrefRangeStart = 678808, XrefRangeEnd = 678828, MetadataInitTokenRva = 41330104, MetadataInitFlagRva = 52847048)]
 	public static unsafe void ClientServerMessage(ref TextGeneratorContext ctx)
 	{
-		IntPtr* __otherParams = stackalloc IntPtr[1];
-		__otherParams[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx);
-		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClientServerMessage_Private_Static_Void_byref_TextGeneratorContext_0, (IntPtr)0, (void**)__otherParams, out var exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx);
+		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClientServerMessage_Private_Static_Void_byref_TextGeneratorContext_0, (IntPtr)0, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 678829, XrefRangeEnd = 679614, MetadataInitTokenRva = 41330468, MetadataInitFlagRva = 52847049)]
 	public static unsafe void UpdateControl(ref TextGeneratorContext ctx)
 	{
-		IntPtr* __otherParams = stackalloc IntPtr[1];
-		__otherParams[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx);
-		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateControl_Private_Static_Void_byref_TextGeneratorContext_0, (IntPtr)0, (void**)__otherParams, out var exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx);
+		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateControl_Private_Static_Void_byref_TextGeneratorContext_0, (IntPtr)0, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 679618, RefRangeEnd = 679619, XrefRangeStart = 679614, XrefRangeEnd = 679618, MetadataInitTokenRva = 41330408, MetadataInitFlagRva = 52847050)]
 	public static unsafe void UpdateControlMessage(ref TextGeneratorContext ctx)
 	{
-		IntPtr* __otherParams = stackalloc IntPtr[1];
-		__otherParams[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx);
-		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateControlMessage_Private_Static_Void_byref_TextGeneratorContext_0, (IntPtr)0, (void**)__otherParams, out var exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx);
+		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateControlMessage_Private_Static_Void_byref_TextGeneratorContext_0, (IntPtr)0, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 679619, XrefRangeEnd = 679648, MetadataInitTokenRva = 41330268, MetadataInitFlagRva = 52847051)]
 	public static unsafe void ReportDataStream(ref TextGeneratorContext ctx)
 	{
-		IntPtr* __otherParams = stackalloc IntPtr[1];
-		__otherParams[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx);
-		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReportDataStream_Private_Static_Void_byref_TextGeneratorContext_0, (IntPtr)0, (void**)__otherParams, out var exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx);
+		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReportDataStream_Private_Static_Void_byref_TextGeneratorContext_0, (IntPtr)0, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	
@@ -286,11 +286,11 @@ public abstract class DataCenterTextGenerator : Il2CppSystem.Object
 			// Checks that this wrapper still points at a native object before the parameter array
 			// is built.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* __otherParams = stackalloc IntPtr[1];
-			__otherParams[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx);
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx);
 			// Invoke is virtual, so the delegate instance is passed as the target and the native
 			// delegate runs its own bound method.
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_TextGeneratorContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__otherParams, out var exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_TextGeneratorContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		[CallerCount(0)]
@@ -298,13 +298,13 @@ public abstract class DataCenterTextGenerator : Il2CppSystem.Object
 		public unsafe Il2CppSystem.IAsyncResult BeginInvoke(ref TextGeneratorContext ctx, Il2CppSystem.AsyncCallback callback, Il2CppSystem.Object @object)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* __otherParams = stackalloc IntPtr[3];
-			__otherParams[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx);
+			IntPtr* args = stackalloc IntPtr[3];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx);
 			// Callback and state may be null; they go through the nullable converter, unlike the
 			// context.
-			__otherParams[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
-			__otherParams[2] = IL2CPP.Il2CppObjectBaseToPtr(@object);
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_TextGeneratorContext_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__otherParams, out var exc);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
+			args[2] = IL2CPP.Il2CppObjectBaseToPtr(@object);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_TextGeneratorContext_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero return is surfaced as null rather than a wrapper around an empty handle.
 			return ret == IntPtr.Zero ? null : new Il2CppSystem.IAsyncResult(ret);
@@ -314,12 +314,12 @@ public abstract class DataCenterTextGenerator : Il2CppSystem.Object
 		public unsafe void EndInvoke(ref TextGeneratorContext ctx, Il2CppSystem.IAsyncResult result)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* __otherParams = stackalloc IntPtr[2];
-			__otherParams[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx);
 			// The result handle may be null here; any error it causes comes back through exc on
 			// the next line.
-			__otherParams[1] = IL2CPP.Il2CppObjectBaseToPtr(result);
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_TextGeneratorContext_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__otherParams, out var exc);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(result);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_TextGeneratorContext_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}

@@ -77,8 +77,8 @@ public class DefaultCharacterLayouts : ScriptableObject
     public static unsafe DefaultCharacterLayouts Get()
     {
         IntPtr exception;
-        IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(DefaultCharacterLayouts.NativeMethodInfoPtr_Get_Private_Static_DefaultCharacterLayouts_0, IntPtr.Zero, (void**)intPtr2, out exception);
+        IntPtr* args = null;
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(DefaultCharacterLayouts.NativeMethodInfoPtr_Get_Private_Static_DefaultCharacterLayouts_0, IntPtr.Zero, (void**)args, out exception);
         // Native exceptions are rethrown before the return value is used.
         Il2CppException.RaiseExceptionIfNecessary(exception);
         DefaultCharacterLayouts result;
@@ -106,8 +106,8 @@ public class DefaultCharacterLayouts : ScriptableObject
     public unsafe DefaultCharacterLayouts() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DefaultCharacterLayouts>.NativeClassPtr))
     {
         IntPtr exception;
-        IntPtr* intPtr2 = null;
-        IL2CPP.il2cpp_runtime_invoke(DefaultCharacterLayouts.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        IntPtr* args = null;
+        IL2CPP.il2cpp_runtime_invoke(DefaultCharacterLayouts.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -37,8 +37,8 @@ public class EffectVolume : Il2CppSystem.Object
     {
         IntPtr exception = default;
         // The native constructor takes no arguments, so no argument array is built.
-        IntPtr* intPtr = default;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr)intPtr, out exception);
+        IntPtr* args = default;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr)args, out exception);
         // An exception thrown by the native constructor is rethrown here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

@@ -271,10 +271,10 @@ public class FlyerAttackEffectsController : MonoBehaviour
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint* intPtr = null;
+				nint* args = null;
 				// Getter is invoked with no arguments; a native exception is rethrown as a managed
 				// one before the result is wrapped.
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return (result == 0) ? null : new Il2CppSystem.Object(result);
 			}
@@ -287,8 +287,8 @@ public class FlyerAttackEffectsController : MonoBehaviour
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint* intPtr = null;
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+				nint* args = null;
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return (result == 0) ? null : new Il2CppSystem.Object(result);
 			}
@@ -324,10 +324,10 @@ public class FlyerAttackEffectsController : MonoBehaviour
 		public unsafe void System_IDisposable_Dispose()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint* intPtr = null;
+			nint* args = null;
 			// Return value is ignored because the native method is void; only the exception slot
 			// is checked.
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -336,8 +336,8 @@ public class FlyerAttackEffectsController : MonoBehaviour
 		public unsafe bool MoveNext()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint* intPtr = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+			nint* args = null;
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns a boxed bool, so the result is unboxed and read as one byte;
 			// false means the routine has finished.
@@ -349,8 +349,8 @@ public class FlyerAttackEffectsController : MonoBehaviour
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint* intPtr = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+			nint* args = null;
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -428,8 +428,8 @@ public class FlyerAttackEffectsController : MonoBehaviour
 	public unsafe FlyerAttackEffectsController()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlyerAttackEffectsController>.NativeClassPtr))
 	{
-		nint* intPtr = null;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+		nint* args = null;
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -64,10 +64,10 @@ public class FogDataStep : Il2CppSystem.Object
     public unsafe FogDataStep() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FogDataStep>.NativeClassPtr))
     {
         nint exception;
-        nint* intPtr2 = null;
+        nint* args = null;
         // This is a reference type, so the object pointer is passed as is, with no unbox as in
         // TextGeneratorContext.
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

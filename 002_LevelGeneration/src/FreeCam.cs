@@ -83,10 +83,10 @@ public class FreeCam : UnityEngine.MonoBehaviour
         get
         {
             IntPtr exc = (IntPtr)0;
-            void** ptr = null;
+            void** args = null;
             // This is a static method, so the instance pointer is zero and no arguments are
             // passed.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_toggled_Public_Static_get_Boolean_0, IntPtr.Zero, ptr, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_toggled_Public_Static_get_Boolean_0, IntPtr.Zero, args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns the bool boxed, so it is unboxed here. The exception check
             // above has to come first, because a failed call leaves nothing to unbox.
@@ -104,8 +104,8 @@ public class FreeCam : UnityEngine.MonoBehaviour
     {
         IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        void** ptr = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, il2CppObjectBase, ptr, out exc);
+        void** args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, il2CppObjectBase, args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -118,8 +118,8 @@ public class FreeCam : UnityEngine.MonoBehaviour
     public static unsafe void Toggle()
     {
         IntPtr exc = (IntPtr)0;
-        void** ptr = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Toggle_Public_Static_Void_0, IntPtr.Zero, ptr, out exc);
+        void** args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Toggle_Public_Static_Void_0, IntPtr.Zero, args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -128,8 +128,8 @@ public class FreeCam : UnityEngine.MonoBehaviour
     public static unsafe void ToggleOn()
     {
         IntPtr exc = (IntPtr)0;
-        void** ptr = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleOn_Public_Static_Void_0, IntPtr.Zero, ptr, out exc);
+        void** args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleOn_Public_Static_Void_0, IntPtr.Zero, args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -138,8 +138,8 @@ public class FreeCam : UnityEngine.MonoBehaviour
     public static unsafe void ToggleOff()
     {
         IntPtr exc = (IntPtr)0;
-        void** ptr = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleOff_Public_Static_Void_0, IntPtr.Zero, ptr, out exc);
+        void** args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleOff_Public_Static_Void_0, IntPtr.Zero, args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -153,8 +153,8 @@ public class FreeCam : UnityEngine.MonoBehaviour
     {
         IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        void** ptr = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleOnInternal_Private_Void_0, il2CppObjectBase, ptr, out exc);
+        void** args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleOnInternal_Private_Void_0, il2CppObjectBase, args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -168,8 +168,8 @@ public class FreeCam : UnityEngine.MonoBehaviour
     {
         IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        void** ptr = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleOffInternal_Private_Void_0, il2CppObjectBase, ptr, out exc);
+        void** args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleOffInternal_Private_Void_0, il2CppObjectBase, args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -183,8 +183,8 @@ public class FreeCam : UnityEngine.MonoBehaviour
     {
         IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        void** ptr = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BookmarkUpdate_Private_Void_0, il2CppObjectBase, ptr, out exc);
+        void** args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BookmarkUpdate_Private_Void_0, il2CppObjectBase, args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -198,8 +198,8 @@ public class FreeCam : UnityEngine.MonoBehaviour
     {
         IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        void** ptr = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, il2CppObjectBase, ptr, out exc);
+        void** args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, il2CppObjectBase, args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -213,8 +213,8 @@ public class FreeCam : UnityEngine.MonoBehaviour
     {
         IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        void** ptr = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, il2CppObjectBase, ptr, out exc);
+        void** args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, il2CppObjectBase, args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -229,8 +229,8 @@ public class FreeCam : UnityEngine.MonoBehaviour
     {
         IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        void** ptr = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, il2CppObjectBase, ptr, out exc);
+        void** args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, il2CppObjectBase, args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -113,10 +113,10 @@ public class FrustumLight : LightBase
         {
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* intPtr = (IntPtr*)(void*)null;
+            IntPtr* args = (IntPtr*)(void*)null;
             // This getter is virtual, so the method is resolved against the object's runtime class
             // before invoking. A subclass override therefore runs, not this class's body.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_RendersShadows_Public_Virtual_get_Boolean_0), Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_RendersShadows_Public_Virtual_get_Boolean_0), Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             // A native exception comes back through "exc", not as a managed throw. It is rethrown
             // here as a managed exception before the result is touched, because a failed call may
             // not have returned a usable boxed value.
@@ -134,10 +134,10 @@ public class FrustumLight : LightBase
         {
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* intPtr = (IntPtr*)(void*)null;
+            IntPtr* args = (IntPtr*)(void*)null;
             // Unlike the virtual members, this invokes the fixed method handle directly. An
             // override in a subclass would be bypassed.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Aspect_Public_get_Single_0, Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Aspect_Public_get_Single_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -151,8 +151,8 @@ public class FrustumLight : LightBase
         {
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* intPtr = (IntPtr*)(void*)null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FocalLength_Public_get_Single_0, Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+            IntPtr* args = (IntPtr*)(void*)null;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FocalLength_Public_get_Single_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -166,8 +166,8 @@ public class FrustumLight : LightBase
         {
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* intPtr = (IntPtr*)(void*)null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FocalPoint_Public_get_Vector3_0, Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+            IntPtr* args = (IntPtr*)(void*)null;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FocalPoint_Public_get_Vector3_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The Vector3 is copied out of the box by value. Changing the result does not move the
             // native focal point.
@@ -183,8 +183,8 @@ public class FrustumLight : LightBase
         {
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* intPtr = (IntPtr*)(void*)null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TrueFieldOfView_Public_get_Single_0, Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+            IntPtr* args = (IntPtr*)(void*)null;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TrueFieldOfView_Public_get_Single_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -198,8 +198,8 @@ public class FrustumLight : LightBase
         {
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* intPtr = (IntPtr*)(void*)null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NearZ_Public_get_Single_0, Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+            IntPtr* args = (IntPtr*)(void*)null;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NearZ_Public_get_Single_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -213,8 +213,8 @@ public class FrustumLight : LightBase
         {
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* intPtr = (IntPtr*)(void*)null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FarZ_Public_get_Single_0, Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+            IntPtr* args = (IntPtr*)(void*)null;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FarZ_Public_get_Single_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -228,8 +228,8 @@ public class FrustumLight : LightBase
         {
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* intPtr = (IntPtr*)(void*)null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_V_Public_get_Matrix4x4_0, Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+            IntPtr* args = (IntPtr*)(void*)null;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_V_Public_get_Matrix4x4_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The matrix is copied by value. Each read makes a fresh native call, so cache the
             // result when it is used repeatedly in a frame.
@@ -245,8 +245,8 @@ public class FrustumLight : LightBase
         {
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* intPtr = (IntPtr*)(void*)null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_P_Public_get_Matrix4x4_0, Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+            IntPtr* args = (IntPtr*)(void*)null;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_P_Public_get_Matrix4x4_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(Matrix4x4*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -258,10 +258,10 @@ public class FrustumLight : LightBase
     {
         Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr* intPtr = (IntPtr*)(void*)null;
+        IntPtr* args = (IntPtr*)(void*)null;
         // This is dispatched virtually, like OnEnable and OnDisable. Calling it from a managed
         // subclass override through base would re-enter that override.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateShadowGenerator_Public_Virtual_Void_0), Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateShadowGenerator_Public_Virtual_Void_0), Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -271,11 +271,11 @@ public class FrustumLight : LightBase
     {
         Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr* intPtr = (IntPtr*)(void*)null;
+        IntPtr* args = (IntPtr*)(void*)null;
         // This is invoked directly and not through the engine's message loop. Calling it by hand
         // runs the native enable logic again, for example any registration in "instances", whether
         // or not the component is already enabled.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_0), Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_0), Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -285,10 +285,10 @@ public class FrustumLight : LightBase
     {
         Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr* intPtr = (IntPtr*)(void*)null;
+        IntPtr* args = (IntPtr*)(void*)null;
         // This mirrors OnEnable. Calling it while the component is already disabled repeats the
         // native disable logic.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDisable_Protected_Virtual_Void_0), Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDisable_Protected_Virtual_Void_0), Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -298,10 +298,10 @@ public class FrustumLight : LightBase
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FrustumLight>.NativeClassPtr))
     {
         IntPtr exc = default(IntPtr);
-        IntPtr* intPtr = (IntPtr*)(void*)null;
+        IntPtr* args = (IntPtr*)(void*)null;
         // Unlike the other calls, there is no preceding NotNull check. "this" was just bound to a
         // freshly allocated pointer.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

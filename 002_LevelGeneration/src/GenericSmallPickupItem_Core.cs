@@ -100,10 +100,10 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr exception;
-			void** intPtr = null;
+			void** args = null;
 			// The runtime reports a thrown native exception through the out pointer, not by
 			// unwinding, so the next line has to rethrow it on the managed side.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, instance, intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, instance, args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -557,8 +557,8 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
-		void** intPtr = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugDraw_Public_Virtual_Final_New_Void_0, instance, intPtr, out exception);
+		void** args = null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugDraw_Public_Virtual_Final_New_Void_0, instance, args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -596,10 +596,10 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
-		void** intPtr = null;
+		void** args = null;
 		// The call goes through the object's virtual table, so a native subclass's override of
 		// Get_pItemData is what runs here.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Get_pItemData_Public_Virtual_pItemData_0), instance, intPtr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Get_pItemData_Public_Virtual_pItemData_0), instance, args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// pItemData is a value type, so the runtime returns it boxed; it is unboxed and copied
 		// out, and later edits to the returned struct do not reach the item.
@@ -612,8 +612,8 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
-		void** intPtr = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdatePickupName_Private_Void_0, instance, intPtr, out exception);
+		void** args = null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdatePickupName_Private_Void_0, instance, args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -639,8 +639,8 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr exception;
-			void** intPtr = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpawnNode_Public_get_AIG_CourseNode_0, instance, intPtr, out exception);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpawnNode_Public_get_AIG_CourseNode_0, instance, args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return (AIG_CourseNode)((result != IntPtr.Zero) ? ((Il2CppObjectBase)new AIG_CourseNode(result)) : null);
 		}
@@ -665,8 +665,8 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
-		void** intPtr = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, instance, intPtr, out exception);
+		void** args = null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, instance, args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -697,8 +697,8 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
-		void** intPtr = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdatePickupName_b__26_0_Private_String_0, instance, intPtr, out exception);
+		void** args = null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdatePickupName_b__26_0_Private_String_0, instance, args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native string is copied into a managed string; a zero result becomes null.
 		return IL2CPP.Il2CppStringToManaged(result);

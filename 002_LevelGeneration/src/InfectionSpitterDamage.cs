@@ -119,9 +119,9 @@ public class InfectionSpitterDamage : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
             // A null argument array is passed because the getter takes no parameters.
-            IntPtr* param_1 = default(IntPtr*);
+            IntPtr* args = default(IntPtr*);
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IgnoreGlue_Public_Virtual_Final_New_get_Boolean_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             // A native exception raised inside the getter is rethrown here as a managed exception,
             // so the unbox below never runs on a failed call.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -159,9 +159,9 @@ public class InfectionSpitterDamage : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr* param_1 = default(IntPtr*);
+            IntPtr* args = default(IntPtr*);
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DamageTargetPos_Public_Virtual_Final_New_get_Vector3_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The boxed Vector3 is unboxed and copied out by value.
             return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
@@ -177,9 +177,9 @@ public class InfectionSpitterDamage : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr* param_1 = default(IntPtr*);
+            IntPtr* args = default(IntPtr*);
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DebugName_Public_Virtual_Final_New_get_String_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A null native string converts to a null managed string.
             return IL2CPP.Il2CppStringToManaged(result);
@@ -197,9 +197,9 @@ public class InfectionSpitterDamage : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr* param_1 = default(IntPtr*);
+            IntPtr* args = default(IntPtr*);
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TempSearchID_Public_Virtual_Final_New_get_UInt32_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Unboxes the returned unsigned value and copies it out.
             return *(uint*)IL2CPP.il2cpp_object_unbox(result);
@@ -213,9 +213,9 @@ public class InfectionSpitterDamage : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr* param_1 = default(IntPtr*);
+        IntPtr* args = default(IntPtr*);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBaseAgent_Public_Virtual_Final_New_Agent_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         Agent result;
         // A zero native result means no agent, so null is returned instead of a wrapper around a
@@ -239,9 +239,9 @@ public class InfectionSpitterDamage : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr* param_1 = default(IntPtr*);
+        IntPtr* args = default(IntPtr*);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBaseDamagable_Public_Virtual_Final_New_IDamageable_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IDamageable result;
         // A zero native result gives null; any other pointer is wrapped as IDamageable.
@@ -261,9 +261,9 @@ public class InfectionSpitterDamage : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr* param_1 = default(IntPtr*);
+        IntPtr* args = default(IntPtr*);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHealthRel_Public_Virtual_Final_New_Single_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Unboxes the native float result; the range of the value is set by the native code.
         return *(float*)IL2CPP.il2cpp_object_unbox(result);
@@ -276,11 +276,11 @@ public class InfectionSpitterDamage : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr* param_1 = default(IntPtr*);
+        IntPtr* args = default(IntPtr*);
         // Calls the native method with no arguments and discards the returned pointer, since the
         // method returns nothing.
         IntPtr static_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TentacleGrabStop_Public_Virtual_Final_New_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -291,10 +291,10 @@ public class InfectionSpitterDamage : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr* param_1 = default(IntPtr*);
+        IntPtr* args = default(IntPtr*);
         // No arguments are passed; only a raised native exception is surfaced to the caller.
         IntPtr static_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearGlue_Public_Virtual_Final_New_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -304,9 +304,9 @@ public class InfectionSpitterDamage : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr* param_1 = default(IntPtr*);
+        IntPtr* args = default(IntPtr*);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAttachedGlueVolume_Public_Virtual_Final_New_Single_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Unboxes the float result of the native call.
         return *(float*)IL2CPP.il2cpp_object_unbox(result);
@@ -321,9 +321,9 @@ public class InfectionSpitterDamage : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr* param_1 = default(IntPtr*);
+            IntPtr* args = default(IntPtr*);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GlueTargetEnemyAgent_Public_Virtual_Final_New_get_EnemyAgent_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             EnemyAgent result;
             // A zero pointer gives null, so callers must check for a missing glue target enemy.
@@ -347,9 +347,9 @@ public class InfectionSpitterDamage : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr* param_1 = default(IntPtr*);
+            IntPtr* args = default(IntPtr*);
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GlueTargetSubIndex_Public_Virtual_Final_New_get_Int32_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Unboxes the int returned by the native getter.
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
@@ -365,9 +365,9 @@ public class InfectionSpitterDamage : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr* param_1 = default(IntPtr*);
+            IntPtr* args = default(IntPtr*);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GlueTargetTransform_Public_Virtual_Final_New_get_Transform_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             Transform result;
             // A zero pointer gives null rather than a Transform wrapping nothing.
@@ -390,9 +390,9 @@ public class InfectionSpitterDamage : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr* param_1 = default(IntPtr*);
+            IntPtr* args = default(IntPtr*);
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_JustAddGlueVolumeAndRemoveProjectile_Public_Virtual_Final_New_get_Boolean_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Unboxes the bool the native getter returns.
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -410,9 +410,9 @@ public class InfectionSpitterDamage : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr* param_1 = default(IntPtr*);
+            IntPtr* args = default(IntPtr*);
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GlueTargetDoorSyncStruct_Public_Virtual_Final_New_get_pStateReplicatorProvider_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The returned struct is unboxed and copied out by value.
             return *(pStateReplicatorProvider*)IL2CPP.il2cpp_object_unbox(result);
@@ -427,9 +427,9 @@ public class InfectionSpitterDamage : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr* param_1 = default(IntPtr*);
+            IntPtr* args = default(IntPtr*);
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GlueCapacity_Public_Virtual_Final_New_get_Single_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Unboxes the float capacity returned by the native code.
             return *(float*)IL2CPP.il2cpp_object_unbox(result);
@@ -443,9 +443,9 @@ public class InfectionSpitterDamage : MonoBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InfectionSpitterDamage>.NativeClassPtr))
     {
         IntPtr exc;
-        IntPtr* param_1 = default(IntPtr*);
+        IntPtr* args = default(IntPtr*);
         IntPtr static_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, out exc);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         // A native constructor exception is rethrown here, after the native object has already
         // been allocated.
         Il2CppException.RaiseExceptionIfNecessary(exc);
