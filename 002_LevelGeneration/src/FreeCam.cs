@@ -42,9 +42,9 @@ public class FreeCam : UnityEngine.MonoBehaviour
         [CallerCount(3)]
         get
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_m_bookmark_Private_get_String_0, il2CppObjectBase, null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_m_bookmark_Private_get_String_0, instance, null, out exception);
             // The exception is checked before the result is converted. A native failure then
             // surfaces as a managed exception, and no string is read from a failed call.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -54,13 +54,13 @@ public class FreeCam : UnityEngine.MonoBehaviour
         [CallerCount(9908)]
         set
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
             // The argument list is an array of pointers with one slot per parameter. For a string,
             // the slot holds the native string pointer itself.
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.ManagedStringToIl2Cpp(value);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_m_bookmark_Private_set_Void_String_0, il2CppObjectBase, (void**)args, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_m_bookmark_Private_set_Void_String_0, instance, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
@@ -102,10 +102,10 @@ public class FreeCam : UnityEngine.MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 604766, XrefRangeEnd = 604777, MetadataInitTokenRva = 41991412L, MetadataInitFlagRva = 52844965L)]
     public unsafe void OnEnable()
     {
-        IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** args = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, il2CppObjectBase, args, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, instance, args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -151,10 +151,10 @@ public class FreeCam : UnityEngine.MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 604859, XrefRangeEnd = 604873, MetadataInitTokenRva = 41991584L, MetadataInitFlagRva = 52844969L)]
     public unsafe void ToggleOnInternal()
     {
-        IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** args = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleOnInternal_Private_Void_0, il2CppObjectBase, args, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleOnInternal_Private_Void_0, instance, args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -166,10 +166,10 @@ public class FreeCam : UnityEngine.MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 604873, XrefRangeEnd = 604878, MetadataInitTokenRva = 41991488L, MetadataInitFlagRva = 52844970L)]
     public unsafe void ToggleOffInternal()
     {
-        IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** args = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleOffInternal_Private_Void_0, il2CppObjectBase, args, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleOffInternal_Private_Void_0, instance, args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -181,10 +181,10 @@ public class FreeCam : UnityEngine.MonoBehaviour
     [CachedScanResults(RefRangeStart = 605034, RefRangeEnd = 605035, XrefRangeStart = 604993, XrefRangeEnd = 605034, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void BookmarkUpdate()
     {
-        IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** args = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BookmarkUpdate_Private_Void_0, il2CppObjectBase, args, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BookmarkUpdate_Private_Void_0, instance, args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -196,10 +196,10 @@ public class FreeCam : UnityEngine.MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 605035, XrefRangeEnd = 605250, MetadataInitTokenRva = 41991684L, MetadataInitFlagRva = 52844975L)]
     public unsafe void Update()
     {
-        IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** args = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, il2CppObjectBase, args, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, instance, args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -211,10 +211,10 @@ public class FreeCam : UnityEngine.MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 605250, XrefRangeEnd = 605266, MetadataInitTokenRva = 41991336L, MetadataInitFlagRva = 52844976L)]
     public unsafe void LateUpdate()
     {
-        IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** args = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, il2CppObjectBase, args, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, instance, args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -227,10 +227,10 @@ public class FreeCam : UnityEngine.MonoBehaviour
     public unsafe FreeCam()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FreeCam>.NativeClassPtr))
     {
-        IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** args = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, il2CppObjectBase, args, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, instance, args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -319,15 +319,15 @@ public class FreeCam : UnityEngine.MonoBehaviour
     {
         get
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_position);
-            return *(Vector3*)((byte*)(void*)il2CppObjectBase + (ulong)num);
+            return *(Vector3*)((byte*)(void*)instance + (ulong)num);
         }
         set
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_position);
-            *(Vector3*)((byte*)(void*)il2CppObjectBase + (ulong)num) = value;
+            *(Vector3*)((byte*)(void*)instance + (ulong)num) = value;
         }
     }
 
@@ -335,15 +335,15 @@ public class FreeCam : UnityEngine.MonoBehaviour
     {
         get
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rotation);
-            return *(Quaternion*)((byte*)(void*)il2CppObjectBase + (ulong)num);
+            return *(Quaternion*)((byte*)(void*)instance + (ulong)num);
         }
         set
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rotation);
-            *(Quaternion*)((byte*)(void*)il2CppObjectBase + (ulong)num) = value;
+            *(Quaternion*)((byte*)(void*)instance + (ulong)num) = value;
         }
     }
 
@@ -351,21 +351,21 @@ public class FreeCam : UnityEngine.MonoBehaviour
     {
         get
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_camera);
-            IntPtr result = *(IntPtr*)((byte*)(void*)il2CppObjectBase + (ulong)num);
+            IntPtr result = *(IntPtr*)((byte*)(void*)instance + (ulong)num);
             // As with s_instance, each read builds a fresh wrapper, and a zero pointer reads as
             // null.
             return (result == IntPtr.Zero) ? null : new UnityEngine.Camera(result);
         }
         set
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_camera);
             // Reference fields are written through the write barrier so the garbage collector sees
             // the new reference. A plain store, like the one the value-type setters use, would not
             // tell it.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase, (IntPtr)((byte*)(void*)il2CppObjectBase + (ulong)num), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (ulong)num), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?)value));
         }
     }
 
@@ -373,18 +373,18 @@ public class FreeCam : UnityEngine.MonoBehaviour
     {
         get
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fpsCamera);
-            IntPtr result = *(IntPtr*)((byte*)(void*)il2CppObjectBase + (ulong)num);
+            IntPtr result = *(IntPtr*)((byte*)(void*)instance + (ulong)num);
             // Each read builds a fresh wrapper, and a zero pointer reads as null.
             return (result == IntPtr.Zero) ? null : new FPSCamera(result);
         }
         set
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fpsCamera);
             // Written through the write barrier for the same reason as m_camera.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase, (IntPtr)((byte*)(void*)il2CppObjectBase + (ulong)num), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (ulong)num), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -392,15 +392,15 @@ public class FreeCam : UnityEngine.MonoBehaviour
     {
         get
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pitch);
-            return *(float*)((byte*)(void*)il2CppObjectBase + (ulong)num);
+            return *(float*)((byte*)(void*)instance + (ulong)num);
         }
         set
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pitch);
-            *(float*)((byte*)(void*)il2CppObjectBase + (ulong)num) = value;
+            *(float*)((byte*)(void*)instance + (ulong)num) = value;
         }
     }
 
@@ -408,15 +408,15 @@ public class FreeCam : UnityEngine.MonoBehaviour
     {
         get
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_yaw);
-            return *(float*)((byte*)(void*)il2CppObjectBase + (ulong)num);
+            return *(float*)((byte*)(void*)instance + (ulong)num);
         }
         set
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_yaw);
-            *(float*)((byte*)(void*)il2CppObjectBase + (ulong)num) = value;
+            *(float*)((byte*)(void*)instance + (ulong)num) = value;
         }
     }
 
@@ -424,15 +424,15 @@ public class FreeCam : UnityEngine.MonoBehaviour
     {
         get
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_speed);
-            return *(float*)((byte*)(void*)il2CppObjectBase + (ulong)num);
+            return *(float*)((byte*)(void*)instance + (ulong)num);
         }
         set
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_speed);
-            *(float*)((byte*)(void*)il2CppObjectBase + (ulong)num) = value;
+            *(float*)((byte*)(void*)instance + (ulong)num) = value;
         }
     }
 
@@ -440,15 +440,15 @@ public class FreeCam : UnityEngine.MonoBehaviour
     {
         get
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fov);
-            return *(float*)((byte*)(void*)il2CppObjectBase + (ulong)num);
+            return *(float*)((byte*)(void*)instance + (ulong)num);
         }
         set
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fov);
-            *(float*)((byte*)(void*)il2CppObjectBase + (ulong)num) = value;
+            *(float*)((byte*)(void*)instance + (ulong)num) = value;
         }
     }
 
@@ -456,15 +456,15 @@ public class FreeCam : UnityEngine.MonoBehaviour
     {
         get
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fovTarget);
-            return *(float*)((byte*)(void*)il2CppObjectBase + (ulong)num);
+            return *(float*)((byte*)(void*)instance + (ulong)num);
         }
         set
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fovTarget);
-            *(float*)((byte*)(void*)il2CppObjectBase + (ulong)num) = value;
+            *(float*)((byte*)(void*)instance + (ulong)num) = value;
         }
     }
 
@@ -472,15 +472,15 @@ public class FreeCam : UnityEngine.MonoBehaviour
     {
         get
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_orbitPoint);
-            return *(Vector3*)((byte*)(void*)il2CppObjectBase + (ulong)num);
+            return *(Vector3*)((byte*)(void*)instance + (ulong)num);
         }
         set
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_orbitPoint);
-            *(Vector3*)((byte*)(void*)il2CppObjectBase + (ulong)num) = value;
+            *(Vector3*)((byte*)(void*)instance + (ulong)num) = value;
         }
     }
 
@@ -488,16 +488,16 @@ public class FreeCam : UnityEngine.MonoBehaviour
     {
         get
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hasOrbitPoint);
             // Read and written as a single byte at the field's offset.
-            return *(bool*)((byte*)(void*)il2CppObjectBase + (ulong)num);
+            return *(bool*)((byte*)(void*)instance + (ulong)num);
         }
         set
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hasOrbitPoint);
-            *(bool*)((byte*)(void*)il2CppObjectBase + (ulong)num) = value;
+            *(bool*)((byte*)(void*)instance + (ulong)num) = value;
         }
     }
 
@@ -505,15 +505,15 @@ public class FreeCam : UnityEngine.MonoBehaviour
     {
         get
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_velocity);
-            return *(Vector3*)((byte*)(void*)il2CppObjectBase + (ulong)num);
+            return *(Vector3*)((byte*)(void*)instance + (ulong)num);
         }
         set
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_velocity);
-            *(Vector3*)((byte*)(void*)il2CppObjectBase + (ulong)num) = value;
+            *(Vector3*)((byte*)(void*)instance + (ulong)num) = value;
         }
     }
 
@@ -521,15 +521,15 @@ public class FreeCam : UnityEngine.MonoBehaviour
     {
         get
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookX);
-            return *(float*)((byte*)(void*)il2CppObjectBase + (ulong)num);
+            return *(float*)((byte*)(void*)instance + (ulong)num);
         }
         set
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookX);
-            *(float*)((byte*)(void*)il2CppObjectBase + (ulong)num) = value;
+            *(float*)((byte*)(void*)instance + (ulong)num) = value;
         }
     }
 
@@ -537,15 +537,15 @@ public class FreeCam : UnityEngine.MonoBehaviour
     {
         get
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookY);
-            return *(float*)((byte*)(void*)il2CppObjectBase + (ulong)num);
+            return *(float*)((byte*)(void*)instance + (ulong)num);
         }
         set
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookY);
-            *(float*)((byte*)(void*)il2CppObjectBase + (ulong)num) = value;
+            *(float*)((byte*)(void*)instance + (ulong)num) = value;
         }
     }
 
@@ -553,15 +553,15 @@ public class FreeCam : UnityEngine.MonoBehaviour
     {
         get
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lerpSpeed);
-            return *(float*)((byte*)(void*)il2CppObjectBase + (ulong)num);
+            return *(float*)((byte*)(void*)instance + (ulong)num);
         }
         set
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lerpSpeed);
-            *(float*)((byte*)(void*)il2CppObjectBase + (ulong)num) = value;
+            *(float*)((byte*)(void*)instance + (ulong)num) = value;
         }
     }
 
@@ -569,15 +569,15 @@ public class FreeCam : UnityEngine.MonoBehaviour
     {
         get
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedTimescale);
-            return *(float*)((byte*)(void*)il2CppObjectBase + (ulong)num);
+            return *(float*)((byte*)(void*)instance + (ulong)num);
         }
         set
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedTimescale);
-            *(float*)((byte*)(void*)il2CppObjectBase + (ulong)num) = value;
+            *(float*)((byte*)(void*)instance + (ulong)num) = value;
         }
     }
 
@@ -585,17 +585,17 @@ public class FreeCam : UnityEngine.MonoBehaviour
     {
         get
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lockType);
             // Read as the raw stored number. A value other than None, Track or Follow comes back
             // unchanged, and the setter writes any value without checking it.
-            return *(FreeCam.LockType*)((byte*)(void*)il2CppObjectBase + (ulong)num);
+            return *(FreeCam.LockType*)((byte*)(void*)instance + (ulong)num);
         }
         set
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lockType);
-            *(FreeCam.LockType*)((byte*)(void*)il2CppObjectBase + (ulong)num) = value;
+            *(FreeCam.LockType*)((byte*)(void*)instance + (ulong)num) = value;
         }
     }
 
@@ -603,18 +603,18 @@ public class FreeCam : UnityEngine.MonoBehaviour
     {
         get
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lockTransform);
-            IntPtr result = *(IntPtr*)((byte*)(void*)il2CppObjectBase + (ulong)num);
+            IntPtr result = *(IntPtr*)((byte*)(void*)instance + (ulong)num);
             // Each read builds a fresh wrapper, and a zero pointer reads as null.
             return (result == IntPtr.Zero) ? null : new UnityEngine.Transform(result);
         }
         set
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lockTransform);
             // Written through the write barrier for the same reason as m_camera.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase, (IntPtr)((byte*)(void*)il2CppObjectBase + (ulong)num), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (ulong)num), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?)value));
         }
     }
 
@@ -622,15 +622,15 @@ public class FreeCam : UnityEngine.MonoBehaviour
     {
         get
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lockPoint);
-            return *(Vector3*)((byte*)(void*)il2CppObjectBase + (ulong)num);
+            return *(Vector3*)((byte*)(void*)instance + (ulong)num);
         }
         set
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lockPoint);
-            *(Vector3*)((byte*)(void*)il2CppObjectBase + (ulong)num) = value;
+            *(Vector3*)((byte*)(void*)instance + (ulong)num) = value;
         }
     }
 
@@ -638,15 +638,15 @@ public class FreeCam : UnityEngine.MonoBehaviour
     {
         get
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lockPointSmooth);
-            return *(Vector3*)((byte*)(void*)il2CppObjectBase + (ulong)num);
+            return *(Vector3*)((byte*)(void*)instance + (ulong)num);
         }
         set
         {
-            IntPtr il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lockPointSmooth);
-            *(Vector3*)((byte*)(void*)il2CppObjectBase + (ulong)num) = value;
+            *(Vector3*)((byte*)(void*)instance + (ulong)num) = value;
         }
     }
 
