@@ -53,10 +53,10 @@ public class ES_HitreactFlyer : ES_HitreactBase
 		get
 		{
 			IntPtr pointer = base.Pointer;
-			IntPtr intPtr = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hitreactPacket);
+			IntPtr fieldOffset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hitreactPacket);
 			// Reference fields hold a native object pointer; a zero pointer is reported as null
 			// instead of being wrapped.
-			IntPtr intPtr2 = *(IntPtr*)(void*)(pointer + (nint)intPtr);
+			IntPtr intPtr2 = *(IntPtr*)(void*)(pointer + (nint)fieldOffset);
 			if (!(intPtr2 == IntPtr.Zero))
 			{
 				return new SNet_Packet<pES_FlyerHitreactData>(intPtr2);
@@ -133,8 +133,8 @@ public class ES_HitreactFlyer : ES_HitreactBase
 		get
 		{
 			IntPtr pointer = base.Pointer;
-			IntPtr intPtr = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_forceApplyer);
-			IntPtr intPtr2 = *(IntPtr*)(void*)(pointer + (nint)intPtr);
+			IntPtr fieldOffset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_forceApplyer);
+			IntPtr intPtr2 = *(IntPtr*)(void*)(pointer + (nint)fieldOffset);
 			if (!(intPtr2 == IntPtr.Zero))
 			{
 				return new IForceApplyer(intPtr2);
@@ -153,8 +153,8 @@ public class ES_HitreactFlyer : ES_HitreactBase
 		get
 		{
 			IntPtr pointer = base.Pointer;
-			IntPtr intPtr = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_vfx);
-			IntPtr intPtr2 = *(IntPtr*)(void*)(pointer + (nint)intPtr);
+			IntPtr fieldOffset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_vfx);
+			IntPtr intPtr2 = *(IntPtr*)(void*)(pointer + (nint)fieldOffset);
 			if (!(intPtr2 == IntPtr.Zero))
 			{
 				return new IVFXAnimationsProvider(intPtr2);

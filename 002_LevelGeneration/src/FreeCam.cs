@@ -320,14 +320,14 @@ public class FreeCam : UnityEngine.MonoBehaviour
         get
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_position);
-            return *(Vector3*)((byte*)(void*)instance + (ulong)num);
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_position);
+            return *(Vector3*)((byte*)(void*)instance + (ulong)fieldOffset);
         }
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_position);
-            *(Vector3*)((byte*)(void*)instance + (ulong)num) = value;
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_position);
+            *(Vector3*)((byte*)(void*)instance + (ulong)fieldOffset) = value;
         }
     }
 
@@ -336,14 +336,14 @@ public class FreeCam : UnityEngine.MonoBehaviour
         get
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rotation);
-            return *(Quaternion*)((byte*)(void*)instance + (ulong)num);
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rotation);
+            return *(Quaternion*)((byte*)(void*)instance + (ulong)fieldOffset);
         }
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rotation);
-            *(Quaternion*)((byte*)(void*)instance + (ulong)num) = value;
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rotation);
+            *(Quaternion*)((byte*)(void*)instance + (ulong)fieldOffset) = value;
         }
     }
 
@@ -352,8 +352,8 @@ public class FreeCam : UnityEngine.MonoBehaviour
         get
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_camera);
-            IntPtr result = *(IntPtr*)((byte*)(void*)instance + (ulong)num);
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_camera);
+            IntPtr result = *(IntPtr*)((byte*)(void*)instance + (ulong)fieldOffset);
             // As with s_instance, each read builds a fresh wrapper, and a zero pointer reads as
             // null.
             return (result == IntPtr.Zero) ? null : new UnityEngine.Camera(result);
@@ -361,11 +361,11 @@ public class FreeCam : UnityEngine.MonoBehaviour
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_camera);
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_camera);
             // Reference fields are written through the write barrier so the garbage collector sees
             // the new reference. A plain store, like the one the value-type setters use, would not
             // tell it.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (ulong)num), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (ulong)fieldOffset), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?)value));
         }
     }
 
@@ -374,17 +374,17 @@ public class FreeCam : UnityEngine.MonoBehaviour
         get
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fpsCamera);
-            IntPtr result = *(IntPtr*)((byte*)(void*)instance + (ulong)num);
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fpsCamera);
+            IntPtr result = *(IntPtr*)((byte*)(void*)instance + (ulong)fieldOffset);
             // Each read builds a fresh wrapper, and a zero pointer reads as null.
             return (result == IntPtr.Zero) ? null : new FPSCamera(result);
         }
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fpsCamera);
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fpsCamera);
             // Written through the write barrier for the same reason as m_camera.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (ulong)num), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (ulong)fieldOffset), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -393,14 +393,14 @@ public class FreeCam : UnityEngine.MonoBehaviour
         get
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pitch);
-            return *(float*)((byte*)(void*)instance + (ulong)num);
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pitch);
+            return *(float*)((byte*)(void*)instance + (ulong)fieldOffset);
         }
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pitch);
-            *(float*)((byte*)(void*)instance + (ulong)num) = value;
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pitch);
+            *(float*)((byte*)(void*)instance + (ulong)fieldOffset) = value;
         }
     }
 
@@ -409,14 +409,14 @@ public class FreeCam : UnityEngine.MonoBehaviour
         get
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_yaw);
-            return *(float*)((byte*)(void*)instance + (ulong)num);
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_yaw);
+            return *(float*)((byte*)(void*)instance + (ulong)fieldOffset);
         }
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_yaw);
-            *(float*)((byte*)(void*)instance + (ulong)num) = value;
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_yaw);
+            *(float*)((byte*)(void*)instance + (ulong)fieldOffset) = value;
         }
     }
 
@@ -425,14 +425,14 @@ public class FreeCam : UnityEngine.MonoBehaviour
         get
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_speed);
-            return *(float*)((byte*)(void*)instance + (ulong)num);
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_speed);
+            return *(float*)((byte*)(void*)instance + (ulong)fieldOffset);
         }
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_speed);
-            *(float*)((byte*)(void*)instance + (ulong)num) = value;
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_speed);
+            *(float*)((byte*)(void*)instance + (ulong)fieldOffset) = value;
         }
     }
 
@@ -441,14 +441,14 @@ public class FreeCam : UnityEngine.MonoBehaviour
         get
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fov);
-            return *(float*)((byte*)(void*)instance + (ulong)num);
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fov);
+            return *(float*)((byte*)(void*)instance + (ulong)fieldOffset);
         }
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fov);
-            *(float*)((byte*)(void*)instance + (ulong)num) = value;
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fov);
+            *(float*)((byte*)(void*)instance + (ulong)fieldOffset) = value;
         }
     }
 
@@ -457,14 +457,14 @@ public class FreeCam : UnityEngine.MonoBehaviour
         get
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fovTarget);
-            return *(float*)((byte*)(void*)instance + (ulong)num);
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fovTarget);
+            return *(float*)((byte*)(void*)instance + (ulong)fieldOffset);
         }
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fovTarget);
-            *(float*)((byte*)(void*)instance + (ulong)num) = value;
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fovTarget);
+            *(float*)((byte*)(void*)instance + (ulong)fieldOffset) = value;
         }
     }
 
@@ -473,14 +473,14 @@ public class FreeCam : UnityEngine.MonoBehaviour
         get
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_orbitPoint);
-            return *(Vector3*)((byte*)(void*)instance + (ulong)num);
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_orbitPoint);
+            return *(Vector3*)((byte*)(void*)instance + (ulong)fieldOffset);
         }
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_orbitPoint);
-            *(Vector3*)((byte*)(void*)instance + (ulong)num) = value;
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_orbitPoint);
+            *(Vector3*)((byte*)(void*)instance + (ulong)fieldOffset) = value;
         }
     }
 
@@ -489,15 +489,15 @@ public class FreeCam : UnityEngine.MonoBehaviour
         get
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hasOrbitPoint);
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hasOrbitPoint);
             // Read and written as a single byte at the field's offset.
-            return *(bool*)((byte*)(void*)instance + (ulong)num);
+            return *(bool*)((byte*)(void*)instance + (ulong)fieldOffset);
         }
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hasOrbitPoint);
-            *(bool*)((byte*)(void*)instance + (ulong)num) = value;
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hasOrbitPoint);
+            *(bool*)((byte*)(void*)instance + (ulong)fieldOffset) = value;
         }
     }
 
@@ -506,14 +506,14 @@ public class FreeCam : UnityEngine.MonoBehaviour
         get
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_velocity);
-            return *(Vector3*)((byte*)(void*)instance + (ulong)num);
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_velocity);
+            return *(Vector3*)((byte*)(void*)instance + (ulong)fieldOffset);
         }
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_velocity);
-            *(Vector3*)((byte*)(void*)instance + (ulong)num) = value;
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_velocity);
+            *(Vector3*)((byte*)(void*)instance + (ulong)fieldOffset) = value;
         }
     }
 
@@ -522,14 +522,14 @@ public class FreeCam : UnityEngine.MonoBehaviour
         get
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookX);
-            return *(float*)((byte*)(void*)instance + (ulong)num);
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookX);
+            return *(float*)((byte*)(void*)instance + (ulong)fieldOffset);
         }
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookX);
-            *(float*)((byte*)(void*)instance + (ulong)num) = value;
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookX);
+            *(float*)((byte*)(void*)instance + (ulong)fieldOffset) = value;
         }
     }
 
@@ -538,14 +538,14 @@ public class FreeCam : UnityEngine.MonoBehaviour
         get
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookY);
-            return *(float*)((byte*)(void*)instance + (ulong)num);
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookY);
+            return *(float*)((byte*)(void*)instance + (ulong)fieldOffset);
         }
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookY);
-            *(float*)((byte*)(void*)instance + (ulong)num) = value;
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookY);
+            *(float*)((byte*)(void*)instance + (ulong)fieldOffset) = value;
         }
     }
 
@@ -554,14 +554,14 @@ public class FreeCam : UnityEngine.MonoBehaviour
         get
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lerpSpeed);
-            return *(float*)((byte*)(void*)instance + (ulong)num);
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lerpSpeed);
+            return *(float*)((byte*)(void*)instance + (ulong)fieldOffset);
         }
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lerpSpeed);
-            *(float*)((byte*)(void*)instance + (ulong)num) = value;
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lerpSpeed);
+            *(float*)((byte*)(void*)instance + (ulong)fieldOffset) = value;
         }
     }
 
@@ -570,14 +570,14 @@ public class FreeCam : UnityEngine.MonoBehaviour
         get
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedTimescale);
-            return *(float*)((byte*)(void*)instance + (ulong)num);
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedTimescale);
+            return *(float*)((byte*)(void*)instance + (ulong)fieldOffset);
         }
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedTimescale);
-            *(float*)((byte*)(void*)instance + (ulong)num) = value;
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedTimescale);
+            *(float*)((byte*)(void*)instance + (ulong)fieldOffset) = value;
         }
     }
 
@@ -586,16 +586,16 @@ public class FreeCam : UnityEngine.MonoBehaviour
         get
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lockType);
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lockType);
             // Read as the raw stored number. A value other than None, Track or Follow comes back
             // unchanged, and the setter writes any value without checking it.
-            return *(FreeCam.LockType*)((byte*)(void*)instance + (ulong)num);
+            return *(FreeCam.LockType*)((byte*)(void*)instance + (ulong)fieldOffset);
         }
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lockType);
-            *(FreeCam.LockType*)((byte*)(void*)instance + (ulong)num) = value;
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lockType);
+            *(FreeCam.LockType*)((byte*)(void*)instance + (ulong)fieldOffset) = value;
         }
     }
 
@@ -604,17 +604,17 @@ public class FreeCam : UnityEngine.MonoBehaviour
         get
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lockTransform);
-            IntPtr result = *(IntPtr*)((byte*)(void*)instance + (ulong)num);
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lockTransform);
+            IntPtr result = *(IntPtr*)((byte*)(void*)instance + (ulong)fieldOffset);
             // Each read builds a fresh wrapper, and a zero pointer reads as null.
             return (result == IntPtr.Zero) ? null : new UnityEngine.Transform(result);
         }
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lockTransform);
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lockTransform);
             // Written through the write barrier for the same reason as m_camera.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (ulong)num), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (ulong)fieldOffset), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?)value));
         }
     }
 
@@ -623,14 +623,14 @@ public class FreeCam : UnityEngine.MonoBehaviour
         get
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lockPoint);
-            return *(Vector3*)((byte*)(void*)instance + (ulong)num);
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lockPoint);
+            return *(Vector3*)((byte*)(void*)instance + (ulong)fieldOffset);
         }
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lockPoint);
-            *(Vector3*)((byte*)(void*)instance + (ulong)num) = value;
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lockPoint);
+            *(Vector3*)((byte*)(void*)instance + (ulong)fieldOffset) = value;
         }
     }
 
@@ -639,14 +639,14 @@ public class FreeCam : UnityEngine.MonoBehaviour
         get
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lockPointSmooth);
-            return *(Vector3*)((byte*)(void*)instance + (ulong)num);
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lockPointSmooth);
+            return *(Vector3*)((byte*)(void*)instance + (ulong)fieldOffset);
         }
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lockPointSmooth);
-            *(Vector3*)((byte*)(void*)instance + (ulong)num) = value;
+            long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lockPointSmooth);
+            *(Vector3*)((byte*)(void*)instance + (ulong)fieldOffset) = value;
         }
     }
 
