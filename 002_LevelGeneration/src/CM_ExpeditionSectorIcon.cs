@@ -22,8 +22,8 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconMainSkull);
 			// The slot holds a raw native object pointer; a zero pointer maps to null so callers
 			// never get a wrapper around address zero.
-			IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
-			return (intPtr == IntPtr.Zero) ? null : new SpriteRenderer(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(void*)(instance + fieldOffset);
+			return (fieldValue == IntPtr.Zero) ? null : new SpriteRenderer(fieldValue);
 		}
 		set
 		{
@@ -41,8 +41,8 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconMainBG);
-			IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
-			return (intPtr == IntPtr.Zero) ? null : new SpriteRenderer(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(void*)(instance + fieldOffset);
+			return (fieldValue == IntPtr.Zero) ? null : new SpriteRenderer(fieldValue);
 		}
 		set
 		{
@@ -58,8 +58,8 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconSecondarySkull);
-			IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
-			return (intPtr == IntPtr.Zero) ? null : new SpriteRenderer(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(void*)(instance + fieldOffset);
+			return (fieldValue == IntPtr.Zero) ? null : new SpriteRenderer(fieldValue);
 		}
 		set
 		{
@@ -75,8 +75,8 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconSecondaryBG);
-			IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
-			return (intPtr == IntPtr.Zero) ? null : new SpriteRenderer(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(void*)(instance + fieldOffset);
+			return (fieldValue == IntPtr.Zero) ? null : new SpriteRenderer(fieldValue);
 		}
 		set
 		{
@@ -92,8 +92,8 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconThirdSkull);
-			IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
-			return (intPtr == IntPtr.Zero) ? null : new SpriteRenderer(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(void*)(instance + fieldOffset);
+			return (fieldValue == IntPtr.Zero) ? null : new SpriteRenderer(fieldValue);
 		}
 		set
 		{
@@ -109,8 +109,8 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconThirdBG);
-			IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
-			return (intPtr == IntPtr.Zero) ? null : new SpriteRenderer(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(void*)(instance + fieldOffset);
+			return (fieldValue == IntPtr.Zero) ? null : new SpriteRenderer(fieldValue);
 		}
 		set
 		{
@@ -126,8 +126,8 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconFinishedAllSkull);
-			IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
-			return (intPtr == IntPtr.Zero) ? null : new SpriteRenderer(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(void*)(instance + fieldOffset);
+			return (fieldValue == IntPtr.Zero) ? null : new SpriteRenderer(fieldValue);
 		}
 		set
 		{
@@ -143,8 +143,8 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconFinishedAllBG);
-			IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
-			return (intPtr == IntPtr.Zero) ? null : new SpriteRenderer(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(void*)(instance + fieldOffset);
+			return (fieldValue == IntPtr.Zero) ? null : new SpriteRenderer(fieldValue);
 		}
 		set
 		{
@@ -160,8 +160,8 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cross);
-			IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
-			return (intPtr == IntPtr.Zero) ? null : new SpriteRenderer(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(void*)(instance + fieldOffset);
+			return (fieldValue == IntPtr.Zero) ? null : new SpriteRenderer(fieldValue);
 		}
 		set
 		{
@@ -177,8 +177,8 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_title);
-			IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
-			return (intPtr == IntPtr.Zero) ? null : new TextMeshPro(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(void*)(instance + fieldOffset);
+			return (fieldValue == IntPtr.Zero) ? null : new TextMeshPro(fieldValue);
 		}
 		set
 		{
@@ -194,8 +194,8 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rightSideText);
-			IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
-			return (intPtr == IntPtr.Zero) ? null : new TextMeshPro(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(void*)(instance + fieldOffset);
+			return (fieldValue == IntPtr.Zero) ? null : new TextMeshPro(fieldValue);
 		}
 		set
 		{
@@ -211,8 +211,8 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bgHolder);
-			IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
-			return (intPtr == IntPtr.Zero) ? null : new GameObject(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(void*)(instance + fieldOffset);
+			return (fieldValue == IntPtr.Zero) ? null : new GameObject(fieldValue);
 		}
 		set
 		{
@@ -228,8 +228,8 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_skullHolder);
-			IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
-			return (intPtr == IntPtr.Zero) ? null : new GameObject(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(void*)(instance + fieldOffset);
+			return (fieldValue == IntPtr.Zero) ? null : new GameObject(fieldValue);
 		}
 		set
 		{
@@ -313,8 +313,8 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_root);
-			IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
-			return (intPtr == IntPtr.Zero) ? null : new Transform(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(void*)(instance + fieldOffset);
+			return (fieldValue == IntPtr.Zero) ? null : new Transform(fieldValue);
 		}
 		set
 		{
@@ -330,8 +330,8 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_blinkBG);
-			IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
-			return (intPtr == IntPtr.Zero) ? null : new Coroutine(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(void*)(instance + fieldOffset);
+			return (fieldValue == IntPtr.Zero) ? null : new Coroutine(fieldValue);
 		}
 		set
 		{
@@ -347,8 +347,8 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_blinkSkull);
-			IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
-			return (intPtr == IntPtr.Zero) ? null : new Coroutine(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(void*)(instance + fieldOffset);
+			return (fieldValue == IntPtr.Zero) ? null : new Coroutine(fieldValue);
 		}
 		set
 		{
@@ -364,8 +364,8 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_blinkTitle);
-			IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
-			return (intPtr == IntPtr.Zero) ? null : new Coroutine(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(void*)(instance + fieldOffset);
+			return (fieldValue == IntPtr.Zero) ? null : new Coroutine(fieldValue);
 		}
 		set
 		{
@@ -381,8 +381,8 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_blinkCross);
-			IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
-			return (intPtr == IntPtr.Zero) ? null : new Coroutine(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(void*)(instance + fieldOffset);
+			return (fieldValue == IntPtr.Zero) ? null : new Coroutine(fieldValue);
 		}
 		set
 		{
@@ -398,8 +398,8 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_blinkSounds);
-			IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
-			return (intPtr == IntPtr.Zero) ? null : new Coroutine(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(void*)(instance + fieldOffset);
+			return (fieldValue == IntPtr.Zero) ? null : new Coroutine(fieldValue);
 		}
 		set
 		{
@@ -724,8 +724,8 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 			{
 				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-				IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
-				return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
+				IntPtr fieldValue = *(IntPtr*)(void*)(instance + fieldOffset);
+				return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Object(fieldValue);
 			}
 			set
 			{
@@ -768,8 +768,8 @@ public class CM_ExpeditionSectorIcon : RectTransformComp
 			{
 				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-				IntPtr intPtr = *(IntPtr*)(void*)(instance + fieldOffset);
-				return (intPtr == IntPtr.Zero) ? null : new CM_ExpeditionSectorIcon(intPtr);
+				IntPtr fieldValue = *(IntPtr*)(void*)(instance + fieldOffset);
+				return (fieldValue == IntPtr.Zero) ? null : new CM_ExpeditionSectorIcon(fieldValue);
 			}
 			set
 			{

@@ -61,8 +61,8 @@ public class CM_GlobalPopup : RectTransformComp
 		{
 			// The field offset is looked up on every access and added to the object's base
 			// pointer. The stored reference is then read straight out of native memory.
-			IntPtr ptr = *(IntPtr*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_popupElementContainer));
-			return (ptr == IntPtr.Zero) ? null : new CM_PopupElementContainer(ptr);
+			IntPtr fieldValue = *(IntPtr*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_popupElementContainer));
+			return (fieldValue == IntPtr.Zero) ? null : new CM_PopupElementContainer(fieldValue);
 		}
 		set
 		{
@@ -80,8 +80,8 @@ public class CM_GlobalPopup : RectTransformComp
 	{
 		get
 		{
-			IntPtr ptr = *(IntPtr*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_contentHolder));
-			return (ptr == IntPtr.Zero) ? null : new UnityEngine.Transform(ptr);
+			IntPtr fieldValue = *(IntPtr*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_contentHolder));
+			return (fieldValue == IntPtr.Zero) ? null : new UnityEngine.Transform(fieldValue);
 		}
 		set
 		{
@@ -96,8 +96,8 @@ public class CM_GlobalPopup : RectTransformComp
 	{
 		get
 		{
-			IntPtr ptr = *(IntPtr*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_headerText));
-			return (ptr == IntPtr.Zero) ? null : new TMPro.TextMeshPro(ptr);
+			IntPtr fieldValue = *(IntPtr*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_headerText));
+			return (fieldValue == IntPtr.Zero) ? null : new TMPro.TextMeshPro(fieldValue);
 		}
 		set
 		{
@@ -112,8 +112,8 @@ public class CM_GlobalPopup : RectTransformComp
 	{
 		get
 		{
-			IntPtr ptr = *(IntPtr*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_upperText));
-			return (ptr == IntPtr.Zero) ? null : new TMPro.TextMeshPro(ptr);
+			IntPtr fieldValue = *(IntPtr*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_upperText));
+			return (fieldValue == IntPtr.Zero) ? null : new TMPro.TextMeshPro(fieldValue);
 		}
 		set
 		{
@@ -128,8 +128,8 @@ public class CM_GlobalPopup : RectTransformComp
 	{
 		get
 		{
-			IntPtr ptr = *(IntPtr*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lowerText));
-			return (ptr == IntPtr.Zero) ? null : new TMPro.TextMeshPro(ptr);
+			IntPtr fieldValue = *(IntPtr*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lowerText));
+			return (fieldValue == IntPtr.Zero) ? null : new TMPro.TextMeshPro(fieldValue);
 		}
 		set
 		{
@@ -144,8 +144,8 @@ public class CM_GlobalPopup : RectTransformComp
 	{
 		get
 		{
-			IntPtr ptr = *(IntPtr*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_closeButton));
-			return (ptr == IntPtr.Zero) ? null : new CM_Item(ptr);
+			IntPtr fieldValue = *(IntPtr*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_closeButton));
+			return (fieldValue == IntPtr.Zero) ? null : new CM_Item(fieldValue);
 		}
 		set
 		{
@@ -160,8 +160,8 @@ public class CM_GlobalPopup : RectTransformComp
 	{
 		get
 		{
-			IntPtr ptr = *(IntPtr*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_underlayCollider));
-			return (ptr == IntPtr.Zero) ? null : new UnityEngine.BoxCollider2D(ptr);
+			IntPtr fieldValue = *(IntPtr*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_underlayCollider));
+			return (fieldValue == IntPtr.Zero) ? null : new UnityEngine.BoxCollider2D(fieldValue);
 		}
 		set
 		{
@@ -176,8 +176,8 @@ public class CM_GlobalPopup : RectTransformComp
 	{
 		get
 		{
-			IntPtr ptr = *(IntPtr*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnCloseClicked));
-			return (ptr == IntPtr.Zero) ? null : new Il2CppSystem.Action(ptr);
+			IntPtr fieldValue = *(IntPtr*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnCloseClicked));
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Action(fieldValue);
 		}
 		set
 		{
@@ -438,8 +438,8 @@ public class CM_GlobalPopup : RectTransformComp
 		{
 			get
 			{
-				IntPtr ptr = *(IntPtr*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-				return (ptr == IntPtr.Zero) ? null : new Il2CppSystem.Object(ptr);
+				IntPtr fieldValue = *(IntPtr*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Object(fieldValue);
 			}
 			set
 			{
@@ -469,8 +469,8 @@ public class CM_GlobalPopup : RectTransformComp
 		{
 			get
 			{
-				IntPtr ptr = *(IntPtr*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_relatedObject));
-				return (ptr == IntPtr.Zero) ? null : new GameObject(ptr);
+				IntPtr fieldValue = *(IntPtr*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_relatedObject));
+				return (fieldValue == IntPtr.Zero) ? null : new GameObject(fieldValue);
 			}
 			set
 			{
@@ -485,8 +485,8 @@ public class CM_GlobalPopup : RectTransformComp
 		{
 			get
 			{
-				IntPtr ptr = *(IntPtr*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_soundPlayer));
-				return (ptr == IntPtr.Zero) ? null : new CellSoundPlayer(ptr);
+				IntPtr fieldValue = *(IntPtr*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_soundPlayer));
+				return (fieldValue == IntPtr.Zero) ? null : new CellSoundPlayer(fieldValue);
 			}
 			set
 			{
@@ -501,8 +501,8 @@ public class CM_GlobalPopup : RectTransformComp
 		{
 			get
 			{
-				IntPtr ptr = *(IntPtr*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				return (ptr == IntPtr.Zero) ? null : new CM_GlobalPopup(ptr);
+				IntPtr fieldValue = *(IntPtr*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				return (fieldValue == IntPtr.Zero) ? null : new CM_GlobalPopup(fieldValue);
 			}
 			set
 			{

@@ -36,9 +36,9 @@ public class CollisionHierarchyFlattener : MonoBehaviour
 			// The field offset is added to the object's base address; this throws if the wrapper
 			// no longer points at a native object.
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CollisionHierarchyFlattener.NativeFieldInfoPtr_colliders);
-			IntPtr intPtr2 = *(IntPtr*)fieldAddress.ToPointer();
+			IntPtr fieldValue = *(IntPtr*)fieldAddress.ToPointer();
 			// An unset array field reads back as null.
-			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<Collider>(intPtr2);
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppReferenceArray<Collider>(fieldValue);
 		}
 		set
 		{

@@ -56,10 +56,10 @@ public class ES_HitreactFlyer : ES_HitreactBase
 			IntPtr fieldOffset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hitreactPacket);
 			// Reference fields hold a native object pointer; a zero pointer is reported as null
 			// instead of being wrapped.
-			IntPtr intPtr2 = *(IntPtr*)(void*)(pointer + (nint)fieldOffset);
-			if (!(intPtr2 == IntPtr.Zero))
+			IntPtr fieldValue = *(IntPtr*)(void*)(pointer + (nint)fieldOffset);
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				return new SNet_Packet<pES_FlyerHitreactData>(intPtr2);
+				return new SNet_Packet<pES_FlyerHitreactData>(fieldValue);
 			}
 			return null;
 		}
@@ -134,10 +134,10 @@ public class ES_HitreactFlyer : ES_HitreactBase
 		{
 			IntPtr pointer = base.Pointer;
 			IntPtr fieldOffset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_forceApplyer);
-			IntPtr intPtr2 = *(IntPtr*)(void*)(pointer + (nint)fieldOffset);
-			if (!(intPtr2 == IntPtr.Zero))
+			IntPtr fieldValue = *(IntPtr*)(void*)(pointer + (nint)fieldOffset);
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				return new IForceApplyer(intPtr2);
+				return new IForceApplyer(fieldValue);
 			}
 			return null;
 		}
@@ -154,10 +154,10 @@ public class ES_HitreactFlyer : ES_HitreactBase
 		{
 			IntPtr pointer = base.Pointer;
 			IntPtr fieldOffset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_vfx);
-			IntPtr intPtr2 = *(IntPtr*)(void*)(pointer + (nint)fieldOffset);
-			if (!(intPtr2 == IntPtr.Zero))
+			IntPtr fieldValue = *(IntPtr*)(void*)(pointer + (nint)fieldOffset);
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				return new IVFXAnimationsProvider(intPtr2);
+				return new IVFXAnimationsProvider(fieldValue);
 			}
 			return null;
 		}

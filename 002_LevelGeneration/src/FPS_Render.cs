@@ -151,10 +151,10 @@ public class FPS_Render : MonoBehaviour
         {
             // Reads the raw reference stored at the field's offset in the native object; the
             // offset is queried every call rather than cached.
-            IntPtr intPtr = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fpsReferenceCamera)).ToPointer();
+            IntPtr fieldValue = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fpsReferenceCamera)).ToPointer();
             Camera result;
             // A zero pointer becomes null, so callers must handle an unassigned camera.
-            if (intPtr == (IntPtr)0) result = null; else result = new Camera(intPtr);
+            if (fieldValue == (IntPtr)0) result = null; else result = new Camera(fieldValue);
             return result;
         }
         set
@@ -171,11 +171,11 @@ public class FPS_Render : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fpsCamera)).ToPointer();
+            IntPtr fieldValue = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fpsCamera)).ToPointer();
             FPSCamera result;
             // A zero pointer becomes null, so callers must handle an unassigned first-person
             // camera.
-            if (intPtr == (IntPtr)0) result = null; else result = new FPSCamera(intPtr);
+            if (fieldValue == (IntPtr)0) result = null; else result = new FPSCamera(fieldValue);
             return result;
         }
         set
