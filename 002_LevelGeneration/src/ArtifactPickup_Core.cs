@@ -23,18 +23,18 @@ public class ArtifactPickup_Core : ItemInLevel
 			IntPtr exc = default(IntPtr);
 			// A native exception is captured into exc and rethrown as a managed exception by the
 			// next line instead of unwinding through native frames.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ArtifactPickup_Core.NativeMethodInfoPtr_get_InteractPickup_Public_get_iInteractPickup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(ArtifactPickup_Core.NativeMethodInfoPtr_get_InteractPickup_Public_get_iInteractPickup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			iInteractPickup result;
 			// A zero pointer means the native property returned null; no wrapper is created for
 			// it.
-			if (intPtr == IntPtr.Zero)
+			if (resultPointer == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(intPtr).Cast<iInteractPickup>();
+				result = new Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(resultPointer).Cast<iInteractPickup>();
 			}
 			return result;
 		}

@@ -78,18 +78,18 @@ public class DefaultCharacterLayouts : ScriptableObject
     {
         IntPtr exception;
         IntPtr* args = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(DefaultCharacterLayouts.NativeMethodInfoPtr_Get_Private_Static_DefaultCharacterLayouts_0, IntPtr.Zero, (void**)args, out exception);
+        IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(DefaultCharacterLayouts.NativeMethodInfoPtr_Get_Private_Static_DefaultCharacterLayouts_0, IntPtr.Zero, (void**)args, out exception);
         // Native exceptions are rethrown before the return value is used.
         Il2CppException.RaiseExceptionIfNecessary(exception);
         DefaultCharacterLayouts result;
         // A zero return is mapped to null instead of a wrapper over address zero.
-        if (intPtr3 == IntPtr.Zero)
+        if (resultPointer == IntPtr.Zero)
         {
             result = null;
         }
         else
         {
-            result = new DefaultCharacterLayouts(intPtr3);
+            result = new DefaultCharacterLayouts(resultPointer);
         }
         return result;
     }

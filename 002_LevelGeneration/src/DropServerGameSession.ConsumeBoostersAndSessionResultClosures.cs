@@ -307,14 +307,14 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 			IntPtr exception;
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DropServerGameSession.__c__DisplayClass5_0.NativeMethodInfoPtr__ReportSessionResult_b__0_Internal_Task_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(DropServerGameSession.__c__DisplayClass5_0.NativeMethodInfoPtr__ReportSessionResult_b__0_Internal_Task_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			global::Il2CppSystem.Threading.Tasks.Task result;
 			// A null native task comes back as a managed null, so callers must check before
 			// awaiting.
-			if (intPtr2 != 0)
+			if (resultPointer != 0)
 			{
-				result = new Il2CppSystem.Threading.Tasks.Task(intPtr2);
+				result = new Il2CppSystem.Threading.Tasks.Task(resultPointer);
 			}
 			else
 			{
@@ -428,12 +428,12 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 			IntPtr exception;
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DropServerGameSession.__c__DisplayClass5_1.NativeMethodInfoPtr__ReportSessionResult_b__1_Internal_Task_1_EndSessionResult_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(DropServerGameSession.__c__DisplayClass5_1.NativeMethodInfoPtr__ReportSessionResult_b__1_Internal_Task_1_EndSessionResult_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			global::Il2CppSystem.Threading.Tasks.Task<DropServer.EndSessionResult> result;
-			if (intPtr2 != 0)
+			if (resultPointer != 0)
 			{
-				result = new Il2CppSystem.Threading.Tasks.Task<DropServer.EndSessionResult>(intPtr2);
+				result = new Il2CppSystem.Threading.Tasks.Task<DropServer.EndSessionResult>(resultPointer);
 			}
 			else
 			{

@@ -186,17 +186,17 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TriggerRoutine_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		nint resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TriggerRoutine_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IEnumerator result;
 		// A zero pointer maps to null rather than to a wrapper around address zero.
-		if (intPtr == 0)
+		if (resultPointer == 0)
 		{
 			result = null;
 		}
 		else
 		{
-			result = new IEnumerator(intPtr);
+			result = new IEnumerator(resultPointer);
 		}
 		return result;
 	}
@@ -266,16 +266,16 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFireAlign_Private_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		nint resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFireAlign_Private_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		Transform result;
-		if (intPtr == 0)
+		if (resultPointer == 0)
 		{
 			result = null;
 		}
 		else
 		{
-			result = new Transform(intPtr);
+			result = new Transform(resultPointer);
 		}
 		return result;
 	}
@@ -1167,16 +1167,16 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exception;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(EAB_ProjectileShooterSquidBoss._TriggerRoutine_d__40.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				nint resultPointer = IL2CPP.il2cpp_runtime_invoke(EAB_ProjectileShooterSquidBoss._TriggerRoutine_d__40.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Object result;
-				if (intPtr == 0)
+				if (resultPointer == 0)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppSystem.Object(intPtr);
+					result = new Il2CppSystem.Object(resultPointer);
 				}
 				return result;
 			}
@@ -1204,16 +1204,16 @@ public class EAB_ProjectileShooterSquidBoss : EnemyAbility
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exception;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(EAB_ProjectileShooterSquidBoss._TriggerRoutine_d__40.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				nint resultPointer = IL2CPP.il2cpp_runtime_invoke(EAB_ProjectileShooterSquidBoss._TriggerRoutine_d__40.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Object result;
-				if (intPtr == 0)
+				if (resultPointer == 0)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppSystem.Object(intPtr);
+					result = new Il2CppSystem.Object(resultPointer);
 				}
 				return result;
 			}

@@ -232,9 +232,9 @@ public abstract class EffectVolumeManager : Il2CppSystem.Object
 			void** args = stackalloc void*[1];
 			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(x);
 			// Native return value is a boxed int; it is read only after the exception check below.
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(EffectVolumeManager.__c.NativeMethodInfoPtr__RegisterVolume_b__5_0_Internal_Int32_EffectVolume_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(EffectVolumeManager.__c.NativeMethodInfoPtr__RegisterVolume_b__5_0_Internal_Int32_EffectVolume_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(value2));
+			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
 		}
 
 		static __c()

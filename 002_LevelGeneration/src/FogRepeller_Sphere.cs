@@ -426,7 +426,7 @@ public class FogRepeller_Sphere : MonoBehaviour
 			// string is converted to a native string first.
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.ManagedStringToIl2Cpp(value);
-			var value3 = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_set_DebugName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
+			var result = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_set_DebugName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -839,7 +839,7 @@ public class FogRepeller_Sphere : MonoBehaviour
 		IntPtr exception;
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-		var value3 = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_add_OnCurrentStateChanged_Public_add_Void_Action_1_eFogRepellerSphereState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
+		var result = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_add_OnCurrentStateChanged_Public_add_Void_Action_1_eFogRepellerSphereState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -852,7 +852,7 @@ public class FogRepeller_Sphere : MonoBehaviour
 		IntPtr exception;
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-		var value3 = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_remove_OnCurrentStateChanged_Public_rem_Void_Action_1_eFogRepellerSphereState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
+		var result = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_remove_OnCurrentStateChanged_Public_rem_Void_Action_1_eFogRepellerSphereState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -865,7 +865,7 @@ public class FogRepeller_Sphere : MonoBehaviour
 		IntPtr exception;
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-		var value3 = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_add_OnDecativationDone_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
+		var result = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_add_OnDecativationDone_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -878,7 +878,7 @@ public class FogRepeller_Sphere : MonoBehaviour
 		IntPtr exception;
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-		var value3 = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_remove_OnDecativationDone_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
+		var result = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_remove_OnDecativationDone_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -961,7 +961,7 @@ public class FogRepeller_Sphere : MonoBehaviour
 		IntPtr exception;
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(col);
-		var value2 = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_OnParentCollisionEnter_Public_Void_Collision_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
+		var result = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_OnParentCollisionEnter_Public_Void_Collision_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -51,14 +51,14 @@ public partial class IProgressionObjective : Il2CppObjectBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_ObjectiveUpdates_Public_Abstract_Virtual_New_get_List_1_LocalizedText_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
+			IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_ObjectiveUpdates_Public_Abstract_Virtual_New_get_List_1_LocalizedText_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			object result;
 			// A zero pointer means the native list is null, and callers get null instead of a
 			// wrapper around nothing.
-			if (!(intPtr2 == IntPtr.Zero))
+			if (!(resultPointer == IntPtr.Zero))
 			{
-				result = new Il2CppSystem.Collections.Generic.List<LocalizedText>(intPtr2);
+				result = new Il2CppSystem.Collections.Generic.List<LocalizedText>(resultPointer);
 			}
 			else
 			{

@@ -141,7 +141,7 @@ public class InfectionSpitterDamage : MonoBehaviour
         // One pointer-sized slot on the stack holds the single argument for the native call.
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(spitter);
-        IntPtr static_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupFromSpitter_Public_Void_InfectionSpitter_0,
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupFromSpitter_Public_Void_InfectionSpitter_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         // Any native exception from the setup is rethrown as a managed exception here.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -214,17 +214,17 @@ public class InfectionSpitterDamage : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         IntPtr* args = default(IntPtr*);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBaseAgent_Public_Virtual_Final_New_Agent_0,
+        IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBaseAgent_Public_Virtual_Final_New_Agent_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         Agent result;
         // A zero native result means no agent, so null is returned instead of a wrapper around a
         // zero pointer.
-        if (!(intPtr == IntPtr.Zero))
+        if (!(resultPointer == IntPtr.Zero))
         {
             // Each call builds a new managed wrapper, so two calls give distinct wrapper objects
             // for the same native agent.
-            result = new Agent(intPtr);
+            result = new Agent(resultPointer);
             return result;
         }
 
@@ -240,14 +240,14 @@ public class InfectionSpitterDamage : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         IntPtr* args = default(IntPtr*);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBaseDamagable_Public_Virtual_Final_New_IDamageable_0,
+        IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBaseDamagable_Public_Virtual_Final_New_IDamageable_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IDamageable result;
         // A zero native result gives null; any other pointer is wrapped as IDamageable.
-        if (!(intPtr == IntPtr.Zero))
+        if (!(resultPointer == IntPtr.Zero))
         {
-            result = new Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(intPtr).Cast<IDamageable>();
+            result = new Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(resultPointer).Cast<IDamageable>();
             return result;
         }
 
@@ -279,7 +279,7 @@ public class InfectionSpitterDamage : MonoBehaviour
         IntPtr* args = default(IntPtr*);
         // Calls the native method with no arguments and discards the returned pointer, since the
         // method returns nothing.
-        IntPtr static_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TentacleGrabStop_Public_Virtual_Final_New_Void_0,
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TentacleGrabStop_Public_Virtual_Final_New_Void_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -293,7 +293,7 @@ public class InfectionSpitterDamage : MonoBehaviour
         IntPtr exc;
         IntPtr* args = default(IntPtr*);
         // No arguments are passed; only a raised native exception is surfaced to the caller.
-        IntPtr static_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearGlue_Public_Virtual_Final_New_Void_0,
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearGlue_Public_Virtual_Final_New_Void_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -322,14 +322,14 @@ public class InfectionSpitterDamage : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
             IntPtr* args = default(IntPtr*);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GlueTargetEnemyAgent_Public_Virtual_Final_New_get_EnemyAgent_0,
+            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GlueTargetEnemyAgent_Public_Virtual_Final_New_get_EnemyAgent_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             EnemyAgent result;
             // A zero pointer gives null, so callers must check for a missing glue target enemy.
-            if (!(intPtr == IntPtr.Zero))
+            if (!(resultPointer == IntPtr.Zero))
             {
-                result = new EnemyAgent(intPtr);
+                result = new EnemyAgent(resultPointer);
                 return result;
             }
 
@@ -366,14 +366,14 @@ public class InfectionSpitterDamage : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
             IntPtr* args = default(IntPtr*);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GlueTargetTransform_Public_Virtual_Final_New_get_Transform_0,
+            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GlueTargetTransform_Public_Virtual_Final_New_get_Transform_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             Transform result;
             // A zero pointer gives null rather than a Transform wrapping nothing.
-            if (!(intPtr == IntPtr.Zero))
+            if (!(resultPointer == IntPtr.Zero))
             {
-                result = new Transform(intPtr);
+                result = new Transform(resultPointer);
                 return result;
             }
 
@@ -444,7 +444,7 @@ public class InfectionSpitterDamage : MonoBehaviour
     {
         IntPtr exc;
         IntPtr* args = default(IntPtr*);
-        IntPtr static_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         // A native constructor exception is rethrown here, after the native object has already
         // been allocated.
