@@ -74,8 +74,8 @@ public class ArtifactPickup_Core : ItemInLevel
 		IntPtr exc = default(IntPtr);
 		// The player may be null; the native method then receives a zero pointer. The address of
 		// this local is passed as the single-entry argument array.
-		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(player);
-		IL2CPP.il2cpp_runtime_invoke(ArtifactPickup_Core.NativeMethodInfoPtr_OnInteractionPickUp_Private_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out exc);
+		IntPtr nativePlayer = IL2CPP.Il2CppObjectBaseToPtr(player);
+		IL2CPP.il2cpp_runtime_invoke(ArtifactPickup_Core.NativeMethodInfoPtr_OnInteractionPickUp_Private_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&nativePlayer), out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

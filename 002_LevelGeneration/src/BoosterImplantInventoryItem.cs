@@ -72,11 +72,11 @@ public class BoosterImplantInventoryItem : global::Il2CppSystem.Object
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr nativeField = (IntPtr)((byte*)(void*)instance) + (int)IL2CPP.il2cpp_field_get_offset(BoosterImplantInventoryItem.NativeFieldInfoPtr_Implant);
 			// Null is allowed here and clears the field; the owner itself must not be null.
-			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IntPtr nativeValue = IL2CPP.Il2CppObjectBaseToPtr(value);
 			// Reference fields must be stored through the write barrier so the garbage collector
 			// sees the new reference; a plain pointer write could let the implant be collected
 			// while still referenced.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, nativeField, value2);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, nativeField, nativeValue);
 		}
 	}
 

@@ -31,10 +31,10 @@ public class CM_Camera : MonoBehaviour
             IntPtr exception;
             // Unlike the NotNull variant, this conversion accepts null, so assigning null clears
             // the native Current.
-            var intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
+            var nativeValue = IL2CPP.Il2CppObjectBaseToPtr(value);
             // Reaches the native setter even though it is private there. Anything that setter does
             // beyond storing the value also runs.
-            IL2CPP.il2cpp_runtime_invoke(CM_Camera.NativeMethodInfoPtr_set_Current_Private_Static_set_Void_CM_Camera_0, IntPtr.Zero, (void**)&intPtr, out exception);
+            IL2CPP.il2cpp_runtime_invoke(CM_Camera.NativeMethodInfoPtr_set_Current_Private_Static_set_Void_CM_Camera_0, IntPtr.Zero, (void**)&nativeValue, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

@@ -41,13 +41,13 @@ public unsafe abstract class CarryItemInteractionUtils : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 677542, XrefRangeEnd = 677556, MetadataInitTokenRva = 42059420, MetadataInitFlagRva = 52845384)]
     public static bool TryPickupRemovedItem(SNet_Player player, Item insertedLevelItem, AlterCustomDataAction action)
     {
-        nint arg1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(player);
-        nint arg2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(insertedLevelItem);
-        nint arg3 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(action);
+        nint nativePlayer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(player);
+        nint nativeInsertedLevelItem = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(insertedLevelItem);
+        nint nativeAction = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(action);
         var __args = stackalloc void*[3];
-        __args[0] = (void*) arg1;
-        __args[1] = (void*) arg2;
-        __args[2] = (void*) arg3;
+        __args[0] = (void*) nativePlayer;
+        __args[1] = (void*) nativeInsertedLevelItem;
+        __args[2] = (void*) nativeAction;
         // A zero instance pointer is passed because the native method is static.
         nint __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CarryItemInteractionUtils.NativeMethodInfoPtr_TryPickupRemovedItem_Public_Static_Boolean_SNet_Player_Item_AlterCustomDataAction_0, (nint) 0, __args, out var __exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);

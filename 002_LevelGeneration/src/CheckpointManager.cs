@@ -225,8 +225,8 @@ public class CheckpointManager : Globals.GlobalManager
         set
         {
             // A null value stores a zero pointer, clearing Current.
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_field_static_set_value(CheckpointManager.NativeFieldInfoPtr_Current, (void*)intPtr);
+            IntPtr nativeValue = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IL2CPP.il2cpp_field_static_set_value(CheckpointManager.NativeFieldInfoPtr_Current, (void*)nativeValue);
         }
     }
 

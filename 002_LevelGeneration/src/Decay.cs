@@ -157,11 +157,11 @@ public class Decay : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // A null handler becomes a zero pointer and is passed through as it is. The native add or
         // remove decides what happens with it.
-        IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+        IntPtr nativeValue = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
         // The arguments pointer is the address of the single local pointer. The runtime reads it
         // as a one-element argument array, so the handler must be passed this way and not as a
         // bare pointer value.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnDecayStart_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out var exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnDecayStart_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&nativeValue), out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -171,8 +171,8 @@ public class Decay : MonoBehaviour
     public unsafe void remove_OnDecayStart(Il2CppSystem.Action value)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnDecayStart_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out var exc);
+        IntPtr nativeValue = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnDecayStart_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&nativeValue), out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -182,8 +182,8 @@ public class Decay : MonoBehaviour
     public unsafe void add_OnDecayRendererHidden(Il2CppSystem.Action value)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnDecayRendererHidden_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out var exc);
+        IntPtr nativeValue = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnDecayRendererHidden_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&nativeValue), out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -193,8 +193,8 @@ public class Decay : MonoBehaviour
     public unsafe void remove_OnDecayRendererHidden(Il2CppSystem.Action value)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnDecayRendererHidden_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out var exc);
+        IntPtr nativeValue = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnDecayRendererHidden_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&nativeValue), out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -204,8 +204,8 @@ public class Decay : MonoBehaviour
     public unsafe void add_OnDecaySafeToDespawnRenderer(Il2CppSystem.Action value)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnDecaySafeToDespawnRenderer_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out var exc);
+        IntPtr nativeValue = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnDecaySafeToDespawnRenderer_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&nativeValue), out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -215,8 +215,8 @@ public class Decay : MonoBehaviour
     public unsafe void remove_OnDecaySafeToDespawnRenderer(Il2CppSystem.Action value)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnDecaySafeToDespawnRenderer_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out var exc);
+        IntPtr nativeValue = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnDecaySafeToDespawnRenderer_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&nativeValue), out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -226,8 +226,8 @@ public class Decay : MonoBehaviour
     public unsafe void add_OnDecayFinished(Il2CppSystem.Action value)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnDecayFinished_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out var exc);
+        IntPtr nativeValue = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnDecayFinished_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&nativeValue), out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -237,8 +237,8 @@ public class Decay : MonoBehaviour
     public unsafe void remove_OnDecayFinished(Il2CppSystem.Action value)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnDecayFinished_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out var exc);
+        IntPtr nativeValue = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnDecayFinished_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&nativeValue), out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -354,8 +354,8 @@ public class Decay : MonoBehaviour
     public unsafe void SetMaterialPropertyBlock(MaterialPropertyBlock propertyBlock)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)propertyBlock);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMaterialPropertyBlock_Public_Void_MaterialPropertyBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out var exc);
+        IntPtr nativePropertyBlock = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)propertyBlock);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMaterialPropertyBlock_Public_Void_MaterialPropertyBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&nativePropertyBlock), out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -368,8 +368,8 @@ public class Decay : MonoBehaviour
     public unsafe Renderer CreateDecayRenderer(Renderer renderer)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)renderer);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateDecayRenderer_Private_Renderer_Renderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out var exc);
+        IntPtr nativeRenderer = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)renderer);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateDecayRenderer_Private_Renderer_Renderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&nativeRenderer), out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return (result == (IntPtr)0) ? null : new Renderer(result);
     }
@@ -536,8 +536,8 @@ public class Decay : MonoBehaviour
         set
         {
             // Writing null stores a zero pointer in the static field.
-            IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_prefab, (void*)value2);
+            IntPtr nativeValue = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_prefab, (void*)nativeValue);
         }
     }
 
@@ -554,8 +554,8 @@ public class Decay : MonoBehaviour
         }
         set
         {
-            IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_poolHandle, (void*)value2);
+            IntPtr nativeValue = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_poolHandle, (void*)nativeValue);
         }
     }
 
@@ -572,8 +572,8 @@ public class Decay : MonoBehaviour
         }
         set
         {
-            IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_soundPlayer, (void*)value2);
+            IntPtr nativeValue = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_soundPlayer, (void*)nativeValue);
         }
     }
 

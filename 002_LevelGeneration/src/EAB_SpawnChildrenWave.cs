@@ -206,9 +206,9 @@ public class EAB_SpawnChildrenWave : EnemyAbility
 			IntPtr exception;
 			// The native operator takes the struct by value, so the boxed payload is unboxed and
 			// its address passed as the only argument.
-			void* ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(d));
+			void* unboxed = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(d));
 			// Static call: the instance pointer is zero.
-			void* value = (void*)IL2CPP.il2cpp_runtime_invoke(EAB_SpawnChildrenWave.GenericEnemyWaveData.NativeMethodInfoPtr_op_Explicit_Public_Static_GenericEnemyWaveData_GenericEnemyWaveData_0, IntPtr.Zero, &ptr, out exception);
+			void* value = (void*)IL2CPP.il2cpp_runtime_invoke(EAB_SpawnChildrenWave.GenericEnemyWaveData.NativeMethodInfoPtr_op_Explicit_Public_Static_GenericEnemyWaveData_GenericEnemyWaveData_0, IntPtr.Zero, &unboxed, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr2 = (IntPtr)value;
 			GameData.GenericEnemyWaveData result;
@@ -332,8 +332,8 @@ public class EAB_SpawnChildrenWave : EnemyAbility
 			IntPtr exc;
 			// The argument is passed by address of its unboxed payload, as with the explicit
 			// operator.
-			void* ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(x));
-			void* value = (void*)IL2CPP.il2cpp_runtime_invoke(EAB_SpawnChildrenWave.__c.NativeMethodInfoPtr__DoTrigger_b__3_0_Internal_GenericEnemyWaveData_GenericEnemyWaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out exc);
+			void* unboxed = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(x));
+			void* value = (void*)IL2CPP.il2cpp_runtime_invoke(EAB_SpawnChildrenWave.__c.NativeMethodInfoPtr__DoTrigger_b__3_0_Internal_GenericEnemyWaveData_GenericEnemyWaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &unboxed, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr = (IntPtr)value;
 			GameData.GenericEnemyWaveData result;
