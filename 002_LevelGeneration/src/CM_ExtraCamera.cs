@@ -293,9 +293,9 @@ public class CM_ExtraCamera : MonoBehaviour
 	{
 		get
 		{
-			bool flag;
-			IL2CPP.il2cpp_field_static_get_value(CM_ExtraCamera.NativeFieldInfoPtr_FullBodyToggle, &flag);
-			return flag;
+			bool fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(CM_ExtraCamera.NativeFieldInfoPtr_FullBodyToggle, &fieldValue);
+			return fieldValue;
 		}
 	}
 
@@ -306,9 +306,9 @@ public class CM_ExtraCamera : MonoBehaviour
 	{
 		get
 		{
-			bool flag;
-			IL2CPP.il2cpp_field_static_get_value(CM_ExtraCamera.NativeFieldInfoPtr_ResetAnimation, &flag);
-			return flag;
+			bool fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(CM_ExtraCamera.NativeFieldInfoPtr_ResetAnimation, &fieldValue);
+			return fieldValue;
 		}
 	}
 

@@ -66,11 +66,11 @@ public class CM_GlobalPopup : RectTransformComp
 		}
 		set
 		{
-			IntPtr intPtr = ((Il2CppObjectBase)this).Pointer;
+			IntPtr instance = ((Il2CppObjectBase)this).Pointer;
 			// Reference fields are written through the GC write barrier so the native collector
 			// tracks the new reference. A plain memory store would bypass it. A null value stores
 			// zero.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_popupElementContainer), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_popupElementContainer), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -85,8 +85,8 @@ public class CM_GlobalPopup : RectTransformComp
 		}
 		set
 		{
-			IntPtr intPtr = ((Il2CppObjectBase)this).Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_contentHolder), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = ((Il2CppObjectBase)this).Pointer;
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_contentHolder), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -101,8 +101,8 @@ public class CM_GlobalPopup : RectTransformComp
 		}
 		set
 		{
-			IntPtr intPtr = ((Il2CppObjectBase)this).Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_headerText), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = ((Il2CppObjectBase)this).Pointer;
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_headerText), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -117,8 +117,8 @@ public class CM_GlobalPopup : RectTransformComp
 		}
 		set
 		{
-			IntPtr intPtr = ((Il2CppObjectBase)this).Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_upperText), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = ((Il2CppObjectBase)this).Pointer;
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_upperText), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -133,8 +133,8 @@ public class CM_GlobalPopup : RectTransformComp
 		}
 		set
 		{
-			IntPtr intPtr = ((Il2CppObjectBase)this).Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lowerText), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = ((Il2CppObjectBase)this).Pointer;
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lowerText), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -149,8 +149,8 @@ public class CM_GlobalPopup : RectTransformComp
 		}
 		set
 		{
-			IntPtr intPtr = ((Il2CppObjectBase)this).Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_closeButton), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = ((Il2CppObjectBase)this).Pointer;
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_closeButton), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -165,8 +165,8 @@ public class CM_GlobalPopup : RectTransformComp
 		}
 		set
 		{
-			IntPtr intPtr = ((Il2CppObjectBase)this).Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_underlayCollider), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = ((Il2CppObjectBase)this).Pointer;
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_underlayCollider), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -181,8 +181,8 @@ public class CM_GlobalPopup : RectTransformComp
 		}
 		set
 		{
-			IntPtr intPtr = ((Il2CppObjectBase)this).Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnCloseClicked), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = ((Il2CppObjectBase)this).Pointer;
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnCloseClicked), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -443,8 +443,8 @@ public class CM_GlobalPopup : RectTransformComp
 			}
 			set
 			{
-				IntPtr intPtr = ((Il2CppObjectBase)this).Pointer;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = ((Il2CppObjectBase)this).Pointer;
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -474,8 +474,8 @@ public class CM_GlobalPopup : RectTransformComp
 			}
 			set
 			{
-				IntPtr intPtr = ((Il2CppObjectBase)this).Pointer;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_relatedObject), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = ((Il2CppObjectBase)this).Pointer;
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_relatedObject), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -490,8 +490,8 @@ public class CM_GlobalPopup : RectTransformComp
 			}
 			set
 			{
-				IntPtr intPtr = ((Il2CppObjectBase)this).Pointer;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_soundPlayer), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = ((Il2CppObjectBase)this).Pointer;
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_soundPlayer), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -506,8 +506,8 @@ public class CM_GlobalPopup : RectTransformComp
 			}
 			set
 			{
-				IntPtr intPtr = ((Il2CppObjectBase)this).Pointer;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = ((Il2CppObjectBase)this).Pointer;
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -286,8 +286,8 @@ public class ExteriorLight2 : UnityEngine.MonoBehaviour
             // Reads the static field directly, skipping any getter logic; a zero pointer maps to
             // null.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Current_k__BackingField, &fieldValue);
-            nint val = (nint)fieldValue;
-            return (val != 0) ? new ExteriorLight2(val) : null;
+            nint storedPointer = (nint)fieldValue;
+            return (storedPointer != 0) ? new ExteriorLight2(storedPointer) : null;
         }
         // Writes the static field directly without going through the native setter, so any side
         // effects of setting the current instance are skipped.
@@ -300,8 +300,8 @@ public class ExteriorLight2 : UnityEngine.MonoBehaviour
         {
             void* fieldValue = default(void*);
             Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_compute, &fieldValue);
-            nint val = (nint)fieldValue;
-            return (val != 0) ? new UnityEngine.ComputeShader(val) : null;
+            nint storedPointer = (nint)fieldValue;
+            return (storedPointer != 0) ? new UnityEngine.ComputeShader(storedPointer) : null;
         }
         // A null shader is stored as a zero pointer.
         set => Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_compute, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
@@ -373,9 +373,9 @@ public class ExteriorLight2 : UnityEngine.MonoBehaviour
         {
             void* fieldValue = default(void*);
             Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_shadowmap, &fieldValue);
-            nint val = (nint)fieldValue;
+            nint storedPointer = (nint)fieldValue;
             // A zero pointer means no shadow map is currently stored, and null is returned.
-            return (val != 0) ? new UnityEngine.RenderTexture(val) : null;
+            return (storedPointer != 0) ? new UnityEngine.RenderTexture(storedPointer) : null;
         }
         set => Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_shadowmap, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
     }
@@ -464,9 +464,9 @@ public class ExteriorLight2 : UnityEngine.MonoBehaviour
         {
             void* fieldValue = default(void*);
             Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LightningAnimation, &fieldValue);
-            nint val = (nint)fieldValue;
+            nint storedPointer = (nint)fieldValue;
             // A zero pointer means no curve is set and null is returned.
-            return (val != 0) ? new UnityEngine.AnimationCurve(val) : null;
+            return (storedPointer != 0) ? new UnityEngine.AnimationCurve(storedPointer) : null;
         }
         // Stores the curve pointer directly; null clears the field.
         set => Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_LightningAnimation, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
