@@ -208,18 +208,17 @@ public class EAB_SpawnChildrenWave : EnemyAbility
 			// its address passed as the only argument.
 			void* unboxed = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(d));
 			// Static call: the instance pointer is zero.
-			void* value = (void*)IL2CPP.il2cpp_runtime_invoke(EAB_SpawnChildrenWave.GenericEnemyWaveData.NativeMethodInfoPtr_op_Explicit_Public_Static_GenericEnemyWaveData_GenericEnemyWaveData_0, IntPtr.Zero, &unboxed, out exception);
+			void* resultPointer = (void*)IL2CPP.il2cpp_runtime_invoke(EAB_SpawnChildrenWave.GenericEnemyWaveData.NativeMethodInfoPtr_op_Explicit_Public_Static_GenericEnemyWaveData_GenericEnemyWaveData_0, IntPtr.Zero, &unboxed, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr intPtr2 = (IntPtr)value;
 			GameData.GenericEnemyWaveData result;
 			// A null native result maps to null rather than a wrapper around address zero.
-			if (value == null)
+			if (resultPointer == null)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new GameData.GenericEnemyWaveData(intPtr2);
+				result = new GameData.GenericEnemyWaveData((IntPtr)resultPointer);
 			}
 			return result;
 		}
@@ -276,18 +275,18 @@ public class EAB_SpawnChildrenWave : EnemyAbility
 		{
 			get
 			{
-				IntPtr result;
-				IL2CPP.il2cpp_field_static_get_value(EAB_SpawnChildrenWave.__c.NativeFieldInfoPtr___9, (void*)(&result));
-				EAB_SpawnChildrenWave.__c result2;
-				if (result == 0)
+				IntPtr fieldValue;
+				IL2CPP.il2cpp_field_static_get_value(EAB_SpawnChildrenWave.__c.NativeFieldInfoPtr___9, (void*)(&fieldValue));
+				EAB_SpawnChildrenWave.__c result;
+				if (fieldValue == 0)
 				{
-					result2 = null;
+					result = null;
 				}
 				else
 				{
-					result2 = new EAB_SpawnChildrenWave.__c(result);
+					result = new EAB_SpawnChildrenWave.__c(fieldValue);
 				}
-				return result2;
+				return result;
 			}
 			set
 			{
@@ -305,18 +304,18 @@ public class EAB_SpawnChildrenWave : EnemyAbility
 		{
 			get
 			{
-				IntPtr result;
-				IL2CPP.il2cpp_field_static_get_value(EAB_SpawnChildrenWave.__c.NativeFieldInfoPtr___9__3_0, (void*)(&result));
-				Il2CppSystem.Converter<EAB_SpawnChildrenWave.GenericEnemyWaveData, GameData.GenericEnemyWaveData> result2;
-				if (result == 0)
+				IntPtr fieldValue;
+				IL2CPP.il2cpp_field_static_get_value(EAB_SpawnChildrenWave.__c.NativeFieldInfoPtr___9__3_0, (void*)(&fieldValue));
+				Il2CppSystem.Converter<EAB_SpawnChildrenWave.GenericEnemyWaveData, GameData.GenericEnemyWaveData> result;
+				if (fieldValue == 0)
 				{
-					result2 = null;
+					result = null;
 				}
 				else
 				{
-					result2 = new Il2CppSystem.Converter<EAB_SpawnChildrenWave.GenericEnemyWaveData, GameData.GenericEnemyWaveData>(result);
+					result = new Il2CppSystem.Converter<EAB_SpawnChildrenWave.GenericEnemyWaveData, GameData.GenericEnemyWaveData>(fieldValue);
 				}
-				return result2;
+				return result;
 			}
 			set
 			{
@@ -333,17 +332,16 @@ public class EAB_SpawnChildrenWave : EnemyAbility
 			// The argument is passed by address of its unboxed payload, as with the explicit
 			// operator.
 			void* unboxed = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(x));
-			void* value = (void*)IL2CPP.il2cpp_runtime_invoke(EAB_SpawnChildrenWave.__c.NativeMethodInfoPtr__DoTrigger_b__3_0_Internal_GenericEnemyWaveData_GenericEnemyWaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &unboxed, out exc);
+			void* resultPointer = (void*)IL2CPP.il2cpp_runtime_invoke(EAB_SpawnChildrenWave.__c.NativeMethodInfoPtr__DoTrigger_b__3_0_Internal_GenericEnemyWaveData_GenericEnemyWaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &unboxed, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr = (IntPtr)value;
 			GameData.GenericEnemyWaveData result;
-			if (value == null)
+			if (resultPointer == null)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new GameData.GenericEnemyWaveData(intPtr);
+				result = new GameData.GenericEnemyWaveData((IntPtr)resultPointer);
 			}
 			return result;
 		}
