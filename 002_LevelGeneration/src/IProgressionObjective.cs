@@ -62,8 +62,7 @@ public partial class IProgressionObjective : Il2CppObjectBase
 			}
 			else
 			{
-				object obj = null;
-				result = (Il2CppSystem.Collections.Generic.List<LocalizedText>)obj;
+				result = null;
 			}
 			return (Il2CppSystem.Collections.Generic.List<LocalizedText>)result;
 		}
