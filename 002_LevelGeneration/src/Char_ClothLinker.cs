@@ -73,20 +73,18 @@ public class Char_ClothLinker : MonoBehaviour
 	{
 		if ((bool)m_baseRoot)
 		{
-			Transform[] array = baseBoneList;
-			foreach (Transform transform in array)
+			foreach (Transform baseBone in baseBoneList)
 			{
-				Transform[] array2 = clothBoneList;
-				foreach (Transform transform2 in array2)
+				foreach (Transform clothBone in clothBoneList)
 				{
 					// Names must match exactly (ordinal, case-sensitive). Every cloth bone with a
 					// matching name is moved, so duplicate names all end up on the same base bone.
-					if (transform2.name.Equals(transform.name, StringComparison.Ordinal))
+					if (clothBone.name.Equals(baseBone.name, StringComparison.Ordinal))
 					{
-						transform2.SetParent(transform, worldPositionStays: true);
+						clothBone.SetParent(baseBone, worldPositionStays: true);
 						// Snaps the cloth bone onto the base bone after reparenting, keeping its
 						// rotation but dropping any position offset.
-						transform2.transform.position = transform.transform.position;
+						clothBone.transform.position = baseBone.transform.position;
 					}
 				}
 			}
@@ -140,10 +138,9 @@ public class Char_ClothLinker : MonoBehaviour
 	/// </summary>
 	public void DetachRig()
 	{
-		Transform[] array = clothBoneList;
-		foreach (Transform obj in array)
+		foreach (Transform clothBone in clothBoneList)
 		{
-			obj.parent = null;
+			clothBone.parent = null;
 		}
 		StopUpdate();
 	}

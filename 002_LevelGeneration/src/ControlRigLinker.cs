@@ -31,15 +31,15 @@ public class ControlRigLinker : MonoBehaviour
 	/// </summary>
 	private void LinkCloth()
 	{
-		Transform[] componentsInChildren = m_BoneToLinkTo.GetComponentsInChildren<Transform>(includeInactive: true);
-		foreach (Transform transform in componentsInChildren)
+		Transform[] targetBones = m_BoneToLinkTo.GetComponentsInChildren<Transform>(includeInactive: true);
+		foreach (Transform targetBone in targetBones)
 		{
-			Transform[] componentsInChildren2 = m_ControlRigRoot.GetComponentsInChildren<Transform>(includeInactive: true);
-			foreach (Transform transform2 in componentsInChildren2)
+			Transform[] rigBones = m_ControlRigRoot.GetComponentsInChildren<Transform>(includeInactive: true);
+			foreach (Transform rigBone in rigBones)
 			{
-				if (transform2.name.Equals(transform.name, StringComparison.Ordinal))
+				if (rigBone.name.Equals(targetBone.name, StringComparison.Ordinal))
 				{
-					transform2.SetParent(transform, worldPositionStays: true);
+					rigBone.SetParent(targetBone, worldPositionStays: true);
 				}
 			}
 		}
