@@ -12,8 +12,8 @@ public class CB_CustomMaterials : MonoBehaviour, iCB_Customizer
 
 	public void Customize(GameObject go)
 	{
-		CharacterMaterialHandler componentInChildren = go.GetComponentInChildren<CharacterMaterialHandler>();
-		if (componentInChildren == null)
+		CharacterMaterialHandler materialHandler = go.GetComponentInChildren<CharacterMaterialHandler>();
+		if (materialHandler == null)
 		{
 			Debug.LogError("CB_CustomMaterials : No CharacterMaterialHandler found on " + go.name);
 		}
@@ -35,9 +35,9 @@ public class CB_CustomMaterials : MonoBehaviour, iCB_Customizer
 				}
 				// Defs run in order, so a later def can match a material set by an earlier one.
 				// With A→B then B→C, A ends as C.
-				for (int j = 0; j < componentInChildren.m_materialRefs.Count; j++)
+				for (int j = 0; j < materialHandler.m_materialRefs.Count; j++)
 				{
-					MaterialRef materialRef = componentInChildren.m_materialRefs[j];
+					MaterialRef materialRef = materialHandler.m_materialRefs[j];
 					if ((UnityEngine.Object)materialRef.m_material == (UnityEngine.Object)sCB_CustomMaterialDef.m_fromMaterial)
 					{
 						// Only the ref is changed here. Renderers change only if the handler later

@@ -8,8 +8,8 @@ public class CB_ShadowCustomization : MonoBehaviour, iCB_Customizer
 	/// </summary>
 	public void Customize(GameObject go)
 	{
-		EnemyAgent componentInChildren = go.GetComponentInChildren<EnemyAgent>();
+		EnemyAgent enemyAgent = go.GetComponentInChildren<EnemyAgent>();
 		go.GetComponentInChildren<Animator>().cullingMode = AnimatorCullingMode.AlwaysAnimate;
-		componentInChildren.RequireTagForDetection = true;
+		enemyAgent.RequireTagForDetection = true;
 	}
 }

@@ -47,15 +47,15 @@ public class CameraRayVisBox : UnityEngine.MonoBehaviour
 			// bounds size.
 			m_worldBoundsBox.transform.SetPositionAndRotation(m_collider.bounds.center, UnityEngine.Quaternion.identity);
 			m_worldBoundsBox.transform.localScale = m_collider.bounds.size;
-			UnityEngine.BoxCollider val = (object)m_collider as UnityEngine.BoxCollider;
-			if ((UnityEngine.Object)val != (UnityEngine.Object)null)
+			UnityEngine.BoxCollider boxCollider = (object)m_collider as UnityEngine.BoxCollider;
+			if ((UnityEngine.Object)boxCollider != (UnityEngine.Object)null)
 			{
 				// Placed at the collider's transform first, then local center and size applied so
 				// the box matches an oriented BoxCollider.
 				m_boxCollBox.SetActive(true);
 				m_boxCollBox.transform.SetPositionAndRotation(((UnityEngine.Component)m_collider).transform.position, ((UnityEngine.Component)m_collider).transform.rotation);
-				m_boxCollBox.transform.localPosition = val.center;
-				m_boxCollBox.transform.localScale = val.size;
+				m_boxCollBox.transform.localPosition = boxCollider.center;
+				m_boxCollBox.transform.localScale = boxCollider.size;
 			}
 			else
 			{

@@ -106,15 +106,15 @@ public class CharacterMaterialHandler : MonoBehaviour, iCB_Parsable, iCB_Propert
 	public virtual void CharacterBuilderParse()
 	{
 		GameObject gameObject = base.gameObject;
-		Dictionary<Material, MaterialRef> dictionary = new Dictionary<Material, MaterialRef>();
-		Renderer[] componentsInChildren = gameObject.GetComponentsInChildren<Renderer>();
+		Dictionary<Material, MaterialRef> refsByMaterial = new Dictionary<Material, MaterialRef>();
+		Renderer[] renderers = gameObject.GetComponentsInChildren<Renderer>();
 		m_materialRefs.Clear();
 		// Only the ellipsoid group is cleared here. The other groups keep whatever they held
 		// before.
 		m_supportsEllipsoids = null;
-		for (int i = 0; i < componentsInChildren.Length; i++)
+		for (int i = 0; i < renderers.Length; i++)
 		{
-			Renderer renderer = componentsInChildren[i];
+			Renderer renderer = renderers[i];
 			// Only the first material slot is used. Extra slots are logged and ignored.
 			if (renderer.sharedMaterials.Length > 1)
 			{
@@ -133,7 +133,7 @@ public class CharacterMaterialHandler : MonoBehaviour, iCB_Parsable, iCB_Propert
 				UnityEngine.Debug.LogError("Missing material on " + renderer.name);
 				continue;
 			}
-			if (!dictionary.TryGetValue(sharedMaterial, out var value))
+			if (!refsByMaterial.TryGetValue(sharedMaterial, out var value))
 			{
 				value = new MaterialRef();
 				value.m_material = sharedMaterial;
@@ -156,7 +156,7 @@ public class CharacterMaterialHandler : MonoBehaviour, iCB_Parsable, iCB_Propert
 				{
 					value.AddFeatureSupport(MaterialSupport.Glue);
 				}
-				dictionary.Add(sharedMaterial, value);
+				refsByMaterial.Add(sharedMaterial, value);
 				m_materialRefs.Add(value);
 			}
 			value.m_renderers.Add(renderer);

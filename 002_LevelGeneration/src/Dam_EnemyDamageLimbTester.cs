@@ -60,10 +60,10 @@ public class Dam_EnemyDamageLimbTester : MonoBehaviour, IDamageable
 
 		if (this.m_anim != null)
 		{
-			ImpactDirection direction2 = ES_Hitreact.GetDirection(this.m_anim.transform, direction);
+			ImpactDirection impactDirection = ES_Hitreact.GetDirection(this.m_anim.transform, direction);
 
 			int hash;
-			switch (direction2)
+			switch (impactDirection)
 			{
 				case ImpactDirection.Front:
 					hash = RandomHash(EnemyAnimationTester.s_hashHitHeavys_Fwd);

@@ -150,9 +150,9 @@ public class EnemyPopulationManager : MonoBehaviour
         if (filters != null && filters.Count > 0)
         {
             int count = filters.Count;
-            for (int index1 = 0; index1 < 5; ++index1)
+            for (int index = 0; index < 5; ++index)
             {
-                EnemyPopulationManager.HeatType heatType = this.m_heatTypes[index1];
+                EnemyPopulationManager.HeatType heatType = this.m_heatTypes[index];
                 if (filterType == eEnemyFilterType.Exclude)
                 {
                     if (!this.ContainsType(heatType.m_enemyType, filters, count))

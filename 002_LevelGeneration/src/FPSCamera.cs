@@ -193,8 +193,8 @@ public partial class FPSCamera : LookCameraController
 		// m_owner, so Setup(PlayerAgent) must have run by then.
 		Callback(EnablePostEffects, 0.2f);
 		SetAmbientOcclusionEnabled(CellSettingsManager.SettingsData.Video.SSAO.Value);
-		eAntialiasing val = (eAntialiasing)CellSettingsManager.SettingsData.Video.Antialiasing.Value;
-		SetAntiAliasing(val);
+		eAntialiasing antialiasing = (eAntialiasing)CellSettingsManager.SettingsData.Video.Antialiasing.Value;
+		SetAntiAliasing(antialiasing);
 	}
 
 	private void EnablePostEffects()

@@ -419,17 +419,17 @@ public class GearIconRendering : MonoBehaviour
     /// </summary>
     private void SaveTexture(string path, RenderTexture rt)
     {
-        Texture2D tex2 = new Texture2D(rt.width, rt.height, TextureFormat.ARGB32, false, true);
+        Texture2D texture = new Texture2D(rt.width, rt.height, TextureFormat.ARGB32, false, true);
         RenderTexture current = RenderTexture.active;
         RenderTexture.active = rt;
-        tex2.ReadPixels(new Rect(0, 0, rt.width, rt.height), 0, 0);
-        tex2.Apply();
+        texture.ReadPixels(new Rect(0, 0, rt.width, rt.height), 0, 0);
+        texture.Apply();
         RenderTexture.active = current;
 
         // Store texture on disk as PNG.
-        byte[] bytes = tex2.EncodeToPNG();
+        byte[] bytes = texture.EncodeToPNG();
         // The PNG bytes are already encoded, so the texture can go before the write.
-        UnityEngine.Object.Destroy(tex2);
+        UnityEngine.Object.Destroy(texture);
         File.WriteAllBytes(path, bytes);
     }
 

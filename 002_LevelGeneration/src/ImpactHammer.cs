@@ -100,7 +100,7 @@ public class ImpactHammer : ItemEquippable
         // push is clamped to 20% of the 0.15 offset limit, i.e. 0.03.
         lookInput *= 0.0005f;
         float maxPush = m_localPosOffsetLimit * 0.2f;
-        bool flag = false;
+        bool delayFromPressure = false;
         m_localPosOffset.z = Mathf.Clamp(m_localPosOffset.z + lookInput.y, 0f, maxPush);
         // Pressure is 0 to 0.2 (offset over limit) while running, and 0 otherwise, which turns
         // noise and particles off.
@@ -108,10 +108,10 @@ public class ImpactHammer : ItemEquippable
         m_localNoise = new Vector3(Mathf.PerlinNoise(Clock.Time * m_noiseIntensity, 0f), Mathf.PerlinNoise(0f, Clock.Time * m_noiseIntensity), 0f) * pressure * m_noiseScale;
         if (pressure > 0f)
         {
-            // With flag always false, particles spawn every 0.9 s (three times the max delay),
+            // With delayFromPressure always false, particles spawn every 0.9 s (three times the max delay),
             // each with a metal hit sound and a strong backward recoil.
             float particleDelay = m_particleDelayMax * 3f;
-            if (flag)
+            if (delayFromPressure)
             {
                 particleDelay = Mathf.Lerp(m_particleDelayMax, m_particleDelayMin, pressure);
             }
@@ -119,7 +119,7 @@ public class ImpactHammer : ItemEquippable
             {
                 SpawningUtils.SpawnAndThrow(m_particlePrefab, Owner.FPSCamera.CameraRayPos, Owner.FPSCamera.CameraRayNormal, transform.right, 60f, 2f);
                 m_nextParticleTime = Clock.Time + particleDelay;
-                if (!flag)
+                if (!delayFromPressure)
                 {
                     Sound.Post(AK.EVENTS.MELEEGENERICHITMETAL, transform.position);
                     m_recoilPosOffset.Impulse(Vector3.forward * -2f);

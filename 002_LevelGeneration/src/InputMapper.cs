@@ -534,11 +534,11 @@ public class InputMapper : GlobalManager, IFocusStateActor
     public static bool TryGetAnyGamepadButton(InputMapData data, out InputControlType type)
     {
         // The first pressed control in enum order wins. The data argument is not used.
-        foreach (InputControlType type2 in EnumUtil.GetValues<InputControlType>())
+        foreach (InputControlType controlType in EnumUtil.GetValues<InputControlType>())
         {
-            if (ActiveGamepad.GetControl(type2).IsPressed)
+            if (ActiveGamepad.GetControl(controlType).IsPressed)
             {
-                type = type2;
+                type = controlType;
                 return true;
             }
         }
