@@ -28,7 +28,7 @@ public class CB_CustomMaterials : MonoBehaviour, iCB_Customizer
 				sCB_CustomMaterialDef sCB_CustomMaterialDef = m_materialDefs[i];
 				// A def missing either material is logged and skipped, and the remaining defs are
 				// still applied.
-				if ((UnityEngine.Object)sCB_CustomMaterialDef.m_fromMaterial == (UnityEngine.Object)null || (UnityEngine.Object)sCB_CustomMaterialDef.m_toMaterial == (UnityEngine.Object)null)
+				if (sCB_CustomMaterialDef.m_fromMaterial == null || sCB_CustomMaterialDef.m_toMaterial == null)
 				{
 					Debug.LogError("CB_CustomMaterials : sCB_CustomMaterialDef nr:" + i + " is missing a material");
 					continue;
@@ -38,7 +38,7 @@ public class CB_CustomMaterials : MonoBehaviour, iCB_Customizer
 				for (int j = 0; j < materialHandler.m_materialRefs.Count; j++)
 				{
 					MaterialRef materialRef = materialHandler.m_materialRefs[j];
-					if ((UnityEngine.Object)materialRef.m_material == (UnityEngine.Object)sCB_CustomMaterialDef.m_fromMaterial)
+					if (materialRef.m_material == sCB_CustomMaterialDef.m_fromMaterial)
 					{
 						// Only the ref is changed here. Renderers change only if the handler later
 						// applies this material to them.

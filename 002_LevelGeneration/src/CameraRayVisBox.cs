@@ -23,7 +23,7 @@ public class CameraRayVisBox : UnityEngine.MonoBehaviour
 
 	public void SetVisible(bool visible)
 	{
-		((UnityEngine.Component)this).gameObject.SetActive(visible);
+		this.gameObject.SetActive(visible);
 		m_isVisible = visible;
 	}
 
@@ -32,28 +32,28 @@ public class CameraRayVisBox : UnityEngine.MonoBehaviour
 		m_fpsCam = fpsCam;
 		// Only rebuilds when the hit collider changes, so staying on one target costs nothing per
 		// frame.
-		if (!((UnityEngine.Object)m_fpsCam.CameraRayCollider == (UnityEngine.Object)null) && !((UnityEngine.Object)m_fpsCam.CameraRayCollider == (UnityEngine.Object)m_collider))
+		if (!(m_fpsCam.CameraRayCollider == null) && !(m_fpsCam.CameraRayCollider == m_collider))
 		{
 			m_collider = m_fpsCam.CameraRayCollider;
 			if (!m_isVisible)
 			{
 				SetVisible(visible: true);
 			}
-			((UnityEngine.Component)this).transform.SetParent(((UnityEngine.Component)m_collider).transform);
-			((UnityEngine.Component)this).transform.localPosition = UnityEngine.Vector3.zero;
-			((UnityEngine.Component)this).transform.localRotation = UnityEngine.Quaternion.identity;
-			((UnityEngine.Component)this).transform.localScale = UnityEngine.Vector3.one;
+			this.transform.SetParent(m_collider.transform);
+			this.transform.localPosition = UnityEngine.Vector3.zero;
+			this.transform.localRotation = UnityEngine.Quaternion.identity;
+			this.transform.localScale = UnityEngine.Vector3.one;
 			// World-space bounds are axis-aligned, so rotation stays identity and the scale is the
 			// bounds size.
 			m_worldBoundsBox.transform.SetPositionAndRotation(m_collider.bounds.center, UnityEngine.Quaternion.identity);
 			m_worldBoundsBox.transform.localScale = m_collider.bounds.size;
-			UnityEngine.BoxCollider boxCollider = (object)m_collider as UnityEngine.BoxCollider;
-			if ((UnityEngine.Object)boxCollider != (UnityEngine.Object)null)
+			UnityEngine.BoxCollider boxCollider = m_collider as UnityEngine.BoxCollider;
+			if (boxCollider != null)
 			{
 				// Placed at the collider's transform first, then local center and size applied so
 				// the box matches an oriented BoxCollider.
 				m_boxCollBox.SetActive(true);
-				m_boxCollBox.transform.SetPositionAndRotation(((UnityEngine.Component)m_collider).transform.position, ((UnityEngine.Component)m_collider).transform.rotation);
+				m_boxCollBox.transform.SetPositionAndRotation(m_collider.transform.position, m_collider.transform.rotation);
 				m_boxCollBox.transform.localPosition = boxCollider.center;
 				m_boxCollBox.transform.localScale = boxCollider.size;
 			}
@@ -61,7 +61,7 @@ public class CameraRayVisBox : UnityEngine.MonoBehaviour
 			{
 				m_boxCollBox.SetActive(false);
 			}
-			((TMP_Text)m_nameText).text = ((UnityEngine.Object)m_collider).name;
+			m_nameText.text = m_collider.name;
 		}
 	}
 
@@ -70,7 +70,7 @@ public class CameraRayVisBox : UnityEngine.MonoBehaviour
 		if (m_isVisible)
 		{
 			// Faces the label back toward the camera so the text reads the right way round.
-			m_nameHolder.transform.rotation = UnityEngine.Quaternion.LookRotation(((UnityEngine.Component)m_fpsCam).transform.forward * -1f);
+			m_nameHolder.transform.rotation = UnityEngine.Quaternion.LookRotation(m_fpsCam.transform.forward * -1f);
 			// Offsets the label 0.2 units along the hit normal so it sits just off the surface
 			// instead of clipping into it.
 			m_nameHolder.transform.position = m_fpsCam.CameraRayPos + m_fpsCam.CameraRayNormal * 0.2f;

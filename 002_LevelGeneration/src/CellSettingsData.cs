@@ -318,7 +318,7 @@ public class CellSettingsData
         public CS_Value<int> TargetFramerate = new CS_Value<int>(eCellSettingID.Video_TargetFramerate
         , CellSettingsManager.RegIntVal
         , CellSettingsApply.ApplyTargetFramerate
-        , (int)-1);
+        , -1);
 
         public void ApplyAllValues()
         {

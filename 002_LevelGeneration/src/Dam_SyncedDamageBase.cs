@@ -59,7 +59,7 @@ public abstract class Dam_SyncedDamageBase : UnityEngine.MonoBehaviour, IDamagea
 
 	public bool IsSetup { get; set; }
 
-	public virtual UnityEngine.Vector3 DamageTargetPos => ((UnityEngine.Component)this).transform.position;
+	public virtual UnityEngine.Vector3 DamageTargetPos => this.transform.position;
 
 	public uint TempSearchID { get; set; }
 

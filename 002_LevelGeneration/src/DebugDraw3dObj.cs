@@ -13,21 +13,21 @@ public class DebugDraw3DObj : UnityEngine.MonoBehaviour
 
 	public void SetMaterial(UnityEngine.Material mat)
 	{
-		if (!((UnityEngine.Object)mesh == (UnityEngine.Object)null))
+		if (!(mesh == null))
 		{
-			((UnityEngine.Renderer)mesh).material = mat;
+			mesh.material = mat;
 		}
 	}
 
 	public void SetColor(UnityEngine.Color col)
 	{
-		if (!((UnityEngine.Object)mesh == (UnityEngine.Object)null))
+		if (!(mesh == null))
 		{
-			((UnityEngine.Renderer)mesh).material.color = col;
+			mesh.material.color = col;
 		}
-		if (!((UnityEngine.Object)m_text == (UnityEngine.Object)null))
+		if (!(m_text == null))
 		{
-			((UnityEngine.UI.Graphic)m_text).color = col;
+			m_text.color = col;
 		}
 	}
 }

@@ -31,7 +31,7 @@ public class DebugInfo : UnityEngine.MonoBehaviour
 
 	private void Awake()
 	{
-		((UnityEngine.Behaviour)this).enabled = false;
+		this.enabled = false;
 		m_debugData = new Dictionary<string, string>();
 		m_cam = UnityEngine.Camera.main;
 	}
@@ -69,19 +69,19 @@ public class DebugInfo : UnityEngine.MonoBehaviour
 	{
 		// Does nothing if a window already exists, so repeated calls never create a second window
 		// or double-subscribe to camera changes.
-		if (!((UnityEngine.Object)m_guiComp != (UnityEngine.Object)null))
+		if (!(m_guiComp != null))
 		{
-			m_guiComp = GuiManager.DebugLayer.AddDebugComp(DebugGuiCompType.DebugWindow, GuiAnchor.BottomCenter, ((UnityEngine.Object)((UnityEngine.Component)this).gameObject).name);
+			m_guiComp = GuiManager.DebugLayer.AddDebugComp(DebugGuiCompType.DebugWindow, GuiAnchor.BottomCenter, this.gameObject.name);
 			m_guiComp.SetHeaderBgColor(m_debugColors[UnityEngine.Random.Range(0, m_debugColors.Length)]);
 			CameraManager.OnCameraChange += OnCamChanged;
 			m_visible = true;
-			((UnityEngine.Behaviour)this).enabled = true;
+			this.enabled = true;
 		}
 	}
 
 	public void ToggleVisible()
 	{
-		if (!((UnityEngine.Object)m_guiComp != (UnityEngine.Object)null))
+		if (!(m_guiComp != null))
 		{
 			Show();
 		}
@@ -97,28 +97,28 @@ public class DebugInfo : UnityEngine.MonoBehaviour
 	public void Hide()
 	{
 		m_guiComp.Close();
-		UnityEngine.Object.Destroy((UnityEngine.Object)((UnityEngine.Component)m_guiComp).gameObject);
+		UnityEngine.Object.Destroy(m_guiComp.gameObject);
 		CameraManager.OnCameraChange -= OnCamChanged;
 		m_guiComp = null;
 		m_visible = false;
-		((UnityEngine.Behaviour)this).enabled = false;
+		this.enabled = false;
 	}
 
 	public virtual void LateUpdate()
 	{
-		if ((UnityEngine.Object)m_guiComp != (UnityEngine.Object)null)
+		if (m_guiComp != null)
 		{
 			m_guiComp.SetText(GetDebugText());
-			if ((UnityEngine.Object)m_cam == (UnityEngine.Object)null)
+			if (m_cam == null)
 			{
 				m_cam = CameraManager.GetCurrentCamera();
 			}
-			s_tempVec = m_cam.WorldToScreenPoint(((UnityEngine.Component)this).transform.position);
+			s_tempVec = m_cam.WorldToScreenPoint(this.transform.position);
 			// z at or below zero means the object is behind the camera, so the window is hidden
 			// rather than drawn mirrored.
 			if (s_tempVec.z > 0f)
 			{
-				((UnityEngine.Component)m_guiComp).transform.position = s_tempVec;
+				m_guiComp.transform.position = s_tempVec;
 				if (!m_visible)
 				{
 					SetVisible(vis: true);
@@ -133,8 +133,8 @@ public class DebugInfo : UnityEngine.MonoBehaviour
 
 	private void SetVisible(bool vis)
 	{
-		UnityEngine.Debug.Log((object)("SetVisible; " + vis));
-		((UnityEngine.Component)m_guiComp).gameObject.SetActive(vis);
+		UnityEngine.Debug.Log("SetVisible; " + vis);
+		m_guiComp.gameObject.SetActive(vis);
 		m_visible = vis;
 	}
 }

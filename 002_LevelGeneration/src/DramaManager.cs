@@ -76,7 +76,7 @@ public class DramaManager : GlobalManager
         DramaManager.Current.m_machine.ChangeState(state);
         // Only the master with a local agent broadcasts, and only when doSync is set. Spectators
         // and other clients change state locally only.
-        if (SNet.IsSpectator || (UnityEngine.Object)PlayerManager.GetLocalPlayerAgent() == (UnityEngine.Object)null || !SNet.IsMaster || !doSync)
+        if (SNet.IsSpectator || PlayerManager.GetLocalPlayerAgent() == null || !SNet.IsMaster || !doSync)
             return;
         DramaManager.WantToSyncState(PlayerManager.GetLocalPlayerAgent().CharacterID, state, DramaManager.Tension);
     }
@@ -99,7 +99,7 @@ public class DramaManager : GlobalManager
         string str = "";
         for (int index = 0; index < DramaManager.SyncedPlayerStates.Length; ++index)
             str = str + "player " + (object)index + ": " + DramaManager.SyncedPlayerStates[index].ToString() + " ";
-        Debug.Log((object)("DramaManager.FullDebugLog.\nTension: " + (object)DramaManager.Tension + "\nGoToExploration: " + DramaManager.GoToExploration.ToString() + "\nGoToAlert: " + DramaManager.GoToAlert.ToString() + "\nGoToSneaking: " + DramaManager.GoToSneaking.ToString() + "\nGoToEncounter: " + DramaManager.GoToEncounter.ToString() + "\nGoToCombat: " + DramaManager.GoToCombat.ToString() + "\nTeammatesUnderAttack: " + DramaManager.TeammatesUnderAttack.ToString() + "\nLocalPlayerUnderAttack: " + DramaManager.LocalPlayerUnderAttack.ToString() + "\nLocalPlayerAttackerScore: " + (object)DramaManager.LocalPlayerAttackerScore + "\nTeammatesAttackerScore: " + (object)DramaManager.TeammatesAttackerScore + "\nPlayersSeparated: " + DramaManager.PlayersSeparated.ToString() + "\nAnybodyUnderAttack: " + DramaManager.AnybodyUnderAttack.ToString() + "\nEnemiesAreClose: " + DramaManager.EnemiesAreClose.ToString() + "\nInSmallEncounter: " + DramaManager.InSmallEncounter.ToString() + "\nTeammates: " + str));
+        Debug.Log("DramaManager.FullDebugLog.\nTension: " + (object)DramaManager.Tension + "\nGoToExploration: " + DramaManager.GoToExploration.ToString() + "\nGoToAlert: " + DramaManager.GoToAlert.ToString() + "\nGoToSneaking: " + DramaManager.GoToSneaking.ToString() + "\nGoToEncounter: " + DramaManager.GoToEncounter.ToString() + "\nGoToCombat: " + DramaManager.GoToCombat.ToString() + "\nTeammatesUnderAttack: " + DramaManager.TeammatesUnderAttack.ToString() + "\nLocalPlayerUnderAttack: " + DramaManager.LocalPlayerUnderAttack.ToString() + "\nLocalPlayerAttackerScore: " + (object)DramaManager.LocalPlayerAttackerScore + "\nTeammatesAttackerScore: " + (object)DramaManager.TeammatesAttackerScore + "\nPlayersSeparated: " + DramaManager.PlayersSeparated.ToString() + "\nAnybodyUnderAttack: " + DramaManager.AnybodyUnderAttack.ToString() + "\nEnemiesAreClose: " + DramaManager.EnemiesAreClose.ToString() + "\nInSmallEncounter: " + DramaManager.InSmallEncounter.ToString() + "\nTeammates: " + str);
     }
 
     public static float Tension => DramaManager.Current.m_machine.Tension;
@@ -310,7 +310,7 @@ private void DoSyncDramaState(pDramaState data)
             if ((double)DramaManager.SyncedPlayerTensions[index] > (double)max)
                 max = DramaManager.SyncedPlayerTensions[index];
         }
-        Debug.Log((object)("DramaManager.UpdateSpectatorDramaState. highestTension:  " + (object)max));
+        Debug.Log("DramaManager.UpdateSpectatorDramaState. highestTension:  " + (object)max);
         DramaManager.Current.m_machine.SetTensionManually(max);
         // The highest-priority state held by any player wins. The chain short-circuits on the
         // first state found, so at most one ChangeState runs per update.
@@ -322,7 +322,7 @@ private void DoSyncDramaState(pDramaState data)
     {
         if (!statesSet[(int)state])
             return false;
-        Debug.Log((object)("DramaManager.SpectatorCheckAndChangeState. CHANGE STATE TO " + (object)state));
+        Debug.Log("DramaManager.SpectatorCheckAndChangeState. CHANGE STATE TO " + (object)state);
         // On a spectator, ChangeState returns before syncing, so this never re-broadcasts.
         DramaManager.ChangeState(state);
         return true;

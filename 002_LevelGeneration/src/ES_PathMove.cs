@@ -113,12 +113,12 @@ public class ES_PathMove: Enemies.ES_Base
 
     public void CommonEnter()
     {
-        m_enemyAgent.Position = ((Component)m_enemyAgent).transform.position;
+        m_enemyAgent.Position = m_enemyAgent.transform.position;
         m_targetPosition = m_enemyAgent.Position;
         m_moveDir = Vector3.zero;
         m_lastPos = m_enemyAgent.Position;
         m_velVec = Vector3.zero;
-        m_rotationDir = ((Component)m_enemyAgent).transform.forward;
+        m_rotationDir = m_enemyAgent.transform.forward;
         m_enemyAgent.Forward = m_rotationDir;
         m_locomotion.m_animator.applyRootMotion = false;
         m_locomotion.m_animator.CrossFadeInFixedTime(EnemyLocomotion.s_hashMoveOnGround, 0.3f);
@@ -266,7 +266,7 @@ public class ES_PathMove: Enemies.ES_Base
         {
             m_targetPosition = data.Position;
             m_enemyAgent.TargetLookDir = data.TargetLookDir.Value;
-            ((Component)m_enemyAgent).transform.position = m_targetPosition;
+            m_enemyAgent.transform.position = m_targetPosition;
             m_enemyAgent.Position = m_targetPosition;
             m_moveDir = Vector3.zero;
         }
@@ -283,7 +283,7 @@ public class ES_PathMove: Enemies.ES_Base
             if (m_syncUpdateLast < Clock.Time)
             {
                 m_syncUpdateLast = Clock.Time + 2.5f;
-                ((Component)m_enemyAgent).transform.position = m_targetPosition;
+                m_enemyAgent.transform.position = m_targetPosition;
                 m_enemyAgent.Position = m_targetPosition;
                 m_enemyAgent.MovingCuller.UpdatePosition(m_enemyAgent.Position);
             }
@@ -299,7 +299,7 @@ public class ES_PathMove: Enemies.ES_Base
         m_enemyAgent.MovingCuller.Culler.NeedsShadowRefresh = true;
         UpdateRotation();
         UpdateLocalAnimator();
-        ((Component)m_enemyAgent).transform.rotation = m_currentRotation;
+        m_enemyAgent.transform.rotation = m_currentRotation;
         m_lastPos = m_enemyAgent.Position;
         // Hidden enemies skip animator blending to save cost; position and rotation still update.
         if (!m_enemyAgent.MovingCuller.IsShown)
@@ -313,8 +313,8 @@ public class ES_PathMove: Enemies.ES_Base
     {
         // Assumes m_localDelta is nonzero; a zero delta would produce infinite velocity.
         m_velVec = (m_enemyAgent.Position - m_lastPos) / m_machine.m_localDelta;
-        m_animFwd = Vector3.Dot(((Component)m_enemyAgent).transform.forward, m_velVec);
-        m_animRight = Vector3.Dot(((Component)m_enemyAgent).transform.right, m_velVec);
+        m_animFwd = Vector3.Dot(m_enemyAgent.transform.forward, m_velVec);
+        m_animRight = Vector3.Dot(m_enemyAgent.transform.right, m_velVec);
     }
 
     public override void SyncUpdate()
@@ -326,11 +326,11 @@ public class ES_PathMove: Enemies.ES_Base
         m_enemyAgent.MovingCuller.Culler.NeedsShadowRefresh = true;
         if (!m_enemyAgent.MovingCuller.IsShown)
         {
-            ((Component)m_enemyAgent).transform.position = m_enemyAgent.Position;
+            m_enemyAgent.transform.position = m_enemyAgent.Position;
             return;
         }
         m_syncUpdateLast = Clock.Time + 0.5f;
-        ((Component)m_enemyAgent).transform.SetPositionAndRotation(m_enemyAgent.Position, m_currentRotation);
+        m_enemyAgent.transform.SetPositionAndRotation(m_enemyAgent.Position, m_currentRotation);
         UpdateRotation();
         UpdateAnimationBlend(m_syncedAnimFwd, m_syncedAnimRight);
         m_lastPos = m_enemyAgent.Position;

@@ -56,11 +56,11 @@ public class ES_PathMoveBase: Enemies.ES_Base
     {
         get
         {
-            return ((Component)m_ai).transform.position;
+            return m_ai.transform.position;
         }
         set
         {
-            ((Component)m_ai).transform.position = value;
+            m_ai.transform.position = value;
         }
     }
 
@@ -68,11 +68,11 @@ public class ES_PathMoveBase: Enemies.ES_Base
     {
         get
         {
-            return ((Component)m_ai).transform.rotation;
+            return m_ai.transform.rotation;
         }
         set
         {
-            ((Component)m_ai).transform.rotation = value;
+            m_ai.transform.rotation = value;
         }
     }
 
@@ -82,7 +82,7 @@ public class ES_PathMoveBase: Enemies.ES_Base
 
     protected virtual void UpdateTargets(out Vector3 targetPos, out Vector3 targetVec, out bool targetInRange)
     {
-        targetPos = ((Component)m_ai).transform.position;
+        targetPos = m_ai.transform.position;
         targetVec = Vector3.forward;
         targetInRange = false;
     }
@@ -162,7 +162,7 @@ public class ES_PathMoveBase: Enemies.ES_Base
         }
         else
         {
-            moveDirection = ((Component)m_ai).transform.forward;
+            moveDirection = m_ai.transform.forward;
         }
         UpdateLookAndRotationDir(m_machine.m_localDelta, m_newPosition, moveDirection);
         // The distance moved in one sync step is scaled by 20 into a speed value for the animator.

@@ -74,8 +74,8 @@ public class ES_ScoutDetection: Enemies.ES_Base
     public void ActivateState()
     {
         m_locomotion.ForceState(this);
-        m_enemyAgent.Position = ((Component)m_enemyAgent).transform.position;
-        m_enemyAgent.Forward = ((Component)m_enemyAgent).transform.forward;
+        m_enemyAgent.Position = m_enemyAgent.transform.position;
+        m_enemyAgent.Forward = m_enemyAgent.transform.forward;
         // Chooses an ability animation index that differs from the previous one.
         m_animationIndex = m_locomotion.GetUniqueAnimIndex(EnemyLocomotion.s_hashAbilityUse, ref m_lastAnimationIndex);
         m_scoutDetectionPacket.Send(CollectStateData(), SNet_SendGroup.None, SNet_SendQuality.Reliable, 2);
@@ -87,9 +87,9 @@ public class ES_ScoutDetection: Enemies.ES_Base
         m_locomotion.ForceState(this);
         m_locomotion.ForceNode(data.courseNode);
         m_enemyAgent.Position = data.actualPosition;
-        ((Component)m_enemyAgent).transform.position = m_enemyAgent.Position;
+        m_enemyAgent.transform.position = m_enemyAgent.Position;
         m_enemyAgent.Forward = data.actualLookDir;
-        ((Component)m_enemyAgent).transform.rotation = Quaternion.LookRotation(m_enemyAgent.Forward);
+        m_enemyAgent.transform.rotation = Quaternion.LookRotation(m_enemyAgent.Forward);
         m_animationIndex = data.animationIndex;
     }
 

@@ -30,6 +30,6 @@ public class ES_Shortcut: Enemies.ES_Base
     {
         base.SetAI(stateEnum, ai);
         m_animator = m_ai.m_locomotion.m_animator;
-        m_rigidBody = ((Component)m_ai).GetComponent<Rigidbody>();
+        m_rigidBody = m_ai.GetComponent<Rigidbody>();
     }
 }

@@ -33,7 +33,7 @@ public class ES_ShortcutJump: ES_Shortcut
             // Progress eases out quartically, from 0 at entry to 1 when the timer runs out, so the
             // jump slows near the landing point.
             float t = Easing.EaseOutQuart(m_jumpDuration - m_jumpTimer, 0f, 1f, m_jumpDuration);
-            ((Component)m_enemyAgent).transform.position = m_posLerp.Lerp(t);
+            m_enemyAgent.transform.position = m_posLerp.Lerp(t);
             m_jumpTimer -= Clock.Delta;
         }
         else
@@ -48,13 +48,13 @@ public class ES_ShortcutJump: ES_Shortcut
 
     public override void Enter()
     {
-        m_posLerp.Start = ((Component)m_ai).transform.position;
+        m_posLerp.Start = m_ai.transform.position;
         m_posLerp.Target = m_shortcutNode.PairedNode.Position;
         // A nonzero timer makes Update run the jump; once it reaches zero the next Update changes
         // state.
         m_jumpTimer = m_jumpDuration;
         m_enemyAgent.Position = m_posLerp.Start;
-        m_enemyAgent.Forward = ((Component)m_enemyAgent).transform.forward;
+        m_enemyAgent.Forward = m_enemyAgent.transform.forward;
         Debug.LogError("Implement sync!");
     }
 

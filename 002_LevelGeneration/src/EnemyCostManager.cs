@@ -69,16 +69,16 @@ public class EnemyCostManager : MonoBehaviour
                 return;
             }
         }
-        Debug.LogError((object) ("No setting named " + setting));
+        Debug.LogError("No setting named " + setting);
     }
 
     public static void LoadCostSetting(eDifficulty settingType)
     {
         // Loads the prefab named "EnemyCost_" plus the difficulty, for example EnemyCost_Hard.
         UnityEngine.GameObject prefab = (UnityEngine.GameObject) Resources.Load("EnemyCost_" + settingType.ToString(), typeof (UnityEngine.GameObject));
-        if ((UnityEngine.Object) prefab == (UnityEngine.Object) null)
+        if (prefab == null)
         {
-            Debug.LogError((object) ("No setting prefab available for EnemyCost_" + settingType.ToString()));
+            Debug.LogError("No setting prefab available for EnemyCost_" + settingType.ToString());
         }
         else
         {
@@ -88,12 +88,12 @@ public class EnemyCostManager : MonoBehaviour
             EnemyCostManager.Current.m_enemyTypeCosts = new float[System.Enum.GetValues(typeof (eEnemyType)).Length];
             for (int index = 0; index < component.m_enemyCosts.Length; ++index)
                 EnemyCostManager.Current.m_enemyTypeCosts[(int) component.m_enemyCosts[index].enemyType] = component.m_enemyCosts[index].cost;
-            Debug.Log((object) ("EnemyCostManager : Costs for " + settingType.ToString() + " difficulty loaded"));
+            Debug.Log("EnemyCostManager : Costs for " + settingType.ToString() + " difficulty loaded");
         }
     }
 
     public void DebugCost()
     {
-        Debug.LogError((object) ("EnemyCostManager : m_allowedTotalCost:" + (object) this.m_allowedTotalCost + " m_currentCost:" + (object) this.m_currentCost));
+        Debug.LogError("EnemyCostManager : m_allowedTotalCost:" + (object) this.m_allowedTotalCost + " m_currentCost:" + (object) this.m_currentCost);
     }
 }

@@ -164,7 +164,7 @@ public class EnemyPopulationManager : MonoBehaviour
             return this.m_filteredTypes;
         }
         // With no filter, or an empty one, all types are returned for either filter type.
-        this.m_filteredTypes.AddRange((IEnumerable<EnemyPopulationManager.HeatType>) this.m_heatTypes);
+        this.m_filteredTypes.AddRange(this.m_heatTypes);
         return this.m_filteredTypes;
     }
 

@@ -231,7 +231,7 @@ public partial class FPSCamera : LookCameraController
 		}
 		else
 		{
-			Debug.LogError((object)("FPSCamera cant find the AmbientOcclusionComponent component m_pBehavior: " + m_pBehavior + " profile: " + m_pBehavior?.profile));
+			Debug.LogError("FPSCamera cant find the AmbientOcclusionComponent component m_pBehavior: " + m_pBehavior + " profile: " + m_pBehavior?.profile);
 		}
 	}
 
@@ -286,7 +286,7 @@ public partial class FPSCamera : LookCameraController
 		}
 		else
 		{
-			Debug.LogError((object)("FPSCamera cant find the antialiasing component m_pBehavior: " + m_pBehavior + " profile: " + m_pBehavior?.profile));
+			Debug.LogError("FPSCamera cant find the antialiasing component m_pBehavior: " + m_pBehavior + " profile: " + m_pBehavior?.profile);
 		}
 	}
 
@@ -297,7 +297,7 @@ public partial class FPSCamera : LookCameraController
 		if (m_pBehavior != null)
 		{
 			m_pBehavior.gameObject.SetActive(enabled);
-			Debug.Log((object)("FPSCamera.SetPostEffectsEnabled, post effects set to " + enabled));
+			Debug.Log("FPSCamera.SetPostEffectsEnabled, post effects set to " + enabled);
 			PostEffectsEnabled = enabled;
 		}
 	}
@@ -322,7 +322,7 @@ public partial class FPSCamera : LookCameraController
 			bool changed = m_pBehavior.profile.depthOfField.enabled != enabled || m_pBehavior.profile.depthOfField.settings.focusDistance != focusDistance || m_pBehavior.profile.depthOfField.settings.aperture != aperture || m_pBehavior.profile.depthOfField.settings.focalLength != focalLength;
 			if (DOFDebugEnabled)
 			{
-				Debug.Log((object)("FPSCamera.SetDOF, m_dofEnabled: " + m_dofEnabled + " enabled: " + enabled + " diff: " + changed + " m_pBehavior: " + m_pBehavior + " focusDistance: " + focusDistance + " aperture: " + aperture + " focalLength: " + focalLength));
+				Debug.Log("FPSCamera.SetDOF, m_dofEnabled: " + m_dofEnabled + " enabled: " + enabled + " diff: " + changed + " m_pBehavior: " + m_pBehavior + " focusDistance: " + focusDistance + " aperture: " + aperture + " focalLength: " + focalLength);
 			}
 			if (changed)
 			{
@@ -340,7 +340,7 @@ public partial class FPSCamera : LookCameraController
 		}
 		else if (DOFDebugEnabled)
 		{
-			Debug.Log((object)("FPSCamera.SetDOF did NOT set, m_dofEnabled: " + m_dofEnabled + " m_pBehavior: " + m_pBehavior + " m_pBehavior.profile: " + m_pBehavior?.profile + " m_pBehavior.profile.depthOfField: " + m_pBehavior?.profile?.depthOfField));
+			Debug.Log("FPSCamera.SetDOF did NOT set, m_dofEnabled: " + m_dofEnabled + " m_pBehavior: " + m_pBehavior + " m_pBehavior.profile: " + m_pBehavior?.profile + " m_pBehavior.profile.depthOfField: " + m_pBehavior?.profile?.depthOfField);
 		}
 	}
 
@@ -364,7 +364,7 @@ public partial class FPSCamera : LookCameraController
 			// Colour channels are given on a 0-255 scale and divided by 255; for example 38
 			// becomes about 0.149.
 			LocalPlayerAgentSettings.Current.SetFogDensityAmbientColor(0.1f, new Color(38f, 45f, 25f, 0f) * 1f / 255f);
-			Debug.Log((object)Deb.Todo("TODO : Setting Fog for suffocate-mod. Coudlnt we create a fog setting for this instead?", 13f));
+			Debug.Log(Deb.Todo("TODO : Setting Fog for suffocate-mod. Coudlnt we create a fog setting for this instead?", 13f));
 		}
 	}
 
