@@ -129,7 +129,7 @@ public class ArtifactPickup_Core : ItemInLevel
 		{
 			// Field address is the object base plus the native field offset; the stored value is
 			// itself an object pointer.
-			IntPtr fieldAddress = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_interactComp)));
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_interactComp);
 			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			Component result;
 			if (fieldValue == IntPtr.Zero)
@@ -147,14 +147,14 @@ public class ArtifactPickup_Core : ItemInLevel
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields go through the GC write barrier so the native collector sees the
 			// new reference; a null value stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((IntPtr)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_interactComp)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_interactComp), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	public unsafe Component m_syncComp
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_syncComp)));
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_syncComp);
 			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			Component result;
 			if (fieldValue == IntPtr.Zero)
@@ -170,14 +170,14 @@ public class ArtifactPickup_Core : ItemInLevel
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((IntPtr)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_syncComp)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_syncComp), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	public unsafe iInteractPickup m_interact
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_interact)));
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_interact);
 			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			iInteractPickup result;
 			if (fieldValue == IntPtr.Zero)
@@ -193,14 +193,14 @@ public class ArtifactPickup_Core : ItemInLevel
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((IntPtr)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_interact)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_interact), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	public unsafe iPickupItemSync m_sync
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_sync)));
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_sync);
 			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			iPickupItemSync result;
 			if (fieldValue == IntPtr.Zero)
@@ -216,14 +216,14 @@ public class ArtifactPickup_Core : ItemInLevel
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((IntPtr)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_sync)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_sync), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	public unsafe ArtifactCategory m_artifactCategory
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_artifactCategory)));
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_artifactCategory);
 			// Enum stored inline in the object, so it is read and written by value with no
 			// barrier.
 			return *(ArtifactCategory*)(void*)fieldAddress;
@@ -237,7 +237,7 @@ public class ArtifactPickup_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_sound)));
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_sound);
 			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			CellSoundPlayer result;
 			if (fieldValue == IntPtr.Zero)
@@ -253,7 +253,7 @@ public class ArtifactPickup_Core : ItemInLevel
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((IntPtr)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_sound)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(ArtifactPickup_Core.NativeFieldInfoPtr_m_sound), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	/// <summary>

@@ -73,7 +73,7 @@ public class BoosterImplantInventoryModel : Il2CppSystem.Object
 			{
 				// Field address is the object pointer plus the offset reported by the runtime; the
 				// offset is fetched on every access rather than hardcoded.
-				IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Inventory));
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Inventory));
 				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 				// A null native reference yields null; otherwise a new wrapper is created on each
 				// read, so two reads are not the same managed instance.
@@ -93,14 +93,14 @@ public class BoosterImplantInventoryModel : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Currency));
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Currency));
 				// Read as a 32-bit int straight from native memory; writes go to the native object
 				// too.
 				return *(int*)(void*)fieldAddress;
 			}
 			set
 			{
-				*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Currency)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Currency)) = value;
 			}
 		}
 
@@ -108,12 +108,12 @@ public class BoosterImplantInventoryModel : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Missed));
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Missed));
 				return *(int*)(void*)fieldAddress;
 			}
 			set
 			{
-				*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Missed)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Missed)) = value;
 			}
 		}
 
@@ -121,12 +121,12 @@ public class BoosterImplantInventoryModel : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MissedAcknowledged));
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MissedAcknowledged));
 				return *(int*)(void*)fieldAddress;
 			}
 			set
 			{
-				*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MissedAcknowledged)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MissedAcknowledged)) = value;
 			}
 		}
 	}
@@ -150,7 +150,7 @@ public class BoosterImplantInventoryModel : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Categories));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Categories));
 			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			// The array wrapper is rebuilt on each read and shares the native storage, so element
 			// changes affect the game object.
@@ -170,7 +170,7 @@ public class BoosterImplantInventoryModel : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_New));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_New));
 			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			return (fieldValue == IntPtr.Zero) ? null : new List<uint>(fieldValue);
 		}

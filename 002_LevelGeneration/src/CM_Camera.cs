@@ -179,14 +179,14 @@ public class CM_Camera : MonoBehaviour
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_Camera.NativeFieldInfoPtr_SSAORadius));
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_Camera.NativeFieldInfoPtr_SSAORadius));
             // Reads four bytes at the field's offset. This is only valid while the field stays a
             // float.
             return *(float*)((void*)fieldAddress);
         }
         set
         {
-            *(float*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_Camera.NativeFieldInfoPtr_SSAORadius)) = value;
+            *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_Camera.NativeFieldInfoPtr_SSAORadius)) = value;
         }
     }
 
@@ -198,7 +198,7 @@ public class CM_Camera : MonoBehaviour
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_Camera.NativeFieldInfoPtr_m_camera));
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_Camera.NativeFieldInfoPtr_m_camera));
             // Dereferences the stored object reference. Zero means unassigned and maps to null.
             IntPtr fieldPtr = *(IntPtr*)((void*)fieldAddress);
             return fieldPtr == IntPtr.Zero ? null : new UnityEngine.Camera(fieldPtr);
@@ -220,7 +220,7 @@ public class CM_Camera : MonoBehaviour
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_Camera.NativeFieldInfoPtr_m_pp));
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_Camera.NativeFieldInfoPtr_m_pp));
             IntPtr fieldPtr = *(IntPtr*)((void*)fieldAddress);
             return fieldPtr == IntPtr.Zero ? null : new PostProcessLayer(fieldPtr);
         }
@@ -239,7 +239,7 @@ public class CM_Camera : MonoBehaviour
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_Camera.NativeFieldInfoPtr_m_ssao));
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_Camera.NativeFieldInfoPtr_m_ssao));
             IntPtr fieldPtr = *(IntPtr*)((void*)fieldAddress);
             return fieldPtr == IntPtr.Zero ? null : new AmplifyOcclusionEffect(fieldPtr);
         }

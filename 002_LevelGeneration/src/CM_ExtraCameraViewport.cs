@@ -34,10 +34,10 @@ public class CM_ExtraCameraViewport : CellMenu.CM_Item
     {
         // This first call has no use for its result; it only throws early if the wrapper has no
         // native object behind it.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The lifecycle methods below all follow the same pattern: invoke the native method on
         // this instance with no arguments, then rethrow any native exception.
-        IL2CPP.il2cpp_runtime_invoke(CM_ExtraCameraViewport.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out nint exc);
+        IL2CPP.il2cpp_runtime_invoke(CM_ExtraCameraViewport.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -45,8 +45,8 @@ public class CM_ExtraCameraViewport : CellMenu.CM_Item
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 606576, XrefRangeEnd = 606582, MetadataInitTokenRva = 42009404L, MetadataInitFlagRva = 52845823L)]
     public unsafe void OnEnable()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        IL2CPP.il2cpp_runtime_invoke(CM_ExtraCameraViewport.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out nint exc);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_runtime_invoke(CM_ExtraCameraViewport.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -54,8 +54,8 @@ public class CM_ExtraCameraViewport : CellMenu.CM_Item
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 606582, XrefRangeEnd = 606599, MetadataInitTokenRva = 42009360L, MetadataInitFlagRva = 52845824L)]
     public unsafe void OnDisable()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        IL2CPP.il2cpp_runtime_invoke(CM_ExtraCameraViewport.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out nint exc);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_runtime_invoke(CM_ExtraCameraViewport.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -63,8 +63,8 @@ public class CM_ExtraCameraViewport : CellMenu.CM_Item
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 606599, XrefRangeEnd = 606650, MetadataInitTokenRva = 42009336L, MetadataInitFlagRva = 52845825L)]
     public unsafe void LateUpdate()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        IL2CPP.il2cpp_runtime_invoke(CM_ExtraCameraViewport.NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out nint exc);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_runtime_invoke(CM_ExtraCameraViewport.NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -72,7 +72,7 @@ public class CM_ExtraCameraViewport : CellMenu.CM_Item
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 606650, XrefRangeEnd = 606651, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe CM_ExtraCameraViewport() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CM_ExtraCameraViewport>.NativeClassPtr))
     {
-        IL2CPP.il2cpp_runtime_invoke(CM_ExtraCameraViewport.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out nint exc);
+        IL2CPP.il2cpp_runtime_invoke(CM_ExtraCameraViewport.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -101,7 +101,7 @@ public class CM_ExtraCameraViewport : CellMenu.CM_Item
             return fieldValue == IntPtr.Zero ? null : new UnityEngine.RenderTexture(fieldValue);
         }
         // Setting null stores a zero pointer, which clears the shared target.
-        set => IL2CPP.il2cpp_field_static_set_value(CM_ExtraCameraViewport.NativeFieldInfoPtr_s_target, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+        set => IL2CPP.il2cpp_field_static_set_value(CM_ExtraCameraViewport.NativeFieldInfoPtr_s_target, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
     }
 
     public unsafe MaterialPropertyBlock m_properties
@@ -110,16 +110,16 @@ public class CM_ExtraCameraViewport : CellMenu.CM_Item
         {
             // The field offset is looked up on every read, and the slot at this object's address
             // plus that offset holds the raw reference to the native MaterialPropertyBlock.
-            nint fieldAddress = (IntPtr)((void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CM_ExtraCameraViewport.NativeFieldInfoPtr_m_properties)));
+            nint fieldAddress = (IntPtr)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_ExtraCameraViewport.NativeFieldInfoPtr_m_properties)));
             IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
             return fieldValue == IntPtr.Zero ? null : new MaterialPropertyBlock(fieldValue);
         }
         set {
-            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The write goes through the GC write barrier rather than a plain pointer store, so
             // the native garbage collector sees the new reference. A null value clears the field
             // instead of throwing.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)((IntPtr)instance + (int)IL2CPP.il2cpp_field_get_offset(CM_ExtraCameraViewport.NativeFieldInfoPtr_m_properties))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(CM_ExtraCameraViewport.NativeFieldInfoPtr_m_properties))), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -22,7 +22,7 @@ public class CM_GlobalPopup : RectTransformComp
 		// zero pointer.
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnCloseClicked_Public_add_Void_Action_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnCloseClicked_Public_add_Void_Action_0, this.Pointer, (void**)args, out var exc);
 		// Turns any exception thrown on the native side into a managed one. It has to run straight
 		// after the invoke, or the failure is silently lost.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -35,7 +35,7 @@ public class CM_GlobalPopup : RectTransformComp
 	{
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnCloseClicked_Public_rem_Void_Action_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnCloseClicked_Public_rem_Void_Action_0, this.Pointer, (void**)args, out var exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -45,7 +45,7 @@ public class CM_GlobalPopup : RectTransformComp
 		[CachedScanResults(RefRangeStart = 15972, RefRangeEnd = 15973, XrefRangeStart = 15972, XrefRangeEnd = 15973, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PopupElementContainer_Public_get_CM_PopupElementContainer_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PopupElementContainer_Public_get_CM_PopupElementContainer_0, this.Pointer, null, out var exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero return means the native property returned null, so null is returned instead
 			// of a wrapper around a dead pointer.
@@ -61,16 +61,16 @@ public class CM_GlobalPopup : RectTransformComp
 		{
 			// The field offset is looked up on every access and added to the object's base
 			// pointer. The stored reference is then read straight out of native memory.
-			IntPtr fieldValue = *(IntPtr*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_popupElementContainer));
+			IntPtr fieldValue = *(IntPtr*)(void*)(this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_popupElementContainer));
 			return (fieldValue == IntPtr.Zero) ? null : new CM_PopupElementContainer(fieldValue);
 		}
 		set
 		{
-			IntPtr instance = ((Il2CppObjectBase)this).Pointer;
+			IntPtr instance = this.Pointer;
 			// Reference fields are written through the GC write barrier so the native collector
 			// tracks the new reference. A plain memory store would bypass it. A null value stores
 			// zero.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_popupElementContainer), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_popupElementContainer), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -80,13 +80,13 @@ public class CM_GlobalPopup : RectTransformComp
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_contentHolder));
+			IntPtr fieldValue = *(IntPtr*)(void*)(this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_contentHolder));
 			return (fieldValue == IntPtr.Zero) ? null : new UnityEngine.Transform(fieldValue);
 		}
 		set
 		{
-			IntPtr instance = ((Il2CppObjectBase)this).Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_contentHolder), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = this.Pointer;
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_contentHolder), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -96,13 +96,13 @@ public class CM_GlobalPopup : RectTransformComp
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_headerText));
+			IntPtr fieldValue = *(IntPtr*)(void*)(this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_headerText));
 			return (fieldValue == IntPtr.Zero) ? null : new TMPro.TextMeshPro(fieldValue);
 		}
 		set
 		{
-			IntPtr instance = ((Il2CppObjectBase)this).Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_headerText), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = this.Pointer;
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_headerText), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -112,13 +112,13 @@ public class CM_GlobalPopup : RectTransformComp
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_upperText));
+			IntPtr fieldValue = *(IntPtr*)(void*)(this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_upperText));
 			return (fieldValue == IntPtr.Zero) ? null : new TMPro.TextMeshPro(fieldValue);
 		}
 		set
 		{
-			IntPtr instance = ((Il2CppObjectBase)this).Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_upperText), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = this.Pointer;
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_upperText), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -128,13 +128,13 @@ public class CM_GlobalPopup : RectTransformComp
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lowerText));
+			IntPtr fieldValue = *(IntPtr*)(void*)(this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lowerText));
 			return (fieldValue == IntPtr.Zero) ? null : new TMPro.TextMeshPro(fieldValue);
 		}
 		set
 		{
-			IntPtr instance = ((Il2CppObjectBase)this).Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lowerText), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = this.Pointer;
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lowerText), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -144,13 +144,13 @@ public class CM_GlobalPopup : RectTransformComp
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_closeButton));
+			IntPtr fieldValue = *(IntPtr*)(void*)(this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_closeButton));
 			return (fieldValue == IntPtr.Zero) ? null : new CM_Item(fieldValue);
 		}
 		set
 		{
-			IntPtr instance = ((Il2CppObjectBase)this).Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_closeButton), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = this.Pointer;
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_closeButton), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -160,13 +160,13 @@ public class CM_GlobalPopup : RectTransformComp
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_underlayCollider));
+			IntPtr fieldValue = *(IntPtr*)(void*)(this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_underlayCollider));
 			return (fieldValue == IntPtr.Zero) ? null : new UnityEngine.BoxCollider2D(fieldValue);
 		}
 		set
 		{
-			IntPtr instance = ((Il2CppObjectBase)this).Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_underlayCollider), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = this.Pointer;
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_underlayCollider), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -176,13 +176,13 @@ public class CM_GlobalPopup : RectTransformComp
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnCloseClicked));
+			IntPtr fieldValue = *(IntPtr*)(void*)(this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnCloseClicked));
 			return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Action(fieldValue);
 		}
 		set
 		{
-			IntPtr instance = ((Il2CppObjectBase)this).Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnCloseClicked), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = this.Pointer;
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnCloseClicked), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -282,11 +282,11 @@ public class CM_GlobalPopup : RectTransformComp
 		{
 			// Value-type fields hold no reference, so they are read and written directly at the
 			// field offset, with no barrier.
-			return *(int*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_extraSoundIndex));
+			return *(int*)(void*)(this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_extraSoundIndex));
 		}
 		set
 		{
-			*(int*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_extraSoundIndex)) = value;
+			*(int*)(this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_extraSoundIndex)) = value;
 		}
 	}
 
@@ -300,7 +300,7 @@ public class CM_GlobalPopup : RectTransformComp
 	{
 		// Resolves the virtual slot on the actual native object first, so a native subclass
 		// override of Setup runs instead of this base implementation.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_0), this.Pointer, null, out var exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -313,7 +313,7 @@ public class CM_GlobalPopup : RectTransformComp
 		*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(message));
 		// A null sound player is passed as a zero pointer rather than rejected.
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(soundPlayer);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowMessage_Public_Void_PopupMessage_CellSoundPlayer_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowMessage_Public_Void_PopupMessage_CellSoundPlayer_0, this.Pointer, (void**)args, out var exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -321,7 +321,7 @@ public class CM_GlobalPopup : RectTransformComp
 	[CachedScanResults(RefRangeStart = 636732, RefRangeEnd = 636734, XrefRangeStart = 636727, XrefRangeEnd = 636732, MetadataInitTokenRva = 42010632L, MetadataInitFlagRva = 52845830L)]
 	public unsafe void Close()
 	{
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Close_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Close_Public_Void_0, this.Pointer, null, out var exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -331,7 +331,7 @@ public class CM_GlobalPopup : RectTransformComp
 	{
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(soundIdentifier);
-		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPopupSound_Private_UInt32_CM_PopupSoundIdentifier_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out var exc);
+		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPopupSound_Private_UInt32_CM_PopupSoundIdentifier_0, this.Pointer, (void**)args, out var exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns the uint boxed. Unboxing yields a pointer to the value, which is
 		// read here. The result is only meaningful after the exception check above has passed.
@@ -342,7 +342,7 @@ public class CM_GlobalPopup : RectTransformComp
 	[CachedScanResults(RefRangeStart = 636777, RefRangeEnd = 636779, XrefRangeStart = 636773, XrefRangeEnd = 636777, MetadataInitTokenRva = 42010692L, MetadataInitFlagRva = 52845833L)]
 	public unsafe uint GetExtraSoundEffect()
 	{
-		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetExtraSoundEffect_Private_UInt32_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetExtraSoundEffect_Private_UInt32_0, this.Pointer, null, out var exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Same boxed-uint return handling as GetPopupSound.
 		return *(uint*)IL2CPP.il2cpp_object_unbox(ret);
@@ -353,7 +353,7 @@ public class CM_GlobalPopup : RectTransformComp
 	public unsafe CM_GlobalPopup()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CM_GlobalPopup>.NativeClassPtr))
 	{
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out var exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -424,11 +424,11 @@ public class CM_GlobalPopup : RectTransformComp
 			get
 			{
 				// Current step of the routine, read and written directly as an int.
-				return *(int*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)(void*)(this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
 			}
 			set
 			{
-				*(int*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+				*(int*)(this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -438,13 +438,13 @@ public class CM_GlobalPopup : RectTransformComp
 		{
 			get
 			{
-				IntPtr fieldValue = *(IntPtr*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				IntPtr fieldValue = *(IntPtr*)(void*)(this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
 				return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Object(fieldValue);
 			}
 			set
 			{
-				IntPtr instance = ((Il2CppObjectBase)this).Pointer;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = this.Pointer;
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -455,11 +455,11 @@ public class CM_GlobalPopup : RectTransformComp
 			get
 			{
 				// Delay value handed to the routine, stored as a raw float.
-				return *(float*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_delay));
+				return *(float*)(void*)(this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_delay));
 			}
 			set
 			{
-				*(float*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_delay)) = value;
+				*(float*)(this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_delay)) = value;
 			}
 		}
 
@@ -469,13 +469,13 @@ public class CM_GlobalPopup : RectTransformComp
 		{
 			get
 			{
-				IntPtr fieldValue = *(IntPtr*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_relatedObject));
+				IntPtr fieldValue = *(IntPtr*)(void*)(this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_relatedObject));
 				return (fieldValue == IntPtr.Zero) ? null : new GameObject(fieldValue);
 			}
 			set
 			{
-				IntPtr instance = ((Il2CppObjectBase)this).Pointer;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_relatedObject), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = this.Pointer;
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_relatedObject), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -485,13 +485,13 @@ public class CM_GlobalPopup : RectTransformComp
 		{
 			get
 			{
-				IntPtr fieldValue = *(IntPtr*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_soundPlayer));
+				IntPtr fieldValue = *(IntPtr*)(void*)(this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_soundPlayer));
 				return (fieldValue == IntPtr.Zero) ? null : new CellSoundPlayer(fieldValue);
 			}
 			set
 			{
-				IntPtr instance = ((Il2CppObjectBase)this).Pointer;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_soundPlayer), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = this.Pointer;
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_soundPlayer), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -501,13 +501,13 @@ public class CM_GlobalPopup : RectTransformComp
 		{
 			get
 			{
-				IntPtr fieldValue = *(IntPtr*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				IntPtr fieldValue = *(IntPtr*)(void*)(this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				return (fieldValue == IntPtr.Zero) ? null : new CM_GlobalPopup(fieldValue);
 			}
 			set
 			{
-				IntPtr instance = ((Il2CppObjectBase)this).Pointer;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = this.Pointer;
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -517,7 +517,7 @@ public class CM_GlobalPopup : RectTransformComp
 		[CachedScanResults(RefRangeStart = 24, RefRangeEnd = 9932, XrefRangeStart = 24, XrefRangeEnd = 9932, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void System_IDisposable_Dispose()
 		{
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, null, out var exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -525,7 +525,7 @@ public class CM_GlobalPopup : RectTransformComp
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 636664, XrefRangeEnd = 636669, MetadataInitTokenRva = 41999884L, MetadataInitFlagRva = 52845837L)]
 		public unsafe bool MoveNext()
 		{
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, null, out var exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The boolean comes back boxed. False means the routine has finished.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
@@ -538,7 +538,7 @@ public class CM_GlobalPopup : RectTransformComp
 			get
 			{
 				// Reads the current yielded value through the generic interface slot.
-				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, out var exc);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 				return (ret == IntPtr.Zero) ? null : new Il2CppSystem.Object(ret);
 			}
@@ -550,7 +550,7 @@ public class CM_GlobalPopup : RectTransformComp
 		{
 			// Forwards to the native Reset. Any exception it raises surfaces here as a managed
 			// exception.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, this.Pointer, null, out var exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -565,7 +565,7 @@ public class CM_GlobalPopup : RectTransformComp
 			get
 			{
 				// Reads the same current value through the non-generic interface slot.
-				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, out var exc);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 				return (ret == IntPtr.Zero) ? null : new Il2CppSystem.Object(ret);
 			}
@@ -654,7 +654,7 @@ public class CM_GlobalPopup : RectTransformComp
 		{
 			// Runs the native constructor on the newly allocated object, in the same way as the
 			// outer class constructor.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out var exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -664,7 +664,7 @@ public class CM_GlobalPopup : RectTransformComp
 		[CachedScanResults(RefRangeStart = 24, RefRangeEnd = 9932, XrefRangeStart = 24, XrefRangeEnd = 9932, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void __ctor_b__26_0()
 		{
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__26_0_Internal_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__26_0_Internal_Void_0, this.Pointer, null, out var exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

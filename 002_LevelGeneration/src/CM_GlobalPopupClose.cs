@@ -18,7 +18,7 @@ public class CM_GlobalPopupClose : RectTransformComp {
     get {
       // The offset is looked up from the field handle on every access rather than cached, so it
       // always follows the loaded class layout.
-      IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(CM_GlobalPopupClose.NativeFieldInfoPtr_m_collider));
+      IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(CM_GlobalPopupClose.NativeFieldInfoPtr_m_collider));
       IntPtr objectPtr = *(IntPtr*) fieldPtr;
       // A zero pointer means the native field is empty and maps to null. Otherwise each read
       // builds a new wrapper, so two reads give distinct managed objects for the same native
@@ -26,53 +26,53 @@ public class CM_GlobalPopupClose : RectTransformComp {
       return objectPtr == IntPtr.Zero ? null : new BoxCollider2D(objectPtr);
     }
     set {
-      IntPtr selfPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IntPtr selfPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // Reference fields go through the runtime's write barrier so the native garbage collector
       // records the new reference. A plain pointer store, as used for the Color, bool and int
       // fields, would skip that bookkeeping. Passing null stores a zero pointer.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(selfPtr, (IntPtr) ((byte*) selfPtr + (int) IL2CPP.il2cpp_field_get_offset(CM_GlobalPopupClose.NativeFieldInfoPtr_m_collider)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(selfPtr, (IntPtr) ((byte*) selfPtr + (int) IL2CPP.il2cpp_field_get_offset(CM_GlobalPopupClose.NativeFieldInfoPtr_m_collider)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
   public unsafe SpriteRenderer m_backGround {
     get {
-      IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(CM_GlobalPopupClose.NativeFieldInfoPtr_m_backGround));
+      IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(CM_GlobalPopupClose.NativeFieldInfoPtr_m_backGround));
       IntPtr objectPtr = *(IntPtr*) fieldPtr;
       return objectPtr == IntPtr.Zero ? null : new SpriteRenderer(objectPtr);
     }
     set {
-      IntPtr selfPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(selfPtr, (IntPtr) ((byte*) selfPtr + (int) IL2CPP.il2cpp_field_get_offset(CM_GlobalPopupClose.NativeFieldInfoPtr_m_backGround)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IntPtr selfPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(selfPtr, (IntPtr) ((byte*) selfPtr + (int) IL2CPP.il2cpp_field_get_offset(CM_GlobalPopupClose.NativeFieldInfoPtr_m_backGround)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
   public unsafe Color m_bgColor {
     get {
-      IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(CM_GlobalPopupClose.NativeFieldInfoPtr_m_bgColor));
+      IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(CM_GlobalPopupClose.NativeFieldInfoPtr_m_bgColor));
       // Color is a plain value type with no references, so it is copied straight out of the
       // object's memory.
       return *(Color*) fieldPtr;
     }
     set {
-      *(Color*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(CM_GlobalPopupClose.NativeFieldInfoPtr_m_bgColor)) = value;
+      *(Color*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(CM_GlobalPopupClose.NativeFieldInfoPtr_m_bgColor)) = value;
     }
   }
   public unsafe bool m_isHovering {
     get {
-      IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(CM_GlobalPopupClose.NativeFieldInfoPtr_m_isHovering));
+      IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(CM_GlobalPopupClose.NativeFieldInfoPtr_m_isHovering));
       return *(bool*) fieldPtr;
     }
     set {
-      *(bool*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(CM_GlobalPopupClose.NativeFieldInfoPtr_m_isHovering)) = value;
+      *(bool*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(CM_GlobalPopupClose.NativeFieldInfoPtr_m_isHovering)) = value;
     }
   }
   public unsafe Il2CppSystem.Action OnCloseClicked {
     get {
-      IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(CM_GlobalPopupClose.NativeFieldInfoPtr_OnCloseClicked));
+      IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(CM_GlobalPopupClose.NativeFieldInfoPtr_OnCloseClicked));
       IntPtr objectPtr = *(IntPtr*) fieldPtr;
       return objectPtr == IntPtr.Zero ? null : new Il2CppSystem.Action(objectPtr);
     }
     set {
-      IntPtr selfPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(selfPtr, (IntPtr) ((byte*) selfPtr + (int) IL2CPP.il2cpp_field_get_offset(CM_GlobalPopupClose.NativeFieldInfoPtr_OnCloseClicked)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IntPtr selfPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(selfPtr, (IntPtr) ((byte*) selfPtr + (int) IL2CPP.il2cpp_field_get_offset(CM_GlobalPopupClose.NativeFieldInfoPtr_OnCloseClicked)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
   /// <summary>
@@ -80,7 +80,7 @@ public class CM_GlobalPopupClose : RectTransformComp {
   /// </summary>
   public unsafe CellMenu.TooltipInfo _TooltipInfo_k__BackingField {
     get {
-      IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(CM_GlobalPopupClose.NativeFieldInfoPtr__TooltipInfo_k__BackingField));
+      IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(CM_GlobalPopupClose.NativeFieldInfoPtr__TooltipInfo_k__BackingField));
       // The struct is boxed from the field's memory, so the returned object is a copy. Changing it
       // does not write back into this button. Use the TooltipInfo setter to change the stored
       // value.
@@ -89,31 +89,31 @@ public class CM_GlobalPopupClose : RectTransformComp {
   }
   public unsafe int _ID_k__BackingField {
     get {
-      IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(CM_GlobalPopupClose.NativeFieldInfoPtr__ID_k__BackingField));
+      IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(CM_GlobalPopupClose.NativeFieldInfoPtr__ID_k__BackingField));
       return *(int*) fieldPtr;
     }
     set {
-      *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(CM_GlobalPopupClose.NativeFieldInfoPtr__ID_k__BackingField)) = value;
+      *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(CM_GlobalPopupClose.NativeFieldInfoPtr__ID_k__BackingField)) = value;
     }
   }
   public unsafe bool _HitByRaycast_k__BackingField {
     get {
-      IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(CM_GlobalPopupClose.NativeFieldInfoPtr__HitByRaycast_k__BackingField));
+      IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(CM_GlobalPopupClose.NativeFieldInfoPtr__HitByRaycast_k__BackingField));
       return *(bool*) fieldPtr;
     }
     set {
-      *(bool*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(CM_GlobalPopupClose.NativeFieldInfoPtr__HitByRaycast_k__BackingField)) = value;
+      *(bool*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(CM_GlobalPopupClose.NativeFieldInfoPtr__HitByRaycast_k__BackingField)) = value;
     }
   }
   public unsafe string _Name_k__BackingField {
     get {
-      IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(CM_GlobalPopupClose.NativeFieldInfoPtr__Name_k__BackingField));
+      IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(CM_GlobalPopupClose.NativeFieldInfoPtr__Name_k__BackingField));
       // The native string is converted into a managed string, so later native changes are not seen
       // through a value already returned.
       return IL2CPP.Il2CppStringToManaged(*(IntPtr*) fieldPtr);
     }
     set {
-      IntPtr selfPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IntPtr selfPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // A new native string is made from the managed value before it is stored through the write
       // barrier.
       IL2CPP.il2cpp_gc_wbarrier_set_field(selfPtr, (IntPtr) ((byte*) selfPtr + (int) IL2CPP.il2cpp_field_get_offset(CM_GlobalPopupClose.NativeFieldInfoPtr__Name_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
@@ -121,11 +121,11 @@ public class CM_GlobalPopupClose : RectTransformComp {
   }
   public unsafe int _HitDepth_k__BackingField {
     get {
-      IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(CM_GlobalPopupClose.NativeFieldInfoPtr__HitDepth_k__BackingField));
+      IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(CM_GlobalPopupClose.NativeFieldInfoPtr__HitDepth_k__BackingField));
       return *(int*) fieldPtr;
     }
     set {
-      *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(CM_GlobalPopupClose.NativeFieldInfoPtr__HitDepth_k__BackingField)) = value;
+      *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(CM_GlobalPopupClose.NativeFieldInfoPtr__HitDepth_k__BackingField)) = value;
     }
   }
   [System.Runtime.CompilerServices.SpecialName]
@@ -134,15 +134,15 @@ public class CM_GlobalPopupClose : RectTransformComp {
   public unsafe void add_OnCloseClicked(Il2CppSystem.Action value) {
     // The result is discarded. The call exists to throw early when this wrapper holds no native
     // object.
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exception;
     // One-slot argument array on the stack. It only needs to live for the duration of the invoke
     // call.
     IntPtr* args = stackalloc IntPtr[1];
-    *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
+    *args = IL2CPP.Il2CppObjectBaseToPtr(value);
     // Adds to the native OnCloseClicked delegate, so the handler is kept on the native side. Pass
     // the same Action wrapper's native delegate to remove_OnCloseClicked to detach it.
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_add_OnCloseClicked_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_add_OnCloseClicked_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
     // A native exception reported through exception is rethrown as a managed exception, so callers see
     // failures here rather than as a silent return.
     Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -152,87 +152,87 @@ public class CM_GlobalPopupClose : RectTransformComp {
   [CallerCount(0)]
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 636829, XrefRangeEnd = 636833, MetadataInitTokenRva = 42010588L, MetadataInitFlagRva = 52845840L)]
   public unsafe void remove_OnCloseClicked(Il2CppSystem.Action value) {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exception;
     IntPtr* args = stackalloc IntPtr[1];
-    *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
+    *args = IL2CPP.Il2CppObjectBaseToPtr(value);
     // Removal is done by the native remove accessor, which matches against the delegate already
     // stored in the field.
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_remove_OnCloseClicked_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_remove_OnCloseClicked_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   public virtual unsafe CellMenu.TooltipInfo TooltipInfo {
     [CallerCount(0)] get {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_get_TooltipInfo_Public_Virtual_Final_New_get_TooltipInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_get_TooltipInfo_Public_Virtual_Final_New_get_TooltipInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // The native getter returns the struct boxed, and that box is wrapped directly. As with the
       // backing field, this is a copy.
       return new CellMenu.TooltipInfo(result);
     }
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 636833, XrefRangeEnd = 636834, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0), CallerCount(0)] set {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
       IntPtr* args = stackalloc IntPtr[1];
-      *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) value));
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_set_TooltipInfo_Public_set_Void_TooltipInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+      *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_set_TooltipInfo_Public_set_Void_TooltipInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
   }
 
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 636834, XrefRangeEnd = 636847, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0), CallerCount(0)]
   public unsafe override void Setup() {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exception;
     // Setup is resolved against the object's actual native class, so an override in a native
     // subclass runs. The other methods here invoke their handle directly.
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), CM_GlobalPopupClose.NativeMethodInfoPtr_Setup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CM_GlobalPopupClose.NativeMethodInfoPtr_Setup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 636847, XrefRangeEnd = 636851, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0), CallerCount(0)]
   public unsafe virtual void SetupCMItem() {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exception;
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_SetupCMItem_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_SetupCMItem_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 636851, XrefRangeEnd = 636854, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0), CallerCount(0)]
   public unsafe virtual void OnHoverUpdate(CellMenu.iCellMenuInputHandler inputHandler) {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exception;
     IntPtr* args = stackalloc IntPtr[1];
     *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) inputHandler);
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_OnHoverUpdate_Public_Virtual_Final_New_Void_iCellMenuInputHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_OnHoverUpdate_Public_Virtual_Final_New_Void_iCellMenuInputHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 636854, XrefRangeEnd = 636855, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0), CallerCount(0)]
   public unsafe virtual void OnHoverOut() {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exception;
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_OnHoverOut_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_OnHoverOut_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 636855, XrefRangeEnd = 636856, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0), CallerCount(0)]
   public unsafe virtual void OnBtnPress(CellMenu.iCellMenuInputHandler inputHandler) {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exception;
     IntPtr* args = stackalloc IntPtr[1];
     *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) inputHandler);
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_OnBtnPress_Public_Virtual_Final_New_Void_iCellMenuInputHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_OnBtnPress_Public_Virtual_Final_New_Void_iCellMenuInputHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   public virtual unsafe int ID {
     [CallerCount(1), CachedScanResults(RefRangeStart = 42354, RefRangeEnd = 42355, XrefRangeStart = 42354, XrefRangeEnd = 42355, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_get_ID_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_get_ID_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // Value-type results come back boxed, so the box is unboxed and the int is read from its
       // data.
@@ -242,9 +242,9 @@ public class CM_GlobalPopupClose : RectTransformComp {
 
   public virtual unsafe bool HitByRaycast {
     [CachedScanResults(RefRangeStart = 28827, RefRangeEnd = 28828, XrefRangeStart = 28827, XrefRangeEnd = 28828, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0), CallerCount(1)] get {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_get_HitByRaycast_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_get_HitByRaycast_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // The bool is read from the unboxed result the same way as ID.
       return *(bool*) ((void*) IL2CPP.il2cpp_object_unbox(result));
@@ -253,9 +253,9 @@ public class CM_GlobalPopupClose : RectTransformComp {
 
   public virtual unsafe string Name {
     [CallerCount(0)] get {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // Converts the returned native string into a managed one.
       return IL2CPP.Il2CppStringToManaged(result);
@@ -264,9 +264,9 @@ public class CM_GlobalPopupClose : RectTransformComp {
 
   public virtual unsafe int HitDepth {
     [CallerCount(0)] get {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_get_HitDepth_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr_get_HitDepth_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // Unboxed like ID.
       return *(int*) ((void*) IL2CPP.il2cpp_object_unbox(result));
@@ -276,7 +276,7 @@ public class CM_GlobalPopupClose : RectTransformComp {
   [CachedScanResults(RefRangeStart = 605593, RefRangeEnd = 605615, XrefRangeStart = 605593, XrefRangeEnd = 605615, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0), CallerCount(22)]
   public unsafe CM_GlobalPopupClose() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CM_GlobalPopupClose>.NativeClassPtr)) {
     IntPtr exception;
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_GlobalPopupClose.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
     // If the native constructor throws, the already allocated native object is left to the native
     // garbage collector.
     Il2CppException.RaiseExceptionIfNecessary(exception);

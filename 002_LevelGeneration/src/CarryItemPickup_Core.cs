@@ -495,7 +495,7 @@ public class CarryItemPickup_Core : ItemInLevel
 		{
 			// The cast selects the Il2CppObjectBase overload. A null value stores a zero reference
 			// through the write barrier.
-			SetReferenceField(CarryItemPickup_Core.NativeFieldInfoPtr_m_interactComp, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			SetReferenceField(CarryItemPickup_Core.NativeFieldInfoPtr_m_interactComp, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -508,7 +508,7 @@ public class CarryItemPickup_Core : ItemInLevel
 		}
 		set
 		{
-			SetReferenceField(CarryItemPickup_Core.NativeFieldInfoPtr_m_syncComp, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			SetReferenceField(CarryItemPickup_Core.NativeFieldInfoPtr_m_syncComp, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -521,7 +521,7 @@ public class CarryItemPickup_Core : ItemInLevel
 		}
 		set
 		{
-			SetReferenceField(CarryItemPickup_Core.NativeFieldInfoPtr_m_terminalItemComp, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			SetReferenceField(CarryItemPickup_Core.NativeFieldInfoPtr_m_terminalItemComp, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -691,7 +691,7 @@ public class CarryItemPickup_Core : ItemInLevel
 		}
 		set
 		{
-			SetReferenceField(CarryItemPickup_Core.NativeFieldInfoPtr_m_originalParent, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			SetReferenceField(CarryItemPickup_Core.NativeFieldInfoPtr_m_originalParent, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -921,7 +921,7 @@ public class CarryItemPickup_Core : ItemInLevel
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
 			IntPtr* args = stackalloc IntPtr[1];
-			*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)defaultDetails);
+			*args = IL2CPP.Il2CppObjectBaseToPtr(defaultDetails);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(CarryItemPickup_Core.__c__DisplayClass30_0.NativeMethodInfoPtr__Setup_b__0_Internal_List_1_String_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<string>(result);

@@ -260,7 +260,7 @@ public class CheckpointManager : Globals.GlobalManager
             // The write goes through the garbage collector's write barrier so the collector sees
             // the new reference; storing the pointer directly could let the referenced object be
             // collected or missed during marking.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(CheckpointManager.NativeFieldInfoPtr_m_stateReplicator)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(CheckpointManager.NativeFieldInfoPtr_m_stateReplicator)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -143,7 +143,7 @@ public class CustomMotionVectors : MonoBehaviour
             // Object fields hold raw native pointers. A zero pointer maps to null, and any other
             // value gets a new wrapper on each read, so two reads give two distinct managed
             // objects.
-            IntPtr fieldValue = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_renderer));
+            IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_renderer));
             if (!(fieldValue == IntPtr.Zero))
             {
                 return new Renderer(fieldValue);
@@ -156,7 +156,7 @@ public class CustomMotionVectors : MonoBehaviour
             // Reference writes go through the garbage-collector write barrier so the native
             // collector tracks the new reference. A plain pointer store here would skip that. A
             // null value stores zero.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_renderer), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_renderer), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -164,7 +164,7 @@ public class CustomMotionVectors : MonoBehaviour
     {
         get
         {
-            IntPtr fieldValue = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_material));
+            IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_material));
             if (!(fieldValue == IntPtr.Zero))
             {
                 return new Material(fieldValue);
@@ -174,7 +174,7 @@ public class CustomMotionVectors : MonoBehaviour
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_material), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_material), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -184,11 +184,11 @@ public class CustomMotionVectors : MonoBehaviour
         {
             // Value-type fields are read and written in place at the field offset, with no
             // barrier, because they hold no references.
-            return *(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pass));
+            return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pass));
         }
         set
         {
-            *(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pass)) = value;
+            *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pass)) = value;
         }
     }
 
@@ -196,7 +196,7 @@ public class CustomMotionVectors : MonoBehaviour
     {
         get
         {
-            IntPtr fieldValue = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_properties));
+            IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_properties));
             if (!(fieldValue == IntPtr.Zero))
             {
                 return new MaterialPropertyBlock(fieldValue);
@@ -206,7 +206,7 @@ public class CustomMotionVectors : MonoBehaviour
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_properties), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_properties), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -216,11 +216,11 @@ public class CustomMotionVectors : MonoBehaviour
         {
             // The whole Matrix4x4, 16 floats or 64 bytes, is copied in and out. Changing the
             // returned copy does not change the native field, so write it back through the setter.
-            return *(Matrix4x4*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_prevModel));
+            return *(Matrix4x4*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_prevModel));
         }
         set
         {
-            *(Matrix4x4*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_prevModel)) = value;
+            *(Matrix4x4*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_prevModel)) = value;
         }
     }
 }

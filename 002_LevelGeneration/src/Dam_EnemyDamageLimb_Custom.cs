@@ -37,7 +37,7 @@ public class Dam_EnemyDamageLimb_Custom : Dam_EnemyDamageLimb
     {
         get
         {
-            nint address = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_effectOnDestroy));
+            nint address = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_effectOnDestroy));
             // A zero pointer means the native field holds null, so no wrapper is created.
             nint fieldValue = *(nint*)address;
             return (fieldValue != 0) ? new CD_TriggerEffect(fieldValue) : null;
@@ -59,12 +59,12 @@ public class Dam_EnemyDamageLimb_Custom : Dam_EnemyDamageLimb
     {
         get
         {
-            nint address = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_clampDamageToLimbHealth));
+            nint address = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_clampDamageToLimbHealth));
             return *(bool*)address;
         }
         set
         {
-            *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_clampDamageToLimbHealth)) = value;
+            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_clampDamageToLimbHealth)) = value;
         }
     }
 

@@ -289,7 +289,7 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 		{
 			// Reads the raw object pointer stored at the field's native offset. A zero pointer
 			// yields null, and anything else gets a fresh wrapper over the same native object.
-			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(DropServerGameSession.NativeFieldInfoPtr_m_dropServerManager));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(DropServerGameSession.NativeFieldInfoPtr_m_dropServerManager));
 			return (fieldValue != IntPtr.Zero) ? new DropServerManager(fieldValue) : null;
 		}
 		set
@@ -298,7 +298,7 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 			// The store goes through the GC write barrier so the collector records the new
 			// reference. Writing the raw pointer at the offset directly would hide it from the GC.
 			// Null is allowed and clears the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (uint)IL2CPP.il2cpp_field_get_offset(DropServerGameSession.NativeFieldInfoPtr_m_dropServerManager)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(DropServerGameSession.NativeFieldInfoPtr_m_dropServerManager)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -306,13 +306,13 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(DropServerGameSession.NativeFieldInfoPtr_m_MyCancellationTokenSource));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(DropServerGameSession.NativeFieldInfoPtr_m_MyCancellationTokenSource));
 			return (fieldValue != IntPtr.Zero) ? new CancellationTokenSource(fieldValue) : null;
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (uint)IL2CPP.il2cpp_field_get_offset(DropServerGameSession.NativeFieldInfoPtr_m_MyCancellationTokenSource)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(DropServerGameSession.NativeFieldInfoPtr_m_MyCancellationTokenSource)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -320,13 +320,13 @@ public partial class DropServerGameSession : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(DropServerGameSession.NativeFieldInfoPtr_m_MyAndExternalCombinedCancellationTokenSource));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(DropServerGameSession.NativeFieldInfoPtr_m_MyAndExternalCombinedCancellationTokenSource));
 			return (fieldValue != IntPtr.Zero) ? new CancellationTokenSource(fieldValue) : null;
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (uint)IL2CPP.il2cpp_field_get_offset(DropServerGameSession.NativeFieldInfoPtr_m_MyAndExternalCombinedCancellationTokenSource)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(DropServerGameSession.NativeFieldInfoPtr_m_MyAndExternalCombinedCancellationTokenSource)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

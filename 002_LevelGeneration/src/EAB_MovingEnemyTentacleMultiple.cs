@@ -361,7 +361,7 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 			// Reference fields are written through the GC write barrier so the collector notices
 			// the new reference. A plain pointer store here could let the referenced object be
 			// collected while still in use. Assigning null stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_tentacles)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_tentacles)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -401,7 +401,7 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 		set
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_tankAttackPacket)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_tankAttackPacket)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -461,7 +461,7 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 		set
 		{
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_targetTimers)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_targetTimers)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -716,7 +716,7 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
 			IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// A Unity Coroutine is a managed reference on the native side, so the write barrier is
 			// required here as well.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_resetRoutine)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple.NativeFieldInfoPtr_m_resetRoutine)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -874,7 +874,7 @@ public class EAB_MovingEnemyTentacleMultiple : EAB_MovingEnemeyTentacle
             set
             {
                 IntPtr instance = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple._ResetGlow_d__31.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(EAB_MovingEnemyTentacleMultiple._ResetGlow_d__31.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

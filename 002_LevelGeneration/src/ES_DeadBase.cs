@@ -43,7 +43,7 @@ public class ES_DeadBase : ES_Base
 			{
 				// The field offset is looked up on every access. It relies on the static
 				// constructor having resolved the field handle first.
-				void* fieldAddress = (void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_didHide));
+				void* fieldAddress = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_didHide));
 				// The native flag takes one byte: any nonzero value reads as true.
 				return *(byte*)fieldAddress != 0;
 			}
@@ -53,7 +53,7 @@ public class ES_DeadBase : ES_Base
 		{
 			unsafe
 			{
-				*(sbyte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_didHide)) = (sbyte)(value ? 1 : 0);
+				*(sbyte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_didHide)) = (sbyte)(value ? 1 : 0);
 			}
 		}
 	}
@@ -64,7 +64,7 @@ public class ES_DeadBase : ES_Base
 		{
 			unsafe
 			{
-				void* fieldAddress = (void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_allowDespawn));
+				void* fieldAddress = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_allowDespawn));
 				return *(byte*)fieldAddress != 0;
 			}
 		}
@@ -72,7 +72,7 @@ public class ES_DeadBase : ES_Base
 		{
 			unsafe
 			{
-				*(sbyte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_allowDespawn)) = (sbyte)(value ? 1 : 0);
+				*(sbyte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_allowDespawn)) = (sbyte)(value ? 1 : 0);
 			}
 		}
 	}

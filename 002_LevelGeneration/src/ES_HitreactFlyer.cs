@@ -56,7 +56,7 @@ public class ES_HitreactFlyer : ES_HitreactBase
 			IntPtr fieldOffset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hitreactPacket);
 			// Reference fields hold a native object pointer; a zero pointer is reported as null
 			// instead of being wrapped.
-			IntPtr fieldValue = *(IntPtr*)(void*)(pointer + (nint)fieldOffset);
+			IntPtr fieldValue = *(IntPtr*)(void*)(pointer + fieldOffset);
 			if (!(fieldValue == IntPtr.Zero))
 			{
 				return new SNet_Packet<pES_FlyerHitreactData>(fieldValue);
@@ -134,7 +134,7 @@ public class ES_HitreactFlyer : ES_HitreactBase
 		{
 			IntPtr pointer = base.Pointer;
 			IntPtr fieldOffset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_forceApplyer);
-			IntPtr fieldValue = *(IntPtr*)(void*)(pointer + (nint)fieldOffset);
+			IntPtr fieldValue = *(IntPtr*)(void*)(pointer + fieldOffset);
 			if (!(fieldValue == IntPtr.Zero))
 			{
 				return new IForceApplyer(fieldValue);
@@ -154,7 +154,7 @@ public class ES_HitreactFlyer : ES_HitreactBase
 		{
 			IntPtr pointer = base.Pointer;
 			IntPtr fieldOffset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_vfx);
-			IntPtr fieldValue = *(IntPtr*)(void*)(pointer + (nint)fieldOffset);
+			IntPtr fieldValue = *(IntPtr*)(void*)(pointer + fieldOffset);
 			if (!(fieldValue == IntPtr.Zero))
 			{
 				return new IVFXAnimationsProvider(fieldValue);

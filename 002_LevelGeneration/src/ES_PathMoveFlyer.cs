@@ -32,11 +32,11 @@ public class ES_PathMoveFlyer : ES_PathMoveBase
 			// The field offset is asked of the runtime on every access instead of being fixed in
 			// this file, so the read still lands on m_rotationDir if the native layout moves; the
 			// Vector3 is copied out by value, so changing the returned copy does not write back.
-			return *(Vector3*)(IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ES_PathMoveFlyer.NativeFieldInfoPtr_m_rotationDir));
+			return *(Vector3*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ES_PathMoveFlyer.NativeFieldInfoPtr_m_rotationDir));
 		}
 		set
 		{
-			*(Vector3*)(IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ES_PathMoveFlyer.NativeFieldInfoPtr_m_rotationDir)) = value;
+			*(Vector3*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ES_PathMoveFlyer.NativeFieldInfoPtr_m_rotationDir)) = value;
 		}
 	}
 
@@ -46,7 +46,7 @@ public class ES_PathMoveFlyer : ES_PathMoveBase
 		{
 			// This is the address of the reference slot, not the referenced object; the next line
 			// loads the object pointer stored there.
-			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ES_PathMoveFlyer.NativeFieldInfoPtr_m_transformSync));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ES_PathMoveFlyer.NativeFieldInfoPtr_m_transformSync));
 			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			EnemyTransformSync result;
 			// A zero slot means the native field holds no object, so null is returned rather than
@@ -97,11 +97,11 @@ public class ES_PathMoveFlyer : ES_PathMoveBase
 		{
 			// Read and written in place at the native offset with no write barrier, which is
 			// enough because a bool holds no object reference.
-			return *(bool*)(IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ES_PathMoveFlyer.NativeFieldInfoPtr_m_spawnEffectLogicVisited));
+			return *(bool*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ES_PathMoveFlyer.NativeFieldInfoPtr_m_spawnEffectLogicVisited));
 		}
 		set
 		{
-			*(bool*)(IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ES_PathMoveFlyer.NativeFieldInfoPtr_m_spawnEffectLogicVisited)) = value;
+			*(bool*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ES_PathMoveFlyer.NativeFieldInfoPtr_m_spawnEffectLogicVisited)) = value;
 		}
 	}
 
@@ -111,7 +111,7 @@ public class ES_PathMoveFlyer : ES_PathMoveBase
 		{
 			// Same slot-then-object load as m_transformSync; the field is typed as an interface,
 			// so the wrapper is the interface type rather than the concrete native class.
-			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ES_PathMoveFlyer.NativeFieldInfoPtr_m_vfx));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ES_PathMoveFlyer.NativeFieldInfoPtr_m_vfx));
 			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			IVFXAnimationsProvider result;
 			if (fieldValue == (IntPtr)0)

@@ -48,7 +48,7 @@ public class EarlyTransparentRenderer : MonoBehaviour
 			// One slot per parameter; the native call reads the argument from this stack array,
 			// which lives only for this call.
 			IntPtr* args = stackalloc IntPtr[1];
-			*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 			// A null value passes a zero pointer, clearing the native renderer.
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Renderer_Private_set_Void_Renderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			// Native exceptions come back through the out pointer and are rethrown here; skipping
@@ -86,7 +86,7 @@ public class EarlyTransparentRenderer : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		IntPtr* args = stackalloc IntPtr[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)cmd);
+		*args = IL2CPP.Il2CppObjectBaseToPtr(cmd);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InjectDrawCommand_Public_Void_CommandBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -205,7 +205,7 @@ public class EarlyTransparentRenderer : MonoBehaviour
 		{
 			// Reads the raw pointer at the field's offset inside the native object, bypassing the
 			// property getter.
-			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Renderer_k__BackingField));
+			IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Renderer_k__BackingField));
 			Renderer result;
 			if (fieldValue == IntPtr.Zero)
 			{
@@ -231,11 +231,11 @@ public class EarlyTransparentRenderer : MonoBehaviour
 		get
 		{
 			// Native bool is one byte; any nonzero byte reads as true.
-			return *((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_drawTwice)) != 0;
+			return *((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_drawTwice)) != 0;
 		}
 		set
 		{
-			*((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_drawTwice)) = value ? ((byte)1) : ((byte)0);
+			*((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_drawTwice)) = value ? ((byte)1) : ((byte)0);
 		}
 	}
 }

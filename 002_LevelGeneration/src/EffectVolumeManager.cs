@@ -20,7 +20,7 @@ public abstract class EffectVolumeManager : Il2CppSystem.Object
 		// Receives any managed exception the native call raised; it is rethrown on the next line.
 		IntPtr exception;
 		void** args = stackalloc void*[1];
-		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)target);
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
 		// Static native method, so the instance pointer is zero and the single argument is passed
 		// through the one-slot array.
 		IL2CPP.il2cpp_runtime_invoke(EffectVolumeManager.NativeMethodInfoPtr_RegisterTarget_Public_Static_Void_IEffectVolumeTarget_0, IntPtr.Zero, args, out exception);
@@ -33,7 +33,7 @@ public abstract class EffectVolumeManager : Il2CppSystem.Object
 	{
 		IntPtr exception;
 		void** args = stackalloc void*[1];
-		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)target);
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
 		IL2CPP.il2cpp_runtime_invoke(EffectVolumeManager.NativeMethodInfoPtr_UnregisterTarget_Public_Static_Void_IEffectVolumeTarget_0, IntPtr.Zero, args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}

@@ -24,7 +24,7 @@ public class EnemyRespawnerVisual : MonoBehaviour
     public unsafe void Start()
     {
         var il2cppException = default(System.IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(EnemyRespawnerVisual.NativeMethodInfoPtr_Start_Private_Void_0, ((Il2CppObjectBase) this).Pointer, (void**) null, out il2cppException);
+        IL2CPP.il2cpp_runtime_invoke(EnemyRespawnerVisual.NativeMethodInfoPtr_Start_Private_Void_0, this.Pointer, (void**) null, out il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
 
@@ -33,7 +33,7 @@ public class EnemyRespawnerVisual : MonoBehaviour
     public unsafe void OnDestroy()
     {
         var il2cppException = default(System.IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(EnemyRespawnerVisual.NativeMethodInfoPtr_OnDestroy_Private_Void_0, ((Il2CppObjectBase) this).Pointer, (void**) null, out il2cppException);
+        IL2CPP.il2cpp_runtime_invoke(EnemyRespawnerVisual.NativeMethodInfoPtr_OnDestroy_Private_Void_0, this.Pointer, (void**) null, out il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
 
@@ -43,7 +43,7 @@ public class EnemyRespawnerVisual : MonoBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EnemyRespawnerVisual>.NativeClassPtr))
     {
         var il2cppException = default(System.IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(EnemyRespawnerVisual.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase) this).Pointer, (void**) null, out il2cppException);
+        IL2CPP.il2cpp_runtime_invoke(EnemyRespawnerVisual.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**) null, out il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
 
@@ -103,7 +103,7 @@ public class EnemyRespawnerVisual : MonoBehaviour
             // owning object pointer must not be null.
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr,
-            	(IntPtr) ((long) thisPtr + (long) IL2CPP.il2cpp_field_get_offset(EnemyRespawnerVisual.NativeFieldInfoPtr_m_sound)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+            	(IntPtr) ((long) thisPtr + (long) IL2CPP.il2cpp_field_get_offset(EnemyRespawnerVisual.NativeFieldInfoPtr_m_sound)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -38,7 +38,7 @@ public class FPS_Content : MonoBehaviour
         {
             // A null value is stored as a null native reference, which the getter then returns as
             // null.
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_properties, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value!));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_properties, (void*)IL2CPP.Il2CppObjectBaseToPtr(value!));
         }
     }
 
@@ -77,7 +77,7 @@ public class FPS_Content : MonoBehaviour
             // Writes through the garbage collector's write barrier rather than a raw pointer
             // store, so the collector tracks the new reference; a plain store like the value-type
             // setters use could leave the curve unreferenced and collected.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, address, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value!));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, address, IL2CPP.Il2CppObjectBaseToPtr(value!));
         }
     }
 

@@ -151,7 +151,7 @@ public class FPS_Render : MonoBehaviour
         {
             // Reads the raw reference stored at the field's offset in the native object; the
             // offset is queried every call rather than cached.
-            IntPtr fieldValue = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fpsReferenceCamera)).ToPointer();
+            IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fpsReferenceCamera)).ToPointer();
             Camera result;
             // A zero pointer becomes null, so callers must handle an unassigned camera.
             if (fieldValue == (IntPtr)0) result = null; else result = new Camera(fieldValue);
@@ -171,7 +171,7 @@ public class FPS_Render : MonoBehaviour
     {
         get
         {
-            IntPtr fieldValue = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fpsCamera)).ToPointer();
+            IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fpsCamera)).ToPointer();
             FPSCamera result;
             // A zero pointer becomes null, so callers must handle an unassigned first-person
             // camera.
@@ -189,20 +189,20 @@ public class FPS_Render : MonoBehaviour
     {
         // Matrix4x4 is a value type, so it is copied in and out directly with no write barrier;
         // the getter returns a copy, and changing it has no effect until it is assigned back.
-        get => *(Matrix4x4*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fpsMatrixJittered)).ToPointer();
+        get => *(Matrix4x4*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fpsMatrixJittered)).ToPointer();
         set => *(Matrix4x4*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fpsMatrixJittered)) = value;
     }
 
     public unsafe Matrix4x4 m_fpsMatrix
     {
-        get => *(Matrix4x4*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fpsMatrix)).ToPointer();
+        get => *(Matrix4x4*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fpsMatrix)).ToPointer();
         // Overwrites all sixteen floats in place in the native object.
         set => *(Matrix4x4*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fpsMatrix)) = value;
     }
 
     public unsafe Matrix4x4 m_fpsMatrixPrev
     {
-        get => *(Matrix4x4*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fpsMatrixPrev)).ToPointer();
+        get => *(Matrix4x4*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fpsMatrixPrev)).ToPointer();
         // Holds the previous frame's matrix; overwriting it changes what the native side treats as
         // last frame's view-projection.
         set => *(Matrix4x4*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fpsMatrixPrev)) = value;

@@ -89,7 +89,7 @@ public class FX_Follow : MonoBehaviour
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(byte*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FollowPosition)) = (value ? ((byte)1) : ((byte)0));
+			*((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FollowPosition)) = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 
@@ -103,7 +103,7 @@ public class FX_Follow : MonoBehaviour
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(byte*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FollowRotation)) = (value ? ((byte)1) : ((byte)0));
+			*((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FollowRotation)) = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 
@@ -117,7 +117,7 @@ public class FX_Follow : MonoBehaviour
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(byte*)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FollowScale)) = (value ? ((byte)1) : ((byte)0));
+			*((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FollowScale)) = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 

@@ -75,7 +75,7 @@ public class FogRepeller_Sphere : MonoBehaviour
 				// Reference stores go through the GC write barrier instead of a raw pointer write,
 				// so the native collector tracks the new reference. Assigning null stores a zero
 				// pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere._LightColorUpdate_d__65.NativeFieldInfoPtr___2__current)), (value != null) ? ((Il2CppObjectBase) value).Pointer : IntPtr.Zero);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere._LightColorUpdate_d__65.NativeFieldInfoPtr___2__current)), (value != null) ? value.Pointer : IntPtr.Zero);
 			}
 		}
 
@@ -92,7 +92,7 @@ public class FogRepeller_Sphere : MonoBehaviour
 				var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Uses the same write-barrier rule as __2__current. A plain memory write here
 				// would hide the reference from the collector.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere._LightColorUpdate_d__65.NativeFieldInfoPtr___4__this)), (value != null) ? ((Il2CppObjectBase) value).Pointer : IntPtr.Zero);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere._LightColorUpdate_d__65.NativeFieldInfoPtr___4__this)), (value != null) ? value.Pointer : IntPtr.Zero);
 			}
 		}
 
@@ -639,7 +639,7 @@ public class FogRepeller_Sphere : MonoBehaviour
 			var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// An assigned delegate must wrap a native delegate pointer, because only its Pointer
 			// is stored.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_OnCurrentStateChanged)), (value != null) ? ((Il2CppObjectBase) value).Pointer : IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_OnCurrentStateChanged)), (value != null) ? value.Pointer : IntPtr.Zero);
 		}
 	}
 
@@ -658,7 +658,7 @@ public class FogRepeller_Sphere : MonoBehaviour
 		set
 		{
 			var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_OnDecativationDone)), (value != null) ? ((Il2CppObjectBase) value).Pointer : IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_OnDecativationDone)), (value != null) ? value.Pointer : IntPtr.Zero);
 		}
 	}
 
@@ -683,7 +683,7 @@ public class FogRepeller_Sphere : MonoBehaviour
 		set
 		{
 			var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_light)), (value != null) ? ((Il2CppObjectBase) value).Pointer : IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_light)), (value != null) ? value.Pointer : IntPtr.Zero);
 		}
 	}
 
@@ -708,7 +708,7 @@ public class FogRepeller_Sphere : MonoBehaviour
 		set
 		{
 			var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_sphereAllocator)), (value != null) ? ((Il2CppObjectBase) value).Pointer : IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_sphereAllocator)), (value != null) ? value.Pointer : IntPtr.Zero);
 		}
 	}
 
@@ -743,7 +743,7 @@ public class FogRepeller_Sphere : MonoBehaviour
 		set
 		{
 			var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_lightPosRoutine)), (value != null) ? ((Il2CppObjectBase) value).Pointer : IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_lightPosRoutine)), (value != null) ? value.Pointer : IntPtr.Zero);
 		}
 	}
 
@@ -758,7 +758,7 @@ public class FogRepeller_Sphere : MonoBehaviour
 		set
 		{
 			var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_lightColorRoutine)), (value != null) ? ((Il2CppObjectBase) value).Pointer : IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_lightColorRoutine)), (value != null) ? value.Pointer : IntPtr.Zero);
 		}
 	}
 
@@ -773,7 +773,7 @@ public class FogRepeller_Sphere : MonoBehaviour
 		set
 		{
 			var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_sound)), (value != null) ? ((Il2CppObjectBase) value).Pointer : IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_sound)), (value != null) ? value.Pointer : IntPtr.Zero);
 		}
 	}
 
@@ -788,7 +788,7 @@ public class FogRepeller_Sphere : MonoBehaviour
 		set
 		{
 			var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_infectionShield)), (value != null) ? ((Il2CppObjectBase) value).Pointer : IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_infectionShield)), (value != null) ? value.Pointer : IntPtr.Zero);
 		}
 	}
 
@@ -813,7 +813,7 @@ public class FogRepeller_Sphere : MonoBehaviour
 		set
 		{
 			var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_windAffector)), (value != null) ? ((Il2CppObjectBase) value).Pointer : IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int)IL2CPP.il2cpp_field_get_offset(FogRepeller_Sphere.NativeFieldInfoPtr_m_windAffector)), (value != null) ? value.Pointer : IntPtr.Zero);
 		}
 	}
 

@@ -81,12 +81,12 @@ public class FrameFactory : GlobalManager
 		get{
 			// Instance fields are read at the native field offset from this object's pointer; the
 			// offset is looked up again on every access.
-			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FrameFactory.NativeFieldInfoPtr_frameBatchCount));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FrameFactory.NativeFieldInfoPtr_frameBatchCount));
 			return *(int*)fieldAddress;
 		}
 		set
 		{
-			*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FrameFactory.NativeFieldInfoPtr_frameBatchCount)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FrameFactory.NativeFieldInfoPtr_frameBatchCount)) = value;
 		}
 	}
 	
@@ -94,18 +94,18 @@ public class FrameFactory : GlobalManager
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FrameFactory.NativeFieldInfoPtr_fixedFrameBatchCount));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FrameFactory.NativeFieldInfoPtr_fixedFrameBatchCount));
 			return *(int*)fieldAddress;
 		}
 		set
 		{
-			*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FrameFactory.NativeFieldInfoPtr_fixedFrameBatchCount)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FrameFactory.NativeFieldInfoPtr_fixedFrameBatchCount)) = value;
 		}
 	}
 	public unsafe Il2CppReferenceArray<Il2CppSystem.Collections.Generic.List<iUpdate_Frame>> frameBatches
 	{
 		get{
-			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FrameFactory.NativeFieldInfoPtr_frameBatches));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FrameFactory.NativeFieldInfoPtr_frameBatches));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			Il2CppReferenceArray<Il2CppSystem.Collections.Generic.List<iUpdate_Frame>> result;
 			// An unset native array comes back as null, not as an empty array, so callers must
@@ -134,7 +134,7 @@ public class FrameFactory : GlobalManager
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FrameFactory.NativeFieldInfoPtr_fixedFrameBatches));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FrameFactory.NativeFieldInfoPtr_fixedFrameBatches));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			Il2CppReferenceArray<Il2CppSystem.Collections.Generic.List<iUpdate_Fixed>> result;
 			// As with frameBatches, null here means the native array has not been assigned.
@@ -177,12 +177,12 @@ public class FrameFactory : GlobalManager
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FrameFactory.NativeFieldInfoPtr_verboseProfilingRef));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FrameFactory.NativeFieldInfoPtr_verboseProfilingRef));
 			return *(FrameFactoryProfilingType*)fieldAddress;
 		}
 		set
 		{
-			*(FrameFactoryProfilingType*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FrameFactory.NativeFieldInfoPtr_verboseProfilingRef)) = value;
+			*(FrameFactoryProfilingType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FrameFactory.NativeFieldInfoPtr_verboseProfilingRef)) = value;
 		}
 	}
 

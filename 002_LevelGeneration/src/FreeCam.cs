@@ -365,7 +365,7 @@ public class FreeCam : UnityEngine.MonoBehaviour
             // Reference fields are written through the write barrier so the garbage collector sees
             // the new reference. A plain store, like the one the value-type setters use, would not
             // tell it.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (ulong)fieldOffset), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (ulong)fieldOffset), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -614,7 +614,7 @@ public class FreeCam : UnityEngine.MonoBehaviour
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lockTransform);
             // Written through the write barrier for the same reason as m_camera.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (ulong)fieldOffset), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (ulong)fieldOffset), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -43,13 +43,13 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				// The offset comes from the runtime's field info, so the read follows the native
 				// layout and does not depend on the managed declaration order.
-				void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_genderId));
+				void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_genderId));
 				return *(uint*)fieldAddress;
 			}
 			set
 			{
 				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-				void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_genderId));
+				void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_genderId));
 				*(uint*)fieldAddress = value;
 			}
 		}
@@ -59,7 +59,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 			get
 			{
 				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-				IntPtr fieldValue = *(IntPtr*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelLastName));
+				IntPtr fieldValue = *(IntPtr*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelLastName));
 				// A null native string comes back as a null managed string, and each read makes a
 				// new managed copy.
 				return IL2CPP.Il2CppStringToManaged(fieldValue);
@@ -70,7 +70,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 				// Reference fields are written through the runtime's write barrier so the native
 				// garbage collector sees the new string. A plain pointer store here could let the
 				// string be collected while still in use.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelLastName)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelLastName), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -79,13 +79,13 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 			get
 			{
 				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-				IntPtr fieldValue = *(IntPtr*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelFirstName));
+				IntPtr fieldValue = *(IntPtr*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelFirstName));
 				return IL2CPP.Il2CppStringToManaged(fieldValue);
 			}
 			set
 			{
 				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelFirstName)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelFirstName), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -235,7 +235,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactComp)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactComp), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -251,7 +251,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_syncComp)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_syncComp), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -267,7 +267,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItemComp)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItemComp), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -279,13 +279,13 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_type));
+			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_type));
 			return *(eSmallGenericPickupType*)fieldAddress;
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_type));
+			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_type));
 			*(eSmallGenericPickupType*)fieldAddress = value;
 		}
 	}
@@ -295,14 +295,14 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItem));
+			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItem));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			return (iTerminalItem)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppObjectBase(fieldValue).Cast<iTerminalItem>()) : null);
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItem)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItem), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -311,14 +311,14 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interact));
+			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interact));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			return (iInteractPickup)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppObjectBase(fieldValue).Cast<iInteractPickup>()) : null);
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interact)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interact), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -327,14 +327,14 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sync));
+			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sync));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			return (iPickupItemSync)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppObjectBase(fieldValue).Cast<iPickupItemSync>()) : null);
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sync)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sync), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -350,7 +350,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemCuller)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemCuller), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -359,13 +359,13 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serialNumber1));
+			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serialNumber1));
 			return *(int*)fieldAddress;
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serialNumber1));
+			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serialNumber1));
 			*(int*)fieldAddress = value;
 		}
 	}
@@ -375,13 +375,13 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serialNumber2));
+			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serialNumber2));
 			return *(int*)fieldAddress;
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serialNumber2));
+			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serialNumber2));
 			*(int*)fieldAddress = value;
 		}
 	}
@@ -395,13 +395,13 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelIsFemale));
+			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelIsFemale));
 			return *(byte*)fieldAddress != 0;
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelIsFemale));
+			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelIsFemale));
 			*(byte*)fieldAddress = (value ? ((byte)1) : ((byte)0));
 		}
 	}
@@ -411,13 +411,13 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelAge));
+			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelAge));
 			return *(int*)fieldAddress;
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelAge));
+			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelAge));
 			*(int*)fieldAddress = value;
 		}
 	}
@@ -427,13 +427,13 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IntPtr fieldValue = *(IntPtr*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemKey));
+			IntPtr fieldValue = *(IntPtr*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemKey));
 			return IL2CPP.Il2CppStringToManaged(fieldValue);
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemKey)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemKey), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -449,7 +449,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graphics)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graphics), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -458,13 +458,13 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isWardenObjective));
+			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isWardenObjective));
 			return *(byte*)fieldAddress != 0;
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isWardenObjective));
+			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isWardenObjective));
 			*(byte*)fieldAddress = (value ? ((byte)1) : ((byte)0));
 		}
 	}
@@ -474,13 +474,13 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IntPtr fieldValue = *(IntPtr*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelFirstName));
+			IntPtr fieldValue = *(IntPtr*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelFirstName));
 			return IL2CPP.Il2CppStringToManaged(fieldValue);
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelFirstName)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelFirstName), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -489,13 +489,13 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IntPtr fieldValue = *(IntPtr*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelLastName));
+			IntPtr fieldValue = *(IntPtr*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelLastName));
 			return IL2CPP.Il2CppStringToManaged(fieldValue);
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelLastName)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelLastName), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -511,7 +511,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_separators)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_separators), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -527,7 +527,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_marker)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_marker), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -547,7 +547,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SpawnNode_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SpawnNode_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 

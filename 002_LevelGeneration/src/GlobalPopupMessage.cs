@@ -28,7 +28,7 @@ public class GlobalPopupMessage : RectTransformComp
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The store goes through the GC write barrier so the native collector sees the new
             // reference; a null value stores zero.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(GlobalPopupMessage.NativeFieldInfoPtr_m_mainText), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(GlobalPopupMessage.NativeFieldInfoPtr_m_mainText), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

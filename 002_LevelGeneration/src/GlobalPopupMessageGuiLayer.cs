@@ -136,7 +136,7 @@ public partial class GlobalPopupMessageGuiLayer : GuiLayer
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 		// Non-virtual call: the method pointer is used directly, unlike the virtual members above.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnPopupClosed_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -150,7 +150,7 @@ public partial class GlobalPopupMessageGuiLayer : GuiLayer
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnPopupClosed_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -175,7 +175,7 @@ public partial class GlobalPopupMessageGuiLayer : GuiLayer
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
-			*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PopupAlign_Private_set_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -229,7 +229,7 @@ public partial class GlobalPopupMessageGuiLayer : GuiLayer
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[2];
-		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)root);
+		*args = IL2CPP.Il2CppObjectBaseToPtr(root);
 		// Argument order in the array must match the native signature: root first, then name.
 		args[1] = IL2CPP.ManagedStringToIl2Cpp(name);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_Transform_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
@@ -277,7 +277,7 @@ public partial class GlobalPopupMessageGuiLayer : GuiLayer
 		get
 		{
 			// The offset is looked up on every access rather than cached.
-			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_popupScreen));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_popupScreen));
 			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			return (fieldValue == IntPtr.Zero) ? null : new CM_GlobalPopup(fieldValue);
 		}
@@ -286,7 +286,7 @@ public partial class GlobalPopupMessageGuiLayer : GuiLayer
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference stores go through the GC write barrier so the native collector sees the
 			// new reference; a plain pointer write could let it be freed.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(nint)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_popupScreen)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_popupScreen)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -297,12 +297,12 @@ public partial class GlobalPopupMessageGuiLayer : GuiLayer
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UseNewCellUI_k__BackingField));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UseNewCellUI_k__BackingField));
 			return *(bool*)(void*)fieldAddress;
 		}
 		set
 		{
-			*(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UseNewCellUI_k__BackingField)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UseNewCellUI_k__BackingField)) = value;
 		}
 	}
 
@@ -310,12 +310,12 @@ public partial class GlobalPopupMessageGuiLayer : GuiLayer
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CanvasRenderMode_k__BackingField));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CanvasRenderMode_k__BackingField));
 			return *(RenderMode*)(void*)fieldAddress;
 		}
 		set
 		{
-			*(RenderMode*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CanvasRenderMode_k__BackingField)) = value;
+			*(RenderMode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CanvasRenderMode_k__BackingField)) = value;
 		}
 	}
 
@@ -323,14 +323,14 @@ public partial class GlobalPopupMessageGuiLayer : GuiLayer
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guiCamera));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guiCamera));
 			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			return (fieldValue == IntPtr.Zero) ? null : new CameraController(fieldValue);
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(nint)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guiCamera)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guiCamera)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -342,7 +342,7 @@ public partial class GlobalPopupMessageGuiLayer : GuiLayer
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnPopupClosed));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnPopupClosed));
 			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Action(fieldValue);
 		}
@@ -350,7 +350,7 @@ public partial class GlobalPopupMessageGuiLayer : GuiLayer
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Setting null clears all subscribers.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(nint)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnPopupClosed)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnPopupClosed)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -361,14 +361,14 @@ public partial class GlobalPopupMessageGuiLayer : GuiLayer
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PopupAlign_k__BackingField));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PopupAlign_k__BackingField));
 			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			return (fieldValue == IntPtr.Zero) ? null : new Transform(fieldValue);
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(nint)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PopupAlign_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PopupAlign_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -376,14 +376,14 @@ public partial class GlobalPopupMessageGuiLayer : GuiLayer
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MovingContentLayer_k__BackingField));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MovingContentLayer_k__BackingField));
 			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			return (fieldValue == IntPtr.Zero) ? null : new CM_MovingContentLayer(fieldValue);
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(nint)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MovingContentLayer_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MovingContentLayer_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 }

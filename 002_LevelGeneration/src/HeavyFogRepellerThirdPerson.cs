@@ -55,7 +55,7 @@ public class HeavyFogRepellerThirdPerson : ItemEquippable
             // Writing through the GC write barrier keeps the native collector aware of the new
             // reference; a raw pointer store could let it free the target. Assigning null stores
             // zero.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_globalState), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_globalState), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
