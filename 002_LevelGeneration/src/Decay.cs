@@ -157,7 +157,7 @@ public class Decay : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // A null handler becomes a zero pointer and is passed through as it is. The native add or
         // remove decides what happens with it.
-        IntPtr nativeValue = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+        IntPtr nativeValue = IL2CPP.Il2CppObjectBaseToPtr(value);
         // The arguments pointer is the address of the single local pointer. The runtime reads it
         // as a one-element argument array, so the handler must be passed this way and not as a
         // bare pointer value.
@@ -171,7 +171,7 @@ public class Decay : MonoBehaviour
     public unsafe void remove_OnDecayStart(Il2CppSystem.Action value)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr nativeValue = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+        IntPtr nativeValue = IL2CPP.Il2CppObjectBaseToPtr(value);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnDecayStart_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&nativeValue), out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -182,7 +182,7 @@ public class Decay : MonoBehaviour
     public unsafe void add_OnDecayRendererHidden(Il2CppSystem.Action value)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr nativeValue = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+        IntPtr nativeValue = IL2CPP.Il2CppObjectBaseToPtr(value);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnDecayRendererHidden_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&nativeValue), out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -193,7 +193,7 @@ public class Decay : MonoBehaviour
     public unsafe void remove_OnDecayRendererHidden(Il2CppSystem.Action value)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr nativeValue = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+        IntPtr nativeValue = IL2CPP.Il2CppObjectBaseToPtr(value);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnDecayRendererHidden_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&nativeValue), out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -204,7 +204,7 @@ public class Decay : MonoBehaviour
     public unsafe void add_OnDecaySafeToDespawnRenderer(Il2CppSystem.Action value)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr nativeValue = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+        IntPtr nativeValue = IL2CPP.Il2CppObjectBaseToPtr(value);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnDecaySafeToDespawnRenderer_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&nativeValue), out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -215,7 +215,7 @@ public class Decay : MonoBehaviour
     public unsafe void remove_OnDecaySafeToDespawnRenderer(Il2CppSystem.Action value)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr nativeValue = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+        IntPtr nativeValue = IL2CPP.Il2CppObjectBaseToPtr(value);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnDecaySafeToDespawnRenderer_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&nativeValue), out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -226,7 +226,7 @@ public class Decay : MonoBehaviour
     public unsafe void add_OnDecayFinished(Il2CppSystem.Action value)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr nativeValue = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+        IntPtr nativeValue = IL2CPP.Il2CppObjectBaseToPtr(value);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnDecayFinished_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&nativeValue), out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -237,7 +237,7 @@ public class Decay : MonoBehaviour
     public unsafe void remove_OnDecayFinished(Il2CppSystem.Action value)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr nativeValue = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+        IntPtr nativeValue = IL2CPP.Il2CppObjectBaseToPtr(value);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnDecayFinished_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&nativeValue), out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -300,10 +300,10 @@ public class Decay : MonoBehaviour
         // The two slots must follow the native parameter order: the renderer first, then the
         // feature list. Swapping them would hand the runtime a list where it expects a renderer.
         IntPtr* args = stackalloc IntPtr[2];
-        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)smr);
+        *args = IL2CPP.Il2CppObjectBaseToPtr(smr);
         // When the feature list is left at its default of null, a zero pointer is passed in this
         // slot.
-        args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)irfs);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(irfs);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_SkinnedMeshRenderer_List_1_InstancedRenderFeature_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -318,8 +318,8 @@ public class Decay : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* args = stackalloc IntPtr[2];
-        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)mr);
-        args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)irfs);
+        *args = IL2CPP.Il2CppObjectBaseToPtr(mr);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(irfs);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_MeshRenderer_List_1_InstancedRenderFeature_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -354,7 +354,7 @@ public class Decay : MonoBehaviour
     public unsafe void SetMaterialPropertyBlock(MaterialPropertyBlock propertyBlock)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr nativePropertyBlock = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)propertyBlock);
+        IntPtr nativePropertyBlock = IL2CPP.Il2CppObjectBaseToPtr(propertyBlock);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMaterialPropertyBlock_Public_Void_MaterialPropertyBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&nativePropertyBlock), out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -368,7 +368,7 @@ public class Decay : MonoBehaviour
     public unsafe Renderer CreateDecayRenderer(Renderer renderer)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr nativeRenderer = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)renderer);
+        IntPtr nativeRenderer = IL2CPP.Il2CppObjectBaseToPtr(renderer);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateDecayRenderer_Private_Renderer_Renderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&nativeRenderer), out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return (result == (IntPtr)0) ? null : new Renderer(result);
@@ -406,8 +406,8 @@ public class Decay : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* args = stackalloc IntPtr[2];
-        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)renderer);
-        args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)irfs);
+        *args = IL2CPP.Il2CppObjectBaseToPtr(renderer);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(irfs);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeInternal_Private_Void_Renderer_List_1_InstancedRenderFeature_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -536,7 +536,7 @@ public class Decay : MonoBehaviour
         set
         {
             // Writing null stores a zero pointer in the static field.
-            IntPtr nativeValue = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+            IntPtr nativeValue = IL2CPP.Il2CppObjectBaseToPtr(value);
             IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_prefab, (void*)nativeValue);
         }
     }
@@ -572,7 +572,7 @@ public class Decay : MonoBehaviour
         }
         set
         {
-            IntPtr nativeValue = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+            IntPtr nativeValue = IL2CPP.Il2CppObjectBaseToPtr(value);
             IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_soundPlayer, (void*)nativeValue);
         }
     }
@@ -595,7 +595,7 @@ public class Decay : MonoBehaviour
             // Reference fields are stored through the garbage collector's write barrier. A plain
             // pointer store could leave the collector unaware of the new reference, and the
             // handler might be freed while still referenced.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -611,7 +611,7 @@ public class Decay : MonoBehaviour
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDecayRendererHidden);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -627,7 +627,7 @@ public class Decay : MonoBehaviour
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDecaySafeToDespawnRenderer);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -643,7 +643,7 @@ public class Decay : MonoBehaviour
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDecayFinished);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -701,7 +701,7 @@ public class Decay : MonoBehaviour
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_decayMaterial);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -737,7 +737,7 @@ public class Decay : MonoBehaviour
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_slideRate);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -785,7 +785,7 @@ public class Decay : MonoBehaviour
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_targetRenderer);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -801,7 +801,7 @@ public class Decay : MonoBehaviour
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_decayRenderer);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -817,7 +817,7 @@ public class Decay : MonoBehaviour
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_decayPropertyBlock);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -833,7 +833,7 @@ public class Decay : MonoBehaviour
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_particles);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -875,7 +875,7 @@ public class Decay : MonoBehaviour
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_particleRenderers);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -973,7 +973,7 @@ public class Decay : MonoBehaviour
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_collisionEvents);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -992,7 +992,7 @@ public class Decay : MonoBehaviour
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr fieldAddress = instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_irfs);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -40,7 +40,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 			{
 				// Throws if this proxy no longer wraps a native object, instead of reading through
 				// a null base.
-				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The offset comes from the runtime's field info, so the read follows the native
 				// layout and does not depend on the managed declaration order.
 				void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_genderId));
@@ -48,7 +48,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 			}
 			set
 			{
-				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_genderId));
 				*(uint*)fieldAddress = value;
 			}
@@ -58,7 +58,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		{
 			get
 			{
-				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr fieldValue = *(IntPtr*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelLastName));
 				// A null native string comes back as a null managed string, and each read makes a
 				// new managed copy.
@@ -66,7 +66,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 			}
 			set
 			{
-				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference fields are written through the runtime's write barrier so the native
 				// garbage collector sees the new string. A plain pointer store here could let the
 				// string be collected while still in use.
@@ -78,13 +78,13 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		{
 			get
 			{
-				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr fieldValue = *(IntPtr*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelFirstName));
 				return IL2CPP.Il2CppStringToManaged(fieldValue);
 			}
 			set
 			{
-				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelFirstName), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
@@ -98,7 +98,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		public unsafe __c__DisplayClass22_0()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass22_0>.NativeClassPtr))
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
 			void** args = null;
 			// The runtime reports a thrown native exception through the out pointer, not by
@@ -116,12 +116,12 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 670622, XrefRangeEnd = 670657, MetadataInitTokenRva = 42048268L, MetadataInitFlagRva = 52843856L)]
 		public unsafe Il2CppSystem.Collections.Generic.List<string> _SetupPersonnelId_b__0(Il2CppSystem.Collections.Generic.List<string> defaultDetails)
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
 			// Native invoke takes an array of argument pointers; one slot on the stack suffices
 			// for the single reference argument.
 			IntPtr* args = stackalloc IntPtr[1];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)defaultDetails);
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(defaultDetails);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetupPersonnelId_b__0_Internal_List_1_String_List_1_String_0, instance, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return (Il2CppSystem.Collections.Generic.List<string>)((result != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppSystem.Collections.Generic.List<string>(result)) : null);
@@ -227,15 +227,15 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactComp));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			return (Component)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new Component(fieldValue)) : null);
 		}
 		set
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactComp), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactComp), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -243,15 +243,15 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_syncComp));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			return (Component)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new Component(fieldValue)) : null);
 		}
 		set
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_syncComp), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_syncComp), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -259,15 +259,15 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItemComp));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			return (Component)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new Component(fieldValue)) : null);
 		}
 		set
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItemComp), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItemComp), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -278,13 +278,13 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_type));
 			return *(eSmallGenericPickupType*)fieldAddress;
 		}
 		set
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_type));
 			*(eSmallGenericPickupType*)fieldAddress = value;
 		}
@@ -294,15 +294,15 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItem));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			return (iTerminalItem)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppObjectBase(fieldValue).Cast<iTerminalItem>()) : null);
 		}
 		set
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItem), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItem), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 		}
 	}
 
@@ -310,15 +310,15 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interact));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			return (iInteractPickup)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppObjectBase(fieldValue).Cast<iInteractPickup>()) : null);
 		}
 		set
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interact), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interact), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 		}
 	}
 
@@ -326,15 +326,15 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sync));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			return (iPickupItemSync)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppObjectBase(fieldValue).Cast<iPickupItemSync>()) : null);
 		}
 		set
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sync), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sync), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 		}
 	}
 
@@ -342,15 +342,15 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemCuller));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			return (ItemCuller)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new ItemCuller(fieldValue)) : null);
 		}
 		set
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemCuller), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemCuller), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -358,13 +358,13 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serialNumber1));
 			return *(int*)fieldAddress;
 		}
 		set
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serialNumber1));
 			*(int*)fieldAddress = value;
 		}
@@ -374,13 +374,13 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serialNumber2));
 			return *(int*)fieldAddress;
 		}
 		set
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serialNumber2));
 			*(int*)fieldAddress = value;
 		}
@@ -394,13 +394,13 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelIsFemale));
 			return *(byte*)fieldAddress != 0;
 		}
 		set
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelIsFemale));
 			*(byte*)fieldAddress = (value ? ((byte)1) : ((byte)0));
 		}
@@ -410,13 +410,13 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelAge));
 			return *(int*)fieldAddress;
 		}
 		set
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelAge));
 			*(int*)fieldAddress = value;
 		}
@@ -426,13 +426,13 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr fieldValue = *(IntPtr*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemKey));
 			return IL2CPP.Il2CppStringToManaged(fieldValue);
 		}
 		set
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemKey), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
@@ -441,15 +441,15 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graphics));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			return (PersonnelId_Graphics)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new PersonnelId_Graphics(fieldValue)) : null);
 		}
 		set
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graphics), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graphics), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -457,13 +457,13 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isWardenObjective));
 			return *(byte*)fieldAddress != 0;
 		}
 		set
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isWardenObjective));
 			*(byte*)fieldAddress = (value ? ((byte)1) : ((byte)0));
 		}
@@ -473,13 +473,13 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr fieldValue = *(IntPtr*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelFirstName));
 			return IL2CPP.Il2CppStringToManaged(fieldValue);
 		}
 		set
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelFirstName), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
@@ -488,13 +488,13 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr fieldValue = *(IntPtr*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelLastName));
 			return IL2CPP.Il2CppStringToManaged(fieldValue);
 		}
 		set
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personnelLastName), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
@@ -503,15 +503,15 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_separators));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			return (Il2CppStringArray)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppStringArray(fieldValue)) : null);
 		}
 		set
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_separators), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_separators), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -519,15 +519,15 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_marker));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			return (NavMarker)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new NavMarker(fieldValue)) : null);
 		}
 		set
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_marker), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_marker), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -539,15 +539,15 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SpawnNode_k__BackingField));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			return (AIG_CourseNode)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new AIG_CourseNode(fieldValue)) : null);
 		}
 		set
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SpawnNode_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SpawnNode_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -555,7 +555,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 670657, XrefRangeEnd = 670676, MetadataInitTokenRva = 42030988L, MetadataInitFlagRva = 52843844L)]
 	public virtual unsafe void DebugDraw()
 	{
-		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		void** args = null;
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugDraw_Public_Virtual_Final_New_Void_0, instance, args, out exception);
@@ -566,7 +566,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 670676, XrefRangeEnd = 670682, MetadataInitTokenRva = 42031048L, MetadataInitFlagRva = 52843845L)]
 	public virtual unsafe void OnFactoryCullingSetupDone(C_Node cullNode)
 	{
-		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		IntPtr* args = stackalloc IntPtr[1];
 		// A null cull node is passed as a zero pointer; what the native side does with it is up to
@@ -580,13 +580,13 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 670682, XrefRangeEnd = 670719, MetadataInitTokenRva = 42031260L, MetadataInitFlagRva = 52843846L)]
 	public override unsafe void Setup(ItemDataBlock data)
 	{
-		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)data);
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(data);
 		// Setup is virtual in the runtime, so the slot is resolved against the live object first;
 		// a subclass override on the native side runs instead of this class's own body.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_ItemDataBlock_0), instance, (void**)args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_ItemDataBlock_0), instance, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -594,12 +594,12 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 670873, XrefRangeEnd = 670881, MetadataInitTokenRva = 42031032L, MetadataInitFlagRva = 52843850L)]
 	public override unsafe pItemData Get_pItemData()
 	{
-		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		void** args = null;
 		// The call goes through the object's virtual table, so a native subclass's override of
 		// Get_pItemData is what runs here.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Get_pItemData_Public_Virtual_pItemData_0), instance, args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Get_pItemData_Public_Virtual_pItemData_0), instance, args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// pItemData is a value type, so the runtime returns it boxed; it is unboxed and copied
 		// out, and later edits to the returned struct do not reach the item.
@@ -610,7 +610,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	[CachedScanResults(RefRangeStart = 670891, RefRangeEnd = 670896, XrefRangeStart = 670883, XrefRangeEnd = 670891, MetadataInitTokenRva = 42031308L, MetadataInitFlagRva = 52843851L)]
 	public unsafe void UpdatePickupName()
 	{
-		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		void** args = null;
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdatePickupName_Private_Void_0, instance, args, out exception);
@@ -627,17 +627,17 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		set
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
 			IntPtr* args = stackalloc IntPtr[1];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SpawnNode_Public_set_Void_AIG_CourseNode_0, instance, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		[CallerCount(0)]
 		get
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
 			void** args = null;
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpawnNode_Public_get_AIG_CourseNode_0, instance, args, out exception);
@@ -650,10 +650,10 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 670929, XrefRangeEnd = 670933, MetadataInitTokenRva = 42031100L, MetadataInitFlagRva = 52843853L)]
 	public unsafe void OnInteractionPickUp(PlayerAgent player)
 	{
-		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)player);
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(player);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnInteractionPickUp_Private_Void_PlayerAgent_0, instance, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -663,7 +663,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	public unsafe GenericSmallPickupItem_Core()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GenericSmallPickupItem_Core>.NativeClassPtr))
 	{
-		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		void** args = null;
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, instance, args, out exception);
@@ -683,10 +683,10 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 670963, XrefRangeEnd = 670979, MetadataInitTokenRva = 42031292L, MetadataInitFlagRva = 52843855L)]
 	public unsafe Il2CppSystem.Collections.Generic.List<string> _SetupGeneric_b__23_0(Il2CppSystem.Collections.Generic.List<string> defaultDetails)
 	{
-		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)defaultDetails);
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(defaultDetails);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetupGeneric_b__23_0_Private_List_1_String_List_1_String_0, instance, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return (Il2CppSystem.Collections.Generic.List<string>)((result != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppSystem.Collections.Generic.List<string>(result)) : null);
@@ -695,7 +695,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 	[CallerCount(0)]
 	public unsafe string _UpdatePickupName_b__26_0()
 	{
-		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		void** args = null;
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdatePickupName_b__26_0_Private_String_0, instance, args, out exception);
