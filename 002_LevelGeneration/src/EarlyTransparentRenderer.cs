@@ -167,15 +167,14 @@ public class EarlyTransparentRenderer : MonoBehaviour
 			// The static value is copied into a local pointer; a zero pointer means the native set
 			// was never created.
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_VisibleInstances, (void*)(&fieldValue));
-			IntPtr value = fieldValue;
 			HashSet<EarlyTransparentRenderer> result;
-			if (value == IntPtr.Zero)
+			if (fieldValue == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new HashSet<EarlyTransparentRenderer>(value);
+				result = new HashSet<EarlyTransparentRenderer>(fieldValue);
 			}
 			return result;
 		}
@@ -338,15 +337,14 @@ public class EffectLight : LightBase
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_instances, (void*)(&fieldValue));
-			IntPtr value = fieldValue;
 			HashSet<LightBase> result;
-			if (value == IntPtr.Zero)
+			if (fieldValue == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new HashSet<LightBase>(value);
+				result = new HashSet<LightBase>(fieldValue);
 			}
 			return result;
 		}

@@ -121,15 +121,14 @@ public abstract class EffectVolumeManager : Il2CppSystem.Object
         {
             IntPtr fieldValue;
             IL2CPP.il2cpp_field_static_get_value(EffectVolumeManager.NativeFieldInfoPtr_volumes, (void*)(&fieldValue));
-            IntPtr value = fieldValue;
             Il2CppSystem.Collections.Generic.List<EffectVolume> result;
-            if (value == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new Il2CppSystem.Collections.Generic.List<EffectVolume>(value);
+                result = new Il2CppSystem.Collections.Generic.List<EffectVolume>(fieldValue);
             }
             return result;
         }
@@ -150,15 +149,14 @@ public abstract class EffectVolumeManager : Il2CppSystem.Object
         {
             IntPtr fieldValue;
             IL2CPP.il2cpp_field_static_get_value(EffectVolumeManager.NativeFieldInfoPtr_targets, (void*)(&fieldValue));
-            IntPtr value = fieldValue;
             Il2CppSystem.Collections.Generic.List<IEffectVolumeTarget> result;
-            if (value == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new Il2CppSystem.Collections.Generic.List<IEffectVolumeTarget>(value);
+                result = new Il2CppSystem.Collections.Generic.List<IEffectVolumeTarget>(fieldValue);
             }
             return result;
         }
@@ -262,15 +260,14 @@ public abstract class EffectVolumeManager : Il2CppSystem.Object
             {
                 IntPtr fieldValue;
                 IL2CPP.il2cpp_field_static_get_value(EffectVolumeManager.__c.NativeFieldInfoPtr___9, (void*)(&fieldValue));
-                IntPtr value = fieldValue;
                 EffectVolumeManager.__c result;
-                if (value == IntPtr.Zero)
+                if (fieldValue == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new EffectVolumeManager.__c(value);
+                    result = new EffectVolumeManager.__c(fieldValue);
                 }
                 return result;
             }
@@ -289,15 +286,14 @@ public abstract class EffectVolumeManager : Il2CppSystem.Object
             {
                 IntPtr fieldValue;
                 IL2CPP.il2cpp_field_static_get_value(EffectVolumeManager.__c.NativeFieldInfoPtr___9__5_0, (void*)(&fieldValue));
-                IntPtr value = fieldValue;
                 Il2CppSystem.Func<EffectVolume, int> result;
-                if (value == IntPtr.Zero)
+                if (fieldValue == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new Il2CppSystem.Func<EffectVolume, int>(value);
+                    result = new Il2CppSystem.Func<EffectVolume, int>(fieldValue);
                 }
                 return result;
             }
