@@ -57,16 +57,16 @@ public partial class IWardenObjectiveContext : Il2CppObjectBase
 	{
 		// A null argument is replaced by an empty native array, so the native side always receives
 		// an array, possibly of length zero.
-		Il2CppReferenceArray<iWardenObjectiveItem> il2CppReferenceArray = items;
-		if (il2CppReferenceArray == null)
+		Il2CppReferenceArray<iWardenObjectiveItem> itemsOrEmpty = items;
+		if (itemsOrEmpty == null)
 		{
-			il2CppReferenceArray = new Il2CppReferenceArray<iWardenObjectiveItem>(0L);
+			itemsOrEmpty = new Il2CppReferenceArray<iWardenObjectiveItem>(0L);
 		}
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		// Argument block for the invoke: one slot holding the native pointer of the array.
 		void** args = stackalloc void*[1];
-		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(il2CppReferenceArray);
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(itemsOrEmpty);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IWardenObjectiveContext.NativeMethodInfoPtr_AddObjectiveItemAsRequiredForExitScan_Public_Abstract_Virtual_New_Void_Il2CppReferenceArray_1_iWardenObjectiveItem_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
