@@ -488,8 +488,8 @@ public class CarryItemPickup_Core : ItemInLevel
 		{
 			// Reads the raw reference stored in the native field. No native getter runs, so any
 			// logic behind a native property is bypassed.
-			IntPtr value = *(IntPtr*)FieldAddress(CarryItemPickup_Core.NativeFieldInfoPtr_m_interactComp).ToPointer();
-			return value == IntPtr.Zero ? null : new Component(value);
+			IntPtr fieldValue = *(IntPtr*)FieldAddress(CarryItemPickup_Core.NativeFieldInfoPtr_m_interactComp).ToPointer();
+			return fieldValue == IntPtr.Zero ? null : new Component(fieldValue);
 		}
 		set
 		{
@@ -503,8 +503,8 @@ public class CarryItemPickup_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)FieldAddress(CarryItemPickup_Core.NativeFieldInfoPtr_m_syncComp).ToPointer();
-			return value == IntPtr.Zero ? null : new Component(value);
+			IntPtr fieldValue = *(IntPtr*)FieldAddress(CarryItemPickup_Core.NativeFieldInfoPtr_m_syncComp).ToPointer();
+			return fieldValue == IntPtr.Zero ? null : new Component(fieldValue);
 		}
 		set
 		{
@@ -516,8 +516,8 @@ public class CarryItemPickup_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)FieldAddress(CarryItemPickup_Core.NativeFieldInfoPtr_m_terminalItemComp).ToPointer();
-			return value == IntPtr.Zero ? null : new Component(value);
+			IntPtr fieldValue = *(IntPtr*)FieldAddress(CarryItemPickup_Core.NativeFieldInfoPtr_m_terminalItemComp).ToPointer();
+			return fieldValue == IntPtr.Zero ? null : new Component(fieldValue);
 		}
 		set
 		{
@@ -529,8 +529,8 @@ public class CarryItemPickup_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)FieldAddress(CarryItemPickup_Core.NativeFieldInfoPtr_m_navMarkerPlacer).ToPointer();
-			return value == IntPtr.Zero ? null : new PlaceNavMarkerOnGO(value);
+			IntPtr fieldValue = *(IntPtr*)FieldAddress(CarryItemPickup_Core.NativeFieldInfoPtr_m_navMarkerPlacer).ToPointer();
+			return fieldValue == IntPtr.Zero ? null : new PlaceNavMarkerOnGO(fieldValue);
 		}
 		set
 		{
@@ -542,8 +542,8 @@ public class CarryItemPickup_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)FieldAddress(CarryItemPickup_Core.NativeFieldInfoPtr_m_terminalItem).ToPointer();
-			return value == IntPtr.Zero ? null : new Il2CppObjectBase(value).Cast<iTerminalItem>();
+			IntPtr fieldValue = *(IntPtr*)FieldAddress(CarryItemPickup_Core.NativeFieldInfoPtr_m_terminalItem).ToPointer();
+			return fieldValue == IntPtr.Zero ? null : new Il2CppObjectBase(fieldValue).Cast<iTerminalItem>();
 		}
 		set
 		{
@@ -555,8 +555,8 @@ public class CarryItemPickup_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)FieldAddress(CarryItemPickup_Core.NativeFieldInfoPtr_m_interact).ToPointer();
-			return value == IntPtr.Zero ? null : new Il2CppObjectBase(value).Cast<iInteractPickup>();
+			IntPtr fieldValue = *(IntPtr*)FieldAddress(CarryItemPickup_Core.NativeFieldInfoPtr_m_interact).ToPointer();
+			return fieldValue == IntPtr.Zero ? null : new Il2CppObjectBase(fieldValue).Cast<iInteractPickup>();
 		}
 		set
 		{
@@ -568,8 +568,8 @@ public class CarryItemPickup_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)FieldAddress(CarryItemPickup_Core.NativeFieldInfoPtr_m_sync).ToPointer();
-			return value == IntPtr.Zero ? null : new Il2CppObjectBase(value).Cast<iPickupItemSync>();
+			IntPtr fieldValue = *(IntPtr*)FieldAddress(CarryItemPickup_Core.NativeFieldInfoPtr_m_sync).ToPointer();
+			return fieldValue == IntPtr.Zero ? null : new Il2CppObjectBase(fieldValue).Cast<iPickupItemSync>();
 		}
 		set
 		{
@@ -581,8 +581,8 @@ public class CarryItemPickup_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)FieldAddress(CarryItemPickup_Core.NativeFieldInfoPtr_m_itemCuller).ToPointer();
-			return value == IntPtr.Zero ? null : new ItemCuller(value);
+			IntPtr fieldValue = *(IntPtr*)FieldAddress(CarryItemPickup_Core.NativeFieldInfoPtr_m_itemCuller).ToPointer();
+			return fieldValue == IntPtr.Zero ? null : new ItemCuller(fieldValue);
 		}
 		set
 		{
@@ -594,8 +594,8 @@ public class CarryItemPickup_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)FieldAddress(CarryItemPickup_Core.NativeFieldInfoPtr_m_graphics).ToPointer();
-			return value == IntPtr.Zero ? null : new CarryItemPickup_Graphics(value);
+			IntPtr fieldValue = *(IntPtr*)FieldAddress(CarryItemPickup_Core.NativeFieldInfoPtr_m_graphics).ToPointer();
+			return fieldValue == IntPtr.Zero ? null : new CarryItemPickup_Graphics(fieldValue);
 		}
 		set
 		{
@@ -686,8 +686,8 @@ public class CarryItemPickup_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)FieldAddress(CarryItemPickup_Core.NativeFieldInfoPtr_m_originalParent).ToPointer();
-			return value == IntPtr.Zero ? null : new Transform(value);
+			IntPtr fieldValue = *(IntPtr*)FieldAddress(CarryItemPickup_Core.NativeFieldInfoPtr_m_originalParent).ToPointer();
+			return fieldValue == IntPtr.Zero ? null : new Transform(fieldValue);
 		}
 		set
 		{
@@ -715,8 +715,8 @@ public class CarryItemPickup_Core : ItemInLevel
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)FieldAddress(CarryItemPickup_Core.NativeFieldInfoPtr__PickedUpByPlayer_k__BackingField).ToPointer();
-			return value == IntPtr.Zero ? null : new PlayerAgent(value);
+			IntPtr fieldValue = *(IntPtr*)FieldAddress(CarryItemPickup_Core.NativeFieldInfoPtr__PickedUpByPlayer_k__BackingField).ToPointer();
+			return fieldValue == IntPtr.Zero ? null : new PlayerAgent(fieldValue);
 		}
 		set
 		{
@@ -960,8 +960,8 @@ public class CarryItemPickup_Core : ItemInLevel
 			get
 			{
 				IntPtr fieldPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(CarryItemPickup_Core.__c__DisplayClass30_0.NativeFieldInfoPtr_data));
-				IntPtr value = *(IntPtr*)fieldPtr.ToPointer();
-				return value == IntPtr.Zero ? null : new GameData.ItemDataBlock(value);
+				IntPtr fieldValue = *(IntPtr*)fieldPtr.ToPointer();
+				return fieldValue == IntPtr.Zero ? null : new GameData.ItemDataBlock(fieldValue);
 			}
 			set
 			{
@@ -977,8 +977,8 @@ public class CarryItemPickup_Core : ItemInLevel
 			get
 			{
 				IntPtr fieldPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(CarryItemPickup_Core.__c__DisplayClass30_0.NativeFieldInfoPtr___4__this));
-				IntPtr value = *(IntPtr*)fieldPtr.ToPointer();
-				return value == IntPtr.Zero ? null : new CarryItemPickup_Core(value);
+				IntPtr fieldValue = *(IntPtr*)fieldPtr.ToPointer();
+				return fieldValue == IntPtr.Zero ? null : new CarryItemPickup_Core(fieldValue);
 			}
 			set
 			{

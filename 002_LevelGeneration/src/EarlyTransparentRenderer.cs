@@ -22,10 +22,10 @@ public class EarlyTransparentRenderer : MonoBehaviour
 			IntPtr* args = null;
 			// Null argument pointer is passed because the getter takes no parameters; a zero
 			// return maps to a null wrapper rather than a wrapper around a zero pointer.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Renderer_Public_get_Renderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Renderer_Public_get_Renderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			Renderer result;
-			if (value == IntPtr.Zero)
+			if (resultPointer == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -33,7 +33,7 @@ public class EarlyTransparentRenderer : MonoBehaviour
 			{
 				// A fresh wrapper is built on every read, so two reads may give different managed
 				// objects for the same native renderer; compare by pointer, not by reference.
-				result = new Renderer(value);
+				result = new Renderer(resultPointer);
 			}
 			return result;
 		}

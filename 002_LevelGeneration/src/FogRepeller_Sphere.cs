@@ -123,7 +123,7 @@ public class FogRepeller_Sphere : MonoBehaviour
 			// no longer points at a native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere._LightColorUpdate_d__65.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+			var result = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere._LightColorUpdate_d__65.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
 			// Turns a native exception reported through exception into a managed throw. It must follow
 			// every invoke, or failures pass silently.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -137,11 +137,11 @@ public class FogRepeller_Sphere : MonoBehaviour
 			IntPtr exception;
 			// The native call returns a boxed result even for value types, so the bool is read by
 			// unboxing it.
-			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere._LightColorUpdate_d__65.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+			var result = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere._LightColorUpdate_d__65.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// False means the iterator has finished. After that, Current should not be relied on
 			// to change.
-			return *(bool*) (IL2CPP.il2cpp_object_unbox(value));
+			return *(bool*) (IL2CPP.il2cpp_object_unbox(result));
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -152,17 +152,17 @@ public class FogRepeller_Sphere : MonoBehaviour
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere._LightColorUpdate_d__65.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+				var resultPointer = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere._LightColorUpdate_d__65.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Object result;
 				// A zero result means the native Current is null, so no wrapper is made.
-				if (value == 0)
+				if (resultPointer == 0)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppSystem.Object(value);
+					result = new Il2CppSystem.Object(resultPointer);
 				}
 
 				return result;
@@ -177,7 +177,7 @@ public class FogRepeller_Sphere : MonoBehaviour
 			IntPtr exception;
 			// Runs the native Reset as it is; any exception it raises surfaces through the next
 			// line.
-			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere._LightColorUpdate_d__65.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			var result = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere._LightColorUpdate_d__65.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -189,17 +189,17 @@ public class FogRepeller_Sphere : MonoBehaviour
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere._LightColorUpdate_d__65.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+				var resultPointer = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere._LightColorUpdate_d__65.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Object result;
 				// Same null rule as the generic Current: a zero pointer gives null.
-				if (value == 0)
+				if (resultPointer == 0)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppSystem.Object(value);
+					result = new Il2CppSystem.Object(resultPointer);
 				}
 
 				return result;
@@ -394,10 +394,10 @@ public class FogRepeller_Sphere : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_InfiniteDuration_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+			var result = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_InfiniteDuration_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The boxed native bool is unboxed and read in place.
-			return *(bool*) (IL2CPP.il2cpp_object_unbox(value));
+			return *(bool*) (IL2CPP.il2cpp_object_unbox(result));
 		}
 	}
 
@@ -409,11 +409,11 @@ public class FogRepeller_Sphere : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_DebugName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+			var result = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_DebugName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Converts the returned native string to a managed string. A zero pointer is handled
 			// by the conversion routine.
-			return IL2CPP.Il2CppStringToManaged(value);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0U, MetadataInitFlagRva = 0U)]
@@ -438,9 +438,9 @@ public class FogRepeller_Sphere : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_LifeDuration_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+			var result = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_LifeDuration_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(float*) (IL2CPP.il2cpp_object_unbox(value));
+			return *(float*) (IL2CPP.il2cpp_object_unbox(result));
 		}
 	}
 
@@ -451,9 +451,9 @@ public class FogRepeller_Sphere : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_GrowDuration_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+			var result = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_GrowDuration_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(float*) (IL2CPP.il2cpp_object_unbox(value));
+			return *(float*) (IL2CPP.il2cpp_object_unbox(result));
 		}
 	}
 
@@ -464,9 +464,9 @@ public class FogRepeller_Sphere : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_ShrinkDuration_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+			var result = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_ShrinkDuration_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(float*) (IL2CPP.il2cpp_object_unbox(value));
+			return *(float*) (IL2CPP.il2cpp_object_unbox(result));
 		}
 	}
 
@@ -477,9 +477,9 @@ public class FogRepeller_Sphere : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_Range_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+			var result = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_Range_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(float*) (IL2CPP.il2cpp_object_unbox(value));
+			return *(float*) (IL2CPP.il2cpp_object_unbox(result));
 		}
 	}
 
@@ -490,9 +490,9 @@ public class FogRepeller_Sphere : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_Density_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+			var result = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_Density_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(float*) (IL2CPP.il2cpp_object_unbox(value));
+			return *(float*) (IL2CPP.il2cpp_object_unbox(result));
 		}
 	}
 
@@ -503,11 +503,11 @@ public class FogRepeller_Sphere : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_Offset_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+			var result = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_Offset_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The Vector3 is copied out of the boxed native result, so changing the returned value
 			// does not move the offset on the object.
-			return *(UnityEngine.Vector3*) (IL2CPP.il2cpp_object_unbox(value));
+			return *(UnityEngine.Vector3*) (IL2CPP.il2cpp_object_unbox(result));
 		}
 	}
 
@@ -518,11 +518,11 @@ public class FogRepeller_Sphere : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_CurrentState_Public_get_eFogRepellerSphereState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+			var result = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_CurrentState_Public_get_eFogRepellerSphereState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native getter returns the value of the CurrentState property. Note that
 			// m_currentState and _CurrentState_k__BackingField are two separate native fields.
-			return *(eFogRepellerSphereState*) (IL2CPP.il2cpp_object_unbox(value));
+			return *(eFogRepellerSphereState*) (IL2CPP.il2cpp_object_unbox(result));
 		}
 	}
 
@@ -533,9 +533,9 @@ public class FogRepeller_Sphere : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_RepellerEnabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+			var result = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_get_RepellerEnabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*) (IL2CPP.il2cpp_object_unbox(value));
+			return *(bool*) (IL2CPP.il2cpp_object_unbox(result));
 		}
 	}
 
@@ -888,7 +888,7 @@ public class FogRepeller_Sphere : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
-		var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+		var result = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -898,7 +898,7 @@ public class FogRepeller_Sphere : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
-		var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_StartRepelling_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+		var result = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_StartRepelling_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -908,7 +908,7 @@ public class FogRepeller_Sphere : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
-		var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_StopRepelling_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+		var result = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_StopRepelling_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -918,7 +918,7 @@ public class FogRepeller_Sphere : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
-		var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_KillRepellerInstantly_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+		var result = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_KillRepellerInstantly_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -928,7 +928,7 @@ public class FogRepeller_Sphere : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
-		var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+		var result = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -938,9 +938,9 @@ public class FogRepeller_Sphere : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
-		var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_LightColorUpdate_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+		var result = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_LightColorUpdate_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return (value == IntPtr.Zero) ? null : new Il2CppSystem.Collections.IEnumerator(value);
+		return (result == IntPtr.Zero) ? null : new Il2CppSystem.Collections.IEnumerator(result);
 	}
 
 	[CachedScanResults(RefRangeStart = 654811, RefRangeEnd = 654814, XrefRangeStart = 654791, XrefRangeEnd = 654811, MetadataInitTokenRva = 41986116U, MetadataInitFlagRva = 52844934U)]
@@ -949,7 +949,7 @@ public class FogRepeller_Sphere : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
-		var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_KillRepellerFunction_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+		var result = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr_KillRepellerFunction_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -970,7 +970,7 @@ public class FogRepeller_Sphere : MonoBehaviour
 	public unsafe FogRepeller_Sphere() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FogRepeller_Sphere>.NativeClassPtr))
 	{
 		IntPtr exception;
-		var value = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+		var result = IL2CPP.il2cpp_runtime_invoke(FogRepeller_Sphere.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
