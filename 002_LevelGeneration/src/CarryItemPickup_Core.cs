@@ -495,7 +495,7 @@ public class CarryItemPickup_Core : ItemInLevel
 		{
 			// The cast selects the Il2CppObjectBase overload. A null value stores a zero reference
 			// through the write barrier.
-			SetReferenceField(CarryItemPickup_Core.NativeFieldInfoPtr_m_interactComp, IL2CPP.Il2CppObjectBaseToPtr(value));
+			SetReferenceField(CarryItemPickup_Core.NativeFieldInfoPtr_m_interactComp, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 		}
 	}
 
