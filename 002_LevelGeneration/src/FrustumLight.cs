@@ -33,13 +33,13 @@ public class FrustumLight : LightBase
     {
         get
         {
-            IntPtr il2CppPtr;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_instances, (void*)(&il2CppPtr));
+            IntPtr fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_instances, (void*)(&fieldValue));
             // A zero pointer means the static field is unset, and it maps to null. Any other value
             // is wrapped in a new managed proxy on every read, so two reads are not
             // reference-equal even when they point at the same native set.
-            Il2CppSystem.Collections.Generic.HashSet<LightBase> @object = ((!(il2CppPtr != IntPtr.Zero)) ? null : new Il2CppSystem.Collections.Generic.HashSet<LightBase>(il2CppPtr));
-            return @object;
+            Il2CppSystem.Collections.Generic.HashSet<LightBase> result = ((!(fieldValue != IntPtr.Zero)) ? null : new Il2CppSystem.Collections.Generic.HashSet<LightBase>(fieldValue));
+            return result;
         }
         set
         {
