@@ -25,10 +25,10 @@ public class CB_CustomMaterials : MonoBehaviour, iCB_Customizer
 		{
 			for (int i = 0; i < m_materialDefs.Length; i++)
 			{
-				sCB_CustomMaterialDef sCB_CustomMaterialDef = m_materialDefs[i];
+				sCB_CustomMaterialDef materialDef = m_materialDefs[i];
 				// A def missing either material is logged and skipped, and the remaining defs are
 				// still applied.
-				if (sCB_CustomMaterialDef.m_fromMaterial == null || sCB_CustomMaterialDef.m_toMaterial == null)
+				if (materialDef.m_fromMaterial == null || materialDef.m_toMaterial == null)
 				{
 					Debug.LogError("CB_CustomMaterials : sCB_CustomMaterialDef nr:" + i + " is missing a material");
 					continue;
@@ -38,11 +38,11 @@ public class CB_CustomMaterials : MonoBehaviour, iCB_Customizer
 				for (int j = 0; j < materialHandler.m_materialRefs.Count; j++)
 				{
 					MaterialRef materialRef = materialHandler.m_materialRefs[j];
-					if (materialRef.m_material == sCB_CustomMaterialDef.m_fromMaterial)
+					if (materialRef.m_material == materialDef.m_fromMaterial)
 					{
 						// Only the ref is changed here. Renderers change only if the handler later
 						// applies this material to them.
-						materialRef.m_material = sCB_CustomMaterialDef.m_toMaterial;
+						materialRef.m_material = materialDef.m_toMaterial;
 					}
 				}
 			}

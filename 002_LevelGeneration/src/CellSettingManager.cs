@@ -194,10 +194,10 @@ public class CellSettingsManager : GlobalManager
 
     public static string GetStringValue(eCellSettingID setting)
     {
-        CS_Value<string> cs_Value;
-        if (TryGetStringValue(setting, out cs_Value))
+        CS_Value<string> settingValue;
+        if (TryGetStringValue(setting, out settingValue))
         {
-            return cs_Value.Value;
+            return settingValue.Value;
         }
         // An unknown ID yields an empty string after an error has been logged.
         return "";
@@ -209,17 +209,17 @@ public class CellSettingsManager : GlobalManager
     /// </summary>
     public static string SetStringValue(eCellSettingID setting, string newValue, bool doApply = false)
     {
-        CS_Value<string> cs_Value;
-        if (TryGetStringValue(setting, out cs_Value))
+        CS_Value<string> settingValue;
+        if (TryGetStringValue(setting, out settingValue))
         {
-            HasDirtySettings = cs_Value.Value != newValue;
-            cs_Value.Value = newValue;
+            HasDirtySettings = settingValue.Value != newValue;
+            settingValue.Value = newValue;
             if (doApply)
             {
-                cs_Value.ApplyValue();
+                settingValue.ApplyValue();
             }
-            Debug.Log("SetStringValue: " + cs_Value.Value);
-            return cs_Value.Value;
+            Debug.Log("SetStringValue: " + settingValue.Value);
+            return settingValue.Value;
         }
         return "";
     }
@@ -236,26 +236,26 @@ public class CellSettingsManager : GlobalManager
 
     public static float GetFloatValue(eCellSettingID setting)
     {
-        CS_Value<float> cs_Value;
-        if (TryGetFloatValue(setting, out cs_Value))
+        CS_Value<float> settingValue;
+        if (TryGetFloatValue(setting, out settingValue))
         {
-            return cs_Value.Value;
+            return settingValue.Value;
         }
         return 0f;
     }
 
     public static float SetFloatValue(eCellSettingID setting, float newValue, bool doApply = false)
     {
-        CS_Value<float> cs_Value;
-        if (TryGetFloatValue(setting, out cs_Value))
+        CS_Value<float> settingValue;
+        if (TryGetFloatValue(setting, out settingValue))
         {
-            HasDirtySettings = cs_Value.Value != newValue;
-            cs_Value.Value = newValue;
+            HasDirtySettings = settingValue.Value != newValue;
+            settingValue.Value = newValue;
             if (doApply)
             {
-                cs_Value.ApplyValue();
+                settingValue.ApplyValue();
             }
-            return cs_Value.Value;
+            return settingValue.Value;
         }
         // An unknown ID returns 0, which looks like a real setting value to callers.
         return 0f;
@@ -273,26 +273,26 @@ public class CellSettingsManager : GlobalManager
 
     public static int GetIntValue(eCellSettingID setting)
     {
-        CS_Value<int> cs_Value;
-        if (TryGetIntValue(setting, out cs_Value))
+        CS_Value<int> settingValue;
+        if (TryGetIntValue(setting, out settingValue))
         {
-            return cs_Value.Value;
+            return settingValue.Value;
         }
         return 0;
     }
 
     public static int SetIntValue(eCellSettingID setting, int newValue, bool doApply = false)
     {
-        CS_Value<int> cs_Value;
-        if (TryGetIntValue(setting, out cs_Value))
+        CS_Value<int> settingValue;
+        if (TryGetIntValue(setting, out settingValue))
         {
-            HasDirtySettings = cs_Value.Value != newValue;
-            cs_Value.Value = newValue;
+            HasDirtySettings = settingValue.Value != newValue;
+            settingValue.Value = newValue;
             if (doApply)
             {
-                cs_Value.ApplyValue();
+                settingValue.ApplyValue();
             }
-            return cs_Value.Value;
+            return settingValue.Value;
         }
         return 0;
     }
@@ -309,27 +309,27 @@ public class CellSettingsManager : GlobalManager
 
     public static Vector2 GetVector2Value(eCellSettingID setting)
     {
-        CS_Value<Vector2> cs_Value;
-        if (TryGetVector2Value(setting, out cs_Value))
+        CS_Value<Vector2> settingValue;
+        if (TryGetVector2Value(setting, out settingValue))
         {
-            return cs_Value.Value;
+            return settingValue.Value;
         }
         return Vector2.zero;
     }
 
     public static Vector2 SetVector2Value(eCellSettingID setting, Vector2 newValue, bool doApply = false)
     {
-        CS_Value<Vector2> cs_Value;
-        if (TryGetVector2Value(setting, out cs_Value))
+        CS_Value<Vector2> settingValue;
+        if (TryGetVector2Value(setting, out settingValue))
         {
-            HasDirtySettings = cs_Value.Value != newValue;
-            cs_Value.Value = newValue;
+            HasDirtySettings = settingValue.Value != newValue;
+            settingValue.Value = newValue;
             if (doApply)
             {
-                cs_Value.ApplyValue();
+                settingValue.ApplyValue();
             }
-            Debug.Log("SetVector2Value: " + cs_Value.Value);
-            return cs_Value.Value;
+            Debug.Log("SetVector2Value: " + settingValue.Value);
+            return settingValue.Value;
         }
         return Vector2.zero;
     }

@@ -419,10 +419,10 @@ public class Dam_PlayerDamageBase : Dam_SyncedDamageBase
             // The effect is initialized in two steps before Play. The post-instantiate step only
             // applies when the component is an FX_Effect.
             fx.PreInstantiateInitialize();
-            FX_Effect fx_Effect = fx as FX_Effect;
-            if (fx_Effect != null)
+            FX_Effect effect = fx as FX_Effect;
+            if (effect != null)
             {
-                fx_Effect.PostInstantiateInitialize();
+                effect.PostInstantiateInitialize();
             }
             fx.Play(null, ragdollPos, ragdollRot);
         }

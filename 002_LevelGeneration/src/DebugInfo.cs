@@ -47,9 +47,9 @@ public class DebugInfo : UnityEngine.MonoBehaviour
 		s_tempString = "";
 		// Rebuilt every frame from the dictionary, one "key : value" line per entry; an empty
 		// dictionary yields an empty string.
-		foreach (KeyValuePair<string, string> m_debugDatum in m_debugData)
+		foreach (KeyValuePair<string, string> debugDatum in m_debugData)
 		{
-			s_tempString = s_tempString + m_debugDatum.Key + " : \t" + m_debugDatum.Value.ToString() + "\n";
+			s_tempString = s_tempString + debugDatum.Key + " : \t" + debugDatum.Value.ToString() + "\n";
 		}
 		return s_tempString;
 	}

@@ -561,8 +561,8 @@ public class GearIconRendering : MonoBehaviour
     /// </summary>
     void CreateCamera()
     {
-        GameObject m_cameraGo = new GameObject();
-        m_camera = m_cameraGo.AddComponent<Camera>();
+        GameObject cameraGo = new GameObject();
+        m_camera = cameraGo.AddComponent<Camera>();
         m_camera.backgroundColor = new Color(0, 0, 0, 0);
         m_camera.renderingPath = RenderingPath.VertexLit;
 

@@ -121,9 +121,9 @@ public class ImmortalTentacle : MovingEnemyTentacleBase
 			GameObject bloodFXObject = Object.Instantiate(TempBloodFXPrefab, position, rotation);
 			FX_EffectBase bloodEffect = bloodFXObject.GetComponent<FX_EffectBase>();
 			bloodEffect.PreInstantiateInitialize();
-			if (bloodEffect is FX_Effect fX_Effect)
+			if (bloodEffect is FX_Effect effect)
 			{
-				fX_Effect.PostInstantiateInitialize();
+				effect.PostInstantiateInitialize();
 			}
 			bloodEffect.Play(null, position, rotation);
 			if (SNetwork.SNet.IsMaster)
