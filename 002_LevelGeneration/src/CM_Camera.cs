@@ -200,8 +200,8 @@ public class CM_Camera : MonoBehaviour
         {
             IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_Camera.NativeFieldInfoPtr_m_camera));
             // Dereferences the stored object reference. Zero means unassigned and maps to null.
-            IntPtr fieldPtr = *(IntPtr*)((void*)fieldAddress);
-            return fieldPtr == IntPtr.Zero ? null : new UnityEngine.Camera(fieldPtr);
+            IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
+            return fieldValue == IntPtr.Zero ? null : new UnityEngine.Camera(fieldValue);
         }
         set
         {
@@ -221,8 +221,8 @@ public class CM_Camera : MonoBehaviour
         get
         {
             IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_Camera.NativeFieldInfoPtr_m_pp));
-            IntPtr fieldPtr = *(IntPtr*)((void*)fieldAddress);
-            return fieldPtr == IntPtr.Zero ? null : new PostProcessLayer(fieldPtr);
+            IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
+            return fieldValue == IntPtr.Zero ? null : new PostProcessLayer(fieldValue);
         }
         set
         {
@@ -240,8 +240,8 @@ public class CM_Camera : MonoBehaviour
         get
         {
             IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_Camera.NativeFieldInfoPtr_m_ssao));
-            IntPtr fieldPtr = *(IntPtr*)((void*)fieldAddress);
-            return fieldPtr == IntPtr.Zero ? null : new AmplifyOcclusionEffect(fieldPtr);
+            IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
+            return fieldValue == IntPtr.Zero ? null : new AmplifyOcclusionEffect(fieldValue);
         }
         set
         {

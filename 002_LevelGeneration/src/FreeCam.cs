@@ -353,10 +353,10 @@ public class FreeCam : UnityEngine.MonoBehaviour
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_camera);
-            IntPtr result = *(IntPtr*)((byte*)(void*)instance + (ulong)fieldOffset);
+            IntPtr fieldValue = *(IntPtr*)((byte*)(void*)instance + (ulong)fieldOffset);
             // As with s_instance, each read builds a fresh wrapper, and a zero pointer reads as
             // null.
-            return (result == IntPtr.Zero) ? null : new UnityEngine.Camera(result);
+            return (fieldValue == IntPtr.Zero) ? null : new UnityEngine.Camera(fieldValue);
         }
         set
         {
@@ -375,9 +375,9 @@ public class FreeCam : UnityEngine.MonoBehaviour
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fpsCamera);
-            IntPtr result = *(IntPtr*)((byte*)(void*)instance + (ulong)fieldOffset);
+            IntPtr fieldValue = *(IntPtr*)((byte*)(void*)instance + (ulong)fieldOffset);
             // Each read builds a fresh wrapper, and a zero pointer reads as null.
-            return (result == IntPtr.Zero) ? null : new FPSCamera(result);
+            return (fieldValue == IntPtr.Zero) ? null : new FPSCamera(fieldValue);
         }
         set
         {
@@ -605,9 +605,9 @@ public class FreeCam : UnityEngine.MonoBehaviour
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lockTransform);
-            IntPtr result = *(IntPtr*)((byte*)(void*)instance + (ulong)fieldOffset);
+            IntPtr fieldValue = *(IntPtr*)((byte*)(void*)instance + (ulong)fieldOffset);
             // Each read builds a fresh wrapper, and a zero pointer reads as null.
-            return (result == IntPtr.Zero) ? null : new UnityEngine.Transform(result);
+            return (fieldValue == IntPtr.Zero) ? null : new UnityEngine.Transform(fieldValue);
         }
         set
         {
