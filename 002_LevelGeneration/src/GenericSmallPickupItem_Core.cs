@@ -228,7 +228,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactComp));
+			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactComp));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			return (Component)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new Component(fieldValue)) : null);
 		}
@@ -244,7 +244,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_syncComp));
+			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_syncComp));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			return (Component)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new Component(fieldValue)) : null);
 		}
@@ -260,7 +260,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItemComp));
+			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItemComp));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			return (Component)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new Component(fieldValue)) : null);
 		}
@@ -343,7 +343,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemCuller));
+			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemCuller));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			return (ItemCuller)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new ItemCuller(fieldValue)) : null);
 		}
@@ -442,7 +442,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graphics));
+			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graphics));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			return (PersonnelId_Graphics)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new PersonnelId_Graphics(fieldValue)) : null);
 		}
@@ -504,7 +504,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_separators));
+			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_separators));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			return (Il2CppStringArray)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppStringArray(fieldValue)) : null);
 		}
@@ -520,7 +520,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_marker));
+			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_marker));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			return (NavMarker)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new NavMarker(fieldValue)) : null);
 		}
@@ -540,7 +540,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void* fieldAddress = (void*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SpawnNode_k__BackingField));
+			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SpawnNode_k__BackingField));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			return (AIG_CourseNode)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new AIG_CourseNode(fieldValue)) : null);
 		}
