@@ -124,7 +124,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(defaultDetails);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetupPersonnelId_b__0_Internal_List_1_String_List_1_String_0, instance, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return (Il2CppSystem.Collections.Generic.List<string>)((result != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppSystem.Collections.Generic.List<string>(result)) : null);
+			return (result != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.List<string>(result) : null;
 		}
 
 		/// <summary>
@@ -230,7 +230,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactComp));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
-			return (Component)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new Component(fieldValue)) : null);
+			return (fieldValue != IntPtr.Zero) ? new Component(fieldValue) : null;
 		}
 		set
 		{
@@ -246,7 +246,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_syncComp));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
-			return (Component)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new Component(fieldValue)) : null);
+			return (fieldValue != IntPtr.Zero) ? new Component(fieldValue) : null;
 		}
 		set
 		{
@@ -262,7 +262,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItemComp));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
-			return (Component)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new Component(fieldValue)) : null);
+			return (fieldValue != IntPtr.Zero) ? new Component(fieldValue) : null;
 		}
 		set
 		{
@@ -345,7 +345,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemCuller));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
-			return (ItemCuller)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new ItemCuller(fieldValue)) : null);
+			return (fieldValue != IntPtr.Zero) ? new ItemCuller(fieldValue) : null;
 		}
 		set
 		{
@@ -444,7 +444,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graphics));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
-			return (PersonnelId_Graphics)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new PersonnelId_Graphics(fieldValue)) : null);
+			return (fieldValue != IntPtr.Zero) ? new PersonnelId_Graphics(fieldValue) : null;
 		}
 		set
 		{
@@ -506,7 +506,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_separators));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
-			return (Il2CppStringArray)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppStringArray(fieldValue)) : null);
+			return (fieldValue != IntPtr.Zero) ? new Il2CppStringArray(fieldValue) : null;
 		}
 		set
 		{
@@ -522,7 +522,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_marker));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
-			return (NavMarker)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new NavMarker(fieldValue)) : null);
+			return (fieldValue != IntPtr.Zero) ? new NavMarker(fieldValue) : null;
 		}
 		set
 		{
@@ -542,7 +542,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* fieldAddress = (void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SpawnNode_k__BackingField));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
-			return (AIG_CourseNode)((fieldValue != IntPtr.Zero) ? ((Il2CppObjectBase)new AIG_CourseNode(fieldValue)) : null);
+			return (fieldValue != IntPtr.Zero) ? new AIG_CourseNode(fieldValue) : null;
 		}
 		set
 		{
@@ -642,7 +642,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 			void** args = null;
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpawnNode_Public_get_AIG_CourseNode_0, instance, args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return (AIG_CourseNode)((result != IntPtr.Zero) ? ((Il2CppObjectBase)new AIG_CourseNode(result)) : null);
+			return (result != IntPtr.Zero) ? new AIG_CourseNode(result) : null;
 		}
 	}
 
@@ -689,7 +689,7 @@ public class GenericSmallPickupItem_Core : ItemInLevel
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(defaultDetails);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetupGeneric_b__23_0_Private_List_1_String_List_1_String_0, instance, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return (Il2CppSystem.Collections.Generic.List<string>)((result != IntPtr.Zero) ? ((Il2CppObjectBase)new Il2CppSystem.Collections.Generic.List<string>(result)) : null);
+		return (result != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.List<string>(result) : null;
 	}
 
 	[CallerCount(0)]
