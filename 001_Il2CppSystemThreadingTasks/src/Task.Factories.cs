@@ -33,12 +33,12 @@ public partial class Task : Object
 	[CachedScanResults(RefRangeStart = 993175, RefRangeEnd = 993176, XrefRangeStart = 993170, XrefRangeEnd = 993175, MetadataInitTokenRva = 41342784L, MetadataInitFlagRva = 52802207L)]
 	public static unsafe Task FromException(Exception exception)
 	{
-		nint ptr;
+		nint exceptionPointer;
 		void** args = stackalloc void*[1];
 		*args = (void*)(IL2CPP.Il2CppObjectBaseToPtr(exception));
 		// Static native methods take a zero instance pointer.
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_FromException_Public_Static_Task_Exception_0, (nint)0, args, out ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_FromException_Public_Static_Task_Exception_0, (nint)0, args, out exceptionPointer);
+		Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
 		Task result;
 		// A zero return means the native method returned null, so no wrapper is built around it.
 		if (value == 0)
@@ -58,13 +58,13 @@ public partial class Task : Object
 	[CachedScanResults(RefRangeStart = 993179, RefRangeEnd = 993182, XrefRangeStart = 993176, XrefRangeEnd = 993179, MetadataInitTokenRva = 41342676L, MetadataInitFlagRva = 52870366L)]
 	public static unsafe Task<TResult> FromException<TResult>(Exception exception)
 	{
-		nint ptr;
+		nint exceptionPointer;
 		void** args = stackalloc void*[1];
 		*args = (void*)(IL2CPP.Il2CppObjectBaseToPtr(exception));
 		// Generic methods are resolved per TResult through the generic method store, because each
 		// instantiation has its own native method pointer.
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_FromException_Public_Static_Task_1_TResult_Exception_0<TResult>.Pointer, (nint)0, args, out ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_FromException_Public_Static_Task_1_TResult_Exception_0<TResult>.Pointer, (nint)0, args, out exceptionPointer);
+		Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
 		Task<TResult> result;
 		if (value == 0)
 		{
@@ -125,13 +125,13 @@ public partial class Task : Object
 	[CachedScanResults(RefRangeStart = 993197, RefRangeEnd = 993198, XrefRangeStart = 993194, XrefRangeEnd = 993197, MetadataInitTokenRva = 41342432L, MetadataInitFlagRva = 52870361L)]
 	public static unsafe Task<TResult> FromCancellation<TResult>(OperationCanceledException exception)
 	{
-		nint ptr;
+		nint exceptionPointer;
 		void** args = stackalloc void*[1];
 		*args = (void*)(IL2CPP.Il2CppObjectBaseToPtr(exception));
 		// The exception is passed as an object pointer without unboxing, because
 		// OperationCanceledException is a reference type; a null exception becomes a zero pointer.
-		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_FromCancellation_Internal_Static_Task_1_TResult_OperationCanceledException_0<TResult>.Pointer, (nint)0, args, out ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(Task.MethodInfoStoreGeneric_FromCancellation_Internal_Static_Task_1_TResult_OperationCanceledException_0<TResult>.Pointer, (nint)0, args, out exceptionPointer);
+		Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
 		Task<TResult> result;
 		if (value == 0)
 		{
