@@ -24,10 +24,10 @@ public class IWorldEventTrigger : Il2CppObjectBase
 		get
 		{
 			IntPtr num = default(IntPtr);
-			IntPtr* exception = null;
+			IntPtr* args = null;
 			// With no arguments a null argument pointer is passed; the virtual lookup uses this
 			// object's native pointer so the implementing class answers.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_WorldEventDatas_Public_Abstract_Virtual_New_get_Il2CppReferenceArray_1_WardenObjectiveEventData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exception, ref num);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_WorldEventDatas_Public_Abstract_Virtual_New_get_Il2CppReferenceArray_1_WardenObjectiveEventData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			IntPtr intPtr = result;
 			// A zero pointer from native code maps to null rather than to a wrapper around
@@ -95,8 +95,8 @@ public class ICS_Value : Il2CppObjectBase
 	public unsafe virtual void ResetValue()
 	{
 		IntPtr num = default(IntPtr);
-		IntPtr* exception = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_ResetValue_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exception, ref num);
+		IntPtr* args = null;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_ResetValue_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -104,8 +104,8 @@ public class ICS_Value : Il2CppObjectBase
 	public unsafe virtual void ApplyValue()
 	{
 		IntPtr num = default(IntPtr);
-		IntPtr* exception = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_ApplyValue_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exception, ref num);
+		IntPtr* args = null;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_ApplyValue_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -356,8 +356,8 @@ public class IEffectVolumeTarget : Il2CppObjectBase
 		get
 		{
 			IntPtr num = default(IntPtr);
-			IntPtr* exception = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_EffectVolumeTargetData_Public_Abstract_Virtual_New_get_EV_TargetData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exception, ref num);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_EffectVolumeTargetData_Public_Abstract_Virtual_New_get_EV_TargetData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The struct is copied out of the boxed native result; a failed call throws first, so
 			// the unboxed read is never reached with an invalid pointer.

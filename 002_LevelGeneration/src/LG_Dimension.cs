@@ -95,8 +95,8 @@ public class LG_Dimension : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr* ptr = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_Dimension.NativeMethodInfoPtr_GetRandomSpawnPoint_Public_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IntPtr* args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_Dimension.NativeMethodInfoPtr_GetRandomSpawnPoint_Public_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return (!(result == IntPtr.Zero)) ? new Transform(result) : null;
     }
@@ -142,8 +142,8 @@ public class LG_Dimension : MonoBehaviour
     public unsafe LG_Dimension() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_Dimension>.NativeClassPtr))
     {
         IntPtr exc;
-        IntPtr* ptr = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_Dimension.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IntPtr* args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_Dimension.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

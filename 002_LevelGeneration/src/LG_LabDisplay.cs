@@ -55,8 +55,8 @@ public class LG_LabDisplay : UnityEngine.MonoBehaviour
     {
         IntPtr exception;
         // The constructor takes no arguments, so a null argument array is passed.
-        IntPtr* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(LG_LabDisplay.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((UnityEngine.Object)this), (void**)intPtr, out exception);
+        IntPtr* args = null;
+        IL2CPP.il2cpp_runtime_invoke(LG_LabDisplay.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((UnityEngine.Object)this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     

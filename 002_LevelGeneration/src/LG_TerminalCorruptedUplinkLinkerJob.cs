@@ -201,8 +201,8 @@ public class LG_TerminalCorruptedUplinkLinkerJob : LG_FactoryJob
         {
             // The native parameterless constructor takes no arguments, so a null argument array is
             // passed.
-            IntPtr* ptr = (IntPtr*) null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_TerminalCorruptedUplinkLinkerJob.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out IntPtr ex);
+            IntPtr* args = (IntPtr*) null;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_TerminalCorruptedUplinkLinkerJob.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out IntPtr ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 

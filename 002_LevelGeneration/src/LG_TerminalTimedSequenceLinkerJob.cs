@@ -61,14 +61,14 @@ public unsafe class LG_TerminalTimedSequenceLinkerJob : LG_FactoryJob
         nint arg3 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(zone);
         nint arg4 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(woData);
         nint arg5 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(zoneSelectionDatas);
-        var __args = stackalloc void*[4];
-        __args[0] = (void*) arg2;
-        __args[1] = (void*) arg3;
-        __args[2] = (void*) arg4;
-        __args[3] = (void*) arg5;
+        var args = stackalloc void*[4];
+        args[0] = (void*) arg2;
+        args[1] = (void*) arg3;
+        args[2] = (void*) arg4;
+        args[3] = (void*) arg5;
         // The native object has already been allocated by the chained constructor, so this call
         // only runs the native constructor body on it.
-        nint __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_TerminalTimedSequenceLinkerJob.NativeMethodInfoPtr__ctor_Public_Void_LG_ComputerTerminal_LG_Zone_WardenObjectiveDataBlock_List_1_List_1_ZonePlacementData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
+        nint __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_TerminalTimedSequenceLinkerJob.NativeMethodInfoPtr__ctor_Public_Void_LG_ComputerTerminal_LG_Zone_WardenObjectiveDataBlock_List_1_List_1_ZonePlacementData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var __exception);
         // A native exception is rethrown here as a managed one, leaving a constructed but only
         // partly initialized native object.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -80,10 +80,10 @@ public unsafe class LG_TerminalTimedSequenceLinkerJob : LG_FactoryJob
     public override bool Build()
     {
         nint objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var __args = default(void**);
+        var args = default(void**);
         // The method is resolved through the object's own virtual table, so an override in a
         // native subclass runs instead of this class's body.
-        nint __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
+        nint __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var __exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         // The boolean comes back boxed and must be unboxed; a null result would fault here rather
         // than read as false.
@@ -99,9 +99,9 @@ public unsafe class LG_TerminalTimedSequenceLinkerJob : LG_FactoryJob
     {
         nint objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint arg1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(x);
-        var __args = stackalloc void*[1];
-        __args[0] = (void*) arg1;
-        nint __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_TerminalTimedSequenceLinkerJob.NativeMethodInfoPtr__Build_b__7_0_Private_Boolean_LG_ComputerTerminal_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
+        var args = stackalloc void*[1];
+        args[0] = (void*) arg1;
+        nint __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_TerminalTimedSequenceLinkerJob.NativeMethodInfoPtr__Build_b__7_0_Private_Boolean_LG_ComputerTerminal_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var __exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         return *(bool*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
     }

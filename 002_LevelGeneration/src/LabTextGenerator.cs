@@ -106,8 +106,8 @@ public sealed class LabTextGenerator : Il2CppSystem.ValueType
     {
         IntPtr exception;
         // No arguments, so the argument array is null.
-        IntPtr* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(LabTextGenerator.NativeMethodInfoPtr_ValidateAll_Private_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)intPtr, out exception);
+        IntPtr* args = null;
+        IL2CPP.il2cpp_runtime_invoke(LabTextGenerator.NativeMethodInfoPtr_ValidateAll_Private_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     

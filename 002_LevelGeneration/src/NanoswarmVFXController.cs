@@ -21,10 +21,10 @@ public class NanoswarmVFXController : MonoBehaviour
 		// object behind it.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
-		void** ptr = null;
+		void** args = null;
 		// No arguments are passed, so the argument array stays null; any native exception comes
 		// back through the out pointer instead of being thrown.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NanoswarmVFXController.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NanoswarmVFXController.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		// Turns a native exception pointer into a managed throw; a zero pointer means the call
 		// succeeded.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -39,8 +39,8 @@ public class NanoswarmVFXController : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
-		void** ptr = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NanoswarmVFXController.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+		void** args = null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NanoswarmVFXController.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -53,8 +53,8 @@ public class NanoswarmVFXController : MonoBehaviour
 	public unsafe NanoswarmVFXController() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NanoswarmVFXController>.NativeClassPtr))
 	{
 		IntPtr exception;
-		void** ptr = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NanoswarmVFXController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+		void** args = null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NanoswarmVFXController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -203,9 +203,9 @@ public class ProgressionObjective : Il2CppSystem.Object
 		{
 			IntPtr instance  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// A null argument array is used because the getter takes no parameters.
-			IntPtr* param = null;
+			IntPtr* args = null;
 			IntPtr exc;
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_Header_Public_Virtual_Final_New_get_LocalizedText_0, instance, (void**)param, out exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_Header_Public_Virtual_Final_New_get_LocalizedText_0, instance, (void**)args, out exc);
 			// A native exception reported through exc is turned into a managed throw here, before
 			// the return value is used. This check comes right after each invoke in this file.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -234,9 +234,9 @@ public class ProgressionObjective : Il2CppSystem.Object
 		get
 		{
 			IntPtr instance  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* param = null;
+			IntPtr* args = null;
 			IntPtr exc;
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_OverrideTag_Public_Virtual_Final_New_get_LocalizedText_0, instance, (void**)param, out exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_OverrideTag_Public_Virtual_Final_New_get_LocalizedText_0, instance, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return new LocalizedText(ret);
 		}
@@ -282,9 +282,9 @@ public class ProgressionObjective : Il2CppSystem.Object
 		get
 		{
 			IntPtr instance  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* param = null;
+			IntPtr* args = null;
 			IntPtr exc;
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_ObjectiveUpdates_Public_Virtual_Final_New_get_List_1_LocalizedText_0, instance, (void**)param, out exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_ObjectiveUpdates_Public_Virtual_Final_New_get_List_1_LocalizedText_0, instance, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero return means the native list is null, and this returns null rather than a
 			// wrapper.
@@ -310,9 +310,9 @@ public class ProgressionObjective : Il2CppSystem.Object
 		get
 		{
 			IntPtr instance  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* param = null;
+			IntPtr* args = null;
 			IntPtr exc;
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_CurrentStateIndex_Public_Virtual_Final_New_get_UInt32_0, instance, (void**)param, out exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_CurrentStateIndex_Public_Virtual_Final_New_get_UInt32_0, instance, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Value-type results come back boxed from il2cpp_runtime_invoke, so the uint is read
 			// from the unboxed data pointer. The same pattern is used by every bool, int and
@@ -328,9 +328,9 @@ public class ProgressionObjective : Il2CppSystem.Object
 		get
 		{
 			IntPtr instance  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* param = null;
+			IntPtr* args = null;
 			IntPtr exc;
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_IsStarted_Public_Virtual_Final_New_get_Boolean_0, instance, (void**)param, out exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_IsStarted_Public_Virtual_Final_New_get_Boolean_0, instance, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
 		}
@@ -343,9 +343,9 @@ public class ProgressionObjective : Il2CppSystem.Object
 		get
 		{
 			IntPtr instance  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* param = null;
+			IntPtr* args = null;
 			IntPtr exc;
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_IsFinished_Public_Virtual_Final_New_get_Boolean_0, instance, (void**)param, out exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_IsFinished_Public_Virtual_Final_New_get_Boolean_0, instance, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
 		}
@@ -358,9 +358,9 @@ public class ProgressionObjective : Il2CppSystem.Object
 		get
 		{
 			IntPtr instance  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* param = null;
+			IntPtr* args = null;
 			IntPtr exc;
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_IsDormant_Public_Virtual_Final_New_get_Boolean_0, instance, (void**)param, out exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_IsDormant_Public_Virtual_Final_New_get_Boolean_0, instance, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
 		}
@@ -373,9 +373,9 @@ public class ProgressionObjective : Il2CppSystem.Object
 		get
 		{
 			IntPtr instance  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* param = null;
+			IntPtr* args = null;
 			IntPtr exc;
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_IsLayerIndependent_Public_Virtual_Final_New_get_Boolean_0, instance, (void**)param, out exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_IsLayerIndependent_Public_Virtual_Final_New_get_Boolean_0, instance, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
 		}
@@ -388,9 +388,9 @@ public class ProgressionObjective : Il2CppSystem.Object
 		get
 		{
 			IntPtr instance  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* param = null;
+			IntPtr* args = null;
 			IntPtr exc;
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_IsHidden_Public_Virtual_Final_New_get_Boolean_0, instance, (void**)param, out exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_IsHidden_Public_Virtual_Final_New_get_Boolean_0, instance, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
 		}
@@ -403,9 +403,9 @@ public class ProgressionObjective : Il2CppSystem.Object
 		get
 		{
 			IntPtr instance  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* param = null;
+			IntPtr* args = null;
 			IntPtr exc;
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_IsWaitingForStateSet_Public_Virtual_Final_New_get_Boolean_0, instance, (void**)param, out exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_IsWaitingForStateSet_Public_Virtual_Final_New_get_Boolean_0, instance, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
 		}
@@ -418,9 +418,9 @@ public class ProgressionObjective : Il2CppSystem.Object
 		get
 		{
 			IntPtr instance  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* param = null;
+			IntPtr* args = null;
 			IntPtr exc;
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_SyncID_Public_Virtual_Final_New_get_Int32_0, instance, (void**)param, out exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_SyncID_Public_Virtual_Final_New_get_Int32_0, instance, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)IL2CPP.il2cpp_object_unbox(ret);
 		}
@@ -432,9 +432,9 @@ public class ProgressionObjective : Il2CppSystem.Object
 		get
 		{
 			IntPtr instance  = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* param = null;
+			IntPtr* args = null;
 			IntPtr exc;
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_OwnerZone_Public_Virtual_Final_New_get_GlobalZoneIndex_0, instance, (void**)param, out exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_get_OwnerZone_Public_Virtual_Final_New_get_GlobalZoneIndex_0, instance, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// GlobalZoneIndex is copied out by value from the unboxed result, so later changes to
 			// the returned copy do not reach the objective.
@@ -450,9 +450,9 @@ public class ProgressionObjective : Il2CppSystem.Object
 	public virtual unsafe void ResetActiveStatus()
 	{
 		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* param = null;
+		IntPtr* args = null;
 		IntPtr exc;
-		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_ResetActiveStatus_Public_Virtual_Final_New_Void_0, instance, (void**)param, out exc);
+		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_ResetActiveStatus_Public_Virtual_Final_New_Void_0, instance, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -461,9 +461,9 @@ public class ProgressionObjective : Il2CppSystem.Object
 	public virtual unsafe LocalizedText GetCurrentStateText()
 	{
 		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* param = null;
+		IntPtr* args = null;
 		IntPtr exc;
-		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_GetCurrentStateText_Public_Virtual_Final_New_LocalizedText_0, instance, (void**)param, out exc);
+		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr_GetCurrentStateText_Public_Virtual_Final_New_LocalizedText_0, instance, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new LocalizedText(ret);
 	}
@@ -476,13 +476,13 @@ public class ProgressionObjective : Il2CppSystem.Object
 		// again on the next line.
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr instance  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this);
-		IntPtr* param = null;
+		IntPtr* args = null;
 		IntPtr exc;
 		// The method is looked up in the object's own vtable through
 		// il2cpp_object_get_virtual_method because the native method is abstract. Invoking the
 		// base method info directly would have no body to run, so the lookup is what reaches the
 		// concrete subclass override.
-		IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(instance, ProgressionObjective.NativeMethodInfoPtr_OnLevelCleanup_Public_Abstract_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+		IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(instance, ProgressionObjective.NativeMethodInfoPtr_OnLevelCleanup_Public_Abstract_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -493,11 +493,11 @@ public class ProgressionObjective : Il2CppSystem.Object
 		// used.
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr instance  = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this);
-		IntPtr* param = null;
+		IntPtr* args = null;
 		IntPtr exc;
 		// The native method is abstract, so this uses the same vtable dispatch as OnLevelCleanup.
 		// It runs the runtime type's own level-ready handler.
-		IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(instance, ProgressionObjective.NativeMethodInfoPtr_OnLevelGenDone_Public_Abstract_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+		IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(instance, ProgressionObjective.NativeMethodInfoPtr_OnLevelGenDone_Public_Abstract_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -578,11 +578,11 @@ public class ProgressionObjective : Il2CppSystem.Object
 	[CallerCount(2392)]
 	public unsafe ProgressionObjective() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ProgressionObjective>.NativeClassPtr))
 	{
-		IntPtr* param = null;
+		IntPtr* args = null;
 		IntPtr exc;
 		// If the native constructor throws, the object has already been allocated and wrapped, and
 		// the managed exception is raised after that allocation.
-		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ProgressionObjective.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

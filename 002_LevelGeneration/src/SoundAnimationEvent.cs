@@ -78,8 +78,8 @@ public class SoundAnimationEvent : MonoBehaviour
     {
         IntPtr exception;
         // A null argument array is passed because the native constructor takes no parameters.
-        IntPtr* intPtr2 = null;
-        IL2CPP.il2cpp_runtime_invoke(SoundAnimationEvent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        IntPtr* args = null;
+        IL2CPP.il2cpp_runtime_invoke(SoundAnimationEvent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -158,8 +158,8 @@ public class SoundAnimationEvent : MonoBehaviour
         public unsafe SoundEventByName() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SoundAnimationEvent.SoundEventByName>.NativeClassPtr))
         {
             IntPtr exception;
-            IntPtr* intPtr2 = null;
-            IL2CPP.il2cpp_runtime_invoke(SoundAnimationEvent.SoundEventByName.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+            IntPtr* args = null;
+            IL2CPP.il2cpp_runtime_invoke(SoundAnimationEvent.SoundEventByName.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -158,9 +158,9 @@ public class StringTransform : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr* ptrPtr = null;
+			IntPtr* args = null;
 			// The dispose method takes no arguments, so a null argument array is passed.
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, out exc);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
@@ -170,8 +170,8 @@ public class StringTransform : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr* ptrPtr = null;
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, out exc);
+			IntPtr* args = null;
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns a boxed bool, which is unboxed to read the result.
 			return *(bool*) (void*) IL2CPP.il2cpp_object_unbox(ret);
@@ -184,8 +184,8 @@ public class StringTransform : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr* ptrPtr = null;
-				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_StringTransform_Token__get_Current_Private_Virtual_Final_New_get_Token_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, out exc);
+				IntPtr* args = null;
+				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_StringTransform_Token__get_Current_Private_Virtual_Final_New_get_Token_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The value returned by the native getter is wrapped directly; unlike the
 				// object-returning getters there is no null check, so a zero pointer would still
@@ -200,8 +200,8 @@ public class StringTransform : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr* ptrPtr = null;
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, out exc);
+			IntPtr* args = null;
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
@@ -213,8 +213,8 @@ public class StringTransform : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr* ptrPtr = null;
-				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, out exc);
+				IntPtr* args = null;
+				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The non-generic Current is returned as a plain object wrapper, or null when the
 				// native value is a zero pointer.
@@ -228,8 +228,8 @@ public class StringTransform : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr* ptrPtr = null;
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_StringTransform_Token__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Token_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, out exc);
+			IntPtr* args = null;
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_StringTransform_Token__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Token_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return ret == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IEnumerator<StringTransform.Token>(ret);
 		}
@@ -240,8 +240,8 @@ public class StringTransform : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr* ptrPtr = null;
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, out exc);
+			IntPtr* args = null;
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return ret == IntPtr.Zero ? null : new Il2CppSystem.Collections.IEnumerator(ret);
 		}
@@ -390,8 +390,8 @@ public class StringTransform : Il2CppSystem.Object
 	public unsafe StringTransform(): this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StringTransform>.NativeClassPtr))
 	{
 		IntPtr exc;
-		IntPtr* ptrPtr = null;
-		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, out exc);
+		IntPtr* args = null;
+		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
 		// A native exception raised by the constructor is rethrown as a managed exception after
 		// allocation, so the half-built wrapper is discarded by the throw.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -152,11 +152,11 @@ public sealed class TextGeneratorContext : Il2CppSystem.ValueType
         get
         {
             IntPtr exception;
-            IntPtr* intPtr2 = null;
+            IntPtr* args = null;
             // Native instance methods on a value type expect a pointer to the struct data, so the
             // box is unboxed before the call. Passing the box itself would shift every field read
             // by the object header.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SubComplex_Public_get_SubComplex_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SubComplex_Public_get_SubComplex_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
             // A native exception comes back through the out pointer and is rethrown here as a
             // managed exception, before the return value is touched.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -171,10 +171,10 @@ public sealed class TextGeneratorContext : Il2CppSystem.ValueType
         get
         {
             IntPtr exception;
-            IntPtr* intPtr2 = null;
+            IntPtr* args = null;
             // Same invocation pattern as the SubComplex getter: no arguments, and the receiver is
             // unboxed first.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CharBuffer_Public_get_CharBuffer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CharBuffer_Public_get_CharBuffer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             global::EllaFen.Utils.CharBuffer result;
             // A zero result means the native property returned null.
@@ -217,8 +217,8 @@ public sealed class TextGeneratorContext : Il2CppSystem.ValueType
         get
         {
             IntPtr exception;
-            IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Random_Public_get_Random_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out exception);
+            IntPtr* args = null;
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Random_Public_get_Random_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             global::Il2CppSystem.Random result;
             if (intPtr3 == (nint)0)
@@ -256,8 +256,8 @@ public sealed class TextGeneratorContext : Il2CppSystem.ValueType
         get
         {
             IntPtr exception;
-            IntPtr* intPtr2 = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LineCount_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out exception);
+            IntPtr* args = null;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LineCount_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The int comes back boxed and is unboxed to read it.
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
@@ -274,8 +274,8 @@ public sealed class TextGeneratorContext : Il2CppSystem.ValueType
         get
         {
             IntPtr exception;
-            IntPtr* intPtr2 = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RandomDigit_Public_get_Char_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out exception);
+            IntPtr* args = null;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RandomDigit_Public_get_Char_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A char is 16 bits on both sides, so the unboxed value is read as a UTF-16 char.
             return *(char*)IL2CPP.il2cpp_object_unbox(result);
@@ -291,8 +291,8 @@ public sealed class TextGeneratorContext : Il2CppSystem.ValueType
         get
         {
             IntPtr exception;
-            IntPtr* intPtr2 = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RandomLetter_Public_get_Char_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out exception);
+            IntPtr* args = null;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RandomLetter_Public_get_Char_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(char*)IL2CPP.il2cpp_object_unbox(result);
         }

@@ -19,11 +19,11 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            void** ptr = null;
+            void** args = null;
             // Every call follows the same pattern: the exception slot starts at zero, the native
             // runtime writes a managed exception pointer into it on failure, and the next line
             // rethrows it as a managed exception.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             
             // Must run before any use of the return value, since a failed call leaves that value
             // undefined.
@@ -36,10 +36,10 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            void** ptr = null;
+            void** args = null;
             // Advances the native state machine by one step; returns false once the build routine
             // has finished.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native result is a boxed bool, so it is unboxed and read in place; reading it
@@ -55,10 +55,10 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                void** ptr = null;
+                void** args = null;
                 // Current through the generic enumerator interface; property a and property b
                 // reach two different native slots that are expected to return the same object.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
                 
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero pointer maps to null instead of a wrapper around zero, so callers can
@@ -73,10 +73,10 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            void** ptr = null;
+            void** args = null;
             // Reset goes to the native implementation; whatever it does, including throwing,
             // surfaces through the exception check.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -89,8 +89,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                void** ptr = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+                void** args = null;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(_AutoBuild_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
                 
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return (result == IntPtr.Zero) ? null : new Il2CppSystem.Object(result);
