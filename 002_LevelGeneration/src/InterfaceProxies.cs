@@ -23,12 +23,12 @@ public class IWorldEventTrigger : Il2CppObjectBase
 		[CallerCount(0)]
 		get
 		{
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* args = null;
 			// With no arguments a null argument pointer is passed; the virtual lookup uses this
 			// object's native pointer so the implementing class answers.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_WorldEventDatas_Public_Abstract_Virtual_New_get_Il2CppReferenceArray_1_WardenObjectiveEventData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_WorldEventDatas_Public_Abstract_Virtual_New_get_Il2CppReferenceArray_1_WardenObjectiveEventData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr = result;
 			// A zero pointer from native code maps to null rather than to a wrapper around
 			// nothing, so callers must check for null.
@@ -94,19 +94,19 @@ public class ICS_Value : Il2CppObjectBase
 	[CallerCount(0)]
 	public unsafe virtual void ResetValue()
 	{
-		IntPtr num = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		IntPtr* args = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_ResetValue_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_ResetValue_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe virtual void ApplyValue()
 	{
-		IntPtr num = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		IntPtr* args = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_ApplyValue_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_ApplyValue_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static ICS_Value()
@@ -355,10 +355,10 @@ public class IEffectVolumeTarget : Il2CppObjectBase
 		[CallerCount(0)]
 		get
 		{
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_EffectVolumeTargetData_Public_Abstract_Virtual_New_get_EV_TargetData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_EffectVolumeTargetData_Public_Abstract_Virtual_New_get_EV_TargetData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The struct is copied out of the boxed native result; a failed call throws first, so
 			// the unboxed read is never reached with an invalid pointer.
 			return *(EV_TargetData*)(void*)IL2CPP.il2cpp_object_unbox(result);

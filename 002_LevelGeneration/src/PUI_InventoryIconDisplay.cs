@@ -23,13 +23,13 @@ public class PUI_InventoryIconDisplay : RectTransformComp
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 645267, XrefRangeEnd = 645274, MetadataInitTokenRva = 41344236L, MetadataInitFlagRva = 52845964L)]
 		get
 		{
-			IntPtr returnedException;
+			IntPtr exception;
 			// Height is read by calling the native getter, not by reading a field, so any logic in
 			// that getter runs on each access.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PUI_InventoryIconDisplay.NativeMethodInfoPtr_get_Height_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnedException);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PUI_InventoryIconDisplay.NativeMethodInfoPtr_get_Height_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			// A managed exception thrown inside the native call is rethrown here before the result
 			// is unboxed.
-			Il2CppException.RaiseExceptionIfNecessary(returnedException);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The getter returns a boxed float, which is unboxed and copied out.
 			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -40,9 +40,9 @@ public class PUI_InventoryIconDisplay : RectTransformComp
 	public unsafe PUI_InventoryIconDisplay()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PUI_InventoryIconDisplay>.NativeClassPtr))
 	{
-		IntPtr returnedException;
-		IL2CPP.il2cpp_runtime_invoke(PUI_InventoryIconDisplay.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnedException);
-		Il2CppException.RaiseExceptionIfNecessary(returnedException);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(PUI_InventoryIconDisplay.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static PUI_InventoryIconDisplay()

@@ -28,13 +28,13 @@ public class RenderPipeConfig : ScriptableObject
             // again.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // No arguments are passed (null), so the native method receives only the instance. Its
-            // result comes back boxed, and a thrown native exception comes back through exc2
+            // result comes back boxed, and a thrown native exception comes back through exception
             // instead.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeferredLighting_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc2);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeferredLighting_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
             // Must run before unboxing. On a native exception the returned object is not a valid
             // boxed bool, and dereferencing it would read invalid memory instead of surfacing the
             // error.
-            Il2CppException.RaiseExceptionIfNecessary(exc2);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // Unboxing yields a pointer to the value inside the box, and reading it as bool takes
             // one byte. The read width must match the native return type.
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -52,10 +52,10 @@ public class RenderPipeConfig : ScriptableObject
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            // Native exceptions come back through exc2 and are rethrown on the next line before
+            // Native exceptions come back through exception and are rethrown on the next line before
             // the box is read.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FrostingBuffer_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc2);
-            Il2CppException.RaiseExceptionIfNecessary(exc2);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FrostingBuffer_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
@@ -71,8 +71,8 @@ public class RenderPipeConfig : ScriptableObject
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContactShadows_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc2);
-            Il2CppException.RaiseExceptionIfNecessary(exc2);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContactShadows_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
@@ -88,8 +88,8 @@ public class RenderPipeConfig : ScriptableObject
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SSR_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc2);
-            Il2CppException.RaiseExceptionIfNecessary(exc2);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SSR_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
@@ -104,8 +104,8 @@ public class RenderPipeConfig : ScriptableObject
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SSS_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc2);
-            Il2CppException.RaiseExceptionIfNecessary(exc2);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SSS_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
@@ -120,8 +120,8 @@ public class RenderPipeConfig : ScriptableObject
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TemporalShadows_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc2);
-            Il2CppException.RaiseExceptionIfNecessary(exc2);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TemporalShadows_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
@@ -137,8 +137,8 @@ public class RenderPipeConfig : ScriptableObject
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_JitterShadows_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc2);
-            Il2CppException.RaiseExceptionIfNecessary(exc2);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_JitterShadows_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
