@@ -65,20 +65,20 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
             IntPtr exception;
             // A getter takes no arguments, so a null argument array is passed.
             IntPtr* args = null;
-            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_get_OnInteractionSelected_Public_Virtual_Final_New_get_Action_1_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            IntPtr resultPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_get_OnInteractionSelected_Public_Virtual_Final_New_get_Action_1_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-            Il2CppSystem.Action<Player.PlayerAgent> result2;
+            Il2CppSystem.Action<Player.PlayerAgent> result;
             // The native result is zero when no handler is set. The caller then gets null instead
             // of a wrapper around a zero pointer.
-            if (result == IntPtr.Zero)
+            if (resultPointer == IntPtr.Zero)
             {
-                result2 = null;
+                result = null;
             }
             else
             {
-                result2 = new Il2CppSystem.Action<Player.PlayerAgent>(result);
+                result = new Il2CppSystem.Action<Player.PlayerAgent>(resultPointer);
             }
-            return result2;
+            return result;
         }
     }
     public virtual unsafe UnityEngine.Transform CarryItemAlign {
@@ -88,18 +88,18 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
             IntPtr* args = null;
-            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_get_CarryItemAlign_Public_Virtual_Final_New_get_Transform_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            IntPtr resultPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_get_CarryItemAlign_Public_Virtual_Final_New_get_Transform_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-            UnityEngine.Transform result2;
-            if (result == IntPtr.Zero)
+            UnityEngine.Transform result;
+            if (resultPointer == IntPtr.Zero)
             {
-                result2 = null;
+                result = null;
             }
             else
             {
-                result2 = new UnityEngine.Transform(result);
+                result = new UnityEngine.Transform(resultPointer);
             }
-            return result2;
+            return result;
         }
     }
     public virtual unsafe eCarryItemInsertTargetType InsertType {
@@ -151,18 +151,18 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
             IntPtr* args = null;
-            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_get_AttemptCarryItemInsert_Public_Virtual_Final_New_get_Action_2_SNet_Player_Item_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            IntPtr resultPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_get_AttemptCarryItemInsert_Public_Virtual_Final_New_get_Action_2_SNet_Player_Item_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-            Il2CppSystem.Action<SNetwork.SNet_Player, Item> result2;
-            if (result == IntPtr.Zero)
+            Il2CppSystem.Action<SNetwork.SNet_Player, Item> result;
+            if (resultPointer == IntPtr.Zero)
             {
-                result2 = null;
+                result = null;
             }
             else
             {
-                result2 = new Il2CppSystem.Action<SNetwork.SNet_Player, Item>(result);
+                result = new Il2CppSystem.Action<SNetwork.SNet_Player, Item>(resultPointer);
             }
-            return result2;
+            return result;
         }
     }
     /// <summary>
@@ -186,18 +186,18 @@ public class LG_GenericCarryItemInteractionTarget : UnityEngine.MonoBehaviour {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
             IntPtr* args = null;
-            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_get_AttemptCarryItemRemove_Public_Virtual_Final_New_get_Action_2_SNet_Player_Item_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            IntPtr resultPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_GenericCarryItemInteractionTarget.NativeMethodInfoPtr_get_AttemptCarryItemRemove_Public_Virtual_Final_New_get_Action_2_SNet_Player_Item_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-            Il2CppSystem.Action<SNetwork.SNet_Player, Item> result2;
-            if (result == IntPtr.Zero)
+            Il2CppSystem.Action<SNetwork.SNet_Player, Item> result;
+            if (resultPointer == IntPtr.Zero)
             {
-                result2 = null;
+                result = null;
             }
             else
             {
-                result2 = new Il2CppSystem.Action<SNetwork.SNet_Player, Item>(result);
+                result = new Il2CppSystem.Action<SNetwork.SNet_Player, Item>(resultPointer);
             }
-            return result2;
+            return result;
         }
     }
     /// <summary>

@@ -68,7 +68,7 @@ public unsafe class LG_TerminalTimedSequenceLinkerJob : LG_FactoryJob
         args[3] = (void*) arg5;
         // The native object has already been allocated by the chained constructor, so this call
         // only runs the native constructor body on it.
-        nint __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_TerminalTimedSequenceLinkerJob.NativeMethodInfoPtr__ctor_Public_Void_LG_ComputerTerminal_LG_Zone_WardenObjectiveDataBlock_List_1_List_1_ZonePlacementData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var __exception);
+        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_TerminalTimedSequenceLinkerJob.NativeMethodInfoPtr__ctor_Public_Void_LG_ComputerTerminal_LG_Zone_WardenObjectiveDataBlock_List_1_List_1_ZonePlacementData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var __exception);
         // A native exception is rethrown here as a managed one, leaving a constructed but only
         // partly initialized native object.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -83,11 +83,11 @@ public unsafe class LG_TerminalTimedSequenceLinkerJob : LG_FactoryJob
         var args = default(void**);
         // The method is resolved through the object's own virtual table, so an override in a
         // native subclass runs instead of this class's body.
-        nint __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var __exception);
+        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var __exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         // The boolean comes back boxed and must be unboxed; a null result would fault here rather
         // than read as false.
-        return *(bool*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
+        return *(bool*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
 
     /// <summary>
@@ -101,9 +101,9 @@ public unsafe class LG_TerminalTimedSequenceLinkerJob : LG_FactoryJob
         nint arg1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(x);
         var args = stackalloc void*[1];
         args[0] = (void*) arg1;
-        nint __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_TerminalTimedSequenceLinkerJob.NativeMethodInfoPtr__Build_b__7_0_Private_Boolean_LG_ComputerTerminal_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var __exception);
+        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_TerminalTimedSequenceLinkerJob.NativeMethodInfoPtr__Build_b__7_0_Private_Boolean_LG_ComputerTerminal_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var __exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
-        return *(bool*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
+        return *(bool*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
 
     // Properties

@@ -237,17 +237,17 @@ public class LevelGore : MonoBehaviour
 		get
 		{
 			IntPtr exception = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_quad_Public_Static_get_Mesh_0, IntPtr.Zero, (void**)null, out exception);
+			IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_quad_Public_Static_get_Mesh_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			Mesh result;
 			// A zero return means the native mesh reference is null, so no wrapper is created.
-			if (intPtr2 == IntPtr.Zero)
+			if (resultPointer == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new Mesh(intPtr2);
+				result = new Mesh(resultPointer);
 			}
 			return result;
 		}
@@ -1086,16 +1086,16 @@ public class LevelGore : MonoBehaviour
 		get
 		{
 			IntPtr exception = default(IntPtr);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_compute_Private_Static_get_ComputeShader_0, IntPtr.Zero, (void**)null, out exception);
+			IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_compute_Private_Static_get_ComputeShader_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			ComputeShader result;
-			if (intPtr3 == IntPtr.Zero)
+			if (resultPointer == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new ComputeShader(intPtr3);
+				result = new ComputeShader(resultPointer);
 			}
 			return result;
 		}

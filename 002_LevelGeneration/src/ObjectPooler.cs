@@ -63,11 +63,11 @@ public abstract class ObjectPooler : Il2CppSystem.Object
         get
         {
             // Static native methods take a zero instance pointer and no argument array.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_container_Private_Static_get_Transform_0, IntPtr.Zero, (void**)null, out var exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_container_Private_Static_get_Transform_0, IntPtr.Zero, (void**)null, out var exc);
             // A native exception is rethrown here as a managed one, so callers see the failure
             // instead of a garbage return value.
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return __result == IntPtr.Zero ? null : new UnityEngine.Transform(__result);
+            return result == IntPtr.Zero ? null : new UnityEngine.Transform(result);
         }
     }
     
@@ -189,11 +189,11 @@ public abstract class ObjectPooler : Il2CppSystem.Object
                 // This first call only throws when the wrapper has no native object; the result is
                 // unused and the pointer is fetched again for the invoke.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Value-type results come back boxed; unboxing gives a pointer to the int, which
                 // is read before the box can be collected.
-                return *(int*)IL2CPP.il2cpp_object_unbox(__result);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
         
@@ -222,9 +222,9 @@ public abstract class ObjectPooler : Il2CppSystem.Object
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_freeInstanceCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_freeInstanceCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return *(int*)IL2CPP.il2cpp_object_unbox(__result);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
         
@@ -237,9 +237,9 @@ public abstract class ObjectPooler : Il2CppSystem.Object
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_usedInstanceCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_usedInstanceCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return *(int*)IL2CPP.il2cpp_object_unbox(__result);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
         
@@ -287,9 +287,9 @@ public abstract class ObjectPooler : Il2CppSystem.Object
             void** args = stackalloc void*[1];
             *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(originalObject);
             // Static, so the instance pointer is zero and the only argument is the source object.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InstantiateDisabled_Private_Static_GameObject_GameObject_0, IntPtr.Zero, args, out var exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InstantiateDisabled_Private_Static_GameObject_GameObject_0, IntPtr.Zero, args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return __result == IntPtr.Zero ? null : new UnityEngine.GameObject(__result);
+            return result == IntPtr.Zero ? null : new UnityEngine.GameObject(result);
         }
         
         private static readonly IntPtr NativeMethodInfoPtr_InstantiateMore_Private_GameObject_Int32_0;
@@ -324,11 +324,11 @@ public abstract class ObjectPooler : Il2CppSystem.Object
         public unsafe UnityEngine.GameObject Get()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero result, which the native side may return when no instance is handed out,
             // becomes null rather than a wrapper over nothing.
-            return __result == IntPtr.Zero ? null : new UnityEngine.GameObject(__result);
+            return result == IntPtr.Zero ? null : new UnityEngine.GameObject(result);
         }
         
         private static readonly IntPtr NativeMethodInfoPtr_Get_Public_GameObject_Vector3_Quaternion_Boolean_0;

@@ -534,7 +534,7 @@ public class PouncerGrabVFX : MonoBehaviour
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 				if (exc != IntPtr.Zero)
 				{
 					throw new Il2CppInterop.Runtime.Il2CppException(exc);
@@ -542,9 +542,9 @@ public class PouncerGrabVFX : MonoBehaviour
 				Il2CppSystem.Object result;
 				// A null current value, as yielded on a plain frame wait, is returned as null
 				// rather than as a wrapper around address zero.
-				if (!(intPtr == IntPtr.Zero))
+				if (!(resultPointer == IntPtr.Zero))
 				{
-					result = new Il2CppSystem.Object(intPtr);
+					result = new Il2CppSystem.Object(resultPointer);
 					return result;
 				}
 				result = null;
@@ -573,15 +573,15 @@ public class PouncerGrabVFX : MonoBehaviour
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 				if (exc != IntPtr.Zero)
 				{
 					throw new Il2CppInterop.Runtime.Il2CppException(exc);
 				}
 				Il2CppSystem.Object result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(resultPointer == IntPtr.Zero))
 				{
-					result = new Il2CppSystem.Object(intPtr);
+					result = new Il2CppSystem.Object(resultPointer);
 					return result;
 				}
 				result = null;
@@ -776,7 +776,7 @@ public class PouncerGrabVFX : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// The returned enumerator wraps the native coroutine state. It does not run until it is
 		// handed to a coroutine runner and advanced.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpawnSequence_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpawnSequence_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		if (exc != IntPtr.Zero)
 		{
 			throw new Il2CppInterop.Runtime.Il2CppException(exc);
@@ -784,9 +784,9 @@ public class PouncerGrabVFX : MonoBehaviour
 		Il2CppSystem.Collections.IEnumerator result;
 		// A null native result becomes null here, so callers must check before starting it as a
 		// coroutine.
-		if (!(intPtr == IntPtr.Zero))
+		if (!(resultPointer == IntPtr.Zero))
 		{
-			result = new Il2CppSystem.Collections.IEnumerator(intPtr);
+			result = new Il2CppSystem.Collections.IEnumerator(resultPointer);
 			return result;
 		}
 		result = null;

@@ -516,19 +516,19 @@ public class PouncerScreenFX : MonoBehaviour
 			[CachedScanResults(RefRangeStart = 11610, RefRangeEnd = 11618, XrefRangeStart = 11610, XrefRangeEnd = 11618, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Object result;
 				// A zero return means the iterator has nothing current and becomes null. Any other
 				// value is wrapped as a plain Il2CppSystem.Object, so its native type is not kept
 				// in the managed type.
-				if (intPtr == IntPtr.Zero)
+				if (resultPointer == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppSystem.Object(intPtr);
+					result = new Il2CppSystem.Object(resultPointer);
 				}
 				return result;
 			}
@@ -548,16 +548,16 @@ public class PouncerScreenFX : MonoBehaviour
 			[CachedScanResults(RefRangeStart = 11610, RefRangeEnd = 11618, XrefRangeStart = 11610, XrefRangeEnd = 11618, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Object result;
-				if (intPtr == IntPtr.Zero)
+				if (resultPointer == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppSystem.Object(intPtr);
+					result = new Il2CppSystem.Object(resultPointer);
 				}
 				return result;
 			}

@@ -592,14 +592,14 @@ public unsafe class RenderPipe : MonoBehaviour
 		get
 		{
 			nint exc;
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Config_Public_Static_get_RenderPipeConfig_0, IntPtr.Zero, null, out exc);
+			nint resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Config_Public_Static_get_RenderPipeConfig_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero return means the native getter gave no config. Null is returned instead of a
 			// wrapper over address zero.
 			RenderPipeConfig result;
-			if (num != 0)
+			if (resultPointer != 0)
 			{
-				result = new RenderPipeConfig(num);
+				result = new RenderPipeConfig(resultPointer);
 				return result;
 			}
 			result = null;
@@ -617,12 +617,12 @@ public unsafe class RenderPipe : MonoBehaviour
 		get
 		{
 			nint exc;
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Bluenoise64_Public_Static_get_Texture2D_0, IntPtr.Zero, null, out exc);
+			nint resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Bluenoise64_Public_Static_get_Texture2D_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			Texture2D result;
-			if (num != 0)
+			if (resultPointer != 0)
 			{
-				result = new Texture2D(num);
+				result = new Texture2D(resultPointer);
 				return result;
 			}
 			result = null;
@@ -640,12 +640,12 @@ public unsafe class RenderPipe : MonoBehaviour
 		get
 		{
 			nint exc;
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TonemapMaterial_Public_Static_get_Material_0, IntPtr.Zero, null, out exc);
+			nint resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TonemapMaterial_Public_Static_get_Material_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			Material result;
-			if (num != 0)
+			if (resultPointer != 0)
 			{
-				result = new Material(num);
+				result = new Material(resultPointer);
 				return result;
 			}
 			result = null;

@@ -174,17 +174,17 @@ public sealed class TextGeneratorContext : Il2CppSystem.ValueType
             IntPtr* args = null;
             // Same invocation pattern as the SubComplex getter: no arguments, and the receiver is
             // unboxed first.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CharBuffer_Public_get_CharBuffer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
+            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CharBuffer_Public_get_CharBuffer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             global::EllaFen.Utils.CharBuffer result;
             // A zero result means the native property returned null.
-            if (intPtr3 == (nint)0)
+            if (resultPointer == (nint)0)
             {
                 result = null;
             }
             else
             {
-                result = new global::EllaFen.Utils.CharBuffer(intPtr3);
+                result = new global::EllaFen.Utils.CharBuffer(resultPointer);
             }
             return result;
         }
@@ -218,16 +218,16 @@ public sealed class TextGeneratorContext : Il2CppSystem.ValueType
         {
             IntPtr exception;
             IntPtr* args = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Random_Public_get_Random_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
+            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Random_Public_get_Random_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             global::Il2CppSystem.Random result;
-            if (intPtr3 == (nint)0)
+            if (resultPointer == (nint)0)
             {
                 result = null;
             }
             else
             {
-                result = new global::Il2CppSystem.Random(intPtr3);
+                result = new global::Il2CppSystem.Random(resultPointer);
             }
             return result;
         }

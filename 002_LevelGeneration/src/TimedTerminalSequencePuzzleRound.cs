@@ -49,13 +49,13 @@ public class TimedTerminalSequencePuzzleRound : Il2CppSystem.Object
             var __this_nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** args = null;
             // Getters take no arguments, so the argument array stays null.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetTerminalSeed_Public_get_UInt32_0, __this_nativeObjectPointer, args, out exception);
+            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetTerminalSeed_Public_get_UInt32_0, __this_nativeObjectPointer, args, out exception);
             // Raises any native exception before the result is unboxed, so a failed call never
             // reads from an invalid result pointer.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native getter returns a boxed value; it is unboxed and read as a 32-bit unsigned
             // integer.
-            result = *(uint*)IL2CPP.il2cpp_object_unbox(__result);
+            result = *(uint*)IL2CPP.il2cpp_object_unbox(resultPointer);
             return result;
         }
     }
@@ -69,10 +69,10 @@ public class TimedTerminalSequencePuzzleRound : Il2CppSystem.Object
             IntPtr exception;
             var __this_nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** args = null;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasStarted_Public_get_Boolean_0, __this_nativeObjectPointer, args, out exception);
+            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasStarted_Public_get_Boolean_0, __this_nativeObjectPointer, args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Reads one byte as a bool from the unboxed native result.
-            result = *(bool*)IL2CPP.il2cpp_object_unbox(__result);
+            result = *(bool*)IL2CPP.il2cpp_object_unbox(resultPointer);
             return result;
         }
     }
@@ -86,10 +86,10 @@ public class TimedTerminalSequencePuzzleRound : Il2CppSystem.Object
             IntPtr exception;
             var __this_nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** args = null;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StartTime_Public_get_Single_0, __this_nativeObjectPointer, args, out exception);
+            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StartTime_Public_get_Single_0, __this_nativeObjectPointer, args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Reads the unboxed result as a 32-bit float.
-            result = *(float*)IL2CPP.il2cpp_object_unbox(__result);
+            result = *(float*)IL2CPP.il2cpp_object_unbox(resultPointer);
             return result;
         }
     }
@@ -103,9 +103,9 @@ public class TimedTerminalSequencePuzzleRound : Il2CppSystem.Object
             IntPtr exception;
             var __this_nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** args = null;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasSentForConfirmation_Public_get_Boolean_0, __this_nativeObjectPointer, args, out exception);
+            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasSentForConfirmation_Public_get_Boolean_0, __this_nativeObjectPointer, args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            result = *(bool*)IL2CPP.il2cpp_object_unbox(__result);
+            result = *(bool*)IL2CPP.il2cpp_object_unbox(resultPointer);
             return result;
         }
     }
@@ -119,9 +119,9 @@ public class TimedTerminalSequencePuzzleRound : Il2CppSystem.Object
             IntPtr exception;
             var __this_nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** args = null;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConfirmationStartTime_Public_get_Single_0, __this_nativeObjectPointer, args, out exception);
+            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConfirmationStartTime_Public_get_Single_0, __this_nativeObjectPointer, args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            result = *(float*)IL2CPP.il2cpp_object_unbox(__result);
+            result = *(float*)IL2CPP.il2cpp_object_unbox(resultPointer);
             return result;
         }
     }
@@ -135,9 +135,9 @@ public class TimedTerminalSequencePuzzleRound : Il2CppSystem.Object
             IntPtr exception;
             var __this_nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** args = null;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShowGui_Public_get_Boolean_0, __this_nativeObjectPointer, args, out exception);
+            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShowGui_Public_get_Boolean_0, __this_nativeObjectPointer, args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            result = *(bool*)IL2CPP.il2cpp_object_unbox(__result);
+            result = *(bool*)IL2CPP.il2cpp_object_unbox(resultPointer);
             return result;
         }
     }
@@ -153,11 +153,11 @@ public class TimedTerminalSequencePuzzleRound : Il2CppSystem.Object
         void** args = null;
         // ToString is resolved through the object's virtual table, so a native subclass override
         // runs instead of this class's own method.
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), __this_nativeObjectPointer, args, out exception);
+        IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), __this_nativeObjectPointer, args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native string is converted to a managed copy; a null native result is handed to the
         // conversion as is.
-        result = IL2CPP.Il2CppStringToManaged(__result);
+        result = IL2CPP.Il2CppStringToManaged(resultPointer);
         return result;
     }
     
@@ -172,7 +172,7 @@ public class TimedTerminalSequencePuzzleRound : Il2CppSystem.Object
         IntPtr exception;
         var __this_nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void** args = null;
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __this_nativeObjectPointer, args, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __this_nativeObjectPointer, args, out exception);
         // A native exception from the constructor surfaces here as a managed exception, after
         // allocation, so the wrapper object exists even when construction fails.
         Il2CppException.RaiseExceptionIfNecessary(exception);

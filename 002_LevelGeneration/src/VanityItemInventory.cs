@@ -32,17 +32,17 @@ public class VanityItemInventory : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VanityItemInventory.NativeMethodInfoPtr_get_Items_Public_get_IReadOnlyList_1_VanityItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(VanityItemInventory.NativeMethodInfoPtr_get_Items_Public_get_IReadOnlyList_1_VanityItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             Il2CppSystem.Collections.Generic.IReadOnlyList<VanityItem> result;
             // A null native result yields null rather than a wrapper.
-            if (intPtr2 == IntPtr.Zero)
+            if (resultPointer == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new Il2CppSystem.Collections.Generic.IReadOnlyList<VanityItem>(intPtr2);
+                result = new Il2CppSystem.Collections.Generic.IReadOnlyList<VanityItem>(resultPointer);
             }
             return result;
         }

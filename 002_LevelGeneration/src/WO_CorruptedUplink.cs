@@ -60,16 +60,16 @@ public class WO_CorruptedUplink : WardenObjective
 			IntPtr* args = null;
 			// This is a non-virtual invoke, so the getter resolved for this class always runs,
 			// even when the object's type is a subclass.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WO_CorruptedUplink.NativeMethodInfoPtr_get_SourceTerminal_Public_get_LG_ComputerTerminal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(WO_CorruptedUplink.NativeMethodInfoPtr_get_SourceTerminal_Public_get_LG_ComputerTerminal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			// A native exception comes back through the out pointer rather than as a managed
 			// throw. This line turns it into a managed exception before the result is read.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			LG_ComputerTerminal result;
 			// A null native reference maps to a managed null. Every non-null reference gets a new
 			// wrapper, so two reads may give different managed instances for the same terminal.
-			if (!(intPtr == IntPtr.Zero))
+			if (!(resultPointer == IntPtr.Zero))
 			{
-				result = new LG_ComputerTerminal(intPtr);
+				result = new LG_ComputerTerminal(resultPointer);
 			}
 			else
 			{

@@ -198,16 +198,16 @@ public class WardenObjective : Il2CppSystem.Object
         {
             // Calls the native getter with no arguments. Any native exception comes back through
             // exc and is rethrown as a managed exception before the result is used.
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WardenObjectiveContext_Public_Virtual_Final_New_get_IWardenObjectiveContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+            nint resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WardenObjectiveContext_Public_Virtual_Final_New_get_IWardenObjectiveContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IWardenObjectiveContext result;
-            if (num == 0)
+            if (resultPointer == 0)
             {
                 result = null;
             }
             else
             {
-                result = new IWardenObjectiveContext(num);
+                result = new IWardenObjectiveContext(resultPointer);
             }
             return result;
         }
@@ -235,16 +235,16 @@ public class WardenObjective : Il2CppSystem.Object
         [CachedScanResults(RefRangeStart = 11610, RefRangeEnd = 11618, XrefRangeStart = 11610, XrefRangeEnd = 11618, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         get
         {
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WardenObjectiveData_Public_Virtual_Final_New_get_WardenObjectiveDataBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+            nint resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WardenObjectiveData_Public_Virtual_Final_New_get_WardenObjectiveDataBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             GameData.WardenObjectiveDataBlock result;
-            if (num == 0)
+            if (resultPointer == 0)
             {
                 result = null;
             }
             else
             {
-                result = new GameData.WardenObjectiveDataBlock(num);
+                result = new GameData.WardenObjectiveDataBlock(resultPointer);
             }
             return result;
         }

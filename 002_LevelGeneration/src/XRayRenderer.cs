@@ -79,19 +79,19 @@ public class XRayRenderer : MonoBehaviour
             IntPtr exc;
             // This is a static getter, so no instance pointer is passed and no arguments are
             // given.
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XRayRenderer.NativeMethodInfoPtr_get_quad_Public_Static_get_Mesh_0, IntPtr.Zero, null, out exc);
+            IntPtr resultPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XRayRenderer.NativeMethodInfoPtr_get_quad_Public_Static_get_Mesh_0, IntPtr.Zero, null, out exc);
             // Native exceptions surface here as managed exceptions. This must run before the
             // result pointer is used, since the result is not meaningful when the call failed.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             Mesh result;
             // A zero pointer from the native side is returned as null rather than wrapped.
-            if (intPtr == IntPtr.Zero)
+            if (resultPointer == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new Mesh(intPtr);
+                result = new Mesh(resultPointer);
             }
             return result;
         }
@@ -106,16 +106,16 @@ public class XRayRenderer : MonoBehaviour
             IntPtr exc;
             // This is the same static call pattern as quad. It returns null when the native side
             // yields no shader.
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XRayRenderer.NativeMethodInfoPtr_get_s_compute_Private_Static_get_ComputeShader_0, IntPtr.Zero, null, out exc);
+            IntPtr resultPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XRayRenderer.NativeMethodInfoPtr_get_s_compute_Private_Static_get_ComputeShader_0, IntPtr.Zero, null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             ComputeShader result;
-            if (intPtr == IntPtr.Zero)
+            if (resultPointer == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new ComputeShader(intPtr);
+                result = new ComputeShader(resultPointer);
             }
             return result;
         }
