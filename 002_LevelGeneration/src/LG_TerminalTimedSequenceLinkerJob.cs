@@ -57,15 +57,15 @@ public unsafe class LG_TerminalTimedSequenceLinkerJob : LG_FactoryJob
     {
         // A null argument becomes a zero pointer and is passed through as is; only the instance
         // itself is required to be non-null.
-        nint arg2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(sourceTerminal);
-        nint arg3 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(zone);
-        nint arg4 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(woData);
-        nint arg5 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(zoneSelectionDatas);
+        nint sourceTerminalPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(sourceTerminal);
+        nint zonePointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(zone);
+        nint woDataPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(woData);
+        nint zoneSelectionDatasPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(zoneSelectionDatas);
         var args = stackalloc void*[4];
-        args[0] = (void*) arg2;
-        args[1] = (void*) arg3;
-        args[2] = (void*) arg4;
-        args[3] = (void*) arg5;
+        args[0] = (void*) sourceTerminalPointer;
+        args[1] = (void*) zonePointer;
+        args[2] = (void*) woDataPointer;
+        args[3] = (void*) zoneSelectionDatasPointer;
         // The native object has already been allocated by the chained constructor, so this call
         // only runs the native constructor body on it.
         nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_TerminalTimedSequenceLinkerJob.NativeMethodInfoPtr__ctor_Public_Void_LG_ComputerTerminal_LG_Zone_WardenObjectiveDataBlock_List_1_List_1_ZonePlacementData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var __exception);
@@ -98,9 +98,9 @@ public unsafe class LG_TerminalTimedSequenceLinkerJob : LG_FactoryJob
     public bool _Build_b__7_0(LG_ComputerTerminal x)
     {
         nint objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint arg1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(x);
+        nint terminalPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(x);
         var args = stackalloc void*[1];
-        args[0] = (void*) arg1;
+        args[0] = (void*) terminalPointer;
         nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LG_TerminalTimedSequenceLinkerJob.NativeMethodInfoPtr__Build_b__7_0_Private_Boolean_LG_ComputerTerminal_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var __exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         return *(bool*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);

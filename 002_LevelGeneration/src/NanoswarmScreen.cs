@@ -198,10 +198,10 @@ public class NanoswarmScreen : MonoBehaviour
 		IntPtr exception;
 		// The managed string is converted to a new native string before the call. A null text is
 		// passed on as a zero pointer.
-		IntPtr intPtr2 = IL2CPP.ManagedStringToIl2Cpp(text);
+		IntPtr nativeString = IL2CPP.ManagedStringToIl2Cpp(text);
 		// The argument array points at the one converted string pointer, which is the method's
 		// only parameter.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStatusText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStatusText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&nativeString), out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -212,8 +212,8 @@ public class NanoswarmScreen : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		// The same conversion as SetStatusText. The native string is made fresh on every call.
-		IntPtr intPtr2 = IL2CPP.ManagedStringToIl2Cpp(text);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetNoTargetsText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out exception);
+		IntPtr nativeString = IL2CPP.ManagedStringToIl2Cpp(text);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetNoTargetsText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&nativeString), out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

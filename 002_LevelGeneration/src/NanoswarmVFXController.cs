@@ -104,14 +104,14 @@ public class NanoswarmVFXController : MonoBehaviour
 	{
 		get
 		{
-			IntPtr o = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NanoswarmVFXController.NativeFieldInfoPtr_Renderers));
+			IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NanoswarmVFXController.NativeFieldInfoPtr_Renderers));
 			Il2CppSystem.Collections.Generic.List<MeshRenderer> result;
 			// A zero native pointer maps to null rather than an empty list.
-			if (!(o == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
 				// Each get builds a new wrapper around the same native list, so reference equality
 				// between two reads does not hold.
-				result = new Il2CppSystem.Collections.Generic.List<MeshRenderer>(o);
+				result = new Il2CppSystem.Collections.Generic.List<MeshRenderer>(fieldValue);
 			}
 			else
 			{

@@ -10,11 +10,11 @@ public abstract class ObjectPooler : Il2CppSystem.Object
     {
         get
         {
-            bool __return;
+            bool fieldValue;
             // The static value is copied straight into the local, so the local's type must match
             // the native field's size; a bool here is one byte.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_AUTO_ACTIVATE_BY_DEFAULT, (void*)&__return);
-            return __return;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_AUTO_ACTIVATE_BY_DEFAULT, (void*)&fieldValue);
+            return fieldValue;
         }
     }
     
@@ -23,11 +23,11 @@ public abstract class ObjectPooler : Il2CppSystem.Object
     {
         get
         {
-            IntPtr __result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_rootObject, (void*)&__result);
+            IntPtr fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_rootObject, (void*)&fieldValue);
             // A zero pointer becomes null; otherwise a new managed wrapper is made on every read,
             // so two reads give two wrapper objects over the same native object.
-            return __result == IntPtr.Zero ? null : new UnityEngine.GameObject(__result);
+            return fieldValue == IntPtr.Zero ? null : new UnityEngine.GameObject(fieldValue);
         }
         set
         {
@@ -42,11 +42,11 @@ public abstract class ObjectPooler : Il2CppSystem.Object
     {
         get
         {
-            IntPtr __result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_pools, (void*)&__result);
+            IntPtr fieldValue;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_pools, (void*)&fieldValue);
             // The dictionary maps each source GameObject to its Pool; a null return means the
             // native static has not been assigned yet.
-            return __result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Dictionary<UnityEngine.GameObject, ObjectPooler.Pool>(__result);
+            return fieldValue == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Dictionary<UnityEngine.GameObject, ObjectPooler.Pool>(fieldValue);
         }
         set
         {
@@ -134,15 +134,15 @@ public abstract class ObjectPooler : Il2CppSystem.Object
                 // The field's byte offset is looked up per access and added to the native object
                 // address; the slot holds a raw object pointer, so zero maps to null.
                 var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_originalObject));
-                IntPtr __result = *(IntPtr*)fieldAddress;
-                return __result == IntPtr.Zero ? null : new UnityEngine.GameObject(__result);
+                IntPtr fieldValue = *(IntPtr*)fieldAddress;
+                return fieldValue == IntPtr.Zero ? null : new UnityEngine.GameObject(fieldValue);
             }
             set
             {
-                var il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reference fields are written through the GC write barrier rather than a raw
                 // store, so the collector sees the new reference; the value types below skip it.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase, (IntPtr)((byte*)il2CppObjectBase + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_originalObject)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_originalObject)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         
@@ -152,13 +152,13 @@ public abstract class ObjectPooler : Il2CppSystem.Object
             get
             {
                 var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_freeInstances));
-                IntPtr __result = *(IntPtr*)fieldAddress;
-                return __result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.LinkedList<UnityEngine.GameObject>(__result);
+                IntPtr fieldValue = *(IntPtr*)fieldAddress;
+                return fieldValue == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.LinkedList<UnityEngine.GameObject>(fieldValue);
             }
             set
             {
-                var il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase, (IntPtr)((byte*)il2CppObjectBase + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_freeInstances)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_freeInstances)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         
@@ -168,13 +168,13 @@ public abstract class ObjectPooler : Il2CppSystem.Object
             get
             {
                 var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_usedInstances));
-                IntPtr __result = *(IntPtr*)fieldAddress;
-                return __result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.LinkedList<UnityEngine.GameObject>(__result);
+                IntPtr fieldValue = *(IntPtr*)fieldAddress;
+                return fieldValue == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.LinkedList<UnityEngine.GameObject>(fieldValue);
             }
             set
             {
-                var il2CppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase, (IntPtr)((byte*)il2CppObjectBase + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_usedInstances)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_usedInstances)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         

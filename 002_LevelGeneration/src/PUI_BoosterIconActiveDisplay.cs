@@ -28,18 +28,18 @@ public class PUI_BoosterIconActiveDisplay : RectTransformComp
 			// native object.
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterIcons);
 			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
-			Il2CppReferenceArray<CM_BoosterIcon> val;
+			Il2CppReferenceArray<CM_BoosterIcon> result;
 			// A zero native pointer maps to null instead of a wrapper around nothing, so callers
 			// must null-check the result.
 			if (fieldValue == IntPtr.Zero)
 			{
-				val = null;
+				result = null;
 			}
 			else
 			{
-				val = new Il2CppReferenceArray<CM_BoosterIcon>(fieldValue);
+				result = new Il2CppReferenceArray<CM_BoosterIcon>(fieldValue);
 			}
-			return val;
+			return result;
 		}
 		set
 		{
@@ -82,16 +82,16 @@ public class PUI_BoosterIconActiveDisplay : RectTransformComp
 		{
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterImplantInstances);
 			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
-			Il2CppReferenceArray<BoosterImplants.BoosterImplantInstance> val;
+			Il2CppReferenceArray<BoosterImplants.BoosterImplantInstance> result;
 			if (fieldValue == IntPtr.Zero)
 			{
-				val = null;
+				result = null;
 			}
 			else
 			{
-				val = new Il2CppReferenceArray<BoosterImplants.BoosterImplantInstance>(fieldValue);
+				result = new Il2CppReferenceArray<BoosterImplants.BoosterImplantInstance>(fieldValue);
 			}
-			return val;
+			return result;
 		}
 		set
 		{

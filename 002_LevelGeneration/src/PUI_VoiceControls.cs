@@ -129,12 +129,12 @@ public class PUI_VoiceControls : RectTransformComp
 	{
 		get
 		{
-			IntPtr nativePtr = IntPtr.Zero;
+			IntPtr fieldValue = IntPtr.Zero;
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr_m_muteToggleButton, (void*)(&nativePtr));
+			IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr_m_muteToggleButton, (void*)(&fieldValue));
 			// A zero field reads as null, and any other value gets a new wrapper each time, so two
 			// reads are not the same managed instance.
-			return (!(nativePtr == IntPtr.Zero)) ? new CellMenu.CM_ToggleButton(nativePtr) : null;
+			return (!(fieldValue == IntPtr.Zero)) ? new CellMenu.CM_ToggleButton(fieldValue) : null;
 		}
 		set
 		{
@@ -149,10 +149,10 @@ public class PUI_VoiceControls : RectTransformComp
 	{
 		get
 		{
-			IntPtr nativePtr = IntPtr.Zero;
+			IntPtr fieldValue = IntPtr.Zero;
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr_m_slider, (void*)(&nativePtr));
-			return (!(nativePtr == IntPtr.Zero)) ? new CellMenu.CM_Slider(nativePtr) : null;
+			IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr_m_slider, (void*)(&fieldValue));
+			return (!(fieldValue == IntPtr.Zero)) ? new CellMenu.CM_Slider(fieldValue) : null;
 		}
 		set
 		{

@@ -131,12 +131,12 @@ public class RundownTimerData : Il2CppSystem.Object
 	public override unsafe string ToString()
 	{
 		// The first assignment is overwritten; only the virtual lookup result is used.
-		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr method = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Resolves the override on the actual native object, so a native subclass's ToString is
 		// called.
-		intPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0);
+		method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0);
 		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Converts the returned native string to a managed string; a null native result stays
 		// null.

@@ -124,10 +124,10 @@ public abstract class ShadowUtility : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = InvokeStatic(NativeMethodInfoPtr_get_ESM_Blur, null);
+            IntPtr result = InvokeStatic(NativeMethodInfoPtr_get_ESM_Blur, null);
             // Each read wraps the native object in a new managed wrapper, so two reads give
             // distinct wrappers for the same object; compare by pointer, not by reference.
-            return ptr == IntPtr.Zero ? null : new Material(ptr);
+            return result == IntPtr.Zero ? null : new Material(result);
         }
         set
         {
@@ -143,8 +143,8 @@ public abstract class ShadowUtility : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = InvokeStatic(NativeMethodInfoPtr_get_FrustumPlanes, null);
-            return ptr == IntPtr.Zero ? null : new Il2CppStructArray<Plane>(ptr);
+            IntPtr result = InvokeStatic(NativeMethodInfoPtr_get_FrustumPlanes, null);
+            return result == IntPtr.Zero ? null : new Il2CppStructArray<Plane>(result);
         }
     }
 
@@ -156,8 +156,8 @@ public abstract class ShadowUtility : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = GetStaticField(NativeFieldInfoPtr_s_meshToCombinedRenderGroup);
-            return ptr == IntPtr.Zero ? null : new Dictionary<Mesh, C_ShadowRenderGroup>(ptr);
+            IntPtr fieldValue = GetStaticField(NativeFieldInfoPtr_s_meshToCombinedRenderGroup);
+            return fieldValue == IntPtr.Zero ? null : new Dictionary<Mesh, C_ShadowRenderGroup>(fieldValue);
         }
         set { SetStaticField(NativeFieldInfoPtr_s_meshToCombinedRenderGroup, value); }
     }
@@ -166,8 +166,8 @@ public abstract class ShadowUtility : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = GetStaticField(NativeFieldInfoPtr_s_combinedRenderGroups);
-            return ptr == IntPtr.Zero ? null : new List<C_ShadowRenderGroup>(ptr);
+            IntPtr fieldValue = GetStaticField(NativeFieldInfoPtr_s_combinedRenderGroups);
+            return fieldValue == IntPtr.Zero ? null : new List<C_ShadowRenderGroup>(fieldValue);
         }
         set { SetStaticField(NativeFieldInfoPtr_s_combinedRenderGroups, value); }
     }
@@ -176,8 +176,8 @@ public abstract class ShadowUtility : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = GetStaticField(NativeFieldInfoPtr_s_combinedRenderGroupsMTXs);
-            return ptr == IntPtr.Zero ? null : new Il2CppStructArray<Matrix4x4>(ptr);
+            IntPtr fieldValue = GetStaticField(NativeFieldInfoPtr_s_combinedRenderGroupsMTXs);
+            return fieldValue == IntPtr.Zero ? null : new Il2CppStructArray<Matrix4x4>(fieldValue);
         }
         set { SetStaticField(NativeFieldInfoPtr_s_combinedRenderGroupsMTXs, value); }
     }
@@ -186,8 +186,8 @@ public abstract class ShadowUtility : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = GetStaticField(NativeFieldInfoPtr_s_pooledMeshRenderGroups);
-            return ptr == IntPtr.Zero ? null : new Queue<C_ShadowRenderGroup>(ptr);
+            IntPtr fieldValue = GetStaticField(NativeFieldInfoPtr_s_pooledMeshRenderGroups);
+            return fieldValue == IntPtr.Zero ? null : new Queue<C_ShadowRenderGroup>(fieldValue);
         }
         set { SetStaticField(NativeFieldInfoPtr_s_pooledMeshRenderGroups, value); }
     }
@@ -196,8 +196,8 @@ public abstract class ShadowUtility : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = GetStaticField(NativeFieldInfoPtr_s_tempMeshRenderGroup);
-            return ptr == IntPtr.Zero ? null : new C_ShadowRenderGroup(ptr);
+            IntPtr fieldValue = GetStaticField(NativeFieldInfoPtr_s_tempMeshRenderGroup);
+            return fieldValue == IntPtr.Zero ? null : new C_ShadowRenderGroup(fieldValue);
         }
         set { SetStaticField(NativeFieldInfoPtr_s_tempMeshRenderGroup, value); }
     }
@@ -206,8 +206,8 @@ public abstract class ShadowUtility : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = GetStaticField(NativeFieldInfoPtr_s_pooledMtxArrays);
-            return ptr == IntPtr.Zero ? null : new List<Il2CppStructArray<Matrix4x4>>(ptr);
+            IntPtr fieldValue = GetStaticField(NativeFieldInfoPtr_s_pooledMtxArrays);
+            return fieldValue == IntPtr.Zero ? null : new List<Il2CppStructArray<Matrix4x4>>(fieldValue);
         }
         set { SetStaticField(NativeFieldInfoPtr_s_pooledMtxArrays, value); }
     }
@@ -216,8 +216,8 @@ public abstract class ShadowUtility : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = GetStaticField(NativeFieldInfoPtr_s_tempMtxArray);
-            return ptr == IntPtr.Zero ? null : new Il2CppStructArray<Matrix4x4>(ptr);
+            IntPtr fieldValue = GetStaticField(NativeFieldInfoPtr_s_tempMtxArray);
+            return fieldValue == IntPtr.Zero ? null : new Il2CppStructArray<Matrix4x4>(fieldValue);
         }
         set { SetStaticField(NativeFieldInfoPtr_s_tempMtxArray, value); }
     }
@@ -235,8 +235,8 @@ public abstract class ShadowUtility : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = GetStaticField(NativeFieldInfoPtr_s_frustumPlanes);
-            return ptr == IntPtr.Zero ? null : new Il2CppStructArray<Plane>(ptr);
+            IntPtr fieldValue = GetStaticField(NativeFieldInfoPtr_s_frustumPlanes);
+            return fieldValue == IntPtr.Zero ? null : new Il2CppStructArray<Plane>(fieldValue);
         }
         set { SetStaticField(NativeFieldInfoPtr_s_frustumPlanes, value); }
     }
@@ -247,8 +247,8 @@ public abstract class ShadowUtility : Il2CppSystem.Object
     /// </summary>
     public unsafe static C_ShadowRenderGroup GetMeshRenderGroupFromPool()
     {
-        IntPtr ptr = InvokeStatic(NativeMethodInfoPtr_GetMeshRenderGroupFromPool, null);
-        return ptr == IntPtr.Zero ? null : new C_ShadowRenderGroup(ptr);
+        IntPtr result = InvokeStatic(NativeMethodInfoPtr_GetMeshRenderGroupFromPool, null);
+        return result == IntPtr.Zero ? null : new C_ShadowRenderGroup(result);
     }
 
     public unsafe static void ReturnMeshRenderGroup(C_ShadowRenderGroup meshRenderGroup)
@@ -264,8 +264,8 @@ public abstract class ShadowUtility : Il2CppSystem.Object
     /// </summary>
     public unsafe static Il2CppStructArray<Matrix4x4> GetPooledMTXArray()
     {
-        IntPtr ptr = InvokeStatic(NativeMethodInfoPtr_GetPooledMTXArray, null);
-        return ptr == IntPtr.Zero ? null : new Il2CppStructArray<Matrix4x4>(ptr);
+        IntPtr result = InvokeStatic(NativeMethodInfoPtr_GetPooledMTXArray, null);
+        return result == IntPtr.Zero ? null : new Il2CppStructArray<Matrix4x4>(result);
     }
 
     /// <summary>

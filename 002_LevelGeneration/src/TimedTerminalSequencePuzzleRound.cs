@@ -46,10 +46,10 @@ public class TimedTerminalSequencePuzzleRound : Il2CppSystem.Object
         {
             uint result;
             IntPtr exception;
-            var __this_nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** args = null;
             // Getters take no arguments, so the argument array stays null.
-            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetTerminalSeed_Public_get_UInt32_0, __this_nativeObjectPointer, args, out exception);
+            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetTerminalSeed_Public_get_UInt32_0, instance, args, out exception);
             // Raises any native exception before the result is unboxed, so a failed call never
             // reads from an invalid result pointer.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -67,9 +67,9 @@ public class TimedTerminalSequencePuzzleRound : Il2CppSystem.Object
         {
             bool result;
             IntPtr exception;
-            var __this_nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** args = null;
-            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasStarted_Public_get_Boolean_0, __this_nativeObjectPointer, args, out exception);
+            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasStarted_Public_get_Boolean_0, instance, args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Reads one byte as a bool from the unboxed native result.
             result = *(bool*)IL2CPP.il2cpp_object_unbox(resultPointer);
@@ -84,9 +84,9 @@ public class TimedTerminalSequencePuzzleRound : Il2CppSystem.Object
         {
             float result;
             IntPtr exception;
-            var __this_nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** args = null;
-            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StartTime_Public_get_Single_0, __this_nativeObjectPointer, args, out exception);
+            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StartTime_Public_get_Single_0, instance, args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Reads the unboxed result as a 32-bit float.
             result = *(float*)IL2CPP.il2cpp_object_unbox(resultPointer);
@@ -101,9 +101,9 @@ public class TimedTerminalSequencePuzzleRound : Il2CppSystem.Object
         {
             bool result;
             IntPtr exception;
-            var __this_nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** args = null;
-            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasSentForConfirmation_Public_get_Boolean_0, __this_nativeObjectPointer, args, out exception);
+            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasSentForConfirmation_Public_get_Boolean_0, instance, args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             result = *(bool*)IL2CPP.il2cpp_object_unbox(resultPointer);
             return result;
@@ -117,9 +117,9 @@ public class TimedTerminalSequencePuzzleRound : Il2CppSystem.Object
         {
             float result;
             IntPtr exception;
-            var __this_nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** args = null;
-            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConfirmationStartTime_Public_get_Single_0, __this_nativeObjectPointer, args, out exception);
+            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConfirmationStartTime_Public_get_Single_0, instance, args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             result = *(float*)IL2CPP.il2cpp_object_unbox(resultPointer);
             return result;
@@ -133,9 +133,9 @@ public class TimedTerminalSequencePuzzleRound : Il2CppSystem.Object
         {
             bool result;
             IntPtr exception;
-            var __this_nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** args = null;
-            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShowGui_Public_get_Boolean_0, __this_nativeObjectPointer, args, out exception);
+            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShowGui_Public_get_Boolean_0, instance, args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             result = *(bool*)IL2CPP.il2cpp_object_unbox(resultPointer);
             return result;
@@ -149,11 +149,11 @@ public class TimedTerminalSequencePuzzleRound : Il2CppSystem.Object
     {
         string result;
         IntPtr exception;
-        var __this_nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void** args = null;
         // ToString is resolved through the object's virtual table, so a native subclass override
         // runs instead of this class's own method.
-        IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), __this_nativeObjectPointer, args, out exception);
+        IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), instance, args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native string is converted to a managed copy; a null native result is handed to the
         // conversion as is.
@@ -170,9 +170,9 @@ public class TimedTerminalSequencePuzzleRound : Il2CppSystem.Object
     public unsafe TimedTerminalSequencePuzzleRound() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TimedTerminalSequencePuzzleRound>.NativeClassPtr))
     {
         IntPtr exception;
-        var __this_nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void** args = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __this_nativeObjectPointer, args, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, instance, args, out exception);
         // A native exception from the constructor surfaces here as a managed exception, after
         // allocation, so the wrapper object exists even when construction fails.
         Il2CppException.RaiseExceptionIfNecessary(exception);

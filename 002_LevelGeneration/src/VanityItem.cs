@@ -142,10 +142,10 @@ public sealed class VanityItem : global::Il2CppSystem.ValueType
 		{
 			IntPtr objectClass = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr nativeField = (IntPtr)((byte*)(void*)objectClass) + (int)IL2CPP.il2cpp_field_get_offset(VanityItem.NativeFieldInfoPtr__publicName_k__BackingField);
-			IntPtr value2 = IL2CPP.ManagedStringToIl2Cpp(value);
+			IntPtr nativeString = IL2CPP.ManagedStringToIl2Cpp(value);
 			// String fields are references, so the write goes through the barrier like any other
 			// reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectClass, nativeField, value2);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectClass, nativeField, nativeString);
 		}
 	}
 
@@ -178,8 +178,8 @@ public sealed class VanityItem : global::Il2CppSystem.ValueType
 		{
 			IntPtr objectClass = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr nativeField = (IntPtr)((byte*)(void*)objectClass) + (int)IL2CPP.il2cpp_field_get_offset(VanityItem.NativeFieldInfoPtr__prefab_k__BackingField);
-			IntPtr value2 = IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectClass, nativeField, value2);
+			IntPtr nativeString = IL2CPP.ManagedStringToIl2Cpp(value);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectClass, nativeField, nativeString);
 		}
 	}
 

@@ -215,12 +215,12 @@ public class WardenObjective : Il2CppSystem.Object
         [CachedScanResults(RefRangeStart = 11627, RefRangeEnd = 11655, XrefRangeStart = 11627, XrefRangeEnd = 11655, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         set
         {
-            nint intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
+            nint valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
             // The runtime takes arguments as an array of pointers. For a reference-type parameter
             // the element is the object pointer itself, so the array here is just the address of
             // this one local. The local must stay alive until the call returns.
-            IntPtr intPtr2 = (IntPtr)(&intPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WardenObjectiveContext_Private_set_Void_IWardenObjectiveContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out IntPtr exc);
+            IntPtr args = (IntPtr)(&valuePointer);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WardenObjectiveContext_Private_set_Void_IWardenObjectiveContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -254,9 +254,9 @@ public class WardenObjective : Il2CppSystem.Object
         {
             // A null block is sent as a zero pointer. The native setter is private, so this
             // reaches a member that native callers outside the class cannot use.
-            nint intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr intPtr2 = (IntPtr)(&intPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WardenObjectiveData_Private_set_Void_WardenObjectiveDataBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out IntPtr exc);
+            nint valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IntPtr args = (IntPtr)(&valuePointer);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WardenObjectiveData_Private_set_Void_WardenObjectiveDataBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -433,9 +433,9 @@ public class WardenObjective : Il2CppSystem.Object
     {
         // A null distribution context is passed through as a zero pointer. The native override
         // decides how to handle that.
-        nint intPtr = IL2CPP.Il2CppObjectBaseToPtr(distributionContext);
-        IntPtr intPtr2 = (IntPtr)(&intPtr);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDistributeWardenObjective_Public_Virtual_New_Void_IWardenObjectiveDistributionContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out var exc);
+        nint distributionContextPointer = IL2CPP.Il2CppObjectBaseToPtr(distributionContext);
+        IntPtr args = (IntPtr)(&distributionContextPointer);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDistributeWardenObjective_Public_Virtual_New_Void_IWardenObjectiveDistributionContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -443,15 +443,15 @@ public class WardenObjective : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 24, RefRangeEnd = 9932, XrefRangeStart = 24, XrefRangeEnd = 9932, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe virtual void OnSetupFunctionGO(UnityEngine.GameObject GO, UnityEngine.Component setupComponent)
     {
-        void* intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(GO);
-        void* obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(setupComponent);
+        void* gameObjectPointer = (void*)IL2CPP.Il2CppObjectBaseToPtr(GO);
+        void* setupComponentPointer = (void*)IL2CPP.Il2CppObjectBaseToPtr(setupComponent);
         // The argument order must match the native parameter order, GameObject first and component
         // second. Swapping them passes objects of the wrong type. Either object may be null and is
         // then sent as a zero pointer.
         IntPtr* args = stackalloc IntPtr[2]
         {
-            new IntPtr(intPtr),
-            new IntPtr(obj)
+            new IntPtr(gameObjectPointer),
+            new IntPtr(setupComponentPointer)
         };
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSetupFunctionGO_Public_Virtual_New_Void_GameObject_Component_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -172,8 +172,8 @@ public class XRayRenderer : MonoBehaviour
         set
         {
             // The setter stores the object pointer of value into the static slot.
-            IntPtr value2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(XRayRenderer.NativeFieldInfoPtr_s_Quad, (void*)value2);
+            IntPtr valuePointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(XRayRenderer.NativeFieldInfoPtr_s_Quad, (void*)valuePointer);
         }
     }
 
@@ -197,8 +197,8 @@ public class XRayRenderer : MonoBehaviour
         }
         set
         {
-            IntPtr value2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(XRayRenderer.NativeFieldInfoPtr__compute, (void*)value2);
+            IntPtr valuePointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(XRayRenderer.NativeFieldInfoPtr__compute, (void*)valuePointer);
         }
     }
 
@@ -291,11 +291,11 @@ public class XRayRenderer : MonoBehaviour
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value3 = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
             // A reference stored into a native object goes through the GC write barrier so the
             // collector sees the new reference. A plain pointer write here could let the target be
             // collected while still in use.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_instanceBuffer))), value3);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_instanceBuffer))), valuePointer);
         }
     }
 
@@ -319,8 +319,8 @@ public class XRayRenderer : MonoBehaviour
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value3 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_visibilityBuffer))), value3);
+            IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_visibilityBuffer))), valuePointer);
         }
     }
 
@@ -344,8 +344,8 @@ public class XRayRenderer : MonoBehaviour
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value3 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_boundsDataBuffer))), value3);
+            IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_boundsDataBuffer))), valuePointer);
         }
     }
 
@@ -369,8 +369,8 @@ public class XRayRenderer : MonoBehaviour
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value3 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_args))), value3);
+            IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_args))), valuePointer);
         }
     }
 
@@ -409,8 +409,8 @@ public class XRayRenderer : MonoBehaviour
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value3 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_material))), value3);
+            IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_material))), valuePointer);
         }
     }
 
@@ -434,8 +434,8 @@ public class XRayRenderer : MonoBehaviour
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value3 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_mesh))), value3);
+            IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_mesh))), valuePointer);
         }
     }
 
@@ -665,8 +665,8 @@ public class XRayRenderer : MonoBehaviour
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value3 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_argsData))), value3);
+            IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_argsData))), valuePointer);
         }
     }
 
@@ -690,8 +690,8 @@ public class XRayRenderer : MonoBehaviour
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value3 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_properties))), value3);
+            IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_properties))), valuePointer);
         }
     }
 
@@ -719,8 +719,8 @@ public class XRayRenderer : MonoBehaviour
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value3 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_emissionData))), value3);
+            IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_emissionData))), valuePointer);
         }
     }
 
@@ -776,8 +776,8 @@ public class XRayRenderer : MonoBehaviour
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value3 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_nullBoundsData))), value3);
+            IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_nullBoundsData))), valuePointer);
         }
     }
 

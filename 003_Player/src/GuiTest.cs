@@ -18,8 +18,8 @@ public class GuiTest : MonoBehaviour
 			// The field holds an object pointer. Zero reads as null, and any other value gets a
 			// new wrapper on each read.
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GuiTest.NativeFieldInfoPtr_m_localPlayerStatus);
-			IntPtr intPtr = *(IntPtr*)fieldAddress.ToPointer();
-			return (intPtr == IntPtr.Zero) ? null : new PUI_LocalPlayerStatus(intPtr);
+			IntPtr fieldValue = *(IntPtr*)fieldAddress.ToPointer();
+			return (fieldValue == IntPtr.Zero) ? null : new PUI_LocalPlayerStatus(fieldValue);
 		}
 		set
 		{

@@ -16,9 +16,9 @@ public class GuiTestCamera : MonoBehaviour
 		{
 			// Reads the object pointer stored at the field offset.
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GuiTestCamera.NativeFieldInfoPtr_m_UICameraHUD);
-			IntPtr intPtr = *(IntPtr*)fieldAddress.ToPointer();
+			IntPtr fieldValue = *(IntPtr*)fieldAddress.ToPointer();
 			// Zero reads as null. Otherwise a new Camera wrapper is created on each read.
-			return (intPtr == IntPtr.Zero) ? null : new Camera(intPtr);
+			return (fieldValue == IntPtr.Zero) ? null : new Camera(fieldValue);
 		}
 		set
 		{
@@ -34,8 +34,8 @@ public class GuiTestCamera : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GuiTestCamera.NativeFieldInfoPtr_m_UICameraWorld);
-			IntPtr intPtr = *(IntPtr*)fieldAddress.ToPointer();
-			return (intPtr == IntPtr.Zero) ? null : new Camera(intPtr);
+			IntPtr fieldValue = *(IntPtr*)fieldAddress.ToPointer();
+			return (fieldValue == IntPtr.Zero) ? null : new Camera(fieldValue);
 		}
 		set
 		{

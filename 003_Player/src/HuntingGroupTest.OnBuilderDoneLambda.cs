@@ -72,19 +72,19 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 			{
 				IntPtr fieldValue = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(HuntingGroupTest.__c.NativeFieldInfoPtr___9, (void*)(&fieldValue));
-				HuntingGroupTest.__c val;
+				HuntingGroupTest.__c result;
 				// A zero static value yields null rather than a wrapper around a zero pointer.
 				// Each read builds a new wrapper, so two reads give distinct managed objects for
 				// the same native one.
 				if (!(fieldValue == default(IntPtr)))
 				{
-					val = new HuntingGroupTest.__c(fieldValue);
+					result = new HuntingGroupTest.__c(fieldValue);
 				}
 				else
 				{
-					val = null;
+					result = null;
 				}
-				return val;
+				return result;
 			}
 			set
 			{
@@ -98,16 +98,16 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 			{
 				IntPtr fieldValue = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(HuntingGroupTest.__c.NativeFieldInfoPtr___9__103_0, (void*)(&fieldValue));
-				Il2CppSystem.Action val;
+				Il2CppSystem.Action result;
 				if (!(fieldValue == default(IntPtr)))
 				{
-					val = new Il2CppSystem.Action(fieldValue);
+					result = new Il2CppSystem.Action(fieldValue);
 				}
 				else
 				{
-					val = null;
+					result = null;
 				}
-				return val;
+				return result;
 			}
 			set
 			{
@@ -126,16 +126,16 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 				// this object.
 				IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest._AutoBuild_d__4.NativeFieldInfoPtr___2__current));
 				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
-				Il2CppSystem.Object val2;
+				Il2CppSystem.Object result;
 				if (!(fieldValue == default(IntPtr)))
 				{
-					val2 = new Il2CppSystem.Object(fieldValue);
+					result = new Il2CppSystem.Object(fieldValue);
 				}
 				else
 				{
-					val2 = null;
+					result = null;
 				}
-				return val2;
+				return result;
 			}
 			set
 			{
@@ -152,16 +152,16 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
 			{
 				IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HuntingGroupTest._AutoBuild_d__4.NativeFieldInfoPtr___4__this));
 				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
-				HuntingGroupTest val2;
+				HuntingGroupTest result;
 				if (!(fieldValue == default(IntPtr)))
 				{
-					val2 = new HuntingGroupTest(fieldValue);
+					result = new HuntingGroupTest(fieldValue);
 				}
 				else
 				{
-					val2 = null;
+					result = null;
 				}
-				return val2;
+				return result;
 			}
 			set
 			{

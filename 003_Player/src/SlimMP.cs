@@ -43,18 +43,18 @@ public class SlimMP : MonoBehaviourExtended
 			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SlimMP.NativeFieldInfoPtr_m_doorsToTest));
 			// The raw array reference is read straight from the field slot.
 			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
-			Il2CppReferenceArray<GameObject> val2;
+			Il2CppReferenceArray<GameObject> result;
 			// A zero slot yields null, so callers must check for null before indexing. Each read
 			// builds a new wrapper around the same native array.
 			if (!(fieldValue == default(IntPtr)))
 			{
-				val2 = new Il2CppReferenceArray<GameObject>(fieldValue);
+				result = new Il2CppReferenceArray<GameObject>(fieldValue);
 			}
 			else
 			{
-				val2 = null;
+				result = null;
 			}
-			return val2;
+			return result;
 		}
 		set
 		{
