@@ -29,10 +29,9 @@ public class IWorldEventTrigger : Il2CppObjectBase
 			// object's native pointer so the implementing class answers.
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_WorldEventDatas_Public_Abstract_Virtual_New_get_Il2CppReferenceArray_1_WardenObjectiveEventData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr intPtr = result;
 			// A zero pointer from native code maps to null rather than to a wrapper around
 			// nothing, so callers must check for null.
-			return (intPtr == IntPtr.Zero) ? null : new Il2CppReferenceArray<WardenObjectiveEventData>(intPtr);
+			return (result == IntPtr.Zero) ? null : new Il2CppReferenceArray<WardenObjectiveEventData>(result);
 		}
 	}
 

@@ -156,12 +156,11 @@ public class LG_TerminalCorruptedUplinkLinkerJob : LG_FactoryJob
                 // Static fields are read by copying the value into a local pointer instead of
                 // through an object offset.
                 IL2CPP.il2cpp_field_static_get_value(LG_TerminalCorruptedUplinkLinkerJob.__c.NativeFieldInfoPtr___9, (void*)(&fieldValue));
-                IntPtr intPtr2 = fieldValue;
                 LG_TerminalCorruptedUplinkLinkerJob.__c __c;
-                if (intPtr2 == (IntPtr)0)
+                if (fieldValue == (IntPtr)0)
                     __c = (LG_TerminalCorruptedUplinkLinkerJob.__c) null;
                 else
-                    __c = new LG_TerminalCorruptedUplinkLinkerJob.__c(intPtr2);
+                    __c = new LG_TerminalCorruptedUplinkLinkerJob.__c(fieldValue);
                 return __c;
             }
             // A null value writes whatever Il2CppObjectBaseToPtr yields for null into the static
@@ -179,12 +178,11 @@ public class LG_TerminalCorruptedUplinkLinkerJob : LG_FactoryJob
             {
                 IntPtr fieldValue;
                 IL2CPP.il2cpp_field_static_get_value(LG_TerminalCorruptedUplinkLinkerJob.__c.NativeFieldInfoPtr___9__4_0, (void*)(&fieldValue));
-                IntPtr intPtr2 = fieldValue;
                 Il2CppSystem.Predicate<LG_ComputerTerminal> predicate;
-                if (intPtr2 == (IntPtr)0)
+                if (fieldValue == (IntPtr)0)
                     predicate = (Il2CppSystem.Predicate<LG_ComputerTerminal>) null;
                 else
-                    predicate = new Il2CppSystem.Predicate<LG_ComputerTerminal>(intPtr2);
+                    predicate = new Il2CppSystem.Predicate<LG_ComputerTerminal>(fieldValue);
                 return predicate;
             }
             set => IL2CPP.il2cpp_field_static_set_value(LG_TerminalCorruptedUplinkLinkerJob.__c.NativeFieldInfoPtr___9__4_0, (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));

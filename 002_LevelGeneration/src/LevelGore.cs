@@ -309,7 +309,6 @@ public class LevelGore : MonoBehaviour
 		{
 			IntPtr fieldValue = default(IntPtr);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_Quad, (void*)(&fieldValue));
-			IntPtr intPtr2 = fieldValue;
 			Mesh result;
 			if (fieldValue == IntPtr.Zero)
 			{
@@ -317,7 +316,7 @@ public class LevelGore : MonoBehaviour
 			}
 			else
 			{
-				result = new Mesh(intPtr2);
+				result = new Mesh(fieldValue);
 			}
 			return result;
 		}
@@ -338,7 +337,6 @@ public class LevelGore : MonoBehaviour
 		{
 			IntPtr fieldValue = default(IntPtr);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__compute, (void*)(&fieldValue));
-			IntPtr intPtr2 = fieldValue;
 			ComputeShader result;
 			if (fieldValue == IntPtr.Zero)
 			{
@@ -346,7 +344,7 @@ public class LevelGore : MonoBehaviour
 			}
 			else
 			{
-				result = new ComputeShader(intPtr2);
+				result = new ComputeShader(fieldValue);
 			}
 			return result;
 		}
@@ -420,7 +418,6 @@ public class LevelGore : MonoBehaviour
 		{
 			IntPtr fieldValue = default(IntPtr);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_instanceBuffer, (void*)(&fieldValue));
-			IntPtr intPtr2 = fieldValue;
 			ComputeBuffer result;
 			if (fieldValue == IntPtr.Zero)
 			{
@@ -428,7 +425,7 @@ public class LevelGore : MonoBehaviour
 			}
 			else
 			{
-				result = new ComputeBuffer(intPtr2);
+				result = new ComputeBuffer(fieldValue);
 			}
 			return result;
 		}
@@ -444,7 +441,6 @@ public class LevelGore : MonoBehaviour
 		{
 			IntPtr fieldValue = default(IntPtr);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_visibilityBuffer, (void*)(&fieldValue));
-			IntPtr intPtr2 = fieldValue;
 			ComputeBuffer result;
 			if (fieldValue == IntPtr.Zero)
 			{
@@ -452,7 +448,7 @@ public class LevelGore : MonoBehaviour
 			}
 			else
 			{
-				result = new ComputeBuffer(intPtr2);
+				result = new ComputeBuffer(fieldValue);
 			}
 			return result;
 		}
@@ -468,7 +464,6 @@ public class LevelGore : MonoBehaviour
 		{
 			IntPtr fieldValue = default(IntPtr);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_boundsDataBuffer, (void*)(&fieldValue));
-			IntPtr intPtr2 = fieldValue;
 			ComputeBuffer result;
 			if (fieldValue == IntPtr.Zero)
 			{
@@ -476,7 +471,7 @@ public class LevelGore : MonoBehaviour
 			}
 			else
 			{
-				result = new ComputeBuffer(intPtr2);
+				result = new ComputeBuffer(fieldValue);
 			}
 			return result;
 		}
@@ -496,7 +491,6 @@ public class LevelGore : MonoBehaviour
 		{
 			IntPtr fieldValue = default(IntPtr);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_args, (void*)(&fieldValue));
-			IntPtr intPtr2 = fieldValue;
 			ComputeBuffer result;
 			if (fieldValue == IntPtr.Zero)
 			{
@@ -504,7 +498,7 @@ public class LevelGore : MonoBehaviour
 			}
 			else
 			{
-				result = new ComputeBuffer(intPtr2);
+				result = new ComputeBuffer(fieldValue);
 			}
 			return result;
 		}
@@ -524,7 +518,6 @@ public class LevelGore : MonoBehaviour
 		{
 			IntPtr fieldValue = default(IntPtr);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_instance, (void*)(&fieldValue));
-			IntPtr intPtr2 = fieldValue;
 			LevelGore result;
 			if (fieldValue == IntPtr.Zero)
 			{
@@ -533,7 +526,7 @@ public class LevelGore : MonoBehaviour
 			else
 			{
 				// A fresh wrapper on every read; it does not keep managed state between calls.
-				result = new LevelGore(intPtr2);
+				result = new LevelGore(fieldValue);
 			}
 			return result;
 		}
@@ -974,7 +967,6 @@ public class LevelGore : MonoBehaviour
 		{
 			IntPtr fieldValue = default(IntPtr);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_soundPlayer, (void*)(&fieldValue));
-			IntPtr intPtr2 = fieldValue;
 			CellSoundPlayer result;
 			if (fieldValue == IntPtr.Zero)
 			{
@@ -982,7 +974,7 @@ public class LevelGore : MonoBehaviour
 			}
 			else
 			{
-				result = new CellSoundPlayer(intPtr2);
+				result = new CellSoundPlayer(fieldValue);
 			}
 			return result;
 		}

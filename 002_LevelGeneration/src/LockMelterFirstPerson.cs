@@ -381,11 +381,10 @@ public class LockMelterFirstPerson : ItemEquippable
 		{
 			get
 			{
-				IntPtr value;
+				IntPtr fieldValue;
 				// Static fields are read through the runtime by value into a local; the field
 				// holds a pointer, so a zero result means it is not yet set.
-				IL2CPP.il2cpp_field_static_get_value(LockMelterFirstPerson.__c.NativeFieldInfoPtr___9, &value);
-				IntPtr fieldValue = value;
+				IL2CPP.il2cpp_field_static_get_value(LockMelterFirstPerson.__c.NativeFieldInfoPtr___9, &fieldValue);
 				__c result;
 				if (fieldValue == (IntPtr)0)
 				{
@@ -411,9 +410,8 @@ public class LockMelterFirstPerson : ItemEquippable
 		{
 			get
 			{
-				IntPtr value;
-				IL2CPP.il2cpp_field_static_get_value(LockMelterFirstPerson.__c.NativeFieldInfoPtr___9__5_0, &value);
-				IntPtr fieldValue = value;
+				IntPtr fieldValue;
+				IL2CPP.il2cpp_field_static_get_value(LockMelterFirstPerson.__c.NativeFieldInfoPtr___9__5_0, &fieldValue);
 				Il2CppSystem.Func<string> result;
 				if (fieldValue == (IntPtr)0)
 				{

@@ -812,10 +812,9 @@ public class NanoswarmParticles : MonoBehaviour
             IntPtr exception;
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_quad_Public_Static_get_Mesh_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            IntPtr intPtr2 = result;
             // A reference result is the object pointer itself, with no unboxing. Zero maps to
             // null.
-            return (intPtr2 == (IntPtr)0) ? null : new Mesh(intPtr2);
+            return (result == (IntPtr)0) ? null : new Mesh(result);
         }
     }
 
@@ -830,8 +829,7 @@ public class NanoswarmParticles : MonoBehaviour
             IntPtr exception;
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_compute_Private_Static_get_ComputeShader_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            IntPtr intPtr2 = result;
-            return (intPtr2 == (IntPtr)0) ? null : new ComputeShader(intPtr2);
+            return (result == (IntPtr)0) ? null : new ComputeShader(result);
         }
     }
 
@@ -843,8 +841,7 @@ public class NanoswarmParticles : MonoBehaviour
             IntPtr exception;
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurlNoise_Public_Static_get_RenderTexture_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            IntPtr intPtr2 = result;
-            return (intPtr2 == (IntPtr)0) ? null : new RenderTexture(intPtr2);
+            return (result == (IntPtr)0) ? null : new RenderTexture(result);
         }
     }
 

@@ -96,8 +96,7 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
         {
             IntPtr fieldValue;
             IL2CPP.il2cpp_field_static_get_value(PersistentGizmos.NativeFieldInfoPtr_cubeMesh, &fieldValue);
-            IntPtr intPtr2 = fieldValue;
-            return (fieldValue == IntPtr.Zero) ? null : new Mesh(intPtr2);
+            return (fieldValue == IntPtr.Zero) ? null : new Mesh(fieldValue);
         }
         set
         {
@@ -112,8 +111,7 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
         {
             IntPtr fieldValue;
             IL2CPP.il2cpp_field_static_get_value(PersistentGizmos.NativeFieldInfoPtr_cubeTexture, &fieldValue);
-            IntPtr intPtr2 = fieldValue;
-            return (fieldValue == IntPtr.Zero) ? null : new Texture2D(intPtr2);
+            return (fieldValue == IntPtr.Zero) ? null : new Texture2D(fieldValue);
         }
         set
         {
@@ -131,8 +129,7 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
         {
             IntPtr fieldValue;
             IL2CPP.il2cpp_field_static_get_value(PersistentGizmos.NativeFieldInfoPtr_s_groups, &fieldValue);
-            IntPtr intPtr2 = fieldValue;
-            return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<PersistentGizmos.Group>(intPtr2);
+            return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<PersistentGizmos.Group>(fieldValue);
         }
         set
         {

@@ -196,9 +196,8 @@ public class PlayerVisibilityManager : Globals.GlobalManager
             // Current holds a raw object pointer; a zero pointer maps to null rather than to a
             // wrapper around nothing.
             IL2CPP.il2cpp_field_static_get_value(PlayerVisibilityManager.NativeFieldInfoPtr_Current, &fieldValue);
-            nint intPtr = fieldValue;
             PlayerVisibilityManager Instance_With_Pointer;
-            if (intPtr == 0)
+            if (fieldValue == 0)
             {
                 Instance_With_Pointer = null;
             }
@@ -206,7 +205,7 @@ public class PlayerVisibilityManager : Globals.GlobalManager
             {
                 // Each read makes a new wrapper, so two reads of Current are different managed
                 // objects even when they wrap the same native instance.
-                Instance_With_Pointer = new PlayerVisibilityManager(intPtr);
+                Instance_With_Pointer = new PlayerVisibilityManager(fieldValue);
             }
             return Instance_With_Pointer;
         }

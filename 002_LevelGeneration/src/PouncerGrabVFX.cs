@@ -220,11 +220,10 @@ public class PouncerGrabVFX : MonoBehaviour
 				// pointer means the field holds no object yet, and null is returned instead of a
 				// wrapper around address zero.
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &fieldValue);
-				IntPtr intPtr = fieldValue;
 				__c result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(fieldValue == IntPtr.Zero))
 				{
-					result = new __c(intPtr);
+					result = new __c(fieldValue);
 					return result;
 				}
 				result = null;
@@ -248,11 +247,10 @@ public class PouncerGrabVFX : MonoBehaviour
 			{
 				IntPtr fieldValue = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__28_0, &fieldValue);
-				IntPtr intPtr = fieldValue;
 				Il2CppSystem.Comparison<GrabTarget> result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(fieldValue == IntPtr.Zero))
 				{
-					result = new Il2CppSystem.Comparison<GrabTarget>(intPtr);
+					result = new Il2CppSystem.Comparison<GrabTarget>(fieldValue);
 					return result;
 				}
 				result = null;
@@ -270,14 +268,13 @@ public class PouncerGrabVFX : MonoBehaviour
 			{
 				IntPtr fieldValue = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__28_1, &fieldValue);
-				IntPtr intPtr = fieldValue;
 				Il2CppSystem.Comparison<GrabTarget> result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(fieldValue == IntPtr.Zero))
 				{
 					// A new managed wrapper is made on every read. Two reads give distinct
 					// wrappers over the same native delegate, so compare them by pointer, not by
 					// reference.
-					result = new Il2CppSystem.Comparison<GrabTarget>(intPtr);
+					result = new Il2CppSystem.Comparison<GrabTarget>(fieldValue);
 					return result;
 				}
 				result = null;

@@ -167,10 +167,9 @@ public unsafe class ProximityManager : global::Globals.GlobalManager
             // Reads the static reference into a local pointer; a zero pointer means no instance is
             // set.
             IL2CPP.il2cpp_field_static_get_value(ProximityManager.NativeFieldInfoPtr_Current, &fieldValue);
-            IntPtr intPtr = fieldValue;
             ProximityManager result;
             // A zero pointer maps to null instead of a wrapper around an invalid address.
-            if (intPtr == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
@@ -178,7 +177,7 @@ public unsafe class ProximityManager : global::Globals.GlobalManager
             {
                 // A new wrapper is made on every read, so two reads give distinct managed objects
                 // for the same native instance.
-                result = new ProximityManager(intPtr);
+                result = new ProximityManager(fieldValue);
             }
             return result;
         }
@@ -192,16 +191,15 @@ public unsafe class ProximityManager : global::Globals.GlobalManager
         get {
             IntPtr fieldValue;
             IL2CPP.il2cpp_field_static_get_value(ProximityManager.NativeFieldInfoPtr_Grid, &fieldValue);
-            IntPtr intPtr = fieldValue;
             SparseHorizontalSpatialGrid result;
             // As with Current, an unset native field comes back as null.
-            if (intPtr == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new SparseHorizontalSpatialGrid(intPtr);
+                result = new SparseHorizontalSpatialGrid(fieldValue);
             }
             return result;
         }

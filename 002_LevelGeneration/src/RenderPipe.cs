@@ -1013,11 +1013,10 @@ public unsafe class RenderPipe : MonoBehaviour
 			IntPtr fieldValue;
 			// Static reference fields are read into a pointer-sized local. Zero maps to null.
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_config, &fieldValue);
-			IntPtr pointer = fieldValue;
 			RenderPipeConfig result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				result = new RenderPipeConfig(pointer);
+				result = new RenderPipeConfig(fieldValue);
 				return result;
 			}
 			result = null;
@@ -1036,11 +1035,10 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_bluenoise64, &fieldValue);
-			IntPtr pointer = fieldValue;
 			Texture2D result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				result = new Texture2D(pointer);
+				result = new Texture2D(fieldValue);
 				return result;
 			}
 			result = null;
@@ -1058,11 +1056,10 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_tonemapMaterial, &fieldValue);
-			IntPtr pointer = fieldValue;
 			Material result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				result = new Material(pointer);
+				result = new Material(fieldValue);
 				return result;
 			}
 			result = null;
@@ -1084,11 +1081,10 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_deferredLightingCMD, &fieldValue);
-			IntPtr pointer = fieldValue;
 			CommandBuffer result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				result = new CommandBuffer(pointer);
+				result = new CommandBuffer(fieldValue);
 				return result;
 			}
 			result = null;
@@ -1106,11 +1102,10 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_decalCMD, &fieldValue);
-			IntPtr pointer = fieldValue;
 			CommandBuffer result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				result = new CommandBuffer(pointer);
+				result = new CommandBuffer(fieldValue);
 				return result;
 			}
 			result = null;
@@ -1128,11 +1123,10 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_frostingCMD, &fieldValue);
-			IntPtr pointer = fieldValue;
 			CommandBuffer result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				result = new CommandBuffer(pointer);
+				result = new CommandBuffer(fieldValue);
 				return result;
 			}
 			result = null;
@@ -1150,11 +1144,10 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_shadingTypeCMD, &fieldValue);
-			IntPtr pointer = fieldValue;
 			CommandBuffer result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				result = new CommandBuffer(pointer);
+				result = new CommandBuffer(fieldValue);
 				return result;
 			}
 			result = null;
@@ -1172,11 +1165,10 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_shadowEnemyDepthCMD, &fieldValue);
-			IntPtr pointer = fieldValue;
 			CommandBuffer result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				result = new CommandBuffer(pointer);
+				result = new CommandBuffer(fieldValue);
 				return result;
 			}
 			result = null;
@@ -1194,11 +1186,10 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_postCMD, &fieldValue);
-			IntPtr pointer = fieldValue;
 			CommandBuffer result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				result = new CommandBuffer(pointer);
+				result = new CommandBuffer(fieldValue);
 				return result;
 			}
 			result = null;
@@ -1216,11 +1207,10 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_cleanupCMD, &fieldValue);
-			IntPtr pointer = fieldValue;
 			CommandBuffer result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				result = new CommandBuffer(pointer);
+				result = new CommandBuffer(fieldValue);
 				return result;
 			}
 			result = null;
@@ -1238,11 +1228,10 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_deferredLightingMaterial, &fieldValue);
-			IntPtr pointer = fieldValue;
 			Material result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				result = new Material(pointer);
+				result = new Material(fieldValue);
 				return result;
 			}
 			result = null;
@@ -1260,11 +1249,10 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_shadingTypeExtractMaterial, &fieldValue);
-			IntPtr pointer = fieldValue;
 			Material result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				result = new Material(pointer);
+				result = new Material(fieldValue);
 				return result;
 			}
 			result = null;
@@ -1282,11 +1270,10 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_shadowEnemyDepthMaterial, &fieldValue);
-			IntPtr pointer = fieldValue;
 			Material result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				result = new Material(pointer);
+				result = new Material(fieldValue);
 				return result;
 			}
 			result = null;
@@ -1307,11 +1294,10 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_editorCubemap, &fieldValue);
-			IntPtr pointer = fieldValue;
 			Cubemap result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				result = new Cubemap(pointer);
+				result = new Cubemap(fieldValue);
 				return result;
 			}
 			result = null;
@@ -1333,11 +1319,10 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_decalMRT, &fieldValue);
-			IntPtr pointer = fieldValue;
 			Il2CppStructArray<RenderTargetIdentifier> result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				result = new Il2CppStructArray<RenderTargetIdentifier>(pointer);
+				result = new Il2CppStructArray<RenderTargetIdentifier>(fieldValue);
 				return result;
 			}
 			result = null;
@@ -1355,11 +1340,10 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_deferredMRT, &fieldValue);
-			IntPtr pointer = fieldValue;
 			Il2CppStructArray<RenderTargetIdentifier> result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				result = new Il2CppStructArray<RenderTargetIdentifier>(pointer);
+				result = new Il2CppStructArray<RenderTargetIdentifier>(fieldValue);
 				return result;
 			}
 			result = null;
@@ -1417,13 +1401,12 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_cameraData, &fieldValue);
-			IntPtr pointer = fieldValue;
 			Dictionary<Camera, CameraData> result;
 			if (fieldValue != IntPtr.Zero)
 			{
 				// Keys are native camera wrappers, so lookups depend on the native dictionary's
 				// comparison of those objects.
-				result = new Dictionary<Camera, CameraData>(pointer);
+				result = new Dictionary<Camera, CameraData>(fieldValue);
 				return result;
 			}
 			result = null;

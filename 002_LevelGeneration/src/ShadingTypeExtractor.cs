@@ -106,10 +106,9 @@ public class ShadingTypeExtractor : MonoBehaviour
 			// Static fields live in the class's static storage, so no instance pointer is needed;
 			// the pointer value is copied out into fieldValue.
 			IL2CPP.il2cpp_field_static_get_value(ShadingTypeExtractor.NativeFieldInfoPtr_s_shadingTypeExtractMaterial, (void*)(&fieldValue));
-			IntPtr objectPtr = fieldValue;
 			Material result;
 			// A zero native pointer maps to null instead of a wrapper around nothing.
-			if (objectPtr == IntPtr.Zero)
+			if (fieldValue == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -117,7 +116,7 @@ public class ShadingTypeExtractor : MonoBehaviour
 			{
 				// Each read builds a new wrapper around the same native object, so two reads are
 				// not reference-equal even when they point to the same material.
-				result = new Material(objectPtr);
+				result = new Material(fieldValue);
 			}
 			return result;
 		}

@@ -101,16 +101,15 @@ public class VotingManager : GlobalManager
         {
             IntPtr fieldValue;
             IL2CPP.il2cpp_field_static_get_value(VotingManager.NativeFieldInfoPtr_Current, &fieldValue);
-            IntPtr intPtr = fieldValue;
             VotingManager result;
             // A zero native pointer maps to null rather than to a wrapper around nothing.
-            if (intPtr == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new VotingManager(intPtr);
+                result = new VotingManager(fieldValue);
             }
             return result;
         }

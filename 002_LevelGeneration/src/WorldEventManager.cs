@@ -391,8 +391,7 @@ public class WorldEventManager : GlobalManager
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
 				Il2CppException.RaiseExceptionIfNecessary(___exception);
-				IntPtr intPtr2 = result;
-				return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Object(intPtr2) : null;
+				return (result != IntPtr.Zero) ? new Il2CppSystem.Object(result) : null;
 			}
 		}
 
@@ -414,8 +413,7 @@ public class WorldEventManager : GlobalManager
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
 				Il2CppException.RaiseExceptionIfNecessary(___exception);
-				IntPtr intPtr2 = result;
-				return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Object(intPtr2) : null;
+				return (result != IntPtr.Zero) ? new Il2CppSystem.Object(result) : null;
 			}
 		}
 
@@ -537,8 +535,7 @@ public class WorldEventManager : GlobalManager
 		{
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldEventObjectResults_Public_Static_get_Il2CppReferenceArray_1_LG_WorldEventObject_0, IntPtr.Zero, null, out var ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
-			IntPtr intPtr2 = result;
-			return (intPtr2 != IntPtr.Zero) ? new Il2CppReferenceArray<LG_WorldEventObject>(intPtr2) : null;
+			return (result != IntPtr.Zero) ? new Il2CppReferenceArray<LG_WorldEventObject>(result) : null;
 		}
 	}
 
@@ -721,9 +718,8 @@ public class WorldEventManager : GlobalManager
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStateReplicator_Public_Virtual_Final_New_iSNet_StateReplicator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
 		Il2CppException.RaiseExceptionIfNecessary(___exception);
-		IntPtr intPtr2 = result;
 		// A zero pointer yields null, so callers must handle a missing replicator.
-		return (intPtr2 != IntPtr.Zero) ? new iSNet_StateReplicator(intPtr2) : null;
+		return (result != IntPtr.Zero) ? new iSNet_StateReplicator(result) : null;
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 721125, XrefRangeEnd = 721129, MetadataInitTokenRva = 41311804L, MetadataInitFlagRva = 52853952L)]
@@ -733,9 +729,8 @@ public class WorldEventManager : GlobalManager
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetReplicator_Public_Virtual_Final_New_IReplicator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
 		Il2CppException.RaiseExceptionIfNecessary(___exception);
-		IntPtr intPtr2 = result;
 		// As with GetStateReplicator, null is returned when the native side returns no object.
-		return (intPtr2 != IntPtr.Zero) ? new IReplicator(intPtr2) : null;
+		return (result != IntPtr.Zero) ? new IReplicator(result) : null;
 	}
 
 	[CachedScanResults(RefRangeStart = 24, RefRangeEnd = 9932, XrefRangeStart = 24, XrefRangeEnd = 9932, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -764,8 +759,7 @@ public class WorldEventManager : GlobalManager
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SNetwork_iSNet_StateReplicatorProvider_get_gameObject_Private_Virtual_Final_New_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
 		Il2CppException.RaiseExceptionIfNecessary(___exception);
-		IntPtr intPtr2 = result;
-		return (intPtr2 != IntPtr.Zero) ? new GameObject(intPtr2) : null;
+		return (result != IntPtr.Zero) ? new GameObject(result) : null;
 	}
 
 	[CachedScanResults(RefRangeStart = 720637, RefRangeEnd = 720647, XrefRangeStart = 720568, XrefRangeEnd = 720637, MetadataInitTokenRva = 41312416L, MetadataInitFlagRva = 52853954L)]
@@ -830,8 +824,7 @@ public class WorldEventManager : GlobalManager
 			// A static field is copied out into a local through the runtime, not read by offset,
 			// since it has no instance.
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Current, &fieldValue);
-			IntPtr intPtr = fieldValue;
-			return (intPtr != IntPtr.Zero) ? new WorldEventManager(intPtr) : null;
+			return (fieldValue != IntPtr.Zero) ? new WorldEventManager(fieldValue) : null;
 		}
 		set
 		{
@@ -940,8 +933,7 @@ public class WorldEventManager : GlobalManager
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_m_worldEventEventCoroutines, &fieldValue);
-			IntPtr intPtr = fieldValue;
-			return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.List<Coroutine>(intPtr) : null;
+			return (fieldValue != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.List<Coroutine>(fieldValue) : null;
 		}
 		set
 		{

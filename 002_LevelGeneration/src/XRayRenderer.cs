@@ -157,15 +157,14 @@ public class XRayRenderer : MonoBehaviour
             IntPtr fieldValue;
             // The static slot holds an object pointer, which is wrapped unless it is zero.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(XRayRenderer.NativeFieldInfoPtr_s_Quad, &fieldValue);
-            IntPtr intPtr2 = fieldValue;
             Mesh result;
-            if (intPtr2 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new Mesh(intPtr2);
+                result = new Mesh(fieldValue);
             }
             return result;
         }
@@ -183,15 +182,14 @@ public class XRayRenderer : MonoBehaviour
         {
             IntPtr fieldValue;
             Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(XRayRenderer.NativeFieldInfoPtr__compute, &fieldValue);
-            IntPtr intPtr2 = fieldValue;
             ComputeShader result;
-            if (intPtr2 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new ComputeShader(intPtr2);
+                result = new ComputeShader(fieldValue);
             }
             return result;
         }

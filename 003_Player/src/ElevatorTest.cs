@@ -125,10 +125,9 @@ public class ElevatorTest : MonoBehaviour
 				IntPtr fieldValue;
 				// The static field's value is copied into fieldValue. A zero value yields null.
 				IL2CPP.il2cpp_field_static_get_value(ElevatorTest.__c.NativeFieldInfoPtr___9, (void*)(&fieldValue));
-				IntPtr intPtr2 = fieldValue;
 				// A new wrapper is built on every read, so two reads need not return the same
 				// managed object.
-				return (intPtr2 == IntPtr.Zero) ? null : new __c(intPtr2);
+				return (fieldValue == IntPtr.Zero) ? null : new __c(fieldValue);
 			}
 			set
 			{
@@ -142,8 +141,7 @@ public class ElevatorTest : MonoBehaviour
 			{
 				IntPtr fieldValue;
 				IL2CPP.il2cpp_field_static_get_value(ElevatorTest.__c.NativeFieldInfoPtr___9__0_0, (void*)(&fieldValue));
-				IntPtr intPtr2 = fieldValue;
-				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Action(intPtr2);
+				return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Action(fieldValue);
 			}
 			set
 			{

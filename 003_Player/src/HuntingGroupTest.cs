@@ -298,13 +298,12 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
         IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AutoBuild_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The raw result is kept so it is wrapped only after the exception check has passed.
-        IntPtr intPtr3 = resultPointer;
         Il2CppSystem.Collections.IEnumerator result;
         // A zero return means the native method produced no enumerator. It maps to null instead of
         // a wrapper around a dead pointer, so callers must handle null.
         if (resultPointer != IntPtr.Zero)
         {
-            result = new Il2CppSystem.Collections.IEnumerator(intPtr3);
+            result = new Il2CppSystem.Collections.IEnumerator(resultPointer);
         }
         else
         {
