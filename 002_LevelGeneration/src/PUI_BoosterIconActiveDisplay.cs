@@ -64,8 +64,7 @@ public class PUI_BoosterIconActiveDisplay : RectTransformComp
 			}
 			else
 			{
-				GameObject val = new GameObject(fieldValue);
-				result = val;
+				result = new GameObject(fieldValue);
 			}
 			return result;
 		}

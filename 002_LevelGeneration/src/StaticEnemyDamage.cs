@@ -176,8 +176,8 @@ public class StaticEnemyDamage : MonoBehaviour
       IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_DamageTargetPos_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The Vector3 is copied out of the returned box. The box itself is never kept.
-      Vector3 vector3 = *(Vector3*) IL2CPP.il2cpp_object_unbox(result);
-      return vector3;
+      Vector3 damageTargetPos = *(Vector3*) IL2CPP.il2cpp_object_unbox(result);
+      return damageTargetPos;
     }
   }
 
@@ -236,8 +236,8 @@ public class StaticEnemyDamage : MonoBehaviour
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The uint is read from the unboxed result. It is the native getter's value, which may
       // differ from the backing field read directly above.
-      uint num = *(uint*) IL2CPP.il2cpp_object_unbox(result);
-      return num;
+      uint tempSearchID = *(uint*) IL2CPP.il2cpp_object_unbox(result);
+      return tempSearchID;
     }
   }
 

@@ -143,7 +143,6 @@ public class VanityItemInventory : Il2CppSystem.Object
         get
         {
             IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VanityItemInventory.NativeFieldInfoPtr_m_backednItems);
-            IntPtr intPtr2;
             Il2CppSystem.Collections.Generic.List<VanityItem> result;
             // A null native field maps to a null managed list instead of a wrapper around a zero
             // pointer.
@@ -155,7 +154,7 @@ public class VanityItemInventory : Il2CppSystem.Object
             {
                 // Each read makes a new wrapper over the same native list, so two reads give
                 // distinct managed objects for one list.
-                result = new Il2CppSystem.Collections.Generic.List<VanityItem>(intPtr2 = *(IntPtr*)(void*)fieldAddress);
+                result = new Il2CppSystem.Collections.Generic.List<VanityItem>(*(IntPtr*)(void*)fieldAddress);
             }
             return result;
         }
@@ -174,7 +173,6 @@ public class VanityItemInventory : Il2CppSystem.Object
         get
         {
             IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VanityItemInventory.NativeFieldInfoPtr_m_newItems);
-            IntPtr intPtr2;
             Il2CppSystem.Collections.Generic.List<VanityItem> result;
             if (*(IntPtr*)(void*)fieldAddress == IntPtr.Zero)
             {
@@ -182,7 +180,7 @@ public class VanityItemInventory : Il2CppSystem.Object
             }
             else
             {
-                result = new Il2CppSystem.Collections.Generic.List<VanityItem>(intPtr2 = *(IntPtr*)(void*)fieldAddress);
+                result = new Il2CppSystem.Collections.Generic.List<VanityItem>(*(IntPtr*)(void*)fieldAddress);
             }
             return result;
         }
@@ -198,7 +196,6 @@ public class VanityItemInventory : Il2CppSystem.Object
         get
         {
             IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(VanityItemInventory.NativeFieldInfoPtr_m_allItems);
-            IntPtr intPtr2;
             Il2CppSystem.Collections.Generic.List<VanityItem> result;
             if (*(IntPtr*)(void*)fieldAddress == IntPtr.Zero)
             {
@@ -206,7 +203,7 @@ public class VanityItemInventory : Il2CppSystem.Object
             }
             else
             {
-                result = new Il2CppSystem.Collections.Generic.List<VanityItem>(intPtr2 = *(IntPtr*)(void*)fieldAddress);
+                result = new Il2CppSystem.Collections.Generic.List<VanityItem>(*(IntPtr*)(void*)fieldAddress);
             }
             return result;
         }

@@ -246,8 +246,7 @@ public class XRays : MonoBehaviour
 			XRayRenderer result;
 			// A null native reference maps to null rather than a wrapper around a zero pointer, so
 			// callers can test the result with ordinary null checks.
-			bool flag = fieldValue == IntPtr.Zero;
-			if (flag)
+			if (fieldValue == IntPtr.Zero)
 			{
 				result = null;
 			}
