@@ -301,8 +301,7 @@ public class LG_MarkerSpawner : IEquatable<LG_MarkerSpawner>, IVoxelDictionaryIt
                         // The rotation accumulates into m_localRotation, so repeat spawns from the
                         // same spawner stack their rotations.
                         this.m_localRotation *= Quaternion.Euler(Vector3.up * (float)snappedAngle);
-                        GameObject spawnedGO2 = this.m_spawnedGO;
-                        spawnedGO2.name = spawnedGO2.name + "_rot_" + snappedAngle;
+                        this.m_spawnedGO.name += "_rot_" + snappedAngle;
                     }
                 }
                 if (this.m_rotNoise > 0f)
@@ -310,8 +309,7 @@ public class LG_MarkerSpawner : IEquatable<LG_MarkerSpawner>, IVoxelDictionaryIt
                     // Example: m_rotNoise 10 and randomRotNoise 0.5 add 5 degrees about Y.
                     float angle = this.m_rotNoise * randomRotNoise;
                     this.m_localRotation *= Quaternion.Euler(Vector3.up * angle);
-                    GameObject spawnedGO3 = this.m_spawnedGO;
-                    spawnedGO3.name = spawnedGO3.name + "_rotNoise_" + angle;
+                    this.m_spawnedGO.name += "_rotNoise_" + angle;
                 }
                 this.m_spawnedGO.transform.localRotation = this.m_localRotation;
                 if (this.m_producerSource != null)
@@ -320,8 +318,7 @@ public class LG_MarkerSpawner : IEquatable<LG_MarkerSpawner>, IVoxelDictionaryIt
                     // while moving the object under the producer.
                     this.m_spawnedGO.transform.SetParent(this.m_producerSource.transform, true);
                 }
-                GameObject spawnedGO4 = this.m_spawnedGO;
-                spawnedGO4.name = spawnedGO4.name + "_GO_UID:" + this.m_UID;
+                this.m_spawnedGO.name += "_GO_UID:" + this.m_UID;
             }
             else if (expeditionFunction != ExpeditionFunction.None)
             {

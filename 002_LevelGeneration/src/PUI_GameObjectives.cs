@@ -130,9 +130,8 @@ public class PUI_GameObjectives : RectTransformComp
             foreach (SpriteRenderer playersActiveInMapIcon in m_playersActiveInMapIcons)
                 playersActiveInMapIcon.enabled = false;
             int iconIndex = 0;
-            foreach (SNet_Player syncedPlayer in SNet.Slots.PlayersSynchedWithGame)
+            foreach (SNet_Player player in SNet.Slots.PlayersSynchedWithGame)
             {
-                SNet_Player player = syncedPlayer;
                 GuiManager.MainMenuLayer.PageMap.UpdateSyncedCursorVisibility();
                 if (!player.IsLocal && GuiManager.MainMenuLayer.PageMap.PlayerIsActiveInMap(player))
                 {
