@@ -32,8 +32,8 @@ public class LG_FloorTransition : LG_Geomorph
 			return;
 		}
 		_ = base.transform.position;
-		Vector3 vector = m_transtionToPlacer.position;
-		Object.Instantiate(m_transitionToPrefab, vector, m_transtionToPlacer.rotation);
+		Vector3 placerPosition = m_transtionToPlacer.position;
+		Object.Instantiate(m_transitionToPrefab, placerPosition, m_transtionToPlacer.rotation);
 		// Depends on Instantiate having set LG_Geomorph.s_last to the new partner; it is then set
 		// back to this tile so the partner doesn't count as the latest geomorph.
 		m_pairedTile = (LG_FloorTransition)LG_Geomorph.s_last;
@@ -41,8 +41,8 @@ public class LG_FloorTransition : LG_Geomorph
 		LG_Geomorph.s_last = this;
 		// Moves the partner so its own placer lands on this tile's placer. With this placer at
 		// (10,0,0) and the partner's placer at (12,0,0), the partner shifts to (8,0,0).
-		vector += vector - m_pairedTile.m_transtionToPlacer.position;
-		m_pairedTile.transform.position = vector;
+		placerPosition += placerPosition - m_pairedTile.m_transtionToPlacer.position;
+		m_pairedTile.transform.position = placerPosition;
 		m_pairedTile.SetPlacedByPaired();
 	}
 

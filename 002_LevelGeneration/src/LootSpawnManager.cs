@@ -71,15 +71,15 @@ public class LootSpawnManager : GlobalManager
 
     private void AddMapperObject(Transform trans, MapperObjectMode mode)
     {
-        MapperObject obj = MapperObject.Create(mode);
+        MapperObject mapperObject = MapperObject.Create(mode);
 
-        obj.transform.SetParent(trans);
-        obj.transform.position = trans.position;
-        obj.transform.localRotation = Quaternion.identity;
+        mapperObject.transform.SetParent(trans);
+        mapperObject.transform.position = trans.position;
+        mapperObject.transform.localRotation = Quaternion.identity;
         // Scale (2,1,2) widens the mapper object on X and Z while keeping it flat on Y.
-        obj.transform.localScale = new(2, 1, 2);
+        mapperObject.transform.localScale = new(2, 1, 2);
 
-        m_spawnedObject.Add(obj.gameObject);
+        m_spawnedObject.Add(mapperObject.gameObject);
     }
 
     private readonly List<GameObject> m_spawnedObject = new();

@@ -727,12 +727,12 @@ public abstract class MovingEnemyTentacleBase : MonoBehaviour
 			if (!usedSafePos)
 			{
 				UnityEngine.Vector3 toEndPos = endPos - result;
-				if (UnityEngine.Physics.Raycast(result, toEndPos, out var hitInfo2, toEndPos.magnitude, LayerManager.MASK_TENTACLE_BLOCKERS))
+				if (UnityEngine.Physics.Raycast(result, toEndPos, out var endHitInfo, toEndPos.magnitude, LayerManager.MASK_TENTACLE_BLOCKERS))
 				{
 					if (debugEnabled)
 					{
-						UnityEngine.Debug.DrawLine(result, hitInfo2.point, UnityEngine.Color.red, debugDrawTime);
-						DebugDraw3D.DrawSphere(hitInfo2.point, 0.1f, UnityEngine.Color.red, debugDrawTime);
+						UnityEngine.Debug.DrawLine(result, endHitInfo.point, UnityEngine.Color.red, debugDrawTime);
+						DebugDraw3D.DrawSphere(endHitInfo.point, 0.1f, UnityEngine.Color.red, debugDrawTime);
 					}
 					result = midPosSafe;
 				}

@@ -74,9 +74,9 @@ public class PlayerFPSUtils : MonoBehaviour
         }
         else
         {
-            Vector3 position2 = agent.Position;
+            Vector3 position = agent.Position;
             Vector3 forward = agent.FPSCamera.Forward;
-            Vector3 origin = position2 + Vector3.up * 0.5f;
+            Vector3 origin = position + Vector3.up * 0.5f;
             // Without a course node, the camera forward is flattened onto the horizontal plane and
             // cast from 0.5 above the feet.
             Vector3 direction = (forward - Vector3.Dot(forward, Vector3.up) * Vector3.up).normalized;

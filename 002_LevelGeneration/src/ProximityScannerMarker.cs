@@ -30,12 +30,12 @@ public class ProximityScannerMarker : MonoBehaviour
 		{
 			StopCoroutine(m_fadeRoutine);
 		}
-		Color a = m_col;
-		a.a = 1f;
-		Color color = a;
-		color.a = 0f;
-		m_sprite.color = a;
-		m_fadeRoutine = DoFadeOut(Clock.Time, m_duration, Easing.EaseOutCirc, a, color);
+		Color colStart = m_col;
+		colStart.a = 1f;
+		Color colTarget = colStart;
+		colTarget.a = 0f;
+		m_sprite.color = colStart;
+		m_fadeRoutine = DoFadeOut(Clock.Time, m_duration, Easing.EaseOutCirc, colStart, colTarget);
 		StartCoroutine(m_fadeRoutine);
 	}
 

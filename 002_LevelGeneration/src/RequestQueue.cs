@@ -53,8 +53,8 @@ public partial class DropServerManager
 					}
 					else
 					{
-						TResult val = await this.m_Func(cancellationToken);
-						this.m_tcs.SetResult(val);
+						TResult value = await this.m_Func(cancellationToken);
+						this.m_tcs.SetResult(value);
 						result = null;
 					}
 				}

@@ -316,18 +316,18 @@ public class RundownManager : GlobalManager
 					// the Local_ form.
 					Current.RUNDOWN_TYPE_TO_TITLE_DATA_KEY_LOOKUP.TryGetValue(type, out rundownKey);
 				}
-				pActiveExpedition expPackage2 = default(pActiveExpedition);
-				expPackage2.rundownType = type;
-				expPackage2.rundownKey.data = rundownKey;
-				expPackage2.tier = tier;
-				expPackage2.expeditionIndex = expIndex;
+				pActiveExpedition expPackage = default(pActiveExpedition);
+				expPackage.rundownType = type;
+				expPackage.rundownKey.data = rundownKey;
+				expPackage.tier = tier;
+				expPackage.expeditionIndex = expIndex;
 				// Lookup is unsigned; taking it modulo 2147483647 keeps the result below
 				// int.MaxValue, so the cast to int is never negative.
-				expPackage2.hostIDSeed = (int)(SNetwork.SNet.LocalPlayer.Lookup % 2147483647u);
+				expPackage.hostIDSeed = (int)(SNetwork.SNet.LocalPlayer.Lookup % 2147483647u);
 				// Random.Range with int bounds excludes the max, so the seed lies in
 				// 0..int.MaxValue-1.
-				expPackage2.sessionSeed = UnityEngine.Random.Range(0, int.MaxValue);
-				Current.SetActiveExpedition(expPackage2, expData);
+				expPackage.sessionSeed = UnityEngine.Random.Range(0, int.MaxValue);
+				Current.SetActiveExpedition(expPackage, expData);
 			}
 			else
 			{
@@ -441,9 +441,9 @@ public class RundownManager : GlobalManager
 	{
 		// Clients resolve the expedition only from key, tier and index, so every machine must hold
 		// the same rundown content or this returns false.
-		if (TryGetExpeditionFromRundown(expData.rundownKey.data, expData.tier, expData.expeditionIndex, out var expData2))
+		if (TryGetExpeditionFromRundown(expData.rundownKey.data, expData.tier, expData.expeditionIndex, out var expTierData))
 		{
-			SetActiveExpedition(expData, expData2);
+			SetActiveExpedition(expData, expTierData);
 			return true;
 		}
 		return false;

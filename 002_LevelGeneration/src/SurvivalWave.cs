@@ -194,8 +194,8 @@ public class SurvivalWave : MastermindEvent, IDynamicReplicatorSupplier<pSurviva
 
         // A ramp time of zero divides by zero; Clamp01 turns the positive infinity into 1, but a
         // NaN result (0/0 at the very start) is not clamped away.
-        float t2 = Mathf.Clamp01((Clock.Time - this.m_eventStartTime) / this.m_settings.m_populationRampOverTime);
-        this.m_populationPointsPerWaveMax = Mathf.Lerp(this.m_settings.m_populationPointsPerWaveStart, this.m_settings.m_populationPointsPerWaveEnd, t2);
+        float t = Mathf.Clamp01((Clock.Time - this.m_eventStartTime) / this.m_settings.m_populationRampOverTime);
+        this.m_populationPointsPerWaveMax = Mathf.Lerp(this.m_settings.m_populationPointsPerWaveStart, this.m_settings.m_populationPointsPerWaveEnd, t);
 
         // With a positive overall total, the budget is capped at what remains; for example total
         // 100 with 90 spent gives at most 10.
@@ -217,9 +217,9 @@ public class SurvivalWave : MastermindEvent, IDynamicReplicatorSupplier<pSurviva
         {
             // The tiny x offset keeps the vector off zero, so Normalize always has a direction to
             // return.
-            Vector2 vector2 = new Vector2(UnityEngine.Random.Range(-1f, 1f) + 0.0001f, UnityEngine.Random.Range(-1f, 1f));
-            vector2.Normalize();
-            this.m_spawnDirection.Set(vector2.x, 0, vector2.y);
+            Vector2 direction = new Vector2(UnityEngine.Random.Range(-1f, 1f) + 0.0001f, UnityEngine.Random.Range(-1f, 1f));
+            direction.Normalize();
+            this.m_spawnDirection.Set(direction.x, 0, direction.y);
         }
     }
 
@@ -454,9 +454,9 @@ public class SurvivalWave : MastermindEvent, IDynamicReplicatorSupplier<pSurviva
     {
         group.SetFilter(m_settings.m_populationFilter, m_settings.m_filterType);
 
-        float t2 = Mathf.Clamp01((Clock.Time - this.m_eventStartTime) / this.m_settings.m_populationRampOverTime);
+        float t = Mathf.Clamp01((Clock.Time - this.m_eventStartTime) / this.m_settings.m_populationRampOverTime);
 
-        float points = Mathf.Lerp(this.m_settings.m_populationPointsPerGroupStart, this.m_settings.m_populationPointsPerGroupEnd, t2);
+        float points = Mathf.Lerp(this.m_settings.m_populationPointsPerGroupStart, this.m_settings.m_populationPointsPerGroupEnd, t);
 
         // Example: ramped size 8 with 3 points left in the wave gives 3; with 0 left it still
         // gives 1, so a wave can go slightly over its budget.

@@ -36,13 +36,13 @@ public class UIClipFeeder : MonoBehaviour
         componentInParent.material.SetInt("_SpriteUIClip", 1);
         m_spriteMaterial = new Material(componentInParent.sharedMaterial);
         // Slot 0 stays a zero translation; only slot 1 carries the clip corner.
-        Il2CppStructArray<Vector3> val = new(2L);
-        val[0] = Vector3.zero;
-        val[1] = transform.position + componentInParent.transform.rotation * new Vector3(transform.GetLeft(), transform.GetBottom(), 0f) * 100f;
+        Il2CppStructArray<Vector3> translations = new(2L);
+        translations[0] = Vector3.zero;
+        translations[1] = transform.position + componentInParent.transform.rotation * new Vector3(transform.GetLeft(), transform.GetBottom(), 0f) * 100f;
         m_mtx = new(2L);
-        for (int i = 0; i < val.Length; i++)
+        for (int i = 0; i < translations.Length; i++)
         {
-            m_mtx[i] = Matrix4x4.Translate(val[i]);
+            m_mtx[i] = Matrix4x4.Translate(translations[i]);
         }
         // Two elements at a 64-byte stride: one Matrix4x4 is 16 floats of 4 bytes each.
         m_mtxComputeBuffer = new(2, 64);

@@ -190,21 +190,21 @@ public partial class Weapon : ItemEquippable
 		{
 			// The camera gives back a 2D kick; its x drives horizontal and its y drives vertical
 			// spring motion, while the forward terms are applied in full on every shot.
-			Vector2 vector = Owner.FPSCamera.AddRecoil(resetSimilarity, RecoilData);
+			Vector2 kick = Owner.FPSCamera.AddRecoil(resetSimilarity, RecoilData);
 			m_recoilPosOffset.Damping = RecoilData.recoilPosDamping;
 			m_recoilPosOffset.Stiffness = RecoilData.recoilPosStiffness;
 			m_recoilRotOffset.Damping = RecoilData.recoilRotDamping;
 			m_recoilRotOffset.Stiffness = RecoilData.recoilRotStiffness;
-			Vector3 a = Vector3.right * vector.x * RecoilData.recoilPosImpulse.x + Vector3.up * vector.y * RecoilData.recoilPosImpulse.y + Vector3.forward * RecoilData.recoilPosImpulse.z;
-			Vector3 b = Vector3.right * vector.x * RecoilData.recoilPosShift.x + Vector3.up * vector.y * RecoilData.recoilPosShift.y + Vector3.forward * RecoilData.recoilPosShift.z;
+			Vector3 posImpulse = Vector3.right * kick.x * RecoilData.recoilPosImpulse.x + Vector3.up * kick.y * RecoilData.recoilPosImpulse.y + Vector3.forward * RecoilData.recoilPosImpulse.z;
+			Vector3 posShift = Vector3.right * kick.x * RecoilData.recoilPosShift.x + Vector3.up * kick.y * RecoilData.recoilPosShift.y + Vector3.forward * RecoilData.recoilPosShift.z;
 			// Rotation crosses the axes: vertical kick pitches about right, horizontal kick yaws
 			// about up and rolls about forward.
-			Vector3 a2 = Vector3.right * vector.y * RecoilData.recoilRotImpulse.x + Vector3.up * vector.x * RecoilData.recoilRotImpulse.y + Vector3.forward * vector.x * RecoilData.recoilRotImpulse.z;
-			a *= RecoilData.recoilPosImpulseWeight;
-			b *= RecoilData.recoilPosShiftWeight;
-			m_recoilPosOffset.Impulse(a);
-			m_recoilPosOffset.Shift(b);
-			m_recoilRotOffset.Impulse(a2 * RecoilData.recoilRotImpulseWeight);
+			Vector3 rotImpulse = Vector3.right * kick.y * RecoilData.recoilRotImpulse.x + Vector3.up * kick.x * RecoilData.recoilRotImpulse.y + Vector3.forward * kick.x * RecoilData.recoilRotImpulse.z;
+			posImpulse *= RecoilData.recoilPosImpulseWeight;
+			posShift *= RecoilData.recoilPosShiftWeight;
+			m_recoilPosOffset.Impulse(posImpulse);
+			m_recoilPosOffset.Shift(posShift);
+			m_recoilRotOffset.Impulse(rotImpulse * RecoilData.recoilRotImpulseWeight);
 		}
 	}
 

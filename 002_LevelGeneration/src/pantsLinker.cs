@@ -9,11 +9,11 @@ public class pantsLinker : MonoBehaviour
 		// keeping world pose; names compare case-sensitively.
 		foreach (Transform transform in this.thisRig.GetComponentsInChildren<Transform>(true))
 		{
-			foreach (Transform transform2 in this.rigToConnectTo.GetComponentsInChildren<Transform>(true))
+			foreach (Transform targetTransform in this.rigToConnectTo.GetComponentsInChildren<Transform>(true))
 			{
-				if (transform2.name.Equals(transform.name, StringComparison.Ordinal))
+				if (targetTransform.name.Equals(transform.name, StringComparison.Ordinal))
 				{
-					this.Reparent(transform, transform2);
+					this.Reparent(transform, targetTransform);
 				}
 			}
 		}
