@@ -42,7 +42,7 @@ public class LG_LabDisplay : UnityEngine.MonoBehaviour
     {
         IntPtr exception;
         IntPtr* args = stackalloc IntPtr[1];
-        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)tmpro);
+        *args = IL2CPP.Il2CppObjectBaseToPtr(tmpro);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_LabDisplay.NativeMethodInfoPtr_LineCountFromTMProComponent_Private_Static_Int32_TextMeshPro_0, IntPtr.Zero, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The runtime hands back the int boxed, so it has to be unboxed before reading.
@@ -56,7 +56,7 @@ public class LG_LabDisplay : UnityEngine.MonoBehaviour
         IntPtr exception;
         // The constructor takes no arguments, so a null argument array is passed.
         IntPtr* args = null;
-        IL2CPP.il2cpp_runtime_invoke(LG_LabDisplay.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((UnityEngine.Object)this), (void**)args, out exception);
+        IL2CPP.il2cpp_runtime_invoke(LG_LabDisplay.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -98,10 +98,10 @@ public class LG_LabDisplay : UnityEngine.MonoBehaviour
         }
         set
         {
-            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Object references are stored through the GC write barrier so the collector sees the
             // new reference; a raw pointer write would bypass it.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_LabDisplay.NativeFieldInfoPtr_m_Text)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_LabDisplay.NativeFieldInfoPtr_m_Text)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -115,6 +115,6 @@ public class LG_LabDisplay : UnityEngine.MonoBehaviour
             IL2CPP.il2cpp_field_static_get_value(LG_LabDisplay.NativeFieldInfoPtr_ms_CharBuffer, (void*)&fieldValue);
             return fieldValue == IntPtr.Zero ? (CharBuffer)null : new CharBuffer(fieldValue);
         }
-        set => IL2CPP.il2cpp_field_static_set_value(LG_LabDisplay.NativeFieldInfoPtr_ms_CharBuffer, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+        set => IL2CPP.il2cpp_field_static_set_value(LG_LabDisplay.NativeFieldInfoPtr_ms_CharBuffer, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
     }
 }

@@ -74,8 +74,8 @@ public class LG_TerminalCorruptedUplinkLinkerJob : LG_FactoryJob
         // Argument order must match the native constructor: slot 0 is the uplink terminal, slot 1
         // the zone.
         IntPtr* args = stackalloc IntPtr[2];
-        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) uplinkTerminal);
-        *(nint*) ((nuint) args + (nuint) 1U * (nuint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) zone);
+        *args = IL2CPP.Il2CppObjectBaseToPtr(uplinkTerminal);
+        *(nint*) ((nuint) args + (nuint) 1U * (nuint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(zone);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_TerminalCorruptedUplinkLinkerJob.NativeMethodInfoPtr__ctor_Public_Void_LG_ComputerTerminal_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out IntPtr ex);
         // Any native exception is rethrown here, so a failed construction never returns silently.
         Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -90,7 +90,7 @@ public class LG_TerminalCorruptedUplinkLinkerJob : LG_FactoryJob
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Dispatches through this object's class, so a subclass override of Build is the one that
         // runs.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), LG_TerminalCorruptedUplinkLinkerJob.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out IntPtr ex);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_TerminalCorruptedUplinkLinkerJob.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out IntPtr ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         // The bool comes back boxed and must be unboxed before it is read.
         return *(bool*)(void*) IL2CPP.il2cpp_object_unbox(result);
@@ -108,7 +108,7 @@ public class LG_TerminalCorruptedUplinkLinkerJob : LG_FactoryJob
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* args = stackalloc IntPtr[1];
-        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) zone);
+        *args = IL2CPP.Il2CppObjectBaseToPtr(zone);
         // The zone travels as the single pointer argument, and the result is a native object
         // reference.
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_TerminalCorruptedUplinkLinkerJob.NativeMethodInfoPtr_SelectValidUplinkReceiverInZone_Private_LG_ComputerTerminal_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out IntPtr ex);
@@ -165,7 +165,7 @@ public class LG_TerminalCorruptedUplinkLinkerJob : LG_FactoryJob
             }
             // A null value writes whatever Il2CppObjectBaseToPtr yields for null into the static
             // field.
-            set => IL2CPP.il2cpp_field_static_set_value(LG_TerminalCorruptedUplinkLinkerJob.__c.NativeFieldInfoPtr___9, (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+            set => IL2CPP.il2cpp_field_static_set_value(LG_TerminalCorruptedUplinkLinkerJob.__c.NativeFieldInfoPtr___9, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
         }
 
         /// <summary>
@@ -185,7 +185,7 @@ public class LG_TerminalCorruptedUplinkLinkerJob : LG_FactoryJob
                     predicate = new Il2CppSystem.Predicate<LG_ComputerTerminal>(fieldValue);
                 return predicate;
             }
-            set => IL2CPP.il2cpp_field_static_set_value(LG_TerminalCorruptedUplinkLinkerJob.__c.NativeFieldInfoPtr___9__4_0, (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+            set => IL2CPP.il2cpp_field_static_set_value(LG_TerminalCorruptedUplinkLinkerJob.__c.NativeFieldInfoPtr___9__4_0, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
         }
 
         private static readonly IntPtr NativeFieldInfoPtr___9;
@@ -217,7 +217,7 @@ public class LG_TerminalCorruptedUplinkLinkerJob : LG_FactoryJob
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = stackalloc IntPtr[1];
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) x);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(x);
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_TerminalCorruptedUplinkLinkerJob.__c.NativeMethodInfoPtr__SelectValidUplinkReceiverInZone_b__4_0_Internal_Boolean_LG_ComputerTerminal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out IntPtr ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return *(bool*)(void*) IL2CPP.il2cpp_object_unbox(result);

@@ -45,7 +45,7 @@ public sealed class LabTextGenerator : Il2CppSystem.ValueType
         *args = IL2CPP.ManagedStringToIl2Cpp(text);
         // Instance methods on a value type expect a pointer to the unboxed struct data, not to the
         // box, so the wrapper is unboxed first.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LabTextGenerator.NativeMethodInfoPtr_Transform_Private_String_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)args, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LabTextGenerator.NativeMethodInfoPtr_Transform_Private_String_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The returned native string is copied back into a managed string.
         return IL2CPP.Il2CppStringToManaged(result);
@@ -58,7 +58,7 @@ public sealed class LabTextGenerator : Il2CppSystem.ValueType
         IntPtr exception;
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.ManagedStringToIl2Cpp(s);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LabTextGenerator.NativeMethodInfoPtr_TranslateToken_Private_String_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)args, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LabTextGenerator.NativeMethodInfoPtr_TranslateToken_Private_String_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return IL2CPP.Il2CppStringToManaged(result);
     }
@@ -70,7 +70,7 @@ public sealed class LabTextGenerator : Il2CppSystem.ValueType
         IntPtr exception;
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.ManagedStringToIl2Cpp(s);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LabTextGenerator.NativeMethodInfoPtr_TranslateTextToken_Private_String_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)args, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LabTextGenerator.NativeMethodInfoPtr_TranslateTextToken_Private_String_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return IL2CPP.Il2CppStringToManaged(result);
     }
@@ -82,7 +82,7 @@ public sealed class LabTextGenerator : Il2CppSystem.ValueType
         IntPtr exception;
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.ManagedStringToIl2Cpp(s);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LabTextGenerator.NativeMethodInfoPtr_TranslateNumericToken_Private_String_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)args, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LabTextGenerator.NativeMethodInfoPtr_TranslateNumericToken_Private_String_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return IL2CPP.Il2CppStringToManaged(result);
     }
@@ -94,7 +94,7 @@ public sealed class LabTextGenerator : Il2CppSystem.ValueType
         IntPtr exception;
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.ManagedStringToIl2Cpp(s);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LabTextGenerator.NativeMethodInfoPtr_ParseDouble_Private_Double_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)args, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(LabTextGenerator.NativeMethodInfoPtr_ParseDouble_Private_Double_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The double comes back boxed and is read from the unboxed payload.
         return *(double*)IL2CPP.il2cpp_object_unbox(result);
@@ -107,7 +107,7 @@ public sealed class LabTextGenerator : Il2CppSystem.ValueType
         IntPtr exception;
         // No arguments, so the argument array is null.
         IntPtr* args = null;
-        IL2CPP.il2cpp_runtime_invoke(LabTextGenerator.NativeMethodInfoPtr_ValidateAll_Private_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)args, out exception);
+        IL2CPP.il2cpp_runtime_invoke(LabTextGenerator.NativeMethodInfoPtr_ValidateAll_Private_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -140,7 +140,7 @@ public sealed class LabTextGenerator : Il2CppSystem.ValueType
     {
         get
         {
-            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Address of the embedded context inside this struct's native storage.
             void* fieldAddress = (void*)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(LabTextGenerator.NativeFieldInfoPtr_m_context));
             // The embedded struct is boxed into a new native object, so the wrapper returned holds
@@ -159,6 +159,6 @@ public sealed class LabTextGenerator : Il2CppSystem.ValueType
             return fieldValue == IntPtr.Zero ? (Dictionary<string, Il2CppStringArray>)null : new Dictionary<string, Il2CppStringArray>(fieldValue);
         }
         // Null is stored as a zero pointer, clearing the static field.
-        set => IL2CPP.il2cpp_field_static_set_value(LabTextGenerator.NativeFieldInfoPtr_m_TextSpec, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+        set => IL2CPP.il2cpp_field_static_set_value(LabTextGenerator.NativeFieldInfoPtr_m_TextSpec, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
     }
 }

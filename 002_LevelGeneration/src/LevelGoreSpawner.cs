@@ -35,7 +35,7 @@ public class LevelGoreSpawner : MonoBehaviour
             // Goes through the GC write barrier because the slot holds a managed reference in the
             // native heap; a raw pointer store could let the collector miss it. Assigning null
             // stores a zero pointer.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_particleSystem)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_particleSystem)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -50,7 +50,7 @@ public class LevelGoreSpawner : MonoBehaviour
         set
         {
             IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_collisionEvents)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_collisionEvents)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -130,7 +130,7 @@ public class LevelGoreSpawner : MonoBehaviour
         // must follow the native signature.
         IntPtr* args = stackalloc IntPtr[1];
         // A null GameObject is passed as a zero pointer, not rejected.
-        args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)other);
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(other);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnParticleCollision_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -142,7 +142,7 @@ public class LevelGoreSpawner : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
         IntPtr* args = stackalloc IntPtr[1];
-        args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)collision);
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(collision);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCollisionEnter_Private_Void_Collision_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

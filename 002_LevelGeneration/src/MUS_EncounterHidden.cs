@@ -22,14 +22,14 @@ public class MUS_EncounterHidden : MUS_CombatBase {
   [CachedScanResults(MetadataInitTokenRva = 42060508, MetadataInitFlagRva = 52841391, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 726056, XrefRangeEnd = 726063)]
   protected override unsafe void OnSetup() {
     // Virtual dispatch means a native override of OnSetup runs, not necessarily this type's own.
-    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, MUS_EncounterHidden.NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out nint exception);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, MUS_EncounterHidden.NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out nint exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   public override unsafe string StateName {
     [CallerCount(0)] [CachedScanResults(MetadataInitTokenRva = 42060528, MetadataInitFlagRva = 52841392, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 726063, XrefRangeEnd = 726065)] get {
       // The native call returns a string handle; it is only read after the exception check below.
-      nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, MUS_EncounterHidden.NativeMethodInfoPtr_get_StateName_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out nint exception);
+      nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, MUS_EncounterHidden.NativeMethodInfoPtr_get_StateName_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out nint exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       return IL2CPP.Il2CppStringToManaged(result);
     }
@@ -39,14 +39,14 @@ public class MUS_EncounterHidden : MUS_CombatBase {
   [CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0)]
   public override unsafe void Update() {
     // Called every frame by the caller; a native error raises here each time it occurs.
-    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, MUS_EncounterHidden.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out nint exception);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, MUS_EncounterHidden.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out nint exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(20)]
   [CachedScanResults(MetadataInitTokenRva = 42060060, MetadataInitFlagRva = 52841381, RefRangeStart = 726023, RefRangeEnd = 726043, XrefRangeStart = 726023, XrefRangeEnd = 726043)]
   public unsafe MUS_EncounterHidden() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MUS_EncounterHidden>.NativeClassPtr)) {
-    IL2CPP.il2cpp_runtime_invoke(MUS_EncounterHidden.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out nint exception);
+    IL2CPP.il2cpp_runtime_invoke(MUS_EncounterHidden.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out nint exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 

@@ -23,7 +23,7 @@ public class MUS_EncounterRegular : MUS_CombatBase {
   protected override unsafe void OnSetup() {
     // Looked up through the object's virtual table, so a native subclass override runs instead of
     // this class's own body.
-    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, MUS_EncounterRegular.NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out nint exception);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, MUS_EncounterRegular.NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out nint exception);
     // Any native exception surfaces here as a managed one; without this check a failure would pass
     // silently.
     Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -31,7 +31,7 @@ public class MUS_EncounterRegular : MUS_CombatBase {
 
   public override unsafe string StateName {
     [CallerCount(0)] [CachedScanResults(MetadataInitTokenRva = 42060584, MetadataInitFlagRva = 52841394, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 726052, XrefRangeEnd = 726054)] get {
-      nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, MUS_EncounterRegular.NativeMethodInfoPtr_get_StateName_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out nint exception);
+      nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, MUS_EncounterRegular.NativeMethodInfoPtr_get_StateName_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out nint exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // Converts the native string handle into a managed string; a null native result yields null.
       return IL2CPP.Il2CppStringToManaged(result);
@@ -41,14 +41,14 @@ public class MUS_EncounterRegular : MUS_CombatBase {
   [CallerCount(0)]
   [CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 726054, XrefRangeEnd = 726056)]
   public override unsafe void Update() {
-    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, MUS_EncounterRegular.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out nint exception);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, MUS_EncounterRegular.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out nint exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(20)]
   [CachedScanResults(MetadataInitTokenRva = 42060060, MetadataInitFlagRva = 52841381, RefRangeStart = 726023, RefRangeEnd = 726043, XrefRangeStart = 726023, XrefRangeEnd = 726043)]
   public unsafe MUS_EncounterRegular() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MUS_EncounterRegular>.NativeClassPtr)) {
-    IL2CPP.il2cpp_runtime_invoke(MUS_EncounterRegular.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out nint exception);
+    IL2CPP.il2cpp_runtime_invoke(MUS_EncounterRegular.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out nint exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 

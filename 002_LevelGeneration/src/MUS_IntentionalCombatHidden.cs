@@ -20,13 +20,13 @@ public class MUS_IntentionalCombatHidden : MUS_Base {
   [CachedScanResults(MetadataInitTokenRva = 42060720, MetadataInitFlagRva = 52841398, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 726223, XrefRangeEnd = 726230)]
   protected override unsafe void OnSetup() {
     // Dispatched through the native virtual table so any override in the game runs.
-    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, MUS_IntentionalCombatHidden.NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out nint exception);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, MUS_IntentionalCombatHidden.NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out nint exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   public override unsafe string StateName {
     [CallerCount(0)] [CachedScanResults(MetadataInitTokenRva = 42060748, MetadataInitFlagRva = 52841399, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 726230, XrefRangeEnd = 726232)] get {
-      nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, MUS_IntentionalCombatHidden.NativeMethodInfoPtr_get_StateName_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out nint exception);
+      nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, MUS_IntentionalCombatHidden.NativeMethodInfoPtr_get_StateName_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out nint exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // A null native string becomes a null managed string.
       return IL2CPP.Il2CppStringToManaged(result);
@@ -36,7 +36,7 @@ public class MUS_IntentionalCombatHidden : MUS_Base {
   [CallerCount(20)]
   [CachedScanResults(MetadataInitTokenRva = 42060060, MetadataInitFlagRva = 52841381, RefRangeStart = 726023, RefRangeEnd = 726043, XrefRangeStart = 726023, XrefRangeEnd = 726043)]
   public unsafe MUS_IntentionalCombatHidden() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MUS_IntentionalCombatHidden>.NativeClassPtr)) {
-    IL2CPP.il2cpp_runtime_invoke(MUS_IntentionalCombatHidden.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out nint exception);
+    IL2CPP.il2cpp_runtime_invoke(MUS_IntentionalCombatHidden.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out nint exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 

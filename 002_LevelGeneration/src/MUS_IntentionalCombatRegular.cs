@@ -20,13 +20,13 @@ public class MUS_IntentionalCombatRegular : MUS_Base {
   [CachedScanResults(MetadataInitTokenRva = 42060792, MetadataInitFlagRva = 52841400, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 726232, XrefRangeEnd = 726239)]
   protected override unsafe void OnSetup() {
     // Virtual lookup lets a native override of OnSetup take effect.
-    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, MUS_IntentionalCombatRegular.NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out nint exception);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, MUS_IntentionalCombatRegular.NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out nint exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   public override unsafe string StateName {
     [CallerCount(0)] [CachedScanResults(MetadataInitTokenRva = 42060816, MetadataInitFlagRva = 52841401, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 726239, XrefRangeEnd = 726241)] get {
-      nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, MUS_IntentionalCombatRegular.NativeMethodInfoPtr_get_StateName_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out nint exception);
+      nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, MUS_IntentionalCombatRegular.NativeMethodInfoPtr_get_StateName_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out nint exception);
       // Raises a managed exception for any native failure before the result is used.
       Il2CppException.RaiseExceptionIfNecessary(exception);
       return IL2CPP.Il2CppStringToManaged(result);
@@ -36,7 +36,7 @@ public class MUS_IntentionalCombatRegular : MUS_Base {
   [CallerCount(20)]
   [CachedScanResults(MetadataInitTokenRva = 42060060, MetadataInitFlagRva = 52841381, RefRangeStart = 726023, RefRangeEnd = 726043, XrefRangeStart = 726023, XrefRangeEnd = 726043)]
   public unsafe MUS_IntentionalCombatRegular() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MUS_IntentionalCombatRegular>.NativeClassPtr)) {
-    IL2CPP.il2cpp_runtime_invoke(MUS_IntentionalCombatRegular.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out nint exception);
+    IL2CPP.il2cpp_runtime_invoke(MUS_IntentionalCombatRegular.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out nint exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 

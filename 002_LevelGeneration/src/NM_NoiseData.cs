@@ -143,7 +143,7 @@ public sealed class NM_NoiseData : Il2CppSystem.ValueType
 			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The value is cast to Il2CppObjectBase to get its native pointer, and the store uses
 			// the GC write barrier because the field holds a reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, System.IntPtr.Add(instance, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_noiseMaker)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, System.IntPtr.Add(instance, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_noiseMaker)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

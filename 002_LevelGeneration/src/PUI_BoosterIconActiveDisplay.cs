@@ -26,7 +26,7 @@ public class PUI_BoosterIconActiveDisplay : RectTransformComp
 			// The field offset is looked up from native metadata on each access, so the native
 			// layout is always used as it is at run time. This throws when the wrapper has no
 			// native object.
-			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterIcons);
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterIcons);
 			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			Il2CppReferenceArray<CM_BoosterIcon> result;
 			// A zero native pointer maps to null instead of a wrapper around nothing, so callers
@@ -43,11 +43,11 @@ public class PUI_BoosterIconActiveDisplay : RectTransformComp
 		}
 		set
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write goes through the GC write barrier rather than a raw pointer store, so the
 			// native collector sees the new reference. Assigning null stores a zero pointer and
 			// clears the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, IntPtr.Add(instance, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterIcons)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, IntPtr.Add(instance, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterIcons)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -55,7 +55,7 @@ public class PUI_BoosterIconActiveDisplay : RectTransformComp
 	{
 		get
 		{
-			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_background);
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_background);
 			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			GameObject result;
 			if (fieldValue == IntPtr.Zero)
@@ -70,8 +70,8 @@ public class PUI_BoosterIconActiveDisplay : RectTransformComp
 		}
 		set
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, IntPtr.Add(instance, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_background)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, IntPtr.Add(instance, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_background)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -79,7 +79,7 @@ public class PUI_BoosterIconActiveDisplay : RectTransformComp
 	{
 		get
 		{
-			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterImplantInstances);
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterImplantInstances);
 			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			Il2CppReferenceArray<BoosterImplants.BoosterImplantInstance> result;
 			if (fieldValue == IntPtr.Zero)
@@ -94,8 +94,8 @@ public class PUI_BoosterIconActiveDisplay : RectTransformComp
 		}
 		set
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, IntPtr.Add(instance, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterImplantInstances)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, IntPtr.Add(instance, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterImplantInstances)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -103,13 +103,13 @@ public class PUI_BoosterIconActiveDisplay : RectTransformComp
 	[CachedScanResults(RefRangeStart = 641903, RefRangeEnd = 641904, XrefRangeStart = 641877, XrefRangeEnd = 641903, MetadataInitTokenRva = 41339020L, MetadataInitFlagRva = 52844415L)]
 	public unsafe void UpdateBoosterIconsActiveState(SNet_Player player)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)player);
+		*args = IL2CPP.Il2CppObjectBaseToPtr(player);
 		IntPtr exception;
 		// The single argument is passed through a one-slot stack array. A null player becomes a
 		// zero pointer, and the native method decides how to handle it.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateBoosterIconsActiveState_Public_Void_SNet_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateBoosterIconsActiveState_Public_Void_SNet_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		// A native exception comes back through the out pointer. It is rethrown here as a managed
 		// exception instead of being silently dropped.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -121,7 +121,7 @@ public class PUI_BoosterIconActiveDisplay : RectTransformComp
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PUI_BoosterIconActiveDisplay>.NativeClassPtr))
 	{
 		IntPtr exception;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

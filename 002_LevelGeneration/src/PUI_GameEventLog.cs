@@ -148,7 +148,7 @@ public class PUI_GameEventLog : RectTransformComp
         // Keeps at most m_logItemsMax items by destroying the oldest one, at index 0.
         if (m_logItems.Count > m_logItemsMax)
         {
-            UnityEngine.Object.Destroy((UnityEngine.Object)m_logItems[0].gameObject);
+            UnityEngine.Object.Destroy(m_logItems[0].gameObject);
             m_logItems.RemoveAt(0);
         }
         ShowAndUpdateItemPositions();

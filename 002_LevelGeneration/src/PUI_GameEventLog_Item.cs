@@ -35,7 +35,7 @@ public class PUI_GameEventLog_Item : RectTransformComp
 			StopCoroutine(m_setAlphaScaleOverTimeRoutine);
 		}
 		m_alphaScale = s;
-		((Graphic)m_text).color = ColorExt.ColWithA(((Graphic)m_text).color, m_alphaBase * m_alphaScale);
+		m_text.color = ColorExt.ColWithA(m_text.color, m_alphaBase * m_alphaScale);
 	}
 
 	public void SetAlphaScaleOverTime(float targetAlphaScale, float duration)
@@ -56,7 +56,7 @@ public class PUI_GameEventLog_Item : RectTransformComp
 		{
 			timer += Clock.Delta;
 			m_alphaScale = Easing.LinearTween(timer, start, target - start, duration);
-			((Graphic)m_text).color = ColorExt.ColWithA(((Graphic)m_text).color, m_alphaBase * m_alphaScale);
+			m_text.color = ColorExt.ColWithA(m_text.color, m_alphaBase * m_alphaScale);
 			yield return null;
 		}
 	}
@@ -71,19 +71,19 @@ public class PUI_GameEventLog_Item : RectTransformComp
 		{
 		case eGameEventChatLogType.IncomingChat:
 			m_alphaBase = m_colorChatMsgIn.a;
-			((Graphic)m_text).color = ColorExt.ColWithA(m_colorChatMsgIn, m_alphaBase * m_alphaScale);
+			m_text.color = ColorExt.ColWithA(m_colorChatMsgIn, m_alphaBase * m_alphaScale);
 			break;
 		case eGameEventChatLogType.OutgoingChat:
 			m_alphaBase = m_colorChatMsgOut.a;
-			((Graphic)m_text).color = ColorExt.ColWithA(m_colorChatMsgOut, m_alphaBase * m_alphaScale);
+			m_text.color = ColorExt.ColWithA(m_colorChatMsgOut, m_alphaBase * m_alphaScale);
 			break;
 		case eGameEventChatLogType.GameEvent:
 			m_alphaBase = m_colorGameEvent.a;
-			((Graphic)m_text).color = ColorExt.ColWithA(m_colorGameEvent, m_alphaBase * m_alphaScale);
+			m_text.color = ColorExt.ColWithA(m_colorGameEvent, m_alphaBase * m_alphaScale);
 			break;
 		case eGameEventChatLogType.Alert:
 			m_alphaBase = m_colorAlert.a;
-			((Graphic)m_text).color = ColorExt.ColWithA(m_colorAlert, m_alphaBase * m_alphaScale);
+			m_text.color = ColorExt.ColWithA(m_colorAlert, m_alphaBase * m_alphaScale);
 			break;
 		}
 	}
@@ -95,6 +95,6 @@ public class PUI_GameEventLog_Item : RectTransformComp
 
 	public void SetVisible(bool visible)
 	{
-		((Component)this).gameObject.SetActive(visible);
+		this.gameObject.SetActive(visible);
 	}
 }

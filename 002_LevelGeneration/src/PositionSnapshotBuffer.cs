@@ -39,7 +39,7 @@ public class PositionSnapshotBuffer<TSnapshot> : Il2CppSystem.Object
             // The native call returns a boxed Int32, which is unboxed and dereferenced; a native
             // exception is rethrown as managed before the unbox, so a failed call never reads the
             // result.
-            var result = IL2CPP.il2cpp_runtime_invoke(PositionSnapshotBuffer<TSnapshot>.NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, ((Il2CppObjectBase) this).Pointer, (void**) null, out il2cppException);
+            var result = IL2CPP.il2cpp_runtime_invoke(PositionSnapshotBuffer<TSnapshot>.NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, this.Pointer, (void**) null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             return *(int*) (void*) IL2CPP.il2cpp_object_unbox(result);
         }
@@ -52,7 +52,7 @@ public class PositionSnapshotBuffer<TSnapshot> : Il2CppSystem.Object
         var il2cppException = default(System.IntPtr);
         // Clearing happens natively; the buffer list and other fields are left as the native
         // method sets them.
-        IL2CPP.il2cpp_runtime_invoke(PositionSnapshotBuffer<TSnapshot>.NativeMethodInfoPtr_Clear_Public_Void_0, ((Il2CppObjectBase) this).Pointer, (void**) null, out il2cppException);
+        IL2CPP.il2cpp_runtime_invoke(PositionSnapshotBuffer<TSnapshot>.NativeMethodInfoPtr_Clear_Public_Void_0, this.Pointer, (void**) null, out il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
 
@@ -61,7 +61,7 @@ public class PositionSnapshotBuffer<TSnapshot> : Il2CppSystem.Object
     public virtual unsafe Il2CppSystem.Collections.Generic.IEnumerator<TSnapshot> GetEnumerator()
     {
         var il2cppException = default(System.IntPtr);
-        var result = IL2CPP.il2cpp_runtime_invoke(PositionSnapshotBuffer<TSnapshot>.NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_TSnapshot_0, ((Il2CppObjectBase) this).Pointer, (void**) null, out il2cppException);
+        var result = IL2CPP.il2cpp_runtime_invoke(PositionSnapshotBuffer<TSnapshot>.NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_TSnapshot_0, this.Pointer, (void**) null, out il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         Il2CppSystem.Collections.Generic.IEnumerator<TSnapshot> ret;
         // A zero pointer maps to null instead of a wrapper, so callers must handle a null
@@ -84,7 +84,7 @@ public class PositionSnapshotBuffer<TSnapshot> : Il2CppSystem.Object
         var il2cppException = default(System.IntPtr);
         // Explicit non-generic interface implementation invoked through its own method pointer, so
         // it can differ from the generic enumerator above.
-        var result = IL2CPP.il2cpp_runtime_invoke(PositionSnapshotBuffer<TSnapshot>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, ((Il2CppObjectBase) this).Pointer, (void**) null, out il2cppException);
+        var result = IL2CPP.il2cpp_runtime_invoke(PositionSnapshotBuffer<TSnapshot>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, this.Pointer, (void**) null, out il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         Il2CppSystem.Collections.IEnumerator ret;
         if (result == System.IntPtr.Zero)

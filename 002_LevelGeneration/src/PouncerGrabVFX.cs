@@ -739,7 +739,7 @@ public class PouncerGrabVFX : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// The cast selects the Il2CppObjectBase overload. A null collider is passed to the native
 		// method as a zero pointer with no managed check.
-		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)c) };
+		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(c) };
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCapsuleVector_Private_Vector3_CapsuleCollider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		if (exc != IntPtr.Zero)
 		{

@@ -111,7 +111,7 @@ public class ProjectileManager : GlobalManager, ICaptureCallbackObject
 		{
 			// Checks both the C# reference and Unity's destroyed-object state, since the glue may
 			// already be gone along with a parent it was stuck to.
-			if (item.Value != null && !item.Value.Equals(null) && (UnityEngine.Object)item.Value.gameObject != (UnityEngine.Object)null && !item.Value.gameObject.Equals(null))
+			if (item.Value != null && !item.Value.Equals(null) && item.Value.gameObject != (UnityEngine.Object)null && !item.Value.gameObject.Equals(null))
 			{
 				UnityEngine.Object.Destroy(item.Value.gameObject);
 			}

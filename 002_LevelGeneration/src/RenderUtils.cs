@@ -235,7 +235,7 @@ public static class RenderUtils
 		IntPtr exception = IntPtr.Zero;
 		// The argument block holds one pointer per parameter, in declaration order.
 		IntPtr* args = stackalloc IntPtr[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)camera);
+		*args = IL2CPP.Il2CppObjectBaseToPtr(camera);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetZBufferParams_Public_Static_Vector4_Camera_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Value-type results arrive boxed; the struct is copied out of the box, so the result is
@@ -249,7 +249,7 @@ public static class RenderUtils
 	{
 		IntPtr exception = IntPtr.Zero;
 		IntPtr* args = stackalloc IntPtr[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)camera);
+		*args = IL2CPP.Il2CppObjectBaseToPtr(camera);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetProjectionParams_Public_Static_Vector4_Camera_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(Vector4*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -261,7 +261,7 @@ public static class RenderUtils
 	{
 		IntPtr exception = IntPtr.Zero;
 		IntPtr* args = stackalloc IntPtr[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)camera);
+		*args = IL2CPP.Il2CppObjectBaseToPtr(camera);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetViewProjectionMatrix_Public_Static_Matrix4x4_Camera_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Same boxed-return pattern as above, copying all sixteen matrix floats out of the box.
@@ -301,8 +301,8 @@ public static class RenderUtils
 		IntPtr exception = IntPtr.Zero;
 		// Two slots: the LOD group first, then the renderer, matching the native parameter order.
 		IntPtr* args = stackalloc IntPtr[2];
-		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)lodGroup);
-		args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)renderer);
+		*args = IL2CPP.Il2CppObjectBaseToPtr(lodGroup);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(renderer);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsRenderer_Public_Static_Boolean_LODGroup_Renderer_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The boolean is unboxed from the native result; a native exception would already have
@@ -316,7 +316,7 @@ public static class RenderUtils
 	{
 		IntPtr exception = IntPtr.Zero;
 		IntPtr* args = stackalloc IntPtr[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)rootObject);
+		*args = IL2CPP.Il2CppObjectBaseToPtr(rootObject);
 		// The root object is the only argument; a null root is passed on as a zero pointer.
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateShadowCasters_Public_Static_Boolean_GameObject_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -24,7 +24,7 @@ public static class RendererCullingExtensions
         // The native invoke takes an array of argument pointers; one slot holds the renderer's
         // native object pointer.
         IntPtr* args = stackalloc IntPtr[1];
-        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)renderer);
+        *args = IL2CPP.Il2CppObjectBaseToPtr(renderer);
         // The instance argument is IntPtr.Zero because the native method is static; the renderer
         // travels as its first parameter.
         var result = IL2CPP.il2cpp_runtime_invoke(RendererCullingExtensions.NativeMethodInfoPtr_CullHide_Public_Static_Void_Renderer_0, IntPtr.Zero, (void**)args, out exc);
@@ -39,7 +39,7 @@ public static class RendererCullingExtensions
     {
         IntPtr exc;
         IntPtr* args = stackalloc IntPtr[1];
-        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)renderer);
+        *args = IL2CPP.Il2CppObjectBaseToPtr(renderer);
         var result = IL2CPP.il2cpp_runtime_invoke(RendererCullingExtensions.NativeMethodInfoPtr_CullShow_Public_Static_Void_Renderer_0, IntPtr.Zero, (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -50,7 +50,7 @@ public static class RendererCullingExtensions
     {
         IntPtr exc;
         IntPtr* args = stackalloc IntPtr[1];
-        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)renderer);
+        *args = IL2CPP.Il2CppObjectBaseToPtr(renderer);
         var result = IL2CPP.il2cpp_runtime_invoke(RendererCullingExtensions.NativeMethodInfoPtr_IsCulled_Public_Static_Boolean_Renderer_0, IntPtr.Zero, (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The invoke returns a boxed native Boolean; unboxing yields a pointer to its value, read

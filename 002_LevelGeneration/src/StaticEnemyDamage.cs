@@ -87,7 +87,7 @@ public class StaticEnemyDamage : MonoBehaviour
       // The field's address is found at run time: the native object's start plus the offset the
       // runtime reports for m_damageReceiver. Nothing here hard-codes the layout, so a change on
       // the native side moves the offset without breaking this read.
-      IntPtr objectPointer = (IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr_m_damageReceiver));
+      IntPtr objectPointer = (IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr_m_damageReceiver));
       IntPtr fieldValue = *(IntPtr*) (void*) objectPointer;
       // A zero pointer in the field comes back as null. Any other value gets a new
       // IStaticDamageReceiver wrapper on every read, so two reads of the same field give distinct
@@ -96,11 +96,11 @@ public class StaticEnemyDamage : MonoBehaviour
     }
     set
     {
-      IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // The reference is stored through the runtime's write barrier, not by a plain pointer write.
       // The native garbage collector must learn about the new reference, or it could reclaim or
       // move the receiver while this component still points at it.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr_m_damageReceiver)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr_m_damageReceiver)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -114,11 +114,11 @@ public class StaticEnemyDamage : MonoBehaviour
     {
       // This call runs only for its not-null check. It throws before any native call if this
       // wrapper no longer has a native object behind it.
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
       // The getter takes no parameters, so the argument array is null. The result arrives as a
       // boxed native object pointer.
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_IgnoreGlue_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_IgnoreGlue_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
       // A native exception is rethrown here as a managed one, before the result is unboxed. That
       // way a failed call never has its empty result read.
       Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -135,15 +135,15 @@ public class StaticEnemyDamage : MonoBehaviour
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public unsafe void SetupFromStaticEnemy(IStaticDamageReceiver damageReceiver)
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     // The native invoke takes an array of argument pointers. Here it has one slot, holding the
     // native object pointer of the receiver being passed in.
     IntPtr* args = stackalloc IntPtr[1];
-    *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) damageReceiver);
+    *args = IL2CPP.Il2CppObjectBaseToPtr(damageReceiver);
     IntPtr exc;
     // SetupFromStaticEnemy returns nothing, so the invoke result is ignored; only the exception
     // output is checked.
-    IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_SetupFromStaticEnemy_Public_Void_IStaticDamageReceiver_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
+    IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_SetupFromStaticEnemy_Public_Void_IStaticDamageReceiver_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -155,11 +155,11 @@ public class StaticEnemyDamage : MonoBehaviour
   {
     get
     {
-      return *(Vector3*) ((nint) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__DamageTargetPos_k__BackingField)));
+      return *(Vector3*) ((nint) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__DamageTargetPos_k__BackingField)));
     }
     set
     {
-      *(Vector3*) ((nint) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__DamageTargetPos_k__BackingField))) = value;
+      *(Vector3*) ((nint) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__DamageTargetPos_k__BackingField))) = value;
     }
   }
 
@@ -171,9 +171,9 @@ public class StaticEnemyDamage : MonoBehaviour
   {
     [CallerCount(0)] get
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_DamageTargetPos_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_DamageTargetPos_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The Vector3 is copied out of the returned box. The box itself is never kept.
       Vector3 damageTargetPos = *(Vector3*) IL2CPP.il2cpp_object_unbox(result);
@@ -187,11 +187,11 @@ public class StaticEnemyDamage : MonoBehaviour
     {
       // The native string pointer in the field is read and turned into a managed string. Assigning
       // to the returned string does not change the field; only the setter below writes it.
-      return IL2CPP.Il2CppStringToManaged(*(nint*) ((nint) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__DebugName_k__BackingField))));
+      return IL2CPP.Il2CppStringToManaged(*(nint*) ((nint) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__DebugName_k__BackingField))));
     }
     set
     {
-      IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // A string is a native object reference, so the managed value is first turned into a native
       // string and then stored through the write barrier, for the same reason as the
       // m_damageReceiver setter.
@@ -204,9 +204,9 @@ public class StaticEnemyDamage : MonoBehaviour
     [CallerCount(9)]
     [CachedScanResults(RefRangeStart = 15963, RefRangeEnd = 15972, XrefRangeStart = 15963, XrefRangeEnd = 15972, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_DebugName_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_DebugName_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The returned native string is converted to a managed string before it is handed back.
       string stringToManaged = IL2CPP.Il2CppStringToManaged(result);
@@ -218,11 +218,11 @@ public class StaticEnemyDamage : MonoBehaviour
   {
     get
     {
-      return *(uint*) ((nint) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__TempSearchID_k__BackingField)));
+      return *(uint*) ((nint) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__TempSearchID_k__BackingField)));
     }
     set
     {
-      *(uint*) ((nint) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__TempSearchID_k__BackingField))) = value;
+      *(uint*) ((nint) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__TempSearchID_k__BackingField))) = value;
     }
   }
 
@@ -230,9 +230,9 @@ public class StaticEnemyDamage : MonoBehaviour
   {
     [CallerCount(0)] get
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_TempSearchID_Public_Virtual_Final_New_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_TempSearchID_Public_Virtual_Final_New_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The uint is read from the unboxed result. It is the native getter's value, which may
       // differ from the backing field read directly above.
@@ -248,9 +248,9 @@ public class StaticEnemyDamage : MonoBehaviour
   [CachedScanResults(RefRangeStart = 20971, RefRangeEnd = 21006, XrefRangeStart = 20971, XrefRangeEnd = 21006, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public virtual unsafe Agents.Agent GetBaseAgent()
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exc;
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_GetBaseAgent_Public_Virtual_Final_New_Agent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_GetBaseAgent_Public_Virtual_Final_New_Agent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
     // A zero pointer from the native call means no agent and becomes null. Any other value is
     // wrapped in a new Agents.Agent each call.
@@ -261,9 +261,9 @@ public class StaticEnemyDamage : MonoBehaviour
   [CachedScanResults(RefRangeStart = 9959, RefRangeEnd = 10842, XrefRangeStart = 9959, XrefRangeEnd = 10842, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public virtual unsafe IDamageable GetBaseDamagable()
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exc;
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_GetBaseDamagable_Public_Virtual_Final_New_IDamageable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_GetBaseDamagable_Public_Virtual_Final_New_IDamageable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
     // The same null mapping applies here. Callers must handle a null IDamageable.
     return result == IntPtr.Zero ? (IDamageable) null : new Il2CppObjectBase(result).Cast<IDamageable>();
@@ -272,9 +272,9 @@ public class StaticEnemyDamage : MonoBehaviour
   [CallerCount(0)]
   public virtual unsafe float GetHealthRel()
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exc;
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_GetHealthRel_Public_Virtual_Final_New_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_GetHealthRel_Public_Virtual_Final_New_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
     // The float returned here is whatever the native GetHealthRel computes. Nothing here clamps it
     // to a range.
@@ -286,10 +286,10 @@ public class StaticEnemyDamage : MonoBehaviour
   [CachedScanResults(RefRangeStart = 24, RefRangeEnd = 9932, XrefRangeStart = 24, XrefRangeEnd = 9932, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public virtual unsafe void TentacleGrabStop()
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exc;
     // Nothing is returned, so only a thrown native exception tells the caller the call failed.
-    IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_TentacleGrabStop_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+    IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_TentacleGrabStop_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -297,19 +297,19 @@ public class StaticEnemyDamage : MonoBehaviour
   [CachedScanResults(RefRangeStart = 24, RefRangeEnd = 9932, XrefRangeStart = 24, XrefRangeEnd = 9932, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public virtual unsafe void ClearGlue()
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exc;
     // Clearing is done entirely on the native side. No managed state in this class is touched.
-    IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_ClearGlue_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+    IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_ClearGlue_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
   [CallerCount(0)]
   public virtual unsafe float GetAttachedGlueVolume()
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exc;
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_GetAttachedGlueVolume_Public_Virtual_Final_New_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_GetAttachedGlueVolume_Public_Virtual_Final_New_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
     float glueVolume = *(float*) IL2CPP.il2cpp_object_unbox(result);
     return glueVolume;
@@ -323,9 +323,9 @@ public class StaticEnemyDamage : MonoBehaviour
     [CallerCount(35)]
     [CachedScanResults(RefRangeStart = 20971, RefRangeEnd = 21006, XrefRangeStart = 20971, XrefRangeEnd = 21006, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_GlueTargetEnemyAgent_Public_Virtual_Final_New_get_EnemyAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_GlueTargetEnemyAgent_Public_Virtual_Final_New_get_EnemyAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // A zero pointer becomes null, so callers must check before using the enemy agent.
       return result == IntPtr.Zero ? (EnemyAgent) null : new EnemyAgent(result);
@@ -337,11 +337,11 @@ public class StaticEnemyDamage : MonoBehaviour
     get
     {
       // The int is read in place at the field's run-time offset.
-      return *(int*) ((nint) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__GlueTargetSubIndex_k__BackingField)));
+      return *(int*) ((nint) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__GlueTargetSubIndex_k__BackingField)));
     }
     set
     {
-      *(int*) ((nint) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__GlueTargetSubIndex_k__BackingField))) = value;
+      *(int*) ((nint) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__GlueTargetSubIndex_k__BackingField))) = value;
     }
   }
 
@@ -349,9 +349,9 @@ public class StaticEnemyDamage : MonoBehaviour
   {
     [CallerCount(2), CachedScanResults(RefRangeStart = 61602, RefRangeEnd = 61604, XrefRangeStart = 61602, XrefRangeEnd = 61604, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_GlueTargetSubIndex_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_GlueTargetSubIndex_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // This is the value from the native getter, not from the backing field. Writing
       // _GlueTargetSubIndex_k__BackingField changes only what the native getter reads, if it reads
@@ -366,9 +366,9 @@ public class StaticEnemyDamage : MonoBehaviour
     [CallerCount(2)]
     [CachedScanResults(RefRangeStart = 309967, RefRangeEnd = 309969, XrefRangeStart = 309967, XrefRangeEnd = 309969, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_GlueTargetTransform_Public_Virtual_Final_New_get_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_GlueTargetTransform_Public_Virtual_Final_New_get_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // A zero pointer maps to null. Otherwise a new Transform wrapper is made around the native
       // pointer.
@@ -381,11 +381,11 @@ public class StaticEnemyDamage : MonoBehaviour
     get
     {
       // The bool is read straight from the field's address in native memory.
-      return *(bool*) ((nint) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__JustAddGlueVolumeAndRemoveProjectile_k__BackingField)));
+      return *(bool*) ((nint) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__JustAddGlueVolumeAndRemoveProjectile_k__BackingField)));
     }
     set
     {
-      *(bool*) ((nint) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__JustAddGlueVolumeAndRemoveProjectile_k__BackingField))) = value;
+      *(bool*) ((nint) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__JustAddGlueVolumeAndRemoveProjectile_k__BackingField))) = value;
     }
   }
 
@@ -393,9 +393,9 @@ public class StaticEnemyDamage : MonoBehaviour
   {
     [CallerCount(0)] get
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_JustAddGlueVolumeAndRemoveProjectile_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_JustAddGlueVolumeAndRemoveProjectile_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The native getter's answer is returned. It may be computed rather than read from the
       // backing field above.
@@ -409,11 +409,11 @@ public class StaticEnemyDamage : MonoBehaviour
     {
       // The struct is copied out of native memory. Changing the copy does not write back; assign
       // the whole value through the setter to change the field.
-      return *(pStateReplicatorProvider*) ((nint) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__GlueTargetDoorSyncStruct_k__BackingField)));
+      return *(pStateReplicatorProvider*) ((nint) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__GlueTargetDoorSyncStruct_k__BackingField)));
     }
     set
     {
-      *(pStateReplicatorProvider*) ((nint) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__GlueTargetDoorSyncStruct_k__BackingField))) = value;
+      *(pStateReplicatorProvider*) ((nint) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__GlueTargetDoorSyncStruct_k__BackingField))) = value;
     }
   }
 
@@ -421,9 +421,9 @@ public class StaticEnemyDamage : MonoBehaviour
   {
     [CallerCount(0)] get
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_GlueTargetDoorSyncStruct_Public_Virtual_Final_New_get_pStateReplicatorProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_GlueTargetDoorSyncStruct_Public_Virtual_Final_New_get_pStateReplicatorProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The result comes back boxed and is copied out of the box, so later changes to the returned
       // struct affect neither the component nor the native state.
@@ -436,9 +436,9 @@ public class StaticEnemyDamage : MonoBehaviour
   {
     [CallerCount(0)] get
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_GlueCapacity_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr_get_GlueCapacity_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The capacity is whatever the native getter returns; nothing here checks it against the
       // attached volume.
@@ -455,7 +455,7 @@ public class StaticEnemyDamage : MonoBehaviour
     IntPtr exc;
     // This runs the native parameterless constructor on the new object. If it throws, the
     // exception surfaces to the caller of new StaticEnemyDamage().
-    IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+    IL2CPP.il2cpp_runtime_invoke(StaticEnemyDamage.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 

@@ -378,7 +378,7 @@ public class StringTransform : Il2CppSystem.Object
 		*args = IL2CPP.ManagedStringToIl2Cpp(text);
 		// The non-throwing conversion is used here, so a null translator is passed to the native
 		// method as a zero pointer instead of failing on the managed side.
-		args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) token_translator);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(token_translator);
 		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Transform_Public_Static_String_String_Func_2_String_String_0, IntPtr.Zero, (void**) args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native result string is converted back to a managed string before returning.

@@ -62,7 +62,7 @@ public class TMP_Localizer : MonoBehaviour
             IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Write barrier needed because this slot holds a reference the native collector must
             // track.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_text)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_text)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -19,12 +19,12 @@ public partial class iCarryItemInteractionTarget : Il2CppObjectBase
         {
             // This call runs only for its null check. It throws before any native call if the
             // wrapper no longer has a native object, and its return value is discarded.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this));
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
             // The virtual method is resolved on the native object's own class, so the implementing
             // type's override runs rather than the abstract slot. The same resolve-then-invoke
             // pattern repeats in every member below.
-            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_InsertType_Public_Abstract_Virtual_New_get_eCarryItemInsertTargetType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)null, out exceptionPtr);
+            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_InsertType_Public_Abstract_Virtual_New_get_eCarryItemInsertTargetType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
             // A native exception is returned through exceptionPtr rather than thrown. It must be
             // raised here, before the result pointer is read, because resultPtr is not a usable
             // value after a failure.
@@ -42,16 +42,16 @@ public partial class iCarryItemInteractionTarget : Il2CppObjectBase
     [CallerCount(0)]
     public virtual unsafe void InsertCarryItem(SNetwork.SNet_Player player, Item itemInInventory)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this));
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exceptionPtr = default(IntPtr);
         // The native arguments are an array of object pointers in parameter order: player at index
         // 0 and the item at index 1. Swapping them would pass each object to the wrong parameter.
         IntPtr* args = stackalloc IntPtr[2];
-        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)player);
+        *args = IL2CPP.Il2CppObjectBaseToPtr(player);
         // Il2CppObjectBaseToPtr is used here instead of the NotNull form, so a null player or item
         // is passed to the native side as a zero pointer instead of throwing.
-        args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)itemInInventory);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_InsertCarryItem_Public_Abstract_Virtual_New_Void_SNet_Player_Item_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)args, out exceptionPtr);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(itemInInventory);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InsertCarryItem_Public_Abstract_Virtual_New_Void_SNet_Player_Item_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -64,9 +64,9 @@ public partial class iCarryItemInteractionTarget : Il2CppObjectBase
         [CallerCount(0)]
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this));
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_CarryItemAlign_Public_Abstract_Virtual_New_get_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)null, out exceptionPtr);
+            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CarryItemAlign_Public_Abstract_Virtual_New_get_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             Transform result;
             // A zero pointer maps to null. Otherwise the caller would get a wrapper around no
@@ -88,21 +88,21 @@ public partial class iCarryItemInteractionTarget : Il2CppObjectBase
         [CallerCount(0)]
         set
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this));
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
             // The delegate is passed as the only argument. A null value reaches the native setter
             // as a zero pointer.
             IntPtr* args = stackalloc IntPtr[1];
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_set_AttemptCarryItemInsert_Public_Abstract_Virtual_New_set_Void_Action_2_SNet_Player_Item_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)args, out exceptionPtr);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_AttemptCarryItemInsert_Public_Abstract_Virtual_New_set_Void_Action_2_SNet_Player_Item_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
         [CallerCount(0)]
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this));
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_AttemptCarryItemInsert_Public_Abstract_Virtual_New_get_Action_2_SNet_Player_Item_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)null, out exceptionPtr);
+            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_AttemptCarryItemInsert_Public_Abstract_Virtual_New_get_Action_2_SNet_Player_Item_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             Il2CppSystem.Action<SNetwork.SNet_Player, Item> result;
             if (resultPtr != IntPtr.Zero)
@@ -124,19 +124,19 @@ public partial class iCarryItemInteractionTarget : Il2CppObjectBase
         [CallerCount(0)]
         set
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this));
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_set_AttemptCarryItemRemove_Public_Abstract_Virtual_New_set_Void_Action_2_SNet_Player_Item_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)args, out exceptionPtr);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_AttemptCarryItemRemove_Public_Abstract_Virtual_New_set_Void_Action_2_SNet_Player_Item_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
         [CallerCount(0)]
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this));
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_AttemptCarryItemRemove_Public_Abstract_Virtual_New_get_Action_2_SNet_Player_Item_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)null, out exceptionPtr);
+            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_AttemptCarryItemRemove_Public_Abstract_Virtual_New_get_Action_2_SNet_Player_Item_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             Il2CppSystem.Action<SNetwork.SNet_Player, Item> result;
             if (resultPtr != IntPtr.Zero)
@@ -154,10 +154,10 @@ public partial class iCarryItemInteractionTarget : Il2CppObjectBase
     [CallerCount(0)]
     public virtual unsafe void Setup()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this));
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exceptionPtr = default(IntPtr);
         // Setup takes no parameters, so no argument array is passed.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Setup_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), default(void**), out exceptionPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -169,9 +169,9 @@ public partial class iCarryItemInteractionTarget : Il2CppObjectBase
         [CallerCount(0)]
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this));
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_RemoveItemOnInsert_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), default(void**), out exceptionPtr);
+            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_RemoveItemOnInsert_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             // The bool arrives boxed in the same way as the enum in InsertType and is read through
             // the unboxed pointer.
@@ -188,19 +188,19 @@ public partial class iCarryItemInteractionTarget : Il2CppObjectBase
         [CallerCount(0)]
         set
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this));
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_set_OnInteractionSelected_Public_Abstract_Virtual_New_set_Void_Action_1_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)args, out exceptionPtr);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_OnInteractionSelected_Public_Abstract_Virtual_New_set_Void_Action_1_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
         [CallerCount(0)]
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this));
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_OnInteractionSelected_Public_Abstract_Virtual_New_get_Action_1_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)null, out exceptionPtr);
+            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_OnInteractionSelected_Public_Abstract_Virtual_New_get_Action_1_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             Il2CppSystem.Action<Player.PlayerAgent> result;
             if (resultPtr != IntPtr.Zero)
