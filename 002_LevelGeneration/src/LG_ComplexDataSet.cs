@@ -253,7 +253,7 @@ public class LG_ComplexDataSet : MonoBehaviour
 		GameObject transitionPrefab = (candidates != null && candidates.Count > 0) ? candidates[BuildSeedRandom.Range(0, candidates.Count, "LG_ComplexDataSet.GetTransition")] : null;
 		if (transitionPrefab == null)
 		{
-			Debug.LogError((object)("WARNING! : No transition prefab for " + transitionType.ToString() + " " + shapeType.ToString() + " in " + base.gameObject.name + "!"));
+			Debug.LogError("WARNING! : No transition prefab for " + transitionType.ToString() + " " + shapeType.ToString() + " in " + base.gameObject.name + "!");
 		}
 		return transitionPrefab;
 	}

@@ -182,12 +182,12 @@ public class LG_Dimension : MonoBehaviour
         {
             // The field offset is looked up on every access, not cached. The value is read
             // straight from the object base plus that offset.
-            IntPtr fieldPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_Dimension.NativeFieldInfoPtr_m_playerSpawnType));
+            IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_Dimension.NativeFieldInfoPtr_m_playerSpawnType));
             return *(LG_Dimension.DimensionPlayerSpawnType*)fieldPtr;
         }
         set
         {
-            *(LG_Dimension.DimensionPlayerSpawnType*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_Dimension.NativeFieldInfoPtr_m_playerSpawnType)) = value;
+            *(LG_Dimension.DimensionPlayerSpawnType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_Dimension.NativeFieldInfoPtr_m_playerSpawnType)) = value;
         }
     }
 
@@ -199,7 +199,7 @@ public class LG_Dimension : MonoBehaviour
     {
         get
         {
-            IntPtr fieldPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_Dimension.NativeFieldInfoPtr_m_spawnPoints));
+            IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_Dimension.NativeFieldInfoPtr_m_spawnPoints));
             IntPtr fieldValue = *(IntPtr*)fieldPtr;
             // A zero field reads back as null, not as an empty list.
             return (!(fieldValue == IntPtr.Zero)) ? new List<Transform>(fieldValue) : null;
@@ -209,7 +209,7 @@ public class LG_Dimension : MonoBehaviour
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The write goes through the GC write barrier so the native collector sees the new
             // reference. A raw pointer store would bypass it. Setting null stores zero.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(nint)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_Dimension.NativeFieldInfoPtr_m_spawnPoints)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_Dimension.NativeFieldInfoPtr_m_spawnPoints)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -219,7 +219,7 @@ public class LG_Dimension : MonoBehaviour
         {
             // Reading the bounds gives a new BoxCollider wrapper each time, or null when the field
             // is zero.
-            IntPtr fieldPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_Dimension.NativeFieldInfoPtr_m_dimensionBounds));
+            IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_Dimension.NativeFieldInfoPtr_m_dimensionBounds));
             IntPtr fieldValue = *(IntPtr*)fieldPtr;
             return (!(fieldValue == IntPtr.Zero)) ? new BoxCollider(fieldValue) : null;
         }
@@ -228,7 +228,7 @@ public class LG_Dimension : MonoBehaviour
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // As with m_spawnPoints, the reference is stored through the write barrier rather than
             // by direct assignment.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(nint)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_Dimension.NativeFieldInfoPtr_m_dimensionBounds)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(LG_Dimension.NativeFieldInfoPtr_m_dimensionBounds)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

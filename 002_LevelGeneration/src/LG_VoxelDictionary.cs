@@ -67,9 +67,9 @@ public class LG_VoxelDictionary<T> where T : IVoxelDictionaryItem
     /// </summary>
     private string GetKey(Vector3 worldPos)
     {
-        return Mathf.FloorToInt((float)worldPos.x / m_voxelSize) + "_"
-             + Mathf.FloorToInt((float)worldPos.y / m_voxelSize) + "_"
-             + Mathf.FloorToInt((float)worldPos.z / m_voxelSize);
+        return Mathf.FloorToInt(worldPos.x / m_voxelSize) + "_"
+             + Mathf.FloorToInt(worldPos.y / m_voxelSize) + "_"
+             + Mathf.FloorToInt(worldPos.z / m_voxelSize);
     }
 
     /// <summary>

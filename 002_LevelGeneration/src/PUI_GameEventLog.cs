@@ -132,7 +132,7 @@ public class PUI_GameEventLog : RectTransformComp
                 msg = playerName + " placed Sentrygun";
                 break;
         }
-        Debug.Log((object)("TryGetLogMessageFromGameEvent, data: " + data.ToString() + " player: " + data.player?.ToString() + " owner: " + (data.player != null ? data.player.Owner.ToString() : "")));
+        Debug.Log("TryGetLogMessageFromGameEvent, data: " + data.ToString() + " player: " + data.player?.ToString() + " owner: " + (data.player != null ? data.player.Owner.ToString() : ""));
         return true;
     }
 

@@ -255,14 +255,14 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
             get
             {
                 // Value fields are read in place at the native field offset, with no runtime call.
-                IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_draw));
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_draw));
                 // The native bool is one byte; any non-zero byte reads as true and writes always
                 // store 0 or 1.
                 return *(sbyte*)fieldAddress != 0;
             }
             set
             {
-                *(sbyte*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_draw)) = (sbyte)(value ? 1 : 0);
+                *(sbyte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_draw)) = (sbyte)(value ? 1 : 0);
             }
         }
 
@@ -270,7 +270,7 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeMaterial));
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeMaterial));
                 IntPtr fieldValue = *(IntPtr*)fieldAddress;
                 return (fieldValue == IntPtr.Zero) ? null : new Material(fieldValue);
             }
@@ -291,12 +291,12 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_dirty));
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_dirty));
                 return *(sbyte*)fieldAddress != 0;
             }
             set
             {
-                *(sbyte*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_dirty)) = (sbyte)(value ? 1 : 0);
+                *(sbyte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_dirty)) = (sbyte)(value ? 1 : 0);
             }
         }
 
@@ -308,7 +308,7 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeInstanceData));
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeInstanceData));
                 IntPtr fieldValue = *(IntPtr*)fieldAddress;
                 return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<Matrix4x4>(fieldValue);
             }
@@ -323,7 +323,7 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeColorData));
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeColorData));
                 IntPtr fieldValue = *(IntPtr*)fieldAddress;
                 return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<Color>(fieldValue);
             }
@@ -341,7 +341,7 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeInstances));
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeInstances));
                 IntPtr fieldValue = *(IntPtr*)fieldAddress;
                 return (fieldValue == IntPtr.Zero) ? null : new ComputeBuffer(fieldValue);
             }
@@ -356,7 +356,7 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeColor));
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeColor));
                 IntPtr fieldValue = *(IntPtr*)fieldAddress;
                 return (fieldValue == IntPtr.Zero) ? null : new ComputeBuffer(fieldValue);
             }

@@ -265,7 +265,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		{
 			// Reads the raw reference stored at the field's offset inside the native object,
 			// without going through any property logic.
-			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppBehavior));
+			nint* fieldAddress = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppBehavior));
 			nint fieldValue = *fieldAddress;
 			PostProcessingBehaviour result;
 			// A zero pointer maps to null. Otherwise a new wrapper is created on every read, so
@@ -286,7 +286,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference stores must go through the GC write barrier. Writing the pointer directly
 			// could let the native collector miss the new reference. A null value stores zero.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppBehavior)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppBehavior)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -296,7 +296,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		{
 			// The same raw-read and null-mapping pattern as m_ppBehavior applies to every
 			// reference field below.
-			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_antialiasing));
+			nint* fieldAddress = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_antialiasing));
 			nint fieldValue = *fieldAddress;
 			AntialiasingModel result;
 			if (fieldValue == 0)
@@ -313,7 +313,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_antialiasing)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_antialiasing)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -321,7 +321,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dofModel));
+			nint* fieldAddress = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dofModel));
 			nint fieldValue = *fieldAddress;
 			DepthOfFieldModel result;
 			if (fieldValue == 0)
@@ -338,7 +338,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dofModel)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dofModel)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -346,7 +346,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_motionBlurModel));
+			nint* fieldAddress = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_motionBlurModel));
 			nint fieldValue = *fieldAddress;
 			MotionBlurModel result;
 			if (fieldValue == 0)
@@ -363,7 +363,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_motionBlurModel)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_motionBlurModel)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -371,7 +371,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bloomModel));
+			nint* fieldAddress = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bloomModel));
 			nint fieldValue = *fieldAddress;
 			BloomModel result;
 			if (fieldValue == 0)
@@ -388,7 +388,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bloomModel)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bloomModel)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -396,7 +396,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppVolume));
+			nint* fieldAddress = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppVolume));
 			nint fieldValue = *fieldAddress;
 			PostProcessVolume result;
 			if (fieldValue == 0)
@@ -413,7 +413,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppVolume)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppVolume)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -421,7 +421,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppLayer));
+			nint* fieldAddress = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppLayer));
 			nint fieldValue = *fieldAddress;
 			PostProcessLayer result;
 			if (fieldValue == 0)
@@ -438,7 +438,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppLayer)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppLayer)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -450,7 +450,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 			// newer volume and layer fields (m_ppVolume, m_ppLayer, m_dof, m_motionBlur and the
 			// others) sit side by side. The accessors never consult m_useOldStack, so either group
 			// may be null.
-			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dof));
+			nint* fieldAddress = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dof));
 			nint fieldValue = *fieldAddress;
 			DepthOfField result;
 			if (fieldValue == 0)
@@ -467,7 +467,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dof)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dof)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -475,7 +475,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_motionBlur));
+			nint* fieldAddress = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_motionBlur));
 			nint fieldValue = *fieldAddress;
 			MotionBlur result;
 			if (fieldValue == 0)
@@ -492,7 +492,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_motionBlur)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_motionBlur)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -500,7 +500,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bloom));
+			nint* fieldAddress = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bloom));
 			nint fieldValue = *fieldAddress;
 			Bloom result;
 			if (fieldValue == 0)
@@ -517,7 +517,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bloom)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bloom)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -525,7 +525,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_autoExposure));
+			nint* fieldAddress = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_autoExposure));
 			nint fieldValue = *fieldAddress;
 			AutoExposure result;
 			if (fieldValue == 0)
@@ -542,7 +542,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_autoExposure)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_autoExposure)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -550,7 +550,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_vignette));
+			nint* fieldAddress = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_vignette));
 			nint fieldValue = *fieldAddress;
 			Vignette result;
 			if (fieldValue == 0)
@@ -567,7 +567,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_vignette)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_vignette)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -575,14 +575,14 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_useOldStack));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_useOldStack));
 			// Raw one-byte bool read at the field offset, with no native getter and no write
 			// barrier, since this is a value type.
 			return *(bool*)(void*)fieldAddress;
 		}
 		set
 		{
-			*(sbyte*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_useOldStack)) = (sbyte)(value ? 1 : 0);
+			*(sbyte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_useOldStack)) = (sbyte)(value ? 1 : 0);
 		}
 	}
 
@@ -590,12 +590,12 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enabled));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enabled));
 			return *(bool*)(void*)fieldAddress;
 		}
 		set
 		{
-			*(sbyte*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enabled)) = (sbyte)(value ? 1 : 0);
+			*(sbyte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enabled)) = (sbyte)(value ? 1 : 0);
 		}
 	}
 
@@ -603,12 +603,12 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outdoorRendering));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outdoorRendering));
 			return *(bool*)(void*)fieldAddress;
 		}
 		set
 		{
-			*(sbyte*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outdoorRendering)) = (sbyte)(value ? 1 : 0);
+			*(sbyte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outdoorRendering)) = (sbyte)(value ? 1 : 0);
 		}
 	}
 
@@ -616,14 +616,14 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_motionBlurAmount));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_motionBlurAmount));
 			// Raw Int32 read at the offset. Unlike the motionBlurAmount property, this bypasses
 			// any native getter logic.
 			return *(int*)(void*)fieldAddress;
 		}
 		set
 		{
-			*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_motionBlurAmount)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_motionBlurAmount)) = value;
 		}
 	}
 
@@ -631,14 +631,14 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_antiAliasing));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_antiAliasing));
 			// The enum is read and written at its own underlying size. Out-of-range values are not
 			// rejected on either path.
 			return *(eAntialiasing*)(void*)fieldAddress;
 		}
 		set
 		{
-			*(eAntialiasing*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_antiAliasing)) = value;
+			*(eAntialiasing*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_antiAliasing)) = value;
 		}
 	}
 }

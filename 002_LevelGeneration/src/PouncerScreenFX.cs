@@ -33,7 +33,7 @@ public class PouncerScreenFX : MonoBehaviour
             // The property therefore reads whatever layout the native class reports at run time.
             // Il2CppObjectBaseToPtrNotNull throws if this wrapper has no live native object behind
             // it.
-            IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_covered));
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_covered);
             // A native bool occupies one byte, and it is read in place. A value assigned here
             // becomes visible to native code straight away, with no copy in between.
             return *(bool*)(void*)fieldAddress;
@@ -48,7 +48,7 @@ public class PouncerScreenFX : MonoBehaviour
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_fadeDuration));
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_fadeDuration);
             return *(float*)(void*)fieldAddress;
         }
         set
@@ -61,7 +61,7 @@ public class PouncerScreenFX : MonoBehaviour
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_exitDuration));
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_exitDuration);
             return *(float*)(void*)fieldAddress;
         }
         set
@@ -74,7 +74,7 @@ public class PouncerScreenFX : MonoBehaviour
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_cubemap));
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_cubemap);
             // A reference field holds a raw object pointer. Zero means the native field is null.
             IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
             Cubemap result;
@@ -100,7 +100,7 @@ public class PouncerScreenFX : MonoBehaviour
             // the floats above are written directly. Writing the pointer straight into memory here
             // could let the collector miss the new reference. Passing null stores a zero pointer,
             // which clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)(instance + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_cubemap)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_cubemap), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -108,7 +108,7 @@ public class PouncerScreenFX : MonoBehaviour
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_ambientIntensity));
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_ambientIntensity);
             return *(float*)(void*)fieldAddress;
         }
         set
@@ -121,7 +121,7 @@ public class PouncerScreenFX : MonoBehaviour
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_reflectionsIntensity));
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_reflectionsIntensity);
             return *(float*)(void*)fieldAddress;
         }
         set
@@ -137,7 +137,7 @@ public class PouncerScreenFX : MonoBehaviour
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_lightColor));
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_lightColor);
             // The Color is copied out byte for byte. This relies on the managed Color having the
             // same layout as the native one, four floats in r, g, b, a order.
             return *(Color*)(void*)fieldAddress;
@@ -152,7 +152,7 @@ public class PouncerScreenFX : MonoBehaviour
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_fxObject));
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_fxObject);
             IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
             GameObject result;
             if (fieldValue == IntPtr.Zero)
@@ -170,7 +170,7 @@ public class PouncerScreenFX : MonoBehaviour
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same write-barrier rule as the cubemap setter. Assigning null clears the native
             // reference to the overlay object.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)(instance + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_fxObject)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_fxObject), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -178,7 +178,7 @@ public class PouncerScreenFX : MonoBehaviour
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_fxObject2));
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_fxObject2);
             IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
             GameObject result;
             if (fieldValue == IntPtr.Zero)
@@ -194,7 +194,7 @@ public class PouncerScreenFX : MonoBehaviour
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)(instance + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_fxObject2)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_fxObject2), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -202,7 +202,7 @@ public class PouncerScreenFX : MonoBehaviour
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_animator));
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_animator);
             IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
             Animator result;
             if (fieldValue == IntPtr.Zero)
@@ -218,7 +218,7 @@ public class PouncerScreenFX : MonoBehaviour
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)(instance + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_animator)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_animator), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -226,7 +226,7 @@ public class PouncerScreenFX : MonoBehaviour
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_animator2));
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_animator2);
             IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
             Animator result;
             if (fieldValue == IntPtr.Zero)
@@ -242,7 +242,7 @@ public class PouncerScreenFX : MonoBehaviour
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)(instance + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_animator2)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_animator2), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -250,7 +250,7 @@ public class PouncerScreenFX : MonoBehaviour
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_exitTime));
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_exitTime);
             return *(float*)(void*)fieldAddress;
         }
         set
@@ -266,7 +266,7 @@ public class PouncerScreenFX : MonoBehaviour
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_coveredID));
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_coveredID);
             return *(int*)(void*)fieldAddress;
         }
         set
@@ -283,7 +283,7 @@ public class PouncerScreenFX : MonoBehaviour
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_weight));
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_weight);
             return *(float*)(void*)fieldAddress;
         }
         set
@@ -296,7 +296,7 @@ public class PouncerScreenFX : MonoBehaviour
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_runtimeCoverDelay));
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_runtimeCoverDelay);
             return *(float*)(void*)fieldAddress;
         }
         set
@@ -313,7 +313,7 @@ public class PouncerScreenFX : MonoBehaviour
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_delayedPlayCoroutine));
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_delayedPlayCoroutine);
             IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
             Coroutine result;
             if (fieldValue == IntPtr.Zero)
@@ -329,7 +329,7 @@ public class PouncerScreenFX : MonoBehaviour
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)(instance + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_delayedPlayCoroutine)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX.NativeFieldInfoPtr_m_delayedPlayCoroutine), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -402,7 +402,7 @@ public class PouncerScreenFX : MonoBehaviour
 		{
 			get
 			{
-				IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeFieldInfoPtr___1__state));
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeFieldInfoPtr___1__state);
 				return *(int*)(void*)fieldAddress;
 			}
 			set
@@ -416,7 +416,7 @@ public class PouncerScreenFX : MonoBehaviour
 		{
 			get
 			{
-				IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeFieldInfoPtr___2__current));
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeFieldInfoPtr___2__current);
 				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 				Il2CppSystem.Object result;
 				if (fieldValue == IntPtr.Zero)
@@ -432,7 +432,7 @@ public class PouncerScreenFX : MonoBehaviour
 			set
 			{
 				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)(instance + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeFieldInfoPtr___2__current), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -443,7 +443,7 @@ public class PouncerScreenFX : MonoBehaviour
 		{
 			get
 			{
-				IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeFieldInfoPtr_delay));
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeFieldInfoPtr_delay);
 				return *(float*)(void*)fieldAddress;
 			}
 			set
@@ -460,7 +460,7 @@ public class PouncerScreenFX : MonoBehaviour
 		{
 			get
 			{
-				IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeFieldInfoPtr___4__this));
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeFieldInfoPtr___4__this);
 				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 				PouncerScreenFX result;
 				if (fieldValue == IntPtr.Zero)
@@ -476,7 +476,7 @@ public class PouncerScreenFX : MonoBehaviour
 			set
 			{
 				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)(instance + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -488,7 +488,7 @@ public class PouncerScreenFX : MonoBehaviour
 		{
 			get
 			{
-				IntPtr fieldAddress = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeFieldInfoPtr_value));
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PouncerScreenFX._CoverWitDelay_Coroutine_d__19.NativeFieldInfoPtr_value);
 				return *(bool*)(void*)fieldAddress;
 			}
 			set

@@ -33,7 +33,7 @@ public class ProgressionObjective : Il2CppSystem.Object
 		{
 			// il2cpp_value_box copies the struct bytes found at object base plus field offset into
 			// a new boxed object, and LocalizedText wraps that box.
-			return new LocalizedText(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<LocalizedText>.NativeClassPtr,  (IntPtr) ((byte*) (IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__Header_k__BackingField))));
+			return new LocalizedText(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<LocalizedText>.NativeClassPtr,  (IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__Header_k__BackingField))));
 		}
 	}
 
@@ -43,7 +43,7 @@ public class ProgressionObjective : Il2CppSystem.Object
 		{
 			// Reads the raw object reference stored in the field. If it is zero, null is returned
 			// instead of a wrapper around an empty pointer.
-			IntPtr fieldValue = *(IntPtr*) ((byte*) (IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__ObjectiveUpdates_k__BackingField));
+			IntPtr fieldValue = *(IntPtr*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__ObjectiveUpdates_k__BackingField));
 			return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<LocalizedText>(fieldValue);
 		}
 		
@@ -67,12 +67,12 @@ public class ProgressionObjective : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(uint*) ((byte*) (IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__CurrentStateIndex_k__BackingField));
+			return *(uint*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__CurrentStateIndex_k__BackingField));
 		}
 		
 		set
 		{
-			*(uint*) ((byte*) (IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__CurrentStateIndex_k__BackingField)) = value;
+			*(uint*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__CurrentStateIndex_k__BackingField)) = value;
 		}
 	}
 
@@ -80,12 +80,12 @@ public class ProgressionObjective : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(bool*) ((byte*) (IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__IsStarted_k__BackingField));
+			return *(bool*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__IsStarted_k__BackingField));
 		}
 		
 		set
 		{
-			*(bool*) ((byte*) (IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__IsStarted_k__BackingField)) = value;
+			*(bool*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__IsStarted_k__BackingField)) = value;
 		}
 	}
 
@@ -93,12 +93,12 @@ public class ProgressionObjective : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(bool*) ((byte*) (IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__IsFinished_k__BackingField));
+			return *(bool*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__IsFinished_k__BackingField));
 		}
 		
 		set
 		{
-			*(bool*) ((byte*) (IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__IsFinished_k__BackingField)) = value;
+			*(bool*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__IsFinished_k__BackingField)) = value;
 		}
 	}
 
@@ -106,12 +106,12 @@ public class ProgressionObjective : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(bool*) ((byte*) (IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__IsDormant_k__BackingField));
+			return *(bool*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__IsDormant_k__BackingField));
 		}
 		
 		set
 		{
-			*(bool*) ((byte*) (IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__IsDormant_k__BackingField)) = value;
+			*(bool*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__IsDormant_k__BackingField)) = value;
 		}
 	}
 
@@ -119,12 +119,12 @@ public class ProgressionObjective : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(bool*) ((byte*) (IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__IsLayerIndependent_k__BackingField));
+			return *(bool*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__IsLayerIndependent_k__BackingField));
 		}
 		
 		set
 		{
-			*(bool*) ((byte*) (IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__IsLayerIndependent_k__BackingField)) = value;
+			*(bool*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__IsLayerIndependent_k__BackingField)) = value;
 		}
 	}
 
@@ -132,12 +132,12 @@ public class ProgressionObjective : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(bool*) ((byte*) (IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__IsHidden_k__BackingField));
+			return *(bool*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__IsHidden_k__BackingField));
 		}
 		
 		set
 		{
-			*(bool*) ((byte*) (IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__IsHidden_k__BackingField)) = value;
+			*(bool*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__IsHidden_k__BackingField)) = value;
 		}
 	}
 
@@ -145,12 +145,12 @@ public class ProgressionObjective : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(bool*) ((byte*) (IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__IsWaitingForStateSet_k__BackingField));
+			return *(bool*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__IsWaitingForStateSet_k__BackingField));
 		}
 		
 		set
 		{
-			*(bool*) ((byte*) (IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__IsWaitingForStateSet_k__BackingField)) = value;
+			*(bool*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__IsWaitingForStateSet_k__BackingField)) = value;
 		}
 	}
 
@@ -158,12 +158,12 @@ public class ProgressionObjective : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(int*) ((byte*) (IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__SyncID_k__BackingField));
+			return *(int*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__SyncID_k__BackingField));
 		}
 		
 		set
 		{
-			*(int*) ((byte*) (IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__SyncID_k__BackingField)) = value;
+			*(int*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__SyncID_k__BackingField)) = value;
 		}
 	}
 
@@ -173,12 +173,12 @@ public class ProgressionObjective : Il2CppSystem.Object
 		{
 			// The struct is read straight from object memory. This depends on the managed
 			// GlobalZoneIndex layout matching the native one exactly.
-			return *(GlobalZoneIndex*) ((byte*) (IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__OwnerZone_k__BackingField));
+			return *(GlobalZoneIndex*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__OwnerZone_k__BackingField));
 		}
 		
 		set
 		{
-			*(GlobalZoneIndex*) ((byte*) (IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__OwnerZone_k__BackingField)) = value;
+			*(GlobalZoneIndex*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__OwnerZone_k__BackingField)) = value;
 		}
 	}
 
@@ -186,7 +186,7 @@ public class ProgressionObjective : Il2CppSystem.Object
 	{
 		get
 		{
-			return new LocalizedText(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<LocalizedText>.NativeClassPtr,  (IntPtr) ((byte*) (IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__OverrideTag_k__BackingField))));
+			return new LocalizedText(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<LocalizedText>.NativeClassPtr,  (IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ProgressionObjective.NativeFieldInfoPtr__OverrideTag_k__BackingField))));
 		}
 	}
 

@@ -255,7 +255,7 @@ public unsafe class RenderPipe : MonoBehaviour
 				// The field address is the object pointer plus the field's native offset. A zero
 				// pointer means the native field holds no camera, and that case yields null rather
 				// than a wrapper around address zero.
-				IntPtr fieldValue = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_camera));
+				IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_camera));
 				Camera result;
 				if (fieldValue != IntPtr.Zero)
 				{
@@ -271,7 +271,7 @@ public unsafe class RenderPipe : MonoBehaviour
 				// Reference fields are written through the GC write barrier so the native
 				// collector sees the new reference. A plain pointer store here could let the
 				// referenced object be collected while still in use. A null value stores zero.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_camera)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_camera)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -283,7 +283,7 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			get
 			{
-				IntPtr fieldValue = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_postProcessing));
+				IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_postProcessing));
 				PostProcessLayer result;
 				if (fieldValue != IntPtr.Zero)
 				{
@@ -296,7 +296,7 @@ public unsafe class RenderPipe : MonoBehaviour
 			set
 			{
 				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_postProcessing)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_postProcessing)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -306,11 +306,11 @@ public unsafe class RenderPipe : MonoBehaviour
 			{
 				// Value-type fields are read and written in place with no write barrier, because
 				// they hold no managed references. Setters change the native record directly.
-				return *(Matrix4x4*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prevVP));
+				return *(Matrix4x4*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prevVP));
 			}
 			set
 			{
-				*(Matrix4x4*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prevVP)) = value;
+				*(Matrix4x4*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prevVP)) = value;
 			}
 		}
 
@@ -320,7 +320,7 @@ public unsafe class RenderPipe : MonoBehaviour
 			{
 				// A zero pointer is returned as null. Otherwise the result is a wrapper over the
 				// live native array, and element changes go to native memory.
-				IntPtr fieldValue = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_frustumRays));
+				IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_frustumRays));
 				Il2CppStructArray<Vector4> result;
 				if (fieldValue != IntPtr.Zero)
 				{
@@ -333,7 +333,7 @@ public unsafe class RenderPipe : MonoBehaviour
 			set
 			{
 				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_frustumRays)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_frustumRays)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -343,11 +343,11 @@ public unsafe class RenderPipe : MonoBehaviour
 			{
 				// Read as the enum type with no range check, so an out-of-range native value
 				// passes through unchanged.
-				return *(CameraType*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type));
+				return *(CameraType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type));
 			}
 			set
 			{
-				*(CameraType*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type)) = value;
+				*(CameraType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type)) = value;
 			}
 		}
 
@@ -355,7 +355,7 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			get
 			{
-				IntPtr fieldValue = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_frostingBuffer));
+				IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_frostingBuffer));
 				RenderTexture result;
 				if (fieldValue != IntPtr.Zero)
 				{
@@ -368,7 +368,7 @@ public unsafe class RenderPipe : MonoBehaviour
 			set
 			{
 				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_frostingBuffer)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_frostingBuffer)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -377,11 +377,11 @@ public unsafe class RenderPipe : MonoBehaviour
 			get
 			{
 				// Plain int in native memory. Writes take effect for native readers right away.
-				return *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_frameCount));
+				return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_frameCount));
 			}
 			set
 			{
-				*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_frameCount)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_frameCount)) = value;
 			}
 		}
 
@@ -389,11 +389,11 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			get
 			{
-				return *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hasHistory));
+				return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hasHistory));
 			}
 			set
 			{
-				*(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hasHistory)) = value;
+				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hasHistory)) = value;
 			}
 		}
 
@@ -401,11 +401,11 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			get
 			{
-				return *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cmdsAdded));
+				return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cmdsAdded));
 			}
 			set
 			{
-				*(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cmdsAdded)) = value;
+				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cmdsAdded)) = value;
 			}
 		}
 

@@ -350,7 +350,7 @@ public class RenderPipeConfig : ScriptableObject
                 // The offset is measured from the start of the native object, including its
                 // header, so it is added to the object pointer itself and not to a data pointer.
                 // The read is one byte wide, matching a native bool.
-                return *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                 (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_DeferredLighting));
             }
         }
@@ -360,7 +360,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                          (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_DeferredLighting)) = value;
             }
         }
@@ -375,7 +375,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                return *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                 (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_FrostingBuffer));
             }
         }
@@ -383,7 +383,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                          (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_FrostingBuffer)) = value;
             }
         }
@@ -399,7 +399,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                return *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                 (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ContactShadows));
             }
         }
@@ -407,7 +407,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                          (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ContactShadows)) = value;
             }
         }
@@ -422,7 +422,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                return *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                 (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_SSS));
             }
         }
@@ -430,7 +430,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                          (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_SSS)) = value;
             }
         }
@@ -445,7 +445,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                return *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                 (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_SSR));
             }
         }
@@ -453,7 +453,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                          (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_SSR)) = value;
             }
         }
@@ -468,7 +468,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                return *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                 (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_TemporalShadows));
             }
         }
@@ -476,7 +476,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                          (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_TemporalShadows)) = value;
             }
         }
@@ -492,7 +492,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                return *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                 (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_JitterTemporalShadows));
             }
         }
@@ -500,7 +500,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                          (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_JitterTemporalShadows)) = value;
             }
         }
@@ -517,7 +517,7 @@ public class RenderPipeConfig : ScriptableObject
             {
                 // Reading it as int assumes the native field is a 32-bit int. A mismatched width
                 // would read neighbouring fields.
-                return *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FrostingMipCount));
             }
         }
@@ -525,7 +525,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                         (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FrostingMipCount)) = value;
             }
         }
@@ -540,7 +540,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                return *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                  (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TemporalShadowResponse));
             }
         }
@@ -548,7 +548,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TemporalShadowResponse)) = value;
             }
         }
@@ -563,7 +563,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                return *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                  (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TemporalShadowClipping));
             }
         }
@@ -571,7 +571,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TemporalShadowClipping)) = value;
             }
         }
@@ -587,7 +587,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                return *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ContactShadowSamples));
             }
         }
@@ -595,7 +595,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                         (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ContactShadowSamples)) = value;
             }
         }
@@ -611,7 +611,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                return *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ContactShadowSamplesFPS));
             }
         }
@@ -619,7 +619,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                         (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ContactShadowSamplesFPS)) = value;
             }
         }
@@ -634,7 +634,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                return *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                  (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ContactShadowThickness));
             }
         }
@@ -642,7 +642,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ContactShadowThickness)) = value;
             }
         }
@@ -657,7 +657,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                return *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                  (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ContactShadowMaxDistance));
             }
         }
@@ -665,7 +665,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ContactShadowMaxDistance)) = value;
             }
         }
@@ -680,7 +680,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                return *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                  (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ContactShadowEdgeFilter));
             }
         }
@@ -688,7 +688,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ContactShadowEdgeFilter)) = value;
             }
         }
@@ -703,7 +703,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                return *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                  (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ContactShadowIntensity));
             }
         }
@@ -711,7 +711,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ContactShadowIntensity)) = value;
             }
         }
@@ -726,7 +726,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                return *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SSSKernelSize));
             }
         }
@@ -734,7 +734,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                         (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SSSKernelSize)) = value;
             }
         }
@@ -749,7 +749,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                return *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                  (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SSSRadius));
             }
         }
@@ -757,7 +757,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SSSRadius)) = value;
             }
         }
@@ -772,7 +772,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                return *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                  (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SSSSigma));
             }
         }
@@ -780,7 +780,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SSSSigma)) = value;
             }
         }
@@ -795,7 +795,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                return *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                  (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SSSLocality));
             }
         }
@@ -803,7 +803,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SSSLocality)) = value;
             }
         }
@@ -818,7 +818,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                return *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ssrSamples));
             }
         }
@@ -826,7 +826,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                         (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ssrSamples)) = value;
             }
         }
@@ -841,7 +841,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                return *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ssrRefinementSamples));
             }
         }
@@ -849,7 +849,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                         (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ssrRefinementSamples)) = value;
             }
         }
@@ -865,7 +865,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                return *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ssrStride));
             }
         }
@@ -873,7 +873,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                         (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ssrStride)) = value;
             }
         }
@@ -888,7 +888,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                return *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                  (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ssrMovingStride));
             }
         }
@@ -896,7 +896,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ssrMovingStride)) = value;
             }
         }
@@ -911,7 +911,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                return *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                  (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ssrMinThickness));
             }
         }
@@ -919,7 +919,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ssrMinThickness)) = value;
             }
         }
@@ -934,7 +934,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                return *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                  (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ssrMovingThickness));
             }
         }
@@ -942,7 +942,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ssrMovingThickness)) = value;
             }
         }
@@ -958,7 +958,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                return *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                  (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ssrMinMip));
             }
         }
@@ -966,7 +966,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ssrMinMip)) = value;
             }
         }
@@ -981,7 +981,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                return *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                  (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ssrMaxMip));
             }
         }
@@ -989,7 +989,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ssrMaxMip)) = value;
             }
         }
@@ -1004,7 +1004,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                return *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                  (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ssrEdgeFilter));
             }
         }
@@ -1012,7 +1012,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ssrEdgeFilter)) = value;
             }
         }
@@ -1027,7 +1027,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                return *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                  (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ssrThreshold));
             }
         }
@@ -1035,7 +1035,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ssrThreshold)) = value;
             }
         }
@@ -1050,7 +1050,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                return *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                  (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fpsgiReflDist));
             }
         }
@@ -1058,7 +1058,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fpsgiReflDist)) = value;
             }
         }
@@ -1073,7 +1073,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                return *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                  (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fpsgiDiffuseMip));
             }
         }
@@ -1081,7 +1081,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fpsgiDiffuseMip)) = value;
             }
         }
@@ -1096,7 +1096,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                return *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                  (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fpsgiReflIntensity));
             }
         }
@@ -1104,7 +1104,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fpsgiReflIntensity)) = value;
             }
         }
@@ -1119,7 +1119,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                return *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                  (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fpsgiDiffuseIntensity));
             }
         }
@@ -1127,7 +1127,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fpsgiDiffuseIntensity)) = value;
             }
         }
@@ -1142,7 +1142,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                return *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                  (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_smoothnessLimit));
             }
         }
@@ -1150,7 +1150,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_smoothnessLimit)) = value;
             }
         }
@@ -1165,7 +1165,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                return *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                  (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EditorExposure));
             }
         }
@@ -1173,7 +1173,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EditorExposure)) = value;
             }
         }
@@ -1188,7 +1188,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                return *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                  (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EditorGamma));
             }
         }
@@ -1196,7 +1196,7 @@ public class RenderPipeConfig : ScriptableObject
         {
             unsafe
             {
-                *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                           (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EditorGamma)) = value;
             }
         }

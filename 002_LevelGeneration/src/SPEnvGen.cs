@@ -30,7 +30,7 @@ public class SPEnvGen : MonoBehaviour
 			Camera result;
 			// A zero pointer means the native field holds no object, and the getter returns null
 			// instead of wrapping address zero.
-			if ((nint)fieldValue != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
 				Camera camera = new Camera(fieldValue);
 				result = camera;
@@ -61,7 +61,7 @@ public class SPEnvGen : MonoBehaviour
 		{
 			IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rt0));
 			RenderTexture result;
-			if ((nint)fieldValue != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
 				RenderTexture renderTexture = new RenderTexture(fieldValue);
 				result = renderTexture;
@@ -86,7 +86,7 @@ public class SPEnvGen : MonoBehaviour
 		{
 			IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rt1));
 			RenderTexture result;
-			if ((nint)fieldValue != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
 				RenderTexture renderTexture = new RenderTexture(fieldValue);
 				result = renderTexture;
@@ -114,7 +114,7 @@ public class SPEnvGen : MonoBehaviour
 		{
 			IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rtcube));
 			RenderTexture result;
-			if ((nint)fieldValue != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
 				RenderTexture renderTexture = new RenderTexture(fieldValue);
 				result = renderTexture;
@@ -138,7 +138,7 @@ public class SPEnvGen : MonoBehaviour
 		{
 			IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rt2));
 			RenderTexture result;
-			if ((nint)fieldValue != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
 				RenderTexture renderTexture = new RenderTexture(fieldValue);
 				result = renderTexture;
@@ -166,7 +166,7 @@ public class SPEnvGen : MonoBehaviour
 		{
 			IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_material));
 			Material result;
-			if ((nint)fieldValue != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
 				Material material = new Material(fieldValue);
 				result = material;
@@ -374,7 +374,7 @@ public class SPEnvGen : MonoBehaviour
 			{
 				IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				SPEnvGen result;
-				if ((nint)fieldValue != IntPtr.Zero)
+				if (fieldValue != IntPtr.Zero)
 				{
 					SPEnvGen sPEnvGen = new SPEnvGen(fieldValue);
 					result = sPEnvGen;
@@ -443,7 +443,7 @@ public class SPEnvGen : MonoBehaviour
 			{
 				IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__originalTarget_5__5));
 				RenderTexture result;
-				if ((nint)fieldValue != IntPtr.Zero)
+				if (fieldValue != IntPtr.Zero)
 				{
 					RenderTexture renderTexture = new RenderTexture(fieldValue);
 					result = renderTexture;

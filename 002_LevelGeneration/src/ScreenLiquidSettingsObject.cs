@@ -21,14 +21,14 @@ public class ScreenLiquidSettingsObject(IntPtr pointer) : ScriptableObject(point
 		{
 			// Field offsets come from the runtime, not from C#, so the native layout may change
 			// without this code changing.
-			nint address = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScreenLiquidSettingsObject.NativeFieldInfoPtr_settingName));
+			nint address = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScreenLiquidSettingsObject.NativeFieldInfoPtr_settingName));
 			// Returns a copy of the struct; changing the copy never writes back to the asset, so
 			// assign through the setter instead.
 			return *(ScreenLiquidSettingName*)address;
 		}
 		set
 		{
-			*(ScreenLiquidSettingName*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScreenLiquidSettingsObject.NativeFieldInfoPtr_settingName)) = value;
+			*(ScreenLiquidSettingName*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScreenLiquidSettingsObject.NativeFieldInfoPtr_settingName)) = value;
 		}
 	}
 
@@ -36,12 +36,12 @@ public class ScreenLiquidSettingsObject(IntPtr pointer) : ScriptableObject(point
 	{
 		get
 		{
-			nint address = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScreenLiquidSettingsObject.NativeFieldInfoPtr_setting));
+			nint address = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScreenLiquidSettingsObject.NativeFieldInfoPtr_setting));
 			return *(ScreenLiquidSetting*)address;
 		}
 		set
 		{
-			*(ScreenLiquidSetting*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScreenLiquidSettingsObject.NativeFieldInfoPtr_setting)) = value;
+			*(ScreenLiquidSetting*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScreenLiquidSettingsObject.NativeFieldInfoPtr_setting)) = value;
 		}
 	}
 

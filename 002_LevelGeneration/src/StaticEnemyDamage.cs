@@ -87,7 +87,7 @@ public class StaticEnemyDamage : MonoBehaviour
       // The field's address is found at run time: the native object's start plus the offset the
       // runtime reports for m_damageReceiver. Nothing here hard-codes the layout, so a change on
       // the native side moves the offset without breaking this read.
-      IntPtr objectPointer = (IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr_m_damageReceiver));
+      IntPtr objectPointer = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr_m_damageReceiver));
       IntPtr fieldValue = *(IntPtr*) (void*) objectPointer;
       // A zero pointer in the field comes back as null. Any other value gets a new
       // IStaticDamageReceiver wrapper on every read, so two reads of the same field give distinct
@@ -155,11 +155,11 @@ public class StaticEnemyDamage : MonoBehaviour
   {
     get
     {
-      return *(Vector3*) ((nint) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__DamageTargetPos_k__BackingField)));
+      return *(Vector3*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__DamageTargetPos_k__BackingField)));
     }
     set
     {
-      *(Vector3*) ((nint) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__DamageTargetPos_k__BackingField))) = value;
+      *(Vector3*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__DamageTargetPos_k__BackingField))) = value;
     }
   }
 
@@ -187,7 +187,7 @@ public class StaticEnemyDamage : MonoBehaviour
     {
       // The native string pointer in the field is read and turned into a managed string. Assigning
       // to the returned string does not change the field; only the setter below writes it.
-      return IL2CPP.Il2CppStringToManaged(*(nint*) ((nint) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__DebugName_k__BackingField))));
+      return IL2CPP.Il2CppStringToManaged(*(nint*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__DebugName_k__BackingField))));
     }
     set
     {
@@ -218,11 +218,11 @@ public class StaticEnemyDamage : MonoBehaviour
   {
     get
     {
-      return *(uint*) ((nint) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__TempSearchID_k__BackingField)));
+      return *(uint*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__TempSearchID_k__BackingField)));
     }
     set
     {
-      *(uint*) ((nint) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__TempSearchID_k__BackingField))) = value;
+      *(uint*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__TempSearchID_k__BackingField))) = value;
     }
   }
 
@@ -337,11 +337,11 @@ public class StaticEnemyDamage : MonoBehaviour
     get
     {
       // The int is read in place at the field's run-time offset.
-      return *(int*) ((nint) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__GlueTargetSubIndex_k__BackingField)));
+      return *(int*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__GlueTargetSubIndex_k__BackingField)));
     }
     set
     {
-      *(int*) ((nint) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__GlueTargetSubIndex_k__BackingField))) = value;
+      *(int*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__GlueTargetSubIndex_k__BackingField))) = value;
     }
   }
 
@@ -381,11 +381,11 @@ public class StaticEnemyDamage : MonoBehaviour
     get
     {
       // The bool is read straight from the field's address in native memory.
-      return *(bool*) ((nint) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__JustAddGlueVolumeAndRemoveProjectile_k__BackingField)));
+      return *(bool*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__JustAddGlueVolumeAndRemoveProjectile_k__BackingField)));
     }
     set
     {
-      *(bool*) ((nint) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__JustAddGlueVolumeAndRemoveProjectile_k__BackingField))) = value;
+      *(bool*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__JustAddGlueVolumeAndRemoveProjectile_k__BackingField))) = value;
     }
   }
 
@@ -409,11 +409,11 @@ public class StaticEnemyDamage : MonoBehaviour
     {
       // The struct is copied out of native memory. Changing the copy does not write back; assign
       // the whole value through the setter to change the field.
-      return *(pStateReplicatorProvider*) ((nint) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__GlueTargetDoorSyncStruct_k__BackingField)));
+      return *(pStateReplicatorProvider*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__GlueTargetDoorSyncStruct_k__BackingField)));
     }
     set
     {
-      *(pStateReplicatorProvider*) ((nint) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__GlueTargetDoorSyncStruct_k__BackingField))) = value;
+      *(pStateReplicatorProvider*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticEnemyDamage.NativeFieldInfoPtr__GlueTargetDoorSyncStruct_k__BackingField))) = value;
     }
   }
 

@@ -209,7 +209,7 @@ public class TransitionFX : MonoBehaviour
 		get
 		{
 			// Reads the reference stored at this object's address plus the field offset.
-			IntPtr fieldValue = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_material));
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_material));
 			Material result;
 			// A zero pointer means an unset reference and maps to null rather than an empty
 			// wrapper.
@@ -230,7 +230,7 @@ public class TransitionFX : MonoBehaviour
 		{
 			// Goes through the GC write barrier so the collector sees the new reference; a plain
 			// pointer store would skip it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_material)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_material), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -249,11 +249,11 @@ public class TransitionFX : MonoBehaviour
 		get
 		{
 			// Value fields are read in place; no barrier is needed since no reference is stored.
-			return *(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_inDuration));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_inDuration));
 		}
 		set
 		{
-			*(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_inDuration)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_inDuration)) = value;
 		}
 	}
 
@@ -261,11 +261,11 @@ public class TransitionFX : MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_outDuration));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_outDuration));
 		}
 		set
 		{
-			*(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_outDuration)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_outDuration)) = value;
 		}
 	}
 
@@ -273,7 +273,7 @@ public class TransitionFX : MonoBehaviour
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_camera));
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_camera));
 			Camera result;
 			if (!(fieldValue == IntPtr.Zero))
 			{
@@ -288,7 +288,7 @@ public class TransitionFX : MonoBehaviour
 		}
 		set
 		{
-			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_camera)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_camera), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -296,7 +296,7 @@ public class TransitionFX : MonoBehaviour
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_rt));
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_rt));
 			RenderTexture result;
 			if (!(fieldValue == IntPtr.Zero))
 			{
@@ -311,7 +311,7 @@ public class TransitionFX : MonoBehaviour
 		}
 		set
 		{
-			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_rt)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_rt), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -319,11 +319,11 @@ public class TransitionFX : MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_startTime));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_startTime));
 		}
 		set
 		{
-			*(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_startTime)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_startTime)) = value;
 		}
 	}
 
@@ -332,11 +332,11 @@ public class TransitionFX : MonoBehaviour
 		get
 		{
 			// Read as a one-byte bool at the field offset.
-			return *(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_isTransitioning));
+			return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_isTransitioning));
 		}
 		set
 		{
-			*(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_isTransitioning)) = value;
+			*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_isTransitioning)) = value;
 		}
 	}
 
@@ -344,11 +344,11 @@ public class TransitionFX : MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_duration));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_duration));
 		}
 		set
 		{
-			*(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_duration)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_duration)) = value;
 		}
 	}
 
@@ -356,7 +356,7 @@ public class TransitionFX : MonoBehaviour
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_cmd));
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_cmd));
 			CommandBuffer result;
 			if (!(fieldValue == IntPtr.Zero))
 			{
@@ -371,7 +371,7 @@ public class TransitionFX : MonoBehaviour
 		}
 		set
 		{
-			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_cmd)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_cmd), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -383,7 +383,7 @@ public class TransitionFX : MonoBehaviour
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_cameraRays));
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_cameraRays));
 			Il2CppStructArray<Vector4> result;
 			if (!(fieldValue == IntPtr.Zero))
 			{
@@ -400,7 +400,7 @@ public class TransitionFX : MonoBehaviour
 		{
 			// Stores a reference, so it uses the write barrier; a null value stores a zero
 			// pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_cameraRays)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_cameraRays), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -408,11 +408,11 @@ public class TransitionFX : MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_endTime));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_endTime));
 		}
 		set
 		{
-			*(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_endTime)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TransitionFX.NativeFieldInfoPtr_m_endTime)) = value;
 		}
 	}
 }

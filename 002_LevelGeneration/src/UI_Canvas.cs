@@ -80,7 +80,7 @@ public partial class UI_Canvas : MonoBehaviour {
     public void OnResolutionChange( Resolution res ) {
         m_pixelWidth = res.width;
         m_pixelHeight = res.height;
-        m_UICamera.aspect = (float)m_pixelWidth / (float)m_pixelHeight;
+        m_UICamera.aspect = m_pixelWidth / m_pixelHeight;
         // Half the pixel height, so one world unit equals one screen pixel.
         m_UICamera.orthographicSize = res.height * 0.5f;
 

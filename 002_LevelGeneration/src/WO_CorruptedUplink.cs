@@ -258,7 +258,7 @@ public class WO_CorruptedUplink : WardenObjective
 		{
 			// The field offset is queried from the runtime on every access, not hard-coded, so it
 			// follows the loaded class layout.
-			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(WO_CorruptedUplink.NativeFieldInfoPtr__SourceTerminal_k__BackingField));
+			IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(WO_CorruptedUplink.NativeFieldInfoPtr__SourceTerminal_k__BackingField));
 			if (fieldValue == IntPtr.Zero)
 			{
 				return null;

@@ -301,7 +301,7 @@ public class WorldEventManager : GlobalManager
 			}
 			set
 			{
-				*(byte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__success_5__5)) = (value ? ((byte)1) : ((byte)0));
+				*((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__success_5__5)) = (value ? ((byte)1) : ((byte)0));
 			}
 		}
 
@@ -689,7 +689,7 @@ public class WorldEventManager : GlobalManager
 	{
 		// Null is replaced with an empty native array, so the native check always receives an
 		// array object and never a zero pointer.
-		if ((object)eventsToSkip == null)
+		if (eventsToSkip == null)
 		{
 			eventsToSkip = new Il2CppStructArray<eWardenObjectiveEventType>(0L);
 		}

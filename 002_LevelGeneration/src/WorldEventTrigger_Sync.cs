@@ -87,7 +87,7 @@ public partial class WorldEventTrigger_Sync : SyncTrigger
 		}
 		set
 		{
-			*(byte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TriggerEventsOnReset)) = (value ? ((byte)1) : ((byte)0));
+			*((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TriggerEventsOnReset)) = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 

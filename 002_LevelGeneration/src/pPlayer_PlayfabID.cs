@@ -56,7 +56,7 @@ public sealed unsafe class pPlayer_PlayfabID : global::Il2CppSystem.ValueType
         get {
             // Address of the field inside the box, found by adding the runtime-reported field
             // offset to the object pointer.
-            IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::pPlayer_PlayfabID.NativeFieldInfoPtr_pID));
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::pPlayer_PlayfabID.NativeFieldInfoPtr_pID));
             // Boxes the field's bytes into a new native object, so the returned wrapper is a
             // separate copy and writes to it do not reach this struct.
             return new global::pPlayfabID(IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::pPlayfabID>.NativeClassPtr, fieldAddress));
@@ -67,12 +67,12 @@ public sealed unsafe class pPlayer_PlayfabID : global::Il2CppSystem.ValueType
         get {
             // Reads the property's backing storage directly at its field offset, bypassing the
             // native getter.
-            IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::pPlayer_PlayfabID.NativeFieldInfoPtr__PlayerData_k__BackingField));
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::pPlayer_PlayfabID.NativeFieldInfoPtr__PlayerData_k__BackingField));
             return *(global::SNetwork.SNetStructs.pPlayer*)fieldAddress;
         }
         // Writes straight into the boxed struct's memory, changing this instance in place.
         set {
-            *(global::SNetwork.SNetStructs.pPlayer*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::pPlayer_PlayfabID.NativeFieldInfoPtr__PlayerData_k__BackingField)) = value;
+            *(global::SNetwork.SNetStructs.pPlayer*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::pPlayer_PlayfabID.NativeFieldInfoPtr__PlayerData_k__BackingField)) = value;
         }
     }
 }

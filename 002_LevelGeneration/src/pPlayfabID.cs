@@ -27,7 +27,7 @@ public sealed unsafe class pPlayfabID : global::Il2CppSystem.ValueType
         get {
             // Field address is the boxed object's pointer plus the field offset reported by the
             // runtime.
-            IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::pPlayfabID.NativeFieldInfoPtr_EntityKeyId));
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::pPlayfabID.NativeFieldInfoPtr_EntityKeyId));
             // Re-boxes the field's bytes, so the caller gets a copy that is not linked back to
             // this struct.
             return new global::SNetwork.SNetStructs.pString50(IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::SNetwork.SNetStructs.pString50>.NativeClassPtr, fieldAddress));

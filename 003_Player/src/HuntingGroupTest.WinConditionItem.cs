@@ -22,7 +22,7 @@ public partial class HuntingGroupTest : MonoBehaviourExtended {
     public virtual unsafe void RemoveRequiredScanItems([Optional] Il2CppReferenceArray<iWardenObjectiveItem> requiredItems) {
         // An omitted or null array becomes a zero-length one, so the native method always receives
         // an array object, never a null pointer.
-        if ((object)requiredItems == null) {
+        if (requiredItems == null) {
             requiredItems = new Il2CppReferenceArray<iWardenObjectiveItem>(0L);
         }
         nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

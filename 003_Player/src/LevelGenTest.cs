@@ -145,7 +145,7 @@ public class LevelGenTest : MonoBehaviourExtended
 		}
 		set
 		{
-			*(byte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_buildOnStart)) = (byte)(value ? 1u : 0u);
+			*((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_buildOnStart)) = (byte)(value ? 1u : 0u);
 		}
 	}
 
@@ -158,7 +158,7 @@ public class LevelGenTest : MonoBehaviourExtended
 		}
 		set
 		{
-			*(byte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cullingEnabled)) = (byte)(value ? 1u : 0u);
+			*((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cullingEnabled)) = (byte)(value ? 1u : 0u);
 		}
 	}
 
@@ -171,7 +171,7 @@ public class LevelGenTest : MonoBehaviourExtended
 		}
 		set
 		{
-			*(byte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_useStaticSeed)) = (byte)(value ? 1u : 0u);
+			*((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_useStaticSeed)) = (byte)(value ? 1u : 0u);
 		}
 	}
 

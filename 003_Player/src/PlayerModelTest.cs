@@ -25,11 +25,11 @@ public class PlayerModelTest : MonoBehaviourExtended
 		{
 			// The fog id is a plain uint read and written in place at its native offset. Being a
 			// value, it needs no write barrier.
-			return *(uint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerModelTest.NativeFieldInfoPtr_m_fogDataId));
+			return *(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerModelTest.NativeFieldInfoPtr_m_fogDataId));
 		}
 		set
 		{
-			*(uint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerModelTest.NativeFieldInfoPtr_m_fogDataId)) = value;
+			*(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerModelTest.NativeFieldInfoPtr_m_fogDataId)) = value;
 		}
 	}
 

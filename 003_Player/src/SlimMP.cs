@@ -28,11 +28,11 @@ public class SlimMP : MonoBehaviourExtended
 		{
 			// Value field accessed in place at its native offset. Being a value, it needs no write
 			// barrier.
-			return *(uint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SlimMP.NativeFieldInfoPtr_m_fogDataId));
+			return *(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SlimMP.NativeFieldInfoPtr_m_fogDataId));
 		}
 		set
 		{
-			*(uint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SlimMP.NativeFieldInfoPtr_m_fogDataId)) = value;
+			*(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SlimMP.NativeFieldInfoPtr_m_fogDataId)) = value;
 		}
 	}
 
@@ -40,7 +40,7 @@ public class SlimMP : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SlimMP.NativeFieldInfoPtr_m_doorsToTest));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SlimMP.NativeFieldInfoPtr_m_doorsToTest));
 			// The raw array reference is read straight from the field slot.
 			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			Il2CppReferenceArray<GameObject> result;
@@ -62,7 +62,7 @@ public class SlimMP : MonoBehaviourExtended
 			// The array reference is stored through the GC write barrier so the native collector
 			// tracks it. The owning object itself must exist, which the NotNull conversion of this
 			// enforces.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(nint)instance + (int)IL2CPP.il2cpp_field_get_offset(SlimMP.NativeFieldInfoPtr_m_doorsToTest)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(SlimMP.NativeFieldInfoPtr_m_doorsToTest)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -57,12 +57,12 @@ public class WeaponDebugEquipData : Il2CppSystem.Object
     {
         get
         {
-            var fieldValue = *(uint*)(IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gearID));
+            var fieldValue = *(uint*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gearID));
             return fieldValue;
         }
         set
         {
-            *(uint*)(IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gearID)) = value;
+            *(uint*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gearID)) = value;
         }
     }
 
@@ -72,7 +72,7 @@ public class WeaponDebugEquipData : Il2CppSystem.Object
         {
             // Each read copies the native string into a new managed string, so changing the result
             // never touches the native field.
-            var value = IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_name)));
+            var value = IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_name)));
             return value;
         }
         set
@@ -91,12 +91,12 @@ public class WeaponDebugEquipData : Il2CppSystem.Object
         {
             // The read width is KeyCode's underlying enum size, which must match the native
             // field's layout.
-            var fieldValue = *(KeyCode*)(IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_keycode));
+            var fieldValue = *(KeyCode*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_keycode));
             return fieldValue;
         }
         set
         {
-            *(KeyCode*)(IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_keycode)) = value;
+            *(KeyCode*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_keycode)) = value;
         }
     }
 
@@ -104,12 +104,12 @@ public class WeaponDebugEquipData : Il2CppSystem.Object
     {
         get
         {
-            var fieldValue = *(uint*)(IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_persistentID));
+            var fieldValue = *(uint*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_persistentID));
             return fieldValue;
         }
         set
         {
-            *(uint*)(IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_persistentID)) = value;
+            *(uint*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_persistentID)) = value;
         }
     }
 }
