@@ -276,8 +276,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 			}
 			else
 			{
-				PostProcessingBehaviour postProcessingBehaviour = new PostProcessingBehaviour(fieldValue);
-				result = postProcessingBehaviour;
+				result = new PostProcessingBehaviour(fieldValue);
 			}
 			return result;
 		}
@@ -305,8 +304,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 			}
 			else
 			{
-				AntialiasingModel antialiasingModel = new AntialiasingModel(fieldValue);
-				result = antialiasingModel;
+				result = new AntialiasingModel(fieldValue);
 			}
 			return result;
 		}
@@ -330,8 +328,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 			}
 			else
 			{
-				DepthOfFieldModel depthOfFieldModel = new DepthOfFieldModel(fieldValue);
-				result = depthOfFieldModel;
+				result = new DepthOfFieldModel(fieldValue);
 			}
 			return result;
 		}
@@ -355,8 +352,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 			}
 			else
 			{
-				MotionBlurModel motionBlurModel = new MotionBlurModel(fieldValue);
-				result = motionBlurModel;
+				result = new MotionBlurModel(fieldValue);
 			}
 			return result;
 		}
@@ -380,8 +376,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 			}
 			else
 			{
-				BloomModel bloomModel = new BloomModel(fieldValue);
-				result = bloomModel;
+				result = new BloomModel(fieldValue);
 			}
 			return result;
 		}
@@ -405,8 +400,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 			}
 			else
 			{
-				PostProcessVolume postProcessVolume = new PostProcessVolume(fieldValue);
-				result = postProcessVolume;
+				result = new PostProcessVolume(fieldValue);
 			}
 			return result;
 		}
@@ -430,8 +424,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 			}
 			else
 			{
-				PostProcessLayer postProcessLayer = new PostProcessLayer(fieldValue);
-				result = postProcessLayer;
+				result = new PostProcessLayer(fieldValue);
 			}
 			return result;
 		}
@@ -459,8 +452,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 			}
 			else
 			{
-				DepthOfField depthOfField = new DepthOfField(fieldValue);
-				result = depthOfField;
+				result = new DepthOfField(fieldValue);
 			}
 			return result;
 		}
@@ -484,8 +476,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 			}
 			else
 			{
-				MotionBlur motionBlur = new MotionBlur(fieldValue);
-				result = motionBlur;
+				result = new MotionBlur(fieldValue);
 			}
 			return result;
 		}
@@ -509,8 +500,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 			}
 			else
 			{
-				Bloom bloom = new Bloom(fieldValue);
-				result = bloom;
+				result = new Bloom(fieldValue);
 			}
 			return result;
 		}
@@ -534,8 +524,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 			}
 			else
 			{
-				AutoExposure autoExposure = new AutoExposure(fieldValue);
-				result = autoExposure;
+				result = new AutoExposure(fieldValue);
 			}
 			return result;
 		}
@@ -559,8 +548,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 			}
 			else
 			{
-				Vignette vignette = new Vignette(fieldValue);
-				result = vignette;
+				result = new Vignette(fieldValue);
 			}
 			return result;
 		}

@@ -32,8 +32,7 @@ public class SPEnvGen : MonoBehaviour
 			// instead of wrapping address zero.
 			if (fieldValue != IntPtr.Zero)
 			{
-				Camera camera = new Camera(fieldValue);
-				result = camera;
+				result = new Camera(fieldValue);
 			}
 			else
 			{
@@ -63,8 +62,7 @@ public class SPEnvGen : MonoBehaviour
 			RenderTexture result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				RenderTexture renderTexture = new RenderTexture(fieldValue);
-				result = renderTexture;
+				result = new RenderTexture(fieldValue);
 			}
 			else
 			{
@@ -88,8 +86,7 @@ public class SPEnvGen : MonoBehaviour
 			RenderTexture result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				RenderTexture renderTexture = new RenderTexture(fieldValue);
-				result = renderTexture;
+				result = new RenderTexture(fieldValue);
 			}
 			else
 			{
@@ -116,8 +113,7 @@ public class SPEnvGen : MonoBehaviour
 			RenderTexture result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				RenderTexture renderTexture = new RenderTexture(fieldValue);
-				result = renderTexture;
+				result = new RenderTexture(fieldValue);
 			}
 			else
 			{
@@ -140,8 +136,7 @@ public class SPEnvGen : MonoBehaviour
 			RenderTexture result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				RenderTexture renderTexture = new RenderTexture(fieldValue);
-				result = renderTexture;
+				result = new RenderTexture(fieldValue);
 			}
 			else
 			{
@@ -168,8 +163,7 @@ public class SPEnvGen : MonoBehaviour
 			Material result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				Material material = new Material(fieldValue);
-				result = material;
+				result = new Material(fieldValue);
 			}
 			else
 			{
@@ -376,8 +370,7 @@ public class SPEnvGen : MonoBehaviour
 				SPEnvGen result;
 				if (fieldValue != IntPtr.Zero)
 				{
-					SPEnvGen sPEnvGen = new SPEnvGen(fieldValue);
-					result = sPEnvGen;
+					result = new SPEnvGen(fieldValue);
 				}
 				else
 				{
@@ -445,8 +438,7 @@ public class SPEnvGen : MonoBehaviour
 				RenderTexture result;
 				if (fieldValue != IntPtr.Zero)
 				{
-					RenderTexture renderTexture = new RenderTexture(fieldValue);
-					result = renderTexture;
+					result = new RenderTexture(fieldValue);
 				}
 				else
 				{

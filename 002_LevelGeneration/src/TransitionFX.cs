@@ -217,8 +217,7 @@ public class TransitionFX : MonoBehaviour
 			{
 				// A new wrapper each read, so two reads give distinct managed objects for one
 				// native object.
-				Material material = new Material(fieldValue);
-				result = material;
+				result = new Material(fieldValue);
 			}
 			else
 			{
@@ -277,8 +276,7 @@ public class TransitionFX : MonoBehaviour
 			Camera result;
 			if (!(fieldValue == IntPtr.Zero))
 			{
-				Camera camera = new Camera(fieldValue);
-				result = camera;
+				result = new Camera(fieldValue);
 			}
 			else
 			{
@@ -300,8 +298,7 @@ public class TransitionFX : MonoBehaviour
 			RenderTexture result;
 			if (!(fieldValue == IntPtr.Zero))
 			{
-				RenderTexture renderTexture = new RenderTexture(fieldValue);
-				result = renderTexture;
+				result = new RenderTexture(fieldValue);
 			}
 			else
 			{
@@ -360,8 +357,7 @@ public class TransitionFX : MonoBehaviour
 			CommandBuffer result;
 			if (!(fieldValue == IntPtr.Zero))
 			{
-				CommandBuffer commandBuffer = new CommandBuffer(fieldValue);
-				result = commandBuffer;
+				result = new CommandBuffer(fieldValue);
 			}
 			else
 			{
@@ -387,8 +383,7 @@ public class TransitionFX : MonoBehaviour
 			Il2CppStructArray<Vector4> result;
 			if (!(fieldValue == IntPtr.Zero))
 			{
-				Il2CppStructArray<Vector4> il2CppStructArray = new Il2CppStructArray<Vector4>(fieldValue);
-				result = il2CppStructArray;
+				result = new Il2CppStructArray<Vector4>(fieldValue);
 			}
 			else
 			{
