@@ -57,10 +57,10 @@ public class LG_BuildUnityGraphJob : LG_FactoryJob
         List<GameObject> list = new List<GameObject>();
         for (int i = 0; i < m_floor.m_tiles.Count; i++)
         {
-            LG_Tile lG_Tile = m_floor.m_tiles[i];
-            if (lG_Tile.m_geoRoot != null && lG_Tile.m_geoRoot.isActiveAndEnabled)
+            LG_Tile tile = m_floor.m_tiles[i];
+            if (tile.m_geoRoot != null && tile.m_geoRoot.isActiveAndEnabled)
             {
-                list.Add(lG_Tile.m_geoRoot.gameObject);
+                list.Add(tile.m_geoRoot.gameObject);
             }
         }
         navMeshSourceCollector.CollectNavMeshSources(list.ToArray(), sources);

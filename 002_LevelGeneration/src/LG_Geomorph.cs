@@ -73,12 +73,12 @@ public class LG_Geomorph : MonoBehaviour
         this.m_areasSetup = true;
         // Random area selectors run first, including inactive children, because they can change
         // which LG_Area children exist before the areas are collected below.
-        LG_RandomAreaSelector[] componentsInChildren = base.gameObject.GetComponentsInChildren<LG_RandomAreaSelector>(true);
-        if (componentsInChildren.Length != 0)
+        LG_RandomAreaSelector[] areaSelectors = base.gameObject.GetComponentsInChildren<LG_RandomAreaSelector>(true);
+        if (areaSelectors.Length != 0)
         {
-            for (int i = 0; i < componentsInChildren.Length; i++)
+            for (int i = 0; i < areaSelectors.Length; i++)
             {
-                componentsInChildren[i].OnBuild();
+                areaSelectors[i].OnBuild();
             }
         }
         // Only active LG_Area children are gathered here, unlike the selector scan above; each
@@ -105,18 +105,18 @@ public class LG_Geomorph : MonoBehaviour
             return;
         }
         this.m_gatesSetup = true;
-        foreach (LG_Gate lg_Gate in base.gameObject.GetComponentsInChildren<LG_Gate>())
+        foreach (LG_Gate gate in base.gameObject.GetComponentsInChildren<LG_Gate>())
         {
             // A gate with no m_linksFrom is skipped entirely, even when m_linksTo is set.
-            if (!(lg_Gate.m_linksFrom == null))
+            if (!(gate.m_linksFrom == null))
             {
-                if (!lg_Gate.m_linksFrom.m_gates.Contains(lg_Gate))
+                if (!gate.m_linksFrom.m_gates.Contains(gate))
                 {
-                    lg_Gate.m_linksFrom.m_gates.Add(lg_Gate);
+                    gate.m_linksFrom.m_gates.Add(gate);
                 }
-                if (!(lg_Gate.m_linksTo == null) && !lg_Gate.m_linksTo.m_gates.Contains(lg_Gate))
+                if (!(gate.m_linksTo == null) && !gate.m_linksTo.m_gates.Contains(gate))
                 {
-                    lg_Gate.m_linksTo.m_gates.Add(lg_Gate);
+                    gate.m_linksTo.m_gates.Add(gate);
                 }
             }
         }
@@ -130,8 +130,8 @@ public class LG_Geomorph : MonoBehaviour
     {
         for (int i = this.m_plugs.Count - 1; i > -1; i--)
         {
-            LG_Plug lg_Plug = this.m_plugs[i];
-            if (lg_Plug.TryPair(plug))
+            LG_Plug ownPlug = this.m_plugs[i];
+            if (ownPlug.TryPair(plug))
             {
                 return true;
             }

@@ -21,12 +21,12 @@ public class LG_TerminalCorruptedUplinkLinkerJob : LG_FactoryJob
             // Reads the terminal reference stored at the field's native offset; zero means no
             // terminal is set.
             IntPtr fieldValue = *(nint*) ((byte*)(void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(LG_TerminalCorruptedUplinkLinkerJob.NativeFieldInfoPtr_m_uplinkTerminal));
-            LG_ComputerTerminal lgComputerTerminal;
+            LG_ComputerTerminal result;
             if (fieldValue == IntPtr.Zero)
-                lgComputerTerminal = (LG_ComputerTerminal) null;
+                result = (LG_ComputerTerminal) null;
             else
-                lgComputerTerminal = new LG_ComputerTerminal(fieldValue);
-            return lgComputerTerminal;
+                result = new LG_ComputerTerminal(fieldValue);
+            return result;
         }
         set
         {
@@ -113,13 +113,13 @@ public class LG_TerminalCorruptedUplinkLinkerJob : LG_FactoryJob
         // reference.
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_TerminalCorruptedUplinkLinkerJob.NativeMethodInfoPtr_SelectValidUplinkReceiverInZone_Private_LG_ComputerTerminal_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out IntPtr ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
-        LG_ComputerTerminal lgComputerTerminal;
+        LG_ComputerTerminal terminal;
         // A zero result means no valid receiver was found in the zone, and the caller gets null.
         if (result == IntPtr.Zero)
-            lgComputerTerminal = (LG_ComputerTerminal) null;
+            terminal = (LG_ComputerTerminal) null;
         else
-            lgComputerTerminal = new LG_ComputerTerminal(result);
-        return lgComputerTerminal;
+            terminal = new LG_ComputerTerminal(result);
+        return terminal;
     }
 
     static LG_TerminalCorruptedUplinkLinkerJob()

@@ -263,9 +263,9 @@ public class MapDetails : MonoBehaviour
 	{
 		GameObject gameObject = UnityEngine.Object.Instantiate(m_mapDetailsUI, Vector3.zero, Quaternion.identity);
 		m_UIObject = gameObject;
-		SpriteRenderer componentInChildren = gameObject.GetComponentInChildren<SpriteRenderer>();
-		componentInChildren.material.SetTexture("_MapTexture", m_mapTexture);
-		m_UIMaterial = componentInChildren.material;
+		SpriteRenderer spriteRenderer = gameObject.GetComponentInChildren<SpriteRenderer>();
+		spriteRenderer.material.SetTexture("_MapTexture", m_mapTexture);
+		m_UIMaterial = spriteRenderer.material;
 		// The aspect is measured against 1024, the clamp limit, so the longer side gives 1.
 		s_aspectX = (float)m_mapTexture.width / 1024f;
 		s_aspectY = (float)m_mapTexture.height / 1024f;

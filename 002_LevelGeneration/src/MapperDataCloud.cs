@@ -209,7 +209,7 @@ public class MapperDataCloud : MonoBehaviour
 
     public void GetScanData(GameObject GO, out Color col, out float life, out float sizeMul, out IMapperDataObject dataObj)
     {
-        MapperScanDataType n = MapperScanDataType.None;
+        MapperScanDataType dataType = MapperScanDataType.None;
         dataObj = null;
         if (CustomExtensions.IsInLayerMask(m_maskMapperDataObject, GO))
         {
@@ -218,14 +218,14 @@ public class MapperDataCloud : MonoBehaviour
             // time this cloud hits it.
             if (m_mapperDataObjectCache.TryGetValue(gameObjectHash, out dataObj))
             {
-                n = dataObj.DataType;
+                dataType = dataObj.DataType;
             }
             else
             {
                 dataObj = GO.GetComponentInParent<IMapperDataObject>();
                 if (dataObj != null)
                 {
-                    n = dataObj.DataType;
+                    dataType = dataObj.DataType;
                     m_mapperDataObjectCache.Add(gameObjectHash, dataObj);
                 }
 
@@ -237,8 +237,8 @@ public class MapperDataCloud : MonoBehaviour
             }
         }
 
-        col = MapperDataCloudManager.GetMapperParticleColor(n);
-        switch (n)
+        col = MapperDataCloudManager.GetMapperParticleColor(dataType);
+        switch (dataType)
         {
             case MapperScanDataType.Resource:
                 col.a = 0.7f;

@@ -222,20 +222,20 @@ public class MapperDataCloudManager : GlobalManager
     /// </summary>
     public void DoSpawnMapperDataCloud(pSpawnMapperDataCloud data)
     {
-        var spawnd = GOUtil.SpawnChildAndGetComp<MapperDataCloud>(m_mapperCloudPrefab, data.scanPos, Quaternion.identity);
+        var cloud = GOUtil.SpawnChildAndGetComp<MapperDataCloud>(m_mapperCloudPrefab, data.scanPos, Quaternion.identity);
         
 
-        spawnd.ScansPerUpdate = m_cloudScanPerUpdate;
-        spawnd.ParticleLifeTime = m_cloudParticleLifeTime;
-        spawnd.ParticleLifeTimeResource = m_cloudParticleLifeTimeResource;
+        cloud.ScansPerUpdate = m_cloudScanPerUpdate;
+        cloud.ParticleLifeTime = m_cloudParticleLifeTime;
+        cloud.ParticleLifeTimeResource = m_cloudParticleLifeTimeResource;
 
-        spawnd.CountX = m_cloudCountX;
-        spawnd.CountY = m_cloudCountY;
+        cloud.CountX = m_cloudCountX;
+        cloud.CountY = m_cloudCountY;
 
-        spawnd.OwnerID = data.playerID;
+        cloud.OwnerID = data.playerID;
 
-        m_activeClouds.Add(spawnd);
-        spawnd.Activate(data);
+        m_activeClouds.Add(cloud);
+        cloud.Activate(data);
 
         // Only one cloud is removed per spawn, which is enough because each call adds only one.
         if (m_activeClouds.Count > m_maxCloudCount)

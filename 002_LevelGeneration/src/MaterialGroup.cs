@@ -166,10 +166,10 @@ public class MaterialGroup
 	{
 		materialGroup = new MaterialGroup();
 		Dictionary<Material, MaterialRef> dictionary = new Dictionary<Material, MaterialRef>();
-		Renderer[] componentsInChildren = go.GetComponentsInChildren<Renderer>();
+		Renderer[] renderers = go.GetComponentsInChildren<Renderer>();
 		Material sharedMaterial;
 		MaterialRef value;
-		foreach (Renderer renderer in componentsInChildren)
+		foreach (Renderer renderer in renderers)
 		{
 			sharedMaterial = renderer.sharedMaterial;
 			if (DEBUG_ENABLED)
@@ -225,7 +225,7 @@ public class MaterialGroup
 		}
 		dictionary.Clear();
 		dictionary = null;
-		componentsInChildren = null;
+		renderers = null;
 		// On success the group holds shared materials, not copies. Call MakeUnique before editing
 		// them to avoid changing every user.
 		if (materialGroup.m_materialRefs.Count > 0)

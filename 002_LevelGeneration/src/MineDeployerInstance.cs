@@ -452,10 +452,10 @@ public class MineDeployerInstance_Detonate_Explosive : MonoBehaviourExtended, iM
 	{
 		Vector3 position = base.transform.position;
 		CellSound.Post(AK.EVENTS.STICKYMINEEXPLODE, position);
-		FX_EffectBase_Poolable FX_EffectBase_Poolable = s_explosionPool.AquireEffect();
+		FX_EffectBase_Poolable explosionEffect = s_explosionPool.AquireEffect();
 		Vector3 blastDirection = base.transform.forward * -1f;
 		Quaternion rotation = Quaternion.LookRotation(blastDirection, Vector3.up);
-		FX_EffectBase_Poolable.Play(null, position, rotation);
+		explosionEffect.Play(null, position, rotation);
 		if (SNet.IsMaster)
 		{
 			// Damage only on master; the split gives 15 minimum and 35 maximum with the default 50

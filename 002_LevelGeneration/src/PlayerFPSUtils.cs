@@ -52,8 +52,8 @@ public class PlayerFPSUtils : MonoBehaviour
             float maxLenSqr = maxLen * maxLen;
             for (int i = 0; i < agent.CourseNode.m_laddersInNode.Length; i++)
             {
-                LG_Ladder lg_Ladder = agent.CourseNode.m_laddersInNode[i];
-                Vector3 toLadder = lg_Ladder.BaseCenterPos - agent.Position;
+                LG_Ladder candidate = agent.CourseNode.m_laddersInNode[i];
+                Vector3 toLadder = candidate.BaseCenterPos - agent.Position;
                 toLadder.y = 0f;
                 if (toLadder.sqrMagnitude < maxLenSqr)
                 {
@@ -61,12 +61,12 @@ public class PlayerFPSUtils : MonoBehaviour
                     // The ray starts 0.3 below the camera and aims at the nearest point on the
                     // ladder.
                     Vector3 rayOrigin = agent.FPSCamera.Position - Vector3.up * 0.3f;
-                    Vector3 rayDir = (lg_Ladder.GetClampedPos(rayOrigin, false) - rayOrigin).normalized;
+                    Vector3 rayDir = (candidate.GetClampedPos(rayOrigin, false) - rayOrigin).normalized;
                     // Any interact-layer hit within maxLen accepts this ladder, even if the hit is
                     // not the ladder itself.
                     if (Physics.RaycastNonAlloc(rayOrigin, rayDir, PlayerFPSUtils.m_ladderRayResults, maxLen, LayerManager.MASK_PLAYER_INTERACT, QueryTriggerInteraction.Collide) > 0)
                     {
-                        ladder = lg_Ladder;
+                        ladder = candidate;
                         return true;
                     }
                 }
@@ -111,14 +111,14 @@ public class PlayerFPSUtils : MonoBehaviour
         {
             return false;
         }
-        LG_Ladder lg_Ladder;
-        if (PlayerFPSUtils.TryCheckForLadder(agent, out lg_Ladder, 2f))
+        LG_Ladder ladder;
+        if (PlayerFPSUtils.TryCheckForLadder(agent, out ladder, 2f))
         {
             Vector3 position = agent.Position;
             float transitionDuration = 0f;
-            if (lg_Ladder.PlayerCanEnter_Interaction(agent.Position, agent.FPSCamera.Forward, ref position, ref transitionDuration))
+            if (ladder.PlayerCanEnter_Interaction(agent.Position, agent.FPSCamera.Forward, ref position, ref transitionDuration))
             {
-                agent.Interaction.SetLadderToEnterData(lg_Ladder, allowTransition, position, Mathf.Min(maxTransDuration, transitionDuration));
+                agent.Interaction.SetLadderToEnterData(ladder, allowTransition, position, Mathf.Min(maxTransDuration, transitionDuration));
                 agent.Interaction.WantToEnterLadder = true;
             }
         }
@@ -147,17 +147,17 @@ public class PlayerFPSUtils : MonoBehaviour
         {
             return false;
         }
-        LG_Ladder lg_Ladder;
-        if (PlayerFPSUtils.TryCheckForLadder(agent, out lg_Ladder, 0.65f))
+        LG_Ladder ladder;
+        if (PlayerFPSUtils.TryCheckForLadder(agent, out ladder, 0.65f))
         {
             Vector3 inputMoveVector = agent.Locomotion.GetInputMoveVector(false);
             Vector3 position = agent.Position;
             float transitionDuration = 0f;
-            if (lg_Ladder.PlayerCanEnter_Movement(agent.Position, inputMoveVector, ref position, ref transitionDuration))
+            if (ladder.PlayerCanEnter_Movement(agent.Position, inputMoveVector, ref position, ref transitionDuration))
             {
                 PlayerFPSUtils.ExitLadder(agent);
-                agent.Locomotion.SetCurrentLadderID(lg_Ladder.SyncID);
-                lg_Ladder.OnPlayerEnter();
+                agent.Locomotion.SetCurrentLadderID(ladder.SyncID);
+                ladder.OnPlayerEnter();
                 if (allowTransition)
                 {
                     agent.Locomotion.CurrentPLOCTransitionData = new PLOCTransitionData();

@@ -46,11 +46,11 @@ public partial class SentryGunInstance_Sync : MonoBehaviour, iSentrygunInstance_
         // If the node is not found, m_spawnNode stays null. OnDeploy then logs a warning and
         // leaves the light off.
         spawnData.courseNode.TryGet(out this.m_spawnNode);
-        SNet_Player snet_Player;
-        spawnData.owner.TryGetPlayer(out snet_Player);
-        if (null != snet_Player && snet_Player.HasPlayerAgent)
+        SNet_Player player;
+        spawnData.owner.TryGetPlayer(out player);
+        if (null != player && player.HasPlayerAgent)
         {
-            this.m_core.Owner = (Player.PlayerAgent)snet_Player.PlayerAgent;
+            this.m_core.Owner = (Player.PlayerAgent)player.PlayerAgent;
         }
         else
         {

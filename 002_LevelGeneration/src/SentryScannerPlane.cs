@@ -8,13 +8,13 @@ public class SentryScannerPlane : MonoBehaviour
 {
     private void Awake()
     {
-        MeshRenderer[] componentsInChildren = base.gameObject.GetComponentsInChildren<MeshRenderer>();
+        MeshRenderer[] meshRenderers = base.gameObject.GetComponentsInChildren<MeshRenderer>();
         // Every renderer shares one material instance, so color and light index set once reach all
         // of them.
-        this.m_material = componentsInChildren[0].material;
-        for (int i = 0; i < componentsInChildren.Length; i++)
+        this.m_material = meshRenderers[0].material;
+        for (int i = 0; i < meshRenderers.Length; i++)
         {
-            componentsInChildren[i].material = this.m_material;
+            meshRenderers[i].material = this.m_material;
         }
     }
 

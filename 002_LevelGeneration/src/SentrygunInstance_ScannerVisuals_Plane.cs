@@ -22,10 +22,10 @@ public class SentryGunInstance_ScannerVisuals_Plane : MonoBehaviour, iSentrygunI
 
     public void OnDeploy(AIGraph.AIG_CourseNode spawnNode)
     {
-        C_Node c_Node = (spawnNode != null) ? spawnNode.m_cullNode : null;
-        if (c_Node != null)
+        C_Node cullNode = (spawnNode != null) ? spawnNode.m_cullNode : null;
+        if (cullNode != null)
         {
-            this.EnableLight(c_Node);
+            this.EnableLight(cullNode);
             return;
         }
         Debug.LogError("Warning: SentryGunPlaced did not get placed in a courseNode. Should only happen in test levels.");

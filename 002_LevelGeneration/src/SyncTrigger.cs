@@ -251,18 +251,18 @@ public class SyncTrigger : Il2CppSystem.Object
 		IntPtr method = SyncTrigger.NativeMethodInfoPtr_GetStateReplicator_Public_Virtual_Final_New_iSNet_StateReplicator_0;
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		SNetwork.iSNet_StateReplicator iSNet_StateReplicator;
+		SNetwork.iSNet_StateReplicator replicator;
 		// The replicator comes back typed as the interface, wrapped directly from the returned
 		// pointer; a zero pointer gives null.
 		if (result == IntPtr.Zero)
 		{
-			iSNet_StateReplicator = null;
+			replicator = null;
 		}
 		else
 		{
-			iSNet_StateReplicator = new SNetwork.iSNet_StateReplicator(result);
+			replicator = new SNetwork.iSNet_StateReplicator(result);
 		}
-		return iSNet_StateReplicator;
+		return replicator;
 	}
 
 	/// <summary>

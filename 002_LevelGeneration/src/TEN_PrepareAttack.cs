@@ -33,7 +33,7 @@ public class TEN_PrepareAttack : TEN_SwayingBase
         // At close range only the duration changes; the target point stays the far ready position.
         if (dis <= m_base.m_closeRangeDis)
         {
-            var asd = m_base.AttackNearReadyPos;
+            var nearReadyPos = m_base.AttackNearReadyPos;
             duration = m_base.m_timeToReadyClose;
         }
 

@@ -63,16 +63,16 @@ public class TGA_Lab_Room : MonoBehaviour
         else
             rot = transform.rotation;
 
-        FX_EffectBase fX_Effect = GameObject.Instantiate(m_parasiteFXPrefab, spawnPos, rot).GetComponent<FX_EffectBase>();
+        FX_EffectBase effect = GameObject.Instantiate(m_parasiteFXPrefab, spawnPos, rot).GetComponent<FX_EffectBase>();
         // Pre-initialize runs on every effect; post-initialize only on the FX_Effect subtype.
-        fX_Effect.PreInstantiateInitialize();
+        effect.PreInstantiateInitialize();
 
-        if (fX_Effect is FX_Effect)
+        if (effect is FX_Effect)
         {
-            FX_Effect fxe = fX_Effect as FX_Effect;
+            FX_Effect fxe = effect as FX_Effect;
             fxe.PostInstantiateInitialize();
         }
 
-        fX_Effect.Play(null, spawnPos, rot); // Assign position/rotation manually
+        effect.Play(null, spawnPos, rot); // Assign position/rotation manually
     }
 }

@@ -32,13 +32,13 @@ public class UIClipFeeder : MonoBehaviour
         // The explicit clipping transform wins; the scan root is used only when it is null. Either
         // must be a RectTransform for the cast.
         RectTransform transform = (m_clippingTransform ?? m_clippingScanRoot).Cast<RectTransform>();
-        Renderer componentInParent = base.transform.GetComponentInParent<Renderer>();
-        componentInParent.material.SetInt("_SpriteUIClip", 1);
-        m_spriteMaterial = new Material(componentInParent.sharedMaterial);
+        Renderer parentRenderer = base.transform.GetComponentInParent<Renderer>();
+        parentRenderer.material.SetInt("_SpriteUIClip", 1);
+        m_spriteMaterial = new Material(parentRenderer.sharedMaterial);
         // Slot 0 stays a zero translation; only slot 1 carries the clip corner.
         Il2CppStructArray<Vector3> translations = new(2L);
         translations[0] = Vector3.zero;
-        translations[1] = transform.position + componentInParent.transform.rotation * new Vector3(transform.GetLeft(), transform.GetBottom(), 0f) * 100f;
+        translations[1] = transform.position + parentRenderer.transform.rotation * new Vector3(transform.GetLeft(), transform.GetBottom(), 0f) * 100f;
         m_mtx = new(2L);
         for (int i = 0; i < translations.Length; i++)
         {
@@ -68,8 +68,8 @@ public class UIClipFeeder : MonoBehaviour
         }
         Il2CppSystem.Collections.Generic.List<Shader> preCompatibleShaders = m_preCompatibleShaders;
 
-        Il2CppArrayBase<Renderer> componentsInChildren = GetComponentsInChildren<Renderer>(includeInactive: false);
-        foreach (Renderer renderer in componentsInChildren)
+        Il2CppArrayBase<Renderer> renderers = GetComponentsInChildren<Renderer>(includeInactive: false);
+        foreach (Renderer renderer in renderers)
         {
             // Records each renderer's shader; the clip shader is applied to m_spriteMaterial, which
             // the renderers share below. Shaders that are already the clip shader are skipped, so
@@ -82,9 +82,9 @@ public class UIClipFeeder : MonoBehaviour
         }
         // Every enabled child renderer, including one without a material, ends up sharing
         // m_spriteMaterial.
-        for (int i = 0; i < componentsInChildren.Length; i++)
+        for (int i = 0; i < renderers.Length; i++)
         {
-            Material material = (componentsInChildren[i].sharedMaterial = m_spriteMaterial);
+            Material material = (renderers[i].sharedMaterial = m_spriteMaterial);
             material.SetInt("_SpriteUIClip", isEnable ? 1 : 0);
         }
         m_isSetup = true;

@@ -195,16 +195,16 @@ public class WO_ActivateSmallHSU : WardenObjective
             // wrapper is built around it on each read, so two reads are not reference-equal.
             IntPtr fieldAddress = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(WO_ActivateSmallHSU.NativeFieldInfoPtr_m_hsuActivatorCore));
             IntPtr fieldValue = *(IntPtr*)fieldAddress;
-            LevelGeneration.LG_HSUActivator_Core lG_HSUActivator_Core;
+            LevelGeneration.LG_HSUActivator_Core result;
             if (fieldValue == 0)
             {
-                lG_HSUActivator_Core = null;
+                result = null;
             }
             else
             {
-                lG_HSUActivator_Core = new LevelGeneration.LG_HSUActivator_Core(fieldValue);
+                result = new LevelGeneration.LG_HSUActivator_Core(fieldValue);
             }
-            return lG_HSUActivator_Core;
+            return result;
         }
         set
         {

@@ -22,10 +22,10 @@ public class WeaponDebugEquipData : Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WeaponDebugEquipData>.NativeClassPtr))
     {
         IntPtr exc = default(IntPtr);
-        void** temp_param_array = null;
+        void** args = null;
         // The object is already allocated by the chained constructor; this runs the native
         // parameterless constructor on it, so no argument array is passed.
-        IntPtr ret_val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr)temp_param_array, ref exc);
+        IntPtr ret_val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr)args, ref exc);
         // A native exception is rethrown here as a managed one.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
