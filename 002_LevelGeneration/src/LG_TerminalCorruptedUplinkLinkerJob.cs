@@ -156,12 +156,12 @@ public class LG_TerminalCorruptedUplinkLinkerJob : LG_FactoryJob
                 // Static fields are read by copying the value into a local pointer instead of
                 // through an object offset.
                 IL2CPP.il2cpp_field_static_get_value(LG_TerminalCorruptedUplinkLinkerJob.__c.NativeFieldInfoPtr___9, (void*)(&fieldValue));
-                LG_TerminalCorruptedUplinkLinkerJob.__c __c;
+                LG_TerminalCorruptedUplinkLinkerJob.__c result;
                 if (fieldValue == (IntPtr)0)
-                    __c = (LG_TerminalCorruptedUplinkLinkerJob.__c) null;
+                    result = (LG_TerminalCorruptedUplinkLinkerJob.__c) null;
                 else
-                    __c = new LG_TerminalCorruptedUplinkLinkerJob.__c(fieldValue);
-                return __c;
+                    result = new LG_TerminalCorruptedUplinkLinkerJob.__c(fieldValue);
+                return result;
             }
             // A null value writes whatever Il2CppObjectBaseToPtr yields for null into the static
             // field.
