@@ -268,54 +268,53 @@ public class IDropServerGameSession : Il2CppObjectBase
 		[CallerCount(0)]
 		get
 		{
-			IntPtr num = default(IntPtr);
-			IntPtr* exception = null;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_IsCompleted_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exception, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr exception = default(IntPtr);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_get_IsCompleted_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The bool comes back boxed; unboxing reads it in place, so this must run only after
-			// the exception check, because a failed call leaves obj without a valid box to read.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			// the exception check, because a failed call leaves result without a valid box to read.
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
 	[CallerCount(0)]
 	public unsafe virtual void ConsumeBoosters()
 	{
-		IntPtr num = default(IntPtr);
-		IntPtr* exception = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_ConsumeBoosters_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exception, ref num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr exception = default(IntPtr);
+		IntPtr* args = null;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_ConsumeBoosters_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe virtual void EndSession()
 	{
-		IntPtr num = default(IntPtr);
-		IntPtr* exception = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_EndSession_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exception, ref num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr exception = default(IntPtr);
+		IntPtr* args = null;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_EndSession_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe virtual void CancelSession()
 	{
-		IntPtr num = default(IntPtr);
-		IntPtr* exception = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_CancelSession_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exception, ref num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr exception = default(IntPtr);
+		IntPtr* args = null;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_CancelSession_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe virtual Task WaitAsync()
 	{
-		IntPtr num = default(IntPtr);
-		IntPtr* exception = null;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_WaitAsync_Public_Abstract_Virtual_New_Task_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exception, ref num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
-		IntPtr intPtr = obj;
+		IntPtr exception = default(IntPtr);
+		IntPtr* args = null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_WaitAsync_Public_Abstract_Virtual_New_Task_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A zero pointer yields null, not a completed Task, so awaiting code has to handle the
 		// null case itself.
-		return (intPtr == IntPtr.Zero) ? null : new Task(intPtr);
+		return (result == IntPtr.Zero) ? null : new Task(result);
 	}
 
 	/// <summary>
