@@ -421,7 +421,7 @@ public class WardenObjectiveManager : GlobalManager, iSNet_StateReplicatorProvid
 
     public static bool CheckExpeditionSuccess()
     {
-        bool RESULT = false;
+        bool result = false;
         bool print = false;
 
         // Success is impossible before the objective item is solved, even if a player reports the
@@ -458,10 +458,10 @@ public class WardenObjectiveManager : GlobalManager, iSNet_StateReplicatorProvid
             if (anyPlayerWin && !anyPlayerAlive)
             {
                 Debug.Log("Everyone has either won or died, expedition is done and a success!");
-                RESULT = true;
+                result = true;
             }
         }
-        return RESULT;
+        return result;
     }
 
     public static bool CheckExpeditionFailed()
