@@ -23,16 +23,15 @@ public class IWorldEventTrigger : Il2CppObjectBase
 		[CallerCount(0)]
 		get
 		{
-			IntPtr num = default(IntPtr);
-			IntPtr* exception = null;
+			IntPtr exception = default(IntPtr);
+			IntPtr* args = null;
 			// With no arguments a null argument pointer is passed; the virtual lookup uses this
 			// object's native pointer so the implementing class answers.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_WorldEventDatas_Public_Abstract_Virtual_New_get_Il2CppReferenceArray_1_WardenObjectiveEventData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exception, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
-			IntPtr intPtr = result;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_get_WorldEventDatas_Public_Abstract_Virtual_New_get_Il2CppReferenceArray_1_WardenObjectiveEventData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer from native code maps to null rather than to a wrapper around
 			// nothing, so callers must check for null.
-			return (intPtr == IntPtr.Zero) ? null : new Il2CppReferenceArray<WardenObjectiveEventData>(intPtr);
+			return (result == IntPtr.Zero) ? null : new Il2CppReferenceArray<WardenObjectiveEventData>(result);
 		}
 	}
 
@@ -52,7 +51,7 @@ public class IWorldEventTrigger : Il2CppObjectBase
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(worldEventDatas);
 		// The method handle is resolved against the runtime class of this instance, so the
 		// implementing class's override runs, not the interface slot itself.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_SetupWorldEventTrigger_Public_Abstract_Virtual_New_Void_GameObject_Il2CppReferenceArray_1_WardenObjectiveEventData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_SetupWorldEventTrigger_Public_Abstract_Virtual_New_Void_GameObject_Il2CppReferenceArray_1_WardenObjectiveEventData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 		// A native exception is reported through exception and rethrown here as a managed exception
 		// after the call returns.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -94,19 +93,19 @@ public class ICS_Value : Il2CppObjectBase
 	[CallerCount(0)]
 	public unsafe virtual void ResetValue()
 	{
-		IntPtr num = default(IntPtr);
-		IntPtr* exception = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_ResetValue_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exception, ref num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr exception = default(IntPtr);
+		IntPtr* args = null;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_ResetValue_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe virtual void ApplyValue()
 	{
-		IntPtr num = default(IntPtr);
-		IntPtr* exception = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_ApplyValue_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exception, ref num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr exception = default(IntPtr);
+		IntPtr* args = null;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_ApplyValue_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static ICS_Value()
@@ -269,54 +268,53 @@ public class IDropServerGameSession : Il2CppObjectBase
 		[CallerCount(0)]
 		get
 		{
-			IntPtr num = default(IntPtr);
-			IntPtr* exception = null;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_IsCompleted_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exception, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr exception = default(IntPtr);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_get_IsCompleted_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The bool comes back boxed; unboxing reads it in place, so this must run only after
-			// the exception check, because a failed call leaves obj without a valid box to read.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			// the exception check, because a failed call leaves result without a valid box to read.
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
 	[CallerCount(0)]
 	public unsafe virtual void ConsumeBoosters()
 	{
-		IntPtr num = default(IntPtr);
-		IntPtr* exception = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_ConsumeBoosters_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exception, ref num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr exception = default(IntPtr);
+		IntPtr* args = null;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_ConsumeBoosters_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe virtual void EndSession()
 	{
-		IntPtr num = default(IntPtr);
-		IntPtr* exception = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_EndSession_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exception, ref num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr exception = default(IntPtr);
+		IntPtr* args = null;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_EndSession_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe virtual void CancelSession()
 	{
-		IntPtr num = default(IntPtr);
-		IntPtr* exception = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_CancelSession_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exception, ref num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr exception = default(IntPtr);
+		IntPtr* args = null;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_CancelSession_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe virtual Task WaitAsync()
 	{
-		IntPtr num = default(IntPtr);
-		IntPtr* exception = null;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_WaitAsync_Public_Abstract_Virtual_New_Task_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exception, ref num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
-		IntPtr intPtr = obj;
+		IntPtr exception = default(IntPtr);
+		IntPtr* args = null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_WaitAsync_Public_Abstract_Virtual_New_Task_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A zero pointer yields null, not a completed Task, so awaiting code has to handle the
 		// null case itself.
-		return (intPtr == IntPtr.Zero) ? null : new Task(intPtr);
+		return (result == IntPtr.Zero) ? null : new Task(result);
 	}
 
 	/// <summary>
@@ -355,10 +353,10 @@ public class IEffectVolumeTarget : Il2CppObjectBase
 		[CallerCount(0)]
 		get
 		{
-			IntPtr num = default(IntPtr);
-			IntPtr* exception = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_EffectVolumeTargetData_Public_Abstract_Virtual_New_get_EV_TargetData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exception, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr exception = default(IntPtr);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_get_EffectVolumeTargetData_Public_Abstract_Virtual_New_get_EV_TargetData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The struct is copied out of the boxed native result; a failed call throws first, so
 			// the unboxed read is never reached with an invalid pointer.
 			return *(EV_TargetData*)(void*)IL2CPP.il2cpp_object_unbox(result);

@@ -237,17 +237,17 @@ public class LevelGore : MonoBehaviour
 		get
 		{
 			IntPtr exception = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_quad_Public_Static_get_Mesh_0, IntPtr.Zero, (void**)null, out exception);
+			IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_quad_Public_Static_get_Mesh_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			Mesh result;
 			// A zero return means the native mesh reference is null, so no wrapper is created.
-			if (intPtr2 == IntPtr.Zero)
+			if (resultPointer == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new Mesh(intPtr2);
+				result = new Mesh(resultPointer);
 			}
 			return result;
 		}
@@ -309,7 +309,6 @@ public class LevelGore : MonoBehaviour
 		{
 			IntPtr fieldValue = default(IntPtr);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_Quad, (void*)(&fieldValue));
-			IntPtr intPtr2 = fieldValue;
 			Mesh result;
 			if (fieldValue == IntPtr.Zero)
 			{
@@ -317,7 +316,7 @@ public class LevelGore : MonoBehaviour
 			}
 			else
 			{
-				result = new Mesh(intPtr2);
+				result = new Mesh(fieldValue);
 			}
 			return result;
 		}
@@ -325,7 +324,7 @@ public class LevelGore : MonoBehaviour
 		{
 			// Stores the object's native pointer. Passing null stores a zero pointer, which clears
 			// the field.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_Quad, (void*)(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value)));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_Quad, (void*)(IL2CPP.Il2CppObjectBaseToPtr(value)));
 		}
 	}
 
@@ -338,7 +337,6 @@ public class LevelGore : MonoBehaviour
 		{
 			IntPtr fieldValue = default(IntPtr);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__compute, (void*)(&fieldValue));
-			IntPtr intPtr2 = fieldValue;
 			ComputeShader result;
 			if (fieldValue == IntPtr.Zero)
 			{
@@ -346,13 +344,13 @@ public class LevelGore : MonoBehaviour
 			}
 			else
 			{
-				result = new ComputeShader(intPtr2);
+				result = new ComputeShader(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__compute, (void*)(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value)));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__compute, (void*)(IL2CPP.Il2CppObjectBaseToPtr(value)));
 		}
 	}
 
@@ -420,7 +418,6 @@ public class LevelGore : MonoBehaviour
 		{
 			IntPtr fieldValue = default(IntPtr);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_instanceBuffer, (void*)(&fieldValue));
-			IntPtr intPtr2 = fieldValue;
 			ComputeBuffer result;
 			if (fieldValue == IntPtr.Zero)
 			{
@@ -428,13 +425,13 @@ public class LevelGore : MonoBehaviour
 			}
 			else
 			{
-				result = new ComputeBuffer(intPtr2);
+				result = new ComputeBuffer(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_instanceBuffer, (void*)(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value)));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_instanceBuffer, (void*)(IL2CPP.Il2CppObjectBaseToPtr(value)));
 		}
 	}
 
@@ -444,7 +441,6 @@ public class LevelGore : MonoBehaviour
 		{
 			IntPtr fieldValue = default(IntPtr);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_visibilityBuffer, (void*)(&fieldValue));
-			IntPtr intPtr2 = fieldValue;
 			ComputeBuffer result;
 			if (fieldValue == IntPtr.Zero)
 			{
@@ -452,13 +448,13 @@ public class LevelGore : MonoBehaviour
 			}
 			else
 			{
-				result = new ComputeBuffer(intPtr2);
+				result = new ComputeBuffer(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_visibilityBuffer, (void*)(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value)));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_visibilityBuffer, (void*)(IL2CPP.Il2CppObjectBaseToPtr(value)));
 		}
 	}
 
@@ -468,7 +464,6 @@ public class LevelGore : MonoBehaviour
 		{
 			IntPtr fieldValue = default(IntPtr);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_boundsDataBuffer, (void*)(&fieldValue));
-			IntPtr intPtr2 = fieldValue;
 			ComputeBuffer result;
 			if (fieldValue == IntPtr.Zero)
 			{
@@ -476,13 +471,13 @@ public class LevelGore : MonoBehaviour
 			}
 			else
 			{
-				result = new ComputeBuffer(intPtr2);
+				result = new ComputeBuffer(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_boundsDataBuffer, (void*)(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value)));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_boundsDataBuffer, (void*)(IL2CPP.Il2CppObjectBaseToPtr(value)));
 		}
 	}
 
@@ -496,7 +491,6 @@ public class LevelGore : MonoBehaviour
 		{
 			IntPtr fieldValue = default(IntPtr);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_args, (void*)(&fieldValue));
-			IntPtr intPtr2 = fieldValue;
 			ComputeBuffer result;
 			if (fieldValue == IntPtr.Zero)
 			{
@@ -504,13 +498,13 @@ public class LevelGore : MonoBehaviour
 			}
 			else
 			{
-				result = new ComputeBuffer(intPtr2);
+				result = new ComputeBuffer(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_args, (void*)(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value)));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_args, (void*)(IL2CPP.Il2CppObjectBaseToPtr(value)));
 		}
 	}
 
@@ -524,7 +518,6 @@ public class LevelGore : MonoBehaviour
 		{
 			IntPtr fieldValue = default(IntPtr);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_instance, (void*)(&fieldValue));
-			IntPtr intPtr2 = fieldValue;
 			LevelGore result;
 			if (fieldValue == IntPtr.Zero)
 			{
@@ -533,13 +526,13 @@ public class LevelGore : MonoBehaviour
 			else
 			{
 				// A fresh wrapper on every read; it does not keep managed state between calls.
-				result = new LevelGore(intPtr2);
+				result = new LevelGore(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_instance, (void*)(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value)));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_instance, (void*)(IL2CPP.Il2CppObjectBaseToPtr(value)));
 		}
 	}
 
@@ -566,13 +559,13 @@ public class LevelGore : MonoBehaviour
 		{
 			// Throws if this wrapper has no native object, rather than reading from a zero
 			// address.
-			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_instanceCount));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_instanceCount));
 			return *(int*)fieldAddress;
 		}
 		set
 		{
 			// Value-type field, so a plain write is enough and no GC write barrier is needed.
-			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_instanceCount));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_instanceCount));
 			*(int*)fieldAddress = value;
 		}
 	}
@@ -583,7 +576,7 @@ public class LevelGore : MonoBehaviour
 		{
 			// The field holds a reference, so the stored pointer is read and checked for zero
 			// before a wrapper is made.
-			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_material));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_material));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			Material result;
 			// A zero slot means the native field is null; this returns null instead of wrapping a
@@ -603,8 +596,8 @@ public class LevelGore : MonoBehaviour
 			// Reference stores go through the GC write barrier so the native collector sees the
 			// new reference. A plain pointer write could let the object be collected while still
 			// referenced.
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_material)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_material)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -612,7 +605,7 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mesh));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mesh));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			Mesh result;
 			if (*(long*)fieldAddress == 0)
@@ -627,8 +620,8 @@ public class LevelGore : MonoBehaviour
 		}
 		set
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mesh)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mesh)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -639,12 +632,12 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_castShadows));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_castShadows));
 			return *(byte*)fieldAddress != 0;
 		}
 		set
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_castShadows));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_castShadows));
 			*(byte*)fieldAddress = (value ? ((byte)1) : ((byte)0));
 		}
 	}
@@ -653,12 +646,12 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_updateBounds));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_updateBounds));
 			return *(byte*)fieldAddress != 0;
 		}
 		set
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_updateBounds));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_updateBounds));
 			*(byte*)fieldAddress = (value ? ((byte)1) : ((byte)0));
 		}
 	}
@@ -667,12 +660,12 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_simulateInPlayer));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_simulateInPlayer));
 			return *(byte*)fieldAddress != 0;
 		}
 		set
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_simulateInPlayer));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_simulateInPlayer));
 			*(byte*)fieldAddress = (value ? ((byte)1) : ((byte)0));
 		}
 	}
@@ -681,12 +674,12 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_simulateInEditor));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_simulateInEditor));
 			return *(byte*)fieldAddress != 0;
 		}
 		set
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_simulateInEditor));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_simulateInEditor));
 			*(byte*)fieldAddress = (value ? ((byte)1) : ((byte)0));
 		}
 	}
@@ -699,12 +692,12 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bounds));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bounds));
 			return *(Bounds*)fieldAddress;
 		}
 		set
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bounds));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bounds));
 			*(Bounds*)fieldAddress = value;
 		}
 	}
@@ -717,7 +710,7 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_argsData));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_argsData));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			Il2CppStructArray<uint> result;
 			if (*(long*)fieldAddress == 0)
@@ -732,8 +725,8 @@ public class LevelGore : MonoBehaviour
 		}
 		set
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_argsData)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_argsData)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -741,7 +734,7 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_properties));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_properties));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			MaterialPropertyBlock result;
 			if (*(long*)fieldAddress == 0)
@@ -756,8 +749,8 @@ public class LevelGore : MonoBehaviour
 		}
 		set
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_properties)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_properties)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -769,7 +762,7 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_emissionData));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_emissionData));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			List<DataStruct> result;
 			if (*(long*)fieldAddress == 0)
@@ -784,8 +777,8 @@ public class LevelGore : MonoBehaviour
 		}
 		set
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_emissionData)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_emissionData)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -797,12 +790,12 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ringIndex));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ringIndex));
 			return *(int*)fieldAddress;
 		}
 		set
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ringIndex));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ringIndex));
 			*(int*)fieldAddress = value;
 		}
 	}
@@ -814,12 +807,12 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_updatingBounds));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_updatingBounds));
 			return *(byte*)fieldAddress != 0;
 		}
 		set
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_updatingBounds));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_updatingBounds));
 			*(byte*)fieldAddress = (value ? ((byte)1) : ((byte)0));
 		}
 	}
@@ -828,7 +821,7 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_nullBoundsData));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_nullBoundsData));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			Il2CppStructArray<int> result;
 			if (*(long*)fieldAddress == 0)
@@ -843,8 +836,8 @@ public class LevelGore : MonoBehaviour
 		}
 		set
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_nullBoundsData)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_nullBoundsData)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -856,7 +849,7 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cmd));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cmd));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			CommandBuffer result;
 			if (*(long*)fieldAddress == 0)
@@ -871,8 +864,8 @@ public class LevelGore : MonoBehaviour
 		}
 		set
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cmd)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cmd)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -880,7 +873,7 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cmdHDR));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cmdHDR));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			CommandBuffer result;
 			if (*(long*)fieldAddress == 0)
@@ -895,8 +888,8 @@ public class LevelGore : MonoBehaviour
 		}
 		set
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cmdHDR)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cmdHDR)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -904,7 +897,7 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mrt));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mrt));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			Il2CppStructArray<RenderTargetIdentifier> result;
 			if (*(long*)fieldAddress == 0)
@@ -919,8 +912,8 @@ public class LevelGore : MonoBehaviour
 		}
 		set
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mrt)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mrt)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -928,7 +921,7 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mrtHDR));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mrtHDR));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			Il2CppStructArray<RenderTargetIdentifier> result;
 			if (*(long*)fieldAddress == 0)
@@ -943,8 +936,8 @@ public class LevelGore : MonoBehaviour
 		}
 		set
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mrtHDR)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mrtHDR)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -955,12 +948,12 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraCallbacksRegistered));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraCallbacksRegistered));
 			return *(byte*)fieldAddress != 0;
 		}
 		set
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraCallbacksRegistered));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraCallbacksRegistered));
 			*(byte*)fieldAddress = (value ? ((byte)1) : ((byte)0));
 		}
 	}
@@ -974,7 +967,6 @@ public class LevelGore : MonoBehaviour
 		{
 			IntPtr fieldValue = default(IntPtr);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_soundPlayer, (void*)(&fieldValue));
-			IntPtr intPtr2 = fieldValue;
 			CellSoundPlayer result;
 			if (fieldValue == IntPtr.Zero)
 			{
@@ -982,13 +974,13 @@ public class LevelGore : MonoBehaviour
 			}
 			else
 			{
-				result = new CellSoundPlayer(intPtr2);
+				result = new CellSoundPlayer(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_soundPlayer, (void*)(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value)));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_soundPlayer, (void*)(IL2CPP.Il2CppObjectBaseToPtr(value)));
 		}
 	}
 
@@ -1019,7 +1011,7 @@ public class LevelGore : MonoBehaviour
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_channelNoise));
+			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_channelNoise));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress;
 			RenderTexture result;
 			if (*(long*)fieldAddress == 0)
@@ -1034,8 +1026,8 @@ public class LevelGore : MonoBehaviour
 		}
 		set
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_channelNoise)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_channelNoise)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1051,9 +1043,9 @@ public class LevelGore : MonoBehaviour
 		{
 			// Checks up front that the wrapper is bound to a native object; the call would pass
 			// the same pointer.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_canRender_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_canRender_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(byte*)IL2CPP.il2cpp_object_unbox(result) != 0;
 		}
@@ -1068,9 +1060,9 @@ public class LevelGore : MonoBehaviour
 		[CallerCount(0)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_bounds_Public_get_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_bounds_Public_get_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(Bounds*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -1086,16 +1078,16 @@ public class LevelGore : MonoBehaviour
 		get
 		{
 			IntPtr exception = default(IntPtr);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_compute_Private_Static_get_ComputeShader_0, IntPtr.Zero, (void**)null, out exception);
+			IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_compute_Private_Static_get_ComputeShader_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			ComputeShader result;
-			if (intPtr3 == IntPtr.Zero)
+			if (resultPointer == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new ComputeShader(intPtr3);
+				result = new ComputeShader(resultPointer);
 			}
 			return result;
 		}
@@ -1109,9 +1101,9 @@ public class LevelGore : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 691273, XrefRangeEnd = 691349, MetadataInitTokenRva = 42007184L, MetadataInitFlagRva = 52847371L)]
 	public unsafe void Awake()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1119,9 +1111,9 @@ public class LevelGore : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 691349, XrefRangeEnd = 691358, MetadataInitTokenRva = 42007544L, MetadataInitFlagRva = 52847372L)]
 	public unsafe void Start()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1133,9 +1125,9 @@ public class LevelGore : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 691358, XrefRangeEnd = 691377, MetadataInitTokenRva = 42007500L, MetadataInitFlagRva = 52847374L)]
 	public unsafe void OnEnable()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1143,9 +1135,9 @@ public class LevelGore : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 691377, XrefRangeEnd = 691392, MetadataInitTokenRva = 42007316L, MetadataInitFlagRva = 52847376L)]
 	public unsafe void OnDisable()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1157,9 +1149,9 @@ public class LevelGore : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 691392, XrefRangeEnd = 691411, MetadataInitTokenRva = 42007488L, MetadataInitFlagRva = 52847373L)]
 	public unsafe void RegisterCameraCallbacks()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterCameraCallbacks_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterCameraCallbacks_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1167,9 +1159,9 @@ public class LevelGore : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 691411, XrefRangeEnd = 691430, MetadataInitTokenRva = 42007500L, MetadataInitFlagRva = 52847374L)]
 	public unsafe void RemoveCameraCallbacks()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveCameraCallbacks_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveCameraCallbacks_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1181,13 +1173,13 @@ public class LevelGore : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 691430, XrefRangeEnd = 691434, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void OnCameraPreCull(Camera camera)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// stackalloc keeps the argument array alive only for this call, which is all
 		// il2cpp_runtime_invoke needs.
 		IntPtr* args = stackalloc IntPtr[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)camera);
+		*args = IL2CPP.Il2CppObjectBaseToPtr(camera);
 		IntPtr exception = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCameraPreCull_Private_Void_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCameraPreCull_Private_Void_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1195,11 +1187,11 @@ public class LevelGore : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 691434, XrefRangeEnd = 691438, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void OnCameraPostRender(Camera camera)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)camera);
+		*args = IL2CPP.Il2CppObjectBaseToPtr(camera);
 		IntPtr exception = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCameraPostRender_Private_Void_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCameraPostRender_Private_Void_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1211,9 +1203,9 @@ public class LevelGore : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 42007316L, MetadataInitFlagRva = 52847376L)]
 	public unsafe void DeallocateResources()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeallocateResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeallocateResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1225,9 +1217,9 @@ public class LevelGore : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 691470, XrefRangeEnd = 691562, MetadataInitTokenRva = 42007620L, MetadataInitFlagRva = 52847377L)]
 	public unsafe void Update()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1239,11 +1231,11 @@ public class LevelGore : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 691562, XrefRangeEnd = 691568, MetadataInitTokenRva = 42007292L, MetadataInitFlagRva = 52847378L)]
 	public unsafe void Cull(Camera camera)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)camera);
+		*args = IL2CPP.Il2CppObjectBaseToPtr(camera);
 		IntPtr exception = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cull_Public_Void_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cull_Public_Void_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1263,9 +1255,9 @@ public class LevelGore : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 691684, XrefRangeEnd = 691688, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void OnDrawGizmosSelected()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1287,7 +1279,7 @@ public class LevelGore : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LevelGore>.NativeClassPtr))
 	{
 		IntPtr exception = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -132,7 +132,7 @@ public class PUI_GameEventLog : RectTransformComp
                 msg = playerName + " placed Sentrygun";
                 break;
         }
-        Debug.Log((object)("TryGetLogMessageFromGameEvent, data: " + data.ToString() + " player: " + data.player?.ToString() + " owner: " + (data.player != null ? data.player.Owner.ToString() : "")));
+        Debug.Log("TryGetLogMessageFromGameEvent, data: " + data.ToString() + " player: " + data.player?.ToString() + " owner: " + (data.player != null ? data.player.Owner.ToString() : ""));
         return true;
     }
 
@@ -148,7 +148,7 @@ public class PUI_GameEventLog : RectTransformComp
         // Keeps at most m_logItemsMax items by destroying the oldest one, at index 0.
         if (m_logItems.Count > m_logItemsMax)
         {
-            UnityEngine.Object.Destroy((UnityEngine.Object)m_logItems[0].gameObject);
+            UnityEngine.Object.Destroy(m_logItems[0].gameObject);
             m_logItems.RemoveAt(0);
         }
         ShowAndUpdateItemPositions();

@@ -96,8 +96,7 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
         {
             IntPtr fieldValue;
             IL2CPP.il2cpp_field_static_get_value(PersistentGizmos.NativeFieldInfoPtr_cubeMesh, &fieldValue);
-            IntPtr intPtr2 = fieldValue;
-            return (fieldValue == IntPtr.Zero) ? null : new Mesh(intPtr2);
+            return (fieldValue == IntPtr.Zero) ? null : new Mesh(fieldValue);
         }
         set
         {
@@ -112,8 +111,7 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
         {
             IntPtr fieldValue;
             IL2CPP.il2cpp_field_static_get_value(PersistentGizmos.NativeFieldInfoPtr_cubeTexture, &fieldValue);
-            IntPtr intPtr2 = fieldValue;
-            return (fieldValue == IntPtr.Zero) ? null : new Texture2D(intPtr2);
+            return (fieldValue == IntPtr.Zero) ? null : new Texture2D(fieldValue);
         }
         set
         {
@@ -131,8 +129,7 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
         {
             IntPtr fieldValue;
             IL2CPP.il2cpp_field_static_get_value(PersistentGizmos.NativeFieldInfoPtr_s_groups, &fieldValue);
-            IntPtr intPtr2 = fieldValue;
-            return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<PersistentGizmos.Group>(intPtr2);
+            return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<PersistentGizmos.Group>(fieldValue);
         }
         set
         {
@@ -258,14 +255,14 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
             get
             {
                 // Value fields are read in place at the native field offset, with no runtime call.
-                IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_draw));
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_draw));
                 // The native bool is one byte; any non-zero byte reads as true and writes always
                 // store 0 or 1.
                 return *(sbyte*)fieldAddress != 0;
             }
             set
             {
-                *(sbyte*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_draw)) = (sbyte)(value ? 1 : 0);
+                *(sbyte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_draw)) = (sbyte)(value ? 1 : 0);
             }
         }
 
@@ -273,7 +270,7 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeMaterial));
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeMaterial));
                 IntPtr fieldValue = *(IntPtr*)fieldAddress;
                 return (fieldValue == IntPtr.Zero) ? null : new Material(fieldValue);
             }
@@ -294,12 +291,12 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_dirty));
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_dirty));
                 return *(sbyte*)fieldAddress != 0;
             }
             set
             {
-                *(sbyte*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_dirty)) = (sbyte)(value ? 1 : 0);
+                *(sbyte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_dirty)) = (sbyte)(value ? 1 : 0);
             }
         }
 
@@ -311,7 +308,7 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeInstanceData));
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeInstanceData));
                 IntPtr fieldValue = *(IntPtr*)fieldAddress;
                 return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<Matrix4x4>(fieldValue);
             }
@@ -326,7 +323,7 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeColorData));
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeColorData));
                 IntPtr fieldValue = *(IntPtr*)fieldAddress;
                 return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<Color>(fieldValue);
             }
@@ -344,7 +341,7 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeInstances));
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeInstances));
                 IntPtr fieldValue = *(IntPtr*)fieldAddress;
                 return (fieldValue == IntPtr.Zero) ? null : new ComputeBuffer(fieldValue);
             }
@@ -359,7 +356,7 @@ public abstract class PersistentGizmos : Il2CppSystem.Object
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeColor));
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PersistentGizmos.Group.NativeFieldInfoPtr_m_cubeColor));
                 IntPtr fieldValue = *(IntPtr*)fieldAddress;
                 return (fieldValue == IntPtr.Zero) ? null : new ComputeBuffer(fieldValue);
             }

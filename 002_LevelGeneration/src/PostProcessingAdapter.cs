@@ -169,8 +169,8 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
 			// The getter takes no arguments, so a null argument array is passed.
-			void** intPtr = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_useOldStack_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_useOldStack_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime invoke returns value types boxed, so the result is unboxed and read as a
 			// bool. The getter runs native code, which may differ from reading m_useOldStack
@@ -186,8 +186,8 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			void** intPtr = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Same unboxing rule as useOldStack. This runs the native getter rather than reading
 			// the m_enabled field.
@@ -202,8 +202,8 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			void** intPtr = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_outdoorRendering_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_outdoorRendering_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Reads through the native getter. m_outdoorRendering, by contrast, reads the raw
 			// field.
@@ -219,8 +219,8 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			void** intPtr = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_motionBlurAmount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_motionBlurAmount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native getter returns a boxed Int32. Any range limits are applied natively and
 			// are not checked here.
@@ -235,8 +235,8 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			void** intPtr = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_antiAliasing_Public_get_eAntialiasing_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_antiAliasing_Public_get_eAntialiasing_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The enum is read with its own size from the unboxed value. If the native underlying
 			// type changed, this read would change with it.
@@ -265,7 +265,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		{
 			// Reads the raw reference stored at the field's offset inside the native object,
 			// without going through any property logic.
-			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppBehavior));
+			nint* fieldAddress = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppBehavior));
 			nint fieldValue = *fieldAddress;
 			PostProcessingBehaviour result;
 			// A zero pointer maps to null. Otherwise a new wrapper is created on every read, so
@@ -276,8 +276,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 			}
 			else
 			{
-				PostProcessingBehaviour postProcessingBehaviour = new PostProcessingBehaviour(fieldValue);
-				result = postProcessingBehaviour;
+				result = new PostProcessingBehaviour(fieldValue);
 			}
 			return result;
 		}
@@ -286,7 +285,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference stores must go through the GC write barrier. Writing the pointer directly
 			// could let the native collector miss the new reference. A null value stores zero.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppBehavior)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppBehavior)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -296,7 +295,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 		{
 			// The same raw-read and null-mapping pattern as m_ppBehavior applies to every
 			// reference field below.
-			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_antialiasing));
+			nint* fieldAddress = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_antialiasing));
 			nint fieldValue = *fieldAddress;
 			AntialiasingModel result;
 			if (fieldValue == 0)
@@ -305,15 +304,14 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 			}
 			else
 			{
-				AntialiasingModel antialiasingModel = new AntialiasingModel(fieldValue);
-				result = antialiasingModel;
+				result = new AntialiasingModel(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_antialiasing)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_antialiasing)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -321,7 +319,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dofModel));
+			nint* fieldAddress = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dofModel));
 			nint fieldValue = *fieldAddress;
 			DepthOfFieldModel result;
 			if (fieldValue == 0)
@@ -330,15 +328,14 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 			}
 			else
 			{
-				DepthOfFieldModel depthOfFieldModel = new DepthOfFieldModel(fieldValue);
-				result = depthOfFieldModel;
+				result = new DepthOfFieldModel(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dofModel)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dofModel)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -346,7 +343,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_motionBlurModel));
+			nint* fieldAddress = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_motionBlurModel));
 			nint fieldValue = *fieldAddress;
 			MotionBlurModel result;
 			if (fieldValue == 0)
@@ -355,15 +352,14 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 			}
 			else
 			{
-				MotionBlurModel motionBlurModel = new MotionBlurModel(fieldValue);
-				result = motionBlurModel;
+				result = new MotionBlurModel(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_motionBlurModel)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_motionBlurModel)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -371,7 +367,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bloomModel));
+			nint* fieldAddress = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bloomModel));
 			nint fieldValue = *fieldAddress;
 			BloomModel result;
 			if (fieldValue == 0)
@@ -380,15 +376,14 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 			}
 			else
 			{
-				BloomModel bloomModel = new BloomModel(fieldValue);
-				result = bloomModel;
+				result = new BloomModel(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bloomModel)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bloomModel)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -396,7 +391,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppVolume));
+			nint* fieldAddress = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppVolume));
 			nint fieldValue = *fieldAddress;
 			PostProcessVolume result;
 			if (fieldValue == 0)
@@ -405,15 +400,14 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 			}
 			else
 			{
-				PostProcessVolume postProcessVolume = new PostProcessVolume(fieldValue);
-				result = postProcessVolume;
+				result = new PostProcessVolume(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppVolume)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppVolume)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -421,7 +415,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppLayer));
+			nint* fieldAddress = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppLayer));
 			nint fieldValue = *fieldAddress;
 			PostProcessLayer result;
 			if (fieldValue == 0)
@@ -430,15 +424,14 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 			}
 			else
 			{
-				PostProcessLayer postProcessLayer = new PostProcessLayer(fieldValue);
-				result = postProcessLayer;
+				result = new PostProcessLayer(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppLayer)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ppLayer)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -450,7 +443,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 			// newer volume and layer fields (m_ppVolume, m_ppLayer, m_dof, m_motionBlur and the
 			// others) sit side by side. The accessors never consult m_useOldStack, so either group
 			// may be null.
-			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dof));
+			nint* fieldAddress = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dof));
 			nint fieldValue = *fieldAddress;
 			DepthOfField result;
 			if (fieldValue == 0)
@@ -459,15 +452,14 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 			}
 			else
 			{
-				DepthOfField depthOfField = new DepthOfField(fieldValue);
-				result = depthOfField;
+				result = new DepthOfField(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dof)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dof)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -475,7 +467,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_motionBlur));
+			nint* fieldAddress = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_motionBlur));
 			nint fieldValue = *fieldAddress;
 			MotionBlur result;
 			if (fieldValue == 0)
@@ -484,15 +476,14 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 			}
 			else
 			{
-				MotionBlur motionBlur = new MotionBlur(fieldValue);
-				result = motionBlur;
+				result = new MotionBlur(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_motionBlur)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_motionBlur)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -500,7 +491,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bloom));
+			nint* fieldAddress = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bloom));
 			nint fieldValue = *fieldAddress;
 			Bloom result;
 			if (fieldValue == 0)
@@ -509,15 +500,14 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 			}
 			else
 			{
-				Bloom bloom = new Bloom(fieldValue);
-				result = bloom;
+				result = new Bloom(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bloom)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bloom)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -525,7 +515,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_autoExposure));
+			nint* fieldAddress = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_autoExposure));
 			nint fieldValue = *fieldAddress;
 			AutoExposure result;
 			if (fieldValue == 0)
@@ -534,15 +524,14 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 			}
 			else
 			{
-				AutoExposure autoExposure = new AutoExposure(fieldValue);
-				result = autoExposure;
+				result = new AutoExposure(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_autoExposure)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_autoExposure)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -550,7 +539,7 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint* fieldAddress = (nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_vignette));
+			nint* fieldAddress = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_vignette));
 			nint fieldValue = *fieldAddress;
 			Vignette result;
 			if (fieldValue == 0)
@@ -559,15 +548,14 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 			}
 			else
 			{
-				Vignette vignette = new Vignette(fieldValue);
-				result = vignette;
+				result = new Vignette(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_vignette)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_vignette)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -575,14 +563,14 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_useOldStack));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_useOldStack));
 			// Raw one-byte bool read at the field offset, with no native getter and no write
 			// barrier, since this is a value type.
 			return *(bool*)(void*)fieldAddress;
 		}
 		set
 		{
-			*(sbyte*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_useOldStack)) = (sbyte)(value ? 1 : 0);
+			*(sbyte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_useOldStack)) = (sbyte)(value ? 1 : 0);
 		}
 	}
 
@@ -590,12 +578,12 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enabled));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enabled));
 			return *(bool*)(void*)fieldAddress;
 		}
 		set
 		{
-			*(sbyte*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enabled)) = (sbyte)(value ? 1 : 0);
+			*(sbyte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enabled)) = (sbyte)(value ? 1 : 0);
 		}
 	}
 
@@ -603,12 +591,12 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outdoorRendering));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outdoorRendering));
 			return *(bool*)(void*)fieldAddress;
 		}
 		set
 		{
-			*(sbyte*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outdoorRendering)) = (sbyte)(value ? 1 : 0);
+			*(sbyte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outdoorRendering)) = (sbyte)(value ? 1 : 0);
 		}
 	}
 
@@ -616,14 +604,14 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_motionBlurAmount));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_motionBlurAmount));
 			// Raw Int32 read at the offset. Unlike the motionBlurAmount property, this bypasses
 			// any native getter logic.
 			return *(int*)(void*)fieldAddress;
 		}
 		set
 		{
-			*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_motionBlurAmount)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_motionBlurAmount)) = value;
 		}
 	}
 
@@ -631,14 +619,14 @@ public class PostProcessingAdapter : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_antiAliasing));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_antiAliasing));
 			// The enum is read and written at its own underlying size. Out-of-range values are not
 			// rejected on either path.
 			return *(eAntialiasing*)(void*)fieldAddress;
 		}
 		set
 		{
-			*(eAntialiasing*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_antiAliasing)) = value;
+			*(eAntialiasing*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_antiAliasing)) = value;
 		}
 	}
 }

@@ -220,11 +220,10 @@ public class PouncerGrabVFX : MonoBehaviour
 				// pointer means the field holds no object yet, and null is returned instead of a
 				// wrapper around address zero.
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &fieldValue);
-				IntPtr intPtr = fieldValue;
 				__c result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(fieldValue == IntPtr.Zero))
 				{
-					result = new __c(intPtr);
+					result = new __c(fieldValue);
 					return result;
 				}
 				result = null;
@@ -248,11 +247,10 @@ public class PouncerGrabVFX : MonoBehaviour
 			{
 				IntPtr fieldValue = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__28_0, &fieldValue);
-				IntPtr intPtr = fieldValue;
 				Il2CppSystem.Comparison<GrabTarget> result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(fieldValue == IntPtr.Zero))
 				{
-					result = new Il2CppSystem.Comparison<GrabTarget>(intPtr);
+					result = new Il2CppSystem.Comparison<GrabTarget>(fieldValue);
 					return result;
 				}
 				result = null;
@@ -270,14 +268,13 @@ public class PouncerGrabVFX : MonoBehaviour
 			{
 				IntPtr fieldValue = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__28_1, &fieldValue);
-				IntPtr intPtr = fieldValue;
 				Il2CppSystem.Comparison<GrabTarget> result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(fieldValue == IntPtr.Zero))
 				{
 					// A new managed wrapper is made on every read. Two reads give distinct
 					// wrappers over the same native delegate, so compare them by pointer, not by
 					// reference.
-					result = new Il2CppSystem.Comparison<GrabTarget>(intPtr);
+					result = new Il2CppSystem.Comparison<GrabTarget>(fieldValue);
 					return result;
 				}
 				result = null;
@@ -534,7 +531,7 @@ public class PouncerGrabVFX : MonoBehaviour
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 				if (exc != IntPtr.Zero)
 				{
 					throw new Il2CppInterop.Runtime.Il2CppException(exc);
@@ -542,9 +539,9 @@ public class PouncerGrabVFX : MonoBehaviour
 				Il2CppSystem.Object result;
 				// A null current value, as yielded on a plain frame wait, is returned as null
 				// rather than as a wrapper around address zero.
-				if (!(intPtr == IntPtr.Zero))
+				if (!(resultPointer == IntPtr.Zero))
 				{
-					result = new Il2CppSystem.Object(intPtr);
+					result = new Il2CppSystem.Object(resultPointer);
 					return result;
 				}
 				result = null;
@@ -573,15 +570,15 @@ public class PouncerGrabVFX : MonoBehaviour
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 				if (exc != IntPtr.Zero)
 				{
 					throw new Il2CppInterop.Runtime.Il2CppException(exc);
 				}
 				Il2CppSystem.Object result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(resultPointer == IntPtr.Zero))
 				{
-					result = new Il2CppSystem.Object(intPtr);
+					result = new Il2CppSystem.Object(resultPointer);
 					return result;
 				}
 				result = null;
@@ -742,7 +739,7 @@ public class PouncerGrabVFX : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// The cast selects the Il2CppObjectBase overload. A null collider is passed to the native
 		// method as a zero pointer with no managed check.
-		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)c) };
+		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(c) };
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCapsuleVector_Private_Vector3_CapsuleCollider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		if (exc != IntPtr.Zero)
 		{
@@ -776,7 +773,7 @@ public class PouncerGrabVFX : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// The returned enumerator wraps the native coroutine state. It does not run until it is
 		// handed to a coroutine runner and advanced.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpawnSequence_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpawnSequence_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		if (exc != IntPtr.Zero)
 		{
 			throw new Il2CppInterop.Runtime.Il2CppException(exc);
@@ -784,9 +781,9 @@ public class PouncerGrabVFX : MonoBehaviour
 		Il2CppSystem.Collections.IEnumerator result;
 		// A null native result becomes null here, so callers must check before starting it as a
 		// coroutine.
-		if (!(intPtr == IntPtr.Zero))
+		if (!(resultPointer == IntPtr.Zero))
 		{
-			result = new Il2CppSystem.Collections.IEnumerator(intPtr);
+			result = new Il2CppSystem.Collections.IEnumerator(resultPointer);
 			return result;
 		}
 		result = null;

@@ -255,7 +255,7 @@ public unsafe class RenderPipe : MonoBehaviour
 				// The field address is the object pointer plus the field's native offset. A zero
 				// pointer means the native field holds no camera, and that case yields null rather
 				// than a wrapper around address zero.
-				IntPtr fieldValue = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_camera));
+				IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_camera));
 				Camera result;
 				if (fieldValue != IntPtr.Zero)
 				{
@@ -271,7 +271,7 @@ public unsafe class RenderPipe : MonoBehaviour
 				// Reference fields are written through the GC write barrier so the native
 				// collector sees the new reference. A plain pointer store here could let the
 				// referenced object be collected while still in use. A null value stores zero.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_camera)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_camera)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -283,7 +283,7 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			get
 			{
-				IntPtr fieldValue = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_postProcessing));
+				IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_postProcessing));
 				PostProcessLayer result;
 				if (fieldValue != IntPtr.Zero)
 				{
@@ -296,7 +296,7 @@ public unsafe class RenderPipe : MonoBehaviour
 			set
 			{
 				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_postProcessing)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_postProcessing)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -306,11 +306,11 @@ public unsafe class RenderPipe : MonoBehaviour
 			{
 				// Value-type fields are read and written in place with no write barrier, because
 				// they hold no managed references. Setters change the native record directly.
-				return *(Matrix4x4*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prevVP));
+				return *(Matrix4x4*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prevVP));
 			}
 			set
 			{
-				*(Matrix4x4*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prevVP)) = value;
+				*(Matrix4x4*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prevVP)) = value;
 			}
 		}
 
@@ -320,7 +320,7 @@ public unsafe class RenderPipe : MonoBehaviour
 			{
 				// A zero pointer is returned as null. Otherwise the result is a wrapper over the
 				// live native array, and element changes go to native memory.
-				IntPtr fieldValue = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_frustumRays));
+				IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_frustumRays));
 				Il2CppStructArray<Vector4> result;
 				if (fieldValue != IntPtr.Zero)
 				{
@@ -333,7 +333,7 @@ public unsafe class RenderPipe : MonoBehaviour
 			set
 			{
 				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_frustumRays)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_frustumRays)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -343,11 +343,11 @@ public unsafe class RenderPipe : MonoBehaviour
 			{
 				// Read as the enum type with no range check, so an out-of-range native value
 				// passes through unchanged.
-				return *(CameraType*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type));
+				return *(CameraType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type));
 			}
 			set
 			{
-				*(CameraType*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type)) = value;
+				*(CameraType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type)) = value;
 			}
 		}
 
@@ -355,7 +355,7 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			get
 			{
-				IntPtr fieldValue = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_frostingBuffer));
+				IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_frostingBuffer));
 				RenderTexture result;
 				if (fieldValue != IntPtr.Zero)
 				{
@@ -368,7 +368,7 @@ public unsafe class RenderPipe : MonoBehaviour
 			set
 			{
 				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_frostingBuffer)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_frostingBuffer)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -377,11 +377,11 @@ public unsafe class RenderPipe : MonoBehaviour
 			get
 			{
 				// Plain int in native memory. Writes take effect for native readers right away.
-				return *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_frameCount));
+				return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_frameCount));
 			}
 			set
 			{
-				*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_frameCount)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_frameCount)) = value;
 			}
 		}
 
@@ -389,11 +389,11 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			get
 			{
-				return *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hasHistory));
+				return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hasHistory));
 			}
 			set
 			{
-				*(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hasHistory)) = value;
+				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hasHistory)) = value;
 			}
 		}
 
@@ -401,11 +401,11 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			get
 			{
-				return *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cmdsAdded));
+				return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cmdsAdded));
 			}
 			set
 			{
-				*(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cmdsAdded)) = value;
+				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cmdsAdded)) = value;
 			}
 		}
 
@@ -592,14 +592,14 @@ public unsafe class RenderPipe : MonoBehaviour
 		get
 		{
 			nint exc;
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Config_Public_Static_get_RenderPipeConfig_0, IntPtr.Zero, null, out exc);
+			nint resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Config_Public_Static_get_RenderPipeConfig_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero return means the native getter gave no config. Null is returned instead of a
 			// wrapper over address zero.
 			RenderPipeConfig result;
-			if (num != 0)
+			if (resultPointer != 0)
 			{
-				result = new RenderPipeConfig(num);
+				result = new RenderPipeConfig(resultPointer);
 				return result;
 			}
 			result = null;
@@ -617,12 +617,12 @@ public unsafe class RenderPipe : MonoBehaviour
 		get
 		{
 			nint exc;
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Bluenoise64_Public_Static_get_Texture2D_0, IntPtr.Zero, null, out exc);
+			nint resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Bluenoise64_Public_Static_get_Texture2D_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			Texture2D result;
-			if (num != 0)
+			if (resultPointer != 0)
 			{
-				result = new Texture2D(num);
+				result = new Texture2D(resultPointer);
 				return result;
 			}
 			result = null;
@@ -640,12 +640,12 @@ public unsafe class RenderPipe : MonoBehaviour
 		get
 		{
 			nint exc;
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TonemapMaterial_Public_Static_get_Material_0, IntPtr.Zero, null, out exc);
+			nint resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TonemapMaterial_Public_Static_get_Material_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			Material result;
-			if (num != 0)
+			if (resultPointer != 0)
 			{
-				result = new Material(num);
+				result = new Material(resultPointer);
 				return result;
 			}
 			result = null;
@@ -1013,11 +1013,10 @@ public unsafe class RenderPipe : MonoBehaviour
 			IntPtr fieldValue;
 			// Static reference fields are read into a pointer-sized local. Zero maps to null.
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_config, &fieldValue);
-			IntPtr pointer = fieldValue;
 			RenderPipeConfig result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				result = new RenderPipeConfig(pointer);
+				result = new RenderPipeConfig(fieldValue);
 				return result;
 			}
 			result = null;
@@ -1036,11 +1035,10 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_bluenoise64, &fieldValue);
-			IntPtr pointer = fieldValue;
 			Texture2D result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				result = new Texture2D(pointer);
+				result = new Texture2D(fieldValue);
 				return result;
 			}
 			result = null;
@@ -1058,11 +1056,10 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_tonemapMaterial, &fieldValue);
-			IntPtr pointer = fieldValue;
 			Material result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				result = new Material(pointer);
+				result = new Material(fieldValue);
 				return result;
 			}
 			result = null;
@@ -1084,11 +1081,10 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_deferredLightingCMD, &fieldValue);
-			IntPtr pointer = fieldValue;
 			CommandBuffer result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				result = new CommandBuffer(pointer);
+				result = new CommandBuffer(fieldValue);
 				return result;
 			}
 			result = null;
@@ -1106,11 +1102,10 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_decalCMD, &fieldValue);
-			IntPtr pointer = fieldValue;
 			CommandBuffer result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				result = new CommandBuffer(pointer);
+				result = new CommandBuffer(fieldValue);
 				return result;
 			}
 			result = null;
@@ -1128,11 +1123,10 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_frostingCMD, &fieldValue);
-			IntPtr pointer = fieldValue;
 			CommandBuffer result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				result = new CommandBuffer(pointer);
+				result = new CommandBuffer(fieldValue);
 				return result;
 			}
 			result = null;
@@ -1150,11 +1144,10 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_shadingTypeCMD, &fieldValue);
-			IntPtr pointer = fieldValue;
 			CommandBuffer result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				result = new CommandBuffer(pointer);
+				result = new CommandBuffer(fieldValue);
 				return result;
 			}
 			result = null;
@@ -1172,11 +1165,10 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_shadowEnemyDepthCMD, &fieldValue);
-			IntPtr pointer = fieldValue;
 			CommandBuffer result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				result = new CommandBuffer(pointer);
+				result = new CommandBuffer(fieldValue);
 				return result;
 			}
 			result = null;
@@ -1194,11 +1186,10 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_postCMD, &fieldValue);
-			IntPtr pointer = fieldValue;
 			CommandBuffer result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				result = new CommandBuffer(pointer);
+				result = new CommandBuffer(fieldValue);
 				return result;
 			}
 			result = null;
@@ -1216,11 +1207,10 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_cleanupCMD, &fieldValue);
-			IntPtr pointer = fieldValue;
 			CommandBuffer result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				result = new CommandBuffer(pointer);
+				result = new CommandBuffer(fieldValue);
 				return result;
 			}
 			result = null;
@@ -1238,11 +1228,10 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_deferredLightingMaterial, &fieldValue);
-			IntPtr pointer = fieldValue;
 			Material result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				result = new Material(pointer);
+				result = new Material(fieldValue);
 				return result;
 			}
 			result = null;
@@ -1260,11 +1249,10 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_shadingTypeExtractMaterial, &fieldValue);
-			IntPtr pointer = fieldValue;
 			Material result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				result = new Material(pointer);
+				result = new Material(fieldValue);
 				return result;
 			}
 			result = null;
@@ -1282,11 +1270,10 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_shadowEnemyDepthMaterial, &fieldValue);
-			IntPtr pointer = fieldValue;
 			Material result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				result = new Material(pointer);
+				result = new Material(fieldValue);
 				return result;
 			}
 			result = null;
@@ -1307,11 +1294,10 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_editorCubemap, &fieldValue);
-			IntPtr pointer = fieldValue;
 			Cubemap result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				result = new Cubemap(pointer);
+				result = new Cubemap(fieldValue);
 				return result;
 			}
 			result = null;
@@ -1333,11 +1319,10 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_decalMRT, &fieldValue);
-			IntPtr pointer = fieldValue;
 			Il2CppStructArray<RenderTargetIdentifier> result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				result = new Il2CppStructArray<RenderTargetIdentifier>(pointer);
+				result = new Il2CppStructArray<RenderTargetIdentifier>(fieldValue);
 				return result;
 			}
 			result = null;
@@ -1355,11 +1340,10 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_deferredMRT, &fieldValue);
-			IntPtr pointer = fieldValue;
 			Il2CppStructArray<RenderTargetIdentifier> result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				result = new Il2CppStructArray<RenderTargetIdentifier>(pointer);
+				result = new Il2CppStructArray<RenderTargetIdentifier>(fieldValue);
 				return result;
 			}
 			result = null;
@@ -1417,13 +1401,12 @@ public unsafe class RenderPipe : MonoBehaviour
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_cameraData, &fieldValue);
-			IntPtr pointer = fieldValue;
 			Dictionary<Camera, CameraData> result;
 			if (fieldValue != IntPtr.Zero)
 			{
 				// Keys are native camera wrappers, so lookups depend on the native dictionary's
 				// comparison of those objects.
-				result = new Dictionary<Camera, CameraData>(pointer);
+				result = new Dictionary<Camera, CameraData>(fieldValue);
 				return result;
 			}
 			result = null;

@@ -30,10 +30,9 @@ public class SPEnvGen : MonoBehaviour
 			Camera result;
 			// A zero pointer means the native field holds no object, and the getter returns null
 			// instead of wrapping address zero.
-			if ((nint)fieldValue != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
-				Camera camera = new Camera(fieldValue);
-				result = camera;
+				result = new Camera(fieldValue);
 			}
 			else
 			{
@@ -61,10 +60,9 @@ public class SPEnvGen : MonoBehaviour
 		{
 			IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rt0));
 			RenderTexture result;
-			if ((nint)fieldValue != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
-				RenderTexture renderTexture = new RenderTexture(fieldValue);
-				result = renderTexture;
+				result = new RenderTexture(fieldValue);
 			}
 			else
 			{
@@ -86,10 +84,9 @@ public class SPEnvGen : MonoBehaviour
 		{
 			IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rt1));
 			RenderTexture result;
-			if ((nint)fieldValue != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
-				RenderTexture renderTexture = new RenderTexture(fieldValue);
-				result = renderTexture;
+				result = new RenderTexture(fieldValue);
 			}
 			else
 			{
@@ -114,10 +111,9 @@ public class SPEnvGen : MonoBehaviour
 		{
 			IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rtcube));
 			RenderTexture result;
-			if ((nint)fieldValue != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
-				RenderTexture renderTexture = new RenderTexture(fieldValue);
-				result = renderTexture;
+				result = new RenderTexture(fieldValue);
 			}
 			else
 			{
@@ -138,10 +134,9 @@ public class SPEnvGen : MonoBehaviour
 		{
 			IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rt2));
 			RenderTexture result;
-			if ((nint)fieldValue != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
-				RenderTexture renderTexture = new RenderTexture(fieldValue);
-				result = renderTexture;
+				result = new RenderTexture(fieldValue);
 			}
 			else
 			{
@@ -166,10 +161,9 @@ public class SPEnvGen : MonoBehaviour
 		{
 			IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_material));
 			Material result;
-			if ((nint)fieldValue != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
-				Material material = new Material(fieldValue);
-				result = material;
+				result = new Material(fieldValue);
 			}
 			else
 			{
@@ -374,10 +368,9 @@ public class SPEnvGen : MonoBehaviour
 			{
 				IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				SPEnvGen result;
-				if ((nint)fieldValue != IntPtr.Zero)
+				if (fieldValue != IntPtr.Zero)
 				{
-					SPEnvGen sPEnvGen = new SPEnvGen(fieldValue);
-					result = sPEnvGen;
+					result = new SPEnvGen(fieldValue);
 				}
 				else
 				{
@@ -443,10 +436,9 @@ public class SPEnvGen : MonoBehaviour
 			{
 				IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__originalTarget_5__5));
 				RenderTexture result;
-				if ((nint)fieldValue != IntPtr.Zero)
+				if (fieldValue != IntPtr.Zero)
 				{
-					RenderTexture renderTexture = new RenderTexture(fieldValue);
-					result = renderTexture;
+					result = new RenderTexture(fieldValue);
 				}
 				else
 				{

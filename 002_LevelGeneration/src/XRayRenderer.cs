@@ -79,19 +79,19 @@ public class XRayRenderer : MonoBehaviour
             IntPtr exc;
             // This is a static getter, so no instance pointer is passed and no arguments are
             // given.
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XRayRenderer.NativeMethodInfoPtr_get_quad_Public_Static_get_Mesh_0, IntPtr.Zero, null, out exc);
+            IntPtr resultPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XRayRenderer.NativeMethodInfoPtr_get_quad_Public_Static_get_Mesh_0, IntPtr.Zero, null, out exc);
             // Native exceptions surface here as managed exceptions. This must run before the
             // result pointer is used, since the result is not meaningful when the call failed.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             Mesh result;
             // A zero pointer from the native side is returned as null rather than wrapped.
-            if (intPtr == IntPtr.Zero)
+            if (resultPointer == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new Mesh(intPtr);
+                result = new Mesh(resultPointer);
             }
             return result;
         }
@@ -106,16 +106,16 @@ public class XRayRenderer : MonoBehaviour
             IntPtr exc;
             // This is the same static call pattern as quad. It returns null when the native side
             // yields no shader.
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XRayRenderer.NativeMethodInfoPtr_get_s_compute_Private_Static_get_ComputeShader_0, IntPtr.Zero, null, out exc);
+            IntPtr resultPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XRayRenderer.NativeMethodInfoPtr_get_s_compute_Private_Static_get_ComputeShader_0, IntPtr.Zero, null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             ComputeShader result;
-            if (intPtr == IntPtr.Zero)
+            if (resultPointer == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new ComputeShader(intPtr);
+                result = new ComputeShader(resultPointer);
             }
             return result;
         }
@@ -157,23 +157,22 @@ public class XRayRenderer : MonoBehaviour
             IntPtr fieldValue;
             // The static slot holds an object pointer, which is wrapped unless it is zero.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(XRayRenderer.NativeFieldInfoPtr_s_Quad, &fieldValue);
-            IntPtr intPtr2 = fieldValue;
             Mesh result;
-            if (intPtr2 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new Mesh(intPtr2);
+                result = new Mesh(fieldValue);
             }
             return result;
         }
         set
         {
             // The setter stores the object pointer of value into the static slot.
-            IntPtr value2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(XRayRenderer.NativeFieldInfoPtr_s_Quad, (void*)value2);
+            IntPtr valuePointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(XRayRenderer.NativeFieldInfoPtr_s_Quad, (void*)valuePointer);
         }
     }
 
@@ -183,22 +182,21 @@ public class XRayRenderer : MonoBehaviour
         {
             IntPtr fieldValue;
             Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(XRayRenderer.NativeFieldInfoPtr__compute, &fieldValue);
-            IntPtr intPtr2 = fieldValue;
             ComputeShader result;
-            if (intPtr2 == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new ComputeShader(intPtr2);
+                result = new ComputeShader(fieldValue);
             }
             return result;
         }
         set
         {
-            IntPtr value2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(XRayRenderer.NativeFieldInfoPtr__compute, (void*)value2);
+            IntPtr valuePointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(XRayRenderer.NativeFieldInfoPtr__compute, (void*)valuePointer);
         }
     }
 
@@ -291,11 +289,11 @@ public class XRayRenderer : MonoBehaviour
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value3 = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
             // A reference stored into a native object goes through the GC write barrier so the
             // collector sees the new reference. A plain pointer write here could let the target be
             // collected while still in use.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_instanceBuffer))), value3);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_instanceBuffer))), valuePointer);
         }
     }
 
@@ -319,8 +317,8 @@ public class XRayRenderer : MonoBehaviour
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value3 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_visibilityBuffer))), value3);
+            IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_visibilityBuffer))), valuePointer);
         }
     }
 
@@ -344,8 +342,8 @@ public class XRayRenderer : MonoBehaviour
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value3 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_boundsDataBuffer))), value3);
+            IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_boundsDataBuffer))), valuePointer);
         }
     }
 
@@ -369,8 +367,8 @@ public class XRayRenderer : MonoBehaviour
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value3 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_args))), value3);
+            IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_args))), valuePointer);
         }
     }
 
@@ -409,8 +407,8 @@ public class XRayRenderer : MonoBehaviour
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value3 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_material))), value3);
+            IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_material))), valuePointer);
         }
     }
 
@@ -434,8 +432,8 @@ public class XRayRenderer : MonoBehaviour
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value3 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_mesh))), value3);
+            IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_mesh))), valuePointer);
         }
     }
 
@@ -665,8 +663,8 @@ public class XRayRenderer : MonoBehaviour
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value3 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_argsData))), value3);
+            IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_argsData))), valuePointer);
         }
     }
 
@@ -690,8 +688,8 @@ public class XRayRenderer : MonoBehaviour
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value3 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_properties))), value3);
+            IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_properties))), valuePointer);
         }
     }
 
@@ -719,8 +717,8 @@ public class XRayRenderer : MonoBehaviour
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value3 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_emissionData))), value3);
+            IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_emissionData))), valuePointer);
         }
     }
 
@@ -776,8 +774,8 @@ public class XRayRenderer : MonoBehaviour
         set
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value3 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_nullBoundsData))), value3);
+            IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((void*)(instance + (int)IL2CPP.il2cpp_field_get_offset(XRayRenderer.NativeFieldInfoPtr_m_nullBoundsData))), valuePointer);
         }
     }
 

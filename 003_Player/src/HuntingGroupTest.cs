@@ -276,9 +276,9 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
         // succeeds.
         IntPtr exception = default(IntPtr);
         // This method takes no arguments, so a null argument array is passed.
-        void** ptr = null;
+        void** args = null;
         // The return pointer is unused because the native method returns void.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPlayerCountChanged_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPlayerCountChanged_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
         // This must run right after the invoke so a native exception surfaces as a managed one
         // before the caller continues.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -294,17 +294,16 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        void** ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AutoBuild_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        void** args = null;
+        IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AutoBuild_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The raw result is kept so it is wrapped only after the exception check has passed.
-        IntPtr intPtr3 = intPtr2;
         Il2CppSystem.Collections.IEnumerator result;
         // A zero return means the native method produced no enumerator. It maps to null instead of
         // a wrapper around a dead pointer, so callers must handle null.
-        if (intPtr2 != IntPtr.Zero)
+        if (resultPointer != IntPtr.Zero)
         {
-            result = new Il2CppSystem.Collections.IEnumerator(intPtr3);
+            result = new Il2CppSystem.Collections.IEnumerator(resultPointer);
         }
         else
         {
@@ -319,8 +318,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        void** ptr = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TmProTest_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        void** args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TmProTest_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -368,8 +367,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        void** ptr = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        void** args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -383,8 +382,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        void** ptr = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        void** args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -394,8 +393,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        void** ptr = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        void** args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -405,8 +404,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        void** ptr = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        void** args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -420,8 +419,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        void** ptr = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnInjectJob_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        void** args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnInjectJob_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -447,8 +446,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        void** ptr = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBuilderDone_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        void** args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBuilderDone_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -493,8 +492,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        void** ptr = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateFog_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        void** args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateFog_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -508,8 +507,8 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        void** ptr = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGotNetwork_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        void** args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGotNetwork_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -523,10 +522,10 @@ public partial class HuntingGroupTest : MonoBehaviourExtended
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        void** ptr = null;
+        void** args = null;
         // The same handle serves every instance, so the native side tells instances apart only by
         // the object pointer passed here.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActivateWinCondition_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActivateWinCondition_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }
