@@ -57,10 +57,10 @@ public sealed class FindPathJob : Il2CppSystem.ValueType
 	public unsafe void Execute()
 	{
 		IntPtr exception = default(IntPtr);
-		IntPtr* ptr = null;
+		IntPtr* args = null;
 		// The unboxed pointer points at the struct's own data, so the native Execute updates this
 		// boxed value in place. The null argument array matches a method with no parameters.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
 		// A native exception comes back through exception and is rethrown here as a managed one.
 		// Without this check a failed run would go unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -67,10 +67,10 @@ public class PathFinder : global::Il2CppSystem.Object {
 			// It throws before the invoke if the pointer is zero.
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr exception;
-			global::System.IntPtr* ptr2 = (global::System.IntPtr*)(void*)null;
+			global::System.IntPtr* args = (global::System.IntPtr*)(void*)null;
 			// The call takes no arguments, so it passes a null argument array. Any exception
 			// thrown natively comes back in exception rather than being thrown here.
-			var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_get_Status_Public_get_State_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exception);
+			var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_get_Status_Public_get_State_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			// Rethrows a native exception as a managed one. Without this, a failure would be
 			// ignored and the unbox below would read an invalid result.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -86,8 +86,8 @@ public class PathFinder : global::Il2CppSystem.Object {
         get {
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr exception;
-			global::System.IntPtr* ptr2 = (global::System.IntPtr*)(void*)null;
-			var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_get_RawPath_Public_get_Path_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exception);
+			global::System.IntPtr* args = (global::System.IntPtr*)(void*)null;
+			var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_get_RawPath_Public_get_Path_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			global::AirNavigation.Path result;
 			// A zero native result becomes null rather than a wrapper around address zero. Callers
@@ -110,8 +110,8 @@ public class PathFinder : global::Il2CppSystem.Object {
         get {
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr exception;
-			global::System.IntPtr* ptr2 = (global::System.IntPtr*)(void*)null;
-			var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_get_SimplifiedPath_Public_get_Path_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exception);
+			global::System.IntPtr* args = (global::System.IntPtr*)(void*)null;
+			var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_get_SimplifiedPath_Public_get_Path_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			global::AirNavigation.Path result;
 			// As with RawPath, a zero result is returned as null, so callers must check for it.
@@ -131,8 +131,8 @@ public class PathFinder : global::Il2CppSystem.Object {
         get {
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr exception;
-			global::System.IntPtr* ptr2 = (global::System.IntPtr*)(void*)null;
-			var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_get_CurvePath_Public_get_Path_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exception);
+			global::System.IntPtr* args = (global::System.IntPtr*)(void*)null;
+			var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_get_CurvePath_Public_get_Path_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			global::AirNavigation.Path result;
 			// As with RawPath, a zero result is returned as null, so callers must check for it.
@@ -151,8 +151,8 @@ public class PathFinder : global::Il2CppSystem.Object {
         get {
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr exception;
-			global::System.IntPtr* ptr2 = (global::System.IntPtr*)(void*)null;
-			var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_get_JobsScheduled_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exception);
+			global::System.IntPtr* args = (global::System.IntPtr*)(void*)null;
+			var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_get_JobsScheduled_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The bool result comes back boxed and is read from the unboxed storage. This relies
 			// on the native bool being one byte, matching C# bool.
@@ -178,8 +178,8 @@ public class PathFinder : global::Il2CppSystem.Object {
 	public unsafe void CompleteJob() {
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr exception;
-		global::System.IntPtr* ptr2 = (global::System.IntPtr*)(void*)null;
-		var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_CompleteJob_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exception);
+		global::System.IntPtr* args = (global::System.IntPtr*)(void*)null;
+		var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_CompleteJob_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -188,8 +188,8 @@ public class PathFinder : global::Il2CppSystem.Object {
 	public unsafe void ResetPath() {
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr exception;
-		global::System.IntPtr* ptr2 = (global::System.IntPtr*)(void*)null;
-		var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_ResetPath_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exception);
+		global::System.IntPtr* args = (global::System.IntPtr*)(void*)null;
+		var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_ResetPath_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -209,8 +209,8 @@ public class PathFinder : global::Il2CppSystem.Object {
 	public virtual unsafe void Dispose() {
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr exception;
-		global::System.IntPtr* ptr2 = (global::System.IntPtr*)(void*)null;
-		var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exception);
+		global::System.IntPtr* args = (global::System.IntPtr*)(void*)null;
+		var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -218,8 +218,8 @@ public class PathFinder : global::Il2CppSystem.Object {
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 844764, RefRangeEnd = 844766, XrefRangeStart = 844735, XrefRangeEnd = 844764, MetadataInitTokenRva = 41930380, MetadataInitFlagRva = 52855861)]
 	public unsafe PathFinder() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::AirNavigation.PathFinder>.NativeClassPtr)) {
 		global::System.IntPtr exception;
-		global::System.IntPtr* ptr2 = (global::System.IntPtr*)(void*)null;
-		var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exception);
+		global::System.IntPtr* args = (global::System.IntPtr*)(void*)null;
+		var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PathFinder.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

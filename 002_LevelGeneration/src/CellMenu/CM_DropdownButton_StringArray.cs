@@ -300,8 +300,8 @@ public class CM_DropdownButton_StringArray : CM_Item
                 throw new NullReferenceException("This Il2CppObject is null.");
             }
             IntPtr exc;
-            void** ptr = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_DropdownButton_StringArray.NativeMethodInfoPtr_get_SelectedIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+            void** args = null;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_DropdownButton_StringArray.NativeMethodInfoPtr_get_SelectedIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native getter returns a boxed int, so the result is unboxed and read as four
             // bytes.
@@ -319,8 +319,8 @@ public class CM_DropdownButton_StringArray : CM_Item
                 throw new NullReferenceException("This Il2CppObject is null.");
             }
             IntPtr exc;
-            void** ptr = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_DropdownButton_StringArray.NativeMethodInfoPtr_get_ValueCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+            void** args = null;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_DropdownButton_StringArray.NativeMethodInfoPtr_get_ValueCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Same boxed-int unboxing as SelectedIndex; the count comes from the native getter,
             // not from the lengths of m_stringIds or m_strings here.
@@ -367,10 +367,10 @@ public class CM_DropdownButton_StringArray : CM_Item
             throw new NullReferenceException("This Il2CppObject is null.");
         }
         IntPtr exc;
-        void** ptr = null;
+        void** args = null;
         // Calls a method that is private on the native side; the wrapper exposes it publicly, so
         // calling it skips any state the native callers set up first.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_DropdownButton_StringArray.NativeMethodInfoPtr_CreateAndShowEnumPopup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_DropdownButton_StringArray.NativeMethodInfoPtr_CreateAndShowEnumPopup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [CallerCount(0)]
@@ -398,10 +398,10 @@ public class CM_DropdownButton_StringArray : CM_Item
             throw new NullReferenceException("This Il2CppObject is null.");
         }
         IntPtr exc;
-        void** ptr = null;
+        void** args = null;
         // This invokes the stored method directly, without the virtual lookup that OnBtnPress
         // uses.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_DropdownButton_StringArray.NativeMethodInfoPtr_UpdateText_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_DropdownButton_StringArray.NativeMethodInfoPtr_UpdateText_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [CallerCount(0)]
@@ -409,8 +409,8 @@ public class CM_DropdownButton_StringArray : CM_Item
     public unsafe CM_DropdownButton_StringArray() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CM_DropdownButton_StringArray>.NativeClassPtr))
     {
         IntPtr exc;
-        void** ptr = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_DropdownButton_StringArray.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+        void** args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_DropdownButton_StringArray.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     static CM_DropdownButton_StringArray()

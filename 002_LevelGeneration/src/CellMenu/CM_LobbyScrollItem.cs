@@ -95,8 +95,8 @@ public class CM_LobbyScrollItem : CM_Item
 		get
 		{
 			IntPtr exception;
-			void* ptr = (void*)null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PosYStartEnd_Public_Virtual_Final_New_get_Vector2_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+			void* args = (void*)null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PosYStartEnd_Public_Virtual_Final_New_get_Vector2_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 			// A native exception is rethrown as a managed one before the result is touched. When
 			// the call throws, the returned pointer holds no valid boxed value, so this check has
 			// to come before the unbox.
@@ -151,8 +151,8 @@ public class CM_LobbyScrollItem : CM_Item
 		get
 		{
 			IntPtr exception;
-			void* ptr = (void*)null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InIntro_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+			void* args = (void*)null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InIntro_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 		}
@@ -166,8 +166,8 @@ public class CM_LobbyScrollItem : CM_Item
 	public unsafe void StopIntro()
 	{
 		IntPtr exception;
-		void* ptr = (void*)null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopIntro_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		void* args = (void*)null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopIntro_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -180,11 +180,11 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
-		void* ptr = (void*)null;
+		void* args = (void*)null;
 		// The method is looked up through the object's own virtual table. A native subclass that
 		// overrides this method therefore runs its override. Invoking the stored pointer directly
 		// would always run this class's version.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Setup_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Setup_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -197,8 +197,8 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
-		void* ptr = (void*)null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_UpdateSizesAndOffsets_Public_Virtual_New_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		void* args = (void*)null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_UpdateSizesAndOffsets_Public_Virtual_New_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -211,8 +211,8 @@ public class CM_LobbyScrollItem : CM_Item
 		get
 		{
 			IntPtr exception;
-			void* ptr = (void*)null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSelected_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+			void* args = (void*)null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSelected_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 		}
@@ -227,8 +227,8 @@ public class CM_LobbyScrollItem : CM_Item
 		get
 		{
 			IntPtr exception;
-			void* ptr = (void*)null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDimmed_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+			void* args = (void*)null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDimmed_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 		}
@@ -274,8 +274,8 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
-		void* ptr = (void*)null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_SelectItem_Protected_Virtual_New_IEnumerator_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		void* args = (void*)null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_SelectItem_Protected_Virtual_New_IEnumerator_0), ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A zero result maps to null. Otherwise a fresh wrapper is created on every call, so two
 		// calls never return the same managed instance.
@@ -291,8 +291,8 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
-		void* ptr = (void*)null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnHoverIn_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		void* args = (void*)null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnHoverIn_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -305,8 +305,8 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
-		void* ptr = (void*)null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnHoverOut_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		void* args = (void*)null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnHoverOut_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -318,8 +318,8 @@ public class CM_LobbyScrollItem : CM_Item
 	public unsafe void LateUpdate()
 	{
 		IntPtr exception;
-		void* ptr = (void*)null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		void* args = (void*)null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -331,8 +331,8 @@ public class CM_LobbyScrollItem : CM_Item
 	public unsafe void UpdateHoverColor()
 	{
 		IntPtr exception;
-		void* ptr = (void*)null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateHoverColor_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		void* args = (void*)null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateHoverColor_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -341,8 +341,8 @@ public class CM_LobbyScrollItem : CM_Item
 	public unsafe void ResetHoverColor()
 	{
 		IntPtr exception;
-		void* ptr = (void*)null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetHoverColor_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		void* args = (void*)null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetHoverColor_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -350,8 +350,8 @@ public class CM_LobbyScrollItem : CM_Item
 	public unsafe void OnDestroy()
 	{
 		IntPtr exception;
-		void* ptr = (void*)null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		void* args = (void*)null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -364,8 +364,8 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
-		void* ptr = (void*)null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnDestroyLobbyScrollItem_Protected_Virtual_New_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		void* args = (void*)null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnDestroyLobbyScrollItem_Protected_Virtual_New_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -375,8 +375,8 @@ public class CM_LobbyScrollItem : CM_Item
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CM_LobbyScrollItem>.NativeClassPtr))
 	{
 		IntPtr exception;
-		void* ptr = (void*)null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		void* args = (void*)null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -390,8 +390,8 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
-		void* ptr = (void*)null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CellMenu_iScrollWindowContent_get_transform_Private_Virtual_Final_New_Transform_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+		void* args = (void*)null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CellMenu_iScrollWindowContent_get_transform_Private_Virtual_Final_New_Transform_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return result == IntPtr.Zero ? null : new Transform(result);
 	}
@@ -1019,8 +1019,8 @@ public class CM_LobbyScrollItem : CM_Item
 		public unsafe void System_IDisposable_Dispose()
 		{
 			IntPtr exception;
-			void* ptr = (void*)null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+			void* args = (void*)null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1029,8 +1029,8 @@ public class CM_LobbyScrollItem : CM_Item
 		public unsafe bool MoveNext()
 		{
 			IntPtr exception;
-			void* ptr = (void*)null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+			void* args = (void*)null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// MoveNext's boolean result comes back boxed and is unboxed here. A false value means
 			// the iterator has finished.
@@ -1044,8 +1044,8 @@ public class CM_LobbyScrollItem : CM_Item
 			get
 			{
 				IntPtr exception;
-				void* ptr = (void*)null;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+				void* args = (void*)null;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
 			}
@@ -1056,8 +1056,8 @@ public class CM_LobbyScrollItem : CM_Item
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			IntPtr exception;
-			void* ptr = (void*)null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+			void* args = (void*)null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1068,8 +1068,8 @@ public class CM_LobbyScrollItem : CM_Item
 			get
 			{
 				IntPtr exception;
-				void* ptr = (void*)null;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+				void* args = (void*)null;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
 			}
@@ -1190,8 +1190,8 @@ public class CM_LobbyScrollItem : CM_Item
 		public unsafe void System_IDisposable_Dispose()
 		{
 			IntPtr exception;
-			void* ptr = (void*)null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+			void* args = (void*)null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1200,8 +1200,8 @@ public class CM_LobbyScrollItem : CM_Item
 		public unsafe bool MoveNext()
 		{
 			IntPtr exception;
-			void* ptr = (void*)null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+			void* args = (void*)null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 		}
@@ -1213,8 +1213,8 @@ public class CM_LobbyScrollItem : CM_Item
 			get
 			{
 				IntPtr exception;
-				void* ptr = (void*)null;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+				void* args = (void*)null;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
 			}
@@ -1225,8 +1225,8 @@ public class CM_LobbyScrollItem : CM_Item
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			IntPtr exception;
-			void* ptr = (void*)null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+			void* args = (void*)null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1237,8 +1237,8 @@ public class CM_LobbyScrollItem : CM_Item
 			get
 			{
 				IntPtr exception;
-				void* ptr = (void*)null;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exception);
+				void* args = (void*)null;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
 			}

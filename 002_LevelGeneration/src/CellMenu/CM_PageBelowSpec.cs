@@ -135,8 +135,8 @@ namespace CellMenu
 			public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CM_PageBelowSpec.__c>.NativeClassPtr))
 			{
 				IntPtr exception;
-				void** intPtr2 = null;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_PageBelowSpec.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
+				void** args = null;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_PageBelowSpec.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 

@@ -250,11 +250,11 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 			// Unsafe.SkipInit avoids zeroing the exception slot, since the native call always
 			// writes it.
 			Unsafe.SkipInit(out nint exception);
-			IntPtr* intPtr = null;
+			IntPtr* args = null;
 			// A value-type result comes back boxed, so the returned pointer is an object that must
 			// be unboxed. The argument array is null because the getter takes no parameters, and
 			// the instance is Zero because the method is static.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TRANSMITTANCE_SIZE_Private_Static_get_Vector2Int_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TRANSMITTANCE_SIZE_Private_Static_get_Vector2Int_0, global::System.IntPtr.Zero, (void**)args, out exception);
 			// This must run before the unbox below. When the native call throws, the returned
 			// pointer is not a valid box, and dereferencing it would read invalid memory.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -275,8 +275,8 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		get
 		{
 			Unsafe.SkipInit(out nint exception);
-			IntPtr* intPtr = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MS_SIZE_Private_Static_get_Vector2Int_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MS_SIZE_Private_Static_get_Vector2Int_0, global::System.IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(UnityEngine.Vector2Int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -292,8 +292,8 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		get
 		{
 			Unsafe.SkipInit(out nint exception);
-			IntPtr* intPtr = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SKYVIEW_SIZE_Private_Static_get_Vector2Int_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SKYVIEW_SIZE_Private_Static_get_Vector2Int_0, global::System.IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(UnityEngine.Vector2Int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -310,8 +310,8 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		get
 		{
 			Unsafe.SkipInit(out nint exception);
-			IntPtr* intPtr = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AERIAL_SIZE_Private_Static_get_Vector3Int_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AERIAL_SIZE_Private_Static_get_Vector3Int_0, global::System.IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(UnityEngine.Vector3Int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -327,8 +327,8 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		get
 		{
 			Unsafe.SkipInit(out nint exception);
-			IntPtr* intPtr = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GODRAYS_SIZE_Private_Static_get_Vector2Int_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GODRAYS_SIZE_Private_Static_get_Vector2Int_0, global::System.IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(UnityEngine.Vector2Int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -345,8 +345,8 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		get
 		{
 			Unsafe.SkipInit(out nint exception);
-			IntPtr* intPtr = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_transmittanceDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_transmittanceDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(UnityEngine.RenderTextureDescriptor*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -363,8 +363,8 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		get
 		{
 			Unsafe.SkipInit(out nint exception);
-			IntPtr* intPtr = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_msDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_msDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(UnityEngine.RenderTextureDescriptor*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -381,8 +381,8 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		get
 		{
 			Unsafe.SkipInit(out nint exception);
-			IntPtr* intPtr = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_skyViewDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_skyViewDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(UnityEngine.RenderTextureDescriptor*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -398,8 +398,8 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		get
 		{
 			Unsafe.SkipInit(out nint exception);
-			IntPtr* intPtr = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_skyViewTDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_skyViewTDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(UnityEngine.RenderTextureDescriptor*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -416,8 +416,8 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		get
 		{
 			Unsafe.SkipInit(out nint exception);
-			IntPtr* intPtr = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_aerialDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_aerialDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(UnityEngine.RenderTextureDescriptor*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -433,8 +433,8 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		get
 		{
 			Unsafe.SkipInit(out nint exception);
-			IntPtr* intPtr = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_aerialTDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_aerialTDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(UnityEngine.RenderTextureDescriptor*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -450,8 +450,8 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		get
 		{
 			Unsafe.SkipInit(out nint exception);
-			IntPtr* intPtr = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_godraysDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_s_godraysDescriptor_Private_Static_get_RenderTextureDescriptor_0, global::System.IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(UnityEngine.RenderTextureDescriptor*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -468,8 +468,8 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		get
 		{
 			Unsafe.SkipInit(out nint exception);
-			IntPtr* intPtr = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlanetCenter_Public_Static_get_Vector3_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlanetCenter_Public_Static_get_Vector3_0, global::System.IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -484,9 +484,9 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	public static void EnsureInitialized()
 	{
 		Unsafe.SkipInit(out nint exception);
-		IntPtr* intPtr = null;
+		IntPtr* args = null;
 		// The argument pointer is null because the method takes no parameters.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnsureInitialized_Public_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnsureInitialized_Public_Static_Void_0, global::System.IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -499,8 +499,8 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	public static void ClearCommands()
 	{
 		Unsafe.SkipInit(out nint exception);
-		IntPtr* intPtr = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearCommands_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+		IntPtr* args = null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearCommands_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -513,8 +513,8 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	public static void ExecuteCommands()
 	{
 		Unsafe.SkipInit(out nint exception);
-		IntPtr* intPtr = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteCommands_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+		IntPtr* args = null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteCommands_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -527,8 +527,8 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	public static void UpdateModel()
 	{
 		Unsafe.SkipInit(out nint exception);
-		IntPtr* intPtr = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateModel_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+		IntPtr* args = null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateModel_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -540,8 +540,8 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	public static void UpdateLight()
 	{
 		Unsafe.SkipInit(out nint exception);
-		IntPtr* intPtr = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateLight_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+		IntPtr* args = null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateLight_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -570,8 +570,8 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	public static void UpdateTransmittance()
 	{
 		Unsafe.SkipInit(out nint exception);
-		IntPtr* intPtr = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTransmittance_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+		IntPtr* args = null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTransmittance_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -584,8 +584,8 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	public static void UpdateMultipleScattering()
 	{
 		Unsafe.SkipInit(out nint exception);
-		IntPtr* intPtr = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateMultipleScattering_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+		IntPtr* args = null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateMultipleScattering_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -597,8 +597,8 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	public static void UpdateSkyView()
 	{
 		Unsafe.SkipInit(out nint exception);
-		IntPtr* intPtr = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateSkyView_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+		IntPtr* args = null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateSkyView_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -610,8 +610,8 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	public static void UpdateAerialPerspective()
 	{
 		Unsafe.SkipInit(out nint exception);
-		IntPtr* intPtr = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateAerialPerspective_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+		IntPtr* args = null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateAerialPerspective_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -640,8 +640,8 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 	public static void Reset()
 	{
 		Unsafe.SkipInit(out nint exception);
-		IntPtr* intPtr = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)intPtr, out exception);
+		IntPtr* args = null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Private_Static_Void_0, global::System.IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

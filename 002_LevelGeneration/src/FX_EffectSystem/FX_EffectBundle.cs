@@ -20,10 +20,10 @@ namespace FX_EffectSystem
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			void** ptr = null;
+			void** args = null;
 			// Loading happens entirely on the native side; this wrapper only forwards the call and
 			// rethrows native errors.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(FX_EffectBundle.NativeMethodInfoPtr_Load_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(FX_EffectBundle.NativeMethodInfoPtr_Load_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -66,8 +66,8 @@ namespace FX_EffectSystem
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FX_EffectBundle>.NativeClassPtr))
 		{
 			IntPtr exception;
-			void** ptr = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(FX_EffectBundle.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(FX_EffectBundle.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

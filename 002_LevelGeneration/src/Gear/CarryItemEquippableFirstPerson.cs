@@ -217,9 +217,9 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 	protected override unsafe void Update()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* intPtr = null;
+		IntPtr* args = null;
 		// A null argument array is passed because the native Update takes no parameters.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -228,10 +228,10 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 	public unsafe void UpdateInsertOrDropItem()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* intPtr = null;
+		IntPtr* args = null;
 		// Non-virtual methods are invoked straight from the cached method info, with no override
 		// lookup on the runtime class.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateInsertOrDropItem_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateInsertOrDropItem_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -240,8 +240,8 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 	public unsafe void DropItem()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* intPtr = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DropItem_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
+		IntPtr* args = null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DropItem_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -250,8 +250,8 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 	public override unsafe void OnWield()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* intPtr = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnWield_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
+		IntPtr* args = null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnWield_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -260,8 +260,8 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 	public override unsafe void OnUnWield()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* intPtr = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUnWield_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
+		IntPtr* args = null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUnWield_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -270,8 +270,8 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 	public unsafe void InsertItem()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* intPtr = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InsertItem_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
+		IntPtr* args = null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InsertItem_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -310,8 +310,8 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 		public unsafe __c__DisplayClass8_0()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass8_0>.NativeClassPtr))
 		{
-			IntPtr* intPtr = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
@@ -320,8 +320,8 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 		public unsafe string? _Setup_b__0()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* intPtr = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Setup_b__0_Internal_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Setup_b__0_Internal_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			// The native string result is converted to a managed string; a zero pointer gives
 			// null.
@@ -333,8 +333,8 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 		public unsafe string? _Setup_b__1()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* intPtr = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Setup_b__1_Internal_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Setup_b__1_Internal_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -395,8 +395,8 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 	public unsafe CarryItemEquippableFirstPerson()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CarryItemEquippableFirstPerson>.NativeClassPtr))
 	{
-		IntPtr* intPtr = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
+		IntPtr* args = null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 

@@ -152,10 +152,10 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
             get
             {
                 IntPtr exception;
-                void** intPtr = null;
+                void** args = null;
                 // A static getter passes IntPtr.Zero as the instance and a null argument list
                 // because it takes no parameters.
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Stride_Public_Static_get_Int32_0, IntPtr.Zero, intPtr, out exception);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Stride_Public_Static_get_Int32_0, IntPtr.Zero, args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The runtime returns the int boxed, so it has to be unboxed and read through the
                 // pointer, not cast from the returned handle.
@@ -349,9 +349,9 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
             // prepared.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            void** intPtr = null;
+            void** arguments = null;
             // Dispose takes no arguments, so the argument pointer stays null.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -363,10 +363,10 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
             IntPtr exception;
             // Arguments go to the runtime as an array of pointers, one slot per parameter and in
             // declared order: the command buffer first, then the property block.
-            void** ptr2 = stackalloc void*[2];
-            *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(cmd);
-            ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DrawShadow_Internal_Void_CommandBuffer_MaterialPropertyBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
+            void** arguments = stackalloc void*[2];
+            *arguments = (void*)IL2CPP.Il2CppObjectBaseToPtr(cmd);
+            arguments[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DrawShadow_Internal_Void_CommandBuffer_MaterialPropertyBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
             // A native exception is rethrown as a managed one here, so no native failure is
             // silently ignored.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -378,10 +378,10 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            void** ptr2 = stackalloc void*[2];
-            *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(cmd);
-            ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DrawShadowDebug_Internal_Void_CommandBuffer_MaterialPropertyBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
+            void** arguments = stackalloc void*[2];
+            *arguments = (void*)IL2CPP.Il2CppObjectBaseToPtr(cmd);
+            arguments[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DrawShadowDebug_Internal_Void_CommandBuffer_MaterialPropertyBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -395,10 +395,10 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SubRenderer>.NativeClassPtr))
         {
             IntPtr exception;
-            void** intPtr = null;
+            void** arguments = null;
             // The native constructor runs after allocation, on the same object the wrapper now
             // points to.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -960,8 +960,8 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            void** intPtr = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_physicsDebugMaterial_Public_get_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+            void** args = null;
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_physicsDebugMaterial_Public_get_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero return means the native getter produced null.
             return (value != IntPtr.Zero) ? new Material(value) : null;
@@ -979,8 +979,8 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            void** intPtr = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Bounds_Public_get_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+            void** args = null;
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Bounds_Public_get_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The unboxed pointer is read at once and the struct is copied out, so no reference
             // into the boxed object is kept afterwards.
@@ -1013,8 +1013,8 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        void** intPtr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+        void** args = null;
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1024,8 +1024,8 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        void** intPtr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+        void** args = null;
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1039,8 +1039,8 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        void** intPtr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpdateComputeParameters_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+        void** args = null;
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpdateComputeParameters_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1053,8 +1053,8 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        void** intPtr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+        void** args = null;
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1064,8 +1064,8 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        void** intPtr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugDraw_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+        void** args = null;
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugDraw_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1078,8 +1078,8 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        void** intPtr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckSubRenderers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+        void** args = null;
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckSubRenderers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1139,8 +1139,8 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        void** intPtr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckResources_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+        void** args = null;
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckResources_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The value is read as a single byte from the unboxed payload.
         return *(bool*)IL2CPP.il2cpp_object_unbox(value);
@@ -1156,8 +1156,8 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        void** intPtr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeallocateResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+        void** args = null;
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeallocateResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1172,8 +1172,8 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            void** intPtr = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsStatic_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+            void** args = null;
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsStatic_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(value);
         }
@@ -1204,8 +1204,8 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        void** intPtr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTransforms_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+        void** args = null;
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTransforms_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1218,8 +1218,8 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        void** intPtr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+        void** args = null;
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1232,8 +1232,8 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InstancedRenderFeatureRenderer>.NativeClassPtr))
     {
         IntPtr exception;
-        void** intPtr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+        void** args = null;
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -22,8 +22,8 @@ public partial class ILocalizedTextUpdater : Il2CppObjectBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var exception = default(nint);
         // No parameters, so a null argument array is passed.
-        var intPtr = default(nint*);
-        var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateText_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        var args = default(nint*);
+        var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateText_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // Rethrows a native exception as a managed one so failures are not silently lost.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

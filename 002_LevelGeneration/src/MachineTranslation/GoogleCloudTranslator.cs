@@ -78,9 +78,9 @@ namespace MachineTranslation
         public unsafe GoogleCloudTranslator() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<GoogleCloudTranslator>.NativeClassPtr))
         {
             IntPtr exception;
-            IntPtr* intPtr = null;
+            IntPtr* args = null;
             // The constructor takes no arguments, so a null argument array is passed.
-            IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GoogleCloudTranslator.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+            IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GoogleCloudTranslator.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // Rethrows any exception raised inside the native constructor as a managed exception
             // instead of leaving it silently in the out pointer.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -165,8 +165,8 @@ namespace MachineTranslation
             public unsafe __c__DisplayClass5_0() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<GoogleCloudTranslator.__c__DisplayClass5_0>.NativeClassPtr))
             {
                 IntPtr exception;
-                IntPtr* intPtr = null;
-                IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GoogleCloudTranslator.__c__DisplayClass5_0.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+                IntPtr* args = null;
+                IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GoogleCloudTranslator.__c__DisplayClass5_0.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -235,8 +235,8 @@ namespace MachineTranslation
             public unsafe __c__DisplayClass6_0() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<GoogleCloudTranslator.__c__DisplayClass6_0>.NativeClassPtr))
             {
                 IntPtr exception;
-                IntPtr* intPtr = null;
-                IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GoogleCloudTranslator.__c__DisplayClass6_0.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+                IntPtr* args = null;
+                IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GoogleCloudTranslator.__c__DisplayClass6_0.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -320,8 +320,8 @@ namespace MachineTranslation
             public unsafe __c__DisplayClass6_1() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<GoogleCloudTranslator.__c__DisplayClass6_1>.NativeClassPtr))
             {
                 IntPtr exception;
-                IntPtr* intPtr = null;
-                IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GoogleCloudTranslator.__c__DisplayClass6_1.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+                IntPtr* args = null;
+                IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GoogleCloudTranslator.__c__DisplayClass6_1.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 

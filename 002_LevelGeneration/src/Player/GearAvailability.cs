@@ -64,8 +64,8 @@ public partial class RootPlayerBotAction
 		{
 			nint exc;
 			nint method_Public_Void_ = RootPlayerBotAction.GearAvailability.NativeMethodInfoPtr_Reset_Public_Void_0;
-			nint* intPtr = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(method_Public_Void_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+			nint* args = null;
+			nint result = IL2CPP.il2cpp_runtime_invoke(method_Public_Void_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -80,8 +80,8 @@ public partial class RootPlayerBotAction
 		{
 			nint exc;
 			nint method_Public_Void_ = RootPlayerBotAction.GearAvailability.NativeMethodInfoPtr__ctor_Public_Void_0;
-			nint* intPtr = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(method_Public_Void_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+			nint* args = null;
+			nint result = IL2CPP.il2cpp_runtime_invoke(method_Public_Void_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -104,9 +104,9 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         public unsafe SyncTable() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerAIBot.SyncTable>.NativeClassPtr))
         {
             System.IntPtr exception;
-            System.IntPtr* intPtr2 = default(System.IntPtr*);
+            System.IntPtr* args = default(System.IntPtr*);
             // Runs the native constructor on the freshly allocated object.
-            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -119,10 +119,10 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             get
             {
                 System.IntPtr exception;
-                System.IntPtr* intPtr2 = default(System.IntPtr*);
+                System.IntPtr* args = default(System.IntPtr*);
                 // Reads through the native getter, which may compute its result rather than return
                 // the isLocomotionDirty field directly.
-                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_IsLocomotionDirty_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_IsLocomotionDirty_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
@@ -137,8 +137,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             get
             {
                 System.IntPtr exception;
-                System.IntPtr* intPtr2 = default(System.IntPtr*);
-                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_IsLadderDirty_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+                System.IntPtr* args = default(System.IntPtr*);
+                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_IsLadderDirty_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
@@ -153,8 +153,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             get
             {
                 System.IntPtr exception;
-                System.IntPtr* intPtr2 = default(System.IntPtr*);
-                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_IsFireDirty_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+                System.IntPtr* args = default(System.IntPtr*);
+                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_IsFireDirty_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
@@ -169,8 +169,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             get
             {
                 System.IntPtr exception;
-                System.IntPtr* intPtr2 = default(System.IntPtr*);
-                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_LocomotionState_Public_get_PLOC_State_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+                System.IntPtr* args = default(System.IntPtr*);
+                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_LocomotionState_Public_get_PLOC_State_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The enum is unboxed from native memory, so its underlying size must match the
                 // native definition.
@@ -187,8 +187,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             get
             {
                 System.IntPtr exception;
-                System.IntPtr* intPtr2 = default(System.IntPtr*);
-                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_Position_Public_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+                System.IntPtr* args = default(System.IntPtr*);
+                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_Position_Public_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(UnityEngine.Vector3*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
@@ -203,8 +203,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             get
             {
                 System.IntPtr exception;
-                System.IntPtr* intPtr2 = default(System.IntPtr*);
-                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_Forward_Public_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+                System.IntPtr* args = default(System.IntPtr*);
+                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_Forward_Public_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(UnityEngine.Vector3*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
@@ -219,8 +219,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             get
             {
                 System.IntPtr exception;
-                System.IntPtr* intPtr2 = default(System.IntPtr*);
-                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_LookDirection_Public_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+                System.IntPtr* args = default(System.IntPtr*);
+                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_LookDirection_Public_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(UnityEngine.Vector3*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
@@ -235,8 +235,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             get
             {
                 System.IntPtr exception;
-                System.IntPtr* intPtr2 = default(System.IntPtr*);
-                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_LadderRelPosition_Public_get_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+                System.IntPtr* args = default(System.IntPtr*);
+                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_LadderRelPosition_Public_get_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
@@ -252,8 +252,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             get
             {
                 System.IntPtr exception;
-                System.IntPtr* intPtr2 = default(System.IntPtr*);
-                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_Ladder_Public_get_LG_Ladder_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+                System.IntPtr* args = default(System.IntPtr*);
+                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_Ladder_Public_get_LG_Ladder_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 LG_Ladder result;
                 if (intPtr != System.IntPtr.Zero)
@@ -289,8 +289,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             get
             {
                 System.IntPtr exception;
-                System.IntPtr* intPtr2 = default(System.IntPtr*);
-                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_ExitLadder_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+                System.IntPtr* args = default(System.IntPtr*);
+                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_ExitLadder_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
@@ -305,8 +305,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             get
             {
                 System.IntPtr exception;
-                System.IntPtr* intPtr2 = default(System.IntPtr*);
-                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_Shoot_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+                System.IntPtr* args = default(System.IntPtr*);
+                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_Shoot_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
@@ -322,8 +322,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             get
             {
                 System.IntPtr exception;
-                System.IntPtr* intPtr2 = default(System.IntPtr*);
-                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_Leader_Public_get_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+                System.IntPtr* args = default(System.IntPtr*);
+                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_Leader_Public_get_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 Player.PlayerAgent result;
                 if (intPtr != System.IntPtr.Zero)

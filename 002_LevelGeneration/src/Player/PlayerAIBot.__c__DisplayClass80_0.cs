@@ -42,8 +42,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         public unsafe __c__DisplayClass80_0() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerAIBot.__c__DisplayClass80_0>.NativeClassPtr))
         {
             System.IntPtr exception;
-            System.IntPtr* intPtr2 = default(System.IntPtr*);
-            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.__c__DisplayClass80_0.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+            System.IntPtr* args = default(System.IntPtr*);
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.__c__DisplayClass80_0.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -55,10 +55,10 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         public unsafe void _ChkScheduleChatter_b__0()
         {
             System.IntPtr exception;
-            System.IntPtr* intPtr2 = default(System.IntPtr*);
+            System.IntPtr* args = default(System.IntPtr*);
             // Runs the captured lambda body with the func, __4__this and chatterType fields
             // currently stored on this object.
-            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.__c__DisplayClass80_0.NativeMethodInfoPtr__ChkScheduleChatter_b__0_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.__c__DisplayClass80_0.NativeMethodInfoPtr__ChkScheduleChatter_b__0_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

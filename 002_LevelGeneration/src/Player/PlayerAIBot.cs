@@ -230,10 +230,10 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         // natively, then rethrow any native exception as a managed one.
         System.IntPtr exception;
         // No arguments, so a null argument array is passed to the native invoke.
-        System.IntPtr* intPtr2 = default(System.IntPtr*);
+        System.IntPtr* args = default(System.IntPtr*);
         // The native constructor runs on the object that il2cpp_object_new allocated in the
         // chained constructor.
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // Rethrows here so a failed native constructor never leaves a half-built wrapper
         // unnoticed.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -265,10 +265,10 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe void Update()
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = default(System.IntPtr*);
+        System.IntPtr* args = default(System.IntPtr*);
         // Forwards the per-frame update to native code; calling it by hand runs an extra tick of
         // the bot's logic.
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_Update_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_Update_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -280,8 +280,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe void UpdateActions()
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = default(System.IntPtr*);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_UpdateActions_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = default(System.IntPtr*);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_UpdateActions_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -293,8 +293,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe void StartQueuedActions()
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = default(System.IntPtr*);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_StartQueuedActions_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = default(System.IntPtr*);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_StartQueuedActions_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -399,8 +399,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe bool WantsCrouch()
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = default(System.IntPtr*);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_WantsCrouch_Public_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = default(System.IntPtr*);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_WantsCrouch_Public_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
@@ -413,8 +413,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe bool IsAllowedToMakeNoise()
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = default(System.IntPtr*);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_IsAllowedToMakeNoise_Public_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = default(System.IntPtr*);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_IsAllowedToMakeNoise_Public_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
@@ -427,8 +427,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe bool IsInCombat()
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = default(System.IntPtr*);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_IsInCombat_Public_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = default(System.IntPtr*);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_IsInCombat_Public_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
@@ -440,8 +440,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe bool HasTwitcherNearby()
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = default(System.IntPtr*);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_HasTwitcherNearby_Public_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = default(System.IntPtr*);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_HasTwitcherNearby_Public_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
@@ -454,8 +454,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe bool IsFlashlightAllowed()
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = default(System.IntPtr*);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_IsFlashlightAllowed_Public_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = default(System.IntPtr*);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_IsFlashlightAllowed_Public_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
@@ -483,8 +483,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe Il2CppSystem.Collections.Generic.List<ItemEquippable> GetDeployedItems()
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = default(System.IntPtr*);
-        System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_GetDeployedItems_Public_List_1_ItemEquippable_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = default(System.IntPtr*);
+        System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_GetDeployedItems_Public_List_1_ItemEquippable_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         Il2CppSystem.Collections.Generic.List<ItemEquippable> result;
         // A null native list comes back as a managed null, never as an empty list, so callers must
@@ -510,8 +510,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe void SleeperCheck()
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = default(System.IntPtr*);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_SleeperCheck_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = default(System.IntPtr*);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_SleeperCheck_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -523,8 +523,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe void OnDowned()
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = default(System.IntPtr*);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_OnDowned_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = default(System.IntPtr*);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_OnDowned_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -535,8 +535,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe void OnInteractionStarted()
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = default(System.IntPtr*);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_OnInteractionStarted_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = default(System.IntPtr*);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_OnInteractionStarted_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -547,8 +547,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe void OnInteractionFinished()
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = default(System.IntPtr*);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_OnInteractionFinished_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = default(System.IntPtr*);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_OnInteractionFinished_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -560,8 +560,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe bool IsInteractedWith()
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = default(System.IntPtr*);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_IsInteractedWith_Public_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = default(System.IntPtr*);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_IsInteractedWith_Public_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
@@ -574,8 +574,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe void UpdateFailureEntryExpiry()
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = default(System.IntPtr*);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_UpdateFailureEntryExpiry_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = default(System.IntPtr*);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_UpdateFailureEntryExpiry_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -647,8 +647,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe void CheckLoadCaptureData()
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = default(System.IntPtr*);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_CheckLoadCaptureData_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = default(System.IntPtr*);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_CheckLoadCaptureData_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -660,8 +660,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe void InitValues()
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = default(System.IntPtr*);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_InitValues_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = default(System.IntPtr*);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_InitValues_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -673,8 +673,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe void ApplyValues()
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = default(System.IntPtr*);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_ApplyValues_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = default(System.IntPtr*);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_ApplyValues_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -688,10 +688,10 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         get
         {
             System.IntPtr exception;
-            System.IntPtr* intPtr2 = default(System.IntPtr*);
+            System.IntPtr* args = default(System.IntPtr*);
             // Property getters are native method calls, not field reads, so any logic in the
             // native getter still runs.
-            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_get_Backpack_Public_get_PlayerBackpack_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_get_Backpack_Public_get_PlayerBackpack_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             Player.PlayerBackpack result;
             // A zero pointer maps to null so callers do not get a wrapper around an empty native
@@ -717,8 +717,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         get
         {
             System.IntPtr exception;
-            System.IntPtr* intPtr2 = default(System.IntPtr*);
-            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_get_Inventory_Public_get_PlayerInventorySynced_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+            System.IntPtr* args = default(System.IntPtr*);
+            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_get_Inventory_Public_get_PlayerInventorySynced_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             global::PlayerInventorySynced result;
             if (intPtr != System.IntPtr.Zero)
@@ -743,8 +743,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         get
         {
             System.IntPtr exception;
-            System.IntPtr* intPtr2 = default(System.IntPtr*);
-            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_get_Actions_Public_get_List_1_PlayerBotActionBase_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+            System.IntPtr* args = default(System.IntPtr*);
+            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_get_Actions_Public_get_List_1_PlayerBotActionBase_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             Il2CppSystem.Collections.Generic.List<PlayerBotActionBase> result;
             if (intPtr != System.IntPtr.Zero)
@@ -768,8 +768,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         get
         {
             System.IntPtr exception;
-            System.IntPtr* intPtr2 = default(System.IntPtr*);
-            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_get_Agent_Public_get_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+            System.IntPtr* args = default(System.IntPtr*);
+            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_get_Agent_Public_get_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             Player.PlayerAgent result;
             if (intPtr != System.IntPtr.Zero)
@@ -793,8 +793,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         get
         {
             System.IntPtr exception;
-            System.IntPtr* intPtr2 = default(System.IntPtr*);
-            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_get_SyncValues_Public_get_SyncTable_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+            System.IntPtr* args = default(System.IntPtr*);
+            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_get_SyncValues_Public_get_SyncTable_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             Player.PlayerAIBot.SyncTable result;
             if (intPtr != System.IntPtr.Zero)

@@ -99,12 +99,12 @@ namespace Player
 			// Throws right away if this wrapper has no native object, before any native call is
 			// made.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void* ptr = null;
+			void* args = null;
 			IntPtr exception;
 			// The method is looked up through the object's virtual table, so a native override in
 			// a subclass runs instead of this class's version. Calling the bound method pointer
 			// directly would bypass that override.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns a boxed bool, so the result is unboxed before it is read.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -115,9 +115,9 @@ namespace Player
 		public unsafe override void Stop()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void* ptr = null;
+			void* args = null;
 			IntPtr exception;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_Stop_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_Stop_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -126,10 +126,10 @@ namespace Player
 		public unsafe void UpdateStateIdle()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void* ptr = null;
+			void* args = null;
 			IntPtr exception;
 			// A private method is invoked directly through its handle, with no virtual lookup.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_UpdateStateIdle_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_UpdateStateIdle_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -138,9 +138,9 @@ namespace Player
 		public unsafe void UpdateStateCollect()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void* ptr = null;
+			void* args = null;
 			IntPtr exception;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_UpdateStateCollect_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_UpdateStateCollect_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -149,9 +149,9 @@ namespace Player
 		public unsafe void CheckStartHoldAction()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void* ptr = null;
+			void* args = null;
 			IntPtr exception;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_CheckStartHoldAction_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_CheckStartHoldAction_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -160,9 +160,9 @@ namespace Player
 		public unsafe void SampleLeaderMovement()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void* ptr = null;
+			void* args = null;
 			IntPtr exception;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_SampleLeaderMovement_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_SampleLeaderMovement_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -171,9 +171,9 @@ namespace Player
 		public unsafe void CheckStartCollecting()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void* ptr = null;
+			void* args = null;
 			IntPtr exception;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_CheckStartCollecting_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_CheckStartCollecting_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -182,9 +182,9 @@ namespace Player
 		public unsafe bool VerifyItem()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void* ptr = null;
+			void* args = null;
 			IntPtr exception;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_VerifyItem_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionCarryExpeditionItem.NativeMethodInfoPtr_VerifyItem_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -630,9 +630,9 @@ namespace Player
 			public unsafe override PlayerBotActionBase CreateAction()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				void* ptr = null;
+				void* args = null;
 				IntPtr exception;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionCarryExpeditionItem.Descriptor.NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionCarryExpeditionItem.Descriptor.NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				PlayerBotActionBase result;
 				// A zero pointer from the native call comes back as null, so callers must check
@@ -655,9 +655,9 @@ namespace Player
 			public unsafe override void OnQueued()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				void* ptr = null;
+				void* args = null;
 				IntPtr exception;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionCarryExpeditionItem.Descriptor.NativeMethodInfoPtr_OnQueued_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionCarryExpeditionItem.Descriptor.NativeMethodInfoPtr_OnQueued_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -666,9 +666,9 @@ namespace Player
 			public unsafe override void InternalOnTerminated()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				void* ptr = null;
+				void* args = null;
 				IntPtr exception;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionCarryExpeditionItem.Descriptor.NativeMethodInfoPtr_InternalOnTerminated_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionCarryExpeditionItem.Descriptor.NativeMethodInfoPtr_InternalOnTerminated_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 

@@ -57,10 +57,10 @@ public partial class PlayerBotActionGatherDeployables : PlayerBotActionBase
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
-                void* obj = null;
+                void* args = null;
                 // Getter call into native code: any logic in the native getter runs, unlike a
                 // direct read of m_targetItem.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetItem_Public_get_ItemEquippable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetItem_Public_get_ItemEquippable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A zero result means no target item and is returned as null.
                 return (!(result == IntPtr.Zero)) ? new ItemEquippable(result) : null;
@@ -87,10 +87,10 @@ public partial class PlayerBotActionGatherDeployables : PlayerBotActionBase
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
-                void* obj = null;
+                void* args = null;
                 // The flag is computed natively and may differ from the raw m_hasTargetItem field
                 // while it is being changed.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasTargetItem_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasTargetItem_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -184,9 +184,9 @@ public partial class PlayerBotActionGatherDeployables : PlayerBotActionBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            void* obj = null;
+            void* args = null;
             // Virtual dispatch, so a subclass descriptor's override creates the task.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The result is wrapped as the base task type; cast it to reach the gather task's
             // members.

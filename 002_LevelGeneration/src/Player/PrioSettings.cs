@@ -381,8 +381,8 @@ public partial class RootPlayerBotAction
 		{
 			nint exc;
 			nint method_Public_Void_ = RootPlayerBotAction.PrioSettings.NativeMethodInfoPtr__ctor_Public_Void_0;
-			nint* intPtr = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(method_Public_Void_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+			nint* args = null;
+			nint result = IL2CPP.il2cpp_runtime_invoke(method_Public_Void_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -770,8 +770,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		// runs instead of this class's own body.
 		nint pointer = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), RootPlayerBotAction.NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0);
 		// A null argument array is passed because the method takes no parameters.
-		nint* ptr = null;
-		nint result = IL2CPP.il2cpp_runtime_invoke(pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		nint* args = null;
+		nint result = IL2CPP.il2cpp_runtime_invoke(pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns a boxed bool. It is unboxed and read directly, which assumes the
 		// result is never null.
@@ -785,8 +785,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		nint exc;
 		// Stop dispatches virtually in the same way as Update, so subclass overrides are honoured.
 		nint pointer = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), RootPlayerBotAction.NativeMethodInfoPtr_Stop_Public_Virtual_Void_0);
-		nint* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		nint* args = null;
+		IL2CPP.il2cpp_runtime_invoke(pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -829,8 +829,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		nint exc;
 		nint method_Protected_Void_ = RootPlayerBotAction.NativeMethodInfoPtr_UpdateFlashlightState_Protected_Void_0;
-		nint* intPtr = null;
-		nint result = IL2CPP.il2cpp_runtime_invoke(method_Protected_Void_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		nint* args = null;
+		nint result = IL2CPP.il2cpp_runtime_invoke(method_Protected_Void_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -840,8 +840,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		nint exc;
 		nint method_Private_Void_ = RootPlayerBotAction.NativeMethodInfoPtr_UpdateDropExpeditionItem_Private_Void_0;
-		nint* intPtr = null;
-		nint result = IL2CPP.il2cpp_runtime_invoke(method_Private_Void_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		nint* args = null;
+		nint result = IL2CPP.il2cpp_runtime_invoke(method_Private_Void_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -851,8 +851,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		nint exc;
 		nint method_Private_Void_ = RootPlayerBotAction.NativeMethodInfoPtr_RefreshGearAvailability_Private_Void_0;
-		nint* intPtr = null;
-		nint result = IL2CPP.il2cpp_runtime_invoke(method_Private_Void_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		nint* args = null;
+		nint result = IL2CPP.il2cpp_runtime_invoke(method_Private_Void_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -861,8 +861,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	public static unsafe Dictionary<uint, float> CreateItemPrioTable()
 	{
 		nint exc;
-		nint* intPtr = null;
-		nint result = IL2CPP.il2cpp_runtime_invoke(RootPlayerBotAction.NativeMethodInfoPtr_CreateItemPrioTable_Private_Static_Dictionary_2_UInt32_Single_0, nint.Zero, (void**)intPtr, out exc);
+		nint* args = null;
+		nint result = IL2CPP.il2cpp_runtime_invoke(RootPlayerBotAction.NativeMethodInfoPtr_CreateItemPrioTable_Private_Static_Dictionary_2_UInt32_Single_0, nint.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero return pointer becomes null, so callers must check the result.
 		return (result != 0) ? new Dictionary<uint, float>(result) : null;
@@ -874,8 +874,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		nint exc;
 		nint method_Private_Void_ = RootPlayerBotAction.NativeMethodInfoPtr_ResetUnlockActionTimeout_Private_Void_0;
-		nint* intPtr = null;
-		nint result = IL2CPP.il2cpp_runtime_invoke(method_Private_Void_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		nint* args = null;
+		nint result = IL2CPP.il2cpp_runtime_invoke(method_Private_Void_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

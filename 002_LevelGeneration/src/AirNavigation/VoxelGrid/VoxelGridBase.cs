@@ -71,9 +71,9 @@ namespace AirNavigation.VoxelGrid
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				void** intPtr = null;
+				void** args = null;
 				// The getter takes no arguments, so a null argument array is passed.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(VoxelGridBase.NativeMethodInfoPtr_get_Size_Public_get_Vector3Int_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(VoxelGridBase.NativeMethodInfoPtr_get_Size_Public_get_Vector3Int_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The runtime returns the value type boxed. The 12 bytes are copied out of the
 				// box, and the box itself is not kept.

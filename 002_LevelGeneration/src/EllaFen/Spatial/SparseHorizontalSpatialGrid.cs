@@ -86,8 +86,8 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception;
             // A null argument array means the native getter takes no parameters.
-            nint* intPtr = null;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DynamicObjectCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+            nint* args = null;
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DynamicObjectCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // Turns a native exception raised by the call into a managed one, so failures are
             // never silently dropped.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -103,9 +103,9 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception;
-        nint* intPtr = null;
+        nint* args = null;
         // The result of a void method is ignored; only the exception slot matters.
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -711,10 +711,10 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception;
-                nint* intPtr = null;
+                nint* args = null;
                 // Asks the native side; nothing here derives emptiness from the lists or the
                 // flags.
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEmpty_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEmpty_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -731,8 +731,8 @@ public class SparseHorizontalSpatialGrid : Il2CppSystem.Object
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Cell>.NativeClassPtr))
         {
             nint exception;
-            nint* intPtr = null;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+            nint* args = null;
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -153,9 +153,9 @@ public class PlayerRevived : Il2CppSystem.Object, global::GameEvent.iGameEventLi
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerRevived>.NativeClassPtr))
 	{
 		IntPtr exc;
-		void** ptr = default(void**);
+		void** args = default(void**);
 		// The parameterless native constructor is invoked with a null argument array.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -207,9 +207,9 @@ public class StartLevel : Il2CppSystem.Object, global::GameEvent.iGameEventListe
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StartLevel>.NativeClassPtr))
 	{
 		IntPtr exc;
-		void** ptr = default(void**);
+		void** args = default(void**);
 		// There are no parameters, so a null argument array is passed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }
