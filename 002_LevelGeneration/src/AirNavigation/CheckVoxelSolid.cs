@@ -29,10 +29,10 @@ public sealed class CheckVoxelSolid : Il2CppSystem.MulticastDelegate
 		{
 			(nint*)IL2CPP.Il2CppObjectBaseToPtr(result)
 		};
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		nint resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native bool comes back boxed and must be unboxed before reading.
-		return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(resultPointer);
 	}
 
 	static CheckVoxelSolid()

@@ -131,18 +131,18 @@ public class ArtifactInventory : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_gameObject_Public_Virtual_Final_New_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_gameObject_Public_Virtual_Final_New_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			UnityEngine.GameObject result;
 			// A zero pointer means the native property is null, and it maps to null instead of a
 			// wrapper around address zero.
-			if (intPtr == (IntPtr)0)
+			if (resultPointer == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new UnityEngine.GameObject(intPtr);
+				result = new UnityEngine.GameObject(resultPointer);
 			}
 			return result;
 		}
@@ -191,10 +191,10 @@ public class ArtifactInventory : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStateReplicator_Public_Virtual_Final_New_iSNet_StateReplicator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStateReplicator_Public_Virtual_Final_New_iSNet_StateReplicator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		SNetwork.iSNet_StateReplicator result;
-		if (intPtr == (IntPtr)0)
+		if (resultPointer == (IntPtr)0)
 		{
 			result = null;
 		}
@@ -202,7 +202,7 @@ public class ArtifactInventory : Il2CppSystem.Object
 		{
 			// The native replicator is wrapped as the interface type, so state-specific members
 			// need the typed m_stateReplicator field.
-			result = new SNetwork.iSNet_StateReplicator(intPtr);
+			result = new SNetwork.iSNet_StateReplicator(resultPointer);
 		}
 		return result;
 	}

@@ -19,11 +19,11 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
       // The native call reports failures through exc instead of throwing, so the following line
       // must run before the result is used. Without it a native exception would go unnoticed and
       // the result would be garbage.
-      IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ParentCMItem_Public_get_iCellMenuCursorItem_0, instance, null, out var exc);
+      IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ParentCMItem_Public_get_iCellMenuCursorItem_0, instance, null, out var exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // A zero pointer means the native property holds no item, and it maps to null instead of a
       // wrapper around address zero.
-      iCellMenuCursorItem result = ((obj == IntPtr.Zero) ? ((iCellMenuCursorItem)null) : Il2CppInterop.Runtime.NativeHost.Wrap<iCellMenuCursorItem>(obj));
+      iCellMenuCursorItem result = ((resultPointer == IntPtr.Zero) ? ((iCellMenuCursorItem)null) : Il2CppInterop.Runtime.NativeHost.Wrap<iCellMenuCursorItem>(resultPointer));
       return result;
     }
     set
@@ -52,11 +52,11 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
     get
     {
       var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      var result1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ID_Public_Virtual_Final_New_get_Int32_0, instance, null, out var exc);
+      var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ID_Public_Virtual_Final_New_get_Int32_0, instance, null, out var exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // Value-type results come back boxed, so the int is read from the unboxed data. Without the
       // unbox the pointer would point at the object header instead of the number.
-      var result2 = (int*)IL2CPP.il2cpp_object_unbox(result1);
+      var result2 = (int*)IL2CPP.il2cpp_object_unbox(result);
       return *result2;
     }
   }
@@ -66,10 +66,10 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
     get
     {
       var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      var result1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HitByRaycast_Public_Virtual_Final_New_get_Boolean_0, instance, null, out var exc);
+      var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HitByRaycast_Public_Virtual_Final_New_get_Boolean_0, instance, null, out var exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // Same unboxing as ID, but the data is read as a single-byte bool.
-      var result2 = (bool*)IL2CPP.il2cpp_object_unbox(result1);
+      var result2 = (bool*)IL2CPP.il2cpp_object_unbox(result);
       return *result2;
     }
   }

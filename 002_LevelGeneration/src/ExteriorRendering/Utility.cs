@@ -61,11 +61,11 @@ namespace ExteriorRendering
 				// Static getter, so the instance is IntPtr.Zero and there are no arguments; a
 				// managed-side exception comes back through the out pointer rather than being
 				// thrown.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Utility.NativeMethodInfoPtr_get_Black3DTexture_Internal_Static_get_Texture3D_0, IntPtr.Zero, null, ref exception);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(Utility.NativeMethodInfoPtr_get_Black3DTexture_Internal_Static_get_Texture3D_0, IntPtr.Zero, null, ref exception);
 				// Rethrows any native exception here, before the returned pointer is used.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A null native result maps to a null wrapper instead of wrapping a zero pointer.
-				Texture3D result = (intPtr == IntPtr.Zero) ? default(Texture3D) : new Texture3D(intPtr);
+				Texture3D result = (resultPointer == IntPtr.Zero) ? default(Texture3D) : new Texture3D(resultPointer);
 				return result;
 			}
 		}
@@ -77,9 +77,9 @@ namespace ExteriorRendering
 			get
 			{
 				IntPtr exception = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Utility.NativeMethodInfoPtr_get_White3DTexture_Internal_Static_get_Texture3D_0, IntPtr.Zero, null, ref exception);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(Utility.NativeMethodInfoPtr_get_White3DTexture_Internal_Static_get_Texture3D_0, IntPtr.Zero, null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				Texture3D result = (intPtr == IntPtr.Zero) ? default(Texture3D) : new Texture3D(intPtr);
+				Texture3D result = (resultPointer == IntPtr.Zero) ? default(Texture3D) : new Texture3D(resultPointer);
 				return result;
 			}
 		}

@@ -35,11 +35,11 @@ public class AnimationCurves : ScriptableObject
             IntPtr ex;
             // Returns null when the native getter yields a null pointer, so callers must check
             // before use.
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Loaded_Public_Static_get_AnimationCurves_0, IntPtr.Zero, null, out ex);
+            var resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Loaded_Public_Static_get_AnimationCurves_0, IntPtr.Zero, null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             AnimationCurves result;
-            if (intPtr == IntPtr.Zero) result = null;
-            else result = new AnimationCurves(intPtr);
+            if (resultPointer == IntPtr.Zero) result = null;
+            else result = new AnimationCurves(resultPointer);
             return result;
         }
     }
@@ -55,11 +55,11 @@ public class AnimationCurves : ScriptableObject
         get
         {
             IntPtr ex;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightningStrikes_Public_Static_get_Il2CppReferenceArray_1_AnimationCurve_0, IntPtr.Zero, null, out ex);
+            var resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightningStrikes_Public_Static_get_Il2CppReferenceArray_1_AnimationCurve_0, IntPtr.Zero, null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             Il2CppReferenceArray<AnimationCurve> result;
-            if (intPtr == IntPtr.Zero) result = null;
-            else result = new Il2CppReferenceArray<AnimationCurve>(intPtr);
+            if (resultPointer == IntPtr.Zero) result = null;
+            else result = new Il2CppReferenceArray<AnimationCurve>(resultPointer);
             return result;
         }
     }

@@ -105,7 +105,7 @@ public class CommunicationMenu : Il2CppSystem.Object
 		// allocated per call.
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_CommunicationReceived_Public_add_Void_OnCommunicationReceived_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_CommunicationReceived_Public_add_Void_OnCommunicationReceived_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		// A native exception is recorded in exc and only surfaces as a managed exception on this
 		// line, after the call has returned.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -121,7 +121,7 @@ public class CommunicationMenu : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_CommunicationReceived_Public_rem_Void_OnCommunicationReceived_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_CommunicationReceived_Public_rem_Void_OnCommunicationReceived_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -157,10 +157,10 @@ public class CommunicationMenu : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_SelectionStatus_CommunicationNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_SelectionStatus_CommunicationNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// SelectionStatus comes back boxed and is read by unboxing, as the Enabled getter does.
-		return *(SelectionStatus*)IL2CPP.il2cpp_object_unbox(value2);
+		return *(SelectionStatus*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	/// <summary>

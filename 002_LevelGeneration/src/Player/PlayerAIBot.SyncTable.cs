@@ -253,12 +253,12 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             {
                 System.IntPtr exception;
                 System.IntPtr* args = default(System.IntPtr*);
-                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_Ladder_Public_get_LG_Ladder_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                System.IntPtr resultPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_Ladder_Public_get_LG_Ladder_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 LG_Ladder result;
-                if (intPtr != System.IntPtr.Zero)
+                if (resultPointer != System.IntPtr.Zero)
                 {
-                    result = new LG_Ladder(intPtr);
+                    result = new LG_Ladder(resultPointer);
                 }
                 else
                 {
@@ -323,12 +323,12 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             {
                 System.IntPtr exception;
                 System.IntPtr* args = default(System.IntPtr*);
-                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_Leader_Public_get_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                System.IntPtr resultPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.SyncTable.NativeMethodInfoPtr_get_Leader_Public_get_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 Player.PlayerAgent result;
-                if (intPtr != System.IntPtr.Zero)
+                if (resultPointer != System.IntPtr.Zero)
                 {
-                    result = new Player.PlayerAgent(intPtr);
+                    result = new Player.PlayerAgent(resultPointer);
                 }
                 else
                 {

@@ -484,16 +484,16 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     {
         System.IntPtr exception;
         System.IntPtr* args = default(System.IntPtr*);
-        System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_GetDeployedItems_Public_List_1_ItemEquippable_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        System.IntPtr resultPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_GetDeployedItems_Public_List_1_ItemEquippable_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         Il2CppSystem.Collections.Generic.List<ItemEquippable> result;
         // A null native list comes back as a managed null, never as an empty list, so callers must
         // check for null.
-        if (intPtr != System.IntPtr.Zero)
+        if (resultPointer != System.IntPtr.Zero)
         {
             // The wrapper shares the native list: changes made through it change the bot's own
             // deployed-item list.
-            result = new Il2CppSystem.Collections.Generic.List<ItemEquippable>(intPtr);
+            result = new Il2CppSystem.Collections.Generic.List<ItemEquippable>(resultPointer);
         }
         else
         {
@@ -691,14 +691,14 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             System.IntPtr* args = default(System.IntPtr*);
             // Property getters are native method calls, not field reads, so any logic in the
             // native getter still runs.
-            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_get_Backpack_Public_get_PlayerBackpack_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            System.IntPtr resultPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_get_Backpack_Public_get_PlayerBackpack_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             Player.PlayerBackpack result;
             // A zero pointer maps to null so callers do not get a wrapper around an empty native
             // reference.
-            if (intPtr != System.IntPtr.Zero)
+            if (resultPointer != System.IntPtr.Zero)
             {
-                result = new Player.PlayerBackpack(intPtr);
+                result = new Player.PlayerBackpack(resultPointer);
             }
             else
             {
@@ -718,12 +718,12 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         {
             System.IntPtr exception;
             System.IntPtr* args = default(System.IntPtr*);
-            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_get_Inventory_Public_get_PlayerInventorySynced_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            System.IntPtr resultPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_get_Inventory_Public_get_PlayerInventorySynced_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             global::PlayerInventorySynced result;
-            if (intPtr != System.IntPtr.Zero)
+            if (resultPointer != System.IntPtr.Zero)
             {
-                result = new global::PlayerInventorySynced(intPtr);
+                result = new global::PlayerInventorySynced(resultPointer);
             }
             else
             {
@@ -744,12 +744,12 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         {
             System.IntPtr exception;
             System.IntPtr* args = default(System.IntPtr*);
-            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_get_Actions_Public_get_List_1_PlayerBotActionBase_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            System.IntPtr resultPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_get_Actions_Public_get_List_1_PlayerBotActionBase_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             Il2CppSystem.Collections.Generic.List<PlayerBotActionBase> result;
-            if (intPtr != System.IntPtr.Zero)
+            if (resultPointer != System.IntPtr.Zero)
             {
-                result = new Il2CppSystem.Collections.Generic.List<PlayerBotActionBase>(intPtr);
+                result = new Il2CppSystem.Collections.Generic.List<PlayerBotActionBase>(resultPointer);
             }
             else
             {
@@ -769,12 +769,12 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         {
             System.IntPtr exception;
             System.IntPtr* args = default(System.IntPtr*);
-            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_get_Agent_Public_get_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            System.IntPtr resultPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_get_Agent_Public_get_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             Player.PlayerAgent result;
-            if (intPtr != System.IntPtr.Zero)
+            if (resultPointer != System.IntPtr.Zero)
             {
-                result = new Player.PlayerAgent(intPtr);
+                result = new Player.PlayerAgent(resultPointer);
             }
             else
             {
@@ -794,12 +794,12 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         {
             System.IntPtr exception;
             System.IntPtr* args = default(System.IntPtr*);
-            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_get_SyncValues_Public_get_SyncTable_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            System.IntPtr resultPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_get_SyncValues_Public_get_SyncTable_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             Player.PlayerAIBot.SyncTable result;
-            if (intPtr != System.IntPtr.Zero)
+            if (resultPointer != System.IntPtr.Zero)
             {
-                result = new Player.PlayerAIBot.SyncTable(intPtr);
+                result = new Player.PlayerAIBot.SyncTable(resultPointer);
             }
             else
             {

@@ -632,12 +632,12 @@ namespace Player
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				void* args = null;
 				IntPtr exception;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionCarryExpeditionItem.Descriptor.NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionCarryExpeditionItem.Descriptor.NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				PlayerBotActionBase result;
 				// A zero pointer from the native call comes back as null, so callers must check
 				// for it.
-				if (intPtr2 == IntPtr.Zero)
+				if (resultPointer == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -645,7 +645,7 @@ namespace Player
 				{
 					// The result is wrapped as the base type only. Callers need an Il2CppInterop
 					// cast to reach the carry action's own members.
-					result = new PlayerBotActionBase(intPtr2);
+					result = new PlayerBotActionBase(resultPointer);
 				}
 				return result;
 			}

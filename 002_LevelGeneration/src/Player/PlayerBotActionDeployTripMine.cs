@@ -588,11 +588,11 @@ namespace Player
 			public override unsafe PlayerBotActionBase CreateAction()
 			{
 				IntPtr exception;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionDeployTripMine.Descriptor.NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionDeployTripMine.Descriptor.NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				PlayerBotActionBase result;
 				// A zero result from native code maps to null.
-				if (intPtr2 == (IntPtr)0)
+				if (resultPointer == (IntPtr)0)
 				{
 					result = null;
 				}
@@ -601,7 +601,7 @@ namespace Player
 					// The result is wrapped as the base type, not as
 					// PlayerBotActionDeployTripMine. Callers need an explicit cast to reach
 					// members of the deploy action.
-					result = new PlayerBotActionBase(intPtr2);
+					result = new PlayerBotActionBase(resultPointer);
 				}
 				return result;
 			}

@@ -176,12 +176,12 @@ public class PlayerBotActionFollow : PlayerBotActionBase
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Client_Public_get_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Client_Public_get_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				PlayerAgent result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(resultPointer == IntPtr.Zero))
 				{
-					PlayerAgent playerAgent = new PlayerAgent(intPtr);
+					PlayerAgent playerAgent = new PlayerAgent(resultPointer);
 					result = playerAgent;
 				}
 				else
@@ -227,14 +227,14 @@ public class PlayerBotActionFollow : PlayerBotActionBase
 			IntPtr exc = default(IntPtr);
 			// CreateAction is virtual, so the concrete override is looked up on the live object
 			// before invoking; calling the base handle directly would skip overrides.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			PlayerBotActionBase result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(resultPointer == IntPtr.Zero))
 			{
 				// The result is wrapped as the base action type even when the native object is a
 				// more derived action; cast through the native pointer to reach derived members.
-				PlayerBotActionBase playerBotActionBase = new PlayerBotActionBase(intPtr);
+				PlayerBotActionBase playerBotActionBase = new PlayerBotActionBase(resultPointer);
 				result = playerBotActionBase;
 			}
 			else

@@ -77,11 +77,11 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 		// Update is looked up through the object's virtual method table, so a native subclass
 		// override runs in place of this class's method. The boxed bool result is unboxed on the
 		// line after the exception check.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Unboxing comes after the exception check because a thrown call may return no box to
 		// read.
-		result = *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+		result = *(bool*)IL2CPP.il2cpp_object_unbox(resultPointer);
 		return result;
 	}
 
@@ -123,9 +123,9 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 		bool result = default(bool);
 		// Both WantsCrouch and the later IsCrouched read native state. One asks what the posture
 		// calls for and the other what the body is doing, so the two can differ for a frame.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WantsCrouch_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WantsCrouch_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		result = *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+		result = *(bool*)IL2CPP.il2cpp_object_unbox(resultPointer);
 		return result;
 	}
 
@@ -135,9 +135,9 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		bool result = default(bool);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCrouched_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCrouched_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		result = *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+		result = *(bool*)IL2CPP.il2cpp_object_unbox(resultPointer);
 		return result;
 	}
 
@@ -147,9 +147,9 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		bool result = default(bool);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsBurdened_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsBurdened_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		result = *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+		result = *(bool*)IL2CPP.il2cpp_object_unbox(resultPointer);
 		return result;
 	}
 
