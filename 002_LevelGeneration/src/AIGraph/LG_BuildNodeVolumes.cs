@@ -28,10 +28,10 @@ public class LG_BuildNodeVolumes : LG_FactoryJob
 	{
 		get
 		{
-			nint num = *(nint*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_floor)).ToPointer());
+			nint fieldValue = *(nint*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_floor)).ToPointer());
 			// A zero native pointer maps to null; otherwise a new managed wrapper is made on every
 			// read, so wrappers should not be compared by reference.
-			return (num != 0) ? new LG_Floor(num) : null;
+			return (fieldValue != 0) ? new LG_Floor(fieldValue) : null;
 		}
 		set
 		{

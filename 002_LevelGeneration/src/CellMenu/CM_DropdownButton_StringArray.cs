@@ -43,11 +43,11 @@ public class CM_DropdownButton_StringArray : CM_Item
         }
         set
         {
-            IntPtr intPtrNotNull2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The store goes through the write barrier so the IL2CPP garbage collector sees the
             // new reference; a plain pointer write could let it collect or miss the object. A null
             // value is stored as a zero pointer, which clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtrNotNull2, (IntPtr)((byte*)(void*)intPtrNotNull2 + (int)IL2CPP.il2cpp_field_get_offset(CM_DropdownButton_StringArray.NativeFieldInfoPtr_m_currentValue)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(CM_DropdownButton_StringArray.NativeFieldInfoPtr_m_currentValue)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     public unsafe GameObject m_popupItemPrefab
@@ -68,8 +68,8 @@ public class CM_DropdownButton_StringArray : CM_Item
         }
         set
         {
-            IntPtr intPtrNotNull2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtrNotNull2, (IntPtr)((byte*)(void*)intPtrNotNull2 + (int)IL2CPP.il2cpp_field_get_offset(CM_DropdownButton_StringArray.NativeFieldInfoPtr_m_popupItemPrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(CM_DropdownButton_StringArray.NativeFieldInfoPtr_m_popupItemPrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     public unsafe Transform m_popupWindowAlign
@@ -90,8 +90,8 @@ public class CM_DropdownButton_StringArray : CM_Item
         }
         set
         {
-            IntPtr intPtrNotNull2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtrNotNull2, (IntPtr)((byte*)(void*)intPtrNotNull2 + (int)IL2CPP.il2cpp_field_get_offset(CM_DropdownButton_StringArray.NativeFieldInfoPtr_m_popupWindowAlign)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(CM_DropdownButton_StringArray.NativeFieldInfoPtr_m_popupWindowAlign)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     /// <summary>
@@ -116,9 +116,9 @@ public class CM_DropdownButton_StringArray : CM_Item
         }
         set
         {
-            IntPtr intPtrNotNull2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Writing null drops every subscriber.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtrNotNull2, (IntPtr)((byte*)(void*)intPtrNotNull2 + (int)IL2CPP.il2cpp_field_get_offset(CM_DropdownButton_StringArray.NativeFieldInfoPtr_OnSelectionChanged)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(CM_DropdownButton_StringArray.NativeFieldInfoPtr_OnSelectionChanged)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     /// <summary>
@@ -142,8 +142,8 @@ public class CM_DropdownButton_StringArray : CM_Item
         }
         set
         {
-            IntPtr intPtrNotNull2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtrNotNull2, (IntPtr)((byte*)(void*)intPtrNotNull2 + (int)IL2CPP.il2cpp_field_get_offset(CM_DropdownButton_StringArray.NativeFieldInfoPtr_m_basePage)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(CM_DropdownButton_StringArray.NativeFieldInfoPtr_m_basePage)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     /// <summary>
@@ -167,8 +167,8 @@ public class CM_DropdownButton_StringArray : CM_Item
         }
         set
         {
-            IntPtr intPtrNotNull2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtrNotNull2, (IntPtr)((byte*)(void*)intPtrNotNull2 + (int)IL2CPP.il2cpp_field_get_offset(CM_DropdownButton_StringArray.NativeFieldInfoPtr_m_popupWindow)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(CM_DropdownButton_StringArray.NativeFieldInfoPtr_m_popupWindow)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     /// <summary>
@@ -192,8 +192,8 @@ public class CM_DropdownButton_StringArray : CM_Item
         }
         set
         {
-            IntPtr intPtrNotNull2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtrNotNull2, (IntPtr)((byte*)(void*)intPtrNotNull2 + (int)IL2CPP.il2cpp_field_get_offset(CM_DropdownButton_StringArray.NativeFieldInfoPtr_m_stringIds)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(CM_DropdownButton_StringArray.NativeFieldInfoPtr_m_stringIds)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     public unsafe Il2CppStringArray m_strings
@@ -214,8 +214,8 @@ public class CM_DropdownButton_StringArray : CM_Item
         }
         set
         {
-            IntPtr intPtrNotNull2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtrNotNull2, (IntPtr)((byte*)(void*)intPtrNotNull2 + (int)IL2CPP.il2cpp_field_get_offset(CM_DropdownButton_StringArray.NativeFieldInfoPtr_m_strings)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(CM_DropdownButton_StringArray.NativeFieldInfoPtr_m_strings)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     /// <summary>

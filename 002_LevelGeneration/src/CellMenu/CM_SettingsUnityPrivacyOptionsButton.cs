@@ -56,8 +56,8 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // Value-type results come back boxed, so the int is read from the unboxed data. Without the
       // unbox the pointer would point at the object header instead of the number.
-      var result2 = (int*)IL2CPP.il2cpp_object_unbox(result);
-      return *result2;
+      var unboxed = (int*)IL2CPP.il2cpp_object_unbox(result);
+      return *unboxed;
     }
   }
 
@@ -69,8 +69,8 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
       var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HitByRaycast_Public_Virtual_Final_New_get_Boolean_0, instance, null, out var exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // Same unboxing as ID, but the data is read as a single-byte bool.
-      var result2 = (bool*)IL2CPP.il2cpp_object_unbox(result);
-      return *result2;
+      var unboxed = (bool*)IL2CPP.il2cpp_object_unbox(result);
+      return *unboxed;
     }
   }
 
@@ -83,8 +83,8 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // Same unboxing rule as ID: the boxed int result is dereferenced after the native exception
       // check, so a thrown native error never reaches this read.
-      int* ptr = (int*)(void*)IL2CPP.il2cpp_object_unbox(result);
-      return *ptr;
+      int* unboxed = (int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+      return *unboxed;
     }
   }
 

@@ -16,17 +16,17 @@ namespace CellMenu
 			get
 			{
 				UnityEngine.SpriteRenderer vanityItemIcon;
-				IntPtr* ptr = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(CM_VanityPopupElementContainer.NativeFieldInfoPtr_m_vanityItemIcon));
-				IntPtr intPtr = *ptr;
+				IntPtr* fieldAddress = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(CM_VanityPopupElementContainer.NativeFieldInfoPtr_m_vanityItemIcon));
+				IntPtr fieldValue = *fieldAddress;
 				// A zero native field means no renderer is assigned; returning null avoids
 				// wrapping an empty pointer in a managed object.
-				if (intPtr == default(IntPtr))
+				if (fieldValue == default(IntPtr))
 				{
 					vanityItemIcon = null;
 				}
 				else
 				{
-					vanityItemIcon = new UnityEngine.SpriteRenderer(intPtr);
+					vanityItemIcon = new UnityEngine.SpriteRenderer(fieldValue);
 				}
 				return vanityItemIcon;
 			}
@@ -47,15 +47,15 @@ namespace CellMenu
 			get
 			{
 				UnityEngine.SpriteRenderer paletteIcon;
-				IntPtr* ptr = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(CM_VanityPopupElementContainer.NativeFieldInfoPtr_m_paletteIcon));
-				IntPtr intPtr = *ptr;
-				if (intPtr == default(IntPtr))
+				IntPtr* fieldAddress = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(CM_VanityPopupElementContainer.NativeFieldInfoPtr_m_paletteIcon));
+				IntPtr fieldValue = *fieldAddress;
+				if (fieldValue == default(IntPtr))
 				{
 					paletteIcon = null;
 				}
 				else
 				{
-					paletteIcon = new UnityEngine.SpriteRenderer(intPtr);
+					paletteIcon = new UnityEngine.SpriteRenderer(fieldValue);
 				}
 				return paletteIcon;
 			}

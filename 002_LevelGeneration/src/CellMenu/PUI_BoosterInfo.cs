@@ -260,13 +260,13 @@ namespace CellMenu
                 // no native object, before any runtime call is made.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* argsArray = null;
-                IntPtr returnedException;
+                IntPtr exception;
                 // Getters go through the runtime invoke, not through the backing field, so any
                 // logic in the native getter still runs.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BoosterInfoTotalSizeY_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsArray, out returnedException);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BoosterInfoTotalSizeY_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsArray, out exception);
                 // Native exceptions come back through the out parameter and are rethrown here as
                 // managed exceptions. Nothing is returned when one occurs.
-                Il2CppException.RaiseExceptionIfNecessary(returnedException);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The runtime returns the float boxed, so it is unboxed and copied out of the box.
                 return *(float*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -280,9 +280,9 @@ namespace CellMenu
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* argsArray = null;
-                IntPtr returnedException;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BoosterIcon_Public_get_CM_BoosterIcon_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsArray, out returnedException);
-                Il2CppException.RaiseExceptionIfNecessary(returnedException);
+                IntPtr exception;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BoosterIcon_Public_get_CM_BoosterIcon_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsArray, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A null return from the native getter gives null here, not an empty wrapper.
                 return result == IntPtr.Zero ? null : new CM_BoosterIcon(result);
             }
@@ -295,9 +295,9 @@ namespace CellMenu
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* argsArray = null;
-                IntPtr returnedException;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BoosterHeader_Public_get_TextMeshPro_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsArray, out returnedException);
-                Il2CppException.RaiseExceptionIfNecessary(returnedException);
+                IntPtr exception;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BoosterHeader_Public_get_TextMeshPro_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsArray, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result == IntPtr.Zero ? null : new TMPro.TextMeshPro(result);
             }
         }
@@ -309,9 +309,9 @@ namespace CellMenu
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* argsArray = null;
-                IntPtr returnedException;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConditionsHeader_Public_get_TextMeshPro_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsArray, out returnedException);
-                Il2CppException.RaiseExceptionIfNecessary(returnedException);
+                IntPtr exception;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConditionsHeader_Public_get_TextMeshPro_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsArray, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result == IntPtr.Zero ? null : new TMPro.TextMeshPro(result);
             }
         }
@@ -323,9 +323,9 @@ namespace CellMenu
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* argsArray = null;
-                IntPtr returnedException;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EffectsHeader_Public_get_TextMeshPro_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsArray, out returnedException);
-                Il2CppException.RaiseExceptionIfNecessary(returnedException);
+                IntPtr exception;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EffectsHeader_Public_get_TextMeshPro_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsArray, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result == IntPtr.Zero ? null : new TMPro.TextMeshPro(result);
             }
         }
@@ -339,11 +339,11 @@ namespace CellMenu
             // single parameter.
             IntPtr* argsArray = stackalloc IntPtr[1];
             *argsArray = IL2CPP.ManagedStringToIl2Cpp(text);
-            IntPtr returnedException;
+            IntPtr exception;
             // The native method receives a new native copy of the managed text, so changing the
             // managed string afterwards has no effect on the panel.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBoosterTitleText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsArray, out returnedException);
-            Il2CppException.RaiseExceptionIfNecessary(returnedException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBoosterTitleText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsArray, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -353,9 +353,9 @@ namespace CellMenu
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* argsArray = stackalloc IntPtr[1];
             *argsArray = IL2CPP.ManagedStringToIl2Cpp(text);
-            IntPtr returnedException;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetConditionHeaderText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsArray, out returnedException);
-            Il2CppException.RaiseExceptionIfNecessary(returnedException);
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetConditionHeaderText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsArray, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -365,9 +365,9 @@ namespace CellMenu
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* argsArray = stackalloc IntPtr[1];
             *argsArray = IL2CPP.ManagedStringToIl2Cpp(text);
-            IntPtr returnedException;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetEffectHeaderText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsArray, out returnedException);
-            Il2CppException.RaiseExceptionIfNecessary(returnedException);
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetEffectHeaderText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsArray, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(1)]
@@ -377,9 +377,9 @@ namespace CellMenu
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* argsArray = stackalloc IntPtr[1];
             *argsArray = IL2CPP.Il2CppObjectBaseToPtr(boosterImplant);
-            IntPtr returnedException;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBoosterInfo_Public_Void_BoosterImplant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsArray, out returnedException);
-            Il2CppException.RaiseExceptionIfNecessary(returnedException);
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBoosterInfo_Public_Void_BoosterImplant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsArray, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -393,9 +393,9 @@ namespace CellMenu
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* argsArray = stackalloc IntPtr[1];
             *argsArray = IL2CPP.Il2CppObjectBaseToPtr(boosterImplant);
-            IntPtr returnedException;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpawnBoosterImplantTraits_Private_Single_BoosterImplant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsArray, out returnedException);
-            Il2CppException.RaiseExceptionIfNecessary(returnedException);
+            IntPtr exception;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpawnBoosterImplantTraits_Private_Single_BoosterImplant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsArray, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The float result comes back boxed, like the size getter above, and is unboxed the
             // same way.
             return *(float*)IL2CPP.il2cpp_object_unbox(result);
@@ -411,9 +411,9 @@ namespace CellMenu
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* argsArray = null;
-            IntPtr returnedException;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroySpawnedTraits_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsArray, out returnedException);
-            Il2CppException.RaiseExceptionIfNecessary(returnedException);
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroySpawnedTraits_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsArray, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -425,11 +425,11 @@ namespace CellMenu
         public unsafe PUI_BoosterInfo() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PUI_BoosterInfo>.NativeClassPtr))
         {
             IntPtr* argsArray = null;
-            IntPtr returnedException;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsArray, out returnedException);
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsArray, out exception);
             // If the native constructor throws, the allocated native object is left to the native
             // collector. No managed wrapper is kept for it after the exception.
-            Il2CppException.RaiseExceptionIfNecessary(returnedException);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -508,11 +508,11 @@ namespace CellMenu
             public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PUI_BoosterInfo.__c>.NativeClassPtr))
             {
                 IntPtr* argsArray = null;
-                IntPtr returnedException;
+                IntPtr exception;
                 // As with the outer constructor, the native constructor runs on an object that was
                 // just allocated. Any exception is rethrown before the wrapper can be used.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsArray, out returnedException);
-                Il2CppException.RaiseExceptionIfNecessary(returnedException);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsArray, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
     }

@@ -187,12 +187,12 @@ namespace ExteriorRendering
 			}
 			set
 			{
-				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The write barrier is needed because this field holds an object reference. A raw
 				// pointer store would hide the new reference from the native garbage collector,
 				// and the texture could be freed while still in use. Assigning null stores a zero
 				// pointer and clears the field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, IntPtr.Add(value2, (int)IL2CPP.il2cpp_field_get_offset(CloudsSettings.NativeFieldInfoPtr_CoverageTexture)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, IntPtr.Add(objectPointer, (int)IL2CPP.il2cpp_field_get_offset(CloudsSettings.NativeFieldInfoPtr_CoverageTexture)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -231,10 +231,10 @@ namespace ExteriorRendering
 			}
 			set
 			{
-				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Same write-barrier rule as CoverageTexture, since this field also holds an
 				// object reference.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, IntPtr.Add(value2, (int)IL2CPP.il2cpp_field_get_offset(CloudsSettings.NativeFieldInfoPtr_NoiseTexture)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, IntPtr.Add(objectPointer, (int)IL2CPP.il2cpp_field_get_offset(CloudsSettings.NativeFieldInfoPtr_NoiseTexture)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

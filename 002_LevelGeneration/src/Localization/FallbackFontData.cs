@@ -109,8 +109,8 @@ public class FallbackFontData : UnityEngine.ScriptableObject
 			// The field offset is looked up from the native field info on every access and added
 			// to the object's base address; the getter throws if this wrapper's own pointer is
 			// null.
-			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_defaultFallbackFonts)).ToPointer();
-			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<TMPro.TMP_FontAsset>(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_defaultFallbackFonts)).ToPointer();
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<TMPro.TMP_FontAsset>(fieldValue);
 		}
 		set
 		{
@@ -126,8 +126,8 @@ public class FallbackFontData : UnityEngine.ScriptableObject
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_UIFallbackFonts)).ToPointer();
-			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<TMPro.TMP_FontAsset>(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_UIFallbackFonts)).ToPointer();
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<TMPro.TMP_FontAsset>(fieldValue);
 		}
 		set
 		{
@@ -140,8 +140,8 @@ public class FallbackFontData : UnityEngine.ScriptableObject
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_doorFallbackFonts)).ToPointer();
-			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<TMPro.TMP_FontAsset>(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_doorFallbackFonts)).ToPointer();
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<TMPro.TMP_FontAsset>(fieldValue);
 		}
 		set
 		{
@@ -157,8 +157,8 @@ public class FallbackFontData : UnityEngine.ScriptableObject
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_UIFont)).ToPointer();
-			return (intPtr == IntPtr.Zero) ? null : new TMPro.TMP_FontAsset(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_UIFont)).ToPointer();
+			return (fieldValue == IntPtr.Zero) ? null : new TMPro.TMP_FontAsset(fieldValue);
 		}
 		set
 		{
@@ -171,8 +171,8 @@ public class FallbackFontData : UnityEngine.ScriptableObject
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_doorFonts)).ToPointer();
-			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<TMPro.TMP_FontAsset>(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_doorFonts)).ToPointer();
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<TMPro.TMP_FontAsset>(fieldValue);
 		}
 		set
 		{
@@ -185,8 +185,8 @@ public class FallbackFontData : UnityEngine.ScriptableObject
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_japaneseDefaultFallback)).ToPointer();
-			return (intPtr == IntPtr.Zero) ? null : new TMPro.TMP_FontAsset(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_japaneseDefaultFallback)).ToPointer();
+			return (fieldValue == IntPtr.Zero) ? null : new TMPro.TMP_FontAsset(fieldValue);
 		}
 		set
 		{
@@ -199,8 +199,8 @@ public class FallbackFontData : UnityEngine.ScriptableObject
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_japaneseUIFallback)).ToPointer();
-			return (intPtr == IntPtr.Zero) ? null : new TMPro.TMP_FontAsset(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_japaneseUIFallback)).ToPointer();
+			return (fieldValue == IntPtr.Zero) ? null : new TMPro.TMP_FontAsset(fieldValue);
 		}
 		set
 		{
@@ -213,8 +213,8 @@ public class FallbackFontData : UnityEngine.ScriptableObject
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_japaneseDoorFallback)).ToPointer();
-			return (intPtr == IntPtr.Zero) ? null : new TMPro.TMP_FontAsset(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_japaneseDoorFallback)).ToPointer();
+			return (fieldValue == IntPtr.Zero) ? null : new TMPro.TMP_FontAsset(fieldValue);
 		}
 		set
 		{
@@ -227,8 +227,8 @@ public class FallbackFontData : UnityEngine.ScriptableObject
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_chineseDefaultFallback)).ToPointer();
-			return (intPtr == IntPtr.Zero) ? null : new TMPro.TMP_FontAsset(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_chineseDefaultFallback)).ToPointer();
+			return (fieldValue == IntPtr.Zero) ? null : new TMPro.TMP_FontAsset(fieldValue);
 		}
 		set
 		{
@@ -241,8 +241,8 @@ public class FallbackFontData : UnityEngine.ScriptableObject
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_chineseUIFallback)).ToPointer();
-			return (intPtr == IntPtr.Zero) ? null : new TMPro.TMP_FontAsset(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_chineseUIFallback)).ToPointer();
+			return (fieldValue == IntPtr.Zero) ? null : new TMPro.TMP_FontAsset(fieldValue);
 		}
 		set
 		{
@@ -255,8 +255,8 @@ public class FallbackFontData : UnityEngine.ScriptableObject
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_chineseDoorFallback)).ToPointer();
-			return (intPtr == IntPtr.Zero) ? null : new TMPro.TMP_FontAsset(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_chineseDoorFallback)).ToPointer();
+			return (fieldValue == IntPtr.Zero) ? null : new TMPro.TMP_FontAsset(fieldValue);
 		}
 		set
 		{

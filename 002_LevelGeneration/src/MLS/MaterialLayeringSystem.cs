@@ -36,9 +36,9 @@ public abstract class MaterialLayeringSystem : Il2CppSystem.Object
 		{
 			// The native field is copied into this local by address, so the local must match the
 			// field's size.
-			bool v;
-			IL2CPP.il2cpp_field_static_get_value(MaterialLayeringSystem.NativeFieldInfoPtr_Debug, (void*)(&v));
-			return v;
+			bool fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(MaterialLayeringSystem.NativeFieldInfoPtr_Debug, (void*)(&fieldValue));
+			return fieldValue;
 		}
 	}
 
@@ -50,9 +50,9 @@ public abstract class MaterialLayeringSystem : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr v;
-			IL2CPP.il2cpp_field_static_get_value(MaterialLayeringSystem.NativeFieldInfoPtr_s_envGlobal, (void*)(&v));
-			IntPtr intPtr = v;
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(MaterialLayeringSystem.NativeFieldInfoPtr_s_envGlobal, (void*)(&fieldValue));
+			IntPtr intPtr = fieldValue;
 			return (intPtr == IntPtr.Zero) ? null : new Array(intPtr);
 		}
 		set
@@ -66,9 +66,9 @@ public abstract class MaterialLayeringSystem : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr v;
-			IL2CPP.il2cpp_field_static_get_value(MaterialLayeringSystem.NativeFieldInfoPtr_s_envLevel, (void*)(&v));
-			IntPtr intPtr = v;
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(MaterialLayeringSystem.NativeFieldInfoPtr_s_envLevel, (void*)(&fieldValue));
+			IntPtr intPtr = fieldValue;
 			return (intPtr == IntPtr.Zero) ? null : new Array(intPtr);
 		}
 		set
@@ -84,9 +84,9 @@ public abstract class MaterialLayeringSystem : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr v;
-			IL2CPP.il2cpp_field_static_get_value(MaterialLayeringSystem.NativeFieldInfoPtr_s_gear, (void*)(&v));
-			IntPtr intPtr = v;
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(MaterialLayeringSystem.NativeFieldInfoPtr_s_gear, (void*)(&fieldValue));
+			IntPtr intPtr = fieldValue;
 			return (intPtr == IntPtr.Zero) ? null : new GearArray(intPtr);
 		}
 		set

@@ -67,17 +67,17 @@ namespace Modules
                 // The address is the object base plus the runtime-reported field offset; the slot
                 // holds a reference to a native array, not the bytes themselves.
                 IntPtr value = new IntPtr((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(pProgressionObjectiveState.NativeFieldInfoPtr_ProgressionObjectiveStates));
-                IntPtr intPtr = *(IntPtr*)value.ToPointer();
+                IntPtr fieldValue = *(IntPtr*)value.ToPointer();
                 Il2CppStructArray<byte> result;
                 // A null native reference becomes a null managed array rather than a wrapper
                 // around a zero pointer.
-                if (intPtr == IntPtr.Zero)
+                if (fieldValue == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new Il2CppStructArray<byte>(intPtr);
+                    result = new Il2CppStructArray<byte>(fieldValue);
                 }
                 return result;
             }

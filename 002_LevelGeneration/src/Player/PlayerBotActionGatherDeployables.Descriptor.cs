@@ -135,10 +135,10 @@ public partial class PlayerBotActionGatherDeployables : PlayerBotActionBase
             get
             {
                 IntPtr fieldAddress = Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_targetItem);
-                IntPtr intPtr = Marshal.ReadIntPtr(fieldAddress);
-                if (!(intPtr == IntPtr.Zero))
+                IntPtr fieldValue = Marshal.ReadIntPtr(fieldAddress);
+                if (!(fieldValue == IntPtr.Zero))
                 {
-                    return new ItemEquippable(intPtr);
+                    return new ItemEquippable(fieldValue);
                 }
                 return null;
             }

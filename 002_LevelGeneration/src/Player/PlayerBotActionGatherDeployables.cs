@@ -102,12 +102,12 @@ public partial class PlayerBotActionGatherDeployables : PlayerBotActionBase
 			// The field offset is looked up per access and added to this object's native address;
 			// the slot holds a reference, not the object itself.
 			IntPtr fieldAddress = Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc);
-			IntPtr intPtr = Marshal.ReadIntPtr(fieldAddress);
+			IntPtr fieldValue = Marshal.ReadIntPtr(fieldAddress);
 			// A zero slot means no descriptor is stored, and null is returned instead of a wrapper
 			// around a zero address.
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				return new Descriptor(intPtr);
+				return new Descriptor(fieldValue);
 			}
 			return null;
 		}
@@ -148,10 +148,10 @@ public partial class PlayerBotActionGatherDeployables : PlayerBotActionBase
 		get
 		{
 			IntPtr fieldAddress = Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_targetItem);
-			IntPtr intPtr = Marshal.ReadIntPtr(fieldAddress);
-			if (!(intPtr == IntPtr.Zero))
+			IntPtr fieldValue = Marshal.ReadIntPtr(fieldAddress);
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				return new ItemEquippable(intPtr);
+				return new ItemEquippable(fieldValue);
 			}
 			return null;
 		}
@@ -171,10 +171,10 @@ public partial class PlayerBotActionGatherDeployables : PlayerBotActionBase
 		get
 		{
 			IntPtr fieldAddress = Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_travelAction);
-			IntPtr intPtr = Marshal.ReadIntPtr(fieldAddress);
-			if (!(intPtr == IntPtr.Zero))
+			IntPtr fieldValue = Marshal.ReadIntPtr(fieldAddress);
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				return new PlayerBotActionTravel.Descriptor(intPtr);
+				return new PlayerBotActionTravel.Descriptor(fieldValue);
 			}
 			return null;
 		}
@@ -193,10 +193,10 @@ public partial class PlayerBotActionGatherDeployables : PlayerBotActionBase
 		get
 		{
 			IntPtr fieldAddress = Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookAction);
-			IntPtr intPtr = Marshal.ReadIntPtr(fieldAddress);
-			if (!(intPtr == IntPtr.Zero))
+			IntPtr fieldValue = Marshal.ReadIntPtr(fieldAddress);
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				return new PlayerBotActionLook.Descriptor(intPtr);
+				return new PlayerBotActionLook.Descriptor(fieldValue);
 			}
 			return null;
 		}

@@ -264,10 +264,10 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 			// Instance fields are reached at the object address plus the field offset reported by
 			// the runtime, so they remain correct if the native layout moves.
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc));
-			IntPtr intPtr2 = *(IntPtr*)fieldAddress.ToPointer();
-			if (intPtr2 != IntPtr.Zero)
+			IntPtr fieldValue = *(IntPtr*)fieldAddress.ToPointer();
+			if (fieldValue != IntPtr.Zero)
 			{
-				return new Player.PlayerBotActionWalk.Descriptor(intPtr2);
+				return new Player.PlayerBotActionWalk.Descriptor(fieldValue);
 			}
 			return null;
 		}
@@ -311,10 +311,10 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookAction));
-			IntPtr intPtr2 = *(IntPtr*)fieldAddress.ToPointer();
-			if (intPtr2 != IntPtr.Zero)
+			IntPtr fieldValue = *(IntPtr*)fieldAddress.ToPointer();
+			if (fieldValue != IntPtr.Zero)
 			{
-				return new PlayerBotActionLook.Descriptor(intPtr2);
+				return new PlayerBotActionLook.Descriptor(fieldValue);
 			}
 			return null;
 		}
@@ -456,10 +456,10 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Path));
-				IntPtr intPtr2 = *(IntPtr*)fieldAddress.ToPointer();
-				if (intPtr2 != IntPtr.Zero)
+				IntPtr fieldValue = *(IntPtr*)fieldAddress.ToPointer();
+				if (fieldValue != IntPtr.Zero)
 				{
-					return new LinkedList<Vector3>(intPtr2);
+					return new LinkedList<Vector3>(fieldValue);
 				}
 				return null;
 			}
@@ -514,10 +514,10 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DestinationPosReservation));
-				IntPtr intPtr2 = *(IntPtr*)fieldAddress.ToPointer();
-				if (intPtr2 != IntPtr.Zero)
+				IntPtr fieldValue = *(IntPtr*)fieldAddress.ToPointer();
+				if (fieldValue != IntPtr.Zero)
 				{
-					return new PlayerManager.PositionReservation(intPtr2);
+					return new PlayerManager.PositionReservation(fieldValue);
 				}
 				return null;
 			}

@@ -23,12 +23,12 @@ public partial class INavigation : Il2CppObjectBase
             // This type is abstract, so the stored method pointer only names a slot. Resolving it
             // against the object's runtime class picks the concrete override. Invoking the stored
             // pointer directly would target the abstract declaration.
-            IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_enabled_Public_Abstract_Virtual_New_get_Boolean_0);
+            IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_enabled_Public_Abstract_Virtual_New_get_Boolean_0);
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
             // The getter takes no arguments, so the argument array is null. The returned value
             // comes back boxed as a managed object pointer.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, out exc);
             // This must run before the unbox below. When the native call throws, the exception is
             // raised here and the possibly null result is never dereferenced.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -46,10 +46,10 @@ public partial class INavigation : Il2CppObjectBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Resolved on every access rather than cached, so a derived class that overrides the
 			// getter is always honoured.
-			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_isOnNavMesh_Public_Abstract_Virtual_New_get_Boolean_0);
+			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_isOnNavMesh_Public_Abstract_Virtual_New_get_Boolean_0);
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -63,10 +63,10 @@ public partial class INavigation : Il2CppObjectBase
 			// The same pattern as the other getters: check the pointer, resolve the override,
 			// invoke with no arguments, raise any native exception, then unbox.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_isOnOffMeshLink_Public_Abstract_Virtual_New_get_Boolean_0);
+			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_isOnOffMeshLink_Public_Abstract_Virtual_New_get_Boolean_0);
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -78,10 +78,10 @@ public partial class INavigation : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_updatePosition_Public_Abstract_Virtual_New_get_Boolean_0);
+			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_updatePosition_Public_Abstract_Virtual_New_get_Boolean_0);
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -93,10 +93,10 @@ public partial class INavigation : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_updateRotation_Public_Abstract_Virtual_New_get_Boolean_0);
+			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_updateRotation_Public_Abstract_Virtual_New_get_Boolean_0);
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -108,10 +108,10 @@ public partial class INavigation : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_isStopped_Public_Abstract_Virtual_New_get_Boolean_0);
+			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_isStopped_Public_Abstract_Virtual_New_get_Boolean_0);
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -123,10 +123,10 @@ public partial class INavigation : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_isPathValid_Public_Abstract_Virtual_New_get_Boolean_0);
+			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_isPathValid_Public_Abstract_Virtual_New_get_Boolean_0);
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -138,10 +138,10 @@ public partial class INavigation : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_pathingNodeMargin_Public_Abstract_Virtual_New_get_Int32_0);
+			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_pathingNodeMargin_Public_Abstract_Virtual_New_get_Int32_0);
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The int is read straight from the box payload. This needs the native getter to
 			// return a 32-bit integer, as its method name indicates.
@@ -155,10 +155,10 @@ public partial class INavigation : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_avoidancePriority_Public_Abstract_Virtual_New_get_Int32_0);
+			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_avoidancePriority_Public_Abstract_Virtual_New_get_Int32_0);
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The int is read straight from the box payload. This needs the native getter to
 			// return a 32-bit integer, as its method name indicates.
@@ -172,10 +172,10 @@ public partial class INavigation : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_speed_Public_Abstract_Virtual_New_get_Single_0);
+			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_speed_Public_Abstract_Virtual_New_get_Single_0);
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The float is read from the box as a 32-bit single. Any NaN or infinity produced
 			// natively is passed through unchanged.
@@ -189,10 +189,10 @@ public partial class INavigation : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_remainingDistance_Public_Abstract_Virtual_New_get_Single_0);
+			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_remainingDistance_Public_Abstract_Virtual_New_get_Single_0);
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The float is read from the box as a 32-bit single. No range check is made here, so
 			// callers see whatever value the native side produced.
@@ -206,10 +206,10 @@ public partial class INavigation : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_acceleration_Public_Abstract_Virtual_New_get_Single_0);
+			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_acceleration_Public_Abstract_Virtual_New_get_Single_0);
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -221,10 +221,10 @@ public partial class INavigation : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_deceleration_Public_Abstract_Virtual_New_get_Single_0);
+			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_deceleration_Public_Abstract_Virtual_New_get_Single_0);
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -236,10 +236,10 @@ public partial class INavigation : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_stoppingDistance_Public_Abstract_Virtual_New_get_Single_0);
+			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_stoppingDistance_Public_Abstract_Virtual_New_get_Single_0);
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The float is read from the box as a 32-bit single. No range check is made here, so
 			// callers see whatever value the native side produced.
@@ -253,10 +253,10 @@ public partial class INavigation : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_destination_Public_Abstract_Virtual_New_get_Vector3_0);
+			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_destination_Public_Abstract_Virtual_New_get_Vector3_0);
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The whole struct is copied out of the box. The managed Vector3 layout of three
 			// consecutive floats must match the native one, or the components are read from the
@@ -271,10 +271,10 @@ public partial class INavigation : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_pathEndPosition_Public_Abstract_Virtual_New_get_Vector3_0);
+			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_pathEndPosition_Public_Abstract_Virtual_New_get_Vector3_0);
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The struct is copied by value, so changing the returned vector does not move
 			// anything natively.
@@ -288,10 +288,10 @@ public partial class INavigation : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_velocity_Public_Abstract_Virtual_New_get_Vector3_0);
+			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_velocity_Public_Abstract_Virtual_New_get_Vector3_0);
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The struct is copied by value, so changing the returned vector does not move
 			// anything natively.
@@ -305,10 +305,10 @@ public partial class INavigation : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_relativeVelocity_Public_Abstract_Virtual_New_get_Vector3_0);
+			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_relativeVelocity_Public_Abstract_Virtual_New_get_Vector3_0);
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -320,10 +320,10 @@ public partial class INavigation : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_nextPosition_Public_Abstract_Virtual_New_get_Vector3_0);
+			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_nextPosition_Public_Abstract_Virtual_New_get_Vector3_0);
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -335,10 +335,10 @@ public partial class INavigation : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_steeringTarget_Public_Abstract_Virtual_New_get_Vector3_0);
+			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_steeringTarget_Public_Abstract_Virtual_New_get_Vector3_0);
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -350,10 +350,10 @@ public partial class INavigation : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_obstacleAvoidanceType_Public_Abstract_Virtual_New_get_ObstacleAvoidanceType_0);
+			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_obstacleAvoidanceType_Public_Abstract_Virtual_New_get_ObstacleAvoidanceType_0);
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The enum is read through its managed underlying type. The native enum must use the
 			// same underlying size, or adjacent bytes are read into the value.
@@ -367,10 +367,10 @@ public partial class INavigation : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_currentOffMeshLinkData_Public_Abstract_Virtual_New_get_OffMeshLinkData_0);
+			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_currentOffMeshLinkData_Public_Abstract_Virtual_New_get_OffMeshLinkData_0);
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The full struct is copied out of the box. The managed OffMeshLinkData layout,
 			// including any padding, must match the native struct field for field.
@@ -384,10 +384,10 @@ public partial class INavigation : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_nextOffMeshLinkData_Public_Abstract_Virtual_New_get_OffMeshLinkData_0);
+			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_get_nextOffMeshLinkData_Public_Abstract_Virtual_New_get_OffMeshLinkData_0);
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The struct is copied by value like the current link data, so this is a snapshot
 			// taken at the time of the call.
@@ -403,12 +403,12 @@ public partial class INavigation : Il2CppObjectBase
     public virtual unsafe void CompleteOffMeshLink()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_CompleteOffMeshLink_Public_Abstract_Virtual_New_Void_0);
+        IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_CompleteOffMeshLink_Public_Abstract_Virtual_New_Void_0);
         IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         // The return value of a void method is discarded. Only the exception out-parameter matters
         // here.
-        IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, out exc);
         // A native exception is rethrown here as a managed one. Without this call, a failure
         // inside the native method would pass silently.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -418,12 +418,12 @@ public partial class INavigation : Il2CppObjectBase
     public virtual unsafe void ResetPath()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_ResetPath_Public_Abstract_Virtual_New_Void_0);
+        IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_ResetPath_Public_Abstract_Virtual_New_Void_0);
         IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         // The return value of a void method is discarded. Only the exception out-parameter matters
         // here.
-        IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -431,12 +431,12 @@ public partial class INavigation : Il2CppObjectBase
     public virtual unsafe void ResetState()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_ResetState_Public_Abstract_Virtual_New_Void_0);
+        IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_ResetState_Public_Abstract_Virtual_New_Void_0);
         IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         // The return value of a void method is discarded. Only the exception out-parameter matters
         // here.
-        IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -446,12 +446,12 @@ public partial class INavigation : Il2CppObjectBase
 		// The pointer is checked before the lookup, as in the getters, so a wrapper around a null
 		// pointer throws here instead of passing null to the runtime lookup.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_IsOnGraph_Public_Abstract_Virtual_New_Boolean_0);
+		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_IsOnGraph_Public_Abstract_Virtual_New_Boolean_0);
         IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         // This method takes no parameters, so the argument array is null, just as it is for the
         // property getters.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The bool is read as a single byte from the box payload, matching the managed bool size.
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -463,10 +463,10 @@ public partial class INavigation : Il2CppObjectBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The override is resolved on the runtime class, so whichever concrete navigation type
         // backs this object answers the question.
-        IntPtr num = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_HasOffMeshLinksOnTheWay_Public_Abstract_Virtual_New_Boolean_0);
+        IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavigation.NativeMethodInfoPtr_HasOffMeshLinksOnTheWay_Public_Abstract_Virtual_New_Boolean_0);
         IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(num, instance, (void**)null, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // This method returns a value, so unlike the void methods its result is unboxed. That is
         // only done after the exception check has passed.
