@@ -1386,15 +1386,14 @@ namespace BoosterImplants
 					// The runtime writes the field's value into the local through its address. The
 					// local must be pointer-sized to receive it.
 					IL2CPP.il2cpp_field_static_get_value(PlayerBoosterImplantState.__c.NativeFieldInfoPtr___9, (void*)(&fieldValue));
-					IntPtr intPtr2 = fieldValue;
 					PlayerBoosterImplantState.__c instance;
-					if (intPtr2 == IntPtr.Zero)
+					if (fieldValue == IntPtr.Zero)
 					{
 						instance = null;
 					}
 					else
 					{
-						instance = new PlayerBoosterImplantState.__c(intPtr2);
+						instance = new PlayerBoosterImplantState.__c(fieldValue);
 					}
 					return instance;
 				}
@@ -1413,15 +1412,14 @@ namespace BoosterImplants
 				{
 					IntPtr fieldValue;
 					IL2CPP.il2cpp_field_static_get_value(PlayerBoosterImplantState.__c.NativeFieldInfoPtr___9__27_0, (void*)(&fieldValue));
-					IntPtr intPtr2 = fieldValue;
 					Il2CppSystem.Func<bool> func;
-					if (intPtr2 == IntPtr.Zero)
+					if (fieldValue == IntPtr.Zero)
 					{
 						func = null;
 					}
 					else
 					{
-						func = new Il2CppSystem.Func<bool>(intPtr2);
+						func = new Il2CppSystem.Func<bool>(fieldValue);
 					}
 					return func;
 				}
@@ -1440,15 +1438,14 @@ namespace BoosterImplants
 				{
 					IntPtr fieldValue;
 					IL2CPP.il2cpp_field_static_get_value(PlayerBoosterImplantState.__c.NativeFieldInfoPtr___9__27_24, (void*)(&fieldValue));
-					IntPtr intPtr2 = fieldValue;
 					Il2CppSystem.Func<bool> func;
-					if (intPtr2 == IntPtr.Zero)
+					if (fieldValue == IntPtr.Zero)
 					{
 						func = null;
 					}
 					else
 					{
-						func = new Il2CppSystem.Func<bool>(intPtr2);
+						func = new Il2CppSystem.Func<bool>(fieldValue);
 					}
 					return func;
 				}
@@ -1467,15 +1464,14 @@ namespace BoosterImplants
 				{
 					IntPtr fieldValue;
 					IL2CPP.il2cpp_field_static_get_value(PlayerBoosterImplantState.__c.NativeFieldInfoPtr___9__27_25, (void*)(&fieldValue));
-					IntPtr intPtr2 = fieldValue;
 					Il2CppSystem.Func<bool> func;
-					if (intPtr2 == IntPtr.Zero)
+					if (fieldValue == IntPtr.Zero)
 					{
 						func = null;
 					}
 					else
 					{
-						func = new Il2CppSystem.Func<bool>(intPtr2);
+						func = new Il2CppSystem.Func<bool>(fieldValue);
 					}
 					return func;
 				}
@@ -1494,15 +1490,14 @@ namespace BoosterImplants
 				{
 					IntPtr fieldValue;
 					IL2CPP.il2cpp_field_static_get_value(PlayerBoosterImplantState.__c.NativeFieldInfoPtr___9__27_26, (void*)(&fieldValue));
-					IntPtr intPtr2 = fieldValue;
 					Il2CppSystem.Func<bool> func;
-					if (intPtr2 == IntPtr.Zero)
+					if (fieldValue == IntPtr.Zero)
 					{
 						func = null;
 					}
 					else
 					{
-						func = new Il2CppSystem.Func<bool>(intPtr2);
+						func = new Il2CppSystem.Func<bool>(fieldValue);
 					}
 					return func;
 				}

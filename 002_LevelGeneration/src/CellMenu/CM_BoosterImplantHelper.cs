@@ -32,10 +32,9 @@ namespace CellMenu
 			{
 				IntPtr fieldValue;
 				IL2CPP.il2cpp_field_static_get_value(CM_BoosterImplantHelper.NativeFieldInfoPtr_effectIcons, (void*)(&fieldValue));
-				IntPtr intPtr = fieldValue;
 				// A null native reference comes back as null rather than as a wrapper around a
 				// zero pointer.
-				return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<GameData.BoosterEffectCategory, UnityEngine.Sprite>(intPtr);
+				return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<GameData.BoosterEffectCategory, UnityEngine.Sprite>(fieldValue);
 			}
 			set
 			{

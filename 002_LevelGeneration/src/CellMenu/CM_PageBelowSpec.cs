@@ -162,15 +162,14 @@ namespace CellMenu
 					// Static field values live in native storage, so the value is copied out
 					// through the runtime and not read by offset.
 					IL2CPP.il2cpp_field_static_get_value(CM_PageBelowSpec.__c.NativeFieldInfoPtr___9, (void*)(&fieldValue));
-					IntPtr intPtr2 = fieldValue;
 					CM_PageBelowSpec.__c result;
-					if (intPtr2 == IntPtr.Zero)
+					if (fieldValue == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new CM_PageBelowSpec.__c(intPtr2);
+						result = new CM_PageBelowSpec.__c(fieldValue);
 					}
 					return result;
 				}
@@ -186,15 +185,14 @@ namespace CellMenu
 				{
 					IntPtr fieldValue;
 					IL2CPP.il2cpp_field_static_get_value(CM_PageBelowSpec.__c.NativeFieldInfoPtr___9__2_0, (void*)(&fieldValue));
-					IntPtr intPtr2 = fieldValue;
 					Il2CppSystem.Action<int> result;
-					if (intPtr2 == IntPtr.Zero)
+					if (fieldValue == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new Il2CppSystem.Action<int>(intPtr2);
+						result = new Il2CppSystem.Action<int>(fieldValue);
 					}
 					return result;
 				}

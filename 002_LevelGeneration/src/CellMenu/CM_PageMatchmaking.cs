@@ -784,8 +784,7 @@ public class CM_PageMatchmaking : CM_PageBase
 			// value yields null.
 			nint fieldValue = default(nint);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_voiceChatIds, &fieldValue);
-			IntPtr intPtr = fieldValue;
-			return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<uint>(intPtr);
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppStructArray<uint>(fieldValue);
 		}
 		set
 		{
@@ -802,8 +801,7 @@ public class CM_PageMatchmaking : CM_PageBase
 		{
 			nint fieldValue = default(nint);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_languageIds, &fieldValue);
-			IntPtr intPtr = fieldValue;
-			return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<uint>(intPtr);
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppStructArray<uint>(fieldValue);
 		}
 		set
 		{

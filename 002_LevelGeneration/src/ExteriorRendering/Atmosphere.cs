@@ -1534,8 +1534,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		{
 			nint fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_compute, &fieldValue);
-			global::System.IntPtr intPtr = fieldValue;
-			return (intPtr == global::System.IntPtr.Zero) ? null : new UnityEngine.ComputeShader(intPtr);
+			return (fieldValue == global::System.IntPtr.Zero) ? null : new UnityEngine.ComputeShader(fieldValue);
 		}
 		set
 		{
@@ -1553,8 +1552,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		{
 			nint fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_transmittance, &fieldValue);
-			global::System.IntPtr intPtr = fieldValue;
-			return (intPtr == global::System.IntPtr.Zero) ? null : new UnityEngine.RenderTexture(intPtr);
+			return (fieldValue == global::System.IntPtr.Zero) ? null : new UnityEngine.RenderTexture(fieldValue);
 		}
 		set
 		{
@@ -1569,8 +1567,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		{
 			nint fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_ms, &fieldValue);
-			global::System.IntPtr intPtr = fieldValue;
-			return (intPtr == global::System.IntPtr.Zero) ? null : new UnityEngine.RenderTexture(intPtr);
+			return (fieldValue == global::System.IntPtr.Zero) ? null : new UnityEngine.RenderTexture(fieldValue);
 		}
 		set
 		{
@@ -1584,8 +1581,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		{
 			nint fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_skyView, &fieldValue);
-			global::System.IntPtr intPtr = fieldValue;
-			return (intPtr == global::System.IntPtr.Zero) ? null : new UnityEngine.RenderTexture(intPtr);
+			return (fieldValue == global::System.IntPtr.Zero) ? null : new UnityEngine.RenderTexture(fieldValue);
 		}
 		set
 		{
@@ -1599,8 +1595,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		{
 			nint fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_skyViewMS, &fieldValue);
-			global::System.IntPtr intPtr = fieldValue;
-			return (intPtr == global::System.IntPtr.Zero) ? null : new UnityEngine.RenderTexture(intPtr);
+			return (fieldValue == global::System.IntPtr.Zero) ? null : new UnityEngine.RenderTexture(fieldValue);
 		}
 		set
 		{
@@ -1614,8 +1609,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		{
 			nint fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_skyViewT, &fieldValue);
-			global::System.IntPtr intPtr = fieldValue;
-			return (intPtr == global::System.IntPtr.Zero) ? null : new UnityEngine.RenderTexture(intPtr);
+			return (fieldValue == global::System.IntPtr.Zero) ? null : new UnityEngine.RenderTexture(fieldValue);
 		}
 		set
 		{
@@ -1629,8 +1623,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		{
 			nint fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_aerial, &fieldValue);
-			global::System.IntPtr intPtr = fieldValue;
-			return (intPtr == global::System.IntPtr.Zero) ? null : new UnityEngine.RenderTexture(intPtr);
+			return (fieldValue == global::System.IntPtr.Zero) ? null : new UnityEngine.RenderTexture(fieldValue);
 		}
 		set
 		{
@@ -1644,8 +1637,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		{
 			nint fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_aerialMS, &fieldValue);
-			global::System.IntPtr intPtr = fieldValue;
-			return (intPtr == global::System.IntPtr.Zero) ? null : new UnityEngine.RenderTexture(intPtr);
+			return (fieldValue == global::System.IntPtr.Zero) ? null : new UnityEngine.RenderTexture(fieldValue);
 		}
 		set
 		{
@@ -1659,8 +1651,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		{
 			nint fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_aerialT, &fieldValue);
-			global::System.IntPtr intPtr = fieldValue;
-			return (intPtr == global::System.IntPtr.Zero) ? null : new UnityEngine.RenderTexture(intPtr);
+			return (fieldValue == global::System.IntPtr.Zero) ? null : new UnityEngine.RenderTexture(fieldValue);
 		}
 		set
 		{
@@ -1674,8 +1665,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		{
 			nint fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_godrays, &fieldValue);
-			global::System.IntPtr intPtr = fieldValue;
-			return (intPtr == global::System.IntPtr.Zero) ? null : new UnityEngine.RenderTexture(intPtr);
+			return (fieldValue == global::System.IntPtr.Zero) ? null : new UnityEngine.RenderTexture(fieldValue);
 		}
 		set
 		{
@@ -1692,8 +1682,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		{
 			nint fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_cmd, &fieldValue);
-			global::System.IntPtr intPtr = fieldValue;
-			return (intPtr == global::System.IntPtr.Zero) ? null : new UnityEngine.Rendering.CommandBuffer(intPtr);
+			return (fieldValue == global::System.IntPtr.Zero) ? null : new UnityEngine.Rendering.CommandBuffer(fieldValue);
 		}
 		set
 		{
@@ -1711,8 +1700,7 @@ public abstract unsafe class Atmosphere : Il2CppSystem.Object
 		{
 			nint fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_msDirections, &fieldValue);
-			global::System.IntPtr intPtr = fieldValue;
-			return (intPtr == global::System.IntPtr.Zero) ? null : new Il2CppStructArray<UnityEngine.Vector4>(intPtr);
+			return (fieldValue == global::System.IntPtr.Zero) ? null : new Il2CppStructArray<UnityEngine.Vector4>(fieldValue);
 		}
 		set
 		{

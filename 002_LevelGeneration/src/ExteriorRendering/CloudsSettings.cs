@@ -25,14 +25,13 @@ namespace ExteriorRendering
 				// A native exception is reported through exception rather than thrown. This call
 				// turns it into a managed exception before the result is used.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				IntPtr intPtr2 = result;
 				CloudsSettings cloudsSettings;
 				// A zero pointer means no instance is set and becomes null. Otherwise a new
 				// wrapper is created on every read, so two reads give distinct managed objects for
 				// the same native instance.
-				if (intPtr2 != IntPtr.Zero)
+				if (result != IntPtr.Zero)
 				{
-					cloudsSettings = new CloudsSettings(intPtr2);
+					cloudsSettings = new CloudsSettings(result);
 				}
 				else
 				{
@@ -148,11 +147,10 @@ namespace ExteriorRendering
 				// The native static field value is copied into the local, which then holds the
 				// object pointer or zero.
 				IL2CPP.il2cpp_field_static_get_value(CloudsSettings.NativeFieldInfoPtr__instance_k__BackingField, (void*)(&fieldValue));
-				IntPtr intPtr2 = fieldValue;
 				CloudsSettings cloudsSettings;
-				if (intPtr2 != IntPtr.Zero)
+				if (fieldValue != IntPtr.Zero)
 				{
-					cloudsSettings = new CloudsSettings(intPtr2);
+					cloudsSettings = new CloudsSettings(fieldValue);
 				}
 				else
 				{

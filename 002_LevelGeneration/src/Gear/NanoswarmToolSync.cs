@@ -689,10 +689,9 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 		{
 			IntPtr fieldValue = default(IntPtr);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_m_vfxInstancePrefab, &fieldValue);
-			IntPtr intPtr = fieldValue;
-			if (!(IntPtr.Zero == intPtr))
+			if (!(IntPtr.Zero == fieldValue))
 			{
-				return new NanoswarmVFXInstance(intPtr);
+				return new NanoswarmVFXInstance(fieldValue);
 			}
 			return null;
 		}

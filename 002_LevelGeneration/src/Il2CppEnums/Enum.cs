@@ -59,10 +59,9 @@ public abstract class Enum<T> : Il2CppSystem.Object where T : new()
         {
             IntPtr fieldValue;
             IL2CPP.il2cpp_field_static_get_value(Enum<T>.NativeFieldInfoPtr_m_enumCountCacheMap, &fieldValue);
-            var intPtr = fieldValue;
             Dictionary<Il2CppSystem.Type, int> result;
             // A null native field maps to null here rather than to an empty wrapper.
-            if (intPtr == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
@@ -70,7 +69,7 @@ public abstract class Enum<T> : Il2CppSystem.Object where T : new()
             {
                 // The wrapper shares the native dictionary, so edits through it change the cached
                 // counts for every caller.
-                result = new Dictionary<Il2CppSystem.Type, int>(intPtr);
+                result = new Dictionary<Il2CppSystem.Type, int>(fieldValue);
             }
             return result;
         }

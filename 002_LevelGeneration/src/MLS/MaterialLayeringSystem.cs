@@ -52,8 +52,7 @@ public abstract class MaterialLayeringSystem : Il2CppSystem.Object
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(MaterialLayeringSystem.NativeFieldInfoPtr_s_envGlobal, (void*)(&fieldValue));
-			IntPtr intPtr = fieldValue;
-			return (intPtr == IntPtr.Zero) ? null : new Array(intPtr);
+			return (fieldValue == IntPtr.Zero) ? null : new Array(fieldValue);
 		}
 		set
 		{
@@ -68,8 +67,7 @@ public abstract class MaterialLayeringSystem : Il2CppSystem.Object
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(MaterialLayeringSystem.NativeFieldInfoPtr_s_envLevel, (void*)(&fieldValue));
-			IntPtr intPtr = fieldValue;
-			return (intPtr == IntPtr.Zero) ? null : new Array(intPtr);
+			return (fieldValue == IntPtr.Zero) ? null : new Array(fieldValue);
 		}
 		set
 		{
@@ -86,8 +84,7 @@ public abstract class MaterialLayeringSystem : Il2CppSystem.Object
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(MaterialLayeringSystem.NativeFieldInfoPtr_s_gear, (void*)(&fieldValue));
-			IntPtr intPtr = fieldValue;
-			return (intPtr == IntPtr.Zero) ? null : new GearArray(intPtr);
+			return (fieldValue == IntPtr.Zero) ? null : new GearArray(fieldValue);
 		}
 		set
 		{

@@ -102,10 +102,9 @@ public class AnimationCurves : ScriptableObject
         {
             IntPtr fieldValue;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_loaded, &fieldValue);
-            var intPtr = fieldValue;
             AnimationCurves result;
-            if (intPtr == IntPtr.Zero) result = null;
-            else result = new AnimationCurves(intPtr);
+            if (fieldValue == IntPtr.Zero) result = null;
+            else result = new AnimationCurves(fieldValue);
             return result;
         }
         set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_loaded,

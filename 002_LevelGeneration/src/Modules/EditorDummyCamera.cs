@@ -35,15 +35,14 @@ namespace Modules
             {
                 IntPtr fieldValue;
                 IL2CPP.il2cpp_field_static_get_value(EditorDummyCamera.NativeFieldInfoPtr_current, (void*)(&fieldValue));
-                IntPtr intPtr = fieldValue;
                 EditorDummyCamera result;
-                if (intPtr == IntPtr.Zero)
+                if (fieldValue == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new EditorDummyCamera(intPtr);
+                    result = new EditorDummyCamera(fieldValue);
                 }
                 return result;
             }

@@ -506,10 +506,9 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
                 // The static field holds a reference that is copied into the local, and zero maps
                 // to null.
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &fieldValue);
-                IntPtr intPtr = fieldValue;
-                if (!(intPtr == IntPtr.Zero))
+                if (!(fieldValue == IntPtr.Zero))
                 {
-                    return new __c(intPtr);
+                    return new __c(fieldValue);
                 }
                 return null;
             }
@@ -526,12 +525,11 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
             {
                 IntPtr fieldValue;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__21_0, &fieldValue);
-                IntPtr intPtr = fieldValue;
-                if (intPtr == IntPtr.Zero)
+                if (fieldValue == IntPtr.Zero)
                 {
                     return null;
                 }
-                return new Il2CppSystem.Action<PlayerAgent>(intPtr);
+                return new Il2CppSystem.Action<PlayerAgent>(fieldValue);
             }
             set
             {
@@ -545,12 +543,11 @@ public class AgentInteractionInfoCommunicator : Il2CppSystem.Object
             {
                 IntPtr fieldValue;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__21_1, &fieldValue);
-                IntPtr intPtr = fieldValue;
-                if (intPtr == IntPtr.Zero)
+                if (fieldValue == IntPtr.Zero)
                 {
                     return null;
                 }
-                return new Il2CppSystem.Action(intPtr);
+                return new Il2CppSystem.Action(fieldValue);
             }
             set
             {

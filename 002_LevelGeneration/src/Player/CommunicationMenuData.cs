@@ -43,11 +43,10 @@ namespace Player
 			// exception it throws comes back through exc and is rethrown on the next line.
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProvideInstance_Public_Static_CommunicationMenuData_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr = result;
 			// A zero result maps to null. Each call wraps the pointer in a fresh managed object,
 			// so two calls can return different wrappers for the same native instance and
 			// reference equality cannot be relied on.
-			return (intPtr == IntPtr.Zero) ? null : new CommunicationMenuData(intPtr);
+			return (result == IntPtr.Zero) ? null : new CommunicationMenuData(result);
 		}
 
 		public unsafe bool Enabled
@@ -73,8 +72,7 @@ namespace Player
 			IntPtr exc;
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildController_Public_CommunicationNodeController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr = result;
-			return (intPtr == IntPtr.Zero) ? null : new CommunicationNodeController(intPtr);
+			return (result == IntPtr.Zero) ? null : new CommunicationNodeController(result);
 		}
 
 		[CallerCount(2)]
@@ -85,8 +83,7 @@ namespace Player
 			IntPtr exc;
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildRootNode_Public_CommunicationNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr = result;
-			return (intPtr == IntPtr.Zero) ? null : new CommunicationNode(intPtr);
+			return (result == IntPtr.Zero) ? null : new CommunicationNode(result);
 		}
 
 		[CallerCount(0)]
@@ -158,8 +155,7 @@ namespace Player
 			{
 				IntPtr fieldValue;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_current, &fieldValue);
-				IntPtr intPtr = fieldValue;
-				return (intPtr == IntPtr.Zero) ? null : new CommunicationMenuData(intPtr);
+				return (fieldValue == IntPtr.Zero) ? null : new CommunicationMenuData(fieldValue);
 			}
 			[param: In]
 			set
@@ -235,8 +231,7 @@ namespace Player
 				IntPtr exc;
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProduceNode_Public_CommunicationNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr = result;
-				return (intPtr == IntPtr.Zero) ? null : new CommunicationNode(intPtr);
+				return (result == IntPtr.Zero) ? null : new CommunicationNode(result);
 			}
 
 			[CallerCount(2392)]
@@ -346,8 +341,7 @@ namespace Player
 				IntPtr exc;
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProduceNode_Public_CommunicationNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr = result;
-				return (intPtr == IntPtr.Zero) ? null : new CommunicationNode(intPtr);
+				return (result == IntPtr.Zero) ? null : new CommunicationNode(result);
 			}
 
 			[CallerCount(2392)]

@@ -879,11 +879,10 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             // Static fields are copied out through the runtime into a local, not read by offset
             // from an instance.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(PlayerAIBot.NativeFieldInfoPtr_s_testPosReservation, (void*)(&fieldValue));
-            System.IntPtr intPtr2 = fieldValue;
             Player.PlayerManager.PositionReservation result;
             if (fieldValue != System.IntPtr.Zero)
             {
-                result = new Player.PlayerManager.PositionReservation(intPtr2);
+                result = new Player.PlayerManager.PositionReservation(fieldValue);
             }
             else
             {
@@ -955,11 +954,10 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         {
             System.IntPtr fieldValue;
             Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(PlayerAIBot.NativeFieldInfoPtr_s_recognisedItemTypes, (void*)(&fieldValue));
-            System.IntPtr intPtr2 = fieldValue;
             Il2CppSystem.Collections.Generic.List<uint> result;
             if (fieldValue != System.IntPtr.Zero)
             {
-                result = new Il2CppSystem.Collections.Generic.List<uint>(intPtr2);
+                result = new Il2CppSystem.Collections.Generic.List<uint>(fieldValue);
             }
             else
             {
@@ -1119,11 +1117,10 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             // Array-typed statics are wrapped around the native array, not copied, so element
             // writes reach native memory.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(PlayerAIBot.NativeFieldInfoPtr_s_actionFailRegistryUpdateInterval, (void*)(&fieldValue));
-            System.IntPtr intPtr2 = fieldValue;
             Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float> result;
             if (fieldValue != System.IntPtr.Zero)
             {
-                result = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>(intPtr2);
+                result = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>(fieldValue);
             }
             else
             {
@@ -1173,11 +1170,10 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             System.IntPtr fieldValue;
             // Shared static scratch arrays; every bot instance uses the same ones.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(PlayerAIBot.NativeFieldInfoPtr_s_tmpActionsCpy, (void*)(&fieldValue));
-            System.IntPtr intPtr2 = fieldValue;
             Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<PlayerBotActionBase> result;
             if (fieldValue != System.IntPtr.Zero)
             {
-                result = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<PlayerBotActionBase>(intPtr2);
+                result = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<PlayerBotActionBase>(fieldValue);
             }
             else
             {
@@ -1200,11 +1196,10 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         {
             System.IntPtr fieldValue;
             Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(PlayerAIBot.NativeFieldInfoPtr_s_tmpQueuedActionsCpy, (void*)(&fieldValue));
-            System.IntPtr intPtr2 = fieldValue;
             Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<PlayerBotActionBase.Descriptor> result;
             if (fieldValue != System.IntPtr.Zero)
             {
-                result = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<PlayerBotActionBase.Descriptor>(intPtr2);
+                result = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<PlayerBotActionBase.Descriptor>(fieldValue);
             }
             else
             {
@@ -1434,11 +1429,10 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         {
             System.IntPtr fieldValue;
             Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(PlayerAIBot.NativeFieldInfoPtr_s_updatingAction, (void*)(&fieldValue));
-            System.IntPtr intPtr2 = fieldValue;
             PlayerBotActionBase.Descriptor result;
             if (fieldValue != System.IntPtr.Zero)
             {
-                result = new PlayerBotActionBase.Descriptor(intPtr2);
+                result = new PlayerBotActionBase.Descriptor(fieldValue);
             }
             else
             {

@@ -273,17 +273,16 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 		{
 			System.IntPtr fieldValue;
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Player.PlayerBotActionAttack.NativeFieldInfoPtr_s_optimalBulletRange, &fieldValue);
-			var intPtr = fieldValue;
 			Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float> value2;
 			// A zero native reference becomes null; otherwise a new wrapper is made on each read,
 			// so two reads are never reference-equal.
-			if (intPtr == System.IntPtr.Zero)
+			if (fieldValue == System.IntPtr.Zero)
 			{
 				value2 = null;
 			}
 			else
 			{
-				value2 = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>(intPtr);
+				value2 = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>(fieldValue);
 			}
 
 			return value2;
@@ -304,15 +303,14 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 		{
 			System.IntPtr fieldValue;
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Player.PlayerBotActionAttack.NativeFieldInfoPtr_s_optimalMeleeRange, &fieldValue);
-			var intPtr = fieldValue;
 			Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float> value2;
-			if (intPtr == System.IntPtr.Zero)
+			if (fieldValue == System.IntPtr.Zero)
 			{
 				value2 = null;
 			}
 			else
 			{
-				value2 = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>(intPtr);
+				value2 = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>(fieldValue);
 			}
 
 			return value2;
@@ -400,15 +398,14 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 		{
 			System.IntPtr fieldValue;
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Player.PlayerBotActionAttack.NativeFieldInfoPtr_s_testPosReservation, &fieldValue);
-			var intPtr = fieldValue;
 			PlayerManager.PositionReservation value2;
-			if (intPtr == System.IntPtr.Zero)
+			if (fieldValue == System.IntPtr.Zero)
 			{
 				value2 = null;
 			}
 			else
 			{
-				value2 = new PlayerManager.PositionReservation(intPtr);
+				value2 = new PlayerManager.PositionReservation(fieldValue);
 			}
 
 			return value2;

@@ -514,15 +514,14 @@ namespace Player
 				{
 					IntPtr fieldValue;
 					IL2CPP.il2cpp_field_static_get_value(PlayerBotActionCarryExpeditionItem.Descriptor.NativeFieldInfoPtr_s_tempObjReservation, (void*)(&fieldValue));
-					IntPtr intPtr2 = fieldValue;
 					PlayerManager.ObjectReservation result;
-					if (intPtr2 == IntPtr.Zero)
+					if (fieldValue == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new PlayerManager.ObjectReservation(intPtr2);
+						result = new PlayerManager.ObjectReservation(fieldValue);
 					}
 					return result;
 				}

@@ -99,14 +99,13 @@ public class PlayerBotActionEquipItem : PlayerBotActionBase
             // override is the one invoked.
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            nint num = result;
-            if (num == 0)
+            if (result == 0)
             {
                 return null;
             }
             // The result is wrapped as the base action type, not as PlayerBotActionEquipItem;
             // callers needing the derived wrapper must build it from the same pointer.
-            return new PlayerBotActionBase(num);
+            return new PlayerBotActionBase(result);
         }
 
         static Descriptor()

@@ -349,7 +349,6 @@ public class PlayerBotActionFollow : PlayerBotActionBase
 		{
 			IntPtr fieldValue = default(IntPtr);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_testPosReservation, &fieldValue);
-			IntPtr intPtr = fieldValue;
 			PlayerManager.PositionReservation result;
 			if (fieldValue == IntPtr.Zero)
 			{
@@ -357,7 +356,7 @@ public class PlayerBotActionFollow : PlayerBotActionBase
 			}
 			else
 			{
-				PlayerManager.PositionReservation positionReservation = new PlayerManager.PositionReservation(intPtr);
+				PlayerManager.PositionReservation positionReservation = new PlayerManager.PositionReservation(fieldValue);
 				result = positionReservation;
 			}
 			return result;

@@ -485,9 +485,8 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
                 IntPtr resultPointer =
                     IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Receiver_Public_get_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr intPtr2 = resultPointer;
                 // A null native receiver comes back as null, not as an empty wrapper.
-                PlayerAgent result = intPtr2 == IntPtr.Zero ? null : new PlayerAgent(intPtr2);
+                PlayerAgent result = resultPointer == IntPtr.Zero ? null : new PlayerAgent(resultPointer);
                 return result;
             }
             [CallerCount(1)]
@@ -523,10 +522,9 @@ public class PlayerBotActionShareResourcePack : PlayerBotActionBase
             IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr2 = resultPointer;
             // The result is wrapped as the base action type. To use members of this class on it,
             // wrap the same native pointer in PlayerBotActionShareResourcePack.
-            PlayerBotActionBase result = intPtr2 == IntPtr.Zero ? null : new PlayerBotActionBase(intPtr2);
+            PlayerBotActionBase result = resultPointer == IntPtr.Zero ? null : new PlayerBotActionBase(resultPointer);
             return result;
         }
 

@@ -219,10 +219,9 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 		{
 			IntPtr fieldValue = default(IntPtr);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_velocityMultiplier, &fieldValue);
-			IntPtr intPtr2 = fieldValue;
-			if (intPtr2 != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
-				return new Il2CppStructArray<float>(intPtr2);
+				return new Il2CppStructArray<float>(fieldValue);
 			}
 			return null;
 		}

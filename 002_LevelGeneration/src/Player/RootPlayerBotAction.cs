@@ -239,11 +239,10 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		{
 			nint fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_gateScanStandDistance, &fieldValue);
-			nint num = fieldValue;
 			// Each read builds a new wrapper around the same native array. Writing to an element
 			// changes the shared native data, but two wrappers from separate reads are not
 			// reference-equal.
-			return (num != 0) ? new Il2CppStructArray<float>(num) : null;
+			return (fieldValue != 0) ? new Il2CppStructArray<float>(fieldValue) : null;
 		}
 		set
 		{
@@ -283,8 +282,7 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		{
 			nint fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_combatDistanceMinMax, &fieldValue);
-			nint num = fieldValue;
-			return (num != 0) ? new Il2CppStructArray<float>(num) : null;
+			return (fieldValue != 0) ? new Il2CppStructArray<float>(fieldValue) : null;
 		}
 		set
 		{
@@ -308,8 +306,7 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		{
 			nint fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_enemiesTagDelay, &fieldValue);
-			nint num = fieldValue;
-			return (num != 0) ? new Il2CppStructArray<float>(num) : null;
+			return (fieldValue != 0) ? new Il2CppStructArray<float>(fieldValue) : null;
 		}
 		set
 		{
@@ -401,8 +398,7 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		{
 			nint fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_itemBasePrios, &fieldValue);
-			nint num = fieldValue;
-			return (num != 0) ? new Dictionary<uint, float>(num) : null;
+			return (fieldValue != 0) ? new Dictionary<uint, float>(fieldValue) : null;
 		}
 		set
 		{
@@ -416,8 +412,7 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		{
 			nint fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_m_prioSettings, &fieldValue);
-			nint num = fieldValue;
-			return (num != 0) ? new PrioSettings(num) : null;
+			return (fieldValue != 0) ? new PrioSettings(fieldValue) : null;
 		}
 		set
 		{
@@ -435,8 +430,7 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		{
 			nint fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_tempPosReservation, &fieldValue);
-			nint num = fieldValue;
-			return (num != 0) ? new PlayerManager.PositionReservation(num) : null;
+			return (fieldValue != 0) ? new PlayerManager.PositionReservation(fieldValue) : null;
 		}
 		set
 		{
@@ -450,8 +444,7 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		{
 			nint fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_tempObjReservation, &fieldValue);
-			nint num = fieldValue;
-			return (num != 0) ? new PlayerManager.ObjectReservation(num) : null;
+			return (fieldValue != 0) ? new PlayerManager.ObjectReservation(fieldValue) : null;
 		}
 		set
 		{
