@@ -55,7 +55,7 @@ namespace CellMenu
             IntPtr exception;
             // OnEnable is not virtual on the native side, so the cached method pointer is invoked
             // directly.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(CM_PageCredits.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_PageCredits.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -67,7 +67,7 @@ namespace CellMenu
             IntPtr exception;
             // Update is dispatched virtually for the same reason as Setup, so a native override is
             // honoured.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (CM_PageCredits.NativeMethodInfoPtr_Update_Protected_Virtual_Void_0)), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (CM_PageCredits.NativeMethodInfoPtr_Update_Protected_Virtual_Void_0)), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -76,7 +76,7 @@ namespace CellMenu
         public unsafe CM_PageCredits() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CM_PageCredits>.NativeClassPtr))
         {
             IntPtr exception;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(CM_PageCredits.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_PageCredits.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

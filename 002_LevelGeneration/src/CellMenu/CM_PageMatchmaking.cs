@@ -1055,32 +1055,32 @@ public class CM_PageMatchmaking : CM_PageBase
 	[CachedScanResults(RefRangeStart = 828577, RefRangeEnd = 828579, XrefRangeStart = 828555, XrefRangeEnd = 828577, MetadataInitTokenRva = 42019628L, MetadataInitFlagRva = 52845582L)]
 	public unsafe PlayfabMatchmakingManager.MatchAttributes MatchAttributes()
 	{
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MatchAttributes_Private_MatchAttributes_0, Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MatchAttributes_Private_MatchAttributes_0, Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// MatchAttributes is a reference type, so a zero result becomes null rather than a default
 		// instance.
-		return (value == IntPtr.Zero) ? null : new PlayfabMatchmakingManager.MatchAttributes(value);
+		return (result == IntPtr.Zero) ? null : new PlayfabMatchmakingManager.MatchAttributes(result);
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 828579, XrefRangeEnd = 828589, MetadataInitTokenRva = 42019780L, MetadataInitFlagRva = 52845583L)]
 	public unsafe Il2CppStructArray<PlayfabMatchmakingManager.Expedition> SelectedExpeditions()
 	{
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SelectedExpeditions_Private_Il2CppStructArray_1_Expedition_0, Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SelectedExpeditions_Private_Il2CppStructArray_1_Expedition_0, Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A zero result becomes null. An empty selection, if the native code returns one, comes
 		// back as an empty array instead.
-		return (value == IntPtr.Zero) ? null : new Il2CppStructArray<PlayfabMatchmakingManager.Expedition>(value);
+		return (result == IntPtr.Zero) ? null : new Il2CppStructArray<PlayfabMatchmakingManager.Expedition>(result);
 	}
 
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 828619, RefRangeEnd = 828620, XrefRangeStart = 828589, XrefRangeEnd = 828619, MetadataInitTokenRva = 42019792L, MetadataInitFlagRva = 52845584L)]
 	public unsafe Il2CppStringArray SelectedLanguages()
 	{
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SelectedLanguages_Private_Il2CppStringArray_0, Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SelectedLanguages_Private_Il2CppStringArray_0, Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A zero result becomes null, and callers must handle that separately from an empty array.
-		return (value == IntPtr.Zero) ? null : new Il2CppStringArray(value);
+		return (result == IntPtr.Zero) ? null : new Il2CppStringArray(result);
 	}
 
 	[CallerCount(3)]

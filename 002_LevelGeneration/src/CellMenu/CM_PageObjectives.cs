@@ -244,7 +244,7 @@ public class CM_PageObjectives : CM_PageBase
         // Dispatch goes through the object's virtual method table, so an override in a native
         // subclass runs instead of this class's body; the single argument slot holds the native
         // pointer of the layer, zero when it is null.
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CM_PageObjectives.NativeMethodInfoPtr_Setup_Public_Virtual_Void_MainMenuGuiLayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CM_PageObjectives.NativeMethodInfoPtr_Setup_Public_Virtual_Void_MainMenuGuiLayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // Any exception thrown on the native side is captured in the out parameter and rethrown
         // here as a managed exception, so callers see failures after the native call has already
         // run.
@@ -259,7 +259,7 @@ public class CM_PageObjectives : CM_PageBase
         IntPtr exception;
         // OnEnable is invoked by method pointer directly, not through virtual lookup, so a
         // subclass override on the native side is not reached through this call.
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(CM_PageObjectives.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_PageObjectives.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -269,7 +269,7 @@ public class CM_PageObjectives : CM_PageBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(CM_PageObjectives.NativeMethodInfoPtr_UpdateObjectiveLayouts_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_PageObjectives.NativeMethodInfoPtr_UpdateObjectiveLayouts_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -279,11 +279,11 @@ public class CM_PageObjectives : CM_PageBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(CM_PageObjectives.NativeMethodInfoPtr_ExitPage_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_PageObjectives.NativeMethodInfoPtr_ExitPage_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native boolean result comes back boxed; it is unboxed and read as a single byte, so
         // the result is read only after the exception check has passed.
-        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     [CallerCount(0)]
@@ -294,7 +294,7 @@ public class CM_PageObjectives : CM_PageBase
         IntPtr exception;
         // Update and PostSetup resolve through the virtual table like Setup, so the most derived
         // native implementation runs.
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CM_PageObjectives.NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CM_PageObjectives.NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -304,7 +304,7 @@ public class CM_PageObjectives : CM_PageBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(CM_PageObjectives.NativeMethodInfoPtr_UpdateExpeditionTime_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_PageObjectives.NativeMethodInfoPtr_UpdateExpeditionTime_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -314,7 +314,7 @@ public class CM_PageObjectives : CM_PageBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CM_PageObjectives.NativeMethodInfoPtr_PostSetup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CM_PageObjectives.NativeMethodInfoPtr_PostSetup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -324,7 +324,7 @@ public class CM_PageObjectives : CM_PageBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(CM_PageObjectives.NativeMethodInfoPtr_SetupInjectedBoosterDetails_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_PageObjectives.NativeMethodInfoPtr_SetupInjectedBoosterDetails_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -336,7 +336,7 @@ public class CM_PageObjectives : CM_PageBase
         IntPtr exception;
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.ManagedStringToIl2Cpp(itemsText);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(CM_PageObjectives.NativeMethodInfoPtr_UpdateObjectiveItems_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_PageObjectives.NativeMethodInfoPtr_UpdateObjectiveItems_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -348,7 +348,7 @@ public class CM_PageObjectives : CM_PageBase
         IntPtr exception;
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.ManagedStringToIl2Cpp(name);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(CM_PageObjectives.NativeMethodInfoPtr_SetExpeditionName_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_PageObjectives.NativeMethodInfoPtr_SetExpeditionName_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -361,7 +361,7 @@ public class CM_PageObjectives : CM_PageBase
         // Although declared virtual here, the call uses the fixed method pointer, so a managed
         // override of UpdateText does not change what the native runtime runs through this
         // wrapper.
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(CM_PageObjectives.NativeMethodInfoPtr_UpdateText_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_PageObjectives.NativeMethodInfoPtr_UpdateText_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -370,7 +370,7 @@ public class CM_PageObjectives : CM_PageBase
     public unsafe CM_PageObjectives() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CM_PageObjectives>.NativeClassPtr))
     {
         IntPtr exception;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(CM_PageObjectives.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_PageObjectives.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -225,11 +225,11 @@ namespace CellMenu
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(CM_SettingsStringArrayDropdownButton.NativeMethodInfoPtr_get_TooltipInfo_Public_Virtual_Final_New_get_TooltipInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_SettingsStringArrayDropdownButton.NativeMethodInfoPtr_get_TooltipInfo_Public_Virtual_Final_New_get_TooltipInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The getter returns a boxed struct, and the wrapper is built straight from that
 				// box. A zero result is not turned into null here.
-				return new TooltipInfo(value);
+				return new TooltipInfo(result);
 			}
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 840250, XrefRangeEnd = 840251, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			[CallerCount(0)]

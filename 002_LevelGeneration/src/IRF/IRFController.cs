@@ -90,20 +90,20 @@ public class IRFController : Il2CppSystem.Object
             // pointer is fetched a second time for the invoke itself.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            nint r = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Material_Public_get_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            nint resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Material_Public_get_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // Rethrows any managed exception raised inside the native getter as an
             // Il2CppException, so callers never see a partly read result.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             UnityEngine.Material result;
             // A zero pointer from the native getter becomes null instead of a wrapper around an
             // empty handle.
-            if (r == default(IntPtr))
+            if (resultPointer == default(IntPtr))
             {
                 result = null;
             }
             else
             {
-                result = new UnityEngine.Material(r);
+                result = new UnityEngine.Material(resultPointer);
             }
 
             return result;
@@ -134,10 +134,10 @@ public class IRFController : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            nint r = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Materials_Public_get_Il2CppReferenceArray_1_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            nint resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Materials_Public_get_Il2CppReferenceArray_1_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             Il2CppReferenceArray<UnityEngine.Material> result;
-            if (r == default(IntPtr))
+            if (resultPointer == default(IntPtr))
             {
                 result = null;
             }
@@ -145,7 +145,7 @@ public class IRFController : Il2CppSystem.Object
             {
                 // The wrapper refers to the native array; its elements are wrapped as they are
                 // read.
-                result = new Il2CppReferenceArray<UnityEngine.Material>(r);
+                result = new Il2CppReferenceArray<UnityEngine.Material>(resultPointer);
             }
 
             return result;

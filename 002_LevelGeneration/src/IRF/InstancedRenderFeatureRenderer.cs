@@ -155,11 +155,11 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
                 void** args = null;
                 // A static getter passes IntPtr.Zero as the instance and a null argument list
                 // because it takes no parameters.
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Stride_Public_Static_get_Int32_0, IntPtr.Zero, args, out exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Stride_Public_Static_get_Int32_0, IntPtr.Zero, args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The runtime returns the int boxed, so it has to be unboxed and read through the
                 // pointer, not cast from the returned handle.
-                return *(int*)IL2CPP.il2cpp_object_unbox(value);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -351,7 +351,7 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
             IntPtr exception;
             void** arguments = null;
             // Dispose takes no arguments, so the argument pointer stays null.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -366,7 +366,7 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
             void** arguments = stackalloc void*[2];
             *arguments = (void*)IL2CPP.Il2CppObjectBaseToPtr(cmd);
             arguments[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DrawShadow_Internal_Void_CommandBuffer_MaterialPropertyBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DrawShadow_Internal_Void_CommandBuffer_MaterialPropertyBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
             // A native exception is rethrown as a managed one here, so no native failure is
             // silently ignored.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -381,7 +381,7 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
             void** arguments = stackalloc void*[2];
             *arguments = (void*)IL2CPP.Il2CppObjectBaseToPtr(cmd);
             arguments[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DrawShadowDebug_Internal_Void_CommandBuffer_MaterialPropertyBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DrawShadowDebug_Internal_Void_CommandBuffer_MaterialPropertyBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -398,7 +398,7 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
             void** arguments = null;
             // The native constructor runs after allocation, on the same object the wrapper now
             // points to.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -961,10 +961,10 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
             void** args = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_physicsDebugMaterial_Public_get_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_physicsDebugMaterial_Public_get_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero return means the native getter produced null.
-            return (value != IntPtr.Zero) ? new Material(value) : null;
+            return (result != IntPtr.Zero) ? new Material(result) : null;
         }
     }
 
@@ -980,11 +980,11 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
             void** args = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Bounds_Public_get_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Bounds_Public_get_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The unboxed pointer is read at once and the struct is copied out, so no reference
             // into the boxed object is kept afterwards.
-            return *(Bounds*)IL2CPP.il2cpp_object_unbox(value);
+            return *(Bounds*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -999,7 +999,7 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
         IntPtr exception;
         void** args = stackalloc void*[1];
         *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(irf);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Public_Void_InstancedRenderFeature_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Public_Void_InstancedRenderFeature_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1014,7 +1014,7 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
         void** args = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1025,7 +1025,7 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
         void** args = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1040,7 +1040,7 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
         void** args = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpdateComputeParameters_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpdateComputeParameters_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1054,7 +1054,7 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
         void** args = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1065,7 +1065,7 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
         void** args = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugDraw_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugDraw_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1079,7 +1079,7 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
         void** args = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckSubRenderers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckSubRenderers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1095,7 +1095,7 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
         IntPtr exception;
         void** args = stackalloc void*[1];
         *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(camera);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Draw_Public_Void_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Draw_Public_Void_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1111,7 +1111,7 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
         IntPtr exception;
         void** args = stackalloc void*[1];
         *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(cmd);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InjectShadowDrawCommand_Public_Void_CommandBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InjectShadowDrawCommand_Public_Void_CommandBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1126,7 +1126,7 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
         IntPtr exception;
         void** args = stackalloc void*[1];
         *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(cmd);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InjectShadowDebugCommand_Public_Void_CommandBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InjectShadowDebugCommand_Public_Void_CommandBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1140,10 +1140,10 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
         void** args = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckResources_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckResources_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The value is read as a single byte from the unboxed payload.
-        return *(bool*)IL2CPP.il2cpp_object_unbox(value);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     /// <summary>
@@ -1157,7 +1157,7 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
         void** args = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeallocateResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeallocateResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1173,9 +1173,9 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
             void** args = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsStatic_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsStatic_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(bool*)IL2CPP.il2cpp_object_unbox(value);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -1191,7 +1191,7 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
         IntPtr exception;
         void** args = stackalloc void*[1];
         *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetData_Public_Void_List_1_Instance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetData_Public_Void_List_1_Instance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1205,7 +1205,7 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
         void** args = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTransforms_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTransforms_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1219,7 +1219,7 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
         void** args = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1233,7 +1233,7 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     {
         IntPtr exception;
         void** args = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -80,7 +80,7 @@ namespace MachineTranslation
             IntPtr exception;
             IntPtr* args = null;
             // The constructor takes no arguments, so a null argument array is passed.
-            IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GoogleCloudTranslator.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GoogleCloudTranslator.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // Rethrows any exception raised inside the native constructor as a managed exception
             // instead of leaving it silently in the out pointer.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -166,7 +166,7 @@ namespace MachineTranslation
             {
                 IntPtr exception;
                 IntPtr* args = null;
-                IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GoogleCloudTranslator.__c__DisplayClass5_0.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GoogleCloudTranslator.__c__DisplayClass5_0.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -236,7 +236,7 @@ namespace MachineTranslation
             {
                 IntPtr exception;
                 IntPtr* args = null;
-                IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GoogleCloudTranslator.__c__DisplayClass6_0.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GoogleCloudTranslator.__c__DisplayClass6_0.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -321,7 +321,7 @@ namespace MachineTranslation
             {
                 IntPtr exception;
                 IntPtr* args = null;
-                IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GoogleCloudTranslator.__c__DisplayClass6_1.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GoogleCloudTranslator.__c__DisplayClass6_1.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -385,7 +385,7 @@ namespace MachineTranslation
                 IntPtr exception;
                 IntPtr* args = stackalloc IntPtr[1];
                 *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(asyncOperation);
-                IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GoogleCloudTranslator.__c__DisplayClass6_1.NativeMethodInfoPtr__TranslateText_b__0_Internal_Void_AsyncOperation_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GoogleCloudTranslator.__c__DisplayClass6_1.NativeMethodInfoPtr__TranslateText_b__0_Internal_Void_AsyncOperation_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 // An exception thrown inside the native handler, for example by the callback,
                 // surfaces here on the managed side.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -37,7 +37,7 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 		System.IntPtr* args = stackalloc System.IntPtr[1];
 		args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(desc);
 
-		var nativeMethodPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+		var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
 		// Converts any exception the native call reported into a managed throw. Code after it runs
 		// only on success.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -53,12 +53,12 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 
 		// The virtual method is resolved on the runtime object, so a native subclass override runs
 		// instead of this class's body.
-		var nativeMethodPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionAttack.NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+		var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionAttack.NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 
 		// The runtime returns the bool as a boxed object, and the value is read by unboxing it.
 		// This assumes the invoke returned a box; a zero result would be dereferenced here.
-		return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(nativeMethodPointer);
+		return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -68,7 +68,7 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
 		// The call goes through virtual dispatch for the same reason as in Update.
-		var nativeMethodPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionAttack.NativeMethodInfoPtr_Stop_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+		var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionAttack.NativeMethodInfoPtr_Stop_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -79,10 +79,10 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
 		// This is a direct, non-virtual invoke of the private native method.
-		var nativeMethodPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.NativeMethodInfoPtr_VerifyTarget_Private_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+		var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.NativeMethodInfoPtr_VerifyTarget_Private_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 
-		return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(nativeMethodPointer);
+		return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(1)]
@@ -91,10 +91,10 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-		var nativeMethodPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.NativeMethodInfoPtr_ChooseAttackOption_Private_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+		var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.NativeMethodInfoPtr_ChooseAttackOption_Private_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 
-		return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(nativeMethodPointer);
+		return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(1)]
@@ -103,7 +103,7 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-		var nativeMethodPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.NativeMethodInfoPtr_UpdateAttack_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+		var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.NativeMethodInfoPtr_UpdateAttack_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -113,7 +113,7 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-		var nativeMethodPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.NativeMethodInfoPtr_UpdateBulletAttack_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+		var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.NativeMethodInfoPtr_UpdateBulletAttack_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -123,7 +123,7 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-		var nativeMethodPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.NativeMethodInfoPtr_UpdateUseNanoSwarm_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+		var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.NativeMethodInfoPtr_UpdateUseNanoSwarm_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -133,7 +133,7 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-		var nativeMethodPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.NativeMethodInfoPtr_UpdateFallBack_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+		var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.NativeMethodInfoPtr_UpdateFallBack_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -143,10 +143,10 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-		var nativeMethodPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.NativeMethodInfoPtr_IsTargetInvulnerable_Private_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+		var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.NativeMethodInfoPtr_IsTargetInvulnerable_Private_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 
-		return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(nativeMethodPointer);
+		return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(1)]
@@ -155,10 +155,10 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-		var nativeMethodPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.NativeMethodInfoPtr_CheckAttackersDistracted_Private_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+		var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.NativeMethodInfoPtr_CheckAttackersDistracted_Private_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 
-		return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(nativeMethodPointer);
+		return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -169,7 +169,7 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 		System.IntPtr* args = stackalloc System.IntPtr[1];
 		args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(descBase);
 
-		var nativeMethodPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.NativeMethodInfoPtr_OnTravelActionEvent_Public_Void_Descriptor_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+		var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.NativeMethodInfoPtr_OnTravelActionEvent_Public_Void_Descriptor_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -181,7 +181,7 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 		System.IntPtr* args = stackalloc System.IntPtr[1];
 		args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(descBase);
 
-		var nativeMethodPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.NativeMethodInfoPtr_OnFireActionEvent_Public_Void_Descriptor_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+		var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.NativeMethodInfoPtr_OnFireActionEvent_Public_Void_Descriptor_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -193,7 +193,7 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 		System.IntPtr* args = stackalloc System.IntPtr[1];
 		args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(descBase);
 
-		var nativeMethodPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.NativeMethodInfoPtr_OnMeleeActionEvent_Public_Void_Descriptor_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+		var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.NativeMethodInfoPtr_OnMeleeActionEvent_Public_Void_Descriptor_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -655,7 +655,7 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 			System.IntPtr* args = stackalloc System.IntPtr[1];
 			args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(bot);
 
-			var nativeMethodPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.Descriptor.NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+			var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.Descriptor.NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -667,12 +667,12 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 
 			// Dispatched virtually, so the runtime type of this descriptor decides which action
 			// gets created.
-			var nativeMethodPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionAttack.Descriptor.NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+			var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionAttack.Descriptor.NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 
 			PlayerBotActionBase value;
 			// A zero native result maps to null instead of an empty wrapper.
-			if (nativeMethodPointer == System.IntPtr.Zero)
+			if (result == System.IntPtr.Zero)
 			{
 				value = null;
 			}
@@ -681,7 +681,7 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 				// The wrapper is typed as the base class even though the native object is more
 				// derived. A C# type test against PlayerBotActionAttack fails on it, so use the
 				// interop TryCast or Cast to reach the derived wrapper.
-				value = new PlayerBotActionBase(nativeMethodPointer);
+				value = new PlayerBotActionBase(result);
 			}
 
 			return value;
@@ -693,11 +693,11 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-			var nativeMethodPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionAttack.Descriptor.NativeMethodInfoPtr_GetAccessLayersRuntime_Public_Virtual_AccessLayers_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+			var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionAttack.Descriptor.NativeMethodInfoPtr_GetAccessLayersRuntime_Public_Virtual_AccessLayers_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 
 			// The enum comes back boxed and is unboxed at its declared width.
-			return *(PlayerBotActionBase.AccessLayers*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(nativeMethodPointer);
+			return *(PlayerBotActionBase.AccessLayers*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		static Descriptor()
@@ -880,7 +880,7 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 		public unsafe AttackOption()
 			: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.PlayerBotActionAttack.AttackOption>.NativeClassPtr))
 		{
-			var nativeMethodPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.AttackOption.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+			var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.AttackOption.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1018,7 +1018,7 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 		public unsafe __c__DisplayClass27_0()
 			: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.PlayerBotActionAttack.__c__DisplayClass27_0>.NativeClassPtr))
 		{
-			var nativeMethodPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.__c__DisplayClass27_0.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+			var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.__c__DisplayClass27_0.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1030,10 +1030,10 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 			System.IntPtr* args = stackalloc System.IntPtr[1];
 			args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(weapon);
 
-			var nativeMethodPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.__c__DisplayClass27_0.NativeMethodInfoPtr__ChooseAttackOption_b__0_Internal_Single_MeleeWeaponThirdPerson_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+			var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.__c__DisplayClass27_0.NativeMethodInfoPtr__ChooseAttackOption_b__0_Internal_Single_MeleeWeaponThirdPerson_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 
-			return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(nativeMethodPointer);
+			return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -1044,10 +1044,10 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 			System.IntPtr* args = stackalloc System.IntPtr[1];
 			args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(weapon);
 
-			var nativeMethodPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.__c__DisplayClass27_0.NativeMethodInfoPtr__ChooseAttackOption_b__1_Internal_Single_BulletWeaponSynced_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+			var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.__c__DisplayClass27_0.NativeMethodInfoPtr__ChooseAttackOption_b__1_Internal_Single_BulletWeaponSynced_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 
-			return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(nativeMethodPointer);
+			return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -1058,10 +1058,10 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 			System.IntPtr* args = stackalloc System.IntPtr[1];
 			args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(tool);
 
-			var nativeMethodPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.__c__DisplayClass27_0.NativeMethodInfoPtr__ChooseAttackOption_b__2_Internal_Single_ItemEquippable_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+			var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionAttack.__c__DisplayClass27_0.NativeMethodInfoPtr__ChooseAttackOption_b__2_Internal_Single_ItemEquippable_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 
-			return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(nativeMethodPointer);
+			return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		static __c__DisplayClass27_0()
