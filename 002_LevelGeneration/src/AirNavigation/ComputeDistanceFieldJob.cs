@@ -52,10 +52,10 @@ public sealed class ComputeDistanceFieldJob : Il2CppSystem.ValueType
 	public unsafe void Execute()
 	{
 		nint exception;
-		nint* exc = null;
+		nint* args = null;
 		// The struct is unboxed so the native method runs on this object's own data; no arguments
 		// are passed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)exc, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

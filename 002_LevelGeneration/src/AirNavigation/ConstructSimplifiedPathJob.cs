@@ -116,10 +116,10 @@ public sealed class ConstructSimplifiedPathJob : Il2CppSystem.ValueType
 	public unsafe void Execute()
 	{
 		nint exception;
-		nint* exc = null;
+		nint* args = null;
 		// Any native exception comes back in exception and is raised as a managed exception on the next
 		// line.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)exc, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

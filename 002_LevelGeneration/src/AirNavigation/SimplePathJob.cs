@@ -74,10 +74,10 @@ public sealed class SimplePathJob : Il2CppSystem.ValueType
 	public unsafe void Execute()
 	{
 		nint exception;
-		nint** param = null;
+		nint** args = null;
 		// The native method receives the unboxed struct data, not the boxed object, so the job
 		// runs against the field values held in this box.
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -47,11 +47,11 @@ public class PlayerBotActionUseLadder : PlayerBotActionBase
     {
       // Called only for its null check; it throws if this wrapper has no native object behind it.
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr* intPtrPtr = (IntPtr*) null;
+      IntPtr* args = (IntPtr*) null;
       IntPtr exc;
       // Update is virtual, so the concrete native override is looked up on this object's class
       // before invoking, letting a subclass's version run.
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionUseLadder.NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, out exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionUseLadder.NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The native call returns a boxed bool, so the result is unboxed before reading; a null
       // result here would fault rather than return false.
@@ -63,10 +63,10 @@ public class PlayerBotActionUseLadder : PlayerBotActionBase
     public override unsafe void Stop()
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr* intPtrPtr = (IntPtr*) null;
+      IntPtr* args = (IntPtr*) null;
       IntPtr exc;
       // Stop is also dispatched virtually, for the same reason as Update.
-      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionUseLadder.NativeMethodInfoPtr_Stop_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, out exc);
+      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionUseLadder.NativeMethodInfoPtr_Stop_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -75,11 +75,11 @@ public class PlayerBotActionUseLadder : PlayerBotActionBase
     public unsafe void UpdateIdle()
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr* intPtrPtr = (IntPtr*) null;
+      IntPtr* args = (IntPtr*) null;
       IntPtr exc;
       // Idle, Enter, Climb and Exit are separate per-step methods; each invokes the native method
       // directly with no virtual lookup, so overrides are not consulted.
-      IL2CPP.il2cpp_runtime_invoke(PlayerBotActionUseLadder.NativeMethodInfoPtr_UpdateIdle_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, out exc);
+      IL2CPP.il2cpp_runtime_invoke(PlayerBotActionUseLadder.NativeMethodInfoPtr_UpdateIdle_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -88,9 +88,9 @@ public class PlayerBotActionUseLadder : PlayerBotActionBase
     public unsafe void UpdateEnter()
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr* intPtrPtr = (IntPtr*) null;
+      IntPtr* args = (IntPtr*) null;
       IntPtr exc;
-      IL2CPP.il2cpp_runtime_invoke(PlayerBotActionUseLadder.NativeMethodInfoPtr_UpdateEnter_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, out exc);
+      IL2CPP.il2cpp_runtime_invoke(PlayerBotActionUseLadder.NativeMethodInfoPtr_UpdateEnter_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -99,9 +99,9 @@ public class PlayerBotActionUseLadder : PlayerBotActionBase
     public unsafe void UpdateClimb()
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr* intPtrPtr = (IntPtr*) null;
+      IntPtr* args = (IntPtr*) null;
       IntPtr exc;
-      IL2CPP.il2cpp_runtime_invoke(PlayerBotActionUseLadder.NativeMethodInfoPtr_UpdateClimb_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, out exc);
+      IL2CPP.il2cpp_runtime_invoke(PlayerBotActionUseLadder.NativeMethodInfoPtr_UpdateClimb_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -110,9 +110,9 @@ public class PlayerBotActionUseLadder : PlayerBotActionBase
     public unsafe void UpdateExit()
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr* intPtrPtr = (IntPtr*) null;
+      IntPtr* args = (IntPtr*) null;
       IntPtr exc;
-      IL2CPP.il2cpp_runtime_invoke(PlayerBotActionUseLadder.NativeMethodInfoPtr_UpdateExit_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, out exc);
+      IL2CPP.il2cpp_runtime_invoke(PlayerBotActionUseLadder.NativeMethodInfoPtr_UpdateExit_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -247,11 +247,11 @@ public class PlayerBotActionUseLadder : PlayerBotActionBase
       public override unsafe PlayerBotActionBase CreateAction()
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* intPtrPtr = (IntPtr*) null;
+        IntPtr* args = (IntPtr*) null;
         IntPtr exc;
         // CreateAction is dispatched virtually on the descriptor; the result is wrapped only as
         // the base action type, so callers must cast to reach ladder members.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionUseLadder.Descriptor.NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionUseLadder.Descriptor.NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero pointer from native code comes back as null rather than as a wrapper around
         // nothing.

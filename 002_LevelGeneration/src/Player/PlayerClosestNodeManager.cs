@@ -46,9 +46,9 @@ namespace Player
             // Throws before any native call if this wrapper no longer points at a native object.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            IntPtr* intPtrPtr = null;
+            IntPtr* args = null;
             // A null argument array is passed because the native method takes no parameters.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerClosestNodeManager.NativeMethodInfoPtr_Setup_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerClosestNodeManager.NativeMethodInfoPtr_Setup_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // Must follow every invoke, otherwise a native failure would go unnoticed and
             // execution would continue.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -62,8 +62,8 @@ namespace Player
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            IntPtr* intPtrPtr = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerClosestNodeManager.NativeMethodInfoPtr_UpdateFromInLevel_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out exception);
+            IntPtr* args = null;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerClosestNodeManager.NativeMethodInfoPtr_UpdateFromInLevel_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -89,8 +89,8 @@ namespace Player
         public unsafe PlayerClosestNodeManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerClosestNodeManager>.NativeClassPtr))
         {
             IntPtr exception;
-            IntPtr* intPtrPtr = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerClosestNodeManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out exception);
+            IntPtr* args = null;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerClosestNodeManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>

@@ -39,10 +39,10 @@ public sealed class HashRandom : Il2CppSystem.ValueType
 		get
 		{
 			System.IntPtr exc;
-			System.IntPtr* param = null;
+			System.IntPtr* args = null;
 			// The instance argument is the unboxed address, because a value type's native methods
 			// expect a pointer to the raw fields rather than to the boxed object.
-			System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Seed_Public_get_XXHashSeed_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
+			System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Seed_Public_get_XXHashSeed_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns the seed boxed; unboxing and copying the struct out gives
 			// the caller an independent value.
@@ -57,8 +57,8 @@ public sealed class HashRandom : Il2CppSystem.ValueType
 		get
 		{
 			System.IntPtr exc;
-			System.IntPtr* param = null;
-			System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Random_Public_get_Random_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
+			System.IntPtr* args = null;
+			System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Random_Public_get_Random_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer from native code maps to null instead of a wrapper around nothing.
 			return (result != System.IntPtr.Zero) ? new Il2CppSystem.Random(result) : null;
