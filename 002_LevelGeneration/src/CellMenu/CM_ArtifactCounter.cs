@@ -175,15 +175,15 @@ namespace CellMenu
 
         private unsafe TextMeshPro ReadTextField(IntPtr fieldInfo)
         {
-            IntPtr value = *(IntPtr*)FieldAddress(fieldInfo).ToPointer();
+            IntPtr fieldValue = *(IntPtr*)FieldAddress(fieldInfo).ToPointer();
             // An empty native field comes back as null, so callers must check before use.
-            return value == IntPtr.Zero ? null : new TextMeshPro(value);
+            return fieldValue == IntPtr.Zero ? null : new TextMeshPro(fieldValue);
         }
 
         private unsafe SpriteRenderer ReadSpriteField(IntPtr fieldInfo)
         {
-            IntPtr value = *(IntPtr*)FieldAddress(fieldInfo).ToPointer();
-            return value == IntPtr.Zero ? null : new SpriteRenderer(value);
+            IntPtr fieldValue = *(IntPtr*)FieldAddress(fieldInfo).ToPointer();
+            return fieldValue == IntPtr.Zero ? null : new SpriteRenderer(fieldValue);
         }
 
         private void WriteObjectField(IntPtr fieldInfo, Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase value)

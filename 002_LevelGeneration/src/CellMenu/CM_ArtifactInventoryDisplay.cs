@@ -102,9 +102,9 @@ namespace CellMenu
         private unsafe CM_ArtifactCounter ReadCounterField(IntPtr fieldInfo)
         {
             IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfo);
-            IntPtr value = *(IntPtr*)address.ToPointer();
+            IntPtr fieldValue = *(IntPtr*)address.ToPointer();
             // A native reference that is zero comes back as null, not as an empty counter wrapper.
-            return value == IntPtr.Zero ? null : new CM_ArtifactCounter(value);
+            return fieldValue == IntPtr.Zero ? null : new CM_ArtifactCounter(fieldValue);
         }
 
         private void WriteCounterField(IntPtr fieldInfo, CM_ArtifactCounter value)

@@ -8,8 +8,8 @@ public class ES_FloaterFly : ES_PathMoveBase
 		{
 			// Reads the raw reference stored in the native field. A zero pointer means the native
 			// side holds no agent, so the getter returns null instead of wrapping a null pointer.
-			System.IntPtr pointer = *(System.IntPtr*)FieldAddress(NativeFieldInfoPtr_m_flyingNavMeshAgent);
-			return (pointer == System.IntPtr.Zero) ? null : new Enemies.FlyingNavMeshAgent(pointer);
+			System.IntPtr fieldValue = *(System.IntPtr*)FieldAddress(NativeFieldInfoPtr_m_flyingNavMeshAgent);
+			return (fieldValue == System.IntPtr.Zero) ? null : new Enemies.FlyingNavMeshAgent(fieldValue);
 		}
 		set
 		{
@@ -61,8 +61,8 @@ public class ES_FloaterFly : ES_PathMoveBase
 	{
 		get
 		{
-			System.IntPtr pointer = *(System.IntPtr*)FieldAddress(NativeFieldInfoPtr_m_rigidBody);
-			return (pointer == System.IntPtr.Zero) ? null : new UnityEngine.Rigidbody(pointer);
+			System.IntPtr fieldValue = *(System.IntPtr*)FieldAddress(NativeFieldInfoPtr_m_rigidBody);
+			return (fieldValue == System.IntPtr.Zero) ? null : new UnityEngine.Rigidbody(fieldValue);
 		}
 		set
 		{
@@ -75,8 +75,8 @@ public class ES_FloaterFly : ES_PathMoveBase
 	{
 		get
 		{
-			System.IntPtr pointer = *(System.IntPtr*)FieldAddress(NativeFieldInfoPtr_m_collider);
-			return (pointer == System.IntPtr.Zero) ? null : new UnityEngine.Collider(pointer);
+			System.IntPtr fieldValue = *(System.IntPtr*)FieldAddress(NativeFieldInfoPtr_m_collider);
+			return (fieldValue == System.IntPtr.Zero) ? null : new UnityEngine.Collider(fieldValue);
 		}
 		set
 		{
@@ -94,8 +94,8 @@ public class ES_FloaterFly : ES_PathMoveBase
 	{
 		get
 		{
-			System.IntPtr pointer = *(System.IntPtr*)FieldAddress(NativeFieldInfoPtr_m_debugPos);
-			return (pointer == System.IntPtr.Zero) ? null : new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<UnityEngine.Vector3>(pointer);
+			System.IntPtr fieldValue = *(System.IntPtr*)FieldAddress(NativeFieldInfoPtr_m_debugPos);
+			return (fieldValue == System.IntPtr.Zero) ? null : new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<UnityEngine.Vector3>(fieldValue);
 		}
 		set
 		{

@@ -125,11 +125,11 @@ namespace Player
 				// layout is never hard-coded here; the same pattern holds for every property
 				// below.
 				byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(PlayerBotActionHurt.NativeFieldInfoPtr_m_desc);
-				IntPtr value = *(IntPtr*)fieldAddress;
+				IntPtr fieldValue = *(IntPtr*)fieldAddress;
 				// A zero pointer maps to null; any other value gets a fresh wrapper on each read,
 				// so two reads compare unequal by reference even when they point at the same
 				// native descriptor.
-				return (value == IntPtr.Zero) ? null : new PlayerBotActionHurt.Descriptor(value);
+				return (fieldValue == IntPtr.Zero) ? null : new PlayerBotActionHurt.Descriptor(fieldValue);
 			}
 			set
 			{

@@ -328,9 +328,9 @@ namespace Player {
         /// </summary>
         public static unsafe float s_ApproachRadius {
             get {
-                float il2cpp_field_static_get_value;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(PlayerBotActionRevive.NativeFieldInfoPtr_s_ApproachRadius, &il2cpp_field_static_get_value);
-                return il2cpp_field_static_get_value;
+                float fieldValue;
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(PlayerBotActionRevive.NativeFieldInfoPtr_s_ApproachRadius, &fieldValue);
+                return fieldValue;
             }
         }
 
@@ -340,33 +340,33 @@ namespace Player {
         /// </summary>
         public static unsafe float s_ApproachRadiusSQ {
             get {
-                float il2cpp_field_static_get_value;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(PlayerBotActionRevive.NativeFieldInfoPtr_s_ApproachRadiusSQ, &il2cpp_field_static_get_value);
-                return il2cpp_field_static_get_value;
+                float fieldValue;
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(PlayerBotActionRevive.NativeFieldInfoPtr_s_ApproachRadiusSQ, &fieldValue);
+                return fieldValue;
             }
         }
 
         public static unsafe float s_VerifyRadiusMul {
             get {
-                float il2cpp_field_static_get_value;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(PlayerBotActionRevive.NativeFieldInfoPtr_s_VerifyRadiusMul, &il2cpp_field_static_get_value);
-                return il2cpp_field_static_get_value;
+                float fieldValue;
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(PlayerBotActionRevive.NativeFieldInfoPtr_s_VerifyRadiusMul, &fieldValue);
+                return fieldValue;
             }
         }
 
         public static unsafe float s_TravelHaste {
             get {
-                float il2cpp_field_static_get_value;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(PlayerBotActionRevive.NativeFieldInfoPtr_s_TravelHaste, &il2cpp_field_static_get_value);
-                return il2cpp_field_static_get_value;
+                float fieldValue;
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(PlayerBotActionRevive.NativeFieldInfoPtr_s_TravelHaste, &fieldValue);
+                return fieldValue;
             }
         }
 
         public static unsafe float s_maxTargetMovement {
             get {
-                float il2cpp_field_static_get_value;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(PlayerBotActionRevive.NativeFieldInfoPtr_s_maxTargetMovement, &il2cpp_field_static_get_value);
-                return il2cpp_field_static_get_value;
+                float fieldValue;
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(PlayerBotActionRevive.NativeFieldInfoPtr_s_maxTargetMovement, &fieldValue);
+                return fieldValue;
             }
         }
 
@@ -375,9 +375,9 @@ namespace Player {
         /// </summary>
         public static unsafe float s_maxTargetMovementSQ {
             get {
-                float il2cpp_field_static_get_value;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(PlayerBotActionRevive.NativeFieldInfoPtr_s_maxTargetMovementSQ, &il2cpp_field_static_get_value);
-                return il2cpp_field_static_get_value;
+                float fieldValue;
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(PlayerBotActionRevive.NativeFieldInfoPtr_s_maxTargetMovementSQ, &fieldValue);
+                return fieldValue;
             }
         }
 

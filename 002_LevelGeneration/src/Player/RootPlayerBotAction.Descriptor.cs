@@ -35,9 +35,9 @@ public partial class RootPlayerBotAction
 		public override unsafe PlayerBotActionBase CreateAction()
 		{
 			nint exc;
-			nint pointer = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), RootPlayerBotAction.Descriptor.NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0);
+			nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), RootPlayerBotAction.Descriptor.NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0);
 			nint* args = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (result != 0) ? new PlayerBotActionBase(result) : null;
 		}

@@ -761,10 +761,10 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		nint exc;
 		// The method is resolved through the object's virtual table, so a native subclass override
 		// runs instead of this class's own body.
-		nint pointer = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), RootPlayerBotAction.NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0);
+		nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), RootPlayerBotAction.NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0);
 		// A null argument array is passed because the method takes no parameters.
 		nint* args = null;
-		nint result = IL2CPP.il2cpp_runtime_invoke(pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns a boxed bool. It is unboxed and read directly, which assumes the
 		// result is never null.
@@ -777,9 +777,9 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		nint exc;
 		// Stop dispatches virtually in the same way as Update, so subclass overrides are honoured.
-		nint pointer = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), RootPlayerBotAction.NativeMethodInfoPtr_Stop_Public_Virtual_Void_0);
+		nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), RootPlayerBotAction.NativeMethodInfoPtr_Stop_Public_Virtual_Void_0);
 		nint* args = null;
-		IL2CPP.il2cpp_runtime_invoke(pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -114,10 +114,10 @@ namespace FenbeBex.EventHandlers
             {
                 get
                 {
-                    IntPtr pointer = *(IntPtr*)FieldAddress(NativeFieldInfoPtr_Position);
+                    IntPtr fieldValue = *(IntPtr*)FieldAddress(NativeFieldInfoPtr_Position);
                     // A zero pointer means the native field is null, so null is returned instead
                     // of a wrapper around address zero.
-                    return pointer == IntPtr.Zero ? null : new Backend.Position(pointer);
+                    return fieldValue == IntPtr.Zero ? null : new Backend.Position(fieldValue);
                 }
                 set
                 {

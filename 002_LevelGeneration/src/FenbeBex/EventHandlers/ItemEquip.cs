@@ -140,14 +140,14 @@ namespace FenbeBex.EventHandlers
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(ItemEquip.Payload.NativeFieldInfoPtr_Position));
+					IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(ItemEquip.Payload.NativeFieldInfoPtr_Position));
 					// A zero native reference maps to null instead of a wrapper around a zero
 					// pointer.
-					if (value == IntPtr.Zero)
+					if (fieldValue == IntPtr.Zero)
 					{
 						return null;
 					}
-					return new Backend.Position(value);
+					return new Backend.Position(fieldValue);
 				}
 				set
 				{
@@ -163,12 +163,12 @@ namespace FenbeBex.EventHandlers
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(ItemEquip.Payload.NativeFieldInfoPtr_Item));
-					if (value == IntPtr.Zero)
+					IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(ItemEquip.Payload.NativeFieldInfoPtr_Item));
+					if (fieldValue == IntPtr.Zero)
 					{
 						return null;
 					}
-					return new Backend.Item(value);
+					return new Backend.Item(fieldValue);
 				}
 				set
 				{

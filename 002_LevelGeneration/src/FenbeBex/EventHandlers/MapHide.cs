@@ -109,13 +109,13 @@ namespace FenbeBex.EventHandlers
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(MapHide.Payload.NativeFieldInfoPtr_Position));
+					IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(MapHide.Payload.NativeFieldInfoPtr_Position));
 					// A zero reference is reported as null, not wrapped.
-					if (value == IntPtr.Zero)
+					if (fieldValue == IntPtr.Zero)
 					{
 						return null;
 					}
-					return new Backend.Position(value);
+					return new Backend.Position(fieldValue);
 				}
 				set
 				{
