@@ -78,13 +78,13 @@ namespace AirNavigation
                 // method are not silently lost.
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
 
-                Il2CppSystem.Object __result1;
+                Il2CppSystem.Object result;
 
                 // A zero pointer maps to null, so the enumerator's current value can be null
                 // between yields.
-                if (__result == IntPtr.Zero) __result1 = null; else __result1 = new Il2CppSystem.Object(__result);
+                if (__result == IntPtr.Zero) result = null; else result = new Il2CppSystem.Object(__result);
 
-                __return = __result1; return __return; } }
+                __return = result; return __return; } }
 
 
             public unsafe Il2CppSystem.Object 
@@ -107,11 +107,11 @@ namespace AirNavigation
 
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
 
-                Il2CppSystem.Object __result1;
+                Il2CppSystem.Object result;
 
-                if (__result == IntPtr.Zero) __result1 = null; else __result1 = new Il2CppSystem.Object(__result);
+                if (__result == IntPtr.Zero) result = null; else result = new Il2CppSystem.Object(__result);
 
-                __return = __result1; return __return; } }
+                __return = result; return __return; } }
 
             [CallerCount(9908)]
             [CachedScanResults(RefRangeStart = 24, RefRangeEnd = 9932, XrefRangeStart = 24, XrefRangeEnd = 9932, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -202,9 +202,9 @@ namespace AirNavigation
                     IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
 
                     int* __value = (int*) __offset;
-                    int __1 = *__value;
+                    int fieldValue = *__value;
 
-                    __return = __1; return __return; } set {
+                    __return = fieldValue; return __return; } set {
                     IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
 
                     int* __value = (int*) __offset;
@@ -220,23 +220,23 @@ namespace AirNavigation
                     IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
 
                     IntPtr* __value = (IntPtr*) __offset;
-                    IntPtr __1 = *__value;
+                    IntPtr fieldValue = *__value;
 
-                    Il2CppSystem.Object __2;
+                    Il2CppSystem.Object result;
 
-                    if (__1 == IntPtr.Zero) __2 = null; else __2 = new Il2CppSystem.Object(__1);
+                    if (fieldValue == IntPtr.Zero) result = null; else result = new Il2CppSystem.Object(fieldValue);
 
-                    __return = __2; return __return; } set {
+                    __return = result; return __return; } set {
                     IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
 
                     IntPtr* __value = (IntPtr*) __offset;
-                    IntPtr __1 = value != null ? value.Pointer : IntPtr.Zero;
+                    IntPtr valuePointer = value != null ? value.Pointer : IntPtr.Zero;
 
                     // Stores a reference through the GC write barrier instead of a raw pointer
                     // write, so the collector sees the new reference from this native object. A
                     // plain store could let the referenced object be collected or moved without
                     // notice.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) __value, __1);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) __value, valuePointer);
      } }
 
 
@@ -247,21 +247,21 @@ namespace AirNavigation
                     IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
 
                     IntPtr* __value = (IntPtr*) __offset;
-                    IntPtr __1 = *__value;
+                    IntPtr fieldValue = *__value;
 
-                    FlyingAirGraphAgentTester __2;
+                    FlyingAirGraphAgentTester result;
 
-                    if (__1 == IntPtr.Zero) __2 = null; else __2 = new FlyingAirGraphAgentTester(__1);
+                    if (fieldValue == IntPtr.Zero) result = null; else result = new FlyingAirGraphAgentTester(fieldValue);
 
-                    __return = __2; return __return; } set {
+                    __return = result; return __return; } set {
                     IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
 
                     IntPtr* __value = (IntPtr*) __offset;
-                    IntPtr __1 = value != null ? value.Pointer : IntPtr.Zero;
+                    IntPtr valuePointer = value != null ? value.Pointer : IntPtr.Zero;
 
                     // Goes through the write barrier, like every reference store in this class.
                     // Null becomes a zero pointer.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) __value, __1);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) __value, valuePointer);
      } }
 
 
@@ -301,12 +301,11 @@ namespace AirNavigation
 
             Il2CppException.RaiseExceptionIfNecessary(__exception);
 
-            IntPtr __pointer5 = __result;
-            Il2CppSystem.Collections.IEnumerator __12;
+            Il2CppSystem.Collections.IEnumerator result;
 
-            if (__result == IntPtr.Zero) __12 = null; else __12 = new Il2CppSystem.Collections.IEnumerator(__pointer5);
+            if (__result == IntPtr.Zero) result = null; else result = new Il2CppSystem.Collections.IEnumerator(__result);
 
-            return __12;
+            return result;
         }
 
         [CallerCount(0)]
@@ -394,12 +393,11 @@ namespace AirNavigation
 
             Il2CppException.RaiseExceptionIfNecessary(__exception);
 
-            IntPtr __pointer5 = __result;
-            AirNavGraph __12;
+            AirNavGraph result;
 
-            if (__result == IntPtr.Zero) __12 = null; else __12 = new AirNavGraph(__pointer5);
+            if (__result == IntPtr.Zero) result = null; else result = new AirNavGraph(__result);
 
-            return __12;
+            return result;
         }
 
 
@@ -465,21 +463,21 @@ namespace AirNavigation
                 IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graph);
 
                 IntPtr* __value = (IntPtr*) __offset;
-                IntPtr __1 = *__value;
+                IntPtr fieldValue = *__value;
 
-                AirNavGraph __2;
+                AirNavGraph result;
 
-                if (__1 == IntPtr.Zero) __2 = null; else __2 = new AirNavGraph(__1);
+                if (fieldValue == IntPtr.Zero) result = null; else result = new AirNavGraph(fieldValue);
 
-                __return = __2; return __return; } set {
+                __return = result; return __return; } set {
                 IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graph);
 
                 IntPtr* __value = (IntPtr*) __offset;
-                IntPtr __1 = value != null ? value.Pointer : IntPtr.Zero;
+                IntPtr valuePointer = value != null ? value.Pointer : IntPtr.Zero;
 
                 // Reference fields go through the GC write barrier so the collector tracks the new
                 // reference. A null value stores a zero pointer, which clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) __value, __1);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) __value, valuePointer);
  } }
 
 
@@ -490,9 +488,9 @@ namespace AirNavigation
                 IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_testRandomDestinationHotkey);
 
                 UnityEngine.KeyCode* __value = (UnityEngine.KeyCode*) __offset;
-                UnityEngine.KeyCode __1 = *__value;
+                UnityEngine.KeyCode fieldValue = *__value;
 
-                __return = __1; return __return; } set {
+                __return = fieldValue; return __return; } set {
                 IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_testRandomDestinationHotkey);
 
                 UnityEngine.KeyCode* __value = (UnityEngine.KeyCode*) __offset;
@@ -508,15 +506,14 @@ namespace AirNavigation
                 IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_destination);
 
                 UnityEngine.Vector3* __value = (UnityEngine.Vector3*) __offset;
-                UnityEngine.Vector3 __1 = *__value;
+                UnityEngine.Vector3 fieldValue = *__value;
 
-                __return = __1; return __return; } set {
+                __return = fieldValue; return __return; } set {
                 IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_destination);
 
                 UnityEngine.Vector3* __value = (UnityEngine.Vector3*) __offset;
-                UnityEngine.Vector3 __1 = value;
 
-                *__value = __1;
+                *__value = value;
  } }
 
 
@@ -527,21 +524,21 @@ namespace AirNavigation
                 IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_agent);
 
                 IntPtr* __value = (IntPtr*) __offset;
-                IntPtr __1 = *__value;
+                IntPtr fieldValue = *__value;
 
-                FlyingAirGraphAgent __2;
+                FlyingAirGraphAgent result;
 
-                if (__1 == IntPtr.Zero) __2 = null; else __2 = new FlyingAirGraphAgent(__1);
+                if (fieldValue == IntPtr.Zero) result = null; else result = new FlyingAirGraphAgent(fieldValue);
 
-                __return = __2; return __return; } set {
+                __return = result; return __return; } set {
                 IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_agent);
 
                 IntPtr* __value = (IntPtr*) __offset;
-                IntPtr __1 = value != null ? value.Pointer : IntPtr.Zero;
+                IntPtr valuePointer = value != null ? value.Pointer : IntPtr.Zero;
 
                 // Goes through the write barrier, like every reference field here. Assigning null
                 // stores a zero pointer and detaches the agent.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) __value, __1);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) __value, valuePointer);
  } }
 
 
