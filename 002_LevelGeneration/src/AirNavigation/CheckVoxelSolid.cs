@@ -57,12 +57,12 @@ public sealed class CheckVoxelSolid : Il2CppSystem.MulticastDelegate
 
 	public static CheckVoxelSolid operator -(CheckVoxelSolid a, CheckVoxelSolid b)
 	{
-		Il2CppSystem.Delegate obj = Il2CppSystem.Delegate.Remove((Il2CppSystem.Delegate)a, (Il2CppSystem.Delegate)b);
+		Il2CppSystem.Delegate remaining = Il2CppSystem.Delegate.Remove((Il2CppSystem.Delegate)a, (Il2CppSystem.Delegate)b);
 		// Removing the last handler leaves null, which is returned as-is without casting.
-		if (obj != null)
+		if (remaining != null)
 		{
-			obj = ((Il2CppObjectBase)obj).Cast<CheckVoxelSolid>();
+			remaining = ((Il2CppObjectBase)remaining).Cast<CheckVoxelSolid>();
 		}
-		return (CheckVoxelSolid)obj;
+		return (CheckVoxelSolid)remaining;
 	}
 }

@@ -486,19 +486,19 @@ namespace CellMenu
                 get
                 {
                     IntPtr fieldValue = *(IntPtr*)(IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BasicSprite));
-                    UnityEngine.Sprite obj;
+                    UnityEngine.Sprite sprite;
                     // A zero pointer becomes null instead of a wrapper around nothing. Calling
                     // into a wrapper built on a zero pointer would fault in native code.
                     if (fieldValue != (IntPtr)0)
                     {
-                        obj = new UnityEngine.Sprite(fieldValue);
+                        sprite = new UnityEngine.Sprite(fieldValue);
                     }
                     else
                     {
-                        obj = null;
+                        sprite = null;
                     }
 
-                    return obj;
+                    return sprite;
                 }
                 set
                 {
@@ -515,17 +515,17 @@ namespace CellMenu
                 get
                 {
                     IntPtr fieldValue = *(IntPtr*)(IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AdvancedSprite));
-                    UnityEngine.Sprite obj;
+                    UnityEngine.Sprite sprite;
                     if (fieldValue != (IntPtr)0)
                     {
-                        obj = new UnityEngine.Sprite(fieldValue);
+                        sprite = new UnityEngine.Sprite(fieldValue);
                     }
                     else
                     {
-                        obj = null;
+                        sprite = null;
                     }
 
-                    return obj;
+                    return sprite;
                 }
                 set
                 {
@@ -539,17 +539,17 @@ namespace CellMenu
                 get
                 {
                     IntPtr fieldValue = *(IntPtr*)(IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpecializedSprite));
-                    UnityEngine.Sprite obj;
+                    UnityEngine.Sprite sprite;
                     if (fieldValue != (IntPtr)0)
                     {
-                        obj = new UnityEngine.Sprite(fieldValue);
+                        sprite = new UnityEngine.Sprite(fieldValue);
                     }
                     else
                     {
-                        obj = null;
+                        sprite = null;
                     }
 
-                    return obj;
+                    return sprite;
                 }
                 set
                 {

@@ -268,10 +268,10 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
     set
     {
       IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr obj = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+      IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
       // Reference fields are written through the GC write barrier rather than a raw store, so the
       // native collector sees the new reference. A null value stores zero.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_text)), obj);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_text)), valuePointer);
     }
   }
 
@@ -280,18 +280,18 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
     get
     {
       IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      byte* ptr = (byte*)(void*)instance;
-      nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hasParentCMItem);
+      byte* instanceBytes = (byte*)(void*)instance;
+      nint offset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hasParentCMItem);
       // The bool is read as one byte at the field offset. Any nonzero byte reads as true, and the
       // setter only ever writes 0 or 1.
-      return *(bool*)(ptr + num);
+      return *(bool*)(instanceBytes + offset);
     }
     set
     {
       IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      byte* ptr = (byte*)(void*)instance;
-      nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hasParentCMItem);
-      *(sbyte*)(ptr + num) = (sbyte)(value ? 1 : 0);
+      byte* instanceBytes = (byte*)(void*)instance;
+      nint offset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hasParentCMItem);
+      *(sbyte*)(instanceBytes + offset) = (sbyte)(value ? 1 : 0);
     }
   }
 
@@ -306,10 +306,10 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
     set
     {
       IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr obj = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+      IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
       // Same write-barrier rule as m_text: a plain pointer store here could let the collector miss
       // the new reference.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_parentCMItem)), obj);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_parentCMItem)), valuePointer);
     }
   }
 
@@ -318,18 +318,18 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
     get
     {
       IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      byte* ptr = (byte*)(void*)instance;
-      nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ID_k__BackingField);
+      byte* instanceBytes = (byte*)(void*)instance;
+      nint offset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ID_k__BackingField);
       // Value-type fields are read and written in place at their offset with no boxing, so they
       // need no write barrier.
-      return *(int*)(ptr + num);
+      return *(int*)(instanceBytes + offset);
     }
     set
     {
       IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      byte* ptr = (byte*)(void*)instance;
-      nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ID_k__BackingField);
-      *(int*)(ptr + num) = value;
+      byte* instanceBytes = (byte*)(void*)instance;
+      nint offset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ID_k__BackingField);
+      *(int*)(instanceBytes + offset) = value;
     }
   }
 
@@ -338,16 +338,16 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
     get
     {
       IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      byte* ptr = (byte*)(void*)instance;
-      nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__HitByRaycast_k__BackingField);
-      return *(bool*)(ptr + num);
+      byte* instanceBytes = (byte*)(void*)instance;
+      nint offset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__HitByRaycast_k__BackingField);
+      return *(bool*)(instanceBytes + offset);
     }
     set
     {
       IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      byte* ptr = (byte*)(void*)instance;
-      nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__HitByRaycast_k__BackingField);
-      *(sbyte*)(ptr + num) = (sbyte)(value ? 1 : 0);
+      byte* instanceBytes = (byte*)(void*)instance;
+      nint offset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__HitByRaycast_k__BackingField);
+      *(sbyte*)(instanceBytes + offset) = (sbyte)(value ? 1 : 0);
     }
   }
 
@@ -356,16 +356,16 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
     get
     {
       IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      byte* ptr = (byte*)(void*)instance;
-      nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__HitDepth_k__BackingField);
-      return *(int*)(ptr + num);
+      byte* instanceBytes = (byte*)(void*)instance;
+      nint offset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__HitDepth_k__BackingField);
+      return *(int*)(instanceBytes + offset);
     }
     set
     {
       IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      byte* ptr = (byte*)(void*)instance;
-      nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__HitDepth_k__BackingField);
-      *(int*)(ptr + num) = value;
+      byte* instanceBytes = (byte*)(void*)instance;
+      nint offset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__HitDepth_k__BackingField);
+      *(int*)(instanceBytes + offset) = value;
     }
   }
 
@@ -374,12 +374,12 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
     get
     {
       var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      var ptr = (byte*)(void*)instance;
-      var num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TooltipInfo_k__BackingField);
+      var instanceBytes = (byte*)(void*)instance;
+      var offset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TooltipInfo_k__BackingField);
       // This boxes the struct found at the field's address into a new native object, so the
       // returned TooltipInfo is a copy. Changing it does not change the field; use the TooltipInfo
       // property setter for that.
-      return new TooltipInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TooltipInfo>.NativeClassPtr, (IntPtr)(ptr + num)));
+      return new TooltipInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TooltipInfo>.NativeClassPtr, (IntPtr)(instanceBytes + offset)));
     }
   }
 

@@ -39,11 +39,11 @@ namespace CullingSystem
 			}
 			else
 			{
-				LG_Area component2 = m_owner.gameObject.GetComponentInParent<LG_Area>();
-				if (component2 != null)
+				LG_Area parentArea = m_owner.gameObject.GetComponentInParent<LG_Area>();
+				if (parentArea != null)
 				{
-					component2.m_courseNode.m_cullNode.m_staticCullables.Add(this);
-					m_registeredInNodes.Add(component2.m_courseNode.m_cullNode);
+					parentArea.m_courseNode.m_cullNode.m_staticCullables.Add(this);
+					m_registeredInNodes.Add(parentArea.m_courseNode.m_cullNode);
 				}
 			}
 		}

@@ -74,11 +74,11 @@ namespace CullingSystem
 
 		public static void ShowAll()
 		{
-			LG_Area[] array = UnityEngine.Object.FindObjectsOfType<LG_Area>();
-			LG_Light[] array2 = UnityEngine.Object.FindObjectsOfType<LG_Light>();
-			for (int i = 0; i < array.Length; i++)
+			LG_Area[] areas = UnityEngine.Object.FindObjectsOfType<LG_Area>();
+			LG_Light[] lights = UnityEngine.Object.FindObjectsOfType<LG_Light>();
+			for (int i = 0; i < areas.Length; i++)
 			{
-				LG_Area lg_Area = array[i];
+				LG_Area lg_Area = areas[i];
 				if (!(lg_Area == null) && lg_Area.m_courseNode != null && lg_Area.m_courseNode.m_cullNode != null)
 				{
 					lg_Area.m_courseNode.m_cullNode.Show();
@@ -97,9 +97,9 @@ namespace CullingSystem
 					}
 				}
 			}
-			for (int m = 0; m < array2.Length; m++)
+			for (int m = 0; m < lights.Length; m++)
 			{
-				LG_Light lg_Light = array2[m];
+				LG_Light lg_Light = lights[m];
 				if (!(lg_Light == null))
 				{
 					C_Light c_Light = lg_Light.GetC_Light();
@@ -113,11 +113,11 @@ namespace CullingSystem
 
 		public static void HideAll()
 		{
-			LG_Area[] array = UnityEngine.Object.FindObjectsOfType<LG_Area>();
-			LG_Light[] array2 = UnityEngine.Object.FindObjectsOfType<LG_Light>();
-			for (int i = 0; i < array.Length; i++)
+			LG_Area[] areas = UnityEngine.Object.FindObjectsOfType<LG_Area>();
+			LG_Light[] lights = UnityEngine.Object.FindObjectsOfType<LG_Light>();
+			for (int i = 0; i < areas.Length; i++)
 			{
-				LG_Area lg_Area = array[i];
+				LG_Area lg_Area = areas[i];
 				if (!(lg_Area == null) && lg_Area.m_courseNode != null && lg_Area.m_courseNode.m_cullNode != null)
 				{
 					lg_Area.m_courseNode.m_cullNode.Hide();
@@ -136,9 +136,9 @@ namespace CullingSystem
 					}
 				}
 			}
-			for (int m = 0; m < array2.Length; m++)
+			for (int m = 0; m < lights.Length; m++)
 			{
-				LG_Light lg_Light = array2[m];
+				LG_Light lg_Light = lights[m];
 				if (!(lg_Light == null))
 				{
 					C_Light c_Light = lg_Light.GetC_Light();

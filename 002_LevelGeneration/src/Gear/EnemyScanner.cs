@@ -50,8 +50,8 @@ namespace Gear
             m_localPosScale = m_localObjRadius / m_maxScanWorldRadius;
 
             m_pulseScaleStart = Vector3.zero;
-            float scale2 = m_localObjRadius * 2.0f;
-            m_pulseScaleEnd = new Vector3(scale2, scale2, scale2);
+            float diameter = m_localObjRadius * 2.0f;
+            m_pulseScaleEnd = new Vector3(diameter, diameter, diameter);
 
             // The progress bar is taken from the screen in OnGearSpawnComplete; Setup needs that
             // to have run first or this dereferences null.

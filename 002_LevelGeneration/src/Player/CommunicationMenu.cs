@@ -418,13 +418,13 @@ public class CommunicationMenu : Il2CppSystem.Object
 		public static OnCommunicationReceived operator -(OnCommunicationReceived a, OnCommunicationReceived b)
 		{
 			// Remove returns null when the last handler is taken out.
-			Il2CppSystem.Delegate obj = Il2CppSystem.Delegate.Remove(a, b);
+			Il2CppSystem.Delegate remaining = Il2CppSystem.Delegate.Remove(a, b);
 			// Cast is only called on a non-null result, because casting null would fail.
-			if (obj != null)
+			if (remaining != null)
 			{
-				obj = ((Il2CppObjectBase)obj).Cast<OnCommunicationReceived>();
+				remaining = ((Il2CppObjectBase)remaining).Cast<OnCommunicationReceived>();
 			}
-			return (OnCommunicationReceived)obj;
+			return (OnCommunicationReceived)remaining;
 		}
 	}
 

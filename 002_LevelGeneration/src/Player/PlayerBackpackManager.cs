@@ -116,12 +116,12 @@ namespace Player
 						resourcePackData.data = backpackItem.Instance.Get_pItemData();
 						PlayerBackpackManager.MasterAddItem(resourcePackData, sendToPlayer);
 					}
-					BackpackItem backpackItem2;
-					if (backpack.TryGetBackpackItem(InventorySlot.Consumable, out backpackItem2))
+					BackpackItem consumableItem;
+					if (backpack.TryGetBackpackItem(InventorySlot.Consumable, out consumableItem))
 					{
 						pItemData_WithOwner consumableData = default(pItemData_WithOwner);
 						consumableData.owningPlayer.SetPlayer(backpack.Owner);
-						consumableData.data = backpackItem2.Instance.Get_pItemData();
+						consumableData.data = consumableItem.Instance.Get_pItemData();
 						PlayerBackpackManager.MasterAddItem(consumableData, sendToPlayer);
 					}
 					for (int i = 0; i < backpack.PocketItemsGroups.Count; i++)
@@ -237,25 +237,25 @@ namespace Player
 				}
 				this.DropItem(backpack, data.slot, ammoTypeFromSlot, position, rotation, player);
 			}
-			BackpackItem backpackItem2 = backpack.SpawnAndEquipItem(data.itemID_gearCRC, data.slot);
-			if (backpackItem2 == null)
+			BackpackItem spawnedItem = backpack.SpawnAndEquipItem(data.itemID_gearCRC, data.slot);
+			if (spawnedItem == null)
 			{
 				Debug.LogError("ERROR : Bad itemID " + data.itemID_gearCRC);
 				return;
 			}
-			backpackItem2.Instance.Set_pItemData(data);
+			spawnedItem.Instance.Set_pItemData(data);
 			backpack.AmmoStorage.SetAmmo(ammoTypeFromSlot, data.ammo);
 			if (backpack.IsLocal)
 			{
-				if (PlayerBackpackManager.Current.m_localPlayer != null && backpackItem2 != null)
+				if (PlayerBackpackManager.Current.m_localPlayer != null && spawnedItem != null)
 				{
 					PlayerBackpackManager.Current.m_localPlayer.Sync.WantsToWieldSlot(data.slot, false);
 				}
-				PlayerBackpackManager.SetFPSRendering(backpackItem2.Instance.gameObject, true);
+				PlayerBackpackManager.SetFPSRendering(spawnedItem.Instance.gameObject, true);
 			}
 			else
 			{
-				PlayerBackpackManager.SetFPSRendering(backpackItem2.Instance.gameObject, false);
+				PlayerBackpackManager.SetFPSRendering(spawnedItem.Instance.gameObject, false);
 			}
 			GuiManager.MainMenuLayer.PageMap.UpdatePlayerData();
 		}
@@ -287,8 +287,8 @@ namespace Player
 		private void WantToRemoveItem(pItemData_WithOwner dataWithOwner)
 		{
 			SNet_Player sNet_Player;
-			SNet_Player sNet_Player2;
-			if (SNet.IsMaster && SNet.Replication.TryGetLastSender(out sNet_Player, false) && sNet_Player.IsInSessionHub && !sNet_Player.IsOutOfSync && dataWithOwner.owningPlayer.TryGetPlayer(out sNet_Player2) && sNet_Player == sNet_Player2)
+			SNet_Player owner;
+			if (SNet.IsMaster && SNet.Replication.TryGetLastSender(out sNet_Player, false) && sNet_Player.IsInSessionHub && !sNet_Player.IsOutOfSync && dataWithOwner.owningPlayer.TryGetPlayer(out owner) && sNet_Player == owner)
 			{
 				PlayerBackpackManager.Current.m_removeItemPacket.Send(dataWithOwner, SNet_SendGroup.Broadcast, SNet_SendQuality.ReliableUnordered, 1, null);
 				PlayerBackpackManager.Current.RemoveItem(dataWithOwner);
@@ -306,12 +306,12 @@ namespace Player
 					return;
 				}
 			}
-			SNet_Player sNet_Player2;
-			if (!dataWithOwner.owningPlayer.TryGetPlayer(out sNet_Player2))
+			SNet_Player owner;
+			if (!dataWithOwner.owningPlayer.TryGetPlayer(out owner))
 			{
 				return;
 			}
-			PlayerBackpack backpack = PlayerBackpackManager.GetBackpack(sNet_Player2);
+			PlayerBackpack backpack = PlayerBackpackManager.GetBackpack(owner);
 			InventorySlot slot = dataWithOwner.data.slot;
 			switch (slot)
 			{
@@ -564,47 +564,47 @@ namespace Player
 			SNet_Player sNet_Player;
 			if (data.sourcePlayer.TryGetPlayer(out sNet_Player) && sNet_Player.IsInSessionHub)
 			{
-				GearIDRange gearIDRange = new GearIDRange(data.gearStandard);
-				GearIDRange gearIDRange2 = new GearIDRange(data.gearSpecial);
-				GearIDRange gearIDRange3 = new GearIDRange(data.gearClass);
-				GearIDRange gearIDRange4 = new GearIDRange(data.gearMelee);
-				GearIDRange gearIDRange5 = new GearIDRange(data.gearHacking);
+				GearIDRange standardRange = new GearIDRange(data.gearStandard);
+				GearIDRange specialRange = new GearIDRange(data.gearSpecial);
+				GearIDRange classRange = new GearIDRange(data.gearClass);
+				GearIDRange meleeRange = new GearIDRange(data.gearMelee);
+				GearIDRange hackingRange = new GearIDRange(data.gearHacking);
 				PlayerBackpack backpack = PlayerBackpackManager.GetBackpack(sNet_Player);
-				if (gearIDRange.GetCompID(eGearComponent.BaseItem) != 0U)
+				if (standardRange.GetCompID(eGearComponent.BaseItem) != 0U)
 				{
-					this.EquipSyncGear(InventorySlot.GearStandard, gearIDRange, backpack);
+					this.EquipSyncGear(InventorySlot.GearStandard, standardRange, backpack);
 				}
 				else
 				{
 					backpack.TryClearSlot(InventorySlot.GearStandard);
 				}
-				if (gearIDRange2.GetCompID(eGearComponent.BaseItem) != 0U)
+				if (specialRange.GetCompID(eGearComponent.BaseItem) != 0U)
 				{
-					this.EquipSyncGear(InventorySlot.GearSpecial, gearIDRange2, backpack);
+					this.EquipSyncGear(InventorySlot.GearSpecial, specialRange, backpack);
 				}
 				else
 				{
 					backpack.TryClearSlot(InventorySlot.GearSpecial);
 				}
-				if (gearIDRange3.GetCompID(eGearComponent.BaseItem) != 0U)
+				if (classRange.GetCompID(eGearComponent.BaseItem) != 0U)
 				{
-					this.EquipSyncGear(InventorySlot.GearClass, gearIDRange3, backpack);
+					this.EquipSyncGear(InventorySlot.GearClass, classRange, backpack);
 				}
 				else
 				{
 					backpack.TryClearSlot(InventorySlot.GearClass);
 				}
-				if (gearIDRange4.GetCompID(eGearComponent.BaseItem) != 0U)
+				if (meleeRange.GetCompID(eGearComponent.BaseItem) != 0U)
 				{
-					this.EquipSyncGear(InventorySlot.GearMelee, gearIDRange4, backpack);
+					this.EquipSyncGear(InventorySlot.GearMelee, meleeRange, backpack);
 				}
 				else
 				{
 					backpack.TryClearSlot(InventorySlot.GearMelee);
 				}
-				if (gearIDRange5.GetCompID(eGearComponent.BaseItem) != 0U)
+				if (hackingRange.GetCompID(eGearComponent.BaseItem) != 0U)
 				{
-					this.EquipSyncGear(InventorySlot.HackingTool, gearIDRange5, backpack);
+					this.EquipSyncGear(InventorySlot.HackingTool, hackingRange, backpack);
 				}
 				else
 				{

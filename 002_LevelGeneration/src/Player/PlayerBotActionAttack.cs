@@ -273,19 +273,19 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 		{
 			System.IntPtr fieldValue;
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Player.PlayerBotActionAttack.NativeFieldInfoPtr_s_optimalBulletRange, &fieldValue);
-			Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float> value2;
+			Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float> result;
 			// A zero native reference becomes null; otherwise a new wrapper is made on each read,
 			// so two reads are never reference-equal.
 			if (fieldValue == System.IntPtr.Zero)
 			{
-				value2 = null;
+				result = null;
 			}
 			else
 			{
-				value2 = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>(fieldValue);
+				result = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>(fieldValue);
 			}
 
-			return value2;
+			return result;
 		}
 
 		set
@@ -303,17 +303,17 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 		{
 			System.IntPtr fieldValue;
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Player.PlayerBotActionAttack.NativeFieldInfoPtr_s_optimalMeleeRange, &fieldValue);
-			Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float> value2;
+			Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float> result;
 			if (fieldValue == System.IntPtr.Zero)
 			{
-				value2 = null;
+				result = null;
 			}
 			else
 			{
-				value2 = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>(fieldValue);
+				result = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>(fieldValue);
 			}
 
-			return value2;
+			return result;
 		}
 
 		set
@@ -398,17 +398,17 @@ public class PlayerBotActionAttack : PlayerBotActionBase
 		{
 			System.IntPtr fieldValue;
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Player.PlayerBotActionAttack.NativeFieldInfoPtr_s_testPosReservation, &fieldValue);
-			PlayerManager.PositionReservation value2;
+			PlayerManager.PositionReservation result;
 			if (fieldValue == System.IntPtr.Zero)
 			{
-				value2 = null;
+				result = null;
 			}
 			else
 			{
-				value2 = new PlayerManager.PositionReservation(fieldValue);
+				result = new PlayerManager.PositionReservation(fieldValue);
 			}
 
-			return value2;
+			return result;
 		}
 
 		set

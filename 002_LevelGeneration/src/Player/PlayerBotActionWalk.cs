@@ -228,8 +228,8 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 		set
 		{
 			// Passing null stores a zero pointer, which clears the static field.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_velocityMultiplier, (void*)intPtr);
+			IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_velocityMultiplier, (void*)valuePointer);
 		}
 	}
 

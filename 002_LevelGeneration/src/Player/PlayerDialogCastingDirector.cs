@@ -302,16 +302,16 @@ namespace Player
 					this.DebugPrint("CheckCharacterConditions, character " + charTest + " does not pass filter in actorSettings");
 					return false;
 				}
-				PlayerAgent v = null;
+				PlayerAgent sourceAgent = null;
 				if (charSource > DialogCharFilter.None)
 				{
-					v = PlayerDialogManager.GetPlayerAgentForCharacter(charSource);
+					sourceAgent = PlayerDialogManager.GetPlayerAgentForCharacter(charSource);
 				}
 				if (actorSettings.conditions != null)
 				{
 					for (int i = 0; i < actorSettings.conditions.Count; i++)
 					{
-						if (!playerAgentForCharacter.CheckDialogCondition(v, actorSettings.conditions[i]))
+						if (!playerAgentForCharacter.CheckDialogCondition(sourceAgent, actorSettings.conditions[i]))
 						{
 							this.DebugPrint(string.Concat(new object[]
 							{

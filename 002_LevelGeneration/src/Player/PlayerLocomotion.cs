@@ -586,17 +586,17 @@ namespace Player
             this.m_owner.AnimatorBody.enabled = true;
             Vector3 pos = base.transform.position;
             this.UpdateLookDirAimSync(true);
-            Vector3 pos2 = this.m_owner.Sync.m_locomotionData.Pos;
+            Vector3 syncedPos = this.m_owner.Sync.m_locomotionData.Pos;
             var outPos = pos;
             if (this.m_owner.Sync.UseLatencySmoother)
             {
-                outPos = this.m_owner.Sync.TranslationSmoother.GetSmoothVector3(pos, pos2);
+                outPos = this.m_owner.Sync.TranslationSmoother.GetSmoothVector3(pos, syncedPos);
             }
             else
             {
                 // Without the latency smoother, each frame closes 30% of the gap to the received
                 // position regardless of frame time.
-                outPos = Vector3.Lerp(pos, pos2, 0.3f);
+                outPos = Vector3.Lerp(pos, syncedPos, 0.3f);
             }
             
             base.transform.position = outPos;

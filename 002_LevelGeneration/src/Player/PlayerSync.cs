@@ -229,11 +229,11 @@ namespace Player
         {
             if (!DisableSync)
             {
-                pPlayerClimbLadder val = default(pPlayerClimbLadder);
-                val.LadderID = ladderID;
-                val.LadderPos = position;
-                val.StartExitTrans = startExitTrans;
-                m_climbLadderPacket.Send(val, SNet_SendGroup.None, SNet_SendQuality.UnreliableUnordered, 2);
+                pPlayerClimbLadder data = default(pPlayerClimbLadder);
+                data.LadderID = ladderID;
+                data.LadderPos = position;
+                data.StartExitTrans = startExitTrans;
+                m_climbLadderPacket.Send(data, SNet_SendGroup.None, SNet_SendQuality.UnreliableUnordered, 2);
             }
         }
 
@@ -251,10 +251,10 @@ namespace Player
             {
                 PlayerBackpackManager.ForceSyncLocalInventory(null);
             }
-            pInventoryStatus val = default(pInventoryStatus);
-            val.wieldedSlot = m_agent.Inventory.WieldedSlot;
-            val.toolEnabled = m_agent.Inventory.m_flashlightEnabled;
-            m_inventoryStatusPacket.Send(val, SNet_SendGroup.None, SNet_SendQuality.ReliableUnordered, 0, toPlayer);
+            pInventoryStatus data = default(pInventoryStatus);
+            data.wieldedSlot = m_agent.Inventory.WieldedSlot;
+            data.toolEnabled = m_agent.Inventory.m_flashlightEnabled;
+            m_inventoryStatusPacket.Send(data, SNet_SendGroup.None, SNet_SendQuality.ReliableUnordered, 0, toPlayer);
         }
 
         private void IncomingLocomotion(pPlayerLocomotion data)
@@ -354,26 +354,26 @@ namespace Player
         /// </summary>
         public void WantsToWieldSlot(InventorySlot slot, bool broadcastOnly = false)
         {
-            pInventoryStatus val = default(pInventoryStatus);
-            val.wieldedSlot = slot;
-            val.toolEnabled = m_agent.Inventory.m_flashlightEnabled;
+            pInventoryStatus data = default(pInventoryStatus);
+            data.wieldedSlot = slot;
+            data.toolEnabled = m_agent.Inventory.m_flashlightEnabled;
             LastWantedSlot = slot;
-            m_inventoryStatusPacket.Send(val, SNet_SendGroup.None, SNet_SendQuality.ReliableOrdered, 0);
+            m_inventoryStatusPacket.Send(data, SNet_SendGroup.None, SNet_SendQuality.ReliableOrdered, 0);
             if (!broadcastOnly)
             {
-                SyncInventoryStatus(val);
+                SyncInventoryStatus(data);
             }
         }
 
         public void WantsToSetFlashlightEnabled(bool enable, bool broadcastOnly = false)
         {
-            pInventoryStatus val = default(pInventoryStatus);
-            val.wieldedSlot = m_agent.Inventory.WieldedSlot;
-            val.toolEnabled = enable;
-            m_inventoryStatusPacket.Send(val, SNet_SendGroup.None, SNet_SendQuality.ReliableOrdered, 0);
+            pInventoryStatus data = default(pInventoryStatus);
+            data.wieldedSlot = m_agent.Inventory.WieldedSlot;
+            data.toolEnabled = enable;
+            m_inventoryStatusPacket.Send(data, SNet_SendGroup.None, SNet_SendQuality.ReliableOrdered, 0);
             if (!broadcastOnly)
             {
-                SyncInventoryStatus(val);
+                SyncInventoryStatus(data);
             }
         }
 

@@ -392,11 +392,11 @@ namespace XXHashing
             {
                 //A << B = A * Pow(2,  B);
 
-                uint value0 = value << left;
+                uint shifted = value << left;
 
-                uint value1 = value >> (32 - left);
+                uint wrapped = value >> (32 - left);
 
-                uint valueNorm = value0 + value1;
+                uint valueNorm = shifted + wrapped;
 
                 return valueNorm;
             }
