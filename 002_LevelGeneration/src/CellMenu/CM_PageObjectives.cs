@@ -23,7 +23,7 @@ public class CM_PageObjectives : CM_PageBase
             // A zero native pointer maps to null; any other value gets a fresh wrapper on every
             // read, so two reads never return the same managed instance and reference equality
             // between them cannot be relied on.
-            bool flag = fieldValue == IntPtr.Zero; TextMeshPro result; if (flag) { result = null; } else { result = new(fieldValue); } return result;
+            TextMeshPro result; if (fieldValue == IntPtr.Zero) { result = null; } else { result = new(fieldValue); } return result;
         }
         set
         {
@@ -41,7 +41,7 @@ public class CM_PageObjectives : CM_PageBase
         {
             IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PageObjectives.NativeFieldInfoPtr_m_expeditionTime);
             IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
-            bool flag = fieldValue == IntPtr.Zero; TextMeshPro result; if (flag) { result = null; } else { result = new(fieldValue); } return result;
+            TextMeshPro result; if (fieldValue == IntPtr.Zero) { result = null; } else { result = new(fieldValue); } return result;
         }
         set
         {
@@ -56,7 +56,7 @@ public class CM_PageObjectives : CM_PageBase
         {
             IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PageObjectives.NativeFieldInfoPtr_m_btnGotoMap);
             IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
-            bool flag = fieldValue == IntPtr.Zero; CM_Item result; if (flag) { result = null; } else { result = new(fieldValue); } return result;
+            CM_Item result; if (fieldValue == IntPtr.Zero) { result = null; } else { result = new(fieldValue); } return result;
         }
         set
         {
@@ -71,7 +71,7 @@ public class CM_PageObjectives : CM_PageBase
         {
             IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PageObjectives.NativeFieldInfoPtr_m_artifactInventoryDisplay);
             IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
-            bool flag = fieldValue == IntPtr.Zero; CM_ArtifactInventoryDisplay result; if (flag) { result = null; } else { result = new(fieldValue); } return result;
+            CM_ArtifactInventoryDisplay result; if (fieldValue == IntPtr.Zero) { result = null; } else { result = new(fieldValue); } return result;
         }
         set
         {
@@ -86,7 +86,7 @@ public class CM_PageObjectives : CM_PageBase
         {
             IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PageObjectives.NativeFieldInfoPtr_m_headerTrans);
             IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
-            bool flag = fieldValue == IntPtr.Zero; RectTransformComp result; if (flag) { result = null; } else { result = new(fieldValue); } return result;
+            RectTransformComp result; if (fieldValue == IntPtr.Zero) { result = null; } else { result = new(fieldValue); } return result;
         }
         set
         {
@@ -101,7 +101,7 @@ public class CM_PageObjectives : CM_PageBase
         {
             IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PageObjectives.NativeFieldInfoPtr_m_sectorIconPrefab);
             IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
-            bool flag = fieldValue == IntPtr.Zero; GameObject result; if (flag) { result = null; } else { result = new(fieldValue); } return result;
+            GameObject result; if (fieldValue == IntPtr.Zero) { result = null; } else { result = new(fieldValue); } return result;
         }
         set
         {
@@ -116,7 +116,7 @@ public class CM_PageObjectives : CM_PageBase
         {
             IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PageObjectives.NativeFieldInfoPtr_m_objectivePerLayer);
             IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
-            bool flag = fieldValue == IntPtr.Zero; Il2CppSystem.Collections.Generic.Dictionary<LevelGeneration.LG_LayerType, PUI_GameObjectives> result; if (flag) { result = null; } else { result = new(fieldValue); } return result;
+            Il2CppSystem.Collections.Generic.Dictionary<LevelGeneration.LG_LayerType, PUI_GameObjectives> result; if (fieldValue == IntPtr.Zero) { result = null; } else { result = new(fieldValue); } return result;
         }
         set
         {
@@ -131,7 +131,7 @@ public class CM_PageObjectives : CM_PageBase
         {
             IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PageObjectives.NativeFieldInfoPtr_m_sectorIconPerLayer);
             IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
-            bool flag = fieldValue == IntPtr.Zero; Il2CppSystem.Collections.Generic.Dictionary<LevelGeneration.LG_LayerType, CM_ExpeditionSectorIcon> result; if (flag) { result = null; } else { result = new(fieldValue); } return result;
+            Il2CppSystem.Collections.Generic.Dictionary<LevelGeneration.LG_LayerType, CM_ExpeditionSectorIcon> result; if (fieldValue == IntPtr.Zero) { result = null; } else { result = new(fieldValue); } return result;
         }
         set
         {
@@ -146,7 +146,7 @@ public class CM_PageObjectives : CM_PageBase
         {
             IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PageObjectives.NativeFieldInfoPtr_m_sound);
             IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
-            bool flag = fieldValue == IntPtr.Zero; CellSoundPlayer result; if (flag) { result = null; } else { result = new(fieldValue); } return result;
+            CellSoundPlayer result; if (fieldValue == IntPtr.Zero) { result = null; } else { result = new(fieldValue); } return result;
         }
         set
         {
@@ -161,7 +161,7 @@ public class CM_PageObjectives : CM_PageBase
         {
             IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PageObjectives.NativeFieldInfoPtr_m_root);
             IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
-            bool flag = fieldValue == IntPtr.Zero; Transform result; if (flag) { result = null; } else { result = new(fieldValue); } return result;
+            Transform result; if (fieldValue == IntPtr.Zero) { result = null; } else { result = new(fieldValue); } return result;
         }
         set
         {
@@ -176,7 +176,7 @@ public class CM_PageObjectives : CM_PageBase
         {
             IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PageObjectives.NativeFieldInfoPtr_m_boosterDetails);
             IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
-            bool flag = fieldValue == IntPtr.Zero; PUI_BoosterDetails result; if (flag) { result = null; } else { result = new(fieldValue); } return result;
+            PUI_BoosterDetails result; if (fieldValue == IntPtr.Zero) { result = null; } else { result = new(fieldValue); } return result;
         }
         set
         {

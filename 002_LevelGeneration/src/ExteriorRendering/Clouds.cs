@@ -374,7 +374,7 @@ public abstract class Clouds : Il2CppSystem.Object
 		nint* args = stackalloc nint[1];
 		// Reference-type arguments go in as the object pointer itself, not a pointer to it. A
 		// value-type argument would instead need the address of its value.
-		IntPtr intPtr2 = (*args = IL2CPP.Il2CppObjectBaseToPtr(ec));
+		*args = IL2CPP.Il2CppObjectBaseToPtr(ec);
 		nint exc;
 		// Static target, so the instance argument is zero and the one-slot array carries the
 		// camera.
@@ -387,7 +387,7 @@ public abstract class Clouds : Il2CppSystem.Object
 	public unsafe static void Render(ExteriorCamera ec)
 	{
 		nint* args = stackalloc nint[1];
-		IntPtr intPtr2 = (*args = IL2CPP.Il2CppObjectBaseToPtr(ec));
+		*args = IL2CPP.Il2CppObjectBaseToPtr(ec);
 		nint exc;
 		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Render_Public_Static_Void_ExteriorCamera_0, IntPtr.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);

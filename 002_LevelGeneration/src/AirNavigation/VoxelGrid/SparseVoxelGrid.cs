@@ -51,9 +51,8 @@ namespace AirNavigation.VoxelGrid
 				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 				// A null native reference comes back as null instead of a wrapper around address
 				// zero.
-				bool flag = fieldValue == (IntPtr)0;
 				Il2CppSystem.Collections.Generic.List<ushort> result;
-				if (flag)
+				if (fieldValue == (IntPtr)0)
 				{
 					result = null;
 				}
@@ -79,9 +78,8 @@ namespace AirNavigation.VoxelGrid
 			{
 				IntPtr fieldAddress = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SparseVoxelGrid.NativeFieldInfoPtr_m_bits)));
 				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
-				bool flag = fieldValue == (IntPtr)0;
 				Il2CppSystem.Collections.Generic.List<ulong> result;
-				if (flag)
+				if (fieldValue == (IntPtr)0)
 				{
 					result = null;
 				}
