@@ -75,7 +75,7 @@ public class LG_BuildNodeVolumes : LG_FactoryJob
 	{
 		IntPtr exc;
 		IntPtr* args = stackalloc IntPtr[1];
-		*args = ((floor != null) ? ((Il2CppObjectBase)floor).Pointer : IntPtr.Zero);
+		*args = ((floor != null) ? floor.Pointer : IntPtr.Zero);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_LG_Floor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		// Rethrows any native exception as a managed one after the native call returns.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -90,7 +90,7 @@ public class LG_BuildNodeVolumes : LG_FactoryJob
 		IntPtr* args = null;
 		// Resolved through the object's virtual table, so a native subclass override of Build runs
 		// rather than this class's own method.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Build returns a boxed native bool, which is unboxed here; a null return from the runtime
 		// would fault before any managed check.

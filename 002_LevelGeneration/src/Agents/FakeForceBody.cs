@@ -141,7 +141,7 @@ public class FakeForceBody : MonoBehaviourExtended
 			// The write goes through the runtime's write barrier so the native garbage collector
 			// sees the new reference; a plain pointer store could let it collect or miss the
 			// validator. Null is accepted here and stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_positionValidator)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_positionValidator)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -52,16 +52,16 @@ public sealed class CheckVoxelSolid : Il2CppSystem.MulticastDelegate
 	public static CheckVoxelSolid operator +(CheckVoxelSolid a, CheckVoxelSolid b)
 	{
 		// Combining two null delegates yields null, so the cast is skipped and null is returned.
-		return ((Il2CppObjectBase)Il2CppSystem.Delegate.Combine((Il2CppSystem.Delegate)a, (Il2CppSystem.Delegate)b))?.Cast<CheckVoxelSolid>();
+		return Il2CppSystem.Delegate.Combine((Il2CppSystem.Delegate)a, (Il2CppSystem.Delegate)b)?.Cast<CheckVoxelSolid>();
 	}
 
 	public static CheckVoxelSolid operator -(CheckVoxelSolid a, CheckVoxelSolid b)
 	{
-		Il2CppSystem.Delegate remaining = Il2CppSystem.Delegate.Remove((Il2CppSystem.Delegate)a, (Il2CppSystem.Delegate)b);
+		Il2CppSystem.Delegate remaining = Il2CppSystem.Delegate.Remove(a, b);
 		// Removing the last handler leaves null, which is returned as-is without casting.
 		if (remaining != null)
 		{
-			remaining = ((Il2CppObjectBase)remaining).Cast<CheckVoxelSolid>();
+			remaining = remaining.Cast<CheckVoxelSolid>();
 		}
 		return (CheckVoxelSolid)remaining;
 	}

@@ -199,13 +199,13 @@ namespace AirNavigation
                     // The field offset is looked up on every access instead of being cached.
                     // Adding it to the object pointer gives the raw address of the field. The
                     // object pointer must be non-null, or the NotNull helper throws.
-                    IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                    IntPtr __offset = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
 
                     int* __value = (int*) __offset;
                     int fieldValue = *__value;
 
                     __return = fieldValue; return __return; } set {
-                    IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                    IntPtr __offset = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
 
                     int* __value = (int*) __offset;
 
@@ -217,7 +217,7 @@ namespace AirNavigation
 
                 __2__current { get { Il2CppSystem.Object __return;
 
-                    IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+                    IntPtr __offset = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
 
                     IntPtr* __value = (IntPtr*) __offset;
                     IntPtr fieldValue = *__value;
@@ -227,7 +227,7 @@ namespace AirNavigation
                     if (fieldValue == IntPtr.Zero) result = null; else result = new Il2CppSystem.Object(fieldValue);
 
                     __return = result; return __return; } set {
-                    IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+                    IntPtr __offset = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
 
                     IntPtr* __value = (IntPtr*) __offset;
                     IntPtr valuePointer = value != null ? value.Pointer : IntPtr.Zero;
@@ -244,7 +244,7 @@ namespace AirNavigation
 
                 __4__this { get { FlyingAirGraphAgentTester __return;
 
-                    IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                    IntPtr __offset = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
 
                     IntPtr* __value = (IntPtr*) __offset;
                     IntPtr fieldValue = *__value;
@@ -254,7 +254,7 @@ namespace AirNavigation
                     if (fieldValue == IntPtr.Zero) result = null; else result = new FlyingAirGraphAgentTester(fieldValue);
 
                     __return = result; return __return; } set {
-                    IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                    IntPtr __offset = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
 
                     IntPtr* __value = (IntPtr*) __offset;
                     IntPtr valuePointer = value != null ? value.Pointer : IntPtr.Zero;
@@ -460,7 +460,7 @@ namespace AirNavigation
 
             m_graph { get { AirNavGraph __return;
 
-                IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graph);
+                IntPtr __offset = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graph);
 
                 IntPtr* __value = (IntPtr*) __offset;
                 IntPtr fieldValue = *__value;
@@ -470,7 +470,7 @@ namespace AirNavigation
                 if (fieldValue == IntPtr.Zero) result = null; else result = new AirNavGraph(fieldValue);
 
                 __return = result; return __return; } set {
-                IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graph);
+                IntPtr __offset = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graph);
 
                 IntPtr* __value = (IntPtr*) __offset;
                 IntPtr valuePointer = value != null ? value.Pointer : IntPtr.Zero;
@@ -485,13 +485,13 @@ namespace AirNavigation
 
             m_testRandomDestinationHotkey { get { UnityEngine.KeyCode __return;
 
-                IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_testRandomDestinationHotkey);
+                IntPtr __offset = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_testRandomDestinationHotkey);
 
                 UnityEngine.KeyCode* __value = (UnityEngine.KeyCode*) __offset;
                 UnityEngine.KeyCode fieldValue = *__value;
 
                 __return = fieldValue; return __return; } set {
-                IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_testRandomDestinationHotkey);
+                IntPtr __offset = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_testRandomDestinationHotkey);
 
                 UnityEngine.KeyCode* __value = (UnityEngine.KeyCode*) __offset;
 
@@ -503,13 +503,13 @@ namespace AirNavigation
 
             m_destination { get { UnityEngine.Vector3 __return;
 
-                IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_destination);
+                IntPtr __offset = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_destination);
 
                 UnityEngine.Vector3* __value = (UnityEngine.Vector3*) __offset;
                 UnityEngine.Vector3 fieldValue = *__value;
 
                 __return = fieldValue; return __return; } set {
-                IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_destination);
+                IntPtr __offset = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_destination);
 
                 UnityEngine.Vector3* __value = (UnityEngine.Vector3*) __offset;
 
@@ -521,7 +521,7 @@ namespace AirNavigation
 
             m_agent { get { FlyingAirGraphAgent __return;
 
-                IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_agent);
+                IntPtr __offset = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_agent);
 
                 IntPtr* __value = (IntPtr*) __offset;
                 IntPtr fieldValue = *__value;
@@ -531,7 +531,7 @@ namespace AirNavigation
                 if (fieldValue == IntPtr.Zero) result = null; else result = new FlyingAirGraphAgent(fieldValue);
 
                 __return = result; return __return; } set {
-                IntPtr __offset = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_agent);
+                IntPtr __offset = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_agent);
 
                 IntPtr* __value = (IntPtr*) __offset;
                 IntPtr valuePointer = value != null ? value.Pointer : IntPtr.Zero;

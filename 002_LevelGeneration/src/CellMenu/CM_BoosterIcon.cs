@@ -506,7 +506,7 @@ namespace CellMenu
                     // Sprites are reference fields even inside this value type, so the write
                     // barrier is still needed. Null is mapped to a zero pointer here because
                     // Pointer cannot be read from a null wrapper.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BasicSprite)), value is null ? IntPtr.Zero : ((Il2CppObjectBase)value).Pointer);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BasicSprite)), value is null ? IntPtr.Zero : value.Pointer);
                 }
             }
 
@@ -530,7 +530,7 @@ namespace CellMenu
                 set
                 {
                     IntPtr pointer = this.Pointer;
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AdvancedSprite)), value is null ? IntPtr.Zero : ((Il2CppObjectBase)value).Pointer);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AdvancedSprite)), value is null ? IntPtr.Zero : value.Pointer);
                 }
             }
 
@@ -554,7 +554,7 @@ namespace CellMenu
                 set
                 {
                     IntPtr pointer = this.Pointer;
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpecializedSprite)), value is null ? IntPtr.Zero : ((Il2CppObjectBase)value).Pointer);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpecializedSprite)), value is null ? IntPtr.Zero : value.Pointer);
                 }
             }
         }

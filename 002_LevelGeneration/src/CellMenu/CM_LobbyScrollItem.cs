@@ -96,7 +96,7 @@ public class CM_LobbyScrollItem : CM_Item
 		{
 			IntPtr exception;
 			void* args = (void*)null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PosYStartEnd_Public_Virtual_Final_New_get_Vector2_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PosYStartEnd_Public_Virtual_Final_New_get_Vector2_0, this.Pointer, (void**)args, out exception);
 			// A native exception is rethrown as a managed one before the result is touched. When
 			// the call throws, the returned pointer holds no valid boxed value, so this check has
 			// to come before the unbox.
@@ -121,8 +121,8 @@ public class CM_LobbyScrollItem : CM_Item
 		// A one-slot argument block on the stack holds the native pointer of the single argument.
 		// A null argument is passed as a zero pointer.
 		void** args = stackalloc void*[1];
-		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnHoverUpdateFromContent_Public_Virtual_Final_New_add_Void_Action_1_iCellMenuInputHandler_0, ((Il2CppObjectBase)this).Pointer, args, out exception);
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnHoverUpdateFromContent_Public_Virtual_Final_New_add_Void_Action_1_iCellMenuInputHandler_0, this.Pointer, args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -137,8 +137,8 @@ public class CM_LobbyScrollItem : CM_Item
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
 		void** args = stackalloc void*[1];
-		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnHoverUpdateFromContent_Public_Virtual_Final_New_rem_Void_Action_1_iCellMenuInputHandler_0, ((Il2CppObjectBase)this).Pointer, args, out exception);
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnHoverUpdateFromContent_Public_Virtual_Final_New_rem_Void_Action_1_iCellMenuInputHandler_0, this.Pointer, args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -152,7 +152,7 @@ public class CM_LobbyScrollItem : CM_Item
 		{
 			IntPtr exception;
 			void* args = (void*)null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InIntro_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InIntro_Public_get_Boolean_0, this.Pointer, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 		}
@@ -167,7 +167,7 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		IntPtr exception;
 		void* args = (void*)null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopIntro_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopIntro_Public_Void_0, this.Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -184,7 +184,7 @@ public class CM_LobbyScrollItem : CM_Item
 		// The method is looked up through the object's own virtual table. A native subclass that
 		// overrides this method therefore runs its override. Invoking the stored pointer directly
 		// would always run this class's version.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Setup_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Setup_Public_Virtual_Void_0), this.Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -198,7 +198,7 @@ public class CM_LobbyScrollItem : CM_Item
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
 		void* args = (void*)null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_UpdateSizesAndOffsets_Public_Virtual_New_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_UpdateSizesAndOffsets_Public_Virtual_New_Void_0), this.Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -212,7 +212,7 @@ public class CM_LobbyScrollItem : CM_Item
 		{
 			IntPtr exception;
 			void* args = (void*)null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSelected_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSelected_Public_get_Boolean_0, this.Pointer, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 		}
@@ -228,7 +228,7 @@ public class CM_LobbyScrollItem : CM_Item
 		{
 			IntPtr exception;
 			void* args = (void*)null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDimmed_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDimmed_Public_get_Boolean_0, this.Pointer, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 		}
@@ -245,7 +245,7 @@ public class CM_LobbyScrollItem : CM_Item
 		IntPtr exception;
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)inputHandler);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnBtnPress_Public_Virtual_Void_iCellMenuInputHandler_0), ((Il2CppObjectBase)this).Pointer, args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_OnBtnPress_Public_Virtual_Void_iCellMenuInputHandler_0), this.Pointer, args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -260,7 +260,7 @@ public class CM_LobbyScrollItem : CM_Item
 		IntPtr exception;
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)inputHandler);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnHoverUpdate_Public_Virtual_Void_iCellMenuInputHandler_0), ((Il2CppObjectBase)this).Pointer, args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_OnHoverUpdate_Public_Virtual_Void_iCellMenuInputHandler_0), this.Pointer, args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -275,7 +275,7 @@ public class CM_LobbyScrollItem : CM_Item
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
 		void* args = (void*)null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_SelectItem_Protected_Virtual_New_IEnumerator_0), ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_SelectItem_Protected_Virtual_New_IEnumerator_0), this.Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A zero result maps to null. Otherwise a fresh wrapper is created on every call, so two
 		// calls never return the same managed instance.
@@ -292,7 +292,7 @@ public class CM_LobbyScrollItem : CM_Item
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
 		void* args = (void*)null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnHoverIn_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_OnHoverIn_Public_Virtual_Void_0), this.Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -306,7 +306,7 @@ public class CM_LobbyScrollItem : CM_Item
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
 		void* args = (void*)null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnHoverOut_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_OnHoverOut_Public_Virtual_Void_0), this.Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -319,7 +319,7 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		IntPtr exception;
 		void* args = (void*)null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, this.Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -332,7 +332,7 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		IntPtr exception;
 		void* args = (void*)null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateHoverColor_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateHoverColor_Private_Void_0, this.Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -342,7 +342,7 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		IntPtr exception;
 		void* args = (void*)null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetHoverColor_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetHoverColor_Private_Void_0, this.Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -351,7 +351,7 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		IntPtr exception;
 		void* args = (void*)null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, this.Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -365,7 +365,7 @@ public class CM_LobbyScrollItem : CM_Item
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
 		void* args = (void*)null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnDestroyLobbyScrollItem_Protected_Virtual_New_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_OnDestroyLobbyScrollItem_Protected_Virtual_New_Void_0), this.Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -376,7 +376,7 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		IntPtr exception;
 		void* args = (void*)null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -391,7 +391,7 @@ public class CM_LobbyScrollItem : CM_Item
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception;
 		void* args = (void*)null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CellMenu_iScrollWindowContent_get_transform_Private_Virtual_Final_New_Transform_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CellMenu_iScrollWindowContent_get_transform_Private_Virtual_Final_New_Transform_0, this.Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return result == IntPtr.Zero ? null : new Transform(result);
 	}
@@ -402,12 +402,12 @@ public class CM_LobbyScrollItem : CM_Item
 		{
 			// The field offset is read from the runtime on every access rather than cached. A null
 			// native reference becomes a null managed value.
-			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_subTitleText));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_subTitleText));
 			return fieldValue == IntPtr.Zero ? null : new TextMeshPro(fieldValue);
 		}
 		set
 		{
-			IntPtr objectPtr = ((Il2CppObjectBase)this).Pointer;
+			IntPtr objectPtr = this.Pointer;
 			// Reference fields are written through the runtime's write barrier so the native
 			// collector sees the new reference. Value-type fields below are written straight into
 			// memory because they hold no references.
@@ -419,12 +419,12 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_nameText));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_nameText));
 			return fieldValue == IntPtr.Zero ? null : new TextMeshPro(fieldValue);
 		}
 		set
 		{
-			IntPtr objectPtr = ((Il2CppObjectBase)this).Pointer;
+			IntPtr objectPtr = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)(nint)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_nameText)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -433,12 +433,12 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_descText));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_descText));
 			return fieldValue == IntPtr.Zero ? null : new TextMeshPro(fieldValue);
 		}
 		set
 		{
-			IntPtr objectPtr = ((Il2CppObjectBase)this).Pointer;
+			IntPtr objectPtr = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)(nint)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_descText)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -447,12 +447,12 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_icon));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_icon));
 			return fieldValue == IntPtr.Zero ? null : new SpriteRenderer(fieldValue);
 		}
 		set
 		{
-			IntPtr objectPtr = ((Il2CppObjectBase)this).Pointer;
+			IntPtr objectPtr = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)(nint)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_icon)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -461,12 +461,12 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_edge));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_edge));
 			return fieldValue == IntPtr.Zero ? null : new SpriteRenderer(fieldValue);
 		}
 		set
 		{
-			IntPtr objectPtr = ((Il2CppObjectBase)this).Pointer;
+			IntPtr objectPtr = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)(nint)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_edge)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -475,12 +475,12 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_edgePopout));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_edgePopout));
 			return fieldValue == IntPtr.Zero ? null : new SpriteRenderer(fieldValue);
 		}
 		set
 		{
-			IntPtr objectPtr = ((Il2CppObjectBase)this).Pointer;
+			IntPtr objectPtr = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)(nint)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_edgePopout)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -489,12 +489,12 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_emptyIcon));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_emptyIcon));
 			return fieldValue == IntPtr.Zero ? null : new SpriteRenderer(fieldValue);
 		}
 		set
 		{
-			IntPtr objectPtr = ((Il2CppObjectBase)this).Pointer;
+			IntPtr objectPtr = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)(nint)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_emptyIcon)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -503,12 +503,12 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_infoPopup));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_infoPopup));
 			return fieldValue == IntPtr.Zero ? null : new CM_Item(fieldValue);
 		}
 		set
 		{
-			IntPtr objectPtr = ((Il2CppObjectBase)this).Pointer;
+			IntPtr objectPtr = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)(nint)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_infoPopup)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -517,11 +517,11 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		get
 		{
-			return *(bool*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enableEdgeOnSelect));
+			return *(bool*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enableEdgeOnSelect));
 		}
 		set
 		{
-			*(bool*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enableEdgeOnSelect)) = value;
+			*(bool*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enableEdgeOnSelect)) = value;
 		}
 	}
 
@@ -529,12 +529,12 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boxRoot));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boxRoot));
 			return fieldValue == IntPtr.Zero ? null : new GameObject(fieldValue);
 		}
 		set
 		{
-			IntPtr objectPtr = ((Il2CppObjectBase)this).Pointer;
+			IntPtr objectPtr = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)(nint)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boxRoot)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -547,12 +547,12 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_spritesToDim));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_spritesToDim));
 			return fieldValue == IntPtr.Zero ? null : new Il2CppReferenceArray<SpriteRenderer>(fieldValue);
 		}
 		set
 		{
-			IntPtr objectPtr = ((Il2CppObjectBase)this).Pointer;
+			IntPtr objectPtr = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)(nint)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_spritesToDim)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -561,12 +561,12 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_textsToDim));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_textsToDim));
 			return fieldValue == IntPtr.Zero ? null : new Il2CppReferenceArray<TextMeshPro>(fieldValue);
 		}
 		set
 		{
-			IntPtr objectPtr = ((Il2CppObjectBase)this).Pointer;
+			IntPtr objectPtr = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)(nint)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_textsToDim)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -575,12 +575,12 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_slotCollider));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_slotCollider));
 			return fieldValue == IntPtr.Zero ? null : new Collider2D(fieldValue);
 		}
 		set
 		{
-			IntPtr objectPtr = ((Il2CppObjectBase)this).Pointer;
+			IntPtr objectPtr = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)(nint)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_slotCollider)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -593,11 +593,11 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		get
 		{
-			return *(Color*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_colPassive));
+			return *(Color*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_colPassive));
 		}
 		set
 		{
-			*(Color*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_colPassive)) = value;
+			*(Color*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_colPassive)) = value;
 		}
 	}
 
@@ -605,11 +605,11 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		get
 		{
-			return *(Color*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_colHover));
+			return *(Color*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_colHover));
 		}
 		set
 		{
-			*(Color*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_colHover)) = value;
+			*(Color*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_colHover)) = value;
 		}
 	}
 
@@ -617,11 +617,11 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		get
 		{
-			return *(Color*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_colSeleced));
+			return *(Color*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_colSeleced));
 		}
 		set
 		{
-			*(Color*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_colSeleced)) = value;
+			*(Color*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_colSeleced)) = value;
 		}
 	}
 
@@ -629,12 +629,12 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hideWhenNotLocal));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hideWhenNotLocal));
 			return fieldValue == IntPtr.Zero ? null : new Il2CppReferenceArray<GameObject>(fieldValue);
 		}
 		set
 		{
-			IntPtr objectPtr = ((Il2CppObjectBase)this).Pointer;
+			IntPtr objectPtr = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)(nint)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hideWhenNotLocal)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -643,12 +643,12 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sizeDependencies));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sizeDependencies));
 			return fieldValue == IntPtr.Zero ? null : new Il2CppReferenceArray<UI_SpriteResizer>(fieldValue);
 		}
 		set
 		{
-			IntPtr objectPtr = ((Il2CppObjectBase)this).Pointer;
+			IntPtr objectPtr = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)(nint)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sizeDependencies)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -661,11 +661,11 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		get
 		{
-			return *(Vector2*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PosYStartEnd_k__BackingField));
+			return *(Vector2*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PosYStartEnd_k__BackingField));
 		}
 		set
 		{
-			*(Vector2*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PosYStartEnd_k__BackingField)) = value;
+			*(Vector2*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PosYStartEnd_k__BackingField)) = value;
 		}
 	}
 
@@ -677,12 +677,12 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnHoverUpdateFromContent));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnHoverUpdateFromContent));
 			return fieldValue == IntPtr.Zero ? null : new Il2CppSystem.Action<iCellMenuInputHandler>(fieldValue);
 		}
 		set
 		{
-			IntPtr objectPtr = ((Il2CppObjectBase)this).Pointer;
+			IntPtr objectPtr = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)(nint)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnHoverUpdateFromContent)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -691,11 +691,11 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		get
 		{
-			return *(bool*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_useInfoPopup));
+			return *(bool*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_useInfoPopup));
 		}
 		set
 		{
-			*(bool*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_useInfoPopup)) = value;
+			*(bool*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_useInfoPopup)) = value;
 		}
 	}
 
@@ -703,11 +703,11 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		get
 		{
-			return *(bool*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_alwaysShowInfoPopup));
+			return *(bool*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_alwaysShowInfoPopup));
 		}
 		set
 		{
-			*(bool*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_alwaysShowInfoPopup)) = value;
+			*(bool*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_alwaysShowInfoPopup)) = value;
 		}
 	}
 
@@ -715,12 +715,12 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_parentBar));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_parentBar));
 			return fieldValue == IntPtr.Zero ? null : new CM_PlayerLobbyBar(fieldValue);
 		}
 		set
 		{
-			IntPtr objectPtr = ((Il2CppObjectBase)this).Pointer;
+			IntPtr objectPtr = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)(nint)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_parentBar)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -729,11 +729,11 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		get
 		{
-			return *(float*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_alphaNotDimmed));
+			return *(float*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_alphaNotDimmed));
 		}
 		set
 		{
-			*(float*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_alphaNotDimmed)) = value;
+			*(float*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_alphaNotDimmed)) = value;
 		}
 	}
 
@@ -741,11 +741,11 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		get
 		{
-			return *(float*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dimmedAlpha));
+			return *(float*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dimmedAlpha));
 		}
 		set
 		{
-			*(float*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dimmedAlpha)) = value;
+			*(float*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dimmedAlpha)) = value;
 		}
 	}
 
@@ -757,11 +757,11 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		get
 		{
-			return *(bool*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_inIntro));
+			return *(bool*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_inIntro));
 		}
 		set
 		{
-			*(bool*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_inIntro)) = value;
+			*(bool*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_inIntro)) = value;
 		}
 	}
 
@@ -769,11 +769,11 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		get
 		{
-			return *(bool*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isSelected));
+			return *(bool*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isSelected));
 		}
 		set
 		{
-			*(bool*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isSelected)) = value;
+			*(bool*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isSelected)) = value;
 		}
 	}
 
@@ -781,11 +781,11 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		get
 		{
-			return *(bool*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isDimmed));
+			return *(bool*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isDimmed));
 		}
 		set
 		{
-			*(bool*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isDimmed)) = value;
+			*(bool*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isDimmed)) = value;
 		}
 	}
 
@@ -793,12 +793,12 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guiAlign));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guiAlign));
 			return fieldValue == IntPtr.Zero ? null : new Transform(fieldValue);
 		}
 		set
 		{
-			IntPtr objectPtr = ((Il2CppObjectBase)this).Pointer;
+			IntPtr objectPtr = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)(nint)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guiAlign)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -810,12 +810,12 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_introRoutine));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_introRoutine));
 			return fieldValue == IntPtr.Zero ? null : new Coroutine(fieldValue);
 		}
 		set
 		{
-			IntPtr objectPtr = ((Il2CppObjectBase)this).Pointer;
+			IntPtr objectPtr = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)(nint)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_introRoutine)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -824,11 +824,11 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		get
 		{
-			return *(float*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iconSize));
+			return *(float*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iconSize));
 		}
 		set
 		{
-			*(float*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iconSize)) = value;
+			*(float*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iconSize)) = value;
 		}
 	}
 
@@ -836,11 +836,11 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		get
 		{
-			return *(int*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iconSortingOrder));
+			return *(int*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iconSortingOrder));
 		}
 		set
 		{
-			*(int*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iconSortingOrder)) = value;
+			*(int*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iconSortingOrder)) = value;
 		}
 	}
 
@@ -848,11 +848,11 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		get
 		{
-			return *(float*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconHoverOffAlpha));
+			return *(float*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconHoverOffAlpha));
 		}
 		set
 		{
-			*(float*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconHoverOffAlpha)) = value;
+			*(float*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconHoverOffAlpha)) = value;
 		}
 	}
 
@@ -860,11 +860,11 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		get
 		{
-			return *(float*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconHoverOnSize));
+			return *(float*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconHoverOnSize));
 		}
 		set
 		{
-			*(float*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconHoverOnSize)) = value;
+			*(float*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconHoverOnSize)) = value;
 		}
 	}
 
@@ -872,11 +872,11 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		get
 		{
-			return *(float*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconHoverLerpSpeed));
+			return *(float*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconHoverLerpSpeed));
 		}
 		set
 		{
-			*(float*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconHoverLerpSpeed)) = value;
+			*(float*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconHoverLerpSpeed)) = value;
 		}
 	}
 
@@ -884,11 +884,11 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		get
 		{
-			return *(float*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconOriginalAlpha));
+			return *(float*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconOriginalAlpha));
 		}
 		set
 		{
-			*(float*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconOriginalAlpha)) = value;
+			*(float*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_iconOriginalAlpha)) = value;
 		}
 	}
 
@@ -900,12 +900,12 @@ public class CM_LobbyScrollItem : CM_Item
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_soundAppear));
+			IntPtr fieldValue = *(IntPtr*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_soundAppear));
 			return fieldValue == IntPtr.Zero ? null : new Il2CppStructArray<uint>(fieldValue);
 		}
 		set
 		{
-			IntPtr objectPtr = ((Il2CppObjectBase)this).Pointer;
+			IntPtr objectPtr = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)(nint)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_soundAppear)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -1020,7 +1020,7 @@ public class CM_LobbyScrollItem : CM_Item
 		{
 			IntPtr exception;
 			void* args = (void*)null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1030,7 +1030,7 @@ public class CM_LobbyScrollItem : CM_Item
 		{
 			IntPtr exception;
 			void* args = (void*)null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// MoveNext's boolean result comes back boxed and is unboxed here. A false value means
 			// the iterator has finished.
@@ -1045,7 +1045,7 @@ public class CM_LobbyScrollItem : CM_Item
 			{
 				IntPtr exception;
 				void* args = (void*)null;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
 			}
@@ -1057,7 +1057,7 @@ public class CM_LobbyScrollItem : CM_Item
 		{
 			IntPtr exception;
 			void* args = (void*)null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, this.Pointer, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1069,7 +1069,7 @@ public class CM_LobbyScrollItem : CM_Item
 			{
 				IntPtr exception;
 				void* args = (void*)null;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
 			}
@@ -1082,11 +1082,11 @@ public class CM_LobbyScrollItem : CM_Item
 		{
 			get
 			{
-				return *(int*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
 			}
 			set
 			{
-				*(int*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+				*(int*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -1094,12 +1094,12 @@ public class CM_LobbyScrollItem : CM_Item
 		{
 			get
 			{
-				IntPtr fieldValue = *(IntPtr*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				IntPtr fieldValue = *(IntPtr*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
 				return fieldValue == IntPtr.Zero ? null : new Il2CppSystem.Object(fieldValue);
 			}
 			set
 			{
-				IntPtr objectPtr = ((Il2CppObjectBase)this).Pointer;
+				IntPtr objectPtr = this.Pointer;
 				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)(nint)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
@@ -1111,12 +1111,12 @@ public class CM_LobbyScrollItem : CM_Item
 		{
 			get
 			{
-				IntPtr fieldValue = *(IntPtr*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				IntPtr fieldValue = *(IntPtr*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				return fieldValue == IntPtr.Zero ? null : new CM_LobbyScrollItem(fieldValue);
 			}
 			set
 			{
-				IntPtr objectPtr = ((Il2CppObjectBase)this).Pointer;
+				IntPtr objectPtr = this.Pointer;
 				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)(nint)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
@@ -1125,11 +1125,11 @@ public class CM_LobbyScrollItem : CM_Item
 		{
 			get
 			{
-				return *(float*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_delay));
+				return *(float*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_delay));
 			}
 			set
 			{
-				*(float*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_delay)) = value;
+				*(float*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_delay)) = value;
 			}
 		}
 
@@ -1137,11 +1137,11 @@ public class CM_LobbyScrollItem : CM_Item
 		{
 			get
 			{
-				return *(int*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_index));
+				return *(int*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_index));
 			}
 			set
 			{
-				*(int*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_index)) = value;
+				*(int*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_index)) = value;
 			}
 		}
 
@@ -1191,7 +1191,7 @@ public class CM_LobbyScrollItem : CM_Item
 		{
 			IntPtr exception;
 			void* args = (void*)null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1201,7 +1201,7 @@ public class CM_LobbyScrollItem : CM_Item
 		{
 			IntPtr exception;
 			void* args = (void*)null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 		}
@@ -1214,7 +1214,7 @@ public class CM_LobbyScrollItem : CM_Item
 			{
 				IntPtr exception;
 				void* args = (void*)null;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
 			}
@@ -1226,7 +1226,7 @@ public class CM_LobbyScrollItem : CM_Item
 		{
 			IntPtr exception;
 			void* args = (void*)null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, this.Pointer, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1238,7 +1238,7 @@ public class CM_LobbyScrollItem : CM_Item
 			{
 				IntPtr exception;
 				void* args = (void*)null;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
 			}
@@ -1251,11 +1251,11 @@ public class CM_LobbyScrollItem : CM_Item
 		{
 			get
 			{
-				return *(int*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
 			}
 			set
 			{
-				*(int*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+				*(int*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -1263,12 +1263,12 @@ public class CM_LobbyScrollItem : CM_Item
 		{
 			get
 			{
-				IntPtr fieldValue = *(IntPtr*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				IntPtr fieldValue = *(IntPtr*)((byte*)(nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
 				return fieldValue == IntPtr.Zero ? null : new Il2CppSystem.Object(fieldValue);
 			}
 			set
 			{
-				IntPtr objectPtr = ((Il2CppObjectBase)this).Pointer;
+				IntPtr objectPtr = this.Pointer;
 				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)(nint)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}

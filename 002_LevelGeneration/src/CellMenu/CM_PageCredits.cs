@@ -123,7 +123,7 @@ namespace CellMenu
                 // Stores through the IL2CPP write barrier instead of writing the pointer directly,
                 // so the native garbage collector sees the new reference; assigning null stores a
                 // zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + IL2CPP.il2cpp_field_get_offset(CM_PageCredits.NativeFieldInfoPtr_m_backButtonPrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + IL2CPP.il2cpp_field_get_offset(CM_PageCredits.NativeFieldInfoPtr_m_backButtonPrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -139,7 +139,7 @@ namespace CellMenu
             {
                 IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Same write-barrier rule as the other setters applies to the rect reference.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + IL2CPP.il2cpp_field_get_offset(CM_PageCredits.NativeFieldInfoPtr_m_backButtonRect)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + IL2CPP.il2cpp_field_get_offset(CM_PageCredits.NativeFieldInfoPtr_m_backButtonRect)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

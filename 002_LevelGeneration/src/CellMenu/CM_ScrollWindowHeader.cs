@@ -106,7 +106,7 @@ public class CM_ScrollWindowHeader : CM_Item
 		}
 		set
 		{
-			*(byte*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isSelected)) = (value ? ((byte)1) : ((byte)0));
+			*((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isSelected)) = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 

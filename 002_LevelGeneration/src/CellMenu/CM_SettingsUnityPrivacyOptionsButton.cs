@@ -268,7 +268,7 @@ public unsafe class CM_SettingsUnityPrivacyOptionsButton : MonoBehaviour
     set
     {
       IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+      IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
       // Reference fields are written through the GC write barrier rather than a raw store, so the
       // native collector sees the new reference. A null value stores zero.
       IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_text)), valuePointer);

@@ -35,7 +35,7 @@ public class CP_Hack_Core : MonoBehaviour
 			// store, so the native garbage collector records the new reference. A plain store
 			// could let the collector free an object still held here. Assigning null stores a zero
 			// pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnPuzzleDone)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnPuzzleDone)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -53,7 +53,7 @@ public class CP_Hack_Core : MonoBehaviour
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Master_OnScanStateChanged)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Master_OnScanStateChanged)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -67,7 +67,7 @@ public class CP_Hack_Core : MonoBehaviour
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graphicsComp)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graphicsComp)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -81,7 +81,7 @@ public class CP_Hack_Core : MonoBehaviour
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_splineComp)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_splineComp)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -95,7 +95,7 @@ public class CP_Hack_Core : MonoBehaviour
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hackableInterfaceComp)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hackableInterfaceComp)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -123,7 +123,7 @@ public class CP_Hack_Core : MonoBehaviour
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateSyncObject)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateSyncObject)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -137,7 +137,7 @@ public class CP_Hack_Core : MonoBehaviour
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_HUDComp)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_HUDComp)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -207,7 +207,7 @@ public class CP_Hack_Core : MonoBehaviour
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateSync)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateSync)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -221,7 +221,7 @@ public class CP_Hack_Core : MonoBehaviour
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sound)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sound)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -417,7 +417,7 @@ public class CP_Hack_Core : MonoBehaviour
 		// One stack slot for each native argument, in declared order; the slot holds the
 		// delegate's native pointer.
 		IntPtr* args = stackalloc IntPtr[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnPuzzleDone_Public_Virtual_Final_New_add_Void_Action_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -430,7 +430,7 @@ public class CP_Hack_Core : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		IntPtr* args = stackalloc IntPtr[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnPuzzleDone_Public_Virtual_Final_New_rem_Void_Action_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -443,7 +443,7 @@ public class CP_Hack_Core : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		IntPtr* args = stackalloc IntPtr[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_Master_OnScanStateChanged_Public_Virtual_Final_New_add_Void_Action_4_Single_List_1_PlayerAgent_Int32_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -456,7 +456,7 @@ public class CP_Hack_Core : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		IntPtr* args = stackalloc IntPtr[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_Master_OnScanStateChanged_Public_Virtual_Final_New_rem_Void_Action_4_Single_List_1_PlayerAgent_Int32_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -470,7 +470,7 @@ public class CP_Hack_Core : MonoBehaviour
 		// Single argument slot holding the array's native pointer. A null array is forwarded as a
 		// zero pointer, unlike RemoveRequiredItems, which substitutes an empty array.
 		IntPtr* args = stackalloc IntPtr[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)requiredItems);
+		*args = IL2CPP.Il2CppObjectBaseToPtr(requiredItems);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddRequiredItems_Public_Virtual_Final_New_Void_Il2CppReferenceArray_1_iWardenObjectiveItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -489,7 +489,7 @@ public class CP_Hack_Core : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		IntPtr* args = stackalloc IntPtr[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)requiredItems);
+		*args = IL2CPP.Il2CppObjectBaseToPtr(requiredItems);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveRequiredItems_Public_Virtual_Final_New_Void_Il2CppReferenceArray_1_iWardenObjectiveItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -596,7 +596,7 @@ public class CP_Hack_Core : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		IntPtr* args = stackalloc IntPtr[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)node);
+		*args = IL2CPP.Il2CppObjectBaseToPtr(node);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnHackMiss_Public_Void_AIG_CourseNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}

@@ -25,7 +25,7 @@ namespace FenbeBex
 		/// </summary>
 		public static Player.PlayerAgent GetPlayerAgent(GameEvent.GameEventData data)
 		{
-			Il2CppSystem.Object Backend = (Il2CppSystem.Object)data;
+			Il2CppSystem.Object Backend = data;
 			return Backend.TryCast<Player.PlayerAgent>();
 		}
 

@@ -54,7 +54,7 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The field offset is looked up from the cached field info on every access, then the
 			// object reference is read directly from native memory at that offset.
-			IntPtr fieldValue = *(IntPtr*)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactDropItem));
+			IntPtr fieldValue = *(IntPtr*)(instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactDropItem));
 			// A zero pointer means the native field holds no object, so the wrapper reports null
 			// instead of wrapping an empty pointer.
 			if (fieldValue == (IntPtr)0)
@@ -71,7 +71,7 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 			// Reference fields are written through the garbage collector write barrier so the
 			// native collector sees the new reference; a raw pointer store here could let the
 			// referenced object be collected or moved unnoticed.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactDropItem)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactDropItem)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -80,7 +80,7 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr fieldValue = *(IntPtr*)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactInsertItem));
+			IntPtr fieldValue = *(IntPtr*)(instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactInsertItem));
 			if (fieldValue == (IntPtr)0)
 			{
 				return null;
@@ -90,7 +90,7 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactInsertItem)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactInsertItem)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -101,12 +101,12 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Value-type fields are copied in and out by direct memory access at the field offset,
 			// with no write barrier, since they hold no object references.
-			return *(eCarryItemInsertTargetType*)(void*)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_insertCheckType));
+			return *(eCarryItemInsertTargetType*)(void*)(instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_insertCheckType));
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(eCarryItemInsertTargetType*)(void*)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_insertCheckType)) = value;
+			*(eCarryItemInsertTargetType*)(void*)(instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_insertCheckType)) = value;
 		}
 	}
 
@@ -115,12 +115,12 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(uint*)(void*)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_soundEventOnWield));
+			return *(uint*)(void*)(instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_soundEventOnWield));
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(uint*)(void*)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_soundEventOnWield)) = value;
+			*(uint*)(void*)(instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_soundEventOnWield)) = value;
 		}
 	}
 
@@ -129,12 +129,12 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(uint*)(void*)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_soundEventOnUnWield));
+			return *(uint*)(void*)(instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_soundEventOnUnWield));
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(uint*)(void*)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_soundEventOnUnWield)) = value;
+			*(uint*)(void*)(instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_soundEventOnUnWield)) = value;
 		}
 	}
 
@@ -143,7 +143,7 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr fieldValue = *(IntPtr*)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactionTarget));
+			IntPtr fieldValue = *(IntPtr*)(instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactionTarget));
 			if (fieldValue == (IntPtr)0)
 			{
 				return null;
@@ -155,7 +155,7 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The interface-typed value is cast through object to the interop base type so its
 			// native pointer can be taken; null stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactionTarget)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?)(object?)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactionTarget)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?)(object?)value));
 		}
 	}
 
@@ -164,7 +164,7 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 		get
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr fieldValue = *(IntPtr*)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastInteractionTarget));
+			IntPtr fieldValue = *(IntPtr*)(instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastInteractionTarget));
 			if (fieldValue == (IntPtr)0)
 			{
 				return null;
@@ -174,7 +174,7 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastInteractionTarget)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?)(object?)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastInteractionTarget)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?)(object?)value));
 		}
 	}
 
@@ -185,12 +185,12 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// RaycastHit is read as a struct copy, so changing the returned value does not change
 			// the native field; assign the whole struct back through the setter to update it.
-			return *(RaycastHit*)(void*)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rayHit));
+			return *(RaycastHit*)(void*)(instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rayHit));
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(RaycastHit*)(void*)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rayHit)) = value;
+			*(RaycastHit*)(void*)(instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rayHit)) = value;
 		}
 	}
 
@@ -291,7 +291,7 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 			get
 			{
 				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr fieldValue = *(IntPtr*)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data));
+				IntPtr fieldValue = *(IntPtr*)(instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data));
 				if (fieldValue == (IntPtr)0)
 				{
 					return null;
@@ -301,7 +301,7 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 			set
 			{
 				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

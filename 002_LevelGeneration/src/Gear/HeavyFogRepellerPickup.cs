@@ -67,7 +67,7 @@ namespace Gear
                 IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Write goes through the GC write barrier so the native collector sees the new
                 // reference; a raw pointer store here could let it free a live object.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(HeavyFogRepellerPickup.NativeFieldInfoPtr_m_globalState)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(HeavyFogRepellerPickup.NativeFieldInfoPtr_m_globalState)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

@@ -41,7 +41,7 @@ namespace Gear
                     // new reference. A plain pointer write would skip the barrier, and the
                     // collector could then free or move an object this field still holds. A null
                     // value stores a zero pointer.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hologramGraphics)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hologramGraphics)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             }
@@ -63,7 +63,7 @@ namespace Gear
                 unsafe {
                     // Must use the barrier for the same reason as the other reference fields; a
                     // Transform is a native engine object held by reference.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_scannerObjRoot)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_scannerObjRoot)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             }
@@ -85,7 +85,7 @@ namespace Gear
                 unsafe {
                     // Assigning a different prefab here changes only this tool's field. Objects
                     // already spawned from the old prefab are not touched by this store.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_centerObjPrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_centerObjPrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             }
@@ -103,7 +103,7 @@ namespace Gear
             // The setter uses the native il2cpp function (il2cpp_gc_wbarrier_set_field) to assign the value.
             set {
                 unsafe {
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enemyObjPrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enemyObjPrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             }
@@ -121,7 +121,7 @@ namespace Gear
             // The setter uses the native il2cpp function (il2cpp_gc_wbarrier_set_field) to assign the value.
             set {
                 unsafe {
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pulseObjPrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pulseObjPrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             }
@@ -141,7 +141,7 @@ namespace Gear
             // The setter uses the native il2cpp function (il2cpp_gc_wbarrier_set_field) to assign the value.
             set {
                 unsafe {
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_progressBar)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_progressBar)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             }
@@ -161,7 +161,7 @@ namespace Gear
             // The setter uses the native il2cpp function (il2cpp_gc_wbarrier_set_field) to assign the value.
             set {
                 unsafe {
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_screen)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_screen)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             }
@@ -180,7 +180,7 @@ namespace Gear
             // The setter uses the native il2cpp function (il2cpp_gc_wbarrier_set_field) to assign the value.
             set {
                 unsafe {
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graphics)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_graphics)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             }
@@ -563,7 +563,7 @@ namespace Gear
                 unsafe {
                     // Replacing the whole list goes through the write barrier. Mutating the
                     // returned wrapper instead edits the list the tool already holds.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enemiesInNodes)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enemiesInNodes)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             }
@@ -582,7 +582,7 @@ namespace Gear
             // The setter uses the native il2cpp function (il2cpp_gc_wbarrier_set_field) to assign the value.
             set {
                 unsafe {
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_agentsInNodes)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_agentsInNodes)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             }
@@ -602,7 +602,7 @@ namespace Gear
             // The setter uses the native il2cpp function (il2cpp_gc_wbarrier_set_field) to assign the value.
             set {
                 unsafe {
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_agentsDetected)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_agentsDetected)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             }
@@ -622,7 +622,7 @@ namespace Gear
             // The setter uses the native il2cpp function (il2cpp_gc_wbarrier_set_field) to assign the value.
             set {
                 unsafe {
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_owner)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             }
@@ -644,7 +644,7 @@ namespace Gear
                 unsafe {
                     // Storing here skips the native TargetAgent setter; use the property to go
                     // through it.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_targetAgent)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_targetAgent)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             }
@@ -1140,7 +1140,7 @@ namespace Gear
                 {
                     // The reference store goes through the write barrier like the outer class's
                     // fields.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             private static readonly IntPtr NativeFieldInfoPtr_targetHealthThisFrame;

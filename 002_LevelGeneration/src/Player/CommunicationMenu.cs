@@ -412,7 +412,7 @@ public class CommunicationMenu : Il2CppSystem.Object
 		{
 			// Combining happens on the native side, and the result is cast back so callers keep
 			// the specific delegate type.
-			return Il2CppSystem.Delegate.Combine(a, (Il2CppSystem.Delegate)b).Cast<OnCommunicationReceived>();
+			return Il2CppSystem.Delegate.Combine(a, b).Cast<OnCommunicationReceived>();
 		}
 
 		public static OnCommunicationReceived operator -(OnCommunicationReceived a, OnCommunicationReceived b)
@@ -422,7 +422,7 @@ public class CommunicationMenu : Il2CppSystem.Object
 			// Cast is only called on a non-null result, because casting null would fail.
 			if (remaining != null)
 			{
-				remaining = ((Il2CppObjectBase)remaining).Cast<OnCommunicationReceived>();
+				remaining = remaining.Cast<OnCommunicationReceived>();
 			}
 			return (OnCommunicationReceived)remaining;
 		}

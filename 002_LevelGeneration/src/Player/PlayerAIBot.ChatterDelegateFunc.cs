@@ -42,7 +42,7 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         {
             System.IntPtr exception;
             System.IntPtr* args = stackalloc System.IntPtr[1];
-            *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)result);
+            *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
             System.IntPtr resultPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.ChatterDelegateFunc.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -56,11 +56,11 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         /// Combining works on the native delegate chain; the result is cast back to this delegate
         /// type.
         /// </summary>
-        public static Player.PlayerAIBot.ChatterDelegateFunc operator+(Player.PlayerAIBot.ChatterDelegateFunc a, Player.PlayerAIBot.ChatterDelegateFunc b) => ((Il2CppSystem.Delegate.Combine((Il2CppSystem.Delegate)a, (Il2CppSystem.Delegate)b)).Cast<Player.PlayerAIBot.ChatterDelegateFunc>());
+        public static Player.PlayerAIBot.ChatterDelegateFunc operator+(Player.PlayerAIBot.ChatterDelegateFunc a, Player.PlayerAIBot.ChatterDelegateFunc b) => ((Il2CppSystem.Delegate.Combine(a, b)).Cast<Player.PlayerAIBot.ChatterDelegateFunc>());
         public static Player.PlayerAIBot.ChatterDelegateFunc operator-(Player.PlayerAIBot.ChatterDelegateFunc a, Player.PlayerAIBot.ChatterDelegateFunc b)
         {
             // Delegate.Remove returns null when removing b leaves the chain empty.
-            Il2CppSystem.Delegate remaining = Il2CppSystem.Delegate.Remove((Il2CppSystem.Delegate)a, (Il2CppSystem.Delegate)b);
+            Il2CppSystem.Delegate remaining = Il2CppSystem.Delegate.Remove(a, b);
             // An empty chain becomes null rather than an empty delegate, matching normal delegate
             // subtraction.
             if (remaining != null) return remaining.Cast<Player.PlayerAIBot.ChatterDelegateFunc>();

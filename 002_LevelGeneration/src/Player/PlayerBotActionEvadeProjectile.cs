@@ -45,8 +45,8 @@ namespace Player
       IntPtr* args = stackalloc IntPtr[1];
       // A null descriptor is passed as a zero pointer rather than rejected here; whether that is
       // accepted is up to the native constructor.
-      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) desc);
-      IL2CPP.il2cpp_runtime_invoke(PlayerBotActionEvadeProjectile.NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr(desc);
+      IL2CPP.il2cpp_runtime_invoke(PlayerBotActionEvadeProjectile.NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
       // A native exception is rethrown as a managed one, so a failed constructor leaves no usable
       // wrapper in the caller's hands.
       Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -58,12 +58,12 @@ namespace Player
     {
       // The result is discarded; the call only makes a disposed or null wrapper throw here, before
       // the native handle is looked up for virtual dispatch.
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
       // Update is resolved through il2cpp_object_get_virtual_method, so a native subclass override
       // runs instead of this class's body; a direct invoke of the stored method pointer would skip
       // it.
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), PlayerBotActionEvadeProjectile.NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionEvadeProjectile.NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The native call returns a boxed bool; unboxing yields a pointer to the value, which is
       // read in place.
@@ -75,11 +75,11 @@ namespace Player
     public override unsafe void Stop()
     {
       // As in Update, this call only throws early for a dead wrapper before the virtual lookup.
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
       // Stop is dispatched virtually for the same reason as Update, so native overrides of Stop
       // take effect.
-      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), PlayerBotActionEvadeProjectile.NativeMethodInfoPtr_Stop_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionEvadeProjectile.NativeMethodInfoPtr_Stop_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -91,8 +91,8 @@ namespace Player
       IntPtr* args = stackalloc IntPtr[1];
       // A null projectile becomes a zero pointer; the native method decides what priority that
       // yields.
-      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) proj);
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionEvadeProjectile.NativeMethodInfoPtr_CalculateProjectilePrio_Private_Single_ProjectileTargeting_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr(proj);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionEvadeProjectile.NativeMethodInfoPtr_CalculateProjectilePrio_Private_Single_ProjectileTargeting_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The priority comes back boxed as a float and is read directly from the unboxed storage.
       return *(float*) IL2CPP.il2cpp_object_unbox(result);
@@ -103,7 +103,7 @@ namespace Player
     public unsafe bool VerifyProjectiles()
     {
       IntPtr exc;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionEvadeProjectile.NativeMethodInfoPtr_VerifyProjectiles_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionEvadeProjectile.NativeMethodInfoPtr_VerifyProjectiles_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // Returns the native verdict on the tracked projectiles; nothing is cached on the managed
       // side.
@@ -115,7 +115,7 @@ namespace Player
     public unsafe void UpdateLookAction()
     {
       IntPtr exc;
-      IL2CPP.il2cpp_runtime_invoke(PlayerBotActionEvadeProjectile.NativeMethodInfoPtr_UpdateLookAction_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(PlayerBotActionEvadeProjectile.NativeMethodInfoPtr_UpdateLookAction_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -124,7 +124,7 @@ namespace Player
     public unsafe void UpdateSideStep()
     {
       IntPtr exc;
-      IL2CPP.il2cpp_runtime_invoke(PlayerBotActionEvadeProjectile.NativeMethodInfoPtr_UpdateSideStep_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(PlayerBotActionEvadeProjectile.NativeMethodInfoPtr_UpdateSideStep_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -136,8 +136,8 @@ namespace Player
       IntPtr* args = stackalloc IntPtr[1];
       // The descriptor is passed as its base type, so any action descriptor can be forwarded
       // without a cast.
-      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) descBase);
-      IL2CPP.il2cpp_runtime_invoke(PlayerBotActionEvadeProjectile.NativeMethodInfoPtr_OnWalkActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr(descBase);
+      IL2CPP.il2cpp_runtime_invoke(PlayerBotActionEvadeProjectile.NativeMethodInfoPtr_OnWalkActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -147,8 +147,8 @@ namespace Player
     {
       IntPtr exc;
       IntPtr* args = stackalloc IntPtr[1];
-      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) descBase);
-      IL2CPP.il2cpp_runtime_invoke(PlayerBotActionEvadeProjectile.NativeMethodInfoPtr_OnLookActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr(descBase);
+      IL2CPP.il2cpp_runtime_invoke(PlayerBotActionEvadeProjectile.NativeMethodInfoPtr_OnLookActionEvent_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -230,16 +230,16 @@ namespace Player
       {
         // The field is read at its native offset on each access; a zero pointer maps to null and
         // any other value gets a fresh wrapper, so two reads are never the same managed instance.
-        IntPtr fieldValue = *(IntPtr*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionEvadeProjectile.NativeFieldInfoPtr_m_desc));
+        IntPtr fieldValue = *(IntPtr*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionEvadeProjectile.NativeFieldInfoPtr_m_desc));
         return fieldValue == IntPtr.Zero ? null : new PlayerBotActionEvadeProjectile.Descriptor(fieldValue);
       }
       set
       {
-        IntPtr nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Reference fields are written through the GC write barrier so the native collector sees
         // the new reference; a plain store could let the object be collected while still
         // referenced.
-        IL2CPP.il2cpp_gc_wbarrier_set_field(nativeObjectPointer, (nint) ((byte*) (nint) nativeObjectPointer + (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionEvadeProjectile.NativeFieldInfoPtr_m_desc)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(nativeObjectPointer, (nint) ((byte*) (nint) nativeObjectPointer + (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionEvadeProjectile.NativeFieldInfoPtr_m_desc)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -247,13 +247,13 @@ namespace Player
     {
       get
       {
-        IntPtr fieldValue = *(IntPtr*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionEvadeProjectile.NativeFieldInfoPtr_m_walkAction));
+        IntPtr fieldValue = *(IntPtr*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionEvadeProjectile.NativeFieldInfoPtr_m_walkAction));
         return fieldValue == IntPtr.Zero ? null : new PlayerBotActionWalk.Descriptor(fieldValue);
       }
       set
       {
-        IntPtr nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(nativeObjectPointer, (nint) ((byte*) (nint) nativeObjectPointer + (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionEvadeProjectile.NativeFieldInfoPtr_m_walkAction)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IntPtr nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(nativeObjectPointer, (nint) ((byte*) (nint) nativeObjectPointer + (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionEvadeProjectile.NativeFieldInfoPtr_m_walkAction)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -261,13 +261,13 @@ namespace Player
     {
       get
       {
-        IntPtr fieldValue = *(IntPtr*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionEvadeProjectile.NativeFieldInfoPtr_m_lookAction));
+        IntPtr fieldValue = *(IntPtr*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionEvadeProjectile.NativeFieldInfoPtr_m_lookAction));
         return fieldValue == IntPtr.Zero ? null : new PlayerBotActionLook.Descriptor(fieldValue);
       }
       set
       {
-        IntPtr nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(nativeObjectPointer, (nint) ((byte*) (nint) nativeObjectPointer + (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionEvadeProjectile.NativeFieldInfoPtr_m_lookAction)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IntPtr nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(nativeObjectPointer, (nint) ((byte*) (nint) nativeObjectPointer + (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionEvadeProjectile.NativeFieldInfoPtr_m_lookAction)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -275,13 +275,13 @@ namespace Player
     {
       get
       {
-        IntPtr fieldValue = *(IntPtr*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionEvadeProjectile.NativeFieldInfoPtr_m_focusProjectile));
+        IntPtr fieldValue = *(IntPtr*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionEvadeProjectile.NativeFieldInfoPtr_m_focusProjectile));
         return fieldValue == IntPtr.Zero ? null : new ProjectileTargeting(fieldValue);
       }
       set
       {
-        IntPtr nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(nativeObjectPointer, (nint) ((byte*) (nint) nativeObjectPointer + (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionEvadeProjectile.NativeFieldInfoPtr_m_focusProjectile)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IntPtr nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(nativeObjectPointer, (nint) ((byte*) (nint) nativeObjectPointer + (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionEvadeProjectile.NativeFieldInfoPtr_m_focusProjectile)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -291,11 +291,11 @@ namespace Player
       {
         // Value-type fields are read and written directly at the field offset, with no barrier
         // since no reference is stored.
-        return *(float*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionEvadeProjectile.NativeFieldInfoPtr_m_projectileETA));
+        return *(float*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionEvadeProjectile.NativeFieldInfoPtr_m_projectileETA));
       }
       set
       {
-        *(float*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionEvadeProjectile.NativeFieldInfoPtr_m_projectileETA)) = value;
+        *(float*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionEvadeProjectile.NativeFieldInfoPtr_m_projectileETA)) = value;
       }
     }
 
@@ -316,8 +316,8 @@ namespace Player
         IntPtr* args = stackalloc IntPtr[1];
         // A null bot is passed through as a zero pointer; the native constructor decides how to
         // handle it.
-        args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) bot);
-        IL2CPP.il2cpp_runtime_invoke(PlayerBotActionEvadeProjectile.Descriptor.NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(bot);
+        IL2CPP.il2cpp_runtime_invoke(PlayerBotActionEvadeProjectile.Descriptor.NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
       }
 
@@ -326,11 +326,11 @@ namespace Player
       public override unsafe PlayerBotActionBase CreateAction()
       {
         // Throws early for a disposed or null descriptor wrapper; the pointer itself is not kept.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         // CreateAction is looked up per instance, so a descriptor whose native type overrides it
         // produces that type's action.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), PlayerBotActionEvadeProjectile.Descriptor.NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionEvadeProjectile.Descriptor.NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The result is wrapped as the base action type even when the native object is a
         // PlayerBotActionEvadeProjectile; callers that need the derived members must cast through
@@ -344,7 +344,7 @@ namespace Player
       {
         IntPtr exc;
         IntPtr* args = stackalloc IntPtr[1];
-        args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) bot);
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(bot);
         // Evaluate is static on the native side, so a zero instance pointer is passed instead of a
         // descriptor.
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBotActionEvadeProjectile.Descriptor.NativeMethodInfoPtr_Evaluate_Public_Static_Boolean_PlayerAIBot_0, (IntPtr) 0, (void**) args, out exc);
@@ -379,11 +379,11 @@ namespace Player
         {
           // PrioLook is a per-descriptor float stored in native memory; changes take effect for
           // the native code immediately.
-          return *(float*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionEvadeProjectile.Descriptor.NativeFieldInfoPtr_PrioLook));
+          return *(float*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionEvadeProjectile.Descriptor.NativeFieldInfoPtr_PrioLook));
         }
         set
         {
-          *(float*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionEvadeProjectile.Descriptor.NativeFieldInfoPtr_PrioLook)) = value;
+          *(float*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionEvadeProjectile.Descriptor.NativeFieldInfoPtr_PrioLook)) = value;
         }
       }
 
@@ -393,11 +393,11 @@ namespace Player
         {
           // PrioPrecaution is read and written the same way as PrioLook, directly at its native
           // offset.
-          return *(float*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionEvadeProjectile.Descriptor.NativeFieldInfoPtr_PrioPrecaution));
+          return *(float*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionEvadeProjectile.Descriptor.NativeFieldInfoPtr_PrioPrecaution));
         }
         set
         {
-          *(float*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionEvadeProjectile.Descriptor.NativeFieldInfoPtr_PrioPrecaution)) = value;
+          *(float*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(PlayerBotActionEvadeProjectile.Descriptor.NativeFieldInfoPtr_PrioPrecaution)) = value;
         }
       }
     }

@@ -13,7 +13,7 @@ namespace Player {
 			// A native call takes an array of argument pointers. A reference argument is passed as
 			// its object pointer, so one slot holds desc, and a null desc goes in as zero.
 			System.IntPtr* args = stackalloc System.IntPtr[1];
-			*args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)desc);
+			*args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(desc);
 			System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionHighlight.NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			// A native exception comes back through the out parameter and is rethrown here as a
 			// managed exception. Code after this line only runs on success.
@@ -26,7 +26,7 @@ namespace Player {
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exception;
 			System.IntPtr* args = null;
-			System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), PlayerBotActionHighlight.NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionHighlight.NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native runtime returns the bool boxed, so it is unboxed and read as one byte.
 			// Update reports its result this way to its caller.
@@ -39,7 +39,7 @@ namespace Player {
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exception;
 			System.IntPtr* args = null;
-			System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), PlayerBotActionHighlight.NativeMethodInfoPtr_Stop_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionHighlight.NativeMethodInfoPtr_Stop_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -145,7 +145,7 @@ namespace Player {
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exception;
 			System.IntPtr* args = stackalloc System.IntPtr[1];
-			*args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)descBase);
+			*args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(descBase);
 			System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionHighlight.NativeMethodInfoPtr_OnTravelActionEvent_Public_Void_Descriptor_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -156,7 +156,7 @@ namespace Player {
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exception;
 			System.IntPtr* args = stackalloc System.IntPtr[1];
-			*args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)descBase);
+			*args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(descBase);
 			System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionHighlight.NativeMethodInfoPtr_OnLookActionEvent_Public_Void_Descriptor_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -290,7 +290,7 @@ namespace Player {
 				// zero.
 				System.IntPtr objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (System.IntPtr)((byte*)objectPointer
-					+ Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionHighlight.NativeFieldInfoPtr_m_desc)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+					+ Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionHighlight.NativeFieldInfoPtr_m_desc)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -325,7 +325,7 @@ namespace Player {
 			set {
 				System.IntPtr objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (System.IntPtr)((byte*)objectPointer
-					+ Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionHighlight.NativeFieldInfoPtr_m_travelAction)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+					+ Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionHighlight.NativeFieldInfoPtr_m_travelAction)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -345,7 +345,7 @@ namespace Player {
 			set {
 				System.IntPtr objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (System.IntPtr)((byte*)objectPointer
-					+ Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionHighlight.NativeFieldInfoPtr_m_lookAction)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+					+ Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionHighlight.NativeFieldInfoPtr_m_lookAction)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -399,7 +399,7 @@ namespace Player {
 				: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerBotActionHighlight.Descriptor>.NativeClassPtr)) {
 				System.IntPtr exception;
 				System.IntPtr* args = stackalloc System.IntPtr[1];
-				*args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)bot);
+				*args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(bot);
 				System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerBotActionHighlight.Descriptor.NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
@@ -410,7 +410,7 @@ namespace Player {
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exception;
 				System.IntPtr* args = null;
-				System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), PlayerBotActionHighlight.Descriptor.NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+				System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionHighlight.Descriptor.NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				PlayerBotActionBase result;
 				// A zero return gives null. Otherwise the result is wrapped as the base action
@@ -430,7 +430,7 @@ namespace Player {
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exception;
 				System.IntPtr* args = null;
-				System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), PlayerBotActionHighlight.Descriptor.NativeMethodInfoPtr_OnQueued_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+				System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionHighlight.Descriptor.NativeMethodInfoPtr_OnQueued_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -440,7 +440,7 @@ namespace Player {
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exception;
 				System.IntPtr* args = null;
-				System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), PlayerBotActionHighlight.Descriptor.NativeMethodInfoPtr_InternalOnTerminated_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+				System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), PlayerBotActionHighlight.Descriptor.NativeMethodInfoPtr_InternalOnTerminated_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -531,7 +531,7 @@ namespace Player {
 				set {
 					System.IntPtr objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (System.IntPtr)((byte*)objectPointer
-						+ Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionHighlight.Descriptor.NativeFieldInfoPtr_TargetGO)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+						+ Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionHighlight.Descriptor.NativeFieldInfoPtr_TargetGO)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -562,7 +562,7 @@ namespace Player {
 				set {
 					System.IntPtr objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (System.IntPtr)((byte*)objectPointer
-						+ Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionHighlight.Descriptor.NativeFieldInfoPtr_CourseNode)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+						+ Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionHighlight.Descriptor.NativeFieldInfoPtr_CourseNode)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -586,7 +586,7 @@ namespace Player {
 				set {
 					System.IntPtr objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (System.IntPtr)((byte*)objectPointer
-						+ Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionHighlight.Descriptor.NativeFieldInfoPtr_m_posReservation)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+						+ Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionHighlight.Descriptor.NativeFieldInfoPtr_m_posReservation)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -606,7 +606,7 @@ namespace Player {
 				set {
 					System.IntPtr objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (System.IntPtr)((byte*)objectPointer
-						+ Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionHighlight.Descriptor.NativeFieldInfoPtr_m_objReservation)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+						+ Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerBotActionHighlight.Descriptor.NativeFieldInfoPtr_m_objReservation)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 

@@ -204,7 +204,7 @@ public class PlayerBotActionUnlock : PlayerBotActionBase
 			set
 			{
 				IntPtr objPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, objPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetGO), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, objPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetGO), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

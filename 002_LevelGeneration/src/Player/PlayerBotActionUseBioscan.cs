@@ -142,7 +142,7 @@ public class PlayerBotActionUseBioscan : PlayerBotActionBase
 			IntPtr exc = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(bot);
-			IL2CPP.il2cpp_runtime_invoke(Descriptor.NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exc);
+			IL2CPP.il2cpp_runtime_invoke(Descriptor.NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			// A native exception raised inside the constructor is rethrown here, leaving the
 			// allocated native object only partly set up.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -414,7 +414,7 @@ public class PlayerBotActionUseBioscan : PlayerBotActionBase
 		IntPtr exc = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(desc);
-		IL2CPP.il2cpp_runtime_invoke(PlayerBotActionUseBioscan.NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exc);
+		IL2CPP.il2cpp_runtime_invoke(PlayerBotActionUseBioscan.NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -269,7 +269,7 @@ public unsafe class PlayerBotActionUseEnemyScanner : PlayerBotActionBase
 			nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The explicit cast picks the Il2CppObjectBase overload for the generic list wrapper.
 			// A null list stores zero.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_foundEnemies)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_foundEnemies)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -66,11 +66,11 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 			{
 				// Value fields are read straight from native memory at the field offset, so
 				// changes made by native code show up on the next read.
-				return *(float*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Haste));
+				return *(float*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Haste));
 			}
 			set
 			{
-				*(float*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Haste)) = value;
+				*(float*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Haste)) = value;
 			}
 		}
 
@@ -78,7 +78,7 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		{
 			get
 			{
-				IntPtr fieldValue = *(IntPtr*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetObj));
+				IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetObj));
 				// A zero native pointer maps to null; otherwise a fresh wrapper is built on every
 				// read, so two reads give distinct wrapper objects over the same native Transform.
 				return (!(fieldValue == IntPtr.Zero)) ? new Transform(fieldValue) : null;
@@ -89,7 +89,7 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 				// Reference fields are written through the GC write barrier so the collector sees
 				// the new reference; a plain pointer store here could let the target be collected
 				// while still referenced. Assigning null stores a zero pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetObj)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetObj)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 			}
 		}
 
@@ -97,11 +97,11 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		{
 			get
 			{
-				return *(bool*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_requireVisibility));
+				return *(bool*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_requireVisibility));
 			}
 			set
 			{
-				*(bool*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_requireVisibility)) = value;
+				*(bool*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_requireVisibility)) = value;
 			}
 		}
 
@@ -109,7 +109,7 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		{
 			get
 			{
-				IntPtr fieldValue = *(IntPtr*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weapon));
+				IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weapon));
 				return (!(fieldValue == IntPtr.Zero)) ? new BulletWeaponSynced(fieldValue) : null;
 			}
 			set
@@ -117,7 +117,7 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Same write-barrier rule as TargetObj: the weapon reference must be stored
 				// through the barrier, not by direct pointer write.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weapon)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weapon)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 			}
 		}
 
@@ -125,11 +125,11 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		{
 			get
 			{
-				return *(bool*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OpenFire));
+				return *(bool*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OpenFire));
 			}
 			set
 			{
-				*(bool*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OpenFire)) = value;
+				*(bool*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OpenFire)) = value;
 			}
 		}
 
@@ -137,11 +137,11 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		{
 			get
 			{
-				return *(bool*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsShooting));
+				return *(bool*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsShooting));
 			}
 			set
 			{
-				*(bool*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsShooting)) = value;
+				*(bool*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsShooting)) = value;
 			}
 		}
 
@@ -149,11 +149,11 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		{
 			get
 			{
-				return *(bool*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReloading));
+				return *(bool*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReloading));
 			}
 			set
 			{
-				*(bool*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReloading)) = value;
+				*(bool*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReloading)) = value;
 			}
 		}
 
@@ -161,11 +161,11 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		{
 			get
 			{
-				return *(bool*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEquipping));
+				return *(bool*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEquipping));
 			}
 			set
 			{
-				*(bool*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEquipping)) = value;
+				*(bool*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEquipping)) = value;
 			}
 		}
 
@@ -413,7 +413,7 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields of the action go through the write barrier; value fields such as
 			// m_shotPauseDelay below are plain stores because they hold no object references.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -427,7 +427,7 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookAction)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookAction)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -441,7 +441,7 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_reloadAction)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_reloadAction)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -455,7 +455,7 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_equipAction)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_equipAction)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -469,7 +469,7 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bulletWeapon)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bulletWeapon)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 

@@ -83,7 +83,7 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 		{
 			get
 			{
-				IntPtr fieldValue = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetObject));
+				IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetObject));
 				return (fieldValue == IntPtr.Zero) ? null : new Transform(fieldValue);
 			}
 			set

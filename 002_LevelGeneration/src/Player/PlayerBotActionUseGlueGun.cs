@@ -104,7 +104,7 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc));
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc));
 			return (fieldValue == IntPtr.Zero) ? null : new Descriptor(fieldValue);
 		}
 		set
@@ -141,7 +141,7 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gun));
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gun));
 			return (fieldValue == IntPtr.Zero) ? null : new GlueGun(fieldValue);
 		}
 		set
@@ -159,7 +159,7 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_travelAction));
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_travelAction));
 			return (fieldValue == IntPtr.Zero) ? null : new PlayerBotActionTravel.Descriptor(fieldValue);
 		}
 		set
@@ -173,7 +173,7 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookAction));
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookAction));
 			return (fieldValue == IntPtr.Zero) ? null : new PlayerBotActionLook.Descriptor(fieldValue);
 		}
 		set
@@ -187,7 +187,7 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_equipAction));
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_equipAction));
 			return (fieldValue == IntPtr.Zero) ? null : new PlayerBotActionEquipItem.Descriptor(fieldValue);
 		}
 		set

@@ -371,11 +371,11 @@ public class WindVolumeAffector : MonoBehaviour
 			// Value-type fields are read in place at the object's base address plus the field
 			// offset the runtime reports, with no managed call. Nothing the native class does on
 			// assignment runs for these reads or writes.
-			return ((float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AnimationTimeBackingField)))[0];
+			return ((float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AnimationTimeBackingField)))[0];
 		}
 		set
 		{
-			((float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AnimationTimeBackingField)))[0] = value;
+			((float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AnimationTimeBackingField)))[0] = value;
 		}
 	}
 
@@ -383,11 +383,11 @@ public class WindVolumeAffector : MonoBehaviour
 	{
 		get
 		{
-			return ((AffectorShape*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Shape)))[0];
+			return ((AffectorShape*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Shape)))[0];
 		}
 		set
 		{
-			((AffectorShape*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Shape)))[0] = value;
+			((AffectorShape*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Shape)))[0] = value;
 		}
 	}
 
@@ -395,11 +395,11 @@ public class WindVolumeAffector : MonoBehaviour
 	{
 		get
 		{
-			return ((float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Radius)))[0];
+			return ((float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Radius)))[0];
 		}
 		set
 		{
-			((float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Radius)))[0] = value;
+			((float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Radius)))[0] = value;
 		}
 	}
 
@@ -407,11 +407,11 @@ public class WindVolumeAffector : MonoBehaviour
 	{
 		get
 		{
-			return ((float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Length)))[0];
+			return ((float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Length)))[0];
 		}
 		set
 		{
-			((float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Length)))[0] = value;
+			((float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Length)))[0] = value;
 		}
 	}
 
@@ -419,11 +419,11 @@ public class WindVolumeAffector : MonoBehaviour
 	{
 		get
 		{
-			return ((float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Speed)))[0];
+			return ((float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Speed)))[0];
 		}
 		set
 		{
-			((float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Speed)))[0] = value;
+			((float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Speed)))[0] = value;
 		}
 	}
 
@@ -431,11 +431,11 @@ public class WindVolumeAffector : MonoBehaviour
 	{
 		get
 		{
-			return ((float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Variation)))[0];
+			return ((float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Variation)))[0];
 		}
 		set
 		{
-			((float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Variation)))[0] = value;
+			((float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Variation)))[0] = value;
 		}
 	}
 
@@ -443,11 +443,11 @@ public class WindVolumeAffector : MonoBehaviour
 	{
 		get
 		{
-			return ((bool*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AnimationEnabled)))[0];
+			return ((bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AnimationEnabled)))[0];
 		}
 		set
 		{
-			((bool*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AnimationEnabled)))[0] = value;
+			((bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AnimationEnabled)))[0] = value;
 		}
 	}
 
@@ -459,7 +459,7 @@ public class WindVolumeAffector : MonoBehaviour
 	{
 		get
 		{
-			IntPtr value = ((IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RadiusAnimation)))[0];
+			IntPtr value = ((IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RadiusAnimation)))[0];
 			AnimationCurve result;
 			if (!(value == IntPtr.Zero))
 			{
@@ -488,7 +488,7 @@ public class WindVolumeAffector : MonoBehaviour
 	{
 		get
 		{
-			IntPtr value = ((IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpeedAnimation)))[0];
+			IntPtr value = ((IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpeedAnimation)))[0];
 			AnimationCurve result;
 			if (!(value == IntPtr.Zero))
 			{
@@ -511,11 +511,11 @@ public class WindVolumeAffector : MonoBehaviour
 	{
 		get
 		{
-			return ((float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AnimationDuration)))[0];
+			return ((float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AnimationDuration)))[0];
 		}
 		set
 		{
-			((float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AnimationDuration)))[0] = value;
+			((float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AnimationDuration)))[0] = value;
 		}
 	}
 
@@ -523,11 +523,11 @@ public class WindVolumeAffector : MonoBehaviour
 	{
 		get
 		{
-			return ((AffectorAnimationStopAction*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StopAction)))[0];
+			return ((AffectorAnimationStopAction*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StopAction)))[0];
 		}
 		set
 		{
-			((AffectorAnimationStopAction*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StopAction)))[0] = value;
+			((AffectorAnimationStopAction*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StopAction)))[0] = value;
 		}
 	}
 
@@ -538,7 +538,7 @@ public class WindVolumeAffector : MonoBehaviour
 	{
 		get
 		{
-			IntPtr value = ((IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dimensionRoot)))[0];
+			IntPtr value = ((IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dimensionRoot)))[0];
 			LG_DimensionRoot result;
 			if (!(value == IntPtr.Zero))
 			{
@@ -702,11 +702,11 @@ public class WindVolumeAffector : MonoBehaviour
 		{
 			get
 			{
-				return ((int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State)))[0];
+				return ((int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State)))[0];
 			}
 			set
 			{
-				((int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State)))[0] = value;
+				((int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State)))[0] = value;
 			}
 		}
 
@@ -714,7 +714,7 @@ public class WindVolumeAffector : MonoBehaviour
 		{
 			get
 			{
-				IntPtr value = ((IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentValue)))[0];
+				IntPtr value = ((IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentValue)))[0];
 				Il2CppSystem.Object result;
 				if (!(value == IntPtr.Zero))
 				{
@@ -741,7 +741,7 @@ public class WindVolumeAffector : MonoBehaviour
 		{
 			get
 			{
-				IntPtr value = ((IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)))[0];
+				IntPtr value = ((IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)))[0];
 				WindVolumeAffector result;
 				if (!(value == IntPtr.Zero))
 				{
