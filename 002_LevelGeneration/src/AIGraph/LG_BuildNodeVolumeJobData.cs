@@ -39,11 +39,11 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 				// Reads the struct straight from the boxed object's memory at the field offset
 				// resolved in the static constructor. If the native field layout changes, every
 				// accessor reads the wrong bytes, because nothing checks the type.
-				return *(UnityEngine.Experimental.AI.NavMeshQuery*)((nint)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeScanJob.NativeFieldInfoPtr_nmQuery));
+				return *(UnityEngine.Experimental.AI.NavMeshQuery*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeScanJob.NativeFieldInfoPtr_nmQuery));
 			}
 			set
 			{
-				*(UnityEngine.Experimental.AI.NavMeshQuery*)((nint)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeScanJob.NativeFieldInfoPtr_nmQuery)) = value;
+				*(UnityEngine.Experimental.AI.NavMeshQuery*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeScanJob.NativeFieldInfoPtr_nmQuery)) = value;
 			}
 		}
 
@@ -51,11 +51,11 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(float*)((nint)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeScanJob.NativeFieldInfoPtr_minY));
+				return *(float*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeScanJob.NativeFieldInfoPtr_minY));
 			}
 			set
 			{
-				*(float*)((nint)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeScanJob.NativeFieldInfoPtr_minY)) = value;
+				*(float*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeScanJob.NativeFieldInfoPtr_minY)) = value;
 			}
 		}
 
@@ -63,11 +63,11 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(float*)((nint)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeScanJob.NativeFieldInfoPtr_maxY));
+				return *(float*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeScanJob.NativeFieldInfoPtr_maxY));
 			}
 			set
 			{
-				*(float*)((nint)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeScanJob.NativeFieldInfoPtr_maxY)) = value;
+				*(float*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeScanJob.NativeFieldInfoPtr_maxY)) = value;
 			}
 		}
 
@@ -75,11 +75,11 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(int*)((nint)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeScanJob.NativeFieldInfoPtr_pillarStart));
+				return *(int*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeScanJob.NativeFieldInfoPtr_pillarStart));
 			}
 			set
 			{
-				*(int*)((nint)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeScanJob.NativeFieldInfoPtr_pillarStart)) = value;
+				*(int*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeScanJob.NativeFieldInfoPtr_pillarStart)) = value;
 			}
 		}
 
@@ -87,11 +87,11 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(int*)((nint)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeScanJob.NativeFieldInfoPtr_pillarEnd));
+				return *(int*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeScanJob.NativeFieldInfoPtr_pillarEnd));
 			}
 			set
 			{
-				*(int*)((nint)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeScanJob.NativeFieldInfoPtr_pillarEnd)) = value;
+				*(int*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeScanJob.NativeFieldInfoPtr_pillarEnd)) = value;
 			}
 		}
 
@@ -99,11 +99,11 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(int*)((nint)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeScanJob.NativeFieldInfoPtr_countZ));
+				return *(int*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeScanJob.NativeFieldInfoPtr_countZ));
 			}
 			set
 			{
-				*(int*)((nint)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeScanJob.NativeFieldInfoPtr_countZ)) = value;
+				*(int*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeScanJob.NativeFieldInfoPtr_countZ)) = value;
 			}
 		}
 
@@ -111,11 +111,11 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(UnityEngine.Vector3*)((nint)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeScanJob.NativeFieldInfoPtr_m_cornerOffset));
+				return *(UnityEngine.Vector3*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeScanJob.NativeFieldInfoPtr_m_cornerOffset));
 			}
 			set
 			{
-				*(UnityEngine.Vector3*)((nint)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeScanJob.NativeFieldInfoPtr_m_cornerOffset)) = value;
+				*(UnityEngine.Vector3*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeScanJob.NativeFieldInfoPtr_m_cornerOffset)) = value;
 			}
 		}
 
@@ -127,7 +127,7 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 				// the field. The copy and the field still point at the same native buffer, so
 				// element writes through it are visible to the job. Reassigning the returned value
 				// does not change the field.
-				return new Unity.Collections.NativeArray<byte>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<byte>>.NativeClassPtr, ((nint)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeScanJob.NativeFieldInfoPtr_nodeCounts))));
+				return new Unity.Collections.NativeArray<byte>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<byte>>.NativeClassPtr, (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeScanJob.NativeFieldInfoPtr_nodeCounts))));
 			}
 		}
 
@@ -135,7 +135,7 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 		{
 			get
 			{
-				return new Unity.Collections.NativeArray<UnityEngine.Experimental.AI.NavMeshLocation>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<UnityEngine.Experimental.AI.NavMeshLocation>>.NativeClassPtr, ((nint)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeScanJob.NativeFieldInfoPtr_nodeDatas))));
+				return new Unity.Collections.NativeArray<UnityEngine.Experimental.AI.NavMeshLocation>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<UnityEngine.Experimental.AI.NavMeshLocation>>.NativeClassPtr, (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeScanJob.NativeFieldInfoPtr_nodeDatas))));
 			}
 		}
 
@@ -211,11 +211,11 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(UnityEngine.Experimental.AI.NavMeshQuery*)((nint)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeLinksJob.NativeFieldInfoPtr_nmQuery));
+				return *(UnityEngine.Experimental.AI.NavMeshQuery*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeLinksJob.NativeFieldInfoPtr_nmQuery));
 			}
 			set
 			{
-				*(UnityEngine.Experimental.AI.NavMeshQuery*)((nint)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeLinksJob.NativeFieldInfoPtr_nmQuery)) = value;
+				*(UnityEngine.Experimental.AI.NavMeshQuery*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeLinksJob.NativeFieldInfoPtr_nmQuery)) = value;
 			}
 		}
 
@@ -223,11 +223,11 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(int*)((nint)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeLinksJob.NativeFieldInfoPtr_pillarStart));
+				return *(int*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeLinksJob.NativeFieldInfoPtr_pillarStart));
 			}
 			set
 			{
-				*(int*)((nint)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeLinksJob.NativeFieldInfoPtr_pillarStart)) = value;
+				*(int*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeLinksJob.NativeFieldInfoPtr_pillarStart)) = value;
 			}
 		}
 
@@ -235,11 +235,11 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(int*)((nint)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeLinksJob.NativeFieldInfoPtr_pillarEnd));
+				return *(int*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeLinksJob.NativeFieldInfoPtr_pillarEnd));
 			}
 			set
 			{
-				*(int*)((nint)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeLinksJob.NativeFieldInfoPtr_pillarEnd)) = value;
+				*(int*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeLinksJob.NativeFieldInfoPtr_pillarEnd)) = value;
 			}
 		}
 
@@ -247,11 +247,11 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(int*)((nint)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeLinksJob.NativeFieldInfoPtr_countX));
+				return *(int*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeLinksJob.NativeFieldInfoPtr_countX));
 			}
 			set
 			{
-				*(int*)((nint)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeLinksJob.NativeFieldInfoPtr_countX)) = value;
+				*(int*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeLinksJob.NativeFieldInfoPtr_countX)) = value;
 			}
 		}
 
@@ -259,11 +259,11 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(int*)((nint)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeLinksJob.NativeFieldInfoPtr_countZ));
+				return *(int*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeLinksJob.NativeFieldInfoPtr_countZ));
 			}
 			set
 			{
-				*(int*)((nint)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeLinksJob.NativeFieldInfoPtr_countZ)) = value;
+				*(int*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeLinksJob.NativeFieldInfoPtr_countZ)) = value;
 			}
 		}
 
@@ -273,7 +273,7 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 			{
 				// Same copy-on-read rule as NodeScanJob.nodeCounts: the header is copied and the
 				// element buffer is shared.
-				return new Unity.Collections.NativeArray<byte>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<byte>>.NativeClassPtr, ((nint)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeLinksJob.NativeFieldInfoPtr_nodeCounts))));
+				return new Unity.Collections.NativeArray<byte>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<byte>>.NativeClassPtr, (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeLinksJob.NativeFieldInfoPtr_nodeCounts))));
 			}
 		}
 
@@ -281,7 +281,7 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 		{
 			get
 			{
-				return new Unity.Collections.NativeArray<UnityEngine.Experimental.AI.NavMeshLocation>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<UnityEngine.Experimental.AI.NavMeshLocation>>.NativeClassPtr, ((nint)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeLinksJob.NativeFieldInfoPtr_nodeDatas))));
+				return new Unity.Collections.NativeArray<UnityEngine.Experimental.AI.NavMeshLocation>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<UnityEngine.Experimental.AI.NavMeshLocation>>.NativeClassPtr, (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeLinksJob.NativeFieldInfoPtr_nodeDatas))));
 			}
 		}
 
@@ -291,7 +291,7 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 			{
 				// Same copy-on-read rule as the other NativeArray getters. Replacing the array
 				// from managed code requires writing the field through its offset.
-				return new Unity.Collections.NativeArray<LG_BuildNodeCluster.Int2>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<LG_BuildNodeCluster.Int2>>.NativeClassPtr, ((nint)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeLinksJob.NativeFieldInfoPtr_linkGridDirs))));
+				return new Unity.Collections.NativeArray<LG_BuildNodeCluster.Int2>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<LG_BuildNodeCluster.Int2>>.NativeClassPtr, (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeLinksJob.NativeFieldInfoPtr_linkGridDirs))));
 			}
 		}
 
@@ -299,7 +299,7 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 		{
 			get
 			{
-				return new Unity.Collections.NativeArray<float>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<float>>.NativeClassPtr, ((nint)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeLinksJob.NativeFieldInfoPtr_nodeLinks))));
+				return new Unity.Collections.NativeArray<float>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<float>>.NativeClassPtr, (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeLinksJob.NativeFieldInfoPtr_nodeLinks))));
 			}
 		}
 
@@ -367,7 +367,7 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 		{
 			// A zero field maps to null instead of a wrapper around a zero pointer. Callers must
 			// null-check before use.
-			IntPtr fieldValue = *(IntPtr*)((nint)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_jobHandles));
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_jobHandles));
 			if (fieldValue == IntPtr.Zero)
 			{
 				return null;
@@ -388,7 +388,7 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)((nint)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_nmQuerys));
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_nmQuerys));
 			if (fieldValue == IntPtr.Zero)
 			{
 				return null;
@@ -407,7 +407,7 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)((nint)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_vnv));
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_vnv));
 			if (fieldValue == IntPtr.Zero)
 			{
 				return null;
@@ -426,11 +426,11 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(int*)((nint)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_pillarCount));
+			return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_pillarCount));
 		}
 		set
 		{
-			*(int*)((nint)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_pillarCount)) = value;
+			*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_pillarCount)) = value;
 		}
 	}
 
@@ -440,7 +440,7 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 		{
 			// Same copy-on-read rule as the job structs' NativeArray getters. The shared buffer is
 			// only as valid as the native owner keeps it, so do not hold the copy past Cleanup.
-			return new Unity.Collections.NativeArray<byte>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<byte>>.NativeClassPtr, ((nint)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_nodeCounts))));
+			return new Unity.Collections.NativeArray<byte>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<byte>>.NativeClassPtr, (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_nodeCounts))));
 		}
 	}
 
@@ -448,7 +448,7 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 	{
 		get
 		{
-			return new Unity.Collections.NativeArray<UnityEngine.Experimental.AI.NavMeshLocation>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<UnityEngine.Experimental.AI.NavMeshLocation>>.NativeClassPtr, ((nint)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_nodeDatas))));
+			return new Unity.Collections.NativeArray<UnityEngine.Experimental.AI.NavMeshLocation>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<UnityEngine.Experimental.AI.NavMeshLocation>>.NativeClassPtr, (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_nodeDatas))));
 		}
 	}
 
@@ -456,7 +456,7 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 	{
 		get
 		{
-			return new Unity.Collections.NativeArray<float>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<float>>.NativeClassPtr, ((nint)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_nodeLinks))));
+			return new Unity.Collections.NativeArray<float>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<float>>.NativeClassPtr, (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_nodeLinks))));
 		}
 	}
 
@@ -464,11 +464,11 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(int*)((nint)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_jobCount));
+			return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_jobCount));
 		}
 		set
 		{
-			*(int*)((nint)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_jobCount)) = value;
+			*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_jobCount)) = value;
 		}
 	}
 
@@ -492,11 +492,11 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 			// The native int field is reinterpreted as JobState, so the enum values below must
 			// keep their numeric values. A value outside 0..4 reads back as an unnamed JobState
 			// rather than failing.
-			return *(JobState*)((nint)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_state));
+			return *(JobState*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_state));
 		}
 		set
 		{
-			*(JobState*)((nint)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_state)) = value;
+			*(JobState*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_state)) = value;
 		}
 	}
 
