@@ -52,7 +52,7 @@ public sealed class CheckVoxelSolid : Il2CppSystem.MulticastDelegate
 	public static CheckVoxelSolid operator +(CheckVoxelSolid a, CheckVoxelSolid b)
 	{
 		// Combining two null delegates yields null, so the cast is skipped and null is returned.
-		return Il2CppSystem.Delegate.Combine((Il2CppSystem.Delegate)a, (Il2CppSystem.Delegate)b)?.Cast<CheckVoxelSolid>();
+		return Il2CppSystem.Delegate.Combine(a, b)?.Cast<CheckVoxelSolid>();
 	}
 
 	public static CheckVoxelSolid operator -(CheckVoxelSolid a, CheckVoxelSolid b)
