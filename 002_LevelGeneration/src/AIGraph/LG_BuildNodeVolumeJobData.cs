@@ -127,7 +127,7 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 				// the field. The copy and the field still point at the same native buffer, so
 				// element writes through it are visible to the job. Reassigning the returned value
 				// does not change the field.
-				return new Unity.Collections.NativeArray<byte>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<byte>>.NativeClassPtr, (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeScanJob.NativeFieldInfoPtr_nodeCounts))));
+				return new Unity.Collections.NativeArray<byte>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<byte>>.NativeClassPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeScanJob.NativeFieldInfoPtr_nodeCounts)));
 			}
 		}
 
@@ -135,7 +135,7 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 		{
 			get
 			{
-				return new Unity.Collections.NativeArray<UnityEngine.Experimental.AI.NavMeshLocation>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<UnityEngine.Experimental.AI.NavMeshLocation>>.NativeClassPtr, (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeScanJob.NativeFieldInfoPtr_nodeDatas))));
+				return new Unity.Collections.NativeArray<UnityEngine.Experimental.AI.NavMeshLocation>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<UnityEngine.Experimental.AI.NavMeshLocation>>.NativeClassPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeScanJob.NativeFieldInfoPtr_nodeDatas)));
 			}
 		}
 
@@ -273,7 +273,7 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 			{
 				// Same copy-on-read rule as NodeScanJob.nodeCounts: the header is copied and the
 				// element buffer is shared.
-				return new Unity.Collections.NativeArray<byte>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<byte>>.NativeClassPtr, (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeLinksJob.NativeFieldInfoPtr_nodeCounts))));
+				return new Unity.Collections.NativeArray<byte>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<byte>>.NativeClassPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeLinksJob.NativeFieldInfoPtr_nodeCounts)));
 			}
 		}
 
@@ -281,7 +281,7 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 		{
 			get
 			{
-				return new Unity.Collections.NativeArray<UnityEngine.Experimental.AI.NavMeshLocation>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<UnityEngine.Experimental.AI.NavMeshLocation>>.NativeClassPtr, (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeLinksJob.NativeFieldInfoPtr_nodeDatas))));
+				return new Unity.Collections.NativeArray<UnityEngine.Experimental.AI.NavMeshLocation>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<UnityEngine.Experimental.AI.NavMeshLocation>>.NativeClassPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeLinksJob.NativeFieldInfoPtr_nodeDatas)));
 			}
 		}
 
@@ -291,7 +291,7 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 			{
 				// Same copy-on-read rule as the other NativeArray getters. Replacing the array
 				// from managed code requires writing the field through its offset.
-				return new Unity.Collections.NativeArray<LG_BuildNodeCluster.Int2>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<LG_BuildNodeCluster.Int2>>.NativeClassPtr, (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeLinksJob.NativeFieldInfoPtr_linkGridDirs))));
+				return new Unity.Collections.NativeArray<LG_BuildNodeCluster.Int2>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<LG_BuildNodeCluster.Int2>>.NativeClassPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeLinksJob.NativeFieldInfoPtr_linkGridDirs)));
 			}
 		}
 
@@ -299,7 +299,7 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 		{
 			get
 			{
-				return new Unity.Collections.NativeArray<float>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<float>>.NativeClassPtr, (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeLinksJob.NativeFieldInfoPtr_nodeLinks))));
+				return new Unity.Collections.NativeArray<float>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<float>>.NativeClassPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeLinksJob.NativeFieldInfoPtr_nodeLinks)));
 			}
 		}
 
@@ -440,7 +440,7 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 		{
 			// Same copy-on-read rule as the job structs' NativeArray getters. The shared buffer is
 			// only as valid as the native owner keeps it, so do not hold the copy past Cleanup.
-			return new Unity.Collections.NativeArray<byte>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<byte>>.NativeClassPtr, (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_nodeCounts))));
+			return new Unity.Collections.NativeArray<byte>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<byte>>.NativeClassPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_nodeCounts)));
 		}
 	}
 
@@ -448,7 +448,7 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 	{
 		get
 		{
-			return new Unity.Collections.NativeArray<UnityEngine.Experimental.AI.NavMeshLocation>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<UnityEngine.Experimental.AI.NavMeshLocation>>.NativeClassPtr, (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_nodeDatas))));
+			return new Unity.Collections.NativeArray<UnityEngine.Experimental.AI.NavMeshLocation>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<UnityEngine.Experimental.AI.NavMeshLocation>>.NativeClassPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_nodeDatas)));
 		}
 	}
 
@@ -456,7 +456,7 @@ public class LG_BuildNodeVolumeJobData : Il2CppSystem.Object
 	{
 		get
 		{
-			return new Unity.Collections.NativeArray<float>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<float>>.NativeClassPtr, (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_nodeLinks))));
+			return new Unity.Collections.NativeArray<float>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<float>>.NativeClassPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_BuildNodeVolumeJobData.NativeFieldInfoPtr_nodeLinks)));
 		}
 	}
 

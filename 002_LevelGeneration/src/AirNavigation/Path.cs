@@ -117,7 +117,7 @@ public class Path : Il2CppSystem.Object
             // The store goes through the GC write barrier so the collector sees the new reference;
             // a raw pointer write could let the list be collected or moved unnoticed. Null writes
             // a zero pointer.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ((IntPtr)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nodes)), (value != null) ? value.Pointer : IntPtr.Zero);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nodes), (value != null) ? value.Pointer : IntPtr.Zero);
         }
     }
 }

@@ -25,7 +25,7 @@ public class CommunicationNodeTest : Il2CppSystem.Object
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Goes through the GC write barrier instead of a raw store so the native collector
 			// sees the new reference; a null value stores zero.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, ((nint)(nuint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_CommunicationMenuData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)(nuint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_CommunicationMenuData), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -237,7 +237,7 @@ namespace Player
                 }
                 else
                 {
-                    Debug.LogError(("ERROR : TryGetDeployedItem: Non replicatior found with key " + pItemData.replicatorRef.keyPlusOne));
+                    Debug.LogError("ERROR : TryGetDeployedItem: Non replicatior found with key " + pItemData.replicatorRef.keyPlusOne);
                 }
             }
             deployedItem = null;
@@ -409,7 +409,7 @@ namespace Player
             PocketItem pocketItem = new PocketItem();
             pocketItem.itemID = itemID;
             pocketItem.replicatorRef = replicatorIDRef;
-            Debug.Log(("DEBUG : " + Owner.NickName + " AddPocketItem > " + itemID + " " + replicatorIDRef.keyPlusOne));
+            Debug.Log("DEBUG : " + Owner.NickName + " AddPocketItem > " + itemID + " " + replicatorIDRef.keyPlusOne);
             // Groups are created lazily. The dictionary and PocketItemsGroups always share the
             // same list object for a given itemID.
             if (!ItemIDToPocketItemGroup.TryGetValue(itemID, out var value))
@@ -534,7 +534,7 @@ namespace Player
                 }
                 else
                 {
-                    Debug.LogError(("PlayerBackpack SpawnAndEquipGear, did not get a ItemEquippable from GearManager.AssembleGearAsync, pickupMode: " + pickupMode + " gearSetup: " + gearIDRange));
+                    Debug.LogError("PlayerBackpack SpawnAndEquipGear, did not get a ItemEquippable from GearManager.AssembleGearAsync, pickupMode: " + pickupMode + " gearSetup: " + gearIDRange);
                 }
             });
             // This returns true only if the callback has not already run. The entry is then marked
@@ -624,7 +624,7 @@ namespace Player
             InventorySlot inventorySlot = GameDataBlockBase<ItemDataBlock>.GetBlock(item.ItemData.persistentID).inventorySlot;
             if (PlayerBackpackManager.DEBUG_ENABLED)
             {
-                Debug.Log(("PlayerBackPack.CreateAndStoreBackpackItem, slot: " + inventorySlot + " equippable: " + item.name));
+                Debug.Log("PlayerBackPack.CreateAndStoreBackpackItem, slot: " + inventorySlot + " equippable: " + item.name);
             }
             return inventorySlot;
         }
