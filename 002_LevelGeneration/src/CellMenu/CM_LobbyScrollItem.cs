@@ -116,7 +116,7 @@ public class CM_LobbyScrollItem : CM_Item
 	public virtual unsafe void add_OnHoverUpdateFromContent(Il2CppSystem.Action<iCellMenuInputHandler> value)
 	{
 		// Throws here if this wrapper has no native object, before any native call is made.
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		// A one-slot argument block on the stack holds the native pointer of the single argument.
 		// A null argument is passed as a zero pointer.
@@ -134,7 +134,7 @@ public class CM_LobbyScrollItem : CM_Item
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 835046, XrefRangeEnd = 835050, MetadataInitTokenRva = 42013028, MetadataInitFlagRva = 52845550)]
 	public virtual unsafe void remove_OnHoverUpdateFromContent(Il2CppSystem.Action<iCellMenuInputHandler> value)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
@@ -178,7 +178,7 @@ public class CM_LobbyScrollItem : CM_Item
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 835112, XrefRangeEnd = 835114, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public override unsafe void Setup()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		void* args = (void*)null;
 		// The method is looked up through the object's own virtual table. A native subclass that
@@ -195,7 +195,7 @@ public class CM_LobbyScrollItem : CM_Item
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 835127, XrefRangeEnd = 835143, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public virtual unsafe void UpdateSizesAndOffsets()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		void* args = (void*)null;
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_UpdateSizesAndOffsets_Public_Virtual_New_Void_0), this.Pointer, (void**)args, out exception);
@@ -241,7 +241,7 @@ public class CM_LobbyScrollItem : CM_Item
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 835195, XrefRangeEnd = 835207, MetadataInitTokenRva = 42012608, MetadataInitFlagRva = 52845557)]
 	public override unsafe void OnBtnPress(iCellMenuInputHandler inputHandler)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)inputHandler);
@@ -256,7 +256,7 @@ public class CM_LobbyScrollItem : CM_Item
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 835207, XrefRangeEnd = 835210, MetadataInitTokenRva = 42012676, MetadataInitFlagRva = 52845558)]
 	public override unsafe void OnHoverUpdate(iCellMenuInputHandler inputHandler)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)inputHandler);
@@ -272,7 +272,7 @@ public class CM_LobbyScrollItem : CM_Item
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 835210, XrefRangeEnd = 835214, MetadataInitTokenRva = 42012772, MetadataInitFlagRva = 52845559)]
 	public virtual unsafe Il2CppSystem.Collections.IEnumerator SelectItem()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		void* args = (void*)null;
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_SelectItem_Protected_Virtual_New_IEnumerator_0), this.Pointer, (void**)args, out exception);
@@ -289,7 +289,7 @@ public class CM_LobbyScrollItem : CM_Item
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 835214, XrefRangeEnd = 835221, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public override unsafe void OnHoverIn()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		void* args = (void*)null;
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_OnHoverIn_Public_Virtual_Void_0), this.Pointer, (void**)args, out exception);
@@ -303,7 +303,7 @@ public class CM_LobbyScrollItem : CM_Item
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 835221, XrefRangeEnd = 835228, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public override unsafe void OnHoverOut()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		void* args = (void*)null;
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_OnHoverOut_Public_Virtual_Void_0), this.Pointer, (void**)args, out exception);
@@ -362,7 +362,7 @@ public class CM_LobbyScrollItem : CM_Item
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 835259, XrefRangeEnd = 835263, MetadataInitTokenRva = 42012620, MetadataInitFlagRva = 52845562)]
 	public virtual unsafe void OnDestroyLobbyScrollItem()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		void* args = (void*)null;
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_OnDestroyLobbyScrollItem_Protected_Virtual_New_Void_0), this.Pointer, (void**)args, out exception);
@@ -388,7 +388,7 @@ public class CM_LobbyScrollItem : CM_Item
 	[CachedScanResults(RefRangeStart = 309967, RefRangeEnd = 309969, XrefRangeStart = 309967, XrefRangeEnd = 309969, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public virtual unsafe Transform CellMenu_iScrollWindowContent_get_transform()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		void* args = (void*)null;
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CellMenu_iScrollWindowContent_get_transform_Private_Virtual_Final_New_Transform_0, this.Pointer, (void**)args, out exception);

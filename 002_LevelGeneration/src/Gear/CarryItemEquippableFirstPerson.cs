@@ -155,7 +155,7 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The interface-typed value is cast through object to the interop base type so its
 			// native pointer can be taken; null stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactionTarget), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?)(object?)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_interactionTarget), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -174,7 +174,7 @@ public class CarryItemEquippableFirstPerson : ItemEquippable
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastInteractionTarget), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?)(object?)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastInteractionTarget), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

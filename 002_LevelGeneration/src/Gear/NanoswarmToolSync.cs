@@ -243,7 +243,7 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = stackalloc void*[(int)(uint)(1 * sizeof(void*))];
-			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_gameObject_Private_set_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -258,8 +258,8 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 		// Two slots, filled in the native parameter order: parent at index 0, material at index 1;
 		// swapping them would pass the wrong object types to the native constructor.
 		void** args = stackalloc void*[(int)(uint)(2 * sizeof(void*))];
-		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parent);
-		args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)nanoSwarmParticleMaterial);
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(parent);
+		args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(nanoSwarmParticleMaterial);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GameObject_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -823,7 +823,7 @@ public class NanoswarmToolSync : Il2CppSystem.Object
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The explicit cast routes the Unity GameObject through the Il2CppObjectBase
 			// conversion before taking its native pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__gameObject_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__gameObject_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

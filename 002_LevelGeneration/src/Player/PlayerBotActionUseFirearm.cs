@@ -89,7 +89,7 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 				// Reference fields are written through the GC write barrier so the collector sees
 				// the new reference; a plain pointer store here could let the target be collected
 				// while still referenced. Assigning null stores a zero pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetObj), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetObj), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -117,7 +117,7 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Same write-barrier rule as TargetObj: the weapon reference must be stored
 				// through the barrier, not by direct pointer write.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weapon), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weapon), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -309,7 +309,7 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		{
 			// Replaces the native static array for every instance of the class, not just one
 			// action.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_distanceLimits, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_distanceLimits, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -323,7 +323,7 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_accuracyRequired, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_accuracyRequired, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -381,7 +381,7 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_autoFireNrBullets, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_autoFireNrBullets, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -413,7 +413,7 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields of the action go through the write barrier; value fields such as
 			// m_shotPauseDelay below are plain stores because they hold no object references.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -427,7 +427,7 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookAction), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookAction), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -441,7 +441,7 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_reloadAction), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_reloadAction), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -455,7 +455,7 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_equipAction), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_equipAction), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -469,7 +469,7 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bulletWeapon), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bulletWeapon), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

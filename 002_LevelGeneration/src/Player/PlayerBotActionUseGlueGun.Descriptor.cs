@@ -89,7 +89,7 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 			set
 			{
 				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetObject)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetObject)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -117,7 +117,7 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 		{
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
-			*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)bot);
+			*args = IL2CPP.Il2CppObjectBaseToPtr(bot);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -129,7 +129,7 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			void** argsPtr = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), argsPtr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), argsPtr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return (result == IntPtr.Zero) ? null : new PlayerBotActionBase(result);
 		}
@@ -140,7 +140,7 @@ public partial class PlayerBotActionUseGlueGun : PlayerBotActionBase
 		{
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
-			*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)bot);
+			*args = IL2CPP.Il2CppObjectBaseToPtr(bot);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Evaluate_Public_Static_Boolean_PlayerAIBot_0, IntPtr.Zero, (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
