@@ -25,8 +25,8 @@ namespace FenbeBex
 		/// </summary>
 		public static Player.PlayerAgent GetPlayerAgent(GameEvent.GameEventData data)
 		{
-			Il2CppSystem.Object Backend = data;
-			return Backend.TryCast<Player.PlayerAgent>();
+			Il2CppSystem.Object dataObject = data;
+			return dataObject.TryCast<Player.PlayerAgent>();
 		}
 
 
