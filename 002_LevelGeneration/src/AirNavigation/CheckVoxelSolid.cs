@@ -29,10 +29,10 @@ public sealed class CheckVoxelSolid : Il2CppSystem.MulticastDelegate
 		{
 			(nint*)IL2CPP.Il2CppObjectBaseToPtr(result)
 		};
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		nint resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native bool comes back boxed and must be unboxed before reading.
-		return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(resultPointer);
 	}
 
 	static CheckVoxelSolid()
@@ -52,17 +52,17 @@ public sealed class CheckVoxelSolid : Il2CppSystem.MulticastDelegate
 	public static CheckVoxelSolid operator +(CheckVoxelSolid a, CheckVoxelSolid b)
 	{
 		// Combining two null delegates yields null, so the cast is skipped and null is returned.
-		return ((Il2CppObjectBase)Il2CppSystem.Delegate.Combine((Il2CppSystem.Delegate)a, (Il2CppSystem.Delegate)b))?.Cast<CheckVoxelSolid>();
+		return Il2CppSystem.Delegate.Combine(a, b)?.Cast<CheckVoxelSolid>();
 	}
 
 	public static CheckVoxelSolid operator -(CheckVoxelSolid a, CheckVoxelSolid b)
 	{
-		Il2CppSystem.Delegate obj = Il2CppSystem.Delegate.Remove((Il2CppSystem.Delegate)a, (Il2CppSystem.Delegate)b);
+		Il2CppSystem.Delegate remaining = Il2CppSystem.Delegate.Remove(a, b);
 		// Removing the last handler leaves null, which is returned as-is without casting.
-		if (obj != null)
+		if (remaining != null)
 		{
-			obj = ((Il2CppObjectBase)obj).Cast<CheckVoxelSolid>();
+			remaining = remaining.Cast<CheckVoxelSolid>();
 		}
-		return (CheckVoxelSolid)obj;
+		return (CheckVoxelSolid)remaining;
 	}
 }

@@ -486,19 +486,19 @@ namespace CellMenu
                 get
                 {
                     IntPtr fieldValue = *(IntPtr*)(IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BasicSprite));
-                    UnityEngine.Sprite obj;
+                    UnityEngine.Sprite sprite;
                     // A zero pointer becomes null instead of a wrapper around nothing. Calling
                     // into a wrapper built on a zero pointer would fault in native code.
                     if (fieldValue != (IntPtr)0)
                     {
-                        obj = new UnityEngine.Sprite(fieldValue);
+                        sprite = new UnityEngine.Sprite(fieldValue);
                     }
                     else
                     {
-                        obj = null;
+                        sprite = null;
                     }
 
-                    return obj;
+                    return sprite;
                 }
                 set
                 {
@@ -506,7 +506,7 @@ namespace CellMenu
                     // Sprites are reference fields even inside this value type, so the write
                     // barrier is still needed. Null is mapped to a zero pointer here because
                     // Pointer cannot be read from a null wrapper.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BasicSprite)), value is null ? IntPtr.Zero : ((Il2CppObjectBase)value).Pointer);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BasicSprite)), value is null ? IntPtr.Zero : value.Pointer);
                 }
             }
 
@@ -515,22 +515,22 @@ namespace CellMenu
                 get
                 {
                     IntPtr fieldValue = *(IntPtr*)(IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AdvancedSprite));
-                    UnityEngine.Sprite obj;
+                    UnityEngine.Sprite sprite;
                     if (fieldValue != (IntPtr)0)
                     {
-                        obj = new UnityEngine.Sprite(fieldValue);
+                        sprite = new UnityEngine.Sprite(fieldValue);
                     }
                     else
                     {
-                        obj = null;
+                        sprite = null;
                     }
 
-                    return obj;
+                    return sprite;
                 }
                 set
                 {
                     IntPtr pointer = this.Pointer;
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AdvancedSprite)), value is null ? IntPtr.Zero : ((Il2CppObjectBase)value).Pointer);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AdvancedSprite)), value is null ? IntPtr.Zero : value.Pointer);
                 }
             }
 
@@ -539,22 +539,22 @@ namespace CellMenu
                 get
                 {
                     IntPtr fieldValue = *(IntPtr*)(IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpecializedSprite));
-                    UnityEngine.Sprite obj;
+                    UnityEngine.Sprite sprite;
                     if (fieldValue != (IntPtr)0)
                     {
-                        obj = new UnityEngine.Sprite(fieldValue);
+                        sprite = new UnityEngine.Sprite(fieldValue);
                     }
                     else
                     {
-                        obj = null;
+                        sprite = null;
                     }
 
-                    return obj;
+                    return sprite;
                 }
                 set
                 {
                     IntPtr pointer = this.Pointer;
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpecializedSprite)), value is null ? IntPtr.Zero : ((Il2CppObjectBase)value).Pointer);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpecializedSprite)), value is null ? IntPtr.Zero : value.Pointer);
                 }
             }
         }

@@ -55,7 +55,7 @@ namespace CellMenu
             IntPtr exception;
             // OnEnable is not virtual on the native side, so the cached method pointer is invoked
             // directly.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(CM_PageCredits.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_PageCredits.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -67,7 +67,7 @@ namespace CellMenu
             IntPtr exception;
             // Update is dispatched virtually for the same reason as Setup, so a native override is
             // honoured.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (CM_PageCredits.NativeMethodInfoPtr_Update_Protected_Virtual_Void_0)), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (CM_PageCredits.NativeMethodInfoPtr_Update_Protected_Virtual_Void_0)), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -76,7 +76,7 @@ namespace CellMenu
         public unsafe CM_PageCredits() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CM_PageCredits>.NativeClassPtr))
         {
             IntPtr exception;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(CM_PageCredits.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_PageCredits.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -123,7 +123,7 @@ namespace CellMenu
                 // Stores through the IL2CPP write barrier instead of writing the pointer directly,
                 // so the native garbage collector sees the new reference; assigning null stores a
                 // zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + IL2CPP.il2cpp_field_get_offset(CM_PageCredits.NativeFieldInfoPtr_m_backButtonPrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + IL2CPP.il2cpp_field_get_offset(CM_PageCredits.NativeFieldInfoPtr_m_backButtonPrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -139,7 +139,7 @@ namespace CellMenu
             {
                 IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Same write-barrier rule as the other setters applies to the rect reference.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + IL2CPP.il2cpp_field_get_offset(CM_PageCredits.NativeFieldInfoPtr_m_backButtonRect)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + IL2CPP.il2cpp_field_get_offset(CM_PageCredits.NativeFieldInfoPtr_m_backButtonRect)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

@@ -23,7 +23,7 @@ public class CM_PageObjectives : CM_PageBase
             // A zero native pointer maps to null; any other value gets a fresh wrapper on every
             // read, so two reads never return the same managed instance and reference equality
             // between them cannot be relied on.
-            bool flag = fieldValue == IntPtr.Zero; TextMeshPro result; if (flag) { result = null; } else { result = new(fieldValue); } return result;
+            TextMeshPro result; if (fieldValue == IntPtr.Zero) { result = null; } else { result = new(fieldValue); } return result;
         }
         set
         {
@@ -41,7 +41,7 @@ public class CM_PageObjectives : CM_PageBase
         {
             IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PageObjectives.NativeFieldInfoPtr_m_expeditionTime);
             IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
-            bool flag = fieldValue == IntPtr.Zero; TextMeshPro result; if (flag) { result = null; } else { result = new(fieldValue); } return result;
+            TextMeshPro result; if (fieldValue == IntPtr.Zero) { result = null; } else { result = new(fieldValue); } return result;
         }
         set
         {
@@ -56,7 +56,7 @@ public class CM_PageObjectives : CM_PageBase
         {
             IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PageObjectives.NativeFieldInfoPtr_m_btnGotoMap);
             IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
-            bool flag = fieldValue == IntPtr.Zero; CM_Item result; if (flag) { result = null; } else { result = new(fieldValue); } return result;
+            CM_Item result; if (fieldValue == IntPtr.Zero) { result = null; } else { result = new(fieldValue); } return result;
         }
         set
         {
@@ -71,7 +71,7 @@ public class CM_PageObjectives : CM_PageBase
         {
             IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PageObjectives.NativeFieldInfoPtr_m_artifactInventoryDisplay);
             IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
-            bool flag = fieldValue == IntPtr.Zero; CM_ArtifactInventoryDisplay result; if (flag) { result = null; } else { result = new(fieldValue); } return result;
+            CM_ArtifactInventoryDisplay result; if (fieldValue == IntPtr.Zero) { result = null; } else { result = new(fieldValue); } return result;
         }
         set
         {
@@ -86,7 +86,7 @@ public class CM_PageObjectives : CM_PageBase
         {
             IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PageObjectives.NativeFieldInfoPtr_m_headerTrans);
             IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
-            bool flag = fieldValue == IntPtr.Zero; RectTransformComp result; if (flag) { result = null; } else { result = new(fieldValue); } return result;
+            RectTransformComp result; if (fieldValue == IntPtr.Zero) { result = null; } else { result = new(fieldValue); } return result;
         }
         set
         {
@@ -101,7 +101,7 @@ public class CM_PageObjectives : CM_PageBase
         {
             IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PageObjectives.NativeFieldInfoPtr_m_sectorIconPrefab);
             IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
-            bool flag = fieldValue == IntPtr.Zero; GameObject result; if (flag) { result = null; } else { result = new(fieldValue); } return result;
+            GameObject result; if (fieldValue == IntPtr.Zero) { result = null; } else { result = new(fieldValue); } return result;
         }
         set
         {
@@ -116,7 +116,7 @@ public class CM_PageObjectives : CM_PageBase
         {
             IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PageObjectives.NativeFieldInfoPtr_m_objectivePerLayer);
             IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
-            bool flag = fieldValue == IntPtr.Zero; Il2CppSystem.Collections.Generic.Dictionary<LevelGeneration.LG_LayerType, PUI_GameObjectives> result; if (flag) { result = null; } else { result = new(fieldValue); } return result;
+            Il2CppSystem.Collections.Generic.Dictionary<LevelGeneration.LG_LayerType, PUI_GameObjectives> result; if (fieldValue == IntPtr.Zero) { result = null; } else { result = new(fieldValue); } return result;
         }
         set
         {
@@ -131,7 +131,7 @@ public class CM_PageObjectives : CM_PageBase
         {
             IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PageObjectives.NativeFieldInfoPtr_m_sectorIconPerLayer);
             IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
-            bool flag = fieldValue == IntPtr.Zero; Il2CppSystem.Collections.Generic.Dictionary<LevelGeneration.LG_LayerType, CM_ExpeditionSectorIcon> result; if (flag) { result = null; } else { result = new(fieldValue); } return result;
+            Il2CppSystem.Collections.Generic.Dictionary<LevelGeneration.LG_LayerType, CM_ExpeditionSectorIcon> result; if (fieldValue == IntPtr.Zero) { result = null; } else { result = new(fieldValue); } return result;
         }
         set
         {
@@ -146,7 +146,7 @@ public class CM_PageObjectives : CM_PageBase
         {
             IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PageObjectives.NativeFieldInfoPtr_m_sound);
             IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
-            bool flag = fieldValue == IntPtr.Zero; CellSoundPlayer result; if (flag) { result = null; } else { result = new(fieldValue); } return result;
+            CellSoundPlayer result; if (fieldValue == IntPtr.Zero) { result = null; } else { result = new(fieldValue); } return result;
         }
         set
         {
@@ -161,7 +161,7 @@ public class CM_PageObjectives : CM_PageBase
         {
             IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PageObjectives.NativeFieldInfoPtr_m_root);
             IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
-            bool flag = fieldValue == IntPtr.Zero; Transform result; if (flag) { result = null; } else { result = new(fieldValue); } return result;
+            Transform result; if (fieldValue == IntPtr.Zero) { result = null; } else { result = new(fieldValue); } return result;
         }
         set
         {
@@ -176,7 +176,7 @@ public class CM_PageObjectives : CM_PageBase
         {
             IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CM_PageObjectives.NativeFieldInfoPtr_m_boosterDetails);
             IntPtr fieldValue = *(IntPtr*)(void*)fieldPtr;
-            bool flag = fieldValue == IntPtr.Zero; PUI_BoosterDetails result; if (flag) { result = null; } else { result = new(fieldValue); } return result;
+            PUI_BoosterDetails result; if (fieldValue == IntPtr.Zero) { result = null; } else { result = new(fieldValue); } return result;
         }
         set
         {
@@ -244,7 +244,7 @@ public class CM_PageObjectives : CM_PageBase
         // Dispatch goes through the object's virtual method table, so an override in a native
         // subclass runs instead of this class's body; the single argument slot holds the native
         // pointer of the layer, zero when it is null.
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CM_PageObjectives.NativeMethodInfoPtr_Setup_Public_Virtual_Void_MainMenuGuiLayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CM_PageObjectives.NativeMethodInfoPtr_Setup_Public_Virtual_Void_MainMenuGuiLayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // Any exception thrown on the native side is captured in the out parameter and rethrown
         // here as a managed exception, so callers see failures after the native call has already
         // run.
@@ -259,7 +259,7 @@ public class CM_PageObjectives : CM_PageBase
         IntPtr exception;
         // OnEnable is invoked by method pointer directly, not through virtual lookup, so a
         // subclass override on the native side is not reached through this call.
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(CM_PageObjectives.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_PageObjectives.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -269,7 +269,7 @@ public class CM_PageObjectives : CM_PageBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(CM_PageObjectives.NativeMethodInfoPtr_UpdateObjectiveLayouts_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_PageObjectives.NativeMethodInfoPtr_UpdateObjectiveLayouts_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -279,11 +279,11 @@ public class CM_PageObjectives : CM_PageBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(CM_PageObjectives.NativeMethodInfoPtr_ExitPage_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_PageObjectives.NativeMethodInfoPtr_ExitPage_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native boolean result comes back boxed; it is unboxed and read as a single byte, so
         // the result is read only after the exception check has passed.
-        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     [CallerCount(0)]
@@ -294,7 +294,7 @@ public class CM_PageObjectives : CM_PageBase
         IntPtr exception;
         // Update and PostSetup resolve through the virtual table like Setup, so the most derived
         // native implementation runs.
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CM_PageObjectives.NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CM_PageObjectives.NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -304,7 +304,7 @@ public class CM_PageObjectives : CM_PageBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(CM_PageObjectives.NativeMethodInfoPtr_UpdateExpeditionTime_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_PageObjectives.NativeMethodInfoPtr_UpdateExpeditionTime_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -314,7 +314,7 @@ public class CM_PageObjectives : CM_PageBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CM_PageObjectives.NativeMethodInfoPtr_PostSetup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CM_PageObjectives.NativeMethodInfoPtr_PostSetup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -324,7 +324,7 @@ public class CM_PageObjectives : CM_PageBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(CM_PageObjectives.NativeMethodInfoPtr_SetupInjectedBoosterDetails_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_PageObjectives.NativeMethodInfoPtr_SetupInjectedBoosterDetails_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -336,7 +336,7 @@ public class CM_PageObjectives : CM_PageBase
         IntPtr exception;
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.ManagedStringToIl2Cpp(itemsText);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(CM_PageObjectives.NativeMethodInfoPtr_UpdateObjectiveItems_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_PageObjectives.NativeMethodInfoPtr_UpdateObjectiveItems_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -348,7 +348,7 @@ public class CM_PageObjectives : CM_PageBase
         IntPtr exception;
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.ManagedStringToIl2Cpp(name);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(CM_PageObjectives.NativeMethodInfoPtr_SetExpeditionName_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_PageObjectives.NativeMethodInfoPtr_SetExpeditionName_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -361,7 +361,7 @@ public class CM_PageObjectives : CM_PageBase
         // Although declared virtual here, the call uses the fixed method pointer, so a managed
         // override of UpdateText does not change what the native runtime runs through this
         // wrapper.
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(CM_PageObjectives.NativeMethodInfoPtr_UpdateText_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_PageObjectives.NativeMethodInfoPtr_UpdateText_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -370,7 +370,7 @@ public class CM_PageObjectives : CM_PageBase
     public unsafe CM_PageObjectives() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CM_PageObjectives>.NativeClassPtr))
     {
         IntPtr exception;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(CM_PageObjectives.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(CM_PageObjectives.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

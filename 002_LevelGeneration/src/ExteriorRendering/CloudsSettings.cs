@@ -25,14 +25,13 @@ namespace ExteriorRendering
 				// A native exception is reported through exception rather than thrown. This call
 				// turns it into a managed exception before the result is used.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				IntPtr intPtr2 = result;
 				CloudsSettings cloudsSettings;
 				// A zero pointer means no instance is set and becomes null. Otherwise a new
 				// wrapper is created on every read, so two reads give distinct managed objects for
 				// the same native instance.
-				if (intPtr2 != IntPtr.Zero)
+				if (result != IntPtr.Zero)
 				{
-					cloudsSettings = new CloudsSettings(intPtr2);
+					cloudsSettings = new CloudsSettings(result);
 				}
 				else
 				{
@@ -148,11 +147,10 @@ namespace ExteriorRendering
 				// The native static field value is copied into the local, which then holds the
 				// object pointer or zero.
 				IL2CPP.il2cpp_field_static_get_value(CloudsSettings.NativeFieldInfoPtr__instance_k__BackingField, (void*)(&fieldValue));
-				IntPtr intPtr2 = fieldValue;
 				CloudsSettings cloudsSettings;
-				if (intPtr2 != IntPtr.Zero)
+				if (fieldValue != IntPtr.Zero)
 				{
-					cloudsSettings = new CloudsSettings(intPtr2);
+					cloudsSettings = new CloudsSettings(fieldValue);
 				}
 				else
 				{
@@ -187,12 +185,12 @@ namespace ExteriorRendering
 			}
 			set
 			{
-				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The write barrier is needed because this field holds an object reference. A raw
 				// pointer store would hide the new reference from the native garbage collector,
 				// and the texture could be freed while still in use. Assigning null stores a zero
 				// pointer and clears the field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, IntPtr.Add(value2, (int)IL2CPP.il2cpp_field_get_offset(CloudsSettings.NativeFieldInfoPtr_CoverageTexture)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, IntPtr.Add(objectPointer, (int)IL2CPP.il2cpp_field_get_offset(CloudsSettings.NativeFieldInfoPtr_CoverageTexture)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -231,10 +229,10 @@ namespace ExteriorRendering
 			}
 			set
 			{
-				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Same write-barrier rule as CoverageTexture, since this field also holds an
 				// object reference.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, IntPtr.Add(value2, (int)IL2CPP.il2cpp_field_get_offset(CloudsSettings.NativeFieldInfoPtr_NoiseTexture)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, IntPtr.Add(objectPointer, (int)IL2CPP.il2cpp_field_get_offset(CloudsSettings.NativeFieldInfoPtr_NoiseTexture)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -152,14 +152,14 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
             get
             {
                 IntPtr exception;
-                void** intPtr = null;
+                void** args = null;
                 // A static getter passes IntPtr.Zero as the instance and a null argument list
                 // because it takes no parameters.
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Stride_Public_Static_get_Int32_0, IntPtr.Zero, intPtr, out exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Stride_Public_Static_get_Int32_0, IntPtr.Zero, args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The runtime returns the int boxed, so it has to be unboxed and read through the
                 // pointer, not cast from the returned handle.
-                return *(int*)IL2CPP.il2cpp_object_unbox(value);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -349,9 +349,9 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
             // prepared.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            void** intPtr = null;
+            void** arguments = null;
             // Dispose takes no arguments, so the argument pointer stays null.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -363,10 +363,10 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
             IntPtr exception;
             // Arguments go to the runtime as an array of pointers, one slot per parameter and in
             // declared order: the command buffer first, then the property block.
-            void** ptr2 = stackalloc void*[2];
-            *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(cmd);
-            ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DrawShadow_Internal_Void_CommandBuffer_MaterialPropertyBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
+            void** arguments = stackalloc void*[2];
+            *arguments = (void*)IL2CPP.Il2CppObjectBaseToPtr(cmd);
+            arguments[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DrawShadow_Internal_Void_CommandBuffer_MaterialPropertyBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
             // A native exception is rethrown as a managed one here, so no native failure is
             // silently ignored.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -378,10 +378,10 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            void** ptr2 = stackalloc void*[2];
-            *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(cmd);
-            ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DrawShadowDebug_Internal_Void_CommandBuffer_MaterialPropertyBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
+            void** arguments = stackalloc void*[2];
+            *arguments = (void*)IL2CPP.Il2CppObjectBaseToPtr(cmd);
+            arguments[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DrawShadowDebug_Internal_Void_CommandBuffer_MaterialPropertyBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -395,10 +395,10 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SubRenderer>.NativeClassPtr))
         {
             IntPtr exception;
-            void** intPtr = null;
+            void** arguments = null;
             // The native constructor runs after allocation, on the same object the wrapper now
             // points to.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -960,11 +960,11 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            void** intPtr = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_physicsDebugMaterial_Public_get_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+            void** args = null;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_physicsDebugMaterial_Public_get_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero return means the native getter produced null.
-            return (value != IntPtr.Zero) ? new Material(value) : null;
+            return (result != IntPtr.Zero) ? new Material(result) : null;
         }
     }
 
@@ -979,12 +979,12 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            void** intPtr = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Bounds_Public_get_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+            void** args = null;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Bounds_Public_get_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The unboxed pointer is read at once and the struct is copied out, so no reference
             // into the boxed object is kept afterwards.
-            return *(Bounds*)IL2CPP.il2cpp_object_unbox(value);
+            return *(Bounds*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -999,7 +999,7 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
         IntPtr exception;
         void** args = stackalloc void*[1];
         *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(irf);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Public_Void_InstancedRenderFeature_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Public_Void_InstancedRenderFeature_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1013,8 +1013,8 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        void** intPtr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+        void** args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1024,8 +1024,8 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        void** intPtr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+        void** args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1039,8 +1039,8 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        void** intPtr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpdateComputeParameters_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+        void** args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpdateComputeParameters_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1053,8 +1053,8 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        void** intPtr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+        void** args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1064,8 +1064,8 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        void** intPtr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugDraw_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+        void** args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugDraw_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1078,8 +1078,8 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        void** intPtr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckSubRenderers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+        void** args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckSubRenderers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1095,7 +1095,7 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
         IntPtr exception;
         void** args = stackalloc void*[1];
         *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(camera);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Draw_Public_Void_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Draw_Public_Void_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1111,7 +1111,7 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
         IntPtr exception;
         void** args = stackalloc void*[1];
         *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(cmd);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InjectShadowDrawCommand_Public_Void_CommandBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InjectShadowDrawCommand_Public_Void_CommandBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1126,7 +1126,7 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
         IntPtr exception;
         void** args = stackalloc void*[1];
         *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(cmd);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InjectShadowDebugCommand_Public_Void_CommandBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InjectShadowDebugCommand_Public_Void_CommandBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1139,11 +1139,11 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        void** intPtr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckResources_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+        void** args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckResources_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The value is read as a single byte from the unboxed payload.
-        return *(bool*)IL2CPP.il2cpp_object_unbox(value);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     /// <summary>
@@ -1156,8 +1156,8 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        void** intPtr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeallocateResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+        void** args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeallocateResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1172,10 +1172,10 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            void** intPtr = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsStatic_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+            void** args = null;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsStatic_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(bool*)IL2CPP.il2cpp_object_unbox(value);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -1191,7 +1191,7 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
         IntPtr exception;
         void** args = stackalloc void*[1];
         *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetData_Public_Void_List_1_Instance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetData_Public_Void_List_1_Instance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1204,8 +1204,8 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        void** intPtr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTransforms_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+        void** args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTransforms_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1218,8 +1218,8 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        void** intPtr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+        void** args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1232,8 +1232,8 @@ public unsafe class InstancedRenderFeatureRenderer : Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InstancedRenderFeatureRenderer>.NativeClassPtr))
     {
         IntPtr exception;
-        void** intPtr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+        void** args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

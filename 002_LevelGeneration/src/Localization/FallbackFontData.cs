@@ -109,8 +109,8 @@ public class FallbackFontData : UnityEngine.ScriptableObject
 			// The field offset is looked up from the native field info on every access and added
 			// to the object's base address; the getter throws if this wrapper's own pointer is
 			// null.
-			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_defaultFallbackFonts)).ToPointer();
-			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<TMPro.TMP_FontAsset>(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_defaultFallbackFonts)).ToPointer();
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<TMPro.TMP_FontAsset>(fieldValue);
 		}
 		set
 		{
@@ -118,7 +118,7 @@ public class FallbackFontData : UnityEngine.ScriptableObject
 			// Reference fields are written through the GC write barrier rather than by a raw
 			// pointer store, so the native collector sees the new reference; a plain store could
 			// let the list be collected while still referenced.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_defaultFallbackFonts)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_defaultFallbackFonts)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -126,13 +126,13 @@ public class FallbackFontData : UnityEngine.ScriptableObject
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_UIFallbackFonts)).ToPointer();
-			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<TMPro.TMP_FontAsset>(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_UIFallbackFonts)).ToPointer();
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<TMPro.TMP_FontAsset>(fieldValue);
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_UIFallbackFonts)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_UIFallbackFonts)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -140,13 +140,13 @@ public class FallbackFontData : UnityEngine.ScriptableObject
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_doorFallbackFonts)).ToPointer();
-			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<TMPro.TMP_FontAsset>(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_doorFallbackFonts)).ToPointer();
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<TMPro.TMP_FontAsset>(fieldValue);
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_doorFallbackFonts)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_doorFallbackFonts)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -157,13 +157,13 @@ public class FallbackFontData : UnityEngine.ScriptableObject
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_UIFont)).ToPointer();
-			return (intPtr == IntPtr.Zero) ? null : new TMPro.TMP_FontAsset(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_UIFont)).ToPointer();
+			return (fieldValue == IntPtr.Zero) ? null : new TMPro.TMP_FontAsset(fieldValue);
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_UIFont)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_UIFont)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -171,13 +171,13 @@ public class FallbackFontData : UnityEngine.ScriptableObject
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_doorFonts)).ToPointer();
-			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<TMPro.TMP_FontAsset>(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_doorFonts)).ToPointer();
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<TMPro.TMP_FontAsset>(fieldValue);
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_doorFonts)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_doorFonts)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -185,13 +185,13 @@ public class FallbackFontData : UnityEngine.ScriptableObject
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_japaneseDefaultFallback)).ToPointer();
-			return (intPtr == IntPtr.Zero) ? null : new TMPro.TMP_FontAsset(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_japaneseDefaultFallback)).ToPointer();
+			return (fieldValue == IntPtr.Zero) ? null : new TMPro.TMP_FontAsset(fieldValue);
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_japaneseDefaultFallback)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_japaneseDefaultFallback)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -199,13 +199,13 @@ public class FallbackFontData : UnityEngine.ScriptableObject
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_japaneseUIFallback)).ToPointer();
-			return (intPtr == IntPtr.Zero) ? null : new TMPro.TMP_FontAsset(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_japaneseUIFallback)).ToPointer();
+			return (fieldValue == IntPtr.Zero) ? null : new TMPro.TMP_FontAsset(fieldValue);
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_japaneseUIFallback)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_japaneseUIFallback)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -213,13 +213,13 @@ public class FallbackFontData : UnityEngine.ScriptableObject
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_japaneseDoorFallback)).ToPointer();
-			return (intPtr == IntPtr.Zero) ? null : new TMPro.TMP_FontAsset(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_japaneseDoorFallback)).ToPointer();
+			return (fieldValue == IntPtr.Zero) ? null : new TMPro.TMP_FontAsset(fieldValue);
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_japaneseDoorFallback)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_japaneseDoorFallback)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -227,13 +227,13 @@ public class FallbackFontData : UnityEngine.ScriptableObject
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_chineseDefaultFallback)).ToPointer();
-			return (intPtr == IntPtr.Zero) ? null : new TMPro.TMP_FontAsset(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_chineseDefaultFallback)).ToPointer();
+			return (fieldValue == IntPtr.Zero) ? null : new TMPro.TMP_FontAsset(fieldValue);
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_chineseDefaultFallback)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_chineseDefaultFallback)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -241,13 +241,13 @@ public class FallbackFontData : UnityEngine.ScriptableObject
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_chineseUIFallback)).ToPointer();
-			return (intPtr == IntPtr.Zero) ? null : new TMPro.TMP_FontAsset(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_chineseUIFallback)).ToPointer();
+			return (fieldValue == IntPtr.Zero) ? null : new TMPro.TMP_FontAsset(fieldValue);
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_chineseUIFallback)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_chineseUIFallback)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -255,13 +255,13 @@ public class FallbackFontData : UnityEngine.ScriptableObject
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_chineseDoorFallback)).ToPointer();
-			return (intPtr == IntPtr.Zero) ? null : new TMPro.TMP_FontAsset(intPtr);
+			IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_chineseDoorFallback)).ToPointer();
+			return (fieldValue == IntPtr.Zero) ? null : new TMPro.TMP_FontAsset(fieldValue);
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_chineseDoorFallback)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_chineseDoorFallback)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

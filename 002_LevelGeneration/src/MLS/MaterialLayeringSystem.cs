@@ -36,9 +36,9 @@ public abstract class MaterialLayeringSystem : Il2CppSystem.Object
 		{
 			// The native field is copied into this local by address, so the local must match the
 			// field's size.
-			bool v;
-			IL2CPP.il2cpp_field_static_get_value(MaterialLayeringSystem.NativeFieldInfoPtr_Debug, (void*)(&v));
-			return v;
+			bool fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(MaterialLayeringSystem.NativeFieldInfoPtr_Debug, (void*)(&fieldValue));
+			return fieldValue;
 		}
 	}
 
@@ -50,10 +50,9 @@ public abstract class MaterialLayeringSystem : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr v;
-			IL2CPP.il2cpp_field_static_get_value(MaterialLayeringSystem.NativeFieldInfoPtr_s_envGlobal, (void*)(&v));
-			IntPtr intPtr = v;
-			return (intPtr == IntPtr.Zero) ? null : new Array(intPtr);
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(MaterialLayeringSystem.NativeFieldInfoPtr_s_envGlobal, (void*)(&fieldValue));
+			return (fieldValue == IntPtr.Zero) ? null : new Array(fieldValue);
 		}
 		set
 		{
@@ -66,10 +65,9 @@ public abstract class MaterialLayeringSystem : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr v;
-			IL2CPP.il2cpp_field_static_get_value(MaterialLayeringSystem.NativeFieldInfoPtr_s_envLevel, (void*)(&v));
-			IntPtr intPtr = v;
-			return (intPtr == IntPtr.Zero) ? null : new Array(intPtr);
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(MaterialLayeringSystem.NativeFieldInfoPtr_s_envLevel, (void*)(&fieldValue));
+			return (fieldValue == IntPtr.Zero) ? null : new Array(fieldValue);
 		}
 		set
 		{
@@ -84,10 +82,9 @@ public abstract class MaterialLayeringSystem : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr v;
-			IL2CPP.il2cpp_field_static_get_value(MaterialLayeringSystem.NativeFieldInfoPtr_s_gear, (void*)(&v));
-			IntPtr intPtr = v;
-			return (intPtr == IntPtr.Zero) ? null : new GearArray(intPtr);
+			IntPtr fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(MaterialLayeringSystem.NativeFieldInfoPtr_s_gear, (void*)(&fieldValue));
+			return (fieldValue == IntPtr.Zero) ? null : new GearArray(fieldValue);
 		}
 		set
 		{

@@ -230,10 +230,10 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         // natively, then rethrow any native exception as a managed one.
         System.IntPtr exception;
         // No arguments, so a null argument array is passed to the native invoke.
-        System.IntPtr* intPtr2 = default(System.IntPtr*);
+        System.IntPtr* args = default(System.IntPtr*);
         // The native constructor runs on the object that il2cpp_object_new allocated in the
         // chained constructor.
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // Rethrows here so a failed native constructor never leaves a half-built wrapper
         // unnoticed.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -265,10 +265,10 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe void Update()
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = default(System.IntPtr*);
+        System.IntPtr* args = default(System.IntPtr*);
         // Forwards the per-frame update to native code; calling it by hand runs an extra tick of
         // the bot's logic.
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_Update_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_Update_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -280,8 +280,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe void UpdateActions()
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = default(System.IntPtr*);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_UpdateActions_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = default(System.IntPtr*);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_UpdateActions_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -293,8 +293,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe void StartQueuedActions()
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = default(System.IntPtr*);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_StartQueuedActions_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = default(System.IntPtr*);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_StartQueuedActions_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -399,8 +399,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe bool WantsCrouch()
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = default(System.IntPtr*);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_WantsCrouch_Public_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = default(System.IntPtr*);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_WantsCrouch_Public_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
@@ -413,8 +413,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe bool IsAllowedToMakeNoise()
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = default(System.IntPtr*);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_IsAllowedToMakeNoise_Public_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = default(System.IntPtr*);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_IsAllowedToMakeNoise_Public_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
@@ -427,8 +427,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe bool IsInCombat()
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = default(System.IntPtr*);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_IsInCombat_Public_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = default(System.IntPtr*);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_IsInCombat_Public_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
@@ -440,8 +440,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe bool HasTwitcherNearby()
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = default(System.IntPtr*);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_HasTwitcherNearby_Public_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = default(System.IntPtr*);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_HasTwitcherNearby_Public_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
@@ -454,8 +454,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe bool IsFlashlightAllowed()
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = default(System.IntPtr*);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_IsFlashlightAllowed_Public_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = default(System.IntPtr*);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_IsFlashlightAllowed_Public_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
@@ -483,17 +483,17 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe Il2CppSystem.Collections.Generic.List<ItemEquippable> GetDeployedItems()
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = default(System.IntPtr*);
-        System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_GetDeployedItems_Public_List_1_ItemEquippable_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = default(System.IntPtr*);
+        System.IntPtr resultPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_GetDeployedItems_Public_List_1_ItemEquippable_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         Il2CppSystem.Collections.Generic.List<ItemEquippable> result;
         // A null native list comes back as a managed null, never as an empty list, so callers must
         // check for null.
-        if (intPtr != System.IntPtr.Zero)
+        if (resultPointer != System.IntPtr.Zero)
         {
             // The wrapper shares the native list: changes made through it change the bot's own
             // deployed-item list.
-            result = new Il2CppSystem.Collections.Generic.List<ItemEquippable>(intPtr);
+            result = new Il2CppSystem.Collections.Generic.List<ItemEquippable>(resultPointer);
         }
         else
         {
@@ -510,8 +510,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe void SleeperCheck()
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = default(System.IntPtr*);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_SleeperCheck_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = default(System.IntPtr*);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_SleeperCheck_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -523,8 +523,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe void OnDowned()
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = default(System.IntPtr*);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_OnDowned_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = default(System.IntPtr*);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_OnDowned_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -535,8 +535,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe void OnInteractionStarted()
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = default(System.IntPtr*);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_OnInteractionStarted_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = default(System.IntPtr*);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_OnInteractionStarted_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -547,8 +547,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe void OnInteractionFinished()
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = default(System.IntPtr*);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_OnInteractionFinished_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = default(System.IntPtr*);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_OnInteractionFinished_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -560,8 +560,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe bool IsInteractedWith()
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = default(System.IntPtr*);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_IsInteractedWith_Public_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = default(System.IntPtr*);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_IsInteractedWith_Public_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
@@ -574,8 +574,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe void UpdateFailureEntryExpiry()
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = default(System.IntPtr*);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_UpdateFailureEntryExpiry_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = default(System.IntPtr*);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_UpdateFailureEntryExpiry_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -647,8 +647,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe void CheckLoadCaptureData()
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = default(System.IntPtr*);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_CheckLoadCaptureData_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = default(System.IntPtr*);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_CheckLoadCaptureData_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -660,8 +660,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe void InitValues()
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = default(System.IntPtr*);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_InitValues_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = default(System.IntPtr*);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_InitValues_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -673,8 +673,8 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe void ApplyValues()
     {
         System.IntPtr exception;
-        System.IntPtr* intPtr2 = default(System.IntPtr*);
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_ApplyValues_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+        System.IntPtr* args = default(System.IntPtr*);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_ApplyValues_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -688,17 +688,17 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         get
         {
             System.IntPtr exception;
-            System.IntPtr* intPtr2 = default(System.IntPtr*);
+            System.IntPtr* args = default(System.IntPtr*);
             // Property getters are native method calls, not field reads, so any logic in the
             // native getter still runs.
-            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_get_Backpack_Public_get_PlayerBackpack_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+            System.IntPtr resultPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_get_Backpack_Public_get_PlayerBackpack_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             Player.PlayerBackpack result;
             // A zero pointer maps to null so callers do not get a wrapper around an empty native
             // reference.
-            if (intPtr != System.IntPtr.Zero)
+            if (resultPointer != System.IntPtr.Zero)
             {
-                result = new Player.PlayerBackpack(intPtr);
+                result = new Player.PlayerBackpack(resultPointer);
             }
             else
             {
@@ -717,13 +717,13 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         get
         {
             System.IntPtr exception;
-            System.IntPtr* intPtr2 = default(System.IntPtr*);
-            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_get_Inventory_Public_get_PlayerInventorySynced_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+            System.IntPtr* args = default(System.IntPtr*);
+            System.IntPtr resultPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_get_Inventory_Public_get_PlayerInventorySynced_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             global::PlayerInventorySynced result;
-            if (intPtr != System.IntPtr.Zero)
+            if (resultPointer != System.IntPtr.Zero)
             {
-                result = new global::PlayerInventorySynced(intPtr);
+                result = new global::PlayerInventorySynced(resultPointer);
             }
             else
             {
@@ -743,13 +743,13 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         get
         {
             System.IntPtr exception;
-            System.IntPtr* intPtr2 = default(System.IntPtr*);
-            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_get_Actions_Public_get_List_1_PlayerBotActionBase_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+            System.IntPtr* args = default(System.IntPtr*);
+            System.IntPtr resultPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_get_Actions_Public_get_List_1_PlayerBotActionBase_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             Il2CppSystem.Collections.Generic.List<PlayerBotActionBase> result;
-            if (intPtr != System.IntPtr.Zero)
+            if (resultPointer != System.IntPtr.Zero)
             {
-                result = new Il2CppSystem.Collections.Generic.List<PlayerBotActionBase>(intPtr);
+                result = new Il2CppSystem.Collections.Generic.List<PlayerBotActionBase>(resultPointer);
             }
             else
             {
@@ -768,13 +768,13 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         get
         {
             System.IntPtr exception;
-            System.IntPtr* intPtr2 = default(System.IntPtr*);
-            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_get_Agent_Public_get_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+            System.IntPtr* args = default(System.IntPtr*);
+            System.IntPtr resultPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_get_Agent_Public_get_PlayerAgent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             Player.PlayerAgent result;
-            if (intPtr != System.IntPtr.Zero)
+            if (resultPointer != System.IntPtr.Zero)
             {
-                result = new Player.PlayerAgent(intPtr);
+                result = new Player.PlayerAgent(resultPointer);
             }
             else
             {
@@ -793,13 +793,13 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         get
         {
             System.IntPtr exception;
-            System.IntPtr* intPtr2 = default(System.IntPtr*);
-            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_get_SyncValues_Public_get_SyncTable_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+            System.IntPtr* args = default(System.IntPtr*);
+            System.IntPtr resultPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_get_SyncValues_Public_get_SyncTable_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             Player.PlayerAIBot.SyncTable result;
-            if (intPtr != System.IntPtr.Zero)
+            if (resultPointer != System.IntPtr.Zero)
             {
-                result = new Player.PlayerAIBot.SyncTable(intPtr);
+                result = new Player.PlayerAIBot.SyncTable(resultPointer);
             }
             else
             {
@@ -837,7 +837,7 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             System.IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference fields must be written through the GC write barrier; a raw pointer store
             // here could let the collector miss the new reference.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (System.IntPtr)(instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_leaderPacket)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_leaderPacket), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -864,7 +864,7 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         set
         {
             System.IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (System.IntPtr)(instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_deployedItemPacket)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_deployedItemPacket), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -879,11 +879,10 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             // Static fields are copied out through the runtime into a local, not read by offset
             // from an instance.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(PlayerAIBot.NativeFieldInfoPtr_s_testPosReservation, (void*)(&fieldValue));
-            System.IntPtr intPtr2 = fieldValue;
             Player.PlayerManager.PositionReservation result;
             if (fieldValue != System.IntPtr.Zero)
             {
-                result = new Player.PlayerManager.PositionReservation(intPtr2);
+                result = new Player.PlayerManager.PositionReservation(fieldValue);
             }
             else
             {
@@ -955,11 +954,10 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         {
             System.IntPtr fieldValue;
             Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(PlayerAIBot.NativeFieldInfoPtr_s_recognisedItemTypes, (void*)(&fieldValue));
-            System.IntPtr intPtr2 = fieldValue;
             Il2CppSystem.Collections.Generic.List<uint> result;
             if (fieldValue != System.IntPtr.Zero)
             {
-                result = new Il2CppSystem.Collections.Generic.List<uint>(intPtr2);
+                result = new Il2CppSystem.Collections.Generic.List<uint>(fieldValue);
             }
             else
             {
@@ -1119,11 +1117,10 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             // Array-typed statics are wrapped around the native array, not copied, so element
             // writes reach native memory.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(PlayerAIBot.NativeFieldInfoPtr_s_actionFailRegistryUpdateInterval, (void*)(&fieldValue));
-            System.IntPtr intPtr2 = fieldValue;
             Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float> result;
             if (fieldValue != System.IntPtr.Zero)
             {
-                result = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>(intPtr2);
+                result = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>(fieldValue);
             }
             else
             {
@@ -1173,11 +1170,10 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
             System.IntPtr fieldValue;
             // Shared static scratch arrays; every bot instance uses the same ones.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(PlayerAIBot.NativeFieldInfoPtr_s_tmpActionsCpy, (void*)(&fieldValue));
-            System.IntPtr intPtr2 = fieldValue;
             Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<PlayerBotActionBase> result;
             if (fieldValue != System.IntPtr.Zero)
             {
-                result = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<PlayerBotActionBase>(intPtr2);
+                result = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<PlayerBotActionBase>(fieldValue);
             }
             else
             {
@@ -1200,11 +1196,10 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         {
             System.IntPtr fieldValue;
             Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(PlayerAIBot.NativeFieldInfoPtr_s_tmpQueuedActionsCpy, (void*)(&fieldValue));
-            System.IntPtr intPtr2 = fieldValue;
             Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<PlayerBotActionBase.Descriptor> result;
             if (fieldValue != System.IntPtr.Zero)
             {
-                result = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<PlayerBotActionBase.Descriptor>(intPtr2);
+                result = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<PlayerBotActionBase.Descriptor>(fieldValue);
             }
             else
             {
@@ -1241,7 +1236,7 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         set
         {
             System.IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (System.IntPtr)(instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_backpack)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_backpack), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -1268,7 +1263,7 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         set
         {
             System.IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (System.IntPtr)(instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_inventory)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_inventory), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -1295,7 +1290,7 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         set
         {
             System.IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (System.IntPtr)(instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_actions)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_actions), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -1322,7 +1317,7 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         set
         {
             System.IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (System.IntPtr)(instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_queuedActions)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_queuedActions), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -1349,7 +1344,7 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         set
         {
             System.IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (System.IntPtr)(instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_playerAgent)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_playerAgent), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -1376,7 +1371,7 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         set
         {
             System.IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (System.IntPtr)(instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_rootAction)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_rootAction), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -1403,7 +1398,7 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         set
         {
             System.IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (System.IntPtr)(instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_syncValues)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_syncValues), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -1434,11 +1429,10 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         {
             System.IntPtr fieldValue;
             Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(PlayerAIBot.NativeFieldInfoPtr_s_updatingAction, (void*)(&fieldValue));
-            System.IntPtr intPtr2 = fieldValue;
             PlayerBotActionBase.Descriptor result;
             if (fieldValue != System.IntPtr.Zero)
             {
-                result = new PlayerBotActionBase.Descriptor(intPtr2);
+                result = new PlayerBotActionBase.Descriptor(fieldValue);
             }
             else
             {
@@ -1475,7 +1469,7 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         set
         {
             System.IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (System.IntPtr)(instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_AimFromAlign)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_AimFromAlign), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -1502,7 +1496,7 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         set
         {
             System.IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (System.IntPtr)(instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_deployedItems)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_deployedItems), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -1613,7 +1607,7 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         set
         {
             System.IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (System.IntPtr)(instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_failEntries)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_failEntries), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -1656,7 +1650,7 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
         set
         {
             System.IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (System.IntPtr)(instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_idleChatterCheckList)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PlayerAIBot.NativeFieldInfoPtr_m_idleChatterCheckList), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

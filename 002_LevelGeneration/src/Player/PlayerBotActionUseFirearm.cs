@@ -66,11 +66,11 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 			{
 				// Value fields are read straight from native memory at the field offset, so
 				// changes made by native code show up on the next read.
-				return *(float*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Haste));
+				return *(float*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Haste));
 			}
 			set
 			{
-				*(float*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Haste)) = value;
+				*(float*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Haste)) = value;
 			}
 		}
 
@@ -78,7 +78,7 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		{
 			get
 			{
-				IntPtr fieldValue = *(IntPtr*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetObj));
+				IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetObj));
 				// A zero native pointer maps to null; otherwise a fresh wrapper is built on every
 				// read, so two reads give distinct wrapper objects over the same native Transform.
 				return (!(fieldValue == IntPtr.Zero)) ? new Transform(fieldValue) : null;
@@ -89,7 +89,7 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 				// Reference fields are written through the GC write barrier so the collector sees
 				// the new reference; a plain pointer store here could let the target be collected
 				// while still referenced. Assigning null stores a zero pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetObj)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetObj), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -97,11 +97,11 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		{
 			get
 			{
-				return *(bool*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_requireVisibility));
+				return *(bool*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_requireVisibility));
 			}
 			set
 			{
-				*(bool*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_requireVisibility)) = value;
+				*(bool*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_requireVisibility)) = value;
 			}
 		}
 
@@ -109,7 +109,7 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		{
 			get
 			{
-				IntPtr fieldValue = *(IntPtr*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weapon));
+				IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weapon));
 				return (!(fieldValue == IntPtr.Zero)) ? new BulletWeaponSynced(fieldValue) : null;
 			}
 			set
@@ -117,7 +117,7 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Same write-barrier rule as TargetObj: the weapon reference must be stored
 				// through the barrier, not by direct pointer write.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weapon)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weapon), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -125,11 +125,11 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		{
 			get
 			{
-				return *(bool*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OpenFire));
+				return *(bool*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OpenFire));
 			}
 			set
 			{
-				*(bool*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OpenFire)) = value;
+				*(bool*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OpenFire)) = value;
 			}
 		}
 
@@ -137,11 +137,11 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		{
 			get
 			{
-				return *(bool*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsShooting));
+				return *(bool*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsShooting));
 			}
 			set
 			{
-				*(bool*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsShooting)) = value;
+				*(bool*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsShooting)) = value;
 			}
 		}
 
@@ -149,11 +149,11 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		{
 			get
 			{
-				return *(bool*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReloading));
+				return *(bool*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReloading));
 			}
 			set
 			{
-				*(bool*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReloading)) = value;
+				*(bool*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReloading)) = value;
 			}
 		}
 
@@ -161,11 +161,11 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		{
 			get
 			{
-				return *(bool*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEquipping));
+				return *(bool*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEquipping));
 			}
 			set
 			{
-				*(bool*)((nint)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEquipping)) = value;
+				*(bool*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEquipping)) = value;
 			}
 		}
 
@@ -178,7 +178,7 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 			// pointer, or zero when bot is null.
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(bot);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlayerAIBot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			// Any exception thrown inside the native constructor is rethrown here as a managed
 			// exception, after the native object was already allocated.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -191,12 +191,12 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The method is resolved virtually on the actual native object, so a native override
 			// in a subclass runs instead of this class's own body.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateAction_Public_Virtual_PlayerBotActionBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The result is wrapped as the base action type even though the native object is the
 			// firearm action; to reach firearm members, wrap the same pointer with
 			// PlayerBotActionUseFirearm(IntPtr).
-			return (value == IntPtr.Zero) ? null : new PlayerBotActionBase(value);
+			return (result == IntPtr.Zero) ? null : new PlayerBotActionBase(result);
 		}
 
 		static Descriptor()
@@ -309,7 +309,7 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		{
 			// Replaces the native static array for every instance of the class, not just one
 			// action.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_distanceLimits, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_distanceLimits, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -323,7 +323,7 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_accuracyRequired, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_accuracyRequired, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -381,7 +381,7 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_autoFireNrBullets, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_autoFireNrBullets, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -413,7 +413,7 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields of the action go through the write barrier; value fields such as
 			// m_shotPauseDelay below are plain stores because they hold no object references.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -427,7 +427,7 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookAction)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookAction), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -441,7 +441,7 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_reloadAction)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_reloadAction), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -455,7 +455,7 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_equipAction)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_equipAction), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -469,7 +469,7 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bulletWeapon)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bulletWeapon), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -533,7 +533,7 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		*args = IL2CPP.Il2CppObjectBaseToPtr(desc);
 		// Runs the native constructor on the newly allocated object; any native exception is
 		// rethrown on the next line.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Descriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -544,11 +544,11 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Resolved through the object's virtual table so the native override of the base Update
 		// runs; the boxed native bool is unboxed before returning.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// il2cpp_runtime_invoke returns value types boxed, so the bool is read from the unboxed
 		// data of the returned object.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]
@@ -568,9 +568,9 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Non-virtual native methods are invoked directly through their cached handle, without a
 		// virtual lookup.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerifyWeapon_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerifyWeapon_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]
@@ -578,9 +578,9 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 	public unsafe bool VerifyTarget()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerifyTarget_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerifyTarget_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]
@@ -588,9 +588,9 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 	public unsafe bool ChkStartEquipAction()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChkStartEquipAction_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChkStartEquipAction_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]
@@ -598,9 +598,9 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 	public unsafe bool ChkStartReloadAction()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChkStartReloadAction_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChkStartReloadAction_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]
@@ -643,9 +643,9 @@ public unsafe class PlayerBotActionUseFirearm : PlayerBotActionBase
 	public unsafe bool TestFriendlyFire()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TestFriendlyFire_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TestFriendlyFire_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]

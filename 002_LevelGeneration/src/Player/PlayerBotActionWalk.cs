@@ -77,11 +77,11 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 		// Update is looked up through the object's virtual method table, so a native subclass
 		// override runs in place of this class's method. The boxed bool result is unboxed on the
 		// line after the exception check.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Unboxing comes after the exception check because a thrown call may return no box to
 		// read.
-		result = *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+		result = *(bool*)IL2CPP.il2cpp_object_unbox(resultPointer);
 		return result;
 	}
 
@@ -123,9 +123,9 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 		bool result = default(bool);
 		// Both WantsCrouch and the later IsCrouched read native state. One asks what the posture
 		// calls for and the other what the body is doing, so the two can differ for a frame.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WantsCrouch_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WantsCrouch_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		result = *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+		result = *(bool*)IL2CPP.il2cpp_object_unbox(resultPointer);
 		return result;
 	}
 
@@ -135,9 +135,9 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		bool result = default(bool);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCrouched_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCrouched_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		result = *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+		result = *(bool*)IL2CPP.il2cpp_object_unbox(resultPointer);
 		return result;
 	}
 
@@ -147,9 +147,9 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		bool result = default(bool);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsBurdened_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsBurdened_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		result = *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+		result = *(bool*)IL2CPP.il2cpp_object_unbox(resultPointer);
 		return result;
 	}
 
@@ -219,18 +219,17 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 		{
 			IntPtr fieldValue = default(IntPtr);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_velocityMultiplier, &fieldValue);
-			IntPtr intPtr2 = fieldValue;
-			if (intPtr2 != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
-				return new Il2CppStructArray<float>(intPtr2);
+				return new Il2CppStructArray<float>(fieldValue);
 			}
 			return null;
 		}
 		set
 		{
 			// Passing null stores a zero pointer, which clears the static field.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_velocityMultiplier, (void*)intPtr);
+			IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_velocityMultiplier, (void*)valuePointer);
 		}
 	}
 
@@ -264,10 +263,10 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 			// Instance fields are reached at the object address plus the field offset reported by
 			// the runtime, so they remain correct if the native layout moves.
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_desc));
-			IntPtr intPtr2 = *(IntPtr*)fieldAddress.ToPointer();
-			if (intPtr2 != IntPtr.Zero)
+			IntPtr fieldValue = *(IntPtr*)fieldAddress.ToPointer();
+			if (fieldValue != IntPtr.Zero)
 			{
-				return new Player.PlayerBotActionWalk.Descriptor(intPtr2);
+				return new Player.PlayerBotActionWalk.Descriptor(fieldValue);
 			}
 			return null;
 		}
@@ -311,10 +310,10 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lookAction));
-			IntPtr intPtr2 = *(IntPtr*)fieldAddress.ToPointer();
-			if (intPtr2 != IntPtr.Zero)
+			IntPtr fieldValue = *(IntPtr*)fieldAddress.ToPointer();
+			if (fieldValue != IntPtr.Zero)
 			{
-				return new PlayerBotActionLook.Descriptor(intPtr2);
+				return new PlayerBotActionLook.Descriptor(fieldValue);
 			}
 			return null;
 		}
@@ -456,10 +455,10 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Path));
-				IntPtr intPtr2 = *(IntPtr*)fieldAddress.ToPointer();
-				if (intPtr2 != IntPtr.Zero)
+				IntPtr fieldValue = *(IntPtr*)fieldAddress.ToPointer();
+				if (fieldValue != IntPtr.Zero)
 				{
-					return new LinkedList<Vector3>(intPtr2);
+					return new LinkedList<Vector3>(fieldValue);
 				}
 				return null;
 			}
@@ -514,10 +513,10 @@ public class PlayerBotActionWalk : Player.PlayerBotActionBase
 			get
 			{
 				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DestinationPosReservation));
-				IntPtr intPtr2 = *(IntPtr*)fieldAddress.ToPointer();
-				if (intPtr2 != IntPtr.Zero)
+				IntPtr fieldValue = *(IntPtr*)fieldAddress.ToPointer();
+				if (fieldValue != IntPtr.Zero)
 				{
-					return new PlayerManager.PositionReservation(intPtr2);
+					return new PlayerManager.PositionReservation(fieldValue);
 				}
 				return null;
 			}

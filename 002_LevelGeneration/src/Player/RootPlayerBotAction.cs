@@ -239,11 +239,10 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		{
 			nint fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_gateScanStandDistance, &fieldValue);
-			nint num = fieldValue;
 			// Each read builds a new wrapper around the same native array. Writing to an element
 			// changes the shared native data, but two wrappers from separate reads are not
 			// reference-equal.
-			return (num != 0) ? new Il2CppStructArray<float>(num) : null;
+			return (fieldValue != 0) ? new Il2CppStructArray<float>(fieldValue) : null;
 		}
 		set
 		{
@@ -283,8 +282,7 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		{
 			nint fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_combatDistanceMinMax, &fieldValue);
-			nint num = fieldValue;
-			return (num != 0) ? new Il2CppStructArray<float>(num) : null;
+			return (fieldValue != 0) ? new Il2CppStructArray<float>(fieldValue) : null;
 		}
 		set
 		{
@@ -308,8 +306,7 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		{
 			nint fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_enemiesTagDelay, &fieldValue);
-			nint num = fieldValue;
-			return (num != 0) ? new Il2CppStructArray<float>(num) : null;
+			return (fieldValue != 0) ? new Il2CppStructArray<float>(fieldValue) : null;
 		}
 		set
 		{
@@ -401,8 +398,7 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		{
 			nint fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_itemBasePrios, &fieldValue);
-			nint num = fieldValue;
-			return (num != 0) ? new Dictionary<uint, float>(num) : null;
+			return (fieldValue != 0) ? new Dictionary<uint, float>(fieldValue) : null;
 		}
 		set
 		{
@@ -416,8 +412,7 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		{
 			nint fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_m_prioSettings, &fieldValue);
-			nint num = fieldValue;
-			return (num != 0) ? new PrioSettings(num) : null;
+			return (fieldValue != 0) ? new PrioSettings(fieldValue) : null;
 		}
 		set
 		{
@@ -435,8 +430,7 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		{
 			nint fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_tempPosReservation, &fieldValue);
-			nint num = fieldValue;
-			return (num != 0) ? new PlayerManager.PositionReservation(num) : null;
+			return (fieldValue != 0) ? new PlayerManager.PositionReservation(fieldValue) : null;
 		}
 		set
 		{
@@ -450,8 +444,7 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		{
 			nint fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(RootPlayerBotAction.NativeFieldInfoPtr_s_tempObjReservation, &fieldValue);
-			nint num = fieldValue;
-			return (num != 0) ? new PlayerManager.ObjectReservation(num) : null;
+			return (fieldValue != 0) ? new PlayerManager.ObjectReservation(fieldValue) : null;
 		}
 		set
 		{
@@ -768,10 +761,10 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 		nint exc;
 		// The method is resolved through the object's virtual table, so a native subclass override
 		// runs instead of this class's own body.
-		nint pointer = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), RootPlayerBotAction.NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0);
+		nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), RootPlayerBotAction.NativeMethodInfoPtr_Update_Public_Virtual_Boolean_0);
 		// A null argument array is passed because the method takes no parameters.
-		nint* ptr = null;
-		nint result = IL2CPP.il2cpp_runtime_invoke(pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		nint* args = null;
+		nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns a boxed bool. It is unboxed and read directly, which assumes the
 		// result is never null.
@@ -784,9 +777,9 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		nint exc;
 		// Stop dispatches virtually in the same way as Update, so subclass overrides are honoured.
-		nint pointer = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), RootPlayerBotAction.NativeMethodInfoPtr_Stop_Public_Virtual_Void_0);
-		nint* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), RootPlayerBotAction.NativeMethodInfoPtr_Stop_Public_Virtual_Void_0);
+		nint* args = null;
+		IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -829,8 +822,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		nint exc;
 		nint method_Protected_Void_ = RootPlayerBotAction.NativeMethodInfoPtr_UpdateFlashlightState_Protected_Void_0;
-		nint* intPtr = null;
-		nint result = IL2CPP.il2cpp_runtime_invoke(method_Protected_Void_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		nint* args = null;
+		nint result = IL2CPP.il2cpp_runtime_invoke(method_Protected_Void_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -840,8 +833,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		nint exc;
 		nint method_Private_Void_ = RootPlayerBotAction.NativeMethodInfoPtr_UpdateDropExpeditionItem_Private_Void_0;
-		nint* intPtr = null;
-		nint result = IL2CPP.il2cpp_runtime_invoke(method_Private_Void_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		nint* args = null;
+		nint result = IL2CPP.il2cpp_runtime_invoke(method_Private_Void_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -851,8 +844,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		nint exc;
 		nint method_Private_Void_ = RootPlayerBotAction.NativeMethodInfoPtr_RefreshGearAvailability_Private_Void_0;
-		nint* intPtr = null;
-		nint result = IL2CPP.il2cpp_runtime_invoke(method_Private_Void_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		nint* args = null;
+		nint result = IL2CPP.il2cpp_runtime_invoke(method_Private_Void_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -861,8 +854,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	public static unsafe Dictionary<uint, float> CreateItemPrioTable()
 	{
 		nint exc;
-		nint* intPtr = null;
-		nint result = IL2CPP.il2cpp_runtime_invoke(RootPlayerBotAction.NativeMethodInfoPtr_CreateItemPrioTable_Private_Static_Dictionary_2_UInt32_Single_0, nint.Zero, (void**)intPtr, out exc);
+		nint* args = null;
+		nint result = IL2CPP.il2cpp_runtime_invoke(RootPlayerBotAction.NativeMethodInfoPtr_CreateItemPrioTable_Private_Static_Dictionary_2_UInt32_Single_0, nint.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero return pointer becomes null, so callers must check the result.
 		return (result != 0) ? new Dictionary<uint, float>(result) : null;
@@ -874,8 +867,8 @@ public partial class RootPlayerBotAction : PlayerBotActionBase
 	{
 		nint exc;
 		nint method_Private_Void_ = RootPlayerBotAction.NativeMethodInfoPtr_ResetUnlockActionTimeout_Private_Void_0;
-		nint* intPtr = null;
-		nint result = IL2CPP.il2cpp_runtime_invoke(method_Private_Void_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		nint* args = null;
+		nint result = IL2CPP.il2cpp_runtime_invoke(method_Private_Void_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
