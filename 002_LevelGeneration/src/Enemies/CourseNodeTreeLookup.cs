@@ -26,10 +26,10 @@ namespace Enemies {
         public unsafe CourseNodeTreeLookup()
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CourseNodeTreeLookup>.NativeClassPtr)) {
             IntPtr exc = IntPtr.Zero;
-            void** ptr = null;
+            void** args = null;
             // No arguments are passed, so the argument block is null; the native constructor runs
             // on the object allocated just above.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
             // Turns a native exception reported through exc into a managed throw, so a failed
             // constructor never returns silently.
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -32,10 +32,10 @@ public class EB_AfterPlayerHeld_Pouncer : EB_PlayerHeld_Pouncer_Base
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
             // A null argument array is passed because the native getter takes no parameters.
-            IntPtr* intPtr = null;
+            IntPtr* args = null;
             // Looked up through the object's virtual table, so a native subclass override runs
             // instead of this class's body.
-            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), EB_AfterPlayerHeld_Pouncer.NativeMethodInfoPtr_get_PathingData_Protected_Virtual_get_HeldPathingData_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), EB_AfterPlayerHeld_Pouncer.NativeMethodInfoPtr_get_PathingData_Protected_Virtual_get_HeldPathingData_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // Turns a native exception into a managed one before the result is read, so a failed
             // call never unboxes a bad pointer.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -52,9 +52,9 @@ public class EB_AfterPlayerHeld_Pouncer : EB_PlayerHeld_Pouncer_Base
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr* intPtr = null;
+        IntPtr* args = null;
         // Dispatched virtually, so a native override of Enter is the one invoked.
-        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), EB_AfterPlayerHeld_Pouncer.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), EB_AfterPlayerHeld_Pouncer.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -64,8 +64,8 @@ public class EB_AfterPlayerHeld_Pouncer : EB_PlayerHeld_Pouncer_Base
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr* intPtr = null;
-        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), EB_AfterPlayerHeld_Pouncer.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        IntPtr* args = null;
+        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), EB_AfterPlayerHeld_Pouncer.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -74,10 +74,10 @@ public class EB_AfterPlayerHeld_Pouncer : EB_PlayerHeld_Pouncer_Base
     public unsafe EB_AfterPlayerHeld_Pouncer() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<EB_AfterPlayerHeld_Pouncer>.NativeClassPtr))
     {
         IntPtr exception;
-        IntPtr* intPtr = null;
+        IntPtr* args = null;
         // Called directly rather than through the virtual table, because a constructor is not
         // dispatched virtually.
-        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EB_AfterPlayerHeld_Pouncer.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EB_AfterPlayerHeld_Pouncer.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -22,9 +22,9 @@ public class EB_SquidBoss : EB_StateBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
-		void* intPtr2 = null;
+		void* args = null;
 		// Dispatch is by the object's runtime class, so a subclass override of Enter is what runs.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		// Rethrows any native exception reported by the invoke. Dropping this would silently
 		// swallow native failures.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -36,8 +36,8 @@ public class EB_SquidBoss : EB_StateBase
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EB_SquidBoss>.NativeClassPtr))
 	{
 		IntPtr exception = default(IntPtr);
-		void* intPtr2 = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+		void* args = null;
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -21,10 +21,10 @@ public class EB_SquidBossStateBase : EB_StateBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
-		void* intPtr2 = null;
+		void* args = null;
 		// Looked up virtually, so calling Enter on a derived state runs that state's native
 		// override.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		// Must follow the invoke, or an exception raised in native Enter is lost.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -35,8 +35,8 @@ public class EB_SquidBossStateBase : EB_StateBase
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EB_SquidBossStateBase>.NativeClassPtr))
 	{
 		IntPtr exception = default(IntPtr);
-		void* intPtr2 = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+		void* args = null;
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

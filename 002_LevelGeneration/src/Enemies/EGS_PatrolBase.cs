@@ -13,8 +13,8 @@ public class EGS_PatrolBase : EGS_Base
 	public unsafe static global::UnityEngine.Vector3 GetRndDir()
 	{
 		nint exception;
-		void* ptr = null;
-		nint returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EGS_PatrolBase.NativeMethodInfoPtr_GetRndDir_Public_Static_Vector3_0, 0, (void**)ptr, out exception);
+		void* args = null;
+		nint returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EGS_PatrolBase.NativeMethodInfoPtr_GetRndDir_Public_Static_Vector3_0, 0, (void**)args, out exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The runtime returns the Vector3 boxed; unboxing gives a pointer to its data, which is
 		// copied out before returning.
@@ -42,8 +42,8 @@ public class EGS_PatrolBase : EGS_Base
 		: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<EGS_PatrolBase>.NativeClassPtr))
 	{
 		nint exception;
-		void* ptr = null;
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EGS_PatrolBase.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		void* args = null;
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EGS_PatrolBase.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -31,10 +31,10 @@ public class ES_ScreamBase : ES_Base
 		// Throws before any native call if this wrapper has no native object behind it.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
-		void** intPtr2 = null;
+		void** args = null;
 		// The slot is looked up on the live object, so a native subclass override runs instead of
 		// this class's body.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ActivateState_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ActivateState_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		// Turns a native exception reported through the out pointer into a managed throw.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -49,8 +49,8 @@ public class ES_ScreamBase : ES_Base
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ES_ScreamBase>.NativeClassPtr))
 	{
 		IntPtr exception = default(IntPtr);
-		void** intPtr2 = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
+		void** args = null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

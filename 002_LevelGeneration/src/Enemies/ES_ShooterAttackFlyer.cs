@@ -79,8 +79,8 @@ public class ES_ShooterAttackFlyer : ES_ShooterAttack
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ES_ShooterAttackFlyer>.NativeClassPtr))
 	{
 		IntPtr exception = default(IntPtr);
-		void** intPtr2 = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
+		void** args = null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

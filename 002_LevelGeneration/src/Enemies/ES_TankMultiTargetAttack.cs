@@ -408,11 +408,11 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void CaptureToBuffer()
 	{
-		void* ptr = default(void*);
+		void* args = default(void*);
 		// The call is dispatched through the object's virtual table, so an override in a native
 		// subclass runs instead of this class's body. Any native exception is rethrown as a
 		// managed one on the next line.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_CaptureToBuffer_Public_Virtual_Void_0), Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out var ex);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_CaptureToBuffer_Public_Virtual_Void_0), Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -420,10 +420,10 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 817676, XrefRangeEnd = 817680, MetadataInitTokenRva = 42063956L, MetadataInitFlagRva = 52842884L)]
 	protected unsafe override bool IsTargetValid()
 	{
-		void* ptr = default(void*);
+		void* args = default(void*);
 		// The native call returns a boxed bool, which is unboxed and read as one byte. The lookup
 		// resolves the override on the runtime type first.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_IsTargetValid_Protected_Virtual_Boolean_0), Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_IsTargetValid_Protected_Virtual_Boolean_0), Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -432,9 +432,9 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 	[CachedScanResults(RefRangeStart = 20896, RefRangeEnd = 20914, XrefRangeStart = 20896, XrefRangeEnd = 20914, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	protected unsafe override bool AbilityIsDone()
 	{
-		void* ptr = default(void*);
+		void* args = default(void*);
 		// Same boxed-bool return path as IsTargetValid, also resolved virtually.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_AbilityIsDone_Protected_Virtual_Boolean_0), Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_AbilityIsDone_Protected_Virtual_Boolean_0), Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -457,10 +457,10 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 817817, XrefRangeEnd = 817840, MetadataInitTokenRva = 42064120L, MetadataInitFlagRva = 52842889L)]
 	protected unsafe override void UpdateAttackTimingAndLineOfSight()
 	{
-		void* ptr = default(void*);
+		void* args = default(void*);
 		// Resolved virtually, so a native subclass's timing and line-of-sight update runs if it
 		// has one.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_UpdateAttackTimingAndLineOfSight_Protected_Virtual_Void_0), Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out var ex);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_UpdateAttackTimingAndLineOfSight_Protected_Virtual_Void_0), Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -468,10 +468,10 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 	[CachedScanResults(RefRangeStart = 817887, RefRangeEnd = 817888, XrefRangeStart = 817840, XrefRangeEnd = 817887, MetadataInitTokenRva = 42063972L, MetadataInitFlagRva = 52842890L)]
 	public unsafe void OnAttackPerform()
 	{
-		void* ptr = default(void*);
+		void* args = default(void*);
 		// Called directly through its own method pointer; it takes no arguments and returns
 		// nothing.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAttackPerform_Private_Void_0, Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out var ex);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAttackPerform_Private_Void_0, Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -479,10 +479,10 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 817897, XrefRangeEnd = 817899, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	protected unsafe override void CommonExit()
 	{
-		void* ptr = default(void*);
+		void* args = default(void*);
 		// Virtual dispatch as above; the exception check must stay right after the invoke so a
 		// native failure surfaces on this call.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_CommonExit_Protected_Virtual_Void_0), Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out var ex);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_CommonExit_Protected_Virtual_Void_0), Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -490,9 +490,9 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 	[CachedScanResults(RefRangeStart = 20896, RefRangeEnd = 20914, XrefRangeStart = 20896, XrefRangeEnd = 20914, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override bool DamageShouldTriggerHitreact()
 	{
-		void* ptr = default(void*);
+		void* args = default(void*);
 		// Unboxed from the boxed native result, the same way as the other bool methods.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_DamageShouldTriggerHitreact_Public_Virtual_Boolean_0), Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_DamageShouldTriggerHitreact_Public_Virtual_Boolean_0), Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -504,8 +504,8 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 	{
 		// Allocates a new native object first, then runs the native constructor on it, so the
 		// field defaults set by that constructor are in place before any property is read.
-		void* ptr = default(void*);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out var ex);
+		void* args = default(void*);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 

@@ -59,8 +59,8 @@ public class EnemyGroupPatrolData : Il2CppSystem.Object
 		// The native constructor takes no arguments, so a null argument array is passed; any
 		// native exception is rethrown in managed code.
 		nint exception;
-		void* ptr = null;
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyGroupPatrolData.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		void* args = null;
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnemyGroupPatrolData.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

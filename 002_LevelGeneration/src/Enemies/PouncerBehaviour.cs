@@ -166,8 +166,8 @@ namespace Enemies
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
                 // A getter takes no arguments, so a null argument array is passed.
-                nint* ptr = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CapturedPlayer_Public_get_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                nint* args = (nint*)null;
+                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CapturedPlayer_Public_get_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 // A native exception raised inside the call is rethrown here as a managed
                 // exception; nothing after this line runs in that case.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -201,8 +201,8 @@ namespace Enemies
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
-                nint* ptr = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Data_Public_get_PouncerDataContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                nint* args = (nint*)null;
+                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Data_Public_get_PouncerDataContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 nint num = value;
                 // Returns null when the native data container is zero; callers must check before
@@ -218,8 +218,8 @@ namespace Enemies
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
-                nint* ptr = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Comabat_Public_get_EB_InCombat_Pouncer_HeldBased_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                nint* args = (nint*)null;
+                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Comabat_Public_get_EB_InCombat_Pouncer_HeldBased_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 nint num = value;
                 // Each read wraps the native state object anew, so compare the native pointers
@@ -247,8 +247,8 @@ namespace Enemies
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
-                nint* ptr = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Dash_Public_get_EB_Dash_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                nint* args = (nint*)null;
+                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Dash_Public_get_EB_Dash_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 nint num = value;
                 return (num != 0) ? new EB_Dash_Pouncer(num) : null;
@@ -274,8 +274,8 @@ namespace Enemies
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
-                nint* ptr = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Charge_Public_get_EB_ChargedAttack_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                nint* args = (nint*)null;
+                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Charge_Public_get_EB_ChargedAttack_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 nint num = value;
                 return (num != 0) ? new EB_ChargedAttack_Pouncer(num) : null;
@@ -302,8 +302,8 @@ namespace Enemies
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
-                nint* ptr = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Consume_Public_get_EB_Consume_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                nint* args = (nint*)null;
+                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Consume_Public_get_EB_Consume_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 nint num = value;
                 // Same zero-to-null rule as the other state getters.
@@ -330,8 +330,8 @@ namespace Enemies
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
-                nint* ptr = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Held_Public_get_EB_PlayerHeld_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                nint* args = (nint*)null;
+                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Held_Public_get_EB_PlayerHeld_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 nint num = value;
                 return (num != 0) ? new EB_PlayerHeld_Pouncer(num) : null;
@@ -357,8 +357,8 @@ namespace Enemies
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
-                nint* ptr = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpitOut_Public_get_EB_SpitOut_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                nint* args = (nint*)null;
+                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpitOut_Public_get_EB_SpitOut_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 nint num = value;
                 return (num != 0) ? new EB_SpitOut_Pouncer(num) : null;
@@ -384,8 +384,8 @@ namespace Enemies
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
-                nint* ptr = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AfterHeld_Public_get_EB_AfterPlayerHeld_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                nint* args = (nint*)null;
+                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AfterHeld_Public_get_EB_AfterPlayerHeld_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 nint num = value;
                 return (num != 0) ? new EB_AfterPlayerHeld_Pouncer(num) : null;
@@ -411,8 +411,8 @@ namespace Enemies
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
-                nint* ptr = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Stagger_Public_get_EB_Stagger_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                nint* args = (nint*)null;
+                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Stagger_Public_get_EB_Stagger_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 nint num = value;
                 return (num != 0) ? new EB_Stagger_Pouncer(num) : null;
@@ -469,10 +469,10 @@ namespace Enemies
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc;
-            nint* ptr = (nint*)null;
+            nint* args = (nint*)null;
             // Resolved through the object's vtable for the same reason as Setup, so a native
             // override of OnSetupStateMachine is honoured.
-            nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSetupStateMachine_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSetupStateMachine_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -498,10 +498,10 @@ namespace Enemies
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc;
-            nint* ptr = (nint*)null;
+            nint* args = (nint*)null;
             // Update is dispatched virtually, so an override further down the native hierarchy
             // runs rather than this class's body.
-            nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -513,8 +513,8 @@ namespace Enemies
             // follows the call.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc;
-            nint* ptr = (nint*)null;
-            nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayChestOpenEffect_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            nint* args = (nint*)null;
+            nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayChestOpenEffect_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -525,8 +525,8 @@ namespace Enemies
             // Same argument-free pattern as PlayChestOpenEffect.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc;
-            nint* ptr = (nint*)null;
-            nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlaySpitOutEffect_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            nint* args = (nint*)null;
+            nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlaySpitOutEffect_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -542,8 +542,8 @@ namespace Enemies
             // The base constructor has already allocated the object; this invokes the native
             // instance constructor on it.
             nint exc;
-            nint* ptr = (nint*)null;
-            nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            nint* args = (nint*)null;
+            nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -1131,8 +1131,8 @@ namespace Enemies
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
-                nint* ptr = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                nint* args = (nint*)null;
+                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -1142,8 +1142,8 @@ namespace Enemies
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
-                nint* ptr = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                nint* args = (nint*)null;
+                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // MoveNext's bool result comes back boxed and must be unboxed before reading.
                 return *(bool*)IL2CPP.il2cpp_object_unbox(value);
@@ -1158,8 +1158,8 @@ namespace Enemies
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exc;
-                    nint* ptr = (nint*)null;
-                    nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                    nint* args = (nint*)null;
+                    nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     nint num = value;
                     return (num != 0) ? new Il2CppSystem.Object(num) : null;
@@ -1172,8 +1172,8 @@ namespace Enemies
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
-                nint* ptr = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                nint* args = (nint*)null;
+                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -1185,8 +1185,8 @@ namespace Enemies
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exc;
-                    nint* ptr = (nint*)null;
-                    nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                    nint* args = (nint*)null;
+                    nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     nint num = value;
                     return (num != 0) ? new Il2CppSystem.Object(num) : null;

@@ -55,9 +55,9 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = (IntPtr)0;
-			void** ptr2 = null;
+			void** args = null;
 			// A getter takes no arguments, so a null argument array is passed.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Condition_Public_get_BoosterCondition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Condition_Public_get_BoosterCondition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 			// A native exception is stored in exception rather than thrown, and is raised here as a
 			// managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -74,8 +74,8 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = (IntPtr)0;
-			void** ptr2 = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PublicShortName_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PublicShortName_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Wraps the boxed LocalizedText the native getter returned; the wrapper refers to that
 			// box, not to the field.
@@ -101,8 +101,8 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = (IntPtr)0;
-			void** ptr2 = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PublicName_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PublicName_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return new LocalizedText(result);
 		}
@@ -126,8 +126,8 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = (IntPtr)0;
-			void** ptr2 = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Description_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Description_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return new LocalizedText(result);
 		}
@@ -152,8 +152,8 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = (IntPtr)0;
-			void** ptr2 = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IconPath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IconPath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A null native string converts to null.
 			return IL2CPP.Il2CppStringToManaged(result);
@@ -177,8 +177,8 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BoosterImplantConditionDataBlock>.NativeClassPtr))
 	{
 		IntPtr exception = (IntPtr)0;
-		void** ptr2 = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+		void** args = null;
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -187,9 +187,9 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 	public unsafe static void Setup()
 	{
 		IntPtr exception = (IntPtr)0;
-		void** ptr2 = null;
+		void** args = null;
 		// Setup is static, so no instance pointer is passed.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Static_Void_0, (IntPtr)0, ptr2, ref exception);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Static_Void_0, (IntPtr)0, args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

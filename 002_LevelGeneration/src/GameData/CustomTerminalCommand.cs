@@ -44,8 +44,8 @@ namespace GameData
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                 IntPtr exception;
-                IntPtr* ptr = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_get_Command_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
+                IntPtr* args = null;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_get_Command_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native string is copied into a new managed string, so each read allocates.
                 return IL2CPP.Il2CppStringToManaged(result);
@@ -71,8 +71,8 @@ namespace GameData
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                 IntPtr exception;
-                void* ptr = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_get_CommandDesc_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
+                void* args = null;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_get_CommandDesc_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The returned pointer is a boxed value, wrapped as a new LocalizedText each time.
                 return new LocalizedText(result);
@@ -99,8 +99,8 @@ namespace GameData
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                 IntPtr exception;
-                void* ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_get_PostCommandOutputs_Public_get_List_1_TerminalOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
+                void* args = null;
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_get_PostCommandOutputs_Public_get_List_1_TerminalOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 List<TerminalOutput> result;
                 // A zero pointer means the native list is null; wrapping it would give a wrapper
@@ -137,8 +137,8 @@ namespace GameData
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                 IntPtr exception;
-                void* ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_get_CommandEvents_Public_get_List_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
+                void* args = null;
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_get_CommandEvents_Public_get_List_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 List<WardenObjectiveEventData> result;
                 // A zero pointer means no event list is set, and null is returned rather than an
@@ -162,8 +162,8 @@ namespace GameData
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                 IntPtr exception;
-                void* ptr = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_get_SpecialCommandRule_Public_get_TERM_CommandRule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
+                void* args = null;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_get_SpecialCommandRule_Public_get_TERM_CommandRule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native getter returns the rule boxed, so the value is read out of the box by
                 // copy; later changes to the returned struct never reach the native object.
@@ -178,8 +178,8 @@ namespace GameData
         public unsafe CustomTerminalCommand() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CustomTerminalCommand>.NativeClassPtr))
         {
             IntPtr exception;
-            void* ptr = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
+            void* args = null;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -18,10 +18,10 @@ public class DimensionInExpeditionData : Il2CppSystem.Object
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			void* ptr2 = null;
+			void* args = null;
 			// Calls the native getter with no arguments. The result comes back boxed and has to be
 			// unboxed before the value can be read.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DimensionIndex_Public_get_eDimensionIndex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DimensionIndex_Public_get_eDimensionIndex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			// Turns a native exception into a managed one before the result is used. Without this
 			// step a failed call would be unboxed as if it had succeeded.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -38,8 +38,8 @@ public class DimensionInExpeditionData : Il2CppSystem.Object
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			void* ptr2 = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DimensionData_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+			void* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DimensionData_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr num = IL2CPP.il2cpp_object_unbox(result);
 			return *(uint*)(void*)num;
@@ -52,8 +52,8 @@ public class DimensionInExpeditionData : Il2CppSystem.Object
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			void* ptr2 = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Enabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+			void* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Enabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr num = IL2CPP.il2cpp_object_unbox(result);
 			return *(bool*)(void*)num;
@@ -96,8 +96,8 @@ public class DimensionInExpeditionData : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DimensionInExpeditionData>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		void* ptr2 = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+		void* args = null;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -193,10 +193,10 @@ public class GearPicker : Il2CppSystem.Object
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			void* ptr2 = null;
+			void* args = null;
 			// Same call, check and unbox sequence as the other getters. Skipping the exception
 			// check would unbox an invalid result.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StandardGear_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StandardGear_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr num = IL2CPP.il2cpp_object_unbox(result);
 			return *(uint*)(void*)num;
@@ -209,8 +209,8 @@ public class GearPicker : Il2CppSystem.Object
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			void* ptr2 = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpecialGear_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+			void* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpecialGear_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr num = IL2CPP.il2cpp_object_unbox(result);
 			return *(uint*)(void*)num;
@@ -223,8 +223,8 @@ public class GearPicker : Il2CppSystem.Object
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			void* ptr2 = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ToolGear_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+			void* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ToolGear_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr num = IL2CPP.il2cpp_object_unbox(result);
 			return *(uint*)(void*)num;
@@ -237,8 +237,8 @@ public class GearPicker : Il2CppSystem.Object
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			void* ptr2 = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MeleeGear_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+			void* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MeleeGear_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr num = IL2CPP.il2cpp_object_unbox(result);
 			return *(uint*)(void*)num;
@@ -283,8 +283,8 @@ public class GearPicker : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GearPicker>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		void* ptr2 = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+		void* args = null;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -51,10 +51,10 @@ namespace GameData
             get
             {
                 IntPtr exception;
-                void** ptr2 = null;
+                void** args = null;
                 // The getter takes no arguments, so the argument array pointer stays null. The
                 // runtime hands back the result as a boxed object.
-                IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
+                IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
                 // If the native getter threw, it is raised here as a managed exception before the
                 // result is touched, so unboxing never reads from a failed call.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -70,8 +70,8 @@ namespace GameData
             get
             {
                 IntPtr exception;
-                void** ptr2 = null;
-                IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_DistributionWeightType_Public_get_LG_StaticDistributionWeightType_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
+                void** args = null;
+                IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_DistributionWeightType_Public_get_LG_StaticDistributionWeightType_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(global::LevelGeneration.LG_StaticDistributionWeightType*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
@@ -83,8 +83,8 @@ namespace GameData
             get
             {
                 IntPtr exception;
-                void** ptr2 = null;
-                IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_DistributionWeight_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
+                void** args = null;
+                IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_DistributionWeight_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(float*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
@@ -97,8 +97,8 @@ namespace GameData
             get
             {
                 IntPtr exception;
-                void** ptr2 = null;
-                IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_DistributionRandomBlend_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
+                void** args = null;
+                IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_DistributionRandomBlend_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(float*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
@@ -110,8 +110,8 @@ namespace GameData
             get
             {
                 IntPtr exception;
-                void** ptr2 = null;
-                IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_DistributionResultPow_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
+                void** args = null;
+                IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_DistributionResultPow_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(float*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
@@ -127,8 +127,8 @@ namespace GameData
             get
             {
                 IntPtr exception;
-                void** ptr2 = null;
-                IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_StaticSpawnDataId_Public_get_UInt32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
+                void** args = null;
+                IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_StaticSpawnDataId_Public_get_UInt32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(uint*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
@@ -144,8 +144,8 @@ namespace GameData
             get
             {
                 IntPtr exception;
-                void** ptr2 = null;
-                IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_FixedSeed_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
+                void** args = null;
+                IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr_get_FixedSeed_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
@@ -161,10 +161,10 @@ namespace GameData
         public unsafe StaticSpawnDataContainer() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<StaticSpawnDataContainer>.NativeClassPtr))
         {
             IntPtr exception;
-            void** ptr2 = null;
+            void** args = null;
             // The constructor returns void, so the result of the invoke is discarded. Only the
             // exception pointer is checked.
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exception);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaticSpawnDataContainer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

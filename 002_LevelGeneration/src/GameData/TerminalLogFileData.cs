@@ -88,8 +88,8 @@ public class TerminalLogFileData : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			// A null argument array is passed because the getter takes no parameters.
-			IntPtr* intPtr = (IntPtr*)IntPtr.Zero.ToPointer();
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FileName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			IntPtr* args = (IntPtr*)IntPtr.Zero.ToPointer();
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FileName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Copies the native string into a new managed string, so later edits to the returned
 			// value do not reach the native field.
@@ -120,8 +120,8 @@ public class TerminalLogFileData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = (IntPtr*)IntPtr.Zero.ToPointer();
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FileContent_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			IntPtr* args = (IntPtr*)IntPtr.Zero.ToPointer();
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FileContent_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The getter wraps the boxed result returned by the invoke.
 			return new Localization.LocalizedText(result);
@@ -139,8 +139,8 @@ public class TerminalLogFileData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = (IntPtr*)IntPtr.Zero.ToPointer();
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FileContentOriginalLanguage_Public_get_Language_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			IntPtr* args = (IntPtr*)IntPtr.Zero.ToPointer();
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FileContentOriginalLanguage_Public_get_Language_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Value-type results come back boxed, so the data is read through the unboxed pointer.
 			return *(Localization.Language*)IL2CPP.il2cpp_object_unbox(result);
@@ -155,8 +155,8 @@ public class TerminalLogFileData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = (IntPtr*)IntPtr.Zero.ToPointer();
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AttachedAudioFile_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			IntPtr* args = (IntPtr*)IntPtr.Zero.ToPointer();
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AttachedAudioFile_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(uint*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -174,8 +174,8 @@ public class TerminalLogFileData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = (IntPtr*)IntPtr.Zero.ToPointer();
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AttachedAudioByteSize_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			IntPtr* args = (IntPtr*)IntPtr.Zero.ToPointer();
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AttachedAudioByteSize_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -189,8 +189,8 @@ public class TerminalLogFileData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = (IntPtr*)IntPtr.Zero.ToPointer();
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerDialogToTriggerAfterAudio_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			IntPtr* args = (IntPtr*)IntPtr.Zero.ToPointer();
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerDialogToTriggerAfterAudio_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(uint*)IL2CPP.il2cpp_object_unbox(result);
 		}

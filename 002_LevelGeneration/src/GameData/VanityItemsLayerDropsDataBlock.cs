@@ -24,8 +24,8 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr* ptr = null;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.NativeMethodInfoPtr_get_LayerDrops_Public_get_List_1_LayerDropData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				IntPtr* args = null;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.NativeMethodInfoPtr_get_LayerDrops_Public_get_List_1_LayerDropData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				// Any managed exception thrown inside the native call comes back through the out
 				// pointer and is rethrown here, so the return value is read only after a
 				// successful call.
@@ -186,8 +186,8 @@ namespace GameData
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception;
-					IntPtr* ptr = null;
-					IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_get_Groups_Public_get_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+					IntPtr* args = null;
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_get_Groups_Public_get_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// A missing group list comes back as null, not as an empty list.
 					return (result == (IntPtr)0) ? null : new Il2CppSystem.Collections.Generic.List<uint>(result);

@@ -37,8 +37,8 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				void** ptr = null;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(WorldEventFromSourceData.NativeMethodInfoPtr_get_WorldEventTriggerObjectFilter_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+				void** args = null;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(WorldEventFromSourceData.NativeMethodInfoPtr_get_WorldEventTriggerObjectFilter_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Converts the native string into a new managed string; a null native string comes
 				// back as null.
@@ -54,8 +54,8 @@ namespace GameData
 			// Allocating the native object alone skips its constructor body, so the native
 			// constructor is invoked explicitly after allocation.
 			IntPtr exception;
-			void** ptr = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WorldEventFromSourceData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WorldEventFromSourceData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

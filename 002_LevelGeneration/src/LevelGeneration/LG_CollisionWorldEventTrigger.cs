@@ -21,10 +21,10 @@ namespace LevelGeneration
 			get
 			{
 				IntPtr exception = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr* intPtr2 = null;
+				IntPtr* args = null;
 				// The getter takes no arguments, so a null argument pointer is passed. The
 				// exception check runs before the result is wrapped.
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_get_WorldEventDatas_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_get_WorldEventDatas_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppReferenceArray<WardenObjectiveEventData> result;
 				// A zero pointer means the native array is absent, and it is reported as null
@@ -48,8 +48,8 @@ namespace LevelGeneration
 		public unsafe virtual void SetupWorldEventComponent()
 		{
 			IntPtr exception = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* intPtr2 = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_SetupWorldEventComponent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_SetupWorldEventComponent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -58,8 +58,8 @@ namespace LevelGeneration
 		public unsafe virtual void PostSetupWorldEventComponent()
 		{
 			IntPtr exception = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* intPtr2 = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_PostSetupWorldEventComponent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_PostSetupWorldEventComponent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -68,8 +68,8 @@ namespace LevelGeneration
 		public unsafe void Update()
 		{
 			IntPtr exception = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* intPtr2 = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

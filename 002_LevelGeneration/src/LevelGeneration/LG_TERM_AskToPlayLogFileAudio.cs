@@ -44,10 +44,10 @@ namespace LevelGeneration
 			// Called only for its null check, so a dead proxy fails before any native call is
 			// made.
 			_ = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void** intPtr = null;
+			void** args = null;
 			// Resolves the override on the object's actual native class first, so a native
 			// subclass's Enter runs, not just this class's version.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_TERM_AskToPlayLogFileAudio.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out IntPtr exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_TERM_AskToPlayLogFileAudio.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exc);
 			// A native exception comes back through the out parameter and is rethrown here as a
 			// managed exception; without this line, failures inside Enter would pass silently.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -58,8 +58,8 @@ namespace LevelGeneration
 		public unsafe override void Exit()
 		{
 			_ = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void** intPtr = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_TERM_AskToPlayLogFileAudio.NativeMethodInfoPtr_Exit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out IntPtr exc);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_TERM_AskToPlayLogFileAudio.NativeMethodInfoPtr_Exit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -68,8 +68,8 @@ namespace LevelGeneration
 		public unsafe override void Update()
 		{
 			_ = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void** intPtr = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_TERM_AskToPlayLogFileAudio.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out IntPtr exc);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_TERM_AskToPlayLogFileAudio.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -78,8 +78,8 @@ namespace LevelGeneration
 		public unsafe LG_TERM_AskToPlayLogFileAudio()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_TERM_AskToPlayLogFileAudio>.NativeClassPtr))
 		{
-			void** intPtr = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_TERM_AskToPlayLogFileAudio.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out IntPtr exc);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_TERM_AskToPlayLogFileAudio.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -65,10 +65,10 @@ namespace LevelGeneration
 		public unsafe override void Enter()
 		{
 			_ = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void** intPtr = null;
+			void** args = null;
 			// Dispatched virtually on the native object, so a native override of Enter is the one
 			// that runs.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_TERM_AudioLoopError.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out IntPtr exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_TERM_AudioLoopError.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -77,8 +77,8 @@ namespace LevelGeneration
 		public unsafe override void Exit()
 		{
 			_ = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void** intPtr = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_TERM_AudioLoopError.NativeMethodInfoPtr_Exit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out IntPtr exc);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_TERM_AudioLoopError.NativeMethodInfoPtr_Exit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -87,10 +87,10 @@ namespace LevelGeneration
 		public unsafe override bool CanInteract()
 		{
 			_ = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void** intPtr = null;
+			void** args = null;
 			// The native call returns a boxed bool; it is unboxed below after the exception check,
 			// because on failure the result pointer is not meaningful.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_TERM_AudioLoopError.NativeMethodInfoPtr_CanInteract_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out IntPtr exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_TERM_AudioLoopError.NativeMethodInfoPtr_CanInteract_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -100,10 +100,10 @@ namespace LevelGeneration
 		public unsafe override bool OnInteract()
 		{
 			_ = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void** intPtr = null;
+			void** args = null;
 			// Same boxed-bool return as CanInteract; the result is read only once any native
 			// exception has been rethrown.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_TERM_AudioLoopError.NativeMethodInfoPtr_OnInteract_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out IntPtr exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_TERM_AudioLoopError.NativeMethodInfoPtr_OnInteract_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -113,10 +113,10 @@ namespace LevelGeneration
 		public unsafe override void OnEnterFPSViewDone()
 		{
 			_ = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void** intPtr = null;
+			void** args = null;
 			// Forwarded through the virtual method lookup like the other overrides, so whichever
 			// implementation the native class provides is the one invoked.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_TERM_AudioLoopError.NativeMethodInfoPtr_OnEnterFPSViewDone_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out IntPtr exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_TERM_AudioLoopError.NativeMethodInfoPtr_OnEnterFPSViewDone_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -125,8 +125,8 @@ namespace LevelGeneration
 		public unsafe override void Update()
 		{
 			_ = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void** intPtr = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_TERM_AudioLoopError.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out IntPtr exc);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_TERM_AudioLoopError.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -135,10 +135,10 @@ namespace LevelGeneration
 		public unsafe void AddIntroOutput()
 		{
 			_ = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void** intPtr = null;
+			void** args = null;
 			// Not virtual: the cached method handle is invoked directly, so a native subclass
 			// override would not be selected here.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_TERM_AudioLoopError.NativeMethodInfoPtr_AddIntroOutput_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out IntPtr exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_TERM_AudioLoopError.NativeMethodInfoPtr_AddIntroOutput_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -147,8 +147,8 @@ namespace LevelGeneration
 		public unsafe LG_TERM_AudioLoopError()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_TERM_AudioLoopError>.NativeClassPtr))
 		{
-			void** intPtr = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_TERM_AudioLoopError.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out IntPtr exc);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_TERM_AudioLoopError.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -157,10 +157,10 @@ namespace LevelGeneration
 		public unsafe void _Update_b__7_0()
 		{
 			_ = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void** intPtr = null;
+			void** args = null;
 			// Invoked directly with no arguments through the cached handle; it is bound to this
 			// class's own implementation.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_TERM_AudioLoopError.NativeMethodInfoPtr__Update_b__7_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out IntPtr exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_TERM_AudioLoopError.NativeMethodInfoPtr__Update_b__7_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

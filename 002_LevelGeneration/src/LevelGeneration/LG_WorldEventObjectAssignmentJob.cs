@@ -98,9 +98,9 @@ public class LG_WorldEventObjectAssignmentJob : LG_FactoryJob
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception = default(IntPtr);
-		void** ptr = null;
+		void** args = null;
 		// Dispatched through the virtual table so native overrides of Build are honoured.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The boxed native bool is unboxed to give the managed result.
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);

@@ -84,11 +84,11 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 			// throw here, before the invoke.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default(nint);
-			nint* intPtr = null;
-			intPtr = null;
+			nint* args = null;
+			args = null;
 			// No arguments are passed, so the argument array stays null; any native exception
 			// comes back through exception instead of being thrown.
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Connected_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Connected_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			// Converts a native exception into a managed one; it must run before the result is
 			// used, because after a failure result holds nothing valid.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -105,9 +105,9 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default(nint);
-			nint* intPtr = null;
-			intPtr = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Solved_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			nint* args = null;
+			args = null;
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Solved_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -120,9 +120,9 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default(nint);
-			nint* intPtr = null;
-			intPtr = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCorrupted_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			nint* args = null;
+			args = null;
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCorrupted_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -149,9 +149,9 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default(nint);
-			nint* intPtr = null;
-			intPtr = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TerminalUplinkIP_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			nint* args = null;
+			args = null;
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TerminalUplinkIP_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native string is copied into a new managed string, so each read allocates and a
 			// later change to the address is not reflected in an earlier result.
@@ -165,9 +165,9 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default(nint);
-		nint* intPtr = null;
-		intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCleanup_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+		nint* args = null;
+		args = null;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCleanup_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -183,9 +183,9 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default(nint);
-			nint* intPtr = null;
-			intPtr = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentProgress_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			nint* args = null;
+			args = null;
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentProgress_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -197,9 +197,9 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default(nint);
-		nint* intPtr = null;
-		intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStartSequence_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+		nint* args = null;
+		args = null;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStartSequence_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -209,9 +209,9 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default(nint);
-		nint* intPtr = null;
-		intPtr = null;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryGoToNextRound_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+		nint* args = null;
+		args = null;
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryGoToNextRound_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -224,9 +224,9 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default(nint);
-			nint* intPtr = null;
-			intPtr = null;
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentRound_Public_get_TerminalUplinkPuzzleRound_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			nint* args = null;
+			args = null;
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentRound_Public_get_TerminalUplinkPuzzleRound_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer means no current round, for example before the sequence started or
 			// past the last round, and becomes null rather than a wrapper.
@@ -252,11 +252,11 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default(nint);
-		nint* intPtr = null;
-		intPtr = null;
+		nint* args = null;
+		args = null;
 		// Looks up the override on the object's actual native class, so a subclass's ToString runs
 		// instead of always this class's version.
-		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return IL2CPP.Il2CppStringToManaged(result);
 	}
@@ -266,11 +266,11 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	public unsafe TerminalUplinkPuzzle(): this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TerminalUplinkPuzzle>.NativeClassPtr))
 	{
 		nint exception = default(nint);
-		nint* intPtr = null;
-		intPtr = null;
+		nint* args = null;
+		args = null;
 		// If the native constructor throws, the exception surfaces here after allocation, leaving
 		// this wrapper around a partly initialized object.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
