@@ -319,18 +319,18 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_Conditions_Public_get_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_Conditions_Public_get_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Collections.Generic.List<uint> result;
 				// A null native list maps to null, so callers must handle null as well as an empty
 				// list.
-				if (intPtr == IntPtr.Zero)
+				if (resultPointer == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppSystem.Collections.Generic.List<uint>(intPtr);
+					result = new Il2CppSystem.Collections.Generic.List<uint>(resultPointer);
 				}
 				return result;
 			}
@@ -354,16 +354,16 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_RandomConditions_Public_get_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_RandomConditions_Public_get_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Collections.Generic.List<uint> result;
-				if (intPtr == IntPtr.Zero)
+				if (resultPointer == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppSystem.Collections.Generic.List<uint>(intPtr);
+					result = new Il2CppSystem.Collections.Generic.List<uint>(resultPointer);
 				}
 				return result;
 			}
@@ -389,16 +389,16 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_Effects_Public_get_List_1_BoosterImplantEffectInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_Effects_Public_get_List_1_BoosterImplantEffectInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Collections.Generic.List<BoosterImplantEffectInstance> result;
-				if (intPtr == IntPtr.Zero)
+				if (resultPointer == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppSystem.Collections.Generic.List<BoosterImplantEffectInstance>(intPtr);
+					result = new Il2CppSystem.Collections.Generic.List<BoosterImplantEffectInstance>(resultPointer);
 				}
 				return result;
 			}
@@ -423,10 +423,10 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_RandomEffects_Public_get_List_1_List_1_BoosterImplantEffectInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_RandomEffects_Public_get_List_1_List_1_BoosterImplantEffectInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<BoosterImplantEffectInstance>> result;
-				if (intPtr == IntPtr.Zero)
+				if (resultPointer == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -434,7 +434,7 @@ namespace GameData
 				{
 					// Only the outer list is wrapped here. The inner lists are wrapped each time
 					// an element is read.
-					result = new Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<BoosterImplantEffectInstance>>(intPtr);
+					result = new Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<BoosterImplantEffectInstance>>(resultPointer);
 				}
 				return result;
 			}

@@ -434,15 +434,15 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CoverageTextureLoaded_Public_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CoverageTextureLoaded_Public_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		Texture2D result;
 		// A zero return means the native method produced no texture, and the caller gets null.
 		// Otherwise a new managed wrapper is built around the pointer on each call, so two calls
 		// can return different wrapper instances for the same native texture.
-		if (!(intPtr2 == IntPtr.Zero))
+		if (!(resultPointer == IntPtr.Zero))
 		{
-			result = new Texture2D(intPtr2);
+			result = new Texture2D(resultPointer);
 			return result;
 		}
 		result = null;
@@ -460,12 +460,12 @@ public class CloudsDataBlock : GameDataBlockBase<CloudsDataBlock>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NoiseTextureLoaded_Public_Texture3D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NoiseTextureLoaded_Public_Texture3D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		Texture3D result;
-		if (!(intPtr2 == IntPtr.Zero))
+		if (!(resultPointer == IntPtr.Zero))
 		{
-			result = new Texture3D(intPtr2);
+			result = new Texture3D(resultPointer);
 			return result;
 		}
 		result = null;

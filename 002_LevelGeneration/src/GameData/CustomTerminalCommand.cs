@@ -100,18 +100,18 @@ namespace GameData
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                 IntPtr exception;
                 void* args = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_get_PostCommandOutputs_Public_get_List_1_TerminalOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
+                IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_get_PostCommandOutputs_Public_get_List_1_TerminalOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 List<TerminalOutput> result;
                 // A zero pointer means the native list is null; wrapping it would give a wrapper
                 // over nothing, so null is returned instead.
-                if (intPtr2 == IntPtr.Zero)
+                if (resultPointer == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new List<TerminalOutput>(intPtr2);
+                    result = new List<TerminalOutput>(resultPointer);
                 }
                 return result;
             }
@@ -138,18 +138,18 @@ namespace GameData
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                 IntPtr exception;
                 void* args = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_get_CommandEvents_Public_get_List_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
+                IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(CustomTerminalCommand.NativeMethodInfoPtr_get_CommandEvents_Public_get_List_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 List<WardenObjectiveEventData> result;
                 // A zero pointer means no event list is set, and null is returned rather than an
                 // empty list.
-                if (intPtr2 == IntPtr.Zero)
+                if (resultPointer == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new List<WardenObjectiveEventData>(intPtr2);
+                    result = new List<WardenObjectiveEventData>(resultPointer);
                 }
                 return result;
             }

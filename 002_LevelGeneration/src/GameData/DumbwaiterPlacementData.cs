@@ -63,13 +63,13 @@ public class DumbwaiterPlacementData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlacementWeights_Public_get_ZonePlacementWeights_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+			IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlacementWeights_Public_get_ZonePlacementWeights_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr3 = intPtr2;
+			IntPtr intPtr3 = resultPointer;
 			ZonePlacementWeights result;
 			// A zero pointer maps to null. Otherwise a fresh wrapper is made on each read, so two
 			// reads give distinct proxies over the same native object.
-			if (!(intPtr2 == IntPtr.Zero))
+			if (!(resultPointer == IntPtr.Zero))
 			{
 				IntPtr intPtr4 = intPtr3;
 				intPtr3 = intPtr4;

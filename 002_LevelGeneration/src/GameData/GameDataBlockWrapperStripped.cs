@@ -50,14 +50,14 @@ public class GameDataBlockWrapperStripped<T> : Il2CppSystem.Object where T : Gam
 			IntPtr exception;
 			// Calls the native getter instead of reading the backing field, so any logic in the
 			// native accessor still runs.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Headers_Public_get_List_1_GameDataBlockListHeader_0, Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Headers_Public_get_List_1_GameDataBlockListHeader_0, Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			Il2CppSystem.Collections.Generic.List<GameDataBlockListHeader> result;
 			// A zero return means the native list is null, and this returns null instead of
 			// wrapping it.
-			if (!(intPtr == IntPtr.Zero))
+			if (!(resultPointer == IntPtr.Zero))
 			{
-				Il2CppSystem.Collections.Generic.List<GameDataBlockListHeader> list = new Il2CppSystem.Collections.Generic.List<GameDataBlockListHeader>(intPtr);
+				Il2CppSystem.Collections.Generic.List<GameDataBlockListHeader> list = new Il2CppSystem.Collections.Generic.List<GameDataBlockListHeader>(resultPointer);
 				result = list;
 			}
 			else
@@ -92,13 +92,13 @@ public class GameDataBlockWrapperStripped<T> : Il2CppSystem.Object where T : Gam
 			IntPtr exception;
 			// The native getter returns the list by reference, so changes made through the wrapper
 			// affect the stored order.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OrderOfBlocks_Public_get_List_1_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OrderOfBlocks_Public_get_List_1_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			Il2CppSystem.Collections.Generic.List<uint> result;
 			// A null native list is returned as null, not as an empty list.
-			if (!(intPtr == IntPtr.Zero))
+			if (!(resultPointer == IntPtr.Zero))
 			{
-				Il2CppSystem.Collections.Generic.List<uint> list = new Il2CppSystem.Collections.Generic.List<uint>(intPtr);
+				Il2CppSystem.Collections.Generic.List<uint> list = new Il2CppSystem.Collections.Generic.List<uint>(resultPointer);
 				result = list;
 			}
 			else

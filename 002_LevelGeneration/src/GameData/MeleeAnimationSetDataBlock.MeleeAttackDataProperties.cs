@@ -191,18 +191,18 @@ public partial class MeleeAnimationSetDataBlock : GameDataBlockBase<MeleeAnimati
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_get_Anim_Public_get_AnimHash_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(MeleeAnimationSetDataBlock.MeleeAttackData.NativeMethodInfoPtr_get_Anim_Public_get_AnimHash_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				MeleeAnimationSetDataBlock.AnimHash result;
 				// A null return from the native getter maps to null here; otherwise the returned
 				// object pointer is wrapped in a new AnimHash.
-				if (intPtr2 == (IntPtr)((UIntPtr)0))
+				if (resultPointer == (IntPtr)((UIntPtr)0))
 				{
 					result = null;
 				}
 				else
 				{
-					result = new MeleeAnimationSetDataBlock.AnimHash(intPtr2);
+					result = new MeleeAnimationSetDataBlock.AnimHash(resultPointer);
 				}
 				return result;
 			}

@@ -30,15 +30,15 @@ namespace LevelGeneration
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
             IntPtr *param = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_WorldEventComponents_Public_Abstract_Virtual_New_get_Il2CppReferenceArray_1_IWorldEventComponent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param, out exception);
+            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_WorldEventComponents_Public_Abstract_Virtual_New_get_Il2CppReferenceArray_1_IWorldEventComponent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             Il2CppReferenceArray<IWorldEventComponent> result;
             // A zero pointer means the native getter returned null; the property then yields null,
             // not an empty array.
-            if (ptr == IntPtr.Zero)
+            if (resultPointer == IntPtr.Zero)
                 result = null;
             else
-                result = new Il2CppReferenceArray<IWorldEventComponent>(ptr);
+                result = new Il2CppReferenceArray<IWorldEventComponent>(resultPointer);
             return result;
         } }
         
@@ -57,14 +57,14 @@ namespace LevelGeneration
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
             IntPtr *param = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ParentArea_Public_Abstract_Virtual_New_get_LG_Area_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param, out exception);
+            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ParentArea_Public_Abstract_Virtual_New_get_LG_Area_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             LG_Area result;
             // Null native areas map to null here rather than to a wrapper holding a zero pointer.
-            if (ptr == IntPtr.Zero)
+            if (resultPointer == IntPtr.Zero)
                 result = null;
             else
-                result = new LG_Area(ptr);
+                result = new LG_Area(resultPointer);
             return result;
         } }
         
@@ -95,14 +95,14 @@ namespace LevelGeneration
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
             IntPtr *param = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetClosestNode_Public_Abstract_Virtual_New_AIG_INode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param, out exception);
+            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetClosestNode_Public_Abstract_Virtual_New_AIG_INode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             AIGraph.AIG_INode result;
             // Null means the native side found no node; callers must check before use.
-            if (ptr == IntPtr.Zero)
+            if (resultPointer == IntPtr.Zero)
                 result = null;
             else
-                result = new Il2CppObjectBase(ptr).Cast<AIGraph.AIG_INode>();
+                result = new Il2CppObjectBase(resultPointer).Cast<AIGraph.AIG_INode>();
             return result;
         }
         

@@ -24,12 +24,12 @@ namespace LevelGeneration
 				IntPtr* args = null;
 				// The getter takes no arguments, so a null argument pointer is passed. The
 				// exception check runs before the result is wrapped.
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_get_WorldEventDatas_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(LG_CollisionWorldEventTrigger.NativeMethodInfoPtr_get_WorldEventDatas_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppReferenceArray<WardenObjectiveEventData> result;
 				// A zero pointer means the native array is absent, and it is reported as null
 				// rather than wrapped.
-				if (intPtr3 == (IntPtr)0)
+				if (resultPointer == (IntPtr)0)
 				{
 					result = null;
 				}
@@ -37,7 +37,7 @@ namespace LevelGeneration
 				{
 					// Each read builds a new wrapper over the same native array, so two reads are
 					// never the same managed reference.
-					result = new Il2CppReferenceArray<WardenObjectiveEventData>(intPtr3);
+					result = new Il2CppReferenceArray<WardenObjectiveEventData>(resultPointer);
 				}
 				return result;
 			}

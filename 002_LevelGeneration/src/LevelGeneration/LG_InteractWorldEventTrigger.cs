@@ -269,19 +269,19 @@ namespace LevelGeneration
 				IntPtr exception;
 				// Called by direct method pointer, with no virtual lookup. The method is final on
 				// the native side, so no override can be skipped.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_get_WorldEventDatas_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_get_WorldEventDatas_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				// Any exception thrown inside the native call is handed back through the out
 				// pointer and rethrown here as a managed exception. Skipping this line would
 				// swallow native failures silently.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppReferenceArray<WardenObjectiveEventData> result;
-				if (intPtr == IntPtr.Zero)
+				if (resultPointer == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppReferenceArray<WardenObjectiveEventData>(intPtr);
+					result = new Il2CppReferenceArray<WardenObjectiveEventData>(resultPointer);
 				}
 				// Also wraps freshly on each call. Holding the array wrapper keeps the same native
 				// array only as long as the native side does not replace it.
@@ -456,16 +456,16 @@ namespace LevelGeneration
 			get
 			{
 				IntPtr exception;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_get_CarryItemAlign_Public_Virtual_Final_New_get_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_get_CarryItemAlign_Public_Virtual_Final_New_get_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Transform result;
-				if (intPtr == IntPtr.Zero)
+				if (resultPointer == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Transform(intPtr);
+					result = new Transform(resultPointer);
 				}
 				return result;
 			}
@@ -481,16 +481,16 @@ namespace LevelGeneration
 			get
 			{
 				IntPtr exception;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_get_AttemptCarryItemInsert_Public_Virtual_Final_New_get_Action_2_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_get_AttemptCarryItemInsert_Public_Virtual_Final_New_get_Action_2_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Action<SNet_Player, Item> result;
-				if (intPtr == IntPtr.Zero)
+				if (resultPointer == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppSystem.Action<SNet_Player, Item>(intPtr);
+					result = new Il2CppSystem.Action<SNet_Player, Item>(resultPointer);
 				}
 				return result;
 			}
@@ -520,16 +520,16 @@ namespace LevelGeneration
 			get
 			{
 				IntPtr exception;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_get_AttemptCarryItemRemove_Public_Virtual_Final_New_get_Action_2_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_get_AttemptCarryItemRemove_Public_Virtual_Final_New_get_Action_2_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Action<SNet_Player, Item> result;
-				if (intPtr == IntPtr.Zero)
+				if (resultPointer == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppSystem.Action<SNet_Player, Item>(intPtr);
+					result = new Il2CppSystem.Action<SNet_Player, Item>(resultPointer);
 				}
 				return result;
 			}
@@ -572,16 +572,16 @@ namespace LevelGeneration
 			get
 			{
 				IntPtr exception;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_iCarryItemInteractionTarget_get_OnInteractionSelected_Private_Virtual_Final_New_get_Action_1_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_iCarryItemInteractionTarget_get_OnInteractionSelected_Private_Virtual_Final_New_get_Action_1_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Action<PlayerAgent> result;
-				if (intPtr == IntPtr.Zero)
+				if (resultPointer == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppSystem.Action<PlayerAgent>(intPtr);
+					result = new Il2CppSystem.Action<PlayerAgent>(resultPointer);
 				}
 				return result;
 			}

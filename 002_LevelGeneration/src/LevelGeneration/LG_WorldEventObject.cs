@@ -25,7 +25,7 @@ namespace LevelGeneration
 				// Virtual property getter invoked directly by its method handle rather than
 				// through virtual dispatch, so a managed override here is not reached by native
 				// callers.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_WorldEventObject.NativeMethodInfoPtr_get_WorldEventComponents_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_IWorldEventComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(LG_WorldEventObject.NativeMethodInfoPtr_get_WorldEventComponents_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_IWorldEventComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				// Turns a native exception reported through the out pointer into a managed throw
 				// before the return value is used.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -33,13 +33,13 @@ namespace LevelGeneration
 				// A zero pointer from native code maps to null; otherwise a new wrapper is made
 				// around the same native array each call, so two reads compare unequal by
 				// reference.
-				if (intPtr2 == (IntPtr)0)
+				if (resultPointer == (IntPtr)0)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppReferenceArray<IWorldEventComponent>(intPtr2);
+					result = new Il2CppReferenceArray<IWorldEventComponent>(resultPointer);
 				}
 				return result;
 			}
@@ -81,17 +81,17 @@ namespace LevelGeneration
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_WorldEventObject.NativeMethodInfoPtr_get_ParentArea_Public_Virtual_Final_New_get_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(LG_WorldEventObject.NativeMethodInfoPtr_get_ParentArea_Public_Virtual_Final_New_get_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				LG_Area result;
 				// Zero pointer maps to null; callers must handle a missing area.
-				if (intPtr2 == (IntPtr)0)
+				if (resultPointer == (IntPtr)0)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new LG_Area(intPtr2);
+					result = new LG_Area(resultPointer);
 				}
 				return result;
 			}
@@ -136,17 +136,17 @@ namespace LevelGeneration
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LG_WorldEventObject.NativeMethodInfoPtr_GetClosestNode_Public_Virtual_Final_New_AIG_INode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(LG_WorldEventObject.NativeMethodInfoPtr_GetClosestNode_Public_Virtual_Final_New_AIG_INode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			AIG_INode result;
 			// Returns null when native code finds no node.
-			if (intPtr2 == (IntPtr)0)
+			if (resultPointer == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new Il2CppObjectBase(intPtr2).Cast<AIG_INode>();
+				result = new Il2CppObjectBase(resultPointer).Cast<AIG_INode>();
 			}
 			return result;
 		}
