@@ -33,11 +33,11 @@ namespace Enemies
 			}
 			set
 			{
-				IntPtr intPtr = this.Pointer;
+				IntPtr instance = this.Pointer;
 				// Stores go through the GC write barrier so the native collector sees the new
 				// reference; a plain pointer write could let it free or miss the object. Passing
 				// null clears the field to zero.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EB_InCombatFlyer.NativeFieldInfoPtr_m_flyingAgentProxy)), (value != null) ? value.Pointer : IntPtr.Zero);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(EB_InCombatFlyer.NativeFieldInfoPtr_m_flyingAgentProxy)), (value != null) ? value.Pointer : IntPtr.Zero);
 			}
 		}
 
@@ -60,10 +60,10 @@ namespace Enemies
 			}
 			set
 			{
-				IntPtr intPtr = this.Pointer;
+				IntPtr instance = this.Pointer;
 				// Same write-barrier rule as the proxy field: never write this slot with a raw
 				// pointer store.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EB_InCombatFlyer.NativeFieldInfoPtr_m_outOfBossFlyBehaviour)), ((value != null) ? value.Pointer : IntPtr.Zero));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(EB_InCombatFlyer.NativeFieldInfoPtr_m_outOfBossFlyBehaviour)), ((value != null) ? value.Pointer : IntPtr.Zero));
 			}
 		}
 

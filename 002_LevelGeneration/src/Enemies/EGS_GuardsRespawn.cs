@@ -44,11 +44,11 @@ public class EGS_GuardsRespawn : EGS_Base
 	[CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 820568, XrefRangeEnd = 820570, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe void Enter()
 	{
-		nint intPtr = this.Pointer;
+		nint instance = this.Pointer;
 		nint ex;
 		// The method is resolved against the object's runtime class, so a native override in a
 		// derived class runs instead of this one.
-		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, EGS_GuardsRespawn.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), intPtr, null, out ex);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, EGS_GuardsRespawn.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), instance, null, out ex);
 		// Native exceptions surface here as managed exceptions; the return value of a void method
 		// is ignored.
 		Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -57,11 +57,11 @@ public class EGS_GuardsRespawn : EGS_Base
 	[CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 820570, XrefRangeEnd = 820655, MetadataInitTokenRva = 42056444L, MetadataInitFlagRva = 52842751L)]
 	public override unsafe void Update()
 	{
-		nint intPtr = this.Pointer;
+		nint instance = this.Pointer;
 		nint ex;
 		// Same virtual dispatch as Enter; each call resolves the method again rather than caching
 		// it.
-		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, EGS_GuardsRespawn.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), intPtr, null, out ex);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, EGS_GuardsRespawn.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), instance, null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -96,15 +96,15 @@ public class EGS_GuardsRespawn : EGS_Base
 	{
 		get
 		{
-			nint intPtr = this.Pointer;
+			nint instance = this.Pointer;
 			// Field offset is fetched on every access; the value is read straight from native
 			// memory with no copy held on the managed side.
-			return *(float*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EGS_GuardsRespawn.NativeFieldInfoPtr_m_respawnCheckTimer));
+			return *(float*)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(EGS_GuardsRespawn.NativeFieldInfoPtr_m_respawnCheckTimer));
 		}
 		set
 		{
-			nint intPtr = this.Pointer;
-			*(float*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EGS_GuardsRespawn.NativeFieldInfoPtr_m_respawnCheckTimer)) = value;
+			nint instance = this.Pointer;
+			*(float*)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(EGS_GuardsRespawn.NativeFieldInfoPtr_m_respawnCheckTimer)) = value;
 		}
 	}
 
@@ -120,13 +120,13 @@ public class EGS_GuardsRespawn : EGS_Base
 	{
 		get
 		{
-			nint intPtr = this.Pointer;
-			return *(bool*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EGS_GuardsRespawn.NativeFieldInfoPtr_m_isRespawning));
+			nint instance = this.Pointer;
+			return *(bool*)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(EGS_GuardsRespawn.NativeFieldInfoPtr_m_isRespawning));
 		}
 		set
 		{
-			nint intPtr = this.Pointer;
-			*(bool*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EGS_GuardsRespawn.NativeFieldInfoPtr_m_isRespawning)) = value;
+			nint instance = this.Pointer;
+			*(bool*)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(EGS_GuardsRespawn.NativeFieldInfoPtr_m_isRespawning)) = value;
 		}
 	}
 
@@ -136,9 +136,9 @@ public class EGS_GuardsRespawn : EGS_Base
 	{
 		get
 		{
-			nint intPtr = this.Pointer;
+			nint instance = this.Pointer;
 			// A reference field holds a native pointer; zero means the native list is absent.
-			nint value = *(nint*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EGS_GuardsRespawn.NativeFieldInfoPtr_m_missingEnemyIDs));
+			nint value = *(nint*)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(EGS_GuardsRespawn.NativeFieldInfoPtr_m_missingEnemyIDs));
 			Il2CppSystem.Collections.Generic.List<EnemyIDPlacementPair> result;
 			// A missing list comes back as null, otherwise a new wrapper around the same native
 			// list, so two reads give distinct wrappers over shared data.
@@ -154,10 +154,10 @@ public class EGS_GuardsRespawn : EGS_Base
 		}
 		set
 		{
-			nint intPtr = this.Pointer;
+			nint instance = this.Pointer;
 			// Reference stores go through the write barrier so the native garbage collector sees
 			// the new reference; a null value stores zero.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EGS_GuardsRespawn.NativeFieldInfoPtr_m_missingEnemyIDs)), (value == null) ? 0 : value.Pointer);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(EGS_GuardsRespawn.NativeFieldInfoPtr_m_missingEnemyIDs)), (value == null) ? 0 : value.Pointer);
 		}
 	}
 
@@ -169,13 +169,13 @@ public class EGS_GuardsRespawn : EGS_Base
 	{
 		get
 		{
-			nint intPtr = this.Pointer;
-			return *(bool*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EGS_GuardsRespawn.NativeFieldInfoPtr_m_anyPlayerIsInRespawnerZone));
+			nint instance = this.Pointer;
+			return *(bool*)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(EGS_GuardsRespawn.NativeFieldInfoPtr_m_anyPlayerIsInRespawnerZone));
 		}
 		set
 		{
-			nint intPtr = this.Pointer;
-			*(bool*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EGS_GuardsRespawn.NativeFieldInfoPtr_m_anyPlayerIsInRespawnerZone)) = value;
+			nint instance = this.Pointer;
+			*(bool*)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(EGS_GuardsRespawn.NativeFieldInfoPtr_m_anyPlayerIsInRespawnerZone)) = value;
 		}
 	}
 
@@ -189,13 +189,13 @@ public class EGS_GuardsRespawn : EGS_Base
 	{
 		get
 		{
-			nint intPtr = this.Pointer;
-			return *(bool*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EGS_GuardsRespawn.NativeFieldInfoPtr_m_anyPlayerIsTooCloseToRespawnerZone));
+			nint instance = this.Pointer;
+			return *(bool*)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(EGS_GuardsRespawn.NativeFieldInfoPtr_m_anyPlayerIsTooCloseToRespawnerZone));
 		}
 		set
 		{
-			nint intPtr = this.Pointer;
-			*(bool*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EGS_GuardsRespawn.NativeFieldInfoPtr_m_anyPlayerIsTooCloseToRespawnerZone)) = value;
+			nint instance = this.Pointer;
+			*(bool*)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(EGS_GuardsRespawn.NativeFieldInfoPtr_m_anyPlayerIsTooCloseToRespawnerZone)) = value;
 		}
 	}
 
@@ -203,13 +203,13 @@ public class EGS_GuardsRespawn : EGS_Base
 	{
 		get
 		{
-			nint intPtr = this.Pointer;
-			return *(float*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EGS_GuardsRespawn.NativeFieldInfoPtr_m_playerConditionCheckTimer));
+			nint instance = this.Pointer;
+			return *(float*)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(EGS_GuardsRespawn.NativeFieldInfoPtr_m_playerConditionCheckTimer));
 		}
 		set
 		{
-			nint intPtr = this.Pointer;
-			*(float*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EGS_GuardsRespawn.NativeFieldInfoPtr_m_playerConditionCheckTimer)) = value;
+			nint instance = this.Pointer;
+			*(float*)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(EGS_GuardsRespawn.NativeFieldInfoPtr_m_playerConditionCheckTimer)) = value;
 		}
 	}
 
@@ -225,13 +225,13 @@ public class EGS_GuardsRespawn : EGS_Base
 	{
 		get
 		{
-			nint intPtr = this.Pointer;
-			return *(float*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EGS_GuardsRespawn.NativeFieldInfoPtr_m_playerConditionCheckInterval));
+			nint instance = this.Pointer;
+			return *(float*)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(EGS_GuardsRespawn.NativeFieldInfoPtr_m_playerConditionCheckInterval));
 		}
 		set
 		{
-			nint intPtr = this.Pointer;
-			*(float*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EGS_GuardsRespawn.NativeFieldInfoPtr_m_playerConditionCheckInterval)) = value;
+			nint instance = this.Pointer;
+			*(float*)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(EGS_GuardsRespawn.NativeFieldInfoPtr_m_playerConditionCheckInterval)) = value;
 		}
 	}
 

@@ -388,8 +388,8 @@ public class PouncerDataContainer : ScriptableObject
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Unboxing yields a pointer to the float payload inside the boxed object. The value is
         // copied out on the next line, so nothing keeps a reference to the box.
-        void* intPtr = (void*)IL2CPP.il2cpp_object_unbox(ret);
-        return *(float*)intPtr;
+        void* unboxed = (void*)IL2CPP.il2cpp_object_unbox(ret);
+        return *(float*)unboxed;
     }
 
     [CallerCount(4)]

@@ -168,11 +168,11 @@ public class GenericEnemyWaveData : Il2CppSystem.Object
 		{
 			// The managed string is converted to a native string before the call; the native
 			// setter receives a pointer to it in a one-slot argument array.
-			IntPtr intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
+			IntPtr nativeString = IL2CPP.ManagedStringToIl2Cpp(value);
 			// il2cpp_runtime_invoke takes an array of argument pointers, so even a single
 			// reference argument is placed in a stack slot.
 			IntPtr* args = stackalloc IntPtr[1];
-			*args = intPtr;
+			*args = nativeString;
 			IntPtr exc;
 			IL2CPP.il2cpp_runtime_invoke(GenericEnemyWaveData.NativeMethodInfoPtr_set_WorldEventObjectFilterSpawnPoint_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -67,8 +67,8 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 			IntPtr exception = default(IntPtr);
 			// The managed string is copied into a native string; a null value is passed through as
 			// a zero pointer.
-			IntPtr intPtr2 = IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WorldEventObjectFilter_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out exception);
+			IntPtr nativeString = IL2CPP.ManagedStringToIl2Cpp(value);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WorldEventObjectFilter_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&nativeString), out exception);
 			// Turns a native exception reported through the out pointer into a managed throw;
 			// without it a failed set would go unnoticed.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -126,8 +126,8 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 			IntPtr exception = default(IntPtr);
 			// Unlike the instance pointer, the value may be null, so the non-throwing conversion
 			// is used and a null list clears the field.
-			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalLogFiles_Public_set_Void_List_1_TerminalLogFileData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out exception);
+			IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalLogFiles_Public_set_Void_List_1_TerminalLogFileData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&valuePointer), out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		[CallerCount(1)]
@@ -153,8 +153,8 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			// Null is allowed here and passed as a zero pointer.
-			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_UniqueCommands_Public_set_Void_List_1_CustomTerminalCommand_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out exception);
+			IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_UniqueCommands_Public_set_Void_List_1_CustomTerminalCommand_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&valuePointer), out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		[CallerCount(3)]
@@ -180,8 +180,8 @@ public class SpecificTerminalSpawnData : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			// Null is allowed and stored as a zero pointer.
-			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_StartingStateData_Public_set_Void_TerminalStartStateData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out exception);
+			IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_StartingStateData_Public_set_Void_TerminalStartStateData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&valuePointer), out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		[CallerCount(9)]

@@ -122,8 +122,8 @@ namespace GameData
 				IntPtr exc;
 				// A null condition is passed on as a null pointer, so the native setter receives
 				// and stores null.
-				void* ptr = (value != null) ? ((void*)IL2CPP.Il2CppObjectBaseToPtr(value)) : null;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Condition_Public_set_Void_WorldEventConditionPair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out exc);
+				void* valuePointer = (value != null) ? ((void*)IL2CPP.Il2CppObjectBaseToPtr(value)) : null;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Condition_Public_set_Void_WorldEventConditionPair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &valuePointer, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			[Il2CppInterop.Common.Attributes.CallerCount(8)]
@@ -270,8 +270,8 @@ namespace GameData
 				IntPtr exc;
 				// The text is passed by value, so the boxed argument is unboxed and a pointer to
 				// its data is handed over; a null value throws before any native call.
-				void* ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WardenIntel_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out exc);
+				void* unboxed = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WardenIntel_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &unboxed, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -297,8 +297,8 @@ namespace GameData
 				IntPtr exc;
 				// Passed by value like the warden intel setter; a null value throws before the
 				// call.
-				void* ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CustomSubObjectiveHeader_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out exc);
+				void* unboxed = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CustomSubObjectiveHeader_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &unboxed, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -322,8 +322,8 @@ namespace GameData
 				IntPtr exc;
 				// Passed by value like the warden intel setter; a null value throws before the
 				// call.
-				void* ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CustomSubObjective_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out exc);
+				void* unboxed = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CustomSubObjective_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &unboxed, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -361,8 +361,8 @@ namespace GameData
 				IntPtr exc;
 				// Passed by value like the warden intel setter; a null value throws before the
 				// call.
-				void* ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SoundSubtitle_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out exc);
+				void* unboxed = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SoundSubtitle_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &unboxed, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -424,8 +424,8 @@ namespace GameData
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
 				// A null wave is passed on as a null pointer rather than throwing.
-				void* ptr = (value != null) ? ((void*)IL2CPP.Il2CppObjectBaseToPtr(value)) : null;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_EnemyWaveData_Public_set_Void_GenericEnemyWaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out exc);
+				void* valuePointer = (value != null) ? ((void*)IL2CPP.Il2CppObjectBaseToPtr(value)) : null;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_EnemyWaveData_Public_set_Void_GenericEnemyWaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &valuePointer, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -528,8 +528,8 @@ namespace GameData
 				IntPtr exc;
 				// The managed string is converted to a native string before the call; the argument
 				// slot holds a pointer to that string.
-				void* ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WorldEventObjectFilter_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out exc);
+				void* nativeString = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WorldEventObjectFilter_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &nativeString, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]

@@ -73,10 +73,10 @@ namespace LevelGeneration
 			{
 				// Reference fields hold a raw native object pointer. Zero means the field is
 				// unset.
-				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr_m_carryAlign));
+				IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr_m_carryAlign));
 				Transform result;
 				// A zero pointer maps to null rather than to a wrapper around nothing.
-				if (intPtr == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -85,7 +85,7 @@ namespace LevelGeneration
 					// A fresh wrapper is built on every read. Two reads of the same field give
 					// different managed objects, so compare the underlying native pointers, not
 					// references.
-					result = new Transform(intPtr);
+					result = new Transform(fieldValue);
 				}
 				return result;
 			}
@@ -131,15 +131,15 @@ namespace LevelGeneration
 			{
 				// Same null mapping as the other reference fields. Zero means no sync object is
 				// attached.
-				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr_m_worldEventTriggerSync));
+				IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr_m_worldEventTriggerSync));
 				WorldEventTrigger_Sync result;
-				if (intPtr == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new WorldEventTrigger_Sync(intPtr);
+					result = new WorldEventTrigger_Sync(fieldValue);
 				}
 				return result;
 			}
@@ -158,15 +158,15 @@ namespace LevelGeneration
 			{
 				// This queue is read live from the native object. Items added through the returned
 				// wrapper land in the native list itself.
-				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr_m_worldEventDatasListToFlush));
+				IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr_m_worldEventDatasListToFlush));
 				Il2CppSystem.Collections.Generic.List<WardenObjectiveEventData> result;
-				if (intPtr == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppSystem.Collections.Generic.List<WardenObjectiveEventData>(intPtr);
+					result = new Il2CppSystem.Collections.Generic.List<WardenObjectiveEventData>(fieldValue);
 				}
 				return result;
 			}
@@ -185,15 +185,15 @@ namespace LevelGeneration
 			{
 				// Raw access to the backing store of the AttemptCarryItemInsert property. It
 				// bypasses the native getter, so any logic in that getter does not run.
-				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr__AttemptCarryItemInsert_k__BackingField));
+				IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr__AttemptCarryItemInsert_k__BackingField));
 				Il2CppSystem.Action<SNet_Player, Item> result;
-				if (intPtr == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppSystem.Action<SNet_Player, Item>(intPtr);
+					result = new Il2CppSystem.Action<SNet_Player, Item>(fieldValue);
 				}
 				return result;
 			}
@@ -212,15 +212,15 @@ namespace LevelGeneration
 			{
 				// Raw backing store of AttemptCarryItemRemove. The same bypass applies as for the
 				// insert delegate.
-				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr__AttemptCarryItemRemove_k__BackingField));
+				IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr__AttemptCarryItemRemove_k__BackingField));
 				Il2CppSystem.Action<SNet_Player, Item> result;
-				if (intPtr == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppSystem.Action<SNet_Player, Item>(intPtr);
+					result = new Il2CppSystem.Action<SNet_Player, Item>(fieldValue);
 				}
 				return result;
 			}
@@ -238,15 +238,15 @@ namespace LevelGeneration
 				// Backing store of the explicitly implemented OnInteractionSelected. The native
 				// field name carries the interface prefix, so the lookup string in the static
 				// constructor must keep it.
-				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr__iCarryItemInteractionTarget_OnInteractionSelected_k__BackingField));
+				IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr__iCarryItemInteractionTarget_OnInteractionSelected_k__BackingField));
 				Il2CppSystem.Action<PlayerAgent> result;
-				if (intPtr == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppSystem.Action<PlayerAgent>(intPtr);
+					result = new Il2CppSystem.Action<PlayerAgent>(fieldValue);
 				}
 				return result;
 			}

@@ -25,8 +25,8 @@ namespace LevelGeneration
         {
             // The managed object only allocates native memory; the native parameterless
             // constructor still has to run on it here.
-            IntPtr ptr = LG_PowerGeneratorMapLookatRevealer.NativeMethodInfoPtr__ctor_Public_Void_0;
-            IL2CPP.il2cpp_runtime_invoke(ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr ex);
+            IntPtr method = LG_PowerGeneratorMapLookatRevealer.NativeMethodInfoPtr__ctor_Public_Void_0;
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr ex);
             // Turns a native exception reported through ex into a managed throw, so a failed
             // native constructor does not leave a half-built object.
             Il2CppException.RaiseExceptionIfNecessary(ex);

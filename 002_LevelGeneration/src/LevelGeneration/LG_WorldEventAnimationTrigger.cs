@@ -29,8 +29,8 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 			{
 				// The field holds a reference, so the slot is read as a raw object pointer; a zero
 				// pointer maps to null rather than a wrapper around address zero.
-				IntPtr intPtr = *(IntPtr*)((nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GameObjectToSet));
-				return (intPtr == IntPtr.Zero) ? null : new GameObject(intPtr);
+				IntPtr fieldValue = *(IntPtr*)((nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GameObjectToSet));
+				return (fieldValue == IntPtr.Zero) ? null : new GameObject(fieldValue);
 			}
 			set
 			{
@@ -121,10 +121,10 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 		// Every call below follows the same pattern: invoke the native method on this object with
 		// no arguments, then rethrow any native exception as a managed one before using the
 		// result.
-		IntPtr ptr = ((Il2CppObjectBase)this).Pointer;
+		IntPtr instance = ((Il2CppObjectBase)this).Pointer;
 		IntPtr exception = default(IntPtr);
 		void** param_ = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupWorldEventComponent_Public_Virtual_Final_New_Void_0, ptr, param_, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupWorldEventComponent_Public_Virtual_Final_New_Void_0, instance, param_, out exception);
 		// Without this check a native exception would be silently dropped and the call would
 		// appear to succeed.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -134,10 +134,10 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 879939uL, XrefRangeEnd = 879940uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
 	public unsafe virtual void PostSetupWorldEventComponent()
 	{
-		IntPtr ptr = ((Il2CppObjectBase)this).Pointer;
+		IntPtr instance = ((Il2CppObjectBase)this).Pointer;
 		IntPtr exception = default(IntPtr);
 		void** param_ = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostSetupWorldEventComponent_Public_Virtual_Final_New_Void_0, ptr, param_, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostSetupWorldEventComponent_Public_Virtual_Final_New_Void_0, instance, param_, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -145,12 +145,12 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 879940uL, XrefRangeEnd = 879950uL, MetadataInitTokenRva = 41995568uL, MetadataInitFlagRva = 52847239uL)]
 	public unsafe bool Trigger()
 	{
-		IntPtr ptr = ((Il2CppObjectBase)this).Pointer;
+		IntPtr instance = ((Il2CppObjectBase)this).Pointer;
 		IntPtr exception = default(IntPtr);
 		void** param_ = null;
 		// The boxed return value is unboxed and its first byte read, so any nonzero byte counts as
 		// true.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_Public_Boolean_0, ptr, param_, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_Public_Boolean_0, instance, param_, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(sbyte*)(void*)IL2CPP.il2cpp_object_unbox(result) != 0;
 	}
@@ -159,10 +159,10 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 879960uL, RefRangeEnd = 879961uL, XrefRangeStart = 879950uL, XrefRangeEnd = 879960uL, MetadataInitTokenRva = 41995476uL, MetadataInitFlagRva = 52847240uL)]
 	public unsafe bool ResetTrigger()
 	{
-		IntPtr ptr = ((Il2CppObjectBase)this).Pointer;
+		IntPtr instance = ((Il2CppObjectBase)this).Pointer;
 		IntPtr exception = default(IntPtr);
 		void** param_ = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetTrigger_Public_Boolean_0, ptr, param_, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetTrigger_Public_Boolean_0, instance, param_, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(sbyte*)(void*)IL2CPP.il2cpp_object_unbox(result) != 0;
 	}
@@ -172,10 +172,10 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 	public unsafe LG_WorldEventAnimationTrigger()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_WorldEventAnimationTrigger>.NativeClassPtr))
 	{
-		IntPtr ptr = ((Il2CppObjectBase)this).Pointer;
+		IntPtr instance = ((Il2CppObjectBase)this).Pointer;
 		IntPtr exception = default(IntPtr);
 		void** param_ = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ptr, param_, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, instance, param_, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -225,13 +225,13 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 		{
 			// A zero slot means the native array is unset and yields null, not an empty array;
 			// callers must check for null before iterating.
-			IntPtr intPtr2 = *(IntPtr*)((nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gameObjectsToActivateOnTrigger));
+			IntPtr fieldValue = *(IntPtr*)((nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gameObjectsToActivateOnTrigger));
 			object result;
-			if (intPtr2 != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
 				// The wrapper refers to the native array in place, so element writes through it
 				// change the component's own data.
-				Il2CppReferenceArray<GameObjectActivationPair> obj = new Il2CppReferenceArray<GameObjectActivationPair>(intPtr2);
+				Il2CppReferenceArray<GameObjectActivationPair> obj = new Il2CppReferenceArray<GameObjectActivationPair>(fieldValue);
 				result = obj;
 			}
 			else
@@ -254,11 +254,11 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 		get
 		{
 			// Same null rule as the trigger list: a zero slot gives null, not an empty array.
-			IntPtr intPtr2 = *(IntPtr*)((nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gameObjectsToActivateOnReset));
+			IntPtr fieldValue = *(IntPtr*)((nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gameObjectsToActivateOnReset));
 			object result;
-			if (intPtr2 != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
-				Il2CppReferenceArray<GameObjectActivationPair> obj = new Il2CppReferenceArray<GameObjectActivationPair>(intPtr2);
+				Il2CppReferenceArray<GameObjectActivationPair> obj = new Il2CppReferenceArray<GameObjectActivationPair>(fieldValue);
 				result = obj;
 			}
 			else
@@ -280,11 +280,11 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 		{
 			// Each read builds a new wrapper around the same native array, so reference equality
 			// between two reads does not hold even when the array is unchanged.
-			IntPtr intPtr2 = *(IntPtr*)((nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_animationsOnTrigger));
+			IntPtr fieldValue = *(IntPtr*)((nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_animationsOnTrigger));
 			object result;
-			if (intPtr2 != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
-				Il2CppReferenceArray<LG_AnimationSequencer> obj = new Il2CppReferenceArray<LG_AnimationSequencer>(intPtr2);
+				Il2CppReferenceArray<LG_AnimationSequencer> obj = new Il2CppReferenceArray<LG_AnimationSequencer>(fieldValue);
 				result = obj;
 			}
 			else
@@ -305,11 +305,11 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 		get
 		{
 			// A zero slot gives null; an empty native array gives a wrapper of length 0.
-			IntPtr intPtr2 = *(IntPtr*)((nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_animationsOnReset));
+			IntPtr fieldValue = *(IntPtr*)((nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_animationsOnReset));
 			object result;
-			if (intPtr2 != IntPtr.Zero)
+			if (fieldValue != IntPtr.Zero)
 			{
-				Il2CppReferenceArray<LG_AnimationSequencer> obj = new Il2CppReferenceArray<LG_AnimationSequencer>(intPtr2);
+				Il2CppReferenceArray<LG_AnimationSequencer> obj = new Il2CppReferenceArray<LG_AnimationSequencer>(fieldValue);
 				result = obj;
 			}
 			else
@@ -331,8 +331,8 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 		{
 			// Returns null when no sync object is assigned, so callers must handle a missing
 			// trigger sync.
-			IntPtr intPtr = *(IntPtr*)((nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_syncTrigger));
-			return (intPtr == IntPtr.Zero) ? null : new SyncTrigger(intPtr);
+			IntPtr fieldValue = *(IntPtr*)((nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_syncTrigger));
+			return (fieldValue == IntPtr.Zero) ? null : new SyncTrigger(fieldValue);
 		}
 		set
 		{
