@@ -40,11 +40,11 @@ namespace Enemies
       // never reaches the runtime.
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc;
-      IntPtr* param = null;
+      IntPtr* args = null;
       // The virtual slot is resolved on the actual native object, so a native subclass override
       // runs rather than this class's own body. The call takes no arguments, so the argument array
       // is null.
-      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_SquidBoss_Cooldown.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, out exc);
+      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_SquidBoss_Cooldown.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
       // A native exception comes back through the out parameter and is rethrown here as a managed
       // exception. Without this check it would be silently dropped.
       Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -56,9 +56,9 @@ namespace Enemies
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc;
-      IntPtr* param = null;
+      IntPtr* args = null;
       // Dispatches virtually, like Enter, so overrides on the native side still apply.
-      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_SquidBoss_Cooldown.NativeMethodInfoPtr_UpdateBehaviour_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, out exc);
+      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_SquidBoss_Cooldown.NativeMethodInfoPtr_UpdateBehaviour_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -68,9 +68,9 @@ namespace Enemies
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc;
-      IntPtr* param = null;
+      IntPtr* args = null;
       // Dispatches virtually, like Enter.
-      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_SquidBoss_Cooldown.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, out exc);
+      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_SquidBoss_Cooldown.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -84,8 +84,8 @@ namespace Enemies
       : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EB_SquidBoss_Cooldown>.NativeClassPtr))
     {
       IntPtr exc;
-      IntPtr* param = null;
-      IL2CPP.il2cpp_runtime_invoke(EB_SquidBoss_Cooldown.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, out exc);
+      IntPtr* args = null;
+      IL2CPP.il2cpp_runtime_invoke(EB_SquidBoss_Cooldown.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
       // If the native constructor throws, the exception surfaces here after the native object has
       // already been allocated.
       Il2CppException.RaiseExceptionIfNecessary(exc);

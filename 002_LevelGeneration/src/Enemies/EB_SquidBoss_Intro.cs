@@ -39,10 +39,10 @@ namespace Enemies
       // Throws here when the wrapper holds no native object, before any native call is made.
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc;
-      IntPtr* param = null;
+      IntPtr* args = null;
       // Resolves the override on the native object's actual class, then invokes it with no
       // arguments.
-      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_SquidBoss_Intro.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, out exc);
+      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_SquidBoss_Intro.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
       // Rethrows any native exception as a managed one.
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -55,9 +55,9 @@ namespace Enemies
       // method the same way.
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc;
-      IntPtr* param = null;
+      IntPtr* args = null;
       // Dispatches virtually, so a native subclass override is honoured.
-      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_SquidBoss_Intro.NativeMethodInfoPtr_UpdateDetection_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, out exc);
+      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_SquidBoss_Intro.NativeMethodInfoPtr_UpdateDetection_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -67,9 +67,9 @@ namespace Enemies
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc;
-      IntPtr* param = null;
+      IntPtr* args = null;
       // Dispatches virtually, like Enter.
-      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_SquidBoss_Intro.NativeMethodInfoPtr_UpdateBehaviour_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, out exc);
+      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_SquidBoss_Intro.NativeMethodInfoPtr_UpdateBehaviour_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -79,9 +79,9 @@ namespace Enemies
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc;
-      IntPtr* param = null;
+      IntPtr* args = null;
       // Dispatches virtually, like Enter.
-      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_SquidBoss_Intro.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, out exc);
+      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_SquidBoss_Intro.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -95,8 +95,8 @@ namespace Enemies
       : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EB_SquidBoss_Intro>.NativeClassPtr))
     {
       IntPtr exc;
-      IntPtr* param = null;
-      IL2CPP.il2cpp_runtime_invoke(EB_SquidBoss_Intro.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, out exc);
+      IntPtr* args = null;
+      IL2CPP.il2cpp_runtime_invoke(EB_SquidBoss_Intro.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

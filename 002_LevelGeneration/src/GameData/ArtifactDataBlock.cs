@@ -56,8 +56,8 @@ public unsafe class ArtifactDataBlock : GameDataBlockBase<GameData.ArtifactDataB
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The managed string is copied into a new native string, and the setter receives a
             // pointer to that copy.
-            var __params = stackalloc void*[1] { (void*)IL2CPP.ManagedStringToIl2Cpp(value) };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PublicName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out var exc);
+            var args = stackalloc void*[1] { (void*)IL2CPP.ManagedStringToIl2Cpp(value) };
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PublicName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -90,8 +90,8 @@ public unsafe class ArtifactDataBlock : GameDataBlockBase<GameData.ArtifactDataB
         set
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __params = stackalloc void*[1] { (void*)IL2CPP.ManagedStringToIl2Cpp(value) };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PrefabPath_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out var exc);
+            var args = stackalloc void*[1] { (void*)IL2CPP.ManagedStringToIl2Cpp(value) };
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PrefabPath_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -113,8 +113,8 @@ public unsafe class ArtifactDataBlock : GameDataBlockBase<GameData.ArtifactDataB
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // A null value passes a zero pointer, so the native setter receives null.
-            var __params = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(value) };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PrefabPaths_Public_set_Void_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out var exc);
+            var args = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(value) };
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PrefabPaths_Public_set_Void_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }

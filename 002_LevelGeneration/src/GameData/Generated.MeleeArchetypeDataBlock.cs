@@ -214,10 +214,10 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 			// at a native object, before any native call is made.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** param = null;
+			void** args = null;
 			// The getter takes no arguments, so a null argument array is passed. The native method
 			// runs on this instance's pointer.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PublicName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PublicName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			// This must run before the result is used. If the native getter threw, the returned
 			// pointer is not a valid string, and this call turns the native exception into a
 			// managed one.
@@ -260,10 +260,10 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 			// The native object must exist. This throws before the invoke if it does not.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** param = null;
+			void** args = null;
 			// Value-type results come back from the runtime invoke boxed in a native object, so
 			// the pointer refers to a box and not to the value itself.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NoiseLevel_Public_get_DamageNoiseLevel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NoiseLevel_Public_get_DamageNoiseLevel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			// This check must come before the unbox. When an exception was raised, the pointer is
 			// not a valid box, and dereferencing it would read invalid memory.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -284,9 +284,9 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** param = null;
+			void** args = null;
 			// The float result is returned boxed and must be unboxed before it is read.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChargedAttackDamage_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChargedAttackDamage_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			// This must come before the unbox, for the same reason as in the other getters: on
 			// failure, the pointer is not a box.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -304,8 +304,8 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** param = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightAttackDamage_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightAttackDamage_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -322,8 +322,8 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** param = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightStaggerMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightStaggerMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -339,8 +339,8 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** param = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChargedStaggerMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChargedStaggerMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -356,8 +356,8 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** param = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightPrecisionMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightPrecisionMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -373,8 +373,8 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** param = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChargedPrecisionMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChargedPrecisionMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -390,8 +390,8 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** param = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightEnvironmentMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightEnvironmentMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -407,8 +407,8 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** param = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChargedEnvironmentMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChargedEnvironmentMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -424,8 +424,8 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** param = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightBackstabberMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightBackstabberMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -441,8 +441,8 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** param = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChargedBackstabberMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChargedBackstabberMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -458,8 +458,8 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** param = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightSleeperMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightSleeperMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -475,8 +475,8 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** param = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChargedSleeperMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChargedSleeperMulti_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -492,8 +492,8 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** param = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SkipLimbDestruction_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SkipLimbDestruction_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Unboxes one byte. Any nonzero byte reads as true.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -510,8 +510,8 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** param = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CameraDamageRayLength_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CameraDamageRayLength_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -527,8 +527,8 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** param = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AttackSphereRadius_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AttackSphereRadius_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -544,8 +544,8 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** param = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PushDamageSphereRadius_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PushDamageSphereRadius_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -561,8 +561,8 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** param = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanHitMultipleEnemies_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanHitMultipleEnemies_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -578,8 +578,8 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** param = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EvaluateHoldBeforeAttack_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EvaluateHoldBeforeAttack_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -595,8 +595,8 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** param = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayImpactEffect_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayImpactEffect_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -613,8 +613,8 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** param = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllowRunningWhenCharging_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllowRunningWhenCharging_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -630,8 +630,8 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** param = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerRunSpeedMultiWhileCharging_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerRunSpeedMultiWhileCharging_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -647,8 +647,8 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** param = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MeleeAnimationSet_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MeleeAnimationSet_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -665,8 +665,8 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** param = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MeleeSFXSet_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MeleeSFXSet_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -683,8 +683,8 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** param = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChargedAttackStaminaCost_Public_get_ActionCost_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChargedAttackStaminaCost_Public_get_ActionCost_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Copies the whole struct out of the box. Its layout must match the native type, or
 			// the fields will read at the wrong offsets.
@@ -702,8 +702,8 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** param = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightAttackStaminaCost_Public_get_ActionCost_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightAttackStaminaCost_Public_get_ActionCost_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(PlayerStamina.ActionCost*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -719,8 +719,8 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** param = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PushStaminaCost_Public_get_ActionCost_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PushStaminaCost_Public_get_ActionCost_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(PlayerStamina.ActionCost*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -734,9 +734,9 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 	public unsafe static void Setup()
 	{
 		IntPtr exc = default(IntPtr);
-		void** param = null;
+		void** args = null;
 		// IntPtr.Zero stands in for the instance because the target method is static.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Static_Void_0, IntPtr.Zero, param, out exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Static_Void_0, IntPtr.Zero, args, out exc);
 		// Rethrows any native exception raised during Setup.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -869,10 +869,10 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 		// The object was already allocated by the chained constructor, so only construction
 		// remains.
 		IntPtr exc = default(IntPtr);
-		void** param = null;
+		void** args = null;
 		// Calls the native constructor on the new instance. The result is ignored because the
 		// constructor returns void.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		// Rethrows a failure from the native constructor. The managed wrapper still holds the
 		// allocated object.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -29,8 +29,8 @@ namespace LevelGeneration
         public virtual unsafe Il2CppReferenceArray<IWorldEventComponent> WorldEventComponents { [CallerCount(0)] get {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            IntPtr *param = null;
-            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_WorldEventComponents_Public_Abstract_Virtual_New_get_Il2CppReferenceArray_1_IWorldEventComponent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param, out exception);
+            IntPtr *args = null;
+            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_WorldEventComponents_Public_Abstract_Virtual_New_get_Il2CppReferenceArray_1_IWorldEventComponent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             Il2CppReferenceArray<IWorldEventComponent> result;
             // A zero pointer means the native getter returned null; the property then yields null,
@@ -45,8 +45,8 @@ namespace LevelGeneration
         public virtual unsafe string WorldEventObjectKey { [CallerCount(0)] get {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            IntPtr *param = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_WorldEventObjectKey_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param, out exception);
+            IntPtr *args = null;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_WorldEventObjectKey_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native string is turned into a managed string; a null native string comes back
             // as null.
@@ -56,8 +56,8 @@ namespace LevelGeneration
         public virtual unsafe LG_Area ParentArea { [CallerCount(0)] get {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            IntPtr *param = null;
-            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ParentArea_Public_Abstract_Virtual_New_get_LG_Area_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param, out exception);
+            IntPtr *args = null;
+            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ParentArea_Public_Abstract_Virtual_New_get_LG_Area_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             LG_Area result;
             // Null native areas map to null here rather than to a wrapper holding a zero pointer.
@@ -85,8 +85,8 @@ namespace LevelGeneration
         public virtual unsafe void PostSetup() {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            IntPtr *param = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PostSetup_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param, out exception);
+            IntPtr *args = null;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PostSetup_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -94,8 +94,8 @@ namespace LevelGeneration
         public virtual unsafe AIGraph.AIG_INode GetClosestNode() {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            IntPtr *param = null;
-            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetClosestNode_Public_Abstract_Virtual_New_AIG_INode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param, out exception);
+            IntPtr *args = null;
+            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetClosestNode_Public_Abstract_Virtual_New_AIG_INode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             AIGraph.AIG_INode result;
             // Null means the native side found no node; callers must check before use.

@@ -150,8 +150,8 @@ namespace LevelGeneration
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception;
-                IntPtr* arg = null;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CourseNode_Public_get_AIG_CourseNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out exception);
+                IntPtr* args = null;
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CourseNode_Public_get_AIG_CourseNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A null native result maps to null rather than to a wrapper around a zero
                 // pointer.
@@ -166,8 +166,8 @@ namespace LevelGeneration
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception;
-                IntPtr* arg = null;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanWarp_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out exception);
+                IntPtr* args = null;
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanWarp_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native invoke returns the bool boxed. Its payload is read through the unbox
                 // pointer, so a failed call must already have thrown above before this
@@ -181,8 +181,8 @@ namespace LevelGeneration
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception;
-            IntPtr* arg = null;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSyncComponent_Public_iPickupItemSync_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out exception);
+            IntPtr* args = null;
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSyncComponent_Public_iPickupItemSync_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Returns null when the native item has no sync component.
             return (result == IntPtr.Zero) ? null : new Il2CppObjectBase(result).Cast<iPickupItemSync>();
@@ -209,8 +209,8 @@ namespace LevelGeneration
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception;
-            IntPtr* arg = null;
-            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDespawn_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out exception);
+            IntPtr* args = null;
+            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDespawn_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -220,8 +220,8 @@ namespace LevelGeneration
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception;
-            IntPtr* arg = null;
-            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCustomData_Public_Virtual_pItemData_Custom_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out exception);
+            IntPtr* args = null;
+            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCustomData_Public_Virtual_pItemData_Custom_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The custom data struct comes back boxed. It is copied out by value, so changing the
             // returned struct does not change the item.
@@ -254,8 +254,8 @@ namespace LevelGeneration
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ItemInLevel>.NativeClassPtr))
         {
             nint exception;
-            IntPtr* arg = null;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out exception);
+            IntPtr* args = null;
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // A native constructor failure is raised here, after the native object has already
             // been allocated and bound to this wrapper.
             Il2CppException.RaiseExceptionIfNecessary(exception);

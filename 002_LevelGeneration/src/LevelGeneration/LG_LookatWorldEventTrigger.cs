@@ -47,8 +47,8 @@ namespace LevelGeneration
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
                 var exception = new IntPtr();
                 // The method takes no arguments, so a null argument array is passed.
-                var param_0 = (IntPtr*) null;
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldEventDatas_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param_0, out exception);
+                var args = (IntPtr*) null;
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldEventDatas_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
                 // Any exception raised on the native side is rethrown here as a managed exception
                 // before the result is used.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -65,8 +65,8 @@ namespace LevelGeneration
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             var exception = new IntPtr();
-            var param_0 = (IntPtr*) null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupWorldEventComponent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param_0, out exception);
+            var args = (IntPtr*) null;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupWorldEventComponent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -76,8 +76,8 @@ namespace LevelGeneration
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             var exception = new IntPtr();
-            var param_0 = (IntPtr*) null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostSetupWorldEventComponent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param_0, out exception);
+            var args = (IntPtr*) null;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostSetupWorldEventComponent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -194,11 +194,11 @@ namespace LevelGeneration
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
                 var exception = new IntPtr();
-                var param_0 = (IntPtr*) null;
+                var args = (IntPtr*) null;
                 // Unlike the other members, this getter resolves the method through the object's
                 // virtual table first, so an override in a native subclass is the one that runs
                 // and reports the hover distance.
-                var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), NativeMethodInfoPtr_get_GetCamHoverMaxDistance_Public_Virtual_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param_0, out exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), NativeMethodInfoPtr_get_GetCamHoverMaxDistance_Public_Virtual_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(float*) IL2CPP.il2cpp_object_unbox(result);
             }
@@ -213,8 +213,8 @@ namespace LevelGeneration
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
                 var exception = new IntPtr();
-                var param_0 = (IntPtr*) null;
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CamHoverHideEquipped_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param_0, out exception);
+                var args = (IntPtr*) null;
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CamHoverHideEquipped_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(result);
             }
@@ -226,10 +226,10 @@ namespace LevelGeneration
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_LookatWorldEventTrigger>.NativeClassPtr))
         {
             var exception = new IntPtr();
-            var param_0 = (IntPtr*) null;
+            var args = (IntPtr*) null;
             // Any failure in the native constructor surfaces here as a managed exception after
             // allocation has already happened.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param_0, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -240,8 +240,8 @@ namespace LevelGeneration
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             var exception = new IntPtr();
-            var param_0 = (IntPtr*) null;
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ICameraRayInteractor_get_gameObject_Private_Virtual_Final_New_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param_0, out exception);
+            var args = (IntPtr*) null;
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ICameraRayInteractor_get_gameObject_Private_Virtual_Final_New_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Returns null when native code reports no game object, otherwise a new wrapper over
             // the returned pointer.

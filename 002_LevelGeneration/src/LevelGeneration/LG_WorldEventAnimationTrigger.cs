@@ -123,8 +123,8 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 		// result.
 		IntPtr instance = ((Il2CppObjectBase)this).Pointer;
 		IntPtr exception = default(IntPtr);
-		void** param_ = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupWorldEventComponent_Public_Virtual_Final_New_Void_0, instance, param_, out exception);
+		void** args = null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupWorldEventComponent_Public_Virtual_Final_New_Void_0, instance, args, out exception);
 		// Without this check a native exception would be silently dropped and the call would
 		// appear to succeed.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -136,8 +136,8 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 	{
 		IntPtr instance = ((Il2CppObjectBase)this).Pointer;
 		IntPtr exception = default(IntPtr);
-		void** param_ = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostSetupWorldEventComponent_Public_Virtual_Final_New_Void_0, instance, param_, out exception);
+		void** args = null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostSetupWorldEventComponent_Public_Virtual_Final_New_Void_0, instance, args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -147,10 +147,10 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 	{
 		IntPtr instance = ((Il2CppObjectBase)this).Pointer;
 		IntPtr exception = default(IntPtr);
-		void** param_ = null;
+		void** args = null;
 		// The boxed return value is unboxed and its first byte read, so any nonzero byte counts as
 		// true.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_Public_Boolean_0, instance, param_, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_Public_Boolean_0, instance, args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(sbyte*)(void*)IL2CPP.il2cpp_object_unbox(result) != 0;
 	}
@@ -161,8 +161,8 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 	{
 		IntPtr instance = ((Il2CppObjectBase)this).Pointer;
 		IntPtr exception = default(IntPtr);
-		void** param_ = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetTrigger_Public_Boolean_0, instance, param_, out exception);
+		void** args = null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetTrigger_Public_Boolean_0, instance, args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(sbyte*)(void*)IL2CPP.il2cpp_object_unbox(result) != 0;
 	}
@@ -174,8 +174,8 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 	{
 		IntPtr instance = ((Il2CppObjectBase)this).Pointer;
 		IntPtr exception = default(IntPtr);
-		void** param_ = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, instance, param_, out exception);
+		void** args = null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, instance, args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
