@@ -28,11 +28,11 @@ namespace Enemies
 			get
 			{
 				IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(EB_Consume_Pouncer.NativeFieldInfoPtr_m_pouncerBehaviour));
-				IntPtr pointer = *(IntPtr*)fieldPtr;
+				IntPtr fieldValue = *(IntPtr*)fieldPtr;
 				// A zero native pointer maps to null; otherwise a new managed wrapper is built on
 				// every read, so two reads give distinct wrapper objects over the same native
 				// object.
-				return pointer == IntPtr.Zero ? null : new PouncerBehaviour(pointer);
+				return fieldValue == IntPtr.Zero ? null : new PouncerBehaviour(fieldValue);
 			}
 			set
 			{
@@ -49,8 +49,8 @@ namespace Enemies
 			get
 			{
 				IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(EB_Consume_Pouncer.NativeFieldInfoPtr_m_targetPlayer));
-				IntPtr pointer = *(IntPtr*)fieldPtr;
-				return pointer == IntPtr.Zero ? null : new PlayerAgent(pointer);
+				IntPtr fieldValue = *(IntPtr*)fieldPtr;
+				return fieldValue == IntPtr.Zero ? null : new PlayerAgent(fieldValue);
 			}
 			set
 			{

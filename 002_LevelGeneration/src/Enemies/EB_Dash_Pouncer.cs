@@ -226,10 +226,10 @@ namespace Enemies
             {
                 unsafe
                 {
-                    IntPtr pointer = *(IntPtr*)FieldAddress(NativeFieldInfoPtr_m_pouncerBehaviour);
+                    IntPtr fieldValue = *(IntPtr*)FieldAddress(NativeFieldInfoPtr_m_pouncerBehaviour);
                     // A null native reference yields null; otherwise a new wrapper is built on
                     // each read, so two reads do not return the same managed instance.
-                    return pointer == IntPtr.Zero ? null : new PouncerBehaviour(pointer);
+                    return fieldValue == IntPtr.Zero ? null : new PouncerBehaviour(fieldValue);
                 }
             }
 
@@ -245,9 +245,9 @@ namespace Enemies
             {
                 unsafe
                 {
-                    IntPtr pointer = *(IntPtr*)FieldAddress(NativeFieldInfoPtr_m_targetPlayer);
+                    IntPtr fieldValue = *(IntPtr*)FieldAddress(NativeFieldInfoPtr_m_targetPlayer);
                     // Same as above: null maps to null and each read builds a new wrapper.
-                    return pointer == IntPtr.Zero ? null : new Player.PlayerAgent(pointer);
+                    return fieldValue == IntPtr.Zero ? null : new Player.PlayerAgent(fieldValue);
                 }
             }
 

@@ -85,7 +85,7 @@ namespace Enemies
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 809499, XrefRangeEnd = 809513, MetadataInitTokenRva = 42053628, MetadataInitFlagRva = 52849301)]
         public override void SetAI(EnemyAI ai)
         {
-            var call_object_ptr =
+            var instance =
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = stackalloc IntPtr[1];
             // A null ai is passed on as a zero pointer; what the native side does with it is
@@ -95,9 +95,9 @@ namespace Enemies
 
             // The method is resolved through the object's own virtual table, so a native subclass
             // override runs instead of this class's body.
-            var __result = IL2CPP.il2cpp_runtime_invoke(
+            var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-                    NativeMethodInfoPtr_SetAI_Public_Virtual_Void_EnemyAI_0), call_object_ptr, (void**)args, out exp);
+                    NativeMethodInfoPtr_SetAI_Public_Virtual_Void_EnemyAI_0), instance, (void**)args, out exp);
             // A native exception is rethrown as a managed one after the call returns.
             Il2CppException.RaiseExceptionIfNecessary(exp);
         }
@@ -107,16 +107,16 @@ namespace Enemies
             MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override void CommonUpdate()
         {
-            var call_object_ptr =
+            var instance =
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
             IntPtr exp;
 
             // Passing null for arguments matches the parameterless native signature; the returned
             // object pointer is unused because the method returns void.
-            var __result = IL2CPP.il2cpp_runtime_invoke(
+            var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-                    NativeMethodInfoPtr_CommonUpdate_Protected_Virtual_Void_0), call_object_ptr, null, out exp);
+                    NativeMethodInfoPtr_CommonUpdate_Protected_Virtual_Void_0), instance, null, out exp);
             Il2CppException.RaiseExceptionIfNecessary(exp);
         }
 
@@ -124,14 +124,14 @@ namespace Enemies
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 809513, XrefRangeEnd = 809527, MetadataInitTokenRva = 42053508, MetadataInitFlagRva = 52849302)]
         public override void CommonEnter()
         {
-            var call_object_ptr =
+            var instance =
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
             IntPtr exp;
 
-            var __result = IL2CPP.il2cpp_runtime_invoke(
+            var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-                    NativeMethodInfoPtr_CommonEnter_Protected_Virtual_Void_0), call_object_ptr, null, out exp);
+                    NativeMethodInfoPtr_CommonEnter_Protected_Virtual_Void_0), instance, null, out exp);
             Il2CppException.RaiseExceptionIfNecessary(exp);
         }
 
@@ -140,14 +140,14 @@ namespace Enemies
             MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override void OnSetupDurations()
         {
-            var call_object_ptr =
+            var instance =
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
             IntPtr exp;
 
-            var __result = IL2CPP.il2cpp_runtime_invoke(
+            var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-                    NativeMethodInfoPtr_OnSetupDurations_Protected_Virtual_Void_0), call_object_ptr, null, out exp);
+                    NativeMethodInfoPtr_OnSetupDurations_Protected_Virtual_Void_0), instance, null, out exp);
             Il2CppException.RaiseExceptionIfNecessary(exp);
         }
 
@@ -156,14 +156,14 @@ namespace Enemies
             MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override void CommonExit()
         {
-            var call_object_ptr =
+            var instance =
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
             IntPtr exp;
 
-            var __result = IL2CPP.il2cpp_runtime_invoke(
+            var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-                    NativeMethodInfoPtr_CommonExit_Protected_Virtual_Void_0), call_object_ptr, null, out exp);
+                    NativeMethodInfoPtr_CommonExit_Protected_Virtual_Void_0), instance, null, out exp);
             Il2CppException.RaiseExceptionIfNecessary(exp);
         }
 
@@ -172,13 +172,13 @@ namespace Enemies
             MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override void ProcessAttackStart()
         {
-            var call_object_ptr =
+            var instance =
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exp;
 
-            var __result = IL2CPP.il2cpp_runtime_invoke(
+            var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-                    NativeMethodInfoPtr_ProcessAttackStart_Protected_Virtual_Void_0), call_object_ptr, null, out exp);
+                    NativeMethodInfoPtr_ProcessAttackStart_Protected_Virtual_Void_0), instance, null, out exp);
             Il2CppException.RaiseExceptionIfNecessary(exp);
         }
 
@@ -187,13 +187,13 @@ namespace Enemies
             MetadataInitTokenRva = 42053548, MetadataInitFlagRva = 52849304)]
         public override void OnDrawGizmos()
         {
-            var call_object_ptr =
+            var instance =
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exp;
 
-            var __result = IL2CPP.il2cpp_runtime_invoke(
+            var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-                    NativeMethodInfoPtr_OnDrawGizmos_Public_Virtual_Void_0), call_object_ptr, null, out exp);
+                    NativeMethodInfoPtr_OnDrawGizmos_Public_Virtual_Void_0), instance, null, out exp);
             Il2CppException.RaiseExceptionIfNecessary(exp);
         }
 
@@ -205,7 +205,7 @@ namespace Enemies
         {
             IntPtr exp;
 
-            var __result = IL2CPP.il2cpp_runtime_invoke(
+            var result = IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exp);
             Il2CppException.RaiseExceptionIfNecessary(exp);
         }

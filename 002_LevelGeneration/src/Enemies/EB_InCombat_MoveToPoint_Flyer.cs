@@ -49,16 +49,16 @@ namespace Enemies
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 809563, XrefRangeEnd = 809577, MetadataInitTokenRva = 42053864, MetadataInitFlagRva = 52849314)]
         public override void Enter()
         {
-            var call_object_ptr =
+            var instance =
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
             IntPtr exp;
 
             // Dispatched virtually through the native object, so the most-derived native override
             // runs.
-            var __result = IL2CPP.il2cpp_runtime_invoke(
+            var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-                    NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), call_object_ptr, null, out exp);
+                    NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), instance, null, out exp);
             // Native exceptions surface here as managed exceptions.
             Il2CppException.RaiseExceptionIfNecessary(exp);
         }
@@ -68,15 +68,15 @@ namespace Enemies
             MetadataInitTokenRva = 42053892, MetadataInitFlagRva = 52849315)]
         public override void UpdateBehaviour()
         {
-            var call_object_ptr =
+            var instance =
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
             IntPtr exp;
 
             // Same virtual dispatch and exception rule as Enter.
-            var __result = IL2CPP.il2cpp_runtime_invoke(
+            var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-                    NativeMethodInfoPtr_UpdateBehaviour_Public_Virtual_Void_0), call_object_ptr, null, out exp);
+                    NativeMethodInfoPtr_UpdateBehaviour_Public_Virtual_Void_0), instance, null, out exp);
             Il2CppException.RaiseExceptionIfNecessary(exp);
         }
 
@@ -88,7 +88,7 @@ namespace Enemies
         {
             IntPtr exp;
 
-            var __result = IL2CPP.il2cpp_runtime_invoke(
+            var result = IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exp);
             Il2CppException.RaiseExceptionIfNecessary(exp);
         }

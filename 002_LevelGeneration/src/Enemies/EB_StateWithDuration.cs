@@ -17,13 +17,13 @@ public float CurrentDuration
             var exception = default(System.IntPtr);
             // The getter is not virtual in native code, so its method pointer is invoked directly
             // without a vtable lookup.
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentDuration_Protected_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentDuration_Protected_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             // A native exception comes back through the out pointer and is rethrown here as a
             // managed exception. Without this check the failure would be ignored.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime hands back a boxed float. It is unboxed to a pointer to the value and
             // then dereferenced to copy the float out.
-            return *(float*) (IL2CPP.il2cpp_object_unbox(__retval));
+            return *(float*) (IL2CPP.il2cpp_object_unbox(result));
         }
     }
 }

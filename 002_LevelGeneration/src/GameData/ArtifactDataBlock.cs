@@ -42,12 +42,12 @@ public unsafe class ArtifactDataBlock : GameDataBlockBase<GameData.ArtifactDataB
             // This call throws early when the wrapper has no native object, before any native
             // invoke is tried.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PublicName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PublicName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             // A native exception is captured in exc and rethrown here as a managed exception, so
             // it is never silently lost.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero native string pointer becomes null.
-            return IL2CPP.Il2CppStringToManaged(__result);
+            return IL2CPP.Il2CppStringToManaged(result);
         }
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -68,10 +68,10 @@ public unsafe class ArtifactDataBlock : GameDataBlockBase<GameData.ArtifactDataB
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ArtifactCategory_Public_get_ArtifactCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ArtifactCategory_Public_get_ArtifactCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // Enum results come back boxed, so the value is unboxed and read from the box.
-            return *(GameData.ArtifactCategory*)IL2CPP.il2cpp_object_unbox(__result);
+            return *(GameData.ArtifactCategory*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
     public string PrefabPath
@@ -81,9 +81,9 @@ public unsafe class ArtifactDataBlock : GameDataBlockBase<GameData.ArtifactDataB
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PrefabPath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PrefabPath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-            return IL2CPP.Il2CppStringToManaged(__result);
+            return IL2CPP.Il2CppStringToManaged(result);
         }
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -101,9 +101,9 @@ public unsafe class ArtifactDataBlock : GameDataBlockBase<GameData.ArtifactDataB
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PrefabPaths_Public_get_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PrefabPaths_Public_get_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-            nint value = __result;
+            nint value = result;
             // A null native list becomes null, not an empty list.
             return value == default ? default : new Il2CppSystem.Collections.Generic.List<string>(value);
         }
@@ -124,10 +124,10 @@ public unsafe class ArtifactDataBlock : GameDataBlockBase<GameData.ArtifactDataB
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TagsID_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TagsID_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The uint result is unboxed the same way as the category.
-            return *(uint*)IL2CPP.il2cpp_object_unbox(__result);
+            return *(uint*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
     public string _PublicName_k__BackingField

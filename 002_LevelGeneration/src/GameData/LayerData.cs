@@ -296,11 +296,11 @@ namespace GameData
 				// The field's address is the object's base pointer plus the offset the runtime
 				// reports for the field. The read takes the stored object pointer straight from
 				// that address.
-				var __pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ZonesWithBulkheadEntrance_k__BackingField));
-				var __result = *(IntPtr*)__pointer;
+				var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ZonesWithBulkheadEntrance_k__BackingField));
+				var fieldValue = *(IntPtr*)fieldAddress;
 				// A zero pointer in the field comes back as null rather than as a wrapper around
 				// nothing.
-				return __result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<eLocalZoneIndex>(__result);
+				return fieldValue == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<eLocalZoneIndex>(fieldValue);
 			}
 
 			set
@@ -317,9 +317,9 @@ namespace GameData
 		{
 			get
 			{
-				var __pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BulkheadDoorControllerPlacements_k__BackingField));
-				var __result = *(IntPtr*)__pointer;
-				return __result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<BulkheadDoorPlacementData>(__result);
+				var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BulkheadDoorControllerPlacements_k__BackingField));
+				var fieldValue = *(IntPtr*)fieldAddress;
+				return fieldValue == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<BulkheadDoorPlacementData>(fieldValue);
 			}
 
 			set
@@ -333,9 +333,9 @@ namespace GameData
 		{
 			get
 			{
-				var __pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BulkheadKeyPlacements_k__BackingField));
-				var __result = *(IntPtr*)__pointer;
-				return __result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<ZonePlacementData>>(__result);
+				var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BulkheadKeyPlacements_k__BackingField));
+				var fieldValue = *(IntPtr*)fieldAddress;
+				return fieldValue == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<ZonePlacementData>>(fieldValue);
 			}
 
 			set
@@ -349,9 +349,9 @@ namespace GameData
 		{
 			get
 			{
-				var __pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ObjectiveData_k__BackingField));
-				var __result = *(IntPtr*)__pointer;
-				return __result == IntPtr.Zero ? null : new WardenObjectiveLayerData(__result);
+				var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ObjectiveData_k__BackingField));
+				var fieldValue = *(IntPtr*)fieldAddress;
+				return fieldValue == IntPtr.Zero ? null : new WardenObjectiveLayerData(fieldValue);
 			}
 
 			set
@@ -365,9 +365,9 @@ namespace GameData
 		{
 			get
 			{
-				var __pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChainedObjectiveData_k__BackingField));
-				var __result = *(IntPtr*)__pointer;
-				return __result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<WardenObjectiveLayerData>(__result);
+				var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChainedObjectiveData_k__BackingField));
+				var fieldValue = *(IntPtr*)fieldAddress;
+				return fieldValue == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<WardenObjectiveLayerData>(fieldValue);
 			}
 
 			set
@@ -381,9 +381,9 @@ namespace GameData
 		{
 			get
 			{
-				var __pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ArtifactData_k__BackingField));
-				var __result = *(IntPtr*)__pointer;
-				return __result == IntPtr.Zero ? null : new ArtifactLayerData(__result);
+				var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ArtifactData_k__BackingField));
+				var fieldValue = *(IntPtr*)fieldAddress;
+				return fieldValue == IntPtr.Zero ? null : new ArtifactLayerData(fieldValue);
 			}
 
 			set

@@ -90,11 +90,11 @@ namespace GameData
 					// The string is first turned into a native string so that the native object
 					// stores a reference the runtime's garbage collector can track.
 					IntPtr nativeString = IL2CPP.ManagedStringToIl2Cpp(value);
-					IntPtr pointer = base.Pointer;
+					IntPtr instance = base.Pointer;
 					// The store goes through the collector's write barrier because m_anim holds a
 					// native object reference; a raw pointer write could leave the collector
 					// unaware of it.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.AnimHash.NativeFieldInfoPtr_m_anim)), nativeString);
+					IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(MeleeAnimationSetDataBlock.AnimHash.NativeFieldInfoPtr_m_anim)), nativeString);
 				}
 			}
 

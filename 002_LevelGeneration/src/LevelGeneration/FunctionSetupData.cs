@@ -37,18 +37,18 @@ public sealed class FunctionSetupData : Il2CppSystem.ValueType
     {
         get
         {
-            var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reads the zone reference at its runtime offset; a zero pointer returns null.
-            var __result = *(global::System.IntPtr*)((byte*)__pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceZone));
-            return __result == global::System.IntPtr.Zero ? null : new LevelGeneration.LG_Zone(__result);
+            var fieldValue = *(global::System.IntPtr*)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceZone));
+            return fieldValue == global::System.IntPtr.Zero ? null : new LevelGeneration.LG_Zone(fieldValue);
         }
 
         set
         {
-            var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Writes via the GC write barrier so the stored zone stays reachable to the native
             // collector.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (nint)((byte*)__pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceZone)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceZone)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -56,17 +56,17 @@ public sealed class FunctionSetupData : Il2CppSystem.ValueType
     {
         get
         {
-            var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __result = *(global::System.IntPtr*)((byte*)__pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AssignedGate));
+            var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var fieldValue = *(global::System.IntPtr*)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AssignedGate));
             // A missing gate reads as null, so callers must check before use.
-            return __result == global::System.IntPtr.Zero ? null : new LevelGeneration.LG_Gate(__result);
+            return fieldValue == global::System.IntPtr.Zero ? null : new LevelGeneration.LG_Gate(fieldValue);
         }
 
         set
         {
-            var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Null clears the gate by storing a zero pointer.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (nint)((byte*)__pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AssignedGate)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AssignedGate)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -74,18 +74,18 @@ public sealed class FunctionSetupData : Il2CppSystem.ValueType
     {
         get
         {
-            var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __result = *(global::System.IntPtr*)((byte*)__pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TerminalStartStateData));
+            var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var fieldValue = *(global::System.IntPtr*)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TerminalStartStateData));
             // Null when no start state data is set.
-            return __result == global::System.IntPtr.Zero ? null : new GameData.TerminalStartStateData(__result);
+            return fieldValue == global::System.IntPtr.Zero ? null : new GameData.TerminalStartStateData(fieldValue);
         }
 
         set
         {
-            var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The barrier is needed even though the container is a value type, because the field
             // holds a managed reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (nint)((byte*)__pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TerminalStartStateData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TerminalStartStateData)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -93,17 +93,17 @@ public sealed class FunctionSetupData : Il2CppSystem.ValueType
     {
         get
         {
-            var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __result = *(global::System.IntPtr*)((byte*)__pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TerminalPlacementData));
+            var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var fieldValue = *(global::System.IntPtr*)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TerminalPlacementData));
             // Null when no placement data is set.
-            return __result == global::System.IntPtr.Zero ? null : new GameData.TerminalPlacementData(__result);
+            return fieldValue == global::System.IntPtr.Zero ? null : new GameData.TerminalPlacementData(fieldValue);
         }
 
         set
         {
-            var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stored through the write barrier like every reference field here.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (nint)((byte*)__pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TerminalPlacementData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TerminalPlacementData)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -72,11 +72,11 @@ namespace LevelGeneration
             }
             set
             {
-                nint pointer = base.Pointer;
+                nint instance = base.Pointer;
                 // Reference fields are stored through the GC write barrier rather than by a raw
                 // pointer write, so the native collector sees the new reference. A null value
                 // stores a null pointer and clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_internalSync), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_internalSync), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
             }
         }
 
@@ -90,8 +90,8 @@ namespace LevelGeneration
             }
             set
             {
-                nint pointer = base.Pointer;
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_courseNode), IL2CPP.Il2CppObjectBaseToPtr(value));
+                nint instance = base.Pointer;
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_courseNode), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -105,8 +105,8 @@ namespace LevelGeneration
             }
             set
             {
-                nint pointer = base.Pointer;
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_container), IL2CPP.Il2CppObjectBaseToPtr(value));
+                nint instance = base.Pointer;
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_container), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -338,8 +338,8 @@ namespace LevelGeneration
                 }
                 set
                 {
-                    nint pointer = base.Pointer;
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    nint instance = base.Pointer;
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -353,10 +353,10 @@ namespace LevelGeneration
                 }
                 set
                 {
-                    nint pointer = base.Pointer;
+                    nint instance = base.Pointer;
                     // The interface value is cast to the object base so it can be converted to its
                     // native pointer. A null value clears the field.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toNode), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toNode), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
                 }
             }
 
@@ -370,8 +370,8 @@ namespace LevelGeneration
                 }
                 set
                 {
-                    nint pointer = base.Pointer;
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toCourseNode), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    nint instance = base.Pointer;
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toCourseNode), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 

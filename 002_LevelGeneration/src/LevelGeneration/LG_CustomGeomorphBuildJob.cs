@@ -54,19 +54,19 @@ public class LG_CustomGeomorphBuildJob : LG_FactoryJob
     {
         get
         {
-            var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reads the raw reference at the field's runtime offset; a zero pointer becomes null
             // instead of a wrapper around nothing.
-            var __result = *(global::System.IntPtr*)((byte*)__pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_customGeo));
-            return __result == global::System.IntPtr.Zero ? null : new Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(__result).Cast<LevelGeneration.iLG_CustomGeomorphLogic>();
+            var fieldValue = *(global::System.IntPtr*)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_customGeo));
+            return fieldValue == global::System.IntPtr.Zero ? null : new Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(fieldValue).Cast<LevelGeneration.iLG_CustomGeomorphLogic>();
         }
 
         set
         {
-            var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stores through the GC write barrier; a plain pointer write could let the native
             // collector miss the new reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (nint)((byte*)__pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_customGeo)), IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_customGeo)), IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
         }
     }
 
@@ -74,25 +74,25 @@ public class LG_CustomGeomorphBuildJob : LG_FactoryJob
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 866752, XrefRangeEnd = 866754, MetadataInitTokenRva = 41957104L, MetadataInitFlagRva = 52758991L)]
     public unsafe override string GetName()
     {
-        var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Resolves the override on the actual native type, so a subclass's GetName runs rather
         // than this class's.
-        var __method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetName_Public_Virtual_String_0);
-        var ___result = IL2CPP.il2cpp_runtime_invoke(__method, __this, null, out var exc);
+        var method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetName_Public_Virtual_String_0);
+        var result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return IL2CPP.Il2CppStringToManaged(___result);
+        return IL2CPP.Il2CppStringToManaged(result);
     }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 866754, XrefRangeEnd = 866762, MetadataInitTokenRva = 41957076L, MetadataInitFlagRva = 52758992L)]
     public unsafe override bool Build()
     {
-        var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var __method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0);
-        var ___result = IL2CPP.il2cpp_runtime_invoke(__method, __this, null, out var exc);
+        var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0);
+        var result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The boxed native bool is unboxed and read directly; invoke returns an object even for
         // value results.
-        return *(bool*)IL2CPP.il2cpp_object_unbox(___result);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 }

@@ -51,19 +51,19 @@ public class LG_CustomGeomorphPostCullingJob : LG_FactoryJob
     {
         get
         {
-            var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Field is read by offset each time, so the value is always current; zero maps to
             // null.
-            var __result = *(global::System.IntPtr*)((byte*)__pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_customGeo));
-            return __result == global::System.IntPtr.Zero ? null : new Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(__result).Cast<LevelGeneration.iLG_CustomGeomorphLogic>();
+            var fieldValue = *(global::System.IntPtr*)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_customGeo));
+            return fieldValue == global::System.IntPtr.Zero ? null : new Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(fieldValue).Cast<LevelGeneration.iLG_CustomGeomorphLogic>();
         }
 
         set
         {
-            var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The write barrier keeps the garbage collector aware of the stored reference;
             // skipping it risks the object being freed while still referenced.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (nint)((byte*)__pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_customGeo)), IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_customGeo)), IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
         }
     }
 
@@ -71,24 +71,24 @@ public class LG_CustomGeomorphPostCullingJob : LG_FactoryJob
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 866762, XrefRangeEnd = 866764, MetadataInitTokenRva = 41957156L, MetadataInitFlagRva = 52758993L)]
     public unsafe override string GetName()
     {
-        var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Virtual lookup on the instance means an overriding native type's version is the one
         // invoked.
-        var __method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetName_Public_Virtual_String_0);
-        var ___result = IL2CPP.il2cpp_runtime_invoke(__method, __this, null, out var exc);
+        var method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetName_Public_Virtual_String_0);
+        var result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return IL2CPP.Il2CppStringToManaged(___result);
+        return IL2CPP.Il2CppStringToManaged(result);
     }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 866764, XrefRangeEnd = 866772, MetadataInitTokenRva = 41957136L, MetadataInitFlagRva = 52758994L)]
     public unsafe override bool Build()
     {
-        var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var __method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0);
-        var ___result = IL2CPP.il2cpp_runtime_invoke(__method, __this, null, out var exc);
+        var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0);
+        var result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Build's native bool comes back boxed and must be unboxed before reading.
-        return *(bool*)IL2CPP.il2cpp_object_unbox(___result);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 }

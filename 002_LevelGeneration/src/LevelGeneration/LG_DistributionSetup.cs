@@ -53,18 +53,18 @@ public class LG_DistributionSetup : LG_FactoryJob
     {
         get
         {
-            var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Zero pointer in the field yields null rather than a wrapper.
-            var __result = *(global::System.IntPtr*)((byte*)__pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_floor));
-            return __result == global::System.IntPtr.Zero ? null : new LevelGeneration.LG_Floor(__result);
+            var fieldValue = *(global::System.IntPtr*)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_floor));
+            return fieldValue == global::System.IntPtr.Zero ? null : new LevelGeneration.LG_Floor(fieldValue);
         }
 
         set
         {
-            var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Assignment goes through the GC write barrier so the native collector tracks the new
             // floor reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (nint)((byte*)__pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_floor)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_floor)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -72,16 +72,16 @@ public class LG_DistributionSetup : LG_FactoryJob
     {
         get
         {
-            var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __result = *(global::System.IntPtr*)((byte*)__pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_layer));
-            return __result == global::System.IntPtr.Zero ? null : new LevelGeneration.LG_Layer(__result);
+            var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var fieldValue = *(global::System.IntPtr*)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_layer));
+            return fieldValue == global::System.IntPtr.Zero ? null : new LevelGeneration.LG_Layer(fieldValue);
         }
 
         set
         {
-            var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same barrier rule as the floor field; a null value stores a zero pointer.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (nint)((byte*)__pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_layer)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_layer)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -89,12 +89,12 @@ public class LG_DistributionSetup : LG_FactoryJob
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 867315, XrefRangeEnd = 867329, MetadataInitTokenRva = 41960096L, MetadataInitFlagRva = 52759070L)]
     public unsafe override bool Build()
     {
-        var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Dispatches to the override on the object's real native type.
-        var __method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0);
-        var ___result = IL2CPP.il2cpp_runtime_invoke(__method, __this, null, out var exc);
+        var method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0);
+        var result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The boxed bool result is unboxed before reading.
-        return *(bool*)IL2CPP.il2cpp_object_unbox(___result);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 }

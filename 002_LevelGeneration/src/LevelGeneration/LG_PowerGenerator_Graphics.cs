@@ -97,11 +97,11 @@ public class LG_PowerGenerator_Graphics : MonoBehaviour
         }
         set
         {
-            IntPtr pointer = ((Il2CppObjectBase) this).Pointer;
+            IntPtr instance = ((Il2CppObjectBase) this).Pointer;
             // Writing through the GC write barrier keeps the native collector aware of the new
             // reference; a plain memory store could let it free a live object. Assigning null
             // stores a zero reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serial)), ((Il2CppObjectBase) value)?.Pointer ?? IntPtr.Zero);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serial)), ((Il2CppObjectBase) value)?.Pointer ?? IntPtr.Zero);
         }
     }
 
@@ -114,8 +114,8 @@ public class LG_PowerGenerator_Graphics : MonoBehaviour
         }
         set
         {
-            IntPtr pointer = ((Il2CppObjectBase) this).Pointer;
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_visibleWhenPowered)), ((Il2CppObjectBase) value)?.Pointer ?? IntPtr.Zero);
+            IntPtr instance = ((Il2CppObjectBase) this).Pointer;
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_visibleWhenPowered)), ((Il2CppObjectBase) value)?.Pointer ?? IntPtr.Zero);
         }
     }
 
@@ -128,8 +128,8 @@ public class LG_PowerGenerator_Graphics : MonoBehaviour
         }
         set
         {
-            IntPtr pointer = ((Il2CppObjectBase) this).Pointer;
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_visibleWhenUnPowered)), ((Il2CppObjectBase) value)?.Pointer ?? IntPtr.Zero);
+            IntPtr instance = ((Il2CppObjectBase) this).Pointer;
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_visibleWhenUnPowered)), ((Il2CppObjectBase) value)?.Pointer ?? IntPtr.Zero);
         }
     }
 
@@ -142,8 +142,8 @@ public class LG_PowerGenerator_Graphics : MonoBehaviour
         }
         set
         {
-            IntPtr pointer = ((Il2CppObjectBase) this).Pointer;
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gfxSlot)), ((Il2CppObjectBase) value)?.Pointer ?? IntPtr.Zero);
+            IntPtr instance = ((Il2CppObjectBase) this).Pointer;
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gfxSlot)), ((Il2CppObjectBase) value)?.Pointer ?? IntPtr.Zero);
         }
     }
 
@@ -156,8 +156,8 @@ public class LG_PowerGenerator_Graphics : MonoBehaviour
         }
         set
         {
-            IntPtr pointer = ((Il2CppObjectBase) this).Pointer;
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gfxLid)), ((Il2CppObjectBase) value)?.Pointer ?? IntPtr.Zero);
+            IntPtr instance = ((Il2CppObjectBase) this).Pointer;
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gfxLid)), ((Il2CppObjectBase) value)?.Pointer ?? IntPtr.Zero);
         }
     }
 }

@@ -90,10 +90,10 @@ public class LG_WardenObjective_HSUActivator_Room : MonoBehaviour
         }
         set
         {
-            IntPtr pointer = ((Il2CppObjectBase) this).Pointer;
+            IntPtr instance = ((Il2CppObjectBase) this).Pointer;
             // Stores through the GC write barrier so the collector tracks the new area reference;
             // null stores a zero reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_roomArea)), ((Il2CppObjectBase) value)?.Pointer ?? IntPtr.Zero);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_roomArea)), ((Il2CppObjectBase) value)?.Pointer ?? IntPtr.Zero);
         }
     }
 
@@ -108,10 +108,10 @@ public class LG_WardenObjective_HSUActivator_Room : MonoBehaviour
         }
         set
         {
-            IntPtr pointer = ((Il2CppObjectBase) this).Pointer;
+            IntPtr instance = ((Il2CppObjectBase) this).Pointer;
             // Same barrier rule as the other setters: the collector must see the new core
             // reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_core)), ((Il2CppObjectBase) value)?.Pointer ?? IntPtr.Zero);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_core)), ((Il2CppObjectBase) value)?.Pointer ?? IntPtr.Zero);
         }
     }
 }

@@ -34,11 +34,11 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 			}
 			set
 			{
-				IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+				IntPtr instance = ((Il2CppObjectBase)this).Pointer;
 				// Reference stores go through the GC write barrier so the native collector sees
 				// the new reference; a plain pointer write could let the target be collected while
 				// still referenced. Passing null stores a zero pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GameObjectToSet)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GameObjectToSet)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 			}
 		}
 
@@ -242,10 +242,10 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 		}
 		set
 		{
-			IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+			IntPtr instance = ((Il2CppObjectBase)this).Pointer;
 			// Assigning null clears the native field; assigning an array makes the component hold
 			// that exact native array.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gameObjectsToActivateOnTrigger)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gameObjectsToActivateOnTrigger)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -269,8 +269,8 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 		}
 		set
 		{
-			IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gameObjectsToActivateOnReset)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = ((Il2CppObjectBase)this).Pointer;
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gameObjectsToActivateOnReset)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -295,8 +295,8 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 		}
 		set
 		{
-			IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_animationsOnTrigger)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = ((Il2CppObjectBase)this).Pointer;
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_animationsOnTrigger)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -320,8 +320,8 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 		}
 		set
 		{
-			IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_animationsOnReset)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = ((Il2CppObjectBase)this).Pointer;
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_animationsOnReset)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -336,10 +336,10 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 		}
 		set
 		{
-			IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+			IntPtr instance = ((Il2CppObjectBase)this).Pointer;
 			// The value is passed straight to the pointer conversion without a cast, unlike the
 			// array setters; null still clears the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_syncTrigger)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_syncTrigger)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }
