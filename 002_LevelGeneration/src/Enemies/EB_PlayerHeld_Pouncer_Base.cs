@@ -62,10 +62,9 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
       IntPtr* args = (IntPtr*) null;
       IntPtr result = IL2CPP.il2cpp_runtime_invoke(EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_get_PouncerBehaviour_Protected_get_PouncerBehaviour_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
-      IntPtr num = result;
       // A zero pointer from native code maps to null; otherwise a fresh wrapper is built on each
       // call, so two reads give different managed objects for the same native one.
-      return num == IntPtr.Zero ? (PouncerBehaviour) null : new PouncerBehaviour(num);
+      return result == IntPtr.Zero ? (PouncerBehaviour) null : new PouncerBehaviour(result);
     }
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(0)] set

@@ -419,15 +419,14 @@ public class EnemyTransformSync : MonoBehaviour
 				{
 					IntPtr fieldValue;
 					Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(EnemyTransformSync.__c.NativeFieldInfoPtr___9, (void*)(&fieldValue));
-					IntPtr intPtr2 = fieldValue;
 					EnemyTransformSync.__c @object;
-					if (intPtr2 == (IntPtr)0)
+					if (fieldValue == (IntPtr)0)
 					{
 						@object = null;
 					}
 					else
 					{
-						@object = new EnemyTransformSync.__c(intPtr2);
+						@object = new EnemyTransformSync.__c(fieldValue);
 					}
 					return @object;
 				}
@@ -449,15 +448,14 @@ public class EnemyTransformSync : MonoBehaviour
 				{
 					IntPtr fieldValue;
 					Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(EnemyTransformSync.__c.NativeFieldInfoPtr___9__16_0, (void*)(&fieldValue));
-					IntPtr intPtr2 = fieldValue;
 					Il2CppSystem.Action<pEnemyTransformData> @object;
-					if (intPtr2 == (IntPtr)0)
+					if (fieldValue == (IntPtr)0)
 					{
 						@object = null;
 					}
 					else
 					{
-						@object = new Il2CppSystem.Action<pEnemyTransformData>(intPtr2);
+						@object = new Il2CppSystem.Action<pEnemyTransformData>(fieldValue);
 					}
 					return @object;
 				}

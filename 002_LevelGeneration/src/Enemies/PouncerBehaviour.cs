@@ -171,10 +171,9 @@ namespace Enemies
                 // A native exception raised inside the call is rethrown here as a managed
                 // exception; nothing after this line runs in that case.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                nint num = value;
                 // A zero pointer maps to null; otherwise a fresh wrapper is created on every read,
                 // so two reads of the same player are not reference-equal in managed code.
-                return (num != 0) ? new PlayerAgent(num) : null;
+                return (value != 0) ? new PlayerAgent(value) : null;
             }
 
             [CallerCount(0)]
@@ -204,10 +203,9 @@ namespace Enemies
                 nint* args = (nint*)null;
                 nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Data_Public_get_PouncerDataContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                nint num = value;
                 // Returns null when the native data container is zero; callers must check before
                 // use.
-                return (num != 0) ? new PouncerDataContainer(num) : null;
+                return (value != 0) ? new PouncerDataContainer(value) : null;
             }
         }
 
@@ -221,10 +219,9 @@ namespace Enemies
                 nint* args = (nint*)null;
                 nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Comabat_Public_get_EB_InCombat_Pouncer_HeldBased_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                nint num = value;
                 // Each read wraps the native state object anew, so compare the native pointers
                 // rather than wrapper references.
-                return (num != 0) ? new EB_InCombat_Pouncer_HeldBased(num) : null;
+                return (value != 0) ? new EB_InCombat_Pouncer_HeldBased(value) : null;
             }
 
             [CallerCount(0)]
@@ -250,8 +247,7 @@ namespace Enemies
                 nint* args = (nint*)null;
                 nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Dash_Public_get_EB_Dash_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                nint num = value;
-                return (num != 0) ? new EB_Dash_Pouncer(num) : null;
+                return (value != 0) ? new EB_Dash_Pouncer(value) : null;
             }
 
             [CallerCount(0)]
@@ -277,8 +273,7 @@ namespace Enemies
                 nint* args = (nint*)null;
                 nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Charge_Public_get_EB_ChargedAttack_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                nint num = value;
-                return (num != 0) ? new EB_ChargedAttack_Pouncer(num) : null;
+                return (value != 0) ? new EB_ChargedAttack_Pouncer(value) : null;
             }
 
             [CallerCount(0)]
@@ -305,9 +300,8 @@ namespace Enemies
                 nint* args = (nint*)null;
                 nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Consume_Public_get_EB_Consume_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                nint num = value;
                 // Same zero-to-null rule as the other state getters.
-                return (num != 0) ? new EB_Consume_Pouncer(num) : null;
+                return (value != 0) ? new EB_Consume_Pouncer(value) : null;
             }
 
             [CallerCount(0)]
@@ -333,8 +327,7 @@ namespace Enemies
                 nint* args = (nint*)null;
                 nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Held_Public_get_EB_PlayerHeld_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                nint num = value;
-                return (num != 0) ? new EB_PlayerHeld_Pouncer(num) : null;
+                return (value != 0) ? new EB_PlayerHeld_Pouncer(value) : null;
             }
 
             [CallerCount(0)]
@@ -360,8 +353,7 @@ namespace Enemies
                 nint* args = (nint*)null;
                 nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpitOut_Public_get_EB_SpitOut_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                nint num = value;
-                return (num != 0) ? new EB_SpitOut_Pouncer(num) : null;
+                return (value != 0) ? new EB_SpitOut_Pouncer(value) : null;
             }
 
             [CallerCount(0)]
@@ -387,8 +379,7 @@ namespace Enemies
                 nint* args = (nint*)null;
                 nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AfterHeld_Public_get_EB_AfterPlayerHeld_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                nint num = value;
-                return (num != 0) ? new EB_AfterPlayerHeld_Pouncer(num) : null;
+                return (value != 0) ? new EB_AfterPlayerHeld_Pouncer(value) : null;
             }
 
             [CallerCount(0)]
@@ -414,8 +405,7 @@ namespace Enemies
                 nint* args = (nint*)null;
                 nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Stagger_Public_get_EB_Stagger_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                nint num = value;
-                return (num != 0) ? new EB_Stagger_Pouncer(num) : null;
+                return (value != 0) ? new EB_Stagger_Pouncer(value) : null;
             }
 
             [CallerCount(0)]
@@ -1161,8 +1151,7 @@ namespace Enemies
                     nint* args = (nint*)null;
                     nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    nint num = value;
-                    return (num != 0) ? new Il2CppSystem.Object(num) : null;
+                    return (value != 0) ? new Il2CppSystem.Object(value) : null;
                 }
             }
 
@@ -1188,8 +1177,7 @@ namespace Enemies
                     nint* args = (nint*)null;
                     nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    nint num = value;
-                    return (num != 0) ? new Il2CppSystem.Object(num) : null;
+                    return (value != 0) ? new Il2CppSystem.Object(value) : null;
                 }
             }
 

@@ -103,9 +103,8 @@ public unsafe class ArtifactDataBlock : GameDataBlockBase<GameData.ArtifactDataB
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PrefabPaths_Public_get_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-            nint value = result;
             // A null native list becomes null, not an empty list.
-            return value == default ? default : new Il2CppSystem.Collections.Generic.List<string>(value);
+            return result == default ? default : new Il2CppSystem.Collections.Generic.List<string>(result);
         }
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

@@ -131,8 +131,7 @@ namespace GameData
 			{
 				IntPtr fieldValue = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_m_subcomplexToArtifactTagMap, (void*)(&fieldValue));
-				IntPtr intPtr2 = fieldValue;
-				return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<Expedition.SubComplex, ArtifactTags>(intPtr2);
+				return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<Expedition.SubComplex, ArtifactTags>(fieldValue);
 			}
 			set
 			{

@@ -33,11 +33,10 @@ namespace GameData
 			{
 				IntPtr fieldValue = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr_s_effectCategoryPrefixLookup, (void*)(&fieldValue));
-				IntPtr intPtr2 = fieldValue;
 				// A zero static value maps to null. Each read creates a new wrapper around the
 				// same native dictionary, so two reads give two different managed instances of one
 				// native object.
-				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<BoosterEffectCategory, uint>(intPtr2);
+				return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<BoosterEffectCategory, uint>(fieldValue);
 			}
 			set
 			{
@@ -571,10 +570,9 @@ namespace GameData
 			{
 				IntPtr fieldValue = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr_UNKNOWN_BLOCK, (void*)(&fieldValue));
-				IntPtr intPtr2 = fieldValue;
 				// A zero pointer means the native static field has not been assigned, and it is
 				// returned as null rather than as an empty block.
-				return (intPtr2 == IntPtr.Zero) ? null : new BoosterImplantTemplateDataBlock(intPtr2);
+				return (fieldValue == IntPtr.Zero) ? null : new BoosterImplantTemplateDataBlock(fieldValue);
 			}
 			set
 			{

@@ -65,15 +65,12 @@ public class DumbwaiterPlacementData : Il2CppSystem.Object
 			IntPtr* args = null;
 			IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlacementWeights_Public_get_ZonePlacementWeights_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr3 = resultPointer;
 			ZonePlacementWeights result;
 			// A zero pointer maps to null. Otherwise a fresh wrapper is made on each read, so two
 			// reads give distinct proxies over the same native object.
 			if (!(resultPointer == IntPtr.Zero))
 			{
-				IntPtr intPtr4 = intPtr3;
-				intPtr3 = intPtr4;
-				result = new ZonePlacementWeights(intPtr4);
+				result = new ZonePlacementWeights(resultPointer);
 			}
 			else
 			{

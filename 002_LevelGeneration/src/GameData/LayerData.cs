@@ -73,11 +73,10 @@ namespace GameData
 				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ZonesWithBulkheadEntrance_Public_get_List_1_eLocalZoneIndex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 
-				var __result = result;
 				// A zero result means the native getter returned null. Otherwise a new wrapper is
 				// made on each call, so two reads give different managed objects over the same
 				// native list.
-				return __result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<eLocalZoneIndex>(__result);
+				return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<eLocalZoneIndex>(result);
 			}
 		}
 
@@ -104,8 +103,7 @@ namespace GameData
 				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BulkheadDoorControllerPlacements_Public_get_List_1_BulkheadDoorPlacementData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 
-				var __result = result;
-				return __result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<BulkheadDoorPlacementData>(__result);
+				return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<BulkheadDoorPlacementData>(result);
 			}
 		}
 
@@ -136,8 +134,7 @@ namespace GameData
 				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BulkheadKeyPlacements_Public_get_List_1_List_1_ZonePlacementData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 
-				var __result = result;
-				return __result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<ZonePlacementData>>(__result);
+				return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<ZonePlacementData>>(result);
 			}
 		}
 
@@ -167,8 +164,7 @@ namespace GameData
 				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ObjectiveData_Public_get_WardenObjectiveLayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 
-				var __result = result;
-				return __result == IntPtr.Zero ? null : new WardenObjectiveLayerData(__result);
+				return result == IntPtr.Zero ? null : new WardenObjectiveLayerData(result);
 			}
 		}
 
@@ -195,8 +191,7 @@ namespace GameData
 				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChainedObjectiveData_Public_get_List_1_WardenObjectiveLayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 
-				var __result = result;
-				return __result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<WardenObjectiveLayerData>(__result);
+				return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<WardenObjectiveLayerData>(result);
 			}
 		}
 
@@ -223,8 +218,7 @@ namespace GameData
 				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ArtifactData_Public_get_ArtifactLayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 
-				var __result = result;
-				return __result == IntPtr.Zero ? null : new ArtifactLayerData(__result);
+				return result == IntPtr.Zero ? null : new ArtifactLayerData(result);
 			}
 		}
 

@@ -66,8 +66,7 @@ public class TerminalOutput : Il2CppSystem.Object
 			nint exc = default(IntPtr);
 			IntPtr* args = stackalloc nint[1];
 			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			void* param = args;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Output_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Output_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		[CallerCount(0)]

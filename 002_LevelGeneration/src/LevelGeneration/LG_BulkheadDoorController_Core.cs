@@ -148,10 +148,9 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
       System.IntPtr exception;
       System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpawnNode_Public_get_AIG_CourseNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
-      nint num = result;
       // A zero pointer from the native side becomes a managed null. Otherwise a wrapper is built
       // around the existing native object, and no new object is created.
-      return num == 0 ? default : new AIG_CourseNode(num);
+      return result == 0 ? default : new AIG_CourseNode(result);
     }
   }
 
@@ -249,8 +248,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     System.IntPtr exception;
     System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStateReplicator_Public_Virtual_Final_New_iSNet_StateReplicator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
-    nint num = result;
-    return num == 0 ? default : new iSNet_StateReplicator(num);
+    return result == 0 ? default : new iSNet_StateReplicator(result);
   }
 
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 871500, XrefRangeEnd = 871671, MetadataInitTokenRva = 41949772L, MetadataInitFlagRva = 52841075L)]
@@ -281,8 +279,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     System.IntPtr exception;
     System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SNetwork_iSNet_StateReplicatorProvider_get_gameObject_Private_Virtual_Final_New_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
-    nint num = result;
-    return num == 0 ? default : new GameObject(num);
+    return result == 0 ? default : new GameObject(result);
   }
 
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 871671, XrefRangeEnd = 871680, MetadataInitTokenRva = 41949728L, MetadataInitFlagRva = 52841076L)]
@@ -829,8 +826,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
       // non-zero.
       System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Setup_b__40_0_Internal_List_1_String_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackPtr, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
-      nint num = result;
-      return num == 0 ? default : new Il2CppSystem.Collections.Generic.List<string>(num);
+      return result == 0 ? default : new Il2CppSystem.Collections.Generic.List<string>(result);
     }
 
     static __c()
@@ -857,8 +853,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
         // Static field values are copied out into a local by the runtime, because there is no
         // instance memory to read from.
         IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &fieldValue);
-        nint value = fieldValue;
-        return value == 0 ? default : new __c(value);
+        return fieldValue == 0 ? default : new __c(fieldValue);
       }
       // Writing a static reference field goes through the runtime's setter, not a direct memory
       // write.
@@ -871,10 +866,9 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
       {
         System.IntPtr fieldValue;
         IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__40_0, &fieldValue);
-        nint value = fieldValue;
         // A zero pointer yields null. The cast is only there so the conditional expression has a
         // single type.
-        return value == 0 ? (Il2CppSystem.Func<Il2CppSystem.Collections.Generic.List<string>, Il2CppSystem.Collections.Generic.List<string>>) null : new Il2CppSystem.Func<Il2CppSystem.Collections.Generic.List<string>, Il2CppSystem.Collections.Generic.List<string>>(value);
+        return fieldValue == 0 ? (Il2CppSystem.Func<Il2CppSystem.Collections.Generic.List<string>, Il2CppSystem.Collections.Generic.List<string>>) null : new Il2CppSystem.Func<Il2CppSystem.Collections.Generic.List<string>, Il2CppSystem.Collections.Generic.List<string>>(fieldValue);
       }
       // Storing null here clears the cached delegate, so the native code finds no cached value on
       // its next use.

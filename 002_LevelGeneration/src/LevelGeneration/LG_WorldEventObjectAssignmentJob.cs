@@ -55,9 +55,8 @@ public class LG_WorldEventObjectAssignmentJob : LG_FactoryJob
 			// Static fields are copied out through the runtime rather than read at an object
 			// offset, since they live outside any instance.
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_m_internalWorldEventObjects, (void*)(&fieldValue));
-			IntPtr intPtr2 = fieldValue;
 			// A zero pointer means the array was never set and yields null.
-			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<LG_WorldEventObject>(intPtr2);
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppReferenceArray<LG_WorldEventObject>(fieldValue);
 		}
 		set
 		{
