@@ -23,15 +23,15 @@ namespace Enemies
         {
             get
             {
-                nint value;
+                nint fieldValue;
                 // The field offset is looked up at runtime from the native field handle rather
                 // than hard-coded, so reads follow the native class layout.
-                var resultPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
+                var fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackVisualsPacket));
-                value = *(IntPtr*)resultPtr;
+                fieldValue = *(IntPtr*)fieldAddress;
                 // A zero native pointer becomes null; otherwise a fresh wrapper is built on each
                 // read, so two reads give equal native pointers but distinct managed objects.
-                return value == IntPtr.Zero ? null : new SNetwork.SNet_Packet<pEB_FlyerAttackVisualInfoSignal>(value);
+                return fieldValue == IntPtr.Zero ? null : new SNetwork.SNet_Packet<pEB_FlyerAttackVisualInfoSignal>(fieldValue);
             }
 
             set
@@ -39,13 +39,13 @@ namespace Enemies
                 var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Unlike the NotNull variant used for this, a null value is allowed here and
                 // clears the native field.
-                var value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+                var valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // The store goes through the runtime's write barrier so the native garbage
                 // collector sees the new reference; a raw pointer write here could leave the
                 // stored object unrooted.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(instance,
                     (IntPtr)((byte*)(instance) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackVisualsPacket)),
-                    value2);
+                    valuePointer);
             }
         }
 
@@ -53,23 +53,23 @@ namespace Enemies
         {
             get
             {
-                nint value;
-                var resultPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
+                nint fieldValue;
+                var fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_animator));
-                value = *(IntPtr*)resultPtr;
+                fieldValue = *(IntPtr*)fieldAddress;
                 // Same rule as the packet getter: zero maps to null, anything else to a new
                 // wrapper around the native pointer.
-                return value == IntPtr.Zero ? null : new IFlyerAnimationOperator(value);
+                return fieldValue == IntPtr.Zero ? null : new IFlyerAnimationOperator(fieldValue);
             }
 
             set
             {
                 var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+                var valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // Write barrier needed for the same reason as the packet setter.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(instance,
                     (IntPtr)((byte*)(instance) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_animator)),
-                    value2);
+                    valuePointer);
             }
         }
 

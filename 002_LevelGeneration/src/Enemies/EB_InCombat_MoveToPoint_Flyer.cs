@@ -23,18 +23,18 @@ namespace Enemies
         {
             get
             {
-                var resultPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
+                var fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stuckTimeOut));
                 // A float is a value type, so it is read straight from the field slot with no null
                 // check or wrapper.
-                return *(float*)(resultPtr);
+                return *(float*)(fieldAddress);
             }
 
             set
             {
-                var resultPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
+                var fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stuckTimeOut));
-                *(float*)resultPtr = value;
+                *(float*)fieldAddress = value;
             }
         }
 

@@ -138,17 +138,17 @@ public class EGS_GuardsRespawn : EGS_Base
 		{
 			nint instance = this.Pointer;
 			// A reference field holds a native pointer; zero means the native list is absent.
-			nint value = *(nint*)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(EGS_GuardsRespawn.NativeFieldInfoPtr_m_missingEnemyIDs));
+			nint fieldValue = *(nint*)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(EGS_GuardsRespawn.NativeFieldInfoPtr_m_missingEnemyIDs));
 			Il2CppSystem.Collections.Generic.List<EnemyIDPlacementPair> result;
 			// A missing list comes back as null, otherwise a new wrapper around the same native
 			// list, so two reads give distinct wrappers over shared data.
-			if (value == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new Il2CppSystem.Collections.Generic.List<EnemyIDPlacementPair>(value);
+				result = new Il2CppSystem.Collections.Generic.List<EnemyIDPlacementPair>(fieldValue);
 			}
 			return result;
 		}

@@ -412,7 +412,7 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 		// The call is dispatched through the object's virtual table, so an override in a native
 		// subclass runs instead of this class's body. Any native exception is rethrown as a
 		// managed one on the next line.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_CaptureToBuffer_Public_Virtual_Void_0), Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_CaptureToBuffer_Public_Virtual_Void_0), Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -449,7 +449,7 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 		*args = (void*)Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)targetAgent1);
 		// Not virtual, so this method pointer is invoked directly and no subclass override is
 		// looked up.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActivateState_Public_Void_Agent_0, Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), args, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActivateState_Public_Void_Agent_0, Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -460,7 +460,7 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 		void* args = default(void*);
 		// Resolved virtually, so a native subclass's timing and line-of-sight update runs if it
 		// has one.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_UpdateAttackTimingAndLineOfSight_Protected_Virtual_Void_0), Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_UpdateAttackTimingAndLineOfSight_Protected_Virtual_Void_0), Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -471,7 +471,7 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 		void* args = default(void*);
 		// Called directly through its own method pointer; it takes no arguments and returns
 		// nothing.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAttackPerform_Private_Void_0, Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAttackPerform_Private_Void_0, Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -482,7 +482,7 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 		void* args = default(void*);
 		// Virtual dispatch as above; the exception check must stay right after the invoke so a
 		// native failure surfaces on this call.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_CommonExit_Protected_Virtual_Void_0), Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_CommonExit_Protected_Virtual_Void_0), Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -505,7 +505,7 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 		// Allocates a new native object first, then runs the native constructor on it, so the
 		// field defaults set by that constructor are in place before any property is read.
 		void* args = default(void*);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 

@@ -167,13 +167,13 @@ namespace Enemies
                 nint exc;
                 // A getter takes no arguments, so a null argument array is passed.
                 nint* args = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CapturedPlayer_Public_get_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CapturedPlayer_Public_get_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 // A native exception raised inside the call is rethrown here as a managed
                 // exception; nothing after this line runs in that case.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A zero pointer maps to null; otherwise a fresh wrapper is created on every read,
                 // so two reads of the same player are not reference-equal in managed code.
-                return (value != 0) ? new PlayerAgent(value) : null;
+                return (result != 0) ? new PlayerAgent(result) : null;
             }
 
             [CallerCount(0)]
@@ -188,7 +188,7 @@ namespace Enemies
                 *args = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // Il2CppObjectBaseToPtr accepts null and writes zero, so assigning null clears the
                 // captured player natively.
-                nint value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CapturedPlayer_Private_set_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CapturedPlayer_Private_set_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -201,11 +201,11 @@ namespace Enemies
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
                 nint* args = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Data_Public_get_PouncerDataContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Data_Public_get_PouncerDataContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Returns null when the native data container is zero; callers must check before
                 // use.
-                return (value != 0) ? new PouncerDataContainer(value) : null;
+                return (result != 0) ? new PouncerDataContainer(result) : null;
             }
         }
 
@@ -217,11 +217,11 @@ namespace Enemies
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
                 nint* args = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Comabat_Public_get_EB_InCombat_Pouncer_HeldBased_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Comabat_Public_get_EB_InCombat_Pouncer_HeldBased_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Each read wraps the native state object anew, so compare the native pointers
                 // rather than wrapper references.
-                return (value != 0) ? new EB_InCombat_Pouncer_HeldBased(value) : null;
+                return (result != 0) ? new EB_InCombat_Pouncer_HeldBased(result) : null;
             }
 
             [CallerCount(0)]
@@ -232,7 +232,7 @@ namespace Enemies
                 nint exc;
                 nint* args = stackalloc nint[1];
                 *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-                nint value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Comabat_Private_set_Void_EB_InCombat_Pouncer_HeldBased_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Comabat_Private_set_Void_EB_InCombat_Pouncer_HeldBased_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -245,9 +245,9 @@ namespace Enemies
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
                 nint* args = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Dash_Public_get_EB_Dash_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Dash_Public_get_EB_Dash_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return (value != 0) ? new EB_Dash_Pouncer(value) : null;
+                return (result != 0) ? new EB_Dash_Pouncer(result) : null;
             }
 
             [CallerCount(0)]
@@ -258,7 +258,7 @@ namespace Enemies
                 nint exc;
                 nint* args = stackalloc nint[1];
                 *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-                nint value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Dash_Private_set_Void_EB_Dash_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Dash_Private_set_Void_EB_Dash_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -271,9 +271,9 @@ namespace Enemies
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
                 nint* args = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Charge_Public_get_EB_ChargedAttack_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Charge_Public_get_EB_ChargedAttack_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return (value != 0) ? new EB_ChargedAttack_Pouncer(value) : null;
+                return (result != 0) ? new EB_ChargedAttack_Pouncer(result) : null;
             }
 
             [CallerCount(0)]
@@ -284,7 +284,7 @@ namespace Enemies
                 nint exc;
                 nint* args = stackalloc nint[1];
                 *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-                nint value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Charge_Private_set_Void_EB_ChargedAttack_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Charge_Private_set_Void_EB_ChargedAttack_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -298,10 +298,10 @@ namespace Enemies
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
                 nint* args = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Consume_Public_get_EB_Consume_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Consume_Public_get_EB_Consume_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Same zero-to-null rule as the other state getters.
-                return (value != 0) ? new EB_Consume_Pouncer(value) : null;
+                return (result != 0) ? new EB_Consume_Pouncer(result) : null;
             }
 
             [CallerCount(0)]
@@ -312,7 +312,7 @@ namespace Enemies
                 nint exc;
                 nint* args = stackalloc nint[1];
                 *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-                nint value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Consume_Private_set_Void_EB_Consume_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Consume_Private_set_Void_EB_Consume_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -325,9 +325,9 @@ namespace Enemies
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
                 nint* args = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Held_Public_get_EB_PlayerHeld_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Held_Public_get_EB_PlayerHeld_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return (value != 0) ? new EB_PlayerHeld_Pouncer(value) : null;
+                return (result != 0) ? new EB_PlayerHeld_Pouncer(result) : null;
             }
 
             [CallerCount(0)]
@@ -338,7 +338,7 @@ namespace Enemies
                 nint exc;
                 nint* args = stackalloc nint[1];
                 *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-                nint value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Held_Private_set_Void_EB_PlayerHeld_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Held_Private_set_Void_EB_PlayerHeld_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -351,9 +351,9 @@ namespace Enemies
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
                 nint* args = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpitOut_Public_get_EB_SpitOut_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpitOut_Public_get_EB_SpitOut_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return (value != 0) ? new EB_SpitOut_Pouncer(value) : null;
+                return (result != 0) ? new EB_SpitOut_Pouncer(result) : null;
             }
 
             [CallerCount(0)]
@@ -364,7 +364,7 @@ namespace Enemies
                 nint exc;
                 nint* args = stackalloc nint[1];
                 *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-                nint value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SpitOut_Private_set_Void_EB_SpitOut_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SpitOut_Private_set_Void_EB_SpitOut_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -377,9 +377,9 @@ namespace Enemies
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
                 nint* args = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AfterHeld_Public_get_EB_AfterPlayerHeld_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AfterHeld_Public_get_EB_AfterPlayerHeld_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return (value != 0) ? new EB_AfterPlayerHeld_Pouncer(value) : null;
+                return (result != 0) ? new EB_AfterPlayerHeld_Pouncer(result) : null;
             }
 
             [CallerCount(0)]
@@ -390,7 +390,7 @@ namespace Enemies
                 nint exc;
                 nint* args = stackalloc nint[1];
                 *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-                nint value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_AfterHeld_Private_set_Void_EB_AfterPlayerHeld_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_AfterHeld_Private_set_Void_EB_AfterPlayerHeld_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -403,9 +403,9 @@ namespace Enemies
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
                 nint* args = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Stagger_Public_get_EB_Stagger_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Stagger_Public_get_EB_Stagger_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return (value != 0) ? new EB_Stagger_Pouncer(value) : null;
+                return (result != 0) ? new EB_Stagger_Pouncer(result) : null;
             }
 
             [CallerCount(0)]
@@ -416,7 +416,7 @@ namespace Enemies
                 nint exc;
                 nint* args = stackalloc nint[1];
                 *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-                nint value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Stagger_Private_set_Void_EB_Stagger_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Stagger_Private_set_Void_EB_Stagger_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -435,7 +435,7 @@ namespace Enemies
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(agent);
             // Invoked directly on the stored handle, not through the vtable, so this always runs
             // this class's own implementation.
-            nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_iEnemyPrefabBuilderComponent_OnPostBuild_Private_Virtual_Final_New_Void_GameObject_EnemyAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_iEnemyPrefabBuilderComponent_OnPostBuild_Private_Virtual_Final_New_Void_GameObject_EnemyAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -449,7 +449,7 @@ namespace Enemies
             *args = IL2CPP.Il2CppObjectBaseToPtr(ai);
             // Setup is virtual, so the call goes through il2cpp_object_get_virtual_method on this
             // object; a native subclass override then runs instead of this class's body.
-            nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_EnemyAI_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_EnemyAI_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -462,7 +462,7 @@ namespace Enemies
             nint* args = (nint*)null;
             // Resolved through the object's vtable for the same reason as Setup, so a native
             // override of OnSetupStateMachine is honoured.
-            nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSetupStateMachine_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSetupStateMachine_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -475,11 +475,11 @@ namespace Enemies
             nint* args = stackalloc nint[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(potentialTarget);
             // Invoked directly with no vtable lookup; the method is not virtual.
-            nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateDistance_Public_Boolean_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateDistance_Public_Boolean_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime returns the bool boxed, so it is unboxed and read through a pointer; the
             // boxed object is not reused.
-            return *(bool*)IL2CPP.il2cpp_object_unbox(value);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         [CallerCount(9908)]
@@ -491,7 +491,7 @@ namespace Enemies
             nint* args = (nint*)null;
             // Update is dispatched virtually, so an override further down the native hierarchy
             // runs rather than this class's body.
-            nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -504,7 +504,7 @@ namespace Enemies
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc;
             nint* args = (nint*)null;
-            nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayChestOpenEffect_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayChestOpenEffect_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -516,7 +516,7 @@ namespace Enemies
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc;
             nint* args = (nint*)null;
-            nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlaySpitOutEffect_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlaySpitOutEffect_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -533,7 +533,7 @@ namespace Enemies
             // instance constructor on it.
             nint exc;
             nint* args = (nint*)null;
-            nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -1122,7 +1122,7 @@ namespace Enemies
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
                 nint* args = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -1133,10 +1133,10 @@ namespace Enemies
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
                 nint* args = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // MoveNext's bool result comes back boxed and must be unboxed before reading.
-                return *(bool*)IL2CPP.il2cpp_object_unbox(value);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -1149,9 +1149,9 @@ namespace Enemies
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exc;
                     nint* args = (nint*)null;
-                    nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return (value != 0) ? new Il2CppSystem.Object(value) : null;
+                    return (result != 0) ? new Il2CppSystem.Object(result) : null;
                 }
             }
 
@@ -1162,7 +1162,7 @@ namespace Enemies
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
                 nint* args = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -1175,9 +1175,9 @@ namespace Enemies
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exc;
                     nint* args = (nint*)null;
-                    nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return (value != 0) ? new Il2CppSystem.Object(value) : null;
+                    return (result != 0) ? new Il2CppSystem.Object(result) : null;
                 }
             }
 

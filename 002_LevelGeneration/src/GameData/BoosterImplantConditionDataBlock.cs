@@ -89,7 +89,7 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 			IntPtr exception = (IntPtr)0;
 			void** args = stackalloc void*[1];
 			*args = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PublicShortName_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PublicShortName_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -114,7 +114,7 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 			IntPtr exception = (IntPtr)0;
 			void** args = stackalloc void*[1];
 			*args = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PublicName_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PublicName_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -139,7 +139,7 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 			IntPtr exception = (IntPtr)0;
 			void** args = stackalloc void*[1];
 			*args = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Description_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Description_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -166,7 +166,7 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 			IntPtr exception = (IntPtr)0;
 			void** args = stackalloc void*[1];
 			*args = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IconPath_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IconPath_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -178,7 +178,7 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 	{
 		IntPtr exception = (IntPtr)0;
 		void** args = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -189,7 +189,7 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 		IntPtr exception = (IntPtr)0;
 		void** args = null;
 		// Setup is static, so no instance pointer is passed.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Static_Void_0, (IntPtr)0, args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Static_Void_0, (IntPtr)0, args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

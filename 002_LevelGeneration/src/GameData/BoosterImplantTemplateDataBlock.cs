@@ -220,11 +220,11 @@ namespace GameData
 				IntPtr exception = IntPtr.Zero;
 				// For value-type results, runtime_invoke returns a boxed native object; it is
 				// unboxed below to read the bool.
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_Deprecated_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_Deprecated_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Dereferences the unboxed data as a bool. This holds only while the native getter
 				// returns a boolean.
-				return *(bool*)(IL2CPP.il2cpp_object_unbox(value));
+				return *(bool*)(IL2CPP.il2cpp_object_unbox(result));
 			}
 		}
 
@@ -235,11 +235,11 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_PublicName_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_PublicName_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A LocalizedText result comes back boxed as well, and the wrapper holds that
 				// boxed copy, not the backing field.
-				return new LocalizedText(value);
+				return new LocalizedText(result);
 			}
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -263,9 +263,9 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_Description_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_Description_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return new LocalizedText(value);
+				return new LocalizedText(result);
 			}
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -287,11 +287,11 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_DurationRange_Public_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_DurationRange_Public_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The Vector2 comes back boxed and is copied out by value. Whether x is the lower
 				// bound and y the upper bound is decided by native code and data.
-				return *(Vector2*)(IL2CPP.il2cpp_object_unbox(value));
+				return *(Vector2*)(IL2CPP.il2cpp_object_unbox(result));
 			}
 		}
 
@@ -302,11 +302,11 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_DropWeight_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_DropWeight_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The drop weight is copied out of the boxed float. Changing the returned value
 				// does not affect the block.
-				return *(float*)(IL2CPP.il2cpp_object_unbox(value));
+				return *(float*)(IL2CPP.il2cpp_object_unbox(result));
 			}
 		}
 
@@ -458,11 +458,11 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_ImplantCategory_Public_get_BoosterImplantCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_ImplantCategory_Public_get_BoosterImplantCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The enum is read straight from the unboxed data, so the managed enum must have
 				// the same underlying size as the native one.
-				return *(BoosterImplantCategory*)(IL2CPP.il2cpp_object_unbox(value));
+				return *(BoosterImplantCategory*)(IL2CPP.il2cpp_object_unbox(result));
 			}
 		}
 
@@ -474,11 +474,11 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_MainEffectType_Public_get_BoosterEffectCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_MainEffectType_Public_get_BoosterEffectCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Same layout rule as ImplantCategory: BoosterEffectCategory must match the native
 				// enum's underlying type.
-				return *(BoosterEffectCategory*)(IL2CPP.il2cpp_object_unbox(value));
+				return *(BoosterEffectCategory*)(IL2CPP.il2cpp_object_unbox(result));
 			}
 		}
 

@@ -242,11 +242,11 @@ namespace GameData
         {
             get
             {
-                IntPtr data = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)) + (nint)IL2CPP.il2cpp_field_get_offset(CustomTerminalCommand.NativeFieldInfoPtr__CommandDesc_k__BackingField));
+                IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)) + (nint)IL2CPP.il2cpp_field_get_offset(CustomTerminalCommand.NativeFieldInfoPtr__CommandDesc_k__BackingField));
                 // The field stores the struct inline, so its bytes are boxed into a new native
                 // object; the returned LocalizedText is a copy, and writing to it leaves this
                 // object's field unchanged.
-                return new LocalizedText(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<LocalizedText>.NativeClassPtr, data));
+                return new LocalizedText(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<LocalizedText>.NativeClassPtr, fieldAddress));
             }
         }
 

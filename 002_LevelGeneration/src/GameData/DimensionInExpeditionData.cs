@@ -27,8 +27,8 @@ public class DimensionInExpeditionData : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Unboxing yields a pointer into the boxed object's data. It is dereferenced at once
 			// as the property type, so that type must match the native return type.
-			IntPtr num = IL2CPP.il2cpp_object_unbox(result);
-			return *(eDimensionIndex*)(void*)num;
+			IntPtr unboxed = IL2CPP.il2cpp_object_unbox(result);
+			return *(eDimensionIndex*)(void*)unboxed;
 		}
 	}
 
@@ -41,8 +41,8 @@ public class DimensionInExpeditionData : Il2CppSystem.Object
 			void* args = null;
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DimensionData_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr num = IL2CPP.il2cpp_object_unbox(result);
-			return *(uint*)(void*)num;
+			IntPtr unboxed = IL2CPP.il2cpp_object_unbox(result);
+			return *(uint*)(void*)unboxed;
 		}
 	}
 
@@ -55,8 +55,8 @@ public class DimensionInExpeditionData : Il2CppSystem.Object
 			void* args = null;
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Enabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr num = IL2CPP.il2cpp_object_unbox(result);
-			return *(bool*)(void*)num;
+			IntPtr unboxed = IL2CPP.il2cpp_object_unbox(result);
+			return *(bool*)(void*)unboxed;
 		}
 	}
 
@@ -198,8 +198,8 @@ public class GearPicker : Il2CppSystem.Object
 			// check would unbox an invalid result.
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StandardGear_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr num = IL2CPP.il2cpp_object_unbox(result);
-			return *(uint*)(void*)num;
+			IntPtr unboxed = IL2CPP.il2cpp_object_unbox(result);
+			return *(uint*)(void*)unboxed;
 		}
 	}
 
@@ -212,8 +212,8 @@ public class GearPicker : Il2CppSystem.Object
 			void* args = null;
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpecialGear_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr num = IL2CPP.il2cpp_object_unbox(result);
-			return *(uint*)(void*)num;
+			IntPtr unboxed = IL2CPP.il2cpp_object_unbox(result);
+			return *(uint*)(void*)unboxed;
 		}
 	}
 
@@ -226,8 +226,8 @@ public class GearPicker : Il2CppSystem.Object
 			void* args = null;
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ToolGear_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr num = IL2CPP.il2cpp_object_unbox(result);
-			return *(uint*)(void*)num;
+			IntPtr unboxed = IL2CPP.il2cpp_object_unbox(result);
+			return *(uint*)(void*)unboxed;
 		}
 	}
 
@@ -240,8 +240,8 @@ public class GearPicker : Il2CppSystem.Object
 			void* args = null;
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MeleeGear_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr num = IL2CPP.il2cpp_object_unbox(result);
-			return *(uint*)(void*)num;
+			IntPtr unboxed = IL2CPP.il2cpp_object_unbox(result);
+			return *(uint*)(void*)unboxed;
 		}
 	}
 

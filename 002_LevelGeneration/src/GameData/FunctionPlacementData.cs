@@ -96,17 +96,17 @@ public class FunctionPlacementData : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Goes through the native getter instead of reading the backing field, so any logic in
 			// the game's getter is applied.
-			nint val = IL2CPP.il2cpp_runtime_invoke(FunctionPlacementData.NativeMethodInfoPtr_get_PlacementWeights_Public_get_ZonePlacementWeights_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+			nint resultPointer = IL2CPP.il2cpp_runtime_invoke(FunctionPlacementData.NativeMethodInfoPtr_get_PlacementWeights_Public_get_ZonePlacementWeights_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 			// Rethrows a native exception raised by the getter as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
             ZonePlacementWeights result;
-            if ((IntPtr)val == IntPtr.Zero)
+            if ((IntPtr)resultPointer == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new ZonePlacementWeights(val);
+                result = new ZonePlacementWeights(resultPointer);
             }
             return result;
 		}

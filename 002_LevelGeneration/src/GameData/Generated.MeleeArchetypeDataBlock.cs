@@ -217,14 +217,14 @@ public class MeleeArchetypeDataBlock : GameDataBlockBase<MeleeArchetypeDataBlock
 			void** args = null;
 			// The getter takes no arguments, so a null argument array is passed. The native method
 			// runs on this instance's pointer.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PublicName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PublicName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			// This must run before the result is used. If the native getter threw, the returned
 			// pointer is not a valid string, and this call turns the native exception into a
 			// managed one.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Copies the native string into a new managed string, so later native changes are not
 			// seen through the returned value.
-			return IL2CPP.Il2CppStringToManaged(value);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(0)]

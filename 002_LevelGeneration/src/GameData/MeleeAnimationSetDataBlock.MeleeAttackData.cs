@@ -424,7 +424,7 @@ namespace GameData
                     // name; it lives only for this call.
                     IntPtr* args = stackalloc IntPtr[1];
                     *args = IL2CPP.ManagedStringToIl2Cpp(value);
-                    IntPtr value3 = IL2CPP.il2cpp_runtime_invoke(
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(
                         MeleeAnimationSetDataBlock.AnimHash.NativeMethodInfoPtr_set_Name_Public_set_Void_String_0,
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                     // A setter returns nothing useful, so only the exception slot is checked.
@@ -437,13 +437,13 @@ namespace GameData
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception;
-                IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(
                     MeleeAnimationSetDataBlock.AnimHash.NativeMethodInfoPtr_GetHash_Public_Int32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native int result comes back boxed; it is unboxed and read as a 32-bit
                 // value, so the pointer must refer to a boxed Int32.
-                return *(int*)IL2CPP.il2cpp_object_unbox(value2);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
     }

@@ -146,17 +146,17 @@ public class TerminalOutput : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Offsets count from the start of the native object, header included, so the field
 			// lives at object pointer plus offset.
-			num = (IntPtr)((byte*)(void*)num + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LineType_k__BackingField));
-			return *(TerminalLineType*)(void*)num;
+			address = (IntPtr)((byte*)(void*)address + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LineType_k__BackingField));
+			return *(TerminalLineType*)(void*)address;
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			num = (IntPtr)((byte*)(void*)num + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LineType_k__BackingField));
-			*(TerminalLineType*)(void*)num = value;
+			nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			address = (IntPtr)((byte*)(void*)address + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LineType_k__BackingField));
+			*(TerminalLineType*)(void*)address = value;
 		}
 	}
 
@@ -164,11 +164,11 @@ public class TerminalOutput : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			num = (IntPtr)((byte*)(void*)num + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Output_k__BackingField));
+			nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			address = (IntPtr)((byte*)(void*)address + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Output_k__BackingField));
 			// The field holds the struct inline, so boxing it copies the current value; changes
 			// made through the returned wrapper do not reach this object.
-			return new LocalizedText(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<LocalizedText>.NativeClassPtr, num));
+			return new LocalizedText(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<LocalizedText>.NativeClassPtr, address));
 		}
 	}
 
@@ -176,15 +176,15 @@ public class TerminalOutput : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			num = (IntPtr)((byte*)(void*)num + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Time_k__BackingField));
-			return *(float*)(void*)num;
+			nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			address = (IntPtr)((byte*)(void*)address + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Time_k__BackingField));
+			return *(float*)(void*)address;
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			num = (IntPtr)((byte*)(void*)num + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Time_k__BackingField));
-			*(float*)(void*)num = value;
+			nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			address = (IntPtr)((byte*)(void*)address + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Time_k__BackingField));
+			*(float*)(void*)address = value;
 		}
 	}
 }

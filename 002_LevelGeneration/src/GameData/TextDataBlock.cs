@@ -491,9 +491,9 @@ public class TextDataBlock : GameDataBlockBase<TextDataBlock>
 	private unsafe LanguageData GetLanguageField(IntPtr field)
 	{
 		// A field holding zero comes back as null rather than as a wrapper around a zero pointer.
-		IntPtr value = *(IntPtr*)FieldAddress(field);
+		IntPtr fieldValue = *(IntPtr*)FieldAddress(field);
 		// Each read builds a new wrapper, so two reads of the same language field are different
 		// managed objects. Compare their native pointers rather than the wrapper references.
-		return value == IntPtr.Zero ? null : new LanguageData(value);
+		return fieldValue == IntPtr.Zero ? null : new LanguageData(fieldValue);
 	}
 }

@@ -54,8 +54,8 @@ namespace GameData
 		public unsafe VanityItemsLayerDropsDataBlock() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VanityItemsLayerDropsDataBlock>.NativeClassPtr))
 		{
 			IntPtr exception;
-			IntPtr* value = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -64,8 +64,8 @@ namespace GameData
 		public unsafe static void Setup()
 		{
 			IntPtr exception;
-			IntPtr* value = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.NativeMethodInfoPtr_Setup_Public_Static_Void_0, IntPtr.Zero, (void**)value, out exception);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.NativeMethodInfoPtr_Setup_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -138,8 +138,8 @@ namespace GameData
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception;
-					IntPtr* value = null;
-					IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_get_Layer_Public_get_ExpeditionLayers_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+					IntPtr* args = null;
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_get_Layer_Public_get_ExpeditionLayers_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// The runtime returns value types boxed, so the result is unboxed and read as
 					// the enum directly.
@@ -154,8 +154,8 @@ namespace GameData
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception;
-					IntPtr* value = null;
-					IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+					IntPtr* args = null;
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// The boxed Int32 result is unboxed; the getter gives no range check on the
 					// count.
@@ -170,8 +170,8 @@ namespace GameData
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception;
-					IntPtr* value = null;
-					IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_get_IsAll_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+					IntPtr* args = null;
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_get_IsAll_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// The boxed Boolean result is unboxed and read as a single byte.
 					return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -212,8 +212,8 @@ namespace GameData
 			public unsafe LayerDropData() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VanityItemsLayerDropsDataBlock.LayerDropData>.NativeClassPtr))
 			{
 				IntPtr exception;
-				IntPtr* value = null;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+				IntPtr* args = null;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 

@@ -198,11 +198,11 @@ namespace GameData
 			}
 			set
 			{
-				IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// A reference stored into a native object must go through the write barrier so the
 				// native garbage collector sees the new string. A plain pointer write could leave
 				// it collectable while still referenced.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(fieldPtr, (IntPtr)fieldPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__publicName_k__BackingField), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__publicName_k__BackingField), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 		public unsafe ClothesType _type_k__BackingField
@@ -226,8 +226,8 @@ namespace GameData
 			}
 			set
 			{
-				IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(fieldPtr, (IntPtr)fieldPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__prefab_k__BackingField), IL2CPP.ManagedStringToIl2Cpp(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__prefab_k__BackingField), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 		public unsafe float _DropWeight_k__BackingField
@@ -251,8 +251,8 @@ namespace GameData
 			}
 			set
 			{
-				IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(fieldPtr, (IntPtr)fieldPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__icon_k__BackingField), IL2CPP.ManagedStringToIl2Cpp(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__icon_k__BackingField), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 	}

@@ -21,7 +21,7 @@ public partial class IColliderWorldEventTrigger : global::Il2CppInterop.Runtime.
     // Fails before any native call when this wrapper has no native pointer, rather than passing a
     // null instance to the runtime.
     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-    IntPtr e;
+    IntPtr exception;
     // Argument block for the native invoke; slot order must match the native parameter order,
     // source first and item second.
     IntPtr* args = stackalloc IntPtr[2];
@@ -31,10 +31,10 @@ public partial class IColliderWorldEventTrigger : global::Il2CppInterop.Runtime.
     args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)itemInInventory);
     // The virtual method is looked up on the live object each call, so a subclass override is
     // resolved per instance.
-    System.IntPtr returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), LevelGeneration.IColliderWorldEventTrigger.NativeMethodInfoPtr_Trigger_Public_Abstract_Virtual_New_Boolean_SNet_Player_Item_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) args, out e);
+    System.IntPtr returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), LevelGeneration.IColliderWorldEventTrigger.NativeMethodInfoPtr_Trigger_Public_Abstract_Virtual_New_Boolean_SNet_Player_Item_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) args, out exception);
     // A managed exception is raised here if the native call threw, before the return value is
     // read.
-    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(e);
+    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     // The native invoke returns a boxed boolean, so it is unboxed and read in place.
     return *(bool*) (global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue));
   }
@@ -47,12 +47,12 @@ public partial class IColliderWorldEventTrigger : global::Il2CppInterop.Runtime.
   public virtual unsafe bool ResetTrigger(global::SNetwork.SNet_Player source, global::Item itemInInventory)
   {
     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-    IntPtr e;
+    IntPtr exception;
     IntPtr* args = stackalloc IntPtr[2];
     args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)source);
     args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)itemInInventory);
-    System.IntPtr returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), LevelGeneration.IColliderWorldEventTrigger.NativeMethodInfoPtr_ResetTrigger_Public_Abstract_Virtual_New_Boolean_SNet_Player_Item_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) args, out e);
-    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(e);
+    System.IntPtr returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), LevelGeneration.IColliderWorldEventTrigger.NativeMethodInfoPtr_ResetTrigger_Public_Abstract_Virtual_New_Boolean_SNet_Player_Item_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) args, out exception);
+    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     return *(bool*) (global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue));
   }
 

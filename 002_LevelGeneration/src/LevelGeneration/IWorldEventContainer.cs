@@ -25,11 +25,11 @@ public partial class IWorldEventContainer : global::Il2CppInterop.Runtime.Intero
     {
       // Throws when this wrapper has no native pointer, before reaching the runtime.
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-      IntPtr e;
+      IntPtr exception;
       // The getter takes no arguments, so a null argument block is passed.
       IntPtr* args = null;
-      IntPtr returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), LevelGeneration.IWorldEventContainer.NativeMethodInfoPtr_get_WorldEventDatas_Public_Abstract_Virtual_New_get_Il2CppReferenceArray_1_WardenObjectiveEventData_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) args, out e);
-      global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(e);
+      IntPtr returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), LevelGeneration.IWorldEventContainer.NativeMethodInfoPtr_get_WorldEventDatas_Public_Abstract_Virtual_New_get_Il2CppReferenceArray_1_WardenObjectiveEventData_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) args, out exception);
+      global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
       // A native null array comes back as null rather than an empty wrapper, so callers must check
       // for null before indexing.
       return returnValue == IntPtr.Zero ? (Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::GameData.WardenObjectiveEventData>) null : new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::GameData.WardenObjectiveEventData>(returnValue);
@@ -43,14 +43,14 @@ public partial class IWorldEventContainer : global::Il2CppInterop.Runtime.Intero
   public virtual unsafe void AddWorldEventForFlushSetup(global::GameData.WardenObjectiveEventData worldEvent)
   {
     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-    IntPtr e;
+    IntPtr exception;
     IntPtr* args = stackalloc IntPtr[1];
     // A null event is passed as a zero pointer; only the instance is checked here.
     args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)worldEvent);
     // The result pointer is unused because the native method returns void; only the exception
     // output matters.
-    System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), LevelGeneration.IWorldEventContainer.NativeMethodInfoPtr_AddWorldEventForFlushSetup_Public_Abstract_Virtual_New_Void_WardenObjectiveEventData_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) args, out e);
-    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(e);
+    System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), LevelGeneration.IWorldEventContainer.NativeMethodInfoPtr_AddWorldEventForFlushSetup_Public_Abstract_Virtual_New_Void_WardenObjectiveEventData_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) args, out exception);
+    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   /// <summary>Default constructor for Il2Cpp object: IWorldEventContainer</summary>

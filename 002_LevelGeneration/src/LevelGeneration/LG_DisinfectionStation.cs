@@ -89,10 +89,10 @@ public class LG_DisinfectionStation : UnityEngine.MonoBehaviour
 	public virtual unsafe SNetwork.iSNet_StateReplicator GetStateReplicator()
 	{
 		nint exc;
-		nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStateReplicator_Public_Virtual_Final_New_iSNet_StateReplicator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		nint resultPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStateReplicator_Public_Virtual_Final_New_iSNet_StateReplicator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero return means the native method returned null; only a non-zero pointer is wrapped.
-		SNetwork.iSNet_StateReplicator result = ((num != 0) ? new SNetwork.iSNet_StateReplicator(num) : ((SNetwork.iSNet_StateReplicator)null));
+		SNetwork.iSNet_StateReplicator result = ((resultPointer != 0) ? new SNetwork.iSNet_StateReplicator(resultPointer) : ((SNetwork.iSNet_StateReplicator)null));
 
 		return result;
 	}
@@ -164,10 +164,10 @@ public class LG_DisinfectionStation : UnityEngine.MonoBehaviour
 		get
 		{
 			nint exc;
-			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpawnNode_Public_get_AIG_CourseNode_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			nint resultPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpawnNode_Public_get_AIG_CourseNode_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Returns null when the native getter yields no course node.
-			AIGraph.AIG_CourseNode result = ((num != 0) ? new AIGraph.AIG_CourseNode(num) : ((AIGraph.AIG_CourseNode)null));
+			AIGraph.AIG_CourseNode result = ((resultPointer != 0) ? new AIGraph.AIG_CourseNode(resultPointer) : ((AIGraph.AIG_CourseNode)null));
 
 			return result;
 		}
@@ -227,10 +227,10 @@ public class LG_DisinfectionStation : UnityEngine.MonoBehaviour
 	public virtual unsafe UnityEngine.GameObject SNetwork_iSNet_StateReplicatorProvider_get_gameObject()
 	{
 		nint exc;
-		nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SNetwork_iSNet_StateReplicatorProvider_get_gameObject_Private_Virtual_Final_New_GameObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		nint resultPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SNetwork_iSNet_StateReplicatorProvider_get_gameObject_Private_Virtual_Final_New_GameObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Wraps the native GameObject pointer; zero gives null.
-		UnityEngine.GameObject result = ((num != 0) ? new UnityEngine.GameObject(num) : ((UnityEngine.GameObject)null));
+		UnityEngine.GameObject result = ((resultPointer != 0) ? new UnityEngine.GameObject(resultPointer) : ((UnityEngine.GameObject)null));
 
 		return result;
 	}
@@ -242,9 +242,9 @@ public class LG_DisinfectionStation : UnityEngine.MonoBehaviour
 		nint exc;
 		nint* args = stackalloc nint[1];
 		*args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(defaultDetails);
-		nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Setup_b__20_0_Private_List_1_String_List_1_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		nint resultPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Setup_b__20_0_Private_List_1_String_List_1_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-		Il2CppSystem.Collections.Generic.List<string> result = ((num != 0) ? new Il2CppSystem.Collections.Generic.List<string>(num) : ((Il2CppSystem.Collections.Generic.List<string>)null));
+		Il2CppSystem.Collections.Generic.List<string> result = ((resultPointer != 0) ? new Il2CppSystem.Collections.Generic.List<string>(resultPointer) : ((Il2CppSystem.Collections.Generic.List<string>)null));
 		return result;
 	}
 

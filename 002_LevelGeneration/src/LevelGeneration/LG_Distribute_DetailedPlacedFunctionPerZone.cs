@@ -23,19 +23,19 @@ namespace LevelGeneration
 			}
 			set
 			{
-				IntPtr value2;
+				IntPtr valuePointer;
 				if (value == null)
 				{
-					value2 = IntPtr.Zero;
+					valuePointer = IntPtr.Zero;
 				}
 				else
 				{
-					value2 = value.Pointer;
+					valuePointer = value.Pointer;
 				}
 				// Reference fields go through the GC write barrier so the native collector sees
 				// the new reference. A plain pointer store here could let the referenced object be
 				// collected.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, (IntPtr)((void*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LG_Distribute_DetailedPlacedFunctionPerZone.NativeFieldInfoPtr_m_zone))), value2);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, (IntPtr)((void*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LG_Distribute_DetailedPlacedFunctionPerZone.NativeFieldInfoPtr_m_zone))), valuePointer);
 			}
 		}
 
@@ -52,17 +52,17 @@ namespace LevelGeneration
 			}
 			set
 			{
-				IntPtr value2;
+				IntPtr valuePointer;
 				if (value == null)
 				{
-					value2 = IntPtr.Zero;
+					valuePointer = IntPtr.Zero;
 				}
 				else
 				{
 					// Null clears the native field, and any other list stores its native pointer.
-					value2 = ((Il2CppObjectBase)value).Pointer;
+					valuePointer = ((Il2CppObjectBase)value).Pointer;
 				}
-				IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, (IntPtr)((void*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LG_Distribute_DetailedPlacedFunctionPerZone.NativeFieldInfoPtr_m_placementData))), value2);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, (IntPtr)((void*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LG_Distribute_DetailedPlacedFunctionPerZone.NativeFieldInfoPtr_m_placementData))), valuePointer);
 			}
 		}
 

@@ -20,17 +20,17 @@ namespace LevelGeneration
 			}
 			set
 			{
-				IntPtr value2;
+				IntPtr valuePointer;
 				if (value == null)
 				{
-					value2 = IntPtr.Zero;
+					valuePointer = IntPtr.Zero;
 				}
 				else
 				{
 					// Null stores a zero pointer, which the getter later turns back into null.
-					value2 = ((Il2CppObjectBase)value).Pointer;
+					valuePointer = ((Il2CppObjectBase)value).Pointer;
 				}
-				IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, (IntPtr)((void*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LG_Distribute_DumbwaitersPerZone.NativeFieldInfoPtr_m_layer))), value2);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, (IntPtr)((void*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LG_Distribute_DumbwaitersPerZone.NativeFieldInfoPtr_m_layer))), valuePointer);
 			}
 		}
 
@@ -43,17 +43,17 @@ namespace LevelGeneration
 			}
 			set
 			{
-				IntPtr value2;
+				IntPtr valuePointer;
 				if (value == null)
 				{
-					value2 = IntPtr.Zero;
+					valuePointer = IntPtr.Zero;
 				}
 				else
 				{
-					value2 = value.Pointer;
+					valuePointer = value.Pointer;
 				}
 				// Stored through the write barrier for the same reason as m_layer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, (IntPtr)((void*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LG_Distribute_DumbwaitersPerZone.NativeFieldInfoPtr_m_zone))), value2);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, (IntPtr)((void*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LG_Distribute_DumbwaitersPerZone.NativeFieldInfoPtr_m_zone))), valuePointer);
 			}
 		}
 

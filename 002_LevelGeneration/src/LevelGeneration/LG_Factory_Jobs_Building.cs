@@ -19,18 +19,18 @@ namespace LevelGeneration
 			}
 			set
 			{
-				IntPtr value2;
+				IntPtr valuePointer;
 				if (value == null)
 				{
-					value2 = IntPtr.Zero;
+					valuePointer = IntPtr.Zero;
 				}
 				else
 				{
-					value2 = ((Il2CppObjectBase)value).Pointer;
+					valuePointer = ((Il2CppObjectBase)value).Pointer;
 				}
 				// The controller reference is written through the GC write barrier, and null
 				// clears it.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, (IntPtr)((void*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LG_BuildBulkheadDoorControllerLogicJob.NativeFieldInfoPtr_m_bulkheadDC))), value2);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, (IntPtr)((void*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LG_BuildBulkheadDoorControllerLogicJob.NativeFieldInfoPtr_m_bulkheadDC))), valuePointer);
 			}
 		}
 

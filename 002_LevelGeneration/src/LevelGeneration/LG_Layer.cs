@@ -182,11 +182,11 @@ public class LG_Layer : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// The method is resolved against the object's runtime class, so an override in a native
 		// subclass is the one that runs.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_Layer.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_Layer.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// A native exception is rethrown here as a managed exception, so the string conversion
 		// only runs on success.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return IL2CPP.Il2CppStringToManaged(value);
+		return IL2CPP.Il2CppStringToManaged(result);
 	}
 
 	/// <summary>

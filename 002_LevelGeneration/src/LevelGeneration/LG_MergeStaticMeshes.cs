@@ -185,8 +185,8 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 		public unsafe MergeGroup() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_MergeStaticMeshes.MergeGroup>.NativeClassPtr))
 		{
 			IntPtr exception;
-			void** value = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_MergeStaticMeshes.MergeGroup.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, out exception);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_MergeStaticMeshes.MergeGroup.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -25,9 +25,9 @@ public class LG_PlaceStaticEnemyInNode : LG_FactoryJob
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		// Dispatched through the object's own native class, so a native override runs.
-		IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeMethodInfoPtr_GetName_Public_Virtual_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::LevelGeneration.LG_PlaceStaticEnemyInNode.NativeMethodInfoPtr_GetName_Public_Virtual_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-		return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
+		return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
 	}
 
 	[CallerCount(0)]

@@ -36,10 +36,10 @@ public class LG_SpawnItemsInCargoCageJob : LG_FactoryJob
 		IntPtr exc = default(IntPtr);
 		// Looks up the virtual method on the object's actual native class, so a native override of
 		// GetName is the one that runs.
-		IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::LevelGeneration.LG_SpawnItemsInCargoCageJob.NativeMethodInfoPtr_GetName_Public_Virtual_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::LevelGeneration.LG_SpawnItemsInCargoCageJob.NativeMethodInfoPtr_GetName_Public_Virtual_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A native null string comes back as a managed null.
-		return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
+		return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 869351, XrefRangeEnd = 869357, MetadataInitTokenRva = 41987540L, MetadataInitFlagRva = 52846443L)]

@@ -32,14 +32,14 @@ public class LG_TerminalUniqueCommandsSetupJob : LG_FactoryJob
         // wrapper has no native object.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc = default(System.IntPtr);
-        void** obj = null;
+        void** args = null;
         // The arguments pointer is null because Build takes no parameters.
-        System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_TerminalUniqueCommandsSetupJob.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out exc);
+        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_TerminalUniqueCommandsSetupJob.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
         // A native exception comes back through exc and is rethrown here as a managed exception,
         // so the unbox below runs only on success.
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Boolean results come back boxed; the value is read from the unboxed payload.
-        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     /// <summary>
@@ -55,7 +55,7 @@ public class LG_TerminalUniqueCommandsSetupJob : LG_FactoryJob
         // The argument order must match the native signature: terminal first, placement data
         // second. A null argument is passed as a zero pointer.
         void** args = stackalloc void*[2] { (void*)IL2CPP.Il2CppObjectBaseToPtr(terminal), (void*)IL2CPP.Il2CppObjectBaseToPtr(terminalPlacementData) };
-        System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(LG_TerminalUniqueCommandsSetupJob.NativeMethodInfoPtr__ctor_Public_Void_LG_ComputerTerminal_TerminalPlacementData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
+        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_TerminalUniqueCommandsSetupJob.NativeMethodInfoPtr__ctor_Public_Void_LG_ComputerTerminal_TerminalPlacementData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -131,8 +131,8 @@ public class LG_VisualizeMeshDensity : LG_FactoryJob
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc = default(System.IntPtr);
-        void** obj = null;
-        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_VisualizeMeshDensity.NativeMethodInfoPtr_GetName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out exc);
+        void** args = null;
+        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_VisualizeMeshDensity.NativeMethodInfoPtr_GetName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Converts the native string into a new managed string.
         return IL2CPP.Il2CppStringToManaged(result);
@@ -149,7 +149,7 @@ public class LG_VisualizeMeshDensity : LG_FactoryJob
     {
         System.IntPtr exc = default(System.IntPtr);
         void** args = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(floor) };
-        System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(LG_VisualizeMeshDensity.NativeMethodInfoPtr__ctor_Public_Void_LG_Floor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
+        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_VisualizeMeshDensity.NativeMethodInfoPtr__ctor_Public_Void_LG_Floor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -162,10 +162,10 @@ public class LG_VisualizeMeshDensity : LG_FactoryJob
     {
         System.IntPtr exc = default(System.IntPtr);
         void** args = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(mesh) };
-        System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(LG_VisualizeMeshDensity.NativeMethodInfoPtr_GetMeshSurfaceArea_Private_Static_Single_Mesh_0, System.IntPtr.Zero, args, out exc);
+        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_VisualizeMeshDensity.NativeMethodInfoPtr_GetMeshSurfaceArea_Private_Static_Single_Mesh_0, System.IntPtr.Zero, args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The single result is unboxed from the boxed native float.
-        return *(float*)(void*)IL2CPP.il2cpp_object_unbox(value);
+        return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     /// <summary>
@@ -192,10 +192,10 @@ public class LG_VisualizeMeshDensity : LG_FactoryJob
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc = default(System.IntPtr);
-        void** obj = null;
-        System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_VisualizeMeshDensity.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out exc);
+        void** args = null;
+        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_VisualizeMeshDensity.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     /// <summary>

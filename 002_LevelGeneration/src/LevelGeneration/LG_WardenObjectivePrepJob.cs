@@ -26,11 +26,11 @@ public class LG_WardenObjectivePrepJob : LG_FactoryJob
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc = default(System.IntPtr);
-        void** obj = null;
+        void** args = null;
         // A native exception is rethrown on the next line before the result is unboxed.
-        System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_WardenObjectivePrepJob.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out exc);
+        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LG_WardenObjectivePrepJob.NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     /// <summary>
@@ -43,8 +43,8 @@ public class LG_WardenObjectivePrepJob : LG_FactoryJob
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_WardenObjectivePrepJob>.NativeClassPtr))
     {
         System.IntPtr exc = default(System.IntPtr);
-        void** obj = null;
-        System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(LG_WardenObjectivePrepJob.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out exc);
+        void** args = null;
+        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_WardenObjectivePrepJob.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

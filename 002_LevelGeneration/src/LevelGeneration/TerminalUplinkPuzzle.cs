@@ -226,12 +226,12 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 			nint exception = default(nint);
 			nint* args = null;
 			args = null;
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentRound_Public_get_TerminalUplinkPuzzleRound_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			nint resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentRound_Public_get_TerminalUplinkPuzzleRound_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer means no current round, for example before the sequence started or
 			// past the last round, and becomes null rather than a wrapper.
 			TerminalUplinkPuzzleRound result;
-			if (num2 == 0)
+			if (resultPointer == 0)
 			{
 				result = null;
 			}
@@ -239,7 +239,7 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 			{
 				// Each read creates a new wrapper, so two reads of the same round are not the same
 				// managed object; compare native pointers, not references.
-				TerminalUplinkPuzzleRound terminalUplinkPuzzleRound = new TerminalUplinkPuzzleRound(num2);
+				TerminalUplinkPuzzleRound terminalUplinkPuzzleRound = new TerminalUplinkPuzzleRound(resultPointer);
 				result = terminalUplinkPuzzleRound;
 			}
 			return result;
