@@ -231,8 +231,7 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 			{
 				// The wrapper refers to the native array in place, so element writes through it
 				// change the component's own data.
-				Il2CppReferenceArray<GameObjectActivationPair> obj = new Il2CppReferenceArray<GameObjectActivationPair>(fieldValue);
-				result = obj;
+				result = new Il2CppReferenceArray<GameObjectActivationPair>(fieldValue);
 			}
 			else
 			{
@@ -258,8 +257,7 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 			object result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				Il2CppReferenceArray<GameObjectActivationPair> obj = new Il2CppReferenceArray<GameObjectActivationPair>(fieldValue);
-				result = obj;
+				result = new Il2CppReferenceArray<GameObjectActivationPair>(fieldValue);
 			}
 			else
 			{
@@ -284,8 +282,7 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 			object result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				Il2CppReferenceArray<LG_AnimationSequencer> obj = new Il2CppReferenceArray<LG_AnimationSequencer>(fieldValue);
-				result = obj;
+				result = new Il2CppReferenceArray<LG_AnimationSequencer>(fieldValue);
 			}
 			else
 			{
@@ -309,8 +306,7 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 			object result;
 			if (fieldValue != IntPtr.Zero)
 			{
-				Il2CppReferenceArray<LG_AnimationSequencer> obj = new Il2CppReferenceArray<LG_AnimationSequencer>(fieldValue);
-				result = obj;
+				result = new Il2CppReferenceArray<LG_AnimationSequencer>(fieldValue);
 			}
 			else
 			{
